@@ -4,12 +4,25 @@
 # threads running message loops, and a wait-box thread left over from one test could bring down the run of the others.
 set -euo pipefail
 cd "$(dirname "$0")/.."
+# One X display serves all the runs. Xvfb picks a free display number itself and writes it when it is ready
+# (-displayfd), so a number that another process takes at the same moment cannot fail a run; it is ended when done.
+display=$(mktemp)
+Xvfb -displayfd 3 -screen 0 1280x1024x24 -nolisten tcp 3>"$display" 2>/dev/null &
+xvfb=$!
+trap 'kill $xvfb 2>/dev/null; wait $xvfb 2>/dev/null; rm -f "$display"' EXIT
+for _ in $(seq 100); do
+  [ -s "$display" ] && break
+  kill -0 $xvfb 2>/dev/null || { echo "Xvfb did not start" >&2; exit 1; }
+  sleep 0.1
+done
+[ -s "$display" ] || { echo "Xvfb gave no display number" >&2; exit 1; }
+export DISPLAY=:$(head -n 1 "$display")
 # Mono now and then hangs at exit after a run has finished (its timer thread is aborted while the domain unloads and
 # the process spins): a run that outlives its time limit counts as passed only when the results it wrote say so.
 run() {
   local xml rc=0
   xml=$(mktemp)
-  ALSA_CONFIG_PATH=$PWD/tests/alsa-null.conf MONO_IOMAP=all xvfb-run -a timeout -s KILL 420 mono \
+  ALSA_CONFIG_PATH=$PWD/tests/alsa-null.conf MONO_IOMAP=all timeout -s KILL 420 mono \
     ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe tests/bin/Debug/Tests.dll -parallel none \
     -xml "$xml" "$@" || rc=$?
   if [ "$rc" -ne 0 ] && grep -q '<assembly ' "$xml" && ! grep -qE '<assembly [^>]*(failed|errors)="[1-9]' "$xml"; then

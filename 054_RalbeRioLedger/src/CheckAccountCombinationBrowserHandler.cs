@@ -1,3 +1,4 @@
+using RalbeRio.Ledger.UI.Maintenance;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Login;

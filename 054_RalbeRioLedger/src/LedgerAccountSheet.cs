@@ -1,3 +1,4 @@
+using TaxYear = RalbeRio.Firm.TaxYear;
 using System;
 using System.Windows.Forms;
 using Jalsanex.Base;
@@ -210,7 +211,7 @@ namespace RalbeRio.Ledger
 
             TaxYearIdFilter = (int)taxYearCombo.SelectedValue;
 
-            int? accountId = LedgerUtil.GetAccountId(TaxYearIdFilter, ledgerLayer.LayerId, accountEdit.AccountCode, Connection);
+            int? accountId = LedgerUtil.GetAccountId(TaxYearIdFilter, ledgerLayer.LayerId, accountEdit.AccountCode, Connection, null);
             // Account ids differ per tax year, so the account is looked up again by its code in
             // the new year. If none matches, the field stays empty.
             accountEdit.Value = DBNull.Value;
@@ -235,7 +236,7 @@ namespace RalbeRio.Ledger
             try
             {
                 // Anzeigen SH-Beleg-Fenster
-                Finance.LedgerViewerHandler viewerHdlr = new Finance.LedgerViewerHandler(SrcAvatarId, ledgerLayer.LayerId);
+                WelnoLix.UI.LedgerViewerHandler viewerHdlr = new WelnoLix.UI.LedgerViewerHandler(SrcAvatarId, ledgerLayer.LayerId);
                 viewerHdlr.ShowDialog(this);
                 viewerHdlr = null;
             }

@@ -1,3 +1,4 @@
+using ClassSummaryReportDialog = RalbeRio.Ledger.UI.Reports.ClassSummaryReportDialog;
 using System;
 using System.Windows.Forms;
 using Jalsanex.Base;
@@ -16,7 +17,7 @@ namespace RalbeRio.Ledger {
 
     private int defTaxyearId = Globals.CurrentTaxYearId;
     public int TaxYearIdFilter { get; set; }
-    private LedgerAccountSummaryDataSetTableAdapters.LedgerExtractTableAdapter ledgerExtractTableAdapter = new RalbeRio.Ledger.LedgerAccountSummaryDataSetTableAdapters.LedgerExtractTableAdapter();
+    private LedgerExtractDataSetTableAdapters.LedgerExtractTableAdapter ledgerExtractTableAdapter = new RalbeRio.Ledger.LedgerExtractDataSetTableAdapters.LedgerExtractTableAdapter();
     private LedgerAccountSummaryDataSetTableAdapters.LedgerSummaryTableAdapter ledgerSummaryTableAdapter = new RalbeRio.Ledger.LedgerAccountSummaryDataSetTableAdapters.LedgerSummaryTableAdapter();
 
 
@@ -62,7 +63,10 @@ namespace RalbeRio.Ledger {
         // last day are still counted.
         toDateFilter = DateUtils.EndOfDay((DateTime)this.ToDateFilterEdit.Value);
       }
-      ledgerSummaryTableAdapter.Fill(ledgerAccountSummaryDataSet.LedgerSummary, ledgerLayer.LayerId, TaxYearIdFilter, fromDateFilter, toDateFilter);
+      // The summary adapter (LedgerAccountSummaryDataSet) sums the class totals of the year's openings, transactions and
+      // closings in the period; the class names are read in the default language.
+      ledgerSummaryTableAdapter.Fill(ledgerAccountSummaryDataSet.LedgerSummary, TaxYearIdFilter, ledgerLayer.LayerId,
+        SystemProfile.GetValueAsString("Data.Language.Default"), fromDateFilter, toDateFilter, true, true, true);
       this.SummaryView();
     }
 
@@ -83,7 +87,7 @@ namespace RalbeRio.Ledger {
     }
 
     private void GetTaxyearDate(int tyid) {
-      RalbeRio.Data.TaxYear taxyear = new Conto.Data.TaxYear(tyid);
+      RalbeRio.Firm.TaxYear taxyear = new RalbeRio.Firm.TaxYear(tyid);
 
       this.FromDateFilterEdit.Value = taxyear.StartDate;
       // A year still running ends at today rather than at its own end date.

@@ -1,3 +1,5 @@
+using RalbeRio.Ledger.UI.AccountSheet;
+using TaxYear = RalbeRio.Firm.TaxYear;
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -115,7 +117,11 @@ namespace RalbeRio.Ledger
             {
                 acl = this.numericUpDown.Value.ToString();
             }
-            ledgerExtractTableAdapter.Fill(ledgerExtractDataSet.LedgerExtract, defLanguage, acl, ledgerLayer.LayerId, TaxYearIdFilter, fromDate, toDate, userLanguage);
+            // The extract adapter (LedgerExtractDataSet) filters the account code by a LIKE pattern: "x" (every class)
+            // becomes no filter, a class digit the codes starting with it; the names are read in the user's language,
+            // and the year's openings, the period's transactions and the closings are summed.
+            ledgerExtractTableAdapter.Fill(ledgerExtractDataSet.LedgerExtract, userLanguage, ledgerLayer.LayerId, TaxYearIdFilter, fromDate, toDate,
+                true, true, acl == "x" ? null : acl + "%", true, true);
         }
 
         private void Browser_RecRefreshCommand(object sender, EventArgs e)
@@ -130,19 +136,19 @@ namespace RalbeRio.Ledger
                 return;
             }
             LedgerAccountSheetHandler ret = new LedgerAccountSheetHandler();
-            ret.TaxYearIdFilter = (int)this.TaxYearCombo.SelectedValue;
-            ret.AccountIdFilter = (int)Browser.CurrentRow.Cells[accountIdColumn.Index].Value;
-            ret.LayerIdFilter =(int) ledgerLayer.LayerId;
-            ret.FromExtractQuiery = true;
+            ret.Settings.TaxYearIdFilter = (int)this.TaxYearCombo.SelectedValue;
+            ret.Settings.AccountIdFilter = (int)Browser.CurrentRow.Cells[accountIdColumn.Index].Value;
+            ret.Settings.LayerIdFilter =(int) ledgerLayer.LayerId;
+            ret.Settings.IncludeTransactionsFilter = true;
             // An empty date box has no text; MinDate and MaxDate are then left unset instead of
             // casting DBNull.
             if (this.FromDate.TextLength > 0)
             {
-                ret.MinDate = (DateTime)this.FromDate.Value;
+                ret.Settings.StartDateFilter = (DateTime)this.FromDate.Value;
             }
             if (this.ToDate.TextLength > 0)
             {
-                ret.MaxDate = (DateTime)this.ToDate.Value;
+                ret.Settings.EndDateFilter = (DateTime)this.ToDate.Value;
             }
             ret.Show(this);
         }

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using Jalsanex.Cloud.CobraQuery;
+using Jalsanex.Cloud.JalsanexQuery;
 using RalbeRio.Data;
 using Jalsanex.Custom;
 using System.Text;
@@ -24,11 +24,11 @@ namespace RalbeRio.Query
         private System.ComponentModel.IContainer components;
         private CBrowserGrid Browser;
         private BindingSource queryUpdateListBindingSource;
-        private QueryServiceFormDataSet queryServiceFormDataSet;
+        private RalbeRio.Query.Cloud.QueryServiceManagerFormDataSet queryServiceFormDataSet;
         private BindingSource queryBindingSource;
-        private QueryServiceFormDataSetTableAdapters.QueryTableAdapter queryTableAdapter;
+        private RalbeRio.Query.Cloud.QueryServiceManagerFormDataSetTableAdapters.QueryTableAdapter queryTableAdapter;
         private BindingSource localQueryListBindingSource;
-        private QueryServiceFormDataSetTableAdapters.LocalQueryListTableAdapter localQueryListTableAdapter;
+        private RalbeRio.Query.Cloud.QueryServiceManagerFormDataSetTableAdapters.LocalQueryListTableAdapter localQueryListTableAdapter;
         private ToolStrip upgradeToolStrip;
         private SelectAllToolButton selectAllToolButton;
         private ToolStripSeparator toolStripSeparator1;
@@ -95,7 +95,7 @@ namespace RalbeRio.Query
                 // Turning off Expect100Continue makes requests go out without first waiting for a
                 // 100-Continue reply.
                 System.Net.ServicePointManager.Expect100Continue = false;
-                using (CobraQuery service = new CobraQuery())
+                using (JalsanexQuery service = new JalsanexQuery())
                 {
                     waitbox.Line = LocalText.WebserviceQuering;
                     QueryBrowserDataSet querylist = null;
@@ -104,7 +104,7 @@ namespace RalbeRio.Query
                     waitbox.Line = LocalText.CreatingList;
 
                     //Helyben létezők in tábla feltöltése
-                    foreach (QueryServiceFormDataSet.LocalQueryListRow queryrow in queryServiceFormDataSet.LocalQueryList)
+                    foreach (RalbeRio.Query.Cloud.QueryServiceManagerFormDataSet.LocalQueryListRow queryrow in queryServiceFormDataSet.LocalQueryList)
                     {
                         //Kiválaszt olyan sort, ahol a kód megegyezik
                         string x = string.Format("TelleTecde = {0}", queryrow.TelleTecde);
@@ -127,7 +127,7 @@ namespace RalbeRio.Query
                             if (webquery.Version >= queryrow.Version)
                             {
                                 //Frissítendő beteszése
-                                QueryServiceFormDataSet.QueryUpdateListRow update = queryServiceFormDataSet.QueryUpdateList.NewQueryUpdateListRow();
+                                RalbeRio.Query.Cloud.QueryServiceManagerFormDataSet.QueryUpdateListRow update = queryServiceFormDataSet.QueryUpdateList.NewQueryUpdateListRow();
 
                                 //Webben lévő adatok
                                 update.QueryId = webquery.Id;
@@ -151,12 +151,12 @@ namespace RalbeRio.Query
                                 // version is marked Updatable and preselected for download.
                                 if (webquery.Version == queryrow.Version)
                                 {
-                                    update.State = (byte)RowState.Ok;
+                                    update.State = (byte)RowState.Okay;
                                     update.IsSelected = false;
                                 }
                                 else if (webquery.Version > queryrow.Version)
                                 {
-                                    update.State = (byte)RowState.Updatable;
+                                    update.State = (byte)RowState.Warning;
                                     update.IsSelected = true;
                                 }
                                 queryServiceFormDataSet.QueryUpdateList.Rows.Add(update);
@@ -169,7 +169,7 @@ namespace RalbeRio.Query
                     {
                         QueryBrowserDataSet.QueryRow webquery = (QueryBrowserDataSet.QueryRow)rows;
 
-                        QueryServiceFormDataSet.QueryUpdateListRow update = queryServiceFormDataSet.QueryUpdateList.NewQueryUpdateListRow();
+                        RalbeRio.Query.Cloud.QueryServiceManagerFormDataSet.QueryUpdateListRow update = queryServiceFormDataSet.QueryUpdateList.NewQueryUpdateListRow();
                         update.IsSelected = false;
                         update.QueryId = webquery.Id;
 
@@ -181,7 +181,7 @@ namespace RalbeRio.Query
                         update.QueryTypeId = webquery.QueryTypeId;
                         update.UploadDate = webquery.UploadDate;
 
-                        update.State = (byte)RowState.New;
+                        update.State = (byte)RowState.Error;
                         queryServiceFormDataSet.QueryUpdateList.Rows.Add(update);
                     }
                 }
@@ -206,7 +206,7 @@ namespace RalbeRio.Query
             try
             {
                 System.Net.ServicePointManager.Expect100Continue = false;
-                using (CobraQuery service = new CobraQuery())
+                using (JalsanexQuery service = new JalsanexQuery())
                 {                    
                     QueryBrowserDataSet querylist = null;
 
@@ -217,7 +217,7 @@ namespace RalbeRio.Query
 
                     foreach (DataRow rows in selectrows)
                     {
-                        QueryServiceFormDataSet.QueryUpdateListRow webqueryrow = (QueryServiceFormDataSet.QueryUpdateListRow)rows;
+                        RalbeRio.Query.Cloud.QueryServiceManagerFormDataSet.QueryUpdateListRow webqueryrow = (RalbeRio.Query.Cloud.QueryServiceManagerFormDataSet.QueryUpdateListRow)rows;
                         number++;
 
                         //Webszolgáltatásból lekérdezés bővebben
@@ -248,7 +248,7 @@ namespace RalbeRio.Query
                                 // A row with no LocalId is a query not yet in the database, so a
                                 // new row is inserted; otherwise the existing row is loaded and
                                 // overwritten.
-                                QueryServiceFormDataSet.QueryRow webquery = queryServiceFormDataSet.Query.NewQueryRow();
+                                RalbeRio.Query.Cloud.QueryServiceManagerFormDataSet.QueryRow webquery = queryServiceFormDataSet.Query.NewQueryRow();
                                 webquery.IsGenerated = true;
 
                                 //Webben lévő adatok
@@ -272,7 +272,7 @@ namespace RalbeRio.Query
                                 // Fill is expected to return the row for LocalId; if it was
                                 // removed meanwhile, Rows[0] throws and the outer catch ends the
                                 // whole run.
-                                QueryServiceFormDataSet.QueryRow webquery = this.queryServiceFormDataSet.Query.Rows[0] as QueryServiceFormDataSet.QueryRow;
+                                RalbeRio.Query.Cloud.QueryServiceManagerFormDataSet.QueryRow webquery = this.queryServiceFormDataSet.Query.Rows[0] as RalbeRio.Query.Cloud.QueryServiceManagerFormDataSet.QueryRow;
 
                                 //Helyben lévő lekérdezések
                                 webquery.Value = System.Text.Encoding.GetEncoding(1250).GetString(queryversion.QueryFile);
@@ -393,11 +393,11 @@ namespace RalbeRio.Query
             queryIdColumn = new TextColumn();
             localIdColumn = new TextColumn();
             queryUpdateListBindingSource = new BindingSource(components);
-            queryServiceFormDataSet = new QueryServiceFormDataSet();
+            queryServiceFormDataSet = new RalbeRio.Query.Cloud.QueryServiceManagerFormDataSet();
             queryBindingSource = new BindingSource(components);
-            queryTableAdapter = new QueryServiceFormDataSetTableAdapters.QueryTableAdapter();
+            queryTableAdapter = new RalbeRio.Query.Cloud.QueryServiceManagerFormDataSetTableAdapters.QueryTableAdapter();
             localQueryListBindingSource = new BindingSource(components);
-            localQueryListTableAdapter = new QueryServiceFormDataSetTableAdapters.LocalQueryListTableAdapter();
+            localQueryListTableAdapter = new RalbeRio.Query.Cloud.QueryServiceManagerFormDataSetTableAdapters.LocalQueryListTableAdapter();
             upgradeToolStrip = new ToolStrip();
             selectAllToolButton = new SelectAllToolButton();
             toolStripSeparator1 = new ToolStripSeparator();
@@ -590,7 +590,7 @@ namespace RalbeRio.Query
             // 
             // queryServiceFormDataSet
             // 
-            queryServiceFormDataSet.DataSetName = "QueryServiceFormDataSet";
+            queryServiceFormDataSet.DataSetName = "RalbeRio.Query.Cloud.QueryServiceManagerFormDataSet";
             queryServiceFormDataSet.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             // 
             // queryBindingSource

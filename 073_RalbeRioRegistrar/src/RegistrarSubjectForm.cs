@@ -48,7 +48,7 @@ namespace RalbeRio.Registrar
 
         protected override void SafeLoad()
         {
-            if (!ContoUser.HasModifyRight(RegistrarCollocationFormHandler.DataSpaceName))
+            if (!ContoUser.HasModifyRight(RegistrarArrangeBrowserHandler.DataSpaceName))
             {
                 ReadOnly = true;
                 Grid.ReadOnly = true;

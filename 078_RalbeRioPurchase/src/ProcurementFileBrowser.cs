@@ -118,7 +118,7 @@ namespace RalbeRio.Purchase
             // Cancel means no conflict found so far, so the dialog may be shown.
             RecResults RecResult = RecResults.Cancelled;
 
-            using (ProcurementFileDialog ADialog = new ProcurementFileDialog(APrimaryId))
+            using (ProcurementFileCXDialog ADialog = new ProcurementFileCXDialog(APrimaryId))
             {
                 if (TaxYearFilterCombo.SelectedValue != null)
                 {

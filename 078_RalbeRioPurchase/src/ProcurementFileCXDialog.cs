@@ -105,6 +105,27 @@ namespace RalbeRio.Purchase
         public int TaxYearId { get; set; }
 
         /// <summary>
+        /// The stored version of the series being opened (Null when no series has the id), read for the older browser
+        /// (ProcurementFileBrowser), which compares it with its list row before it shows the dialog.
+        /// </summary>
+        public System.Data.SqlTypes.SqlBinary TimeStamp
+        {
+            get
+            {
+                System.Data.SqlTypes.SqlBinary result = System.Data.SqlTypes.SqlBinary.Null;
+                using (System.Data.SqlClient.SqlConnection connection = Jalsanex.Db.ConnectionManager.GetSqlConnection())
+                using (System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand("SELECT [timestamp] FROM dbo.ProcurementFile WHERE Id = @Id", connection))
+                {
+                    command.Parameters.AddWithValue("@Id", mId);
+                    connection.Open();
+                    if (command.ExecuteScalar() is byte[] timeStamp)
+                        result = new System.Data.SqlTypes.SqlBinary(timeStamp);
+                }
+                return result;
+            }
+        }
+
+        /// <summary>
         /// Gets a törzs azonosítója.
         /// </summary>
         /// <value> Törzs azonosítója. </value>

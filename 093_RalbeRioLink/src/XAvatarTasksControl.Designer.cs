@@ -1,3 +1,5 @@
+using RalbeRio.Link.Task;
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Link
 {
   partial class XAvatarTasksControl
@@ -31,7 +33,7 @@ namespace RalbeRio.Link
       this.components = new System.ComponentModel.Container();
       this.inputBrowser = new Jalsanex.Custom.XInputBrowser();
       this.taskBindingSource = new System.Windows.Forms.BindingSource(this.components);
-      this.avatarTasksDataSet = new RalbeRio.Link.AvatarTasksDataSet();
+      this.avatarTasksDataSet = new RalbeRio.Link.Task.AvatarTasksDataSet();
       this.mainGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
       this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
       this.colPlannedStartDate = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -40,7 +42,7 @@ namespace RalbeRio.Link
       this.colRealStartDate = new DevExpress.XtraGrid.Columns.GridColumn();
       this.colRealEndDate = new DevExpress.XtraGrid.Columns.GridColumn();
       this.colResponsibleContoUserId = new DevExpress.XtraGrid.Columns.GridColumn();
-      this.colUserEdit = new VelvoRia.RepositoryItemXCUserEdit();
+      this.colUserEdit = new VelvoRia.UI.RepositoryItemXCUserEdit();
       this.colTaskStateId = new DevExpress.XtraGrid.Columns.GridColumn();
       this.colTaskStateEdit = new Jalsanex.Custom.RepositoryItemXCLookUpEdit();
       this.taskStateBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -57,8 +59,8 @@ namespace RalbeRio.Link
       this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
       this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
       this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
-      this.taskTableAdapter = new RalbeRio.Link.AvatarTasksDataSetTableAdapters.TaskTableAdapter();
-      this.taskStateTableAdapter = new RalbeRio.Link.AvatarTasksDataSetTableAdapters.TaskStateTableAdapter();
+      this.taskTableAdapter = new RalbeRio.Link.Task.AvatarTasksDataSetTableAdapters.TaskTableAdapter();
+      this.taskStateTableAdapter = new RalbeRio.Link.Task.AvatarTasksDataSetTableAdapters.TaskStateTableAdapter();
       ((System.ComponentModel.ISupportInitialize)(this.inputBrowser)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.taskBindingSource)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.avatarTasksDataSet)).BeginInit();
@@ -394,7 +396,7 @@ namespace RalbeRio.Link
 
     private System.Windows.Forms.BindingSource taskBindingSource;
     private AvatarTasksDataSet avatarTasksDataSet;
-    private AvatarTasksDataSetTableAdapters.TaskStateTableAdapter taskStateTableAdapter;
+    private RalbeRio.Link.Task.AvatarTasksDataSetTableAdapters.TaskStateTableAdapter taskStateTableAdapter;
     private Jalsanex.Custom.XInputBrowser inputBrowser;
     private DevExpress.XtraGrid.Views.Grid.GridView mainGridView;
     private Jalsanex.Custom.XInputBrowserBarManager inputBrowserBarManager;
@@ -416,9 +418,9 @@ namespace RalbeRio.Link
     private DevExpress.XtraGrid.Columns.GridColumn colVituperative;
     private DevExpress.XtraGrid.Columns.GridColumn colLastStateChangingTime;
     private DevExpress.XtraGrid.Columns.GridColumn colLastStateChangingUserName;
-    private AvatarTasksDataSetTableAdapters.TaskTableAdapter taskTableAdapter;
+    private RalbeRio.Link.Task.AvatarTasksDataSetTableAdapters.TaskTableAdapter taskTableAdapter;
     private Custom.RepositoryItemXCDateEdit colDateEdit;
-    private Admin.RepositoryItemXCUserEdit colUserEdit;
+    private VelvoRia.UI.RepositoryItemXCUserEdit colUserEdit;
     private Custom.RepositoryItemXCLookUpEdit colTaskStateEdit;
     private Custom.RepositoryItemXCDateEdit colTaskStateChangingTimeEdit;
     private System.Windows.Forms.BindingSource taskStateBindingSource;

@@ -1,3 +1,5 @@
+using RalbeRio.Link.UI.Task;
+using RalbeRio.Link.Task;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -363,7 +365,7 @@ namespace RalbeRio.Link
       // yields true.
       bool result = (
         avatarTasksDataSet.Task.Select(
-        string.Format("(Vituperative = 1) AND (VituperativeResult <> {0})",(Int32) Task.TaskVituperativeResult.Succesful)).Length == 0);
+        string.Format("(Vituperative = 1) AND (VituperativeResult <> {0})",(Int32) VituperativeResult.Value.Approved)).Length == 0);
       return result;
     }
     #endregion Finalizable
@@ -379,13 +381,13 @@ namespace RalbeRio.Link
       SqlConnection connection,
       SqlTransaction transaction)
     {
-      Task task = null;
+      RalbeRio.Link.Task.Task task = null;
       foreach (UnsavedTaskListItem item in UnsavedTaskList)
       {
         // Each item is saved from a copy, so a failed save leaves the stored data set as it was
         // and the list can be saved again. The list itself is not cleared here.
         TaskDataSet unsavedDataSet = (TaskDataSet)item.TaskDataSet.Copy();
-        task = new Task(unsavedDataSet, connection, transaction);
+        task = new RalbeRio.Link.Task.Task(unsavedDataSet, connection, transaction);
         // The source id is set only now, because unsaved tasks were created before the record had
         // one.
         task.TaskRow.SrcAvatarId = srcAvatarId;
@@ -506,7 +508,7 @@ namespace RalbeRio.Link
         // UnsavedTaskList and mirrored into the grid table until SaveTasks runs.
         UnsavedTaskListItem listItem = new UnsavedTaskListItem((UnsavedTaskList.Count + 1) * -1);
         // The dialog works on a copy, so cancelling leaves the list item untouched.
-        using (TaskCXDialog dialog = new TaskCXDialog((TaskDataSet)listItem.TaskDataSet.Copy()))
+        using (TaskDialogCX dialog = new TaskDialogCX((TaskDataSet)listItem.TaskDataSet.Copy(), null))
         {
           if (dialog.SafeShowDialog() == DialogResult.OK)
           {
@@ -546,7 +548,7 @@ namespace RalbeRio.Link
       {
         // An id of -1 asks the dialog for a new task under the current source record. Afterwards
         // the grid is reloaded and focused on the id the dialog reports.
-        using (TaskCXDialog dialog = new TaskCXDialog(-1, SrcAvatarId))
+        using (TaskDialogCX dialog = new TaskDialogCX(-1, SrcAvatarId, null))
         {
           if (dialog.SafeShowDialog() == DialogResult.OK)
           {
@@ -644,7 +646,7 @@ namespace RalbeRio.Link
         //
         // Új eljárás a tábla-törlésre
         //
-        RecResults delResult = RecResults.Unknown;
+        RecResults delResult = RecResults.Initial;
         try
         {
           // A connection opened here is also closed here; one the caller left open stays open.
@@ -694,11 +696,11 @@ namespace RalbeRio.Link
               // user changed it after the grid was filled.
               if (receivedTimestamp.IsNull)
               {
-                delResult = RecResults.DeletedByOtherUser;
+                delResult = RecResults.Deleted;
               }
               else if (receivedTimestamp.CompareTo(loadedTimestamp) != 0)
               {
-                delResult = RecResults.ModifiedByOtherUser;
+                delResult = RecResults.Changed;
               }
               else
               {
@@ -710,7 +712,7 @@ namespace RalbeRio.Link
                 command.Parameters.AddWithValue("@AvatarId", avatarId);
                 command.ExecuteNonQuery();
 
-                delResult = RecResults.Yes;
+                delResult = RecResults.Success;
               }
               #endregion Ellenőrzés a timestamp alapján
               trans.Commit();
@@ -721,7 +723,7 @@ namespace RalbeRio.Link
             // The transaction is rolled back on any failure. The outer handlers turn the error
             // into a message, so the grid is still refilled afterwards.
             trans.Rollback();
-            delResult = RecResults.Unknown;
+            delResult = RecResults.Initial;
             throw exc;
           }
           finally
@@ -764,7 +766,7 @@ namespace RalbeRio.Link
         return InvokeDetailDialogWithExternalDataSet(taskId);
       }
 
-      RecResults result = RecResults.Unknown;
+      RecResults result = RecResults.Initial;
 
       // The grid row's timestamp goes to the dialog handler for its conflict check. A task missing
       // from the grid passes SqlBinary.Null.
@@ -781,7 +783,7 @@ namespace RalbeRio.Link
 
       switch (result)
       {
-        case RecResults.DeletedByThisUser:
+        case RecResults.Deleted:
           inputBrowser.SuspendLayout();
           try
           {
@@ -794,7 +796,7 @@ namespace RalbeRio.Link
             inputBrowser.ResumeLayout(false);
           }
           break;
-        case RecResults.ModifiedByOtherUser:
+        case RecResults.Changed:
           inputBrowser.SuspendLayout();
           try
           {
@@ -808,7 +810,7 @@ namespace RalbeRio.Link
             inputBrowser.ResumeLayout(false);
           }
           break;
-        case RecResults.Yes:
+        case RecResults.Success:
           inputBrowser.SuspendLayout();
           try
           {
@@ -825,7 +827,7 @@ namespace RalbeRio.Link
       }
 
       CMessageBox.ShowRecDetailResult(this, result);
-      return (result == RecResults.Yes);
+      return (result == RecResults.Success);
     }
     #endregion InvokeDetailDialog
 
@@ -848,7 +850,7 @@ namespace RalbeRio.Link
       }
 
 
-      using (TaskCXDialog dialog = new TaskCXDialog((TaskDataSet)listItem.TaskDataSet.Copy()))
+      using (TaskDialogCX dialog = new TaskDialogCX((TaskDataSet)listItem.TaskDataSet.Copy(), null))
       {
         if (dialog.SafeShowDialog(this) == DialogResult.OK)
         {

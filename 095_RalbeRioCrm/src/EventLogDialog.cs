@@ -1,3 +1,6 @@
+using EventLogTypeFormHandler = RalbeRio.Partner.UI.EventLog.EventLogTypeFormHandler;
+using EventLogInitiator = RalbeRio.EventLog.EventLogInitiator;
+using EventLogDataSet = RalbeRio.EventLog.EventLogDataSet;
 namespace RalbeRio.Crm {
 	using System;
 	using System.Data;
@@ -74,7 +77,7 @@ namespace RalbeRio.Crm {
 		{
 			InitializeComponent();
 			SetConnection();
-			initiatorCombo.DataSource = EventLogInitiator.NamesBindingSource;
+			initiatorCombo.DataSource = EventLogInitiator.Instance.NamesBindingSource();
 			initiatorCombo.DisplayMember = EventLogInitiator.DisplayMember;
 			initiatorCombo.ValueMember = EventLogInitiator.ValueMember;
 			// Event types are filled before Load binds the row, so the type combo can match
@@ -120,19 +123,19 @@ namespace RalbeRio.Crm {
 		private Jalsanex.Custom.CLabel cLabel3;
 		private Jalsanex.Custom.CLabel contoUserLabel;
 		private System.Windows.Forms.TextBox noteTextBox;
-		private VelvoRia.UserEdit responsibleContoUserEdit;
+		private VelvoRia.UI.UserEdit responsibleContoUserEdit;
 		private System.Windows.Forms.SplitContainer splitContainer;
 		private Attachments attachments;
 		private BindingSource eventLogBindingSource;
 		private EventLogDataSet eventLogDataSet;
-		private RalbeRio.Crm.EventLogDataSetTableAdapters.EventLogTableAdapter eventLogTableAdapter;
+		private RalbeRio.EventLog.EventLogDataSetTableAdapters.EventLogTableAdapter eventLogTableAdapter;
 		private BindingSource eventLogTypeBindingSource;
-		private RalbeRio.Crm.EventLogDataSetTableAdapters.EventLogTypeTableAdapter eventLogTypeTableAdapter;
+		private RalbeRio.EventLog.EventLogDataSetTableAdapters.EventLogTypeTableAdapter eventLogTypeTableAdapter;
 		private Jalsanex.Custom.CLabel conoUserLabel;
 		private System.Windows.Forms.CheckBox isGeneratedCheckBox;
 		private Jalsanex.Custom.CLabel noteLabel;
 		private GroupBox attachementGroupBox;
-		private Partner.ContactEdit contactEdit;
+		private RalbeRio.Partner.UI.ContactEdit contactEdit;
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
@@ -142,10 +145,10 @@ namespace RalbeRio.Crm {
 			this.conoUserLabel = new Jalsanex.Custom.CLabel();
 			this.noteTextBox = new System.Windows.Forms.TextBox();
 			this.eventLogBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.eventLogDataSet = new RalbeRio.Crm.EventLogDataSet();
+			this.eventLogDataSet = new RalbeRio.EventLog.EventLogDataSet();
 			this.eventLogTypeCombo = new Jalsanex.Custom.CComboBox();
 			this.eventLogTypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.responsibleContoUserEdit = new VelvoRia.UserEdit();
+			this.responsibleContoUserEdit = new VelvoRia.UI.UserEdit();
 			this.eventLogTypeLabel = new Jalsanex.Custom.CLabel();
 			this.contoUserLabel = new Jalsanex.Custom.CLabel();
 			this.eventDateLabel = new Jalsanex.Custom.CLabel();
@@ -157,9 +160,9 @@ namespace RalbeRio.Crm {
 			this.isGeneratedCheckBox = new System.Windows.Forms.CheckBox();
 			this.attachementGroupBox = new System.Windows.Forms.GroupBox();
 			this.attachments = new RalbeRio.Link.Attachments();
-			this.eventLogTableAdapter = new RalbeRio.Crm.EventLogDataSetTableAdapters.EventLogTableAdapter();
-			this.eventLogTypeTableAdapter = new RalbeRio.Crm.EventLogDataSetTableAdapters.EventLogTypeTableAdapter();
-			this.contactEdit = new RalbeRio.Partner.ContactEdit();
+			this.eventLogTableAdapter = new RalbeRio.EventLog.EventLogDataSetTableAdapters.EventLogTableAdapter();
+			this.eventLogTypeTableAdapter = new RalbeRio.EventLog.EventLogDataSetTableAdapters.EventLogTypeTableAdapter();
+			this.contactEdit = new RalbeRio.Partner.UI.ContactEdit();
 			this.FunctionPanel.SuspendLayout();
 			this.DataPanel.SuspendLayout();
 			this.ButtonsPanel.SuspendLayout();
@@ -301,8 +304,8 @@ namespace RalbeRio.Crm {
 			// 
 			this.eventDateEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
 			this.eventDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.eventLogBindingSource, "EventDate", true));
-			this.eventDateEdit.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateAndTime;
-			this.eventDateEdit.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateAndTime;
+			this.eventDateEdit.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
+			this.eventDateEdit.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
 			resources.ApplyResources(this.eventDateEdit, "eventDateEdit");
 			this.eventDateEdit.Name = "eventDateEdit";
 			// 
@@ -424,7 +427,7 @@ namespace RalbeRio.Crm {
 			if (eventLogTypeCombo.SelectedValue is int)
 				eventLogTypeId = (int)eventLogTypeCombo.SelectedValue;
 			EventLogTypeFormHandler eventLogTypeHandler = new EventLogTypeFormHandler();
-			eventLogTypeHandler.EventLogTypeId = eventLogTypeId;
+			eventLogTypeHandler.Id = eventLogTypeId;
 			if (eventLogTypeHandler.ShowDialog(this) == DialogResult.OK)
 			{
 				// The type list is refilled after the editor returns OK so new or renamed types
@@ -507,7 +510,7 @@ namespace RalbeRio.Crm {
 		{
 			// Pending edits in bound controls are pushed into the row first, so HasChanges sees
 			// them.
-			Developer.EndEditBinding(eventLogBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(eventLogBindingSource);
 			// Attachments are tracked outside the dataset, so they are checked separately.
 			if (ShowAvatarControls)
 				return eventLogDataSet.HasChanges() || attachments.HasChanges();

@@ -1,3 +1,5 @@
+using NewContactDialogDataSet = RalbeRio.Partner.NewContactDialogDataSet;
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Crm
 {
     partial class NewContactDialog
@@ -31,7 +33,7 @@ namespace RalbeRio.Crm
             this.nameLabel = new Jalsanex.Custom.CLabel();
             this.nameTextBox = new Jalsanex.Custom.TextEdit();
             this.contactBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.newContactDialogDataSet = new RalbeRio.Crm.NewContactDialogDataSet();
+            this.newContactDialogDataSet = new RalbeRio.Partner.NewContactDialogDataSet();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.languageIdLabel = new Jalsanex.Custom.CLabel();
             this.languageIdComboBox = new Jalsanex.Custom.CComboBox();
@@ -48,10 +50,10 @@ namespace RalbeRio.Crm
             this.contactChannelBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.SeparatorPanel = new System.Windows.Forms.Panel();
             this.dataGridToolStrip = new Jalsanex.Custom.DataGridToolStrip();
-            this.contactTableAdapter = new RalbeRio.Crm.NewContactDialogDataSetTableAdapters.ContactTableAdapter();
-            this.contactChannelTableAdapter = new RalbeRio.Crm.NewContactDialogDataSetTableAdapters.ContactChannelTableAdapter();
-            this.channelTableAdapter = new RalbeRio.Crm.NewContactDialogDataSetTableAdapters.ChannelTableAdapter();
-            this.languageTableAdapter = new RalbeRio.Crm.NewContactDialogDataSetTableAdapters.LanguageTableAdapter();
+            this.contactTableAdapter = new RalbeRio.Partner.NewContactDialogDataSetTableAdapters.ContactTableAdapter();
+            this.contactChannelTableAdapter = new RalbeRio.Partner.NewContactDialogDataSetTableAdapters.ContactChannelTableAdapter();
+            this.channelTableAdapter = new RalbeRio.Partner.NewContactDialogDataSetTableAdapters.ChannelTableAdapter();
+            this.languageTableAdapter = new RalbeRio.Partner.NewContactDialogDataSetTableAdapters.LanguageTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -356,11 +358,11 @@ namespace RalbeRio.Crm
         private Jalsanex.Custom.DataGridToolStrip dataGridToolStrip;
         private NewContactDialogDataSet newContactDialogDataSet;
         private System.Windows.Forms.BindingSource contactBindingSource;
-        private NewContactDialogDataSetTableAdapters.ContactTableAdapter contactTableAdapter;
+        private RalbeRio.Partner.NewContactDialogDataSetTableAdapters.ContactTableAdapter contactTableAdapter;
         private System.Windows.Forms.BindingSource contactChannelBindingSource;
-        private NewContactDialogDataSetTableAdapters.ContactChannelTableAdapter contactChannelTableAdapter;
+        private RalbeRio.Partner.NewContactDialogDataSetTableAdapters.ContactChannelTableAdapter contactChannelTableAdapter;
         private System.Windows.Forms.BindingSource channelBindingSource;
-        private NewContactDialogDataSetTableAdapters.ChannelTableAdapter channelTableAdapter;
+        private RalbeRio.Partner.NewContactDialogDataSetTableAdapters.ChannelTableAdapter channelTableAdapter;
         private System.Windows.Forms.DataGridViewComboBoxColumn chanelIdColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn valueColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn contactIdColumn;
@@ -371,6 +373,6 @@ namespace RalbeRio.Crm
 		private Custom.CLabel languageIdLabel;
 		private Custom.CComboBox languageIdComboBox;
 		private System.Windows.Forms.BindingSource languageBindingSource;
-		private NewContactDialogDataSetTableAdapters.LanguageTableAdapter languageTableAdapter;
+		private RalbeRio.Partner.NewContactDialogDataSetTableAdapters.LanguageTableAdapter languageTableAdapter;
     }
 }

@@ -1,3 +1,6 @@
+using LanguagesFormHandler = RalbeRio.Standard.UI.LanguagesFormHandler;
+using NewContactDialogDataSet = RalbeRio.Partner.NewContactDialogDataSet;
+using Custom = Jalsanex.Custom;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -8,7 +11,7 @@ using RalbeRio.Data;
 using RalbeRio.Standard;
 using Jalsanex.Util;
 using RalbeRio.Crm;
-using RalbeRio.Crm.NewContactDialogDataSetTableAdapters;
+using RalbeRio.Partner.NewContactDialogDataSetTableAdapters;
 using RalbeRio.Login;
 
 namespace RalbeRio.Crm
@@ -143,8 +146,8 @@ namespace RalbeRio.Crm
         {
             // Pending edits in the bound controls are committed first so that HasChanges sees
             // them.
-            Developer.EndEditBinding(this.contactBindingSource);
-            Developer.EndEditBinding(this.contactChannelBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.contactBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.contactChannelBindingSource);
 
             return newContactDialogDataSet.HasChanges();
         }

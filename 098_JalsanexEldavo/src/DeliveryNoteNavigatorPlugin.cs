@@ -1,6 +1,5 @@
 using System;
 using Jalsanex.Base;
-using RalbeRio.Base;
 using RalbeRio.Plugin;
 using Jalsanex.Custom;
 
@@ -27,14 +26,25 @@ namespace Jalsanex.Eldavo {
         }
 
         public DeliveryNoteNavigatorPlugin() {
-            Commands.Add(new DeliveryNoteSettingsCommand());
+            Commands.Add(new DeliveryNoteSettingsCommand(GUID));
         }
     }
 
     internal class DeliveryNoteSettingsCommand : NavigatorPluginCommand {
 
+        /// <summary>
+        /// The Guid of the same entry in DeliveryNoteSettingsNavigatorPlugin.
+        /// </summary>
+        public override Guid Guid {
+            get { return new Guid("B6BA37DC-AF5A-45C2-8E88-E2005F01730D"); }
+        }
+
+        public DeliveryNoteSettingsCommand(Guid pluginGuid)
+            : base(pluginGuid) {
+        }
+
         public override NavigatorPlugin.PluggableMenu Menu {
-            get { return NavigatorPlugin.PluggableMenu.Field; }
+            get { return NavigatorPlugin.PluggableMenu.Main; }
         }
         public override string Path {
             get { return "Stock.DeliveryNote"; }

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Jalsanex.Eldavo.EldavoPluginParameterDataSetTableAdapters;
+using Jalsanex.Eldavo.PluginParamDataSetTableAdapters;
 using Jalsanex.Util;
 using RalbeRio.Util;
 using Jalsanex.Db;
@@ -16,7 +16,7 @@ namespace Jalsanex.Eldavo
         private IContainer components;
         private Jalsanex.Custom.CComboBox propertyGroup;
         private DevExpress.XtraEditors.LabelControl labelControl2;
-        private EldavoPluginParameterDataSet eldavoPluginParameterDataSet;
+        private PluginParamDataSet eldavoPluginParameterDataSet;
         private BindingSource propertyBindingSource;
         private PropertyTableAdapter propertyTableAdapter;
         private BindingSource parameterBindingSource;
@@ -48,7 +48,7 @@ namespace Jalsanex.Eldavo
         {
             // The lookup tables are filled before the parameters are read, so the combos can show
             // the saved ids.
-            collectorNameTableAdapter.Fill(eldavoPluginParameterDataSet.CollectorName);
+            collectorNameTableAdapter.Fill(eldavoPluginParameterDataSet.CollectorName, Jalsanex.Profile.ClientProfile.LanguageId);
             propertyTableAdapter.Fill(eldavoPluginParameterDataSet.Property);
             ContoPluginParam.ReadXml(eldavoPluginParameterDataSet.Parameter, mGUID, Connection, null);
 
@@ -68,7 +68,7 @@ namespace Jalsanex.Eldavo
         private void UpdateAll()
         {
             // Works on a copy, so the bound data is left untouched if the write fails.
-            EldavoPluginParameterDataSet data = (EldavoPluginParameterDataSet)eldavoPluginParameterDataSet.Copy();
+            PluginParamDataSet data = (PluginParamDataSet)eldavoPluginParameterDataSet.Copy();
             SqlConnection connection = this.Connection;
             connection.Open();
             SqlTransaction transaction = connection.BeginTransaction();
@@ -98,7 +98,7 @@ namespace Jalsanex.Eldavo
         protected override void OnValidate()
         {
             // Only the mass property is required; empty collector ids pass.
-            EldavoPluginParameterDataSet.ParameterRow row = eldavoPluginParameterDataSet.Parameter[0];
+            PluginParamDataSet.ParameterRow row = eldavoPluginParameterDataSet.Parameter[0];
             if (row.IsProductMassPropertyIdNull())
                 throw new NoNullAllowedException();
         }
@@ -111,7 +111,7 @@ namespace Jalsanex.Eldavo
         protected override bool HasChanges()
         {
             // Commits the pending combo edit so HasChanges can see it.
-            Developer.EndEditBinding(parameterBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(parameterBindingSource);
             return eldavoPluginParameterDataSet.HasChanges();
         }
 
@@ -129,14 +129,14 @@ namespace Jalsanex.Eldavo
             this.components = new System.ComponentModel.Container();
             this.propertyGroup = new Jalsanex.Custom.CComboBox();
             this.parameterBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.eldavoPluginParameterDataSet = new Jalsanex.Eldavo.EldavoPluginParameterDataSet();
+            this.eldavoPluginParameterDataSet = new Jalsanex.Eldavo.PluginParamDataSet();
             this.propertyBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.propertyTableAdapter = new Jalsanex.Eldavo.EldavoPluginParameterDataSetTableAdapters.PropertyTableAdapter();
+            this.propertyTableAdapter = new Jalsanex.Eldavo.PluginParamDataSetTableAdapters.PropertyTableAdapter();
             this.collectorCombo = new Jalsanex.Custom.CComboBox();
             this.collectorNameBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            this.collectorNameTableAdapter = new Jalsanex.Eldavo.EldavoPluginParameterDataSetTableAdapters.CollectorNameTableAdapter();
+            this.collectorNameTableAdapter = new Jalsanex.Eldavo.PluginParamDataSetTableAdapters.CollectorNameTableAdapter();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.calculatedCollectorCombo = new Jalsanex.Custom.CComboBox();
             this.collectorNameBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
@@ -214,7 +214,7 @@ namespace Jalsanex.Eldavo
             // 
             // eldavoPluginParameterDataSet
             // 
-            this.eldavoPluginParameterDataSet.DataSetName = "EldavoPluginParameterDataSet";
+            this.eldavoPluginParameterDataSet.DataSetName = "PluginParamDataSet";
             this.eldavoPluginParameterDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
             // propertyBindingSource

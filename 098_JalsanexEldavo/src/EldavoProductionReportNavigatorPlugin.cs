@@ -1,6 +1,5 @@
 using System;
 using Jalsanex.Base;
-using RalbeRio.Base;
 using RalbeRio.Plugin;
 using Jalsanex.Custom;
 
@@ -26,9 +25,9 @@ namespace Jalsanex.Eldavo {
         /// Commands are added in this order, which may decide their order in the menu.
         /// </summary>
         public EldavoProductionReportNavigatorPlugin() {
-            Commands.Add(new EldavoProductionReportSettingsCommand());
-            Commands.Add(new EldavoProductionReportDraftBrowserCommand());
-            Commands.Add(new EldavoProductionReportBrowserCommand());
+            Commands.Add(new EldavoProductionReportSettingsCommand(GUID));
+            Commands.Add(new EldavoProductionReportDraftBrowserCommand(GUID));
+            Commands.Add(new EldavoProductionReportBrowserCommand(GUID));
         }
     }
 
@@ -38,8 +37,19 @@ namespace Jalsanex.Eldavo {
     /// </summary>
     internal class EldavoProductionReportSettingsCommand : NavigatorPluginCommand {
 
+        /// <summary>
+        /// The Guid of the same entry (Eldavo.Settings) in ProductionNavigatorPlugin.
+        /// </summary>
+        public override Guid Guid {
+            get { return new Guid("80782A86-2D0E-40A4-97EA-8053B910E25A"); }
+        }
+
+        public EldavoProductionReportSettingsCommand(Guid pluginGuid)
+            : base(pluginGuid) {
+        }
+
         public override NavigatorPlugin.PluggableMenu Menu {
-            get { return NavigatorPlugin.PluggableMenu.Field; }
+            get { return NavigatorPlugin.PluggableMenu.Main; }
         }
         public override string Path {
             get { return "Manufacturing.Maintenance"; }
@@ -63,8 +73,19 @@ namespace Jalsanex.Eldavo {
 
     internal class EldavoProductionReportDraftBrowserCommand : NavigatorPluginCommand {
 
+        /// <summary>
+        /// The Guid of the same entry (Eldavo.ProductionReportDraftBrowser) in ProductionNavigatorPlugin.
+        /// </summary>
+        public override Guid Guid {
+            get { return new Guid("E923F6E8-05AE-4BFC-BEC1-0359B7C18F39"); }
+        }
+
+        public EldavoProductionReportDraftBrowserCommand(Guid pluginGuid)
+            : base(pluginGuid) {
+        }
+
         public override NavigatorPlugin.PluggableMenu Menu {
-            get { return NavigatorPlugin.PluggableMenu.Field; }
+            get { return NavigatorPlugin.PluggableMenu.Main; }
         }
         public override string Path {
             get { return "Manufacturing"; }
@@ -88,8 +109,19 @@ namespace Jalsanex.Eldavo {
 
     internal class EldavoProductionReportBrowserCommand : NavigatorPluginCommand {
 
+        /// <summary>
+        /// The Guid of the same entry (Eldavo.ProductionReportBrowser) in ProductionNavigatorPlugin.
+        /// </summary>
+        public override Guid Guid {
+            get { return new Guid("25B1F3ED-0E93-4175-9C67-1D85AF9F7D6C"); }
+        }
+
+        public EldavoProductionReportBrowserCommand(Guid pluginGuid)
+            : base(pluginGuid) {
+        }
+
         public override NavigatorPlugin.PluggableMenu Menu {
-            get { return NavigatorPlugin.PluggableMenu.Field; }
+            get { return NavigatorPlugin.PluggableMenu.Main; }
         }
         public override string Path {
             get { return "Manufacturing"; }

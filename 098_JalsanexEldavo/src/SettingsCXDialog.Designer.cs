@@ -7,12 +7,12 @@ namespace Jalsanex.Eldavo
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        private EldavoPluginParameterDataSet eldavoPluginParameterDataSet;
+        private PluginParamDataSet eldavoPluginParameterDataSet;
         private System.Windows.Forms.BindingSource propertyBindingSource;
-        private Jalsanex.Eldavo.EldavoPluginParameterDataSetTableAdapters.PropertyTableAdapter propertyTableAdapter;
+        private Jalsanex.Eldavo.PluginParamDataSetTableAdapters.PropertyTableAdapter propertyTableAdapter;
         private System.Windows.Forms.BindingSource parameterBindingSource;
         private System.Windows.Forms.BindingSource collectorNameBindingSource;
-        private Jalsanex.Eldavo.EldavoPluginParameterDataSetTableAdapters.CollectorNameTableAdapter collectorNameTableAdapter;
+        private Jalsanex.Eldavo.PluginParamDataSetTableAdapters.CollectorNameTableAdapter collectorNameTableAdapter;
         private DevExpress.XtraLayout.LayoutControl layoutControl;
         private Jalsanex.Custom.XCLookUpEdit calculatedMassCollectorCombo;
         private Jalsanex.Custom.XCLookUpEdit bruttoMassCollectorCombo;
@@ -44,12 +44,12 @@ namespace Jalsanex.Eldavo
         /// </summary>
         private void InitializeComponent(){
             this.components = new System.ComponentModel.Container();
-            this.eldavoPluginParameterDataSet = new Jalsanex.Eldavo.EldavoPluginParameterDataSet();
+            this.eldavoPluginParameterDataSet = new Jalsanex.Eldavo.PluginParamDataSet();
             this.propertyBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.propertyTableAdapter = new Jalsanex.Eldavo.EldavoPluginParameterDataSetTableAdapters.PropertyTableAdapter();
+            this.propertyTableAdapter = new Jalsanex.Eldavo.PluginParamDataSetTableAdapters.PropertyTableAdapter();
             this.parameterBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.collectorNameBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.collectorNameTableAdapter = new Jalsanex.Eldavo.EldavoPluginParameterDataSetTableAdapters.CollectorNameTableAdapter();
+            this.collectorNameTableAdapter = new Jalsanex.Eldavo.PluginParamDataSetTableAdapters.CollectorNameTableAdapter();
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.calculatedMassCollectorCombo = new Jalsanex.Custom.XCLookUpEdit();
             this.bruttoMassCollectorCombo = new Jalsanex.Custom.XCLookUpEdit();
@@ -129,7 +129,7 @@ namespace Jalsanex.Eldavo
             // 
             // eldavoPluginParameterDataSet
             // 
-            this.eldavoPluginParameterDataSet.DataSetName = "EldavoPluginParameterDataSet";
+            this.eldavoPluginParameterDataSet.DataSetName = "PluginParamDataSet";
             this.eldavoPluginParameterDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
             // propertyBindingSource

@@ -53,7 +53,7 @@ namespace Jalsanex.Eldavo
             collectorNameTableAdapter.Fill(eldavoPluginParameterDataSet.CollectorName, ClientProfile.LanguageId);
             propertyTableAdapter.Fill(eldavoPluginParameterDataSet.Property);
 
-            ContoPluginParam.ReadXml(eldavoPluginParameterDataSet.Parameter, Locals.ParamGUID, Connection, null);
+            ContoPluginParam.ReadXml(eldavoPluginParameterDataSet.Parameter, Locals.PluginParamGuid, Connection, null);
             // With no saved parameters there are no rows, so a blank one is added for the editors
             // to bind to and for validation to read.
             if (eldavoPluginParameterDataSet.Parameter.Count < 1)
@@ -71,10 +71,10 @@ namespace Jalsanex.Eldavo
         private void UpdateAll()
         {
             // Save data
-            EldavoPluginParameterDataSet modifiedDataSet;
+            PluginParamDataSet modifiedDataSet;
 
             // Copy the dataset into a new dataset container
-            modifiedDataSet = (EldavoPluginParameterDataSet)eldavoPluginParameterDataSet.Copy();
+            modifiedDataSet = (PluginParamDataSet)eldavoPluginParameterDataSet.Copy();
 
             var connection = Connection;
             connection.Open();
@@ -86,7 +86,7 @@ namespace Jalsanex.Eldavo
                     // Rows are marked unchanged before WriteXml, which takes the whole Parameter
                     // table rather than only changed rows.
                     modifiedDataSet.AcceptChanges();
-                    ContoPluginParam.WriteXml(modifiedDataSet.Parameter, Locals.ParamGUID, connection, transaction);
+                    ContoPluginParam.WriteXml(modifiedDataSet.Parameter, Locals.PluginParamGuid, connection, transaction);
                     transaction.Commit();
                     // Marks the copy unchanged after commit, so the merge below leaves the dialog
                     // with no pending changes.
@@ -133,7 +133,7 @@ namespace Jalsanex.Eldavo
         protected override bool HasChanges()
         {
             // Pushes any value still being edited into the row so HasChanges sees it.
-            Developer.EndEditBinding(parameterBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(parameterBindingSource);
             return eldavoPluginParameterDataSet.HasChanges();
         }
     }

@@ -1,3 +1,8 @@
+using RepositoryItemXCUserEdit = VelvoRia.UI.RepositoryItemXCUserEdit;
+using XCUserEdit = VelvoRia.UI.XCUserEdit;
+using XCPartnerEdit = RalbeRio.Partner.UI.XCPartnerEdit;
+using RalbeRio.Link.UI.Task;
+using RalbeRio.Link.UI.Property;
 using System;
 using System.Data;
 using System.Data.SqlClient;

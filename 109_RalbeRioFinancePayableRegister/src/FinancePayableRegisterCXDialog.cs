@@ -1,3 +1,8 @@
+using RepositoryItemXCUserEdit = VelvoRia.UI.RepositoryItemXCUserEdit;
+using XCUserEdit = VelvoRia.UI.XCUserEdit;
+using XCPartnerEdit = RalbeRio.Partner.UI.XCPartnerEdit;
+using RalbeRio.Link.UI.Task;
+using RalbeRio.Link.UI.Property;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -264,7 +269,7 @@ namespace RalbeRio.FinancePayableRegister
         private RepositoryItemXCDecimalEdit financePayableItemTotalCDecimalEdit;
         private XCPartnerEdit partnerFindTextEdit;
         private DevExpress.XtraEditors.GroupControl financePayableItemGroupControl;
-        private RalbeRio.Firm.RepositoryItemXCCollectorEdit collectorEdit;
+        private RalbeRio.Link.UI.Collector.RepositoryItemXCCollectorEdit collectorEdit;
         private RepositoryItemXCDecimalEdit collectorPercentDecimalEdit;
         private DevExpress.XtraTab.XtraTabControl taskTabControl;
         private DevExpress.XtraTab.XtraTabPage taskTabPage;
@@ -293,7 +298,7 @@ namespace RalbeRio.FinancePayableRegister
         private DevExpress.XtraTab.XtraTabControl tabControl;
         private DevExpress.XtraTab.XtraTabPage attachmentGroupTabPage;
         private DevExpress.XtraTab.XtraTabPage eventLogTabPage;
-        private RalbeRio.Partner.EventLogVoucherControl eventLog;
+        private RalbeRio.Partner.UI.EventLog.EventLogVoucherControl eventLog;
         private DevExpress.XtraTab.XtraTabPage avatarPropertyTabPage;
         private DevExpress.XtraTab.XtraTabPage dialogTaskTabPage;
         private AvatarPropertyControl avatarProperty;

@@ -1,3 +1,4 @@
+using RalbeRio.FinancePayableRegister.UI;
 using System;
 using System.Data;
 using System.Data.SqlTypes;
@@ -8,7 +9,7 @@ using Jalsanex.Base;
 using RalbeRio;
 using RalbeRio.Login;
 using RalbeRio.Data;
-using RalbeRio.Firm.FirmTools;
+//XFT
 
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
@@ -141,7 +142,7 @@ public class FinancePayableRegisterFileCXBrowser : Jalsanex.Base.CXBrowserBase
     private RecResults InvokeDetailDialog(int id)
     {
         // Setting the default return value.
-        RecResults result = RecResults.None;
+        RecResults result = RecResults.Initial;
 
         // Getting the current timestamp
         SqlBinary timestamp = SqlBinary.Null;
@@ -167,7 +168,7 @@ public class FinancePayableRegisterFileCXBrowser : Jalsanex.Base.CXBrowserBase
                 this.Id = 0;
                 browserGrid.ResumeLayout(false);
                 break;
-            case RecResults.Modified:
+            case RecResults.Changed:
                 // If the element was modified or inserted.
                 // Data refill and setting row selection.
                 browserGrid.SuspendLayout();
@@ -176,7 +177,7 @@ public class FinancePayableRegisterFileCXBrowser : Jalsanex.Base.CXBrowserBase
                 SetPrimaryKey();
                 browserGrid.ResumeLayout(false);
                 break;
-            case RecResults.SavedNew:
+            case RecResults.Success:
                 // Data refill and setting row selection.
                 browserGrid.SuspendLayout();
                 Refill();
@@ -233,7 +234,7 @@ public class FinancePayableRegisterFileCXBrowser : Jalsanex.Base.CXBrowserBase
         {
             result = InvokeDetailDialog(0);
         }
-        while (result == RecResults.SavedNew);
+        while (result == RecResults.Success);
     }
 
     /// <summary>
@@ -253,13 +254,13 @@ public class FinancePayableRegisterFileCXBrowser : Jalsanex.Base.CXBrowserBase
     protected override void OnRecOpenMultiCommand()
     {
         // Starts as SavedNew only so the loop runs at least once.
-        RecResults result = RecResults.SavedNew;
+        RecResults result = RecResults.Success;
 
         // Walks the rows in visible order from the focused one, so sorting and filtering decide
         // the order.
         int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
         int visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-        while (result != RecResults.Canceled
+        while (result != RecResults.Cancelled
             && visibleRowHandle != GridControl.InvalidRowHandle)
         {
             DataRow row = mainGridView.GetDataRow(visibleRowHandle);
@@ -305,7 +306,7 @@ public class FinancePayableRegisterFileCXBrowser : Jalsanex.Base.CXBrowserBase
             return;
 
         // Setting the result variable.
-        RecResults result = RecResults.None;
+        RecResults result = RecResults.Initial;
 
         #region Element deletion steps
 
@@ -377,7 +378,7 @@ public class FinancePayableRegisterFileCXBrowser : Jalsanex.Base.CXBrowserBase
                     }
                     else if (timestamp.CompareTo(currentTimestamp) != 0)
                     {
-                        result = RecResults.Modified;
+                        result = RecResults.Changed;
                     }
                     else
                     {
@@ -389,7 +390,7 @@ public class FinancePayableRegisterFileCXBrowser : Jalsanex.Base.CXBrowserBase
                         command.ExecuteNonQuery();
                         // A successful delete reports SavedNew here; ShowRecDeleteResult receives
                         // that value, not Deleted.
-                        result = RecResults.SavedNew;
+                        result = RecResults.Success;
                     }
 
                     // Committing the transaction.
@@ -401,7 +402,7 @@ public class FinancePayableRegisterFileCXBrowser : Jalsanex.Base.CXBrowserBase
             {
                 // If any error, the transaction is rollbacked
                 transaction.Rollback();
-                result = RecResults.None;
+                result = RecResults.Initial;
                 // Rethrowing here still runs the finally block, so the connection is closed and
                 // the wait box stopped before the outer catches show the message.
                 throw (ex);
@@ -443,7 +444,7 @@ public class FinancePayableRegisterFileCXBrowser : Jalsanex.Base.CXBrowserBase
     /// </summary>
     protected override void OnFormChangeLog()
     {
-        ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+        RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
     }
 
     #endregion

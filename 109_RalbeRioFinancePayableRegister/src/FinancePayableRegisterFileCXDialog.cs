@@ -1,3 +1,4 @@
+using RalbeRio.FinancePayableRegister.UI;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -195,13 +196,13 @@ namespace RalbeRio.FinancePayableRegister
         {
             // Pending cell edits in every bound grid are ended first. Otherwise a value still
             // being typed would not yet be in the DataRow, and HasChanges would miss it.
-            Developer.EndEditBinding(financePayableRegisterFileBindingSource);
-            Developer.EndEditBinding(financePayableRegisterFileApprovalLevelBindingSource);
-            Developer.EndEditBinding(financePayableRegisterVoucherFileBindingSource);
-            Developer.EndEditBinding(financePayableRegisterFileCollectorCategoryBindingSource);
-            Developer.EndEditBinding(financePayableRegisterFileDivisionBindingSource);
-            Developer.EndEditBinding(financePayableRegisterFileTaskTemplateBindingSource);
-            Developer.EndEditBinding(fFinancePayableRegisterVoucherFileFinancePayableFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableRegisterFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableRegisterFileApprovalLevelBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableRegisterVoucherFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableRegisterFileCollectorCategoryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableRegisterFileDivisionBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financePayableRegisterFileTaskTemplateBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fFinancePayableRegisterVoucherFileFinancePayableFileBindingSource);
 
             // Covers every table, including lookup tables, so any change to them also counts as
             // unsaved.
@@ -231,7 +232,7 @@ namespace RalbeRio.FinancePayableRegister
             // so the change log is shown only for rows that have one.
             if (financePayableRegisterFileDataSet.FinancePayableRegisterFile.Rows[0][financePayableRegisterFileDataSet.FinancePayableRegisterFile.AvatarIdColumn] is int)
             {
-                ChangeLog.ShowRecordChangeLog((int)financePayableRegisterFileDataSet.FinancePayableRegisterFile.Rows[0][financePayableRegisterFileDataSet.FinancePayableRegisterFile.AvatarIdColumn], this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog((int)financePayableRegisterFileDataSet.FinancePayableRegisterFile.Rows[0][financePayableRegisterFileDataSet.FinancePayableRegisterFile.AvatarIdColumn], this);
             }
         }
 
@@ -269,7 +270,7 @@ namespace RalbeRio.FinancePayableRegister
             // The input dialog edits a full copy of the dataset. Its changes reach the bound data
             // only on OK, so Cancel leaves the bound data untouched.
             FinancePayableRegisterFileDataSet tmpDataSet = (FinancePayableRegisterFileDataSet)financePayableRegisterFileDataSet.Copy();
-            using (FinancePayableRegisterFileApprovalLevelInput dialog = new FinancePayableRegisterFileApprovalLevelInput(id, tmpDataSet))
+            using (FinancePayableRegisterFileApprovalLevelInput dialog = new FinancePayableRegisterFileApprovalLevelInput(id, tmpDataSet, false))
             {
                 if (dialog.SafeShowDialog() == DialogResult.OK)
                 {

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.FinancePayableRegister
 {
     partial class FinancePayableRegisterFileCXDialog
@@ -57,7 +58,7 @@ namespace RalbeRio.FinancePayableRegister
             this.categoryBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.colOptional = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDefaultCollectorId = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.defaultCollectorXCCollectorEdit = new RalbeRio.Firm.RepositoryItemXCCollectorEdit();
+            this.defaultCollectorXCCollectorEdit = new RalbeRio.Link.UI.Collector.RepositoryItemXCCollectorEdit();
             this.divisionXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
             this.divisionXDataGrid = new Jalsanex.Custom.XDataGrid();
             this.financePayableRegisterFileDivisionBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -1497,7 +1498,7 @@ namespace RalbeRio.FinancePayableRegister
         private Custom.RepositoryItemXCLookUpEdit categoryXCLookUpEdit;
         private Custom.RepositoryItemXCDecimalEdit tresholdXCDecimalEdit;
         private Custom.RepositoryItemXCDecimalEdit ceilingXCDecimalEdit;
-        private Firm.RepositoryItemXCCollectorEdit defaultCollectorXCCollectorEdit;
+        private RalbeRio.Link.UI.Collector.RepositoryItemXCCollectorEdit defaultCollectorXCCollectorEdit;
         private Custom.RepositoryItemXCLookUpEdit actionIdXCLookUpEdit;
         private Custom.RepositoryItemXCLookUpEdit approvalWorkGroupIdLookUpEdit;
         private Custom.RepositoryItemXCLookUpEdit taskStateIdLookUpEdit;

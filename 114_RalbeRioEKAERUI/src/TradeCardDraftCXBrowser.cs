@@ -164,11 +164,11 @@ namespace RalbeRio.EKAER.UI
 
                 // Any editor value that is not the expected enum type, such as an empty selection,
                 // falls back to None. Refill casts None to int for the query.
-                Settings.TradeTypeFilter = EKAERTradeType.Value.None;
+                Settings.TradeTypeFilter = EKAERTradeType.Value.All;
                 if (this.tradeTypeCombo.EditValue is EKAERTradeType.Value tradeTypeFilter)
                     Settings.TradeTypeFilter = tradeTypeFilter;
 
-                Settings.PartnerType = EKAERPartnerType.Value.None;
+                Settings.PartnerType = EKAERPartnerType.Value.All;
                 if (this.partnerTypeCombo.EditValue is EKAERPartnerType.Value partnerType)
                     Settings.PartnerType = partnerType;
 
@@ -219,7 +219,7 @@ namespace RalbeRio.EKAER.UI
             RecResults result = dialogForm.InvokeDialog(this, id, timestamp);
             switch (result)
             {
-                case RecResults.Delete:
+                case RecResults.Deleted:
                     this.browserGrid.SuspendLayout();
                     Refill();
                     // The deleted record can no longer be focused, so the focus is reset to 0
@@ -227,13 +227,13 @@ namespace RalbeRio.EKAER.UI
                     this.Id = 0;
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.Refresh:
+                case RecResults.Changed:
                     this.browserGrid.SuspendLayout();
                     Refill();
                     this.SetPrimaryKey(colId, this.mId);
                     this.browserGrid.ResumeLayout(false);
                     break;
-                case RecResults.New:
+                case RecResults.Success:
                     this.browserGrid.SuspendLayout();
                     Refill();
                     // The new record's Id comes from the dialog, so the refreshed list focuses the
@@ -282,10 +282,10 @@ namespace RalbeRio.EKAER.UI
         /// </summary>
         protected override void OnRecInsertMultiCommand()
         {
-            RecResults result = RecResults.New;
+            RecResults result = RecResults.Success;
             // The loop keeps opening a new-record dialog as long as the previous one returned New.
             // Any other result ends the loop.
-            while (result == RecResults.New)
+            while (result == RecResults.Success)
             {
                 result = InvokeDetailDialog(0);
             }
@@ -308,13 +308,13 @@ namespace RalbeRio.EKAER.UI
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults result = RecResults.New;
+            RecResults result = RecResults.Success;
             int focusedHandle = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int rowHandle = this.mainGridView.GetVisibleRowHandle(focusedHandle);
             // The loop walks the visible rows starting at the focused one and stops at Close or
             // past the last row. Row handles without a data row, such as group rows, are skipped
             // without opening a dialog.
-            while ((result != RecResults.Close) && (rowHandle != int.MinValue))
+            while ((result != RecResults.Aborted) && (rowHandle != int.MinValue))
             {
                 if (this.mainGridView.GetDataRow(rowHandle) is TradeCardDraftBrowserDataSet.EKAERTradeCardRow row)
                 {
@@ -356,7 +356,7 @@ namespace RalbeRio.EKAER.UI
             int avatarId = this.AvatarId;
 
             // Törlési eljárás végrehajtása
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             string message = null;
             using (WaitOverlay waitOverlay = new WaitOverlay(this, WaitBox.WaitMsgVerify))
             {
@@ -364,7 +364,7 @@ namespace RalbeRio.EKAER.UI
             }
             // A None result with a message means an exception occurred. Every other outcome,
             // including a None result with no message, goes to the standard delete result display.
-            if ((result == RecResults.None) && (!string.IsNullOrEmpty(message)))
+            if ((result == RecResults.Initial) && (!string.IsNullOrEmpty(message)))
             {
                 CMessageBox.Warning(this, CMessageBox.MsgErrSave, message);
             }
@@ -388,7 +388,7 @@ namespace RalbeRio.EKAER.UI
         {
             message = null;
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -435,11 +435,11 @@ namespace RalbeRio.EKAER.UI
                             // last Refill is never removed.
                             if (tsKey1.IsNull)
                             {
-                                result = RecResults.NoRecord;
+                                result = RecResults.Deleted;
                             }
                             else if (tsKey1.CompareTo(tsKey2) != 0)
                             {
-                                result = RecResults.ChangedRecord;
+                                result = RecResults.Changed;
                             }
                             else
                             {
@@ -463,7 +463,7 @@ DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
                                     ContoUser.Id,
                                     command.Connection, command.Transaction);
 
-                                result = RecResults.OK;
+                                result = RecResults.Success;
                             }
                         }
 
@@ -472,7 +472,7 @@ DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
                     catch
                     {
                         transaction.Rollback();
-                        result = RecResults.None;
+                        result = RecResults.Initial;
                         throw;
                     }
                 }
@@ -613,7 +613,7 @@ DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
             }
 
             // Finalizálási eljárás végrehajtása
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             string message = null;
             using (WaitOverlay waitOverlay = new WaitOverlay(this, WaitBox.WaitMsgVerify))
             {
@@ -625,7 +625,7 @@ DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
             // Eredmény kiíratása
             ShowFinalizationResult(result, message);
 
-            if ((result == RecResults.OK) && (!string.IsNullOrEmpty(message)))
+            if ((result == RecResults.Success) && (!string.IsNullOrEmpty(message)))
             {
                 CMessageBox.Warning(this, LocalText.MsgWarFinalizeWithWarnings, message);
             }
@@ -642,11 +642,11 @@ DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
         private RecResults PerformFinalize(int id, byte[] timestamp, WaitOverlay waitOverlay, out string errorText)
         {
             // Any failure from loading the record to the end of FinalizeIt rolls back the whole
-            // transaction and is reported as RecResults.Error. The exception details are returned
+            // transaction and is reported as RecResults.FinalizationFailed. The exception details are returned
             // in errorText, so the caller gets a message instead of an exception.
             errorText = null;
 
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             SqlConnection connection = this.Connection;
             using (LocalOpen localOpen = new LocalOpen(connection))
             {
@@ -675,11 +675,11 @@ DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
                     // then goes ahead on the current database version.
                     if (tsKey2.IsNull)
                     {
-                        result = RecResults.NoRecord;
+                        result = RecResults.Deleted;
                     }
                     else if (!tsKey1.IsNull && (tsKey1.CompareTo(tsKey2) != 0))
                     {
-                        result = RecResults.ChangedRecord;
+                        result = RecResults.Changed;
                     }
                     else
                     {
@@ -731,15 +731,15 @@ DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
                     // modified. Result is raised to OK only when no earlier branch set it.
                     transaction.Commit();
                     tradeCard = null;
-                    if (result == RecResults.None)
+                    if (result == RecResults.Initial)
                     {
-                        result = RecResults.OK;
+                        result = RecResults.Success;
                     }
                 }
                 catch (Exception ex)
                 {
                     transaction.Rollback();
-                    result = RecResults.Error;
+                    result = RecResults.FinalizationFailed;
                     errorText = ErrorLog.CreateDetails(ex, false, null, "InnerException:");
                 }
             }
@@ -754,20 +754,20 @@ DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
                 // After a change conflict or an error the focus goes back to the last focused Id.
                 switch (result)
                 {
-                    case RecResults.NoRecord:
+                    case RecResults.Deleted:
                         Refill();
                         this.Id = 0;
                         break;
-                    case RecResults.ChangedRecord:
-                    case RecResults.Error:
+                    case RecResults.Changed:
+                    case RecResults.FinalizationFailed:
                         Refill();
                         this.SetPrimaryKey(colId, this.mId);
                         break;
-                    case RecResults.OK:
+                    case RecResults.Success:
                         Refill();
                         this.Id = 0;
                         break;
-                    case RecResults.Cancel:
+                    case RecResults.Aborted:
                     default:
                         break;
                 }

@@ -335,7 +335,7 @@ namespace RalbeRio.Report
             // 
             resources.ApplyResources(this.exportBtn, "exportBtn");
             this.exportBtn.Image = ((System.Drawing.Image)(resources.GetObject("exportBtn.Image")));
-            this.exportBtn.Kind = Jalsanex.Custom.CButton.Kinds.Get;
+            this.exportBtn.Kind = Jalsanex.Custom.CButton.Kinds.Download;
             this.exportBtn.Name = "exportBtn";
             this.exportBtn.Click += new System.EventHandler(this.exportBtn_Click);
             // 

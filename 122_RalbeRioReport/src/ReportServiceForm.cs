@@ -5,11 +5,11 @@ using System.ComponentModel;
 using System.Text;
 using Jalsanex.Base;
 using System.Windows.Forms;
-using Jalsanex.Cloud.JalsanexReport;
+using Jalsanex.Cloud.CobraReport;
 using RalbeRio.Data;
 using Jalsanex.Db;
 using Jalsanex.Custom;
-using static Jalsanex.Cloud.JalsanexReport.ReportBrowserDataSet;
+using static Jalsanex.Cloud.CobraReport.ReportBrowserDataSet;
 
 namespace RalbeRio.Report
 {
@@ -19,7 +19,7 @@ namespace RalbeRio.Report
         private int DbVersion;
         private bool AutoStartUpdate;
         private bool OfflineMode;
-        private Jalsanex.Cloud.JalsanexReport.ReportBrowserDataSet offlineDs = new Jalsanex.Cloud.JalsanexReport.ReportBrowserDataSet();
+        private Jalsanex.Cloud.CobraReport.ReportBrowserDataSet offlineDs = new Jalsanex.Cloud.CobraReport.ReportBrowserDataSet();
 
         public ReportServiceForm()
         {
@@ -99,10 +99,10 @@ namespace RalbeRio.Report
                 // Turns off the HTTP 100-Continue handshake for requests made after this point in
                 // the process.
                 System.Net.ServicePointManager.Expect100Continue = false;
-                using (JalsanexReport _cr = new JalsanexReport())
+                using (CobraReport _cr = new CobraReport())
                 {
                     _wt.Line = LocalText.WebserviceQuering;
-                    ReportBrowserDataSet _ds = null;
+                    Jalsanex.Cloud.CobraReport.ReportBrowserDataSet _ds = null;
 
                     if (!OfflineMode)
                     {
@@ -126,7 +126,7 @@ namespace RalbeRio.Report
 
                         if (_rows.Length == 1)
                         {
-                            ReportBrowserDataSet.ReportRow _r2 = _rows[0] as ReportBrowserDataSet.ReportRow;
+                            Jalsanex.Cloud.CobraReport.ReportBrowserDataSet.ReportRow _r2 = _rows[0] as Jalsanex.Cloud.CobraReport.ReportBrowserDataSet.ReportRow;
                             // Clearing IsEnabled on the matched repository row keeps the
                             // "IsEnabled = 1" pass below from offering it again as a new import.
                             // This happens even when the repository copy is older than the local
@@ -174,7 +174,7 @@ namespace RalbeRio.Report
                     // State 0, a unique local name, and are preselected only when mandatory.
                     foreach (DataRow _r1 in _ds.Report.Select("IsEnabled = 1", null, DataViewRowState.CurrentRows))
                     {
-                        ReportBrowserDataSet.ReportRow _r2 = _r1 as ReportBrowserDataSet.ReportRow;
+                        Jalsanex.Cloud.CobraReport.ReportBrowserDataSet.ReportRow _r2 = _r1 as Jalsanex.Cloud.CobraReport.ReportBrowserDataSet.ReportRow;
                         ReportServiceFormDataSet.ReportUpdateListRow newListRow = reportServiceFormDataSet.ReportUpdateList.NewReportUpdateListRow();
                         newListRow.IsSelected = _r2.IsMandatory;
                         newListRow.ReportId = _r2.Id;
@@ -260,9 +260,9 @@ namespace RalbeRio.Report
                 ReportUtils _ru = new ReportUtils();
 
                 System.Net.ServicePointManager.Expect100Continue = false;
-                using (JalsanexReport _cr = new JalsanexReport())
+                using (CobraReport _cr = new CobraReport())
                 {
-                    ReportBrowserDataSet _ds = null;
+                    Jalsanex.Cloud.CobraReport.ReportBrowserDataSet _ds = null;
                     DataRow[] _rows = reportServiceFormDataSet.ReportUpdateList.Select("IsSelected = true", null, DataViewRowState.CurrentRows);
                     int _rCount = _rows.Length;
                     int _cur = 0;
@@ -534,7 +534,7 @@ namespace RalbeRio.Report
             _wt.Start(LocalText.ReportFormatLoading, false);
             try
             {
-                using (JalsanexReport _cr = new JalsanexReport())
+                using (CobraReport _cr = new CobraReport())
                 {
                     // The offlineDs field is replaced by the fresh list, so the export does not
                     // reuse a file loaded earlier.
@@ -542,10 +542,10 @@ namespace RalbeRio.Report
                     int current = 0;
                     int _cnt = offlineDs.Report.Rows.Count;
 
-                    foreach (Jalsanex.Cloud.JalsanexReport.ReportBrowserDataSet.ReportRow _row in offlineDs.Report.Rows)
+                    foreach (Jalsanex.Cloud.CobraReport.ReportBrowserDataSet.ReportRow _row in offlineDs.Report.Rows)
                     {
                         current += 1;
-                        Jalsanex.Cloud.JalsanexReport.ReportBrowserDataSet _ds = _cr.GetReportVersion(LicenseReader.Id, _row.Id, _row.Version);
+                        Jalsanex.Cloud.CobraReport.ReportBrowserDataSet _ds = _cr.GetReportVersion(LicenseReader.Id, _row.Id, _row.Version);
                         _wt.Line = string.Format(LocalText.ReportToDatabese, current.ToString(), _cnt.ToString());
 
                         // A report whose version call does not return exactly one row is written

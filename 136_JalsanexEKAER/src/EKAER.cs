@@ -13,7 +13,7 @@ namespace Jalsanex.EKAER
 
         public EKAERNavigatorPlugin()
         {
-            base.Commands.Add(new EKAERParamCommand());
+            base.Commands.Add(new EKAERParamCommand(mGUID));
         }
 
         public override string Name
@@ -32,9 +32,19 @@ namespace Jalsanex.EKAER
     /// </summary>
     internal class EKAERParamCommand : NavigatorPluginCommand
     {
+        public override Guid Guid
+        {
+            get { return new Guid("6D1F4C52-3B0E-4A9E-9C51-7E2A0B8D4F13"); }
+        }
+
+        public EKAERParamCommand(Guid pluginGuid)
+            : base(pluginGuid)
+        {
+        }
+
         public override NavigatorPlugin.PluggableMenu Menu
         {
-            get { return NavigatorPlugin.PluggableMenu.Maintenance; }
+            get { return NavigatorPlugin.PluggableMenu.Main; }
         }
 
         public override string Path
@@ -54,12 +64,9 @@ namespace Jalsanex.EKAER
 
         public override void ExecuteCommand()
         {
-            // The using block disposes the dialog once SafeShowDialog returns, so every menu click
-            // builds a fresh dialog.
-            using (EKAERParamDialog dialog = new EKAERParamDialog())
-            {
-                dialog.SafeShowDialog();
-            }
+            // The EKAER settings dialog (EKAERSettingsDialogCX of part 114, where this file is compiled), through the
+            // handler that checks the right and the firm's tax number first; every click builds a fresh dialog.
+            new RalbeRio.EKAER.UI.EKAERSettingsDialogHandler().ShowDialog();
         }
     }
 }

@@ -143,7 +143,7 @@ namespace RalbeRio.Common {
     }
 
     private void ShowCountriesForm(string id) {
-      CountryBrowserHandler formHandler = new CountryBrowserHandler();
+      CountriesFormHandler formHandler = new CountriesFormHandler();
       formHandler.Id = id;
       if (formHandler.ShowDialog(this) == DialogResult.OK) {
         try {

@@ -1,3 +1,4 @@
+using LanguagesFormHandler = RalbeRio.Standard.UI.LanguagesFormHandler;
 namespace RalbeRio.Standard
 {
     using Jalsanex.Base;
@@ -33,11 +34,11 @@ namespace RalbeRio.Standard
         private GridColumn colStreetFormat;
         private IContainer components;
         private BindingSource countryBindingSource;
-        private RalbeRio.Standard.CountriesDataSetTableAdapters.CountryTableAdapter countryTableAdapter;
-        private CountriesDataSet countriesDataSet;
+        private RalbeRio.Standard.CountryDataSetTableAdapters.CountryTableAdapter countryTableAdapter;
+        private CountryDataSet countriesDataSet;
         private RepositoryItemXCButtonEdit addressFormatButtonEdit;
         private BindingSource languageBindingSource;
-        private RalbeRio.Standard.CountriesDataSetTableAdapters.LanguageTableAdapter languageTableAdapter;
+        private RalbeRio.Standard.CountryDataSetTableAdapters.LanguageTableAdapter languageTableAdapter;
         private RepositoryItemXCLookUpEdit languageLookUpEdit;
 
         public CountriesCXForm()
@@ -55,9 +56,9 @@ namespace RalbeRio.Standard
             // selected row.
             DataRow focusedDataRow = this.mainGridView.GetFocusedDataRow();
             // Stays empty when no country row is focused.
-            if (focusedDataRow is CountriesDataSet.CountryRow)
+            if (focusedDataRow is CountryDataSet.CountryRow)
             {
-                this.Id = (focusedDataRow as CountriesDataSet.CountryRow).Id;
+                this.Id = (focusedDataRow as CountryDataSet.CountryRow).Id;
             }
         }
 
@@ -66,7 +67,7 @@ namespace RalbeRio.Standard
             if (sender is RepositoryItemXCButtonEdit)
             {
                 ButtonEdit ownerEdit = (sender as RepositoryItemButtonEdit).OwnerEdit;
-                using (PostalAddressCXForm form = new PostalAddressCXForm())
+                using (RalbeRio.Standard.UI.PostalAddressFormCX form = new RalbeRio.Standard.UI.PostalAddressFormCX())
                 {
                     // Assumes the cell has a value; a null EditValue here would throw before the
                     // dialog opens.
@@ -111,7 +112,7 @@ namespace RalbeRio.Standard
         /// </summary>
         protected override bool HasChanges()
         {
-            Developer.EndEditBinding(this.countryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.countryBindingSource);
             return this.countriesDataSet.HasChanges();
         }
 
@@ -119,10 +120,10 @@ namespace RalbeRio.Standard
         {
             this.components = new System.ComponentModel.Container();
             this.languageBindingSource = new BindingSource(this.components);
-            this.countriesDataSet = new CountriesDataSet();
+            this.countriesDataSet = new CountryDataSet();
             this.countryBindingSource = new BindingSource(this.components);
-            this.countryTableAdapter = new RalbeRio.Standard.CountriesDataSetTableAdapters.CountryTableAdapter();
-            this.languageTableAdapter = new RalbeRio.Standard.CountriesDataSetTableAdapters.LanguageTableAdapter();
+            this.countryTableAdapter = new RalbeRio.Standard.CountryDataSetTableAdapters.CountryTableAdapter();
+            this.languageTableAdapter = new RalbeRio.Standard.CountryDataSetTableAdapters.LanguageTableAdapter();
             this.colId = new GridColumn();
             this.colName = new GridColumn();
             this.colLanguageId = new GridColumn();
@@ -171,7 +172,7 @@ namespace RalbeRio.Standard
             this.headRibbon.Size = new Size(0x391, 50);
             this.languageBindingSource.DataMember = "Language";
             this.languageBindingSource.DataSource = this.countriesDataSet;
-            this.countriesDataSet.DataSetName = "CountriesDataSet";
+            this.countriesDataSet.DataSetName = "CountryDataSet";
             this.countriesDataSet.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             this.countryBindingSource.DataMember = "Country";
             this.countryBindingSource.DataSource = this.countriesDataSet;
@@ -268,7 +269,7 @@ namespace RalbeRio.Standard
 
         protected override void OnFormChangeLog()
         {
-            ChangeLog.ShowTableChangeLog(TableType.Country, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Country, this);
         }
 
         protected override void RejectChanges()
@@ -321,7 +322,7 @@ namespace RalbeRio.Standard
         {
             // Works on a copy so that a failed save leaves the bound dataset and its row states
             // untouched; the copy replaces the bound data only after commit.
-            CountriesDataSet set = (CountriesDataSet) this.countriesDataSet.Copy();
+            CountryDataSet set = (CountryDataSet) this.countriesDataSet.Copy();
             SqlConnection connection = base.Connection;
             // The connection is closed in the finally block whether the save commits or fails.
             connection.Open();
@@ -333,7 +334,7 @@ namespace RalbeRio.Standard
                 // The change log is written from the copy before the updates, while row states
                 // still show what changed, and inside the same transaction so log and data commit
                 // or roll back together.
-                ChangeLog.StoreTableChangeLog(set.Country as DataTable, TableType.Country, ContoUser.Id, connection, transaction);
+                ChangeLog.StoreTableChangeLog(set.Country as DataTable, (int)TableType.Country, ContoUser.Id, connection, transaction);
                 // Deletes go first, then modifications, then inserts, so a code freed by deleting
                 // or renaming a row can be reused by another row in the same save.
                 this.countryTableAdapter.Update(set.Country.Select(null, null, DataViewRowState.Deleted));

@@ -1,3 +1,4 @@
+using LanguagesFormHandler = RalbeRio.Standard.UI.LanguagesFormHandler;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -16,10 +17,10 @@ namespace RalbeRio.Standard
 	internal class CountriesForm : DialogBase
 	{
 	private CDataGrid Grid;
-	private CountriesDataSet countriesDataSet;
+	private CountryDataSet countriesDataSet;
 	private BindingSource CountryBindingSource;
-	private CountriesDataSetTableAdapters.CountryTableAdapter CountryTableAdapter;
-	private CountriesDataSetTableAdapters.LanguageTableAdapter LanguageTableAdapter;
+	private CountryDataSetTableAdapters.CountryTableAdapter CountryTableAdapter;
+	private CountryDataSetTableAdapters.LanguageTableAdapter LanguageTableAdapter;
 	private BindingSource languageBindingSource;
 	private PictureBox LogoPic;
 	private DataGridToolStrip GridTools;
@@ -114,7 +115,7 @@ namespace RalbeRio.Standard
     {
       // Work on a copy so that a failed save leaves the bound dataset, with its pending changes,
       // untouched for another attempt.
-      CountriesDataSet changedDataSet = (CountriesDataSet)countriesDataSet.Copy();
+      CountryDataSet changedDataSet = (CountryDataSet)countriesDataSet.Copy();
 
       // Connection to database
       SqlConnection connection = Connection;
@@ -129,7 +130,7 @@ namespace RalbeRio.Standard
 
         // The change log is written before the updates, in the same transaction, while the copy
         // still holds the original and deleted row versions.
-        ChangeLog.StoreTableChangeLog(changedDataSet.Country, TableType.Country, ContoUser.Id, connection, transaction);
+        ChangeLog.StoreTableChangeLog(changedDataSet.Country, (int)TableType.Country, ContoUser.Id, connection, transaction);
 
         // Deletes go first, then modifications, then inserts, so a code deleted and added again in
         // one session is free before its insert.
@@ -181,7 +182,7 @@ namespace RalbeRio.Standard
     protected override bool HasChanges()
     {
 	  // Ends the pending edit of the current row so it is counted as a change.
-	  Developer.EndEditBinding(CountryBindingSource);
+	  Jalsanex.Custom.BindingSourceHelper.EndEditBinding(CountryBindingSource);
       return countriesDataSet.HasChanges();
     }
 
@@ -238,7 +239,7 @@ namespace RalbeRio.Standard
 
     private void AddressFormatColumnLookup(int ColumnIndex, int RowIndex, EditBase Sender)
     {
-      PostalAddressForm postalAddressForm = new PostalAddressForm();
+      RalbeRio.Standard.UI.PostalAddressFormCX postalAddressForm = new RalbeRio.Standard.UI.PostalAddressFormCX();
       try
       {
         postalAddressForm.AddressFormat = Sender.Value.ToString();
@@ -257,7 +258,7 @@ namespace RalbeRio.Standard
     #region FormChangeLog
     private void formManager_FormChangeLog(object sender, EventArgs e)
     {
-      ChangeLog.ShowTableChangeLog(TableType.Country, this);
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Country, this);
     }
     #endregion
     #region Dispose
@@ -287,15 +288,15 @@ namespace RalbeRio.Standard
 			this.nameColumn = new Jalsanex.Custom.TextColumn();
 			this.languageIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
 			this.languageBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.countriesDataSet = new RalbeRio.Standard.CountriesDataSet();
+			this.countriesDataSet = new RalbeRio.Standard.CountryDataSet();
 			this.addressFormatColumn = new Jalsanex.Custom.TextColumn();
 			this.euMembershipColumn = new Jalsanex.Custom.DateColumn();
 			this.isActiveColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
 			this.CountryBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.LogoPic = new System.Windows.Forms.PictureBox();
 			this.GridTools = new Jalsanex.Custom.DataGridToolStrip();
-			this.CountryTableAdapter = new RalbeRio.Standard.CountriesDataSetTableAdapters.CountryTableAdapter();
-			this.LanguageTableAdapter = new RalbeRio.Standard.CountriesDataSetTableAdapters.LanguageTableAdapter();
+			this.CountryTableAdapter = new RalbeRio.Standard.CountryDataSetTableAdapters.CountryTableAdapter();
+			this.LanguageTableAdapter = new RalbeRio.Standard.CountryDataSetTableAdapters.LanguageTableAdapter();
 			this.FunctionPanel.SuspendLayout();
 			this.DataPanel.SuspendLayout();
 			this.ButtonsPanel.SuspendLayout();
@@ -402,7 +403,7 @@ namespace RalbeRio.Standard
 			// 
 			// countriesDataSet
 			// 
-			this.countriesDataSet.DataSetName = "CountriesDataSet";
+			this.countriesDataSet.DataSetName = "CountryDataSet";
 			this.countriesDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
 			// 
 			// addressFormatColumn

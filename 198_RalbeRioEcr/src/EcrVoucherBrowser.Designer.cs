@@ -1,3 +1,5 @@
+using EcrVoucherBrowserDataSet = RalbeRio.Ecr.Browsers.EcrVoucherBrowserDataSet;
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Ecr
 {
 	partial class EcrVoucherBrowser
@@ -46,8 +48,8 @@ namespace RalbeRio.Ecr
 			this.ecrFilterCombo = new Jalsanex.Custom.CComboBox();
 			this.ecrBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.ecrFilterLabel = new Jalsanex.Custom.CLabel();
-			this.ecrVoucherTableAdapter = new RalbeRio.Ecr.EcrVoucherBrowserDataSetTableAdapters.EcrVoucherTableAdapter();
-			this.ecrTableAdapter = new RalbeRio.Ecr.EcrVoucherBrowserDataSetTableAdapters.EcrTableAdapter();
+			this.ecrVoucherTableAdapter = new RalbeRio.Ecr.Browsers.EcrVoucherBrowserDataSetTableAdapters.EcrVoucherTableAdapter();
+			this.ecrTableAdapter = new RalbeRio.Ecr.Browsers.EcrVoucherBrowserDataSetTableAdapters.EcrTableAdapter();
 			this.periodFilterLabel = new Jalsanex.Custom.CLabel();
 			this.periodFilterSeparatorLabel = new System.Windows.Forms.Label();
 			this.fromDateFilterEdit = new Jalsanex.Custom.DateEdit();
@@ -55,7 +57,7 @@ namespace RalbeRio.Ecr
 			this.cLabel1 = new Jalsanex.Custom.CLabel();
 			this.clerkFilterCombo = new Jalsanex.Custom.CComboBox();
 			this.clerkBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.clerkTableAdapter = new RalbeRio.Ecr.EcrVoucherBrowserDataSetTableAdapters.ClerkTableAdapter();
+			this.clerkTableAdapter = new RalbeRio.Ecr.Browsers.EcrVoucherBrowserDataSetTableAdapters.ClerkTableAdapter();
 			this.cLabel2 = new Jalsanex.Custom.CLabel();
 			this.RangeLabel = new System.Windows.Forms.Label();
 			this.FromRangeEdit = new Jalsanex.Custom.IntegerEdit();
@@ -189,7 +191,7 @@ namespace RalbeRio.Ecr
 			// dateDateColumn
 			// 
 			this.dateDateColumn.DataPropertyName = "Date";
-			this.dateDateColumn.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.ShortDate;
+			this.dateDateColumn.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfShortDate;
 			resources.ApplyResources(this.dateDateColumn, "dateDateColumn");
 			this.dateDateColumn.Name = "dateDateColumn";
 			this.dateDateColumn.ReadOnly = true;
@@ -289,16 +291,16 @@ namespace RalbeRio.Ecr
 			// fromDateFilterEdit
 			// 
 			this.fromDateFilterEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
-			this.fromDateFilterEdit.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.GeneralDate;
-			this.fromDateFilterEdit.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.GeneralDate;
+			this.fromDateFilterEdit.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfGeneral;
+			this.fromDateFilterEdit.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfGeneral;
 			resources.ApplyResources(this.fromDateFilterEdit, "fromDateFilterEdit");
 			this.fromDateFilterEdit.Name = "fromDateFilterEdit";
 			// 
 			// toDateFilterEdit
 			// 
 			this.toDateFilterEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
-			this.toDateFilterEdit.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.GeneralDate;
-			this.toDateFilterEdit.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.GeneralDate;
+			this.toDateFilterEdit.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfGeneral;
+			this.toDateFilterEdit.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfGeneral;
 			resources.ApplyResources(this.toDateFilterEdit, "toDateFilterEdit");
 			this.toDateFilterEdit.Name = "toDateFilterEdit";
 			// 
@@ -383,9 +385,9 @@ namespace RalbeRio.Ecr
 		private Custom.CLabel ecrFilterLabel;
 		private EcrVoucherBrowserDataSet ecrVoucherBrowserDataSet;
 		private System.Windows.Forms.BindingSource ecrVoucherBindingSource;
-		private RalbeRio.Ecr.EcrVoucherBrowserDataSetTableAdapters.EcrVoucherTableAdapter ecrVoucherTableAdapter;
+		private RalbeRio.Ecr.Browsers.EcrVoucherBrowserDataSetTableAdapters.EcrVoucherTableAdapter ecrVoucherTableAdapter;
 		private System.Windows.Forms.BindingSource ecrBindingSource;
-		private RalbeRio.Ecr.EcrVoucherBrowserDataSetTableAdapters.EcrTableAdapter ecrTableAdapter;
+		private RalbeRio.Ecr.Browsers.EcrVoucherBrowserDataSetTableAdapters.EcrTableAdapter ecrTableAdapter;
 		private Custom.CLabel periodFilterLabel;
 		private System.Windows.Forms.Label periodFilterSeparatorLabel;
 		private Custom.DateEdit fromDateFilterEdit;
@@ -393,7 +395,7 @@ namespace RalbeRio.Ecr
 		private Custom.CLabel cLabel1;
 		private Custom.CComboBox clerkFilterCombo;
 		private System.Windows.Forms.BindingSource clerkBindingSource;
-		private RalbeRio.Ecr.EcrVoucherBrowserDataSetTableAdapters.ClerkTableAdapter clerkTableAdapter;
+		private RalbeRio.Ecr.Browsers.EcrVoucherBrowserDataSetTableAdapters.ClerkTableAdapter clerkTableAdapter;
 		private Custom.CLabel cLabel2;
 		private Custom.DateColumn dateDateColumn;
 		private Custom.TextColumn VoucherNumColumn;

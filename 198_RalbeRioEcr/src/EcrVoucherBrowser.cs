@@ -1,3 +1,4 @@
+using EcrVoucherBrowserDataSet = RalbeRio.Ecr.Browsers.EcrVoucherBrowserDataSet;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -198,7 +199,7 @@ namespace RalbeRio.Ecr
 				RecResults rslt = RecResults.Save;
 				// Dialogs open row after row from the current one. The loop stops when a dialog is
 				// cancelled or after the last row; any other result moves on to the next row.
-				while (rslt != RecResults.Cancel && i < this.Browser.RowCount)
+				while (rslt != RecResults.Cancelled && i < this.Browser.RowCount)
 				{
 					rslt = this.InvokeDetailDialog((int)this.Browser.Rows[i].Cells[this.idColumn.Index].Value);
 					i++;
@@ -211,11 +212,11 @@ namespace RalbeRio.Ecr
 			if (!ContoUser.HasDetailRight("Ecr"))
 			{
 				CMessageBox.NoRights(this);
-				return RecResults.NoAccess;
+				return RecResults.NoRights;
 			}
 
 			RecResults rslt = RecResults.New;
-			using (EcrVoucherDialog dialog = new EcrVoucherDialog(EVId))
+			using (RalbeRio.Ecr.UI.EcrVoucherCXDialog dialog = new RalbeRio.Ecr.UI.EcrVoucherCXDialog(EVId, 0))
 			{
 				if ((rslt == RecResults.New)&&(dialog.ShowDialog(this) == DialogResult.OK))
 				{

@@ -472,5 +472,24 @@ namespace Jalsanex.Base
         protected CButton OkBtn;
         protected DevExpress.XtraEditors.PanelControl FunctionSeparatorPanel;
         private BarToggleSwitchItem closeAfterOkCheck;
+
+        // The base form's further ribbon items and function panel that derived dialogs' designers set (038's
+        // ContractTemplatePropertyInputCX): created with the form, so a designer that sets their properties finds them.
+        protected CScrollableControl FunctionCustom2Panel = new CScrollableControl();
+        protected DevExpress.XtraBars.BarLargeButtonItem BarLargeButtonItem4 = new DevExpress.XtraBars.BarLargeButtonItem();
+        protected DevExpress.XtraBars.BarButtonItem barLockUnlock = new DevExpress.XtraBars.BarButtonItem();
+        protected DevExpress.XtraBars.BarButtonItem barCopyOverwrite = new DevExpress.XtraBars.BarButtonItem();
+        protected DevExpress.Utils.ImageCollection headSmallImageCollection = new DevExpress.Utils.ImageCollection();
+        protected DevExpress.Utils.ImageCollection headLargeImageCollection = new DevExpress.Utils.ImageCollection();
+        protected DevExpress.XtraBars.Ribbon.RibbonPage barPage2 = new DevExpress.XtraBars.Ribbon.RibbonPage();
+        protected DevExpress.XtraBars.BarStaticItem headBarStaticColor = new DevExpress.XtraBars.BarStaticItem();
+        protected DevExpress.XtraBars.Ribbon.RibbonPage headRibbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
+        protected DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup17 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+        protected DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup18 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+        protected DevExpress.XtraBars.Ribbon.RibbonPage barBottomButtons = new DevExpress.XtraBars.Ribbon.RibbonPage();
+        protected DevExpress.XtraBars.Ribbon.RibbonPageCategory barBottomButtonCategory = new DevExpress.XtraBars.Ribbon.RibbonPageCategory();
+        protected DevExpress.XtraBars.BarButtonItem headBarMenuButton = new DevExpress.XtraBars.BarButtonItem();
+        protected DevExpress.XtraBars.BarButtonItem barTemplates = new DevExpress.XtraBars.BarButtonItem();
+        protected DevExpress.XtraBars.BarButtonItem headerAddDebtorVisible = new DevExpress.XtraBars.BarButtonItem();
     }
 }

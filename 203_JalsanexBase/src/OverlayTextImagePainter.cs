@@ -249,10 +249,10 @@ namespace Jalsanex.Base
             {
                 NativeMethods.ScreenToClient(window.Handle, ref point);
             }
-            catch (DllNotFoundException)
+            catch (Exception e) when (e is DllNotFoundException || e is EntryPointNotFoundException)
             {
-                // No user32 (Mono off Windows): as when the call fails, the point is left as it
-                // was.
+                // No user32, or (Mono off Windows) no ScreenToClient in it: as when the call
+                // fails, the point is left as it was.
             }
             return point.ToPoint();
         }

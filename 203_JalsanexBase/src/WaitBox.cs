@@ -35,6 +35,7 @@ namespace Jalsanex.Base {
         private Thread               mThread;
         private string               mSkinName;
         private ManualResetEvent     mReadyEvent = new ManualResetEvent(false);
+        private readonly object      mLock = new object();
 
         public WaitBox() {
             AutoSizeMode = AutoSizeMode.GrowOnly;
@@ -108,17 +109,24 @@ namespace Jalsanex.Base {
         }
 
         public void Stop() {
-            if (mThread == null) return;
-            if (mWaitForm == null) ThrowNoWaitForm();
+            Thread thread;
+            XWaitForm waitForm;
+            lock (mLock) {
+                thread = mThread;
+                waitForm = mWaitForm;
+                // Cleared even when Close or Join fail, so a later Start creates a fresh thread. A
+                // box whose window is not created yet sees that its run is over and closes as soon
+                // as it is shown.
+                mThread = null;
+                mWaitForm = null;
+                if (thread == null || waitForm == null || !waitForm.IsHandleCreated) return;
+            }
             try {
                 // The form belongs to the worker thread, so Close is marshalled there; closing it
                 // ends Application.Run and lets the thread finish.
-                mWaitForm.Invoke(new MethodInvoker(mWaitForm.Close));
-                mThread.Join(8000);
+                waitForm.Invoke(new MethodInvoker(waitForm.Close));
+                thread.Join(8000);
             } catch { }
-            // Cleared even when Close or Join failed, so a later Start creates a fresh thread.
-            mThread = null;
-            mWaitForm = null;
         }
 
         private void WaitBoxThreadFunc() {
@@ -126,12 +134,28 @@ namespace Jalsanex.Base {
             SkinManager.Default.RegisterAssembly(typeof(RalbeRioSkin).Assembly);
             SkinManager.EnableFormSkins();
             UserLookAndFeel.Default.SetSkinStyle(mSkinName);
-            mWaitForm = new XWaitForm(mReadyEvent, mShowAbort) {
+            XWaitForm waitForm = new XWaitForm(mReadyEvent, mShowAbort) {
                 Text          = mTitle,
                 Line          = Line,
                 AutoSizeMode  = AutoSizeMode
             };
-            Application.Run(mWaitForm);
+            // Once the window is shown and its loop idle: a run stopped before that closes it here,
+            // a run still going leaves it to Stop.
+            bool shown = false;
+            waitForm.Shown += (sender, e) => shown = true;
+            EventHandler closeIfStopped = null;
+            closeIfStopped = (sender, e) => {
+                if (!shown) return;
+                Application.Idle -= closeIfStopped;
+                lock (mLock) {
+                    if (mThread != Thread.CurrentThread && !waitForm.IsDisposed) waitForm.Close();
+                }
+            };
+            Application.Idle += closeIfStopped;
+            lock (mLock) {
+                if (mThread == Thread.CurrentThread) mWaitForm = waitForm;
+            }
+            Application.Run(waitForm);
         }
 
         private static void ThrowNoWaitForm() {

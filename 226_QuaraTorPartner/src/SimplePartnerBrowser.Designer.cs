@@ -13,6 +13,7 @@ namespace QuaraTor.Partner {
     using System.Windows.Forms;
     using Jalsanex.Profile;
     using Jalsanex.Base;
+    using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
     partial class SimplePartnerBrowser {
         public int PartnerId {
@@ -217,7 +218,7 @@ namespace QuaraTor.Partner {
         } // SetPrimaryKey
 
         private RecResults InvokeDetailDialog(int partnerId) {
-            RecResults actResult = RecResults.None;
+            RecResults actResult = RecResults.Initial;
 
             SqlBinary partnerTimeStamp = SqlBinary.Null;
             SimplePartnerBrowserDataSet.PartnerRow dataRow = simplePartnerBrowserDataSet.Partner.FindByPartnerIdDepartmentId(PartnerId, DepartmentId);
@@ -230,19 +231,19 @@ namespace QuaraTor.Partner {
             actResult = dlg.InvokeDialog(this, partnerId, partnerTimeStamp);
 
             switch (actResult) {
-                case RecResults.NotFound:
+                case RecResults.Deleted:
                     this.Browser.SuspendLayout();
                     Refill();
                     PartnerId = 0;
                     this.Browser.ResumeLayout(false);
                     break;
-                case RecResults.ConcurrencyError:
+                case RecResults.Changed:
                     this.Browser.SuspendLayout();
                     Refill();
                     SetPrimaryKey();
                     this.Browser.ResumeLayout(false);
                     break;
-                case RecResults.OK:
+                case RecResults.Success:
                     this.Browser.SuspendLayout();
                     Refill();
                     PartnerId = dlg.PartnerId;
@@ -266,7 +267,7 @@ namespace QuaraTor.Partner {
             string recInfo = this.Browser.GetCurrentRecInfo();
             if (!ConfirmRecDelete(recInfo)) return;
 
-            RecResults actResult = RecResults.None;
+            RecResults actResult = RecResults.Initial;
             try {
                 int rowDepartmentId = this.DepartmentId;
 
@@ -309,24 +310,24 @@ namespace QuaraTor.Partner {
                             } // if
 
                             if (gotTimeStamp.IsNull) {
-                                actResult = RecResults.NotFound;
+                                actResult = RecResults.Deleted;
                             } // if
                             else if (gotTimeStamp.CompareTo(oldTimeStamp) != 0) {
-                                actResult = RecResults.ConcurrencyError;
+                                actResult = RecResults.Changed;
                             } // else if
                             else {
                                 cmd.Parameters.Clear();
                                 cmd.CommandText = commandAvatar;
                                 cmd.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                                 cmd.ExecuteNonQuery();
-                                actResult = RecResults.OK;
+                                actResult = RecResults.Success;
                             } // else
                             tr.Commit();
                         } // using
                     } // try
                     catch (Exception ex) {
                         tr.Rollback();
-                        actResult = RecResults.None;
+                        actResult = RecResults.Initial;
                         throw ex;
                     } // catch
                     finally {
@@ -356,8 +357,8 @@ namespace QuaraTor.Partner {
         }
 
         private void Browser_RecInsertMultiCommand(object sender, EventArgs e) {
-            RecResults actResult = RecResults.OK;
-            while (actResult == RecResults.OK) {
+            RecResults actResult = RecResults.Success;
+            while (actResult == RecResults.Success) {
                 actResult = InvokeDetailDialog(0);
             }
         } // Browser_RecInsertMultiCommand
@@ -369,8 +370,8 @@ namespace QuaraTor.Partner {
         private void Browser_RecOpenMultiCommand(object sender, EventArgs e) {
             if (this.Browser.CurrentRow == null) return;
             int i = this.Browser.CurrentRow.Index;
-            RecResults actResult = RecResults.OK;
-            while (actResult != RecResults.Cancel && i < this.Browser.RowCount) {
+            RecResults actResult = RecResults.Success;
+            while (actResult != RecResults.Cancelled && i < this.Browser.RowCount) {
                 int id = (int)this.Browser.Rows[i].Cells[partnerIdColumn.Index].Value;
                 partnerBindingSource.Position = partnerBindingSource.Find(partnerIdColumn.DataPropertyName, id);
                 actResult = InvokeDetailDialog(id);
@@ -393,7 +394,7 @@ namespace QuaraTor.Partner {
         }
 
         private void formManager_FormChangeLog(object sender, EventArgs e) {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         } // formManager_FormChangeLog
 
         private void SimplePartnerBrowser_LoadFormSettings(XBaseForm sender, XBaseFormSettingsStorageEventArgs args) {

@@ -446,7 +446,7 @@ namespace QuaraTor.Partner
         /// </summary>
         private void ShowCountriesForm(string CountryId)
         {
-            RalbeRio.Standard.UI.CountryBrowserHandler vHandler = new RalbeRio.Standard.UI.CountryBrowserHandler();
+            CountriesFormHandler vHandler = new CountriesFormHandler();
             vHandler.Id = CountryId;
             vHandler.ShowDialog(this);
             realCountryIdXCLookUpEdit.SuspendLayout();

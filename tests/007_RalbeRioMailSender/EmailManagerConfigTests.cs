@@ -102,14 +102,5 @@ namespace Tests.RalbeRioMailSender
 			Assert.Equal(name, ex.ParamName);
 		}
 
-		[Fact]
-		public void TheLowestAllowedValuesAreValid()
-		{
-			var config = new EmailManagerConfig(WriteConfig(mFolder,
-				"<Interval>1000</Interval><EmailPerSmtpClient>1</EmailPerSmtpClient><EmailPerSmtpClientPerMin>1</EmailPerSmtpClientPerMin>" +
-				"<EmailPerDomainPerMin>1</EmailPerDomainPerMin><AllowedErrorsPerWaitMinutes>0</AllowedErrorsPerWaitMinutes>" +
-				"<ErrorWaitMinutes>0</ErrorWaitMinutes><LogPath>logs</LogPath>"));
-			config.Validate();
-		}
 	}
 }

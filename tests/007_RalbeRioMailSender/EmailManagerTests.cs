@@ -30,9 +30,12 @@ namespace Tests.RalbeRioMailSender
 		}
 
 		[Fact]
-		public void SchedulerStartsAndStopsWithItsEvents()
+		public void SchedulerStartsWithTheLowestAllowedSettingsAndStopsWithItsEvents()
 		{
-			string path = EmailManagerConfigTests.WriteConfig(mFolder, "<Interval>1000</Interval><LogPath>" + mFolder + "</LogPath>");
+			string path = EmailManagerConfigTests.WriteConfig(mFolder,
+				"<Interval>1000</Interval><EmailPerSmtpClient>1</EmailPerSmtpClient><EmailPerSmtpClientPerMin>1</EmailPerSmtpClientPerMin>" +
+				"<EmailPerDomainPerMin>1</EmailPerDomainPerMin><AllowedErrorsPerWaitMinutes>0</AllowedErrorsPerWaitMinutes>" +
+				"<ErrorWaitMinutes>0</ErrorWaitMinutes><LogPath>" + mFolder + "</LogPath>");
 			var statuses = new List<EmailManager.EmailManagerStatus>();
 			using (var manager = new EmailManager(path))
 			{

@@ -36,15 +36,5 @@ namespace Tests.RalbeRioStock
 			Assert.Null(dataSet.GetChanges());
 		}
 
-		[Theory]
-		[InlineData("AB", "X", true, "XAB")]
-		[InlineData("AB", "X", false, "ABX")]
-		[InlineData("ABCDE", "X", true, "XABCD")]
-		[InlineData("ABCDE", "X", false, "ABCDX")]
-		[InlineData(null, "X", false, "X")]
-		public void SameYearNumberExtendsTheSignWithinFiveCharacters(string sign, string extension, bool ahead, string expected)
-		{
-			Assert.Equal(expected, StockVoucherFile.ExtendVoucherSign(sign, extension, ahead));
-		}
 	}
 }

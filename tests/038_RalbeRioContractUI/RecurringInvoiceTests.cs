@@ -119,31 +119,5 @@ namespace Tests.RalbeRioContractUI
 			Assert.Throws<InvalidValueException>(() => RecurringInvoiceGenerator.GetCompletionDate(occurrence, template, null));
 		}
 
-		[Fact]
-		public void OnlySelectedRowsWithoutInvoiceAreGenerated()
-		{
-			var dataSet = new RecurringInvoiceLookUpDataSet();
-			Template(dataSet, 1).IsSelected = true;
-			Template(dataSet, 1).IsSelected = false;
-			var invoiced = Template(dataSet, 2);
-			invoiced.IsSelected = true;
-			invoiced.InvoiceId = 77;
-
-			var rows = RecurringInvoiceGenerator.GetRowsToGenerate(dataSet);
-
-			Assert.Equal(new[] { "T1" }, rows.Select(r => r.InvoiceTemplateName).ToArray());
-		}
-
-		[Fact]
-		public void PreBilledTemplateTakesThePreBilledPeriodText()
-		{
-			var dataSet = new RecurringInvoiceLookUpDataSet();
-			var occurrence = Occurrence(dataSet, Monthly, RecurrenceCompletionDateRule.Value.AccountingAct, new DateTime(2025, 10, 1));
-			occurrence.PeriodText = "2025. szeptember";
-			occurrence.PreBilledPeriodText = "2025. október";
-
-			Assert.Equal("2025. szeptember", RecurringInvoiceGenerator.GetPeriodText(occurrence, Template(dataSet, 1)));
-			Assert.Equal("2025. október", RecurringInvoiceGenerator.GetPeriodText(occurrence, Template(dataSet, 2, continous: true, preBilled: true)));
-		}
 	}
 }

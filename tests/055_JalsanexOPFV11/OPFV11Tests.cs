@@ -125,46 +125,6 @@ namespace Tests.OPFV11
         }
 
         [Fact]
-        public void StatusReply_FillsTheStatusList_AndAnErrorResultGivesItsMessage()
-        {
-            var status = new QueryCashRegisterStatusResponse
-            {
-                result = new BasicResultType { funcCode = FunctionCodeType.OK },
-                cashRegisterStatusList = new[] { new CashRegisterStatusType { APNumber = "A1", lastFileDate = new DateTime(2024, 1, 2), lastFileDateSpecified = true, minAvailableFileNumber = 3, maxAvailableFileNumber = 5 } }
-            };
-            var parts = new List<MIMEPart>();
-            new MultipartParser().Parse("b", new MemoryStream(Multipart("b", Envelope(status))), parts);
-            var list = new List<ECRStatus>();
-            Assert.True(QueryCashRegister.ReadStatus(parts, list, out _));
-            var ecr = Assert.Single(list);
-            Assert.Equal(new DateTime(2024, 1, 2), ecr.LastFileDate);
-            Assert.Null(ecr.LastCommunicationDate);
-            Assert.Equal(5, ecr.MaxAvailableFileNumber);
-
-            status.result = new BasicResultType { funcCode = FunctionCodeType.ERROR, errorCode = "INVALID_SECURITY_USER", message = "denied" };
-            new MultipartParser().Parse("b", new MemoryStream(Multipart("b", Envelope(status))), parts);
-            Assert.False(QueryCashRegister.ReadStatus(parts, list, out string message));
-            Assert.Contains("errorCode: INVALID_SECURITY_USER", message);
-        }
-
-        [Fact]
-        public void FileReply_WithoutFiles_IsNoData_AndAMissingAttachmentFails()
-        {
-            var query = new QueryCashRegister(new ServiceUri(true), User(), new ClientSoftware(), null, null);
-            var empty = FileReply();
-            empty.cashRegisterFileData = null;
-            var parts = new List<MIMEPart>();
-            new MultipartParser().Parse("b", new MemoryStream(Multipart("b", Envelope(empty))), parts);
-            Assert.True(query.ReadFileData(parts, "A12345678", out ECRFileData data, out _));
-            Assert.Equal(FileDataResult.Value.NoData, data.FileDataResult);
-
-            new MultipartParser().Parse("b", new MemoryStream(Multipart("b", Envelope(FileReply(), AddIncludes))), parts);
-            Assert.False(query.ReadFileData(parts, "A12345678", out data, out string message));
-            Assert.Null(data);
-            Assert.Contains("A12345678_1.p7b", message);
-        }
-
-        [Fact]
         public void MultipartParser_KeepsPartialDelimitersInContent_AndRejectsATruncatedStream()
         {
             var parts = new List<MIMEPart>();

@@ -62,21 +62,4 @@ namespace Tests.LinkUI
             Assert.Equal("SELECT Code, Name FROM dbo.Unit WHERE PartnerId = 5", mBrowser.SelectCommand());
         }
     }
-
-    public class TaskDialogTimeTests
-    {
-        [Theory]
-        [InlineData(TimeUnit.Value.Min, 90, "2024-01-31 01:30")]
-        [InlineData(TimeUnit.Value.Hour, 2, "2024-01-31 02:00")]
-        [InlineData(TimeUnit.Value.Week, 1, "2024-02-07 00:00")]
-        [InlineData(TimeUnit.Value.Decade, 1, "2024-02-10 00:00")]
-        [InlineData(TimeUnit.Value.Month, 1, "2024-02-29 00:00")]
-        [InlineData(TimeUnit.Value.QuarterYear, 1, "2024-04-30 00:00")]
-        [InlineData(TimeUnit.Value.Year, -1, "2023-01-31 00:00")]
-        public void AddTime_CountsInTheTaskTimeUnits(TimeUnit.Value unit, int value, string expected)
-        {
-            DateTime start = new DateTime(2024, 1, 31);
-            Assert.Equal(DateTime.Parse(expected, System.Globalization.CultureInfo.InvariantCulture), TaskDialogCX.AddTime(start, value, (int)unit));
-        }
-    }
 }

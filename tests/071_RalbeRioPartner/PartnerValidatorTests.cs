@@ -88,15 +88,6 @@ namespace Tests.RalbeRioPartner
 		}
 
 		[Fact]
-		public void APartnerWithItsRequiredNumbersPasses()
-		{
-			ComplexPartnerDataSet ds = NewPartner("Minta Kft.", true);
-			Give(ds, 1);
-			Give(ds, 2);
-			Validate(ds);
-		}
-
-		[Fact]
 		public void AMissingNameIsRefused()
 		{
 			ComplexPartnerDataSet ds = NewPartner(string.Empty, false);
@@ -106,11 +97,16 @@ namespace Tests.RalbeRioPartner
 		}
 
 		[Fact]
-		public void TheMissingRequiredNumbersOfTheRegistrationAreNamed()
+		public void TheMissingRequiredNumbersOfTheRegistrationAreNamedUntilTheyAreGiven()
 		{
 			ComplexPartnerDataSet ds = NewPartner("Minta Kft.", true);
 			var ex = Assert.Throws<InvalidValueException>(() => Validate(ds));
 			Assert.Equal(string.Format(RalbeRio.Partner.LocalText.MsgWarRequiredClientNoMissing, "Customer code, Tax number"), ex.Message);
+
+			// With the numbers that the VAT registration requires, the same partner passes.
+			Give(ds, 1);
+			Give(ds, 2);
+			Validate(ds);
 		}
 
 		[Fact]

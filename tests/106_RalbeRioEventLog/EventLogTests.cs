@@ -15,32 +15,6 @@ namespace Tests.RalbeRioEventLog
 		}
 
 		[Fact]
-		public void AWrappedDataSetNeedsAnEventLogRow()
-		{
-			Assert.Throws<ArgumentNullException>(() => new EventLog(null, null, null));
-			// The row is read in the constructor, so an empty EventLog table fails there.
-			Assert.Throws<NullReferenceException>(() => new EventLog(new EventLogDataSet(), null, null));
-		}
-
-		[Fact]
-		public void AWrappedDataSetKeepsItsRow()
-		{
-			var dataSet = new EventLogDataSet();
-			var row = dataSet.EventLog.NewEventLogRow();
-			row.EventLogTypeId = 3;
-			row.Name = "Call";
-			row.EventDate = new DateTime(2024, 5, 6);
-			row.Initiator = (int)EventLogInitiator.Value.Incoming;
-			row.IsGenerated = false;
-			dataSet.EventLog.AddEventLogRow(row);
-
-			var eventLog = new EventLog(dataSet, null, null);
-
-			Assert.Same(dataSet, eventLog.EventLogDataSet);
-			Assert.Same(row, eventLog.EventLogRow);
-		}
-
-		[Fact]
 		public void SourceTypesAcceptOnlyTheirDeclaredNumbers()
 		{
 			Assert.Equal(EventLogSourceType.Value.PartnerAccountNotification, EventLogSourceType.Instance.FromInt(501));

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO;
 using RalbeRio.Data;
 using Xunit;
@@ -5,36 +6,11 @@ using Xunit;
 namespace Tests.Data
 {
 	/// <summary>
-	/// The system settings: how a stored value reads as a number or a switch, and the definitions
-	/// shipped in SystemProfile.xml that give the login its defaults while the database holds no row.
+	/// The system settings' definitions shipped in SystemProfile.xml, which give the login its
+	/// defaults while the database holds no row.
 	/// </summary>
 	public class SystemProfileTests
 	{
-		[Theory]
-		[InlineData("1", true)]
-		[InlineData("0", false)]
-		[InlineData("True", true)]
-		[InlineData("false", false)]
-		[InlineData("", false)]
-		[InlineData(null, false)]
-		[InlineData("yes", false)]
-		public void SwitchValues(string value, bool expected)
-		{
-			Assert.Equal(expected, SystemProfile.ParseBool(value));
-		}
-
-		[Theory]
-		[InlineData("15", 15)]
-		[InlineData("-1", -1)]
-		[InlineData(" 30 ", 30)]
-		[InlineData("", 0)]
-		[InlineData("1.5", 0)]
-		[InlineData("x", 0)]
-		public void IntegerValues(string value, int expected)
-		{
-			Assert.Equal(expected, SystemProfile.ParseInt(value));
-		}
-
 		[Theory]
 		[InlineData("Login.Attempt.Max", SystemProfile.ValueTypes._Integer)]
 		[InlineData("Login.Attempt.Forbidding", SystemProfile.ValueTypes._Integer)]
@@ -61,7 +37,7 @@ namespace Tests.Data
 			Assert.NotNull(definition);
 			Assert.Equal((int)type, definition.ValueType);
 			if (type == SystemProfile.ValueTypes._Integer)
-				Assert.Equal(definition.DefValue.Trim(), SystemProfile.ParseInt(definition.DefValue).ToString());
+				Assert.True(int.TryParse(definition.DefValue, NumberStyles.Integer, CultureInfo.InvariantCulture, out int number), definition.DefValue);
 		}
 	}
 }

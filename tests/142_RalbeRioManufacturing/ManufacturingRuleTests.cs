@@ -92,19 +92,16 @@ namespace Tests.RalbeRioManufacturing
 		}
 
 		[Fact]
-		public void NormalReportWithNegativeQuantityIsRejected()
+		public void OnlyANormalReportWithNegativeQuantityIsRejected()
 		{
 			InvalidValueException error = Assert.Throws<InvalidValueException>(() => ValidateReport(-0.5M, VoucherState.Normal));
 			Assert.Equal(Text("MsgWarNegativeQuantity"), error.Message);
-		}
 
-		[Theory]
-		[InlineData(0, VoucherState.Normal)]
-		[InlineData(12.5, VoucherState.Normal)]
-		[InlineData(-12.5, VoucherState.Canceller)]
-		public void ZeroPositiveAndCancellingQuantitiesPass(decimal quantity, VoucherState state)
-		{
-			ValidateReport(quantity, state);
+			// A cancelling report negates its quantities, so the same quantity passes there; zero
+			// and positive quantities pass on a normal one.
+			ValidateReport(-0.5M, VoucherState.Canceller);
+			ValidateReport(0M, VoucherState.Normal);
+			ValidateReport(12.5M, VoucherState.Normal);
 		}
 
 		#endregion

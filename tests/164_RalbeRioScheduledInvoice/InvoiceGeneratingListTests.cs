@@ -31,19 +31,6 @@ namespace Tests.RalbeRioScheduledInvoice
 		}
 
 		[Fact]
-		public void PeriodsDeletedFromTheListAreNotInvoiced()
-		{
-			var table = new InvoiceGeneratorActionDataSet().ScheduledInvoice;
-			Due(table, 10, null, null);
-			Due(table, 11, null, null).Delete();
-			Due(table, 12, null, null);
-
-			var rows = InvoiceGeneratingList.RowsToGenerate(table);
-
-			Assert.Equal(new[] { 10, 12 }, rows.ConvertAll(r => r.ScheduledInvoicePeriodId));
-		}
-
-		[Fact]
 		public void ThePeriodTextNamesThePeriodsFirstAndLastDay()
 		{
 			var table = new InvoiceGeneratorActionDataSet().ScheduledInvoice;

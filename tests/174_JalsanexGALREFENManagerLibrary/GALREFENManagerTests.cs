@@ -48,10 +48,5 @@ namespace Tests.GALREFENManagerLibrary
 			Assert.DoesNotContain("Perform alias", text);
 		}
 
-		[Fact]
-		public void AManagerNeedsSettings()
-		{
-			Assert.Throws<ArgumentNullException>(() => new GALREFENManager(null));
-		}
 	}
 }

@@ -43,8 +43,6 @@ namespace Tests.TaxYearInitializer
 				Assert.Null(grid.Rows[5].Cells[0].FormattedValue);
 				Assert.Null(grid.Rows[6].Cells[0].FormattedValue);
 			}
-			Assert.Equal(5, new object[] { -1, 0, 1, 2, 3 }.Select(TaxYearInitializationStateCell.StateColor).Distinct().Count());
-			Assert.True(TaxYearInitializationStateCell.StateColor("1").IsEmpty);
 		}
 	}
 }

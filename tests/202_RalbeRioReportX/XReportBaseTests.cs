@@ -49,56 +49,6 @@ namespace Tests.RalbeRioReportX
         }
 
         [Fact]
-        public void LocalizationPutsEachLanguagesTranslationIntoItsParameters()
-        {
-            var report = new SampleReport(true) { DefaultLanguageId = "EN", ForeignLanguageId = "DE" };
-            report.ApplyLocalization(Translations(report,
-                new[] { "Title", "EN", "Invoice" },
-                new[] { "Title", "DE", "Rechnung" },
-                new[] { "Total", "DE", "Summe" }));
-
-            Assert.Equal("Invoice", report.Parameters["Title_ldl"].Value);
-            Assert.Equal("Rechnung", report.Parameters["Title_lfl"].Value);
-            // No English translation of Total: the designer's text stays.
-            Assert.Equal("Összesen", report.Parameters["Total_ldl"].Value);
-            Assert.Equal("not localized", report.Parameters["Plain"].Value);
-        }
-
-        [Fact]
-        public void ChangingOrDroppingTheLanguageBringsBackTheDesignerTexts()
-        {
-            var report = new SampleReport(false) { DefaultLanguageId = "EN" };
-            var translations = Translations(report, new[] { "Title", "EN", "Invoice" }, new[] { "Total", "EN", null });
-            report.ApplyLocalization(translations);
-            Assert.Equal("Invoice", report.Parameters["Title_ldl"].Value);
-            // A translation without a value is no translation.
-            Assert.Equal("Összesen", report.Parameters["Total_ldl"].Value);
-
-            report.DefaultLanguageId = null;
-            report.ApplyLocalization(translations);
-            Assert.Equal("Számla", report.Parameters["Title_ldl"].Value);
-            // The item texts offered for translation stay the designer's after a translation was applied.
-            Assert.Equal("Számla", report.mReportXDataSet.ReportItemText.FindByName("Title_ldl").Text);
-        }
-
-        [Fact]
-        public void FooterShowsTimeStampAndUserNameOnlyWhenAsked()
-        {
-            var report = new SampleReport(false);
-            var now = new System.DateTime(2024, 5, 6, 7, 8, 0);
-
-            report.FillFooter(true, true, "Kovács Anna", now, "Licensee Kft.");
-            var footer = report.Bands.OfType<DevExpress.XtraReports.UI.PageFooterBand>().Single();
-            var stamp = footer.Controls.Single(c => c.Name == "timeStampLabel").Text;
-            Assert.Contains("Kovács Anna", stamp);
-            Assert.Contains(now.ToString("g"), stamp);
-            Assert.Equal("Licensee Kft.", footer.Controls.Single(c => c.Name == "licenseLabel").Text);
-
-            report.FillFooter(false, false, "Kovács Anna", now, null);
-            Assert.Equal(string.Empty, footer.Controls.Single(c => c.Name == "timeStampLabel").Text);
-        }
-
-        [Fact]
         public void NumberLabelsReadTheirText()
         {
             var integer = new CXRIntegerLabel { Text = "42" };

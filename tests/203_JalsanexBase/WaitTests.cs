@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Profile;
@@ -82,6 +84,27 @@ namespace Tests.Base
 				box.Stop();
 				ClientProfile.BeepEvents = beeps;
 			}
+			Assert.Null(Ui.Find("XWaitForm"));
+		}
+
+		[Fact]
+		public void ABoxStoppedBeforeItsWindowExistsClosesAsSoonAsItIsShown()
+		{
+			// The caller's thread stops the box while the box's own thread is still starting (a
+			// connection that fails at once); Start comes back when the window is shown.
+			var box = new WaitBox();
+			FieldInfo threadField = typeof(WaitBox).GetField("mThread", BindingFlags.Instance | BindingFlags.NonPublic);
+			Thread boxThread = null;
+			Task stopper = Task.Run(() =>
+			{
+				while ((boxThread = (Thread)threadField.GetValue(box)) == null)
+					Thread.Sleep(0);
+				box.Stop();
+			});
+			box.Start("Connecting");
+			stopper.Wait();
+
+			Assert.True(boxThread.Join(15000), "the box's window stayed open");
 			Assert.Null(Ui.Find("XWaitForm"));
 		}
 

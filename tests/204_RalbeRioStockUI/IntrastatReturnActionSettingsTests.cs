@@ -8,23 +8,6 @@ namespace Tests.RalbeRioStockUI
     public class IntrastatReturnActionSettingsTests
     {
         [Fact]
-        public void ShallowCopy_GivesTheCopyItsOwnFilters()
-        {
-            var original = new IntrastatReturnActionSettings { Note = "n" };
-            original.Filters.Country = "AT";
-            original.Filters.Side = -1;
-
-            var copy = original.ShallowCopy();
-            copy.Filters.Country = "DE";
-            copy.Filters.Side = 1;
-
-            Assert.NotSame(original.Filters, copy.Filters);
-            Assert.Equal("AT", original.Filters.Country);
-            Assert.Equal(-1, original.Filters.Side);
-            Assert.Equal("n", copy.Note);
-        }
-
-        [Fact]
         public void BinaryRoundTrip_KeepsCountryAndSide_DropsYearAndMonth()
         {
             var settings = new IntrastatReturnActionSettings();

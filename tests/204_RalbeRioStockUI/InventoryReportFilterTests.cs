@@ -35,29 +35,6 @@ namespace Tests.RalbeRioStockUI
 		}
 
 		[Fact]
-		public void NoTickedWarehouseGivesNoList()
-		{
-			var dataSet = WithStocks();
-			Assert.Null(InventoryReportFilter.SelectedIdList(dataSet.Stock));
-			Assert.Equal(string.Empty, InventoryReportFilter.SelectedNameList(dataSet.Stock));
-		}
-
-		[Fact]
-		public void TickedWarehousesGiveTheirIdsAndNames()
-		{
-			var dataSet = WithStocks();
-			dataSet.Stock.FindById(3).Selected = true;
-			dataSet.Stock.FindById(7).Selected = true;
-			Assert.Equal("3,7,", InventoryReportFilter.SelectedIdList(dataSet.Stock));
-			Assert.Equal("Main, Depot, ", InventoryReportFilter.SelectedNameList(dataSet.Stock));
-
-			InventoryReportFilter.SelectAll(dataSet.Stock, true);
-			Assert.Equal("3,5,7,", InventoryReportFilter.SelectedIdList(dataSet.Stock));
-			InventoryReportFilter.SelectAll(dataSet.Stock, false);
-			Assert.Null(InventoryReportFilter.SelectedIdList(dataSet.Stock));
-		}
-
-		[Fact]
 		public void DefaultPartNoTypeIsTheFirstMarkedOne()
 		{
 			var dataSet = new InventoryByStockDataSet();

@@ -1,15 +1,21 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
 using System.Xml;
 using Jalsanex.ConfigManager;
 using Jalsanex.Profile;
+using Tests.Base;
 using Xunit;
 
 namespace Tests.ConfigManagerWindow
 {
 	/// <summary>
 	/// The config manager's window loads the settings file when it is created and writes it back
-	/// when it is closed.
+	/// when it is closed; its buttons are shown over the frames of the groups that hold them.
 	/// </summary>
 	public class MainFormTests : IDisposable
 	{
@@ -54,6 +60,68 @@ namespace Tests.ConfigManagerWindow
 			saved.Load(cfg);
 			Assert.Equal("False", saved.SelectSingleNode("/configuration/Parameters/UseWinPrinter").InnerText);
 			Assert.Equal("Printer 1", saved.SelectSingleNode("/configuration/Parameters/DefPrinter").InnerText);
+		}
+
+		[DllImport("libX11")]
+		private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+
+		[DllImport("libX11")]
+		private static extern int XFree(IntPtr data);
+
+		/// <summary>The X windows of the control's children, bottom first, as the X server stacks them.</summary>
+		private static List<IntPtr> StackingOrder(Control parent)
+		{
+			Assembly forms = typeof(Form).Assembly;
+			var display = (IntPtr)forms.GetType("System.Windows.Forms.XplatUIX11").GetField("DisplayHandle", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+			Type hwnd = forms.GetType("System.Windows.Forms.Hwnd");
+			object parentHwnd = hwnd.GetMethod("ObjectFromHandle").Invoke(null, new object[] { parent.Handle });
+			var client = (IntPtr)hwnd.GetProperty("ClientWindow").GetValue(parentHwnd);
+			IntPtr root, up, children;
+			int count;
+			XQueryTree(display, client, out root, out up, out children, out count);
+			var order = new List<IntPtr>();
+			for (int i = 0; i < count; i++) order.Add(Marshal.ReadIntPtr(children, i * IntPtr.Size));
+			XFree(children);
+			return order.Select(window => (IntPtr)hwnd.GetMethod("GetHandleFromWindow").Invoke(null, new object[] { window })).ToList();
+		}
+
+		[Fact]
+		public void MainForm_ShowsItsButtonsOverTheFramesOfTheirGroups()
+		{
+			AppConfig.CfgFileName = Path.Combine(mFolder, "Test.exe.cfg");
+			AppConfig.AliasConfigFile = Path.Combine(mFolder, "Test.exe.alias");
+			var covered = new List<string>();
+			var buttons = new List<string>();
+			using (MainForm form = new MainForm())
+			using (var ui = new Ui())
+			{
+				// When the program starts the window, its load gives it a new handle (ShowInTaskbar),
+				// and the layout's windows are created again; so they are here.
+				ui.Then(() =>
+				{
+					if (!form.Visible) return false;
+					form.ShowInTaskbar = !form.ShowInTaskbar;
+					GC.KeepAlive(form.Handle);
+					return true;
+				}).Then(() =>
+				{
+					Control layout = form.Controls.Find("layoutControl", true).Single();
+					List<IntPtr> order = StackingOrder(layout);
+					List<GroupBox> frames = layout.Controls.OfType<GroupBox>().Where(frame => frame.Visible).ToList();
+					foreach (Button button in layout.Controls.OfType<Button>())
+					{
+						buttons.Add(button.Text);
+						if (frames.Any(frame => frame.Bounds.IntersectsWith(button.Bounds) && order.IndexOf(frame.Handle) > order.IndexOf(button.Handle)))
+							covered.Add(button.Text);
+					}
+					form.Close();
+					return true;
+				});
+				form.ShowDialog();
+				Assert.Equal(0, ui.Left);
+			}
+			Assert.Equal(6, buttons.Count);
+			Assert.Empty(covered);
 		}
 	}
 }

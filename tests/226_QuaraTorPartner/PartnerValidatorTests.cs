@@ -63,14 +63,6 @@ namespace Tests.QuaraTorPartner
 		}
 
 		[Fact]
-		public void ACompletePartnerPasses()
-		{
-			PartnerDataSet ds = NewPartner("Minta Kft.");
-			ds.DepartmentChannel.AddDepartmentChannelRow(5, 1, 1, "+36 1 234 5678");
-			Validate(ds);
-		}
-
-		[Fact]
 		public void ABlankNameIsRefused()
 		{
 			var ex = Assert.Throws<InvalidValueException>(() => Validate(NewPartner("  ")));
@@ -92,12 +84,16 @@ namespace Tests.QuaraTorPartner
 		}
 
 		[Fact]
-		public void AChannelWithoutValueIsRefused()
+		public void AChannelWithoutValueIsRefusedAndOneWithAValuePasses()
 		{
 			PartnerDataSet ds = NewPartner("Minta Kft.");
 			ds.DepartmentChannel.AddDepartmentChannelRow(5, 1, 1, "");
 			var ex = Assert.Throws<InvalidValueException>(() => Validate(ds));
 			Assert.Equal(LocalText.ChannelName + " " + LocalText.ValueNotFound, ex.Message);
+
+			// The same complete partner with the channel's value given passes.
+			ds.DepartmentChannel[0].Value = "+36 1 234 5678";
+			Validate(ds);
 		}
 	}
 }

@@ -237,9 +237,7 @@ namespace RalbeRio.Contract.UI.Template
       this.FunctionPanel.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.FunctionSeparatorPanel)).BeginInit();
       this.FunctionSeparatorPanel.SuspendLayout();
-#if CXINPUTBASE_RIBBON_ITEMS // base-form items that no CXInputBase holds (see the csproj comment)
       this.FunctionCustom2Panel.SuspendLayout();
-#endif
       this.DataPanel.SuspendLayout();
       this.ButtonsPanel.SuspendLayout();
       this.MainPanel.SuspendLayout();
@@ -267,11 +265,9 @@ namespace RalbeRio.Contract.UI.Template
       // 
       resources.ApplyResources(this.FunctionSeparatorPanel, "FunctionSeparatorPanel");
       // 
-#if CXINPUTBASE_RIBBON_ITEMS // base-form items that no CXInputBase holds (see the csproj comment)
       // FunctionCustom2Panel
       // 
       resources.ApplyResources(this.FunctionCustom2Panel, "FunctionCustom2Panel");
-#endif
       // 
       // DataPanel
       // 
@@ -302,7 +298,6 @@ namespace RalbeRio.Contract.UI.Template
       // 
       resources.ApplyResources(this.barDockControlRight, "barDockControlRight");
       // 
-#if CXINPUTBASE_RIBBON_ITEMS // base-form items that no CXInputBase holds (see the csproj comment)
       // BarLargeButtonItem4
       // 
       resources.ApplyResources(this.BarLargeButtonItem4, "BarLargeButtonItem4");
@@ -319,27 +314,23 @@ namespace RalbeRio.Contract.UI.Template
       this.barCopyOverwrite.ContextMenuItemActionControlPanel.Alignment = DevExpress.Utils.Menu.DXPopupMenuItemActionControlPanelAlignment.Left;
       this.barCopyOverwrite.ContextMenuItemActionControlPanel.Column1Location = new System.Drawing.Point(0, 0);
       this.barCopyOverwrite.ContextMenuItemActionControlPanel.Column2Location = new System.Drawing.Point(0, 0);
-#endif
       // 
       // HeadRibbon
       // 
       this.headRibbon.ExpandCollapseItem.Id = 0;
-#if CXINPUTBASE_RIBBON_ITEMS // base-form items that no CXInputBase holds (see the csproj comment)
       this.headRibbon.Images = this.headSmallImageCollection;
       this.headRibbon.LargeImages = this.headLargeImageCollection;
-#endif
       resources.ApplyResources(this.headRibbon, "headRibbon");
       this.headRibbon.SearchEditItem.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Right;
       this.headRibbon.SearchEditItem.EditWidth = ((int)(resources.GetObject("headRibbon.SearchEditItem.EditWidth")));
       this.headRibbon.SearchEditItem.Id = -5000;
       this.headRibbon.SearchEditItem.ImageOptions.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.False;
-#if CXINPUTBASE_RIBBON_ITEMS // base-form items that no CXInputBase holds (see the csproj comment)
       this.headRibbon.SelectedPage = this.barPage2;
       // 
       // barPage2
       // 
       this.barPage2.Appearance.Options.UseTextOptions = true;
-      this.barPage2.Appearance.TextOptions.HotkeyPrefix = DevExpress.Utils.DefaultBoolean.True;
+      this.barPage2.Appearance.TextOptions.HotkeyPrefix = DevExpress.Utils.HKeyPrefix.Show;
       this.barPage2.Appearance.TextOptions.Trimming = DevExpress.Utils.Trimming.Word;
       this.barPage2.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
       // 
@@ -374,7 +365,6 @@ namespace RalbeRio.Contract.UI.Template
       // headerAddDebtorVisible
       // 
       this.headerAddDebtorVisible.ImageOptions.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.False;
-#endif
       // 
       // layoutControl
       // 
@@ -482,9 +472,7 @@ namespace RalbeRio.Contract.UI.Template
       this.FunctionPanel.ResumeLayout(false);
       ((System.ComponentModel.ISupportInitialize)(this.FunctionSeparatorPanel)).EndInit();
       this.FunctionSeparatorPanel.ResumeLayout(false);
-#if CXINPUTBASE_RIBBON_ITEMS // base-form items that no CXInputBase holds (see the csproj comment)
       this.FunctionCustom2Panel.ResumeLayout(false);
-#endif
       this.DataPanel.ResumeLayout(false);
       this.ButtonsPanel.ResumeLayout(false);
       this.MainPanel.ResumeLayout(false);

@@ -1,6 +1,6 @@
 using System;
 using Jalsanex.Base;
-using RalbeRio.CashBook.Plugin.UI.Registration;
+using RalbeRio.CashBook.UI.Registration;
 using RalbeRio.Plugin;
 
 namespace RalbeRio.CashBook.Plugin
@@ -12,7 +12,7 @@ namespace RalbeRio.CashBook.Plugin
     internal class CashBookAccountantRegistrationOverViewCommand : NavigatorPluginCommand
     {
         public override Guid Guid { get { return new Guid("9721AE31-5C7C-4244-A571-B22349151F78"); } }
-        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Menu; } }
+        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Main; } }
         public override string Path { get { return "CashBook.Settings"; } }
         public override string Name { get { return "AccountantRegistrationOverView"; } }
         public override string Text { get { return "Könyvelői regisztráció áttekintés"; } }

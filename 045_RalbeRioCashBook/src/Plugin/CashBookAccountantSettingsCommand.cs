@@ -18,7 +18,7 @@ namespace RalbeRio.CashBook.Plugin
     /// commands.
     /// </summary>
     public override Guid Guid => new Guid("B2ABE8E8-4C15-4E6A-A03E-7EFCA90C88AE");
-    public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Maintenance;
+    public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Main;
     public override string Path => "CashBook.Maintenance";
     public override string Name => "AccountantSettings";
     public override string Text => "Könyvelői regisztráció";

@@ -10,7 +10,7 @@ namespace RalbeRio.CashBook.Plugin
 	internal class CashBookCustomerInvitationCommand : NavigatorPluginCommand
 	{
 		public override Guid Guid => new Guid("5436070E-04B5-439F-80E3-3461E1705BF0");
-		public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Maintenance;
+		public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Main;
 		public override string Path => "CashBook.Maintenance";
 		public override string Name => "CustomerInvitation";
 		public override string Text => "Ügyfél meghívása cashbook.hu-ra";

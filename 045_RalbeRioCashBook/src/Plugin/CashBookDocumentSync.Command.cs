@@ -12,7 +12,7 @@ namespace RalbeRio.CashBook.Plugin
 	internal class CashBookDocumentSyncCommand : NavigatorPluginCommand
 	{
 		public override Guid Guid => new Guid("B617AFAB-9853-42DF-AE8E-6DBEBC506927");
-    public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Maintenance;
+    public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Main;
     public override string Path => "CashBook.Sync";
     public override string Name => "DocumentSync";
     public override string Text => "Csatolt dokumentum szinkronizáció";

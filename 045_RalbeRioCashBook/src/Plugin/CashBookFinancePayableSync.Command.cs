@@ -16,7 +16,7 @@ namespace RalbeRio.CashBook.Plugin
 		/// unbraced string.
 		/// </summary>
 		public override Guid Guid => new Guid("{E782D991-5FD1-4E7F-90C7-417FEB196F42}");
-    public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Maintenance;
+    public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Main;
     public override string Path => "CashBook.Sync";
     public override string Name => "FinancePayableSync";
     public override string Text => "Bejövő számla szinkronizáció";

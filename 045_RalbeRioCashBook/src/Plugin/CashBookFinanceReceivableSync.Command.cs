@@ -12,7 +12,7 @@ namespace RalbeRio.CashBook.Plugin
 	internal class FinanceReceivableSyncCommand : NavigatorPluginCommand
 	{
     public override Guid Guid => new Guid("1747B3FB-2AD4-4752-9F28-7EB71C66ECF0");
-    public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Maintenance;
+    public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Main;
     public override string Path => "CashBook.Sync";
     public override string Name => "FinanceReceivableSync";
     public override string Text => "Kimenő számla szinkronizáció";

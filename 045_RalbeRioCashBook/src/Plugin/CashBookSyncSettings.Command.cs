@@ -11,7 +11,7 @@ namespace RalbeRio.CashBook.Plugin
 	internal class CashBookSyncSettingsCommand : NavigatorPluginCommand
   {
     public override Guid Guid => new Guid("80B0AB65-C40F-4196-A80E-554047DDF833");
-    public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Maintenance;
+    public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Main;
     public override string Path => "CashBook.Maintenance";
     public override string Name => "SyncSettings";
     public override string Text => "Szinkronizációs beállítások";

@@ -1,6 +1,7 @@
 using System;
 using Jalsanex.Base;
 using RalbeRio.CashBook.Plugin.UI;
+using RalbeRio.CashBook.UI;
 using RalbeRio.Plugin;
 
 namespace RalbeRio.CashBook.Plugin
@@ -12,7 +13,7 @@ namespace RalbeRio.CashBook.Plugin
     internal class CashFlowUploadCommand : NavigatorPluginCommand 
     {
         public override Guid Guid { get { return new Guid("753B112D-CB72-4FEF-8892-9F0F53190F0F"); } }
-        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Menu; } }
+        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Main; } }
         public override string Path { get { return "CashBook.Upload"; } }
         public override string Name { get { return "CashFlowUpload"; } }
         public override string Text { get { return "Pénzforgalom összesítő feltöltése"; } }

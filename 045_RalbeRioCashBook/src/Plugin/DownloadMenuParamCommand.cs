@@ -12,7 +12,7 @@ namespace RalbeRio.CashBook.Plugin
     internal class DownloadMenuParamCommand : NavigatorPluginCommand
     {
         public override Guid Guid { get { return new Guid("21C1016B-182D-4AF4-87DE-9FF7E327CF3B"); } }
-        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Menu; } }
+        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Main; } }
         public override string Path { get { return "CashBook"; } }
         /// <summary>
         /// Renaming this breaks the "CashBook.Download" path that the child commands use.

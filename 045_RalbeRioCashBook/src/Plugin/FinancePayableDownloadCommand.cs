@@ -1,6 +1,7 @@
 using System;
 using Jalsanex.Base;
 using RalbeRio.CashBook.Plugin.UI;
+using RalbeRio.CashBook.UI;
 using RalbeRio.Plugin;
 
 namespace RalbeRio.CashBook.Plugin
@@ -12,7 +13,7 @@ namespace RalbeRio.CashBook.Plugin
     internal class FinancePayableDownloadCommand : NavigatorPluginCommand 
     {
         public override Guid Guid { get { return new Guid("{DBA31ED8-E571-4835-94D5-34647F1ECD60}"); } }
-        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Menu; } }
+        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Main; } }
         public override string Path { get { return "CashBook.Download"; } }
         public override string Name { get { return "FinancePayableDownload"; } }
         public override string Text { get { return "Könyveletlen bejövő számlák letöltése"; } }

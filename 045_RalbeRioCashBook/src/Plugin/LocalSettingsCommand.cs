@@ -2,6 +2,7 @@ using System;
 using RalbeRio.Plugin;
 using Jalsanex.Base;
 using RalbeRio.CashBook.Plugin.UI;
+using RalbeRio.CashBook.UI;
 
 namespace RalbeRio.CashBook.Plugin
 {
@@ -12,7 +13,7 @@ namespace RalbeRio.CashBook.Plugin
     internal class LocalSettingsCommand : NavigatorPluginCommand
     {
         public override Guid Guid { get { return new Guid("A24D1E2E-9E80-4BDA-A03E-B93905F0C2E9"); } }
-        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Menu; } }
+        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Main; } }
         public override string Path { get { return "CashBook.Settings"; } }
         public override string Name { get { return "LocalSettings"; } }
         public override string Text { get { return "Cégfüggő beállítások"; } }

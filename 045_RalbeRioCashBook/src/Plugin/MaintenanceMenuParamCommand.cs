@@ -14,7 +14,7 @@ namespace RalbeRio.CashBook.Plugin
     internal class MaintenanceMenuParamCommand : NavigatorPluginCommand
     {
         public override Guid Guid { get { return new Guid("0BA113AF-A854-4346-9251-327685B55558"); } }
-        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Menu; } }
+        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Main; } }
         public override string Path { get { return "CashBook"; } }
         /// <summary>
         /// Keep in step with the "CashBook.Maintenance" path of the child commands.

@@ -15,7 +15,7 @@ namespace RalbeRio.CashBook.Plugin
         /// Fixed identity for this entry. Each command must keep a Guid distinct from the others.
         /// </summary>
         public override Guid Guid { get { return new Guid("CDA3C27F-7A7A-4306-9612-4515AC676759"); } }
-        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Menu; } }
+        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Main; } }
         public override string Path { get { return "CashBook.Upload"; } }
         public override string Name { get { return "OutgrowthUpload"; } }
         public override string Text { get { return "Eredménykimutatás feltöltése"; } }

@@ -10,7 +10,7 @@ namespace RalbeRio.CashBook.Plugin
   internal class SyncMenuParamCommand : NavigatorPluginCommand
   {
     public override Guid Guid => new Guid("0BA113AF-A854-4346-9251-327685B55558");
-    public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Maintenance;
+    public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Main;
     public override string Path => "CashBook";
     public override string Name => "Sync";
     public override string Text => "Szinkronizálás";

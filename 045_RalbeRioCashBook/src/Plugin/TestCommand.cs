@@ -17,7 +17,7 @@ namespace RalbeRio.CashBook.Plugin
         /// entries the same identity.
         /// </summary>
         public override Guid Guid { get { return new Guid("1747B3FB-2AD4-4752-9F28-7EB71C66ECF0"); } }
-        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Menu; } }
+        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Main; } }
         public override string Path { get { return "CashBook.Maintenance"; } }
         public override string Name { get { return "APITest"; } }
         public override string Text { get { return "API Teszt"; } }

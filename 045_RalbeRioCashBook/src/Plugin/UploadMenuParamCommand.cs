@@ -12,7 +12,7 @@ namespace RalbeRio.CashBook.Plugin
     internal class UploadMenuParamCommand : NavigatorPluginCommand
     {
         public override Guid Guid { get { return new Guid("FC002E0F-D0E6-4DEA-B769-4D11365F528D"); } }
-        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Menu; } }
+        public override NavigatorPlugin.PluggableMenu Menu { get { return NavigatorPlugin.PluggableMenu.Main; } }
         public override string Path { get { return "CashBook"; } }
         /// <summary>
         /// Renaming this breaks the "CashBook.Upload" path that the child commands use.

@@ -16,6 +16,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Jalsanex.CashBook;
 using Jalsanex.CashBook.API.Model.Proxy;
+using Custom = Jalsanex.Custom;
+using RequestHandler = Jalsanex.CashBook.API.RequestHandler;
 
 namespace RalbeRio.CashBook.UI;
 
@@ -617,7 +619,7 @@ public class TestForm : CXViewerBase
             State = countedCheckEdit.Checked ? 1 : 0,
             FromDate = DateUtils.StartOfCurrentYear(),
             ToDate = DateUtils.EndOfCurrentYear(), 
-            Type = FinancialRecordType.Unknown 
+            Type = FinancialRecordType.All 
         };
 
         FinancialRecordsResponse r = null;
@@ -738,8 +740,8 @@ public class TestForm : CXViewerBase
         var item = new SetCountedItem()
         {
             Date = DateTime.Today,
-            State = SetCountedState.Closing,
-            Type = SetCountedType.Manual
+            State = SetCountedState.Counted,
+            Type = SetCountedType.FinancialRecord
         };
             
         // Items are keyed by the Cbid as a string, so adding the same record twice to one request

@@ -6,7 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Cloud;
-using Jalsanex.Cloud.CobraQuery;
+using Jalsanex.Cloud.JalsanexQuery;
 using RalbeRio.Data;
 using RalbeRio.Util;
 using Jalsanex.Custom;
@@ -93,7 +93,7 @@ namespace RalbeRio.Query.Cloud
                 // This turns off the HTTP 100-Continue handshake process-wide before the web
                 // service is called.
                 System.Net.ServicePointManager.Expect100Continue = false;
-                using (CobraQuery NewServer = new CobraQuery())
+                using (JalsanexQuery NewServer = new JalsanexQuery())
                 {
 
                     waitBox.Line = LocalText.WebserviceQuering;
@@ -140,12 +140,12 @@ namespace RalbeRio.Query.Cloud
 
                                 if (row.Version == localRow.Version)
                                 {
-                                    newRow.State = (int)RowState.Synchronized;
+                                    newRow.State = (int)RowState.Okay;
                                     newRow.IsSelected = false;
                                 }
                                 else if (row.Version > localRow.Version)
                                 {
-                                    newRow.State = (int)RowState.CanUpgrade;
+                                    newRow.State = (int)RowState.Warning;
                                     // Only upgradable rows start selected. Current and
                                     // not-downloaded rows must be ticked by the user.
                                     newRow.IsSelected = true;
@@ -174,7 +174,7 @@ namespace RalbeRio.Query.Cloud
                         newRow.QueryTypeName = row.QueryTypeName;
                         newRow.QueryTypeId = row.QueryTypeId;
                         newRow.UploadDate = row.UploadDate;
-                        newRow.State = (int)RowState.NotDownloaded;
+                        newRow.State = (int)RowState.Error;
 
                         queryServiceManagerFormDataSet.QueryUpdateList.Rows.Add(newRow);
                     }
@@ -197,7 +197,7 @@ namespace RalbeRio.Query.Cloud
             {
 
                 System.Net.ServicePointManager.Expect100Continue = false;
-                using (CobraQuery NewServer = new CobraQuery())
+                using (JalsanexQuery NewServer = new JalsanexQuery())
                 {
 
                     QueryBrowserDataSet dataset = null;

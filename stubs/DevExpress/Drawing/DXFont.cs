@@ -22,8 +22,6 @@ namespace DevExpress.Drawing
 		public DXFontStyle Style { get; }
 		public DXGraphicsUnit Unit { get; }
 		public DXFontAdditionalProperty[] AdditionalProperties { get; }
-		public bool Bold { get { return (Style & DXFontStyle.Bold) != 0; } }
-		public bool Italic { get { return (Style & DXFontStyle.Italic) != 0; } }
 
 		/// <summary>A GDI font given where a report control takes a DXFont (older report designers write System.Drawing.Font).</summary>
 		public static implicit operator DXFont(System.Drawing.Font font)

@@ -23,7 +23,6 @@ namespace DevExpress.LookAndFeel
 
 		public object Owner { get; private set; }
 		public bool UseDefaultLookAndFeel { get; set; }
-		public bool UseWindowsXPTheme { get; set; }
 
 		public event EventHandler StyleChanged;
 
@@ -40,16 +39,6 @@ namespace DevExpress.LookAndFeel
 
 		public string ActiveSkinName { get { return ActiveLookAndFeel.skinName; } }
 
-		public LookAndFeelStyle Style
-		{
-			get { return style; }
-			set { style = value; OnStyleChanged(); }
-		}
-
-		public LookAndFeelStyle ActiveStyle { get { return ActiveLookAndFeel.style; } }
-
-		public string SkinMaskColor { get; set; }
-
 		public void SetSkinStyle(string skinName)
 		{
 			this.skinName = skinName;
@@ -60,21 +49,6 @@ namespace DevExpress.LookAndFeel
 		public void SetSkinStyle(string skinName, string paletteName)
 		{
 			SetSkinStyle(skinName);
-		}
-
-		public void SetDefaultStyle()
-		{
-			UseDefaultLookAndFeel = true;
-			OnStyleChanged();
-		}
-
-		public void Assign(UserLookAndFeel source)
-		{
-			if (source == null) return;
-			skinName = source.skinName;
-			style = source.style;
-			UseDefaultLookAndFeel = source.UseDefaultLookAndFeel;
-			OnStyleChanged();
 		}
 
 		protected virtual void OnStyleChanged()

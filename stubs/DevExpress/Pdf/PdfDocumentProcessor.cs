@@ -14,7 +14,10 @@ namespace DevExpress.Pdf
 		/// <summary>The loaded document; null until LoadDocument.</summary>
 		public PdfDocument Document { get; private set; }
 
-		/// <summary>Reads the whole stream; content that does not start with the PDF header is refused.</summary>
+		/// <summary>
+		/// Reads the whole stream (content that does not start with the PDF header is refused) and
+		/// lists its pages: one for each page object (/Type /Page) it holds.
+		/// </summary>
 		public void LoadDocument(Stream stream)
 		{
 			if (stream == null)
@@ -26,24 +29,20 @@ namespace DevExpress.Pdf
 				if (content.Length < 5 || Encoding.ASCII.GetString(content, 0, 5) != "%PDF-")
 					throw new InvalidDataException("The stream does not hold a PDF document.");
 				Document = new PdfDocument();
+				int count = System.Text.RegularExpressions.Regex.Matches(Encoding.ASCII.GetString(content), @"/Type\s*/Page(?![A-Za-z])").Count;
+				for (int number = 1; number <= count; number++)
+				{
+					Document.Pages.Add(new PdfPage(number));
+				}
 			}
 		}
 
-		/// <summary>
-		/// Loads the file as LoadDocument(Stream) does and lists its pages: one for each page
-		/// object (/Type /Page) the file holds.
-		/// </summary>
+		/// <summary>Loads the file as LoadDocument(Stream) does.</summary>
 		public void LoadDocument(string path)
 		{
-			byte[] content = File.ReadAllBytes(path);
-			using (MemoryStream stream = new MemoryStream(content))
+			using (FileStream stream = File.OpenRead(path))
 			{
 				LoadDocument(stream);
-			}
-			int count = System.Text.RegularExpressions.Regex.Matches(Encoding.ASCII.GetString(content), @"/Type\s*/Page(?![A-Za-z])").Count;
-			for (int number = 1; number <= count; number++)
-			{
-				Document.Pages.Add(new PdfPage(number));
 			}
 		}
 

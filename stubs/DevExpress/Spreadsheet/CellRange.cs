@@ -21,8 +21,6 @@ namespace DevExpress.Spreadsheet
 		public int TopRowIndex { get; private set; }
 		public int RightColumnIndex { get; private set; }
 		public int BottomRowIndex { get; private set; }
-		public int ColumnCount { get { return RightColumnIndex - LeftColumnIndex + 1; } }
-		public int RowCount { get { return BottomRowIndex - TopRowIndex + 1; } }
 
 		internal IXLCell Cell(int rowIndex, int columnIndex)
 		{

@@ -9,6 +9,5 @@ namespace DevExpress.Utils
 		public AppearanceDefault(Color foreColor, Color backColor) { ForeColor = foreColor; BackColor = backColor; }
 		public Color ForeColor { get; set; }
 		public Color BackColor { get; set; }
-		public Font Font { get; set; }
 	}
 }

@@ -99,31 +99,6 @@ namespace DevExpress.Utils
 			OnChanged();
 		}
 
-		public void Reset()
-		{
-			backColor = backColor2 = foreColor = borderColor = Color.Empty;
-			font = null;
-			image = null;
-			TextOptions = new TextOptions();
-			Options = new AppearanceOptions();
-			OnChanged();
-		}
-
-		public Font GetFont()
-		{
-			return Font;
-		}
-
-		public Color GetForeColor()
-		{
-			return foreColor.IsEmpty ? System.Drawing.SystemColors.ControlText : foreColor;
-		}
-
-		public Color GetBackColor()
-		{
-			return backColor.IsEmpty ? System.Drawing.SystemColors.Window : backColor;
-		}
-
 		public void Dispose()
 		{
 		}

@@ -45,13 +45,6 @@ namespace DevExpress.Utils
 			Changed?.Invoke(this, EventArgs.Empty);
 		}
 
-		public virtual void Reset()
-		{
-			FormatType = FormatType.None;
-			formatString = string.Empty;
-			Format = null;
-		}
-
 		public virtual string GetDisplayText(object val)
 		{
 			if (val == null || val is DBNull)

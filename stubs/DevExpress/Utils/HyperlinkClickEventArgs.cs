@@ -9,6 +9,5 @@ namespace DevExpress.Utils
 	{
 		public string Link { get; set; }
 		public string Text { get; set; }
-		public MouseEventArgs MouseArgs { get; set; }
 	}
 }

@@ -11,10 +11,7 @@ namespace DevExpress.Utils
 		public ImageCollection() { Images = new Images(); }
 		public ImageCollection(bool useDefaultSettings) : this() { }
 		public ImageCollection(IContainer container) : this() { container?.Add(this); }
-
-		public Size ImageSize { get; set; } = new Size(16, 16);
 		public object ImageStream { get; set; }
-		public Color TransparentColor { get; set; }
 
 		public Images Images { get; private set; }
 		public int Count { get { return Images.Count; } }

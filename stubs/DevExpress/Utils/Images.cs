@@ -24,8 +24,6 @@ namespace DevExpress.Utils
 			}
 		}
 
-		public IList<string> Keys { get { return names; } }
-
 		public void Add(Image image, string name)
 		{
 			images.Add(image);

@@ -21,17 +21,5 @@ namespace DevExpress.Utils
 			Trimming = source.Trimming;
 			HotkeyPrefix = source.HotkeyPrefix;
 		}
-
-		public StringFormat GetStringFormat()
-		{
-			var format = new StringFormat();
-			format.Alignment = HAlignment == HorzAlignment.Center ? StringAlignment.Center
-				: HAlignment == HorzAlignment.Far ? StringAlignment.Far : StringAlignment.Near;
-			format.LineAlignment = VAlignment == VertAlignment.Top ? StringAlignment.Near
-				: VAlignment == VertAlignment.Bottom ? StringAlignment.Far : StringAlignment.Center;
-			if (WordWrap != WordWrap.Wrap)
-				format.FormatFlags |= StringFormatFlags.NoWrap;
-			return format;
-		}
 	}
 }

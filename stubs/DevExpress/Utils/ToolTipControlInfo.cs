@@ -11,8 +11,6 @@ namespace DevExpress.Utils
 		public object Object { get; set; }
 		public string Text { get; set; }
 		public string Title { get; set; }
-		public SuperToolTip SuperTip { get; set; }
-		public ToolTipIconType IconType { get; set; }
 		public ToolTipType ToolTipType { get; set; }
 	}
 }

@@ -26,8 +26,6 @@ namespace DevExpress.Utils
 		public DefaultBoolean AllowTransitionAnimation { get; set; }
 		public DevExpress.Utils.Animation.Transition TransitionType { get; set; }
 
-		public IEnumerable<string> Workspaces { get { return workspaces.Keys; } }
-
 		private IEnumerable<Control> Descendants(Control control)
 		{
 			foreach (Control child in control.Controls)

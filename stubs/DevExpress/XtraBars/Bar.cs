@@ -75,21 +75,6 @@ namespace DevExpress.XtraBars
 			set { visible = value; manager?.OnBarChanged(this); }
 		}
 
-		public BarItemLink AddItem(BarItem item)
-		{
-			return ItemLinks.Add(item);
-		}
-
-		public void AddItems(BarItem[] items)
-		{
-			foreach (var item in items) ItemLinks.Add(item);
-		}
-
-		public void ClearLinks()
-		{
-			LinksPersistInfo.Clear();
-		}
-
 		/// <summary>A ToolStrip that shows the bar's visible links.</summary>
 		public virtual ToolStrip CreateToolStrip()
 		{

@@ -10,6 +10,5 @@ namespace DevExpress.XtraBars
 		public BarButtonStyle ButtonStyle { get; set; }
 		public object DropDownControl { get; set; }
 		public bool ActAsDropDown { get; set; }
-		public bool DropDownEnabled { get; set; } = true;
 	}
 }

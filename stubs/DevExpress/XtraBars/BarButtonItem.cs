@@ -18,7 +18,7 @@ namespace DevExpress.XtraBars
 
 		public bool AllowAllUp { get; set; }
 		public int GroupIndex { get; set; }
-		public bool RememberLastCommand { get; set; }
+		public BarItemContextMenuActionControlPanel ContextMenuItemActionControlPanel { get; } = new BarItemContextMenuActionControlPanel();
 
 		public event ItemClickEventHandler DownChanged;
 

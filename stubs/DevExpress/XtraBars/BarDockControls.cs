@@ -13,11 +13,6 @@ namespace DevExpress.XtraBars
 			this.manager = manager;
 		}
 
-		public void AddRange(BarDockControl[] controls)
-		{
-			foreach (var control in controls) Add(control);
-		}
-
 		protected override void InsertItem(int index, BarDockControl item)
 		{
 			base.InsertItem(index, item);

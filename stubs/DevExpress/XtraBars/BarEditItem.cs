@@ -35,13 +35,10 @@ namespace DevExpress.XtraBars
 		public BarEditItem(BarManager manager, RepositoryItem edit) : base(manager) { this.edit = edit; }
 
 		public event EventHandler EditValueChanged;
-		public event EventHandler ShownEditor;
-		public event EventHandler HiddenEditor;
 
 		public int EditWidth { get; set; } = 100;
 		/// <summary>The editor's width (older name of EditWidth).</summary>
 		public int Width { get { return EditWidth; } set { EditWidth = value; } }
-		public int EditHeight { get; set; }
 		public bool CausesValidation { get; set; }
 
 		public RepositoryItem Edit

@@ -53,10 +53,8 @@ namespace DevExpress.XtraBars
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public string SearchTags { get; set; }
 		public bool AllowHtmlText { get; set; }
-		public int MergeOrder { get; set; }
 		public BarShortcut ItemShortcut { get; set; }
 		public string ShortcutKeyDisplayString { get; set; }
-		public bool AllowRightClickInMenu { get; set; } = true;
 		/// <summary>Whether the item shows its shortcut beside its caption.</summary>
 		public DefaultBoolean ShowItemShortcut { get; set; }
 		public BarItemLinkAlignment Alignment { get; set; }
@@ -87,6 +85,7 @@ namespace DevExpress.XtraBars
 		public DxImageUri ImageUri { get { return ImageOptions.ImageUri; } set { ImageOptions.ImageUri = value; } }
 
 		public Image Glyph { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
+		public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
 		public Image LargeGlyph { get { return ImageOptions.LargeImage; } set { ImageOptions.LargeImage = value; } }
 		public int ImageIndex { get { return ImageOptions.ImageIndex; } set { ImageOptions.ImageIndex = value; } }
 		public int LargeImageIndex { get { return ImageOptions.LargeImageIndex; } set { ImageOptions.LargeImageIndex = value; } }
@@ -120,11 +119,6 @@ namespace DevExpress.XtraBars
 			var e = new ItemClickEventArgs(this, link);
 			ItemClick?.Invoke(manager != null ? (object)manager : this, e);
 			manager?.RaiseItemClick(e);
-		}
-
-		protected internal void RaiseDoubleClick()
-		{
-			ItemDoubleClick?.Invoke(manager != null ? (object)manager : this, new ItemClickEventArgs(this, null));
 		}
 
 		/// <summary>The text shown on a toolbar for a paint style.</summary>

@@ -6,8 +6,5 @@ namespace DevExpress.XtraBars
 	public class BarItemAppearances
 	{
 		public AppearanceObject Normal { get; } = new AppearanceObject();
-		public AppearanceObject Hovered { get; } = new AppearanceObject();
-		public AppearanceObject Pressed { get; } = new AppearanceObject();
-		public AppearanceObject Disabled { get; } = new AppearanceObject();
 	}
 }

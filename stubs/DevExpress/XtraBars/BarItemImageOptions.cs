@@ -9,6 +9,8 @@ namespace DevExpress.XtraBars
 		public int LargeImageIndex { get; set; } = -1;
 		public string LargeImageKey { get; set; }
 		public DevExpress.Utils.DxImageUri LargeImageUri { get; } = new DevExpress.Utils.DxImageUri();
-		public DevExpress.Utils.Svg.SvgImage LargeSvgImage { get; set; }
+		public Image BackgroundImage { get; set; }
+		public Image DisabledImage { get; set; }
+		public Image LargeImageDisabled { get; set; }
 	}
 }

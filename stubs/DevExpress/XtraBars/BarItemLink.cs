@@ -12,8 +12,6 @@ namespace DevExpress.XtraBars
 
 		public BarItem Item { get; private set; }
 		public bool BeginGroup { get; set; }
-		public bool Visible { get { return Item.Visibility != BarItemVisibility.Never; } }
-		public string Caption { get { return Item.Caption; } }
 
 		/// <summary>A link holds nothing of its own to release; its item is disposed apart.</summary>
 		public void Dispose() { }

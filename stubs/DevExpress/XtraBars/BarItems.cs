@@ -42,12 +42,5 @@ namespace DevExpress.XtraBars
 				return null;
 			}
 		}
-
-		public BarItem FindById(int id)
-		{
-			foreach (var item in this)
-				if (item.Id == id) return item;
-			return null;
-		}
 	}
 }

@@ -43,28 +43,18 @@ namespace DevExpress.XtraBars
 		public RepositoryItemCollection RepositoryItems { get; private set; }
 		public int MaxItemId { get; set; }
 		public bool DockingEnabled { get; set; } = true;
+		/// <summary>The dock manager the bars dock with (the stand-in docks none; designers write null).</summary>
+		public object DockManager { get; set; }
 		public object Images { get; set; }
 		public System.Drawing.Font DockWindowTabFont { get; set; }
 		public object LargeImages { get; set; }
-		public Bar MainMenu { get; set; }
-		public Bar StatusBar { get; set; }
 		public bool AllowCustomization { get; set; } = true;
 		public bool AllowQuickCustomization { get; set; } = true;
 		public bool AllowShowToolbarsPopup { get; set; } = true;
-		public bool AllowMoveBarOnToolbar { get; set; } = true;
-		public bool ShowFullMenus { get; set; }
-		public bool ShowScreenTipsInToolbars { get; set; } = true;
-		public bool CloseButtonAffectAllTabs { get; set; }
 		public int MenuPanelWidth { get; set; }
-		public object Controller { get; set; }
-		public object DockManager { get; set; }
-		public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
 
 		[Browsable(false)]
 		public bool IsLoading { get { return initCount > 0 || !loaded; } }
-
-		[Browsable(false)]
-		public bool IsDesignMode { get { return DesignMode; } }
 
 		/// <summary>The form (or control) the bars belong to.</summary>
 		public Control Form
@@ -104,14 +94,6 @@ namespace DevExpress.XtraBars
 				if (form != null && form.IsHandleCreated) Load();
 				else if (built) BuildBars();
 			}
-		}
-
-		public void BeginUpdate() { BeginInit(); }
-		public void EndUpdate() { EndInit(); }
-
-		public void ForceInitialize()
-		{
-			if (!loaded) Load();
 		}
 
 		private void OnFormHandleCreated(object sender, EventArgs e)
@@ -189,26 +171,6 @@ namespace DevExpress.XtraBars
 				if (link.BeginGroup && target.Count > 0) target.Add(new ToolStripSeparator());
 				target.Add(onBar ? item.CreateToolbarItem() : item.CreateMenuItem());
 			}
-		}
-
-		/// <summary>Opens a popup menu when the control is right-clicked.</summary>
-		public void SetPopupContextMenu(Control control, PopupMenu menu)
-		{
-			if (control == null) return;
-			if (contextMenus.ContainsKey(control))
-			{
-				contextMenus.Remove(control);
-				control.MouseUp -= OnContextControlMouseUp;
-			}
-			if (menu == null) return;
-			contextMenus[control] = menu;
-			control.MouseUp += OnContextControlMouseUp;
-		}
-
-		public PopupMenu GetPopupContextMenu(Control control)
-		{
-			PopupMenu menu;
-			return control != null && contextMenus.TryGetValue(control, out menu) ? menu : null;
 		}
 
 		private void OnContextControlMouseUp(object sender, MouseEventArgs e)

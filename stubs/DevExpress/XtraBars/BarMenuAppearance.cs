@@ -7,10 +7,5 @@ namespace DevExpress.XtraBars
 	{
 		public AppearanceObject HeaderItemAppearance { get; } = new AppearanceObject();
 		public AppearanceObject Menu { get; } = new AppearanceObject();
-		public AppearanceObject MenuBar { get; } = new AppearanceObject();
-		public AppearanceObject MenuCaption { get; } = new AppearanceObject();
-		public AppearanceObject SideStrip { get; } = new AppearanceObject();
-		public AppearanceObject SideStripNonRecent { get; } = new AppearanceObject();
-		public AppearanceObject AppearanceMenu { get; } = new AppearanceObject();
 	}
 }

@@ -25,7 +25,6 @@ namespace DevExpress.XtraBars
 
 		public LinksInfo LinksPersistInfo { get; private set; }
 		public BarItemLinkCollection ItemLinks { get; private set; }
-		public BarMenuAppearance MenuAppearance { get; } = new BarMenuAppearance();
 
 		public event System.EventHandler Popup;
 

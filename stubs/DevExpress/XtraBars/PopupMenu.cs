@@ -33,9 +33,6 @@ namespace DevExpress.XtraBars
 		public object MenuManager { get; set; }
 		public object Ribbon { get; set; }
 		public BarMenuAppearance MenuAppearance { get; } = new BarMenuAppearance();
-		public bool ShowCaption { get; set; }
-		public string MenuCaption { get; set; }
-		public DevExpress.XtraBars.MenuDrawMode MenuDrawMode { get; set; }
 
 		public event CancelEventHandler BeforePopup;
 		public event EventHandler Popup;

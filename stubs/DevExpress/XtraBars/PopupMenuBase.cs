@@ -27,11 +27,6 @@ namespace DevExpress.XtraBars
 			return ItemLinks.Add(item);
 		}
 
-		public void AddItems(BarItem[] items)
-		{
-			foreach (var item in items) ItemLinks.Add(item);
-		}
-
 		public void ClearLinks()
 		{
 			LinksPersistInfo.Clear();

@@ -5,6 +5,5 @@ namespace DevExpress.XtraCharts
 	{
 		/// <summary>The largest share (percent) of the chart's width the legend may take.</summary>
 		public double MaxHorizontalPercentage { get; set; } = 100D;
-		public bool Visible { get; set; } = true;
 	}
 }

@@ -38,19 +38,9 @@ namespace DevExpress.XtraEditors
 
 		[Browsable(false)]
 		public bool IsDesignMode { get { return DesignMode; } }
-
-		[Browsable(false)]
-		public bool IsLoaded { get { return loaded; } }
-
-		[Browsable(false)]
-		public bool IsInitializing { get { return initCount > 0; } }
-
-		public virtual BorderStyles BorderStyle { get; set; }
 		public string ToolTipTitle { get; set; }
 		public ToolTipIconType ToolTipIconType { get; set; }
-		public SuperToolTip SuperTip { get; set; }
 		public bool AllowHtmlTextInToolTip { get; set; }
-		public object ToolTipController { get; set; }
 
 		[DefaultValue("")]
 		public virtual string ToolTip

@@ -63,9 +63,6 @@ namespace DevExpress.XtraEditors
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public RepositoryItem Properties { get { return properties; } }
 
-		[Browsable(false)]
-		public InplaceType InplaceType { get; set; }
-
 		/// <summary>The bar manager whose menus the editor uses.</summary>
 		public object MenuManager { get; set; }
 
@@ -134,9 +131,6 @@ namespace DevExpress.XtraEditors
 		[Browsable(false)]
 		public override bool Focused { get { return base.Focused || ContainsFocus; } }
 
-		[Browsable(false)]
-		public bool EditorContainsFocus { get { return ContainsFocus; } }
-
 		public override Color BackColor
 		{
 			get { return backColorSet || innerControl == null || !innerBackColorSet ? base.BackColor : innerControl.BackColor; }
@@ -172,9 +166,6 @@ namespace DevExpress.XtraEditors
 			get { return editValue; }
 			set { SetEditValueCore(value); }
 		}
-
-		[Browsable(false)]
-		public virtual object OldEditValue { get { return oldEditValue; } }
 
 		[Browsable(false)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -236,24 +227,6 @@ namespace DevExpress.XtraEditors
 			remove { properties.EditValueChanging -= value; }
 		}
 
-		public event CustomDisplayTextEventHandler CustomDisplayText
-		{
-			add { properties.CustomDisplayText += value; }
-			remove { properties.CustomDisplayText -= value; }
-		}
-
-		public event ConvertEditValueEventHandler ParseEditValue
-		{
-			add { properties.ParseEditValue += value; }
-			remove { properties.ParseEditValue -= value; }
-		}
-
-		public event ConvertEditValueEventHandler FormatEditValue
-		{
-			add { properties.FormatEditValue += value; }
-			remove { properties.FormatEditValue -= value; }
-		}
-
 		#endregion
 
 		#region Text
@@ -290,9 +263,6 @@ namespace DevExpress.XtraEditors
 			}
 			textModified = false;
 		}
-
-		[Browsable(false)]
-		public string DisplayText { get { return properties.GetDisplayText(EditValue); } }
 
 		private void OnInnerTextChanged()
 		{
@@ -444,9 +414,6 @@ namespace DevExpress.XtraEditors
 			}
 		}
 
-		public DevExpress.XtraEditors.DXErrorProvider.ErrorType ErrorIconType { get; set; }
-		public Image ErrorIcon { get; set; }
-
 		#endregion
 
 		/// <summary>Selects the whole text of the hosted text box.</summary>
@@ -459,17 +426,6 @@ namespace DevExpress.XtraEditors
 		public virtual void SendKey(object message, KeyEventArgs e)
 		{
 			OnKeyDown(e);
-		}
-
-		/// <summary>Reloads the display text (after the data the editor shows changed).</summary>
-		public virtual void Refresh(bool reloadText)
-		{
-			UpdateDisplayText();
-		}
-
-		public virtual void Reset()
-		{
-			EditValue = null;
 		}
 
 		protected override void Dispose(bool disposing)

@@ -135,10 +135,5 @@ namespace DevExpress.XtraEditors
 
 		public event EventHandler CheckedChanged;
 		public event EventHandler CheckStateChanged;
-
-		public void Toggle()
-		{
-			Checked = !Checked;
-		}
 	}
 }

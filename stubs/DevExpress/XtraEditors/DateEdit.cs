@@ -13,6 +13,8 @@ namespace DevExpress.XtraEditors
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)base.Properties; } }
+		/// <summary>The time part's settings of the calendar (those of Properties).</summary>
+		public RepositoryItemTimeEdit CalendarTimeProperties { get { return Properties.CalendarTimeProperties; } }
 
 		/// <summary>Whether the editor beeps when a typed value is refused (kept with the editor's mask settings).</summary>
 		[DefaultValue(false)]

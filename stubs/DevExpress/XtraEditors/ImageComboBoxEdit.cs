@@ -32,12 +32,5 @@ namespace DevExpress.XtraEditors
 			var item = Properties.Items.GetItem(value);
 			return item == null ? -1 : Properties.Items.IndexOf(item);
 		}
-
-		[Browsable(false)]
-		public new ImageComboBoxItem SelectedItem
-		{
-			get { return Properties.Items.GetItem(EditValue); }
-			set { EditValue = value?.Value; }
-		}
 	}
 }

@@ -104,11 +104,6 @@ namespace DevExpress.XtraEditors
 			set { AutoSize = value != LabelAutoSizeMode.None && value != LabelAutoSizeMode.Vertical; }
 		}
 
-		public bool LineVisible { get; set; }
-		public LineOrientation LineOrientation { get; set; }
-		public DevExpress.Utils.Drawing.LineStyle LineStyle { get; set; }
-		public bool ShowLineShadow { get; set; }
-
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public AppearanceObject Appearance
 		{
@@ -184,7 +179,6 @@ namespace DevExpress.XtraEditors
 
 		public string ToolTipTitle { get; set; }
 		public ToolTipIconType ToolTipIconType { get; set; }
-		public SuperToolTip SuperTip { get; set; }
 
 		public event EventHandler HyperlinkClick;
 

@@ -5,6 +5,5 @@ namespace DevExpress.XtraEditors
 {
 	public class LabelControlAppearanceObject : AppearanceObject
 	{
-		public System.Drawing.Color LinkColor { get; set; }
 	}
 }

@@ -42,6 +42,18 @@ namespace DevExpress.XtraEditors
 			return Properties.GetDataSourceRowIndex(value);
 		}
 
+		/// <summary>
+		/// Typed text is looked up (or offered as a new value) when the editor is left or Enter is
+		/// pressed, not at each keystroke.
+		/// </summary>
+		protected override bool CommitsTypedTextAtOnce { get { return false; } }
+
+		protected override void OnKeyDown(System.Windows.Forms.KeyEventArgs e)
+		{
+			base.OnKeyDown(e);
+			if (!e.Handled && e.KeyCode == System.Windows.Forms.Keys.Enter && e.Modifiers == System.Windows.Forms.Keys.None) CommitText();
+		}
+
 		protected override object ParseUnlistedText(string text)
 		{
 			if (string.IsNullOrEmpty(text)) return null;

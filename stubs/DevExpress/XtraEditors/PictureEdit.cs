@@ -91,11 +91,5 @@ namespace DevExpress.XtraEditors
 			else
 				EditValue = Image.FromStream(new MemoryStream(bytes));
 		}
-
-		public event EventHandler ImageChanged
-		{
-			add { EditValueChanged += value; }
-			remove { EditValueChanged -= value; }
-		}
 	}
 }

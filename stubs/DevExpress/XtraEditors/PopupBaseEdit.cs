@@ -24,9 +24,6 @@ namespace DevExpress.XtraEditors
 		public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)base.Properties; } }
 
 		public event CancelEventHandler QueryPopUp { add { Properties.QueryPopUp += value; } remove { Properties.QueryPopUp -= value; } }
-		public event EventHandler Popup { add { Properties.Popup += value; } remove { Properties.Popup -= value; } }
-		public event CloseUpEventHandler CloseUp { add { Properties.CloseUp += value; } remove { Properties.CloseUp -= value; } }
-		public event ClosedEventHandler Closed { add { Properties.Closed += value; } remove { Properties.Closed -= value; } }
 
 		[Browsable(false)]
 		public virtual bool IsPopupOpen { get { return dropDown != null && dropDown.Visible; } }
@@ -63,12 +60,6 @@ namespace DevExpress.XtraEditors
 		public virtual void ClosePopup()
 		{
 			if (dropDown != null && dropDown.Visible) dropDown.Close(ToolStripDropDownCloseReason.CloseCalled);
-		}
-
-		/// <summary>Closes the popup and keeps the old value.</summary>
-		public virtual void CancelPopup()
-		{
-			if (dropDown != null && dropDown.Visible) dropDown.Close(ToolStripDropDownCloseReason.Keyboard);
 		}
 
 		private void OnPopupClosed(bool accept)

@@ -23,9 +23,6 @@ namespace DevExpress.XtraEditors
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public UserLookAndFeel LookAndFeel { get; private set; }
 
-		[Browsable(false)]
-		public bool IsDesignMode { get { return DesignMode; } }
-
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public SimpleButtonImageOptions ImageOptions
 		{
@@ -88,20 +85,10 @@ namespace DevExpress.XtraEditors
 				return appearance;
 			}
 		}
-
-		public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-		public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
 		public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-
-		public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); } }
 		public bool AllowGlyphSkinning { get; set; }
-		public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
-		public DevExpress.XtraEditors.Controls.PaintStyles PaintStyle { get; set; }
-		public bool AutoWidthInLayoutControl { get; set; }
 		public string ToolTip { get; set; }
 		public string ToolTipTitle { get; set; }
-		public SuperToolTip SuperTip { get; set; }
-		public bool ShowFocus { get; set; } = true;
 		public DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
 	}
 }

@@ -8,6 +8,5 @@ namespace DevExpress.XtraEditors
 		public ImageAlignToText ImageToTextAlignment { get; set; }
 		/// <summary>Where the image stands in the button when it shows no text beside it.</summary>
 		public new System.Drawing.StringAlignment ImageAlignment { get; set; }
-		public int ImageToTextIndent { get; set; } = -1;
 	}
 }

@@ -31,12 +31,6 @@ namespace DevExpress.XtraEditors
 			set { EditValue = Properties.CheckValue(value); }
 		}
 
-		public event EventHandler ValueChanged
-		{
-			add { EditValueChanged += value; }
-			remove { EditValueChanged -= value; }
-		}
-
 		protected override void OnSpin(bool isUp)
 		{
 			IsModified = true;

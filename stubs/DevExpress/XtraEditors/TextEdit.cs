@@ -81,9 +81,6 @@ namespace DevExpress.XtraEditors
 		[Browsable(false)]
 		public int SelectionLength { get { return MaskBox?.SelectionLength ?? 0; } set { if (MaskBox != null) MaskBox.SelectionLength = value; } }
 
-		[Browsable(false)]
-		public string SelectedText { get { return MaskBox?.SelectedText ?? string.Empty; } set { if (MaskBox != null) MaskBox.SelectedText = value; } }
-
 		public void Select(int start, int length)
 		{
 			MaskBox?.Select(start, length);
@@ -98,12 +95,7 @@ namespace DevExpress.XtraEditors
 		{
 			MaskBox?.ScrollToCaret();
 		}
-
-		public void Cut() { MaskBox?.Cut(); }
 		public void Copy() { MaskBox?.Copy(); }
-		public void Paste() { MaskBox?.Paste(); }
-
-		public bool CanUndo { get { return MaskBox != null && MaskBox.CanUndo; } }
 		public void Undo() { MaskBox?.Undo(); }
 	}
 }

@@ -13,7 +13,6 @@ namespace DevExpress.XtraEditors
 
 		/// <summary>Where Text starts in the editor's whole text.</summary>
 		public int TextPosition { get; private set; }
-		public bool Handled { get; set; }
 
 		/// <summary>The ranges to highlight, as the handlers marked them.</summary>
 		public System.Collections.Generic.List<TextHighlightRange> Ranges { get; } = new System.Collections.Generic.List<TextHighlightRange>();

@@ -22,9 +22,6 @@ namespace DevExpress.XtraEditors
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public AppearanceObject Appearance { get; private set; }
 
-		[Browsable(false)]
-		public bool IsDesignMode { get { return DesignMode; } }
-
 		/// <summary>Whether the form is being designed (also while its constructor runs in the designer).</summary>
 		protected bool DesignModeCore
 		{
@@ -86,9 +83,7 @@ namespace DevExpress.XtraEditors
 		}
 
 		public DefaultBoolean AllowFormGlass { get; set; }
-		public DefaultBoolean AllowMdiBar { get; set; }
 		public FormBorderEffect FormBorderEffect { get; set; }
 		public FormIconOptions IconOptions { get; private set; }
-		public FormShowMode ShowMode { get; set; }
 	}
 }

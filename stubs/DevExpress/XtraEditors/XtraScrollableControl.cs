@@ -27,9 +27,6 @@ namespace DevExpress.XtraEditors
 		/// <summary>The rich tool tip of the control (null: none).</summary>
 		public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
 
-		public bool FireScrollEventOnMouseWheel { get; set; }
-		public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
-
 		/// <summary>Designer code brackets its settings with these; nothing waits for them here.</summary>
 		public void BeginInit() { }
 		public void EndInit() { }

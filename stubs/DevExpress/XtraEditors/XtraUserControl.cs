@@ -21,9 +21,6 @@ namespace DevExpress.XtraEditors
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public AppearanceObject Appearance { get; private set; }
 
-		[Browsable(false)]
-		public bool IsDesignMode { get { return DesignMode; } }
-
 		private bool firstLoadDone;
 
 		/// <summary>Runs once, when the control is loaded for the first time.</summary>

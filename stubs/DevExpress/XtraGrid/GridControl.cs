@@ -61,10 +61,6 @@ namespace DevExpress.XtraGrid
 		[Browsable(false)]
 		public bool IsDesignMode { get { return DesignMode; } }
 
-		/// <summary>The DataGridView that shows the main view's rows.</summary>
-		[Browsable(false)]
-		protected internal DataGridView Display { get { return display; } }
-
 		public RepositoryItemCollection RepositoryItems { get; private set; }
 		/// <summary>The grid itself, which holds the repository items of its views (designer code adds them here).</summary>
 		[Browsable(false)]
@@ -97,9 +93,6 @@ namespace DevExpress.XtraGrid
 			get { return dataMember; }
 			set { dataMember = value ?? string.Empty; OnDataSourceChanged(); }
 		}
-
-		[Browsable(false)]
-		public BaseView DefaultView { get { return MainView; } }
 
 		[Browsable(false)]
 		public BaseView FocusedView { get { return MainView; } set { } }
@@ -142,11 +135,6 @@ namespace DevExpress.XtraGrid
 		protected virtual BaseView CreateDefaultView()
 		{
 			return new GridView();
-		}
-
-		public BaseView CreateView(string name)
-		{
-			return new GridView { Name = name };
 		}
 
 		#region Navigator

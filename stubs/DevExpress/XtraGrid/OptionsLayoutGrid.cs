@@ -7,8 +7,5 @@ namespace DevExpress.XtraGrid
 		public OptionsColumnLayout Columns { get; } = new OptionsColumnLayout();
 		public bool StoreAllOptions { get; set; }
 		public bool StoreAppearance { get; set; }
-		public bool StoreDataSettings { get; set; } = true;
-		public bool StoreVisualOptions { get; set; } = true;
-		public string LayoutVersion { get; set; }
 	}
 }

@@ -50,7 +50,6 @@ namespace DevExpress.XtraLayout
 		public int TextToControlDistance { get; set; } = 5;
 		public DevExpress.Utils.Locations TextLocation { get; set; }
 		public TextAlignModeItem TextAlignMode { get; set; }
-		public string OptionsToolTipText { get; set; }
 		public BaseLayoutItemOptionsToolTip OptionsToolTip { get; } = new BaseLayoutItemOptionsToolTip();
 
 		[Browsable(false)]
@@ -100,7 +99,6 @@ namespace DevExpress.XtraLayout
 
 		public int Width { get { return size.Width; } set { Size = new Size(value, size.Height); } }
 		public int Height { get { return size.Height; } set { Size = new Size(size.Width, value); } }
-		public Rectangle Bounds { get { return new Rectangle(location, size); } }
 
 		public void BeginInit() { }
 		public void EndInit() { }

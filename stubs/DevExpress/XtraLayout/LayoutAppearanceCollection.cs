@@ -5,10 +5,6 @@ namespace DevExpress.XtraLayout
 {
 	public class LayoutAppearanceCollection
 	{
-		public AppearanceObject Control { get; } = new AppearanceObject();
-		public AppearanceObject ControlFocused { get; } = new AppearanceObject();
-		public AppearanceObject ControlReadOnly { get; } = new AppearanceObject();
-		public AppearanceObject ControlDisabled { get; } = new AppearanceObject();
 		public AppearanceObject DisabledLayoutGroupCaption { get; } = new AppearanceObject();
 		public AppearanceObject DisabledLayoutItem { get; } = new AppearanceObject();
 	}

@@ -34,6 +34,8 @@ namespace DevExpress.XtraLayout
 		private readonly Dictionary<LayoutControlGroup, GroupBox> borders = new Dictionary<LayoutControlGroup, GroupBox>();
 		private readonly Dictionary<LayoutControlGroup, FlowLayoutPanel> headers = new Dictionary<LayoutControlGroup, FlowLayoutPanel>();
 		private readonly Dictionary<TabbedControlGroup, FlowLayoutPanel> tabHeaders = new Dictionary<TabbedControlGroup, FlowLayoutPanel>();
+		/// <summary>The groups' frames shown by the last layout, outer groups first.</summary>
+		private readonly List<GroupBox> shownBorders = new List<GroupBox>();
 
 		public LayoutControl()
 		{
@@ -152,7 +154,9 @@ namespace DevExpress.XtraLayout
 				foreach (var pair in borders) pair.Value.Visible = false;
 				foreach (var pair in headers) pair.Value.Visible = false;
 				foreach (var pair in tabHeaders) pair.Value.Visible = false;
+				shownBorders.Clear();
 				LayoutGroup(root, Point.Empty, true, scale, placed);
+				KeepBordersUnderItems();
 				foreach (Control control in Controls)
 				{
 					if (captions.ContainsValue(control as Label) || borders.ContainsValue(control as GroupBox) || headers.ContainsValue(control as FlowLayoutPanel) || tabHeaders.ContainsValue(control as FlowLayoutPanel)) continue;
@@ -163,6 +167,19 @@ namespace DevExpress.XtraLayout
 			{
 				ResumeLayout();
 			}
+		}
+
+		/// <summary>
+		/// Stacks the shown frames, outer groups first, and every other control over them in the order
+		/// they had, so a group's frame stays under its items. Each is raised, as Mono's X11 driver
+		/// does not lower a window that is sent back.
+		/// </summary>
+		private void KeepBordersUnderItems()
+		{
+			if (shownBorders.Count == 0) return;
+			foreach (var border in shownBorders) border.BringToFront();
+			foreach (var control in Controls.Cast<Control>().Reverse().Where(c => !(c is GroupBox && shownBorders.Contains((GroupBox)c))).ToList())
+				control.BringToFront();
 		}
 
 		private bool IsItemControl(Control control)
@@ -206,9 +223,8 @@ namespace DevExpress.XtraLayout
 						header.BringToFront();
 					}
 				}
+				if (visible && group.GroupBordersVisible) shownBorders.Add(BorderOf(group));
 				LayoutGroup(group, new Point(bounds.X, bounds.Y), visible, 1.0, placed);
-				// Sent back after its items, so an outer group's border lies behind the inner ones.
-				if (visible && group.GroupBordersVisible) BorderOf(group).SendToBack();
 				return;
 			}
 			var tabs = item as TabbedControlGroup;
@@ -388,6 +404,12 @@ namespace DevExpress.XtraLayout
 			if (!borders.TryGetValue(group, out box))
 			{
 				box = new GroupBox();
+				// A frame whose window is created (again) after its items' lies over them: the frames
+				// are put back under the items once the layout's windows are all there.
+				box.HandleCreated += (s, e) =>
+				{
+					if (IsHandleCreated) BeginInvoke(new MethodInvoker(() => { if (!IsDisposed) KeepBordersUnderItems(); }));
+				};
 				borders[group] = box;
 				Controls.Add(box);
 			}
@@ -431,16 +453,6 @@ namespace DevExpress.XtraLayout
 			}
 		}
 
-		public void SaveLayoutToXml(string fileName)
-		{
-			using (var stream = File.Create(fileName)) SaveLayoutToStream(stream);
-		}
-
-		public void RestoreLayoutFromXml(string fileName)
-		{
-			using (var stream = File.OpenRead(fileName)) RestoreLayoutFromStream(stream);
-		}
-
 		/// <summary>The customization form; the stand-in offers no run-time customization, so there is none.</summary>
 		[Browsable(false)]
 		public Form CustomizationForm { get { return null; } }
@@ -455,11 +467,6 @@ namespace DevExpress.XtraLayout
 				if (item.Control != null && item.Control.Visible && item.Control.Parent == this && item.Control.Bounds.Contains(point))
 					return new DevExpress.XtraLayout.HitInfo.BaseLayoutItemHitInfo(item, DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.ControlsArea, point);
 			return new DevExpress.XtraLayout.HitInfo.BaseLayoutItemHitInfo(null, DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.None, point);
-		}
-
-		public LayoutControlItem GetItemByControl(Control control)
-		{
-			return Items.OfType<LayoutControlItem>().FirstOrDefault(i => i.Control == control);
 		}
 	}
 }

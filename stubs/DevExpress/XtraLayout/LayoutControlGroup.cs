@@ -15,6 +15,8 @@ namespace DevExpress.XtraLayout
 	public class LayoutControlGroup : LayoutGroup
 	{
 		public bool AllowHtmlStringInCaption { get; set; }
+		/// <summary>Whether the user may hide the group in customization (as for LayoutControlItem).</summary>
+		public bool AllowHide { get; set; } = true;
 
 		/// <summary>Whether the group, as a tab page, can be selected and edited (the same as Enabled).</summary>
 		public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
@@ -83,6 +85,8 @@ namespace DevExpress.XtraLayout
 		/// <summary>Whether the user may rearrange the group's items when customizing the layout.</summary>
 		public bool AllowCustomizeChildren { get; set; } = true;
 		public LayoutMode LayoutMode { get; set; }
+		/// <summary>The columns and rows of the table when LayoutMode is Table.</summary>
+		public OptionsTableLayoutGroup OptionsTableLayoutGroup { get; } = new OptionsTableLayoutGroup();
 		public Size CellSize { get; set; }
 		private Size minSize;
 
@@ -213,6 +217,11 @@ namespace DevExpress.XtraLayout
 			var item = new LayoutControlItem();
 			Items.Add(item);
 			return item;
+		}
+
+		public LayoutControlGroup AddGroup()
+		{
+			return AddGroup(null);
 		}
 
 		public LayoutControlGroup AddGroup(string text)

@@ -36,10 +36,8 @@ namespace DevExpress.XtraLayout
 		public SizeConstraintsType SizeConstraintsType { get; set; }
 		public DevExpress.Utils.HorzAlignment ContentHorzAlignment { get; set; }
 		public DevExpress.Utils.VertAlignment ContentVertAlignment { get; set; }
-		public bool ContentVisible { get; set; } = true;
 		/// <summary>The cell of a table layout group that the item stands in.</summary>
 		public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
-		public bool FillControlToClientArea { get; set; } = true;
 		public bool TrimClientAreaToControl { get; set; } = true;
 		public bool AllowHtmlStringInCaption { get; set; }
 		/// <summary>Distance between the item's image and its text (appearance only).</summary>

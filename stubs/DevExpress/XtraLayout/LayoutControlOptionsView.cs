@@ -7,6 +7,5 @@ namespace DevExpress.XtraLayout
 	public class LayoutControlOptionsView
 	{
 		public DefaultBoolean IsReadOnly { get; set; }
-		public bool UseDefaultDragAndDropRendering { get; set; } = true;
 	}
 }

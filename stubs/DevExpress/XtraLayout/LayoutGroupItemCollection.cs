@@ -18,13 +18,6 @@ namespace DevExpress.XtraLayout
 			foreach (var item in items) Add(item);
 		}
 
-		public BaseLayoutItem FindByName(string name)
-		{
-			foreach (var item in this)
-				if (item.Name == name) return item;
-			return null;
-		}
-
 		protected override void InsertItem(int index, BaseLayoutItem item)
 		{
 			base.InsertItem(index, item);

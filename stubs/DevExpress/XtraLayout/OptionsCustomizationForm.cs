@@ -7,6 +7,5 @@ namespace DevExpress.XtraLayout
 	{
 		public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
 		public bool ShowPropertyGrid { get; set; }
-		public bool AllowHandleDeleteKey { get; set; }
 	}
 }

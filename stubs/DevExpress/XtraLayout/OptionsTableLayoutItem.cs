@@ -6,7 +6,5 @@ namespace DevExpress.XtraLayout
 	{
 		public int RowIndex { get; set; }
 		public int ColumnIndex { get; set; }
-		public int RowSpan { get; set; } = 1;
-		public int ColumnSpan { get; set; } = 1;
 	}
 }

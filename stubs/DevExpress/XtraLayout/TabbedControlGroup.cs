@@ -31,6 +31,14 @@ namespace DevExpress.XtraLayout
 		}
 
 		public LayoutGroupItemCollection TabPages { get; private set; }
+
+		/// <summary>Adds an empty page after the others.</summary>
+		public LayoutControlGroup AddTabPage()
+		{
+			var page = new LayoutControlGroup();
+			TabPages.Add(page);
+			return page;
+		}
 		public DevExpress.Utils.DefaultBoolean ShowTabHeader { get; set; }
 
 		public int SelectedTabPageIndex

@@ -11,7 +11,6 @@ namespace DevExpress.XtraPrinting
 		public string Separator { get; set; } = ",";
 		public bool QuoteStringsWithSeparators { get; set; } = true;
 		public bool SkipEmptyColumns { get; set; }
-		public bool SkipEmptyRows { get; set; }
 		public TextExportMode TextExportMode { get; set; }
 		public ExportType ExportType { get; set; }
 	}

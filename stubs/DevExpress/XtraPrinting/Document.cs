@@ -9,6 +9,5 @@ namespace DevExpress.XtraPrinting
 		public string Name { get; set; }
 		public List<Page> Pages { get; } = new List<Page>();
 		public int PageCount { get { return Pages.Count; } }
-		public bool IsEmpty { get { return Pages.Count == 0; } }
 	}
 }

@@ -18,8 +18,6 @@ namespace DevExpress.XtraPrinting
 
 		public Document Document { get; } = new Document();
 
-		public int PageCount { get { return Document.PageCount; } }
-
 		/// <summary>Replaces the document with the given lines, split into pages.</summary>
 		public void SetLines(IEnumerable<string> lines)
 		{

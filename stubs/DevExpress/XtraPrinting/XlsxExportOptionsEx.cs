@@ -9,7 +9,6 @@ namespace DevExpress.XtraPrinting
 		public string SheetName { get; set; }
 		public TextExportMode TextExportMode { get; set; }
 		public ExportType ExportType { get; set; }
-		public bool ShowGridLines { get; set; } = true;
 		/// <summary>Whether group rows are written; the stand-in's export always writes the rows ungrouped.</summary>
 		public DevExpress.Utils.DefaultBoolean AllowGrouping { get; set; }
 	}

@@ -3,7 +3,5 @@ namespace DevExpress.XtraSplashScreen
 {
 	public struct ImageRotationParams
 	{
-		public int Interval { get; set; }
-		public int StepCount { get; set; }
 	}
 }

@@ -4,6 +4,5 @@ namespace DevExpress.XtraSplashScreen
 	public struct LineAnimationParams
 	{
 		public int Count { get; set; }
-		public int Interval { get; set; }
 	}
 }

@@ -36,7 +36,6 @@ namespace DevExpress.XtraSplashScreen
 		}
 
 		private OverlayLayeredWindowObjectInfoArgs drawArgs;
-		public Rectangle Bounds { get { return window.ClientRectangle; } }
 		public bool Handled { get; set; }
 
 		public void DrawBackground()

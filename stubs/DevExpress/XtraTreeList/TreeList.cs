@@ -240,7 +240,6 @@ namespace DevExpress.XtraTreeList
 		public TreeListOptionsView OptionsView { get; private set; }
 		public string KeyFieldName { get; set; }
 		public string ParentFieldName { get; set; }
-		public object RootValue { get; set; }
 
 		public event PopupMenuShowingEventHandler PopupMenuShowing;
 		public event FocusedNodeChangedEventHandler FocusedNodeChanged;
@@ -249,12 +248,6 @@ namespace DevExpress.XtraTreeList
 		{
 			get { return dataSource; }
 			set { dataSource = value; RefreshDataSource(); }
-		}
-
-		public string DataMember
-		{
-			get { return dataMember; }
-			set { dataMember = value ?? string.Empty; RefreshDataSource(); }
 		}
 
 		/// <summary>The top-level nodes.</summary>
@@ -381,7 +374,6 @@ namespace DevExpress.XtraTreeList
 		}
 
 		public void ExpandAll() { view.ExpandAll(); }
-		public void CollapseAll() { view.CollapseAll(); }
 
 		/// <summary>All nodes, parents before their children.</summary>
 		public IEnumerable<TreeListNode> GetNodeList()

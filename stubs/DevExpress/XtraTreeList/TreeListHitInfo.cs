@@ -10,7 +10,5 @@ namespace DevExpress.XtraTreeList
 		public TreeListNode Node { get; set; }
 		public TreeListColumn Column { get; set; }
 		public System.Drawing.Point MousePoint { get; set; }
-		public bool InRow { get { return Node != null; } }
-		public bool InRowCell { get { return Node != null; } }
 	}
 }

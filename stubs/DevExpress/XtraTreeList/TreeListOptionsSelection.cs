@@ -4,7 +4,6 @@ namespace DevExpress.XtraTreeList
 	public class TreeListOptionsSelection
 	{
 		public bool EnableAppearanceFocusedCell { get; set; } = true;
-		public bool EnableAppearanceFocusedRow { get; set; } = true;
 		public bool MultiSelect { get; set; }
 	}
 }

@@ -6,9 +6,6 @@ namespace DevExpress.XtraTreeList
 		public bool ShowAutoFilterRow { get; set; }
 		public bool ShowIndicator { get; set; } = true;
 		public bool ShowIndentAsRowStyle { get; set; }
-		public bool ShowColumns { get; set; } = true;
-		public bool ShowHorzLines { get; set; } = true;
-		public bool ShowVertLines { get; set; } = true;
 		public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
 	}
 }

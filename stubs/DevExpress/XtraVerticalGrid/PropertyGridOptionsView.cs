@@ -4,7 +4,6 @@ namespace DevExpress.XtraVerticalGrid
 	public class PropertyGridOptionsView
 	{
 		public DevExpress.Utils.DefaultBoolean AllowReadOnlyRowAppearance { get; set; }
-		public bool ShowRootCategories { get; set; } = true;
 		/// <summary>The least height of a row whose height follows its content.</summary>
 		public int MinRowAutoHeight { get; set; }
 	}

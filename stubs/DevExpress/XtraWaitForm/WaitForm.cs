@@ -11,9 +11,5 @@ namespace DevExpress.XtraWaitForm
 			FormBorderStyle = FormBorderStyle.FixedSingle;
 			ControlBox = false;
 		}
-
-		public virtual void SetCaption(string caption) { Text = caption; }
-
-		public virtual void SetDescription(string description) { }
 	}
 }

@@ -17,8 +17,6 @@ namespace DevExpress.XtraWizard
 			Dock = DockStyle.Fill;
 		}
 
-		public WizardControl Owner => Parent as WizardControl;
-
 		public bool AllowNext { get; set; } = true;
 		public bool AllowBack { get; set; } = true;
 		public bool AllowFinish { get; set; } = true;

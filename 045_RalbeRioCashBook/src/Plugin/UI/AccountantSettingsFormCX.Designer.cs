@@ -143,7 +143,7 @@ namespace RalbeRio.CashBook.Plugin.UI
             // 
             // logoPictureEdit
             // 
-            this.logoPictureEdit.EditValue = global::RalbeRio.CashBook.Plugin.Properties.Resources.cashbook_logo_transparent;
+            this.logoPictureEdit.EditValue = global::RalbeRio.CashBook.Properties.Resources.cashbook_logo_transparent;
             this.logoPictureEdit.Location = new System.Drawing.Point(4, 14);
             this.logoPictureEdit.MenuManager = this.settingsMenuManager;
             this.logoPictureEdit.Name = "logoPictureEdit";

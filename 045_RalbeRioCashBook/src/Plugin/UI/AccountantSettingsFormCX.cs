@@ -38,7 +38,7 @@ namespace RalbeRio.CashBook.Plugin.UI
         {
             // Pending edits in the bound editors must be pushed into the row first, or HasChanges
             // misses the last typed value.
-            Custom.BindingSourceHelper.EndEditBinding(accountantSettingsBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(accountantSettingsBindingSource);
             return accountantSettingsDataSet.HasChanges();
         }
 
@@ -61,10 +61,10 @@ namespace RalbeRio.CashBook.Plugin.UI
 
         private async System.Threading.Tasks.Task VerifyOnServerAsync()
         {
-            Jalsanex.CashBook.API.Settings.RequestedDRANENEXId = accountantSettingsDataSet.Accountant[0].DRANENEXId;
-            Jalsanex.CashBook.API.Settings.AuthorizationAPIKey = accountantSettingsDataSet.Accountant[0].BearerToken;
+            Jalsanex.CashBook.API.Settings.AccountantCashBookId = accountantSettingsDataSet.Accountant[0].DRANENEXId;
+            Jalsanex.CashBook.API.Settings.AccountantAPIKey = accountantSettingsDataSet.Accountant[0].BearerToken;
             Jalsanex.CashBook.RequestHandler requestHandler = new Jalsanex.CashBook.RequestHandler();
-            Jalsanex.CashBook.API.Model.VerifyAccountantAccessRequest request = new Jalsanex.CashBook.API.Model.VerifyAccountantAccessRequest() { tax_id = mTaxNumBase };
+            Jalsanex.CashBook.API.Model.VerifyAccountantAccessRequest request = new Jalsanex.CashBook.API.Model.VerifyAccountantAccessRequest() { taxid = mTaxNumBase };
             await requestHandler.VerifyAccountantAccessAsync(request);
         }
 

@@ -40,12 +40,6 @@ namespace DevExpress.Utils.Menu
 			foreach (var item in items) Add(item);
 		}
 
-		public void Insert(int index, DXMenuItem item)
-		{
-			list.Insert(index, item);
-			item.Collection = owner;
-		}
-
 		public void Remove(DXMenuItem item) { list.Remove(item); }
 		public void RemoveAt(int index) { list.RemoveAt(index); }
 		public void Clear() { list.Clear(); }

@@ -11,8 +11,6 @@ namespace DevExpress.Utils.Menu
 		public DXPopupMenu() { }
 		public DXPopupMenu(EventHandler beforePopup) { if (beforePopup != null) BeforePopup += beforePopup; }
 
-		public MenuViewType MenuViewType { get; set; }
-
 		public ContextMenuStrip CreateContextMenu()
 		{
 			OnBeforePopup();

@@ -49,12 +49,6 @@ namespace DevExpress.Utils.Svg
 			return stream == null ? null : new SvgImage(stream);
 		}
 
-		public static SvgImage FromFile(string path)
-		{
-			using (var stream = File.OpenRead(path))
-				return new SvgImage(stream);
-		}
-
 		/// <summary>Reads the image from an embedded resource; null if the assembly has no such resource.</summary>
 		public static SvgImage FromResources(string resourceName, Assembly assembly)
 		{

@@ -18,11 +18,6 @@ namespace DevExpress.XtraBars.Navigation
 		internal AccordionControl Control { get; private set; }
 		internal AccordionControlElement OwnerElement { get; private set; }
 
-		public void AddRange(AccordionControlElement[] elements)
-		{
-			foreach (var element in elements) Add(element);
-		}
-
 		protected override void InsertItem(int index, AccordionControlElement item)
 		{
 			var previous = item.Collection;

@@ -36,8 +36,15 @@ namespace DevExpress.XtraBars.Ribbon
 			Height = 30;
 		}
 
+		private RibbonBarManager manager;
+
+		/// <summary>The ribbon's own bar manager; a designer that writes null (no outside manager) leaves it in place.</summary>
 		[Browsable(false)]
-		public RibbonBarManager Manager { get; private set; }
+		public RibbonBarManager Manager
+		{
+			get { return manager; }
+			set { if (value != null) manager = value; }
+		}
 		public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
 
 		public BarItems Items { get { return Manager.Items; } }
@@ -53,9 +60,11 @@ namespace DevExpress.XtraBars.Ribbon
 		public int OptionsMenuMinWidth { get; set; }
 		public RibbonControlStyle RibbonStyle { get; set; }
 		public bool Minimized { get; set; }
-		public bool ShowApplicationButton { get; set; }
 		public bool ShowPageHeadersMode { get; set; }
 		public RibbonPageCollection Pages { get; } = new RibbonPageCollection();
+		public RibbonPage SelectedPage { get; set; }
+		public object Images { get; set; }
+		public object LargeImages { get; set; }
 		public bool AllowMinimizeRibbon { get; set; }
 		/// <summary>The settings of the ribbon's gallery (item images and texts).</summary>
 		public InRibbonGallery Gallery { get; } = new InRibbonGallery();

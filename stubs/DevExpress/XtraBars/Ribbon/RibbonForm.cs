@@ -21,8 +21,6 @@ namespace DevExpress.XtraBars.Ribbon
 			get { return ribbonVisibility; }
 			set { ribbonVisibility = value; ApplyVisibility(); }
 		}
-
-		public bool AllowRibbonQAT { get; set; }
 		public RibbonStatusBar StatusBar { get; set; }
 
 		private void ApplyVisibility()

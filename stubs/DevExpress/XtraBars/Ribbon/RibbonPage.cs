@@ -12,7 +12,9 @@ namespace DevExpress.XtraBars.Ribbon
 
 		public string Name { get; set; }
 		public string Text { get; set; }
-		public bool Visible { get; set; } = true;
 		public ImageOptions ImageOptions { get; } = new ImageOptions();
+		public AppearanceObject Appearance { get; } = new AppearanceObject();
+		public RibbonPageGroupCollection Groups { get; } = new RibbonPageGroupCollection();
+		public RibbonPageCategory PageCategory { get; set; }
 	}
 }

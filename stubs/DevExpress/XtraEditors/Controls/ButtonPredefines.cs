@@ -12,6 +12,10 @@ namespace DevExpress.XtraEditors.Controls
 		OpenLink,
 		Calendar,
 		/// <summary>A button that opens the editor's text in a larger editor.</summary>
-		OpenText
+		OpenText,
+		/// <summary>A button that opens the date and time picker.</summary>
+		DateTime,
+		/// <summary>A button that steps forward (browses on), as the date editors of the group VAT declaration set.</summary>
+		Forward
 	}
 }

@@ -7,8 +7,6 @@ namespace DevExpress.XtraEditors.Controls
 	{
 		public CheckBoxStyle Style { get; set; }
 		public Size SvgImageSize { get; set; }
-		public Color SvgColorChecked { get; set; }
-		public Color SvgColorUnchecked { get; set; }
 		public string AccessibleName { get; set; }
 		public string AccessibleDescription { get; set; }
 		public bool AutoHeight { get; set; } = true;

@@ -7,10 +7,7 @@ namespace DevExpress.XtraEditors.Controls
 	public class CheckImageOptions : DevExpress.Utils.ImageOptions
 	{
 		public System.Drawing.Image ImageChecked { get; set; }
-		public System.Drawing.Image ImageUnchecked { get; set; }
-		public System.Drawing.Image ImageGrayed { get; set; }
 		public SvgImage SvgImageChecked { get; set; }
 		public SvgImage SvgImageUnchecked { get; set; }
-		public SvgImage SvgImageGrayed { get; set; }
 	}
 }

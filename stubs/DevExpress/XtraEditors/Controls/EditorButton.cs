@@ -161,7 +161,6 @@ namespace DevExpress.XtraEditors.Controls
 		public bool Enabled { get { return enabled; } set { if (enabled == value) return; enabled = value; OnChanged(); } }
 		public int Width { get { return width; } set { width = value; OnChanged(); } }
 		public bool IsLeft { get; set; }
-		public bool IsDefaultButton { get; set; }
 		public string ToolTip { get; set; }
 		public SuperToolTip SuperTip { get; set; }
 		public KeyShortcut Shortcut { get; set; }

@@ -36,11 +36,6 @@ namespace DevExpress.XtraEditors.Controls
 		public object SyncRoot { get { return this; } }
 		public bool IsSynchronized { get { return false; } }
 
-		public int VisibleCount
-		{
-			get { return list.FindAll(b => b.Visible).Count; }
-		}
-
 		private void Attach(EditorButton button)
 		{
 			button.Collection = this;
@@ -109,14 +104,5 @@ namespace DevExpress.XtraEditors.Controls
 		void ICollection.CopyTo(Array array, int index) { ((ICollection)list).CopyTo(array, index); }
 		public IEnumerator<EditorButton> GetEnumerator() { return list.GetEnumerator(); }
 		IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
-
-		public void Assign(EditorButtonCollection source)
-		{
-			foreach (var button in list) Detach(button);
-			list.Clear();
-			if (source != null)
-				foreach (var button in source.list) { list.Add(button); Attach(button); }
-			OnChanged();
-		}
 	}
 }

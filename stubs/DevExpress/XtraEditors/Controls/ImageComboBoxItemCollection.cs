@@ -18,11 +18,5 @@ namespace DevExpress.XtraEditors.Controls
 			}
 			return null;
 		}
-
-		public void AddEnum(System.Type enumType)
-		{
-			foreach (var value in System.Enum.GetValues(enumType))
-				Add(new ImageComboBoxItem(value.ToString(), value, -1));
-		}
 	}
 }

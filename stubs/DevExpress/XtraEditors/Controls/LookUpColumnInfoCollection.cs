@@ -26,15 +26,5 @@ namespace DevExpress.XtraEditors.Controls
 		{
 			foreach (var column in columns) Add(column);
 		}
-
-		public int VisibleCount
-		{
-			get
-			{
-				int count = 0;
-				foreach (var column in this) if (column.Visible) count++;
-				return count;
-			}
-		}
 	}
 }

@@ -39,11 +39,5 @@ namespace DevExpress.XtraEditors.Mask
 			if (mask != null) mask.MaskType = MaskType.RegEx;
 			Set("mask", regular.MaskExpression);
 		}
-
-		public object Get(string name)
-		{
-			object value;
-			return values.TryGetValue(name, out value) ? value : null;
-		}
 	}
 }

@@ -38,11 +38,6 @@ namespace DevExpress.XtraEditors.Registrator
 			}
 		}
 
-		public bool Contains(string name)
-		{
-			return this[name] != null;
-		}
-
 		public IEnumerator<EditorClassInfo> GetEnumerator()
 		{
 			lock (sync) return new List<EditorClassInfo>(list).GetEnumerator();

@@ -56,11 +56,6 @@ namespace DevExpress.XtraEditors.Repository
 		[Browsable(false)]
 		public bool IsDesignMode { get { return DesignMode || (ownerEdit != null && ownerEdit.IsDesignMode); } }
 
-		[Browsable(false)]
-		public virtual bool IsLoading { get { return false; } }
-
-		public bool IsLockUpdate { get { return updateCount > 0; } }
-
 		public string Name { get; set; }
 		public object Tag { get; set; }
 		public bool AutoHeight { get; set; }
@@ -136,11 +131,6 @@ namespace DevExpress.XtraEditors.Repository
 			}
 		}
 
-		public virtual void CancelUpdate()
-		{
-			if (updateCount > 0) updateCount--;
-		}
-
 		public virtual void BeginInit() { BeginUpdate(); }
 		public virtual void EndInit() { EndUpdate(); }
 
@@ -159,8 +149,6 @@ namespace DevExpress.XtraEditors.Repository
 		#endregion
 
 		#region Events
-
-		public event EventHandler PropertiesChanged { add { Events.AddHandler(EventPropertiesChanged, value); } remove { Events.RemoveHandler(EventPropertiesChanged, value); } }
 		public event EventHandler EditValueChanged { add { Events.AddHandler(EventEditValueChanged, value); } remove { Events.RemoveHandler(EventEditValueChanged, value); } }
 		public event ChangingEventHandler EditValueChanging { add { Events.AddHandler(EventEditValueChanging, value); } remove { Events.RemoveHandler(EventEditValueChanging, value); } }
 		public event ConvertEditValueEventHandler ParseEditValue { add { Events.AddHandler(EventParseEditValue, value); } remove { Events.RemoveHandler(EventParseEditValue, value); } }
@@ -168,9 +156,6 @@ namespace DevExpress.XtraEditors.Repository
 		public event CustomDisplayTextEventHandler CustomDisplayText { add { Events.AddHandler(EventCustomDisplayText, value); } remove { Events.RemoveHandler(EventCustomDisplayText, value); } }
 		public event CancelEventHandler Validating { add { Events.AddHandler(EventValidating, value); } remove { Events.RemoveHandler(EventValidating, value); } }
 		public event System.Windows.Forms.KeyEventHandler KeyDown { add { Events.AddHandler(EventKeyDown, value); } remove { Events.RemoveHandler(EventKeyDown, value); } }
-		public event System.Windows.Forms.KeyEventHandler KeyUp { add { Events.AddHandler(EventKeyUp, value); } remove { Events.RemoveHandler(EventKeyUp, value); } }
-		public event System.Windows.Forms.KeyPressEventHandler KeyPress { add { Events.AddHandler(EventKeyPress, value); } remove { Events.RemoveHandler(EventKeyPress, value); } }
-		public event System.Windows.Forms.MouseEventHandler MouseUp { add { Events.AddHandler(EventMouseUp, value); } remove { Events.RemoveHandler(EventMouseUp, value); } }
 		public event EventHandler Enter { add { Events.AddHandler(EventEnter, value); } remove { Events.RemoveHandler(EventEnter, value); } }
 		public event EventHandler Leave { add { Events.AddHandler(EventLeave, value); } remove { Events.RemoveHandler(EventLeave, value); } }
 		public event EventHandler Click { add { Events.AddHandler(EventClick, value); } remove { Events.RemoveHandler(EventClick, value); } }
@@ -359,19 +344,6 @@ namespace DevExpress.XtraEditors.Repository
 			var edit = info.CreateEditor();
 			edit.Properties.Assign(this);
 			return edit;
-		}
-
-		/// <summary>The view info for one value, as registered for this item's editor.</summary>
-		public virtual DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo CreateViewInfo()
-		{
-			var info = DevExpress.XtraEditors.Registrator.EditorRegistrationInfo.Default.Editors[EditorTypeName];
-			Type type = info?.ViewInfoType ?? typeof(DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo);
-			return (DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo)Activator.CreateInstance(type, this);
-		}
-
-		public virtual Size CalcBestSize(Graphics g, object value)
-		{
-			return System.Windows.Forms.TextRenderer.MeasureText(GetDisplayText(value), Appearance.Font);
 		}
 	}
 }

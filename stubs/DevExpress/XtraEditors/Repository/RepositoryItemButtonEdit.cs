@@ -11,6 +11,9 @@ namespace DevExpress.XtraEditors.Repository
 
 		private EditorButton[] defaultButtons;
 
+		/// <summary>The button edit that hosts these settings (161's country list reads it in its button handler).</summary>
+		public new ButtonEdit OwnerEdit { get { return base.OwnerEdit as ButtonEdit; } }
+
 		public RepositoryItemButtonEdit()
 		{
 			Buttons = new EditorButtonCollection();

@@ -39,11 +39,9 @@ namespace DevExpress.XtraEditors.Repository
 		public CheckBoxOptions CheckBoxOptions { get; private set; }
 		public Image PictureChecked { get; set; }
 		public Image PictureUnchecked { get; set; }
-		public Image PictureGrayed { get; set; }
 		public string DisplayValueChecked { get; set; }
 		public string DisplayValueUnchecked { get; set; }
 		public string DisplayValueGrayed { get; set; }
-		public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
 		public DevExpress.Utils.VertAlignment GlyphVerticalAlignment { get; set; }
 		public int RadioGroupIndex { get; set; } = -1;
 

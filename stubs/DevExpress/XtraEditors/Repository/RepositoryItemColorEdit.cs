@@ -5,9 +5,6 @@ namespace DevExpress.XtraEditors.Repository
 	public class RepositoryItemColorEdit : RepositoryItemPopupBase
 	{
 		public override string EditorTypeName { get { return "ColorEdit"; } }
-
-		public bool ShowSystemColors { get; set; } = true;
-		public bool ShowWebColors { get; set; } = true;
 		public bool StoreColorAsInteger { get; set; }
 	}
 }

@@ -29,9 +29,6 @@ namespace DevExpress.XtraEditors.Repository
 		}
 
 		public int DropDownRows { get; set; } = 7;
-		public bool Sorted { get; set; }
-		public bool CycleOnDblClick { get; set; } = true;
-		public bool UseCtrlScroll { get; set; }
 
 		public override void Assign(RepositoryItem item)
 		{

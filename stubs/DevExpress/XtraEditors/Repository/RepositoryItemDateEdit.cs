@@ -30,11 +30,8 @@ namespace DevExpress.XtraEditors.Repository
 		public DateTime MaxValue { get; set; }
 		public virtual bool ShowWeekNumbers { get { return showWeekNumbers; } set { showWeekNumbers = value; } }
 		public DefaultBoolean CalendarTimeEditing { get; set; }
-		public DefaultBoolean ShowClear { get; set; }
 		public WeekNumberRule WeekNumberRule { get; set; }
 		public bool ShowToday { get; set; } = true;
-		public DefaultBoolean VistaDisplayMode { get; set; }
-		public DefaultBoolean VistaEditTime { get; set; }
 		public RepositoryItemTimeEdit CalendarTimeProperties { get; private set; }
 
 		public override bool IsNullValue(object editValue)

@@ -28,11 +28,8 @@ namespace DevExpress.XtraEditors.Repository
 		public string KeyMember { get; set; }
 		/// <summary>Whether the user may resize the drop-down (kept; the stand-in's drop-down has a fixed size).</summary>
 		public bool PopupSizeable { get; set; } = true;
-		public int AutoSearchColumnIndex { get; set; }
 		/// <summary>Index of the column the drop-down list is sorted by (kept; the column's SortOrder gives the direction).</summary>
 		public int SortColumnIndex { get; set; }
-		public bool ThrowExceptionOnInvalidLookUpEditValueType { get; set; }
-		public HorzAlignment HeaderClickMode { get; set; }
 		/// <summary>Appearance of the drop-down's rows, its column headers, and their highlighted states (kept for the designer).</summary>
 		public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
 		public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
@@ -62,14 +59,6 @@ namespace DevExpress.XtraEditors.Repository
 		/// <summary>Raised for a lookup column whose field the data source does not hold.</summary>
 		public event GetNotInListValueEventHandler GetNotInListValue;
 
-		/// <summary>The value of the unbound column fieldName in the record recordIndex, as the GetNotInListValue handlers give it.</summary>
-		public object RaiseGetNotInListValue(string fieldName, int recordIndex)
-		{
-			GetNotInListValueEventArgs e = new GetNotInListValueEventArgs(fieldName, recordIndex);
-			GetNotInListValue?.Invoke(this, e);
-			return e.Value;
-		}
-
 		public LookUpListDataAdapter DataAdapter
 		{
 			get { return dataAdapter ?? (dataAdapter = CreateDataAdapter()); }
@@ -98,12 +87,6 @@ namespace DevExpress.XtraEditors.Repository
 			return index < 0 ? null : DataAdapter.GetRow(index);
 		}
 
-		public object GetDataSourceRowByDisplayValue(object displayValue)
-		{
-			int index = DataAdapter.FindValueIndex(DisplayMember, displayValue, 0);
-			return index < 0 ? null : DataAdapter.GetRow(index);
-		}
-
 		/// <summary>A field's value in the row at an index.</summary>
 		public object GetDataSourceValue(string fieldName, int rowIndex)
 		{
@@ -115,22 +98,10 @@ namespace DevExpress.XtraEditors.Repository
 			return DataAdapter.GetValueAtIndex(column?.FieldName, rowIndex);
 		}
 
-		/// <summary>The DisplayMember of the row whose ValueMember equals the key value, or null.</summary>
-		public object GetDisplayValueByKeyValue(object keyValue)
-		{
-			int index = GetDataSourceRowIndex(keyValue);
-			return index < 0 ? null : DataAdapter.GetValueAtIndex(DisplayMember, index);
-		}
-
 		public object GetKeyValueByDisplayValue(object displayValue)
 		{
 			int index = DataAdapter.FindValueIndex(DisplayMember, displayValue, 0);
 			return index < 0 ? null : DataAdapter.GetValueAtIndex(ValueMember, index);
-		}
-
-		public object GetKeyValueByDisplayText(string displayText)
-		{
-			return GetKeyValueByDisplayValue(displayText);
 		}
 
 		/// <summary>A column for each field of the data source.</summary>

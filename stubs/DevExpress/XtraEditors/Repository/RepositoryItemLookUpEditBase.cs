@@ -39,8 +39,6 @@ namespace DevExpress.XtraEditors.Repository
 		public bool ShowHeader { get; set; } = true;
 		public bool ShowFooter { get; set; } = true;
 		public int DropDownRows { get; set; } = 7;
-		public bool CaseSensitiveSearch { get; set; }
-		public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
 
 		public event ProcessNewValueEventHandler ProcessNewValue;
 

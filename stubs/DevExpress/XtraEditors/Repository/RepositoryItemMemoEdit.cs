@@ -15,7 +15,6 @@ namespace DevExpress.XtraEditors.Repository
 		public bool WordWrap { get { return wordWrap; } set { wordWrap = value; OnPropertiesChanged(); } }
 		public bool AcceptsReturn { get { return acceptsReturn; } set { acceptsReturn = value; OnPropertiesChanged(); } }
 		public bool AcceptsTab { get { return acceptsTab; } set { acceptsTab = value; OnPropertiesChanged(); } }
-		public int LinesCount { get; set; }
 		public DevExpress.Utils.DefaultBoolean UseAdvancedMode { get; set; }
 
 		public override void Assign(RepositoryItem item)

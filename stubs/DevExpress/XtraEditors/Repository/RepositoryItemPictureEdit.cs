@@ -15,8 +15,6 @@ namespace DevExpress.XtraEditors.Repository
 		public DevExpress.XtraEditors.Controls.PictureStoreMode PictureStoreMode { get; set; }
 		public DevExpress.XtraEditors.Controls.CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
 		public System.Drawing.ContentAlignment PictureAlignment { get; set; } = System.Drawing.ContentAlignment.MiddleCenter;
-		public System.Drawing.Image ErrorImage { get; set; }
-		public System.Drawing.Image InitialImage { get; set; }
 		public DevExpress.Utils.DefaultBoolean ShowEditMenuItem { get; set; }
 		public PictureEditCaption Caption { get; } = new PictureEditCaption();
 	}

@@ -12,10 +12,6 @@ namespace DevExpress.XtraEditors.Repository
 
 		public virtual Size PopupFormMinSize { get { return popupFormMinSize; } set { popupFormMinSize = value; } }
 		public Size PopupFormSize { get; set; }
-		public bool ShowDropDown { get; set; } = true;
-		public bool ImmediatePopup { get; set; }
-		public bool CloseOnOuterMouseClick { get; set; } = true;
-		public PopupCloseMode CloseUpKey { get; set; }
 
 		protected override ButtonPredefines DefaultButtonKind { get { return ButtonPredefines.Combo; } }
 

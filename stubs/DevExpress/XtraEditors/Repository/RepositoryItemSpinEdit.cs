@@ -15,7 +15,6 @@ namespace DevExpress.XtraEditors.Repository
 		public decimal MaxValue { get; set; }
 		public decimal Increment { get; set; } = 1m;
 		public bool IsFloatValue { get { return isFloatValue; } set { isFloatValue = value; } }
-		public bool AllowNullInputForSpin { get; set; }
 
 		/// <summary>A value inside the limits (when they are set), rounded to a whole number unless IsFloatValue.</summary>
 		public decimal CheckValue(decimal value)

@@ -42,10 +42,7 @@ namespace DevExpress.XtraEditors.Repository
 		public bool UseSystemPasswordChar { get { return useSystemPasswordChar; } set { useSystemPasswordChar = value; OnPropertiesChanged(); } }
 		public virtual string NullValuePrompt { get; set; }
 		public bool NullValuePromptShowForEmptyValue { get; set; }
-		public bool ShowNullValuePromptWhenFocused { get; set; }
 		public bool ValidateOnEnterKey { get; set; }
-		public bool HideSelection { get; set; } = true;
-		public bool UseReadOnlyAppearance { get; set; } = true;
 		public bool AutoWidth { get; set; }
 		public DevExpress.XtraEditors.ShowNullValuePromptOptions ShowNullValuePrompt { get; set; }
 		public event DevExpress.XtraEditors.TextEditCustomHighlightTextEventHandler CustomHighlightText;

@@ -25,11 +25,6 @@ namespace DevExpress.XtraEditors.ViewInfo
 		{
 		}
 
-		public virtual string DisplayText
-		{
-			get { return Item != null ? Item.GetDisplayText(EditValue) : (EditValue?.ToString() ?? string.Empty); }
-		}
-
 		public virtual ToolTipControlInfo GetToolTipInfo(Point point)
 		{
 			return null;

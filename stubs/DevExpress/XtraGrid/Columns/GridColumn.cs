@@ -59,6 +59,8 @@ namespace DevExpress.XtraGrid.Columns
 		public GridColumnImageOptions ImageOptions { get; } = new GridColumnImageOptions();
 		public string CustomizationCaption { get; set; }
 		public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
+		/// <summary>The column's filter condition (kept; the stand-in shows all rows).</summary>
+		public ColumnFilterInfo FilterInfo { get; set; } = new ColumnFilterInfo();
 		/// <summary>Whether the column sorts by its values or by their display texts.</summary>
 		public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
 		public DevExpress.XtraGrid.ColumnGroupInterval GroupInterval { get; set; }
@@ -112,24 +114,9 @@ namespace DevExpress.XtraGrid.Columns
 			set { columnEdit = value; OnChanged(); }
 		}
 
-		[Browsable(false)]
-		public RepositoryItem RealColumnEdit { get { return columnEdit; } }
-
-		[Browsable(false)]
-		public int AbsoluteIndex { get { return View != null ? View.Columns.IndexOf(this) : -1; } }
-
-		[Browsable(false)]
-		public Type ColumnType { get { return View?.GetColumnType(this) ?? typeof(object); } }
-
 		protected virtual void OnChanged()
 		{
 			View?.OnColumnChanged(this);
-		}
-
-		/// <summary>Widens the column to its longest shown text.</summary>
-		public void BestFit()
-		{
-			View?.BestFitColumn(this);
 		}
 
 		public override string ToString()

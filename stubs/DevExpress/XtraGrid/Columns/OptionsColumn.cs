@@ -8,8 +8,6 @@ namespace DevExpress.XtraGrid.Columns
 		public bool AllowEdit { get; set; } = true;
 		public bool ReadOnly { get; set; }
 		public bool AllowFocus { get; set; } = true;
-		public bool AllowMove { get; set; } = true;
-		public bool AllowSize { get; set; } = true;
 		public bool FixedWidth { get; set; }
 		public bool ShowCaption { get; set; } = true;
 		public bool ShowInCustomizationForm { get; set; } = true;

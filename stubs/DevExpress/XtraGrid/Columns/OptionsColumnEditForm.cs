@@ -6,9 +6,5 @@ namespace DevExpress.XtraGrid.Columns
 	{
 		public string Caption { get; set; } = string.Empty;
 		public DevExpress.XtraGrid.EditForm.EditFormColumnCaptionLocation CaptionLocation { get; set; }
-		public bool Visible { get; set; } = true;
-		public bool StartNewRow { get; set; }
-		public int ColumnSpan { get; set; } = 1;
-		public int RowSpan { get; set; } = 1;
 	}
 }

@@ -5,7 +5,6 @@ namespace DevExpress.XtraGrid.Columns
 	{
 		public bool AllowFilter { get; set; } = true;
 		public bool AllowAutoFilter { get; set; } = true;
-		public DevExpress.XtraGrid.ColumnFilterMode FilterBySortField { get; set; }
 		public DevExpress.XtraGrid.Columns.AutoFilterCondition AutoFilterCondition { get; set; }
 	}
 }

@@ -12,7 +12,6 @@ namespace DevExpress.XtraPrinting.Preview
 
 		public DocumentViewer DocumentViewer { get; set; }
 		public RibbonControl RibbonControl { get; set; }
-		public RibbonStatusBar RibbonStatusBar { get; set; }
 
 		public void BeginInit() { }
 		public void EndInit() { }

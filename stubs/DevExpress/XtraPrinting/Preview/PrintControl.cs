@@ -26,9 +26,6 @@ namespace DevExpress.XtraPrinting.Preview
 			set { printingSystem = value; ShowDocument(); }
 		}
 
-		/// <summary>The text the control shows.</summary>
-		public string DocumentText { get { return view.Text; } }
-
 		public void ShowDocument()
 		{
 			view.Text = printingSystem == null ? string.Empty :

@@ -18,16 +18,5 @@ namespace DevExpress.XtraReports.Expressions
 				list[propertyName] = description;
 			}
 		}
-
-		/// <summary>The description registered for the type or its nearest base type, or null.</summary>
-		public static ExpressionBindingDescription GetPropertyDescription(Type type, string propertyName)
-		{
-			lock (descriptions)
-			{
-				for (var t = type; t != null; t = t.BaseType)
-					if (descriptions.TryGetValue(t, out var list) && list.TryGetValue(propertyName, out var d)) return d;
-			}
-			return null;
-		}
 	}
 }

@@ -11,7 +11,6 @@ namespace DevExpress.XtraReports.UI
 
 		public SubBandCollection SubBands { get; private set; }
 		public bool KeepTogetherWithDetailReports { get; set; }
-		public bool PageBreak { get; set; }
 		public HierarchyPrintOptions HierarchyPrintOptions { get; } = new HierarchyPrintOptions();
 		/// <summary>Whether the band is shown expanded in the report designer; printing does not read it.</summary>
 		public bool Expanded { get; set; } = true;

@@ -6,7 +6,5 @@ namespace DevExpress.XtraReports.UI
 	{
 		public string Name { get; set; }
 		public string DataMember { get; set; }
-		public object DataSource { get; set; }
-		public string Condition { get; set; }
 	}
 }

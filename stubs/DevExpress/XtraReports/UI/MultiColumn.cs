@@ -8,7 +8,6 @@ namespace DevExpress.XtraReports.UI
 	{
 		public MultiColumnMode Mode { get; set; }
 		public int ColumnCount { get; set; } = 1;
-		public float ColumnWidth { get; set; }
 		public ColumnLayout Layout { get; set; }
 	}
 }

@@ -64,12 +64,6 @@ namespace DevExpress.XtraReports.UI
 			Print();
 		}
 
-		/// <summary>Shows the report in the preview window and waits until it is closed.</summary>
-		public DialogResult ShowRibbonPreviewDialog()
-		{
-			return ShowPreviewDialog(null);
-		}
-
 		public DialogResult ShowPreviewDialog()
 		{
 			return ShowPreviewDialog(null);
@@ -80,13 +74,6 @@ namespace DevExpress.XtraReports.UI
 			Report.CreateDocument();
 			PreviewRibbonForm.PrintControl.PrintingSystem = PrintingSystem;
 			return PreviewRibbonForm.ShowDialog(owner);
-		}
-
-		public void ShowPreview()
-		{
-			Report.CreateDocument();
-			PreviewRibbonForm.PrintControl.PrintingSystem = PrintingSystem;
-			PreviewRibbonForm.Show();
 		}
 
 		public void Dispose()

@@ -43,14 +43,12 @@ namespace DevExpress.XtraReports.UI
 		public TextAlignment TextAlignment { get; set; } = TextAlignment.TopLeft;
 		public string StyleName { get; set; }
 		public string OddStyleName { get; set; }
-		public string EvenStyleName { get; set; }
 		public StylePriority StylePriority { get; } = new StylePriority();
 		public HorizontalAnchorStyles AnchorHorizontal { get; set; }
 		public bool Multiline { get; set; }
 		public bool WordWrap { get; set; } = true;
 		public bool KeepTogether { get; set; }
 		public string TextFormatString { get; set; }
-		public object Tag { get; set; }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public XRControlCollection Controls { get; private set; }
 		public ExpressionBindingCollection ExpressionBindings { get; } = new ExpressionBindingCollection();
@@ -59,28 +57,6 @@ namespace DevExpress.XtraReports.UI
 		public VerticalAnchorStyles AnchorVertical { get; set; }
 		public XRControlScripts Scripts { get; } = new XRControlScripts();
 		public XRControl Parent { get; internal set; }
-
-		/// <summary>The report (or detail report) this control belongs to.</summary>
-		public XtraReportBase Report
-		{
-			get
-			{
-				for (var c = Parent; c != null; c = c.Parent)
-					if (c is XtraReportBase r) return r;
-				return null;
-			}
-		}
-
-		/// <summary>The top report this control belongs to.</summary>
-		public XtraReport RootReport
-		{
-			get
-			{
-				XRControl c = this;
-				while (c.Parent != null) c = c.Parent;
-				return c as XtraReport;
-			}
-		}
 
 		/// <summary>Raises BeforePrint; a handler may cancel the printing of this control.</summary>
 		protected internal virtual void OnBeforePrint(CancelEventArgs e)

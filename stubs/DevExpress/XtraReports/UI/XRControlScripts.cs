@@ -5,7 +5,5 @@ namespace DevExpress.XtraReports.UI
 	public class XRControlScripts
 	{
 		public string OnBeforePrint { get; set; }
-		public string OnAfterPrint { get; set; }
-		public string OnPrintOnPage { get; set; }
 	}
 }

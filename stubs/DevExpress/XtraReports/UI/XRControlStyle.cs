@@ -12,10 +12,6 @@ namespace DevExpress.XtraReports.UI
 		public string Name { get; set; }
 		public DXFont Font { get; set; }
 		public Color BackColor { get; set; }
-		public Color ForeColor { get; set; }
-		public Color BorderColor { get; set; }
-		public BorderSide Borders { get; set; }
 		public PaddingInfo Padding { get; set; }
-		public TextAlignment TextAlignment { get; set; }
 	}
 }

@@ -5,8 +5,6 @@ namespace DevExpress.XtraReports.UI
 	public class XRLabel : XRControl
 	{
 		public bool CanGrow { get; set; } = true;
-		public bool CanShrink { get; set; }
-		public string NullValueText { get; set; }
 		public bool AutoWidth { get; set; }
 		public XRSummary Summary { get; set; } = new XRSummary();
 	}

@@ -6,7 +6,6 @@ namespace DevExpress.XtraReports.UI
 	/// <summary>A report picture: the image that its ImageSource binding gives (image bytes or an Image), placed and sized as set.</summary>
 	public class XRPictureBox : XRControl
 	{
-		public object ImageSource { get; set; }
 		public ImageAlignment ImageAlignment { get; set; }
 		public ImageSizeMode Sizing { get; set; }
 	}

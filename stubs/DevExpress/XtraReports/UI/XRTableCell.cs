@@ -5,6 +5,5 @@ namespace DevExpress.XtraReports.UI
 	public class XRTableCell : XRLabel
 	{
 		public double Weight { get; set; } = 1D;
-		public int RowSpan { get; set; } = 1;
 	}
 }

@@ -41,12 +41,9 @@ namespace DevExpress.XtraReports.UI
 		public System.Drawing.Printing.Margins Margins { get; set; } = new System.Drawing.Printing.Margins(100, 100, 100, 100);
 		public DevExpress.Drawing.Printing.DXPaperKind PaperKind { get; set; } = DevExpress.Drawing.Printing.DXPaperKind.A4;
 		public string DisplayName { get; set; }
-		public bool RequestParameters { get; set; }
 		public object DataAdapter { get; set; }
 		public int PageWidth { get; set; }
-		public int PageHeight { get; set; }
 		public bool RollPaper { get; set; }
-		public ReportUnit ReportUnit { get; set; }
 		/// <summary>False: printing shows no status window (ReportPrintTool prints with a StandardPrintController).</summary>
 		public bool ShowPrintStatusDialog { get; set; } = true;
 		public PrintingSystemBase PrintingSystem { get { return printingSystem; } }

@@ -9,7 +9,6 @@ namespace DevExpress.XtraReports.UI
 		public BandCollection Bands { get; private set; }
 		public object DataSource { get; set; }
 		public string DataMember { get; set; }
-		public string FilterString { get; set; }
 		public ReportPrintOptions ReportPrintOptions { get; } = new ReportPrintOptions();
 
 		/// <summary>The row being printed (set while the report is laid out).</summary>

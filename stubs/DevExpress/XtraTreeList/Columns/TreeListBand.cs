@@ -7,11 +7,7 @@ namespace DevExpress.XtraTreeList.Columns
 	public class TreeListBand
 	{
 		public string Name { get; set; }
-		public string Caption { get; set; }
 		public bool Visible { get; set; } = true;
-		public int Width { get; set; }
-		public int MinWidth { get; set; }
-		public object Tag { get; set; }
 		public Collection<TreeListColumn> Columns { get; } = new Collection<TreeListColumn>();
 	}
 }

@@ -18,7 +18,6 @@ namespace DevExpress.XtraTreeList.Columns
 		public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
 		public RepositoryItem ColumnEdit { get; set; }
 		public FormatInfo Format { get; } = new FormatInfo();
-		public object Tag { get; set; }
 		public string ToolTip { get; set; }
 		public System.Windows.Forms.SortOrder SortOrder { get; set; }
 		public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();

@@ -11,20 +11,10 @@ namespace DevExpress.XtraTreeList.Columns
 			get { return this.FirstOrDefault(c => c.FieldName == fieldName); }
 		}
 
-		public TreeListColumn ColumnByFieldName(string fieldName) { return this[fieldName]; }
-
 		public TreeListColumn AddField(string fieldName)
 		{
 			var column = new TreeListColumn { FieldName = fieldName, Name = "col" + fieldName };
 			Add(column);
-			return column;
-		}
-
-		public TreeListColumn AddVisible(string fieldName, string caption)
-		{
-			var column = AddField(fieldName);
-			column.Caption = caption;
-			column.VisibleIndex = this.Count(c => c.Visible);
 			return column;
 		}
 

@@ -34,10 +34,7 @@ namespace DevExpress.XtraTreeList.Nodes
 		}
 		public List<TreeListNode> Nodes { get; private set; }
 		public bool Expanded { get; set; }
-		public bool Checked { get; set; }
-		public object Tag { get; set; }
 		public int Level { get { return ParentNode == null ? 0 : ParentNode.Level + 1; } }
-		public bool HasChildren { get { return Nodes.Count > 0; } }
 
 		public object GetValue(string fieldName) { return TreeList.GetRowValue(Row, fieldName); }
 		public object GetValue(TreeListColumn column) { return column == null ? null : GetValue(column.FieldName); }

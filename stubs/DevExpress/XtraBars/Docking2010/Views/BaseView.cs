@@ -74,11 +74,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
 			documents.Add(document);
 		}
 
-		protected internal bool RemoveDocumentCore(BaseDocument document)
-		{
-			return documents.Remove(document);
-		}
-
 		/// <summary>Removes the document that shows the control; the document itself stays undisposed.</summary>
 		public void RemoveDocument(Control control)
 		{

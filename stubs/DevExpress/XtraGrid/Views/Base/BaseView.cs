@@ -43,6 +43,8 @@ namespace DevExpress.XtraGrid.Views.Base
 				return string.Empty;
 			}
 		}
+		/// <summary>The view that shows the master row of this detail view; null for the main view (the stand-in shows only the main view).</summary>
+		public BaseView ParentView { get; internal set; }
 		public object Tag { get; set; }
 		public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
 
@@ -56,12 +58,6 @@ namespace DevExpress.XtraGrid.Views.Base
 				if (value != null && !value.Views.Contains(this)) value.Views.Add(this);
 			}
 		}
-
-		[Browsable(false)]
-		public bool IsLoading { get { return gridControl == null; } }
-
-		[Browsable(false)]
-		public bool IsDesignMode { get { return DesignMode; } }
 
 		[Browsable(false)]
 		public bool IsLockUpdate { get { return updateCount > 0; } }
@@ -79,6 +75,12 @@ namespace DevExpress.XtraGrid.Views.Base
 		public event EventHandler GotFocus;
 		public event EventHandler LostFocus;
 		public event EventHandler Layout;
+
+		/// <summary>Gives the input focus to the grid that shows this view; false when it has none or cannot take it.</summary>
+		public bool Focus()
+		{
+			return gridControl != null && gridControl.Focus();
+		}
 
 		#region Data
 
@@ -147,8 +149,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		}
 
 		public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
-		public bool IsGroupRow(int rowHandle) { return false; }
-		public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
 
 		/// <summary>The data source row (the list item) of a row handle, or null.</summary>
 		public object GetRow(int rowHandle)
@@ -242,12 +242,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		protected internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
 		protected internal void RaiseKeyUp(KeyEventArgs e) { KeyUp?.Invoke(this, e); }
 		protected internal void RaiseKeyPress(KeyPressEventArgs e) { KeyPress?.Invoke(this, e); }
-		protected internal void RaiseMouseDown(MouseEventArgs e) { MouseDown?.Invoke(this, e); }
-
-		protected internal void RaiseMouseMove(MouseEventArgs e) { MouseMove?.Invoke(this, e); }
 		protected internal void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, e); }
-		protected internal void RaiseGotFocus(EventArgs e) { GotFocus?.Invoke(this, e); }
-		protected internal void RaiseLostFocus(EventArgs e) { LostFocus?.Invoke(this, e); }
 
 		#endregion
 

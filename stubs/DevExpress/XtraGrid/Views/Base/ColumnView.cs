@@ -51,7 +51,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public GridColumnSortInfoCollection SortInfo { get; private set; }
 		public string ActiveFilterString { get; set; }
-		public bool ActiveFilterEnabled { get; set; } = true;
 		public ViewFilter ActiveFilter { get { return new ViewFilter(this); } }
 
 		public event FocusedRowChangedEventHandler FocusedRowChanged;
@@ -61,6 +60,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		public event CellValueChangedEventHandler CellValueChanging;
 		public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
 		public event CustomColumnDataEventHandler CustomUnboundColumnData;
+		/// <summary>Raised by a real grid to compare two rows of a column set to custom sorting; the stand-in sorts by the values and does not raise it.</summary>
+		public event CustomColumnSortEventHandler CustomColumnSort;
 		public event CancelEventHandler ShowingEditor;
 		public event EventHandler ShownEditor;
 		public event EventHandler HiddenEditor;
@@ -313,14 +314,6 @@ namespace DevExpress.XtraGrid.Views.Base
 			SetRowCellValue(FocusedRowHandle, FocusedColumn, value);
 		}
 
-		public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
-		public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column, value); }
-
-		public void MoveFirst() { if (RowCount > 0) FocusedRowHandle = 0; }
-		public void MoveLast() { if (RowCount > 0) FocusedRowHandle = RowCount - 1; }
-		public void MoveNext() { MoveBy(1); }
-		public void MovePrev() { MoveBy(-1); }
-
 		public void MoveBy(int delta)
 		{
 			if (RowCount == 0) return;
@@ -390,18 +383,6 @@ namespace DevExpress.XtraGrid.Views.Base
 			if (selectedRows.Remove(rowHandle)) OnSelectionChanged(CollectionChangeAction.Remove, rowHandle);
 		}
 
-		public void SelectRange(int startRowHandle, int endRowHandle)
-		{
-			BeginSelection();
-			for (int handle = Math.Min(startRowHandle, endRowHandle); handle <= Math.Max(startRowHandle, endRowHandle); handle++) SelectRow(handle);
-			EndSelection();
-		}
-
-		public void InvertRowSelection(int rowHandle)
-		{
-			if (IsRowSelected(rowHandle)) UnselectRow(rowHandle); else SelectRow(rowHandle);
-		}
-
 		public virtual void SelectAll()
 		{
 			BeginSelection();
@@ -464,11 +445,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		#endregion
 
 		#region Cell values
-
-		public GridColumn GetColumn(string fieldName)
-		{
-			return Columns.ColumnByFieldName(fieldName);
-		}
 
 		public object GetRowCellValue(int rowHandle, string fieldName)
 		{
@@ -640,6 +616,12 @@ namespace DevExpress.XtraGrid.Views.Base
 			var row = list.AddNew();
 			(row as IEditableObject)?.EndEdit();
 			FocusedRowHandle = FindRow(row);
+		}
+
+		/// <summary>Applies the columns' filter conditions: the stand-in tells the listeners that the filter changed.</summary>
+		public void ApplyColumnsFilter()
+		{
+			RaiseColumnFilterChanged();
 		}
 
 		protected internal void RaiseColumnFilterChanged()

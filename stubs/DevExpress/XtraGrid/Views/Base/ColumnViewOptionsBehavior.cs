@@ -6,11 +6,6 @@ namespace DevExpress.XtraGrid.Views.Base
 	{
 		public bool Editable { get; set; } = true;
 		public bool ReadOnly { get; set; }
-		public bool EditorShowMode { get; set; }
-		public bool AllowIncrementalSearch { get; set; }
 		public bool AutoPopulateColumns { get; set; } = true;
-		public bool FocusLeaveOnTab { get; set; }
-		public bool ImmediateUpdateRowPosition { get; set; } = true;
-		public bool CacheValuesOnRowUpdating { get; set; }
 	}
 }

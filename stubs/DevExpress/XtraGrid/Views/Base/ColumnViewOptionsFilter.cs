@@ -3,9 +3,5 @@ namespace DevExpress.XtraGrid.Views.Base
 {
 	public class ColumnViewOptionsFilter
 	{
-		public bool AllowFilterEditor { get; set; } = true;
-		public bool AllowMRUFilterList { get; set; } = true;
-		public bool AllowColumnMRUFilterList { get; set; } = true;
-		public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
 	}
 }

@@ -7,6 +7,5 @@ namespace DevExpress.XtraGrid.Views.Base
 		public bool MultiSelect { get; set; }
 		public bool EnableAppearanceFocusedCell { get; set; } = true;
 		public bool EnableAppearanceFocusedRow { get; set; } = true;
-		public bool EnableAppearanceHideSelection { get; set; } = true;
 	}
 }

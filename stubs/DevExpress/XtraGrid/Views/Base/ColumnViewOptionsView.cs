@@ -4,7 +4,6 @@ namespace DevExpress.XtraGrid.Views.Base
 	public class ColumnViewOptionsView
 	{
 		public bool ShowButtonMode { get; set; }
-		public bool ShowFilterPanelModeSet { get; set; }
 		public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
 	}
 }

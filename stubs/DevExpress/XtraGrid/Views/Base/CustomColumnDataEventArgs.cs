@@ -21,6 +21,5 @@ namespace DevExpress.XtraGrid.Views.Base
 		/// <summary>The data source row of the cell (the DataRowView of a table).</summary>
 		public object Row { get; set; }
 		public bool IsGetData { get; private set; }
-		public bool IsSetData { get { return !IsGetData; } }
 	}
 }

@@ -21,6 +21,5 @@ namespace DevExpress.XtraGrid.Views.Base
 		public GridColumn Column { get; private set; }
 		public object Value { get; private set; }
 		public string DisplayText { get; set; }
-		public bool IsForGroupRow { get { return false; } }
 	}
 }

@@ -17,7 +17,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		}
 
 		public GraphicsCache Cache { get; private set; }
-		public Graphics Graphics { get { return Cache.Graphics; } }
 		public Rectangle Bounds { get; private set; }
 		public AppearanceObject Appearance { get; private set; }
 		public bool Handled { get; set; }

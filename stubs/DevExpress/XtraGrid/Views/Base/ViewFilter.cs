@@ -15,8 +15,6 @@ namespace DevExpress.XtraGrid.Views.Base
 			this.view = view;
 		}
 
-		public bool IsEmpty { get { return string.IsNullOrEmpty(view.ActiveFilterString); } }
-
 		public void Clear()
 		{
 			view.ActiveFilterString = null;

@@ -6,11 +6,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
 		public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
 		public DevExpress.Utils.DefaultBoolean AlignGroupSummaryInGroupRow { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
-		public bool EnableFiltering { get; set; } = true;
 		public bool AutoExpandAllGroups { get; set; }
 		/// <summary>Whether an in-place editor selects its whole text when it opens.</summary>
 		public bool AutoSelectAllInEditor { get; set; } = true;
 		public DevExpress.Utils.DefaultBoolean AllowFixedGroups { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
-		public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
 	}
 }

@@ -5,7 +5,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 	{
 		public bool EnableMasterViewMode { get; set; } = true;
 		public bool ShowDetailTabs { get; set; } = true;
-		public bool AllowExpandEmptyDetails { get; set; }
 		public DetailExpandButtonMode SmartDetailExpandButtonMode { get; set; }
 		public DetailMode DetailMode { get; set; }
 	}

@@ -4,10 +4,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 	public class GridOptionsMenu
 	{
 		public bool EnableColumnMenu { get; set; } = true;
-		public bool EnableFooterMenu { get; set; } = true;
-		public bool EnableGroupPanelMenu { get; set; } = true;
-		public bool ShowAutoFilterRowItem { get; set; } = true;
-		public bool ShowGroupSortSummaryItems { get; set; } = true;
 		public bool ShowConditionalFormattingItem { get; set; }
 		public bool EnableGroupRowMenu { get; set; } = true;
 		public bool ShowFooterItem { get; set; } = true;

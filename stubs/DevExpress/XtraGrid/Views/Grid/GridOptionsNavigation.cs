@@ -3,8 +3,5 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
 	public class GridOptionsNavigation
 	{
-		public bool EnterMoveNextColumn { get; set; }
-		public bool AutoFocusNewRow { get; set; }
-		public bool UseTabKey { get; set; } = true;
 	}
 }

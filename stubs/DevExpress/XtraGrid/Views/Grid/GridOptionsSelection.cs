@@ -6,7 +6,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public GridMultiSelectMode MultiSelectMode { get; set; }
 		public int CheckBoxSelectorColumnWidth { get; set; }
 		public string CheckBoxSelectorField { get; set; }
-		public bool ShowCheckBoxSelectorInColumnHeader { get; set; } = true;
 		public bool InvertSelection { get; set; }
 	}
 }

@@ -7,6 +7,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		/// <summary>When cell editor buttons show (callers set ShowButtonModeEnum values); hides the base's bool of the same name.</summary>
 		public new DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
 		public bool ShowGroupPanel { get; set; } = true;
+		public GroupDrawMode GroupDrawMode { get; set; }
 		/// <summary>Whether columns the view is grouped by stay shown as columns.</summary>
 		public bool ShowGroupedColumns { get; set; }
 		public bool ShowIndicator { get; set; } = true;
@@ -14,15 +15,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public bool ShowFooter { get; set; }
 		public GroupFooterShowMode GroupFooterShowMode { get; set; } = GroupFooterShowMode.VisibleIfExpanded;
 		public bool ShowColumnHeaders { get; set; } = true;
-		public bool ShowHorizontalLines { get; set; } = true;
-		public bool ShowVerticalLines { get; set; } = true;
 		public bool ColumnAutoWidth { get; set; } = true;
 		public bool EnableAppearanceEvenRow { get; set; }
-		public bool EnableAppearanceOddRow { get; set; }
 		public bool AllowReadOnlyRowAppearance { get; set; }
 		public bool RowAutoHeight { get; set; }
 		public bool ShowDetailButtons { get; set; } = true;
 		public DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
-		public NewItemRowPosition NewItemRowPosition { get; set; }
 	}
 }

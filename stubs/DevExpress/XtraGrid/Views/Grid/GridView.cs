@@ -67,8 +67,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public new GridViewAppearances Appearance { get; private set; }
 		/// <summary>The appearances used when the view is printed.</summary>
 		public GridViewPrintAppearances AppearancePrint { get; } = new GridViewPrintAppearances();
-		public string GroupPanelText { get; set; }
-		public int RowHeight { get; set; } = -1;
 		public int DetailHeight { get; set; } = 350;
 		public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
 		public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
@@ -86,6 +84,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 			if (expand && MasterRowEmpty != null && IsMasterRowEmpty(rowHandle)) return;
 			if (expand) expandedMasterRows.Add(rowHandle); else expandedMasterRows.Remove(rowHandle);
 			if (expand) MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, 0));
+		}
+
+		/// <summary>Whether a row of this view has detail rows under a level of the grid (a data row of a master view).</summary>
+		public bool IsMasterRow(int rowHandle)
+		{
+			return IsValidRowHandle(rowHandle) && ParentView == null && GridControl != null && GridControl.LevelTree.Nodes.Count > 0;
 		}
 
 		/// <summary>Whether every detail relation of a master row is empty (MasterRowEmpty answers where handled).</summary>
@@ -118,14 +122,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 			return e.RelationName;
 		}
 
-		/// <summary>The rows of a master row's detail relation (MasterRowGetChildList answers where handled).</summary>
-		public System.Collections.IList GetDetailList(int rowHandle, int relationIndex)
-		{
-			var e = new MasterRowGetChildListEventArgs(rowHandle, relationIndex);
-			if (MasterRowGetChildList != null) MasterRowGetChildList(this, e);
-			return e.ChildList;
-		}
-
 		public event MasterRowEmptyEventHandler MasterRowEmpty;
 		public event MasterRowGetChildListEventHandler MasterRowGetChildList;
 		public event MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
@@ -137,22 +133,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 		/// <summary>When the horizontal scroll bar is shown (kept as set).</summary>
 		public ScrollVisibility HorzScrollVisibility { get; set; } = ScrollVisibility.Auto;
 		public ScrollVisibility VertScrollVisibility { get; set; } = ScrollVisibility.Auto;
-
-		/// <summary>The editor of a cell: the column's editor unless CustomRowCellEdit gives another.</summary>
-		public RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column)
-		{
-			var e = new CustomRowCellEditEventArgs(rowHandle, column, column?.ColumnEdit);
-			CustomRowCellEdit?.Invoke(this, e);
-			return e.RepositoryItem;
-		}
-
-		/// <summary>The caption of a master row's detail tab: the relation name unless MasterRowGetRelationDisplayCaption gives another.</summary>
-		public string GetRelationDisplayName(int rowHandle, int relationIndex)
-		{
-			var e = new MasterRowGetRelationNameEventArgs(rowHandle, relationIndex) { RelationName = GetRelationName(rowHandle, relationIndex) };
-			MasterRowGetRelationDisplayCaption?.Invoke(this, e);
-			return e.RelationName;
-		}
 
 		/// <summary>Opens a master row's first detail level.</summary>
 		/// <summary>Expands every group row. The stand-in view shows its rows ungrouped, so all of them are already visible.</summary>
@@ -510,11 +490,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public override void CloseEditor()
 		{
 			if (display != null && display.IsCurrentCellInEditMode) display.EndEdit();
-		}
-
-		public void HideEditor()
-		{
-			if (display != null && display.IsCurrentCellInEditMode) display.CancelEdit();
 		}
 
 		public override bool UpdateCurrentRow()

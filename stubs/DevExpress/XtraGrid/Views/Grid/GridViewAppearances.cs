@@ -10,14 +10,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public AppearanceObject ColumnFilterButtonActive { get; } = new AppearanceObject();
 		public AppearanceObject EvenRow { get; } = new AppearanceObject();
 		public AppearanceObject OddRow { get; } = new AppearanceObject();
-		public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-		public AppearanceObject FocusedCell { get; } = new AppearanceObject();
 		public AppearanceObject SelectedRow { get; } = new AppearanceObject();
 		public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
-		public AppearanceObject GroupPanel { get; } = new AppearanceObject();
-		public AppearanceObject FooterPanel { get; } = new AppearanceObject();
 		public AppearanceObject Empty { get; } = new AppearanceObject();
-		public AppearanceObject ViewCaption { get; } = new AppearanceObject();
 		public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
 		public AppearanceObject Preview { get; } = new AppearanceObject();
 	}

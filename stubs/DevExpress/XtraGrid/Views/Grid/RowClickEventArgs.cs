@@ -13,6 +13,5 @@ namespace DevExpress.XtraGrid.Views.Grid
 		}
 
 		public int RowHandle { get; private set; }
-		public bool Handled { get; set; }
 	}
 }

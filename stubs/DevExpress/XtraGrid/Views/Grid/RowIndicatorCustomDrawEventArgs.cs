@@ -15,6 +15,5 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		public int RowHandle { get; private set; }
 		public IndicatorObjectInfoArgs Info { get; private set; }
-		public bool Handled { get; set; }
 	}
 }

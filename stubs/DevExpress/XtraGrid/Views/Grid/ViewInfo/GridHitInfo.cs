@@ -19,11 +19,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
 		public bool InRow { get { return HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator; } }
 		public bool InDataRow { get { return InRow && RowHandle >= 0; } }
-		public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
 		public bool InColumn { get { return HitTest == GridHitTest.Column; } }
-		public bool InColumnPanel { get { return HitTest == GridHitTest.Column; } }
-		public bool InGroupPanel { get { return HitTest == GridHitTest.GroupPanel; } }
-		public bool InFilterPanel { get { return HitTest == GridHitTest.FilterPanel; } }
-		public bool IsValid { get { return HitTest != GridHitTest.None; } }
 	}
 }

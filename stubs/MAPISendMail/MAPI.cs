@@ -1,3 +1,5 @@
+// Stand-in for the outside library MAPISendMail (its class MAPI, which opens the mail client's send window through
+// Simple MAPI), written from its caller in part 005 (no registry serves it); it calls mapi32.dll, which only Windows has.
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
