@@ -1,4 +1,5 @@
 using Base = Jalsanex.Base;
+using Db = Jalsanex.Db;
 namespace WelnoLix.UI
 {
 	/// <summary>
@@ -262,7 +263,7 @@ namespace WelnoLix.UI
 				return result;
 			}
 
-			using (var dialog = new FinanceItemTemplateDialog(id, TaxYearIdFilter))
+			using (var dialog = id > 0 ? new FinanceItemTemplateDialogCX(id) : new FinanceItemTemplateDialogCX(TaxYearIdFilter, SideFilter))
 			{
 				if (id > 0)
 				{
@@ -314,7 +315,7 @@ namespace WelnoLix.UI
 					this.Refill();
 
 					// Új sor kiválasztása az adatok rendezése után, mentéskor.
-					this.Id = dialog.TemplateId;
+					this.Id = dialog.Id;
 
 					// A kapcsolati mezők pozícionálása.
 					this.SetPrimaryKey();

@@ -71,6 +71,25 @@ namespace WelnoLix.UI
 		public int Side { get; private set; }
 		public int AvatarId { get; private set; }
 
+		/// <summary>
+		/// The stored template's timestamp, read when asked (Null for a new template and for one deleted
+		/// meanwhile); the older template browsers compare it with their list row before they show the dialog.
+		/// </summary>
+		public System.Data.SqlTypes.SqlBinary TimeStamp
+		{
+			get
+			{
+				using (var command = new System.Data.SqlClient.SqlCommand("SELECT [timestamp] FROM dbo.FinanceItemTemplate WHERE (Id = @Id)", Connection))
+				{
+					command.Parameters.AddWithValue("@Id", Id);
+					using (new Jalsanex.Db.LocalOpen(Connection))
+					{
+						return command.ExecuteScalar() is byte[] stamp ? new System.Data.SqlTypes.SqlBinary(stamp) : System.Data.SqlTypes.SqlBinary.Null;
+					}
+				}
+			}
+		}
+
 		#endregion
 
 		#region Private data

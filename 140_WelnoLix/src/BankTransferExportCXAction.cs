@@ -1,4 +1,6 @@
 using BankAccountBrowserHandler = RalbeRio.Firm.UI.BankAccountBrowserHandler;
+using DirectDebitTitlesFormHandler = RalbeRio.Firm.UI.DirectDebitTitlesFormHandler;
+using FinancePayableDialogHandler = WelnoLix.UI.Payable.FinancePayableDialogHandler;
 using System;
 using System.Collections.Generic;
 using System.Linq;

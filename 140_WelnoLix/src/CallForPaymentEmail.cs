@@ -1,6 +1,9 @@
 using CallForPaymentEmailDataSetTableAdapters = WelnoLix.Notification.CallForPaymentEmailDataSetTableAdapters;
 using CallForPaymentDataSetTableAdapters = WelnoLix.Reports.CallForPaymentDataSetTableAdapters;
 using WelnoLix.Notification;
+using FileSelectBrowser = RalbeRio.Invoice.UI.Reports.FileSelectBrowser;
+using FinanceReceivableDialogHandler = WelnoLix.UI.Receivable.FinanceReceivableDialogHandler;
+using PartnerDialogHandler = RalbeRio.Partner.UI.PartnerDialogHandler;
 using System;
 using System.Collections.Generic;
 using System.Data;

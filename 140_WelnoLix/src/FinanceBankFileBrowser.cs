@@ -1,3 +1,8 @@
+using Base = Jalsanex.Base;
+using Login = RalbeRio.Login;
+using Util = RalbeRio.Util;
+using FinanceBankFileBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceBankFileBrowserDataSetTableAdapters;
+using WelnoLix.Browsers;
 namespace WelnoLix
 {
 	class FinanceBankFileBrowser : Jalsanex.Base.XBrowserBase
@@ -25,11 +30,11 @@ namespace WelnoLix
 			this.ToolStrip = new Jalsanex.Custom.BrowserToolStrip();
 			this.Browser = new Jalsanex.Custom.CBrowserGrid();
 			this.financeBankFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.financeBankFileBrowserDataSet = new WelnoLix.FinanceBankFileBrowserDataSet();
+			this.financeBankFileBrowserDataSet = new WelnoLix.Browsers.FinanceBankFileBrowserDataSet();
 			this.TaxYearFilterCombo = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeBankFileTableAdapter = new WelnoLix.FinanceBankFileBrowserDataSetTableAdapters.FinanceBankFileTableAdapter();
-            this.taxYearTableAdapter = new WelnoLix.FinanceBankFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeBankFileTableAdapter = new WelnoLix.Browsers.FinanceBankFileBrowserDataSetTableAdapters.FinanceBankFileTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceBankFileBrowserDataSetTableAdapters.TaxYearTableAdapter();
 
             this.nameColumn = new Jalsanex.Custom.TextColumn();
 			this.bankNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -179,7 +184,7 @@ namespace WelnoLix
 			resources.ApplyResources(this.balanceColumn, "balanceColumn");
 			((System.Windows.Forms.DataGridViewColumn)(this.balanceColumn)).Name = "balanceColumn";
 			((System.Windows.Forms.DataGridViewBand)(this.balanceColumn)).ReadOnly = true;
-			this.balanceColumn.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.AlwaysVisible;
+			this.balanceColumn.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
 			// 
 			// currencyIdColumn
 			// 
@@ -210,7 +215,7 @@ namespace WelnoLix
 			resources.ApplyResources(this.ledgerBalanceColumn, "ledgerBalanceColumn");
 			((System.Windows.Forms.DataGridViewColumn)(this.ledgerBalanceColumn)).Name = "ledgerBalanceColumn";
 			((System.Windows.Forms.DataGridViewBand)(this.ledgerBalanceColumn)).ReadOnly = true;
-			this.ledgerBalanceColumn.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.AlwaysVisible;
+			this.ledgerBalanceColumn.ZeroStyle = Jalsanex.Util.CDecimalField.ZeroStyles.zdFormat;
 			// 
 			// lockedUntilColumn
 			// 
@@ -403,7 +408,7 @@ namespace WelnoLix
                 }
             }
 
-            Base.RecResults result = Base.RecResults.None;
+            Base.RecResults result = Base.RecResults.Initial;
             using (FinanceBankFileDialog dialog = new FinanceBankFileDialog(taxYearId, id))
             {
                 // For an existing entry the dialog's timestamp is compared with the list row's
@@ -427,7 +432,7 @@ namespace WelnoLix
                         this.Id = 0;
                         this.SetPrimaryKey();
                         this.Browser.ResumeLayout(false);
-                        result = Base.RecResults.RecordDeleted;
+                        result = Base.RecResults.Deleted;
                     }
                     else if (oldTimeStamp.CompareTo(dialog.TimeStamp) != 0)// Wurde das Item in der DB geaendert,
                     {
@@ -436,17 +441,17 @@ namespace WelnoLix
                         this.Browser.SuspendLayout();
                         this.Refill();
                         this.Browser.ResumeLayout(false);
-                        result = Base.RecResults.Modified;
+                        result = Base.RecResults.Changed;
                     }
                 }
 
                 // The dialog is shown only when neither check found a change.
-                if (result == Jalsanex.Base.RecResults.None)
+                if (result == Jalsanex.Base.RecResults.Initial)
                 {
                     System.Windows.Forms.DialogResult dlgResult = dialog.SafeShowDialog(this);
                     if (dlgResult == System.Windows.Forms.DialogResult.OK)
                     {
-                        result = Base.RecResults.Ok;
+                        result = Base.RecResults.Success;
                         this.Browser.SuspendLayout();
                         // The filter is set to the dialog's tax year first, because Refill reads
                         // it from the combo. Then the saved entry is selected by its Id.
@@ -463,7 +468,7 @@ namespace WelnoLix
                     }
                     else
                     {
-                        result = Base.RecResults.Cancel;
+                        result = Base.RecResults.Cancelled;
                     }
                 }
             }
@@ -488,7 +493,7 @@ namespace WelnoLix
             if (!this.ConfirmRecDelete(recInfo))
                 return;
 
-            Base.RecResults result = Base.RecResults.None;
+            Base.RecResults result = Base.RecResults.Initial;
             try
             {
                 bool SimpleConnection = false;
@@ -565,11 +570,11 @@ namespace WelnoLix
                         // the list is refilled below.
                         if (dbTimestamp.IsNull)
                         {
-                            result = Base.RecResults.RecordDeleted;
+                            result = Base.RecResults.Deleted;
                         }
                         else if (dbTimestamp.CompareTo(rowTimestamp) != 0)
                         {
-                            result = Base.RecResults.Modified;
+                            result = Base.RecResults.Changed;
                         }
                         else
                         {
@@ -579,7 +584,7 @@ namespace WelnoLix
                             sqlCmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@AvatarId", this.AvatarId));
                             sqlCmd.ExecuteNonQuery();
 
-                            result = Base.RecResults.Ok;
+                            result = Base.RecResults.Success;
                         }
 
                         // This commit also runs when nothing was deleted. The transaction then
@@ -593,7 +598,7 @@ namespace WelnoLix
                     // SqlException and DeleteNotallowedExeption become warnings, anything else a
                     // save error.
                     trans.Rollback();
-                    result = Base.RecResults.None;
+                    result = Base.RecResults.Initial;
                     throw ex;
                 }
                 finally
@@ -631,7 +636,7 @@ namespace WelnoLix
         private void Browser_RecInsertMultiCommand(object sender, System.EventArgs e)
         {
             // Opens one new-entry dialog after another until one ends with anything but Ok.
-            while (this.InvokeDetailDialog(0) == Base.RecResults.Ok) { }
+            while (this.InvokeDetailDialog(0) == Base.RecResults.Success) { }
         }
 
         private void Browser_RecOpenCommand(object sender, System.EventArgs e)
@@ -646,7 +651,7 @@ namespace WelnoLix
             if (this.Browser.CurrentRow == null) return;
 
             int rowIndex = this.Browser.CurrentRow.Index;
-            Jalsanex.Base.RecResults result = Base.RecResults.Ok;
+            Jalsanex.Base.RecResults result = Base.RecResults.Success;
 
             // Only NoRights stops early, so a cancelled dialog moves on to the next row. The index
             // counts rows of the list as refilled by each dialog.
@@ -728,7 +733,7 @@ namespace WelnoLix
 
         private void formManager_FormChangeLog(object sender, System.EventArgs e)
         {
-            Data.ChangeLog.ShowRecordChangeLog(this.AvatarId,this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId,this);
         }
 
         private void FinanceBankFileBrowser_Shown(object sender, System.EventArgs e)

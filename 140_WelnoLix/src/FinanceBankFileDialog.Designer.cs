@@ -1,3 +1,4 @@
+using WelnoLix.Bank;
 using Custom = Jalsanex.Custom;
 namespace WelnoLix
 {
@@ -37,14 +38,14 @@ namespace WelnoLix
             Jalsanex.Custom.CLabel startingBalanceLabel;
             Jalsanex.Custom.CLabel startingRateLabel;
             Jalsanex.Custom.CLabel cLabel3;
-            this.financeBankFileDataSet = new WelnoLix.FinanceBankFileDataSet();
+            this.financeBankFileDataSet = new WelnoLix.Bank.FinanceBankFileDataSet();
             this.financeBankFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financeBankFileTableAdapter = new WelnoLix.FinanceBankFileDataSetTableAdapters.FinanceBankFileTableAdapter();
-            this.tableAdapterManager = new WelnoLix.FinanceBankFileDataSetTableAdapters.TableAdapterManager();
+            this.financeBankFileTableAdapter = new WelnoLix.Bank.FinanceBankFileDataSetTableAdapters.FinanceBankFileTableAdapter();
+            this.tableAdapterManager = new WelnoLix.Bank.FinanceBankFileDataSetTableAdapters.TableAdapterManager();
             this.nameTextEdit = new Jalsanex.Custom.TextEdit();
             this.bankAccountIdComboBox = new Jalsanex.Custom.CComboBox();
             this.bankAccountBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.bankAccountTableAdapter = new WelnoLix.FinanceBankFileDataSetTableAdapters.BankAccountTableAdapter();
+            this.bankAccountTableAdapter = new WelnoLix.Bank.FinanceBankFileDataSetTableAdapters.BankAccountTableAdapter();
             this.accountNameTextLabel = new Jalsanex.Custom.TextLabel();
             this.accountIdAccountEdit = new RalbeRio.Firm.AccountEdit();
             this.fileClearButton = new Jalsanex.Custom.CButton();
@@ -172,7 +173,7 @@ namespace WelnoLix
             // 
             this.tableAdapterManager.BackupDataSetBeforeUpdate = false;
             this.tableAdapterManager.FinanceBankFileTableAdapter = this.financeBankFileTableAdapter;
-            this.tableAdapterManager.UpdateOrder = WelnoLix.FinanceBankFileDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
+            this.tableAdapterManager.UpdateOrder = WelnoLix.Bank.FinanceBankFileDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
             // 
             // nameTextEdit
             // 
@@ -302,12 +303,12 @@ namespace WelnoLix
 
         private FinanceBankFileDataSet financeBankFileDataSet;
         private System.Windows.Forms.BindingSource financeBankFileBindingSource;
-        private WelnoLix.FinanceBankFileDataSetTableAdapters.FinanceBankFileTableAdapter financeBankFileTableAdapter;
-        private WelnoLix.FinanceBankFileDataSetTableAdapters.TableAdapterManager tableAdapterManager;
+        private WelnoLix.Bank.FinanceBankFileDataSetTableAdapters.FinanceBankFileTableAdapter financeBankFileTableAdapter;
+        private WelnoLix.Bank.FinanceBankFileDataSetTableAdapters.TableAdapterManager tableAdapterManager;
         private Jalsanex.Custom.TextEdit nameTextEdit;
         private Jalsanex.Custom.CComboBox bankAccountIdComboBox;
         private System.Windows.Forms.BindingSource bankAccountBindingSource;
-        private WelnoLix.FinanceBankFileDataSetTableAdapters.BankAccountTableAdapter bankAccountTableAdapter;
+        private WelnoLix.Bank.FinanceBankFileDataSetTableAdapters.BankAccountTableAdapter bankAccountTableAdapter;
         private Jalsanex.Custom.TextLabel accountNameTextLabel;
         private RalbeRio.Firm.AccountEdit accountIdAccountEdit;
         private Custom.CButton fileClearButton;

@@ -1,3 +1,5 @@
+using WelnoLix.Bank;
+using BankAccountBrowserHandler = RalbeRio.Firm.UI.BankAccountBrowserHandler;
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
@@ -306,7 +308,7 @@ namespace WelnoLix
 				if (DialogResult.OK != informationDialog) return;
 
 				mWaitBox.Line				    = LocalText.FinanceFileClear_DisplayText;
-				mWaitBox.Start(LocalText.FinanceFileClear_Title, canAbort: true);
+				mWaitBox.Start(LocalText.FinanceFileClear_Title, showAbort: true);
 				SqlConnection connection				= Connection;
 				connection.Open();
 				SqlTransaction transaction				= connection.BeginTransaction();
@@ -443,7 +445,7 @@ namespace WelnoLix
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		private void loanRateDifferenceBtn_Click(object sender, EventArgs e)

@@ -10,6 +10,7 @@ using RalbeRio.Link;
 using RalbeRio.Firm;
 
 using RalbeRio.Data;
+using FinanceBankLoanRateDifferenceForm = WelnoLix.UI.Banking.BankLoanRateDifferenceFormCX;
 
 namespace WelnoLix
 {
@@ -38,8 +39,8 @@ namespace WelnoLix
       }
 
       var result = new FinanceBankLoanRateDifferenceForm();
-      result.TaxYearFilter = TaxYearFilter;
-      result.FinanceFileFilter = FinanceFileFilter;
+      result.TaxYearId = TaxYearFilter;
+      result.FileId = FinanceFileFilter;
       // Filter changes in this modeless window never come back to this handler.
       result.SafeShow(owner);
     }
@@ -62,8 +63,8 @@ namespace WelnoLix
 
       using(var form = new FinanceBankLoanRateDifferenceForm())
       {
-        form.TaxYearFilter = TaxYearFilter;
-        form.FinanceFileFilter = FinanceFileFilter;
+        form.TaxYearId = TaxYearFilter;
+        form.FileId = FinanceFileFilter;
 
         result = form.SafeShowDialog(owner);
 
@@ -71,8 +72,8 @@ namespace WelnoLix
         // must be read before the using block disposes the form.
         if(DialogResult.OK == result)
         {
-          FinanceFileFilter = form.FinanceFileFilter;
-          TaxYearFilter = form.TaxYearFilter;
+          FinanceFileFilter = form.FileId;
+          TaxYearFilter = form.TaxYearId;
         }
       }
 

@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 namespace WelnoLix
 {
     using System;
@@ -22,9 +23,9 @@ namespace WelnoLix
         private Jalsanex.Custom.CComboBox taxYearCombo;
         private FinanceItemTemplateBrowserDataSet financeItemTemplateBrowserDataSet;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private WelnoLix.FinanceItemTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Browsers.FinanceItemTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource financeItemTemplateBindingSource;
-        private WelnoLix.FinanceItemTemplateBrowserDataSetTableAdapters.FinanceItemTemplateTableAdapter financeItemTemplateTableAdapter;
+        private WelnoLix.Browsers.FinanceItemTemplateBrowserDataSetTableAdapters.FinanceItemTemplateTableAdapter financeItemTemplateTableAdapter;
         private CComboBox sideFilterCombo;
         private Label nameFilterLabel;
         private Label sideFilterLabel;
@@ -72,13 +73,13 @@ namespace WelnoLix
             this.avatarIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.idColumn = new IdentityColumn();
             this.financeItemTemplateBindingSource = new System.Windows.Forms.BindingSource();
-            this.financeItemTemplateBrowserDataSet = new WelnoLix.FinanceItemTemplateBrowserDataSet();
+            this.financeItemTemplateBrowserDataSet = new WelnoLix.Browsers.FinanceItemTemplateBrowserDataSet();
             this.ToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.taxYearLabel = new System.Windows.Forms.Label();
             this.taxYearCombo = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
-            this.taxYearTableAdapter = new WelnoLix.FinanceItemTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            this.financeItemTemplateTableAdapter = new WelnoLix.FinanceItemTemplateBrowserDataSetTableAdapters.FinanceItemTemplateTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceItemTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeItemTemplateTableAdapter = new WelnoLix.Browsers.FinanceItemTemplateBrowserDataSetTableAdapters.FinanceItemTemplateTableAdapter();
             this.sideFilterCombo = new Jalsanex.Custom.CComboBox();
             this.sideFilterLabel = new System.Windows.Forms.Label();
             this.nameFilterLabel = new System.Windows.Forms.Label();

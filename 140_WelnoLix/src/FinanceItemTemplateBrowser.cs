@@ -1,3 +1,5 @@
+using FinanceItemTemplateDialogCX = WelnoLix.UI.FinanceItemTemplateDialogCX;
+using WelnoLix.Browsers;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -205,18 +207,18 @@ namespace WelnoLix
 			if (!ContoUser.HasDetailRight(Locals.DataSpaceName))
 			{
 				CMessageBox.NoRights(this);
-				return RecResults.RecordUpdateFail;
+				return RecResults.NoRights;
 			}
 			if (taxYearCombo.SelectedIndex < 0)
 			{
 				ContoMessageBox.NoTaxYear();
-				return RecResults.RecordUpdateFail;
+				return RecResults.NoRights;
 			}
 
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			// Side falls back to 1 when the side combo holds no int value, the same default
 			// UpdateFilters uses.
-			using (FinanceItemTemplateDialog Dialog = new FinanceItemTemplateDialog(ATemplateId, (int)taxYearCombo.SelectedValue) { Side = (sideFilterCombo.SelectedValue is int ? (int)sideFilterCombo.SelectedValue : 1) })
+			using (FinanceItemTemplateDialogCX Dialog = ATemplateId > 0 ? new FinanceItemTemplateDialogCX(ATemplateId) : new FinanceItemTemplateDialogCX((int)taxYearCombo.SelectedValue, sideFilterCombo.SelectedValue is int ? (int)sideFilterCombo.SelectedValue : 1))
 			{
 				if (ATemplateId > 0)
 				{
@@ -237,24 +239,24 @@ namespace WelnoLix
 						Id = 0;
 						SetPrimaryKey();
 						Browser.ResumeLayout(false);
-						result = RecResults.RecordInexistent;
+						result = RecResults.Deleted;
 					}
 					else if (timestamp.CompareTo(Dialog.TimeStamp) != 0)
 					{
 						Browser.SuspendLayout();
 						Refill();
 						Browser.ResumeLayout(false);
-						result = RecResults.RecordChanged;
+						result = RecResults.Changed;
 					}
 				}
-				if (result == RecResults.None)
+				if (result == RecResults.Initial)
 				{
 					if (Dialog.SafeShowDialog(this) == DialogResult.OK)
 					{
-						result = RecResults.RecordUpdateSucess;
+						result = RecResults.Success;
 						Browser.SuspendLayout();
 						Refill();
-						Id = Dialog.TemplateId;
+						Id = Dialog.Id;
 						SetPrimaryKey();
 						Browser.ResumeLayout(false);
 					}
@@ -283,7 +285,7 @@ namespace WelnoLix
 				return;
 			}
 
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			try
 			{
 				bool connectionWasClosed = false;
@@ -328,11 +330,11 @@ namespace WelnoLix
 						// the record was already deleted elsewhere.
 						if (currentTimeStamp.IsNull)
 						{
-							result = RecResults.RecordInexistent;
+							result = RecResults.Deleted;
 						}
 						else if (currentTimeStamp.CompareTo(timestamp) != 0)
 						{
-							result = RecResults.RecordChanged;
+							result = RecResults.Changed;
 						}
 						else
 						{
@@ -340,7 +342,7 @@ namespace WelnoLix
 							cmd.CommandText = sqlDeleteCommandText;
 							cmd.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
 							cmd.ExecuteNonQuery();
-							result = RecResults.RecordUpdateSucess;
+							result = RecResults.Success;
 						}
 						ts.Commit();
 					}
@@ -348,7 +350,7 @@ namespace WelnoLix
 				catch (Exception ex)
 				{
 					ts.Rollback();
-					result = RecResults.None;
+					result = RecResults.Initial;
 					throw ex;
 				}
 				finally
@@ -384,7 +386,7 @@ namespace WelnoLix
 		{
 			// The dialog reopens for a new record after each successful save and stops at the
 			// first cancel, failure or stale record.
-			for (RecResults result = RecResults.RecordUpdateSucess; result == RecResults.RecordUpdateSucess; result = this.InvokeDetailDialog(0))
+			for (RecResults result = RecResults.Success; result == RecResults.Success; result = this.InvokeDetailDialog(0))
 			{
 			}
 		}
@@ -400,9 +402,9 @@ namespace WelnoLix
 			{
 				int gridRowIndex = Browser.CurrentRow.Index;
 				// The loop opens each row from the current one downward and stops early only on
-				// RecordUpdateFail, so changed or missing records are skipped, not ended on.
+				// NoRights, so changed or missing records are skipped, not ended on.
 				// Refill inside the dialog call can reorder rows while the loop runs.
-				for (RecResults result = RecResults.RecordUpdateSucess; result != RecResults.RecordUpdateFail && gridRowIndex < Browser.RowCount; gridRowIndex++)
+				for (RecResults result = RecResults.Success; result != RecResults.NoRights && gridRowIndex < Browser.RowCount; gridRowIndex++)
 				{
 					result = this.InvokeDetailDialog((int)Browser.Rows[gridRowIndex].Cells[idColumn.Index].Value);
 				}
@@ -434,7 +436,7 @@ namespace WelnoLix
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 	}
 }

@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 namespace WelnoLix
 {
     partial class FinanceMixedTemplateBrowser
@@ -38,9 +39,9 @@ namespace WelnoLix
             this.idColumn = new Jalsanex.Custom.IdentityColumn();
             this.avatarIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.financeMixedTemplateNameBindingSource = new System.Windows.Forms.BindingSource();
-            this.financeMixedTemplateNameTableAdapter = new WelnoLix.FinanceMixedTemplateBrowserDataSetTableAdapters.FinanceMixedTemplateNameTableAdapter();
-            this.taxYearTableAdapter = new WelnoLix.FinanceMixedTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            this.financeMixedFileTableAdapter = new WelnoLix.FinanceMixedTemplateBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter();
+            this.financeMixedTemplateNameTableAdapter = new WelnoLix.Browsers.FinanceMixedTemplateBrowserDataSetTableAdapters.FinanceMixedTemplateNameTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceMixedTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.financeMixedFileTableAdapter = new WelnoLix.Browsers.FinanceMixedTemplateBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -298,11 +299,11 @@ namespace WelnoLix
         private Jalsanex.Custom.CBrowserGrid Browser;
         private System.Windows.Forms.BindingSource financeMixedTemplateNameBindingSource;
         private FinanceMixedTemplateBrowserDataSet financeMixedTemplateBrowserDataSet;
-        private WelnoLix.FinanceMixedTemplateBrowserDataSetTableAdapters.FinanceMixedTemplateNameTableAdapter financeMixedTemplateNameTableAdapter;
+        private WelnoLix.Browsers.FinanceMixedTemplateBrowserDataSetTableAdapters.FinanceMixedTemplateNameTableAdapter financeMixedTemplateNameTableAdapter;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private WelnoLix.FinanceMixedTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.Browsers.FinanceMixedTemplateBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource financeMixedFileBindingSource;
-        private WelnoLix.FinanceMixedTemplateBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
+        private WelnoLix.Browsers.FinanceMixedTemplateBrowserDataSetTableAdapters.FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
         private Jalsanex.Custom.TextColumn nameColumn;
         private Jalsanex.Custom.IdentityColumn idColumn;
         private Jalsanex.Custom.IdentityColumn avatarIdColumn;

@@ -1,3 +1,4 @@
+using WelnoLix.Browsers;
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
@@ -257,12 +258,12 @@ namespace WelnoLix
             if (Browser.CurrentRow != null)
             {
                 int currentRecord = Browser.CurrentRow.Index;
-                RecResults result = RecResults.RecSave;
+                RecResults result = RecResults.Success;
 
                 // Opens records one after another from the current row down until the user cancels
                 // or the last row is reached. A save refills the grid, so the index walks the
                 // refreshed list.
-                while (result != RecResults.RecCancel && (currentRecord < Browser.RowCount))
+                while (result != RecResults.Cancelled && (currentRecord < Browser.RowCount))
                 {
                     result = InvokeDetailDialog((int)Browser.Rows[currentRecord].Cells[idColumn.Index].Value);
                     currentRecord++;
@@ -293,7 +294,7 @@ namespace WelnoLix
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
         #endregion FormManager EventHandlers
 
@@ -337,7 +338,7 @@ namespace WelnoLix
         {
             if (!CheckForInsert()) return;
 
-            while (InvokeDetailDialog() == RecResults.RecSave) ;
+            while (InvokeDetailDialog() == RecResults.Success) ;
         }
 
         /// <summary>
@@ -346,16 +347,16 @@ namespace WelnoLix
         /// <returns>result of invoked dialog</returns>
         private RecResults InvokeDetailDialog()
         {
-            RecResults result = RecResults.RecUndo;
+            RecResults result = RecResults.Initial;
 
             FinanceMixedDialogHandler dh = new FinanceMixedDialogHandler();
 
             // On save, the grid is refilled and the cursor moves to the new record's id.
-            result = dh.InvokeDialog(this, FileFilter, popupMode: true, isEdit: true);
+            result = dh.InvokeDialog(this, FileFilter, true, true);
 
             switch (result)
             {
-                case RecResults.RecSave:
+                case RecResults.Success:
                     Browser.SuspendLayout();
 
                     Refill();
@@ -378,7 +379,7 @@ namespace WelnoLix
         /// <returns>result of invoked dialog</returns>
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults result = RecResults.RecUndo;
+            RecResults result = RecResults.Initial;
             // The grid's row version is passed to the dialog. It stays Null when the id is 0 or
             // the row is not in the loaded table.
             SqlBinary timestamp = SqlBinary.Null;
@@ -395,11 +396,11 @@ namespace WelnoLix
 
             FinanceMixedDialogHandler dh = new FinanceMixedDialogHandler();
 
-            result = dh.InvokeDialog(this, id, timestamp, isEdit: true);
+            result = dh.InvokeDialog(this, id, timestamp, true);
 
             switch (result)
             {
-                case RecResults.RecNew:
+                case RecResults.Deleted:
                     Browser.SuspendLayout();
 
                     Refill();
@@ -408,7 +409,7 @@ namespace WelnoLix
 
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.RecReload:
+                case RecResults.Changed:
                     Browser.SuspendLayout();
 
                     Refill();
@@ -417,7 +418,7 @@ namespace WelnoLix
 
                     Browser.ResumeLayout(false);
                     break;
-                case RecResults.RecSave:
+                case RecResults.Success:
                     Browser.SuspendLayout();
 
                     Refill();
@@ -445,7 +446,7 @@ namespace WelnoLix
 
             if (!ConfirmRecDelete(name)) return;
 
-            RecResults result = RecResults.RecUndo;
+            RecResults result = RecResults.Initial;
 
             try
             {
@@ -518,11 +519,11 @@ namespace WelnoLix
                         // the grid is refreshed.
                         if (timestamp.IsNull)
                         {
-                            result = RecResults.RecNew;
+                            result = RecResults.Deleted;
                         }
                         else if (timestamp.CompareTo(browserVer) != 0)
                         {
-                            result = RecResults.RecReload;
+                            result = RecResults.Changed;
                         }
                         else
                         {
@@ -535,7 +536,7 @@ namespace WelnoLix
 
                             command.ExecuteNonQuery();
 
-                            result = RecResults.RecSave;
+                            result = RecResults.Success;
                         }
 
                         // Commit also runs when nothing was deleted; it just ends the transaction.
@@ -546,7 +547,7 @@ namespace WelnoLix
                 {
                     tran.Rollback();
 
-                    result = RecResults.RecUndo;
+                    result = RecResults.Initial;
 
                     // Rethrown so that the outer handlers pick the message by exception type.
                     throw ex;

@@ -16,12 +16,12 @@ namespace WelnoLix
     {
         private DevExpress.XtraGrid.GridControl gridControl1;
         private System.Windows.Forms.BindingSource financeByPartnerBindingSource;
-        private WelnoLix.FinancePartnerViewerDataSet financePartnerViewerDataSet;
-        private WelnoLix.FinancePartnerViewerDataSetTableAdapters.FinanceByPartnerTableAdapter financeByPartnerTableAdapter;
+        private WelnoLix.UI.FinancePartnerViewerDataSet financePartnerViewerDataSet;
+        private WelnoLix.UI.FinancePartnerViewerDataSetTableAdapters.FinanceByPartnerTableAdapter financeByPartnerTableAdapter;
         private System.Windows.Forms.BindingSource financeScheduleBindingSource;
-        private WelnoLix.FinancePartnerViewerDataSetTableAdapters.FinanceScheduleTableAdapter financeScheduleTableAdapter;
+        private WelnoLix.UI.FinancePartnerViewerDataSetTableAdapters.FinanceScheduleTableAdapter financeScheduleTableAdapter;
         private System.Windows.Forms.BindingSource financeAquittanceBindingSource;
-        private WelnoLix.FinancePartnerViewerDataSetTableAdapters.FinanceAquittanceTableAdapter financeAquittanceTableAdapter;
+        private WelnoLix.UI.FinancePartnerViewerDataSetTableAdapters.FinanceAquittanceTableAdapter financeAquittanceTableAdapter;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView3;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView bandedGridView1;
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand1;
@@ -47,7 +47,7 @@ namespace WelnoLix
         private Label label1;
         private Custom.CComboBox taxYearCombo;
         private BindingSource taxYearBindingSource;
-        private WelnoLix.FinancePartnerViewerDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.UI.FinancePartnerViewerDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private Label label2;
         private Custom.DateEdit toDateEdit;
         private Custom.DateEdit fromDateEdit;
@@ -131,7 +131,7 @@ namespace WelnoLix
             this.colAvatarId1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.financeByPartnerBindingSource = new System.Windows.Forms.BindingSource();
-            this.financePartnerViewerDataSet = new WelnoLix.FinancePartnerViewerDataSet();
+            this.financePartnerViewerDataSet = new WelnoLix.UI.FinancePartnerViewerDataSet();
             this.gridView4 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colAmount1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDueDate2 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -163,15 +163,15 @@ namespace WelnoLix
             this.gridBand1 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
             this.tileView1 = new DevExpress.XtraGrid.Views.Tile.TileView();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.financeByPartnerTableAdapter = new WelnoLix.FinancePartnerViewerDataSetTableAdapters.FinanceByPartnerTableAdapter();
+            this.financeByPartnerTableAdapter = new WelnoLix.UI.FinancePartnerViewerDataSetTableAdapters.FinanceByPartnerTableAdapter();
             this.financeScheduleBindingSource = new System.Windows.Forms.BindingSource();
-            this.financeScheduleTableAdapter = new WelnoLix.FinancePartnerViewerDataSetTableAdapters.FinanceScheduleTableAdapter();
+            this.financeScheduleTableAdapter = new WelnoLix.UI.FinancePartnerViewerDataSetTableAdapters.FinanceScheduleTableAdapter();
             this.financeAquittanceBindingSource = new System.Windows.Forms.BindingSource();
-            this.financeAquittanceTableAdapter = new WelnoLix.FinancePartnerViewerDataSetTableAdapters.FinanceAquittanceTableAdapter();
+            this.financeAquittanceTableAdapter = new WelnoLix.UI.FinancePartnerViewerDataSetTableAdapters.FinanceAquittanceTableAdapter();
             this.taxYearCombo = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
             this.label1 = new System.Windows.Forms.Label();
-            this.taxYearTableAdapter = new WelnoLix.FinancePartnerViewerDataSetTableAdapters.TaxYearTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.UI.FinancePartnerViewerDataSetTableAdapters.TaxYearTableAdapter();
             this.fromDateEdit = new Jalsanex.Custom.DateEdit();
             this.toDateEdit = new Jalsanex.Custom.DateEdit();
             this.label2 = new System.Windows.Forms.Label();

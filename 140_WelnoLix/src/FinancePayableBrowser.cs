@@ -1,3 +1,7 @@
+using FinancePayableDialogHandler = WelnoLix.UI.Payable.FinancePayableDialogHandler;
+using LedgerViewerHandler = WelnoLix.UI.LedgerViewerHandler;
+using FinancePayableBrowserDataSetTableAdapters = WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters;
+using WelnoLix.Browsers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -270,7 +274,7 @@ namespace WelnoLix {
 
 		private void LoadData() {
 			Browser.TopCount = (int)100;
-			dateRangeTypeCComboBox.DataSource = FinanceDates.NamesBindingSource;
+			dateRangeTypeCComboBox.DataSource = FinanceDates.Instance.NamesBindingSource();
 			dateRangeTypeCComboBox.ValueMember = FinanceDates.ValueMember;
 			dateRangeTypeCComboBox.DisplayMember = FinanceDates.DisplayMember;
 			// A preset ordinal number becomes the lower bound of the sequence range.
@@ -361,7 +365,7 @@ namespace WelnoLix {
 					toOrdinalnumberValue = (int)((Decimal)toOrdinalNumberFilter.Value);
 				}
 
-				string noteFilterValue = SqlFilter.BuildFilter(SqlFilter.Value.Contain, noteTextEdit.Text);
+				string noteFilterValue = SqlFilter.BuildFilter(SqlFilter.Value.Contains, noteTextEdit.Text);
 
 				// Before loading has finished, the filter values come from the properties the
 				// caller set. Once loaded, they come from the controls. The note filter always
@@ -514,10 +518,10 @@ namespace WelnoLix {
 		/// <summary>
 		/// Opens an existing invoice and passes the grid row's timestamp so the dialog can detect
 		/// concurrent changes. The grid is refilled only when the dialog reports a real change.
-		/// NotFound clears the id, and Ok moves to the saved record.
+		/// Aborted (not found) clears the id, and Success moves to the saved record.
 		/// </summary>
 		private Boolean InvokeDetailDialog(int id) {
-			RecResults dResult = RecResults.Undefined;
+			RecResults dResult = RecResults.Initial;
 			FinancePayableDialogHandler dialogHandler = new FinancePayableDialogHandler();
 			dialogHandler.TemplateMode = false;
 			dialogHandler.FinalizeChecked = true;
@@ -532,21 +536,21 @@ namespace WelnoLix {
 			dResult = dialogHandler.ShowDialog(this, rowTimestamp);
 			// The multi-open loop reads this field to decide whether to stop.
 			dialogResult = dialogHandler.dialogResult;
-			if ((dResult != RecResults.Undefined) && (dResult != RecResults.Cancel) && (dResult != RecResults.Unchanged)) {
+			if ((dResult != RecResults.Initial) && (dResult != RecResults.Cancelled) && (dResult != RecResults.Initial)) {
 				Browser.SuspendLayout();
 				this.Refill();
 				Browser.ResumeLayout(false);
 			}
 			switch (dResult) {
-				case RecResults.NotFound:
+				case RecResults.Aborted:
 					FinancePayableId = 0;
 					break;
-				case RecResults.Ok:
+				case RecResults.Success:
 					GotoFinancePayableId(dialogHandler.FinancePayableId);
 					break;
 			}
 			ShowRecDetailResult(dResult);
-			return (dResult == RecResults.Ok);
+			return (dResult == RecResults.Success);
 		}
 
 		public void GotoFinancePayableId(int FinancePayableId) {
@@ -596,7 +600,7 @@ namespace WelnoLix {
 				if (!ConfirmRecDelete(msg)) {
 					return;
 				}
-				RecResults dResult = RecResults.Undefined;
+				RecResults dResult = RecResults.Initial;
 				try {
 					String selectStmt = "SELECT " +
 											"FinancePayable.Id, FinancePayable.[timestamp], FinancePayable.TypeId, FinancePayable.BookingDate, FinancePayable.FulfilmentDate, TaxYear.FinanceLockDate, TaxYear.IsClosed " +
@@ -634,7 +638,7 @@ namespace WelnoLix {
 					}
 					// The access check read and the delete run in one transaction on the shared
 					// connection. Any exception rolls it back, including the refusals thrown while
-					// reading. A NotFound or DocChanged result commits without having written
+					// reading. An Aborted or Changed result commits without having written
 					// anything. The connection is closed afterwards only if it was opened here.
 					SqlTransaction transaction = Connection.BeginTransaction();
 					try {
@@ -695,9 +699,9 @@ namespace WelnoLix {
 							// the grid was filled. The delete runs only when the two timestamps
 							// match.
 							if (rowTimestamp.IsNull) {
-								dResult = RecResults.NotFound;
+								dResult = RecResults.Aborted;
 							} else if (rowTimestamp.CompareTo(rowTimestampActual) != 0) {
-								dResult = RecResults.DocChanged;
+								dResult = RecResults.Changed;
 							} else {
 								command.Parameters.Clear();
 								command.CommandText = deleteStmt;
@@ -708,13 +712,13 @@ namespace WelnoLix {
 								command.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
 								command.Parameters.Add(new SqlParameter("@ContoUserId", ContoUser.Id));
 								command.ExecuteNonQuery();
-								dResult = RecResults.Ok;
+								dResult = RecResults.Success;
 							}
 						}
 						transaction.Commit();
 					} catch (Exception err) {
 						transaction.Rollback();
-						dResult = RecResults.Undefined;
+						dResult = RecResults.Initial;
 						throw err;
 					} finally {
 						if (mustClose) {
@@ -807,7 +811,7 @@ namespace WelnoLix {
 		private void formManager_FormChangeLog(object sender, EventArgs e) {
 			if (Browser.CurrentRow != null) {
 				int avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-				ChangeLog.ShowRecordChangeLog(avatarId, this);
+				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
 			}
 		}
 
@@ -818,7 +822,7 @@ namespace WelnoLix {
 				ContoMessageBox.NoVoucher(this);
 			}
 			else {
-				FileStoreUtils.Save(this, (int)savedFileId, Connection);
+				RalbeRio.Data.UI.FileStoreUtils.Save(this, (int)savedFileId, Connection);
 			}
 		}
 
@@ -828,7 +832,7 @@ namespace WelnoLix {
 				ContoMessageBox.NoVoucher(this);
 			}
 			else {
-				FileStoreUtils.View(this, (int)savedFileId, Connection);
+				RalbeRio.Data.UI.FileStoreUtils.View(this, (int)savedFileId, Connection);
 			}
 		}
 

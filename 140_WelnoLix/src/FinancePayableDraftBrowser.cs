@@ -1,3 +1,6 @@
+using FinancePayableDialogHandler = WelnoLix.UI.Payable.FinancePayableDialogHandler;
+using FinancePayableBrowserDataSetTableAdapters = WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters;
+using WelnoLix.Browsers;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -41,7 +44,7 @@ namespace WelnoLix
         {
             get
             {
-                string value = ((int)Globals.TableType.FinancePayable).ToString() + ".";
+                string value = ((int)RalbeRio.Data.TableType.FinancePayableFile).ToString() + ".";
 
                 value = value + FinanceUtils.GetFinanceFileId(RalbeRio.Data.TableType.FinancePayable, Id).ToString();
 
@@ -157,7 +160,7 @@ namespace WelnoLix
                 TaxYearFilter = Globals.CurrentTaxYearId;
             }
 
-            dateRangeTypeCombo.DataSource = FinanceDates.NamesBindingSource;
+            dateRangeTypeCombo.DataSource = FinanceDates.Instance.NamesBindingSource();
             dateRangeTypeCombo.ValueMember = FinanceDates.ValueMember;
             dateRangeTypeCombo.DisplayMember = FinanceDates.DisplayMember;
 
@@ -388,7 +391,7 @@ namespace WelnoLix
                 {
                     // TaxYearFilter is at least 1 here, so the combo holds an int value.
                     dialog.TaxYearId = (int)this.taxYearFilterCombo.SelectedValue;
-                    dialog.TableTypeId = (int)Globals.TableType.FinancePayable;
+                    dialog.TableTypeId = (int)RalbeRio.Data.TableType.FinancePayableFile;
                     if (dialog.SafeShowDialog() == DialogResult.OK)
                     {
                         this.financeFileFilterCombo.SelectedValue = dialog.FinanceFileId;
@@ -421,14 +424,14 @@ namespace WelnoLix
 
             // Keeps opening new-invoice dialogs while each one is saved. Abort or any other result
             // ends the loop.
-            while (InvokeDetailDialog() == RecResults.Rec)
+            while (InvokeDetailDialog() == RecResults.Success)
             {
             }
         }
 
         private RecResults InvokeDetailDialog()
         {
-            RecResults result = RecResults.Undefined;
+            RecResults result = RecResults.Initial;
 
             FinancePayableDialogHandler dialog = new FinancePayableDialogHandler();
             dialog.TemplateMode = false;
@@ -436,18 +439,18 @@ namespace WelnoLix
             dialog.FinancePayableFileId = FinanceFileFilter;
             dialog.FinancePayableId = 0;
 
-            // OK maps to Rec and Abort to Finish; every other dialog result stays Undefined.
+            // OK maps to Success and Abort to NoRights; every other dialog result stays Undefined.
             switch (dialog.ShowDialog(this))
             {
                 case DialogResult.OK:
-                    result = RecResults.Rec;
+                    result = RecResults.Success;
                     break;
                 case DialogResult.Abort:
-                    result = RecResults.Finish;
+                    result = RecResults.NoRights;
                     break;
             }
 
-            if (result == RecResults.Rec)
+            if (result == RecResults.Success)
             {
                 this.Browser.SuspendLayout();
                 Refill();
@@ -464,7 +467,7 @@ namespace WelnoLix
 
         private RecResults InvokeDetailDialog(int id, bool refill)
         {
-            RecResults result = RecResults.Undefined;
+            RecResults result = RecResults.Initial;
             // The cached row timestamp is passed to the dialog for its own concurrency check. It
             // stays SqlBinary.Null when the id is not in the loaded table.
             SqlBinary timestamp = SqlBinary.Null;
@@ -494,7 +497,7 @@ namespace WelnoLix
                 switch (result)
                 {
                     // The row was deleted, so no row is reselected; mId is reset to 0.
-                    case RecResults.DeleteNext:
+                    case RecResults.Aborted:
 
                         this.Browser.SuspendLayout();
                         Refill();
@@ -502,7 +505,7 @@ namespace WelnoLix
                         this.Browser.ResumeLayout(false);
                         break;
 
-                    case RecResults.DeleteReload:
+                    case RecResults.Changed:
 
                         this.Browser.SuspendLayout();
                         Refill();
@@ -510,7 +513,7 @@ namespace WelnoLix
                         this.Browser.ResumeLayout(false);
                         break;
 
-                    case RecResults.Rec:
+                    case RecResults.Success:
 
                         this.Browser.SuspendLayout();
                         Refill();
@@ -539,12 +542,12 @@ namespace WelnoLix
                 return;
 
 
-            // Walks down from the current row by grid index until the dialog returns Finish or the
+            // Walks down from the current row by grid index until the dialog returns NoRights or the
             // last row is passed.
             int rowIndex = Browser.CurrentRow.Index;
 
-            RecResults result = RecResults.Rec;
-            while (result != RecResults.Finish && rowIndex < Browser.RowCount)
+            RecResults result = RecResults.Success;
+            while (result != RecResults.NoRights && rowIndex < Browser.RowCount)
             {
                 // mId is set directly so that the SetPrimaryKey after the loop reselects the last
                 // row opened.
@@ -600,7 +603,7 @@ namespace WelnoLix
             WaitBox waitBox = new WaitBox();
             waitBox.Line = WaitBox.WaitMsgVerify;
             waitBox.Start(WaitBox.WaitCapProcess, false);
-            RecResults result = RecResults.Undefined;
+            RecResults result = RecResults.Initial;
             try
             {
                 bool isConnectionStateChanged = false;
@@ -649,18 +652,18 @@ namespace WelnoLix
 
 
                         // Optimistic concurrency check, made inside the transaction. If the row is
-                        // gone on the server the result is DeleteNext. If its timestamp differs
-                        // from the one cached in the grid the result is DeleteReload. Only an
+                        // gone on the server the result is Aborted. If its timestamp differs
+                        // from the one cached in the grid the result is Changed. Only an
                         // exact match goes on to delete.
                         if (SrcTime.IsNull)
                         {
-                            result = RecResults.DeleteNext;
+                            result = RecResults.Aborted;
                         }
                         else
                         {
                             if (SrcTime.CompareTo(DestTime) != 0)
                             {
-                                result = RecResults.DeleteReload;
+                                result = RecResults.Changed;
                             }
                             else
                             {
@@ -676,7 +679,7 @@ namespace WelnoLix
 
                                 command.Parameters.AddWithValue("@AvatarId", avatarId);
                                 command.ExecuteNonQuery();
-                                result = RecResults.Rec;
+                                result = RecResults.Success;
                             }
                         }
                     }
@@ -685,7 +688,7 @@ namespace WelnoLix
                 catch (Exception ex)
                 {
                     transaction.Rollback();
-                    result = RecResults.Undefined;
+                    result = RecResults.Initial;
                     throw ex;
                 }
                 finally
@@ -760,7 +763,7 @@ namespace WelnoLix
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void Browser_SaveCommand(object sender, EventArgs e)
@@ -776,7 +779,7 @@ namespace WelnoLix
                 return;
             }
 
-            FileStoreUtils.Save(this, fileStoreId.Value, Connection);
+            RalbeRio.Data.UI.FileStoreUtils.Save(this, fileStoreId.Value, Connection);
         }
 
         private void Browser_ViewCommand(object sender, EventArgs e)
@@ -791,7 +794,7 @@ namespace WelnoLix
                 return;
             }
 
-            FileStoreUtils.View(this, fileStoreId.Value, Connection);
+            RalbeRio.Data.UI.FileStoreUtils.View(this, fileStoreId.Value, Connection);
         }
 
         #endregion Events
@@ -824,16 +827,16 @@ namespace WelnoLix
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle65 = new System.Windows.Forms.DataGridViewCellStyle();
             this.Browser = new Jalsanex.Custom.CBrowserGrid();
             this.financePayableBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.financePayableBrowserDataSet = new WelnoLix.FinancePayableBrowserDataSet();
+            this.financePayableBrowserDataSet = new WelnoLix.Browsers.FinancePayableBrowserDataSet();
             this.ToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.financePayableFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.partnerNameFilterTypeCombo = new Jalsanex.Custom.FComboBox();
             this.partnerNameTextEdit = new Jalsanex.Custom.TextEdit();
             this.noteTextEdit = new Jalsanex.Custom.TextEdit();
-            this.taxYearTableAdapter = new WelnoLix.FinancePayableBrowserDataSetTableAdapters.TaxYearTableAdapter();
-            this.financePayableFileTableAdapter = new WelnoLix.FinancePayableBrowserDataSetTableAdapters.FinancePayableFileTableAdapter();
-            this.financePayableTableAdapter = new WelnoLix.FinancePayableBrowserDataSetTableAdapters.FinancePayableTableAdapter();
+            this.taxYearTableAdapter = new WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters.TaxYearTableAdapter();
+            this.financePayableFileTableAdapter = new WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters.FinancePayableFileTableAdapter();
+            this.financePayableTableAdapter = new WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters.FinancePayableTableAdapter();
             this.financeFileFilterLabel = new Jalsanex.Custom.CLabel();
             this.taxYearFilterCombo = new Jalsanex.Custom.CComboBox();
             this.taxYearFilterLabel = new Jalsanex.Custom.CLabel();

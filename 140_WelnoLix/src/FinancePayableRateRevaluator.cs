@@ -49,6 +49,29 @@ namespace WelnoLix
         }
     
         /// <summary>
+        /// The rate that Perform() revalues to: the older year-end revaluation form's rate of the currency.
+        /// </summary>
+        decimal mRevaluationRate;
+
+        /// <summary>
+        /// The older year-end revaluation form's call (CurrencyRevaluationForm): the payable revalued at the rate the
+        /// user entered for its currency, for its tax year's revaluation schedule that falls due on bookingDate.
+        /// </summary>
+        public FinancePayableRateRevaluator(FinancePayable financePayable, decimal rate, DateTime bookingDate, SqlConnection connection, SqlTransaction transaction)
+            : this(FinanceUtils.GetTaxYearCurrencyRevaluationScheduleId(financePayable.FinancePayableFileRow.TaxYearId, bookingDate, connection, transaction), financePayable.FinancePayableRow.Id, bookingDate, connection, transaction)
+        {
+            this.mRevaluationRate = rate;
+        }
+
+        /// <summary>
+        /// Revalues the unpaid part (Total less Paid) from the payable's current rate to the form's rate.
+        /// </summary>
+        public void Perform()
+        {
+            this.Perform(this.fp.FinancePayableRow.CurrentRate, this.mRevaluationRate, this.fp.FinancePayableRow.Total - (this.fp.FinancePayableRow.IsPaidNull() ? decimal.Zero : this.fp.FinancePayableRow.Paid));
+        }
+
+        /// <summary>
         /// Undoes this schedule's revaluation only when it is the latest one for the payable, so
         /// rates stay a consistent chain. The payable returns to the revaluation's FromRate and is
         /// rebooked. Its child gets the restored rate, and the generated mixed voucher is deleted.

@@ -1,4 +1,6 @@
 using WelnoLix.Browsers;
+using FinanceReceivableDialogHandler = WelnoLix.UI.Receivable.FinanceReceivableDialogHandler;
+using LedgerViewerHandler = WelnoLix.UI.LedgerViewerHandler;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using WelnoLix.Properties;
@@ -289,7 +291,7 @@ namespace WelnoLix
             // The fill passes Browser.CurrentTopCount, so a starting limit is set before any fill.
             Browser.TopCount = 100;
 
-            dateRangeTypeCComboBox.DataSource = FinanceDates.NamesBindingSource;
+            dateRangeTypeCComboBox.DataSource = FinanceDates.Instance.NamesBindingSource();
             dateRangeTypeCComboBox.ValueMember = FinanceDates.ValueMember;
             dateRangeTypeCComboBox.DisplayMember = FinanceDates.DisplayMember;
 
@@ -414,8 +416,8 @@ namespace WelnoLix
 
                 this.OdmaIdFilterValue = SqlFilter.BuildFilter(this.OdmaIdFilterType, this.OdmaIdFilter);
 
-                int taxTypeFilter = (int)TaxType.NoTax;
-                int financeReceivableTypeId = (int)FinanceReceivableType.FinanceReceivable;
+                int taxTypeFilter = 0;
+                int financeReceivableTypeId = (int)FinanceUtils.FinanceReceivableTypes.Final;
 
                 // Empty ordinal boxes hold no decimal and leave the bound at 0.
                 if (fromOrdinalNumberFilter.Value is decimal)
@@ -754,7 +756,7 @@ namespace WelnoLix
 								// Only entries of the plain receivable type may be deleted here.
 								// Other types stored in the same table are refused before any
 								// change is made.
-								if ((int)reader["TypeId"] != (int)FinanceReceivableType.FinanceReceivable)
+								if ((int)reader["TypeId"] != (int)FinanceUtils.FinanceReceivableTypes.Final)
 								{
 									reader.Close();
 									throw new DeleteNotallowedExeption(LocalText.FinanceVoucherDeleteNotAllowed);
@@ -942,7 +944,7 @@ namespace WelnoLix
             if (Browser.CurrentRow != null)
             {
                 int avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-                ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
             }
         }
 
@@ -956,7 +958,7 @@ namespace WelnoLix
                 ContoMessageBox.NoVoucher(this);
                 return;
             }
-            FileStoreUtils.Save(this, DefaultFileStoreId.Value, Connection);
+            RalbeRio.Data.UI.FileStoreUtils.Save(this, DefaultFileStoreId.Value, Connection);
         }
 
         private void Browser_ViewCommand(object sender, EventArgs e)
@@ -969,7 +971,7 @@ namespace WelnoLix
                 ContoMessageBox.NoVoucher(this);
                 return;
             }
-            FileStoreUtils.View(this, DefaultFileStoreId.Value, Connection);
+            RalbeRio.Data.UI.FileStoreUtils.View(this, DefaultFileStoreId.Value, Connection);
         }
 
         private void partnerRadio_CheckedChanged(object sender, EventArgs e)

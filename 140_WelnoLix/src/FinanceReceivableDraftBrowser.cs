@@ -1,4 +1,11 @@
+using FinanceReceivableBrowserDataSetTableAdapters = WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters;
+using WelnoLix.Browsers;
 using Custom = Jalsanex.Custom;
+using Base = Jalsanex.Base;
+using Data = RalbeRio.Data;
+using Login = RalbeRio.Login;
+using Util = RalbeRio.Util;
+using FinanceReceivableDialogHandler = WelnoLix.UI.Receivable.FinanceReceivableDialogHandler;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -59,15 +66,15 @@ namespace WelnoLix
          }
       }
       /// <summary>
-      /// Forms the key for the modify-right check as "&lt;InvInvoice table type&gt;.&lt;finance
+      /// Forms the key for the modify-right check as "&lt;FinanceReceivableFile table type&gt;.&lt;finance
       /// file id&gt;". For example, a table type value of 12 and a file id of 34 give "12.34".
       /// </summary>
       private string DataSpaceName
       {
          get
          {
-            string dataSpaceName = ((int)RalbeRio.Data.TableType.InvInvoice).ToString() + ".";
-            dataSpaceName += FinanceUtils.GetFinanceFileId(RalbeRio.Data.TableType.FiPurchaseReceivable, FinanceReceivableId).ToString();
+            string dataSpaceName = ((int)RalbeRio.Data.TableType.FinanceReceivableFile).ToString() + ".";
+            dataSpaceName += FinanceUtils.GetFinanceFileId(RalbeRio.Data.TableType.FinanceReceivable, FinanceReceivableId).ToString();
             return dataSpaceName;
          }
       }
@@ -102,7 +109,7 @@ namespace WelnoLix
          // At most 100 rows are requested per fill.
          Browser.TopCount = 100;
          // Fill DateRange ComboBox;
-         dateRangeTypeCComboBox.DataSource = FinanceDates.Names;
+         dateRangeTypeCComboBox.DataSource = FinanceDates.Instance.Names;
          dateRangeTypeCComboBox.ValueMember = "Id";
          dateRangeTypeCComboBox.DisplayMember = "Name";
 
@@ -169,9 +176,9 @@ namespace WelnoLix
             int toStatus = 0;
             string partnerNameFilter = Jalsanex.Util.SqlFilter.BuildFilter(partnerNameFilterTypeCombo.FilterType, partnerNameTextEdit.Text);
             string odmaIdFilter = Jalsanex.Util.SqlFilter.BuildFilter(odmaIdFilterTypeCombo.FilterType, odmaIdTextEdit.Text);
-            string filter = Jalsanex.Util.SqlFilter.BuildFilter(Jalsanex.Util.SqlFilter.Value.None, string.Empty);
+            string filter = Jalsanex.Util.SqlFilter.BuildFilter(Jalsanex.Util.SqlFilter.Value.Contains, string.Empty);
             // The note always uses a starts-with match, whatever filter type is chosen elsewhere.
-            string note = Jalsanex.Util.SqlFilter.BuildFilter(Jalsanex.Util.SqlFilter.Value.StartsWith, noteTextEdit.Text);
+            string note = Jalsanex.Util.SqlFilter.BuildFilter(Jalsanex.Util.SqlFilter.Value.Begins, noteTextEdit.Text);
             int minVoucherNum = 5;
             int maxVoucherNum = 5;
             bool onlyMyrecords = false;
@@ -245,7 +252,7 @@ namespace WelnoLix
             using (FinanceFileCXBrowser browser = new FinanceFileCXBrowser())
             {
                browser.TaxYearId = (int)taxYearCComboBox.SelectedValue;
-               browser.TableTypeId = (int)RalbeRio.Data.TableType.InvInvoice;
+               browser.TableTypeId = (int)RalbeRio.Data.TableType.FinanceReceivableFile;
                if (browser.SafeShowDialog() == DialogResult.OK)
                {
                   financeReceivableFileCComboBox.SelectedValue = browser.FinanceFileId;
@@ -293,7 +300,7 @@ namespace WelnoLix
       /// </summary>
       private bool InvokeDetailDialog(int ActualFinanceReceivableId)
       {
-         Jalsanex.Base.RecResults lRecResult = Base.RecResults.Canceled;
+         Jalsanex.Base.RecResults lRecResult = Base.RecResults.Cancelled;
          FinanceReceivableDialogHandler loInvoiceDialogHandler = new FinanceReceivableDialogHandler();
          loInvoiceDialogHandler.TemplateMode = false;
          loInvoiceDialogHandler.FinalizeChecked = false;
@@ -315,8 +322,8 @@ namespace WelnoLix
          // stop its loop on Abort.
          dialogResult = loInvoiceDialogHandler.dialogResult;
 
-         // Refill runs after Saved, Deleted or any other outcome except Canceled.
-         if (lRecResult != Base.RecResults.Canceled)
+         // Refill runs after Success, Deleted or any other outcome except Cancelled.
+         if (lRecResult != Base.RecResults.Cancelled)
          {
             Browser.SuspendLayout();
             Refill();
@@ -329,7 +336,7 @@ namespace WelnoLix
             case Base.RecResults.Deleted:
                FinanceReceivableId = 0;
                break;
-            case Base.RecResults.Saved:
+            case Base.RecResults.Success:
                GotoFinanceReceivableId(loInvoiceDialogHandler.FinanceReceivableId);
                break;
          }
@@ -337,7 +344,7 @@ namespace WelnoLix
 
          ShowRecDetailResult(lRecResult);
 
-         return (lRecResult == Base.RecResults.Saved);
+         return (lRecResult == Base.RecResults.Success);
       }
 
       private int GetFinanceReceivableId()
@@ -430,7 +437,7 @@ namespace WelnoLix
 
          if (ConfirmRecDelete(recInfo))
          {
-            Jalsanex.Base.RecResults lRecResult = Base.RecResults.Canceled;
+            Jalsanex.Base.RecResults lRecResult = Base.RecResults.Cancelled;
             try
             {
                bool connectionOpenHere = false;
@@ -497,7 +504,7 @@ namespace WelnoLix
                         loCommand.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
                         loCommand.ExecuteNonQuery();
 
-                        lRecResult = Base.RecResults.Saved;
+                        lRecResult = Base.RecResults.Success;
                      }
 
                      transaction.Commit();
@@ -505,10 +512,10 @@ namespace WelnoLix
                }
                catch (Exception ex)
                {
-                  // On any failure the transaction is rolled back and the result is Canceled. The
+                  // On any failure the transaction is rolled back and the result is Cancelled. The
                   // exception is then shown by the handlers below.
                   transaction.Rollback();
-                  lRecResult = Base.RecResults.Canceled;
+                  lRecResult = Base.RecResults.Cancelled;
                   throw ex;
                }
                finally
@@ -620,7 +627,7 @@ namespace WelnoLix
          if (Browser.CurrentRow != null)
          {
             int relId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-            RalbeRio.Data.ChangeLog.ShowRecordChangeLog(relId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(relId, this);
          }
       }
 
@@ -635,7 +642,7 @@ namespace WelnoLix
                 Util.ContoMessageBox.NoVoucher(this);
                 return;
             }
-            Data.FileStoreUtils.Save(this, fileStoreId.Value, Connection);
+            RalbeRio.Data.UI.FileStoreUtils.Save(this, fileStoreId.Value, Connection);
         }
 
         private void Browser_ViewCommand(object sender, EventArgs e)
@@ -648,7 +655,7 @@ namespace WelnoLix
                 Util.ContoMessageBox.NoVoucher(this);
                 return;
             }
-            Data.FileStoreUtils.View(this, fileStoreId.Value, Connection);
+            RalbeRio.Data.UI.FileStoreUtils.View(this, fileStoreId.Value, Connection);
         }
         #endregion
 
@@ -742,16 +749,16 @@ namespace WelnoLix
          System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
          this.Browser = new Jalsanex.Custom.CBrowserGrid();
          this.financeReceivableBindingSource = new System.Windows.Forms.BindingSource(this.components);
-         this.financeReceivableBrowserDataSet = new WelnoLix.FinanceReceivableBrowserDataSet();
+         this.financeReceivableBrowserDataSet = new WelnoLix.Browsers.FinanceReceivableBrowserDataSet();
          this.ToolStrip = new Jalsanex.Custom.BrowserToolStrip();
          this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
          this.financeReceivableFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
          this.partnerNameFilterTypeCombo = new Jalsanex.Custom.FComboBox();
          this.partnerNameTextEdit = new Jalsanex.Custom.TextEdit();
          this.noteTextEdit = new Jalsanex.Custom.TextEdit();
-         this.taxYearTableAdapter = new WelnoLix.FinanceReceivableBrowserDataSetTableAdapters.TaxYearTableAdapter();
-         this.financeReceivableFileTableAdapter = new WelnoLix.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableFileTableAdapter();
-         this.financeReceivableTableAdapter = new WelnoLix.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableTableAdapter();
+         this.taxYearTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.TaxYearTableAdapter();
+         this.financeReceivableFileTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableFileTableAdapter();
+         this.financeReceivableTableAdapter = new WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters.FinanceReceivableTableAdapter();
          this.FinanceReceivableFileCLabel = new Jalsanex.Custom.CLabel();
          this.taxYearCComboBox = new Jalsanex.Custom.CComboBox();
          this.TaxYearCLabel = new Jalsanex.Custom.CLabel();

@@ -48,6 +48,29 @@ namespace WelnoLix
         }
 
         /// <summary>
+        /// The rate that Perform() revalues to: the older year-end revaluation form's rate of the currency.
+        /// </summary>
+        private decimal mRevaluationRate;
+
+        /// <summary>
+        /// The older year-end revaluation form's call (CurrencyRevaluationForm): the receivable revalued at the rate the
+        /// user entered for its currency, for its tax year's revaluation schedule that falls due on bookingDate.
+        /// </summary>
+        public FinanceReceivableRateRevaluator(FinanceReceivable financeReceivable, decimal rate, DateTime bookingDate, SqlConnection connection, SqlTransaction transaction)
+            : this(FinanceUtils.GetTaxYearCurrencyRevaluationScheduleId(financeReceivable.FinanceReceivableFileRow.TaxYearId, bookingDate, connection, transaction), financeReceivable.FinanceReceivableRow.Id, bookingDate, connection, transaction)
+        {
+            this.mRevaluationRate = rate;
+        }
+
+        /// <summary>
+        /// Revalues the unpaid part (Total less Paid) from the receivable's current rate to the form's rate.
+        /// </summary>
+        public void Perform()
+        {
+            this.Perform(this.fr.FinanceReceivableRow.CurrentRate, this.mRevaluationRate, this.fr.FinanceReceivableRow.Total - (this.fr.FinanceReceivableRow.IsPaidNull() ? decimal.Zero : this.fr.FinanceReceivableRow.Paid));
+        }
+
+        /// <summary>
         /// Cancelling does nothing when no revaluation exists for this schedule, and only the
         /// latest revaluation of the receivable may be removed; earlier ones throw.
         /// </summary>

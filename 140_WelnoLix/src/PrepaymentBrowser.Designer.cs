@@ -1,3 +1,4 @@
+using Partner = RalbeRio.Partner.UI;
 namespace WelnoLix {
 	partial class PrepaymentBrowser {
 		/// <summary> 
@@ -819,11 +820,11 @@ namespace WelnoLix {
         private Jalsanex.Custom.BrowserToolStrip ToolStrip;
         private PrepaymentBrowserDataSet prepaymentBrowserDataSet;
         private System.Windows.Forms.BindingSource taxYearBindingSource;
-        private Conto.Finance.PrepaymentBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private WelnoLix.PrepaymentBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.BindingSource prepaymentFileBindingSource;
-        private Conto.Finance.PrepaymentBrowserDataSetTableAdapters.PrepaymentFileTableAdapter prepaymentFileTableAdapter;
+        private WelnoLix.PrepaymentBrowserDataSetTableAdapters.PrepaymentFileTableAdapter prepaymentFileTableAdapter;
         private System.Windows.Forms.BindingSource prepaymentBindingSource;
-        private Conto.Finance.PrepaymentBrowserDataSetTableAdapters.PrepaymentTableAdapter prepaymentTableAdapter;
+        private WelnoLix.PrepaymentBrowserDataSetTableAdapters.PrepaymentTableAdapter prepaymentTableAdapter;
         private Jalsanex.Custom.CLabel partnerLabel;
         private Partner.PartnerEdit partnerFilterEdit;
         private Jalsanex.Custom.CLabel partnerNameLabel;

@@ -12,6 +12,9 @@ using RalbeRio.Util;
 using RalbeRio.Data;
 using RalbeRio.Partner;
 using RalbeRio.RemotePrint;
+using PrepaymentDialog = WelnoLix.UI.Prepayment.PrepaymentDialog;
+using PrepaymentKind = WelnoLix.Prepayment.PrepaymentKind;
+using RemotePrintVoucherStateViewerHandler = RalbeRio.RemotePrint.UI.RemotePrintVoucherStateViewerHandler;
 
 namespace WelnoLix {
 	/// <summary>
@@ -516,13 +519,13 @@ namespace WelnoLix {
 			}
 			if (financeFileId < 1) {
 				ContoMessageBox.NoFile(this);
-				return RecResults.adfAbort;
+				return RecResults.Aborted;
 			} else {
-				if (!ContoUser.HasDetailRight(Prepayment.DataSpaceName(financeFileId))) {
+				if (!ContoUser.HasDetailRight(Prepayment.Prepayment.DataSpaceName(financeFileId))) {
 					CMessageBox.NoRights(this);
-					return RecResults.adfAbort;
+					return RecResults.Aborted;
 				} else {
-					RecResults result = RecResults.adfNoop;
+					RecResults result = RecResults.Initial;
 					using (PrepaymentDialog dlg = new PrepaymentDialog(financeFileId, id, false)) {				
 						if (id > 0) {
 							SqlBinary tmpBinary = SqlBinary.Null;
@@ -538,23 +541,23 @@ namespace WelnoLix {
 								Refill();
 								SetPrimaryKey();
 								Browser.ResumeLayout(false);
-								result = RecResults.adfRefreshData;
+								result = RecResults.Deleted;
 							} else if (tmpBinary.CompareTo(dlg.TimeStamp) != 0) {
 								Browser.SuspendLayout();
 								Refill();
 								SetPrimaryKey();
 								Browser.ResumeLayout(false);
-								result = RecResults.adfTimeStamp;
+								result = RecResults.Changed;
 							}
 						} else {
 							// New records start with FinalizeChecked set.
 							dlg.FinalizeChecked = true;
 						}
 						// The dialog opens only when no conflict was found above.
-						if (result == RecResults.adfNoop) {
+						if (result == RecResults.Initial) {
 							DialogResult dialogResult = dlg.SafeShowDialog(this);
 							if (dialogResult == DialogResult.OK) {
-								result = RecResults.adfOk;
+								result = RecResults.Success;
 								Browser.SuspendLayout();
 								Refill();
 								// Id is set after Refill so that SetPrimaryKey can look up the
@@ -565,9 +568,9 @@ namespace WelnoLix {
 							} else if (dialogResult == DialogResult.Abort) {
 								// Abort is kept apart from Cancel because it ends the open-multi
 								// loop, while Cancel moves on to the next row.
-								result = RecResults.adfAbort;
+								result = RecResults.Aborted;
 							} else {
-								result = RecResults.adfCancel;
+								result = RecResults.Cancelled;
 							}
 						}
 					}
@@ -614,7 +617,7 @@ namespace WelnoLix {
 
 		private void Browser_RecInsertMultiCommand(object sender, EventArgs e) {
 			// Keeps opening new-record dialogs until one ends with anything other than OK.
-			while (InvokeDetailDialog(0) == RecResults.adfOk) {
+			while (InvokeDetailDialog(0) == RecResults.Success) {
 			}
 		}
 
@@ -630,10 +633,10 @@ namespace WelnoLix {
 				return;
 			}
 			int index = Browser.CurrentRow.Index;
-			RecResults result = RecResults.adfOk;
+			RecResults result = RecResults.Success;
 			// Walks downward from the current row and opens each record. Stops at the end of the
 			// list or on Abort.
-			while (result != RecResults.adfAbort && index < Browser.RowCount) {
+			while (result != RecResults.Aborted && index < Browser.RowCount) {
 				int id = (int)Browser.Rows[index].Cells[idColumn.Index].Value;
 				prepaymentBindingSource.Position = prepaymentBindingSource.Find(
 					idColumn.DataPropertyName, id);
@@ -660,7 +663,7 @@ namespace WelnoLix {
 			if (financeFileIdAux == null ||  financeFileIdAux < 1) {
 				ContoMessageBox.NoFile(this);
 				return;
-			} else if (!ContoUser.HasDetailRight(Prepayment.DataSpaceName((int)financeFileIdAux)) || !deleteRight) {
+			} else if (!ContoUser.HasDetailRight(Prepayment.Prepayment.DataSpaceName((int)financeFileIdAux)) || !deleteRight) {
 				CMessageBox.NoRights(this);
 				return;
 			}
@@ -669,7 +672,7 @@ namespace WelnoLix {
 				return;
 			}
 			int avatarId = AvatarId;
-			RecResults recResult = RecResults.adfNoop;
+			RecResults recResult = RecResults.Initial;
 			const string SqlSelectCmd =
 				@"SELECT 
 						Prepayment.Id, Prepayment.timestamp, Prepayment.TypeId, Prepayment.BookingDate, TaxYear.FinanceLockDate, TaxYear.IsClosed 
@@ -736,16 +739,16 @@ namespace WelnoLix {
 						// No row came back from the SELECT, so the record is already gone and the
 						// list only needs reloading.
 						if (loadedBinary.IsNull) {
-							recResult = RecResults.adfRefreshData;
+							recResult = RecResults.Deleted;
 						} else if (loadedBinary.CompareTo(browserBinary) != 0) {
-							recResult = RecResults.adfTimeStamp;
+							recResult = RecResults.Changed;
 						} else {
 							command.Parameters.Clear();
 							command.CommandText = deleteCmd;
 							command.Parameters.Add(new SqlParameter("@AvatarId", avatarId));
                             command.Parameters.Add(new SqlParameter("@ContoUserId", ContoUser.Id));
 							command.ExecuteNonQuery();
-							recResult = RecResults.adfOk;
+							recResult = RecResults.Success;
 						}
 
 						transaction.Commit();
@@ -754,7 +757,7 @@ namespace WelnoLix {
 					// Rolls back, then rethrows so the outer handlers pick the message by
 					// exception type. recResult stays adfNoop.
 					transaction.Rollback();
-					recResult = RecResults.adfNoop;
+					recResult = RecResults.Initial;
 					throw exception;
 				} finally {
 					// The connection is closed only if this method opened it.
@@ -778,7 +781,7 @@ namespace WelnoLix {
 		}
 
 		private void formManager_FormChangeLog(object sender, EventArgs e) {
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		private void TaxYearCombo_SelectionChangeCommitted(object sender, EventArgs e) {
@@ -792,7 +795,7 @@ namespace WelnoLix {
 				ContoMessageBox.NoVoucher(this);
 				return;
 			}
-			FileStoreUtils.Save(this, (int)fileStoreId, Connection);
+			RalbeRio.Data.UI.FileStoreUtils.Save(this, (int)fileStoreId, Connection);
 		}
 
 		private void Browser_ViewCommand(object sender, EventArgs e) {
@@ -801,7 +804,7 @@ namespace WelnoLix {
 				ContoMessageBox.NoVoucher(this);
 				return;
 			}
-			FileStoreUtils.View(this, (int)fileStoreId, Connection);
+			RalbeRio.Data.UI.FileStoreUtils.View(this, (int)fileStoreId, Connection);
 		}
 
 		#region Form event handlers
@@ -826,12 +829,12 @@ namespace WelnoLix {
 			// GetLog is called before the state is read. States not listed here fall through to
 			// the resend. Revoked may be resent, Printed may not.
 			switch (remotePrintVoucher.State) {
-				case Jalsanex.RemotePrint.AvatarRemotePrintState.LicenseError:
+				case Jalsanex.RemotePrint.AvatarRemotePrintState.LicenseNotExists:
 					CMessageBox.Warning(LocalText.MsgRemotePrintLicenseError);
 					return;
-				case Jalsanex.RemotePrint.AvatarRemotePrintState.MustBePrinted:
-				case Jalsanex.RemotePrint.AvatarRemotePrintState.ErrorSendToService:
-				case Jalsanex.RemotePrint.AvatarRemotePrintState.SendToService:
+				case Jalsanex.RemotePrint.AvatarRemotePrintState.Queued:
+				case Jalsanex.RemotePrint.AvatarRemotePrintState.Error:
+				case Jalsanex.RemotePrint.AvatarRemotePrintState.QueueingPrint:
 				case Jalsanex.RemotePrint.AvatarRemotePrintState.Revoked:
 					//rendben
 					break;
@@ -876,12 +879,12 @@ namespace WelnoLix {
 			// Printed or already revoked vouchers cannot be revoked. States not listed here fall
 			// through to the confirmation.
 			switch (remotePrintVoucher.State) {
-				case Jalsanex.RemotePrint.AvatarRemotePrintState.LicenseError:
+				case Jalsanex.RemotePrint.AvatarRemotePrintState.LicenseNotExists:
 					CMessageBox.Warning(LocalText.MsgRemotePrintLicenseError);
 					return;
-				case Jalsanex.RemotePrint.AvatarRemotePrintState.MustBePrinted:
-				case Jalsanex.RemotePrint.AvatarRemotePrintState.ErrorSendToService:
-				case Jalsanex.RemotePrint.AvatarRemotePrintState.SendToService:
+				case Jalsanex.RemotePrint.AvatarRemotePrintState.Queued:
+				case Jalsanex.RemotePrint.AvatarRemotePrintState.Error:
+				case Jalsanex.RemotePrint.AvatarRemotePrintState.QueueingPrint:
 					//rendben
 					break;
 				case Jalsanex.RemotePrint.AvatarRemotePrintState.Printed:

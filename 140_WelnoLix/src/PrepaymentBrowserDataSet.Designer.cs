@@ -2742,6 +2742,15 @@ namespace WelnoLix.PrepaymentBrowserDataSetTableAdapters {
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
+        /// <summary>
+        /// The older prepayment browser's call form (140 PrepaymentBrowser): no property, collector, project or
+        /// remote-printed filter; NoBilled (the not yet invoiced ones) asks for what OnlyBillable asks for.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(PrepaymentBrowserDataSet.PrepaymentDataTable dataTable, int TopCount, int TaxYearId, int PrepaymentFileId, int Kind, int PartnerId, string PartnerName, string Name, string VoucherNum, int FromOrdinal, int ToOrdinal, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, bool OnlyBillable, bool NoBilled, global::System.Nullable<int> RemotePrintState) {
+            return this.Fill(dataTable, TopCount, 0, 0, TaxYearId, PrepaymentFileId, Kind, PartnerId, PartnerName, Name, VoucherNum, FromOrdinal, ToOrdinal, FromDate, ToDate, (OnlyBillable || NoBilled), false, RemotePrintState, null, 0);
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(PrepaymentBrowserDataSet.PrepaymentDataTable dataTable, int TopCount, int PropertyId, int CollectorId, int TaxYearId, int PrepaymentFileId, int Kind, int PartnerId, string PartnerName, string Name, string VoucherNum, int FromOrdinal, int ToOrdinal, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, bool OnlyBillable, bool OnlyRemotePrinted, global::System.Nullable<int> RemotePrintState, string PropertyValue, int ProjectId) {

@@ -1,6 +1,6 @@
 // The bank transfer export screen as the first commit holds it in 140_WelnoLix/src/BankTransferExportAction.cs (left out of
-// part 140); BankTransferExportActionHandler opens it. Its newer CX form (140 BankTransferExportCXAction) needs a group
-// transfer file writer (AtutalFile) that stands nowhere.
+// part 140); BankTransferExportActionHandler opens it. Its newer CX form (140 BankTransferExportCXAction) is compiled here
+// by link and writes group transfers through 189's AtutalFile.
 using BankAccountBrowserHandler = RalbeRio.Firm.UI.BankAccountBrowserHandler;
 using System;
 using System.Collections.Generic;

@@ -71,7 +71,7 @@ namespace WelnoLix.UI.GALREFEN
 
             DigestSettings = new FinanceInvoiceDigestSettings() { TaxYearId = taxYearId, FileId = fileId };
 
-            mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection);
+            mGALREFENSettingsLoader = new GALREFENSettingsLoader(Connection, null);
             mGALREFENInvoiceManager = new GALREFENInvoiceManager(8, mGALREFENSettingsLoader.Settings);
 
             // When both a tax year and a file are passed in, they are locked so that records are
@@ -278,9 +278,9 @@ namespace WelnoLix.UI.GALREFEN
 
             int mode = 1;
             if (importModeRadioGroup.EditValue is int) mode = (int)importModeRadioGroup.EditValue;
-            // Radio value 1 means Records, and any other value, or a non-int value, means
-            // SummaryByVat.
-            DigestSettings.ImportSettings.ImportMode = mode == 1 ? FinanceGALREFENImportMode.Value.Records : FinanceGALREFENImportMode.Value.SummaryByVat;
+            // Radio value 1 means Item (the invoice lines), and any other value, or a non-int value, means
+            // Summary (by VAT rate).
+            DigestSettings.ImportSettings.ImportMode = mode == 1 ? FinanceGALREFENImportMode.Value.Item : FinanceGALREFENImportMode.Value.Summary;
         } // UpdateSettings
 
         private void Refill()
@@ -374,7 +374,7 @@ namespace WelnoLix.UI.GALREFEN
         {
             if (financePayableDigest.FinancePayableId <= 0)
             {
-                financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.New;
+                financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.NotFound;
 
                 financePayableDigest.SrcAvatarId = 0;
                 financePayableDigest.FinancePayableId = 0;
@@ -416,31 +416,31 @@ namespace WelnoLix.UI.GALREFEN
                     || (financePayableRow.TypeId == TypeIdStorno)
                     || (financePayableRow.TypeId == TypeIdRectification);
 
-                financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Undefined;
+                financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Found;
 
                 switch (financePayableDigest.InvoiceDigest.InvoiceOperation)
                 {
-                    case GALREFENInvoiceOperation.Value.Create: if (financePayableRow.VoucherTypeId != VoucherTypeIdNone) financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.PayableIsFinal; break;
-                    case GALREFENInvoiceOperation.Value.Storno: if (financePayableRow.VoucherTypeId != VoucherTypeIdStorno) financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.PayableIsFinal; break;
-                    case GALREFENInvoiceOperation.Value.Modify: if (financePayableRow.VoucherTypeId != VoucherTypeIdModification) financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.PayableIsFinal; break;
+                    case GALREFENInvoiceOperation.Value.Create: if (financePayableRow.VoucherTypeId != VoucherTypeIdNone) financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation; break;
+                    case GALREFENInvoiceOperation.Value.Storno: if (financePayableRow.VoucherTypeId != VoucherTypeIdStorno) financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation; break;
+                    case GALREFENInvoiceOperation.Value.Modify: if (financePayableRow.VoucherTypeId != VoucherTypeIdModification) financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation; break;
                 }
 
-                if (financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Undefined && !financePayableRow.CurrencyId.Equals(financePayableDigest.InvoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase))
+                if (financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found && !financePayableRow.CurrencyId.Equals(financePayableDigest.InvoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase))
                 {
-                    financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.CurrencyError;
+                    financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Currency;
                 }
 
-                if (financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Undefined)
+                if (financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found)
                 {
                     if (!Developer.RoundEquals(financePayableRow.IsAmountNull() ? 0M : financePayableRow.Amount, financePayableDigest.InvoiceDigest.InvoiceNetAmount.GetValueOrDefault(), financePayableRow.CompareDecimals))
                     {
-                        financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.AmountDifference;
+                        financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
                     }
                     else
                     {
                         if (!Developer.RoundEquals(financePayableRow.IsTaxNull() ? 0M : financePayableRow.Tax, financePayableDigest.InvoiceDigest.InvoiceVatAmount.GetValueOrDefault(), financePayableRow.CompareDecimals))
                         {
-                            financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.AmountDifference;
+                            financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
                         }
                     } // if
                 }
@@ -492,7 +492,7 @@ namespace WelnoLix.UI.GALREFEN
                 }
 
                 FinanceGALREFENImportDataSet.FinancePayableRow financePayableRow = null;
-                FinanceInvoiceDigestState.Value invoiceDigestState = FinanceInvoiceDigestState.Value.Undefined;
+                FinanceInvoiceDigestState.Value invoiceDigestState = FinanceInvoiceDigestState.Value.Found;
 
                 // No match marks the row New, and more than one match marks it DuplicatedPayables.
                 // With exactly one match, the payable is compared with the digest in a fixed
@@ -502,7 +502,7 @@ namespace WelnoLix.UI.GALREFEN
                 {
                     case 0:
                         //New
-                        invoiceDigestState = FinanceInvoiceDigestState.Value.New;
+                        invoiceDigestState = FinanceInvoiceDigestState.Value.NotFound;
                         break;
                     case 1:
                         //Differences
@@ -511,41 +511,41 @@ namespace WelnoLix.UI.GALREFEN
                         switch (invoiceDigest.InvoiceOperation)
                         {
                             case GALREFENInvoiceOperation.Value.Create:
-                                if (financePayableRow.VoucherTypeId != VoucherTypeIdNone) invoiceDigestState = FinanceInvoiceDigestState.Value.PayableIsFinal;
+                                if (financePayableRow.VoucherTypeId != VoucherTypeIdNone) invoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                                 break;
                             case GALREFENInvoiceOperation.Value.Storno:
-                                if (financePayableRow.VoucherTypeId != VoucherTypeIdStorno) invoiceDigestState = FinanceInvoiceDigestState.Value.PayableIsFinal;
+                                if (financePayableRow.VoucherTypeId != VoucherTypeIdStorno) invoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                                 break;
                             case GALREFENInvoiceOperation.Value.Modify:
-                                if (financePayableRow.VoucherTypeId != VoucherTypeIdModification) invoiceDigestState = FinanceInvoiceDigestState.Value.PayableIsFinal;
+                                if (financePayableRow.VoucherTypeId != VoucherTypeIdModification) invoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
                                 break;
                         }
 
                         // This test runs only while the state is still Undefined, so a
                         // voucher-type mismatch wins over a currency mismatch.
-                        if (invoiceDigestState == FinanceInvoiceDigestState.Value.Undefined && !financePayableRow.CurrencyId.Equals(invoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase))
+                        if (invoiceDigestState == FinanceInvoiceDigestState.Value.Found && !financePayableRow.CurrencyId.Equals(invoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase))
                         {
-                            invoiceDigestState = FinanceInvoiceDigestState.Value.CurrencyError;
+                            invoiceDigestState = FinanceInvoiceDigestState.Value.Currency;
                         }
 
-                        if (invoiceDigestState == FinanceInvoiceDigestState.Value.Undefined)
+                        if (invoiceDigestState == FinanceInvoiceDigestState.Value.Found)
                         {
                             // Amounts are compared after rounding to the payable's
                             // CompareDecimals. A null payable amount counts as 0, and so does a
                             // missing digest amount.
                             if (!Developer.RoundEquals(financePayableRow.IsAmountNull() ? 0M : financePayableRow.Amount, invoiceDigest.InvoiceNetAmount.GetValueOrDefault(), financePayableRow.CompareDecimals))
                             {
-                                invoiceDigestState = FinanceInvoiceDigestState.Value.AmountDifference;
+                                invoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
                             }
                             else if (!Developer.RoundEquals(financePayableRow.IsTaxNull() ? 0M : financePayableRow.Tax, invoiceDigest.InvoiceVatAmount.GetValueOrDefault(), financePayableRow.CompareDecimals))
                             {
-                                invoiceDigestState = FinanceInvoiceDigestState.Value.AmountDifference;
+                                invoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
                             } // if
                         }
 
                         break;
                     default:
-                        invoiceDigestState = FinanceInvoiceDigestState.Value.DuplicatedPayables;
+                        invoiceDigestState = FinanceInvoiceDigestState.Value.Multiple;
                         break;
                 }
 
@@ -565,7 +565,7 @@ namespace WelnoLix.UI.GALREFEN
                 // Unless ShowAll is set, a row is hidden only when it matched one finalized
                 // payable without any difference. New, duplicated and mismatched rows are always
                 // listed.
-                if (DigestSettings.ShowAll || invoiceDigestState != FinanceInvoiceDigestState.Value.Undefined || !isFinalized)
+                if (DigestSettings.ShowAll || invoiceDigestState != FinanceInvoiceDigestState.Value.Found || !isFinalized)
                 {
                     FinancePayableDigest AddFinancePayableDigest = new FinancePayableDigest()
                     {
@@ -611,7 +611,7 @@ namespace WelnoLix.UI.GALREFEN
                 // After the dialog, the row is removed when it now matches a finalized payable
                 // without differences, so the list keeps the same filter rule as when it was
                 // built.
-                if (!DigestSettings.ShowAll && financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Undefined && financePayableDigest.IsFinalized) { digestMainView.DeleteRow(focusedRowHandle); }
+                if (!DigestSettings.ShowAll && financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found && financePayableDigest.IsFinalized) { digestMainView.DeleteRow(focusedRowHandle); }
             }
         } // DigestBarManager_RecOpenCommand
 
@@ -637,7 +637,7 @@ namespace WelnoLix.UI.GALREFEN
                     digestMainView.FocusedRowHandle = rowHandle;
                     recResult = InvokeDetailDialog(financePayableDigest);
 
-                    if (!DigestSettings.ShowAll && financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Undefined && financePayableDigest.IsFinalized)
+                    if (!DigestSettings.ShowAll && financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found && financePayableDigest.IsFinalized)
                     {
                         // After a row is deleted, the grid focuses the next row, so the loop
                         // continues from the focused handle instead of advancing the visible
@@ -714,7 +714,7 @@ namespace WelnoLix.UI.GALREFEN
 
                 int mode = 1;
                 if (importModeRadioGroup.EditValue is int) mode = (int)importModeRadioGroup.EditValue;
-                DigestSettings.ImportSettings.ImportMode = mode == 1 ? FinanceGALREFENImportMode.Value.Records : FinanceGALREFENImportMode.Value.SummaryByVat;
+                DigestSettings.ImportSettings.ImportMode = mode == 1 ? FinanceGALREFENImportMode.Value.Item : FinanceGALREFENImportMode.Value.Summary;
 
                 GALREFENInvoiceData invoiceData = null;
                 string message = null;
@@ -833,7 +833,7 @@ namespace WelnoLix.UI.GALREFEN
                         if (!(digestMainView.GetRow(hitInfo.RowHandle) is FinancePayableDigest financePayableDigest))
                             return;
                         InvokeDetailDialog(financePayableDigest);
-                        if (!DigestSettings.ShowAll && financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Undefined && financePayableDigest.IsFinalized)
+                        if (!DigestSettings.ShowAll && financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found && financePayableDigest.IsFinalized)
                         {
                             digestMainView.DeleteRow(hitInfo.RowHandle);
                         }
@@ -882,7 +882,7 @@ namespace WelnoLix.UI.GALREFEN
                 }
                 else
                 {
-                    using (InvoiceGALREFENXmlViewerCX invoiceGALREFENXmlViewerCX = new InvoiceGALREFENXmlViewerCX(invoiceData)) invoiceGALREFENXmlViewerCX.SafeShowDialog(this);
+                    InvoiceGALREFENXmlViewerCX.ShowViewer(this, invoiceData);
                 }
             }
             else

@@ -279,12 +279,12 @@ namespace WelnoLix.UI.GALREFEN
 			{
 			}
 
-			int importMode = (int)FinanceGALREFENImportMode.Value.Normal;
+			int importMode = (int)FinanceGALREFENImportMode.Value.Item;
 			if (importModeRadioGroup.EditValue is int)
 			{
 				importMode = (int)importModeRadioGroup.EditValue;
 			}
-			DigestSettings.ImportSettings.ImportMode = importMode == (int)FinanceGALREFENImportMode.Value.Normal ? FinanceGALREFENImportMode.Value.Normal : FinanceGALREFENImportMode.Value.VATTotal;
+			DigestSettings.ImportSettings.ImportMode = importMode == (int)FinanceGALREFENImportMode.Value.Item ? FinanceGALREFENImportMode.Value.Item : FinanceGALREFENImportMode.Value.Summary;
 		}
 
 		//Paraméterek lementése és letöltés
@@ -379,7 +379,7 @@ namespace WelnoLix.UI.GALREFEN
 			// delete. Every copied receivable field is cleared and the state goes back to New.
 			if (financeReceivableDigest.FinanceReceivableId <= 0)
 			{
-				financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.New;
+				financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.NotFound;
 
 				financeReceivableDigest.SrcAvatarId = 0;
 				financeReceivableDigest.FinanceReceivableId = 0;
@@ -421,7 +421,7 @@ namespace WelnoLix.UI.GALREFEN
 				financeReceivableDigest.CurrencyId = financeReceivableRow.CurrencyId;
 				financeReceivableDigest.IsFinalized = (financeReceivableRow.TypeId == (int)FinanceVoucherType.Manual) || (financeReceivableRow.TypeId == (int)FinanceVoucherType.Invoice) || (financeReceivableRow.TypeId == (int)FinanceVoucherType.Cancel) || (financeReceivableRow.TypeId == (int)FinanceVoucherType.Correcting);
 
-				financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.OK;
+				financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Found;
 
 				//Invoice Voucher Type
 				switch (financeReceivableDigest.InvoiceDigest.InvoiceOperation)
@@ -429,42 +429,42 @@ namespace WelnoLix.UI.GALREFEN
 					case GALREFENInvoiceOperation.Value.Storno: //Storno számla
 						if (financeReceivableRow.VoucherTypeId != 2)
 						{
-							financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Error;
+							financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
 						}
 						break;
-					case GALREFENInvoiceOperation.Value.Amend: //Módosító számla
+					case GALREFENInvoiceOperation.Value.Modify: //Módosító számla
 						if (financeReceivableRow.VoucherTypeId != 1)
 						{
-							financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Error;
+							financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
 						}
 						break;
-					case GALREFENInvoiceOperation.Value.Normal: //Normál számla
+					case GALREFENInvoiceOperation.Value.Create: //Normál számla
 						if (financeReceivableRow.VoucherTypeId != 0)
 						{
-							financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Error;
+							financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
 						}
 						break;
 				}
 
-				// The checks run in order and the first failing one decides the state: Error, then
+				// The checks run in order and the first failing one decides the state: Operation, then
 				// currency, then amounts.
-				if (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.OK)
+				if (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found)
 				{
 					if (!string.Equals(financeReceivableRow.CurrencyId, financeReceivableDigest.InvoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase))
 					{
-						financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.DifferenceCurrency;
+						financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Currency;
 					}
 				}
 
-				if (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.OK)
+				if (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found)
 				{
 					if (!Developer.RoundEquals(financeReceivableRow.IsAmountNull() ? 0M : financeReceivableRow.Amount, financeReceivableDigest.InvoiceDigest.InvoiceNetAmount ?? 0M, financeReceivableRow.CompareDecimals))
 					{
-						financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Difference;
+						financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
 					}
 					else if (!Developer.RoundEquals(financeReceivableRow.IsTaxNull() ? 0M : financeReceivableRow.Tax, financeReceivableDigest.InvoiceDigest.InvoiceVatAmount ?? 0M, financeReceivableRow.CompareDecimals))
 					{
-						financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Difference;
+						financeReceivableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
 					}
 				}
 			}
@@ -498,43 +498,43 @@ namespace WelnoLix.UI.GALREFEN
 
 				FinanceGALREFENImportDataSet.FinanceReceivableRow row = null;
 				//FinanceInvoiceDigestState.OK / FinanceInvoiceDigestState.New / FinanceInvoiceDigestState.Difference / FinanceInvoiceDigestState.ManyItems
-				FinanceInvoiceDigestState.Value invoiceDigestState = FinanceInvoiceDigestState.Value.OK;
+				FinanceInvoiceDigestState.Value invoiceDigestState = FinanceInvoiceDigestState.Value.Found;
 				// The match count sets the state. Zero matches means New. More than one means
-				// ManyItems, with no row attached and no amounts compared. Only exactly one match
+				// Multiple, with no row attached and no amounts compared. Only exactly one match
 				// is compared.
 				switch (financeGALREFENImportDataSet.FinanceReceivable.Count)
 				{
 					case 0:
-						invoiceDigestState = FinanceInvoiceDigestState.Value.New;
+						invoiceDigestState = FinanceInvoiceDigestState.Value.NotFound;
 						break;
 					case 1:
 						row = financeGALREFENImportDataSet.FinanceReceivable[0];
-						if (invoiceDigestState == FinanceInvoiceDigestState.Value.OK)
+						if (invoiceDigestState == FinanceInvoiceDigestState.Value.Found)
 						{
 							// The currency is compared ignoring case. A currency difference is
 							// reported ahead of any amount difference.
 							if (!string.Equals(row.CurrencyId, invoiceDigest.CurrencyId, StringComparison.InvariantCultureIgnoreCase))
 							{
-								invoiceDigestState = FinanceInvoiceDigestState.Value.DifferenceCurrency;
+								invoiceDigestState = FinanceInvoiceDigestState.Value.Currency;
 							}
 						}
-						if (invoiceDigestState == FinanceInvoiceDigestState.Value.OK)
+						if (invoiceDigestState == FinanceInvoiceDigestState.Value.Found)
 						{
 							// Missing amounts count as zero on both sides and are compared at the
 							// row's CompareDecimals precision. The net amount is checked first,
 							// and the VAT amount only when the net amounts agree.
 							if (!Developer.RoundEquals(row.IsAmountNull() ? 0M : row.Amount, invoiceDigest.InvoiceNetAmount ?? 0M, row.CompareDecimals))
 							{
-								invoiceDigestState = FinanceInvoiceDigestState.Value.Difference;
+								invoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
 							}
 							else if (!Developer.RoundEquals(row.IsTaxNull() ? 0M : row.Tax, invoiceDigest.InvoiceVatAmount ?? 0M, row.CompareDecimals))
 							{
-								invoiceDigestState = FinanceInvoiceDigestState.Value.Difference;
+								invoiceDigestState = FinanceInvoiceDigestState.Value.Amounts;
 							}
 						}
 						break;
 					default:
-						invoiceDigestState = FinanceInvoiceDigestState.Value.ManyItems;
+						invoiceDigestState = FinanceInvoiceDigestState.Value.Multiple;
 						break;
 				}
 
@@ -552,9 +552,9 @@ namespace WelnoLix.UI.GALREFEN
 						break;
 				}
 
-				// A digest is hidden only when ShowAll is off, it matched with state OK, and its
+				// A digest is hidden only when ShowAll is off, it matched with state Found, and its
 				// receivable is already done. Every other digest is listed.
-				if (DigestSettings.ShowAll || (invoiceDigestState != FinanceInvoiceDigestState.Value.OK) || !isDone)
+				if (DigestSettings.ShowAll || (invoiceDigestState != FinanceInvoiceDigestState.Value.Found) || !isDone)
 				{
 					FinanceReceivableDigest financeReceivableManual = new FinanceReceivableDigest
 					{
@@ -593,10 +593,10 @@ namespace WelnoLix.UI.GALREFEN
 			{
 				Validate(); //! Ellenőrzés után controlok
 				UpdateSettings();
-				// After the dialog, a row that is now OK and finalized is removed from the grid
+				// After the dialog, a row that is now Found and finalized is removed from the grid
 				// unless ShowAll is on, the same rule used when the list was built.
 				InvokeDetailDialog(financeReceivableDigest);
-				if (!DigestSettings.ShowAll && (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.OK) && financeReceivableDigest.IsFinalized)
+				if (!DigestSettings.ShowAll && (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found) && financeReceivableDigest.IsFinalized)
 				{
 					digestMainView.DeleteRow(rowHandle);
 				}
@@ -620,7 +620,7 @@ namespace WelnoLix.UI.GALREFEN
 					digestMainView.FocusedRowHandle = rowHandle;
 					recResults = InvokeDetailDialog(financeReceivableDigest);
 
-					if (!DigestSettings.ShowAll && (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.OK) && financeReceivableDigest.IsFinalized)
+					if (!DigestSettings.ShowAll && (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found) && financeReceivableDigest.IsFinalized)
 					{
 						// When a row is deleted, the focused row handle is taken as the next row
 						// and the index is not advanced. Advancing here would skip the row that
@@ -697,13 +697,13 @@ namespace WelnoLix.UI.GALREFEN
 				}
 
 				// The radio group is read again because the import mode is not data-bound. Any
-				// value other than Normal means VATTotal.
-				int importMode = (int)FinanceGALREFENImportMode.Value.Normal;
+				// value other than Item means Summary.
+				int importMode = (int)FinanceGALREFENImportMode.Value.Item;
 				if (importModeRadioGroup.EditValue is int)
 				{
 					importMode = (int)importModeRadioGroup.EditValue;
 				}
-				DigestSettings.ImportSettings.ImportMode = importMode == (int)FinanceGALREFENImportMode.Value.Normal ? FinanceGALREFENImportMode.Value.Normal : FinanceGALREFENImportMode.Value.VATTotal;
+				DigestSettings.ImportSettings.ImportMode = importMode == (int)FinanceGALREFENImportMode.Value.Item ? FinanceGALREFENImportMode.Value.Item : FinanceGALREFENImportMode.Value.Summary;
 
 				GALREFENInvoiceData invoiceData = null;
 				string message = null;
@@ -821,7 +821,7 @@ namespace WelnoLix.UI.GALREFEN
 						if (digestMainView.GetRow(hit.RowHandle) is FinanceReceivableDigest financeReceivableDigest)
 						{
 							InvokeDetailDialog(financeReceivableDigest);
-							if (!DigestSettings.ShowAll && (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.OK) && financeReceivableDigest.IsFinalized)
+							if (!DigestSettings.ShowAll && (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found) && financeReceivableDigest.IsFinalized)
 							{
 								digestMainView.DeleteRow(hit.RowHandle);
 							}
@@ -869,10 +869,7 @@ namespace WelnoLix.UI.GALREFEN
 				}
 				else
 				{
-					using (InvoiceGALREFENXmlViewerCX invoiceXmlViewerCX = new InvoiceGALREFENXmlViewerCX(invoiceData))
-					{
-						invoiceXmlViewerCX.SafeShowDialog(this);
-					}
+					InvoiceGALREFENXmlViewerCX.ShowViewer(this, invoiceData);
 				}
 			}
 			else
@@ -1039,17 +1036,17 @@ namespace WelnoLix.UI.GALREFEN
 			}
 
 			// These operation codes must match the voucher type check in
-			// UpdateFinanceReceivableDigest: Normal is 0, Amend is 1 and Storno is 2.
+			// UpdateFinanceReceivableDigest: Create is 0, Modify is 1 and Storno is 2.
 			int invoiceOperation = 0;
 			switch (financeReceivableDigest.InvoiceDigest.InvoiceOperation)
 			{
-				case GALREFENInvoiceOperation.Value.Normal: //Normál számla
+				case GALREFENInvoiceOperation.Value.Create: //Normál számla
 					invoiceOperation = 0;
 					break;
 				case GALREFENInvoiceOperation.Value.Storno: //Storno számla
 					invoiceOperation = 2;
 					break;
-				case GALREFENInvoiceOperation.Value.Amend: //Módosító számla
+				case GALREFENInvoiceOperation.Value.Modify: //Módosító számla
 					invoiceOperation = 1;
 					break;
 			}

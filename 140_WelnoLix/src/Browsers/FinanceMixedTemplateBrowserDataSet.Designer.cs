@@ -1144,6 +1144,11 @@ namespace WelnoLix.Browsers.FinanceMixedTemplateBrowserDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(FinanceMixedTemplateBrowserDataSet.FinanceMixedTemplateNameDataTable dataTable, int CurrentTopCount, string NameFilterValue, int TaxYearId, int FileFilter, int UserId) {
+            return this.Fill(dataTable, CurrentTopCount, NameFilterValue, TaxYearId, FileFilter.ToString(), UserId);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(FinanceMixedTemplateBrowserDataSet.FinanceMixedTemplateNameDataTable dataTable, int CurrentTopCount, string NameFilterValue, int TaxYearId, string FileFilter, int UserId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];

@@ -13027,6 +13027,16 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
         ///FromType..ToType is a range of browser groups: 1-4 the finalized payables, 5-6 the drafts (draft, generated and foreign
         ///draft); templates and placeholders are never listed. p32 is a fixed 0 from every caller and names no column.
         ///</summary>
+        /// <summary>
+        /// The older payable browsers' call form (140 FinancePayableBrowser, FinancePayableDraftBrowser): the user and the
+        /// date pairs in the older order (booking, voucher, fulfilment, completion, due), no open-task or foreign-currency
+        /// filter. FromType..ToType as on the main Fill (1..4 finalized, 5 drafts).
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(FinancePayableBrowserDataSet.FinancePayableDataTable dataTable, int CurrentTopCount, int UserId, int TaxYearFilter, int FinancePayableFileFilter, string PartnerNameFilterValue, int PartnerId, global::System.Nullable<global::System.DateTime> FromBookingDateFilter, global::System.Nullable<global::System.DateTime> ToBookingDateFilter, global::System.Nullable<global::System.DateTime> FromDateFilter, global::System.Nullable<global::System.DateTime> ToDateFilter, global::System.Nullable<global::System.DateTime> FromFulfilmentDateFilter, global::System.Nullable<global::System.DateTime> ToFulfilmentDateFilter, global::System.Nullable<global::System.DateTime> FromCompletionDateFilter, global::System.Nullable<global::System.DateTime> ToCompletionDateFilter, global::System.Nullable<global::System.DateTime> FromDueDateFilter, global::System.Nullable<global::System.DateTime> ToDueDateFilter, string VoucherNumValue, string DescriptionValue, int FromType, int ToType, bool UnpayedFilter, int FromOrdinalNumberFilter, int ToOrdinalNumberFilter, bool WithPlannedAcquittanceFilter, string ODMAIdValue, int PropertyFilter, int CollectorId, string PropertyValue, global::System.Nullable<global::System.DateTime> LastEventDateFilter, string ProjectIds, int LastEventDateRelation, int p32) {
+            return this.Fill(dataTable, CurrentTopCount, PropertyFilter, UserId, TaxYearFilter, FinancePayableFileFilter, PartnerNameFilterValue, PartnerId, FromDateFilter, ToDateFilter, FromCompletionDateFilter, ToCompletionDateFilter, FromBookingDateFilter, ToBookingDateFilter, FromFulfilmentDateFilter, ToFulfilmentDateFilter, FromDueDateFilter, ToDueDateFilter, VoucherNumValue, DescriptionValue, FromType, ToType, UnpayedFilter, FromOrdinalNumberFilter, ToOrdinalNumberFilter, WithPlannedAcquittanceFilter, ODMAIdValue, PropertyValue, CollectorId, false, LastEventDateFilter, LastEventDateRelation, p32, false, ProjectIds);
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(FinancePayableBrowserDataSet.FinancePayableDataTable dataTable, int CurrentTopCount, int PropertyFilter, int UserId, int TaxYearFilter, int FinancePayableFileFilter, string PartnerNameFilterValue, int PartnerId, global::System.Nullable<global::System.DateTime> FromDateFilter, global::System.Nullable<global::System.DateTime> ToDateFilter, global::System.Nullable<global::System.DateTime> FromCompletionDateFilter, global::System.Nullable<global::System.DateTime> ToCompletionDateFilter, global::System.Nullable<global::System.DateTime> FromBookingDateFilter, global::System.Nullable<global::System.DateTime> ToBookingDateFilter, global::System.Nullable<global::System.DateTime> FromFulfilmentDateFilter, global::System.Nullable<global::System.DateTime> ToFulfilmentDateFilter, global::System.Nullable<global::System.DateTime> FromDueDateFilter, global::System.Nullable<global::System.DateTime> ToDueDateFilter, string VoucherNumValue, string DescriptionValue, int FromType, int ToType, bool UnpayedFilter, int FromOrdinalNumberFilter, int ToOrdinalNumberFilter, bool WithPlannedAcquittanceFilter, string ODMAIdValue, string PropertyValue, int CollectorId, bool OnlyOpenTaskOwnerFilter, global::System.Nullable<global::System.DateTime> LastEventDateFilter, int LastEventDateRelation, int p32, bool withForeignCurrency, string ProjectIds) {
@@ -13749,7 +13759,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, CN, Mass, TaxTypeName, TaxName, Amount, Tax, AccountCode, SecondaryAccountCode, ParallelAccountCode, SecondaryParallelAccountCode, FinanceLinkId, AutoAccountEventId, CurrencyId, FinancePayableId FROM dbo.FinancePayableItem WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT i.Id, i.Name, i.CN, i.Mass, tt.Name AS TaxTypeName, tx.Name AS TaxName, i.Amount, i.Tax, a.Code AS AccountCode, sa.Code AS SecondaryAccountCode, pa.Code AS ParallelAccountCode, spa.Code AS SecondaryParallelAccountCode, i.FinanceLinkId, i.AutoAccountEventId, v.CurrencyId, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinancePayableItem i ON i.FinancePayableId = v.Id LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = i.TaxTypeId LEFT OUTER JOIN dbo.Tax tx ON tx.Id = i.TaxId LEFT OUTER JOIN dbo.Account a ON a.Id = i.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = i.ParallelAccountId LEFT OUTER JOIN dbo.Account sa ON sa.Id = i.SecondaryAccountId LEFT OUTER JOIN dbo.Account spa ON spa.Id = i.SecondaryParallelAccountId WHERE (v.Id = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13897,7 +13907,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, AvatarVoucherNum, Created, FinancePayableId FROM dbo.AvatarRelation WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT ar.Id, ar.Name, rel.VoucherNum AS AvatarVoucherNum, ar.Created, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.AvatarRelation ar ON ar.FromAvatarId = v.AvatarId OR ar.ToAvatarId = v.AvatarId LEFT OUTER JOIN dbo.Avatar rel ON rel.Id = CASE WHEN ar.FromAvatarId = v.AvatarId THEN ar.ToAvatarId ELSE ar.FromAvatarId END WHERE (v.Id = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14046,7 +14056,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, OrdinalNumber, Name, Value, report, FinancePayableId FROM dbo.AvatarProperty WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT ap.PropertyId AS Id, ap.OrdinalNumber, pr.Name, ap.Value, ap.report, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = v.AvatarId LEFT OUTER JOIN dbo.Property pr ON pr.Id = ap.PropertyId WHERE (v.Id = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14196,7 +14206,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, EventName, EventLogTypeName, ContoUserName, PartnerName, EventDate, FinancePayableId FROM dbo.EventLog WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT el.Id, el.Name AS EventName, elt.Name AS EventLogTypeName, cu.FullName AS ContoUserName, p.Name AS PartnerName, el.EventDate, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.EventLog el ON el.SrcAvatarId = v.AvatarId INNER JOIN dbo.EventLogType elt ON elt.Id = el.EventLogTypeId LEFT OUTER JOIN dbo.ContoUser cu ON cu.Id = el.ContoUserId LEFT OUTER JOIN dbo.Partner p ON p.Id = el.PartnerId WHERE (v.Id = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14350,7 +14360,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TaskName, PlannedStartDate, PlannedEndDate, TaskStateName, Vituperative, OwnerContoUserName, ResponsibleContoUserName, ResponsibleWorkGroupName, TaskStateFlag, FinancePayableId FROM dbo.Task WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT t.Id, t.Name AS TaskName, t.PlannedStartDate, t.PlannedEndDate, ts.Name AS TaskStateName, t.Vituperative, u.FullName AS OwnerContoUserName, ru.FullName AS ResponsibleContoUserName, wg.Name AS ResponsibleWorkGroupName, t.TaskStateFlag, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.Task t ON t.SrcAvatarId = v.AvatarId LEFT OUTER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId LEFT OUTER JOIN dbo.ContoUser u ON u.Id = t.ContoUserId LEFT OUTER JOIN dbo.ContoUser ru ON ru.Id = t.ResponsibleContoUserId LEFT OUTER JOIN dbo.WorkGroup wg ON wg.Id = t.ResponsibleWorkGroupId WHERE (v.Id = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14501,7 +14511,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AttachmentName, FileExtension, IsDefault, IsGenerated, IsSigned, ToFileStoreId, FinancePayableId FROM dbo.Attachment WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT att.Id, fs.Name AS AttachmentName, fs.FileExtension, att.IsDefault, att.IsGenerated, fs.IsSigned, att.ToFileStoreId, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.Attachment att ON att.FromAvatarId = v.AvatarId LEFT OUTER JOIN dbo.FileStore fs ON fs.Id = att.ToFileStoreId WHERE (v.Id = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14652,7 +14662,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, VATRegNo, PartnerName, VoucherNum, TransactionTypeId, CashAccounting, KATA, FinancePayableId FROM dbo.FinanceTaxVoucherInfo WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT ti.SrcAvatarId AS Id, ti.VATRegNo, ti.PartnerName, ti.VoucherNum, ti.TransactionTypeId, ti.CashAccounting, ti.KATA, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinanceTaxVoucherInfo ti ON ti.SrcAvatarId = v.AvatarId WHERE (v.Id = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14810,7 +14820,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TaxTypeName, TaxShortName, Side, Deferred, FulfilmentDate, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, AccountCode, ParallelAccountCode, FinancePayableId FROM dbo.FinanceTax WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT ft.Id, tt.Name AS TaxTypeName, tx.ShortName AS TaxShortName, ft.Side, ft.Deferred, ft.FulfilmentDate, ft.AmountRate, ft.TaxRate, ft.VoucherAmount, ft.VoucherTax, ft.ReturnAmount, ft.ReturnTax, a.Code AS AccountCode, pa.Code AS ParallelAccountCode, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinanceTax ft ON ft.SrcAvatarId = v.AvatarId LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ft.TaxTypeId LEFT OUTER JOIN dbo.Tax tx ON tx.Id = ft.TaxId LEFT OUTER JOIN dbo.Account a ON a.Id = ft.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = ft.ParallelAccountId WHERE (v.Id = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14966,7 +14976,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FinancePayableItemName, Side, AmountRate, TaxRate, Amount, Tax, AccountCode, SecondaryAccountCode, ParallelAccountCode, SecondaryParallelAccountCode, CollectorName, FinancePayableId FROM dbo.FinanceTaxRest WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT ftr.Id, i.Name AS FinancePayableItemName, ftr.Side, ftr.AmountRate, ftr.TaxRate, ftr.Amount, ftr.VoucherTax AS Tax, a.Code AS AccountCode, sa.Code AS SecondaryAccountCode, pa.Code AS ParallelAccountCode, spa.Code AS SecondaryParallelAccountCode, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = ftr.CollectorId ORDER BY cn.LanguageId) AS CollectorName, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinancePayableItem i ON i.FinancePayableId = v.Id INNER JOIN dbo.FinanceTaxRest ftr ON ftr.SrcFinanceLinkId = i.FinanceLinkId LEFT OUTER JOIN dbo.Account a ON a.Id = ftr.AccountId LEFT OUTER JOIN dbo.Account sa ON sa.Id = ftr.SecondaryAccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = ftr.ParallelAccountId LEFT OUTER JOIN dbo.Account spa ON spa.Id = ftr.ParallelSecondaryAccountId WHERE (v.Id = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15118,7 +15128,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, CollectorName, CategoryName, Amount, LedgerRelated, Percent, IsPercent, FinancePayableItemId, FinancePayableId FROM dbo.FinanceItemCollector WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT fic.Id, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = fic.CollectorId ORDER BY cn.LanguageId) AS CollectorName, cat.Name AS CategoryName, fic.Amount, fic.LedgerRelated, fic.[Percent], fic.IsPercent, i.Id AS FinancePayableItemId, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinancePayableItem i ON i.FinancePayableId = v.Id INNER JOIN dbo.FinanceItemCollector fic ON fic.SrcFinanceLinkId = i.FinanceLinkId LEFT OUTER JOIN dbo.Category cat ON cat.Id = fic.CategoryId WHERE (v.Id = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15269,7 +15279,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, CollectorName, CategoryName, Percent, Amount, IsPercent, LedgerRelated, FinancePayableId FROM dbo.AvatarCollector WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT ac.Id, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = ac.CollectorId ORDER BY cn.LanguageId) AS CollectorName, cat.Name AS CategoryName, ac.[Percent], ac.Amount, ac.IsPercent, ac.LedgerRelated, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.AvatarCollector ac ON ac.SrcAvatarId = v.AvatarId LEFT OUTER JOIN dbo.Category cat ON cat.Id = ac.CategoryId WHERE (v.Id = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15423,7 +15433,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, VoucherNum, Side, DueDate, BookingDate, FromRate, ToRate, OpenInOriginalAmount, RateDifferenceInBookingAmount, LastProcessed, FinancePayableId FROM dbo.FinancePayableCurrencyRevaluation WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT cr.Id, fm.VoucherNum, cr.Side, s.DueDate, fm.BookingDate, cr.FromRate, cr.ToRate, cr.OpenInOriginalAmount, cr.RateDifferenceInBookingAmount, s.LastProcessed, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinancePayableCurrencyRevaluation cr ON cr.FinancePayableId = v.Id LEFT OUTER JOIN dbo.FinanceMixed fm ON fm.Id = cr.FinanceMixedId LEFT OUTER JOIN dbo.TaxYearCurrencyRevaluationSchedule s ON s.Id = cr.TaxYearCurrencyRevaluationScheduleId WHERE (v.Id = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15573,7 +15583,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, Quantity, UnitPrice, Amount, FinancePayableItemId, FinancePayableId FROM dbo.FinancePayableItemPurchaseCompletionItem WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT pci.Id, pci.Name, pci.Quantity, pci.UnitPrice, pci.Amount, pci.FinancePayableItemId, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinancePayableItem i ON i.FinancePayableId = v.Id INNER JOIN dbo.FinancePayableItemPurchaseCompletionItem pci ON pci.FinancePayableItemId = i.Id WHERE (v.Id = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15869,7 +15879,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FinanceMixedRelationKind, BookingDate, VoucherNum, Name, FinancePayableId FROM dbo.FinanceMixedRelation WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT fm.Id, fm.Kind AS FinanceMixedRelationKind, fm.BookingDate, fm.VoucherNum, fm.Name, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinanceMixed fm ON fm.Id IN (v.FinanceMixedId_2, v.FinanceMixedId_3, v.FinanceMixedId_4, v.WithholdingFinanceMixedId) WHERE (v.Id = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -16021,7 +16031,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, DueDate, Amount, Rate, RateDifferenceAmount, Kind, Reference, PayOff, FinancePayableId FROM dbo.FinanceAcquittance WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT fa.Id, fa.DueDate, fa.Amount, fa.Rate, fa.RateDifferenceAmount, fa.Kind, fa.Reference, fa.PayOff, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinanceAcquittance fa ON fa.SrcAvatarId = v.AvatarId WHERE (v.Id = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -16053,7 +16063,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, Name, CN, Mass, TaxTypeName, TaxName, Amount, Tax, AccountCode, SecondaryAccountCode, ParallelAccountCode, SecondaryParallelAccountCode, FinanceLinkId, AutoAccountEventId, CurrencyId, FinancePayableId FROM dbo.FinancePayableItem WHERE (FinancePayableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT i.Id, i.Name, i.CN, i.Mass, tt.Name AS TaxTypeName, tx.Name AS TaxName, i.Amount, i.Tax, a.Code AS AccountCode, sa.Code AS SecondaryAccountCode, pa.Code AS ParallelAccountCode, spa.Code AS SecondaryParallelAccountCode, i.FinanceLinkId, i.AutoAccountEventId, v.CurrencyId, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinancePayableItem i ON i.FinancePayableId = v.Id LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = i.TaxTypeId LEFT OUTER JOIN dbo.Tax tx ON tx.Id = i.TaxId LEFT OUTER JOIN dbo.Account a ON a.Id = i.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = i.ParallelAccountId LEFT OUTER JOIN dbo.Account sa ON sa.Id = i.SecondaryAccountId LEFT OUTER JOIN dbo.Account spa ON spa.Id = i.SecondaryParallelAccountId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -16078,7 +16088,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, Name, AvatarVoucherNum, Created, FinancePayableId FROM dbo.AvatarRelation WHERE (FinancePayableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT ar.Id, ar.Name, rel.VoucherNum AS AvatarVoucherNum, ar.Created, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.AvatarRelation ar ON ar.FromAvatarId = v.AvatarId OR ar.ToAvatarId = v.AvatarId LEFT OUTER JOIN dbo.Avatar rel ON rel.Id = CASE WHEN ar.FromAvatarId = v.AvatarId THEN ar.ToAvatarId ELSE ar.FromAvatarId END WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -16103,7 +16113,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, OrdinalNumber, Name, Value, report, FinancePayableId FROM dbo.AvatarProperty WHERE (FinancePayableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT ap.PropertyId AS Id, ap.OrdinalNumber, pr.Name, ap.Value, ap.report, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = v.AvatarId LEFT OUTER JOIN dbo.Property pr ON pr.Id = ap.PropertyId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -16128,7 +16138,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, EventName, EventLogTypeName, ContoUserName, PartnerName, EventDate, FinancePayableId FROM dbo.EventLog WHERE (FinancePayableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT el.Id, el.Name AS EventName, elt.Name AS EventLogTypeName, cu.FullName AS ContoUserName, p.Name AS PartnerName, el.EventDate, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.EventLog el ON el.SrcAvatarId = v.AvatarId INNER JOIN dbo.EventLogType elt ON elt.Id = el.EventLogTypeId LEFT OUTER JOIN dbo.ContoUser cu ON cu.Id = el.ContoUserId LEFT OUTER JOIN dbo.Partner p ON p.Id = el.PartnerId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -16153,7 +16163,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, TaskName, PlannedStartDate, PlannedEndDate, TaskStateName, Vituperative, OwnerContoUserName, ResponsibleContoUserName, ResponsibleWorkGroupName, TaskStateFlag, FinancePayableId FROM dbo.Task WHERE (FinancePayableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT t.Id, t.Name AS TaskName, t.PlannedStartDate, t.PlannedEndDate, ts.Name AS TaskStateName, t.Vituperative, u.FullName AS OwnerContoUserName, ru.FullName AS ResponsibleContoUserName, wg.Name AS ResponsibleWorkGroupName, t.TaskStateFlag, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.Task t ON t.SrcAvatarId = v.AvatarId LEFT OUTER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId LEFT OUTER JOIN dbo.ContoUser u ON u.Id = t.ContoUserId LEFT OUTER JOIN dbo.ContoUser ru ON ru.Id = t.ResponsibleContoUserId LEFT OUTER JOIN dbo.WorkGroup wg ON wg.Id = t.ResponsibleWorkGroupId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -16178,7 +16188,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, AttachmentName, FileExtension, IsDefault, IsGenerated, IsSigned, ToFileStoreId, FinancePayableId FROM dbo.Attachment WHERE (FinancePayableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT att.Id, fs.Name AS AttachmentName, fs.FileExtension, att.IsDefault, att.IsGenerated, fs.IsSigned, att.ToFileStoreId, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.Attachment att ON att.FromAvatarId = v.AvatarId LEFT OUTER JOIN dbo.FileStore fs ON fs.Id = att.ToFileStoreId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -16203,7 +16213,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, VATRegNo, PartnerName, VoucherNum, TransactionTypeId, CashAccounting, KATA, FinancePayableId FROM dbo.FinanceTaxVoucherInfo WHERE (FinancePayableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT ti.SrcAvatarId AS Id, ti.VATRegNo, ti.PartnerName, ti.VoucherNum, ti.TransactionTypeId, ti.CashAccounting, ti.KATA, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinanceTaxVoucherInfo ti ON ti.SrcAvatarId = v.AvatarId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -16228,7 +16238,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, TaxTypeName, TaxShortName, Side, Deferred, FulfilmentDate, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, AccountCode, ParallelAccountCode, FinancePayableId FROM dbo.FinanceTax WHERE (FinancePayableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT ft.Id, tt.Name AS TaxTypeName, tx.ShortName AS TaxShortName, ft.Side, ft.Deferred, ft.FulfilmentDate, ft.AmountRate, ft.TaxRate, ft.VoucherAmount, ft.VoucherTax, ft.ReturnAmount, ft.ReturnTax, a.Code AS AccountCode, pa.Code AS ParallelAccountCode, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinanceTax ft ON ft.SrcAvatarId = v.AvatarId LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ft.TaxTypeId LEFT OUTER JOIN dbo.Tax tx ON tx.Id = ft.TaxId LEFT OUTER JOIN dbo.Account a ON a.Id = ft.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = ft.ParallelAccountId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -16253,7 +16263,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, FinancePayableItemName, Side, AmountRate, TaxRate, Amount, Tax, AccountCode, SecondaryAccountCode, ParallelAccountCode, SecondaryParallelAccountCode, CollectorName, FinancePayableId FROM dbo.FinanceTaxRest WHERE (FinancePayableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT ftr.Id, i.Name AS FinancePayableItemName, ftr.Side, ftr.AmountRate, ftr.TaxRate, ftr.Amount, ftr.VoucherTax AS Tax, a.Code AS AccountCode, sa.Code AS SecondaryAccountCode, pa.Code AS ParallelAccountCode, spa.Code AS SecondaryParallelAccountCode, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = ftr.CollectorId ORDER BY cn.LanguageId) AS CollectorName, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinancePayableItem i ON i.FinancePayableId = v.Id INNER JOIN dbo.FinanceTaxRest ftr ON ftr.SrcFinanceLinkId = i.FinanceLinkId LEFT OUTER JOIN dbo.Account a ON a.Id = ftr.AccountId LEFT OUTER JOIN dbo.Account sa ON sa.Id = ftr.SecondaryAccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = ftr.ParallelAccountId LEFT OUTER JOIN dbo.Account spa ON spa.Id = ftr.ParallelSecondaryAccountId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -16278,7 +16288,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, CollectorName, CategoryName, Amount, LedgerRelated, Percent, IsPercent, FinancePayableItemId, FinancePayableId FROM dbo.FinanceItemCollector WHERE (FinancePayableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT fic.Id, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = fic.CollectorId ORDER BY cn.LanguageId) AS CollectorName, cat.Name AS CategoryName, fic.Amount, fic.LedgerRelated, fic.[Percent], fic.IsPercent, i.Id AS FinancePayableItemId, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinancePayableItem i ON i.FinancePayableId = v.Id INNER JOIN dbo.FinanceItemCollector fic ON fic.SrcFinanceLinkId = i.FinanceLinkId LEFT OUTER JOIN dbo.Category cat ON cat.Id = fic.CategoryId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -16303,7 +16313,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, CollectorName, CategoryName, Percent, Amount, IsPercent, LedgerRelated, FinancePayableId FROM dbo.AvatarCollector WHERE (FinancePayableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT ac.Id, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = ac.CollectorId ORDER BY cn.LanguageId) AS CollectorName, cat.Name AS CategoryName, ac.[Percent], ac.Amount, ac.IsPercent, ac.LedgerRelated, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.AvatarCollector ac ON ac.SrcAvatarId = v.AvatarId LEFT OUTER JOIN dbo.Category cat ON cat.Id = ac.CategoryId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -16328,7 +16338,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, VoucherNum, Side, DueDate, BookingDate, FromRate, ToRate, OpenInOriginalAmount, RateDifferenceInBookingAmount, LastProcessed, FinancePayableId FROM dbo.FinancePayableCurrencyRevaluation WHERE (FinancePayableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT cr.Id, fm.VoucherNum, cr.Side, s.DueDate, fm.BookingDate, cr.FromRate, cr.ToRate, cr.OpenInOriginalAmount, cr.RateDifferenceInBookingAmount, s.LastProcessed, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinancePayableCurrencyRevaluation cr ON cr.FinancePayableId = v.Id LEFT OUTER JOIN dbo.FinanceMixed fm ON fm.Id = cr.FinanceMixedId LEFT OUTER JOIN dbo.TaxYearCurrencyRevaluationSchedule s ON s.Id = cr.TaxYearCurrencyRevaluationScheduleId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -16353,7 +16363,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, Name, Quantity, UnitPrice, Amount, FinancePayableItemId, FinancePayableId FROM dbo.FinancePayableItemPurchaseCompletionItem WHERE (FinancePayableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT pci.Id, pci.Name, pci.Quantity, pci.UnitPrice, pci.Amount, pci.FinancePayableItemId, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinancePayableItem i ON i.FinancePayableId = v.Id INNER JOIN dbo.FinancePayableItemPurchaseCompletionItem pci ON pci.FinancePayableItemId = i.Id WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -16403,7 +16413,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, FinanceMixedRelationKind, BookingDate, VoucherNum, Name, FinancePayableId FROM dbo.FinanceMixedRelation WHERE (FinancePayableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT fm.Id, fm.Kind AS FinanceMixedRelationKind, fm.BookingDate, fm.VoucherNum, fm.Name, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinanceMixed fm ON fm.Id IN (v.FinanceMixedId_2, v.FinanceMixedId_3, v.FinanceMixedId_4, v.WithholdingFinanceMixedId) WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -16428,7 +16438,7 @@ namespace WelnoLix.Browsers.FinancePayableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, DueDate, Amount, Rate, RateDifferenceAmount, Kind, Reference, PayOff, FinancePayableId FROM dbo.FinanceAcquittance WHERE (FinancePayableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT fa.Id, fa.DueDate, fa.Amount, fa.Rate, fa.RateDifferenceAmount, fa.Kind, fa.Reference, fa.PayOff, v.Id AS FinancePayableId FROM dbo.FinancePayable v INNER JOIN dbo.FinanceAcquittance fa ON fa.SrcAvatarId = v.AvatarId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";

@@ -12367,6 +12367,16 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
         ///FromType..ToType is a range of browser groups: 1-4 the finalized receivables, 5-6 the drafts (draft, generated and simple
         ///draft); templates are never listed. p32 is a fixed 0 from every caller and names no column.
         ///</summary>
+        /// <summary>
+        /// The older receivable browsers' call form (140 FinanceReceivableBrowser, FinanceReceivableDraftBrowser): the user and
+        /// the date pairs in the older order (booking, voucher, fulfilment, completion, due), no open-task filter; FromType..ToType
+        /// as on the main Fill (0..1 the finalized, 5..5 the drafts).
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(FinanceReceivableBrowserDataSet.FinanceReceivableDataTable dataTable, int CurrentTopCount, int UserId, int TaxYearFilter, int FinanceReceivableFileFilter, string PartnerNameFilterValue, int PartnerId, global::System.Nullable<global::System.DateTime> BookingDateFrom, global::System.Nullable<global::System.DateTime> BookingDateTo, global::System.Nullable<global::System.DateTime> VoucherDateFrom, global::System.Nullable<global::System.DateTime> VoucherDateTo, global::System.Nullable<global::System.DateTime> FulfilmentDateFrom, global::System.Nullable<global::System.DateTime> FulfilmentDateTo, global::System.Nullable<global::System.DateTime> CompletionDateFrom, global::System.Nullable<global::System.DateTime> CompletionDateTo, global::System.Nullable<global::System.DateTime> DueDateFrom, global::System.Nullable<global::System.DateTime> DueDateTo, string VoucherNumValue, string DescriptionValue, int FromType, int ToType, bool UnpayedFilter, int FromOrdinalNumberFilter, int ToOrdinalNumberFilter, bool WithPlannedAcquittanceFilter, string ODMAIdValue, string PropertyValue, global::System.Nullable<global::System.DateTime> LastEventDateFilter, string ProjectIds, int PropertyFilter, int CollectorId, int LastEventDateRelation, int p32) {
+            return this.Fill(dataTable, CurrentTopCount, PropertyFilter, CollectorId, UserId, TaxYearFilter, FinanceReceivableFileFilter, PartnerNameFilterValue, PartnerId, VoucherDateFrom, VoucherDateTo, FulfilmentDateFrom, FulfilmentDateTo, CompletionDateFrom, CompletionDateTo, BookingDateFrom, BookingDateTo, DueDateFrom, DueDateTo, VoucherNumValue, DescriptionValue, FromType, ToType, UnpayedFilter, FromOrdinalNumberFilter, ToOrdinalNumberFilter, WithPlannedAcquittanceFilter, ODMAIdValue, PropertyValue, false, LastEventDateFilter, LastEventDateRelation, p32, ProjectIds);
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(FinanceReceivableBrowserDataSet.FinanceReceivableDataTable dataTable, int CurrentTopCount, int PropertyFilter, int CollectorId, int UserId, int TaxYearFilter, int FinanceReceivableFileFilter, string PartnerNameFilterValue, int PartnerId, global::System.Nullable<global::System.DateTime> VoucherDateFrom, global::System.Nullable<global::System.DateTime> VoucherDateTo, global::System.Nullable<global::System.DateTime> FulfilmentDateFrom, global::System.Nullable<global::System.DateTime> FulfilmentDateTo, global::System.Nullable<global::System.DateTime> CompletionDateFrom, global::System.Nullable<global::System.DateTime> CompletionDateTo, global::System.Nullable<global::System.DateTime> BookingDateFrom, global::System.Nullable<global::System.DateTime> BookingDateTo, global::System.Nullable<global::System.DateTime> DueDateFrom, global::System.Nullable<global::System.DateTime> DueDateTo, string VoucherNumValue, string DescriptionValue, int FromType, int ToType, bool UnpayedFilter, int FromOrdinalNumberFilter, int ToOrdinalNumberFilter, bool WithPlannedAcquittanceFilter, string ODMAIdValue, string PropertyValue, bool OnlyOpenTaskOwnerFilter, global::System.Nullable<global::System.DateTime> LastEventDateFilter, int LastEventDateRelation, int p32, string ProjectIds) {
@@ -13075,7 +13085,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, CN, Mass, TaxTypeName, TaxName, Amount, Tax, AccountCode, ParallelAccountCode, FinanceLinkId, AutoAccountEventId, CurrencyId, FinanceReceivableId FROM dbo.FinanceReceivableItem WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT i.Id, i.Name, i.CN, i.Mass, tt.Name AS TaxTypeName, tx.Name AS TaxName, i.Amount, i.Tax, a.Code AS AccountCode, pa.Code AS ParallelAccountCode, i.FinanceLinkId, i.AutoAccountEventId, v.CurrencyId, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.FinanceReceivableItem i ON i.FinanceReceivableId = v.Id LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = i.TaxTypeId LEFT OUTER JOIN dbo.Tax tx ON tx.Id = i.TaxId LEFT OUTER JOIN dbo.Account a ON a.Id = i.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = i.ParallelAccountId WHERE (v.Id = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13223,7 +13233,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, AvatarVoucherNum, Created, FinanceReceivableId FROM dbo.AvatarRelation WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT ar.Id, ar.Name, rel.VoucherNum AS AvatarVoucherNum, ar.Created, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.AvatarRelation ar ON ar.FromAvatarId = v.AvatarId OR ar.ToAvatarId = v.AvatarId LEFT OUTER JOIN dbo.Avatar rel ON rel.Id = CASE WHEN ar.FromAvatarId = v.AvatarId THEN ar.ToAvatarId ELSE ar.FromAvatarId END WHERE (v.Id = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13372,7 +13382,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, OrdinalNumber, Name, Value, report, FinanceReceivableId FROM dbo.AvatarProperty WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT ap.PropertyId AS Id, ap.OrdinalNumber, pr.Name, ap.Value, ap.report, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = v.AvatarId LEFT OUTER JOIN dbo.Property pr ON pr.Id = ap.PropertyId WHERE (v.Id = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13522,7 +13532,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, EventName, EventLogTypeName, ContoUserName, PartnerName, EventDate, FinanceReceivableId FROM dbo.EventLog WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT el.Id, el.Name AS EventName, elt.Name AS EventLogTypeName, cu.FullName AS ContoUserName, p.Name AS PartnerName, el.EventDate, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.EventLog el ON el.SrcAvatarId = v.AvatarId INNER JOIN dbo.EventLogType elt ON elt.Id = el.EventLogTypeId LEFT OUTER JOIN dbo.ContoUser cu ON cu.Id = el.ContoUserId LEFT OUTER JOIN dbo.Partner p ON p.Id = el.PartnerId WHERE (v.Id = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13676,7 +13686,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TaskName, PlannedStartDate, PlannedEndDate, TaskStateName, Vituperative, OwnerContoUserName, ResponsibleContoUserName, ResponsibleWorkGroupName, TaskStateFlag, FinanceReceivableId FROM dbo.Task WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT t.Id, t.Name AS TaskName, t.PlannedStartDate, t.PlannedEndDate, ts.Name AS TaskStateName, t.Vituperative, u.FullName AS OwnerContoUserName, ru.FullName AS ResponsibleContoUserName, wg.Name AS ResponsibleWorkGroupName, t.TaskStateFlag, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.Task t ON t.SrcAvatarId = v.AvatarId LEFT OUTER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId LEFT OUTER JOIN dbo.ContoUser u ON u.Id = t.ContoUserId LEFT OUTER JOIN dbo.ContoUser ru ON ru.Id = t.ResponsibleContoUserId LEFT OUTER JOIN dbo.WorkGroup wg ON wg.Id = t.ResponsibleWorkGroupId WHERE (v.Id = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13827,7 +13837,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AttachmentName, FileExtension, IsDefault, IsGenerated, IsSigned, ToFileStoreId, FinanceReceivableId FROM dbo.Attachment WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT att.Id, fs.Name AS AttachmentName, fs.FileExtension, att.IsDefault, att.IsGenerated, fs.IsSigned, att.ToFileStoreId, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.Attachment att ON att.FromAvatarId = v.AvatarId LEFT OUTER JOIN dbo.FileStore fs ON fs.Id = att.ToFileStoreId WHERE (v.Id = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13978,7 +13988,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, VATRegNo, PartnerName, VoucherNum, TransactionTypeId, CashAccounting, KATA, FinanceReceivableId FROM dbo.FinanceTaxVoucherInfo WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT ti.SrcAvatarId AS Id, ti.VATRegNo, ti.PartnerName, ti.VoucherNum, ti.TransactionTypeId, ti.CashAccounting, ti.KATA, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.FinanceTaxVoucherInfo ti ON ti.SrcAvatarId = v.AvatarId WHERE (v.Id = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14136,7 +14146,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TaxTypeName, TaxShortName, Side, Deferred, FulfilmentDate, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, AccountCode, ParallelAccountCode, FinanceReceivableId FROM dbo.FinanceTax WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT ft.Id, tt.Name AS TaxTypeName, tx.ShortName AS TaxShortName, ft.Side, ft.Deferred, ft.FulfilmentDate, ft.AmountRate, ft.TaxRate, ft.VoucherAmount, ft.VoucherTax, ft.ReturnAmount, ft.ReturnTax, a.Code AS AccountCode, pa.Code AS ParallelAccountCode, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.FinanceTax ft ON ft.SrcAvatarId = v.AvatarId LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ft.TaxTypeId LEFT OUTER JOIN dbo.Tax tx ON tx.Id = ft.TaxId LEFT OUTER JOIN dbo.Account a ON a.Id = ft.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = ft.ParallelAccountId WHERE (v.Id = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14292,7 +14302,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FinanceReceivableItemName, Side, AmountRate, TaxRate, Amount, Tax, AccountCode, SecondaryAccountCode, ParallelAccountCode, SecondaryParallelAccountCode, CollectorName, FinanceReceivableId FROM dbo.FinanceTaxRest WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT ftr.Id, i.Name AS FinanceReceivableItemName, ftr.Side, ftr.AmountRate, ftr.TaxRate, ftr.Amount, ftr.VoucherTax AS Tax, a.Code AS AccountCode, sa.Code AS SecondaryAccountCode, pa.Code AS ParallelAccountCode, spa.Code AS SecondaryParallelAccountCode, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = ftr.CollectorId ORDER BY cn.LanguageId) AS CollectorName, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.FinanceReceivableItem i ON i.FinanceReceivableId = v.Id INNER JOIN dbo.FinanceTaxRest ftr ON ftr.SrcFinanceLinkId = i.FinanceLinkId LEFT OUTER JOIN dbo.Account a ON a.Id = ftr.AccountId LEFT OUTER JOIN dbo.Account sa ON sa.Id = ftr.SecondaryAccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = ftr.ParallelAccountId LEFT OUTER JOIN dbo.Account spa ON spa.Id = ftr.ParallelSecondaryAccountId WHERE (v.Id = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14444,7 +14454,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, CollectorName, CategoryName, Amount, LedgerRelated, Percent, IsPercent, FinanceReceivableItemId, FinanceReceivableId FROM dbo.FinanceItemCollector WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT fic.Id, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = fic.CollectorId ORDER BY cn.LanguageId) AS CollectorName, cat.Name AS CategoryName, fic.Amount, fic.LedgerRelated, fic.[Percent], fic.IsPercent, i.Id AS FinanceReceivableItemId, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.FinanceReceivableItem i ON i.FinanceReceivableId = v.Id INNER JOIN dbo.FinanceItemCollector fic ON fic.SrcFinanceLinkId = i.FinanceLinkId LEFT OUTER JOIN dbo.Category cat ON cat.Id = fic.CategoryId WHERE (v.Id = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14595,7 +14605,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, CollectorName, CategoryName, Percent, Amount, IsPercent, LedgerRelated, FinanceReceivableId FROM dbo.AvatarCollector WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT ac.Id, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = ac.CollectorId ORDER BY cn.LanguageId) AS CollectorName, cat.Name AS CategoryName, ac.[Percent], ac.Amount, ac.IsPercent, ac.LedgerRelated, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.AvatarCollector ac ON ac.SrcAvatarId = v.AvatarId LEFT OUTER JOIN dbo.Category cat ON cat.Id = ac.CategoryId WHERE (v.Id = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14749,7 +14759,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, VoucherNum, Side, DueDate, BookingDate, FromRate, ToRate, OpenInOriginalAmount, RateDifferenceInBookingAmount, LastProcessed, FinanceReceivableId FROM dbo.FinanceReceivableCurrencyRevaluation WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT cr.Id, fm.VoucherNum, cr.Side, s.DueDate, fm.BookingDate, cr.FromRate, cr.ToRate, cr.OpenInOriginalAmount, cr.RateDifferenceInBookingAmount, s.LastProcessed, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.FinanceReceivableCurrencyRevaluation cr ON cr.FinanceReceivableId = v.Id LEFT OUTER JOIN dbo.FinanceMixed fm ON fm.Id = cr.FinanceMixedId LEFT OUTER JOIN dbo.TaxYearCurrencyRevaluationSchedule s ON s.Id = cr.TaxYearCurrencyRevaluationScheduleId WHERE (v.Id = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15045,7 +15055,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FinanceMixedRelationKind, BookingDate, VoucherNum, Name, FinanceReceivableId FROM dbo.FinanceMixedRelation WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT fm.Id, fm.Kind AS FinanceMixedRelationKind, fm.BookingDate, fm.VoucherNum, fm.Name, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.FinanceMixed fm ON fm.Id IN (v.FinanceMixedId_2, v.FinanceMixedId_3, v.FinanceMixedId_4, v.DepositFinanceMixedId, v.WithholdingFinanceMixedId) WHERE (v.Id = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15197,7 +15207,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, DueDate, Amount, Rate, RateDifferenceAmount, Kind, Reference, PayOff, FinanceReceivableId FROM dbo.FinanceAcquittance WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT fa.Id, fa.DueDate, fa.Amount, fa.Rate, fa.RateDifferenceAmount, fa.Kind, fa.Reference, fa.PayOff, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.FinanceAcquittance fa ON fa.SrcAvatarId = v.AvatarId WHERE (v.Id = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15247,7 +15257,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, Name, CN, Mass, TaxTypeName, TaxName, Amount, Tax, AccountCode, ParallelAccountCode, FinanceLinkId, AutoAccountEventId, CurrencyId, FinanceReceivableId FROM dbo.FinanceReceivableItem WHERE (FinanceReceivableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT i.Id, i.Name, i.CN, i.Mass, tt.Name AS TaxTypeName, tx.Name AS TaxName, i.Amount, i.Tax, a.Code AS AccountCode, pa.Code AS ParallelAccountCode, i.FinanceLinkId, i.AutoAccountEventId, v.CurrencyId, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.FinanceReceivableItem i ON i.FinanceReceivableId = v.Id LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = i.TaxTypeId LEFT OUTER JOIN dbo.Tax tx ON tx.Id = i.TaxId LEFT OUTER JOIN dbo.Account a ON a.Id = i.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = i.ParallelAccountId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -15272,7 +15282,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, Name, AvatarVoucherNum, Created, FinanceReceivableId FROM dbo.AvatarRelation WHERE (FinanceReceivableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT ar.Id, ar.Name, rel.VoucherNum AS AvatarVoucherNum, ar.Created, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.AvatarRelation ar ON ar.FromAvatarId = v.AvatarId OR ar.ToAvatarId = v.AvatarId LEFT OUTER JOIN dbo.Avatar rel ON rel.Id = CASE WHEN ar.FromAvatarId = v.AvatarId THEN ar.ToAvatarId ELSE ar.FromAvatarId END WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -15297,7 +15307,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, OrdinalNumber, Name, Value, report, FinanceReceivableId FROM dbo.AvatarProperty WHERE (FinanceReceivableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT ap.PropertyId AS Id, ap.OrdinalNumber, pr.Name, ap.Value, ap.report, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = v.AvatarId LEFT OUTER JOIN dbo.Property pr ON pr.Id = ap.PropertyId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -15322,7 +15332,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, EventName, EventLogTypeName, ContoUserName, PartnerName, EventDate, FinanceReceivableId FROM dbo.EventLog WHERE (FinanceReceivableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT el.Id, el.Name AS EventName, elt.Name AS EventLogTypeName, cu.FullName AS ContoUserName, p.Name AS PartnerName, el.EventDate, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.EventLog el ON el.SrcAvatarId = v.AvatarId INNER JOIN dbo.EventLogType elt ON elt.Id = el.EventLogTypeId LEFT OUTER JOIN dbo.ContoUser cu ON cu.Id = el.ContoUserId LEFT OUTER JOIN dbo.Partner p ON p.Id = el.PartnerId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -15347,7 +15357,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, TaskName, PlannedStartDate, PlannedEndDate, TaskStateName, Vituperative, OwnerContoUserName, ResponsibleContoUserName, ResponsibleWorkGroupName, TaskStateFlag, FinanceReceivableId FROM dbo.Task WHERE (FinanceReceivableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT t.Id, t.Name AS TaskName, t.PlannedStartDate, t.PlannedEndDate, ts.Name AS TaskStateName, t.Vituperative, u.FullName AS OwnerContoUserName, ru.FullName AS ResponsibleContoUserName, wg.Name AS ResponsibleWorkGroupName, t.TaskStateFlag, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.Task t ON t.SrcAvatarId = v.AvatarId LEFT OUTER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId LEFT OUTER JOIN dbo.ContoUser u ON u.Id = t.ContoUserId LEFT OUTER JOIN dbo.ContoUser ru ON ru.Id = t.ResponsibleContoUserId LEFT OUTER JOIN dbo.WorkGroup wg ON wg.Id = t.ResponsibleWorkGroupId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -15372,7 +15382,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, AttachmentName, FileExtension, IsDefault, IsGenerated, IsSigned, ToFileStoreId, FinanceReceivableId FROM dbo.Attachment WHERE (FinanceReceivableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT att.Id, fs.Name AS AttachmentName, fs.FileExtension, att.IsDefault, att.IsGenerated, fs.IsSigned, att.ToFileStoreId, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.Attachment att ON att.FromAvatarId = v.AvatarId LEFT OUTER JOIN dbo.FileStore fs ON fs.Id = att.ToFileStoreId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -15397,7 +15407,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, VATRegNo, PartnerName, VoucherNum, TransactionTypeId, CashAccounting, KATA, FinanceReceivableId FROM dbo.FinanceTaxVoucherInfo WHERE (FinanceReceivableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT ti.SrcAvatarId AS Id, ti.VATRegNo, ti.PartnerName, ti.VoucherNum, ti.TransactionTypeId, ti.CashAccounting, ti.KATA, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.FinanceTaxVoucherInfo ti ON ti.SrcAvatarId = v.AvatarId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -15422,7 +15432,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, TaxTypeName, TaxShortName, Side, Deferred, FulfilmentDate, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, AccountCode, ParallelAccountCode, FinanceReceivableId FROM dbo.FinanceTax WHERE (FinanceReceivableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT ft.Id, tt.Name AS TaxTypeName, tx.ShortName AS TaxShortName, ft.Side, ft.Deferred, ft.FulfilmentDate, ft.AmountRate, ft.TaxRate, ft.VoucherAmount, ft.VoucherTax, ft.ReturnAmount, ft.ReturnTax, a.Code AS AccountCode, pa.Code AS ParallelAccountCode, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.FinanceTax ft ON ft.SrcAvatarId = v.AvatarId LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ft.TaxTypeId LEFT OUTER JOIN dbo.Tax tx ON tx.Id = ft.TaxId LEFT OUTER JOIN dbo.Account a ON a.Id = ft.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = ft.ParallelAccountId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -15447,7 +15457,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, FinanceReceivableItemName, Side, AmountRate, TaxRate, Amount, Tax, AccountCode, SecondaryAccountCode, ParallelAccountCode, SecondaryParallelAccountCode, CollectorName, FinanceReceivableId FROM dbo.FinanceTaxRest WHERE (FinanceReceivableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT ftr.Id, i.Name AS FinanceReceivableItemName, ftr.Side, ftr.AmountRate, ftr.TaxRate, ftr.Amount, ftr.VoucherTax AS Tax, a.Code AS AccountCode, sa.Code AS SecondaryAccountCode, pa.Code AS ParallelAccountCode, spa.Code AS SecondaryParallelAccountCode, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = ftr.CollectorId ORDER BY cn.LanguageId) AS CollectorName, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.FinanceReceivableItem i ON i.FinanceReceivableId = v.Id INNER JOIN dbo.FinanceTaxRest ftr ON ftr.SrcFinanceLinkId = i.FinanceLinkId LEFT OUTER JOIN dbo.Account a ON a.Id = ftr.AccountId LEFT OUTER JOIN dbo.Account sa ON sa.Id = ftr.SecondaryAccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = ftr.ParallelAccountId LEFT OUTER JOIN dbo.Account spa ON spa.Id = ftr.ParallelSecondaryAccountId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -15472,7 +15482,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, CollectorName, CategoryName, Amount, LedgerRelated, Percent, IsPercent, FinanceReceivableItemId, FinanceReceivableId FROM dbo.FinanceItemCollector WHERE (FinanceReceivableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT fic.Id, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = fic.CollectorId ORDER BY cn.LanguageId) AS CollectorName, cat.Name AS CategoryName, fic.Amount, fic.LedgerRelated, fic.[Percent], fic.IsPercent, i.Id AS FinanceReceivableItemId, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.FinanceReceivableItem i ON i.FinanceReceivableId = v.Id INNER JOIN dbo.FinanceItemCollector fic ON fic.SrcFinanceLinkId = i.FinanceLinkId LEFT OUTER JOIN dbo.Category cat ON cat.Id = fic.CategoryId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -15497,7 +15507,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, CollectorName, CategoryName, Percent, Amount, IsPercent, LedgerRelated, FinanceReceivableId FROM dbo.AvatarCollector WHERE (FinanceReceivableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT ac.Id, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = ac.CollectorId ORDER BY cn.LanguageId) AS CollectorName, cat.Name AS CategoryName, ac.[Percent], ac.Amount, ac.IsPercent, ac.LedgerRelated, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.AvatarCollector ac ON ac.SrcAvatarId = v.AvatarId LEFT OUTER JOIN dbo.Category cat ON cat.Id = ac.CategoryId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -15522,7 +15532,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, VoucherNum, Side, DueDate, BookingDate, FromRate, ToRate, OpenInOriginalAmount, RateDifferenceInBookingAmount, LastProcessed, FinanceReceivableId FROM dbo.FinanceReceivableCurrencyRevaluation WHERE (FinanceReceivableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT cr.Id, fm.VoucherNum, cr.Side, s.DueDate, fm.BookingDate, cr.FromRate, cr.ToRate, cr.OpenInOriginalAmount, cr.RateDifferenceInBookingAmount, s.LastProcessed, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.FinanceReceivableCurrencyRevaluation cr ON cr.FinanceReceivableId = v.Id LEFT OUTER JOIN dbo.FinanceMixed fm ON fm.Id = cr.FinanceMixedId LEFT OUTER JOIN dbo.TaxYearCurrencyRevaluationSchedule s ON s.Id = cr.TaxYearCurrencyRevaluationScheduleId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -15572,7 +15582,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, FinanceMixedRelationKind, BookingDate, VoucherNum, Name, FinanceReceivableId FROM dbo.FinanceMixedRelation WHERE (FinanceReceivableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT fm.Id, fm.Kind AS FinanceMixedRelationKind, fm.BookingDate, fm.VoucherNum, fm.Name, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.FinanceMixed fm ON fm.Id IN (v.FinanceMixedId_2, v.FinanceMixedId_3, v.FinanceMixedId_4, v.DepositFinanceMixedId, v.WithholdingFinanceMixedId) WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";
@@ -15597,7 +15607,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, DueDate, Amount, Rate, RateDifferenceAmount, Kind, Reference, PayOff, FinanceReceivableId FROM dbo.FinanceAcquittance WHERE (FinanceReceivableId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT fa.Id, fa.DueDate, fa.Amount, fa.Rate, fa.RateDifferenceAmount, fa.Kind, fa.Reference, fa.PayOff, v.Id AS FinanceReceivableId FROM dbo.FinanceReceivable v INNER JOIN dbo.FinanceAcquittance fa ON fa.SrcAvatarId = v.AvatarId WHERE (v.Id IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";

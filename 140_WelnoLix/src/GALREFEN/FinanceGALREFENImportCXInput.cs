@@ -97,16 +97,16 @@ namespace WelnoLix.GALREFEN
       // cloned.
       Jalsanex.Custom.BindingSourceHelper.EndEditBinding(financeGALREFENImportSettingsBindingSource);
 
-      // Falls back to Gross when the radio value is not an int. Any int other than Gross maps to
-      // VatBreakdown.
-      int importMode = (int) FinanceGALREFENImportMode.Value.Gross;
+      // Falls back to Item (itemized) when the radio value is not an int. Any int other than Item maps to
+      // Summary (the VAT summary).
+      int importMode = (int) FinanceGALREFENImportMode.Value.Item;
       if (importModeRadioGroup.EditValue is int)
       {
         importMode = (int) importModeRadioGroup.EditValue;
       }
-      ImportSettings.ImportMode = (importMode == (int) FinanceGALREFENImportMode.Value.Gross)
-        ? FinanceGALREFENImportMode.Value.Gross
-        : FinanceGALREFENImportMode.Value.VatBreakdown;
+      ImportSettings.ImportMode = (importMode == (int) FinanceGALREFENImportMode.Value.Item)
+        ? FinanceGALREFENImportMode.Value.Item
+        : FinanceGALREFENImportMode.Value.Summary;
 
       // Covers a path typed by hand rather than browsed. Load errors here propagate out of
       // validation.
@@ -170,22 +170,22 @@ namespace WelnoLix.GALREFEN
       GALREFENInvoiceData galrefenInvoiceData = new GALREFENInvoiceData()
       {
         InvoiceXml = doc.ToString(),
-        XmlVersion = GALREFENVersion.Value.NoVersion,
+        XmlVersion = GALREFENVersion.Value.NotSet,
       };
       switch (ns.NamespaceName)
       {
         case "http://schemas.nav.gov.hu/OSA/3.0/data":
-          galrefenInvoiceData.XmlVersion = GALREFENVersion.Value.Version_2_3;
+          galrefenInvoiceData.XmlVersion = GALREFENVersion.Value.Ver30;
           break;
         case "http://schemas.nav.gov.hu/OSA/2.0/data":
-          galrefenInvoiceData.XmlVersion = GALREFENVersion.Value.Version_2_0;
+          galrefenInvoiceData.XmlVersion = GALREFENVersion.Value.Ver20;
           break;
         case "http://schemas.nav.gov.hu/OSA/1.1/data":
-          galrefenInvoiceData.XmlVersion = GALREFENVersion.Value.Version_1_1;
+          galrefenInvoiceData.XmlVersion = GALREFENVersion.Value.Ver11;
           break;
-        // Any other root namespace, including none, is treated as Version_1_0.
+        // Any other root namespace, including none, is treated as version 1.0.
         default:
-          galrefenInvoiceData.XmlVersion = GALREFENVersion.Value.Version_1_0;
+          galrefenInvoiceData.XmlVersion = GALREFENVersion.Value.Ver10;
           break;
       }
 

@@ -25,6 +25,9 @@ using WelnoLix.TaxDeclaration;
 using WelnoLix.VatReturn;
 using RalbeRio.Firm;
 using RalbeRio.Login;
+using Finance = WelnoLix;
+using TaxDeclarationUtil = Jalsanex.ANYK.TaxDeclarationUtil;
+using TaxExportFormHandler = RalbeRio.Firm.UI.TaxExportFormHandler;
 
 namespace WelnoLix.GroupTax
 {
@@ -2349,7 +2352,7 @@ namespace WelnoLix.GroupTax
 
             scheduleCombo.Properties.ForceInitialize();
 
-            colSideEdit.DataSource = FinanceTaxSide.NamesBindingSource;
+            colSideEdit.DataSource = FinanceTaxSide.Instance.NamesBindingSource();
             colSideEdit.DisplayMember = FinanceTaxSide.DisplayMember;
             colSideEdit.ValueMember = FinanceTaxSide.ValueMember;
 
@@ -2878,10 +2881,10 @@ namespace WelnoLix.GroupTax
 
         private WelnoLix.TaxDeclaration.TaxDeclarationBase CreateTaxDeclaration2065()
         {
-            GroupTaxDeclarationBuilder2065 builder = new GroupTaxDeclarationBuilder2065(mFirmData,
+            GroupTaxDeclarationBuilder builder = new GroupTaxDeclarationBuilder(mFirmData,
                 groupTaxDeclarationActionDataSet, Settings);
             builder.Build();
-            return builder.TaxDeclaration;
+            return builder.mTaxDeclaration;
         }
 
         private WelnoLix.TaxDeclaration.TaxDeclarationBase CreateTaxDeclaration2165()

@@ -81,6 +81,13 @@ namespace WelnoLix.Properties {
             }
         }
         
+        internal static System.Drawing.Bitmap SendPDF {
+            get {
+                object obj = ResourceManager.GetObject("SendPDF", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         internal static System.Drawing.Bitmap Summary {
             get {
                 object obj = ResourceManager.GetObject("Summary", resourceCulture);

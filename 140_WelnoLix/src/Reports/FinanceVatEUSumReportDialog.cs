@@ -1,3 +1,4 @@
+using FileSelectBrowser = RalbeRio.Invoice.UI.Reports.FileSelectBrowser;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -355,8 +355,7 @@ namespace WelnoLix.Reports
 
                     case TableType.Bank:
                         FinanceBankDialogHandler hndBank = new FinanceBankDialogHandler();
-                        hndBank.AvatarId = srcAvatarId;
-                        hndBank.ShowDialog(this);
+                        hndBank.InvokeDialogByAvatar(this, srcAvatarId, System.Data.SqlTypes.SqlBinary.Null);
                         break;
 
                     case TableType.FinanceReceivable:
@@ -372,8 +371,8 @@ namespace WelnoLix.Reports
                         break;
 
                     case TableType.FinanceMixed:
-                        FinanceMixedDialogHandler hndMixed = new FinanceMixedDialogHandler(srcAvatarId, true);
-                        hndMixed.ShowDialog(this);
+                        FinanceMixedDialogHandler hndMixed = new FinanceMixedDialogHandler();
+                        hndMixed.InvokeDialog(this, srcAvatarId, System.Data.SqlTypes.SqlBinary.Null);
                         break;
                     case TableType.FinanceLiability:
                         FinanceLiabilityDialogHandler hndLiability = new FinanceLiabilityDialogHandler();

@@ -9,7 +9,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using Jalsanex.Base;
-using RalbeRio.Data.DataSets;
+
 using Jalsanex.Context;
 using WelnoLix.VatReturn;
 using System;

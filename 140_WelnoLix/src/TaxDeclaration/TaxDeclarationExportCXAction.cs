@@ -13,6 +13,12 @@ using Jalsanex.Util;
 using RalbeRio.Data;
 using RalbeRio.Util;
 using WelnoLix.VatReturn;
+using FinanceTaxSide = WelnoLix.Tax.FinanceTaxSide;
+using FinanceCashDialogHandler = WelnoLix.UI.Cash.FinanceCashDialogHandler;
+using FinanceBankDialogHandler = WelnoLix.UI.Bank.FinanceBankDialogHandler;
+using FinanceReceivableDialogHandler = WelnoLix.UI.Receivable.FinanceReceivableDialogHandler;
+using FinancePayableDialogHandler = WelnoLix.UI.Payable.FinancePayableDialogHandler;
+using FinanceLiabilityDialogHandler = WelnoLix.UI.Liability.FinanceLiabilityDialogHandler;
 
 namespace WelnoLix.TaxDeclaration
 {
@@ -253,7 +259,7 @@ namespace WelnoLix.TaxDeclaration
         /// </summary>
         private void taxTypeBrowserBtn_Click(object sender, EventArgs e)
         {
-            var handler = new RalbeRio.Firm.TaxTypeBrowserHandler
+            var handler = new RalbeRio.Firm.UI.TaxTypeBrowserHandler
             {
                 TaxYearFilter = this.Settings.TaxYear,  
                 TaxYearLocked = true,
@@ -347,7 +353,7 @@ namespace WelnoLix.TaxDeclaration
                     throw new InvalidValueException(string.Format("Value is not member of enum TableTypeId ({0})", tableTypeId));
                 switch ((TableType)tableTypeId)
                 {
-                    case TableType.Cash:
+                    case TableType.FinanceCash:
                         var cashHandler = new FinanceCashDialogHandler();
                         cashHandler.AvatarId = avatarId;
                         cashHandler.ShowDialog(this);
@@ -356,23 +362,23 @@ namespace WelnoLix.TaxDeclaration
                     // take it as the AvatarId property before the dialog opens.
                     case TableType.Bank:
                         var bankHandler = new FinanceBankDialogHandler();
-                        bankHandler.InvokeDialogByAvatar(this, avatarId);
+                        bankHandler.InvokeDialogByAvatar(this, avatarId, System.Data.SqlTypes.SqlBinary.Null);
                         break;
-                    case TableType.Receivable:
+                    case TableType.FinanceReceivable:
                         var receivableHandler = new FinanceReceivableDialogHandler();
                         receivableHandler.AvatarId = avatarId;
                         receivableHandler.ShowDialog(this);
                         break;
-                    case TableType.Payable:
+                    case TableType.FinancePayable:
                         var payableHandler = new FinancePayableDialogHandler();
                         payableHandler.AvatarId = avatarId;
                         payableHandler.ShowDialog(this);
                         break;
-                    case TableType.Mixed:
+                    case TableType.FinanceMixed:
                         var mixedHandler = new FinanceMixedDialogHandler();
-                        mixedHandler.InvokeDialog(this, avatarId);
+                        mixedHandler.InvokeDialog(this, avatarId, System.Data.SqlTypes.SqlBinary.Null);
                         break;
-                    case TableType.Liability:
+                    case TableType.FinanceLiability:
                         var liabilityHandler = new FinanceLiabilityDialogHandler();
                         liabilityHandler.AvatarId = avatarId;
                         liabilityHandler.InvokeDialog(this);
@@ -466,7 +472,7 @@ namespace WelnoLix.TaxDeclaration
             this.exportModeCombo.Properties.DisplayMember = EnumDataSource.NameMember;
             this.exportModeCombo.Properties.ValueMember = EnumDataSource.IdMember;
             this.exportModeCombo.Properties.ForceInitialize();
-            this.colRowsSideEdit.DataSource = FinanceTaxSide.SideNamesBindingSource;
+            this.colRowsSideEdit.DataSource = FinanceTaxSide.Instance.SideNames;
             this.colRowsSideEdit.DisplayMember = FinanceTaxSide.DisplayMember;
             this.colRowsSideEdit.ValueMember = FinanceTaxSide.ValueMember;
             this.colRowsSideEdit.ForceInitialize();

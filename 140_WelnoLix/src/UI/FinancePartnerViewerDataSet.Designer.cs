@@ -2575,6 +2575,31 @@ namespace WelnoLix.UI.FinancePartnerViewerDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Payable", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
+        /// <summary>
+        /// The older partner viewer's call form (140 FinancePartnerViewer): QueryMode 3 lists the receivables, 4 the
+        /// payables; it offers no date kind (DateRangeTypeId 0), so its period is the booking date; an empty name is no filter.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(FinancePartnerViewerDataSet.FinanceByPartnerDataTable dataTable, int DateRangeTypeId, int TaxYearId, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, string PartnerName, int PartnerId, int QueryMode) {
+            return this.Fill(dataTable, TaxYearId, QueryMode == 3, FromDate, DateRangeTypeId == 0 ? 1 : DateRangeTypeId, ToDate, PartnerId, string.IsNullOrEmpty(PartnerName) ? null : PartnerName, QueryMode == 4);
+        }
+        
+        /// <summary>
+        /// The AvatarIds of the vouchers that the older call form lists for these filters: the keys of their schedules and acquittances.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable AvatarKeys(int TaxYearId, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, string PartnerName, int PartnerId, int QueryMode) {
+            FinancePartnerViewerDataSet.FinanceByPartnerDataTable vouchers = new FinancePartnerViewerDataSet.FinanceByPartnerDataTable();
+            this.Fill(vouchers, 0, TaxYearId, FromDate, ToDate, PartnerName, PartnerId, QueryMode);
+            global::RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys = new global::RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable();
+            foreach (FinancePartnerViewerDataSet.FinanceByPartnerRow row in vouchers) {
+                if ((keys.FindById1(row.AvatarId) == null)) {
+                    keys.AddIntKeyTableTypeRow(row.AvatarId);
+                }
+            }
+            return keys;
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(FinancePartnerViewerDataSet.FinanceByPartnerDataTable dataTable, int TaxYearId, bool Receivable, global::System.Nullable<global::System.DateTime> FromDate, int DateRangeTypeId, global::System.Nullable<global::System.DateTime> ToDate, int PartnerId, string PartnerName, bool Payable) {
@@ -2745,6 +2770,16 @@ namespace WelnoLix.UI.FinancePartnerViewerDataSetTableAdapters {
             this._commandCollection[0].Parameters["@KeyTable"].TypeName = "dbo.IntKeyTableType";
         }
         
+        /// <summary>
+        /// The older partner viewer's call form: the schedules of the vouchers that its FinanceByPartner call with the same filters lists.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(FinancePartnerViewerDataSet.FinanceScheduleDataTable dataTable, int TaxYearId, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, string PartnerName, int PartnerId, int QueryMode) {
+            FinanceByPartnerTableAdapter vouchers = new FinanceByPartnerTableAdapter();
+            vouchers.Connection = this.Connection;
+            return this.Fill(dataTable, vouchers.AvatarKeys(TaxYearId, FromDate, ToDate, PartnerName, PartnerId, QueryMode));
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(FinancePartnerViewerDataSet.FinanceScheduleDataTable dataTable, global::RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable KeyTable) {
@@ -2896,6 +2931,16 @@ namespace WelnoLix.UI.FinancePartnerViewerDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@KeyTable", global::System.Data.SqlDbType.Structured, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters["@KeyTable"].TypeName = "dbo.IntKeyTableType";
+        }
+        
+        /// <summary>
+        /// The older partner viewer's call form: the acquittances of the vouchers that its FinanceByPartner call with the same filters lists.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(FinancePartnerViewerDataSet.FinanceAquittanceDataTable dataTable, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, string PartnerName, int PartnerId, int QueryMode, int TaxYearId) {
+            FinanceByPartnerTableAdapter vouchers = new FinanceByPartnerTableAdapter();
+            vouchers.Connection = this.Connection;
+            return this.Fill(dataTable, vouchers.AvatarKeys(TaxYearId, FromDate, ToDate, PartnerName, PartnerId, QueryMode));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
