@@ -2206,6 +2206,10 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnIsActive;
+            
+            private global::System.Data.DataColumn columnAddressFormat;
+            
             private global::System.Data.DataColumn columnStreetFormat;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2243,6 +2247,20 @@ namespace RalbeRio.Partner {
             public global::System.Data.DataColumn StreetFormatColumn {
                 get {
                     return this.columnStreetFormat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressFormatColumn {
+                get {
+                    return this.columnAddressFormat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsActiveColumn {
+                get {
+                    return this.columnIsActive;
                 }
             }
             
@@ -2307,6 +2325,8 @@ namespace RalbeRio.Partner {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnStreetFormat = base.Columns["StreetFormat"];
+                this.columnAddressFormat = base.Columns["AddressFormat"];
+                this.columnIsActive = base.Columns["IsActive"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2315,6 +2335,10 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnId);
                 this.columnStreetFormat = new global::System.Data.DataColumn("StreetFormat", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStreetFormat);
+                this.columnAddressFormat = new global::System.Data.DataColumn("AddressFormat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressFormat);
+                this.columnIsActive = new global::System.Data.DataColumn("IsActive", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsActive);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -2385,6 +2409,56 @@ namespace RalbeRio.Partner {
             internal CountryRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCountry = ((CountryDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsActive {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCountry.IsActiveColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsActive\' in table \'Country\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCountry.IsActiveColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsActiveNull() {
+                return this.IsNull(this.tableCountry.IsActiveColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsActiveNull() {
+                this[this.tableCountry.IsActiveColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AddressFormat {
+                get {
+                    try {
+                        return ((string)(this[this.tableCountry.AddressFormatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddressFormat\' in table \'Country\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCountry.AddressFormatColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressFormatNull() {
+                return this.IsNull(this.tableCountry.AddressFormatColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressFormatNull() {
+                this[this.tableCountry.AddressFormatColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2887,6 +2961,26 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnGALREFENHash;
             
+            private global::System.Data.DataColumn columnPostAddress;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnExciseAuthorisationNumber;
+            
+            private global::System.Data.DataColumn columnHandoverStockId;
+            
+            private global::System.Data.DataColumn columnPostZip;
+            
+            private global::System.Data.DataColumn columnPostRegion;
+            
+            private global::System.Data.DataColumn columnPostCity;
+            
+            private global::System.Data.DataColumn columnPostStreet;
+            
+            private global::System.Data.DataColumn columnPostCountryId;
+            
+            private global::System.Data.DataColumn columnRealRegion;
+            
             private global::System.Data.DataColumn columnGALREFENSync;
             
             private global::System.Data.DataColumn columnId;
@@ -3081,6 +3175,76 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealRegionColumn {
+                get {
+                    return this.columnRealRegion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostCountryIdColumn {
+                get {
+                    return this.columnPostCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostStreetColumn {
+                get {
+                    return this.columnPostStreet;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostCityColumn {
+                get {
+                    return this.columnPostCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostRegionColumn {
+                get {
+                    return this.columnPostRegion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostZipColumn {
+                get {
+                    return this.columnPostZip;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HandoverStockIdColumn {
+                get {
+                    return this.columnHandoverStockId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExciseAuthorisationNumberColumn {
+                get {
+                    return this.columnExciseAuthorisationNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostAddressColumn {
+                get {
+                    return this.columnPostAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3179,6 +3343,16 @@ namespace RalbeRio.Partner {
                 this.columnRealStreet = base.Columns["RealStreet"];
                 this.columnRealZip = base.Columns["RealZip"];
                 this.columnVoucherName = base.Columns["VoucherName"];
+                this.columnRealRegion = base.Columns["RealRegion"];
+                this.columnPostCountryId = base.Columns["PostCountryId"];
+                this.columnPostStreet = base.Columns["PostStreet"];
+                this.columnPostCity = base.Columns["PostCity"];
+                this.columnPostRegion = base.Columns["PostRegion"];
+                this.columnPostZip = base.Columns["PostZip"];
+                this.columnHandoverStockId = base.Columns["HandoverStockId"];
+                this.columnExciseAuthorisationNumber = base.Columns["ExciseAuthorisationNumber"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnPostAddress = base.Columns["PostAddress"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3221,6 +3395,26 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnRealZip);
                 this.columnVoucherName = new global::System.Data.DataColumn("VoucherName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherName);
+                this.columnRealRegion = new global::System.Data.DataColumn("RealRegion", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealRegion);
+                this.columnPostCountryId = new global::System.Data.DataColumn("PostCountryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostCountryId);
+                this.columnPostStreet = new global::System.Data.DataColumn("PostStreet", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostStreet);
+                this.columnPostCity = new global::System.Data.DataColumn("PostCity", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostCity);
+                this.columnPostRegion = new global::System.Data.DataColumn("PostRegion", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostRegion);
+                this.columnPostZip = new global::System.Data.DataColumn("PostZip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostZip);
+                this.columnHandoverStockId = new global::System.Data.DataColumn("HandoverStockId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHandoverStockId);
+                this.columnExciseAuthorisationNumber = new global::System.Data.DataColumn("ExciseAuthorisationNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExciseAuthorisationNumber);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnPostAddress = new global::System.Data.DataColumn("PostAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostAddress);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnPartnerId,
                                 this.columnId}, true));
@@ -3295,6 +3489,256 @@ namespace RalbeRio.Partner {
             internal DepartmentRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableDepartment = ((DepartmentDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PostAddress {
+                get {
+                    try {
+                        return ((string)(this[this.tableDepartment.PostAddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostAddress\' in table \'Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartment.PostAddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPostAddressNull() {
+                return this.IsNull(this.tableDepartment.PostAddressColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPostAddressNull() {
+                this[this.tableDepartment.PostAddressColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Description {
+                get {
+                    try {
+                        return ((string)(this[this.tableDepartment.DescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Description\' in table \'Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartment.DescriptionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDescriptionNull() {
+                return this.IsNull(this.tableDepartment.DescriptionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDescriptionNull() {
+                this[this.tableDepartment.DescriptionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ExciseAuthorisationNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableDepartment.ExciseAuthorisationNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExciseAuthorisationNumber\' in table \'Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartment.ExciseAuthorisationNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExciseAuthorisationNumberNull() {
+                return this.IsNull(this.tableDepartment.ExciseAuthorisationNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExciseAuthorisationNumberNull() {
+                this[this.tableDepartment.ExciseAuthorisationNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int HandoverStockId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDepartment.HandoverStockIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HandoverStockId\' in table \'Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartment.HandoverStockIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHandoverStockIdNull() {
+                return this.IsNull(this.tableDepartment.HandoverStockIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHandoverStockIdNull() {
+                this[this.tableDepartment.HandoverStockIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PostZip {
+                get {
+                    try {
+                        return ((string)(this[this.tableDepartment.PostZipColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostZip\' in table \'Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartment.PostZipColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPostZipNull() {
+                return this.IsNull(this.tableDepartment.PostZipColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPostZipNull() {
+                this[this.tableDepartment.PostZipColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PostRegion {
+                get {
+                    try {
+                        return ((string)(this[this.tableDepartment.PostRegionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostRegion\' in table \'Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartment.PostRegionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPostRegionNull() {
+                return this.IsNull(this.tableDepartment.PostRegionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPostRegionNull() {
+                this[this.tableDepartment.PostRegionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PostCity {
+                get {
+                    try {
+                        return ((string)(this[this.tableDepartment.PostCityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostCity\' in table \'Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartment.PostCityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPostCityNull() {
+                return this.IsNull(this.tableDepartment.PostCityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPostCityNull() {
+                this[this.tableDepartment.PostCityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PostStreet {
+                get {
+                    try {
+                        return ((string)(this[this.tableDepartment.PostStreetColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostStreet\' in table \'Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartment.PostStreetColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPostStreetNull() {
+                return this.IsNull(this.tableDepartment.PostStreetColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPostStreetNull() {
+                this[this.tableDepartment.PostStreetColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PostCountryId {
+                get {
+                    try {
+                        return ((string)(this[this.tableDepartment.PostCountryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostCountryId\' in table \'Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartment.PostCountryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPostCountryIdNull() {
+                return this.IsNull(this.tableDepartment.PostCountryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPostCountryIdNull() {
+                this[this.tableDepartment.PostCountryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RealRegion {
+                get {
+                    try {
+                        return ((string)(this[this.tableDepartment.RealRegionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RealRegion\' in table \'Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartment.RealRegionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRealRegionNull() {
+                return this.IsNull(this.tableDepartment.RealRegionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRealRegionNull() {
+                this[this.tableDepartment.RealRegionColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3833,6 +4277,8 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnAgentPartnerId;
+            
             private global::System.Data.DataColumn columnPartnerId;
             
             private global::System.Data.DataColumn columnDepartmentId;
@@ -3879,6 +4325,13 @@ namespace RalbeRio.Partner {
             public global::System.Data.DataColumn DepartmentIdColumn {
                 get {
                     return this.columnDepartmentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AgentPartnerIdColumn {
+                get {
+                    return this.columnAgentPartnerId;
                 }
             }
             
@@ -3945,6 +4398,7 @@ namespace RalbeRio.Partner {
                 this.columnId = base.Columns["Id"];
                 this.columnPartnerId = base.Columns["PartnerId"];
                 this.columnDepartmentId = base.Columns["DepartmentId"];
+                this.columnAgentPartnerId = base.Columns["AgentPartnerId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3955,6 +4409,8 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnPartnerId);
                 this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDepartmentId);
+                this.columnAgentPartnerId = new global::System.Data.DataColumn("AgentPartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAgentPartnerId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4030,6 +4486,31 @@ namespace RalbeRio.Partner {
             internal DepartmentAgentPartnerRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableDepartmentAgentPartner = ((DepartmentAgentPartnerDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AgentPartnerId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDepartmentAgentPartner.AgentPartnerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AgentPartnerId\' in table \'DepartmentAgentPartner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartmentAgentPartner.AgentPartnerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAgentPartnerIdNull() {
+                return this.IsNull(this.tableDepartmentAgentPartner.AgentPartnerIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAgentPartnerIdNull() {
+                this[this.tableDepartmentAgentPartner.AgentPartnerIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4113,6 +4594,8 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnChannelId;
             
+            private global::System.Data.DataColumn columnValue;
+            
             private global::System.Data.DataColumn columnDepartmentId;
             
             private global::System.Data.DataColumn columnId;
@@ -4168,6 +4651,13 @@ namespace RalbeRio.Partner {
             public global::System.Data.DataColumn PartnerIdColumn {
                 get {
                     return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -4236,6 +4726,7 @@ namespace RalbeRio.Partner {
                 this.columnDepartmentId = base.Columns["DepartmentId"];
                 this.columnId = base.Columns["Id"];
                 this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4248,6 +4739,8 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnId);
                 this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerId);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4321,6 +4814,31 @@ namespace RalbeRio.Partner {
             internal DepartmentChannelRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableDepartmentChannel = ((DepartmentChannelDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableDepartmentChannel.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'DepartmentChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartmentChannel.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableDepartmentChannel.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableDepartmentChannel.ValueColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5982,6 +6500,20 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnAnonymized;
             
+            private global::System.Data.DataColumn columnPartNoId;
+            
+            private global::System.Data.DataColumn columnDefaultEcoTaxCode;
+            
+            private global::System.Data.DataColumn columnReceivesEInvoiceTo;
+            
+            private global::System.Data.DataColumn columnReceivesEInvoiceFrom;
+            
+            private global::System.Data.DataColumn columnSendsEInvoiceTo;
+            
+            private global::System.Data.DataColumn columnSendsEInvoiceFrom;
+            
+            private global::System.Data.DataColumn columntimestamp;
+            
             private global::System.Data.DataColumn columnAvatarId;
             
             private global::System.Data.DataColumn columnCashAccounting;
@@ -6203,6 +6735,55 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn timestampColumn {
+                get {
+                    return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SendsEInvoiceFromColumn {
+                get {
+                    return this.columnSendsEInvoiceFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SendsEInvoiceToColumn {
+                get {
+                    return this.columnSendsEInvoiceTo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReceivesEInvoiceFromColumn {
+                get {
+                    return this.columnReceivesEInvoiceFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReceivesEInvoiceToColumn {
+                get {
+                    return this.columnReceivesEInvoiceTo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultEcoTaxCodeColumn {
+                get {
+                    return this.columnDefaultEcoTaxCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartNoIdColumn {
+                get {
+                    return this.columnPartNoId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -6304,6 +6885,13 @@ namespace RalbeRio.Partner {
                 this.columnRunningAccount = base.Columns["RunningAccount"];
                 this.columnVatRegistated = base.Columns["VatRegistated"];
                 this.columnVoucherPrintMode = base.Columns["VoucherPrintMode"];
+                this.columntimestamp = base.Columns["timestamp"];
+                this.columnSendsEInvoiceFrom = base.Columns["SendsEInvoiceFrom"];
+                this.columnSendsEInvoiceTo = base.Columns["SendsEInvoiceTo"];
+                this.columnReceivesEInvoiceFrom = base.Columns["ReceivesEInvoiceFrom"];
+                this.columnReceivesEInvoiceTo = base.Columns["ReceivesEInvoiceTo"];
+                this.columnDefaultEcoTaxCode = base.Columns["DefaultEcoTaxCode"];
+                this.columnPartNoId = base.Columns["PartNoId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6352,6 +6940,21 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnVatRegistated);
                 this.columnVoucherPrintMode = new global::System.Data.DataColumn("VoucherPrintMode", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherPrintMode);
+                this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntimestamp);
+                this.columnSendsEInvoiceFrom = new global::System.Data.DataColumn("SendsEInvoiceFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSendsEInvoiceFrom);
+                this.columnSendsEInvoiceTo = new global::System.Data.DataColumn("SendsEInvoiceTo", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSendsEInvoiceTo);
+                this.columnReceivesEInvoiceFrom = new global::System.Data.DataColumn("ReceivesEInvoiceFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReceivesEInvoiceFrom);
+                this.columnReceivesEInvoiceTo = new global::System.Data.DataColumn("ReceivesEInvoiceTo", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReceivesEInvoiceTo);
+                this.columnDefaultEcoTaxCode = new global::System.Data.DataColumn("DefaultEcoTaxCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultEcoTaxCode);
+                this.columnPartNoId = new global::System.Data.DataColumn("PartNoId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartNoId);
+                this.columntimestamp.ReadOnly = true;
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6425,6 +7028,181 @@ namespace RalbeRio.Partner {
             internal PartnerRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablePartner = ((PartnerDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PartNoId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePartner.PartNoIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartNoId\' in table \'Partner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartner.PartNoIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartNoIdNull() {
+                return this.IsNull(this.tablePartner.PartNoIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartNoIdNull() {
+                this[this.tablePartner.PartNoIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DefaultEcoTaxCode {
+                get {
+                    try {
+                        return ((string)(this[this.tablePartner.DefaultEcoTaxCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultEcoTaxCode\' in table \'Partner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartner.DefaultEcoTaxCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultEcoTaxCodeNull() {
+                return this.IsNull(this.tablePartner.DefaultEcoTaxCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultEcoTaxCodeNull() {
+                this[this.tablePartner.DefaultEcoTaxCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ReceivesEInvoiceTo {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePartner.ReceivesEInvoiceToColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReceivesEInvoiceTo\' in table \'Partner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartner.ReceivesEInvoiceToColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReceivesEInvoiceToNull() {
+                return this.IsNull(this.tablePartner.ReceivesEInvoiceToColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReceivesEInvoiceToNull() {
+                this[this.tablePartner.ReceivesEInvoiceToColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ReceivesEInvoiceFrom {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePartner.ReceivesEInvoiceFromColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReceivesEInvoiceFrom\' in table \'Partner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartner.ReceivesEInvoiceFromColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReceivesEInvoiceFromNull() {
+                return this.IsNull(this.tablePartner.ReceivesEInvoiceFromColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReceivesEInvoiceFromNull() {
+                this[this.tablePartner.ReceivesEInvoiceFromColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime SendsEInvoiceTo {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePartner.SendsEInvoiceToColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SendsEInvoiceTo\' in table \'Partner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartner.SendsEInvoiceToColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSendsEInvoiceToNull() {
+                return this.IsNull(this.tablePartner.SendsEInvoiceToColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSendsEInvoiceToNull() {
+                this[this.tablePartner.SendsEInvoiceToColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime SendsEInvoiceFrom {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePartner.SendsEInvoiceFromColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SendsEInvoiceFrom\' in table \'Partner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartner.SendsEInvoiceFromColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSendsEInvoiceFromNull() {
+                return this.IsNull(this.tablePartner.SendsEInvoiceFromColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSendsEInvoiceFromNull() {
+                this[this.tablePartner.SendsEInvoiceFromColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] timestamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tablePartner.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'Partner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartner.timestampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstimestampNull() {
+                return this.IsNull(this.tablePartner.timestampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettimestampNull() {
+                this[this.tablePartner.timestampColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7123,6 +7901,8 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnBankId;
+            
             private global::System.Data.DataColumn columnIsDefault;
             
             private global::System.Data.DataColumn columnNumber;
@@ -7178,6 +7958,13 @@ namespace RalbeRio.Partner {
             public global::System.Data.DataColumn PartnerIdColumn {
                 get {
                     return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BankIdColumn {
+                get {
+                    return this.columnBankId;
                 }
             }
             
@@ -7249,6 +8036,7 @@ namespace RalbeRio.Partner {
                 this.columnIsDefault = base.Columns["IsDefault"];
                 this.columnNumber = base.Columns["Number"];
                 this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnBankId = base.Columns["BankId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7261,6 +8049,8 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnNumber);
                 this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerId);
+                this.columnBankId = new global::System.Data.DataColumn("BankId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBankId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -7334,6 +8124,31 @@ namespace RalbeRio.Partner {
             internal PartnerBankAccountRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablePartnerBankAccount = ((PartnerBankAccountDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int BankId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePartnerBankAccount.BankIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BankId\' in table \'PartnerBankAccount\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartnerBankAccount.BankIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBankIdNull() {
+                return this.IsNull(this.tablePartnerBankAccount.BankIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBankIdNull() {
+                this[this.tablePartnerBankAccount.BankIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7807,6 +8622,10 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
             private global::System.Data.DataColumn columnPartnerId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7844,6 +8663,20 @@ namespace RalbeRio.Partner {
             public global::System.Data.DataColumn PartnerIdColumn {
                 get {
                     return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -7911,6 +8744,8 @@ namespace RalbeRio.Partner {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7919,6 +8754,10 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnId);
                 this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerId);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -7996,6 +8835,56 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Value {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablePartnerCreditLimit.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'PartnerCreditLimit\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartnerCreditLimit.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tablePartnerCreditLimit.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tablePartnerCreditLimit.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tablePartnerCreditLimit.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'PartnerCreditLimit\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartnerCreditLimit.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tablePartnerCreditLimit.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tablePartnerCreditLimit.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tablePartnerCreditLimit.IdColumn]));
@@ -8066,6 +8955,8 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnCurrencyId;
             
+            private global::System.Data.DataColumn columnValue;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnPartnerId;
@@ -8130,6 +9021,13 @@ namespace RalbeRio.Partner {
             public global::System.Data.DataColumn ValidUntilColumn {
                 get {
                     return this.columnValidUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -8203,6 +9101,7 @@ namespace RalbeRio.Partner {
                 this.columnPartnerId = base.Columns["PartnerId"];
                 this.columnValidFrom = base.Columns["ValidFrom"];
                 this.columnValidUntil = base.Columns["ValidUntil"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8217,6 +9116,8 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnValidFrom);
                 this.columnValidUntil = new global::System.Data.DataColumn("ValidUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValidUntil);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -8290,6 +9191,31 @@ namespace RalbeRio.Partner {
             internal PartnerDefaultInterestRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablePartnerDefaultInterest = ((PartnerDefaultInterestDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Value {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablePartnerDefaultInterest.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'PartnerDefaultInterest\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartnerDefaultInterest.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tablePartnerDefaultInterest.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tablePartnerDefaultInterest.ValueColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8453,6 +9379,20 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnMaxAmount;
+            
+            private global::System.Data.DataColumn columnValidUntil;
+            
+            private global::System.Data.DataColumn columnValidFrom;
+            
+            private global::System.Data.DataColumn columnDebtorBankAccountHolder;
+            
+            private global::System.Data.DataColumn columnDebtorBankAccountNumber;
+            
+            private global::System.Data.DataColumn columnDirectDebitOriginatorId;
+            
+            private global::System.Data.DataColumn columnIdentifier;
+            
             private global::System.Data.DataColumn columnPartnerId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8490,6 +9430,55 @@ namespace RalbeRio.Partner {
             public global::System.Data.DataColumn PartnerIdColumn {
                 get {
                     return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdentifierColumn {
+                get {
+                    return this.columnIdentifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DirectDebitOriginatorIdColumn {
+                get {
+                    return this.columnDirectDebitOriginatorId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DebtorBankAccountNumberColumn {
+                get {
+                    return this.columnDebtorBankAccountNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DebtorBankAccountHolderColumn {
+                get {
+                    return this.columnDebtorBankAccountHolder;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidFromColumn {
+                get {
+                    return this.columnValidFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidUntilColumn {
+                get {
+                    return this.columnValidUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MaxAmountColumn {
+                get {
+                    return this.columnMaxAmount;
                 }
             }
             
@@ -8557,6 +9546,13 @@ namespace RalbeRio.Partner {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnIdentifier = base.Columns["Identifier"];
+                this.columnDirectDebitOriginatorId = base.Columns["DirectDebitOriginatorId"];
+                this.columnDebtorBankAccountNumber = base.Columns["DebtorBankAccountNumber"];
+                this.columnDebtorBankAccountHolder = base.Columns["DebtorBankAccountHolder"];
+                this.columnValidFrom = base.Columns["ValidFrom"];
+                this.columnValidUntil = base.Columns["ValidUntil"];
+                this.columnMaxAmount = base.Columns["MaxAmount"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8565,6 +9561,20 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnId);
                 this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerId);
+                this.columnIdentifier = new global::System.Data.DataColumn("Identifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentifier);
+                this.columnDirectDebitOriginatorId = new global::System.Data.DataColumn("DirectDebitOriginatorId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDirectDebitOriginatorId);
+                this.columnDebtorBankAccountNumber = new global::System.Data.DataColumn("DebtorBankAccountNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDebtorBankAccountNumber);
+                this.columnDebtorBankAccountHolder = new global::System.Data.DataColumn("DebtorBankAccountHolder", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDebtorBankAccountHolder);
+                this.columnValidFrom = new global::System.Data.DataColumn("ValidFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidFrom);
+                this.columnValidUntil = new global::System.Data.DataColumn("ValidUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidUntil);
+                this.columnMaxAmount = new global::System.Data.DataColumn("MaxAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaxAmount);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -8638,6 +9648,181 @@ namespace RalbeRio.Partner {
             internal PartnerDirectDebitRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablePartnerDirectDebit = ((PartnerDirectDebitDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal MaxAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablePartnerDirectDebit.MaxAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MaxAmount\' in table \'PartnerDirectDebit\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartnerDirectDebit.MaxAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMaxAmountNull() {
+                return this.IsNull(this.tablePartnerDirectDebit.MaxAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMaxAmountNull() {
+                this[this.tablePartnerDirectDebit.MaxAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ValidUntil {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePartnerDirectDebit.ValidUntilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ValidUntil\' in table \'PartnerDirectDebit\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartnerDirectDebit.ValidUntilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValidUntilNull() {
+                return this.IsNull(this.tablePartnerDirectDebit.ValidUntilColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValidUntilNull() {
+                this[this.tablePartnerDirectDebit.ValidUntilColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ValidFrom {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePartnerDirectDebit.ValidFromColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ValidFrom\' in table \'PartnerDirectDebit\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartnerDirectDebit.ValidFromColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValidFromNull() {
+                return this.IsNull(this.tablePartnerDirectDebit.ValidFromColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValidFromNull() {
+                this[this.tablePartnerDirectDebit.ValidFromColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DebtorBankAccountHolder {
+                get {
+                    try {
+                        return ((string)(this[this.tablePartnerDirectDebit.DebtorBankAccountHolderColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DebtorBankAccountHolder\' in table \'PartnerDirectDebit\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartnerDirectDebit.DebtorBankAccountHolderColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDebtorBankAccountHolderNull() {
+                return this.IsNull(this.tablePartnerDirectDebit.DebtorBankAccountHolderColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDebtorBankAccountHolderNull() {
+                this[this.tablePartnerDirectDebit.DebtorBankAccountHolderColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DebtorBankAccountNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tablePartnerDirectDebit.DebtorBankAccountNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DebtorBankAccountNumber\' in table \'PartnerDirectDebit\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartnerDirectDebit.DebtorBankAccountNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDebtorBankAccountNumberNull() {
+                return this.IsNull(this.tablePartnerDirectDebit.DebtorBankAccountNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDebtorBankAccountNumberNull() {
+                this[this.tablePartnerDirectDebit.DebtorBankAccountNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DirectDebitOriginatorId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePartnerDirectDebit.DirectDebitOriginatorIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DirectDebitOriginatorId\' in table \'PartnerDirectDebit\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartnerDirectDebit.DirectDebitOriginatorIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDirectDebitOriginatorIdNull() {
+                return this.IsNull(this.tablePartnerDirectDebit.DirectDebitOriginatorIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDirectDebitOriginatorIdNull() {
+                this[this.tablePartnerDirectDebit.DirectDebitOriginatorIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Identifier {
+                get {
+                    try {
+                        return ((string)(this[this.tablePartnerDirectDebit.IdentifierColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Identifier\' in table \'PartnerDirectDebit\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartnerDirectDebit.IdentifierColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentifierNull() {
+                return this.IsNull(this.tablePartnerDirectDebit.IdentifierColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentifierNull() {
+                this[this.tablePartnerDirectDebit.IdentifierColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8726,6 +9911,14 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnPercent;
+            
+            private global::System.Data.DataColumn columnValidUntil;
+            
+            private global::System.Data.DataColumn columnValidFrom;
+            
+            private global::System.Data.DataColumn columnCategoryId;
+            
             private global::System.Data.DataColumn columnPartnerId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8763,6 +9956,34 @@ namespace RalbeRio.Partner {
             public global::System.Data.DataColumn PartnerIdColumn {
                 get {
                     return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CategoryIdColumn {
+                get {
+                    return this.columnCategoryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidFromColumn {
+                get {
+                    return this.columnValidFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidUntilColumn {
+                get {
+                    return this.columnValidUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PercentColumn {
+                get {
+                    return this.columnPercent;
                 }
             }
             
@@ -8830,6 +10051,10 @@ namespace RalbeRio.Partner {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnCategoryId = base.Columns["CategoryId"];
+                this.columnValidFrom = base.Columns["ValidFrom"];
+                this.columnValidUntil = base.Columns["ValidUntil"];
+                this.columnPercent = base.Columns["Percent"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8838,6 +10063,14 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnId);
                 this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerId);
+                this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCategoryId);
+                this.columnValidFrom = new global::System.Data.DataColumn("ValidFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidFrom);
+                this.columnValidUntil = new global::System.Data.DataColumn("ValidUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidUntil);
+                this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPercent);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -8912,6 +10145,106 @@ namespace RalbeRio.Partner {
             internal PartnerDiscountPercentRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablePartnerDiscountPercent = ((PartnerDiscountPercentDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Percent {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablePartnerDiscountPercent.PercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Percent\' in table \'PartnerDiscountPercent\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartnerDiscountPercent.PercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPercentNull() {
+                return this.IsNull(this.tablePartnerDiscountPercent.PercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPercentNull() {
+                this[this.tablePartnerDiscountPercent.PercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ValidUntil {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePartnerDiscountPercent.ValidUntilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ValidUntil\' in table \'PartnerDiscountPercent\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartnerDiscountPercent.ValidUntilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValidUntilNull() {
+                return this.IsNull(this.tablePartnerDiscountPercent.ValidUntilColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValidUntilNull() {
+                this[this.tablePartnerDiscountPercent.ValidUntilColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ValidFrom {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePartnerDiscountPercent.ValidFromColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ValidFrom\' in table \'PartnerDiscountPercent\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartnerDiscountPercent.ValidFromColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValidFromNull() {
+                return this.IsNull(this.tablePartnerDiscountPercent.ValidFromColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValidFromNull() {
+                this[this.tablePartnerDiscountPercent.ValidFromColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CategoryId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePartnerDiscountPercent.CategoryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryId\' in table \'PartnerDiscountPercent\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartnerDiscountPercent.CategoryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCategoryIdNull() {
+                return this.IsNull(this.tablePartnerDiscountPercent.CategoryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCategoryIdNull() {
+                this[this.tablePartnerDiscountPercent.CategoryIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10645,6 +11978,14 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnGALREFENHash;
             
+            private global::System.Data.DataColumn columnExciseAuthorisationNumber;
+            
+            private global::System.Data.DataColumn columnHandoverStockId;
+            
+            private global::System.Data.DataColumn columnPostStreet;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
             private global::System.Data.DataColumn columnGALREFENSync;
             
             private global::System.Data.DataColumn columnId;
@@ -10893,6 +12234,34 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostStreetColumn {
+                get {
+                    return this.columnPostStreet;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HandoverStockIdColumn {
+                get {
+                    return this.columnHandoverStockId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExciseAuthorisationNumberColumn {
+                get {
+                    return this.columnExciseAuthorisationNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -11003,6 +12372,10 @@ namespace RalbeRio.Partner {
                 this.columnRealStreet = base.Columns["RealStreet"];
                 this.columnRealZip = base.Columns["RealZip"];
                 this.columnVoucherName = base.Columns["VoucherName"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnPostStreet = base.Columns["PostStreet"];
+                this.columnHandoverStockId = base.Columns["HandoverStockId"];
+                this.columnExciseAuthorisationNumber = base.Columns["ExciseAuthorisationNumber"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11057,6 +12430,14 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnRealZip);
                 this.columnVoucherName = new global::System.Data.DataColumn("VoucherName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherName);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnPostStreet = new global::System.Data.DataColumn("PostStreet", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostStreet);
+                this.columnHandoverStockId = new global::System.Data.DataColumn("HandoverStockId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHandoverStockId);
+                this.columnExciseAuthorisationNumber = new global::System.Data.DataColumn("ExciseAuthorisationNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExciseAuthorisationNumber);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnPartnerId,
                                 this.columnId}, true));
@@ -11131,6 +12512,106 @@ namespace RalbeRio.Partner {
             internal SeatDepartmentRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableSeatDepartment = ((SeatDepartmentDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ExciseAuthorisationNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableSeatDepartment.ExciseAuthorisationNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExciseAuthorisationNumber\' in table \'SeatDepartment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSeatDepartment.ExciseAuthorisationNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExciseAuthorisationNumberNull() {
+                return this.IsNull(this.tableSeatDepartment.ExciseAuthorisationNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExciseAuthorisationNumberNull() {
+                this[this.tableSeatDepartment.ExciseAuthorisationNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int HandoverStockId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSeatDepartment.HandoverStockIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HandoverStockId\' in table \'SeatDepartment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSeatDepartment.HandoverStockIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHandoverStockIdNull() {
+                return this.IsNull(this.tableSeatDepartment.HandoverStockIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHandoverStockIdNull() {
+                this[this.tableSeatDepartment.HandoverStockIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PostStreet {
+                get {
+                    try {
+                        return ((string)(this[this.tableSeatDepartment.PostStreetColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostStreet\' in table \'SeatDepartment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSeatDepartment.PostStreetColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPostStreetNull() {
+                return this.IsNull(this.tableSeatDepartment.PostStreetColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPostStreetNull() {
+                this[this.tableSeatDepartment.PostStreetColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Description {
+                get {
+                    try {
+                        return ((string)(this[this.tableSeatDepartment.DescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Description\' in table \'SeatDepartment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSeatDepartment.DescriptionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDescriptionNull() {
+                return this.IsNull(this.tableSeatDepartment.DescriptionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDescriptionNull() {
+                this[this.tableSeatDepartment.DescriptionColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11819,6 +13300,8 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnAgentPartnerId;
+            
             private global::System.Data.DataColumn columnPartnerId;
             
             private global::System.Data.DataColumn columnDepartmentId;
@@ -11865,6 +13348,13 @@ namespace RalbeRio.Partner {
             public global::System.Data.DataColumn DepartmentIdColumn {
                 get {
                     return this.columnDepartmentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AgentPartnerIdColumn {
+                get {
+                    return this.columnAgentPartnerId;
                 }
             }
             
@@ -11931,6 +13421,7 @@ namespace RalbeRio.Partner {
                 this.columnId = base.Columns["Id"];
                 this.columnPartnerId = base.Columns["PartnerId"];
                 this.columnDepartmentId = base.Columns["DepartmentId"];
+                this.columnAgentPartnerId = base.Columns["AgentPartnerId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11941,6 +13432,8 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnPartnerId);
                 this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDepartmentId);
+                this.columnAgentPartnerId = new global::System.Data.DataColumn("AgentPartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAgentPartnerId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -12016,6 +13509,31 @@ namespace RalbeRio.Partner {
             internal SeatDepartmentAgentPartnerRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableSeatDepartmentAgentPartner = ((SeatDepartmentAgentPartnerDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AgentPartnerId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSeatDepartmentAgentPartner.AgentPartnerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AgentPartnerId\' in table \'SeatDepartmentAgentPartner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSeatDepartmentAgentPartner.AgentPartnerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAgentPartnerIdNull() {
+                return this.IsNull(this.tableSeatDepartmentAgentPartner.AgentPartnerIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAgentPartnerIdNull() {
+                this[this.tableSeatDepartmentAgentPartner.AgentPartnerIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12099,6 +13617,8 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnChannelId;
             
+            private global::System.Data.DataColumn columnValue;
+            
             private global::System.Data.DataColumn columnDepartmentId;
             
             private global::System.Data.DataColumn columnId;
@@ -12154,6 +13674,13 @@ namespace RalbeRio.Partner {
             public global::System.Data.DataColumn PartnerIdColumn {
                 get {
                     return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -12222,6 +13749,7 @@ namespace RalbeRio.Partner {
                 this.columnDepartmentId = base.Columns["DepartmentId"];
                 this.columnId = base.Columns["Id"];
                 this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12234,6 +13762,8 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnId);
                 this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerId);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -12307,6 +13837,31 @@ namespace RalbeRio.Partner {
             internal SeatDepartmentChannelRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableSeatDepartmentChannel = ((SeatDepartmentChannelDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableSeatDepartmentChannel.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'SeatDepartmentChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSeatDepartmentChannel.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableSeatDepartmentChannel.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableSeatDepartmentChannel.ValueColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15184,6 +16739,8 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.DataSetTable = "Country";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("StreetFormat", "StreetFormat");
+            tableMapping.ColumnMappings.Add("AddressFormat", "AddressFormat");
+            tableMapping.ColumnMappings.Add("IsActive", "IsActive");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -15606,6 +17163,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("RealStreet", "RealStreet");
             tableMapping.ColumnMappings.Add("RealZip", "RealZip");
             tableMapping.ColumnMappings.Add("VoucherName", "VoucherName");
+            tableMapping.ColumnMappings.Add("RealRegion", "RealRegion");
+            tableMapping.ColumnMappings.Add("PostCountryId", "PostCountryId");
+            tableMapping.ColumnMappings.Add("PostStreet", "PostStreet");
+            tableMapping.ColumnMappings.Add("PostCity", "PostCity");
+            tableMapping.ColumnMappings.Add("PostRegion", "PostRegion");
+            tableMapping.ColumnMappings.Add("PostZip", "PostZip");
+            tableMapping.ColumnMappings.Add("HandoverStockId", "HandoverStockId");
+            tableMapping.ColumnMappings.Add("ExciseAuthorisationNumber", "ExciseAuthorisationNumber");
+            tableMapping.ColumnMappings.Add("Description", "Description");
+            tableMapping.ColumnMappings.Add("PostAddress", "PostAddress");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -15615,7 +17182,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Department (GALREFENHash, GALREFENSync, Inactive, PartnerId, RealAddress, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName) VALUES (@GALREFENHash, @GALREFENSync, @Inactive, @PartnerId, @RealAddress, @RealBuilding, @RealCity, @RealCountryId, @RealDistrict, @RealDoorNumber, @RealPublicPlaceKind, @RealPublicPlaceName, @RealPublicPlaceNumber, @RealStairWay, @RealStorey, @RealStreet, @RealZip, @VoucherName); SELECT GALREFENHash, GALREFENSync, Id, Inactive, PartnerId, RealAddress, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName FROM dbo.Department WHERE (PartnerId = @PartnerId) AND (Id = @Id)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Department (GALREFENHash, GALREFENSync, Inactive, PartnerId, RealAddress, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, RealRegion, PostCountryId, PostStreet, PostCity, PostRegion, PostZip, HandoverStockId, ExciseAuthorisationNumber, Name, LanguageId, PostAddrInherited, PostAddrReal, RealAddrInherited, InvoiceAddress, InvoicePostAddress, GLN, PostGLN, Description, PostAddress) VALUES (@GALREFENHash, @GALREFENSync, @Inactive, @PartnerId, @RealAddress, @RealBuilding, @RealCity, @RealCountryId, @RealDistrict, @RealDoorNumber, @RealPublicPlaceKind, @RealPublicPlaceName, @RealPublicPlaceNumber, @RealStairWay, @RealStorey, @RealStreet, @RealZip, @VoucherName, @RealRegion, @PostCountryId, @PostStreet, @PostCity, @PostRegion, @PostZip, @HandoverStockId, @ExciseAuthorisationNumber, @Name, @LanguageId, @PostAddrInherited, @PostAddrReal, @RealAddrInherited, @InvoiceAddress, @InvoicePostAddress, @GLN, @PostGLN, @Description, @PostAddress); SELECT GALREFENHash, GALREFENSync, Id, Inactive, PartnerId, RealAddress, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, RealRegion, PostCountryId, PostStreet, PostCity, PostRegion, PostZip, HandoverStockId, ExciseAuthorisationNumber, Name, LanguageId, PostAddrInherited, PostAddrReal, RealAddrInherited, InvoiceAddress, InvoicePostAddress, GLN, PostGLN, Description, PostAddress FROM dbo.Department WHERE (PartnerId = @PartnerId) AND (Id = @Id)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENHash", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENHash", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENSync", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENSync", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -15636,9 +17203,28 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RealZip", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RealZip", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RealRegion", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RealRegion", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostCountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostCountryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostStreet", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostStreet", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostCity", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostCity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostRegion", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostRegion", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostZip", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostZip", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HandoverStockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HandoverStockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExciseAuthorisationNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExciseAuthorisationNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostAddrInherited", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostAddrInherited", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostAddrReal", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostAddrReal", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RealAddrInherited", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RealAddrInherited", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceAddress", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoicePostAddress", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoicePostAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GLN", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GLN", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostGLN", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostGLN", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Description", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Description", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Department SET GALREFENHash = @GALREFENHash, GALREFENSync = @GALREFENSync, Inactive = @Inactive, PartnerId = @PartnerId, RealAddress = @RealAddress, RealBuilding = @RealBuilding, RealCity = @RealCity, RealCountryId = @RealCountryId, RealDistrict = @RealDistrict, RealDoorNumber = @RealDoorNumber, RealPublicPlaceKind = @RealPublicPlaceKind, RealPublicPlaceName = @RealPublicPlaceName, RealPublicPlaceNumber = @RealPublicPlaceNumber, RealStairWay = @RealStairWay, RealStorey = @RealStorey, RealStreet = @RealStreet, RealZip = @RealZip, VoucherName = @VoucherName WHERE (PartnerId = @Original_PartnerId) AND (Id = @Original_Id); SELECT GALREFENHash, GALREFENSync, Id, Inactive, PartnerId, RealAddress, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName FROM dbo.Department WHERE (PartnerId = @PartnerId) AND (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Department SET GALREFENHash = @GALREFENHash, GALREFENSync = @GALREFENSync, Inactive = @Inactive, PartnerId = @PartnerId, RealAddress = @RealAddress, RealBuilding = @RealBuilding, RealCity = @RealCity, RealCountryId = @RealCountryId, RealDistrict = @RealDistrict, RealDoorNumber = @RealDoorNumber, RealPublicPlaceKind = @RealPublicPlaceKind, RealPublicPlaceName = @RealPublicPlaceName, RealPublicPlaceNumber = @RealPublicPlaceNumber, RealStairWay = @RealStairWay, RealStorey = @RealStorey, RealStreet = @RealStreet, RealZip = @RealZip, VoucherName = @VoucherName, RealRegion = @RealRegion, PostCountryId = @PostCountryId, PostStreet = @PostStreet, PostCity = @PostCity, PostRegion = @PostRegion, PostZip = @PostZip, HandoverStockId = @HandoverStockId, ExciseAuthorisationNumber = @ExciseAuthorisationNumber, Name = @Name, LanguageId = @LanguageId, PostAddrInherited = @PostAddrInherited, PostAddrReal = @PostAddrReal, RealAddrInherited = @RealAddrInherited, InvoiceAddress = @InvoiceAddress, InvoicePostAddress = @InvoicePostAddress, GLN = @GLN, PostGLN = @PostGLN, Description = @Description, PostAddress = @PostAddress WHERE (PartnerId = @Original_PartnerId) AND (Id = @Original_Id); SELECT GALREFENHash, GALREFENSync, Id, Inactive, PartnerId, RealAddress, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, RealRegion, PostCountryId, PostStreet, PostCity, PostRegion, PostZip, HandoverStockId, ExciseAuthorisationNumber, Name, LanguageId, PostAddrInherited, PostAddrReal, RealAddrInherited, InvoiceAddress, InvoicePostAddress, GLN, PostGLN, Description, PostAddress FROM dbo.Department WHERE (PartnerId = @PartnerId) AND (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENHash", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENHash", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENSync", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENSync", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -15660,6 +17246,25 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RealRegion", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RealRegion", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostCountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostCountryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostStreet", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostStreet", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostCity", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostCity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostRegion", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostRegion", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostZip", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostZip", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HandoverStockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HandoverStockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExciseAuthorisationNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExciseAuthorisationNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostAddrInherited", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostAddrInherited", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostAddrReal", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostAddrReal", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RealAddrInherited", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RealAddrInherited", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceAddress", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoicePostAddress", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoicePostAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GLN", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GLN", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostGLN", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostGLN", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Description", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Description", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15672,7 +17277,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT GALREFENHash, GALREFENSync, Id, Inactive, PartnerId, RealAddress, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName FROM dbo.Department WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT GALREFENHash, GALREFENSync, Id, Inactive, PartnerId, RealAddress, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, RealRegion, PostCountryId, PostStreet, PostCity, PostRegion, PostZip, HandoverStockId, ExciseAuthorisationNumber, Name, LanguageId, PostAddrInherited, PostAddrReal, RealAddrInherited, InvoiceAddress, InvoicePostAddress, GLN, PostGLN, Description, PostAddress FROM dbo.Department WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15826,6 +17431,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
             tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
+            tableMapping.ColumnMappings.Add("AgentPartnerId", "AgentPartnerId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -15834,17 +17440,19 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DepartmentAgentPartner (PartnerId, DepartmentId) VALUES (@PartnerId, @DepartmentId); SELECT Id, PartnerId, DepartmentId FROM dbo.DepartmentAgentPartner WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DepartmentAgentPartner (PartnerId, DepartmentId, AgentPartnerId) VALUES (@PartnerId, @DepartmentId, @AgentPartnerId); SELECT Id, PartnerId, DepartmentId, AgentPartnerId FROM dbo.DepartmentAgentPartner WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AgentPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AgentPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DepartmentAgentPartner SET PartnerId = @PartnerId, DepartmentId = @DepartmentId WHERE (Id = @Original_Id); SELECT Id, PartnerId, DepartmentId FROM dbo.DepartmentAgentPartner WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DepartmentAgentPartner SET PartnerId = @PartnerId, DepartmentId = @DepartmentId, AgentPartnerId = @AgentPartnerId WHERE (Id = @Original_Id); SELECT Id, PartnerId, DepartmentId, AgentPartnerId FROM dbo.DepartmentAgentPartner WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AgentPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AgentPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15857,7 +17465,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, DepartmentId FROM dbo.DepartmentAgentPartner WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, DepartmentId, AgentPartnerId FROM dbo.DepartmentAgentPartner WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -16012,6 +17620,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -16020,19 +17629,21 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DepartmentChannel (ChannelId, DepartmentId, PartnerId) VALUES (@ChannelId, @DepartmentId, @PartnerId); SELECT ChannelId, DepartmentId, Id, PartnerId FROM dbo.DepartmentChannel WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DepartmentChannel (ChannelId, DepartmentId, PartnerId, Value) VALUES (@ChannelId, @DepartmentId, @PartnerId, @Value); SELECT ChannelId, DepartmentId, Id, PartnerId, Value FROM dbo.DepartmentChannel WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DepartmentChannel SET ChannelId = @ChannelId, DepartmentId = @DepartmentId, PartnerId = @PartnerId WHERE (Id = @Original_Id); SELECT ChannelId, DepartmentId, Id, PartnerId FROM dbo.DepartmentChannel WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DepartmentChannel SET ChannelId = @ChannelId, DepartmentId = @DepartmentId, PartnerId = @PartnerId, Value = @Value WHERE (Id = @Original_Id); SELECT ChannelId, DepartmentId, Id, PartnerId, Value FROM dbo.DepartmentChannel WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16045,7 +17656,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ChannelId, DepartmentId, Id, PartnerId FROM dbo.DepartmentChannel WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT ChannelId, DepartmentId, Id, PartnerId, Value FROM dbo.DepartmentChannel WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -16995,6 +18606,13 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("RunningAccount", "RunningAccount");
             tableMapping.ColumnMappings.Add("VatRegistated", "VatRegistated");
             tableMapping.ColumnMappings.Add("VoucherPrintMode", "VoucherPrintMode");
+            tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("SendsEInvoiceFrom", "SendsEInvoiceFrom");
+            tableMapping.ColumnMappings.Add("SendsEInvoiceTo", "SendsEInvoiceTo");
+            tableMapping.ColumnMappings.Add("ReceivesEInvoiceFrom", "ReceivesEInvoiceFrom");
+            tableMapping.ColumnMappings.Add("ReceivesEInvoiceTo", "ReceivesEInvoiceTo");
+            tableMapping.ColumnMappings.Add("DefaultEcoTaxCode", "DefaultEcoTaxCode");
+            tableMapping.ColumnMappings.Add("PartNoId", "PartNoId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -17003,7 +18621,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Partner (Anonymized, AvatarId, CashAccounting, DefaultCurrencyId, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode) VALUES (@Anonymized, @AvatarId, @CashAccounting, @DefaultCurrencyId, @DelayCostLump, @EDIManagerId, @EUVatRegistrated, @ExternalMaintained, @ExtraChargeApplicable, @Inactive, @IsNettingEnabled, @KATA, @Name, @NaturalPerson, @OtherVatRegistrated, @CreditCategoryId, @PaymentId, @PriceTypeId, @RunningAccount, @VatRegistated, @VoucherPrintMode); SELECT Anonymized, AvatarId, CashAccounting, DefaultCurrencyId, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode FROM dbo.Partner WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Partner (Anonymized, AvatarId, CashAccounting, DefaultCurrencyId, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode, SendsEInvoiceFrom, SendsEInvoiceTo, ReceivesEInvoiceFrom, ReceivesEInvoiceTo, DefaultEcoTaxCode, PartNoId) VALUES (@Anonymized, @AvatarId, @CashAccounting, @DefaultCurrencyId, @DelayCostLump, @EDIManagerId, @EUVatRegistrated, @ExternalMaintained, @ExtraChargeApplicable, @Inactive, @IsNettingEnabled, @KATA, @Name, @NaturalPerson, @OtherVatRegistrated, @CreditCategoryId, @PaymentId, @PriceTypeId, @RunningAccount, @VatRegistated, @VoucherPrintMode, @SendsEInvoiceFrom, @SendsEInvoiceTo, @ReceivesEInvoiceFrom, @ReceivesEInvoiceTo, @DefaultEcoTaxCode, @PartNoId); SELECT Anonymized, AvatarId, CashAccounting, DefaultCurrencyId, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode, timestamp, SendsEInvoiceFrom, SendsEInvoiceTo, ReceivesEInvoiceFrom, ReceivesEInvoiceTo, DefaultEcoTaxCode, PartNoId FROM dbo.Partner WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Anonymized", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Anonymized", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -17026,9 +18644,15 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RunningAccount", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RunningAccount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VatRegistated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VatRegistated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherPrintMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherPrintMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SendsEInvoiceFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SendsEInvoiceFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SendsEInvoiceTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SendsEInvoiceTo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReceivesEInvoiceFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReceivesEInvoiceFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReceivesEInvoiceTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReceivesEInvoiceTo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultEcoTaxCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultEcoTaxCode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartNoId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Partner SET Anonymized = @Anonymized, AvatarId = @AvatarId, CashAccounting = @CashAccounting, DefaultCurrencyId = @DefaultCurrencyId, DelayCostLump = @DelayCostLump, EDIManagerId = @EDIManagerId, EUVatRegistrated = @EUVatRegistrated, ExternalMaintained = @ExternalMaintained, ExtraChargeApplicable = @ExtraChargeApplicable, Inactive = @Inactive, IsNettingEnabled = @IsNettingEnabled, KATA = @KATA, Name = @Name, NaturalPerson = @NaturalPerson, OtherVatRegistrated = @OtherVatRegistrated, CreditCategoryId = @CreditCategoryId, PaymentId = @PaymentId, PriceTypeId = @PriceTypeId, RunningAccount = @RunningAccount, VatRegistated = @VatRegistated, VoucherPrintMode = @VoucherPrintMode WHERE (Id = @Original_Id); SELECT Anonymized, AvatarId, CashAccounting, DefaultCurrencyId, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode FROM dbo.Partner WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Partner SET Anonymized = @Anonymized, AvatarId = @AvatarId, CashAccounting = @CashAccounting, DefaultCurrencyId = @DefaultCurrencyId, DelayCostLump = @DelayCostLump, EDIManagerId = @EDIManagerId, EUVatRegistrated = @EUVatRegistrated, ExternalMaintained = @ExternalMaintained, ExtraChargeApplicable = @ExtraChargeApplicable, Inactive = @Inactive, IsNettingEnabled = @IsNettingEnabled, KATA = @KATA, Name = @Name, NaturalPerson = @NaturalPerson, OtherVatRegistrated = @OtherVatRegistrated, CreditCategoryId = @CreditCategoryId, PaymentId = @PaymentId, PriceTypeId = @PriceTypeId, RunningAccount = @RunningAccount, VatRegistated = @VatRegistated, VoucherPrintMode = @VoucherPrintMode, SendsEInvoiceFrom = @SendsEInvoiceFrom, SendsEInvoiceTo = @SendsEInvoiceTo, ReceivesEInvoiceFrom = @ReceivesEInvoiceFrom, ReceivesEInvoiceTo = @ReceivesEInvoiceTo, DefaultEcoTaxCode = @DefaultEcoTaxCode, PartNoId = @PartNoId WHERE (Id = @Original_Id); SELECT Anonymized, AvatarId, CashAccounting, DefaultCurrencyId, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode, timestamp, SendsEInvoiceFrom, SendsEInvoiceTo, ReceivesEInvoiceFrom, ReceivesEInvoiceTo, DefaultEcoTaxCode, PartNoId FROM dbo.Partner WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Anonymized", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Anonymized", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -17052,6 +18676,12 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VatRegistated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VatRegistated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherPrintMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherPrintMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SendsEInvoiceFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SendsEInvoiceFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SendsEInvoiceTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SendsEInvoiceTo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReceivesEInvoiceFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReceivesEInvoiceFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReceivesEInvoiceTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReceivesEInvoiceTo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultEcoTaxCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultEcoTaxCode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartNoId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17064,7 +18694,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Anonymized, AvatarId, CashAccounting, DefaultCurrencyId, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode FROM dbo.Partner WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Anonymized, AvatarId, CashAccounting, DefaultCurrencyId, DelayCostLump, EDIManagerId, EUVatRegistrated, ExternalMaintained, ExtraChargeApplicable, Id, Inactive, IsNettingEnabled, KATA, Name, NaturalPerson, OtherVatRegistrated, CreditCategoryId, PaymentId, PriceTypeId, RunningAccount, VatRegistated, VoucherPrintMode, timestamp, SendsEInvoiceFrom, SendsEInvoiceTo, ReceivesEInvoiceFrom, ReceivesEInvoiceTo, DefaultEcoTaxCode, PartNoId FROM dbo.Partner WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -17219,6 +18849,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             tableMapping.ColumnMappings.Add("Number", "Number");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("BankId", "BankId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -17227,19 +18858,21 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PartnerBankAccount (IsDefault, Number, PartnerId) VALUES (@IsDefault, @Number, @PartnerId); SELECT Id, IsDefault, Number, PartnerId FROM dbo.PartnerBankAccount WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PartnerBankAccount (IsDefault, Number, PartnerId, BankId) VALUES (@IsDefault, @Number, @PartnerId, @BankId); SELECT Id, IsDefault, Number, PartnerId, BankId FROM dbo.PartnerBankAccount WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Number", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Number", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BankId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PartnerBankAccount SET IsDefault = @IsDefault, Number = @Number, PartnerId = @PartnerId WHERE (Id = @Original_Id); SELECT Id, IsDefault, Number, PartnerId FROM dbo.PartnerBankAccount WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PartnerBankAccount SET IsDefault = @IsDefault, Number = @Number, PartnerId = @PartnerId, BankId = @BankId WHERE (Id = @Original_Id); SELECT Id, IsDefault, Number, PartnerId, BankId FROM dbo.PartnerBankAccount WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Number", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Number", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BankId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17252,7 +18885,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, IsDefault, Number, PartnerId FROM dbo.PartnerBankAccount WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, IsDefault, Number, PartnerId, BankId FROM dbo.PartnerBankAccount WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -17597,6 +19230,8 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.DataSetTable = "PartnerCreditLimit";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -17605,15 +19240,19 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PartnerCreditLimit (PartnerId) VALUES (@PartnerId); SELECT Id, PartnerId FROM dbo.PartnerCreditLimit WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PartnerCreditLimit (PartnerId, CurrencyId, Value) VALUES (@PartnerId, @CurrencyId, @Value); SELECT Id, PartnerId, CurrencyId, Value FROM dbo.PartnerCreditLimit WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PartnerCreditLimit SET PartnerId = @PartnerId WHERE (Id = @Original_Id); SELECT Id, PartnerId FROM dbo.PartnerCreditLimit WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PartnerCreditLimit SET PartnerId = @PartnerId, CurrencyId = @CurrencyId, Value = @Value WHERE (Id = @Original_Id); SELECT Id, PartnerId, CurrencyId, Value FROM dbo.PartnerCreditLimit WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17626,7 +19265,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PartnerId FROM dbo.PartnerCreditLimit WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, CurrencyId, Value FROM dbo.PartnerCreditLimit WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -17782,6 +19421,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
             tableMapping.ColumnMappings.Add("ValidFrom", "ValidFrom");
             tableMapping.ColumnMappings.Add("ValidUntil", "ValidUntil");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -17790,21 +19430,23 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PartnerDefaultInterest (CurrencyId, PartnerId, ValidFrom, ValidUntil) VALUES (@CurrencyId, @PartnerId, @ValidFrom, @ValidUntil); SELECT CurrencyId, Id, PartnerId, ValidFrom, ValidUntil FROM dbo.PartnerDefaultInterest WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PartnerDefaultInterest (CurrencyId, PartnerId, ValidFrom, ValidUntil, Value) VALUES (@CurrencyId, @PartnerId, @ValidFrom, @ValidUntil, @Value); SELECT CurrencyId, Id, PartnerId, ValidFrom, ValidUntil, Value FROM dbo.PartnerDefaultInterest WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PartnerDefaultInterest SET CurrencyId = @CurrencyId, PartnerId = @PartnerId, ValidFrom = @ValidFrom, ValidUntil = @ValidUntil WHERE (Id = @Original_Id); SELECT CurrencyId, Id, PartnerId, ValidFrom, ValidUntil FROM dbo.PartnerDefaultInterest WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PartnerDefaultInterest SET CurrencyId = @CurrencyId, PartnerId = @PartnerId, ValidFrom = @ValidFrom, ValidUntil = @ValidUntil, Value = @Value WHERE (Id = @Original_Id); SELECT CurrencyId, Id, PartnerId, ValidFrom, ValidUntil, Value FROM dbo.PartnerDefaultInterest WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17817,7 +19459,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CurrencyId, Id, PartnerId, ValidFrom, ValidUntil FROM dbo.PartnerDefaultInterest WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT CurrencyId, Id, PartnerId, ValidFrom, ValidUntil, Value FROM dbo.PartnerDefaultInterest WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -17970,6 +19612,13 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.DataSetTable = "PartnerDirectDebit";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("Identifier", "Identifier");
+            tableMapping.ColumnMappings.Add("DirectDebitOriginatorId", "DirectDebitOriginatorId");
+            tableMapping.ColumnMappings.Add("DebtorBankAccountNumber", "DebtorBankAccountNumber");
+            tableMapping.ColumnMappings.Add("DebtorBankAccountHolder", "DebtorBankAccountHolder");
+            tableMapping.ColumnMappings.Add("ValidFrom", "ValidFrom");
+            tableMapping.ColumnMappings.Add("ValidUntil", "ValidUntil");
+            tableMapping.ColumnMappings.Add("MaxAmount", "MaxAmount");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -17978,15 +19627,29 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PartnerDirectDebit (PartnerId) VALUES (@PartnerId); SELECT Id, PartnerId FROM dbo.PartnerDirectDebit WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PartnerDirectDebit (PartnerId, Identifier, DirectDebitOriginatorId, DebtorBankAccountNumber, DebtorBankAccountHolder, ValidFrom, ValidUntil, MaxAmount) VALUES (@PartnerId, @Identifier, @DirectDebitOriginatorId, @DebtorBankAccountNumber, @DebtorBankAccountHolder, @ValidFrom, @ValidUntil, @MaxAmount); SELECT Id, PartnerId, Identifier, DirectDebitOriginatorId, DebtorBankAccountNumber, DebtorBankAccountHolder, ValidFrom, ValidUntil, MaxAmount FROM dbo.PartnerDirectDebit WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Identifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Identifier", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DirectDebitOriginatorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DirectDebitOriginatorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DebtorBankAccountNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DebtorBankAccountNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DebtorBankAccountHolder", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DebtorBankAccountHolder", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MaxAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MaxAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PartnerDirectDebit SET PartnerId = @PartnerId WHERE (Id = @Original_Id); SELECT Id, PartnerId FROM dbo.PartnerDirectDebit WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PartnerDirectDebit SET PartnerId = @PartnerId, Identifier = @Identifier, DirectDebitOriginatorId = @DirectDebitOriginatorId, DebtorBankAccountNumber = @DebtorBankAccountNumber, DebtorBankAccountHolder = @DebtorBankAccountHolder, ValidFrom = @ValidFrom, ValidUntil = @ValidUntil, MaxAmount = @MaxAmount WHERE (Id = @Original_Id); SELECT Id, PartnerId, Identifier, DirectDebitOriginatorId, DebtorBankAccountNumber, DebtorBankAccountHolder, ValidFrom, ValidUntil, MaxAmount FROM dbo.PartnerDirectDebit WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Identifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Identifier", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DirectDebitOriginatorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DirectDebitOriginatorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DebtorBankAccountNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DebtorBankAccountNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DebtorBankAccountHolder", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DebtorBankAccountHolder", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MaxAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MaxAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17999,7 +19662,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PartnerId FROM dbo.PartnerDirectDebit WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, Identifier, DirectDebitOriginatorId, DebtorBankAccountNumber, DebtorBankAccountHolder, ValidFrom, ValidUntil, MaxAmount FROM dbo.PartnerDirectDebit WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -18152,6 +19815,10 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.DataSetTable = "PartnerDiscountPercent";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
+            tableMapping.ColumnMappings.Add("ValidFrom", "ValidFrom");
+            tableMapping.ColumnMappings.Add("ValidUntil", "ValidUntil");
+            tableMapping.ColumnMappings.Add("Percent", "Percent");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -18160,15 +19827,23 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PartnerDiscountPercent (PartnerId) VALUES (@PartnerId); SELECT Id, PartnerId FROM dbo.PartnerDiscountPercent WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PartnerDiscountPercent (PartnerId, CategoryId, ValidFrom, ValidUntil, Percent) VALUES (@PartnerId, @CategoryId, @ValidFrom, @ValidUntil, @Percent); SELECT Id, PartnerId, CategoryId, ValidFrom, ValidUntil, Percent FROM dbo.PartnerDiscountPercent WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PartnerDiscountPercent SET PartnerId = @PartnerId WHERE (Id = @Original_Id); SELECT Id, PartnerId FROM dbo.PartnerDiscountPercent WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PartnerDiscountPercent SET PartnerId = @PartnerId, CategoryId = @CategoryId, ValidFrom = @ValidFrom, ValidUntil = @ValidUntil, Percent = @Percent WHERE (Id = @Original_Id); SELECT Id, PartnerId, CategoryId, ValidFrom, ValidUntil, Percent FROM dbo.PartnerDiscountPercent WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -18181,7 +19856,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PartnerId FROM dbo.PartnerDiscountPercent WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, CategoryId, ValidFrom, ValidUntil, Percent FROM dbo.PartnerDiscountPercent WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19236,6 +20911,10 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("RealStreet", "RealStreet");
             tableMapping.ColumnMappings.Add("RealZip", "RealZip");
             tableMapping.ColumnMappings.Add("VoucherName", "VoucherName");
+            tableMapping.ColumnMappings.Add("Description", "Description");
+            tableMapping.ColumnMappings.Add("PostStreet", "PostStreet");
+            tableMapping.ColumnMappings.Add("HandoverStockId", "HandoverStockId");
+            tableMapping.ColumnMappings.Add("ExciseAuthorisationNumber", "ExciseAuthorisationNumber");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -19245,7 +20924,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDepartment (GALREFENHash, GALREFENSync, Inactive, InvoiceAddress, InvoicePostAddress, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName) VALUES (@GALREFENHash, @GALREFENSync, @Inactive, @InvoiceAddress, @InvoicePostAddress, @LanguageId, @Name, @PartnerId, @PostAddrInherited, @PostAddrReal, @RealAddrInherited, @RealBuilding, @RealCity, @RealCountryId, @RealDistrict, @RealDoorNumber, @RealPublicPlaceKind, @RealPublicPlaceName, @RealPublicPlaceNumber, @RealStairWay, @RealStorey, @RealStreet, @RealZip, @VoucherName); SELECT GALREFENHash, GALREFENSync, Id, Inactive, InvoiceAddress, InvoicePostAddress, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName FROM dbo.SeatDepartment WHERE (PartnerId = @PartnerId) AND (Id = @Id)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDepartment (GALREFENHash, GALREFENSync, Inactive, InvoiceAddress, InvoicePostAddress, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, Description, PostStreet, HandoverStockId, ExciseAuthorisationNumber) VALUES (@GALREFENHash, @GALREFENSync, @Inactive, @InvoiceAddress, @InvoicePostAddress, @LanguageId, @Name, @PartnerId, @PostAddrInherited, @PostAddrReal, @RealAddrInherited, @RealBuilding, @RealCity, @RealCountryId, @RealDistrict, @RealDoorNumber, @RealPublicPlaceKind, @RealPublicPlaceName, @RealPublicPlaceNumber, @RealStairWay, @RealStorey, @RealStreet, @RealZip, @VoucherName, @Description, @PostStreet, @HandoverStockId, @ExciseAuthorisationNumber); SELECT GALREFENHash, GALREFENSync, Id, Inactive, InvoiceAddress, InvoicePostAddress, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, Description, PostStreet, HandoverStockId, ExciseAuthorisationNumber FROM dbo.SeatDepartment WHERE (PartnerId = @PartnerId) AND (Id = @Id)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENHash", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENHash", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENSync", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENSync", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19272,9 +20951,13 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RealZip", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RealZip", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Description", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Description", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostStreet", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostStreet", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HandoverStockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HandoverStockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExciseAuthorisationNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExciseAuthorisationNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDepartment SET GALREFENHash = @GALREFENHash, GALREFENSync = @GALREFENSync, Inactive = @Inactive, InvoiceAddress = @InvoiceAddress, InvoicePostAddress = @InvoicePostAddress, LanguageId = @LanguageId, Name = @Name, PartnerId = @PartnerId, PostAddrInherited = @PostAddrInherited, PostAddrReal = @PostAddrReal, RealAddrInherited = @RealAddrInherited, RealBuilding = @RealBuilding, RealCity = @RealCity, RealCountryId = @RealCountryId, RealDistrict = @RealDistrict, RealDoorNumber = @RealDoorNumber, RealPublicPlaceKind = @RealPublicPlaceKind, RealPublicPlaceName = @RealPublicPlaceName, RealPublicPlaceNumber = @RealPublicPlaceNumber, RealStairWay = @RealStairWay, RealStorey = @RealStorey, RealStreet = @RealStreet, RealZip = @RealZip, VoucherName = @VoucherName WHERE (PartnerId = @Original_PartnerId) AND (Id = @Original_Id); SELECT GALREFENHash, GALREFENSync, Id, Inactive, InvoiceAddress, InvoicePostAddress, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName FROM dbo.SeatDepartment WHERE (PartnerId = @PartnerId) AND (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDepartment SET GALREFENHash = @GALREFENHash, GALREFENSync = @GALREFENSync, Inactive = @Inactive, InvoiceAddress = @InvoiceAddress, InvoicePostAddress = @InvoicePostAddress, LanguageId = @LanguageId, Name = @Name, PartnerId = @PartnerId, PostAddrInherited = @PostAddrInherited, PostAddrReal = @PostAddrReal, RealAddrInherited = @RealAddrInherited, RealBuilding = @RealBuilding, RealCity = @RealCity, RealCountryId = @RealCountryId, RealDistrict = @RealDistrict, RealDoorNumber = @RealDoorNumber, RealPublicPlaceKind = @RealPublicPlaceKind, RealPublicPlaceName = @RealPublicPlaceName, RealPublicPlaceNumber = @RealPublicPlaceNumber, RealStairWay = @RealStairWay, RealStorey = @RealStorey, RealStreet = @RealStreet, RealZip = @RealZip, VoucherName = @VoucherName, Description = @Description, PostStreet = @PostStreet, HandoverStockId = @HandoverStockId, ExciseAuthorisationNumber = @ExciseAuthorisationNumber WHERE (PartnerId = @Original_PartnerId) AND (Id = @Original_Id); SELECT GALREFENHash, GALREFENSync, Id, Inactive, InvoiceAddress, InvoicePostAddress, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, Description, PostStreet, HandoverStockId, ExciseAuthorisationNumber FROM dbo.SeatDepartment WHERE (PartnerId = @PartnerId) AND (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENHash", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENHash", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENSync", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENSync", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19302,6 +20985,10 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Description", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Description", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostStreet", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostStreet", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HandoverStockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HandoverStockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExciseAuthorisationNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExciseAuthorisationNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -19314,7 +21001,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT GALREFENHash, GALREFENSync, Id, Inactive, InvoiceAddress, InvoicePostAddress, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName FROM dbo.SeatDepartment WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT GALREFENHash, GALREFENSync, Id, Inactive, InvoiceAddress, InvoicePostAddress, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, Description, PostStreet, HandoverStockId, ExciseAuthorisationNumber FROM dbo.SeatDepartment WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19468,6 +21155,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
             tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
+            tableMapping.ColumnMappings.Add("AgentPartnerId", "AgentPartnerId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -19476,17 +21164,19 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDepartmentAgentPartner (PartnerId, DepartmentId) VALUES (@PartnerId, @DepartmentId); SELECT Id, PartnerId, DepartmentId FROM dbo.SeatDepartmentAgentPartner WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDepartmentAgentPartner (PartnerId, DepartmentId, AgentPartnerId) VALUES (@PartnerId, @DepartmentId, @AgentPartnerId); SELECT Id, PartnerId, DepartmentId, AgentPartnerId FROM dbo.SeatDepartmentAgentPartner WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AgentPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AgentPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDepartmentAgentPartner SET PartnerId = @PartnerId, DepartmentId = @DepartmentId WHERE (Id = @Original_Id); SELECT Id, PartnerId, DepartmentId FROM dbo.SeatDepartmentAgentPartner WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDepartmentAgentPartner SET PartnerId = @PartnerId, DepartmentId = @DepartmentId, AgentPartnerId = @AgentPartnerId WHERE (Id = @Original_Id); SELECT Id, PartnerId, DepartmentId, AgentPartnerId FROM dbo.SeatDepartmentAgentPartner WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AgentPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AgentPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -19499,7 +21189,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, DepartmentId FROM dbo.SeatDepartmentAgentPartner WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, DepartmentId, AgentPartnerId FROM dbo.SeatDepartmentAgentPartner WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19654,6 +21344,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -19662,19 +21353,21 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDepartmentChannel (ChannelId, DepartmentId, PartnerId) VALUES (@ChannelId, @DepartmentId, @PartnerId); SELECT ChannelId, DepartmentId, Id, PartnerId FROM dbo.SeatDepartmentChannel WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDepartmentChannel (ChannelId, DepartmentId, PartnerId, Value) VALUES (@ChannelId, @DepartmentId, @PartnerId, @Value); SELECT ChannelId, DepartmentId, Id, PartnerId, Value FROM dbo.SeatDepartmentChannel WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDepartmentChannel SET ChannelId = @ChannelId, DepartmentId = @DepartmentId, PartnerId = @PartnerId WHERE (Id = @Original_Id); SELECT ChannelId, DepartmentId, Id, PartnerId FROM dbo.SeatDepartmentChannel WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDepartmentChannel SET ChannelId = @ChannelId, DepartmentId = @DepartmentId, PartnerId = @PartnerId, Value = @Value WHERE (Id = @Original_Id); SELECT ChannelId, DepartmentId, Id, PartnerId, Value FROM dbo.SeatDepartmentChannel WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -19687,7 +21380,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ChannelId, DepartmentId, Id, PartnerId FROM dbo.SeatDepartmentChannel WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT ChannelId, DepartmentId, Id, PartnerId, Value FROM dbo.SeatDepartmentChannel WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

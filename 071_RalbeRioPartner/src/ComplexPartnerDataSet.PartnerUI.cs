@@ -1438,6 +1438,9 @@ namespace RalbeRio.Partner {
                 if (!this.Columns.Contains("RealRegion")) {
                     this.Columns.Add(new global::System.Data.DataColumn("RealRegion", typeof(string)) { AllowDBNull = true });
                 }
+                if (!this.Columns.Contains("RealAddress")) {
+                    this.Columns.Add(new global::System.Data.DataColumn("RealAddress", typeof(string)) { AllowDBNull = true });
+                }
             }
             
             public global::System.Data.DataColumn GLNColumn {
@@ -1470,6 +1473,24 @@ namespace RalbeRio.Partner {
         }
         
         public partial class SeatDepartmentRow {
+            
+            public string RealAddress {
+                get {
+                    try {
+                        return ((string)(this["RealAddress"]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RealAddress\' in table \'SeatDepartment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this["RealAddress"] = value;
+                }
+            }
+            
+            public bool IsRealAddressNull() {
+                return this.IsNull("RealAddress");
+            }
             
             public string GLN {
                 get {
@@ -1878,7 +1899,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
             command.CommandType = global::System.Data.CommandType.Text;
-            command.CommandText = "SELECT Id, Name, StreetFormat FROM dbo.Country ORDER BY Name";
+            command.CommandText = "SELECT Id, Name, StreetFormat, AddressFormat, IsActive FROM dbo.Country ORDER BY Name";
             this.Adapter.SelectCommand = command;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();

@@ -11,6 +11,7 @@ using RalbeRio.Firm;
 using RalbeRio.Login;
 using RalbeRio.Common;
 using RalbeRio.Standard;
+using RalbeRio.Partner.UI;
 
 namespace RalbeRio.Partner
 {
@@ -51,13 +52,13 @@ namespace RalbeRio.Partner
 			
 			// tilos jaras
 
-			forbiddenActionIdColumn.DataSource = PartnerForbiddenAction.NamesBindingSource;
+			forbiddenActionIdColumn.DataSource = PartnerForbiddenAction.Instance.NamesBindingSource();
 			forbiddenActionIdColumn.DisplayMember = PartnerForbiddenAction.DisplayMember;
 			forbiddenActionIdColumn.ValueMember = PartnerForbiddenAction.ValueMember;
 
       directDebitOriginatorTableAdapter.Fill(complexPartnerDataSet.DirectDebitOriginator);
 
-			categoryTableAdapter.Fill(complexPartnerDataSet.Category, CategoryType.Partner);
+			categoryTableAdapter.Fill(complexPartnerDataSet.Category, (int)TableType.Partner);
 			systemDefaultTableAdapter.Fill(complexPartnerDataSet.SystemDefault);
 
 			// These column defaults apply to rows added later through the grids. A new partner row
@@ -118,7 +119,7 @@ namespace RalbeRio.Partner
 
 			attachments.LoadAttachments(AvatarId, Connection);
 			avatarCategories.LoadAvatarCategories(AvatarId, TableType.Partner, Connection);
-			avatarProperty.LoadAvatarProperty(AvatarId, TableType.Partner, 2, false, Connection);
+			avatarProperty.LoadAvatarProperty(AvatarId, (int)TableType.Partner, 2, false, Connection);
 
 			// Every partner must have a seat row. When none was loaded, one is built from the
 			// system profile defaults, so the seat tab always has a current row to bind to.
@@ -206,7 +207,7 @@ namespace RalbeRio.Partner
 			priceTypeTableAdapter.Fill(complexPartnerDataSet.PriceType);
 			paymentTableAdapter.Fill(complexPartnerDataSet.Payment);
 			currencyTableAdapter.Fill(complexPartnerDataSet.Currency);
-			categoryTableAdapter.Fill(complexPartnerDataSet.Category, CategoryType.Partner);
+			categoryTableAdapter.Fill(complexPartnerDataSet.Category, (int)TableType.Partner);
 			stockTableAdapter.Fill(complexPartnerDataSet.Stock);
 
 			// uzletfelekhez kahozodo adatok betoltese
@@ -406,20 +407,20 @@ namespace RalbeRio.Partner
 		{
 			// Pending edits in each bound control are committed before the change check. Without
 			// this, a field being typed in would not count as a change.
-			Developer.EndEditBinding(partnerBindingSource);
-			Developer.EndEditBinding(departmentBindingSource);
-			Developer.EndEditBinding(departmentChannelBindingSource);
-			Developer.EndEditBinding(departmentContactBindingSource);
-			Developer.EndEditBinding(seatDepartmentBindingSource);
-			Developer.EndEditBinding(seatDepartmentChannelBindingSource);
-			Developer.EndEditBinding(seatDepartmentContactBindingSource);
-			Developer.EndEditBinding(partnerClientNoBindingSource);
-			Developer.EndEditBinding(partnerBankAccountBindingSource);
-			Developer.EndEditBinding(seatDepartmentAgentPartnerBindingSource);
-			Developer.EndEditBinding(departmentAgentPartnerBindingSource);
-      Developer.EndEditBinding(partnerDirectDebitBindingSource);
-			Developer.EndEditBinding(fPartnerCreditLimitPartnerBindingSource);
-			Developer.EndEditBinding(fPartnerForbiddenActionPartnerBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentChannelBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentContactBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(seatDepartmentBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(seatDepartmentChannelBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(seatDepartmentContactBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerClientNoBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerBankAccountBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(seatDepartmentAgentPartnerBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentAgentPartnerBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerDirectDebitBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fPartnerCreditLimitPartnerBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fPartnerForbiddenActionPartnerBindingSource);
 
 			// Attachments, categories and properties keep their own state outside the dataset, so
 			// each of them is asked separately.
@@ -478,7 +479,7 @@ namespace RalbeRio.Partner
 					return;
 			}
 
-			CountryBrowserHandler _browser = new CountryBrowserHandler();
+			RalbeRio.Standard.UI.CountryBrowserHandler _browser = new RalbeRio.Standard.UI.CountryBrowserHandler();
 			_browser.Id = SelectedValueString;
 
 			if (_browser.ShowDialog(this) ==
@@ -527,7 +528,7 @@ namespace RalbeRio.Partner
 
 		private void ShowSeatRealZipBrowser()
 		{
-			ZipBrowserHandler _handler = new ZipBrowserHandler();
+			RalbeRio.Common.UI.ZipBrowserHandler _handler = new RalbeRio.Common.UI.ZipBrowserHandler();
 
 			string seatRealCountry = string.Empty;
 			// The country is passed to the postcode browser only when the combo holds a string id.
@@ -561,7 +562,7 @@ namespace RalbeRio.Partner
 
 		private void ShowSeatPostZipBrowser()
 		{
-			ZipBrowserHandler _handler = new ZipBrowserHandler();
+			RalbeRio.Common.UI.ZipBrowserHandler _handler = new RalbeRio.Common.UI.ZipBrowserHandler();
 
 			string seatPostCountry = string.Empty;
 			if (seatPostCountryIdComboBox.SelectedValue is string)
@@ -591,7 +592,7 @@ namespace RalbeRio.Partner
 
 		private void ShowPostZipBrowser()
 		{
-			ZipBrowserHandler _handler = new ZipBrowserHandler();
+			RalbeRio.Common.UI.ZipBrowserHandler _handler = new RalbeRio.Common.UI.ZipBrowserHandler();
 
 			string postCountry = string.Empty;
 			if (postCountryIdComboBox.SelectedValue is string)
@@ -621,7 +622,7 @@ namespace RalbeRio.Partner
 
 		private void ShowRealZipBrowser()
 		{
-			ZipBrowserHandler _handler = new ZipBrowserHandler();
+			RalbeRio.Common.UI.ZipBrowserHandler _handler = new RalbeRio.Common.UI.ZipBrowserHandler();
 
 			string realCountry = string.Empty;
 			if (realCountryIdComboBox.SelectedValue is string)
@@ -645,7 +646,7 @@ namespace RalbeRio.Partner
 			if (departmentLanguageIdComboBox.SelectedValue != null)
 				languageValue = departmentLanguageIdComboBox.SelectedValue.ToString();
 
-			LanguagesFormHandler _browser = new LanguagesFormHandler();
+			RalbeRio.Standard.UI.LanguagesFormHandler _browser = new RalbeRio.Standard.UI.LanguagesFormHandler();
 
 			_browser.Id = languageValue;
 
@@ -667,7 +668,7 @@ namespace RalbeRio.Partner
 			if (paymentIdCComboBox.SelectedValue is int)
 				paymentValue = (int) (paymentIdCComboBox.SelectedValue);
 
-      PaymentBrowserHandler _browser = new PaymentBrowserHandler();
+      RalbeRio.Firm.UI.PaymentBrowserHandler _browser = new RalbeRio.Firm.UI.PaymentBrowserHandler();
 
 			_browser.Id = paymentValue;
 

@@ -18,6 +18,7 @@ using VelvoRia;
 using RalbeRio.Plugin;
 using RalbeRio.Link;
 using Jalsanex.Cloud;
+using RalbeRio.Partner.UI;
 
 namespace RalbeRio.Partner
 {
@@ -38,7 +39,7 @@ namespace RalbeRio.Partner
                         {
                                 priceTypeId = (int)priceTypeIdCComboBox.SelectedValue;
                         }
-                        RalbeRio.Firm.PriceTypesFormHandler formHanlder = new RalbeRio.Firm.PriceTypesFormHandler();
+                        RalbeRio.Firm.UI.PriceTypesFormHandler formHanlder = new RalbeRio.Firm.UI.PriceTypesFormHandler();
                         formHanlder.PriceTypeId = priceTypeId;
                         if (formHanlder.ShowDialog(this) == DialogResult.OK)
                         {
@@ -154,7 +155,7 @@ namespace RalbeRio.Partner
                                         id = (int)cellValue;
                                 }
                         }
-                        BankBrowserHandler bankBrowserHandler = new BankBrowserHandler();
+                        RalbeRio.Common.UI.BankBrowserHandler bankBrowserHandler = new RalbeRio.Common.UI.BankBrowserHandler();
 
                         bankBrowserHandler.Id = id;
 
@@ -573,7 +574,7 @@ namespace RalbeRio.Partner
 
                 private void formManager_FormChangeLog(object sender, EventArgs e)
                 {
-                        ChangeLog.ShowRecordChangeLog(AvatarId, this);
+                        RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
                 }
 
                 private void ClientNoGrid_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
@@ -649,7 +650,7 @@ namespace RalbeRio.Partner
                                 {
                                         if (systemDefaultRow.EUVATNrClientNoId == id)
                                         {
-                                                mViesVatNoValidator.CheckVatNumber(clientNo, this);
+                                                bool valid; string message; mViesVatNoValidator.CheckVatNumber(clientNo, out valid, out message); CMessageBox.Show(this, message);
                                         }
                                 }
                         }

@@ -174,7 +174,7 @@ namespace RalbeRio.Partner
             this.BankSeparatorPanel = new System.Windows.Forms.Panel();
             this.PBankDataGridToolStrip = new Jalsanex.Custom.DataGridToolStrip();
             this.avatarPropertyGroupBox = new System.Windows.Forms.GroupBox();
-            this.avatarProperty = new RalbeRio.Firm.AvatarPropertyControl();
+            this.avatarProperty = new RalbeRio.Link.UI.Property.AvatarPropertyControl();
             this.ClientIdGroup = new System.Windows.Forms.GroupBox();
             this.ClientNoGrid = new Jalsanex.Custom.CDataGrid();
             this.clientNoIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
@@ -209,7 +209,7 @@ namespace RalbeRio.Partner
             this.partnerInterestSeparator = new System.Windows.Forms.Panel();
             this.defaultInerestTools = new Jalsanex.Custom.DataGridToolStrip();
             this.seatDContactGrid = new Jalsanex.Custom.CDataGrid();
-            this.seatDepartmentContactContactNameColumn = new RalbeRio.Partner.ContactColumn();
+            this.seatDepartmentContactContactNameColumn = new RalbeRio.Partner.UI.ContactColumn();
             this.seatDepartmentContactTitleColumn = new Jalsanex.Custom.TextColumn();
             this.seatDepartmentContactPartnerIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.seatDepartmentContactDepartmentIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -247,7 +247,7 @@ namespace RalbeRio.Partner
             this.cLabel12 = new Jalsanex.Custom.CLabel();
             this.departmentContactTabPage = new System.Windows.Forms.TabPage();
             this.DContactGrid = new Jalsanex.Custom.CDataGrid();
-            this.departmentContactContactIdColumn = new RalbeRio.Partner.ContactColumn();
+            this.departmentContactContactIdColumn = new RalbeRio.Partner.UI.ContactColumn();
             this.departmentContactTitleColumn = new Jalsanex.Custom.TextColumn();
             this.departmentContactPartnerIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.departmentContactDepartmentIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -260,7 +260,7 @@ namespace RalbeRio.Partner
             this.departmentAgentPartnerGrid = new Jalsanex.Custom.CDataGrid();
             this.dapValidFromColumn = new Jalsanex.Custom.DateColumn();
             this.dapValidUntilColumn = new Jalsanex.Custom.DateColumn();
-            this.dapAgentPartnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+            this.dapAgentPartnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
             this.dapPartnerIdColumn = new Jalsanex.Custom.TextColumn();
             this.dapDepartmentIdColumn = new Jalsanex.Custom.TextColumn();
             this.departmentAgentPartnerBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -299,7 +299,7 @@ namespace RalbeRio.Partner
             this.sapPartnerIdColumn = new Jalsanex.Custom.TextColumn();
             this.sapDepartmentIdColumn = new Jalsanex.Custom.TextColumn();
             this.sapValidUntilColumn = new Jalsanex.Custom.DateColumn();
-            this.sapAgentPartnerIdColumn = new RalbeRio.Partner.PartnerColumn();
+            this.sapAgentPartnerIdColumn = new RalbeRio.Partner.UI.PartnerColumn();
             this.seatDepartmentAgentPartnerBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
             this.seatAgentPartnerToolStrip = new Jalsanex.Custom.DataGridToolStrip();
@@ -380,7 +380,7 @@ namespace RalbeRio.Partner
             this.partnerDirectDebitSepPanel = new System.Windows.Forms.Panel();
             this.partnerDirectDebitTools = new Jalsanex.Custom.DataGridToolStrip();
             this.eventLogTab = new System.Windows.Forms.TabPage();
-            this.eventLog = new RalbeRio.Partner.EventLogVoucherControl();
+            this.eventLog = new RalbeRio.Partner.UI.EventLog.EventLogVoucherControl();
             this.seatDepartmentTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.SeatDepartmentTableAdapter();
             this.seatDepartmentChannelTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.SeatDepartmentChannelTableAdapter();
             this.seatDepartmentContactTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.SeatDepartmentContactTableAdapter();

@@ -1,6 +1,5 @@
 using Jalsanex.Base;
 using Jalsanex.Cloud;
-using RalbeRio.Credit;
 using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Link;
@@ -15,6 +14,8 @@ using DevExpress.XtraEditors.Controls;
 using System.ComponentModel;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
+using RalbeRio.Partner.UI;
+using RalbeRio.Partner.UI.EventLog;
 
 namespace RalbeRio.Partner
 {
@@ -418,7 +419,7 @@ namespace RalbeRio.Partner
         private System.Windows.Forms.DataGridViewComboBoxColumn clientNoIdColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn clientNoValueColumn;
         private System.Windows.Forms.GroupBox avatarPropertyGroupBox;
-        private RalbeRio.Firm.AvatarPropertyControl avatarProperty;
+        private RalbeRio.Link.UI.Property.AvatarPropertyControl avatarProperty;
         private DevExpress.XtraEditors.GroupControl sendsEInvoiceGroup;
         private DevExpress.XtraEditors.GroupControl receivesEInvoiceGroup;
         private Jalsanex.Custom.CLabel cLabel25;

@@ -805,5 +805,13 @@ namespace RalbeRio.Partner {
                 return ResourceManager.GetString("MsgWarIsPartnerForbidden", resourceCulture);
             }
         }
+        /// <summary>
+        ///   Looks up a localized string similar to The Partner.Dialog.Type setting names no partner dialog.
+        /// </summary>
+        internal static string MsgErrInvalidPartnerDialogType {
+            get {
+                return ResourceManager.GetString("MsgErrInvalidPartnerDialogType", resourceCulture);
+            }
+        }
     }
 }

@@ -45,7 +45,6 @@ namespace RalbeRio.Partner
         }
 
         private Lorlalia.Util.SystemDefaultPartner systemDefaultPartner = new Lorlalia.Util.SystemDefaultPartner();
-        private PartnerUtil partnerUtil = new PartnerUtil();
         private bool isNAVAddress = false;
 
         /// <summary>
@@ -70,7 +69,7 @@ namespace RalbeRio.Partner
             departmentChannelTableAdapter.Fill(miniPartnerDataSet.DepartmentChannel, APartnerId);
 
             systemDefaultPartner.Load();
-            isNAVAddress = partnerUtil.IsNAVAddress(null);
+            isNAVAddress = SystemProfile.GetValueAsBool("Partner.Address.Breakdown");
 
             // The structured address table is loaded and its group box enabled only when
             // structured addresses are in use; otherwise that table stays empty.

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using Jalsanex.Util;
+using RalbeRio.Partner.UI;
 
 namespace RalbeRio.Partner {
 	public class PartnerContactSearchBrowser : XBrowserBase {
@@ -83,7 +84,7 @@ namespace RalbeRio.Partner {
 				}
 			}
 			else { // This id is a contact
-				using (var dialog = new ContactDialog(id)) {
+				using (var dialog = new ContactDialogCX(id)) {
 					dialog.ShowDialog();
 				}
 			}

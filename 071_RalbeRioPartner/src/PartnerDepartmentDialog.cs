@@ -10,6 +10,7 @@ using System.Data.SqlClient;
 using Jalsanex.Util;
 using RalbeRio.Login;
 using Jalsanex.Custom;
+using RalbeRio.Partner.UI;
 
 namespace RalbeRio.Partner
 {
@@ -208,7 +209,7 @@ namespace RalbeRio.Partner
 
                 // Log first. Update accepts the rows it writes, and after that their original and
                 // current values can no longer be compared.
-                ChangeLog.StoreTableChangeLog(partnerDepartmentDataSet.Department, (int)TableType.PARTNERDEPARTMENT,
+                ChangeLog.StoreTableChangeLog(partnerDepartmentDataSet.Department, (int)TableType.Department,
                     ContoUser.Id, conn, tran);
 
                 // The order follows the parent-child link. Child deletions and edits go before the
@@ -248,16 +249,16 @@ namespace RalbeRio.Partner
         {
             // Pending edits in bound controls and grids reach the dataset only through EndEdit.
             // Without it, an unfinished cell edit would not count as a change.
-            Developer.EndEditBinding(departmentBindingSource);
-            Developer.EndEditBinding(departmentChannelBindingSource);
-            Developer.EndEditBinding(departmentContactBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentChannelBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentContactBindingSource);
 
             return partnerDepartmentDataSet.HasChanges();
         }
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.PARTNERDEPARTMENT, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Department, this);
         }
 
         #endregion Form logic
@@ -331,7 +332,7 @@ namespace RalbeRio.Partner
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             this.contactGroupBox = new System.Windows.Forms.GroupBox();
             this.DContactGrid = new Jalsanex.Custom.CDataGrid();
-            this.contactIdDataGridViewTextBoxColumn = new RalbeRio.Partner.ContactColumn();
+            this.contactIdDataGridViewTextBoxColumn = new RalbeRio.Partner.UI.ContactColumn();
             this.titleDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.partnerIdDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.departmentIdDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();

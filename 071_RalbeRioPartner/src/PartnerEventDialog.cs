@@ -160,7 +160,7 @@ namespace RalbeRio.Partner
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.PartnerEvent,this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.PartnerEvent,this);
         }
 
         private void typeLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

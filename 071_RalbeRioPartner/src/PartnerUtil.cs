@@ -48,6 +48,24 @@ namespace RalbeRio.Partner
             return id is int ? (int)id : (int?)null;
         }
 
+        /// <summary>
+        /// The partner's price type (Partner.PriceTypeId); null when the partner has none.
+        /// </summary>
+        public static int? GetPriceTypeId(int partnerId, SqlConnection connection, SqlTransaction transaction)
+        {
+            object id = Scalar("SELECT PriceTypeId FROM dbo.Partner WHERE (Id = @Id)", connection, transaction, new SqlParameter("@Id", partnerId));
+            return id is int ? (int)id : (int?)null;
+        }
+
+        /// <summary>
+        /// The language of the partner's department (Department.LanguageId); null when it has none.
+        /// </summary>
+        public static string GetLanguageId(int partnerId, int departmentId, SqlConnection connection, SqlTransaction transaction)
+        {
+            return Scalar("SELECT LanguageId FROM dbo.Department WHERE (PartnerId = @PartnerId) AND (Id = @Id)", connection, transaction,
+                new SqlParameter("@PartnerId", partnerId), new SqlParameter("@Id", departmentId)) as string;
+        }
+
         public static string GetPartnerNameByPartnerId(int partnerId, SqlConnection connection, SqlTransaction transaction)
         {
             return Scalar("SELECT Name FROM dbo.Partner WHERE (Id = @Id)", connection, transaction, new SqlParameter("@Id", partnerId)) as string;
@@ -91,6 +109,17 @@ namespace RalbeRio.Partner
             }
             object id = Scalar("SELECT TOP (1) PartnerClientNo.PartnerId FROM dbo.PartnerClientNo INNER JOIN dbo.SystemDefault ON SystemDefault.Id = 1 AND PartnerClientNo.ClientNoId = SystemDefault.VATNrClientNoId"
                 + " WHERE (PartnerClientNo.[Value] = @Value)", connection, transaction, new SqlParameter("@Value", vatRegNo));
+            return id is int ? (int)id : 0;
+        }
+
+        /// <summary>
+        /// The partner whose avatar has the given global id (the partner GUID other programs keep); 0 when there is none.
+        /// Written from its caller (010's product support widget).
+        /// </summary>
+        public static int GetPartnerIdByGlobalId(Guid globalId, SqlConnection connection, SqlTransaction transaction = null)
+        {
+            object id = Scalar("SELECT TOP (1) Partner.Id FROM dbo.Partner INNER JOIN dbo.Avatar ON Avatar.Id = Partner.AvatarId WHERE (Avatar.GlobalId = @GlobalId)",
+                connection, transaction, new SqlParameter("@GlobalId", globalId));
             return id is int ? (int)id : 0;
         }
 

@@ -14,6 +14,7 @@ using RalbeRio.Common;
 using RalbeRio.Standard;
 using Jalsanex.Util;
 using Jalsanex.Cloud;
+using RalbeRio.Partner.UI;
 
 namespace RalbeRio.Partner
 {
@@ -97,7 +98,7 @@ namespace RalbeRio.Partner
 				this.ReadOnly = true;
 			}
 
-            forbiddenActionIdColumn.DataSource = PartnerForbiddenAction.NamesBindingSource;
+            forbiddenActionIdColumn.DataSource = PartnerForbiddenAction.Instance.NamesBindingSource();
             forbiddenActionIdColumn.DisplayMember = PartnerForbiddenAction.DisplayMember;
             forbiddenActionIdColumn.ValueMember = PartnerForbiddenAction.ValueMember;
 
@@ -136,7 +137,7 @@ namespace RalbeRio.Partner
             if (simplePartnerDataSet.Partner.Count < 1)
             {
                 // New
-                SimplePartnerDataSet.PartnerRow row = this.simplePartnerDataSet.Partner.NewPartnerRow();
+                ComplexPartnerDataSet.PartnerRow row = this.simplePartnerDataSet.Partner.NewPartnerRow();
 
                 // -1 marks a partner that has not been stored yet. The seat row copies it as
                 // PartnerId.
@@ -153,7 +154,7 @@ namespace RalbeRio.Partner
 
                 this.IsNewRec = true;
 
-                avatarCategories.LoadAvatarCategories(0, TableType.Affiliation, Connection);
+                avatarCategories.LoadAvatarCategories(0, TableType.Partner, Connection);
             }
             else
             {
@@ -174,14 +175,14 @@ namespace RalbeRio.Partner
 
             // For a new partner AvatarId is 0 here.
             attachments.LoadAttachments(AvatarId, Connection);
-            avatarCategories.LoadAvatarCategories(AvatarId, TableType.Affiliation, Connection);
+            avatarCategories.LoadAvatarCategories(AvatarId, TableType.Partner, Connection);
 
             if (this.simplePartnerDataSet.Department.Count < 1)
             {
                 // New
 
                 // Seat tab
-                SimplePartnerDataSet.DepartmentRow seatRow = this.simplePartnerDataSet.Department.NewDepartmentRow();
+                ComplexPartnerDataSet.DepartmentRow seatRow = this.simplePartnerDataSet.Department.NewDepartmentRow();
 
                 seatRow.PartnerId = (int)this.simplePartnerDataSet.Partner.Rows[0][this.simplePartnerDataSet.Partner.IdColumn];
                 // The seat department always gets Id 1 within its partner.
@@ -263,7 +264,7 @@ namespace RalbeRio.Partner
 		{
 			int result = 0;
 
-			foreach (SimplePartnerDataSet.PriceTypeRow row in this.simplePartnerDataSet.PriceType.Rows)
+			foreach (ComplexPartnerDataSet.PriceTypeRow row in this.simplePartnerDataSet.PriceType.Rows)
 			{
 				if (row.IsDefault)
 				{
@@ -304,7 +305,7 @@ namespace RalbeRio.Partner
                 row["PostRegion"] = row["RealRegion"];
                 row["PostCity"] = row["RealCity"];
                 row["PostStreet"] = row["RealStreet"];
-                SimplePartnerDataSet.CountryRow countryRow = simplePartnerDataSet.Country.FindById(row["PostCountryId"].ToString());
+                ComplexPartnerDataSet.CountryRow countryRow = simplePartnerDataSet.Country.FindById(row["PostCountryId"].ToString());
                 string addressFormat = String.Empty;
                 if (countryRow != null)
                 {
@@ -379,12 +380,12 @@ namespace RalbeRio.Partner
         /// </summary>
         protected override bool HasChanges()
 		{
-			Developer.EndEditBinding(partnerBindingSource);
-			Developer.EndEditBinding(departmentBindingSource);
-			Developer.EndEditBinding(partnerClientNoBindingSource);
-			Developer.EndEditBinding(departmentChannelBindingSource);
-			Developer.EndEditBinding(fDepartmentContactDepartmentBindingSource);
-			Developer.EndEditBinding(partnerForbiddenActionBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerClientNoBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentChannelBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fDepartmentContactDepartmentBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerForbiddenActionBindingSource);
 
 			// Attachments and categories keep their own change state outside the data set, so each
 			// is asked separately.
@@ -398,7 +399,7 @@ namespace RalbeRio.Partner
 			// The save works on a copy so that a failed or rolled-back save leaves the bound data
 			// set, with its row states, as it was and the user can try again. Only after the
 			// commit is the copy accepted and merged back.
-			SimplePartnerDataSet tmpDataSet = (SimplePartnerDataSet)simplePartnerDataSet.Copy();
+			ComplexPartnerDataSet tmpDataSet = (ComplexPartnerDataSet)simplePartnerDataSet.Copy();
 
 			SqlConnection connection = this.Connection;
 			connection.Open();
@@ -527,7 +528,7 @@ namespace RalbeRio.Partner
 				currentCountryId = realCountryIdComboBox.SelectedValue.ToString();
 			}
 
-			ZipBrowserHandler zipForm = new ZipBrowserHandler();
+			RalbeRio.Common.UI.ZipBrowserHandler zipForm = new RalbeRio.Common.UI.ZipBrowserHandler();
 			zipForm.ZipCountry = currentCountryId;
 			zipForm.ZipCode = realZipTextEdit.Text;
 			zipForm.ZipName = realCityTextEdit.Text;
@@ -560,7 +561,7 @@ namespace RalbeRio.Partner
 				currentCountryId = postCountryIdComboBox.SelectedValue.ToString();
 			}
 
-			ZipBrowserHandler zipForm = new ZipBrowserHandler();
+			RalbeRio.Common.UI.ZipBrowserHandler zipForm = new RalbeRio.Common.UI.ZipBrowserHandler();
 			zipForm.ZipCountry = currentCountryId;
 			zipForm.ZipCode = postZipTextEdit.Text;
 			zipForm.ZipName = postCityTextEdit.Text;
@@ -598,7 +599,7 @@ namespace RalbeRio.Partner
 
 		private void ShowCountriesForm(string CountryId)
 		{
-			CountryBrowserHandler form = new CountryBrowserHandler();
+			RalbeRio.Standard.UI.CountryBrowserHandler form = new RalbeRio.Standard.UI.CountryBrowserHandler();
 			form.Id = CountryId;
 			form.ShowDialog(this);
 
@@ -624,7 +625,7 @@ namespace RalbeRio.Partner
 				currentLanguageId = languageIdComboBox.SelectedValue.ToString();
 			}
 
-			LanguagesFormHandler form = new LanguagesFormHandler();
+			RalbeRio.Standard.UI.LanguagesFormHandler form = new RalbeRio.Standard.UI.LanguagesFormHandler();
 			form.Id = currentLanguageId;
 			form.ShowDialog(this);
 
@@ -699,7 +700,7 @@ namespace RalbeRio.Partner
 				paymentId = (int)paymentIdCComboBox.SelectedValue;
 			}
 
-			PaymentBrowserHandler form = new PaymentBrowserHandler();
+			RalbeRio.Firm.UI.PaymentBrowserHandler form = new RalbeRio.Firm.UI.PaymentBrowserHandler();
 			form.Id = paymentId;
 			form.ShowDialog(this);
 
@@ -718,7 +719,7 @@ namespace RalbeRio.Partner
 				priceTypeId = (int)priceTypeIdCComboBox.SelectedValue;
 			}
 
-			PriceTypesFormHandler form = new PriceTypesFormHandler();
+			RalbeRio.Firm.UI.PriceTypesFormHandler form = new RalbeRio.Firm.UI.PriceTypesFormHandler();
 			form.PriceTypeId = priceTypeId;
 			form.ShowDialog(this);
 
@@ -730,7 +731,7 @@ namespace RalbeRio.Partner
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void ClientNoGrid_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
@@ -785,14 +786,14 @@ namespace RalbeRio.Partner
                 }
             }
 
-            SimplePartnerDataSet.ClientNoRow row = simplePartnerDataSet.ClientNo.FindById(ClientNoId);
+            ComplexPartnerDataSet.ClientNoRow row = simplePartnerDataSet.ClientNo.FindById(ClientNoId);
             if (row == null)
             {
                 return;
             }
 
             // SystemDefault must hold at least one row, or this throws.
-            SimplePartnerDataSet.SystemDefaultRow sysDefRow = (SimplePartnerDataSet.SystemDefaultRow)simplePartnerDataSet.SystemDefault.Rows[0];
+            ComplexPartnerDataSet.SystemDefaultRow sysDefRow = (ComplexPartnerDataSet.SystemDefaultRow)simplePartnerDataSet.SystemDefault.Rows[0];
 
             // The VIES check runs only for the client number type configured as the EU VAT number,
             // and only when that type has no validator of its own. An empty value is passed on as
@@ -801,7 +802,7 @@ namespace RalbeRio.Partner
             {
                 if (!sysDefRow.IsEUVATNrClientNoIdNull() && sysDefRow.EUVATNrClientNoId == ClientNoId)
                 {
-                    mViesVatNoValidator.CheckVatNumber(ClientNoValue, this);
+                    bool valid; string message; mViesVatNoValidator.CheckVatNumber(ClientNoValue, out valid, out message); CMessageBox.Show(this, message);
                 }
             }
         }
@@ -865,13 +866,13 @@ namespace RalbeRio.Partner
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.simplePartnerDataSet = new SimplePartnerDataSet();
+            this.simplePartnerDataSet = new ComplexPartnerDataSet();
             this.partnerBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.partnerTableAdapter = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.PartnerTableAdapter();
-            this.tableAdapterManager = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.TableAdapterManager();
-            this.departmentChannelTableAdapter = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.DepartmentChannelTableAdapter();
-            this.departmentTableAdapter = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.DepartmentTableAdapter();
-            this.partnerClientNoTableAdapter = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.PartnerClientNoTableAdapter();
+            this.partnerTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.PartnerTableAdapter();
+            this.tableAdapterManager = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.TableAdapterManager();
+            this.departmentChannelTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.DepartmentChannelTableAdapter();
+            this.departmentTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.DepartmentTableAdapter();
+            this.partnerClientNoTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.PartnerClientNoTableAdapter();
             this.nameTextEdit = new Jalsanex.Custom.TextEdit();
             this.AddressGroup = new DevExpress.XtraEditors.GroupControl();
             this.seatDoorNumberEdit = new Jalsanex.Custom.TextEdit();
@@ -911,8 +912,8 @@ namespace RalbeRio.Partner
             this.postStreetTextEdit = new Jalsanex.Custom.TextEdit();
             this.postRegionTextEdit = new Jalsanex.Custom.TextEdit();
             this.MailCheckPanel = new Jalsanex.Custom.CScrollableControl();
-            this.languageTableAdapter = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.LanguageTableAdapter();
-            this.countryTableAdapter = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.CountryTableAdapter();
+            this.languageTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.LanguageTableAdapter();
+            this.countryTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.CountryTableAdapter();
             this.ClientNoGrid = new Jalsanex.Custom.CDataGrid();
             this.ClientNoIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.clientNoBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -922,7 +923,7 @@ namespace RalbeRio.Partner
             this.ClientNoTools = new Jalsanex.Custom.DataGridToolStrip();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.validateBtn = new System.Windows.Forms.ToolStripButton();
-            this.clientNoTableAdapter = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.ClientNoTableAdapter();
+            this.clientNoTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.ClientNoTableAdapter();
             this.DChannelGrid = new Jalsanex.Custom.CDataGrid();
             this.DCChannelIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.channelBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -930,7 +931,7 @@ namespace RalbeRio.Partner
             this.DCDepartmentIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.DCPartnerIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.departmentChannelBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.channelTableAdapter = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.ChannelTableAdapter();
+            this.channelTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.ChannelTableAdapter();
             this.ClientNoPanel = new System.Windows.Forms.Panel();
             this.DetailsTab = new System.Windows.Forms.TabControl();
             this.ClientNoPage = new System.Windows.Forms.TabPage();
@@ -977,16 +978,16 @@ namespace RalbeRio.Partner
             this.forbiddenDataGridToolStrip = new Jalsanex.Custom.DataGridToolStrip();
             this.PartnerGroup = new DevExpress.XtraEditors.GroupControl();
             this.inactiveCheckBox = new System.Windows.Forms.CheckBox();
-            this.paymentTableAdapter = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.PaymentTableAdapter();
-            this.priceTypeTableAdapter = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.PriceTypeTableAdapter();
-            this.departmentContactTableAdapter = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.DepartmentContactTableAdapter();
-            this.partNoTableAdapter = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.PartNoTableAdapter();
+            this.paymentTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.PaymentTableAdapter();
+            this.priceTypeTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.PriceTypeTableAdapter();
+            this.departmentContactTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.DepartmentContactTableAdapter();
+            this.partNoTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.PartNoTableAdapter();
             this.glnEdit = new Jalsanex.Custom.TextEdit();
             this.exciseAuthorationNumberEdit = new Jalsanex.Custom.TextEdit();
-            this.currencyTableAdapter = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.CurrencyTableAdapter();
-            this.systemDefaultTableAdapter = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.SystemDefaultTableAdapter();
-            this.publicPlaceKindTableAdapter = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.PublicPlaceKindTableAdapter();
-            this.partnerForbiddenActionTableAdapter = new RalbeRio.Partner.SimplePartnerDataSetTableAdapters.PartnerForbiddenActionTableAdapter();
+            this.currencyTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.CurrencyTableAdapter();
+            this.systemDefaultTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.SystemDefaultTableAdapter();
+            this.publicPlaceKindTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.PublicPlaceKindTableAdapter();
+            this.partnerForbiddenActionTableAdapter = new RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.PartnerForbiddenActionTableAdapter();
             this.anonymizedCheck = new System.Windows.Forms.CheckBox();
             this.naturalPersonCheck = new System.Windows.Forms.CheckBox();
             realCountryIdLabel = new Jalsanex.Custom.CLabel();
@@ -1190,7 +1191,7 @@ namespace RalbeRio.Partner
             // 
             // simplePartnerDataSet
             // 
-            this.simplePartnerDataSet.DataSetName = "SimplePartnerDataSet";
+            this.simplePartnerDataSet.DataSetName = "ComplexPartnerDataSet";
             this.simplePartnerDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
             // partnerBindingSource
@@ -1222,7 +1223,7 @@ namespace RalbeRio.Partner
             this.tableAdapterManager.PartnerTableAdapter = this.partnerTableAdapter;
             this.tableAdapterManager.PartnerVoucherFormatTableAdapter = null;
             this.tableAdapterManager.PostRegionTableAdapter = null;
-            this.tableAdapterManager.UpdateOrder = RalbeRio.Partner.SimplePartnerDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
+            this.tableAdapterManager.UpdateOrder = RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
             this.tableAdapterManager.ZipTableAdapter = null;
             // 
             // departmentChannelTableAdapter
@@ -2253,14 +2254,14 @@ namespace RalbeRio.Partner
             this.PerformLayout();
         }
 
-        private SimplePartnerDataSet simplePartnerDataSet;
+        private ComplexPartnerDataSet simplePartnerDataSet;
         private System.Windows.Forms.BindingSource partnerBindingSource;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.PartnerTableAdapter partnerTableAdapter;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.TableAdapterManager tableAdapterManager;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.PartnerTableAdapter partnerTableAdapter;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.TableAdapterManager tableAdapterManager;
         private Jalsanex.Custom.TextEdit nameTextEdit;
         private DevExpress.XtraEditors.GroupControl AddressGroup;
         private System.Windows.Forms.BindingSource departmentBindingSource;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.DepartmentTableAdapter departmentTableAdapter;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.DepartmentTableAdapter departmentTableAdapter;
         private Jalsanex.Custom.CComboBox realCountryIdComboBox;
         private Jalsanex.Custom.TextEdit realStreetTextEdit;
         private Jalsanex.Custom.TextEdit realCityTextEdit;
@@ -2276,20 +2277,20 @@ namespace RalbeRio.Partner
         private Jalsanex.Custom.TextEdit descriptionTextBox;
         private System.Windows.Forms.CheckBox postAddrRealCheckBox;
         private System.Windows.Forms.BindingSource languageBindingSource;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.LanguageTableAdapter languageTableAdapter;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.LanguageTableAdapter languageTableAdapter;
         private System.Windows.Forms.BindingSource realAddrCountryBindingSource;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.CountryTableAdapter countryTableAdapter;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.CountryTableAdapter countryTableAdapter;
         private System.Windows.Forms.BindingSource postAddrCountryBindingSource;
         private System.Windows.Forms.BindingSource partnerClientNoBindingSource;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.PartnerClientNoTableAdapter partnerClientNoTableAdapter;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.PartnerClientNoTableAdapter partnerClientNoTableAdapter;
         private System.Windows.Forms.BindingSource clientNoBindingSource;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.ClientNoTableAdapter clientNoTableAdapter;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.ClientNoTableAdapter clientNoTableAdapter;
         private Jalsanex.Custom.CDataGrid ClientNoGrid;
         private Jalsanex.Custom.CDataGrid DChannelGrid;
         private System.Windows.Forms.BindingSource departmentChannelBindingSource;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.DepartmentChannelTableAdapter departmentChannelTableAdapter;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.DepartmentChannelTableAdapter departmentChannelTableAdapter;
         private System.Windows.Forms.BindingSource channelBindingSource;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.ChannelTableAdapter channelTableAdapter;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.ChannelTableAdapter channelTableAdapter;
         private Jalsanex.Custom.DataGridToolStrip ClientNoTools;
         private System.Windows.Forms.Panel ClientNoPanel;
         private System.Windows.Forms.TabControl DetailsTab;
@@ -2304,9 +2305,9 @@ namespace RalbeRio.Partner
         private System.Windows.Forms.TabPage DetailsPage;
         private Jalsanex.Custom.CComboBox priceTypeIdCComboBox;
         private System.Windows.Forms.BindingSource paymentBindingSource;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.PaymentTableAdapter paymentTableAdapter;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.PaymentTableAdapter paymentTableAdapter;
         private System.Windows.Forms.BindingSource priceTypeBindingSource;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.PriceTypeTableAdapter priceTypeTableAdapter;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.PriceTypeTableAdapter priceTypeTableAdapter;
         private System.Windows.Forms.DataGridViewComboBoxColumn DCChannelIdColumn;
         private Jalsanex.Custom.TextColumn DCValueColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn DCDepartmentIdColumn;
@@ -2316,7 +2317,7 @@ namespace RalbeRio.Partner
         private System.Windows.Forms.TabPage ContactPage;
         private Jalsanex.Custom.CDataGrid ContactDataGrid;
         private System.Windows.Forms.BindingSource fDepartmentContactDepartmentBindingSource;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.DepartmentContactTableAdapter departmentContactTableAdapter;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.DepartmentContactTableAdapter departmentContactTableAdapter;
         private ContactColumn contactIdColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn titleDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn partnerIdDataGridViewTextBoxColumn;
@@ -2330,20 +2331,20 @@ namespace RalbeRio.Partner
         private Jalsanex.Custom.CLabel cLabel1;
         private Jalsanex.Custom.CComboBox partNoIdCombo;
         private System.Windows.Forms.BindingSource partNoBindingSource;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.PartNoTableAdapter partNoTableAdapter;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.PartNoTableAdapter partNoTableAdapter;
         private Jalsanex.Custom.TextEdit glnEdit;
         private Jalsanex.Custom.TextEdit exciseAuthorationNumberEdit;
         private Jalsanex.Custom.CComboBox currencyIdCComboBox;
         private Jalsanex.Custom.CLabel cLabel6;
         private System.Windows.Forms.BindingSource currencyBindingSource;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.CurrencyTableAdapter currencyTableAdapter;
         private Jalsanex.Custom.TextEdit ecoTaxCodeEdit;
         private Jalsanex.Custom.CLabel cLabel10;
         private System.Windows.Forms.CheckBox vatRegistratedCheckBox;
         private System.Windows.Forms.CheckBox cashAccountongCheckBox;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripButton validateBtn;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.SystemDefaultTableAdapter systemDefaultTableAdapter;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.SystemDefaultTableAdapter systemDefaultTableAdapter;
         private Jalsanex.Custom.TextEdit seatdistrictEdit;
         private Jalsanex.Custom.CLabel districtLabel;
         private Jalsanex.Custom.CComboBox seatPublicPlaceKindCombo;
@@ -2361,7 +2362,7 @@ namespace RalbeRio.Partner
         private Jalsanex.Custom.TextEdit seatStoreyEdit;
         private Jalsanex.Custom.CLabel storeyLabel;
         private System.Windows.Forms.BindingSource publicPlaceKindBindingSource;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.PublicPlaceKindTableAdapter publicPlaceKindTableAdapter;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.PublicPlaceKindTableAdapter publicPlaceKindTableAdapter;
         private System.Windows.Forms.CheckBox delayCostLumpCheck;
         private System.Windows.Forms.DataGridViewComboBoxColumn ClientNoIdColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn ClientNoValueColumn;
@@ -2371,7 +2372,7 @@ namespace RalbeRio.Partner
         private Jalsanex.Custom.CDataGrid forbiddenActionGrid;
         private System.Windows.Forms.BindingSource partnerForbiddenActionBindingSource;
         private Jalsanex.Custom.DataGridToolStrip forbiddenDataGridToolStrip;
-        private RalbeRio.Partner.SimplePartnerDataSetTableAdapters.PartnerForbiddenActionTableAdapter partnerForbiddenActionTableAdapter;
+        private RalbeRio.Partner.ComplexPartnerDataSetTableAdapters.PartnerForbiddenActionTableAdapter partnerForbiddenActionTableAdapter;
         private System.Windows.Forms.DataGridViewComboBoxColumn forbiddenActionIdColumn;
         private Jalsanex.Custom.DateColumn forbiddenActionValidFromColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn partnerIdDataGridViewTextBoxColumn1;

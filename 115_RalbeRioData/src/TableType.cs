@@ -635,6 +635,17 @@ namespace RalbeRio.Data
         /// A stock transfer linked to an EKAER trade card (114's trade card dialog opens it with the stock move dialog in
         /// transfer mode). No source of the stored code was found: 574 is assigned here.
         /// </summary>
-        StockTrans = 574
+        StockTrans = 574,
+        /// <summary>
+        /// The older partner events and partner to-dos (071's PartnerEventDialog and PartnerTodoDialog log their changes under
+        /// them). No source of the stored codes was found: 575-576 are assigned here.
+        /// </summary>
+        PartnerEvent = 575,
+        PartnerTodo = 576,
+        /// <summary>
+        /// A consignation stock refill request of the NorriVio catalog (057's refill dialog logs its changes and shows their
+        /// log under it). No source of the stored code was found: 577 is assigned here.
+        /// </summary>
+        ConsignationStockRefillRequest = 577
     }
 }

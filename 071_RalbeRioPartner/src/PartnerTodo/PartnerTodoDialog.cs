@@ -8,6 +8,7 @@ using Jalsanex.Base;
 using Jalsanex.Custom;
 using Jalsanex.Util;
 using RalbeRio.Login;
+using RalbeRio.Partner.UI;
 
 namespace RalbeRio.Partner.PartnerTodo
 {
@@ -190,7 +191,7 @@ namespace RalbeRio.Partner.PartnerTodo
                 this.partnerTodoEventTableAdapter.Connection =conn;
                 this.partnerTodoEventTableAdapter.Transaction =tr;
                 // The log is written before Update, while the table still holds its row states.
-                ChangeLog.StoreTableChangeLog(partnerTodoDataSet.PartnerTodo, (Int32)PartnerChangeLogObjectType.PartnerTodo, ContoUser.Id, conn, tr);
+                ChangeLog.StoreTableChangeLog(partnerTodoDataSet.PartnerTodo, (Int32)TableType.PartnerTodo, ContoUser.Id, conn, tr);
                 this.partnerTodoTableAdapter.Update(this.partnerTodoDataSet.PartnerTodo);
                 if (this.EventId > 0)
                 {
@@ -225,7 +226,7 @@ namespace RalbeRio.Partner.PartnerTodo
         protected override bool HasChanges()
         {
             // Commits a pending control edit into the row so unsaved typing counts as a change.
-            Developer.EndEditBinding(this.partnerTodoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.partnerTodoBindingSource);
             return this.partnerTodoDataSet.HasChanges();
         }
 
@@ -266,7 +267,7 @@ namespace RalbeRio.Partner.PartnerTodo
             this.deadlineDateEdit = new Jalsanex.Custom.DateEdit();
             this.todoTextBox = new System.Windows.Forms.TextBox();
             this.todoLabel = new System.Windows.Forms.Label();
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.partnerTodoTableAdapter = new RalbeRio.Partner.PartnerTodo.PartnerTodoDataSetTableAdapters.PartnerTodoTableAdapter();
             this.contoUserTableAdapter = new RalbeRio.Partner.PartnerTodo.PartnerTodoDataSetTableAdapters.ContoUserTableAdapter();
             this.partnerTodoEventBindingSource = new System.Windows.Forms.BindingSource(this.components);
