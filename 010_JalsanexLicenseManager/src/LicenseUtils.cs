@@ -370,7 +370,7 @@ namespace Jalsanex.LicenseManager
 
 			using (var workbook = new XLWorkbook(fileName))
 			{
-				using (var worksheet = workbook.Worksheet(1)) /* First Worksheet only */
+				var worksheet = workbook.Worksheet(1); /* First Worksheet only; the workbook disposes its sheets */
 				{
 					foreach (var row in worksheet.Rows(firstRow, lastRow))
 					{

@@ -230,7 +230,7 @@ namespace Jalsanex.LicenseManager
 
 		private RecResults InvokeDetailDialog(int id, bool modal = true)
 		{
-			RecResults result = RecResults.UnknownError;
+			RecResults result = RecResults.Initial;
 
             SqlBinary timestamp = SqlBinary.Null;					
 
@@ -255,16 +255,16 @@ namespace Jalsanex.LicenseManager
 
 			switch (result)
 			{
-				case RecResults.RowSaved:
+				case RecResults.Deleted:
 					Refill();
 					break;
 
-				case RecResults.RowSavedAsNew:
+				case RecResults.Changed:
 					Refill();
 					SetPrimaryKey(colLICID, id);
 					break;
 
-				case RecResults.RowCopied:
+				case RecResults.Success:
 					// Only a modal dialog reloads the list and focuses the copy, using the
 					// handler's LicId. A non-modal copy leaves the list as it is.
 					if (modal)

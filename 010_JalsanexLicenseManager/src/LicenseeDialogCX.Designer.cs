@@ -1,3 +1,5 @@
+using Jalsanex.Custom;
+
 namespace Jalsanex.LicenseManager {
     internal partial class LicenseeDialogCX : Jalsanex.Base.CXDialogBase {
 

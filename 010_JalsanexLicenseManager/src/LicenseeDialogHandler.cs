@@ -61,7 +61,7 @@ namespace Jalsanex.LicenseManager
 		{
 			// The local shadows the property of the same name, so this result never reaches
 			// dialogResult.
-			RecResults dialogResult = RecResults.unknownError;
+			RecResults dialogResult = RecResults.Initial;
 
 			// Ids below 1 are treated as a new licensee and open the dialog empty.
 			if (licid < 1)
@@ -78,11 +78,11 @@ namespace Jalsanex.LicenseManager
 			// record no longer exists.
 			if (TimeStamp.IsNull)
 			{
-				dialogResult = RecResults.notFound;
+				dialogResult = RecResults.Deleted;
 			}
 			else if (!timeStamp.IsNull && (timeStamp.CompareTo(TimeStamp) != 0))
 			{
-				dialogResult = RecResults.overWritten;
+				dialogResult = RecResults.Changed;
 			}
 			else
 			{
@@ -100,30 +100,30 @@ namespace Jalsanex.LicenseManager
 		/// <param name="modal">modal/nonmodal</param>
 		RecResults InvokeDialogPrivate(IWin32Window owner, bool modal)
 		{
-			RecResults dResult = RecResults.unknownError;
+			RecResults dResult = RecResults.Initial;
 
 			if (modal)
 			{
 				using (var frm = new LicenseeDialogCX(LicId))
 				{
-					// Any result other than OK or Abort leaves unknownError as the outcome.
+					// Any result other than OK or Abort leaves Initial as the outcome.
 					DialogResult dr = frm.SafeShowDialog(owner);
 					if (dr == DialogResult.OK)
 					{
 						// The form may assign a new id on insert, so it is copied back for the
 						// caller.
 						LicId = frm.LicId;
-						dResult = RecResults.recordWritten;
+						dResult = RecResults.Success;
 					}
 					else if (dr == DialogResult.Abort)
 					{
-						dResult = RecResults.recordNotWritten;
+						dResult = RecResults.Aborted;
 					}
 				}
 			}
 			else
 			{
-				// Nonmodal forms are not disposed here and always report unknownError, since the
+				// Nonmodal forms are not disposed here and always report Initial, since the
 				// outcome is not known yet.
 				var frm = new LicenseeDialogCX(LicId);
 				frm.SafeShow(owner);

@@ -26,7 +26,7 @@ namespace Jalsanex.LicenseManager
         {
             get
             {
-                return NavigatorPlugin.PluggableMenu.MainMenu;
+                return NavigatorPlugin.PluggableMenu.Main;
             }
         }
 

@@ -305,6 +305,9 @@ namespace Jalsanex.LicenseManager
     public bool AnonymizationEnabled { get; set; }
 	}
 
+  /// <summary>Asks for the date of the forbidden-action check before the partner list opens.</summary>
+  public delegate void GetActionDateHandler(XCCCNGUIDPartnerEdit sender);
+
   [ToolboxItem(true)]
   public class XCCCNGUIDPartnerEdit : XCButtonEdit
   {

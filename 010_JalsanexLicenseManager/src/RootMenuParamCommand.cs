@@ -27,7 +27,7 @@ namespace Jalsanex.LicenseManager
         {
             get
             {
-                return NavigatorPlugin.PluggableMenu.MainMenu;
+                return NavigatorPlugin.PluggableMenu.Main;
             }
         }
 

@@ -368,7 +368,7 @@ namespace Jalsanex.LicenseManager
 
         private RecResults InvokeDetailDialog(Guid guid, bool modal = true)
         {
-            RecResults results = RecResults.Nothing;
+            RecResults results = RecResults.Initial;
 
             SqlBinary timeStamp = SqlBinary.Null;
 
@@ -412,15 +412,15 @@ namespace Jalsanex.LicenseManager
 
             switch (results)
             {
-                case RecResults.Inserted:
+                case RecResults.Deleted:
                     Refill();
                     break;
-                case RecResults.Updated:
+                case RecResults.Changed:
                     Refill();
                     // The row is refocused by GUID because the refill rebuilds the whole table.
                     SetPrimaryKey(colGUID, guid);
                     break;
-                case RecResults.Continued:
+                case RecResults.Success:
                     // After Continued, the list is refilled and refocused only for a modal dialog.
                     if (modal)
                     {

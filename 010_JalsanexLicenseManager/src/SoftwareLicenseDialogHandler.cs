@@ -48,7 +48,7 @@ namespace Jalsanex.LicenseManager
 			if (!ExternalConnectionManager.Instance.UserHasModificationRight())
 			{
 				CMessageBox.NoRights(owner, null);
-				return RecResults.NotPossible;
+				return RecResults.NoRights;
 			}
 			SoftwareId = softwareId;
 			SoftwareNr = 0;	
@@ -59,7 +59,7 @@ namespace Jalsanex.LicenseManager
 
 		public RecResults InvokeDialog(IWin32Window owner, int softwareId, int softwareNr, SqlBinary timeStamp, bool modal = true)
 		{
-			RecResults result = RecResults.NotPossible;
+			RecResults result = RecResults.Initial;
 			// A number below 1 means there is no stored record yet, so this falls back to the
 			// new-record overload.
 			if (softwareNr < 1)
@@ -72,11 +72,11 @@ namespace Jalsanex.LicenseManager
 			TimeStamp = SqlBinary.Null;
 			GetDataById();
 			// A Null caller stamp skips the concurrency check. Otherwise any byte difference
-			// reports Modified without opening the dialog.
+			// reports Changed without opening the dialog.
 			if (TimeStamp.IsNull)
 				result = RecResults.Deleted;
 			else if (!timeStamp.IsNull && (timeStamp.CompareTo(TimeStamp) != 0))
-				result = RecResults.Modified;
+				result = RecResults.Changed;
 			else
 				result = InvokeDialogPrivate(owner, modal);
 			return result;
@@ -84,9 +84,9 @@ namespace Jalsanex.LicenseManager
 
 		public RecResults InvokeDialog(IWin32Window owner, Guid guid, SqlBinary timeStamp, bool modal = true)
 		{
-			RecResults result = RecResults.NotPossible;
+			RecResults result = RecResults.Initial;
 			Guid emptyGuid = Guid.Empty;
-			// An empty GUID cannot identify a row, so NotPossible is returned.
+			// An empty GUID cannot identify a row, so Initial is returned (nothing done).
 			if (emptyGuid.Equals(guid))
 				return result;
 
@@ -97,20 +97,20 @@ namespace Jalsanex.LicenseManager
 			if (TimeStamp.IsNull)
 				result = RecResults.Deleted;
 			else if (!timeStamp.IsNull && (timeStamp.CompareTo(TimeStamp) != 0))
-				result = RecResults.Modified;
+				result = RecResults.Changed;
 			else
 				result = InvokeDialogPrivate(owner, modal);
 			return result;
 		}
 
 		/// <summary>
-		/// Returns OK only when the modal dialog ends with OK, and then takes back the number and
+		/// Returns Success only when the modal dialog ends with OK, and then takes back the number and
 		/// GUID it saved. Abort gives Aborted. Any other result, and the non-modal path, give
-		/// Unknown.
+		/// Initial.
 		/// </summary>
 		private RecResults InvokeDialogPrivate(IWin32Window owner, bool modal)
 		{
-			RecResults result = RecResults.Unknown;
+			RecResults result = RecResults.Initial;
 			if (modal)
 			{
 				using (SoftwareLicenseDialogCX dialogCX = new SoftwareLicenseDialogCX(SoftwareId, SoftwareNr))
@@ -120,7 +120,7 @@ namespace Jalsanex.LicenseManager
 					{
 						SoftwareNr = dialogCX.SoftwareNr;
 						SoftwareGuid = dialogCX.SoftwareGuid;
-						result = RecResults.OK;
+						result = RecResults.Success;
 					}
 					else if (dialogRet == DialogResult.Abort)
 					{

@@ -15,6 +15,9 @@ using System.Windows.Forms;
 
 namespace Jalsanex.LicenseManager.LicenseFile
 {
+    // The generator's LicenseDataSet is the licence data set of RalbeRio.Data (the same tables).
+    using LicenseDataSet = RalbeRio.Data.LicenseDataSet;
+
     class LicenseFileGenerator
     {
         private LicenseDataSet licenseDs = null;
@@ -57,7 +60,7 @@ namespace Jalsanex.LicenseManager.LicenseFile
             
         }
 
-        public bool CreateDranenexFile(string newfile)
+        public bool CreateDranenexFile(string newfile = null)
         {
             
             bool result = false;

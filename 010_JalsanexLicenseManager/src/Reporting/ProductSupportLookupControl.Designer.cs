@@ -217,7 +217,7 @@ namespace Jalsanex.LicenseManager.Reporting
             // 
             // filterButton
             // 
-            this.filterButton.Kind = Jalsanex.Custom.CButton.Kinds.FindButton;
+            this.filterButton.Kind = Jalsanex.Custom.CButton.Kinds.Magnifier;
             this.filterButton.Location = new System.Drawing.Point( 768, 36 );
             this.filterButton.MaximumSize = new System.Drawing.Size( 25, 20 );
             this.filterButton.MinimumSize = new System.Drawing.Size( 25, 20 );

@@ -120,7 +120,7 @@ namespace Jalsanex.LicenseManager.Reporting
                                                                                  this.mSettingsDataSet.DataConnection[0].CRMServer,
                                                                                  this.mSettingsDataSet.DataConnection[0].CRMCatalog,
                                                                                  100,
-                                                                                 ConnectionManager.AuthenticationMode.SqalmeRexAuthentication,
+                                                                                 ConnectionManager.AuthenticationMode.SpecifiedUser,
                                                                                  this.mSettingsDataSet.DataConnection[0].CRMSQLUser,
                                                                                  ConnectionManager.DecodePassword( this.mSettingsDataSet.DataConnection[0].CRMSQLPassword ),
                                                                                  false,

@@ -70,7 +70,7 @@ namespace Jalsanex.LicenseManager.Settings
                                                                SettingsDataSet.DataConnection[0].CRMServer,
                                                                SettingsDataSet.DataConnection[0].CRMCatalog,
                                                                100,
-                                                               ConnectionManager.AuthenticationMode.SqalmeRex,
+                                                               ConnectionManager.AuthenticationMode.SpecifiedUser,
                                                                SettingsDataSet.DataConnection[0].CRMSQLUser,
                                                                ConnectionManager.DecodePassword(SettingsDataSet.DataConnection[0].CRMSQLPassword),
                                                                false,
@@ -87,7 +87,7 @@ namespace Jalsanex.LicenseManager.Settings
                                                                SettingsDataSet.DataConnection[0].APIServer,
                                                                SettingsDataSet.DataConnection[0].APICatalog,
                                                                100,
-                                                               ConnectionManager.AuthenticationMode.SqalmeRex,
+                                                               ConnectionManager.AuthenticationMode.SpecifiedUser,
                                                                SettingsDataSet.DataConnection[0].APISQLUser,
                                                                ConnectionManager.DecodePassword(SettingsDataSet.DataConnection[0].APISQLPassword),
                                                                false,
@@ -104,7 +104,7 @@ namespace Jalsanex.LicenseManager.Settings
                                                                SettingsDataSet.DataConnection[0].DOCServer,
                                                                SettingsDataSet.DataConnection[0].DOCCatalog,
                                                                100,
-                                                               ConnectionManager.AuthenticationMode.SqalmeRex,
+                                                               ConnectionManager.AuthenticationMode.SpecifiedUser,
                                                                SettingsDataSet.DataConnection[0].DOCSQLUser,
                                                                ConnectionManager.DecodePassword(SettingsDataSet.DataConnection[0].DOCSQLPassword),
                                                                false,
@@ -224,7 +224,7 @@ namespace Jalsanex.LicenseManager.Settings
                             // which treats it as a count of 8 KB pages; for example 1,000 gives
                             // 8,192,000 bytes.
                             long size = sizeByte * 8 * 1024;
-                            string str = ByteSize.SizeSuffix(size, "0 byte");
+                            string str = ByteSize.SizeSuffix(size, zeroString: "0 byte");
                             if (maxSizeGB > 0)
                             {
                                 // Gives the share of the edition's size cap that is in use; for

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Jalsanex.Base;
+using Jalsanex.Custom;
 using Jalsanex.Db;
 using System.Data.SqlClient;
 using Jalsanex.LicenseManager.Settings;

@@ -976,7 +976,7 @@ namespace Jalsanex.LicenseManager.API.Query
             // QueryViewButton
             // 
             this.QueryViewButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.QueryViewButton.Kind = Jalsanex.Custom.CButton.Kinds.Menu;
+            this.QueryViewButton.Kind = Jalsanex.Custom.CButton.Kinds.Preview;
             this.QueryViewButton.Location = new System.Drawing.Point(281, 6);
             this.QueryViewButton.Name = "QueryViewButton";
             this.QueryViewButton.Size = new System.Drawing.Size(84, 30);
@@ -987,7 +987,7 @@ namespace Jalsanex.LicenseManager.API.Query
             // QueryUploadButton
             // 
             this.QueryUploadButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.QueryUploadButton.Kind = Jalsanex.Custom.CButton.Kinds.New;
+            this.QueryUploadButton.Kind = Jalsanex.Custom.CButton.Kinds.Upload;
             this.QueryUploadButton.Location = new System.Drawing.Point(5, 6);
             this.QueryUploadButton.Name = "QueryUploadButton";
             this.QueryUploadButton.Size = new System.Drawing.Size(84, 30);

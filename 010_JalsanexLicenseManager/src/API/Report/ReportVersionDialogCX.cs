@@ -930,7 +930,7 @@ namespace Jalsanex.LicenseManager.API.Report
             // languageEditButton
             // 
             this.languageEditButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.languageEditButton.Kind = Jalsanex.Custom.CButton.Kinds.Content;
+            this.languageEditButton.Kind = Jalsanex.Custom.CButton.Kinds.Edit;
             this.languageEditButton.Location = new System.Drawing.Point(343, 48);
             this.languageEditButton.Name = "languageEditButton";
             this.languageEditButton.Size = new System.Drawing.Size(84, 30);
@@ -1022,7 +1022,7 @@ namespace Jalsanex.LicenseManager.API.Report
             // reportViewButton
             // 
             this.reportViewButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.reportViewButton.Kind = Jalsanex.Custom.CButton.Kinds.View;
+            this.reportViewButton.Kind = Jalsanex.Custom.CButton.Kinds.Preview;
             this.reportViewButton.Location = new System.Drawing.Point(527, 14);
             this.reportViewButton.Name = "reportViewButton";
             this.reportViewButton.Size = new System.Drawing.Size(84, 30);

@@ -542,7 +542,7 @@ namespace Jalsanex.LicenseManager.API.Users
       bool result = false;
       switch (GetDataRight(DataSpaceName, AConnection, ATransaction))
       {
-        case Jalsanex.Util.DataRights.Value.Detail:
+        case Jalsanex.Util.DataRights.Value.Read:
           result = true;
           break;
         case Jalsanex.Util.DataRights.Value.Modify:
