@@ -3212,6 +3212,10 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnMoveOutId;
             
+            private global::System.Data.DataColumn columnMoveInId;
+            
+            private global::System.Data.DataColumn columnQuantity;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MoveOutValueDataTable() {
                 this.TableName = "MoveOutValue";
@@ -3247,6 +3251,20 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn MoveOutIdColumn {
                 get {
                     return this.columnMoveOutId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoveInIdColumn {
+                get {
+                    return this.columnMoveInId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
                 }
             }
             
@@ -3314,6 +3332,8 @@ namespace RalbeRio.Stock {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnMoveOutId = base.Columns["MoveOutId"];
+                this.columnMoveInId = base.Columns["MoveInId"];
+                this.columnQuantity = base.Columns["Quantity"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3322,6 +3342,10 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnId);
                 this.columnMoveOutId = new global::System.Data.DataColumn("MoveOutId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMoveOutId);
+                this.columnMoveInId = new global::System.Data.DataColumn("MoveInId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMoveInId);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3395,6 +3419,56 @@ namespace RalbeRio.Stock {
             internal MoveOutValueRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableMoveOutValue = ((MoveOutValueDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MoveInId {
+                get {
+                    try {
+                        return ((int)(this[this.tableMoveOutValue.MoveInIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MoveInId\' in table \'MoveOutValue\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMoveOutValue.MoveInIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMoveInIdNull() {
+                return this.IsNull(this.tableMoveOutValue.MoveInIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMoveInIdNull() {
+                this[this.tableMoveOutValue.MoveInIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Quantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableMoveOutValue.QuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Quantity\' in table \'MoveOutValue\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMoveOutValue.QuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQuantityNull() {
+                return this.IsNull(this.tableMoveOutValue.QuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQuantityNull() {
+                this[this.tableMoveOutValue.QuantityColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13168,6 +13242,10 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnMoveOutQuantityId;
             
+            private global::System.Data.DataColumn columnMoveInId;
+            
+            private global::System.Data.DataColumn columnQuantity;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MoveOutIdentifierDataTable() {
                 this.TableName = "MoveOutIdentifier";
@@ -13203,6 +13281,20 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn MoveOutQuantityIdColumn {
                 get {
                     return this.columnMoveOutQuantityId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoveInIdColumn {
+                get {
+                    return this.columnMoveInId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
                 }
             }
             
@@ -13270,6 +13362,8 @@ namespace RalbeRio.Stock {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnMoveOutQuantityId = base.Columns["MoveOutQuantityId"];
+                this.columnMoveInId = base.Columns["MoveInId"];
+                this.columnQuantity = base.Columns["Quantity"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13278,6 +13372,10 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnId);
                 this.columnMoveOutQuantityId = new global::System.Data.DataColumn("MoveOutQuantityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMoveOutQuantityId);
+                this.columnMoveInId = new global::System.Data.DataColumn("MoveInId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMoveInId);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -13351,6 +13449,56 @@ namespace RalbeRio.Stock {
             internal MoveOutIdentifierRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableMoveOutIdentifier = ((MoveOutIdentifierDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MoveInId {
+                get {
+                    try {
+                        return ((int)(this[this.tableMoveOutIdentifier.MoveInIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MoveInId\' in table \'MoveOutIdentifier\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMoveOutIdentifier.MoveInIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMoveInIdNull() {
+                return this.IsNull(this.tableMoveOutIdentifier.MoveInIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMoveInIdNull() {
+                this[this.tableMoveOutIdentifier.MoveInIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Quantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableMoveOutIdentifier.QuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Quantity\' in table \'MoveOutIdentifier\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMoveOutIdentifier.QuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQuantityNull() {
+                return this.IsNull(this.tableMoveOutIdentifier.QuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQuantityNull() {
+                this[this.tableMoveOutIdentifier.QuantityColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -24736,6 +24884,8 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.DataSetTable = "MoveOutValue";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("MoveOutId", "MoveOutId");
+            tableMapping.ColumnMappings.Add("MoveInId", "MoveInId");
+            tableMapping.ColumnMappings.Add("Quantity", "Quantity");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -24744,14 +24894,18 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.MoveOutValue ([MoveOutId]) VALUES (@MoveOutId); SELECT [Id], [MoveOutId] FROM dbo.MoveOutValue WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.MoveOutValue ([MoveOutId], [MoveInId], [Quantity]) VALUES (@MoveOutId, @MoveInId, @Quantity); SELECT [Id], [MoveOutId], [MoveInId], [Quantity] FROM dbo.MoveOutValue WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MoveOutId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MoveOutId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MoveInId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MoveInId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.MoveOutValue SET [MoveOutId] = @MoveOutId WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.MoveOutValue SET [MoveOutId] = @MoveOutId, [MoveInId] = @MoveInId, [Quantity] = @Quantity WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MoveOutId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MoveOutId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MoveInId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MoveInId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -24765,7 +24919,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [MoveOutId] FROM dbo.MoveOutValue WHERE ([MoveOutId] IN (SELECT Move.Id FROM dbo.Move WHERE (Move.StockMoveId = @StockMoveId)))";
+            this._commandCollection[0].CommandText = "SELECT [Id], [MoveOutId], [MoveInId], [Quantity] FROM dbo.MoveOutValue WHERE ([MoveOutId] IN (SELECT Move.Id FROM dbo.Move WHERE (Move.StockMoveId = @StockMoveId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -25391,6 +25545,8 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.DataSetTable = "MoveOutIdentifier";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("MoveOutQuantityId", "MoveOutQuantityId");
+            tableMapping.ColumnMappings.Add("MoveInId", "MoveInId");
+            tableMapping.ColumnMappings.Add("Quantity", "Quantity");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -25399,14 +25555,18 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.MoveOutIdentifier ([MoveOutQuantityId]) VALUES (@MoveOutQuantityId); SELECT [Id], [MoveOutQuantityId] FROM dbo.MoveOutIdentifier WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.MoveOutIdentifier ([MoveOutQuantityId], [MoveInId], [Quantity]) VALUES (@MoveOutQuantityId, @MoveInId, @Quantity); SELECT [Id], [MoveOutQuantityId], [MoveInId], [Quantity] FROM dbo.MoveOutIdentifier WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MoveOutQuantityId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MoveOutQuantityId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MoveInId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MoveInId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.MoveOutIdentifier SET [MoveOutQuantityId] = @MoveOutQuantityId WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.MoveOutIdentifier SET [MoveOutQuantityId] = @MoveOutQuantityId, [MoveInId] = @MoveInId, [Quantity] = @Quantity WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MoveOutQuantityId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MoveOutQuantityId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MoveInId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MoveInId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -25420,7 +25580,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [MoveOutQuantityId] FROM dbo.MoveOutIdentifier WHERE ([MoveOutQuantityId] IN (SELECT MoveOutQuantity.Id FROM dbo.MoveOutQuantity INNER JOIN dbo.Move ON Move.Id = MoveOutQuantity.MoveOutId WHERE (Move.StockMoveId = @StockMoveId)))";
+            this._commandCollection[0].CommandText = "SELECT [Id], [MoveOutQuantityId], [MoveInId], [Quantity] FROM dbo.MoveOutIdentifier WHERE ([MoveOutQuantityId] IN (SELECT MoveOutQuantity.Id FROM dbo.MoveOutQuantity INNER JOIN dbo.Move ON Move.Id = MoveOutQuantity.MoveOutId WHERE (Move.StockMoveId = @StockMoveId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -25,6 +25,8 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
 		{
 			// Passes this plugin's GUID so the command is tied to this plugin.
 			Commands.Add(new ARootMenuParamCommand(GUID));
+			Commands.Add(new DeliveryNoteBrowserPluginCommand(GUID));
+			Commands.Add(new NorrivioStockRefillBrowserPluginCommand(GUID));
 			return;
 		}
 	}

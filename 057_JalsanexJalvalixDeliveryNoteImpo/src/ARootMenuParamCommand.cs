@@ -9,7 +9,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
 		/// Keep this GUID fixed; changing it makes the host treat the item as a new command.
 		/// </summary>
 		public override Guid Guid => new("96C22E35-F751-4CF4-A823-72B806D81589");
-		public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Plugins;
+		public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Main;
 		/// <summary>
 		/// Path plus Name gives "Invoice.JalvalixPlugin", the parent path every child command in
 		/// this group uses.

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Jalsanex.Util;
+using RalbeRio.Plugin;
 
 namespace Jalsanex.Jalvalix.DeliveryNoteImport
 {
@@ -31,10 +32,10 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
             {
                 switch (gs1AI.Symbology.CodeIdentifier)
                 {
-                    case BarcodeSymbology.CodeIdentifiers.Issi2oF5_ISO16390_0:
+                    case RalbeRio.Plugin.BarcodeSymbology.CodeIdentifiers.Symbol:
                         preOffset = 2;
                         break;
-                    case BarcodeSymbology.CodeIdentifiers.Issi2oF5_ISO16390_3:
+                    case RalbeRio.Plugin.BarcodeSymbology.CodeIdentifiers.AIM:
                         preOffset = 3;
                         break;
                 }

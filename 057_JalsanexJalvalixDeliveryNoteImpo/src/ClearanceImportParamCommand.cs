@@ -15,7 +15,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
         {
             get { return new Guid("399034F2-9270-4D5C-ACF5-68B9452769FE"); }
         }
-        public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Plugins;
+        public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Main;
         /// <summary>
         /// Places the item under the root group registered by the main menu command.
         /// </summary>

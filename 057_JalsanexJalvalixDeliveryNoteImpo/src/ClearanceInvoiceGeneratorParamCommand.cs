@@ -15,7 +15,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
         {
             get { return new Guid("A5F085EB-C85B-4CEB-B9FD-F2815EDDB81B"); }
         }
-        public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Plugins;
+        public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Main;
         /// <summary>
         /// Places the item under the root group registered by the main menu command.
         /// </summary>

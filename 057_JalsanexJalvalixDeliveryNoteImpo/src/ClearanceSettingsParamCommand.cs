@@ -16,7 +16,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
         {
             get { return new Guid("48EC2989-D8D7-44FD-8406-A0647D6064B9"); }
         }
-        public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Plugins;
+        public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Main;
         /// <summary>
         /// Must match the root command's Path and Name joined by a dot, or the item lands outside
         /// the group.

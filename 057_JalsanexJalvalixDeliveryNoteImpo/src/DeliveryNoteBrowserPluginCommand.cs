@@ -6,12 +6,12 @@ using Jalsanex.Jalvalix.DeliveryNoteImport;
 namespace Jalsanex.Jalvalix.DeliveryNoteImport
 {
 	/// <summary>
-	/// Browser command for supplier delivery notes; no plugin in these files registers it.
+	/// Browser command for supplier delivery notes; the root menu plug-in registers it.
 	/// </summary>
 	internal class DeliveryNoteBrowserPluginCommand : NavigatorPluginCommand
 	{
 		public override Guid Guid => new("2E481560-4394-4D05-8292-C9167E7E5E29");
-		public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Plugins;
+		public override NavigatorPlugin.PluggableMenu Menu => NavigatorPlugin.PluggableMenu.Main;
 		/// <summary>
 		/// Places the item under the root group registered by the main menu command.
 		/// </summary>

@@ -48,7 +48,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
                     this.NorrivioClearanceSettingsDataSet.Param[0].Server,
                     this.NorrivioClearanceSettingsDataSet.Param[0].Catalog,
                     0,
-                    ConnectionManager.AuthenticationMode.SqlAuthentication,
+                    ConnectionManager.AuthenticationMode.SpecifiedUser,
                     this.NorrivioClearanceSettingsDataSet.Param[0].User,
                     this.NorrivioClearanceSettingsDataSet.Param[0].Password);
             }

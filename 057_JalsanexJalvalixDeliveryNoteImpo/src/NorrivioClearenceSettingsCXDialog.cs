@@ -22,7 +22,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
       propertyTableAdapter.Fill(norrivioClearenceSettingsLookupDataSet.Property);
       taxYearTableAdapter.Fill(norrivioClearenceSettingsLookupDataSet.TaxYear);
       invoiceFileTableAdapter.Fill(norrivioClearenceSettingsLookupDataSet.InvoiceFile);
-      Conto.Util.ContoPluginParam.ReadXml(norrivioClearanceSettingsDataSet, Locals.NorrivioClearanceSettingsGuid, Connection);
+      RalbeRio.Util.ContoPluginParam.ReadXml(norrivioClearanceSettingsDataSet, Locals.NorrivioClearanceSettingsGuid, Connection);
 
       // On first use no settings are stored yet; one empty Param row is added so the bound editors
       // have a row to edit.
@@ -34,7 +34,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
     {
       // Pending editor values are committed to the Param row before the data set is written back.
       paramBindingSource.EndEdit();
-      Conto.Util.ContoPluginParam.WriteXml(norrivioClearanceSettingsDataSet, Locals.NorrivioClearanceSettingsGuid, Connection);
+      RalbeRio.Util.ContoPluginParam.WriteXml(norrivioClearanceSettingsDataSet, Locals.NorrivioClearanceSettingsGuid, Connection);
     }
 
     #region InvoiceFile

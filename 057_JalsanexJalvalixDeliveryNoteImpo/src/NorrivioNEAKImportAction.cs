@@ -13,7 +13,6 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
 	using Jalsanex.Base;
 	using Jalsanex.Custom;
 	using Jalsanex.Db;
-	using RalbeRio.Data.DataSets;
 	using RalbeRio.Util;
 
 	using ClosedXML.Excel;

@@ -155,29 +155,29 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
             // Before delete check what kind of transaction can be executed
             switch (row.StatusId)
             {
-                case (int)RefillRequestStatusEnum.Created:
+                case (int)RefillRequestStatus.Value.Created:
                     {
                         doContinue = ConfirmRecDelete(recInfo);
                         break;
                     }
-                case (int)RefillRequestStatusEnum.Processed:
+                case (int)RefillRequestStatus.Value.Processed:
                     {
                         doContinue = ConfirmRecDelete(recInfo);
                         break;
                     }
-                case (int)RefillRequestStatusEnum.Finalized:
+                case (int)RefillRequestStatus.Value.Finalized:
                     {
                         CMessageBox.Warning(LocalText.MsgRefillRequestDeleteNotAllowed_Finalized);
                         doContinue = false;
                         break;
                     }
-                case (int)RefillRequestStatusEnum.Canceled:
+                case (int)RefillRequestStatus.Value.Canceled:
                     {
                         CMessageBox.Warning(LocalText.MsgRefillRequestDeleteNotAllowed_Canceled);
                         doContinue = false;
                         break;
                     }
-                case (int)RefillRequestStatusEnum.Unknown:
+                case (int)RefillRequestStatus.Value.Unknown:
                     {
                         CMessageBox.Warning(LocalText.MsgRefillRequestDeleteNotAllowed_Unknown);
                         doContinue = false;
@@ -187,7 +187,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
 
             if (doContinue)
             {
-                RecResults recResult = RecResults.None;
+                RecResults recResult = RecResults.Initial;
                 try
                 {
                     bool isClosed = false;
@@ -246,30 +246,30 @@ WHERE
                                     SqlBinary rowtimestamp = new SqlBinary(row.timestamp);
                                     if (dbtimestamp.IsNull)
                                     {
-                                        recResult = RecResults.RecNotFoundByUpdate;
+                                        recResult = RecResults.Deleted;
                                     }
                                     else if (dbtimestamp.CompareTo(rowtimestamp) != 0)
                                     {
-                                        recResult = RecResults.Overwritten;
+                                        recResult = RecResults.Changed;
                                     }
                                     else
                                     {
                                         switch ((int)reader["StatusId"])
                                         {
-                                            case (int)RefillRequestStatusEnum.Created:
-                                            case (int)RefillRequestStatusEnum.Processed:
+                                            case (int)RefillRequestStatus.Value.Created:
+                                            case (int)RefillRequestStatus.Value.Processed:
                                                 {
                                                     break;
                                                 }
-                                            case (int)RefillRequestStatusEnum.Finalized:
+                                            case (int)RefillRequestStatus.Value.Finalized:
                                                 {
                                                     throw new Exception(LocalText.MsgRefillRequestDeleteNotAllowed_Finalized);
                                                 }
-                                            case (int)RefillRequestStatusEnum.Canceled:
+                                            case (int)RefillRequestStatus.Value.Canceled:
                                                 {
                                                     throw new Exception(LocalText.MsgRefillRequestDeleteNotAllowed_Canceled);
                                                 }
-                                            case (int)RefillRequestStatusEnum.Unknown:
+                                            case (int)RefillRequestStatus.Value.Unknown:
                                                 {
                                                     throw new Exception(LocalText.MsgRefillRequestDeleteNotAllowed_Unknown);
                                                 }
@@ -278,7 +278,7 @@ WHERE
                                 }
                             }
 
-                            if (recResult == RecResults.None)
+                            if (recResult == RecResults.Initial)
                             {
                                 selectCommand.Parameters.Clear();
                                 // StockMove is deleted first because its join goes through
@@ -296,7 +296,7 @@ WHERE Id = @Id;");
                                 selectCommand.ExecuteNonQuery();
                                 // New is reported to ShowRecDeleteResult as the success outcome of
                                 // the delete.
-                                recResult = RecResults.New;
+                                recResult = RecResults.Success;
                             }
                         }
 
@@ -307,7 +307,7 @@ WHERE Id = @Id;");
                         // On any failure both deletes are undone before the exception moves on to
                         // the outer handlers, which turn it into a message box.
                         transaction.Rollback();
-                        recResult = RecResults.None;
+                        recResult = RecResults.Initial;
                         throw ex;
                     }
                     finally
@@ -340,12 +340,12 @@ WHERE Id = @Id;");
 
         private RecResults InvokeNewDialog(string institutionId)
         {
-            RecResults newDialogResult = RecResults.None;
+            RecResults newDialogResult = RecResults.Initial;
 
             NorrivioStockRefillDialogHandler h = new NorrivioStockRefillDialogHandler();
             newDialogResult = h.InvokeDialog(this, institutionId);
 
-            if (newDialogResult == RecResults.New)
+            if (newDialogResult == RecResults.Success)
             {
                 // Layout is held while the grid reloads and the new record is refocused by its
                 // key, so the grid does not repaint in between.
@@ -362,7 +362,7 @@ WHERE Id = @Id;");
 
         private RecResults InvokeDetailDialog(int id)
         {
-            RecResults detailDialogResult = RecResults.None;
+            RecResults detailDialogResult = RecResults.Initial;
             SqlBinary timestamp = SqlBinary.Null;
 
             // Find timestamp in datasource
@@ -380,7 +380,7 @@ WHERE Id = @Id;");
             switch (detailDialogResult)
             {
                 // The record no longer exists, so the selection is cleared after reloading.
-                case RecResults.RecNotFoundByUpdate:
+                case RecResults.Deleted:
                     {
                         this.browserGrid.SuspendLayout();
                         Refill();
@@ -390,7 +390,7 @@ WHERE Id = @Id;");
                     }
                 // After a concurrent change the list is reloaded and the same record is focused
                 // again by its previous key.
-                case RecResults.Overwritten:
+                case RecResults.Changed:
                     {
                         this.browserGrid.SuspendLayout();
                         Refill();
@@ -399,7 +399,7 @@ WHERE Id = @Id;");
                         this.browserGrid.ResumeLayout(false);
                         break;
                     }
-                case RecResults.New:
+                case RecResults.Success:
                     {
                         this.browserGrid.SuspendLayout();
                         Refill();

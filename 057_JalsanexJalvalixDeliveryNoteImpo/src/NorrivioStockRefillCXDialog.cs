@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Jalvalix.DeliveryNoteImport.NorrivioStockRefillDataSetTableAdapters;
 using RalbeRio.Data;
+using RalbeRio.Firm;
 using RalbeRio.Invoice;
 using RalbeRio.Invoice.UI;
 using RalbeRio.Login;
@@ -242,7 +243,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
 
                     // Only a RealStock move means finalized. A worksheet move leaves the request
                     // editable.
-                    if (move.StockMoveRow.TypeId == (Int32)StockMoveType.RealStock)
+                    if (move.StockMoveRow.TypeId == (Int32)StockMoveTypes.Value.Finalized)
                     {
                         ReadOnly = true;
                         if (move.StockMoveRow.CancellationState != (Int32)CancellationState.None)
@@ -546,7 +547,7 @@ WHERE
                 mRefillRequestItemApproveTableAdapter.Update(settings.RefillRequestItemApprove.Select(string.Empty, string.Empty, DataViewRowState.Added));
 
                 // changelog tábla mentés
-                StoreRecordChangeLog(changeLog, ContoUser.Id, (int)RecordChangeLogTable.ConsignationStockRefillRequest, Id, modConnection, modTransaction);
+                StoreRecordChangeLog(changeLog, ContoUser.Id, (int)TableType.ConsignationStockRefillRequest, Id, modConnection, modTransaction);
 
                 // The main-database transaction commits first. If the second commit then fails,
                 // the catch calls Rollback on a transaction that has already committed.
@@ -589,7 +590,7 @@ WHERE
             {
                 move = new StockMove(workDataSet.RefillRequest[0].StockMoveId, workDRANENEXConnection, workDRANENEXTransaction);
 
-                if (move.StockMoveRow.TypeId == (Int32)StockMoveType.RealStock)
+                if (move.StockMoveRow.TypeId == (Int32)StockMoveTypes.Value.Finalized)
                 {
                     throw new InvalidValueException("Már véglegesített mozgás nem módosítható.");
                 }
@@ -600,7 +601,7 @@ WHERE
                 // starts as a worksheet move, and it stays unfinalized here.
                 move = new StockMove(workDataSet.RefillRequest[0].StockId, mTaxYear.Id, -1, workDRANENEXConnection, workDRANENEXTransaction, false);
 
-                 move.StockMoveRow.TypeId = (Int32)StockMoveType.WorkSheetStock;
+                 move.StockMoveRow.TypeId = (Int32)StockMoveTypes.Value.Draft;
             }
 
             move.StockMoveRow.MoveDate = workDataSet.RefillRequest[0].MoveDate;
@@ -854,7 +855,7 @@ WHERE
         /// </summary>
         protected override void OnFormChangeLog()
         {
-            using (RecordChangeLogCXViewer dialog = new RecordChangeLogCXViewer((int)RecordChangeLogTable.ConsignationStockRefillRequest, Id))
+            using (RecordChangeLogCXViewer dialog = new RecordChangeLogCXViewer((int)TableType.ConsignationStockRefillRequest, Id))
             {
                 dialog.SafeShowDialog();
             }

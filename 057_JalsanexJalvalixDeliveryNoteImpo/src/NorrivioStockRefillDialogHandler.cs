@@ -46,7 +46,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
             InstitutionId = institutionId;
             // Returned when an open request already exists, so the caller sees a refusal rather
             // than Unknown.
-            var retVal = RecResults.ConcurrencyError;
+            var retVal = RecResults.Aborted;
 
             // Creation is allowed only when the institution has no request with status 0 or 1.
             if (!CheckRefillRequestUnique())
@@ -83,15 +83,15 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
             if (GetRefillRequestStatus() == RefillRequestStatus.Value.Unknown)
             {
                 CMessageBox.Warning(LocalText.MsgUnknownStatus);
-                retVal = RecResults.ConcurrencyError;
+                retVal = RecResults.Aborted;
             }
             else if (TimeStamp.IsNull)
             {
-                retVal = RecResults.IdConstraintError;
+                retVal = RecResults.Deleted;
             }
             else if ((!timeStamp.IsNull) && timeStamp.CompareTo(TimeStamp) != 0)
             {
-                retVal = RecResults.TimeStampError;
+                retVal = RecResults.Changed;
             }
             else
             {
@@ -104,7 +104,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
             // Stays Unknown for Cancel or any result other than OK and Abort.
-            var retVal = RecResults.Unknown;
+            var retVal = RecResults.Cancelled;
             using (var dlg = new NorrivioStockRefillCXDialog(this.Id, this.InstitutionId))
             {
                 var res = dlg.SafeShowDialog(owner); // Modal
@@ -115,12 +115,12 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
                     // After a save the dialog's Id replaces ours, so a newly created request
                     // reports its new key.
                     Id = dlg.Id;
-                    retVal = RecResults.SaveOk;
+                    retVal = RecResults.Success;
                 }
                 else if (res == DialogResult.Abort)
                 {
                     // The dialog returns Abort to signal missing rights, not a user cancel.
-                    retVal = RecResults.NotAuthorized;
+                    retVal = RecResults.NoRights;
                 }
             }
             return retVal;

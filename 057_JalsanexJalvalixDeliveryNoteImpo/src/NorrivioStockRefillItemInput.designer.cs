@@ -568,7 +568,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
         private DevExpress.XtraLayout.LayoutControlItem potCodeLayoutControlItem;
         private Custom.XCDecimalEdit quantityDecimalEdit;
         private DevExpress.XtraLayout.LayoutControlItem quantityLayoutControlItem;
-        private Conto.Product.UI.XCProductEdit productEdit;
+        private RalbeRio.Product.UI.XCProductEdit productEdit;
         private DevExpress.XtraLayout.LayoutControlItem productIdLayoutControlItem;
         private System.Windows.Forms.BindingSource refillRequestItemBindingSource;
         private DevExpress.XtraLayout.LayoutControlItem reportedLayoutControlItem;

@@ -19,7 +19,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
         private int mStockMoveId;
         private readonly int mStockMoveAvatarId;
         private int mStockId;
-        private Conto.Stock.StockMove mStockMove;
+        private RalbeRio.Stock.StockMove mStockMove;
 
         public StockMoveValidationCXDialog(int stockMoveAvatarId)
         {
@@ -64,7 +64,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
 
             partNoLookupTableAdapter.Fill(stockMoveValidationDataSet.PartNoLookup);
 
-            mStockMove = new Conto.Stock.StockMove(mStockMoveId, Connection, null);
+            mStockMove = new RalbeRio.Stock.StockMove(mStockMoveId, Connection, null);
 
 
 
@@ -143,8 +143,8 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
                 // identifier, so rescanning a serial that already had a row updates that row and
                 // adds no duplicate.
                 var moveOutQuantityRow = mStockMove.StockMoveDataSet.MoveOutQuantity.FirstOrDefault(m => m.MoveOutId == outputMoveRow.MoveOutId && string.Compare(m.Identifier, outputMoveRow.ProductIdentifier, true) == 0);
-                Conto.Stock.StockMoveDataSet.MoveOutIdentifierRow moveOutIdentifierRow = null;
-                Conto.Stock.StockMoveDataSet.MoveOutValueRow moveOutValueRow = null;
+                RalbeRio.Stock.StockMoveDataSet.MoveOutIdentifierRow moveOutIdentifierRow = null;
+                RalbeRio.Stock.StockMoveDataSet.MoveOutValueRow moveOutValueRow = null;
                 // Identifier and value rows are written only for new serial rows whose stock
                 // receipt is known. Rows whose serial was not found in stock get a quantity row
                 // only.

@@ -2088,14 +2088,9 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
     public partial class ZipByCityTableAdapter {
         
         public virtual int Fill(ComplexPartnerDataSet.ZipByCityDataTable dataTable, string CountryId, string City) {
-            global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
-            command.Connection = this.Connection;
-            command.Transaction = this.Transaction;
-            command.CommandType = global::System.Data.CommandType.Text;
-            command.CommandText = "SELECT z.Code AS ZipCode, r.Name AS PostRegionName FROM dbo.Zip AS z LEFT OUTER JOIN dbo.PostRegion AS r ON r.CountryId = z.CountryId AND r.Id = z.PostRegionId WHERE (z.CountryId = @CountryId) AND (z.Name = @City) ORDER BY z.Code";
-            command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CountryId", global::System.Data.SqlDbType.NVarChar)).Value = ((object)CountryId) ?? global::System.DBNull.Value;
-            command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@City", global::System.Data.SqlDbType.NVarChar)).Value = ((object)City) ?? global::System.DBNull.Value;
-            this.Adapter.SelectCommand = command;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((object)CountryId) ?? global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[1].Value = ((object)City) ?? global::System.DBNull.Value;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -2106,14 +2101,9 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
     public partial class ZipByCodeTableAdapter {
         
         public virtual int Fill(ComplexPartnerDataSet.ZipByCodeDataTable dataTable, string CountryId, string ZipCode) {
-            global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
-            command.Connection = this.Connection;
-            command.Transaction = this.Transaction;
-            command.CommandType = global::System.Data.CommandType.Text;
-            command.CommandText = "SELECT z.Name AS City, r.Name AS PostRegionName FROM dbo.Zip AS z LEFT OUTER JOIN dbo.PostRegion AS r ON r.CountryId = z.CountryId AND r.Id = z.PostRegionId WHERE (z.CountryId = @CountryId) AND (z.Code = @ZipCode) ORDER BY z.Name";
-            command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CountryId", global::System.Data.SqlDbType.NVarChar)).Value = ((object)CountryId) ?? global::System.DBNull.Value;
-            command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ZipCode", global::System.Data.SqlDbType.NVarChar)).Value = ((object)ZipCode) ?? global::System.DBNull.Value;
-            this.Adapter.SelectCommand = command;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((object)CountryId) ?? global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[1].Value = ((object)ZipCode) ?? global::System.DBNull.Value;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

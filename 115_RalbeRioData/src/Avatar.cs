@@ -94,6 +94,12 @@ namespace RalbeRio.Data
             /// 64 is assigned here.
             /// </summary>
             Level4 = 64,
+
+            /// <summary>
+            /// A finance payable and the stock move booked with it from the same supplier invoice (130 Garvorix).
+            /// No source of the stored code was found: 65 is assigned here.
+            /// </summary>
+            StockMoveToFinancePayable = 65,
         }
     }
 }

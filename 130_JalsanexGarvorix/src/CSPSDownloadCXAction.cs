@@ -8,7 +8,6 @@ namespace Jalsanex.Garvorix
 	using System.Linq;
 	using System.Windows.Forms;
 	using Jalsanex.Base;
-	using Jalsanex.Base.Load;
 	using Jalsanex.Context;
 	using RalbeRio.Data;
 	using RalbeRio.Firm.UI;

@@ -93,7 +93,7 @@ namespace Jalsanex.Garvorix
 				this.browserGrid.BeginUpdate();
 				this.cSPSFinalizationDataSet.Clear();
 				// The dataset is cleared first so rows from the previous load never remain.
-				this.stockMoveTableAdapter.Fill(this.cSPSFinalizationDataSet.StockMove, 4, null, null, Conto.Login.ContoUser.Id);
+				this.stockMoveTableAdapter.Fill(this.cSPSFinalizationDataSet.StockMove, 4, null, null, RalbeRio.Login.ContoUser.Id);
 			}
 			catch (Exception ex)
 			{
@@ -259,7 +259,7 @@ namespace Jalsanex.Garvorix
 			if (!CMessageBox.ConfirmRecDelete(this, recInfo))
 				return;
 
-			var recResult = RecResults.Nothing;
+			var recResult = RecResults.Initial;
 
 			try
 			{
@@ -310,9 +310,9 @@ namespace Jalsanex.Garvorix
 						// changed since the last refresh. Either way nothing is deleted and the
 						// user is told why.
 						if (sourcePortrait.IsNull)
-							recResult = RecResults.NotExist;
+							recResult = RecResults.Deleted;
 						else if (sourcePortrait.CompareTo(actualPortrait) != 0)
-							recResult = RecResults.Modified;
+							recResult = RecResults.Changed;
 						else
 						{
 							cmd.Parameters.Clear();
@@ -331,7 +331,7 @@ namespace Jalsanex.Garvorix
 							cmd.Parameters.AddWithValue("@FinancePayableAvatarId", finPayableAvatarId);
 							cmd.ExecuteNonQuery();
 
-							recResult = RecResults.Deleted;
+							recResult = RecResults.Success;
 						}
 					}
 
@@ -342,7 +342,7 @@ namespace Jalsanex.Garvorix
 					tran.Rollback();
 					// The result is reset so the final message does not report a deletion that was
 					// rolled back.
-					recResult = RecResults.Nothing;
+					recResult = RecResults.Initial;
 					throw ex;
 				}
 				finally

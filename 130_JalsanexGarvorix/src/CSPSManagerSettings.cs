@@ -7,6 +7,7 @@ using System.Linq;
 using System.Xml.Serialization;
 
 using RalbeRio.Data;
+using RalbeRio.Firm;
 
 namespace Jalsanex.Garvorix
 {

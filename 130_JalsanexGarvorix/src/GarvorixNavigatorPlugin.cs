@@ -40,7 +40,7 @@ namespace Jalsanex.Garvorix
 
 		public override NavigatorPlugin.PluggableMenu Menu
 		{
-			get { return NavigatorPlugin.PluggableMenu.Function; }
+			get { return NavigatorPlugin.PluggableMenu.Main; }
 		}
 
 		public override string Path
@@ -83,7 +83,7 @@ namespace Jalsanex.Garvorix
 
         public override NavigatorPlugin.PluggableMenu Menu
         {
-            get { return NavigatorPlugin.PluggableMenu.Action; }
+            get { return NavigatorPlugin.PluggableMenu.Main; }
         }
 
         public override string Path
@@ -126,7 +126,7 @@ namespace Jalsanex.Garvorix
 
 		public override NavigatorPlugin.PluggableMenu Menu
 		{
-			get { return NavigatorPlugin.PluggableMenu.Action; }
+			get { return NavigatorPlugin.PluggableMenu.Main; }
 		}
 
 		public override string Path

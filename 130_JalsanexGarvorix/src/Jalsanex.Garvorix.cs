@@ -11,6 +11,7 @@ using Jalsanex.Db;
 using Jalsanex.Util;
 using WelnoLix.Payable;
 using RalbeRio.Product;
+using RalbeRio.Firm;
 
 namespace Jalsanex.Garvorix
 {
@@ -188,7 +189,7 @@ WHERE
 		{
 			List<int> fileStoreIdList = new List<int>();
 
-			CSPSGetInvoiceZip_Response invoiceZip = client.GetInvoiceZip(invoice.InvoiceHeader.CustomerPrefix, invoice.InvoiceHeader.CustomerCode, invoice.InvoiceHeader.InvoiceNumber, invoice.InvoiceHeader.InvoiceYear);
+			CSPSGetInvoiceZipResponse invoiceZip = client.GetInvoiceZip(invoice.InvoiceHeader.CustomerPrefix, invoice.InvoiceHeader.CustomerCode, invoice.InvoiceHeader.InvoiceNumber, invoice.InvoiceHeader.InvoiceYear);
 
 			// GetInvoiceZip's FileName is used as a directory, and every file in it becomes one
 			// FileStore row, so the list is empty when the directory is empty.
@@ -820,7 +821,7 @@ WHERE
 
 				cmd.Parameters.AddWithValue("@FromAvatarId", fromAvatarId);
 				cmd.Parameters.AddWithValue("@ToAvatarId", toAvatarId);
-				cmd.Parameters.AddWithValue("@TypeId", Conto.Data.Avatar.AvatarRelationMode.StockMoveToFinancePayable);
+				cmd.Parameters.AddWithValue("@TypeId", RalbeRio.Data.Avatar.AvatarRelationMode.StockMoveToFinancePayable);
 				cmd.Parameters.AddWithValue("@Name", LocalText.StockToFinanacePayableAvatarRelationName);
 
 				cmd.ExecuteNonQuery();

@@ -1444,10 +1444,10 @@ namespace Jalsanex.Garvorix
         private Custom.RepositoryItemXCLookUpEdit colFinancePayableFileLookUpEdit;
         private DevExpress.XtraGrid.Columns.GridColumn colTaxTypeId;
         private Custom.RepositoryItemXCLookUpEdit colTaxTypeIdLookUpEdit;
-        private Conto.Partner.UI.XCPartnerEdit cspsPartnerIdPartnerEdit;
+        private RalbeRio.Partner.UI.XCPartnerEdit cspsPartnerIdPartnerEdit;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
         private Custom.RepositoryItemXCLookUpEdit colTaxYearIdLookupEdit;
-        private Conto.Firm.UI.RepositoryItemXCAccountEdit colAccounIdAccountEdit;
+        private RalbeRio.Firm.UI.RepositoryItemXCAccountEdit colAccounIdAccountEdit;
         private System.Windows.Forms.BindingSource taxTypeBindingSource;
         private PluginParamLookupDataSetTableAdapters.TaxTypeTableAdapter taxTypeTableAdapter;
         private System.Windows.Forms.BindingSource financePayableFileBindingSource1;

@@ -328,7 +328,7 @@ namespace Jalsanex.Garvorix
 		private CLabel unitPriceLabel;
 		private XCDecimalEdit unitPriceEdit;
 		private CLabel productLabel;
-		private Conto.Product.UI.XCProductEdit productEdit;
+		private RalbeRio.Product.UI.XCProductEdit productEdit;
         private System.Windows.Forms.BindingSource productListBindingSource;
         private ProductListDataSet productListDataSet;
 		private CLabel cLabel1;

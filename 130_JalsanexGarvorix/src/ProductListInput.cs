@@ -336,7 +336,7 @@ namespace Jalsanex.Garvorix
             // The dialog edits a copy of the whole data set. Only an OK result merges the copy
             // back, so a cancelled dialog leaves the grid rows untouched.
             ProductListDataSet tempDataSet = (ProductListDataSet)productListDataSet.Copy();
-            RecResults tmp = RecResults.Cancel;
+            RecResults tmp = RecResults.Cancelled;
             using (ProductInput dialog = new ProductInput(tempDataSet, id))
             {
                 if (dialog.SafeShowDialog() == DialogResult.OK)
@@ -383,7 +383,7 @@ namespace Jalsanex.Garvorix
                     // Only the row with this Id is refreshed. For a new row, dialog.Id is the id
                     // the dialog gave it.
                     UpdateRecords(dialog.Id);
-                    tmp = RecResults.Refresh;
+                    tmp = RecResults.Success;
                 }
             }
             tempDataSet = null;
@@ -684,11 +684,11 @@ namespace Jalsanex.Garvorix
         /// </summary>
         private void xInputBrowserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults tmp = RecResults.Refresh;
+            RecResults tmp = RecResults.Success;
             int visibleIndex = gridView.GetVisibleIndex(gridView.FocusedRowHandle);
             // The first handle is the focused row itself.
             int prevRowHandle = gridView.GetVisibleRowHandle(visibleIndex);
-            while ((tmp != RecResults.Cancel) && (prevRowHandle != GridControl.InvalidRowHandle))
+            while ((tmp != RecResults.Cancelled) && (prevRowHandle != GridControl.InvalidRowHandle))
             {
                 DataRow row = gridView.GetDataRow(prevRowHandle);
                 if (row is ProductListDataSet.ProductListRow)

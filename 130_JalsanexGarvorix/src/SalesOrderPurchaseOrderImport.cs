@@ -67,7 +67,7 @@ namespace Jalsanex.Garvorix
         /// <param name="voucherAddressDataSet">Az bizonylathoz kapcsolódó címek</param>
         /// <param name="avatarPropertyDataSet">a a bizonylattal kapcsolatos további, a partnerekkel kapcsolatos adatok</param>
         /// <returns>Ha van adat akkor True</returns>
-        public override bool Process(object owner, OrderDataSet orderDataSet, VoucherAddressDataSet voucherAddressDataSet, Conto.Link.AvatarPropertyDataSet avatarPropertyDataSet)
+        public override bool Process(object owner, OrderDataSet orderDataSet, VoucherAddressDataSet voucherAddressDataSet, RalbeRio.Link.AvatarPropertyDataSet avatarPropertyDataSet)
         {
             // Recreated on every run so that items from an earlier import are not carried over.
             mOrderItems = new List<OrderItem>();

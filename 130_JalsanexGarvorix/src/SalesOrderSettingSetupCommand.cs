@@ -15,7 +15,7 @@ namespace Jalsanex.Garvorix
         /// <summary>
         /// Conto Command Type
         /// </summary>
-        public override Conto.Plugin.NavigatorPlugin.PluggableMenu Menu { get { return RalbeRio.Plugin.NavigatorPlugin.PluggableMenu.Package; } }
+        public override RalbeRio.Plugin.NavigatorPlugin.PluggableMenu Menu { get { return RalbeRio.Plugin.NavigatorPlugin.PluggableMenu.Main; } }
 
         /// <summary>
         /// command path

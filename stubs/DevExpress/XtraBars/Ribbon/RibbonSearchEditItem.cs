@@ -5,8 +5,11 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-	public class RibbonSearchEditItem : BarEditItem
+	public class RibbonSearchEditItem : BarEditItem, System.ComponentModel.ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
+
 		public RibbonSearchEditItem()
 		{
 			base.Edit = new RepositoryItemSearchControl();

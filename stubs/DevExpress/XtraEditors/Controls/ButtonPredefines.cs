@@ -16,6 +16,8 @@ namespace DevExpress.XtraEditors.Controls
 		/// <summary>A button that opens the date and time picker.</summary>
 		DateTime,
 		/// <summary>A button that steps forward (browses on), as the date editors of the group VAT declaration set.</summary>
-		Forward
+		Forward,
+		/// <summary>A button that opens the settings of what the editor holds.</summary>
+		Configure
 	}
 }

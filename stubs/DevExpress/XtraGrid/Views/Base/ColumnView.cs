@@ -69,6 +69,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		public event EventHandler ColumnFilterChanged;
 		/// <summary>Raised after the edits of a row were ended in the data source (UpdateCurrentRow).</summary>
 		public event RowObjectEventHandler RowUpdated;
+		public event DevExpress.Data.RowDeletingEventHandler RowDeleting;
 		public event DevExpress.Data.RowDeletedEventHandler RowDeleted;
 
 		/// <summary>The shown columns in their order.</summary>
@@ -597,6 +598,9 @@ namespace DevExpress.XtraGrid.Views.Base
 		{
 			var row = GetRow(rowHandle);
 			if (row == null) return;
+			var deleting = new DevExpress.Data.RowDeletingEventArgs(rowHandle, row);
+			RowDeleting?.Invoke(this, deleting);
+			if (deleting.Cancel) return;
 			var view = row as DataRowView;
 			if (view != null) view.Delete();
 			else DataList?.RemoveAt(rowHandle);

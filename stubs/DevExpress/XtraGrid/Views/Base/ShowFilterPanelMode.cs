@@ -18,6 +18,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		/// <summary>The filter panel shows with the filtered columns' appearance.</summary>
 		ColumnAppearance = 9,
 		/// <summary>The filter panel always shows, with the search editor in it.</summary>
-		ShowAlwaysSearchEditor = 10
+		ShowAlwaysSearchEditor = 10,
+		/// <summary>The view's default (as Default).</summary>
+		DefaultValue = Default
 	}
 }

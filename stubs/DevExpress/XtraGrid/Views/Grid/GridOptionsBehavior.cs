@@ -10,5 +10,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		/// <summary>Whether an in-place editor selects its whole text when it opens.</summary>
 		public bool AutoSelectAllInEditor { get; set; } = true;
 		public DevExpress.Utils.DefaultBoolean AllowFixedGroups { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
+		/// <summary>Whether summaries leave null cells out.</summary>
+		public bool SummariesIgnoreNullValues { get; set; }
 	}
 }
