@@ -34,7 +34,8 @@ run() {
 }
 own=(Tests.Frame.AliasChoiceTests Tests.Base.WaitTests Tests.Report.ReportLoaderTests Tests.QuaraTorFirm.LANDADORDownloadTests
   Tests.QuaraTorFirm.SzamlazoXmlExportTests Tests.DbCreatorTool.DbCreatorSettingsTests
-  Tests.RalbeRioBrowserBelleTia.PurchaseOrderExportTests Tests.DataCollector.DataCollectorInterfaceTests)
+  Tests.RalbeRioBrowserBelleTia.PurchaseOrderExportTests Tests.DataCollector.DataCollectorInterfaceTests
+  Tests.PriteRix.PriteRixCommandRunTests)
 rest=()
 for c in "${own[@]}"; do rest+=(-noclass "$c"); done
 run "${rest[@]}"

@@ -98,6 +98,7 @@ namespace MiraRix.Licence
 				IsStockManagement = 2,
 				IsRalbeRioNet = 3,
 				IsApartHouse = 4,
+				IsAttachArchive = 5,
 			}
 
 			private static System.Collections.ArrayList mItems = null;

@@ -96,6 +96,14 @@ namespace MiraRix.Licence
 		}
 
 		/// <summary>
+		/// Csatolmányok archiválása licenc (the registrar settings enable their archive settings by it)
+		/// </summary>
+		public bool IsAttachArchive
+		{
+			get { return mAttachArchive; }
+		}
+
+		/// <summary>
 		/// Demo licenc
 		/// </summary>
 		public bool IsDemoLicense
@@ -163,6 +171,9 @@ namespace MiraRix.Licence
 					case (int)LicenceEnums.Options.Value.IsApartHouse:
 						mApartHouse = true;
 						break;
+					case (int)LicenceEnums.Options.Value.IsAttachArchive:
+						mAttachArchive = true;
+						break;
 					default:
 						break;
 				}
@@ -184,6 +195,7 @@ namespace MiraRix.Licence
 		private bool mStockManagement = false;
 		private bool mRalbeRioNet = false;
 		private bool mApartHouse = false;
+		private bool mAttachArchive = false;
 		private bool mIsDemoLicense = false;
 		private bool mIsDemo = false;
 

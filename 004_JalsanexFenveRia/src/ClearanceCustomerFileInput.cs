@@ -1,5 +1,6 @@
 using Jalsanex.Base;
 using Jalsanex.Util;
+using Jalsanex.Custom;
 using DevExpress.Utils;
 
 namespace Jalsanex.FenveRia {

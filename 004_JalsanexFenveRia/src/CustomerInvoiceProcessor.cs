@@ -14,6 +14,7 @@ using WelnoLix.Receivable;
 using RalbeRio.Firm;
 using RalbeRio.Partner;
 using RalbeRio.Util;
+using RalbeRio.Sales;
 using Jalsanex.Db;
 using Jalsanex.Util;
 using static Jalsanex.FenveRia.ClearanceSettingsDataSet;
@@ -210,7 +211,7 @@ namespace Jalsanex.FenveRia
                             avRelRow.TypeId = 31;
                             avRelRow.IsDefault = true;
                             // The relation name is cut to its first 50 characters.
-                            avRelRow.Name = prepayment.PrepaymentRow.Name.LeftString(50);
+                            avRelRow.Name = prepayment.PrepaymentRow.Name.Left(50);
                             finaceRec.FinanceReceivableDataSet.AvatarRelation.AddAvatarRelationRow(avRelRow);
 
                             finaceRec.Save(true);
@@ -220,10 +221,10 @@ namespace Jalsanex.FenveRia
                             finaceRec.BookVoucher();
 
                             // Bekötés mixesbe
-                            FinanceMixedAcquittance acquittance = new FinanceMixedAcquittance(finaceRec.FinanceReceivableFileRow.FinanceMixedFileId, prepayment.PrepaymentRow.AvatarId, FinanceAquittanceKinds.Value.Másodlagospontosság, Connection, Transaction);
-                            acquittance.FinanceMixedRow.Kind = (int)FinanceMixedKinds.Value.Számlatétel;
+                            WelnoLix.Mixed.FinanceMixedAcquittance acquittance = new WelnoLix.Mixed.FinanceMixedAcquittance(finaceRec.FinanceReceivableFileRow.FinanceMixedFileId, prepayment.PrepaymentRow.AvatarId, FinanceAquittanceKinds.Value.Invoice, Connection, Transaction);
+                            acquittance.FinanceMixedRow.Kind = WelnoLix.Mixed.FinanceMixedKind.Bookable;
                             acquittance.Save();
-                            acquittance.FinanlzeIt();
+                            acquittance.FinalizeIt();
                         }
 
                         //Attach xml to prepayment

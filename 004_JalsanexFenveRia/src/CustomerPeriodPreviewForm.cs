@@ -141,11 +141,11 @@ namespace Jalsanex.FenveRia
             // 
             // AcceptButton
             // 
-            this.AcceptButton.Location = new System.Drawing.Point(966, 7);
+            this.OkBtn.Location = new System.Drawing.Point(966, 7);
             // 
             // CancelButton
             // 
-            this.CancelButton.Location = new System.Drawing.Point(1090, 7);
+            this.CancelBtn.Location = new System.Drawing.Point(1090, 7);
             // 
             // ButtonsPanel
             // 

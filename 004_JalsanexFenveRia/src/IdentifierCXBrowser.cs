@@ -134,7 +134,7 @@ namespace Jalsanex.FenveRia
         /// </summary>
         private RecResults InvokeDetailDialog( int typeId, int id )
         {
-            RecResults result = RecResults.NotDefined;
+            RecResults result = RecResults.Initial;
 
             //
             // Ellenőrzi a timestampet módosítás esetén
@@ -153,7 +153,7 @@ namespace Jalsanex.FenveRia
                 }
                 if ( timestamp == 1 )
                 {
-                    result = RecResults.Locked;
+                    result = RecResults.Changed;
                     this.ShowRecDetailResult( result );
                     return result;
                 }
@@ -166,7 +166,7 @@ namespace Jalsanex.FenveRia
             {
                 if ( dialog.SafeShowDialog( this ) == DialogResult.OK )
                 {
-                    result = RecResults.Ok;
+                    result = RecResults.Success;
                     this.browserGrid.BeginUpdate();
                     // Refill runs before Id is set, so the reloaded grid can be focused on the
                     // saved row, which may be a newly inserted one, through mId.
@@ -289,7 +289,7 @@ namespace Jalsanex.FenveRia
             //
             // Törlés kísérlet és hiba kezelés
             // ------------------------------------------------
-            RecResults result = RecResults.NotDefined;
+            RecResults result = RecResults.Initial;
             try
             {
                 //
@@ -348,7 +348,7 @@ namespace Jalsanex.FenveRia
                             }
                             else if ( databaseTimestamp.CompareTo( timestamp2 ) != 0 )
                             {
-                                result = RecResults.Locked;
+                                result = RecResults.Changed;
                             }
                             else
                             {
@@ -359,7 +359,7 @@ namespace Jalsanex.FenveRia
 													    DELETE FROM dbo.Identifier WHERE (Id = @Id)";
                                 command.Parameters.AddWithValue( "@Id", id );
                                 command.ExecuteNonQuery();
-                                result = RecResults.Ok;
+                                result = RecResults.Success;
                             }
 
                             // Commit also runs on the Deleted and Locked paths. Nothing was
@@ -373,7 +373,7 @@ namespace Jalsanex.FenveRia
                         // rethrown to the outer handlers. Those handlers show a warning for SQL
                         // errors and a save error for anything else.
                         transaction.Rollback();
-                        result = RecResults.NotDefined;
+                        result = RecResults.Initial;
                         throw e;
                     }
                 }

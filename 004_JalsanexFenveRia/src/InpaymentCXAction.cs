@@ -8,6 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraLayout;
 using Jalsanex.Base;
+using Jalsanex.Custom;
 using RalbeRio.Data;
 using WelnoLix.Cash;
 using RalbeRio.Login;
@@ -599,8 +600,8 @@ namespace Jalsanex.FenveRia
 						}
 					}
 					financeCashIn.Save();
-					financeCashIn.FinanlzeIt();
-					new FinanceCashPostProcessor(financeCashIn.FinanceCashRow.Id, connection, transaction).Perform();
+					financeCashIn.FinalizeIt();
+					new WelnoLix.FinanceCashPostProcessor(financeCashIn.FinanceCashRow.Id, connection, transaction).Perform();
 					
 					financeCashIn.BookVoucher();
 				}
@@ -621,8 +622,8 @@ namespace Jalsanex.FenveRia
 						}
 					}
 					financeCashOut.Save();
-					financeCashOut.FinanlzeIt();
-					new FinanceCashPostProcessor(financeCashOut.FinanceCashRow.Id, connection, transaction).Perform();
+					financeCashOut.FinalizeIt();
+					new WelnoLix.FinanceCashPostProcessor(financeCashOut.FinanceCashRow.Id, connection, transaction).Perform();
 					
 					financeCashOut.BookVoucher();
 				}

@@ -16,6 +16,7 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Invoice;
 using RalbeRio.Util;
+using RalbeRio.Firm;
 using Jalsanex.Util;
 
 namespace Jalsanex.FenveRia
@@ -419,8 +420,8 @@ namespace Jalsanex.FenveRia
                             if (drg.Key > 0)
                             {
                                 invoice.InvoiceDataSet.InvoiceAddressClientNo.AddInvoiceAddressClientNoRow(
-                                    invoice.InvoiceRow.Id, (int)InvoiceAddressRelationType.Purchaser, settings.Param[0].DriverClientNoId, string.Empty);
-                                invoice.SetInvoiceAddress(drg.Key, (int)InvoiceAddressRelationType.Purchaser);
+                                    invoice.InvoiceRow.Id, (int)InvoiceUtil.InvoiceAddressTypes.HeaderAddress, settings.Param[0].DriverClientNoId, string.Empty);
+                                invoice.SetInvoiceAddress(drg.Key, (int)InvoiceUtil.InvoiceAddressTypes.HeaderAddress);
                                 invoice.SetVatRegNo();
                             }
                             invoice.InvoiceRow.PaymentId = parkingInvoiceGeneratorSettingsDataSet.Param[0].PaymentId;
@@ -448,7 +449,7 @@ namespace Jalsanex.FenveRia
                             {
                                 // One invoice line per parking: quantity 1, priced at the
                                 // discounted fee.
-                                int invoiceItemId = invoice.AddInvoiceItem(taxiServiceProdId, 1, dr.DiscountedFeeHUF);
+                                int invoiceItemId = invoice.AddInvoiceItem(taxiServiceProdId, 1, dr.DiscountedFeeHUF, null);
                                 InvoiceDataSet.InvoiceItemRow invoiceItemRow = invoice.InvoiceDataSet.InvoiceItem.FindById(invoiceItemId);
                                 if (invoiceItemRow != null)
                                 {
@@ -890,7 +891,7 @@ namespace Jalsanex.FenveRia
             // 
             this.partnerEdit.AutoHeight = false;
             this.partnerEdit.Name = "partnerEdit";
-            this.partnerEdit.PartnerId = ((long)(0));
+            this.partnerEdit.PartnerId = ((int)(0));
             // 
             // fileSelectTextEdit
             // 

@@ -4,6 +4,7 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Partner;
 using RalbeRio.Util;
+using RalbeRio.Firm;
 using ClosedXML.Excel;
 using System;
 using System.Collections.Generic;
@@ -95,7 +96,7 @@ namespace Jalsanex.FenveRia
             this.taxYearTableAdapter.Fill(simplePaySettingsLookupDataSet.TaxYear);
             this.financePayableFileTableAdapter.Fill(simplePaySettingsLookupDataSet.FinancePayableFile);
 
-            Conto.Util.ContoPluginParam.ReadXml(simplePaySettingsDataSet, Locals.SimplePaySettingsGuid, this.Connection);
+            RalbeRio.Util.ContoPluginParam.ReadXml(simplePaySettingsDataSet, Locals.SimplePaySettingsGuid, this.Connection);
             if (simplePaySettingsDataSet.Param.Rows.Count == 0)
             {
                 throw new Base.InvalidValueException("A funkció beállítása hiányzik!");
@@ -375,7 +376,7 @@ namespace Jalsanex.FenveRia
         private void LookupIdentifierHolders()
         {
             var dsSettings = new ClearanceSettingsDataSet();
-            Conto.Util.ContoPluginParam.ReadXml(dsSettings, Locals.ClearanceSettingsGuid, this.Connection);
+            RalbeRio.Util.ContoPluginParam.ReadXml(dsSettings, Locals.ClearanceSettingsGuid, this.Connection);
 
             // Only rows accepted by CheckReportEntry are looked up, so this must run after it. The
             // holder of the radio code at the transaction date is tried first, then the client
@@ -391,7 +392,7 @@ namespace Jalsanex.FenveRia
                 else
                 {
                     // utána magánszemélyt .. SSAID
-                    var partnerId = PartnerUtil.GetPartnerIdByClientNo(dsSettings.Param[0].DriverClientNoId, row.SSAID, this.Connection);
+                    var partnerId = PartnerUtil.GetPartnerIdByClientNo(dsSettings.Param[0].DriverClientNoId, row.SSAID, this.Connection, null);
                     if (partnerId.HasValue)
                     {
                         row.DRANENEXPartnerId = partnerId.Value;
@@ -509,7 +510,7 @@ namespace Jalsanex.FenveRia
                 this.Connection.Open();
                 var transaction = this.Connection.BeginTransaction();
 
-                var supplierAccountdId = Conto.Firm.AccountUtil.GetAccountIdByAccountCode(taxYearId,
+                var supplierAccountdId = RalbeRio.Firm.AccountUtil.GetAccountIdByAccountCode(taxYearId,
                     this.simplePaySettingsDataSet.Param[0].SupplierAccountCode, 1, this.Connection, transaction);
 
                 try
@@ -529,7 +530,7 @@ namespace Jalsanex.FenveRia
                     {
                         foreach (var drgroup in simplePayItmes)
                         {
-                            var financePayable = new Conto.Finance.Payable.FinancePayable(financePayableFileId, false, this.Connection, transaction);
+                            var financePayable = new WelnoLix.Payable.FinancePayable(financePayableFileId, false, this.Connection, transaction);
                             // The voucher number is the SSAID of the partner's earliest
                             // transaction.
                             financePayable.FinancePayableRow.VoucherNum = drgroup.First().SSAID;
@@ -587,7 +588,7 @@ namespace Jalsanex.FenveRia
                                 var dtItems = financePayable.FinancePayableDataSet.FinancePayableItem.Select(null, null, DataViewRowState.CurrentRows);
                                 foreach (var item in dtItems)
                                 {
-                                    var drItem = (Conto.Finance.Payable.FinancePayableDataSet.FinancePayableItemRow)item;
+                                    var drItem = (WelnoLix.Payable.FinancePayableDataSet.FinancePayableItemRow)item;
                                     using (var secCommand = new SqlCommand(updateReportSql, secConnection, secTransaction))
                                     {
                                         secCommand.Parameters.AddWithValue("@FinancePayableId", financePayable.FinancePayableRow.Id);

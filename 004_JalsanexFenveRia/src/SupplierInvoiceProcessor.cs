@@ -1,7 +1,7 @@
 using Jalsanex.Base;
 using RalbeRio.Data;
 using WelnoLix;
-using WelnoLix.Common;
+// using WelnoLix.Common; (a namespace of an older version that no part declares; nothing here needs it)
 using WelnoLix.Payable;
 using RalbeRio.Firm;
 using Jalsanex.Db;

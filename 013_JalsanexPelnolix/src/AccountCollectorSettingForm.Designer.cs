@@ -100,7 +100,7 @@ namespace Jalsanex.Pelnolix
 
 		protected override bool HasChanges()
 		{
-			Jalsanex.Util.Developer.EndEditBinding(this.accountCollectorBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.accountCollectorBindingSource);
 			return this.accountCollectorSettingDataSet.HasChanges();
 		}
 

@@ -90,7 +90,7 @@ namespace Jalsanex.Pelnolix
             String result = Browser.GetCurrentRecInfo();
             if (ConfirmRecDelete(result))
             {
-                Jalsanex.Base.RecResults recResult = Jalsanex.Base.RecResults.Failed;
+                Jalsanex.Base.RecResults recResult = Jalsanex.Base.RecResults.Aborted;
                 String strSQL = "";
                 //---------------------------------------------------------------------
                 try
@@ -132,7 +132,7 @@ namespace Jalsanex.Pelnolix
                     catch (System.Exception exSave)
                     {
                         sqlTran.Rollback();
-                        recResult = Jalsanex.Base.RecResults.Failed;
+                        recResult = Jalsanex.Base.RecResults.Aborted;
                         // továbbtoljuk a kivételt
                         throw exSave;
                     }

@@ -377,7 +377,7 @@ namespace Jalsanex.Pelnolix
                                     // failure at any step rolls back the whole voucher.
                                     financeMixed.ParallelizeDraft = true;
                                     financeMixed.Save();
-                                    financeMixed.FinanlzeIt();
+                                    financeMixed.FinalizeIt();
                                     financeMixed.BookVoucher();
                                     transaction.Commit();
                                     // The lot is linked to its voucher only after the commit, so a
@@ -690,7 +690,7 @@ namespace Jalsanex.Pelnolix
                                 }
                                 financeMixed.ParallelizeDraft = true;
                                 financeMixed.Save();
-                                financeMixed.FinanlzeIt();
+                                financeMixed.FinalizeIt();
                                 financeMixed.BookVoucher();
                                 // The sales voucher id is kept so that it can be written back
                                 // after the commit, together with the optional cost voucher.
@@ -875,7 +875,7 @@ namespace Jalsanex.Pelnolix
                                         }
                                         financeMixed.ParallelizeDraft = true;
                                         financeMixed.Save();
-                                        financeMixed.FinanlzeIt();
+                                        financeMixed.FinalizeIt();
                                         financeMixed.BookVoucher();
                                         financeMixed3Id = financeMixed.FinanceMixedRow.Id;
                                     }
@@ -1157,7 +1157,7 @@ namespace Jalsanex.Pelnolix
                                 }
                                 financeMixed.ParallelizeDraft = true;
                                 financeMixed.Save();
-                                financeMixed.FinanlzeIt();
+                                financeMixed.FinalizeIt();
                                 financeMixed.BookVoucher();
                                 int financeMixed2Id = financeMixed.FinanceMixedRow.Id;
                                 finItemRow = null;
@@ -1391,7 +1391,7 @@ namespace Jalsanex.Pelnolix
                                 }
                                 financeMixed.ParallelizeDraft = true;
                                 financeMixed.Save();
-                                financeMixed.FinanlzeIt();
+                                financeMixed.FinalizeIt();
                                 financeMixed.BookVoucher();
                                 int financeMixed2Id = financeMixed.FinanceMixedRow.Id;
                                 finItemRow = null;
@@ -1641,7 +1641,7 @@ namespace Jalsanex.Pelnolix
                                 }
                                 financeMixed.ParallelizeDraft = true;
                                 financeMixed.Save();
-                                financeMixed.FinanlzeIt();
+                                financeMixed.FinalizeIt();
                                 financeMixed.BookVoucher();
                                 int financeMixed2Id = financeMixed.FinanceMixedRow.Id;
                                 finItemRow = null;
@@ -1904,7 +1904,7 @@ namespace Jalsanex.Pelnolix
                                 finItemRow = null;
                                 financeMixed.ParallelizeDraft = true;
                                 financeMixed.Save();
-                                financeMixed.FinanlzeIt();
+                                financeMixed.FinalizeIt();
                                 financeMixed.BookVoucher();
                                 AccrualDataSet.PurchaseStorageCostLedgerDispatchRow newRow;
                                 // With no dispatch record yet, one is added for this cost and
@@ -2163,7 +2163,7 @@ namespace Jalsanex.Pelnolix
                                 finItemRow = null;
                                 financeMixed.ParallelizeDraft = true;
                                 financeMixed.Save();
-                                financeMixed.FinanlzeIt();
+                                financeMixed.FinalizeIt();
                                 financeMixed.BookVoucher();
                                 AccrualDataSet.SalesStorageCostLedgerDispatchRow newRow;
                                 if (row.IsSalesStorageCostLedgerDispatchNull())
@@ -2414,7 +2414,7 @@ namespace Jalsanex.Pelnolix
                                 finItemRow = null;
                                 financeMixed.ParallelizeDraft = true;
                                 financeMixed.Save();
-                                financeMixed.FinanlzeIt();
+                                financeMixed.FinalizeIt();
                                 financeMixed.BookVoucher();
                                 AccrualDataSet.StockStorageCostLedgerDispatchRow newRow;
                                 if (row.IsStockStorageCostLedgerDispatchNull())

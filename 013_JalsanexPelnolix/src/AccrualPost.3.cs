@@ -104,7 +104,7 @@ namespace Jalsanex.Pelnolix
 								continue;
 							}
 
-							WelnoLix.FinanceMixed financeMixed = null;
+							WelnoLix.Mixed.FinanceMixed financeMixed = null;
 
 							try
 							{
@@ -360,7 +360,7 @@ namespace Jalsanex.Pelnolix
 						{
 							var compareList = new List<MixedItemSummary>();
 
-							WelnoLix.FinanceMixed financeMixed = null;
+							WelnoLix.Mixed.FinanceMixed financeMixed = null;
 
 							try
 							{
@@ -841,7 +841,7 @@ namespace Jalsanex.Pelnolix
 								continue;
 							}
 
-							WelnoLix.FinanceMixed financeMixed = null;
+							WelnoLix.Mixed.FinanceMixed financeMixed = null;
 
 							try
 							{
@@ -1094,7 +1094,7 @@ namespace Jalsanex.Pelnolix
 								continue;
 							}
 
-							WelnoLix.FinanceMixed financeMixed = null;
+							WelnoLix.Mixed.FinanceMixed financeMixed = null;
 
 							try
 							{
@@ -1319,7 +1319,7 @@ namespace Jalsanex.Pelnolix
 								continue;
 							}
 
-							WelnoLix.FinanceMixed financeMixed = null;
+							WelnoLix.Mixed.FinanceMixed financeMixed = null;
 
 							try
 							{
@@ -1566,7 +1566,7 @@ namespace Jalsanex.Pelnolix
 						// rows with a booking only reach the skip below.
 						if (dr.Deleted == false || (!dr.IsFinanceMixedIdNull() && dr.FinanceMixedId != 0))
 						{
-							WelnoLix.FinanceMixed financeMixed;
+							WelnoLix.Mixed.FinanceMixed financeMixed;
 
 							// Deleted rows are never compared.
 							if (dr.Deleted == true && !dr.IsFinanceMixedIdNull() && dr.FinanceMixedId > 0)
@@ -1774,7 +1774,7 @@ namespace Jalsanex.Pelnolix
 
 						if (dr.Deleted == false || (!dr.IsFinanceMixedIdNull() && dr.FinanceMixedId != 0))
 						{
-							WelnoLix.FinanceMixed financeMixed;
+							WelnoLix.Mixed.FinanceMixed financeMixed;
 
 							if (dr.Deleted == true && !dr.IsFinanceMixedIdNull() && dr.FinanceMixedId > 0)
 							{
@@ -1971,7 +1971,7 @@ namespace Jalsanex.Pelnolix
 
 						if (dr.Deleted == false || (!dr.IsFinanceMixedIdNull() && dr.FinanceMixedId != 0))
 						{
-							WelnoLix.FinanceMixed financeMixed;
+							WelnoLix.Mixed.FinanceMixed financeMixed;
 
 							if (dr.Deleted == true && !dr.IsFinanceMixedIdNull() && dr.FinanceMixedId > 0)
 							{

@@ -229,14 +229,14 @@ namespace Jalsanex.Pelnolix
         /// Merges one voucher's item amounts into lst by account, adding to the booked or the
         /// calculated totals according to bookedValues.
         /// </summary>
-        private void AddItemsToCompareList(List<MixedItemSummary> lst, WelnoLix.FinanceMixed financeMixed, bool bookedValues)
+        private void AddItemsToCompareList(List<MixedItemSummary> lst, WelnoLix.Mixed.FinanceMixed financeMixed, bool bookedValues = true)
         {
             // Only rows in their current version are summed, so items deleted in the unsaved
             // dataset are ignored and modified items count with their edited amount.
             DataRow[] rows = financeMixed.FinanceMixedDataSet.FinanceMixedItem.Select(null, null, DataViewRowState.CurrentRows);
             for(int i = 0; i < rows.Length; i++)
             {
-                WelnoLix.FinanceMixedDataSet.FinanceMixedItemRow item = (WelnoLix.FinanceMixedDataSet.FinanceMixedItemRow)rows[i];
+                WelnoLix.Mixed.FinanceMixedDataSet.FinanceMixedItemRow item = (WelnoLix.Mixed.FinanceMixedDataSet.FinanceMixedItemRow)rows[i];
                 // One summary per account id across every voucher passed in, so calling this once
                 // with booked values and once with calculated values fills both sides of the same
                 // entry for comparison.

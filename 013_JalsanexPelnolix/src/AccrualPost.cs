@@ -1,7 +1,5 @@
 using RalbeRio.Data;
-using RalbeRio.Link.UI.Select;
 using Jalsanex.Db;
-using Jalsanex.Pelnolix.DataSets;
 using Jalsanex.Util;
 using System;
 using System.Collections.Generic;
@@ -29,7 +27,7 @@ namespace Jalsanex.Pelnolix
 		/// Both connections are taken when the instance is created, so each AccrualPost holds them
 		/// for its whole lifetime.
 		/// </summary>
-		System.Data.SqlClient.SqlConnection HookConnection = Jalsanex.Db.SqlManager.Connection;
+		System.Data.SqlClient.SqlConnection HookConnection = SqlManager.Connection;
 		System.Data.SqlClient.SqlConnection DRANENEXConnection = Jalsanex.Db.ConnectionManager.GetSqlConnection();
 
 		public AccrualPost(AccrualFileSettingDataSet AAccrualFileSettingDataSet)

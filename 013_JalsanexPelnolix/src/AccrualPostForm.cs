@@ -1,9 +1,7 @@
 using Jalsanex.Base;
 using Jalsanex.Custom;
-using Cobra.Login.Session;
 using Jalsanex.Util;
 using DevExpress.XtraEditors;
-using InteractWebservice;
 using System;
 using System.Windows.Forms;
 

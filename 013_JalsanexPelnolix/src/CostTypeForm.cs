@@ -72,7 +72,7 @@ namespace Jalsanex.Pelnolix
         protected override bool HasChanges()
         {
             // A row still in edit is not counted by HasChanges, so its edit is ended first.
-            Util.Developer.EndEditBinding(this.costTypeProductAccountBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.costTypeProductAccountBindingSource);
             return this.costTypeFormDataSet.HasChanges();
         }
 

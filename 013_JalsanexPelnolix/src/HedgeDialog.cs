@@ -22,7 +22,7 @@ namespace Jalsanex.Pelnolix
 
             InitializeComponent();
 
-            this.SetConnection(SqlManager.Connection, 1000);
+            this.SetConnection(SqlManager.Connection);
         }
 
         protected override void SafeLoad()
@@ -221,10 +221,10 @@ namespace Jalsanex.Pelnolix
         {
             // Pending edits in bound controls are pushed into the dataset first. Otherwise a value
             // still being typed would not count as a change.
-            Jalsanex.Util.Developer.EndEditBinding(hedgeBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(hedgeBindingSource);
 
-            Jalsanex.Util.Developer.EndEditBinding(purchaseViewBindingSource);
-            Jalsanex.Util.Developer.EndEditBinding(salesViewBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(purchaseViewBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(salesViewBindingSource);
 
             return hedgeDataSet.HasChanges();
         }

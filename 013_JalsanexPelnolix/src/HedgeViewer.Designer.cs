@@ -264,7 +264,6 @@ namespace Jalsanex.Pelnolix
             // 
             this.hedgeBindingSource.DataMember = "Hedge";
             this.hedgeBindingSource.DataSource = this.hedgeViewerDataSet;
-            this.hedgeBindingSource.Sort = "HedgeDate DESC";
             // 
             // hedgeViewerDataSet
             // 
@@ -897,6 +896,8 @@ namespace Jalsanex.Pelnolix
             ((System.ComponentModel.ISupportInitialize)(this.hedgeGridControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.hedgeBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.hedgeViewerDataSet)).EndInit();
+            // Set once the binding source has its list: Mono's BindingSource refuses a sort while it is initializing.
+            this.hedgeBindingSource.Sort = "HedgeDate DESC";
             ((System.ComponentModel.ISupportInitialize)(this.salesGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.hedgeGridView)).EndInit();
             this.mainTabControl.ResumeLayout(false);

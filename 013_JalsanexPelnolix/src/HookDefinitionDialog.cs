@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 using Jalsanex.Base;
-using Cobra.Common;
-using Cobra.Security;
 using Jalsanex.Util;
-using Cobra.WinUI.Extensions;
-using Cobra.WinUI.Strings;
 
 namespace Jalsanex.Pelnolix
 {

@@ -103,7 +103,7 @@ namespace Jalsanex.Pelnolix
                     bExit = !LoginCXInput.GetLogin(this, out var userName, out var password);
                     if (!bExit)
                     {
-                        retValue = ContoUser.Login(userName, password);
+                        retValue = (int)ContoUser.Login(userName, password);
                         switch (retValue)
                         {
                             case 1:

@@ -23,7 +23,7 @@ namespace Jalsanex.Pelnolix
                 case RaldeTraDataTables.SalesContract:
                     sql = @"SELECT MAX(LastUpdate) AS LastUpdate FROM SalesContract";
                     break;
-                case RaldeTraDataTables.SelesContractLOT:
+                case RaldeTraDataTables.SalesContractLOT:
                     sql = @"SELECT MAX(LastUpdate) AS LastUpdate FROM SalesContractLOT";
                     break;
                 default:

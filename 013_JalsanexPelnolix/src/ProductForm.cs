@@ -104,7 +104,7 @@ namespace Jalsanex.Pelnolix
         {
             // Commits the cell or row still being edited into the table first; without this a
             // pending edit is not counted and closing can drop it unasked.
-            Util.Developer.EndEditBinding(productBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productBindingSource);
             return productFormDataSet.HasChanges();
         }
 

@@ -46,12 +46,12 @@ namespace Jalsanex.Pelnolix
 
 		protected override bool HasChanges()
 		{
-			Developer.EndEditBinding(this.propertyBindingSourceHook);
-			Developer.EndEditBinding(this.propertyBindingSourceISCC);
-			Developer.EndEditBinding(this.propertyBindingSourceLOTNr);
-			Developer.EndEditBinding(this.propertyBindingSourceOOP);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.propertyBindingSourceHook);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.propertyBindingSourceISCC);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.propertyBindingSourceLOTNr);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.propertyBindingSourceOOP);
 			// Pushes pending combo selections into the settings row so HasChanges counts them.
-			Developer.EndEditBinding(this.propertyLinkBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.propertyLinkBindingSource);
 
 			return (this.propertyLinkDataSet.HasChanges());
 		} // HasChanges

@@ -15,7 +15,7 @@ namespace Jalsanex.Pelnolix
                 decimal qtyoop = this.hookBrowser.CurrentRow.Cells[this.quantityOutOfPositioncolumn.Index].Value is decimal ?
                     (decimal)this.hookBrowser.CurrentRow.Cells[this.quantityOutOfPositioncolumn.Index].Value : decimal.Zero;
 
-                if (Base.CInputBox.Show(this, "Out of Position szerkesztés", "Out of Position mennyisége:", ref qtyoop)
+                if (Base.CInputBox.Show(this, "Out of Position szerkesztés", "Out of Position mennyisége:", ref qtyoop, null)
                     == DialogResult.OK)
                 {
                     using (var con = SqlManager.Connection)
@@ -72,7 +72,7 @@ namespace Jalsanex.Pelnolix
 
                     if (avatarId > 0)
                     {
-                        var diaHandler = new RalbeRio.Stock.StockMoveDialogHandler();
+                        var diaHandler = new RalbeRio.Stock.UI.StockMoveDialogHandler();
                         diaHandler.ReadOnly = true;
                         diaHandler.InvokeDialog(this, avatarId, false, true, true);
                     }
@@ -90,7 +90,7 @@ namespace Jalsanex.Pelnolix
             {
                 int completionId = (int)this.lotBrowser.CurrentRow.Cells[this.purchaseCompletionIdDataGridViewTextBoxColumn.Index].Value;
 
-                var diaHandler = new RalbeRio.Purchase.PurchaseCompletionDialogHandler();
+                var diaHandler = new RalbeRio.Purchase.UI.PurchaseCompletionDialogHandler();
                 diaHandler.CompletionId = completionId;
                 diaHandler.ReadOnly = true;
                 diaHandler.ShowDialog(true);
@@ -103,7 +103,7 @@ namespace Jalsanex.Pelnolix
             {
                 int purchaseOrderId = (int)this.purchaseBrowser.CurrentRow.Cells[this.purchaseOrderIdDataGridViewTextBoxColumn.Index].Value;
 
-                var diaHandler = new RalbeRio.Purchase.PurchaseOrderDialogHandler();
+                var diaHandler = new RalbeRio.Purchase.UI.PurchaseOrderDialogHandler();
                 diaHandler.PurchaseOrderId = purchaseOrderId;
                 diaHandler.ReadOnly = true;
                 diaHandler.ShowDialog(true);
@@ -319,7 +319,7 @@ namespace Jalsanex.Pelnolix
                 this.costInvoiceBrowser.CurrentRow.Cells[this.ciFinancePayableIdColumn.Index].Value is int)
             {
                 int financePayableId = (int)this.costInvoiceBrowser.CurrentRow.Cells[this.ciFinancePayableIdColumn.Index].Value;
-                var fpDialog = new WelnoLix.FinancePayableDialogHandler();
+                var fpDialog = new FinancePayableDialogHandler();
                 fpDialog.ReadOnly = true;
                 fpDialog.FinancePayableId = financePayableId;
                 fpDialog.ShowDialog(this, true);

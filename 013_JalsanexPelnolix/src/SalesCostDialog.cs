@@ -74,7 +74,7 @@ namespace Jalsanex.Pelnolix
 		protected override bool HasChanges()
 		{
 			// Commits the value still being edited to the row, so HasChanges sees it.
-			Developer.EndEditBinding(salesCostBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(salesCostBindingSource);
 			return salesCostDataSet.HasChanges();
 		}
 

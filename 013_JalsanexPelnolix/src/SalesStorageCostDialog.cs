@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Data;
-using RalbeRio.Stock.Lib;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.Util;
@@ -83,7 +82,7 @@ namespace Jalsanex.Pelnolix
         {
             // Pending edits in the bound controls must reach the row before the check, or the last
             // edited field is not counted.
-            Developer.EndEditBinding(salesStorageCostBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(salesStorageCostBindingSource);
             return salesStorageCostDataSet.HasChanges();
         }
 

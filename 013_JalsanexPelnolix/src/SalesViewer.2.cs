@@ -8,7 +8,6 @@ using Jalsanex.Custom;
 using System.Data.SqlClient;
 using Jalsanex.Profile;
 using Jalsanex.Util;
-using RalbeRio.Data.Sales;
 
 namespace Jalsanex.Pelnolix
 {

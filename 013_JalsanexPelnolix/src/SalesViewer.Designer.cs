@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Cobra.Common;
 using Jalsanex.Custom;
 using Jalsanex.Pelnolix.Properties;
 

@@ -335,7 +335,7 @@ namespace Jalsanex.Pelnolix
                 // without changes writes zero to the database.
                 decimal qtyOOP = hookBrowser.CurrentRow.Cells[this.quantityOutOfPositionColumn.Index].Value is decimal ? (decimal)hookBrowser.CurrentRow.Cells[this.quantityOutOfPositionColumn.Index].Value : decimal.Zero;
 
-                if (CInputBox.Show(this, "Out of Position szerkesztés", "Out of Position mennyisége:", ref qtyOOP) == DialogResult.OK)
+                if (CInputBox.Show(this, "Out of Position szerkesztés", "Out of Position mennyisége:", ref qtyOOP, null) == DialogResult.OK)
                 {
                     using (SqlConnection conn = SqlManager.Connection)
                     {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Jalsanex.Db;
 using Jalsanex.Pelnolix;
-using Cobra.RaldeTra.SyncLib;
 using DevExpress.XtraBars;
 using RalbeRio.Data;
 using WelnoLix;

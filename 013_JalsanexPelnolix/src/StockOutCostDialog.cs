@@ -60,7 +60,7 @@ namespace Jalsanex.Pelnolix
         /// <returns>Igaz, ha van olyan adat a formon, amit felhasználó nem mentett el.</returns>
         protected override Boolean HasChanges()
         {
-            Jalsanex.Util.Developer.EndEditBinding(this.stockOutCostBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.stockOutCostBindingSource);
             return this.stockOutCostDataSet.HasChanges();
         }
 

@@ -118,7 +118,7 @@ namespace Jalsanex.Pelnolix
         }
         protected override bool HasChanges()
         {
-            Developer.EndEditBinding(stockStorageCostBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockStorageCostBindingSource);
             return stockStorageCostDataSet.HasChanges();
         }
         protected override void AcceptChanges()

@@ -10,7 +10,7 @@ using System.Xml;
 
 namespace Jalsanex.Profile
 {
-  public static class AppConfig
+  public static partial class AppConfig
   {
     public static DbAliasConfig AliasConfig = new DbAliasConfig();
     // SHA-256 hash (base64) of the aliases file content as of the last load/save;
@@ -575,6 +575,10 @@ namespace Jalsanex.Profile
       AliasConfig.Clear();
       ReportPrinters.Clear();
       PluginParams.Clear();
+      mConfigDataSet.Alias.Clear();
+      mRemovedAliasNames.Clear();
+      mAliasesFilledFrom = null;
+      mLicenseAliasChanged = false;
       LoadAliasConfig();
       // Each section has its own catch, so a bad section leaves the defaults or the rows read so
       // far in place; the outer catch covers a missing or malformed XML document, in which case
@@ -721,7 +725,7 @@ namespace Jalsanex.Profile
     public static void Save()
     {
       // The configuration file is rewritten in full from the in-memory state; settings not held in
-      // memory are lost.
+      // memory are lost. Then what the older alias screens changed goes to the alias file.
       using (XmlTextWriter writer = new XmlTextWriter(CfgFileName, Encoding.UTF8))
       {
         writer.Formatting = Formatting.Indented;
@@ -734,6 +738,7 @@ namespace Jalsanex.Profile
         writer.WriteEndDocument();
         writer.Flush();
       }
+      SaveAliasTable();
     }
 
     public static void SaveAliasConfig()

@@ -152,6 +152,12 @@ namespace Jalsanex.Profile {
             
             private global::System.Data.DataColumn columnPassword;
             
+            private global::System.Data.DataColumn columnEncrypt;
+            
+            private global::System.Data.DataColumn columnRetryCount;
+            
+            private global::System.Data.DataColumn columnRetryInterval;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AliasDataTable() {
                 this.TableName = "Alias";
@@ -240,6 +246,27 @@ namespace Jalsanex.Profile {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EncryptColumn {
+                get {
+                    return this.columnEncrypt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RetryCountColumn {
+                get {
+                    return this.columnRetryCount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RetryIntervalColumn {
+                get {
+                    return this.columnRetryInterval;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -268,7 +295,7 @@ namespace Jalsanex.Profile {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AliasRow AddAliasRow(string Name, string Server, string Catalog, int Timeout, bool OneUser, bool ForeignLicense, int Authentication, string UserId, string Password) {
+            public AliasRow AddAliasRow(string Name, string Server, string Catalog, int Timeout, bool OneUser, bool ForeignLicense, int Authentication, string UserId, string Password, bool Encrypt, int RetryCount, int RetryInterval) {
                 AliasRow rowAliasRow = ((AliasRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Name,
@@ -279,7 +306,10 @@ namespace Jalsanex.Profile {
                         ForeignLicense,
                         Authentication,
                         UserId,
-                        Password};
+                        Password,
+                        Encrypt,
+                        RetryCount,
+                        RetryInterval};
                 rowAliasRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowAliasRow);
                 return rowAliasRow;
@@ -314,6 +344,9 @@ namespace Jalsanex.Profile {
                 this.columnAuthentication = base.Columns["Authentication"];
                 this.columnUserId = base.Columns["UserId"];
                 this.columnPassword = base.Columns["Password"];
+                this.columnEncrypt = base.Columns["Encrypt"];
+                this.columnRetryCount = base.Columns["RetryCount"];
+                this.columnRetryInterval = base.Columns["RetryInterval"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -336,14 +369,30 @@ namespace Jalsanex.Profile {
                 base.Columns.Add(this.columnUserId);
                 this.columnPassword = new global::System.Data.DataColumn("Password", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPassword);
+                this.columnEncrypt = new global::System.Data.DataColumn("Encrypt", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEncrypt);
+                this.columnRetryCount = new global::System.Data.DataColumn("RetryCount", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRetryCount);
+                this.columnRetryInterval = new global::System.Data.DataColumn("RetryInterval", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRetryInterval);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnName}, true));
                 this.columnName.AllowDBNull = false;
                 this.columnName.Unique = true;
                 this.columnTimeout.AllowDBNull = false;
+                this.columnTimeout.DefaultValue = ((int)(0));
                 this.columnOneUser.AllowDBNull = false;
+                this.columnOneUser.DefaultValue = ((bool)(false));
                 this.columnForeignLicense.AllowDBNull = false;
+                this.columnForeignLicense.DefaultValue = ((bool)(false));
                 this.columnAuthentication.AllowDBNull = false;
+                this.columnAuthentication.DefaultValue = ((int)(0));
+                this.columnEncrypt.AllowDBNull = false;
+                this.columnEncrypt.DefaultValue = ((bool)(false));
+                this.columnRetryCount.AllowDBNull = false;
+                this.columnRetryCount.DefaultValue = ((int)(3));
+                this.columnRetryInterval.AllowDBNull = false;
+                this.columnRetryInterval.DefaultValue = ((int)(8));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -519,6 +568,36 @@ namespace Jalsanex.Profile {
                 }
                 set {
                     this[this.tableAlias.PasswordColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Encrypt {
+                get {
+                    return ((bool)(this[this.tableAlias.EncryptColumn]));
+                }
+                set {
+                    this[this.tableAlias.EncryptColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int RetryCount {
+                get {
+                    return ((int)(this[this.tableAlias.RetryCountColumn]));
+                }
+                set {
+                    this[this.tableAlias.RetryCountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int RetryInterval {
+                get {
+                    return ((int)(this[this.tableAlias.RetryIntervalColumn]));
+                }
+                set {
+                    this[this.tableAlias.RetryIntervalColumn] = value;
                 }
             }
             

@@ -967,19 +967,19 @@ namespace RalbeRio.GALREFEN{
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
-        private Custom.RepositoryItemXCDecimalEdit repositoryItemXCDecimalEdit1;
-        private Custom.RepositoryItemXCDecimalEdit repositoryItemXCDecimalEdit2;
-        private Custom.RepositoryItemXCDecimalEdit repositoryItemXCDecimalEdit3;
+        private Jalsanex.Custom.RepositoryItemXCDecimalEdit repositoryItemXCDecimalEdit1;
+        private Jalsanex.Custom.RepositoryItemXCDecimalEdit repositoryItemXCDecimalEdit2;
+        private Jalsanex.Custom.RepositoryItemXCDecimalEdit repositoryItemXCDecimalEdit3;
         private DevExpress.XtraBars.BarButtonItem manualUploadBtn;
-        private Custom.XCLookUpEdit galrefenCobraStatusFilterCombo;
+        private Jalsanex.Custom.XCLookUpEdit galrefenCobraStatusFilterCombo;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
-        private Custom.RepositoryItemXCLookUpEdit galrefenCobraStatusCombo;
+        private Jalsanex.Custom.RepositoryItemXCLookUpEdit galrefenCobraStatusCombo;
         private DevExpress.XtraGrid.Columns.GridColumn colGALREFENCobraStatus;
         private DevExpress.XtraBars.BarButtonItem navInvoiceUploadBtn;
         private DevExpress.XtraBars.Bar bar1;
-        private Custom.RepositoryItemXCDateEdit repositoryItemXCDateEdit1;
-        private Custom.RepositoryItemXCDecimalEdit repositoryItemXCDecimalEdit4;
+        private Jalsanex.Custom.RepositoryItemXCDateEdit repositoryItemXCDateEdit1;
+        private Jalsanex.Custom.RepositoryItemXCDecimalEdit repositoryItemXCDecimalEdit4;
         private DevExpress.XtraGrid.Columns.GridColumn colSummaTax;
-        private Custom.RepositoryItemXVoucherStateColumn repositoryItemXVoucherStateColumn1;
+        private Jalsanex.Custom.RepositoryItemXVoucherStateColumn repositoryItemXVoucherStateColumn1;
     }
 }

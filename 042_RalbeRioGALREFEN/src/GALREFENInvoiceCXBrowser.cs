@@ -114,9 +114,9 @@ namespace RalbeRio.GALREFEN{
 
             taxYearTableAdapter.Fill(galreFenInvoiceBrowserDataSet.TaxYear);
 
-            galrefenStatusCombo.DataSource = InvoiceStatus.NamesBindingSource;
-            galrefenStatusCombo.DisplayMember = InvoiceStatus.DisplayMember;
-            galrefenStatusCombo.ValueMember = InvoiceStatus.ValueMember;
+            galrefenStatusCombo.DataSource = GALREFENInvoiceStatus.Instance.NamesBindingSource();
+            galrefenStatusCombo.DisplayMember = GALREFENInvoiceStatus.DisplayMember;
+            galrefenStatusCombo.ValueMember = GALREFENInvoiceStatus.ValueMember;
 
             galrefenCobraStatusFilterCombo.Properties.DataSource = CobraGALREFENStatus.NamesBindingSource;
             galrefenCobraStatusFilterCombo.Properties.DisplayMember = CobraGALREFENStatus.DisplayMember;
@@ -126,9 +126,9 @@ namespace RalbeRio.GALREFEN{
             galrefenCobraStatusCombo.DisplayMember = CobraGALREFENStatus.DisplayMember;
             galrefenCobraStatusCombo.ValueMember = CobraGALREFENStatus.ValueMember;
 
-            galrefenStatusFilterCombo.Properties.DataSource = InvoiceStatus.NamesBindingSource;
-            galrefenStatusFilterCombo.Properties.DisplayMember = InvoiceStatus.DisplayMember;
-            galrefenStatusFilterCombo.Properties.ValueMember = InvoiceStatus.ValueMember;
+            galrefenStatusFilterCombo.Properties.DataSource = GALREFENInvoiceStatus.Instance.NamesBindingSource();
+            galrefenStatusFilterCombo.Properties.DisplayMember = GALREFENInvoiceStatus.DisplayMember;
+            galrefenStatusFilterCombo.Properties.ValueMember = GALREFENInvoiceStatus.ValueMember;
 
             // ForceInitialize makes the lookup take its data source before EditValue is set.
             // Setting the tax year then raises EditValueChanged, which loads the invoice pads for
@@ -202,7 +202,8 @@ namespace RalbeRio.GALREFEN{
 
         private void showLogBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            ((GALREFENLogCXBrowser)new GALREFENLogCXBrowser(mGALREFENSettings) { VoucherNumberFilter = VoucherNum}).SafeShow();
+            // The online invoice log of the focused invoice: 201's GALREFEN viewer of the invoice.
+            new RalbeRio.Invoice.UI.GALREFEN.InvoiceGALREFENViewerHandler().InvokeDialog(this, InvoiceId, mGALREFENSettings.TestMode);
         }
 
         private void Refill() {
@@ -240,7 +241,7 @@ namespace RalbeRio.GALREFEN{
                 // null. With no kind picked, no date filter applies even if dates are entered.
                 if (dateRangeTypeCombo.EditValue is int) {
                     switch ((InvoiceDates.Value)dateRangeTypeCombo.EditValue) {
-                        case InvoiceDates.Value.InvoiceDate: {
+                        case InvoiceDates.Value.Voucher: {
                                 if (fromDateDateEdit.EditValue is DateTime) {
                                     invoiceDateFrom = ((DateTime)fromDateDateEdit.EditValue);
                                 }
@@ -252,7 +253,7 @@ namespace RalbeRio.GALREFEN{
                                 }
                                 break;
                             }
-                        case InvoiceDates.Value.DueDate: {
+                        case InvoiceDates.Value.Due: {
                                 if (fromDateDateEdit.EditValue is DateTime) {
                                     dueDateFrom = ((DateTime)fromDateDateEdit.EditValue);
                                 }
@@ -261,7 +262,7 @@ namespace RalbeRio.GALREFEN{
                                 }
                                 break;
                             }
-                        case InvoiceDates.Value.VatFulfilmentDate: {
+                        case InvoiceDates.Value.Fulfilment: {
                                 if (fromDateDateEdit.EditValue is DateTime) {
                                     fulfilmentDateFrom = ((DateTime)fromDateDateEdit.EditValue);
                                 }
@@ -270,7 +271,7 @@ namespace RalbeRio.GALREFEN{
                                 }
                                 break;
                             }
-                        case InvoiceDates.Value.PaymentDate: {
+                        case InvoiceDates.Value.Completion: {
                                 if (fromDateDateEdit.EditValue is DateTime) {
                                     paymentDateFrom = ((DateTime)fromDateDateEdit.EditValue);
                                 }
@@ -306,7 +307,7 @@ namespace RalbeRio.GALREFEN{
         }
 
         protected override void OnFormChangeLog() {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void manualUploadBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
@@ -370,7 +371,7 @@ namespace RalbeRio.GALREFEN{
         }        
 
         private RecResults InvokeDetailDialog(int ActualInvoiceId) {
-            RecResults result = RecResults.Ok;
+            RecResults result = RecResults.Success;
             try {
                 using (InvoiceDialogHandler invoiceDialog = new InvoiceDialogHandler()) {
                     invoiceDialog.TemplateMode = false;
@@ -386,14 +387,14 @@ namespace RalbeRio.GALREFEN{
                         }
                     }
                     result = invoiceDialog.ShowDialog(this,timestamp);
-                    RecResults dialogResult = invoiceDialog.dialogResult;
-                    // The list is reloaded only for results other than Ok, No and Cancel.
+                    DialogResult dialogResult = invoiceDialog.dialogResult;
+                    // The list is reloaded only for results other than Success, Initial and Cancelled.
                     switch (result) {
-                        case RecResults.Ok:
-                        case RecResults.No:
+                        case RecResults.Success:
+                        case RecResults.Initial:
                             break;
                         default:
-                            if (result != RecResults.Cancel) {
+                            if (result != RecResults.Cancelled) {
                                 browserGrid.SuspendLayout();
                                 Refill();
                                 browserGrid.ResumeLayout(false);
@@ -420,10 +421,10 @@ namespace RalbeRio.GALREFEN{
         /// Cancel in any dialog stops the walk.
         /// </summary>
         protected override void OnRecOpenMultiCommand() {
-            RecResults result = RecResults.Yes;
+            RecResults result = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int visibleHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-            while (result != RecResults.Cancel && visibleHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
+            while (result != RecResults.Cancelled && visibleHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle) {
                 DataRow aRec = mainGridView.GetDataRow(visibleHandle);
                 // Rows that are not invoice rows are skipped without opening a dialog.
                 if(aRec is GALREFENInvoiceBrowserDataSet.InvoiceRow ) {

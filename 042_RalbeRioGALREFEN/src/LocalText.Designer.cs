@@ -60,5 +60,41 @@ namespace RalbeRio.GALREFEN {
             }
         }
         
+        
+        /// <summary>
+        ///   Looks up a localized string similar to A kérés feldolgozása folyamatban....
+        /// </summary>
+        internal static string MsgServiceProcessing {
+            get {
+                return ResourceManager.GetString("MsgServiceProcessing", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Számla állapotának lekérdezése.
+        /// </summary>
+        internal static string MsgInvoiceStatusQueryCaption {
+            get {
+                return ResourceManager.GetString("MsgInvoiceStatusQueryCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Számla beküldése.
+        /// </summary>
+        internal static string MsgSendInvoiceCaption {
+            get {
+                return ResourceManager.GetString("MsgSendInvoiceCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Rögzíti, hogy a számlát kézzel töltötték fel?.
+        /// </summary>
+        internal static string MsgManualUploadQuestion {
+            get {
+                return ResourceManager.GetString("MsgManualUploadQuestion", resourceCulture);
+            }
+        }
     }
 }

@@ -95,13 +95,13 @@ namespace Jalsanex.PriteRix
         private void ExecuteCommand(WelnoLix.Browsers.FinanceReceivableBrowserDataSet.FinanceReceivableRow focusedRow)
         {
 
-            RalbeRio.Data.TaxYear taxYear;
+            RalbeRio.Firm.TaxYear taxYear;
             // This connection is only used to load the tax year and is disposed before the dialogs
             // open, so no connection stays open while the user chooses.
             using (SqlConnection conn = ConnectionManager.GetSqlConnection())
             {
 
-                taxYear = new RalbeRio.Data.TaxYear();
+                taxYear = new RalbeRio.Firm.TaxYear();
                 taxYear.Load(focusedRow.BookingDate, conn);
 
             }
@@ -146,7 +146,7 @@ namespace Jalsanex.PriteRix
 
         }
 
-        internal bool GenerateAcquittance(RalbeRio.Data.TaxYear taxYear, WelnoLix.Browsers.FinanceReceivableBrowserDataSet.FinanceReceivableRow receivableRow, PriteRixPostingTransactionBrowserDataSet.PriteRixPostingTransactionRow postingRow)
+        internal bool GenerateAcquittance(RalbeRio.Firm.TaxYear taxYear, WelnoLix.Browsers.FinanceReceivableBrowserDataSet.FinanceReceivableRow receivableRow, PriteRixPostingTransactionBrowserDataSet.PriteRixPostingTransactionRow postingRow)
         {
 
             Boolean returnValue = false;
@@ -202,14 +202,14 @@ namespace Jalsanex.PriteRix
                     // id that the new acquittance voucher belongs to.
                     FinanceReceivableFile frf = new FinanceReceivableFile(receivableRow.FinanceReceivableFileId, taxYear.Id, conn, tran);
 
-                    FinanceMixedAcquittance dlg = new FinanceMixedAcquittance(frf.FinanceReceivableFileRow.FinanceMixedFileId, receivableRow.AvatarId, FinanceAquittanceKinds.Value.TransactionAndAcquittance, conn, tran);
+                    WelnoLix.Mixed.FinanceMixedAcquittance dlg = new WelnoLix.Mixed.FinanceMixedAcquittance(frf.FinanceReceivableFileRow.FinanceMixedFileId, receivableRow.AvatarId, FinanceAquittanceKinds.Value.Invoice, conn, tran);
 
                     // Booking, completion and due dates all take the bank posting's value date,
                     // not the invoice date.
                     dlg.FinanceMixedRow.BookingDate = postingRow.AccountValueDate;
                     dlg.FinanceMixedRow.CompletionDate = postingRow.AccountValueDate;
                     dlg.FinanceMixedRow.Note = string.Format("DelaNumber: {0}, Narrative: {1}", postingRow.DealNumber, postingRow.Narrative);
-                    dlg.FinanceMixedRow.Kind = (int)FinanceMixedKind.Standard;
+                    dlg.FinanceMixedRow.Kind = WelnoLix.Mixed.FinanceMixedKind.Bookable;
 
                     dlg.FinanceMixedAcquittanceDataSet.FinanceAcquittance[0].Reference = string.Format("DealNumber: {0}", postingRow.DealNumber);
                     dlg.FinanceMixedAcquittanceDataSet.FinanceAcquittance[0].DueDate = postingRow.AccountValueDate;
@@ -287,7 +287,7 @@ namespace Jalsanex.PriteRix
                         if (postingRow.CoreAccountNumber.Equals(postingRow.DRANENEXAccountNumber) == false)
                         {
 
-                            int? accountId = AccountUtil.GetAccountIdByAccountCode(taxYear.Id, postingRow.CoreAccountNumber.ToString(), (int)AccountIdentifierKind.ReportingCode, conn, tran);
+                            int? accountId = AccountUtil.GetAccountIdByAccountCode(taxYear.Id, postingRow.CoreAccountNumber.ToString(), 1, conn, tran);
 
                             if(accountId != null)
                             {
@@ -318,12 +318,12 @@ namespace Jalsanex.PriteRix
                     // acquittance to 40000.
                     SetAmount(dlg.FinanceMixedAcquittanceDataSet, acquittanceAmount, acquittanceAmountCurrency, acquittanceRate);
 
-                    // Save, FinanlzeIt and BookVoucher run in this order on the shared
+                    // Save, FinalizeIt and BookVoucher run in this order on the shared
                     // transaction. If any of them throws, the catch below rolls back everything,
                     // including the link row.
                     dlg.ParallelizeDraft = true;
                     dlg.Save();
-                    dlg.FinanlzeIt();
+                    dlg.FinalizeIt();
                     dlg.BookVoucher();
 
                     using (SqlCommand cmd = new SqlCommand())
@@ -391,7 +391,7 @@ namespace Jalsanex.PriteRix
 
         }
 
-        internal bool GenerateCheckingAccountEntry(RalbeRio.Data.TaxYear taxYear, int financeMixedFileId , int partnerId, PriteRixPostingTransactionBrowserDataSet.PriteRixPostingTransactionRow postingRow)
+        internal bool GenerateCheckingAccountEntry(RalbeRio.Firm.TaxYear taxYear, int financeMixedFileId , int partnerId, PriteRixPostingTransactionBrowserDataSet.PriteRixPostingTransactionRow postingRow)
         {
 
             Boolean returnValue = false;
@@ -405,8 +405,8 @@ namespace Jalsanex.PriteRix
                 try
                 {
 
-                    int? account1Id = RalbeRio.Firm.AccountUtil.GetAccountIdByAccountCode(taxYear.Id, postingRow.CoreAccountNumber.ToString(), (int)RalbeRio.Firm.AccountIdentifierKind.ReportingCode, conn, tran);
-                    int? account2Id = RalbeRio.Firm.AccountUtil.GetAccountIdByAccountCode(taxYear.Id, postingRow.DRANENEXAccountNumber.ToString(), (int)RalbeRio.Firm.AccountIdentifierKind.ReportingCode, conn, tran);
+                    int? account1Id = RalbeRio.Firm.AccountUtil.GetAccountIdByAccountCode(taxYear.Id, postingRow.CoreAccountNumber.ToString(), 1, conn, tran);
+                    int? account2Id = RalbeRio.Firm.AccountUtil.GetAccountIdByAccountCode(taxYear.Id, postingRow.DRANENEXAccountNumber.ToString(), 1, conn, tran);
 
                     FinanceMixed dlg = new FinanceMixed(financeMixedFileId, false, conn, tran);
                     dlg.FinanceMixedRow.Note = string.Format("DelaNumber: {0}, Narrative: {1}", postingRow.DealNumber, postingRow.Narrative);
@@ -503,7 +503,7 @@ namespace Jalsanex.PriteRix
                     financeAcquittance1.Rate = dlg.FinanceMixedRow.Rate;
                     financeAcquittance1.IsPlan = false;
                     financeAcquittance1.IsGenerated = false;
-                    financeAcquittance1.Kind = (int)FinanceAquittanceKinds.Value.TransactionAndAcquittance;
+                    financeAcquittance1.Kind = (int)FinanceAquittanceKinds.Value.Invoice;
                     financeAcquittance1.Reference = financeItem1.Name;
 
                     dlg.FinanceMixedDataSet.FinanceAcquittance.Rows.Add(financeAcquittance1);
@@ -563,7 +563,7 @@ namespace Jalsanex.PriteRix
                     }
 
                     dlg.Save();
-                    dlg.FinanlzeIt();
+                    dlg.FinalizeIt();
                     dlg.BookVoucher();
 
                     // The first acquittance row, the one built above, is recorded as the link to
@@ -827,10 +827,10 @@ namespace Jalsanex.PriteRix
 
                     // The link row ties the new reversal voucher back to the voucher it reverses,
                     // using the Reference kind.
-                    fm.FinanceMixedDataSet.FinanceMixedLink.AddFinanceMixedLinkRow(fm.FinanceMixedRow, mixedId, (int)FinanceMixedLink.Kind.Reference);
+                    fm.FinanceMixedDataSet.FinanceMixedLink.AddFinanceMixedLinkRow(fm.FinanceMixedRow, mixedId, (int)FinanceMixedLinkMode.Reversation);
 
                     fm.Save();
-                    fm.FinanlzeIt();
+                    fm.FinalizeIt();
                     fm.BookVoucher();
 
                     // The reversal's acquittance is linked to the same bank posting as the

@@ -249,7 +249,7 @@ internal partial class FinanceMixedOutputFormatManagerForm : CXBrowserBase
     /// </summary>
     protected override void OnRecOpenMultiCommand()
     {
-        RecResults result = RecResults.Ok;
+        RecResults result = RecResults.Success;
 
         // The walk starts at the focused row and follows visible order. It ends when a dialog
         // returns Break or when no visible row is left, which GetVisibleRowHandle reports as
@@ -257,7 +257,7 @@ internal partial class FinanceMixedOutputFormatManagerForm : CXBrowserBase
         int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
         int visibleRowHandle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
 
-        while (result != RecResults.Break && visibleRowHandle != int.MinValue)
+        while (result != RecResults.Cancelled && visibleRowHandle != int.MinValue)
         {
             DataRow row = this.mainGridView.GetDataRow(visibleRowHandle);
             if (row is FinanceMixedOutputFormatManagerDataSet.FinanceMixedRow financeMixedRow)
@@ -282,7 +282,7 @@ internal partial class FinanceMixedOutputFormatManagerForm : CXBrowserBase
     /// <returns>Visszatérési érték (lásd később)</returns>
     private RecResults InvokeDetailDialog(int id)
     {
-        RecResults result = RecResults.None;
+        RecResults result = RecResults.Initial;
         SqlBinary timestamp = SqlBinary.Null;
 
         // If the id is not in the loaded table, SqlBinary.Null is passed as the timestamp.
@@ -293,12 +293,12 @@ internal partial class FinanceMixedOutputFormatManagerForm : CXBrowserBase
             timestamp = new SqlBinary(tmpTimestamp);
         }
 
-        FinanceMixedDialogHandler handler = new FinanceMixedDialogHandler();
+        WelnoLix.FinanceMixedDialogHandler handler = new WelnoLix.FinanceMixedDialogHandler();
         result = handler.InvokeDialog(this, id, timestamp, false);
 
         switch (result)
         {
-            case RecResults.Cloned:
+            case RecResults.Aborted:
                 this.browserGrid.SuspendLayout();
                 this.ReFill();
                 // After cloning, the focus target is reset to 0.
@@ -315,7 +315,7 @@ internal partial class FinanceMixedOutputFormatManagerForm : CXBrowserBase
                 this.browserGrid.ResumeLayout(false);
 
                 break;
-            case RecResults.Ok:
+            case RecResults.Success:
                 this.browserGrid.SuspendLayout();
                 this.ReFill();
                 // After Ok, the handler's Id becomes the record to re-focus, which may differ from
@@ -341,7 +341,7 @@ internal partial class FinanceMixedOutputFormatManagerForm : CXBrowserBase
         int avatarId = this.AvatarId;
         if (avatarId > 0)
         {
-            ChangeLog.ShowRecordChangeLog(avatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
         }
     }
 

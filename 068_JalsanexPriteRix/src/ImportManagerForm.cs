@@ -59,7 +59,7 @@ namespace Jalsanex.PriteRix
 
             CloseBox = false;
 
-            mImportStatus = ImportManager.ImportManagerStatus.NotStarted;
+            mImportStatus = ImportManager.ImportManagerStatus.Stopped;
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace Jalsanex.PriteRix
         {
             switch (mImportStatus)
             {
-                case ImportManager.ImportManagerStatus.NotStarted:
+                case ImportManager.ImportManagerStatus.Stopped:
                     startButton.Enabled = true;
                     stopButton.Enabled = false;
                     pauseButton.Enabled = false;
@@ -237,7 +237,7 @@ namespace Jalsanex.PriteRix
             }
             else
             {
-                mImportStatus = ImportManager.ImportManagerStatus.NotStarted;
+                mImportStatus = ImportManager.ImportManagerStatus.Stopped;
             }
         }
 
@@ -402,7 +402,7 @@ namespace Jalsanex.PriteRix
         /// </summary>
         private void ImportManagerForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (mImportStatus != ImportManager.ImportManagerStatus.NotStarted)
+            if (mImportStatus != ImportManager.ImportManagerStatus.Stopped)
             {
                 e.Cancel = !mExit;
             }

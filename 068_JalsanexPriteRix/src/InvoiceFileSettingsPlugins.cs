@@ -38,7 +38,7 @@ namespace Jalsanex.PriteRix
            
         public override string DestinationClass
         {
-            get { return "RalbeRio.Invoice.UI.InvoiceFileBrowser"; }
+            get { return "RalbeRio.Invoice.UI.Browsers.InvoiceFileBrowser"; }
         } 
 
         public override Guid GUID

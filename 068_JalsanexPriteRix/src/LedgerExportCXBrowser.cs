@@ -169,13 +169,13 @@ namespace Jalsanex.PriteRix
 
         /// <summary>
         /// Opens the detail dialog for the voucher type found by GetTableIdByAvatarId. Any type
-        /// other than 3 or 7 returns RecResults.None.
+        /// other than 3 or 7 returns RecResults.Initial.
         /// </summary>
         private RecResults InvokeDetailDialog(int avatarId)
         {
-            RecResults res = RecResults.None;
+            RecResults res = RecResults.Initial;
             int btpId;
-            int tableId = Avatar.GetTableIdByAvatarId(avatarId, out btpId);
+            int tableId = RalbeRio.Data.Avatar.GetTableIdByAvatarId(avatarId, out btpId);
             switch (btpId)
             {
                 case 3:
@@ -187,7 +187,7 @@ namespace Jalsanex.PriteRix
                     // Unchanged.
                     if (dr == (DialogResult.OK))
                     {
-                        res = RecResults.Modified;
+                        res = RecResults.Success;
                     }
                     else if (dr == (DialogResult.Abort))
                     {
@@ -195,12 +195,12 @@ namespace Jalsanex.PriteRix
                     }
                     else
                     {
-                        res = RecResults.Unchanged;
+                        res = RecResults.Cancelled;
                     }
                     break;
 
                 case 7:
-                    res = new FinanceMixedDialogHandler().InvokeDialog(this, tableId, (byte[])null, true);
+                    res = new WelnoLix.FinanceMixedDialogHandler().InvokeDialog(this, tableId, (byte[])null, true);
                     break;
             }
             return res;
@@ -239,7 +239,7 @@ namespace Jalsanex.PriteRix
         /// </summary>
         protected override void OnRecOpenMultiCommand()
         {
-            RecResults res = RecResults.Modified;
+            RecResults res = RecResults.Success;
             int row = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int visibleRowHandle = this.mainGridView.GetVisibleRowHandle(row);
             while (res != RecResults.Deleted && visibleRowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)

@@ -10,8 +10,9 @@ using Jalsanex.Context.UI;
 using Jalsanex.Db;
 using Jalsanex.PriteRix.Acquittance.Library;
 using Jalsanex.PriteRix.LedgerExport.Library;
-using Jalsanex.Priterix.Import.InvoiceKernel.Service;
+// using Jalsanex.Priterix.Import.InvoiceKernel.Service; // (a namespace of an older version that no part declares; nothing here needs it)
 using Jalsanex.Priterix.Import.Library;
+using Globals = RalbeRio.Data.Globals;
 
 namespace Jalsanex.PriteRix
 {
@@ -118,7 +119,7 @@ namespace Jalsanex.PriteRix
                     var cfg = new AcquittanceSettings();
                     cfg.Logging = new FileLoggerSettings();
                     cfg.Logging.AddStartStopEntry = BoolType.Yes;
-                    cfg.Logging.Level = LogLevel.Info;
+                    cfg.Logging.Level = LogLevel.Information;
                     cfg.Logging.FileName = cfg.GetAccountCacherLibraryLog();
                     cfg.Logging.CodePage = Encoding.UTF8.CodePage;
                     cfg.Logging.AutoFlush = BoolType.Yes;
@@ -439,7 +440,7 @@ namespace Jalsanex.PriteRix
                     // This logger writes to the same log file as the account import command, but
                     // without start and stop entries.
                     cfg.Logging.AddStartStopEntry = BoolType.No;
-                    cfg.Logging.Level = LogLevel.Info;
+                    cfg.Logging.Level = LogLevel.Information;
                     cfg.Logging.FileName = cfg.GetAccountCacherLibraryLog();
                     cfg.Logging.CodePage = Encoding.UTF8.CodePage;
                     cfg.Logging.AutoFlush = BoolType.Yes;

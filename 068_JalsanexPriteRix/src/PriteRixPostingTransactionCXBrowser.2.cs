@@ -7,7 +7,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using Jalsanex.Base;
 using RalbeRio.Data;
-using WelnoLix.Data;
+using RalbeRio.Firm;
+// using WelnoLix.Data; // (a namespace of an older version that no part declares; nothing here needs it)
 using WelnoLix.UI;
 using WelnoLix.UI.Mixed;
 using WelnoLix.UI.Receivable;
@@ -68,13 +69,13 @@ namespace Jalsanex.PriteRix
                         if (!(aDataRow as PriteRixPostingTransactionBrowserDataSet.FinanceAcquittanceRow).IsFinanceReceivableIdNull())
                         {
                             int financeReceivableAvatarDocId = (aDataRow as PriteRixPostingTransactionBrowserDataSet.FinanceAcquittanceRow).FinanceReceivableId;
-                            FinanceReceivableDialogHandler financeReceivableDialogHandler = new FinanceReceivableDialogHandler();
-                            financeReceivableDialogHandler.InvokeDialog(this, financeReceivableAvatarDocId, UserOperation.View);
+                            FinanceReceivableDialogHandler financeReceivableDialogHandler = new FinanceReceivableDialogHandler { FinanceReceivableId = financeReceivableAvatarDocId };
+                            financeReceivableDialogHandler.ShowDialog(this);
                         }
                         else
                         {
                             int financeMixedDocId = (aDataRow as PriteRixPostingTransactionBrowserDataSet.FinanceAcquittanceRow).FinanceMixedAvatarId;
-                            FinanceMixedDialogHandler financeMixedDialogHandler = new FinanceMixedDialogHandler();
+                            WelnoLix.FinanceMixedDialogHandler financeMixedDialogHandler = new WelnoLix.FinanceMixedDialogHandler();
                             financeMixedDialogHandler.InvokeDialog(this, financeMixedDocId, (byte[])null, true);
                         }
                         
@@ -121,7 +122,7 @@ namespace Jalsanex.PriteRix
                         DateTime financeMixedBookingDate = (aDataRow as PriteRixPostingTransactionBrowserDataSet.FinanceAcquittanceRow).FinanceMixedBookingDate;
                         CDataField financeMixedBookingDateField = new CDateTimeField();
                         financeMixedBookingDateField.Value = financeMixedBookingDate;
-                        if (CInputBox.Show(this, LocalText.CurrentBookingDateTitle, LocalText.CurrentBookingDateLine, ref financeMixedBookingDateField) == DialogResult.OK)
+                        if (CInputBox.Show(this, LocalText.CurrentBookingDateTitle, LocalText.CurrentBookingDateLine, ref financeMixedBookingDateField, null) == DialogResult.OK)
                         {
                             // Only the date part of the entered value is used, so any time of day
                             // the input field carries is discarded before the reversal is booked.
@@ -187,7 +188,7 @@ namespace Jalsanex.PriteRix
                 financeReceivableBrowserHandler.Settings.PartnerId = PartnerId;
                 financeReceivableBrowserHandler.Settings.TaxYearFilter = dataEntryTaxYear.Id;
                 financeReceivableBrowserHandler.Settings.UnpayedFilter = true;
-                financeReceivableBrowserHandler.Settings.DateRangeType = filterDateEnum.ToValueDate;
+                financeReceivableBrowserHandler.Settings.DateRangeType = (int)WelnoLix.FinanceDates.Value.Voucher;
                 financeReceivableBrowserHandler.Settings.ToDateFilter = SelectedRow.AccountValueDate;
                 // The list only fills itself automatically when a partner is known. With PartnerId
                 // 0 the user has to set the filter first.
@@ -326,7 +327,7 @@ namespace Jalsanex.PriteRix
                         financeReceivableBrowserHandler.Settings.PartnerId = (aDataRow as PriteRixPostingTransactionBrowserDataSet.FinanceAcquittanceRow).PartnerId;
                         financeReceivableBrowserHandler.Settings.TaxYearFilter = dataEntryTaxYear.Id;
                         financeReceivableBrowserHandler.Settings.UnpayedFilter = true;
-                        financeReceivableBrowserHandler.Settings.DateRangeType = filterDateEnum.ToValueDate;
+                        financeReceivableBrowserHandler.Settings.DateRangeType = (int)WelnoLix.FinanceDates.Value.Voucher;
                         // Only invoices dated on or after the booking of the current-account entry
                         // are offered, whereas the direct settlement filters up to the value date.
                         financeReceivableBrowserHandler.Settings.FromDateFilter = (aDataRow as PriteRixPostingTransactionBrowserDataSet.FinanceAcquittanceRow).FinanceMixedBookingDate;

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
-using Cobra.Common;
+// using Cobra.Common; // (a namespace of an older version that no part declares; nothing here needs it)
 using Jalsanex.Base;
 using Jalsanex.Util;
 using DevExpress.Utils;
@@ -12,9 +12,9 @@ using DevExpress.XtraEditors.Controls;
 using RalbeRio.Login;
 using Jalsanex.Custom;
 using RalbeRio.Data;
-using RalbeRio.Partner.Data;
-using RalbeRio.Firm.Data;
-using WelnoLix.Data;
+// using RalbeRio.Partner.Data; // (a namespace of an older version that no part declares; nothing here needs it)
+// using RalbeRio.Firm.Data; // (a namespace of an older version that no part declares; nothing here needs it)
+// using WelnoLix.Data; // (a namespace of an older version that no part declares; nothing here needs it)
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.ViewInfo;
 using RalbeRio.Data.UI;

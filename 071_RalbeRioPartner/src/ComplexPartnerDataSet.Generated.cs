@@ -17182,7 +17182,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Department (GALREFENHash, GALREFENSync, Inactive, PartnerId, RealAddress, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, RealRegion, PostCountryId, PostStreet, PostCity, PostRegion, PostZip, HandoverStockId, ExciseAuthorisationNumber, Name, LanguageId, PostAddrInherited, PostAddrReal, RealAddrInherited, InvoiceAddress, InvoicePostAddress, GLN, PostGLN, Description, PostAddress) VALUES (@GALREFENHash, @GALREFENSync, @Inactive, @PartnerId, @RealAddress, @RealBuilding, @RealCity, @RealCountryId, @RealDistrict, @RealDoorNumber, @RealPublicPlaceKind, @RealPublicPlaceName, @RealPublicPlaceNumber, @RealStairWay, @RealStorey, @RealStreet, @RealZip, @VoucherName, @RealRegion, @PostCountryId, @PostStreet, @PostCity, @PostRegion, @PostZip, @HandoverStockId, @ExciseAuthorisationNumber, @Name, @LanguageId, @PostAddrInherited, @PostAddrReal, @RealAddrInherited, @InvoiceAddress, @InvoicePostAddress, @GLN, @PostGLN, @Description, @PostAddress); SELECT GALREFENHash, GALREFENSync, Id, Inactive, PartnerId, RealAddress, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, RealRegion, PostCountryId, PostStreet, PostCity, PostRegion, PostZip, HandoverStockId, ExciseAuthorisationNumber, Name, LanguageId, PostAddrInherited, PostAddrReal, RealAddrInherited, InvoiceAddress, InvoicePostAddress, GLN, PostGLN, Description, PostAddress FROM dbo.Department WHERE (PartnerId = @PartnerId) AND (Id = @Id)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Department (Id, GALREFENHash, GALREFENSync, Inactive, PartnerId, RealAddress, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, RealRegion, PostCountryId, PostStreet, PostCity, PostRegion, PostZip, HandoverStockId, ExciseAuthorisationNumber, Name, LanguageId, PostAddrInherited, PostAddrReal, RealAddrInherited, InvoiceAddress, InvoicePostAddress, GLN, PostGLN, Description, PostAddress) VALUES (@Id, @GALREFENHash, @GALREFENSync, @Inactive, @PartnerId, @RealAddress, @RealBuilding, @RealCity, @RealCountryId, @RealDistrict, @RealDoorNumber, @RealPublicPlaceKind, @RealPublicPlaceName, @RealPublicPlaceNumber, @RealStairWay, @RealStorey, @RealStreet, @RealZip, @VoucherName, @RealRegion, @PostCountryId, @PostStreet, @PostCity, @PostRegion, @PostZip, @HandoverStockId, @ExciseAuthorisationNumber, @Name, @LanguageId, @PostAddrInherited, @PostAddrReal, @RealAddrInherited, @InvoiceAddress, @InvoicePostAddress, @GLN, @PostGLN, @Description, @PostAddress); SELECT GALREFENHash, GALREFENSync, Id, Inactive, PartnerId, RealAddress, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, RealRegion, PostCountryId, PostStreet, PostCity, PostRegion, PostZip, HandoverStockId, ExciseAuthorisationNumber, Name, LanguageId, PostAddrInherited, PostAddrReal, RealAddrInherited, InvoiceAddress, InvoicePostAddress, GLN, PostGLN, Description, PostAddress FROM dbo.Department WHERE (PartnerId = @PartnerId) AND (Id = @Id)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENHash", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENHash", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENSync", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENSync", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -17277,16 +17277,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT GALREFENHash, GALREFENSync, Id, Inactive, PartnerId, RealAddress, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, RealRegion, PostCountryId, PostStreet, PostCity, PostRegion, PostZip, HandoverStockId, ExciseAuthorisationNumber, Name, LanguageId, PostAddrInherited, PostAddrReal, RealAddrInherited, InvoiceAddress, InvoicePostAddress, GLN, PostGLN, Description, PostAddress FROM dbo.Department WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT GALREFENHash, GALREFENSync, Id, Inactive, PartnerId, RealAddress, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, RealRegion, PostCountryId, PostStreet, PostCity, PostRegion, PostZip, HandoverStockId, ExciseAuthorisationNumber, Name, LanguageId, PostAddrInherited, PostAddrReal, RealAddrInherited, InvoiceAddress, InvoicePostAddress, GLN, PostGLN, Description, PostAddress FROM dbo.Department WHERE (PartnerId = @PartnerId) AND (Id > 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerDataSet.DepartmentDataTable dataTable, int Id) {
+        public virtual int Fill(ComplexPartnerDataSet.DepartmentDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -17432,6 +17432,8 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
             tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
             tableMapping.ColumnMappings.Add("AgentPartnerId", "AgentPartnerId");
+            tableMapping.ColumnMappings.Add("ValidFrom", "ValidFrom");
+            tableMapping.ColumnMappings.Add("ValidUntil", "ValidUntil");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -17440,19 +17442,23 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DepartmentAgentPartner (PartnerId, DepartmentId, AgentPartnerId) VALUES (@PartnerId, @DepartmentId, @AgentPartnerId); SELECT Id, PartnerId, DepartmentId, AgentPartnerId FROM dbo.DepartmentAgentPartner WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DepartmentAgentPartner (PartnerId, DepartmentId, AgentPartnerId, ValidFrom, ValidUntil) VALUES (@PartnerId, @DepartmentId, @AgentPartnerId, @ValidFrom, @ValidUntil); SELECT Id, PartnerId, DepartmentId, AgentPartnerId, ValidFrom, ValidUntil FROM dbo.DepartmentAgentPartner WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AgentPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AgentPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DepartmentAgentPartner SET PartnerId = @PartnerId, DepartmentId = @DepartmentId, AgentPartnerId = @AgentPartnerId WHERE (Id = @Original_Id); SELECT Id, PartnerId, DepartmentId, AgentPartnerId FROM dbo.DepartmentAgentPartner WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DepartmentAgentPartner SET PartnerId = @PartnerId, DepartmentId = @DepartmentId, AgentPartnerId = @AgentPartnerId, ValidFrom = @ValidFrom, ValidUntil = @ValidUntil WHERE (Id = @Original_Id); SELECT Id, PartnerId, DepartmentId, AgentPartnerId, ValidFrom, ValidUntil FROM dbo.DepartmentAgentPartner WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AgentPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AgentPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17465,16 +17471,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, DepartmentId, AgentPartnerId FROM dbo.DepartmentAgentPartner WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, DepartmentId, AgentPartnerId, ValidFrom, ValidUntil FROM dbo.DepartmentAgentPartner WHERE (PartnerId = @PartnerId) AND (DepartmentId > 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerDataSet.DepartmentAgentPartnerDataTable dataTable, int Id) {
+        public virtual int Fill(ComplexPartnerDataSet.DepartmentAgentPartnerDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -17656,16 +17662,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ChannelId, DepartmentId, Id, PartnerId, Value FROM dbo.DepartmentChannel WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT ChannelId, DepartmentId, Id, PartnerId, Value FROM dbo.DepartmentChannel WHERE (PartnerId = @PartnerId) AND (DepartmentId > 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerDataSet.DepartmentChannelDataTable dataTable, int Id) {
+        public virtual int Fill(ComplexPartnerDataSet.DepartmentChannelDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -17847,16 +17853,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ContactId, DepartmentId, Id, PartnerId, Title FROM dbo.DepartmentContact WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT ContactId, DepartmentId, Id, PartnerId, Title FROM dbo.DepartmentContact WHERE (PartnerId = @PartnerId) AND (DepartmentId > 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerDataSet.DepartmentContactDataTable dataTable, int Id) {
+        public virtual int Fill(ComplexPartnerDataSet.DepartmentContactDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -18302,16 +18308,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PartnerId FROM dbo.NaturalPerson WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, PartnerId FROM dbo.NaturalPerson WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerDataSet.NaturalPersonDataTable dataTable, int Id) {
+        public virtual int Fill(ComplexPartnerDataSet.NaturalPersonDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -18885,16 +18891,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, IsDefault, Number, PartnerId, BankId FROM dbo.PartnerBankAccount WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, IsDefault, Number, PartnerId, BankId FROM dbo.PartnerBankAccount WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerDataSet.PartnerBankAccountDataTable dataTable, int Id) {
+        public virtual int Fill(ComplexPartnerDataSet.PartnerBankAccountDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -19077,16 +19083,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ClientNoId, Id, Validity, PartnerId, [Value], ValidationTime FROM dbo.PartnerClientNo WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT ClientNoId, Id, Validity, PartnerId, [Value], ValidationTime FROM dbo.PartnerClientNo WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerDataSet.PartnerClientNoDataTable dataTable, int Id) {
+        public virtual int Fill(ComplexPartnerDataSet.PartnerClientNoDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -19265,16 +19271,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, CurrencyId, Value FROM dbo.PartnerCreditLimit WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, CurrencyId, Value FROM dbo.PartnerCreditLimit WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerDataSet.PartnerCreditLimitDataTable dataTable, int Id) {
+        public virtual int Fill(ComplexPartnerDataSet.PartnerCreditLimitDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -19459,16 +19465,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CurrencyId, Id, PartnerId, ValidFrom, ValidUntil, Value FROM dbo.PartnerDefaultInterest WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT CurrencyId, Id, PartnerId, ValidFrom, ValidUntil, Value FROM dbo.PartnerDefaultInterest WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerDataSet.PartnerDefaultInterestDataTable dataTable, int Id) {
+        public virtual int Fill(ComplexPartnerDataSet.PartnerDefaultInterestDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -19662,16 +19668,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, Identifier, DirectDebitOriginatorId, DebtorBankAccountNumber, DebtorBankAccountHolder, ValidFrom, ValidUntil, MaxAmount FROM dbo.PartnerDirectDebit WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, Identifier, DirectDebitOriginatorId, DebtorBankAccountNumber, DebtorBankAccountHolder, ValidFrom, ValidUntil, MaxAmount FROM dbo.PartnerDirectDebit WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerDataSet.PartnerDirectDebitDataTable dataTable, int Id) {
+        public virtual int Fill(ComplexPartnerDataSet.PartnerDirectDebitDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -19856,16 +19862,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, CategoryId, ValidFrom, ValidUntil, Percent FROM dbo.PartnerDiscountPercent WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, CategoryId, ValidFrom, ValidUntil, Percent FROM dbo.PartnerDiscountPercent WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerDataSet.PartnerDiscountPercentDataTable dataTable, int Id) {
+        public virtual int Fill(ComplexPartnerDataSet.PartnerDiscountPercentDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -20048,16 +20054,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PartnerId, ActionId, ValidFrom, Id FROM dbo.PartnerForbiddenAction WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT PartnerId, ActionId, ValidFrom, Id FROM dbo.PartnerForbiddenAction WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerDataSet.PartnerForbiddenActionDataTable dataTable, int Id) {
+        public virtual int Fill(ComplexPartnerDataSet.PartnerForbiddenActionDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -20915,16 +20921,24 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PostStreet", "PostStreet");
             tableMapping.ColumnMappings.Add("HandoverStockId", "HandoverStockId");
             tableMapping.ColumnMappings.Add("ExciseAuthorisationNumber", "ExciseAuthorisationNumber");
+            tableMapping.ColumnMappings.Add("RealRegion", "RealRegion");
+            tableMapping.ColumnMappings.Add("RealAddress", "RealAddress");
+            tableMapping.ColumnMappings.Add("PostCountryId", "PostCountryId");
+            tableMapping.ColumnMappings.Add("PostCity", "PostCity");
+            tableMapping.ColumnMappings.Add("PostRegion", "PostRegion");
+            tableMapping.ColumnMappings.Add("PostZip", "PostZip");
+            tableMapping.ColumnMappings.Add("GLN", "GLN");
+            tableMapping.ColumnMappings.Add("PostGLN", "PostGLN");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.SeatDepartment WHERE (PartnerId = @Original_PartnerId) AND (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.Department WHERE (PartnerId = @Original_PartnerId) AND (Id = @Original_Id)";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDepartment (GALREFENHash, GALREFENSync, Inactive, InvoiceAddress, InvoicePostAddress, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, Description, PostStreet, HandoverStockId, ExciseAuthorisationNumber) VALUES (@GALREFENHash, @GALREFENSync, @Inactive, @InvoiceAddress, @InvoicePostAddress, @LanguageId, @Name, @PartnerId, @PostAddrInherited, @PostAddrReal, @RealAddrInherited, @RealBuilding, @RealCity, @RealCountryId, @RealDistrict, @RealDoorNumber, @RealPublicPlaceKind, @RealPublicPlaceName, @RealPublicPlaceNumber, @RealStairWay, @RealStorey, @RealStreet, @RealZip, @VoucherName, @Description, @PostStreet, @HandoverStockId, @ExciseAuthorisationNumber); SELECT GALREFENHash, GALREFENSync, Id, Inactive, InvoiceAddress, InvoicePostAddress, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, Description, PostStreet, HandoverStockId, ExciseAuthorisationNumber FROM dbo.SeatDepartment WHERE (PartnerId = @PartnerId) AND (Id = @Id)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Department (Id, GALREFENHash, GALREFENSync, Inactive, InvoiceAddress, InvoicePostAddress, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, Description, PostStreet, HandoverStockId, ExciseAuthorisationNumber, RealRegion, RealAddress, PostCountryId, PostCity, PostRegion, PostZip, GLN, PostGLN) VALUES (@Id, @GALREFENHash, @GALREFENSync, @Inactive, @InvoiceAddress, @InvoicePostAddress, @LanguageId, @Name, @PartnerId, @PostAddrInherited, @PostAddrReal, @RealAddrInherited, @RealBuilding, @RealCity, @RealCountryId, @RealDistrict, @RealDoorNumber, @RealPublicPlaceKind, @RealPublicPlaceName, @RealPublicPlaceNumber, @RealStairWay, @RealStorey, @RealStreet, @RealZip, @VoucherName, @Description, @PostStreet, @HandoverStockId, @ExciseAuthorisationNumber, @RealRegion, @RealAddress, @PostCountryId, @PostCity, @PostRegion, @PostZip, @GLN, @PostGLN); SELECT GALREFENHash, GALREFENSync, Id, Inactive, InvoiceAddress, InvoicePostAddress, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, Description, PostStreet, HandoverStockId, ExciseAuthorisationNumber, RealRegion, RealAddress, PostCountryId, PostCity, PostRegion, PostZip, GLN, PostGLN FROM dbo.Department WHERE (PartnerId = @PartnerId) AND (Id = @Id)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENHash", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENHash", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENSync", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENSync", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -20955,9 +20969,17 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostStreet", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostStreet", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HandoverStockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HandoverStockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExciseAuthorisationNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExciseAuthorisationNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RealRegion", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RealRegion", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RealAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RealAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostCountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostCountryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostCity", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostCity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostRegion", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostRegion", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostZip", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostZip", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GLN", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GLN", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostGLN", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostGLN", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDepartment SET GALREFENHash = @GALREFENHash, GALREFENSync = @GALREFENSync, Inactive = @Inactive, InvoiceAddress = @InvoiceAddress, InvoicePostAddress = @InvoicePostAddress, LanguageId = @LanguageId, Name = @Name, PartnerId = @PartnerId, PostAddrInherited = @PostAddrInherited, PostAddrReal = @PostAddrReal, RealAddrInherited = @RealAddrInherited, RealBuilding = @RealBuilding, RealCity = @RealCity, RealCountryId = @RealCountryId, RealDistrict = @RealDistrict, RealDoorNumber = @RealDoorNumber, RealPublicPlaceKind = @RealPublicPlaceKind, RealPublicPlaceName = @RealPublicPlaceName, RealPublicPlaceNumber = @RealPublicPlaceNumber, RealStairWay = @RealStairWay, RealStorey = @RealStorey, RealStreet = @RealStreet, RealZip = @RealZip, VoucherName = @VoucherName, Description = @Description, PostStreet = @PostStreet, HandoverStockId = @HandoverStockId, ExciseAuthorisationNumber = @ExciseAuthorisationNumber WHERE (PartnerId = @Original_PartnerId) AND (Id = @Original_Id); SELECT GALREFENHash, GALREFENSync, Id, Inactive, InvoiceAddress, InvoicePostAddress, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, Description, PostStreet, HandoverStockId, ExciseAuthorisationNumber FROM dbo.SeatDepartment WHERE (PartnerId = @PartnerId) AND (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Department SET GALREFENHash = @GALREFENHash, GALREFENSync = @GALREFENSync, Inactive = @Inactive, InvoiceAddress = @InvoiceAddress, InvoicePostAddress = @InvoicePostAddress, LanguageId = @LanguageId, Name = @Name, PartnerId = @PartnerId, PostAddrInherited = @PostAddrInherited, PostAddrReal = @PostAddrReal, RealAddrInherited = @RealAddrInherited, RealBuilding = @RealBuilding, RealCity = @RealCity, RealCountryId = @RealCountryId, RealDistrict = @RealDistrict, RealDoorNumber = @RealDoorNumber, RealPublicPlaceKind = @RealPublicPlaceKind, RealPublicPlaceName = @RealPublicPlaceName, RealPublicPlaceNumber = @RealPublicPlaceNumber, RealStairWay = @RealStairWay, RealStorey = @RealStorey, RealStreet = @RealStreet, RealZip = @RealZip, VoucherName = @VoucherName, Description = @Description, PostStreet = @PostStreet, HandoverStockId = @HandoverStockId, ExciseAuthorisationNumber = @ExciseAuthorisationNumber, RealRegion = @RealRegion, RealAddress = @RealAddress, PostCountryId = @PostCountryId, PostCity = @PostCity, PostRegion = @PostRegion, PostZip = @PostZip, GLN = @GLN, PostGLN = @PostGLN WHERE (PartnerId = @Original_PartnerId) AND (Id = @Original_Id); SELECT GALREFENHash, GALREFENSync, Id, Inactive, InvoiceAddress, InvoicePostAddress, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, Description, PostStreet, HandoverStockId, ExciseAuthorisationNumber, RealRegion, RealAddress, PostCountryId, PostCity, PostRegion, PostZip, GLN, PostGLN FROM dbo.Department WHERE (PartnerId = @PartnerId) AND (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENHash", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENHash", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GALREFENSync", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GALREFENSync", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -20989,6 +21011,14 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostStreet", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostStreet", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HandoverStockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HandoverStockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExciseAuthorisationNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExciseAuthorisationNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RealRegion", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RealRegion", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RealAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RealAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostCountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostCountryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostCity", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostCity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostRegion", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostRegion", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostZip", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostZip", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GLN", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GLN", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostGLN", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostGLN", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -21001,16 +21031,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT GALREFENHash, GALREFENSync, Id, Inactive, InvoiceAddress, InvoicePostAddress, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, Description, PostStreet, HandoverStockId, ExciseAuthorisationNumber FROM dbo.SeatDepartment WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT GALREFENHash, GALREFENSync, Id, Inactive, InvoiceAddress, InvoicePostAddress, LanguageId, Name, PartnerId, PostAddrInherited, PostAddrReal, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName, Description, PostStreet, HandoverStockId, ExciseAuthorisationNumber, RealRegion, RealAddress, PostCountryId, PostCity, PostRegion, PostZip, GLN, PostGLN FROM dbo.Department WHERE (PartnerId = @PartnerId) AND (Id = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerDataSet.SeatDepartmentDataTable dataTable, int Id) {
+        public virtual int Fill(ComplexPartnerDataSet.SeatDepartmentDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -21156,27 +21186,33 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
             tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
             tableMapping.ColumnMappings.Add("AgentPartnerId", "AgentPartnerId");
+            tableMapping.ColumnMappings.Add("ValidFrom", "ValidFrom");
+            tableMapping.ColumnMappings.Add("ValidUntil", "ValidUntil");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.SeatDepartmentAgentPartner WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.DepartmentAgentPartner WHERE (Id = @Original_Id)";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDepartmentAgentPartner (PartnerId, DepartmentId, AgentPartnerId) VALUES (@PartnerId, @DepartmentId, @AgentPartnerId); SELECT Id, PartnerId, DepartmentId, AgentPartnerId FROM dbo.SeatDepartmentAgentPartner WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DepartmentAgentPartner (PartnerId, DepartmentId, AgentPartnerId, ValidFrom, ValidUntil) VALUES (@PartnerId, @DepartmentId, @AgentPartnerId, @ValidFrom, @ValidUntil); SELECT Id, PartnerId, DepartmentId, AgentPartnerId, ValidFrom, ValidUntil FROM dbo.DepartmentAgentPartner WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AgentPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AgentPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDepartmentAgentPartner SET PartnerId = @PartnerId, DepartmentId = @DepartmentId, AgentPartnerId = @AgentPartnerId WHERE (Id = @Original_Id); SELECT Id, PartnerId, DepartmentId, AgentPartnerId FROM dbo.SeatDepartmentAgentPartner WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DepartmentAgentPartner SET PartnerId = @PartnerId, DepartmentId = @DepartmentId, AgentPartnerId = @AgentPartnerId, ValidFrom = @ValidFrom, ValidUntil = @ValidUntil WHERE (Id = @Original_Id); SELECT Id, PartnerId, DepartmentId, AgentPartnerId, ValidFrom, ValidUntil FROM dbo.DepartmentAgentPartner WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AgentPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AgentPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -21189,16 +21225,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, DepartmentId, AgentPartnerId FROM dbo.SeatDepartmentAgentPartner WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, DepartmentId, AgentPartnerId, ValidFrom, ValidUntil FROM dbo.DepartmentAgentPartner WHERE (PartnerId = @PartnerId) AND (DepartmentId = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerDataSet.SeatDepartmentAgentPartnerDataTable dataTable, int Id) {
+        public virtual int Fill(ComplexPartnerDataSet.SeatDepartmentAgentPartnerDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -21348,12 +21384,12 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.SeatDepartmentChannel WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.DepartmentChannel WHERE (Id = @Original_Id)";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDepartmentChannel (ChannelId, DepartmentId, PartnerId, Value) VALUES (@ChannelId, @DepartmentId, @PartnerId, @Value); SELECT ChannelId, DepartmentId, Id, PartnerId, Value FROM dbo.SeatDepartmentChannel WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DepartmentChannel (ChannelId, DepartmentId, PartnerId, Value) VALUES (@ChannelId, @DepartmentId, @PartnerId, @Value); SELECT ChannelId, DepartmentId, Id, PartnerId, Value FROM dbo.DepartmentChannel WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -21361,7 +21397,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDepartmentChannel SET ChannelId = @ChannelId, DepartmentId = @DepartmentId, PartnerId = @PartnerId, Value = @Value WHERE (Id = @Original_Id); SELECT ChannelId, DepartmentId, Id, PartnerId, Value FROM dbo.SeatDepartmentChannel WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DepartmentChannel SET ChannelId = @ChannelId, DepartmentId = @DepartmentId, PartnerId = @PartnerId, Value = @Value WHERE (Id = @Original_Id); SELECT ChannelId, DepartmentId, Id, PartnerId, Value FROM dbo.DepartmentChannel WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -21380,16 +21416,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ChannelId, DepartmentId, Id, PartnerId, Value FROM dbo.SeatDepartmentChannel WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT ChannelId, DepartmentId, Id, PartnerId, Value FROM dbo.DepartmentChannel WHERE (PartnerId = @PartnerId) AND (DepartmentId = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerDataSet.SeatDepartmentChannelDataTable dataTable, int Id) {
+        public virtual int Fill(ComplexPartnerDataSet.SeatDepartmentChannelDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -21539,12 +21575,12 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.SeatDepartmentContact WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.DepartmentContact WHERE (Id = @Original_Id)";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDepartmentContact (ContactId, DepartmentId, PartnerId, Title) VALUES (@ContactId, @DepartmentId, @PartnerId, @Title); SELECT ContactId, DepartmentId, Id, PartnerId, Title FROM dbo.SeatDepartmentContact WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DepartmentContact (ContactId, DepartmentId, PartnerId, Title) VALUES (@ContactId, @DepartmentId, @PartnerId, @Title); SELECT ContactId, DepartmentId, Id, PartnerId, Title FROM dbo.DepartmentContact WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -21552,7 +21588,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Title", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Title", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDepartmentContact SET ContactId = @ContactId, DepartmentId = @DepartmentId, PartnerId = @PartnerId, Title = @Title WHERE (Id = @Original_Id); SELECT ContactId, DepartmentId, Id, PartnerId, Title FROM dbo.SeatDepartmentContact WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DepartmentContact SET ContactId = @ContactId, DepartmentId = @DepartmentId, PartnerId = @PartnerId, Title = @Title WHERE (Id = @Original_Id); SELECT ContactId, DepartmentId, Id, PartnerId, Title FROM dbo.DepartmentContact WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -21571,16 +21607,16 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ContactId, DepartmentId, Id, PartnerId, Title FROM dbo.SeatDepartmentContact WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT ContactId, DepartmentId, Id, PartnerId, Title FROM dbo.DepartmentContact WHERE (PartnerId = @PartnerId) AND (DepartmentId = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ComplexPartnerDataSet.SeatDepartmentContactDataTable dataTable, int Id) {
+        public virtual int Fill(ComplexPartnerDataSet.SeatDepartmentContactDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -21984,7 +22020,8 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ZipByCity";
-            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ZipCode", "ZipCode");
+            tableMapping.ColumnMappings.Add("PostRegionName", "PostRegionName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -21998,7 +22035,9 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.ZipByCity";
+            this._commandCollection[0].CommandText = "SELECT z.Code AS ZipCode, r.Name AS PostRegionName FROM dbo.Zip AS z LEFT OUTER JOIN dbo.PostRegion AS r ON r.CountryId = z.CountryId AND r.Id = z.PostRegionId WHERE (z.CountryId = @CountryId) AND (z.Name = @City) ORDER BY z.Code";
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@City", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -22115,7 +22154,8 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ZipByCode";
-            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("City", "City");
+            tableMapping.ColumnMappings.Add("PostRegionName", "PostRegionName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -22129,7 +22169,9 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.ZipByCode";
+            this._commandCollection[0].CommandText = "SELECT z.Name AS City, r.Name AS PostRegionName FROM dbo.Zip AS z LEFT OUTER JOIN dbo.PostRegion AS r ON r.CountryId = z.CountryId AND r.Id = z.PostRegionId WHERE (z.CountryId = @CountryId) AND (z.Code = @ZipCode) ORDER BY z.Name";
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ZipCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

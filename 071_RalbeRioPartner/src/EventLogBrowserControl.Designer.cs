@@ -46,7 +46,7 @@ namespace RalbeRio.Partner
             this.initiatorColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.categoryBindingSource = new System.Windows.Forms.BindingSource();
             this.nameDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.contoUserIdColumn = new VelvoRia.UserColumn();
+            this.contoUserIdColumn = new VelvoRia.UI.UserColumn();
             this.partnerNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.contactNameColumn = new Jalsanex.Custom.TextColumn();
             this.tableTypeIdColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
@@ -81,19 +81,19 @@ namespace RalbeRio.Partner
             this.nameFilterTypeCombo = new Jalsanex.Custom.FComboBox();
             this.nameFilterLabel = new Jalsanex.Custom.CLabel();
             this.contoUserFilterPanel = new System.Windows.Forms.Panel();
-            this.contoUserFilterEdit = new VelvoRia.UserEdit();
+            this.contoUserFilterEdit = new VelvoRia.UI.UserEdit();
             this.contoUserLabel = new Jalsanex.Custom.CLabel();
             this.eventLogSrcTypeFilterPanel = new System.Windows.Forms.Panel();
             this.eventLogSrcTypeFilterCombo = new Jalsanex.Custom.CComboBox();
             this.cLabel4 = new Jalsanex.Custom.CLabel();
             this.partnerFilterPanel = new System.Windows.Forms.Panel();
             this.departmentFilterLabel = new Jalsanex.Custom.CLabel();
-            this.partnerFilterEdit = new RalbeRio.Partner.PartnerEdit();
+            this.partnerFilterEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.contactFilterPanel = new System.Windows.Forms.Panel();
-            this.contactFilterEdit = new RalbeRio.Partner.ContactEdit();
+            this.contactFilterEdit = new RalbeRio.Partner.UI.ContactEdit();
             this.contactFilterLabel = new Jalsanex.Custom.CLabel();
             this.employeeFilterPanel = new System.Windows.Forms.Panel();
-            this.employeeFilterEdit = new RalbeRio.Firm.EmployeeEdit();
+            this.employeeFilterEdit = new RalbeRio.Firm.UI.EmployeeEdit();
             this.cLabel2 = new Jalsanex.Custom.CLabel();
             this.BrowserTools = new Jalsanex.Custom.BrowserToolStrip();
             this.srcOpenButton = new System.Windows.Forms.ToolStripButton();
@@ -188,8 +188,8 @@ namespace RalbeRio.Partner
             // eventDateColumn
             // 
             this.eventDateColumn.DataPropertyName = "EventDate";
-            this.eventDateColumn.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateTime;
-            this.eventDateColumn.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateTime;
+            this.eventDateColumn.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
+            this.eventDateColumn.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
             this.eventDateColumn.HeaderText = "Időpont";
             this.eventDateColumn.Name = "eventDateColumn";
             this.eventDateColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -465,8 +465,8 @@ namespace RalbeRio.Partner
             // fromEventDateEdit
             // 
             this.fromEventDateEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
-            this.fromEventDateEdit.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateTime;
-            this.fromEventDateEdit.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateTime;
+            this.fromEventDateEdit.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
+            this.fromEventDateEdit.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
             this.fromEventDateEdit.Location = new System.Drawing.Point(7, 19);
             this.fromEventDateEdit.Name = "fromEventDateEdit";
             this.fromEventDateEdit.Size = new System.Drawing.Size(160, 20);
@@ -493,8 +493,8 @@ namespace RalbeRio.Partner
             // toEventDateEdit
             // 
             this.toEventDateEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
-            this.toEventDateEdit.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateTime;
-            this.toEventDateEdit.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.DateTime;
+            this.toEventDateEdit.DisplayFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
+            this.toEventDateEdit.EditFormat = Jalsanex.Util.CDateTimeField.DisplayFormats.dfFullDateTime;
             this.toEventDateEdit.Location = new System.Drawing.Point(7, 19);
             this.toEventDateEdit.Name = "toEventDateEdit";
             this.toEventDateEdit.Size = new System.Drawing.Size(160, 20);

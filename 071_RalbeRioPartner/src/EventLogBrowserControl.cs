@@ -19,6 +19,10 @@ using VelvoRia;
 using RalbeRio.Firm;
 using RalbeRio.Common;
 using Jalsanex.Profile;
+using RalbeRio.Crm;
+using RalbeRio.EventLog;
+using RalbeRio.Partner.UI;
+using RalbeRio.Firm.UI;
 
 namespace RalbeRio.Partner
 {
@@ -51,7 +55,7 @@ namespace RalbeRio.Partner
 		private CLabel nameFilterLabel;
 		private FComboBox nameFilterTypeCombo;
 		private TextEdit nameFilterValueEdit;
-		private UserEdit contoUserFilterEdit;
+		private VelvoRia.UI.UserEdit contoUserFilterEdit;
 		private CLabel contoUserLabel;
 		private CComboBox initiatorFilterCombo;
 		private CLabel initiatorLabel;
@@ -75,7 +79,7 @@ namespace RalbeRio.Partner
 		private TextColumn eventLogTypeNameDataGridViewTextBoxColumn;
 		private DataGridViewComboBoxColumn initiatorColumn;
 		private DataGridViewTextBoxColumn nameDataGridViewTextBoxColumn;
-		private UserColumn contoUserIdColumn;
+		private VelvoRia.UI.UserColumn contoUserIdColumn;
 		private DataGridViewTextBoxColumn partnerNameColumn;
 		private TextColumn contactNameColumn;
 		private DataGridViewComboBoxColumn tableTypeIdColumn;
@@ -411,21 +415,21 @@ namespace RalbeRio.Partner
 			UnsavedEventList = new List<UnsavedEventListItem>();
 			this.DepartmentFilter = 1; //riportmodulban ez a lista mindig csak a partner eseményeinek van meghatározva, ezért ez a szûrés nem változik
 
-			this.initiatorColumn.DataSource = EventLogInitiator.NamesBindingSource;
+			this.initiatorColumn.DataSource = EventLogInitiator.Instance.NamesBindingSource();
 			this.initiatorColumn.DisplayMember = EventLogInitiator.DisplayMember;
 			this.initiatorColumn.ValueMember = EventLogInitiator.ValueMember;
 
-			this.initiatorFilterCombo.DataSource = EventLogInitiator.NamesBindingSource;
+			this.initiatorFilterCombo.DataSource = EventLogInitiator.Instance.NamesBindingSource();
 			this.initiatorFilterCombo.DisplayMember = EventLogInitiator.DisplayMember;
 			this.initiatorFilterCombo.ValueMember = EventLogInitiator.ValueMember;
 
-			this.tableTypeIdColumn.DataSource = EventLogSourceType.NamesBindingSource;
+			this.tableTypeIdColumn.DataSource = EventLogSourceType.Instance.NamesBindingSource();
 			this.tableTypeIdColumn.DisplayMember = EventLogSourceType.DisplayMember;
 			this.tableTypeIdColumn.ValueMember = EventLogSourceType.ValueMember;
 
 			// This replaces the designer's binding to the category list with the source-type
 			// names.
-			this.eventLogSrcTypeFilterCombo.DataSource = EventLogSourceType.NamesBindingSource;
+			this.eventLogSrcTypeFilterCombo.DataSource = EventLogSourceType.Instance.NamesBindingSource();
 			this.eventLogSrcTypeFilterCombo.DisplayMember = EventLogSourceType.DisplayMember;
 			this.eventLogSrcTypeFilterCombo.ValueMember = EventLogSourceType.ValueMember;
 
@@ -812,9 +816,9 @@ namespace RalbeRio.Partner
 					return false;
 				}
 
-				RecResults result = RecResults.None;
+				RecResults result = RecResults.Initial;
 
-				using (EventLogDialog dialog = new EventLogDialog(AEventLogId, 0, 0))
+				using (EventLogDialog dialog = new EventLogDialog(AEventLogId, 0, AEventLogId <= 0))
 				{
 
 					// The grid row's timestamp is compared with the one the dialog loaded. A null
@@ -835,7 +839,7 @@ namespace RalbeRio.Partner
 							this.Id = 0;
 							this.SetPrimaryKey();
 							this.Browser.ResumeLayout(false);
-							result = RecResults.Removed;
+							result = RecResults.Deleted;
 						}
 						else if (currTimeStamp.CompareTo(dialog.TimeStamp) != 0)
 						{
@@ -854,7 +858,7 @@ namespace RalbeRio.Partner
 							this.PartnerFilter > 0) { dialog.PartnerId = this.PartnerFilter; }
 					}
 
-					if ((result == RecResults.None) &
+					if ((result == RecResults.Initial) &
 								(dialog.SafeShowDialog(this) == DialogResult.OK))
 					{
 
@@ -898,7 +902,7 @@ namespace RalbeRio.Partner
 			//Jóváhagyás
 			if (!CMessageBox.ConfirmRecDelete(this, Message)) return;
 
-			RecResults result = RecResults.None;
+			RecResults result = RecResults.Initial;
 			try
 			{
 				bool cl = false;
@@ -934,7 +938,7 @@ namespace RalbeRio.Partner
 						// A missing database row gives Removed and a different timestamp gives
 						// Updated. Only a matching timestamp leads to the delete, which targets
 						// the Avatar row through AvatarId.
-						if (currTimeStamp.IsNull) result = RecResults.Removed;
+						if (currTimeStamp.IsNull) result = RecResults.Deleted;
 						else if (currTimeStamp.CompareTo(refTimeStamp) != 0) result = RecResults.Updated;
 						else
 						{
@@ -955,7 +959,7 @@ namespace RalbeRio.Partner
 				catch (Exception ex)
 				{
 					transaction.Rollback();
-					result = RecResults.None;
+					result = RecResults.Initial;
 					throw ex;
 				}
 				finally
@@ -1037,7 +1041,7 @@ namespace RalbeRio.Partner
 			// The source document opens only when the row holds an integer source id.
 			if (this.Browser.CurrentRow != null && Browser.CurrentRow.Cells[srcAvatarIdColumn.Index].Value is int)
 			{
-				Avatar.ShowAvatarObject(this, (int)Browser.CurrentRow.Cells[srcAvatarIdColumn.Index].Value);
+				RalbeRio.Data.UI.Avatar.ShowAvatarObject(this, (int)Browser.CurrentRow.Cells[srcAvatarIdColumn.Index].Value);
 			}
 		}
 

@@ -13,6 +13,8 @@ using Jalsanex.Base;
 using System.Data.SqlTypes;
 
 using Jalsanex.Util;
+using RalbeRio.Common.UI;
+using RalbeRio.Partner.UI;
 
 namespace RalbeRio.Partner
 {
@@ -101,7 +103,7 @@ namespace RalbeRio.Partner
         private void MiniPartnerDialog_Load(object sender, EventArgs e)
         {
             // Without modify rights on partners the dialog opens read-only.
-            if (!ContoUser.HasModifyRight(Locals.DataSpaceNamePartner))
+            if (!ContoUser.HasModifyRight(QuaraTor.Partner.Locals.DataSpaceNamePartner))
             {
                 ReadOnly = true;
             }
@@ -391,10 +393,10 @@ namespace RalbeRio.Partner
         {
             // Pending edits in the bound controls are committed first. Otherwise a value still
             // being typed would not show in HasChanges.
-            Developer.EndEditBinding(partnerBindingSource);
-            Developer.EndEditBinding(departmentBindingSource);
-            Developer.EndEditBinding(partnerAddressXmlBindingSource);
-            Developer.EndEditBinding(partnerClientNoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerAddressXmlBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerClientNoBindingSource);
 
             return miniPartnerDataSet.HasChanges();
         }

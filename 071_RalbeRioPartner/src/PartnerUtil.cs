@@ -138,6 +138,15 @@ namespace RalbeRio.Partner
             return Scalar("SELECT LTSSProducer FROM dbo.Partner WHERE (Id = @Id)", connection, transaction, new SqlParameter("@Id", partnerId)) as bool? ?? false;
         }
 
+        /// <summary>
+        /// How the partner's vouchers are sent (Partner.VoucherPrintMode: 0 as the voucher file says, 2 by
+        /// e-mail); -1 when the partner is missing or has none set.
+        /// </summary>
+        public static int GetPartnerVoucherPrintMode(int partnerId, SqlConnection connection, SqlTransaction transaction)
+        {
+            return Scalar("SELECT VoucherPrintMode FROM dbo.Partner WHERE (Id = @Id)", connection, transaction, new SqlParameter("@Id", partnerId)) as int? ?? -1;
+        }
+
         public static string GetDefaultCurrencyId(int partnerId, SqlConnection connection, SqlTransaction transaction = null)
         {
             return Scalar("SELECT DefaultCurrencyId FROM dbo.Partner WHERE (Id = @Id)", connection, transaction, new SqlParameter("@Id", partnerId)) as string;

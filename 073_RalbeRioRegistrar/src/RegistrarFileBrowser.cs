@@ -10,6 +10,7 @@ using Jalsanex.Util;
 using RalbeRio.Login;
 using RalbeRio.Data;
 using RalbeRio.Util;
+using RegistrarFileDialog = RalbeRio.Registrar.UI.RegistrarFileDialogCX;
 
 namespace RalbeRio.Registrar
 {
@@ -94,13 +95,13 @@ namespace RalbeRio.Registrar
 
 		private bool InvokeDetailDialog(int registrarId)
 		{
-			if (!RalbeRio.Login.ContoUser.HasDetailRight(Locals.DataSpaceName))
+			if (!RalbeRio.Login.ContoUser.HasDetailRight(RegistrarArrangeBrowserHandler.DataSpaceName))
 			{
 				CMessageBox.NoRights(this);
 				return false;
 			}
 
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 			using (RegistrarFileDialog rfd = new RegistrarFileDialog(registrarId))
 			{
 				if (registrarId > 0)
@@ -123,7 +124,7 @@ namespace RalbeRio.Registrar
 						SetPrimaryKey();
 						Browser.ResumeLayout(false);
 
-						recResult = RecResults.Removed;
+						recResult = RecResults.Deleted;
 					}
 					else if ((timeStamp == null) || (!(timeStamp.CompareTo(rfd.TimeStamp) == 0)))
 					{
@@ -135,9 +136,9 @@ namespace RalbeRio.Registrar
 					}
 				}
 
-				if ((recResult == RecResults.None) && (rfd.SafeShowDialog(this) == DialogResult.OK))
+				if ((recResult == RecResults.Initial) && (rfd.SafeShowDialog(this) == DialogResult.OK))
 				{
-					recResult = RecResults.Ok;
+					recResult = RecResults.Success;
 					Browser.SuspendLayout();
 					Refill();
 					mRegistrarFileId = rfd.RegistrarFileId;
@@ -147,7 +148,7 @@ namespace RalbeRio.Registrar
 			}
 			ShowRecDetailResult(recResult);
 			// True only when the dialog closed with OK.
-			return (recResult == RecResults.Ok);
+			return (recResult == RecResults.Success);
 		}
 
 		private void SetPrimaryKey()
@@ -199,7 +200,7 @@ namespace RalbeRio.Registrar
             if (RegistrarFileId == 0)
                 return;
 
-			if (!RalbeRio.Login.ContoUser.HasModifyRight(Locals.DataSpaceName))
+			if (!RalbeRio.Login.ContoUser.HasModifyRight(RegistrarArrangeBrowserHandler.DataSpaceName))
 			{
 				CMessageBox.NoRights(this);
 				return;
@@ -219,7 +220,7 @@ namespace RalbeRio.Registrar
 
 			if (ConfirmRecDelete(recInfo))
 			{
-				RecResults recResult = RecResults.None;
+				RecResults recResult = RecResults.Initial;
 
 				// Atempt to delete
 				try
@@ -269,7 +270,7 @@ namespace RalbeRio.Registrar
 								// user changed it. Only when the two match are the rows deleted.
 								if (oldTimestamp.IsNull)
 								{
-									recResult = RecResults.Removed;
+									recResult = RecResults.Deleted;
 								}
 								else if (oldTimestamp.CompareTo(currentTimestamp) != 0)
 								{
@@ -285,10 +286,10 @@ namespace RalbeRio.Registrar
                                     DELETE FROM [dbo].[Avatar] WHERE ([Id] = @AvatarId)";
 									sqlCmdCheck.Parameters.AddWithValue("@AvatarId", avatarId);
 									sqlCmdCheck.ExecuteNonQuery();
-									recResult = RecResults.Deleted;
+									recResult = RecResults.Success;
 								}
 
-								// Commit runs for all three outcomes. For Removed or Changed
+								// Commit runs for all three outcomes. For Deleted or Changed
 								// nothing was written, so this only ends the transaction.
 								transaction.Commit();
 							}
@@ -299,7 +300,7 @@ namespace RalbeRio.Registrar
 
 							// Reset so the result message reports no change when the transaction
 							// was rolled back.
-							recResult = RecResults.None;
+							recResult = RecResults.Initial;
 							throw ex;
 						}
 					}
@@ -334,7 +335,7 @@ namespace RalbeRio.Registrar
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 	
 		#endregion

@@ -14,6 +14,9 @@ using Lorlalia.ReportLoader;
 
 namespace RalbeRio.Registrar
 {
+	// RalbeRio.Label (the label printing part) would hide the WinForms label.
+	using Label = System.Windows.Forms.Label;
+
 	/// <summary>
 	/// Beállítások form.
 	/// </summary>
@@ -243,7 +246,7 @@ namespace RalbeRio.Registrar
         /// </summary>
         protected override bool HasChanges()
         {
-            Developer.EndEditBinding(programParamBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(programParamBindingSource);
             return true;
         }
 

@@ -13,6 +13,8 @@ using RalbeRio.Util;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Product.ProductBrowserDataSetTableAdapters;
+using TaxYear = RalbeRio.Firm.TaxYear;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 namespace RalbeRio.Product
 {
@@ -243,11 +245,11 @@ namespace RalbeRio.Product
 		{
 			Browser.SuspendLayout();
 
-			SqlFilter.Value nameFilterType = SqlFilter.Value.Empty;
+			SqlFilter.Value nameFilterType = SqlFilter.Value.Begins;
 			string nameFilterValue = NameFilter;
-			SqlFilter.Value partNoFilterType = SqlFilter.Value.Empty;
+			SqlFilter.Value partNoFilterType = SqlFilter.Value.Begins;
 			string partNoFilterValue = PartNoFilter;
-			SqlFilter.Value propertyValueFilterType = SqlFilter.Value.Empty;
+			SqlFilter.Value propertyValueFilterType = SqlFilter.Value.Begins;
 			string propertyValueFilterValue = PropertyValueFilter;
 			// Before the form has loaded, the filters come from the properties the caller set.
 			// After that they come from the filter controls. A combo with no int value resets its
@@ -331,7 +333,7 @@ namespace RalbeRio.Product
 		/// </summary>
 		private RecResults InvokeDetailDialog(int AProductId)
 		{
-			RecResults result = RecResults.Cancel;
+			RecResults result = RecResults.Cancelled;
 			SqlBinary timestamp = SqlBinary.Null;
 			ProductBrowserDataSet.ProductBrowserViewRow row = productBrowserDataSet.ProductBrowserView.FindById(AProductId);
 			if (row != null)
@@ -344,7 +346,7 @@ namespace RalbeRio.Product
 			result = dialog.InvokeDialog(this, AProductId, timestamp);
 			switch (result)
 			{
-				case RecResults.Delete:
+				case RecResults.Deleted:
 					Browser.SuspendLayout();
 					Refill();
 					// After a delete there is no selection to restore. After an insert the new id
@@ -352,13 +354,13 @@ namespace RalbeRio.Product
 					ProductId = 0;
 					Browser.ResumeLayout(false);
 					break;
-				case RecResults.Modify:
+				case RecResults.Changed:
 					Browser.SuspendLayout();
 					Refill();
 					SetPrimaryKey();
 					Browser.ResumeLayout(false);
 					break;
-				case RecResults.Insert:
+				case RecResults.Success:
 					Browser.SuspendLayout();
 					Refill();
 					ProductId = dialog.ProductId;
@@ -400,7 +402,7 @@ namespace RalbeRio.Product
 			string recInfo = Browser.GetCurrentRecInfo();
 			if (ConfirmRecDelete(recInfo))
 			{
-				RecResults result = RecResults.Cancel;
+				RecResults result = RecResults.Cancelled;
 				try
 				{
 					bool connectionInitiallyClose = false;
@@ -452,9 +454,9 @@ namespace RalbeRio.Product
 							// Delete, Modify and Insert carry these three outcomes into
 							// ShowRecDeleteResult.
 							if (timestampParam1.IsNull)
-								result = RecResults.Delete;
+								result = RecResults.Deleted;
 							else if (timestampParam1.CompareTo(timestampParam2) != 0)
-								result = RecResults.Modify;
+								result = RecResults.Changed;
 							else
 							{
 								command.Parameters.Clear();
@@ -464,7 +466,7 @@ namespace RalbeRio.Product
 								command.CommandText = deleteAvatarSql;
 								command.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
 								command.ExecuteNonQuery();
-								result = RecResults.Insert;
+								result = RecResults.Success;
 							}
 							transaction.Commit();
 						}
@@ -475,7 +477,7 @@ namespace RalbeRio.Product
 						// message. A SqlException becomes a warning and anything else becomes a
 						// save error.
 						transaction.Rollback();
-						result = RecResults.Cancel;
+						result = RecResults.Cancelled;
 						throw error;
 					}
 					finally
@@ -508,10 +510,10 @@ namespace RalbeRio.Product
 
 		private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
 		{
-			RecResults result = RecResults.Cancel;
+			RecResults result = RecResults.Cancelled;
 			// Keeps opening a new-record dialog while each one ends in an insert. Any other result
 			// stops the loop.
-			for (result = RecResults.Insert; result == RecResults.Insert; result = InvokeDetailDialog(0))
+			for (result = RecResults.Success; result == RecResults.Success; result = InvokeDetailDialog(0))
 			{
 			}
 		}
@@ -526,11 +528,11 @@ namespace RalbeRio.Product
 			if (Browser.CurrentRow == null)
 				return;
 			int currentIndex = Browser.CurrentRow.Index;
-			RecResults result = RecResults.Insert;
+			RecResults result = RecResults.Success;
 			// Opens the rows one after another from the current row down, until the dialog returns
 			// Exit or the last row is passed. Each call refills the grid, so row indexes refer to
 			// the list as refilled.
-			while ((result != RecResults.Exit) && (currentIndex < Browser.RowCount))
+			while ((result != RecResults.Aborted) && (currentIndex < Browser.RowCount))
 			{
 				int productId = (int)Browser.Rows[currentIndex].Cells[idColumn.Index].Value;
 				productBrowserViewBindingSource.Position =

@@ -15,6 +15,11 @@ using Jalsanex.Profile;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Util;
+using RalbeRio.Product.UI;
+using TaxYear = RalbeRio.Firm.TaxYear;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
+using ComboFilter = RalbeRio.Data.TableType;
+using ProductIdentification = QuaraTor.Product.ProductIdentification;
 
 namespace RalbeRio.Product
 {
@@ -315,7 +320,7 @@ namespace RalbeRio.Product
 
       Browser.SuspendLayout();
 
-      identificationColumn.DataSource = ProductIdentification.NamesBindingSource;
+      identificationColumn.DataSource = ProductIdentification.Instance.NamesBindingSource();
       identificationColumn.DisplayMember = ProductIdentification.DisplayMember;
       identificationColumn.ValueMember = ProductIdentification.ValueMember;
 
@@ -549,7 +554,7 @@ namespace RalbeRio.Product
 
 		private RecResults InvokeDetailDialog(int AProductId, int srcProductId)
 		{
-			RecResults result = RecResults.Canceled;
+			RecResults result = RecResults.Aborted;
 
 			// The cached row's timestamp goes to the dialog for its concurrency check. A new
 			// record (id 0) is not found and passes SqlBinary.Null.
@@ -573,14 +578,14 @@ namespace RalbeRio.Product
           Browser.ResumeLayout(false);
           break;
 
-        case RecResults.Updated:
+        case RecResults.Changed:
           Browser.SuspendLayout();
           Refill();
           SetPrimaryKey();
           Browser.ResumeLayout(false);
           break;
 
-        case RecResults.Inserted:
+        case RecResults.Success:
           Browser.SuspendLayout();
           Refill();
           // The new product's id is stored just before SetPrimaryKey so the inserted row becomes
@@ -707,11 +712,11 @@ namespace RalbeRio.Product
             // and the transaction is still committed.
             if (dbTimestamp.IsNull)
             {
-              result = RecResults.NotRefreshed;
+              result = RecResults.Deleted;
             }
             else if (dbTimestamp.CompareTo(recTimestamp) != 0)
             {
-              result = RecResults.ConcurrentError;
+              result = RecResults.Changed;
             }
             else
             {
@@ -722,7 +727,7 @@ namespace RalbeRio.Product
               command.Parameters.Add(new SqlParameter("@ProductId", currentId));
               command.Parameters.Add(new SqlParameter("@AvatarId", AvatarId));
               command.ExecuteNonQuery();
-              result = RecResults.Deleted;
+              result = RecResults.Success;
             }
 
             trans.Commit();
@@ -731,7 +736,7 @@ namespace RalbeRio.Product
         catch (Exception ex)
         {
           trans.Rollback();
-          result = RecResults.Canceled;
+          result = RecResults.Aborted;
           throw ex;
         }
         finally
@@ -776,7 +781,7 @@ namespace RalbeRio.Product
 		{
 			// The insert dialog reopens after each successful insert and stops on any other
 			// result.
-			while (InvokeDetailDialog(0, 0) == RecResults.Inserted)
+			while (InvokeDetailDialog(0, 0) == RecResults.Success)
 			{}
 		}
 
@@ -805,8 +810,8 @@ namespace RalbeRio.Product
 			// the last row is passed. curPos indexes the grid as it stands after each dialog's
 			// refill.
 			int curPos = Browser.CurrentRow.Index;
-			RecResults result = RecResults.Updated;
-			while (result != RecResults.Canceled && curPos < Browser.RowCount)
+			RecResults result = RecResults.Changed;
+			while (result != RecResults.Aborted && curPos < Browser.RowCount)
 			{
 				int id = (int)Browser.Rows[curPos].Cells[idColumn.Index].Value;
         // Moves the current row to the record being opened, so the dialog and any later

@@ -12,6 +12,8 @@ namespace RalbeRio.Product {
     [global::System.Xml.Serialization.XmlRootAttribute("ProductBrowserDataSet")]
     public partial class ProductBrowserDataSet : global::System.Data.DataSet {
         
+        private ProductBrowserViewDataTable tableProductBrowserView;
+        
         private PropertyDataTable tableProperty;
         
         private ProductDataTable tableProduct;
@@ -86,6 +88,15 @@ namespace RalbeRio.Product {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ProductBrowserViewDataTable ProductBrowserView {
+            get {
+                return this.tableProductBrowserView;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             ProductBrowserDataSet cln = ((ProductBrowserDataSet)(base.Clone()));
             cln.InitVars();
@@ -99,6 +110,12 @@ namespace RalbeRio.Product {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars(bool initTable) {
+            this.tableProductBrowserView = ((ProductBrowserViewDataTable)(base.Tables["ProductBrowserView"]));
+            if ((initTable == true)) {
+                if ((this.tableProductBrowserView != null)) {
+                    this.tableProductBrowserView.InitVars();
+                }
+            }
             this.tableProperty = ((PropertyDataTable)(base.Tables["Property"]));
             if ((initTable == true)) {
                 if ((this.tableProperty != null)) {
@@ -143,6 +160,8 @@ namespace RalbeRio.Product {
             this.Namespace = "http://tempuri.org/ProductBrowserDataSet.xsd";
             this.EnforceConstraints = true;
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableProductBrowserView = new ProductBrowserViewDataTable();
+            base.Tables.Add(this.tableProductBrowserView);
             this.tableProperty = new PropertyDataTable();
             base.Tables.Add(this.tableProperty);
             this.tableProduct = new ProductDataTable();
@@ -2036,6 +2055,8 @@ namespace RalbeRio.Product {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnIsDefault;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PriceTypeDataTable() {
                 this.TableName = "PriceType";
@@ -2075,6 +2096,13 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDefaultColumn {
+                get {
+                    return this.columnIsDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2089,28 +2117,9 @@ namespace RalbeRio.Product {
                 }
             }
             
-            public event ProductBrowserDataSet.PriceTypeRowChangeEventHandler PriceTypeRowChanging;
-            
-            public event ProductBrowserDataSet.PriceTypeRowChangeEventHandler PriceTypeRowChanged;
-            
-            public event ProductBrowserDataSet.PriceTypeRowChangeEventHandler PriceTypeRowDeleting;
-            
-            public event ProductBrowserDataSet.PriceTypeRowChangeEventHandler PriceTypeRowDeleted;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddPriceTypeRow(PriceTypeRow row) {
                 this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PriceTypeRow AddPriceTypeRow(int Id, string Name) {
-                PriceTypeRow rowPriceTypeRow = ((PriceTypeRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowPriceTypeRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowPriceTypeRow);
-                return rowPriceTypeRow;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2135,6 +2144,7 @@ namespace RalbeRio.Product {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnIsDefault = base.Columns["IsDefault"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2143,6 +2153,8 @@ namespace RalbeRio.Product {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDefault);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -2165,42 +2177,11 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.PriceTypeRowChanged != null)) {
-                    this.PriceTypeRowChanged(this, new PriceTypeRowChangeEvent(((PriceTypeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.PriceTypeRowChanging != null)) {
-                    this.PriceTypeRowChanging(this, new PriceTypeRowChangeEvent(((PriceTypeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.PriceTypeRowDeleted != null)) {
-                    this.PriceTypeRowDeleted(this, new PriceTypeRowChangeEvent(((PriceTypeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.PriceTypeRowDeleting != null)) {
-                    this.PriceTypeRowDeleting(this, new PriceTypeRowChangeEvent(((PriceTypeRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemovePriceTypeRow(PriceTypeRow row) {
                 this.Rows.Remove(row);
             }
         }
+        
         
         /// <summary>
         ///Represents strongly named DataRow class.
@@ -2241,6 +2222,21 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tablePriceType.IsDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsDefault\' in table \'PriceType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePriceType.IsDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tablePriceType.NameColumn);
             }
@@ -2250,7 +2246,18 @@ namespace RalbeRio.Product {
                 this[this.tablePriceType.NameColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsDefaultNull() {
+                return this.IsNull(this.tablePriceType.IsDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsDefaultNull() {
+                this[this.tablePriceType.IsDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
         }
+        
         
         /// <summary>
         ///Row event argument class
@@ -2280,6 +2287,589 @@ namespace RalbeRio.Product {
                     return this.eventAction;
                 }
             }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class ProductBrowserViewDataTable : global::System.Data.TypedTableBase<ProductBrowserViewRow> {
+            
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnProdName;
+            
+            private global::System.Data.DataColumn columnPartNo;
+            
+            private global::System.Data.DataColumn columnStockpile;
+            
+            private global::System.Data.DataColumn columnMeasureSign;
+            
+            private global::System.Data.DataColumn columnPrice;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnProperty;
+            
+            private global::System.Data.DataColumn columnStockManagement;
+            
+            private global::System.Data.DataColumn columnStandardCosting;
+            
+            private global::System.Data.DataColumn columnIdentification;
+            
+            private global::System.Data.DataColumn columntimestamp;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductBrowserViewDataTable() {
+                this.TableName = "ProductBrowserView";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ProductBrowserViewDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProdNameColumn {
+                get {
+                    return this.columnProdName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartNoColumn {
+                get {
+                    return this.columnPartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockpileColumn {
+                get {
+                    return this.columnStockpile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureSignColumn {
+                get {
+                    return this.columnMeasureSign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriceColumn {
+                get {
+                    return this.columnPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropertyColumn {
+                get {
+                    return this.columnProperty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockManagementColumn {
+                get {
+                    return this.columnStockManagement;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StandardCostingColumn {
+                get {
+                    return this.columnStandardCosting;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdentificationColumn {
+                get {
+                    return this.columnIdentification;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn timestampColumn {
+                get {
+                    return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductBrowserViewRow this[int index] {
+                get {
+                    return ((ProductBrowserViewRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddProductBrowserViewRow(ProductBrowserViewRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductBrowserViewRow FindById(int Id) {
+                return ((ProductBrowserViewRow)(this.Rows.Find(new object[] {
+                            Id})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ProductBrowserViewDataTable cln = ((ProductBrowserViewDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ProductBrowserViewDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnId = base.Columns["Id"];
+                this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnProdName = base.Columns["ProdName"];
+                this.columnPartNo = base.Columns["PartNo"];
+                this.columnStockpile = base.Columns["Stockpile"];
+                this.columnMeasureSign = base.Columns["MeasureSign"];
+                this.columnPrice = base.Columns["Price"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnProperty = base.Columns["Property"];
+                this.columnStockManagement = base.Columns["StockManagement"];
+                this.columnStandardCosting = base.Columns["StandardCosting"];
+                this.columnIdentification = base.Columns["Identification"];
+                this.columntimestamp = base.Columns["timestamp"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
+                this.columnProdName = new global::System.Data.DataColumn("ProdName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProdName);
+                this.columnPartNo = new global::System.Data.DataColumn("PartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartNo);
+                this.columnStockpile = new global::System.Data.DataColumn("Stockpile", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockpile);
+                this.columnMeasureSign = new global::System.Data.DataColumn("MeasureSign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureSign);
+                this.columnPrice = new global::System.Data.DataColumn("Price", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrice);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnProperty = new global::System.Data.DataColumn("Property", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProperty);
+                this.columnStockManagement = new global::System.Data.DataColumn("StockManagement", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockManagement);
+                this.columnStandardCosting = new global::System.Data.DataColumn("StandardCosting", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStandardCosting);
+                this.columnIdentification = new global::System.Data.DataColumn("Identification", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentification);
+                this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntimestamp);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductBrowserViewRow NewProductBrowserViewRow() {
+                return ((ProductBrowserViewRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ProductBrowserViewRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ProductBrowserViewRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveProductBrowserViewRow(ProductBrowserViewRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ProductBrowserViewRow : global::System.Data.DataRow {
+            
+            private ProductBrowserViewDataTable tableProductBrowserView;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ProductBrowserViewRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableProductBrowserView = ((ProductBrowserViewDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableProductBrowserView.IdColumn]));
+                }
+                set {
+                    this[this.tableProductBrowserView.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductBrowserView.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'ProductBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBrowserView.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProdName {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductBrowserView.ProdNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProdName\' in table \'ProductBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBrowserView.ProdNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductBrowserView.PartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartNo\' in table \'ProductBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBrowserView.PartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Stockpile {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableProductBrowserView.StockpileColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Stockpile\' in table \'ProductBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBrowserView.StockpileColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MeasureSign {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductBrowserView.MeasureSignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MeasureSign\' in table \'ProductBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBrowserView.MeasureSignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Price {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableProductBrowserView.PriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Price\' in table \'ProductBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBrowserView.PriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductBrowserView.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'ProductBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBrowserView.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Property {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductBrowserView.PropertyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Property\' in table \'ProductBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBrowserView.PropertyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool StockManagement {
+                get {
+                    try {
+                        return ((bool)(this[this.tableProductBrowserView.StockManagementColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockManagement\' in table \'ProductBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBrowserView.StockManagementColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool StandardCosting {
+                get {
+                    try {
+                        return ((bool)(this[this.tableProductBrowserView.StandardCostingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StandardCosting\' in table \'ProductBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBrowserView.StandardCostingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Identification {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductBrowserView.IdentificationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Identification\' in table \'ProductBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBrowserView.IdentificationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] timestamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableProductBrowserView.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'ProductBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductBrowserView.timestampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableProductBrowserView.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableProductBrowserView.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProdNameNull() {
+                return this.IsNull(this.tableProductBrowserView.ProdNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProdNameNull() {
+                this[this.tableProductBrowserView.ProdNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartNoNull() {
+                return this.IsNull(this.tableProductBrowserView.PartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartNoNull() {
+                this[this.tableProductBrowserView.PartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockpileNull() {
+                return this.IsNull(this.tableProductBrowserView.StockpileColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockpileNull() {
+                this[this.tableProductBrowserView.StockpileColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureSignNull() {
+                return this.IsNull(this.tableProductBrowserView.MeasureSignColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureSignNull() {
+                this[this.tableProductBrowserView.MeasureSignColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPriceNull() {
+                return this.IsNull(this.tableProductBrowserView.PriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPriceNull() {
+                this[this.tableProductBrowserView.PriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableProductBrowserView.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableProductBrowserView.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPropertyNull() {
+                return this.IsNull(this.tableProductBrowserView.PropertyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPropertyNull() {
+                this[this.tableProductBrowserView.PropertyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockManagementNull() {
+                return this.IsNull(this.tableProductBrowserView.StockManagementColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockManagementNull() {
+                this[this.tableProductBrowserView.StockManagementColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStandardCostingNull() {
+                return this.IsNull(this.tableProductBrowserView.StandardCostingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStandardCostingNull() {
+                this[this.tableProductBrowserView.StandardCostingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentificationNull() {
+                return this.IsNull(this.tableProductBrowserView.IdentificationColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentificationNull() {
+                this[this.tableProductBrowserView.IdentificationColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstimestampNull() {
+                return this.IsNull(this.tableProductBrowserView.timestampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettimestampNull() {
+                this[this.tableProductBrowserView.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
     }
@@ -2871,12 +3461,16 @@ namespace RalbeRio.Product.ProductBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT DISTINCT Stock.Id, Stock.Name FROM dbo.Stock INNER JOIN dbo.StockVoucherFile ON StockVoucherFile.StockId = Stock.Id WHERE (dbo.UserRightOnStockVoucherFile(StockVoucherFile.Id, @ContoUserId) > 0) ORDER BY Stock.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT Id, Name FROM dbo.Stock ORDER BY Name";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2884,6 +3478,17 @@ namespace RalbeRio.Product.ProductBrowserDataSetTableAdapters {
         public virtual int Fill(ProductBrowserDataSet.StockDataTable dataTable, int ContoUserId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ContoUserId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(ProductBrowserDataSet.StockDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3016,6 +3621,7 @@ namespace RalbeRio.Product.ProductBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "PriceType";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3029,7 +3635,7 @@ namespace RalbeRio.Product.ProductBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PriceType ORDER BY Name";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, IsDefault FROM dbo.PriceType ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -3347,6 +3953,385 @@ namespace RalbeRio.Product.ProductBrowserDataSetTableAdapters {
             ProductBrowserDataSet.ProductDataTable dataTable = new ProductBrowserDataSet.ProductDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
+        }
+        
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public partial class ProductBrowserViewTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
+        
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ProductBrowserViewTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+            get {
+                return this._transaction;
+            }
+            set {
+                this._transaction = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Transaction = this._transaction;
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "ProductBrowserView";
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("ProdName", "ProdName");
+            tableMapping.ColumnMappings.Add("PartNo", "PartNo");
+            tableMapping.ColumnMappings.Add("Stockpile", "Stockpile");
+            tableMapping.ColumnMappings.Add("MeasureSign", "MeasureSign");
+            tableMapping.ColumnMappings.Add("Price", "Price");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("Property", "Property");
+            tableMapping.ColumnMappings.Add("StockManagement", "StockManagement");
+            tableMapping.ColumnMappings.Add("StandardCosting", "StandardCosting");
+            tableMapping.ColumnMappings.Add("Identification", "Identification");
+            tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = global::Jalsanex.Db.ConnectionManager.GetSqlConnection();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[3];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) p.Id, p.AvatarId, ISNULL(pn.Value, @UnknownName) AS ProdName, ppn.Value AS PartNo, CASE WHEN @StockId = 0 THEN NULL ELSE dbo.StockPile(@StockId, p.Id, NULL) END AS Stockpile, ms.Sign AS MeasureSign, CASE WHEN @PriceTypeId = 0 THEN NULL ELSE dbo.GetProductPrice(p.Id, @PartnerId, @PriceTypeId, ISNULL(NULLIF(@CurrencyId, N''), p.CurrencyId), @SalesExchangeType, @PriceDate) END AS Price, ISNULL(NULLIF(@CurrencyId, N''), p.CurrencyId) AS CurrencyId, prp.Value AS Property, p.StockManagement, p.StandardCosting, p.Identification, p.[timestamp] FROM dbo.Product p LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoId LEFT OUTER JOIN dbo.ProductProperty prp ON prp.ProductId = p.Id AND prp.PropertyId = @PropertyId LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId WHERE ((@NameFilterValue IS NULL) OR (ISNULL(pn.Value, N'') LIKE @NameFilterValue)) AND ((@PartNoFilterValue IS NULL) OR (ISNULL(ppn.Value, N'') LIKE @PartNoFilterValue)) AND ((@PropertyFilterValue IS NULL) OR (ISNULL(prp.Value, N'') LIKE @PropertyFilterValue)) AND ((@CategoryId = 0) OR EXISTS (SELECT NULL FROM dbo.AvatarCategory ac WHERE ac.AvatarId = p.AvatarId AND ac.CategoryId = @CategoryId)) AND ((@InactiveFilter = 2) OR (p.Inactive = @InactiveFilter)) AND ((@ForbiddenActionId IS NULL) OR ((@ForbiddenOnly = 1) AND EXISTS (SELECT NULL FROM dbo.ProductForbiddenAction pfa WHERE pfa.ProductId = p.Id AND pfa.ActionId = @ForbiddenActionId AND pfa.ValidFrom <= ISNULL(@ForbiddenActionDate, pfa.ValidFrom) AND (pfa.ValidUntil IS NULL OR pfa.ValidUntil >= ISNULL(@ForbiddenActionDate, pfa.ValidFrom)))) OR ((@ForbiddenOnly = 0) AND NOT EXISTS (SELECT NULL FROM dbo.ProductForbiddenAction pfa WHERE pfa.ProductId = p.Id AND pfa.ActionId = @ForbiddenActionId AND pfa.ValidFrom <= ISNULL(@ForbiddenActionDate, pfa.ValidFrom) AND (pfa.ValidUntil IS NULL OR pfa.ValidUntil >= ISNULL(@ForbiddenActionDate, pfa.ValidFrom))))) ORDER BY ProdName";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesExchangeType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InactiveFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ForbiddenOnly", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ForbiddenActionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ForbiddenActionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT TOP (@CurrentTopCount) p.Id, p.AvatarId, ISNULL(pn.Value, @UnknownName) AS ProdName, ppn.Value AS PartNo, CASE WHEN @StockId = 0 THEN NULL ELSE dbo.StockPile(@StockId, p.Id, NULL) END AS Stockpile, ms.Sign AS MeasureSign, CASE WHEN @PriceTypeId = 0 THEN NULL ELSE dbo.GetProductPrice(p.Id, @PartnerId, @PriceTypeId, ISNULL(NULLIF(@CurrencyId, N''), p.CurrencyId), @SalesExchangeType, @PriceDate) END AS Price, ISNULL(NULLIF(@CurrencyId, N''), p.CurrencyId) AS CurrencyId, prp.Value AS Property, p.StockManagement, p.StandardCosting, p.Identification, p.[timestamp] FROM dbo.Product p LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoId LEFT OUTER JOIN dbo.ProductProperty prp ON prp.ProductId = p.Id AND prp.PropertyId = @PropertyId LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId WHERE ((@NameFilterValue IS NULL) OR (ISNULL(pn.Value, N'') LIKE @NameFilterValue)) AND ((@PartNoFilterValue IS NULL) OR (ISNULL(ppn.Value, N'') LIKE @PartNoFilterValue)) AND ((@PropertyFilterValue IS NULL) OR (ISNULL(prp.Value, N'') LIKE @PropertyFilterValue)) AND ((@CategoryId = 0) OR EXISTS (SELECT NULL FROM dbo.AvatarCategory ac WHERE ac.AvatarId = p.AvatarId AND ac.CategoryId = @CategoryId)) AND ((@InactiveFilter = 2) OR (p.Inactive = @InactiveFilter)) AND ((@ForbiddenActionId IS NULL) OR ((@ForbiddenOnly = 1) AND EXISTS (SELECT NULL FROM dbo.ProductForbiddenAction pfa WHERE pfa.ProductId = p.Id AND pfa.ActionId = @ForbiddenActionId AND pfa.ValidFrom <= ISNULL(@ForbiddenActionDate, pfa.ValidFrom) AND (pfa.ValidUntil IS NULL OR pfa.ValidUntil >= ISNULL(@ForbiddenActionDate, pfa.ValidFrom)))) OR ((@ForbiddenOnly = 0) AND NOT EXISTS (SELECT NULL FROM dbo.ProductForbiddenAction pfa WHERE pfa.ProductId = p.Id AND pfa.ActionId = @ForbiddenActionId AND pfa.ValidFrom <= ISNULL(@ForbiddenActionDate, pfa.ValidFrom) AND (pfa.ValidUntil IS NULL OR pfa.ValidUntil >= ISNULL(@ForbiddenActionDate, pfa.ValidFrom))))) ORDER BY ProdName";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesExchangeType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InactiveFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ForbiddenOnly", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ForbiddenActionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ForbiddenActionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = "SELECT TOP (@CurrentTopCount) p.Id, p.AvatarId, ISNULL(pn.Value, @UnknownName) AS ProdName, ppn.Value AS PartNo, CASE WHEN @StockId = 0 THEN NULL ELSE dbo.StockPile(@StockId, p.Id, NULL) END AS Stockpile, ms.Sign AS MeasureSign, CASE WHEN @PriceTypeId = 0 THEN NULL ELSE dbo.GetProductPrice(p.Id, @PartnerId, @PriceTypeId, ISNULL(NULLIF(@CurrencyId, N''), p.CurrencyId), @SalesExchangeType, @PriceDate) END AS Price, ISNULL(NULLIF(@CurrencyId, N''), p.CurrencyId) AS CurrencyId, prp.Value AS Property, p.StockManagement, p.StandardCosting, p.Identification, p.[timestamp] FROM dbo.Product p LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoId LEFT OUTER JOIN dbo.ProductProperty prp ON prp.ProductId = p.Id AND prp.PropertyId = @PropertyId LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId WHERE ((@NameFilterValue IS NULL) OR (ISNULL(pn.Value, N'') LIKE @NameFilterValue)) AND ((@PartNoFilterValue IS NULL) OR (ISNULL(ppn.Value, N'') LIKE @PartNoFilterValue)) AND ((@PropertyFilterValue IS NULL) OR (ISNULL(prp.Value, N'') LIKE @PropertyFilterValue)) AND ((@CategoryId = 0) OR EXISTS (SELECT NULL FROM dbo.AvatarCategory ac WHERE ac.AvatarId = p.AvatarId AND ac.CategoryId = @CategoryId)) ORDER BY ProdName";
+            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesExchangeType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ProductBrowserDataSet.ProductBrowserViewDataTable dataTable, int CurrentTopCount, string UnknownName, int StockId, int PartnerId, int PriceTypeId, string CurrencyId, int SalesExchangeType, global::System.DateTime PriceDate, string LanguageId, int PartNoId, int PropertyId, string NameFilterValue, string PartNoFilterValue, string PropertyFilterValue, int CategoryId, int InactiveFilter, bool ForbiddenOnly, global::System.Nullable<int> ForbiddenActionId, global::System.Nullable<global::System.DateTime> ForbiddenActionDate) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
+            if ((UnknownName == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(UnknownName));
+            }
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(StockId));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(PartnerId));
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(PriceTypeId));
+            if ((CurrencyId == null)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(CurrencyId));
+            }
+            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(SalesExchangeType));
+            this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(PriceDate));
+            if ((LanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(LanguageId));
+            }
+            this.Adapter.SelectCommand.Parameters[9].Value = ((int)(PartNoId));
+            this.Adapter.SelectCommand.Parameters[10].Value = ((int)(PropertyId));
+            if ((NameFilterValue == null)) {
+                this.Adapter.SelectCommand.Parameters[11].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(NameFilterValue));
+            }
+            if ((PartNoFilterValue == null)) {
+                this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(PartNoFilterValue));
+            }
+            if ((PropertyFilterValue == null)) {
+                this.Adapter.SelectCommand.Parameters[13].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[13].Value = ((string)(PropertyFilterValue));
+            }
+            this.Adapter.SelectCommand.Parameters[14].Value = ((int)(CategoryId));
+            this.Adapter.SelectCommand.Parameters[15].Value = ((int)(InactiveFilter));
+            this.Adapter.SelectCommand.Parameters[16].Value = ((bool)(ForbiddenOnly));
+            if ((ForbiddenActionId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[17].Value = ((int)(ForbiddenActionId.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[17].Value = global::System.DBNull.Value;
+            }
+            if ((ForbiddenActionDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[18].Value = ((global::System.DateTime)(ForbiddenActionDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[18].Value = global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillB(ProductBrowserDataSet.ProductBrowserViewDataTable dataTable, int CurrentTopCount, string UnknownName, int StockId, int PartnerId, int PriceTypeId, string CurrencyId, int SalesExchangeType, global::System.DateTime PriceDate, string LanguageId, int PartNoId, int PropertyId, string NameFilterValue, string PartNoFilterValue, string PropertyFilterValue, int CategoryId, int InactiveFilter, bool ForbiddenOnly, global::System.Nullable<int> ForbiddenActionId, global::System.Nullable<global::System.DateTime> ForbiddenActionDate) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
+            if ((UnknownName == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(UnknownName));
+            }
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(StockId));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(PartnerId));
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(PriceTypeId));
+            if ((CurrencyId == null)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(CurrencyId));
+            }
+            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(SalesExchangeType));
+            this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(PriceDate));
+            if ((LanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(LanguageId));
+            }
+            this.Adapter.SelectCommand.Parameters[9].Value = ((int)(PartNoId));
+            this.Adapter.SelectCommand.Parameters[10].Value = ((int)(PropertyId));
+            if ((NameFilterValue == null)) {
+                this.Adapter.SelectCommand.Parameters[11].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(NameFilterValue));
+            }
+            if ((PartNoFilterValue == null)) {
+                this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(PartNoFilterValue));
+            }
+            if ((PropertyFilterValue == null)) {
+                this.Adapter.SelectCommand.Parameters[13].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[13].Value = ((string)(PropertyFilterValue));
+            }
+            this.Adapter.SelectCommand.Parameters[14].Value = ((int)(CategoryId));
+            this.Adapter.SelectCommand.Parameters[15].Value = ((int)(InactiveFilter));
+            this.Adapter.SelectCommand.Parameters[16].Value = ((bool)(ForbiddenOnly));
+            if ((ForbiddenActionId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[17].Value = ((int)(ForbiddenActionId.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[17].Value = global::System.DBNull.Value;
+            }
+            if ((ForbiddenActionDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[18].Value = ((global::System.DateTime)(ForbiddenActionDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[18].Value = global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(ProductBrowserDataSet.ProductBrowserViewDataTable dataTable, int CurrentTopCount, string UnknownName, int StockId, int PartnerId, int PriceTypeId, string CurrencyId, int SalesExchangeType, global::System.DateTime PriceDate, string LanguageId, int PartNoId, int PropertyId, string NameFilterValue, string PartNoFilterValue, string PropertyFilterValue, int CategoryId) {
+            this.Adapter.SelectCommand = this.CommandCollection[2];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CurrentTopCount));
+            if ((UnknownName == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(UnknownName));
+            }
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(StockId));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(PartnerId));
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(PriceTypeId));
+            if ((CurrencyId == null)) {
+                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(CurrencyId));
+            }
+            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(SalesExchangeType));
+            this.Adapter.SelectCommand.Parameters[7].Value = ((global::System.DateTime)(PriceDate));
+            if ((LanguageId == null)) {
+                this.Adapter.SelectCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[8].Value = ((string)(LanguageId));
+            }
+            this.Adapter.SelectCommand.Parameters[9].Value = ((int)(PartNoId));
+            this.Adapter.SelectCommand.Parameters[10].Value = ((int)(PropertyId));
+            if ((NameFilterValue == null)) {
+                this.Adapter.SelectCommand.Parameters[11].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[11].Value = ((string)(NameFilterValue));
+            }
+            if ((PartNoFilterValue == null)) {
+                this.Adapter.SelectCommand.Parameters[12].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[12].Value = ((string)(PartNoFilterValue));
+            }
+            if ((PropertyFilterValue == null)) {
+                this.Adapter.SelectCommand.Parameters[13].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[13].Value = ((string)(PropertyFilterValue));
+            }
+            this.Adapter.SelectCommand.Parameters[14].Value = ((int)(CategoryId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }

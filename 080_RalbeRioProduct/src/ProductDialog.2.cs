@@ -7,6 +7,7 @@ using Jalsanex.Base;
 using Jalsanex.Db;
 using Jalsanex.Util;
 using RalbeRio.Standard;
+using RalbeRio.Product.UI;
 
 namespace RalbeRio.Product
 {
@@ -189,7 +190,7 @@ namespace RalbeRio.Product
 			{
 				if (product.IsMeasureIdNull())
 				{
-					throw new InvalidValueException(LocalText.ProductDialog_ErrMeasureIdNull);
+					throw new InvalidValueException(RalbeRio.Product.UI.LocalText.ProductDialog_ErrMeasureIdNull);
 				}
 			}
 
@@ -205,12 +206,12 @@ namespace RalbeRio.Product
 			{
 				if (product.IdentOnOut)
 				{
-					throw new InvalidValueException(LocalText.ProductDialog_ErrIdentificationValidityOnOut);
+					throw new InvalidValueException(RalbeRio.Product.UI.LocalText.ProductDialog_ErrIdentificationValidityOnOut);
 				}
 
 				if (!product.ValidDateNecessaryOnInput)
 				{
-					throw new InvalidValueException(LocalText.ProductDialog_ErrIdentificationValidityIsNotNecessary);
+					throw new InvalidValueException(RalbeRio.Product.UI.LocalText.ProductDialog_ErrIdentificationValidityIsNotNecessary);
 				}
 			}
 
@@ -359,19 +360,19 @@ namespace RalbeRio.Product
 		/// </summary>
 		protected override bool HasChanges()
 		{
-			Developer.EndEditBinding(productBindingSource);
-			Developer.EndEditBinding(productNameBindingSource);
-			Developer.EndEditBinding(productTaxBindingSource);
-			Developer.EndEditBinding(productCNCTNBindingSource);
-			Developer.EndEditBinding(productPartNoBindingSource);
-			Developer.EndEditBinding(productStatisticalGroupBindingSource);
-			Developer.EndEditBinding(productPropertyBindingSource);
-			Developer.EndEditBinding(productStockBindingSource);
-			Developer.EndEditBinding(productPriceBindingSource);
-			Developer.EndEditBinding(specialPriceBindingSource);
-			Developer.EndEditBinding(contractPriceBindingSource);
-			Developer.EndEditBinding(productSupplyBindingSource);
-			Developer.EndEditBinding(productForbiddenActionBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productNameBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productTaxBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productCNCTNBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productPartNoBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productStatisticalGroupBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productPropertyBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productStockBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productPriceBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(specialPriceBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(contractPriceBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productSupplyBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productForbiddenActionBindingSource);
 
 			return productDataSet.HasChanges() || avatarCategories.HasChanges() || attachments.HasChanges();
 		}
@@ -776,7 +777,7 @@ namespace RalbeRio.Product
 		{
 			object obj = brandIdCombo.SelectedValue;
 
-			ManufacturerBrowserHandler browserHandler = new ManufacturerBrowserHandler();
+			QuaraTor.Product.ManufacturerBrowserHandler browserHandler = new QuaraTor.Product.ManufacturerBrowserHandler();
 
 			if (obj is int)
 			{

@@ -17,6 +17,11 @@ using RalbeRio.Firm;
 using RalbeRio.Intrastat;
 using RalbeRio.Standard;
 using RalbeRio.Report;
+using RalbeRio.Firm.UI;
+using RalbeRio.Product.UI;
+using RalbeRio.Product.UI.Booking;
+using LanguagesFormHandler = RalbeRio.Standard.UI.LanguagesFormHandler;
+using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 
 //***************************************************************
 namespace RalbeRio.Product
@@ -709,7 +714,7 @@ namespace RalbeRio.Product
 				}
 
 				//  Display the eco tax category browser
-				EcoTaxCategoryBrowserHandler f = new EcoTaxCategoryBrowserHandler();
+				QuaraTor.Product.EcoTaxCategoryBrowserHandler f = new QuaraTor.Product.EcoTaxCategoryBrowserHandler();
                 f.Id = id;
 				f.ShowDialog(this);
 
@@ -849,7 +854,7 @@ namespace RalbeRio.Product
 				this.Validate();
 			   
 				this.SuspendLayout();
-				Developer.EndEditBinding(this.productBindingSource);
+				Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.productBindingSource);
 				  
 				// List-change events are switched off while every child table is rebuilt, so the
 				// grids do not react row by row. This list must match the one in the finally

@@ -2,13 +2,14 @@ using System;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Util;
+using RalbeRio.Product.UI;
 
 namespace RalbeRio.Product {
   internal partial class ProductDialog : Jalsanex.Base.XDialogBase {
     #region void importBtn_Click(object sender, EventArgs e)
     private void importBtn_Click(object sender, EventArgs e) {
       // No is the default button, so pressing Enter does not overwrite the product.
-      if (CMessageBox.Show(this, LocalText.MsgQstProductImportOverwrite, CMessageBox.CapApproval, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, string.Empty) == DialogResult.Yes) {
+      if (CMessageBox.Show(this, RalbeRio.Product.UI.LocalText.MsgQstProductImportOverwrite, CMessageBox.CapApproval, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, string.Empty) == DialogResult.Yes) {
         ProductBrowserHandler view = new ProductBrowserHandler();
         if (view.ShowDialog(this) == DialogResult.OK) {
           PerformCloneProduct(view.ProductId);
@@ -20,10 +21,10 @@ namespace RalbeRio.Product {
     #region void activePricesCheck_Click(object sender, EventArgs e)
     private void activePricesCheck_Click(object sender, EventArgs e) {
       // Open edits are ended before the filter changes.
-      Developer.EndEditBinding(productPriceBindingSource);
-      Developer.EndEditBinding(specialPriceBindingSource);
-      Developer.EndEditBinding(contractPriceBindingSource);
-      Developer.EndEditBinding(productSupplyBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productPriceBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(specialPriceBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(contractPriceBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(productSupplyBindingSource);
 
       try {
         // Notifications are held back while filters change, so bound grids do not redraw on every

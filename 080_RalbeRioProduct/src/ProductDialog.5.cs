@@ -8,6 +8,8 @@ namespace RalbeRio.Product
     using RalbeRio.Link;
     using RalbeRio.Login;
     using RalbeRio.Partner;
+    using RalbeRio.Link.UI.Collector;
+    using RalbeRio.Partner.UI;
     using RalbeRio.Report;
     using RalbeRio.Util;
     using RalbeRio.Excise;
@@ -2294,7 +2296,7 @@ namespace RalbeRio.Product
             resources.ApplyResources(averagePriceColumn, "averagePriceColumn");
             averagePriceColumn.Name = "averagePriceColumn";
             averagePriceColumn.Resizable = DataGridViewTriState.True;
-            averagePriceColumn.ZeroStyle = CDecimalField.ZeroStyles.Empty;
+            averagePriceColumn.ZeroStyle = CDecimalField.ZeroStyles.zdString;
             // 
             // stockPileAveragePriceColumn
             // 

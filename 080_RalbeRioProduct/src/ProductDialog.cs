@@ -14,6 +14,7 @@ using RalbeRio.Util;
 using RalbeRio.Data;
 using Jalsanex.Profile;
 using RalbeRio.Plugin;
+using ProductIdentification = QuaraTor.Product.ProductIdentification;
 namespace RalbeRio.Product
 {
     partial class ProductDialog : Jalsanex.Base.XDialogBase
@@ -206,7 +207,7 @@ namespace RalbeRio.Product
 		private TextBox productNoteEdit;
 		private CheckBox validDateOnInputCheckBox;
 		private CLabel defaultSupplierLabel;
-		private RalbeRio.Partner.PartnerEdit defaultSupplierEdit;
+		private RalbeRio.Partner.UI.PartnerEdit defaultSupplierEdit;
 		private Panel exciseCNSeparatorPanel;
 		private Panel exciseTCSeparatorPanel;
 		private TabControl stockTabControl;
@@ -243,7 +244,7 @@ namespace RalbeRio.Product
 		private CheckBox activePricesCheck;
         private DateColumn contractPriceValidFromColumn;
         private DateColumn contractPriceValidUntilColumn;
-        private RalbeRio.Partner.PartnerColumn contractPricePartnerColumn;
+        private RalbeRio.Partner.UI.PartnerColumn contractPricePartnerColumn;
         private DataGridViewComboBoxColumn contractPriceCurrencyIdColumn;
         private Jalsanex.Custom.DecimalColumn contractPricePriceColumn;
         private TextEdit bafCNEdit;
@@ -267,7 +268,7 @@ namespace RalbeRio.Product
         private DataGridViewComboBoxColumn productStatisticalGroupGroupIdColumn;
         private Jalsanex.Custom.DecimalColumn productStatisticalGroupRateColumn;
         private Jalsanex.Custom.DecimalColumn productStatisticalGroupQuantityColumn;
-        private RalbeRio.Firm.CollectorColumn collectorIdColumn;
+        private RalbeRio.Link.UI.Collector.CollectorColumn collectorIdColumn;
         private Jalsanex.Custom.DecimalColumn collectorPercentColumn;
         private TextColumn collectorProductIdColumn;
         private DateColumn priceValidFromColumn;
@@ -283,7 +284,7 @@ namespace RalbeRio.Product
         private DataGridViewComboBoxColumn taxIdColumn;
         private DateColumn supplierPriceValidFromColumn;
         private DateColumn supplierPriceValidUntilColumn;
-        private RalbeRio.Partner.PartnerColumn supplierPricePartnerIdColumn;
+        private RalbeRio.Partner.UI.PartnerColumn supplierPricePartnerIdColumn;
         private DataGridViewComboBoxColumn supplierPriceCurrencyIdColumn;
         private Jalsanex.Custom.DecimalColumn supplierPricePriceColumn;
         private Jalsanex.Custom.DecimalColumn supplierPriceMinQtyColumn;
@@ -397,7 +398,7 @@ namespace RalbeRio.Product
 
             // The identification combo takes its items from the ProductIdentification names list,
             // not from the dataset. It can therefore be bound before any table is filled.
-            identificationCombo.DataSource = ProductIdentification.NamesBindingSource;
+            identificationCombo.DataSource = ProductIdentification.Instance.NamesBindingSource();
             identificationCombo.DisplayMember = ProductIdentification.DisplayMember;
             identificationCombo.ValueMember = ProductIdentification.ValueMember;            
 
@@ -416,7 +417,7 @@ namespace RalbeRio.Product
 
             // The usage combo reads its display and value members from CustomComboBoxItem. The
             // items in the SecondaryMeasureUsage list must expose those members.
-            secondaryMeasureUsageCombo.DataSource = SecondaryMeasureUsage.NamesBindingSource;
+            secondaryMeasureUsageCombo.DataSource = SecondaryMeasureUsage.Instance.NamesBindingSource();
             secondaryMeasureUsageCombo.DisplayMember = Jalsanex.Util.CustomComboBoxItem.DisplayMember;
             secondaryMeasureUsageCombo.ValueMember = Jalsanex.Util.CustomComboBoxItem.ValueMember;
 

@@ -109,6 +109,33 @@ namespace RalbeRio.Crm {
 				}
 			}
 		}
+		/// <summary>
+		/// An event that its list keeps in memory until the record it belongs to is saved (071's EventLogBrowserControl):
+		/// the dialog edits the event of the given data set (a new one when it holds none) and saves nothing;
+		/// ExternalEventLogDataSet holds it afterwards.
+		/// </summary>
+		public EventLogDialog(EventLogDataSet AEventLogDataSet)
+			: this()
+		{
+			ExternalDataSet = true;
+			IsNewEvent = AEventLogDataSet.EventLog.Count == 0;
+			eventLogDataSet.EventLog.Merge(AEventLogDataSet.EventLog);
+			mExternalEventLogDataSet = eventLogDataSet;
+		}
+		/// <summary>
+		/// The data set that the dialog edited when it was opened over one (see the constructor above).
+		/// </summary>
+		public EventLogDataSet ExternalEventLogDataSet
+		{
+			get { return mExternalEventLogDataSet; }
+		}
+		/// <summary>
+		/// The partner of a new event, which the constructor otherwise takes as AId; set before the dialog is shown.
+		/// </summary>
+		public int PartnerId
+		{
+			set { if (IsNewEvent) mId = value; }
+		}
 		#region Windows Form Designer generated code
 
 		private System.ComponentModel.IContainer components;

@@ -1,6 +1,7 @@
 using Jalsanex.Base;
 using RalbeRio.Plugin;
 using RalbeRio.Stock;
+using RalbeRio.Stock.UI;
 using System.Windows.Forms;
 
 namespace Jalsanex.Eldavo {
@@ -8,8 +9,19 @@ namespace Jalsanex.Eldavo {
     /// Stock-menu command that builds a delivery note from the secondary unit of measure.
     /// </summary>
     class DeliveryNoteCommand : NavigatorPluginCommand {
+        /// <summary>
+        /// The entry's own Guid (no newer plug-in holds this entry).
+        /// </summary>
+        public override System.Guid Guid {
+            get { return new System.Guid("5E0C3B2A-7D41-4C8E-9A6F-1B2D3E4F5A60"); }
+        }
+
+        public DeliveryNoteCommand(System.Guid pluginGuid)
+            : base(pluginGuid) {
+        }
+
         public override NavigatorPlugin.PluggableMenu Menu {
-            get { return NavigatorPlugin.PluggableMenu.StockMenu; }
+            get { return NavigatorPlugin.PluggableMenu.Main; }
         }
 
         public override string Path {
@@ -43,7 +55,7 @@ namespace Jalsanex.Eldavo {
             dialog.StockId = stockIdFilter;
             dialog.StockFileId = stockVoucherFileIdFilter;
             int avatarId = 0;
-            if( ( (XBaseForm)dialog ).SafeShowDialog() == DialogResult.OK ) {
+            if( dialog.SafeShowDialog() == DialogResult.OK ) {
                 avatarId = dialog.AvatarId;
             }
             // The stock-move editor opens only when the outgoing dialog was confirmed and returned

@@ -14,6 +14,8 @@ namespace Jalsanex.Eldavo
     /// Finalizes the quantities of a delivery note (an outgoing stock move) by its secondary unit: lists the move's lines
     /// with their quantity and the gross mass recorded on the plug-in's gross-mass collector, and on OK writes each line's
     /// gross mass into its quantity and saves the move (as the invoice import plug-in does with the invoice items).
+    /// Opened without a move (DeliveryNoteCommand), it creates the delivery note in the voucher file StockFileId on OK;
+    /// AvatarId is then the new move's, which the command opens in the stock move dialog for its lines.
     /// </summary>
     internal class SpecialStockMoveOutDialog : CXDialogBase
     {
@@ -32,6 +34,18 @@ namespace Jalsanex.Eldavo
             SetConnection();
         }
 
+        public SpecialStockMoveOutDialog()
+        {
+            InitializeComponent();
+            SetConnection();
+        }
+
+        public int StockId { get; set; }
+
+        public int StockFileId { get; set; }
+
+        public int AvatarId { get; private set; }
+
         protected override void SafeLoad()
         {
             PluginParamDataSet parameters = new PluginParamDataSet();
@@ -39,6 +53,11 @@ namespace Jalsanex.Eldavo
             if (parameters.Parameter.Count < 1 || parameters.Parameter[0].IsBruttoMassCollectorIdNull() || parameters.Parameter[0].IsCalculatedMassCollectorIdNull())
                 throw new InvalidValueException(LocalText.MsgWarMissingSettings);
 
+            if (mId < 1)
+            {
+                mStockMove = new StockMove(StockFileId, SideDescriptor.StockOutputSide, Connection, null, true);
+                return;
+            }
             mStockMove = new StockMove(mId, Connection, null);
 
             InvoiceDeliveryNoteImportDataSet masses = new InvoiceDeliveryNoteImportDataSet();
@@ -73,6 +92,7 @@ namespace Jalsanex.Eldavo
                     moveRow.Quantity = (decimal)line["BrtMass"];
             }
             mStockMove.Save();
+            AvatarId = mStockMove.StockMoveRow.AvatarId;
         }
 
         protected override void RejectChanges()
@@ -82,6 +102,7 @@ namespace Jalsanex.Eldavo
 
         protected override bool HasChanges()
         {
+            if (mId < 1) return mStockMove != null;
             return mStockMove != null && mLines.Rows.Cast<DataRow>().Any(r => !(r["BrtMass"] is DBNull) && (decimal)r["BrtMass"] != (decimal)r["Quantity"]);
         }
 

@@ -38,7 +38,7 @@ namespace Jalsanex.Import
             this.accountModeCombo = new Jalsanex.Custom.CComboBox();
             this.taxModeCombo = new Jalsanex.Custom.CComboBox();
             this.ledgerModeBindingSource = new System.Windows.Forms.BindingSource();
-            this.assetImportDataSet = new Jalsanex.Import.AssetImportDataSet();
+            this.assetImportDataSet = new RalbeRio.Asset.AssetImportDataSet();
             this.taxModeComboLabel = new Jalsanex.Custom.TextLabel();
             this.TargetAssetFileCombo = new Jalsanex.Custom.CComboBox();
             this.assetFileBindingSource = new System.Windows.Forms.BindingSource();
@@ -70,8 +70,8 @@ namespace Jalsanex.Import
             this.panel2 = new System.Windows.Forms.Panel();
             this.browserToolStrip1 = new Jalsanex.Custom.BrowserToolStrip();
             this.partNoColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.assetFileTableAdapter = new Jalsanex.Import.AssetImportDataSetTableAdapters.AssetFileTableAdapter();
-            this.ledgerModeTableAdapter = new Jalsanex.Import.AssetImportDataSetTableAdapters.LedgerModeTableAdapter();
+            this.assetFileTableAdapter = new RalbeRio.Asset.AssetImportDataSetTableAdapters.AssetFileTableAdapter();
+            this.ledgerModeTableAdapter = new RalbeRio.Asset.AssetImportDataSetTableAdapters.LedgerModeTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -626,14 +626,14 @@ namespace Jalsanex.Import
 
 		#endregion
 
-        readonly AssetImportDataSetTableAdapters.AssetTableAdapter assetTableAdapter = new Jalsanex.Import.AssetImportDataSetTableAdapters.AssetTableAdapter();
-        readonly AssetImportDataSetTableAdapters.AssetMovementTableAdapter assetMovementTableAdapter = new Jalsanex.Import.AssetImportDataSetTableAdapters.AssetMovementTableAdapter();
-        readonly AssetImportDataSetTableAdapters.LedgerModeItemTableAdapter ledgerModeItemTableAdapter = new Jalsanex.Import.AssetImportDataSetTableAdapters.LedgerModeItemTableAdapter();
-        readonly AssetImportDataSetTableAdapters.AssetPowerDataTableAdapter assetPowerDataTableAdapter = new Jalsanex.Import.AssetImportDataSetTableAdapters.AssetPowerDataTableAdapter();
-        readonly AssetImportDataSetTableAdapters.AssetCheckTableAdapter assetCheckTableAdapter = new Jalsanex.Import.AssetImportDataSetTableAdapters.AssetCheckTableAdapter();
-        readonly AssetImportDataSetTableAdapters.LedgerModeCheckTableAdapter ledgerModeCheckTableAdapter = new Jalsanex.Import.AssetImportDataSetTableAdapters.LedgerModeCheckTableAdapter();
-        readonly AssetImportDataSetTableAdapters.AssetLedgerAccountTableAdapter assetLedgerAccountTableAdapter = new Jalsanex.Import.AssetImportDataSetTableAdapters.AssetLedgerAccountTableAdapter();
-        readonly AssetImportDataSetTableAdapters.GetAccountIdTableAdapter getAccountIdTableAdapter = new Jalsanex.Import.AssetImportDataSetTableAdapters.GetAccountIdTableAdapter();
+        readonly RalbeRio.Asset.AssetImportDataSetTableAdapters.AssetTableAdapter assetTableAdapter = new RalbeRio.Asset.AssetImportDataSetTableAdapters.AssetTableAdapter();
+        readonly RalbeRio.Asset.AssetImportDataSetTableAdapters.AssetMovementTableAdapter assetMovementTableAdapter = new RalbeRio.Asset.AssetImportDataSetTableAdapters.AssetMovementTableAdapter();
+        readonly RalbeRio.Asset.AssetImportDataSetTableAdapters.LedgerModeItemTableAdapter ledgerModeItemTableAdapter = new RalbeRio.Asset.AssetImportDataSetTableAdapters.LedgerModeItemTableAdapter();
+        readonly RalbeRio.Asset.AssetImportDataSetTableAdapters.AssetPowerDataTableAdapter assetPowerDataTableAdapter = new RalbeRio.Asset.AssetImportDataSetTableAdapters.AssetPowerDataTableAdapter();
+        readonly RalbeRio.Asset.AssetImportDataSetTableAdapters.AssetCheckTableAdapter assetCheckTableAdapter = new RalbeRio.Asset.AssetImportDataSetTableAdapters.AssetCheckTableAdapter();
+        readonly RalbeRio.Asset.AssetImportDataSetTableAdapters.LedgerModeCheckTableAdapter ledgerModeCheckTableAdapter = new RalbeRio.Asset.AssetImportDataSetTableAdapters.LedgerModeCheckTableAdapter();
+        readonly RalbeRio.Asset.AssetImportDataSetTableAdapters.AssetLedgerAccountTableAdapter assetLedgerAccountTableAdapter = new RalbeRio.Asset.AssetImportDataSetTableAdapters.AssetLedgerAccountTableAdapter();
+        readonly RalbeRio.Asset.AssetImportDataSetTableAdapters.GetAccountIdTableAdapter getAccountIdTableAdapter = new RalbeRio.Asset.AssetImportDataSetTableAdapters.GetAccountIdTableAdapter();
         DataGridViewTextBoxColumn partNoColumn;
         Jalsanex.Custom.TextLabel pathLabel;
         private System.Windows.Forms.SplitContainer splitContainer1;
@@ -646,9 +646,9 @@ namespace Jalsanex.Import
         private Jalsanex.Custom.DateEdit ValidFromDateEdit;
         private Jalsanex.Custom.TextLabel ValidDateLabel;
         private System.Windows.Forms.LinkLabel linkLabel;
-        private AssetImportDataSet assetImportDataSet;
+        private RalbeRio.Asset.AssetImportDataSet assetImportDataSet;
         private BindingSource assetFileBindingSource;
-        private Jalsanex.Import.AssetImportDataSetTableAdapters.AssetFileTableAdapter assetFileTableAdapter;
+        private RalbeRio.Asset.AssetImportDataSetTableAdapters.AssetFileTableAdapter assetFileTableAdapter;
         private BindingSource assetImportBindingSource;
         private Custom.CBrowserGrid Grid;
         private global::Jalsanex.Custom.BrowserToolStrip browserToolStrip1;
@@ -656,7 +656,7 @@ namespace Jalsanex.Import
         private Custom.CComboBox taxModeCombo;
         private Custom.CComboBox accountModeCombo;
         private BindingSource ledgerModeBindingSource;
-        private Jalsanex.Import.AssetImportDataSetTableAdapters.LedgerModeTableAdapter ledgerModeTableAdapter;
+        private RalbeRio.Asset.AssetImportDataSetTableAdapters.LedgerModeTableAdapter ledgerModeTableAdapter;
         private Button taxModeFillupBtn;
         private Button accountModeFillupBtn;
         private BindingSource ledgerModeBindingSource1;

@@ -664,12 +664,12 @@ END";
         /// </summary>
         private void browserBarManager_RecInsertMultiCommand(object sender, EventArgs e)
         {
-            RecResults rr = RecResults.None;
+            RecResults rr = RecResults.Initial;
             do
             {
                 rr = InvokeDetailDialog(0);
             }
-            while (rr == RecResults.Save);
+            while (rr == RecResults.Success);
         }
 
         private void browserBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -683,10 +683,10 @@ END";
         /// </summary>
         private void browserBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            RecResults result = RecResults.Save;
+            RecResults result = RecResults.Success;
             int visibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
-            while (result != RecResults.Cancel && rowHandle != int.MinValue)
+            while (result != RecResults.Cancelled && rowHandle != int.MinValue)
             {
                 DataRow dataRow = mainGridView.GetDataRow(rowHandle);
                 if (dataRow != null && dataRow is BarcodeImportDataSet.BarcodeImportRow)
@@ -712,7 +712,7 @@ END";
         /// </summary>
         private RecResults InvokeDetailDialog(int ordinalNumber)
         {
-            RecResults result = RecResults.None;
+            RecResults result = RecResults.Initial;
             UpdateSettings();
 
             BarcodeImportDataSet.BarcodeImportRow barcodeImportRow = null;
@@ -743,7 +743,7 @@ END";
                         barcodeImportDataSet.BarcodeImport.AddBarcodeImportRow(barcodeImportRow);
                     }
                     barcodeImportRow.ClearErrors();
-                    result = RecResults.Save;
+                    result = RecResults.Success;
                 }
             }
             return result;

@@ -335,15 +335,15 @@ namespace Jalsanex.Import
                 if (existProductId > 0)
                 {
                     if (GetProductId(dataRow.ItemArray[1].ToString()) == 0)
-                        dataRow["Status"] = RowState.Add;
+                        dataRow["Status"] = RowState.Okay;
                     else
-                        dataRow["Status"] = RowState.Change;
+                        dataRow["Status"] = RowState.Warning;
 
                     dataRow["existProductId"] = existProductId;
                 }
                 else
                 {
-                    dataRow["Status"] = RowState.Delete;
+                    dataRow["Status"] = RowState.Error;
                     dataRow["existProductId"] = 0;
                 }
                 row++;

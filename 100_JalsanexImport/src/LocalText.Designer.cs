@@ -746,5 +746,24 @@ namespace Jalsanex.Import {
                 return ResourceManager.GetString("TemplateRequired", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The IHHIK records cannot be processed: the import file does not exist..
+        /// </summary>
+        internal static string IhhikRecordsNotProcessed {
+            get {
+                return ResourceManager.GetString("IhhikRecordsNotProcessed", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Filling in the marked fields is required!.
+        /// </summary>
+        internal static string RequiredFieldsMissing {
+            get {
+                return ResourceManager.GetString("RequiredFieldsMissing", resourceCulture);
+            }
+        }
+        
     }
 }

@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Cobra.Skins;
 using Jalsanex.Util;
 using Jalsanex.Config;
 using RalbeRio.Standard.UI;

@@ -103,7 +103,7 @@ namespace Jalsanex.Import
 
             if (this.ConfirmRecDelete(lCurrInfo))
             {
-                Jalsanex.Base.RecResults lResult = Jalsanex.Base.RecResults.SaveNone;
+                Jalsanex.Base.RecResults lResult = Jalsanex.Base.RecResults.Initial;
 
                 try
                 {
@@ -135,7 +135,7 @@ namespace Jalsanex.Import
 
                             command.ExecuteNonQuery();
 
-                            lResult = Jalsanex.Base.RecResults.SaveDelete;
+                            lResult = Jalsanex.Base.RecResults.Success;
                         }
 
                         transaction.Commit();
@@ -144,7 +144,7 @@ namespace Jalsanex.Import
                     {
                         transaction.Rollback();
 
-                        lResult = Jalsanex.Base.RecResults.SaveNone;
+                        lResult = Jalsanex.Base.RecResults.Initial;
 
                         // Rethrown to the outer handlers, which show the message; lResult stays
                         // SaveNone.

@@ -58,16 +58,16 @@ namespace Jalsanex.Import
 			InitializeComponent();
             SetConnection();
 			this.guid = guid;
-			TypeCombo.DataSource = Conto.Data.UI.ImplementedImportType.NamesBindingSource;
-			TypeCombo.DisplayMember = Conto.Data.ImplementedImportType.DisplayMember;
-			TypeCombo.ValueMember = Conto.Data.ImplementedImportType.ValueMember;
+			TypeCombo.DataSource = RalbeRio.Data.UI.ImplementedImportType.NamesBindingSource;
+			TypeCombo.DisplayMember = RalbeRio.Data.ImplementedImportType.DisplayMember;
+			TypeCombo.ValueMember = RalbeRio.Data.ImplementedImportType.ValueMember;
         }
 
 		protected override void SafeLoad()
 		{
 			// The shared template list is stored under the fixed templateGuid, while each
 			// template's mappings are stored under its own guid.
-			Conto.Util.ContoPluginParam.ReadXml(xmlImportSettingsBrowserDataSet, templateGuid, Connection, null);
+			RalbeRio.Util.ContoPluginParam.ReadXml(xmlImportSettingsBrowserDataSet, templateGuid, Connection, null);
 			// These lists feed the target combo column; they are filled before the grid filter and
 			// the column source are set, so existing mappings can show their target names.
 			this.financeMixedFileTableAdapter.Fill(xmlImportTranslateDataSet.FinanceMixedFile);
@@ -83,7 +83,7 @@ namespace Jalsanex.Import
 
 			// The form's own settings are read under this instance's guid; if that holds a
 			// Template row, its name overrides the name taken from the shared template list.
-			Conto.Util.ContoPluginParam.ReadXml(xmlImportTranslateFormDataSet, this.guid, Connection, null);
+			RalbeRio.Util.ContoPluginParam.ReadXml(xmlImportTranslateFormDataSet, this.guid, Connection, null);
 			if(xmlImportTranslateFormDataSet.Template.Rows.Count > 0)
 			{
 				templateNameEdit.Value = xmlImportTranslateFormDataSet.Template.Rows[0]["Name"];
@@ -127,8 +127,8 @@ namespace Jalsanex.Import
 
 			// The list is written before the template's own settings, so both the list entry and
 			// its mappings are written under their guids before the dialog closes.
-			Conto.Util.ContoPluginParam.WriteXml(xmlImportSettingsBrowserDataSet, templateGuid, Connection, null);
-			Conto.Util.ContoPluginParam.WriteXml(xmlImportTranslateFormDataSet, this.guid, Connection, null);
+			RalbeRio.Util.ContoPluginParam.WriteXml(xmlImportSettingsBrowserDataSet, templateGuid, Connection, null);
+			RalbeRio.Util.ContoPluginParam.WriteXml(xmlImportTranslateFormDataSet, this.guid, Connection, null);
 
 			base.OnOk();
 		}
@@ -167,19 +167,19 @@ namespace Jalsanex.Import
 		{
 			toColumn.DisplayMember = "Name";
 			toColumn.ValueMember = "AvatarId";
-			if (tableType == (int)Conto.Data.ImplementedImportType.InvoiceFile)
+			if (tableType == (int)RalbeRio.Data.ImplementedImportType.InvoiceFile)
 				toColumn.DataSource = invoiceFileBindingSource;
-			else if (tableType == (int)Conto.Data.ImplementedImportType.FinanceMixed)
+			else if (tableType == (int)RalbeRio.Data.ImplementedImportType.FinanceMixed)
 				toColumn.DataSource = mixedFileBindingSource;
-			else if (tableType == (int)Conto.Data.ImplementedImportType.FinanceCash)
+			else if (tableType == (int)RalbeRio.Data.ImplementedImportType.FinanceCash)
 				toColumn.DataSource = cashFileBindingSource;
-			else if (tableType == (int)Conto.Data.ImplementedImportType.FinanceReceivable)
+			else if (tableType == (int)RalbeRio.Data.ImplementedImportType.FinanceReceivable)
 				toColumn.DataSource = financeReceivableFileBindingSource;
-			else if (tableType == (int)Conto.Data.ImplementedImportType.StockFile)
+			else if (tableType == (int)RalbeRio.Data.ImplementedImportType.StockFile)
 				toColumn.DataSource = stockVoucherFileBindingSource;
-			else if (tableType == (int)Conto.Data.ImplementedImportType.FinancePayable)
+			else if (tableType == (int)RalbeRio.Data.ImplementedImportType.FinancePayable)
 				toColumn.DataSource = financePayableBindingSource;
-			else if (tableType == (int)Conto.Data.ImplementedImportType.CompletionFile)
+			else if (tableType == (int)RalbeRio.Data.ImplementedImportType.CompletionFile)
 				toColumn.DataSource = completionFileBindingSource;
 		}
 

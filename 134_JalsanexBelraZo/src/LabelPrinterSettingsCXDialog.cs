@@ -124,7 +124,7 @@ namespace Jalsanex.BelraZo
             do
             {
                 lRes = InvokeItemInputDialog(null);
-            } while (lRes == RecResults.recNew);
+            } while (lRes == RecResults.Success);
         }
 
         private void itemsToolBarManager_RecOpenCommand(object sender, EventArgs e)
@@ -140,13 +140,13 @@ namespace Jalsanex.BelraZo
 
         private void itemsToolBarManager_RecOpenMultiCommand(object sender, EventArgs e)
         {
-            // Starts as recNew only so that the loop is entered at least once.
-            RecResults lRes = RecResults.recNew;
+            // Starts as Success only so that the loop is entered at least once.
+            RecResults lRes = RecResults.Success;
             int lPlace = itemsMainView.GetVisibleIndex(itemsMainView.FocusedRowHandle);
             int lRowHandle = itemsMainView.GetVisibleRowHandle(lPlace);
             // Walks the visible rows from the focused one down, editing each in turn; it stops
             // after a deletion or when no visible row is left (int.MinValue handle).
-            while (lRes != RecResults.recDelete && lRowHandle != int.MinValue)
+            while (lRes != RecResults.Deleted && lRowHandle != int.MinValue)
             {
                 string lName = null;
                 object lObject = itemsMainView.GetRow(lRowHandle);
@@ -169,8 +169,8 @@ namespace Jalsanex.BelraZo
 
         private RecResults InvokeItemInputDialog(string name)
         {
-            // Stays recNone for any dialog result not handled below.
-            RecResults lRes = RecResults.recNone;
+            // Stays Initial for any dialog result not handled below.
+            RecResults lRes = RecResults.Initial;
             string lObjName = name;
             using (PrintURLCXInput lCXInput = new PrintURLCXInput(name, mLabelPrinterSettings))
             {
@@ -180,17 +180,17 @@ namespace Jalsanex.BelraZo
                 {
                     case DialogResult.OK:
                         lObjName = lCXInput.PrintURLName;
-                        lRes = RecResults.recNew;
+                        lRes = RecResults.Success;
 
                         // The dialog is handed the settings object itself, so the grid is reset to
                         // reread any change it made to the list.
                         printURLsBindingSource.ResetBindings(false);
                         break;
                     case DialogResult.Abort:
-                        lRes = RecResults.recDelete;
+                        lRes = RecResults.Deleted;
                         break;
                     case DialogResult.Cancel:
-                        lRes = RecResults.recCancel;
+                        lRes = RecResults.Cancelled;
                         break;
                 }
             }

@@ -19,8 +19,16 @@ namespace WelnoLix
         /// </summary>
         public static bool SetLedgerLockState(int avatarId, bool locked, SqlConnection connection)
         {
+            return SetLedgerLockState(avatarId, locked, connection, null);
+        }
+
+        /// <summary>
+        /// The same inside the caller's transaction (068's acquittance booking locks the postings it books).
+        /// </summary>
+        public static bool SetLedgerLockState(int avatarId, bool locked, SqlConnection connection, SqlTransaction transaction)
+        {
             using (new Jalsanex.Db.LocalOpen(connection))
-            using (var command = new SqlCommand("UPDATE dbo.Ledger SET Locked = @Locked WHERE (SrcAvatarId = @AvatarId)", connection))
+            using (var command = new SqlCommand("UPDATE dbo.Ledger SET Locked = @Locked WHERE (SrcAvatarId = @AvatarId)", connection, transaction))
             {
                 command.Parameters.AddWithValue("@Locked", locked);
                 command.Parameters.AddWithValue("@AvatarId", avatarId);

@@ -1,15 +1,16 @@
 namespace RalbeRio.Common {
     using Data;
     using Login;
-    using Base;
-    using Custom;
+    using Jalsanex.Base;
+    using Jalsanex.Custom;
     using System.ComponentModel;
     using System.Data;
     using System.Windows.Forms;
-    using Util;
+    using Jalsanex.Util;
     using System.Data.SqlClient;
     using System.Data.SqlTypes;
     using System;
+    using RalbeRio.Common.UI;
 
     /// <summary>
     /// Bank gridnézet
@@ -101,57 +102,44 @@ namespace RalbeRio.Common {
         /// <param name="AId">Azonosító</param>
         private RecResults InvokeDetailDialog(int AId) {
             RecResults Result;
-            BankDialog Dialog;
             if (!ContoUser.HasDetailRight(Locals.DataSpaceName)) {
                 CMessageBox.NoRights(this);
-                return RecResults.Error;
+                return RecResults.Aborted;
             }
-            Result = RecResults.Ok;
-            Dialog = new BankDialog(AId);
-            try {
-                if (AId > 0) {
-                    SqlBinary RecordTimeStamp = null;
-                    BankBrowserDataSet.BankRow myrow1 = bankBrowserDataSet.Bank.FindById(AId);
-                    if (myrow1 != null) {
-                        byte[] timestamp1 = (byte[]) myrow1.timestamp;
-                        RecordTimeStamp = new SqlBinary(timestamp1);
-                    }
-                    // A null timestamp on the freshly loaded dialog means the record no longer
-                    // exists. The grid is refilled, the selection cleared and Deleted reported,
-                    // and the dialog is never shown.
-                    if (Dialog.TimeStamp.IsNull) {
-                        Browser.SuspendLayout();
-                        Refill();
-                        Id = 0;
-                        Browser.ResumeLayout(false);
-                        Result = RecResults.Deleted;
-                    } else if (RecordTimeStamp.CompareTo(Dialog.TimeStamp) != 0) {
-                        Browser.SuspendLayout();
-                        Refill();
-                        SetPrimaryKey();
-                        Browser.ResumeLayout(false);
-                        Result = RecResults.Modified;
-                    }
+            // The bank dialog is 132's BankDialogCX, opened through its handler, which reads the record's timestamp and
+            // compares it with the one the grid holds.
+            BankDialogHandler Dialog = new BankDialogHandler();
+            if (AId > 0) {
+                SqlBinary RecordTimeStamp = SqlBinary.Null;
+                BankBrowserDataSet.BankRow myrow1 = bankBrowserDataSet.Bank.FindById(AId);
+                if (myrow1 != null) {
+                    byte[] timestamp1 = (byte[]) myrow1.timestamp;
+                    RecordTimeStamp = new SqlBinary(timestamp1);
                 }
-                if (Result == RecResults.Ok) {
-                    DialogResult dialogres = Dialog.SafeShowDialog(this);
-                    if (dialogres == DialogResult.OK) {
-                        Result = RecResults.Save;
-                        Browser.SuspendLayout();
-                        Refill();
-                        // After a save the dialog's Id is selected, so a newly inserted record
-                        // becomes the current row.
-                        Id = Dialog.Id;
-                        SetPrimaryKey();
-                        Browser.ResumeLayout(false);
-                    } else if (dialogres == DialogResult.Abort)
-                        Result = RecResults.Error;
-                    else
-                        Result = RecResults.Cancel;
-                }
-            } finally {
-                // The dialog is disposed even when loading or showing it throws.
-                if (Dialog != null) Dialog.Dispose();
+                Result = Dialog.InvokeDialog(this, AId, RecordTimeStamp);
+            } else {
+                Result = Dialog.InvokeDialog(this);
+            }
+            // A record that no longer exists: the grid is refilled and the selection cleared. One changed since the grid
+            // read it: the grid is refilled and the row reselected; the dialog was not shown.
+            if (Result == RecResults.Deleted) {
+                Browser.SuspendLayout();
+                Refill();
+                Id = 0;
+                Browser.ResumeLayout(false);
+            } else if (Result == RecResults.Changed) {
+                Browser.SuspendLayout();
+                Refill();
+                SetPrimaryKey();
+                Browser.ResumeLayout(false);
+            } else if (Result == RecResults.Success) {
+                Browser.SuspendLayout();
+                Refill();
+                // After a save the dialog's Id is selected, so a newly inserted record
+                // becomes the current row.
+                Id = Dialog.Id;
+                SetPrimaryKey();
+                Browser.ResumeLayout(false);
             }
             ShowRecDetailResult(Result);
             return Result;
@@ -168,7 +156,7 @@ namespace RalbeRio.Common {
             string sRecInfo = Browser.GetCurrentRecInfo();
             if (!ConfirmRecDelete(sRecInfo))
                 return;
-            RecResults result = RecResults.Ok;
+            RecResults result = RecResults.Initial;
             try {
                 bool openned = false;
                 // Deletion rereads the row's timestamp inside the transaction and compares it with
@@ -208,7 +196,7 @@ namespace RalbeRio.Common {
                         if (RecordTimeStamp.IsNull) {
                             result = RecResults.Deleted;
                         } else if (RecordTimeStamp.CompareTo(TableTimeStamp) != 0) {
-                            result = RecResults.Modified;
+                            result = RecResults.Changed;
                         } else {
                             command.Parameters.Clear();
                             command.CommandText = deletecommand;
@@ -217,13 +205,13 @@ namespace RalbeRio.Common {
                             // The change-log entry uses the same connection and transaction as the
                             // DELETE, so a rollback discards both together.
                             ChangeLog.StoreTableDeleteLog(sRecInfo, 14, ContoUser.Id, command.Connection, command.Transaction);
-                            result = RecResults.Save;
+                            result = RecResults.Success;
                         }
                         transaction.Commit();
                     }
                 } catch(Exception ex) {
                     transaction.Rollback();
-                    result = RecResults.Ok;
+                    result = RecResults.Initial;
                     throw ex;
                 } finally {
                     if (openned) {
@@ -247,9 +235,9 @@ namespace RalbeRio.Common {
         }
 
         private void Browser_RecInsertMultiCommand(object sender, System.EventArgs e) {
-            // Keeps offering a new empty dialog as long as each one ends in Save. Cancel or Error
+            // Keeps offering a new empty dialog as long as each one ends in Success. Cancelled or Aborted
             // ends the loop.
-            for (RecResults result = RecResults.Save; result == RecResults.Save;)
+            for (RecResults result = RecResults.Success; result == RecResults.Success;)
                 result = InvokeDetailDialog(0);
         }
 
@@ -265,10 +253,10 @@ namespace RalbeRio.Common {
             if (Browser.CurrentRow == null)
                 return;
             int i = Browser.CurrentRow.Index;
-            RecResults result = RecResults.Save;
-            // Opens each row from the current one downwards. Only Error or the last row stops it;
+            RecResults result = RecResults.Success;
+            // Opens each row from the current one downwards. Only Aborted or the last row stops it;
             // Cancel moves on to the next row.
-            while(result != RecResults.Error && i < Browser.RowCount) {
+            while(result != RecResults.Aborted && i < Browser.RowCount) {
                 int AId;
                 AId = (int) Browser.Rows[i].Cells[idColumn.Index].Value;
                 // Moves the binding position so the row being edited is highlighted.
@@ -300,7 +288,7 @@ namespace RalbeRio.Common {
         }
 
         private void formManager_FormChangeLog(object sender, System.EventArgs e) {
-            ChangeLog.ShowTableChangeLog(TableType.Bank, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Bank, this);
         }
 
         /// <summary>

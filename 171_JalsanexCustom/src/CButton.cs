@@ -36,7 +36,8 @@ namespace Jalsanex.Custom
             Print, PrintPreview,
             Magnifier, Refresh,
             Start, Next,
-            Edit, Delete, Upload, Download, Preview
+            Edit, Delete, Upload, Download, Preview,
+            MarkRecord
         }
 
         /// <summary>

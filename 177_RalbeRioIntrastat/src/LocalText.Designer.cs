@@ -43,6 +43,15 @@ namespace RalbeRio.Intrastat {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to No intrastat tariff number with this code is valid on the date..
+        /// </summary>
+        internal static string CNE_CodeNotFound {
+            get {
+                return ResourceManager.GetString("CNE_CodeNotFound", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to The code must be exactly {0} characters long..
         /// </summary>
         internal static string ErrorCheckIdLen {

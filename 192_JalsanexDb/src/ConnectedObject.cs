@@ -9,8 +9,13 @@ namespace Jalsanex.Db
 	/// </summary>
 	public abstract class ConnectedObject
 	{
+		/// <summary>
+		/// On a new connection of the current database (ConnectionManager), for the classes that are made without one and
+		/// open it themselves.
+		/// </summary>
 		protected ConnectedObject()
 		{
+			Connection = ConnectionManager.GetSqlConnection();
 		}
 
 		protected ConnectedObject(SqlConnection connection, SqlTransaction transaction)

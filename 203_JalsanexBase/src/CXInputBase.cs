@@ -491,5 +491,12 @@ namespace Jalsanex.Base
         protected DevExpress.XtraBars.BarButtonItem headBarMenuButton = new DevExpress.XtraBars.BarButtonItem();
         protected DevExpress.XtraBars.BarButtonItem barTemplates = new DevExpress.XtraBars.BarButtonItem();
         protected DevExpress.XtraBars.BarButtonItem headerAddDebtorVisible = new DevExpress.XtraBars.BarButtonItem();
+        // The base form's copy and print buttons, right function panel and the ribbon's search and expand items under the names
+        // that 004's CustomerPeriodPreviewForm designer sets them by.
+        protected CButton CopyButton = new CButton();
+        protected CButton PrintButton = new CButton();
+        protected CScrollableControl FunctionRightPanel = new CScrollableControl();
+        protected DevExpress.XtraBars.Ribbon.RibbonSearchEditItem SearchEditItem { get { return headRibbon.SearchEditItem; } }
+        protected DevExpress.XtraBars.BarButtonItem ExpandCollapseItem { get { return headRibbon.ExpandCollapseItem; } }
     }
 }

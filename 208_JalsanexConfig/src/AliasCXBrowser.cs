@@ -95,7 +95,7 @@ namespace Jalsanex.Config
          RecResults result = handler.InvokeDialog(this, id);
          switch (result)
          {
-            case RecResults.Delete:
+            case RecResults.Deleted:
                {
                   browserGrid.SuspendLayout();
                   // A deleted entry has no row to return to, so the key is cleared.
@@ -104,7 +104,7 @@ namespace Jalsanex.Config
 
                   break;
                }
-            case RecResults.Update:
+            case RecResults.Changed:
                {
                   browserGrid.SuspendLayout();
                   SetPrimaryKey();
@@ -112,11 +112,11 @@ namespace Jalsanex.Config
 
                   break;
                }
-            case RecResults.Continue:
+            case RecResults.Success:
                {
                   browserGrid.SuspendLayout();
                   // The dialog's key moves the cursor to the entry it just saved.
-                  Id = handler.Id;
+                  Id = handler.Name;
                   SetPrimaryKey();
                   browserGrid.ResumeLayout(false);
 
@@ -167,8 +167,8 @@ namespace Jalsanex.Config
       /// </summary>
       protected override void OnRecInsertMultiCommand()
       {
-         // New empty dialogs keep opening until one ends with anything other than Continue.
-         while (InvokeDetailDialog(null) == RecResults.Continue)
+         // New empty dialogs keep opening until one ends with anything other than Success.
+         while (InvokeDetailDialog(null) == RecResults.Success)
          { }
       }
 
@@ -190,7 +190,7 @@ namespace Jalsanex.Config
       /// </summary>
       protected override void OnRecOpenMultiCommand()
       {
-         RecResults result = RecResults.Continue;
+         RecResults result = RecResults.Success;
 
          // The focused handle is turned into a visible index so the loop can step with
          // GetNextVisibleRow. Past the last visible row the handle is InvalidRowHandle, and the
@@ -198,7 +198,7 @@ namespace Jalsanex.Config
          int i = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
          int index = mainGridView.GetVisibleRowHandle(i);
 
-         while (result != RecResults.Cancel && index != GridControl.InvalidRowHandle)
+         while (result != RecResults.Cancelled && index != GridControl.InvalidRowHandle)
          {
             // Получение DataRow
             DataRow dataRow = mainGridView.GetDataRow(index);
@@ -209,7 +209,7 @@ namespace Jalsanex.Config
                // идентификатор
                string id = (dataRow as ConfigDataSet.AliasRow).Name;
 
-               // Focus follows the entry being opened, so Id and the cursor restore after Update
+               // Focus follows the entry being opened, so Id and the cursor restore after Changed
                // refer to it.
                mainGridView.FocusedRowHandle = index;
 
@@ -265,14 +265,14 @@ namespace Jalsanex.Config
          if (row != null)
          {
             AppConfig.Aliases.RemoveAliasRow(row);
-            // Continue reports a delete done here. Delete reports that the entry was already
+            // Success reports a delete done here. Deleted reports that the entry was already
             // missing.
-            result = RecResults.Continue;
+            result = RecResults.Success;
          }
          else
          {
             // Запись уже была удалена несколько секунд назад
-            result = RecResults.Delete;
+            result = RecResults.Deleted;
          }
 
          // 3. сообщения о результате

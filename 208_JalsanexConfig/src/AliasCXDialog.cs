@@ -32,14 +32,14 @@ namespace Jalsanex.Config
         {
             get
             {
-                ConnectionManager.AuthenticationMode mode = ConnectionManager.AuthenticationMode.Builtin;
+                ConnectionManager.AuthenticationMode mode = ConnectionManager.AuthenticationMode.BuiltInUser;
                 if (windowsAccountRadio.Checked)
                 {
                     mode = ConnectionManager.AuthenticationMode.Windows;
                 }
                 else if (specifiedUserRadio.Checked)
                 {
-                    mode = ConnectionManager.AuthenticationMode.SpecificUser;
+                    mode = ConnectionManager.AuthenticationMode.SpecifiedUser;
                 }
                 return mode;
             }
@@ -50,7 +50,7 @@ namespace Jalsanex.Config
                     case ConnectionManager.AuthenticationMode.Windows:
                         windowsAccountRadio.Checked = true;
                         break;
-                    case ConnectionManager.AuthenticationMode.SpecificUser:
+                    case ConnectionManager.AuthenticationMode.SpecifiedUser:
                         specifiedUserRadio.Checked = true;
                         break;
                     default:
@@ -143,6 +143,8 @@ namespace Jalsanex.Config
             if (string.IsNullOrEmpty(Id))
             {
                 aliasesBindingSource.AddNew();
+                // The new row is the last; Mono's BindingSource leaves its position on the row before.
+                aliasesBindingSource.Position = aliasesBindingSource.Count - 1;
                 IsNewRec = true;
             }
             else
@@ -154,6 +156,8 @@ namespace Jalsanex.Config
                 if (pos < 0)
                 {
                     aliasesBindingSource.AddNew();
+                    // The new row is the last; Mono's BindingSource leaves its position on the row before.
+                    aliasesBindingSource.Position = aliasesBindingSource.Count - 1;
                     IsNewRec = true;
                 }
             }
@@ -274,7 +278,7 @@ namespace Jalsanex.Config
         {
             // Ends the pending binding edit first, so bound fields are already in the row when
             // HasChanges is checked.
-            Developer.EndEditBinding(aliasesBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(aliasesBindingSource);
 
             Id = null;
             if (aliasesBindingSource.Current != null)
@@ -348,8 +352,8 @@ namespace Jalsanex.Config
                     connection.ConnectionString = ConnectionManager.BuildConnectionString(
                         pooling, serverEdit.EditValue.ToString(), catalogEdit.EditValue.ToString(), timeout,
                         authentication,
-                        authentication == ConnectionManager.AuthenticationMode.SpecificUser ? userIdEdit.EditValue.ToString() : null,
-                        authentication == ConnectionManager.AuthenticationMode.SpecificUser ? passwordEdit.EditValue.ToString() : null,
+                        authentication == ConnectionManager.AuthenticationMode.SpecifiedUser ? userIdEdit.EditValue.ToString() : null,
+                        authentication == ConnectionManager.AuthenticationMode.SpecifiedUser ? passwordEdit.EditValue.ToString() : null,
                         encryptCheck.Checked, retryCount, retryInterval);
 
                     connection.Open();

@@ -86,11 +86,11 @@ namespace Jalsanex.Config
 		{
       get
 			{
-				ConnectionManager.AuthenticationMode authentication = ConnectionManager.AuthenticationMode.BuiltIn;
+				ConnectionManager.AuthenticationMode authentication = ConnectionManager.AuthenticationMode.BuiltInUser;
 				if (windowsAccountRadio.Checked)
 				  authentication = ConnectionManager.AuthenticationMode.Windows;
 				else if (specifiedUserRadio.Checked)
-          authentication = ConnectionManager.AuthenticationMode.Specified;
+          authentication = ConnectionManager.AuthenticationMode.SpecifiedUser;
 				return authentication;
 			}
 
@@ -102,7 +102,7 @@ namespace Jalsanex.Config
 		        windowsAccountRadio.Checked = true;
 		        break;
 
-		      case ConnectionManager.AuthenticationMode.Specified:
+		      case ConnectionManager.AuthenticationMode.SpecifiedUser:
 		        specifiedUserRadio.Checked = true;
 		        break;
 
@@ -140,6 +140,8 @@ namespace Jalsanex.Config
 			if (string.IsNullOrEmpty(AliasName))
 			{
 				aliasesBindingSource.AddNew();
+				// The new row is the last; Mono's BindingSource leaves its position on the row before.
+				aliasesBindingSource.Position = aliasesBindingSource.Count - 1;
 				IsNewRec = true;
 			}
 			else
@@ -152,6 +154,8 @@ namespace Jalsanex.Config
 				if (position < 0)
 				{
 					aliasesBindingSource.AddNew();
+					// The new row is the last; Mono's BindingSource leaves its position on the row before.
+					aliasesBindingSource.Position = aliasesBindingSource.Count - 1;
 					IsNewRec = true;
 				}
 			}
@@ -222,7 +226,7 @@ namespace Jalsanex.Config
 
 			// Ending the edit commits pending bound values before DataSet.HasChanges is asked;
 			// without it, edits still in the current row would go unseen.
-			Developer.EndEditBinding(aliasesBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(aliasesBindingSource);
 
 			return AppConfig.DataSet.HasChanges();				
 		}
@@ -396,7 +400,7 @@ namespace Jalsanex.Config
 			// foreignLicenseCheck
 			// 
 			resources.ApplyResources(this.foreignLicenseCheck, "foreignLicenseCheck");
-			this.foreignLicenseCheck.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.aliasesBindingSource, "ForeignLicense", true));
+			this.foreignLicenseCheck.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.aliasesBindingSource, "ForeignLicense", true));
 			this.foreignLicenseCheck.Name = "foreignLicenseCheck";
 			this.foreignLicenseCheck.UseVisualStyleBackColor = true;
 			// 
@@ -488,7 +492,7 @@ namespace Jalsanex.Config
 			// oneUserCheckBox
 			// 
 			resources.ApplyResources(this.oneUserCheckBox, "oneUserCheckBox");
-			this.oneUserCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.aliasesBindingSource, "OneUser", true));
+			this.oneUserCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.aliasesBindingSource, "OneUser", true));
 			this.oneUserCheckBox.Name = "oneUserCheckBox";
 			this.oneUserCheckBox.UseVisualStyleBackColor = true;
 			// 

@@ -137,6 +137,27 @@ public class AliasDialogHandler {
     }
 
     /// <summary>
+    /// The name of the alias that the name-keyed dialog saved.
+    /// </summary>
+    public string Name { get; private set; }
+
+    /// <summary>
+    /// The older alias dialog (AliasCXDialog) over AppConfig.Aliases, keyed by the alias' name as AliasCXBrowser
+    /// opens it; a null or empty name opens a new alias.
+    /// </summary>
+    public RecResults InvokeDialog(IWin32Window owner, string name) {
+        this.Name = name;
+        using (var dialog = new AliasCXDialog(name)) {
+            var dialogResult = ((CXBaseForm)dialog).SafeShowDialog(owner);
+            if (dialogResult == DialogResult.OK) {
+                this.Name = dialog.Id;
+                return RecResults.Success;
+            }
+            return dialogResult == DialogResult.Abort ? RecResults.Aborted : RecResults.Cancelled;
+        }
+    }
+
+    /// <summary>
     /// Fájlból importál egy kapcsolatot.
     /// </summary>
     /// <param name="owner">Tulajdonos ablak.</param>

@@ -283,7 +283,7 @@ namespace Jalsanex.Config
         // Built-in user is the fallback when no radio button is checked.
         ConnectionManager.AuthenticationMode mode = ConnectionManager.AuthenticationMode.BuiltInUser;
         if (windowsAccountRadio.Checked)
-          mode = ConnectionManager.AuthenticationMode.WindowsAccount;
+          mode = ConnectionManager.AuthenticationMode.Windows;
         else if (specifiedUserRadio.Checked)
           mode = ConnectionManager.AuthenticationMode.SpecifiedUser;
         return mode;
@@ -292,7 +292,7 @@ namespace Jalsanex.Config
       {
         switch (value)
         {
-          case ConnectionManager.AuthenticationMode.WindowsAccount: windowsAccountRadio.Checked = true; break;
+          case ConnectionManager.AuthenticationMode.Windows: windowsAccountRadio.Checked = true; break;
           case ConnectionManager.AuthenticationMode.SpecifiedUser: specifiedUserRadio.Checked = true; break;
           // Any other mode selects the built-in user.
           default: builtInUserRadio.Checked = true; break;

@@ -39,7 +39,7 @@ namespace Jalsanex.Config
                 ConnMode authentication = ConnMode.BuiltInUser;
                 if (this.windowsAccountRadio.Checked)
                 {
-                    authentication = ConnMode.WindowsAccount;
+                    authentication = ConnMode.Windows;
                 }
                 else if (this.specifiedUserRadio.Checked)
                 {
@@ -51,7 +51,7 @@ namespace Jalsanex.Config
             {
                 switch (value)
                 {
-                    case ConnMode.WindowsAccount:
+                    case ConnMode.Windows:
                         this.windowsAccountRadio.Checked = true;
                         break;
                     case ConnMode.SpecifiedUser:

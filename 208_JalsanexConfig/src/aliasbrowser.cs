@@ -60,14 +60,14 @@ namespace Jalsanex.Config
         return RecResults.NoRights;
       }
 
-      RecResults results = RecResults.None;
+      RecResults results = RecResults.Initial;
       using (AliasDialog dialog = new AliasDialog(aliasName))
       {
         dialog.ReadOnly = AppConfig.ReadOnlyAliases;
 
         if (dialog.ShowDialog(this) == DialogResult.OK)
         {
-          results = RecResults.Change;
+          results = RecResults.Success;
 
           // Запрос информации //
           Browser.SuspendLayout();
@@ -169,7 +169,7 @@ namespace Jalsanex.Config
       if (Browser.CurrentRow != null)
       {
         string aliasName;
-        RecResults result = RecResults.Change;
+        RecResults result = RecResults.Success;
         // Opens each row from the current one downward, one dialog at a time; the loop stops at
         // the end of the list or when rights are refused.
         for (int i = Browser.CurrentRow.Index; result != RecResults.NoRights && i < Browser.RowCount; i++)
@@ -215,18 +215,18 @@ namespace Jalsanex.Config
 
         if (ConfirmRecDelete(currentInfo) == false) return;
 
-        RecResults result = RecResults.None;
+        RecResults result = RecResults.Initial;
         // Row index is captured before removal but is not used afterwards.
         int currentPos = Browser.CurrentCell.RowIndex;
         ConfigDataSet.AliasRow aliasRow = AppConfig.Aliases.FindByName(AliasName);
         if (aliasRow != null)
         {
           AppConfig.Aliases.RemoveAliasRow(aliasRow);
-          result = RecResults.Change;
+          result = RecResults.Success;
         }
         else
         {
-          result = RecResults.Error;
+          result = RecResults.Deleted;
         }
 
         Browser.SuspendLayout();
@@ -243,10 +243,10 @@ namespace Jalsanex.Config
     }
     private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
     {
-      RecResults result = RecResults.Change;
+      RecResults result = RecResults.Success;
       // Keeps offering new-alias dialogs until one is cancelled or refused; only a saved alias
-      // (Change) starts another round.
-      while (result == RecResults.Change)
+      // (Success) starts another round.
+      while (result == RecResults.Success)
       {
         result = InvokeDetailDialog(string.Empty);
       }

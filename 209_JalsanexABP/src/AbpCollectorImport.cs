@@ -1,6 +1,6 @@
 using Jalsanex.Base;
 using RalbeRio.Data;
-using RalbeRio.Link;
+using RalbeRio.Firm;
 using RalbeRio.Util;
 using Jalsanex.Db;
 using System;

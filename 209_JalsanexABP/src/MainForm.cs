@@ -106,7 +106,7 @@ namespace Jalsanex.ABP
                 else
                 {
                      userStatusLabel.Text += SqlManager.SqlUser + " ";
-                     ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.SqalmeRex;
+                     ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.SpecifiedUser;
                      ConnectionManager.UserId = SqlManager.SqlUser;
                      // ConnectionManager receives the password only after EncodePassword;
                      // SqlManager keeps the value as entered.

@@ -57,7 +57,7 @@ namespace Jalsanex.Export
 				return;
 
 			UserLoginResult.Value result;
-			if (RalbeRio.Login.UI.ContoUser.LoginUI(this, out result) || result != UserLoginResult.Value.UL_OK)
+			if (RalbeRio.Login.UI.ContoUser.LoginUI(this, out result) || result != UserLoginResult.Value.Success)
 			{
 				Tag = DialogResult.Abort;
 				Close();
@@ -128,7 +128,7 @@ namespace Jalsanex.Export
 				Globals.CurrentTaxYearId = oDialog.Id;
 				Globals.CurrentTaxYearName = oDialog.TaxYearName;
 				// An empty year name is shown as "?".
-				SetStatusBarItemCaption(YearStatusLabel, string.IsNullOrEmpty(Globals.CurrentTaxYearName) ? "?" : Globals.CurrentTaxYearName);
+				SetStatusBarItemCaption(YearStatusLabel, string.IsNullOrEmpty(Globals.CurrentTaxYearName) ? "?" : Globals.CurrentTaxYearName, true);
 			}
 		}
 
@@ -139,7 +139,7 @@ namespace Jalsanex.Export
 
 			// Settings are saved only in the SINGLE login state, and nothing is saved when the
 			// database is not open.
-			if (ContoUser.LoginState == ContoUser.LoginStates.SINGLE)
+			if (ContoUser.LoginState == ContoUser.LoginStates.Active)
 			{
 				ContoUser.TaxYearId = Globals.CurrentTaxYearId;
 				ClientProfile.UserSkinName = UserLookAndFeel.Default.ActiveSkinName;

@@ -46,7 +46,7 @@ namespace Jalsanex.IXROTIX.ABP
                 }
                 else if (specifiedUserRadio.Checked)
                 {
-                    authentication = ConnectionManager.AuthenticationMode.UserPassword;
+                    authentication = ConnectionManager.AuthenticationMode.SpecifiedUser;
                 }
 
                 return authentication;
@@ -60,7 +60,7 @@ namespace Jalsanex.IXROTIX.ABP
                         windowsAuthGroupBox.Checked = true;
                         break;
 
-                    case ConnectionManager.AuthenticationMode.UserPassword:
+                    case ConnectionManager.AuthenticationMode.SpecifiedUser:
 
                         specifiedUserRadio.Checked = true;
                         break;
@@ -90,14 +90,14 @@ namespace Jalsanex.IXROTIX.ABP
                 // change state, so CheckedChanged fires and the name and password edits are
                 // enabled or disabled to match. With a single assignment the event would not fire
                 // if the radio was already in the target state.
-                Authentication = ConnectionManager.AuthenticationMode.UserPassword;
+                Authentication = ConnectionManager.AuthenticationMode.SpecifiedUser;
                 // With no stored connection the mode is the enum's default value. The setter
                 // checks the built-in user radio for any value other than Windows or UserPassword.
                 Authentication = default(ConnectionManager.AuthenticationMode);
             }
             else
             {
-                Authentication = ConnectionManager.AuthenticationMode.UserPassword;
+                Authentication = ConnectionManager.AuthenticationMode.SpecifiedUser;
                 Authentication = ImportSettings.AuthenticationMode;
             }
 

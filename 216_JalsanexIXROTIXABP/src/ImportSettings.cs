@@ -295,7 +295,7 @@ namespace Jalsanex.IXROTIX.ABP
             SystemProfile.ProductId = 8;
 
             // Only Succeed counts; every other login result returns false.
-            if (ContoUser.Login(ImportSettings.ContoUserName , ImportSettings.ContoUserPassword ) == UserLoginResult.Value.Succeed)
+            if (ContoUser.Login(ImportSettings.ContoUserName , ImportSettings.ContoUserPassword ) == UserLoginResult.Value.Success)
                 return true;
             return false;
         }

@@ -19,6 +19,11 @@ namespace RalbeRio.Util
         public ImportDataSet importDataSet = new ImportDataSet();
         public BindingSource importTableBindingSource = new BindingSource();
 
+        /// <summary>The names of the grid columns that OnGridExportCommand writes, in this order.</summary>
+        public List<string> exportableColumnNames = new List<string>();
+
+        private const string ColumnNamePrefix = "COLUMN_";
+
         public Import()
         {
             importTableBindingSource.DataSource = importDataSet;
@@ -102,6 +107,92 @@ namespace RalbeRio.Util
             }
         }
 
+        /// <summary>
+        /// Reads a delimited text file into ImportTable, the way the import forms of part 100 read theirs: the first line
+        /// fixes the column count; with hasHeader and firstRowIsHeaderName its texts name the columns, else the columns are
+        /// COLUMN_0, COLUMN_1, ... captioned with the first line's texts; plusColumns are added after them and COLUMN_n
+        /// columns up to minColumnCount; without hasHeader the first line is a data row; longer lines are cut to the width.
+        /// </summary>
+        public void LoadFileToImportDataSet(string fileName, string separator, bool hasHeader, bool firstRowIsHeaderName,
+            bool isWantClearImportTable, int minColumnCount, params string[] plusColumns)
+        {
+            ImportDataSet.ImportTableDataTable table = importDataSet.ImportTable;
+            importTableBindingSource.RaiseListChangedEvents = false;
+            try
+            {
+                if (isWantClearImportTable)
+                {
+                    table.Clear();
+                    table.Columns.Clear();
+                }
+                char[] separators = separator.ToCharArray();
+                string[] lines = File.ReadAllLines(fileName, GetFileEncoding());
+                string[] first = lines.Length > 0 ? lines[0].Split(separators) : new string[0];
+                for (int i = 0; i < first.Length; i++)
+                {
+                    string name = firstRowIsHeaderName && hasHeader ? first[i] : ColumnNamePrefix + i;
+                    table.Columns.Add(name, typeof(string)).Caption = first[i];
+                }
+                foreach (string plusColumn in plusColumns) table.Columns.Add(plusColumn, typeof(string));
+                for (int k = table.Columns.Count; k < minColumnCount; k++) table.Columns.Add(ColumnNamePrefix + k, typeof(string));
+                for (int l = hasHeader ? 1 : 0; l < lines.Length; l++)
+                {
+                    if (lines[l].Length == 0) continue;
+                    string[] fields = lines[l].Split(separators);
+                    if (fields.Length > table.Columns.Count) Array.Resize(ref fields, table.Columns.Count);
+                    table.Rows.Add(fields);
+                }
+                table.AcceptChanges();
+                IsFileImported = false;
+            }
+            finally
+            {
+                importTableBindingSource.RaiseListChangedEvents = true;
+                importTableBindingSource.ResetBindings(true);
+            }
+        }
+
+        /// <summary>
+        /// The same read, with a Status column (an int, a Jalsanex.Custom.RowState) after the file's columns, in which
+        /// the form marks each row before the import.
+        /// </summary>
+        public void LoadFileToImportDataSetWithStatus(string fileName, string separator, bool hasHeader, bool firstRowIsHeaderName,
+            bool isWantClearImportTable, int minColumnCount)
+        {
+            LoadFileToImportDataSet(fileName, separator, hasHeader, firstRowIsHeaderName, isWantClearImportTable, minColumnCount);
+            importDataSet.ImportTable.Columns.Add("Status", typeof(int));
+        }
+
+        /// <summary>
+        /// Fills a pairing grid (source text, id, chosen) with the distinct texts of a column of ImportTable, each once.
+        /// </summary>
+        public void SetDataGrid(DataGridView grid, int importColumn)
+        {
+            grid.Rows.Clear();
+            foreach (string text in GetStringDataForGrid(grid, importColumn, 0)) grid.Rows.Add(text);
+        }
+
+        /// <summary>
+        /// Writes the grid's rows, the columns named in exportableColumnNames, into a tab-separated text file that the user
+        /// chooses, in the form that LoadFileToImportDataSet reads back (the rows left after an import run can so be
+        /// corrected and loaded again).
+        /// </summary>
+        public void OnGridExportCommand(DataGridView grid)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = "Szövegfájl (*.txt)|*.txt|Minden fájl (*.*)|*.*";
+                if (dialog.ShowDialog() != DialogResult.OK) return;
+                var lines = new List<string>();
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    if (row.IsNewRow) continue;
+                    lines.Add(string.Join("\t", exportableColumnNames.Select(name => Convert.ToString(row.Cells[name].Value))));
+                }
+                File.WriteAllLines(dialog.FileName, lines, GetFileEncoding());
+            }
+        }
+
         private static Encoding GetFileEncoding()
         {
             try
@@ -129,6 +220,13 @@ namespace RalbeRio.Util
         {
             if (text == null) return null;
             return text.Length <= length ? text : text.Substring(0, length);
+        }
+
+        /// <summary>The last length characters of a text (all of a shorter one).</summary>
+        public string RightPart(string text, int length)
+        {
+            if (text == null) return null;
+            return text.Length <= length ? text : text.Substring(text.Length - length);
         }
 
         /// <summary>
@@ -160,6 +258,16 @@ namespace RalbeRio.Util
         public int? GetDRANENEXId(string text, List<ReplaceIntDict> pairings)
         {
             foreach (ReplaceIntDict pairing in pairings)
+            {
+                if (pairing.ccw == text) return pairing.dranenex;
+            }
+            return null;
+        }
+
+        /// <summary>The text id paired with a text, or null when the text has no pairing.</summary>
+        public string GetDRANENEXId(string text, List<ReplaceStringDict> pairings)
+        {
+            foreach (ReplaceStringDict pairing in pairings)
             {
                 if (pairing.ccw == text) return pairing.dranenex;
             }

@@ -6,10 +6,8 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Windows.Forms.Calendar;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using Lorlalia.Controls;
 using Jalsanex.Base;
 using RalbeRio.Common;
 using RalbeRio.Login;
@@ -34,7 +32,7 @@ namespace RalbeRio.Service
 		System.Windows.Forms.DialogResult dialogResult;
 		private System.ComponentModel.IContainer components = null;
 		private Jalsanex.Custom.CBrowserGrid Browser;
-		private RalbeRio.Partner.PartnerEdit PartnerEdit;
+		private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
 		private TextLabel partnerLabel;
 		private BrowserToolStrip browserToolStrip1;
 		private CComboBox FileCombo;
@@ -172,7 +170,7 @@ namespace RalbeRio.Service
             this.avatarIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.errorReportingBrowserBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.errorReportingBrowserDataSet = new RalbeRio.Service.ErrorReportingBrowserDataSet();
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.partnerLabel = new Jalsanex.Custom.TextLabel();
             this.browserToolStrip1 = new Jalsanex.Custom.BrowserToolStrip();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();

@@ -317,7 +317,7 @@ namespace RalbeRio.Service
             this.serviceErrorReportingFileIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.errorReportingBrowserBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.errorReportingDataMinerDataSet = new RalbeRio.Service.ErrorReportingDataMinerDataSet();
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.partnerLabel = new Jalsanex.Custom.TextLabel();
             this.browserToolStrip1 = new Jalsanex.Custom.BrowserToolStrip();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
@@ -846,7 +846,7 @@ namespace RalbeRio.Service
         #endregion
 
         private Jalsanex.Custom.CBrowserGrid Browser;
-        private RalbeRio.Partner.PartnerEdit PartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
         private Jalsanex.Custom.TextLabel partnerLabel;
         private Jalsanex.Custom.BrowserToolStrip browserToolStrip1;
         private Jalsanex.Custom.CComboBox FileCombo;

@@ -13,6 +13,7 @@ using RalbeRio.Util;
 using Jalsanex.Util;
 using RalbeRio.Data;
 using Jalsanex.Base;
+using Label = System.Windows.Forms.Label;
 
 namespace RalbeRio.Service
 {
@@ -423,7 +424,7 @@ namespace RalbeRio.Service
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            Conto.Data.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         #endregion
@@ -457,7 +458,7 @@ namespace RalbeRio.Service
             this.errorReportingDialogDataSet = new RalbeRio.Service.ErrorReportingDialogDataSet();
             this.ClientNoLabel = new System.Windows.Forms.Label();
             this.NameLabel = new System.Windows.Forms.Label();
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.serviceErrorReportingBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.AddressPartnerAddButton = new Jalsanex.Custom.CButton();
             this.FaxLabel = new Jalsanex.Custom.TextLabel();

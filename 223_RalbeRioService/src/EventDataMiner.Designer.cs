@@ -51,7 +51,7 @@ namespace RalbeRio.Service
             this.eventDataMinerDataSet = new RalbeRio.Service.EventDataMinerDataSet();
             this.TaxYearCombo = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.partnerLabel = new Jalsanex.Custom.TextLabel();
             this.NameFilterLabel = new System.Windows.Forms.Label();
             this.ProcessStatusCombo = new Jalsanex.Custom.CComboBox();

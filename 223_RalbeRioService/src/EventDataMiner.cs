@@ -5,6 +5,7 @@ using RalbeRio.Data;
 using Jalsanex.Custom;
 using RalbeRio.Service.Properties;
 using RalbeRio.Service.EventDataMinerDataSetTableAdapters;
+using Label = System.Windows.Forms.Label;
 
 namespace RalbeRio.Service
 {
@@ -22,7 +23,7 @@ namespace RalbeRio.Service
         private TextLabel TaxYearLabel;
         private CComboBox FileCombo;
         private CComboBox TaxYearCombo;
-        private Conto.Partner.PartnerEdit PartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
         private TextLabel partnerLabel;
         private CComboBox ProcessStatusCombo;
         private Label NameFilterLabel;

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Service
 {
     partial class GsmDialog
@@ -64,7 +65,7 @@ namespace RalbeRio.Service
             this.contoUserBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.UserLabel = new System.Windows.Forms.Label();
             this.FromDateLabel = new System.Windows.Forms.Label();
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.ToDateLabel = new System.Windows.Forms.Label();
             this.ToDate = new Jalsanex.Custom.DateEdit();
             this.FromDate = new Jalsanex.Custom.DateEdit();
@@ -617,7 +618,7 @@ namespace RalbeRio.Service
         private System.Windows.Forms.Panel SepPanel;
         private Custom.BrowserToolStrip browserToolStrip1;
         private System.Windows.Forms.Panel readFilterPanel;
-        private Partner.PartnerEdit PartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
         private Custom.TextLabel partnerLabel;
         private System.Windows.Forms.Panel MessagePanel;
         private System.Windows.Forms.TextBox textBox1;

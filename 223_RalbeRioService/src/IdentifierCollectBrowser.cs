@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data.Common;
 using System.Windows.Forms;
-using Lorlalia.Controls;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using System.Data;
@@ -14,6 +13,7 @@ using RalbeRio.Service.IdentifierLifeBrowserDataSetTableAdapters;
 using RalbeRio.Partner;
 using RalbeRio.Product;
 using RalbeRio.Invoice;
+using Label = System.Windows.Forms.Label;
 
 namespace RalbeRio.Service
 {
@@ -31,7 +31,7 @@ namespace RalbeRio.Service
         private DataGridViewTextBoxColumn valueColumn;
         private DataGridViewTextBoxColumn identifierInColumn;
         private IdentityColumn productIdColumn;
-        private RalbeRio.Product.ProductEdit ProductEdit;
+        private RalbeRio.Product.UI.ProductEdit ProductEdit;
         private TextEdit identifierFilterEdit;
         private FComboBox identifierFilterTypeCombo;
         private Label ProductLabel;
@@ -117,7 +117,7 @@ namespace RalbeRio.Service
             this.identifierCollectBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.identifierLifeBrowserDataSet = new RalbeRio.Service.IdentifierLifeBrowserDataSet();
             this.identifierCollectTableAdapter = new RalbeRio.Service.IdentifierLifeBrowserDataSetTableAdapters.IdentifierCollectTableAdapter();
-            this.ProductEdit = new RalbeRio.Product.ProductEdit();
+            this.ProductEdit = new RalbeRio.Product.UI.ProductEdit();
             this.identifierFilterEdit = new Jalsanex.Custom.TextEdit();
             this.identifierFilterTypeCombo = new Jalsanex.Custom.FComboBox();
             this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();

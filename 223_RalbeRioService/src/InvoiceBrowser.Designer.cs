@@ -302,7 +302,7 @@ namespace RalbeRio.Service
 
                 if (dateRangeTypeCComboBox.SelectedIndex > -1)
                 {
-                    switch ((Conto.Invoice.InvoiceDates.Value)dateRangeTypeCComboBox.SelectedValue)
+                    switch ((RalbeRio.Invoice.InvoiceDates.Value)dateRangeTypeCComboBox.SelectedValue)
                     {
                         // bizonylat kelte
                         case InvoiceDates.Value.InvoiceDate:
@@ -739,7 +739,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
             if (Browser.CurrentRow != null)
             {
                 int avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-                Conto.Data.ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.ChangeLog.ShowRecordChangeLog(avatarId, this);
             }
         }
         #endregion
@@ -922,7 +922,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
 
                             bool overhead = false;
                             var OutputFrormat = InvoiceOutputFormat(InvoiceId);
-                            using (Conto.Service.Invoice.InvoicePrintDialog dialog = new Conto.Service.Invoice.InvoicePrintDialog())
+                            using (RalbeRio.Service.Invoice.InvoicePrintDialog dialog = new RalbeRio.Service.Invoice.InvoicePrintDialog())
                             {
                                 if (overhead)
                                 {
@@ -973,12 +973,12 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
 
                                     try
                                     {
-                                        Conto.Invoice.Invoice invoiceTemp = new Conto.Invoice.Invoice(id, conn1, transaction1);
+                                        RalbeRio.Invoice.Invoice invoiceTemp = new RalbeRio.Invoice.Invoice(id, conn1, transaction1);
 
 
                                         waitBox.Line = "Véglegesítés";
 
-                                        using (Conto.Invoice.InvoiceFinalizer finalizer = new Conto.Invoice.InvoiceFinalizer(id, conn1, transaction1))
+                                        using (RalbeRio.Invoice.InvoiceFinalizer finalizer = new RalbeRio.Invoice.InvoiceFinalizer(id, conn1, transaction1))
                                         {
                                             finalizer.PrintCopies = copies;
                                             finalizer.PrinterName = printer;
@@ -1190,7 +1190,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
             int reportId = 0;
             int invoiceId = (int)Browser.CurrentRow.Cells[idColumn.Index].Value;
 
-            using (Conto.Service.Invoice.InvoicePrintDialog dialog = new Conto.Service.Invoice.InvoicePrintDialog())
+            using (RalbeRio.Service.Invoice.InvoicePrintDialog dialog = new RalbeRio.Service.Invoice.InvoicePrintDialog())
             {
                 dialog.InvoiceFileId = (int)(InvoiceFileFilterComboBox.SelectedValue);
                 dialog.InvoiceId = invoiceId;
@@ -1213,15 +1213,15 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
             }
             SqlTransaction transaction = conn.BeginTransaction();
 
-            Conto.Invoice.Invoice invoice = null;
+            RalbeRio.Invoice.Invoice invoice = null;
             WaitBox waitBox = new WaitBox();
             waitBox.Line = "Számla véglegesítés";
             waitBox.Start("Számla véglegesítés", false);
             try
             {
-                invoice = new Conto.Invoice.Invoice(invoiceId, conn, transaction);
+                invoice = new RalbeRio.Invoice.Invoice(invoiceId, conn, transaction);
 
-                using (Conto.Invoice.InvoiceFinalizer finalizer = new Conto.Invoice.InvoiceFinalizer(invoiceId, conn, transaction))
+                using (RalbeRio.Invoice.InvoiceFinalizer finalizer = new RalbeRio.Invoice.InvoiceFinalizer(invoiceId, conn, transaction))
                 {
                     finalizer.PrintCopies = copies;
                     finalizer.PrinterName = PrinterName;
@@ -1394,7 +1394,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
             try
             {
                 #region EmailRow 
-                Conto.MailSender.MailSender mailSender = new Conto.MailSender.MailSender(0, 0, Connection, transaction);
+                RalbeRio.MailSender.MailSender mailSender = new RalbeRio.MailSender.MailSender(0, 0, Connection, transaction);
                 EmailParamReplace emailParamReplace = new EmailParamReplace();
 
                 mailSender.EmailRow.Subject = Browser.CurrentRow.Cells[voucherNumColumn.Index].Value.ToString() + " sz. számla";

@@ -18,7 +18,7 @@ namespace RalbeRio.Service
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MiniPartnerDialog));
             this.nameLabel = new Jalsanex.Custom.CLabel();
-            this.contactEdit = new RalbeRio.Partner.ContactEdit();
+            this.contactEdit = new RalbeRio.Partner.UI.ContactEdit();
             this.departmentContactBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.miniPartnerDataSet = new RalbeRio.Service.MiniPartnerDataSet();
             this.realCountryIdLabel = new Jalsanex.Custom.CLabel();
@@ -638,7 +638,7 @@ namespace RalbeRio.Service
         private System.Windows.Forms.Label ContactLabel;
         private System.Windows.Forms.BindingSource departmentContactBindingSource;
         private RalbeRio.Service.MiniPartnerDataSetTableAdapters.DepartmentContactTableAdapter departmentContactTableAdapter;
-        private RalbeRio.Partner.ContactEdit contactEdit;
+        private RalbeRio.Partner.UI.ContactEdit contactEdit;
         private System.Windows.Forms.BindingSource partnerAddressXmlBindingSource;
         private RalbeRio.Service.MiniPartnerDataSetTableAdapters.PartnerAddressXmlTableAdapter partnerAddressXmlTableAdapter;
 

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using RalbeRio.Util;
+using RalbeRio.Firm;
 
 namespace RalbeRio.Service
 {

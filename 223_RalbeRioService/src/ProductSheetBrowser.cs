@@ -241,7 +241,7 @@ namespace RalbeRio.Service
             this.productSheetBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.productSheetBrowserDataSet = new RalbeRio.Service.ProductSheetBrowserDataSet();
             this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
-            this.ProductEdit = new RalbeRio.Product.ProductEdit();
+            this.ProductEdit = new RalbeRio.Product.UI.ProductEdit();
             this.ProductLabel = new System.Windows.Forms.Label();
             this.StockCombo = new System.Windows.Forms.ComboBox();
             this.stockBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -622,7 +622,7 @@ namespace RalbeRio.Service
         private System.ComponentModel.IContainer components = null;
         private Jalsanex.Custom.CBrowserGrid Browser;
         private Jalsanex.Custom.BrowserToolStrip browserToolStrip;
-        private RalbeRio.Product.ProductEdit ProductEdit;
+        private RalbeRio.Product.UI.ProductEdit ProductEdit;
         private System.Windows.Forms.Label ProductLabel;
         private System.Windows.Forms.ComboBox StockCombo;
         private System.Windows.Forms.Label StockLabel;

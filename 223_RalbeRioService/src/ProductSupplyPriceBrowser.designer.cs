@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Service
 {
     partial class ProductSupplyPriceBrowser

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -4,6 +4,7 @@ using System.ComponentModel.Design.Serialization;
 using System.Windows.Forms;
 using System.Security.Permissions;
 using Jalsanex.Custom;
+using RalbeRio.Product.UI;
 
 namespace RalbeRio.Service
 {
@@ -342,7 +343,7 @@ namespace RalbeRio.Service
 				// ProductCellTemplate casts to ProductCell without checking.
 				if (value != null && !(value is ProductCell))
 				{
-					throw new InvalidCastException("Value provided for CellTemplate must be of type RalbeRio.Product.ProductCell or derive from it.");
+					throw new InvalidCastException("Value provided for CellTemplate must be of type RalbeRio.Product.UI.ProductCell or derive from it.");
 				}
 				base.CellTemplate = value;
 			}

@@ -64,7 +64,7 @@ namespace RalbeRio.Service
             this.stockMoveTableAdapter = new RalbeRio.Service.StockMoveBrowserDataSetTableAdapters.StockMoveTableAdapter();
             this.taxYearTableAdapter = new RalbeRio.Service.StockMoveBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.PartnerLabel = new System.Windows.Forms.Label();
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.toolStripPanel = new System.Windows.Forms.Panel();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.RecInsertInputBtn = new System.Windows.Forms.ToolStripButton();
@@ -689,7 +689,7 @@ namespace RalbeRio.Service
         private System.Windows.Forms.BindingSource taxYearBindingSource;
         private RalbeRio.Service.StockMoveBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.Label PartnerLabel;
-        private RalbeRio.Partner.PartnerEdit PartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
         private System.Windows.Forms.Panel toolStripPanel;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton RecInsertInputBtn;

@@ -39,7 +39,7 @@ namespace RalbeRio.Service
             this.serviceWorkerIdColumn = new Jalsanex.Custom.IdentityColumn();
             this.serviceWorksheetBrowserBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.worksheetBrowserDataSet = new WorksheetBrowserDataSet();
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.partnerLabel = new Jalsanex.Custom.TextLabel();
             this.browserToolStrip1 = new Jalsanex.Custom.BrowserToolStrip();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
@@ -628,7 +628,7 @@ namespace RalbeRio.Service
         }
 
         private Jalsanex.Custom.CBrowserGrid Browser;
-        private RalbeRio.Partner.PartnerEdit PartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
         private Jalsanex.Custom.TextLabel partnerLabel;
         private Jalsanex.Custom.BrowserToolStrip browserToolStrip1;
         private Jalsanex.Custom.CComboBox FileCombo;

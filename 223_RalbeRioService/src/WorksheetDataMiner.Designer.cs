@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Service
 {
     partial class WorksheetDataMiner : Jalsanex.Base.BrowserBase
@@ -30,7 +31,7 @@ namespace RalbeRio.Service
         private System.Windows.Forms.Label SerialNumberLabel;
         private Custom.CComboBox FileCombo;
         private Custom.CComboBox TaxYearCombo;
-        private RalbeRio.Partner.PartnerEdit PartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
         private Custom.TextLabel partnerLabel;
         private System.Windows.Forms.LinkLabel ErrorLinkLabel;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
@@ -120,7 +121,7 @@ namespace RalbeRio.Service
             this.serviceWorksheetFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.TaxYearCombo = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.partnerLabel = new Jalsanex.Custom.TextLabel();
             this.taxYearTableAdapter = new RalbeRio.Service.WorksheetDataMinerDataSetTableAdapters.TaxYearTableAdapter();
             this.serviceWorksheetFileTableAdapter = new RalbeRio.Service.WorksheetDataMinerDataSetTableAdapters.ServiceWorksheetFileTableAdapter();

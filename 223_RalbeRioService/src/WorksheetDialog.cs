@@ -118,7 +118,7 @@ namespace RalbeRio.Service
 
         private System.Windows.Forms.DataGridViewTextBoxColumn idDataGridViewTextBoxColumn;
         private System.Windows.Forms.GroupBox PartnerSearchGroupBox;
-        private RalbeRio.Partner.PartnerEdit PartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
         private Jalsanex.Custom.CButton AddressPartnerAddButton;
         private Jalsanex.Custom.TextLabel FaxLabel;
         private Jalsanex.Custom.TextLabel PartnerLabel;

@@ -25,7 +25,7 @@ namespace RalbeRio.Service
         {
             // Users without modify rights on this data space see the series list but cannot edit
             // it, on the form or in the grid.
-            bool unknown = Conto.Login.ContoUser.HasModifyRight(Locals.DataSpaceName) == false;
+            bool unknown = RalbeRio.Login.ContoUser.HasModifyRight(Locals.DataSpaceName) == false;
             if (unknown)
             {
                 ReadOnly = true;
@@ -88,7 +88,7 @@ namespace RalbeRio.Service
                
                 // The change log is written before the adapter updates, while the rows still carry
                 // their Added, Modified and Deleted states.
-                ChangeLog.StoreTableChangeLog(worksheetFileFormDataSet.ServiceWorksheetFile, (int)TableType.Servicejobsheetfile, Conto.Login.ContoUser.Id, connection, tx);
+                ChangeLog.StoreTableChangeLog(worksheetFileFormDataSet.ServiceWorksheetFile, (int)TableType.Servicejobsheetfile, RalbeRio.Login.ContoUser.Id, connection, tx);
                 // Deletions are applied first, then modifications, then insertions.
                 serviceWorksheetFileTableAdapter.Update(worksheetFileFormDataSet.ServiceWorksheetFile.Select(null, null, DataViewRowState.Deleted));
                 serviceWorksheetFileTableAdapter.Update(worksheetFileFormDataSet.ServiceWorksheetFile.Select(null, null, DataViewRowState.ModifiedCurrent));

@@ -26,7 +26,7 @@ namespace RalbeRio.Service
 		/// The default year is read once, when the form is constructed. A value below 1 makes the
 		/// form warn and close while loading.
 		/// </summary>
-		private int defTaxyear = Conto.Data.Globals.CurrentTaxYearId;	
+		private int defTaxyear = RalbeRio.Data.Globals.CurrentTaxYearId;	
      	
 		private ServiceSettings serviceSettings = null;
 		

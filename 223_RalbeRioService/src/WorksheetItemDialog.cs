@@ -9,7 +9,6 @@ using Jalsanex.Db;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Product;
-using Lorlalia.Controls;
 using Lorlalia.Util;
 
 namespace RalbeRio.Service

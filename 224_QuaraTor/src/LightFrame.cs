@@ -587,7 +587,7 @@ namespace QuaraTor
 					break;
 
                 case "Alias":
-                    Jalsanex.Config.AliasBrowserHandler AliasBrowserDialog = new Jalsanex.Config.AliasBrowserHandler(false);
+                    Jalsanex.Config.AliasBrowser AliasBrowserDialog = new Jalsanex.Config.AliasBrowser();
                     AliasBrowserDialog.Show();
                     break;
 

@@ -66,6 +66,7 @@ namespace Jalsanex.Torvedor.SAP.Export
             // The menu text language is fixed at construction from UserConfig.Language. That is
             // why a language change needs a restart rather than a refresh.
             FrameNavigator.LoadFromResource(classType.Assembly, filename, UserConfig.Language);
+            FrameNavigator.BindCommands();
         }
 
         protected BarStaticItem LanguageStatusLabel { get; private set; }
@@ -131,7 +132,7 @@ namespace Jalsanex.Torvedor.SAP.Export
             SetUILanguageFlag();
             // "Language" is the hyperlink key that PerformStatusBarHyperlinkClick dispatches on.
             // The two strings must stay in step.
-            LanguageStatusLabel = AddStatusBarItem(ClientProfile.UILanguageName, UILanguageFlag, "Language", "Aktív nyelv");
+            LanguageStatusLabel = AddStatusBarItem(ClientProfile.UILanguageName, UILanguageFlag, "Language", "Aktív nyelv", null, true);
             // License setup must come before login. On failure this returns without closing the
             // form.
             if (!SetupLicense(8)) return;
@@ -209,7 +210,7 @@ namespace Jalsanex.Torvedor.SAP.Export
         }
 
         /// <summary>
-        /// Module-menu commands are accepted and ignored. An unknown menu type throws, so new
+        /// Favourites-menu commands are accepted and ignored. An unknown menu type throws, so new
         /// Navigator.MenuTypes values need a case here.
         /// </summary>
         private void FrameNavigator_ExecuteCommand(Navigator.MenuTypes Origin, string Command)
@@ -219,7 +220,7 @@ namespace Jalsanex.Torvedor.SAP.Export
                 case Navigator.MenuTypes.Main:
                     RunMainCommand(Command);
                     break;
-                case Navigator.MenuTypes.Module:
+                case Navigator.MenuTypes.Favorites:
                     break;
                 case Navigator.MenuTypes.Root:
                     RunRootCommand(Command);
@@ -227,7 +228,7 @@ namespace Jalsanex.Torvedor.SAP.Export
                 case Navigator.MenuTypes.Settings:
                     RunSettingsCommand(Command);
                     break;
-                case Navigator.MenuTypes.Utilities:
+                case Navigator.MenuTypes.Help:
                     switch (Command)
                     {
                         case ("About"):
@@ -246,7 +247,7 @@ namespace Jalsanex.Torvedor.SAP.Export
                             // The remote-help tool is expected next to the executable in the
                             // startup folder.
                             string qsTeamViewer = Path.Combine(Application.StartupPath, "TeamViewerQSCobra.exe");
-                            BaseUtils.StartProcess(this, qsTeamViewer);
+                            BaseUtils.StartProcess(this, qsTeamViewer, true);
                             break;
                         case ("Internet.Version.History"):
                             BaseUtils.StartBrowser(this, @"https://help.vendor.example/index.php/dranenex-verziok/");
@@ -275,7 +276,7 @@ namespace Jalsanex.Torvedor.SAP.Export
         private void Frame_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (!DbIsOpen) return;
-            if (ContoUser.LoginStates.LoggedIn == ContoUser.LoginState)
+            if (ContoUser.LoginStates.Active == ContoUser.LoginState)
             {
                 // The chosen tax year and the active skin persist with the user profile, even
                 // though Frame_Shown resets the year to 0 at the next start.
@@ -438,6 +439,8 @@ namespace Jalsanex.Torvedor.SAP.Export
             FrameNavigator.Padding = new System.Windows.Forms.Padding(4);
             FrameNavigator.Size = new System.Drawing.Size(457, 620);
             FrameNavigator.TabIndex = 0;
+            FrameNavigator.ExitPressed += new RalbeRio.Frame.Navigator.ExitPressedHandler(FrameNavigator_ExitPressed);
+            FrameNavigator.ExecuteCommand += new RalbeRio.Frame.Navigator.ExecuteCommandHandler(FrameNavigator_ExecuteCommand);
             // 
             // splitContainer
             // 

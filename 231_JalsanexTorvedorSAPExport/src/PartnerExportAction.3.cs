@@ -3,10 +3,10 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Jalsanex.Base;
-using RalbeRio.Data.ActionUI;
+// using RalbeRio.Data.ActionUI; (a namespace of another version; nothing of it is used here)
 using RalbeRio.Data.UI;
-using RalbeRio.Frame.UI;
-using Jalsanex.Data;
+// using RalbeRio.Frame.UI; (a namespace of another version; nothing of it is used here)
+// using Jalsanex.Data; (a namespace of another version; nothing of it is used here)
 using Jalsanex.Db;
 using Jalsanex.Util;
 using Jalsanex.Torvedor.SAP.Export.Partner;
@@ -17,7 +17,7 @@ using Jalsanex.Validator;
 using RalbeRio.Frame;
 using System.Data.SqlClient;
 using System.IO;
-using DevExpress.XtraGrid.Views.Layout.Handler;
+// using DevExpress.XtraGrid.Views.Layout.Handler; (a namespace of another version; nothing of it is used here)
 
 namespace Jalsanex.Torvedor.SAP.Export
 {
@@ -314,7 +314,7 @@ namespace Jalsanex.Torvedor.SAP.Export
                         // for the partner.
                         switch (partnerRow.DefaultTransactionTypeId)
                         {
-                            case (Int32)DefaultTransactionTypeId.HungarianTaxpayer:
+                            case (Int32)VoucherTransactionType.Domestic:
 
                                 if (!partnerRow.IsVATNrNull())
                                 {
@@ -349,7 +349,7 @@ namespace Jalsanex.Torvedor.SAP.Export
                                 }
                                 break;
 
-                            case (Int32)DefaultTransactionTypeId.EuOrThirdTaxpayer:
+                            case (Int32)VoucherTransactionType.EU:
 
                                 if (!partnerRow.IsVATNrNull())
                                 {
@@ -380,7 +380,7 @@ namespace Jalsanex.Torvedor.SAP.Export
                                 }
                                 break;
 
-                            case (Int32)DefaultTransactionTypeId.ThirdCountryTaxpayer:
+                            case (Int32)VoucherTransactionType.Other:
 
                                 if (!partnerRow.IsVATNrNull())
                                 {
@@ -664,13 +664,13 @@ namespace Jalsanex.Torvedor.SAP.Export
                             {
                                 switch (partnerRow.DefaultTransactionTypeId)
                                 {
-                                    case (Int32)DefaultTransactionTypeId.HungarianTaxpayer:
+                                    case (Int32)VoucherTransactionType.Domestic:
                                         ws.Cells[String.Format("C{0}", iterator)].Value = "10";
                                         break;
-                                    case (Int32)DefaultTransactionTypeId.EuOrThirdTaxpayer:
+                                    case (Int32)VoucherTransactionType.EU:
                                         ws.Cells[String.Format("C{0}", iterator)].Value = "20";
                                         break;
-                                    case (Int32)DefaultTransactionTypeId.ThirdCountryTaxpayer:
+                                    case (Int32)VoucherTransactionType.Other:
                                         ws.Cells[String.Format("C{0}", iterator)].Value = "30";
                                         break;
                                 }
@@ -725,13 +725,13 @@ namespace Jalsanex.Torvedor.SAP.Export
                         {
                             switch (partnerRow.DefaultTransactionTypeId)
                             {
-                                case (Int32)DefaultTransactionTypeId.HungarianTaxpayer:
+                                case (Int32)VoucherTransactionType.Domestic:
                                     ws.Cells[String.Format("N{0}", iterator)].Value = "01";
                                     break;
-                                case (Int32)DefaultTransactionTypeId.EuOrThirdTaxpayer:
+                                case (Int32)VoucherTransactionType.EU:
                                     ws.Cells[String.Format("N{0}", iterator)].Value = "02";
                                     break;
-                                case (Int32)DefaultTransactionTypeId.ThirdCountryTaxpayer:
+                                case (Int32)VoucherTransactionType.Other:
                                     ws.Cells[String.Format("N{0}", iterator)].Value = "03";
                                     break;
                             }
@@ -784,13 +784,13 @@ namespace Jalsanex.Torvedor.SAP.Export
                             {
                                 switch (partnerRow.DefaultTransactionTypeId)
                                 {
-                                    case (Int32)DefaultTransactionTypeId.HungarianTaxpayer:
+                                    case (Int32)VoucherTransactionType.Domestic:
                                         ws.Cells[String.Format("C{0}", iterator)].Value = "10";
                                         break;
-                                    case (Int32)DefaultTransactionTypeId.EuOrThirdTaxpayer:
+                                    case (Int32)VoucherTransactionType.EU:
                                         ws.Cells[String.Format("C{0}", iterator)].Value = "20";
                                         break;
-                                    case (Int32)DefaultTransactionTypeId.ThirdCountryTaxpayer:
+                                    case (Int32)VoucherTransactionType.Other:
                                         ws.Cells[String.Format("C{0}", iterator)].Value = "30";
                                         break;
                                 }
@@ -828,13 +828,13 @@ namespace Jalsanex.Torvedor.SAP.Export
                             {
                                 switch (partnerRow.DefaultTransactionTypeId)
                                 {
-                                    case (Int32)DefaultTransactionTypeId.HungarianTaxpayer:
+                                    case (Int32)VoucherTransactionType.Domestic:
                                         ws.Cells[String.Format("C{0}", iterator)].Value = "10";
                                         break;
-                                    case (Int32)DefaultTransactionTypeId.EuOrThirdTaxpayer:
+                                    case (Int32)VoucherTransactionType.EU:
                                         ws.Cells[String.Format("C{0}", iterator)].Value = "20";
                                         break;
-                                    case (Int32)DefaultTransactionTypeId.ThirdCountryTaxpayer:
+                                    case (Int32)VoucherTransactionType.Other:
                                         ws.Cells[String.Format("C{0}", iterator)].Value = "30";
                                         break;
                                 }
@@ -872,13 +872,13 @@ namespace Jalsanex.Torvedor.SAP.Export
                             {
                                 switch (partnerRow.DefaultTransactionTypeId)
                                 {
-                                    case (Int32)DefaultTransactionTypeId.HungarianTaxpayer:
+                                    case (Int32)VoucherTransactionType.Domestic:
                                         ws.Cells[String.Format("C{0}", iterator)].Value = "10";
                                         break;
-                                    case (Int32)DefaultTransactionTypeId.EuOrThirdTaxpayer:
+                                    case (Int32)VoucherTransactionType.EU:
                                         ws.Cells[String.Format("C{0}", iterator)].Value = "20";
                                         break;
-                                    case (Int32)DefaultTransactionTypeId.ThirdCountryTaxpayer:
+                                    case (Int32)VoucherTransactionType.Other:
                                         ws.Cells[String.Format("C{0}", iterator)].Value = "30";
                                         break;
                                 }
@@ -916,13 +916,13 @@ namespace Jalsanex.Torvedor.SAP.Export
                             {
                                 switch (partnerRow.DefaultTransactionTypeId)
                                 {
-                                    case (Int32)DefaultTransactionTypeId.HungarianTaxpayer:
+                                    case (Int32)VoucherTransactionType.Domestic:
                                         ws.Cells[String.Format("C{0}", iterator)].Value = "10";
                                         break;
-                                    case (Int32)DefaultTransactionTypeId.EuOrThirdTaxpayer:
+                                    case (Int32)VoucherTransactionType.EU:
                                         ws.Cells[String.Format("C{0}", iterator)].Value = "20";
                                         break;
-                                    case (Int32)DefaultTransactionTypeId.ThirdCountryTaxpayer:
+                                    case (Int32)VoucherTransactionType.Other:
                                         ws.Cells[String.Format("C{0}", iterator)].Value = "30";
                                         break;
                                 }
@@ -966,11 +966,11 @@ namespace Jalsanex.Torvedor.SAP.Export
                         {
                             switch (partnerRow.DefaultTransactionTypeId)
                             {
-                                case (Int32)DefaultTransactionTypeId.HungarianTaxpayer:
+                                case (Int32)VoucherTransactionType.Domestic:
                                     ws.Cells[String.Format("W{0}", iterator)].Value = "3110101";
                                     break;
-                                case (Int32)DefaultTransactionTypeId.EuOrThirdTaxpayer:
-                                case (Int32)DefaultTransactionTypeId.ThirdCountryTaxpayer:
+                                case (Int32)VoucherTransactionType.EU:
+                                case (Int32)VoucherTransactionType.Other:
                                     ws.Cells[String.Format("W{0}", iterator)].Value = "3130101";
                                     break;
                             }

@@ -13,6 +13,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using PartnerExportActionDataSetTableAdapters = Jalsanex.Torvedor.SAP.Export.Partner.PartnerExportActionDataSetTableAdapters;
 
 namespace Jalsanex.Torvedor.SAP.Export
 {

@@ -14,6 +14,7 @@ namespace Jalsanex.PriteRix.LedgerExport.Service
 	using Jalsanex.PriteRix.LedgerExport.Library;
 	using Jalsanex.Util;
 	using Jalsanex.Worker;
+	using ErrorLog = Jalsanex.Context.UI.ErrorLog;
 
 	/// <summary>
 	/// Hosts the export either as a Windows service driven by daily triggers, or interactively as a

@@ -3,6 +3,7 @@ namespace Jalsanex.PriteRix.LedgerExport.Service
 	using System;
 	using System.Net;
 	using System.ServiceProcess;
+	using Jalsanex.Util;
 
 	static class Program
 	{
@@ -23,8 +24,9 @@ namespace Jalsanex.PriteRix.LedgerExport.Service
 
 			ManagerService Service = new ManagerService();
 			// Run from a console for an interactive run, otherwise hand control to the Service
-			// Control Manager.
-			if (Environment.UserInteractive)
+			// Control Manager. Mono reports UserInteractive false in every console, so outside a
+			// Windows service the console run is taken too.
+			if (Environment.UserInteractive || !System.Diagnostics.Process.GetCurrentProcess().IsWindowsService())
 			{
 				Service.ConsoleModeRun();
 			}

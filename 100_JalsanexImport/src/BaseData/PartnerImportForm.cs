@@ -209,7 +209,7 @@ namespace Jalsanex.Import.BaseData
         this.resourcebanklist = new List<ReplaceBank>();
         // The bank list resource is read fresh on every load. Each line holds a numeric id, a tab
         // and a name.
-        string[] splitedRows = Resources.BankList.Split('\r');
+        string[] splitedRows = BankList.GetResource.Split('\r');
 
         foreach (string rowMessage in splitedRows)
         {
@@ -645,18 +645,18 @@ namespace Jalsanex.Import.BaseData
     /// </summary>
     private void setStatus()
     {
-      foreach (Conto.Util.ImportDataSet.ImportTableRow row in this.import.importDataSet.ImportTable.Rows)
+      foreach (RalbeRio.Util.ImportDataSet.ImportTableRow row in this.import.importDataSet.ImportTable.Rows)
       {
         // The first column of the file is the collection code used to look up an existing partner.
         int retVal = this.GetPartnerId(row.ItemArray[0].ToString());
         if (retVal > 0)
         {
-          row["Status"] = RowState.Modified;
+          row["Status"] = RowState.Warning;
           row["existPartnerId"] = retVal;
         }
         else
         {
-          row["Status"] = RowState.New;
+          row["Status"] = RowState.Okay;
           row["existPartnerId"] = 0;
         }
       }
@@ -669,7 +669,7 @@ namespace Jalsanex.Import.BaseData
     {
       long count = 0;
 
-      foreach (Conto.Util.ImportDataSet.ImportTableRow row in this.import.importDataSet.ImportTable.Rows)
+      foreach (RalbeRio.Util.ImportDataSet.ImportTableRow row in this.import.importDataSet.ImportTable.Rows)
       {
         int retVal = this.GetPartnerId(row.ItemArray[0].ToString());
 
@@ -680,12 +680,12 @@ namespace Jalsanex.Import.BaseData
 
         if (retVal > 0)
         {
-          row["Status"] = RowState.Modified;
+          row["Status"] = RowState.Warning;
           row["existPartnerId"] = retVal;
         }
         else
         {
-          row["Status"] = RowState.New;
+          row["Status"] = RowState.Okay;
           row["existPartnerId"] = 0;
         }
 
@@ -1187,7 +1187,7 @@ namespace Jalsanex.Import.BaseData
           // their row is skipped, and the transaction opened for it ends unused when the
           // connection closes.
           if (!this.isUpdatePartnerCheckBox.Checked
-            && (RowState)row.Cells[this.statusColumn.Index].Value == RowState.Modified)
+            && (RowState)row.Cells[this.statusColumn.Index].Value == RowState.Warning)
           {
             continue;
           }

@@ -541,7 +541,7 @@ namespace Jalsanex.Import.BaseData
       // loadButton
       // 
       this.loadButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-      this.loadButton.Image = ((System.Drawing.Image)(RalbeRio.Product.Properties.Resources.file_import));
+      this.loadButton.Image = ((System.Drawing.Image)(Jalsanex.Import.Properties.Resources.file_import));
       this.loadButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
       this.loadButton.Location = new System.Drawing.Point(509, 15);
       this.loadButton.Name = "loadButton";

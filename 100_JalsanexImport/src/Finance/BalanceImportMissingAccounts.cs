@@ -7,7 +7,8 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Data;
 using Jalsanex.Custom;
-using Jalsanex.Import.Finance.BalanceImportMissingAccountsDataSetTableAdapters;
+using RalbeRio.Balance;
+using RalbeRio.Balance.BalanceImportMissingAccountsDataSetTableAdapters;
 
 namespace Jalsanex.Import.Finance
 {

@@ -19,7 +19,6 @@ namespace Jalsanex.Import.Finance
 	using RalbeRio.Data.UI;
 	using RalbeRio.Product.UI;
 	using DevExpress.XtraGrid.Views.Layout;
-	using RalbeRio.Firm.UI.TaxYear;
 	using RalbeRio.Partner.UI;
 	using RalbeRio.Link.UI.Collector;
 
@@ -315,7 +314,7 @@ namespace Jalsanex.Import.Finance
 
 					// The tax currency and exchange type come from the fiscal year row currently
 					// selected in the binding source.
-					int taxCurrencyId = ((FinanceMixedTxtImportFormDataSet.TaxYearRow)((DataRowView)taxYearBindingSource.Current).Row).TaxCurrencyId;
+					string taxCurrencyId = ((FinanceMixedTxtImportFormDataSet.TaxYearRow)((DataRowView)taxYearBindingSource.Current).Row).TaxCurrencyId;
 					string taxCurrencyStr = ((FinanceMixedTxtImportFormDataSet.TaxYearRow)((DataRowView)taxYearBindingSource.Current).Row).CurrencyId;
 					Nullable<int> exchangeType = ((FinanceMixedTxtImportFormDataSet.TaxYearRow)((DataRowView)taxYearBindingSource.Current).Row).BookingExchangeType;
 
@@ -498,7 +497,7 @@ namespace Jalsanex.Import.Finance
 
 							if (finalize)
 							{
-								mx.FinanlzeIt();
+								mx.FinalizeIt();
 							}
 
 							// most kell csak bekönyvelni:

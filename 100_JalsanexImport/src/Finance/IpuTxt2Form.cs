@@ -17,6 +17,9 @@ using WelnoLix;
 using WelnoLix.Receivable;
 using WelnoLix.Payable;
 using WelnoLix.Mixed;
+using FileType = WelnoLix.InvoiceType;
+using RowStateType = Jalsanex.Custom.RowState;
+using FinanceMixedAcquittance = WelnoLix.Mixed.FinanceMixedAcquittance;
 
 namespace Jalsanex.Import.Finance
 {
@@ -814,12 +817,12 @@ namespace Jalsanex.Import.Finance
                 {
                     // Teljesitése, ha van részleges
                     FinanceMixedAcquittance receivableAcquittance = new FinanceMixedAcquittance(0, receivable.FinanceReceivableRow.AvatarId
-                        , FinanceAquittanceKinds.Value.ReceivableFulfillment, workConnection, workTransaction);
+                        , FinanceAquittanceKinds.Value.Cancellation, workConnection, workTransaction);
                     receivableAcquittance.ParallelizeDraft = true;
                     receivableAcquittance.Save();
                     if (fullAccrual)
                     {
-                        receivableAcquittance.FinanlzeIt();
+                        receivableAcquittance.FinalizeIt();
                     }
                     receivableAcquittance.BookVoucher();
                     receivableAcquittance = null;
@@ -833,7 +836,7 @@ namespace Jalsanex.Import.Finance
                 if (getReceivableData != null)
                 {
                     FinanceMixedAcquittance receivableAcquittance = new FinanceMixedAcquittance(0, getReceivableData.avatarId
-                        , FinanceAquittanceKinds.Value.ReceivablePayment, workConnection, workTransaction);
+                        , FinanceAquittanceKinds.Value.Manual, workConnection, workTransaction);
                     receivableAcquittance.ParallelizeDraft = true;
                     // Booking and completion dates both take the payment date from the ordinal
                     // list.
@@ -847,7 +850,7 @@ namespace Jalsanex.Import.Finance
                     receivableAcquittance.Save();
                     if (fullAccrual)
                     {
-                        receivableAcquittance.FinanlzeIt();
+                        receivableAcquittance.FinalizeIt();
                     }
                     receivableAcquittance.BookVoucher();
                     receivableAcquittance = null;
@@ -988,12 +991,12 @@ namespace Jalsanex.Import.Finance
                 {
                     // Teljesitése, ha van részleges
                     FinanceMixedAcquittance payableAcquittance = new FinanceMixedAcquittance(0, payable.FinancePayableRow.AvatarId
-                        , FinanceAquittanceKinds.Value.ReceivableFulfillment, workConnection, workTransaction);
+                        , FinanceAquittanceKinds.Value.Cancellation, workConnection, workTransaction);
                     payableAcquittance.ParallelizeDraft = true;
                     payableAcquittance.Save();
                     if (fullAccrual)
                     {
-                        payableAcquittance.FinanlzeIt();
+                        payableAcquittance.FinalizeIt();
                     }
                     payableAcquittance.BookVoucher();
                     payableAcquittance = null;

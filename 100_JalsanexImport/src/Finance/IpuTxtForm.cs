@@ -8,6 +8,7 @@ using System.Windows.Forms;
 
 using Jalsanex.Base;
 using RalbeRio.Data;
+using WelnoLix;
 using WelnoLix.Payable;
 using RalbeRio.Login;
 using RalbeRio.Partner.UI;

@@ -803,8 +803,8 @@ namespace Jalsanex.Import.Finance
         private Jalsanex.Custom.DateColumn completionDateColumn;
         private Jalsanex.Custom.DateColumn dueDateColumn;
         private Jalsanex.Custom.TextColumn parterCodeColumn;
-        private Conto.Partner.UI.PartnerColumn partnerIdColumn;
-        private Conto.Firm.UI.AccountColumn accountCodeColumn;
+        private RalbeRio.Partner.UI.PartnerColumn partnerIdColumn;
+        private RalbeRio.Firm.UI.AccountColumn accountCodeColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn amountDataGridViewTextBoxColumn;
         private Jalsanex.Custom.TextColumn itemCountColumn;
         private Jalsanex.Custom.RowStateColumn isImportableColumn;

@@ -7,6 +7,7 @@ using System.IO;
 using RalbeRio.Firm;
 using RalbeRio.Login;
 using Jalsanex.Base;
+using WelnoLix;
 
 namespace Jalsanex.Import.Finance
 {
@@ -909,7 +910,7 @@ namespace Jalsanex.Import.Finance
                     // Short pause before finalizing each cash voucher.
                     System.Threading.Thread.Sleep(3);
 
-                    financeCash.FinanlzeIt();
+                    financeCash.FinalizeIt();
                 }
 
                 if (waitBox != null)

@@ -1314,7 +1314,7 @@ namespace Jalsanex.Import.szamlazz_hu {
         private Jalsanex.Custom.XCLabelControl clientNoLabel;
         private Jalsanex.Custom.XCLookUpEdit clientNoLookUpEdit;
         private Jalsanex.Custom.XCLabelControl defaultItemAccountLabel;
-        private Conto.Firm.UI.XCAccountEdit defaultItemAccountEdit;
+        private RalbeRio.Firm.UI.XCAccountEdit defaultItemAccountEdit;
         private DevExpress.XtraEditors.PanelControl dictionaryPanelControl;
         private Jalsanex.Custom.XDataGrid taxDataGrid;
         private DevExpress.XtraGrid.Views.Grid.GridView taxGridView;
@@ -1340,7 +1340,7 @@ namespace Jalsanex.Import.szamlazz_hu {
         private Custom.RepositoryItemXCLookUpEdit taxTypeLookUpEdit;
         private Custom.RepositoryItemXCLookUpEdit acquittanceModeLookUpEdit;
         private DevExpress.XtraEditors.CheckEdit acquittanceCheckEdit;
-        private Conto.Firm.UI.RepositoryItemXCAccountEdit transferAccountEdit;
+        private RalbeRio.Firm.UI.RepositoryItemXCAccountEdit transferAccountEdit;
         private DevExpress.XtraEditors.CheckEdit finalizeCheckEdit;
         private Custom.XCLabelControl orderNumPropertyLabel;
         private Custom.XCLookUpEdit orderNumPropertyLookUpEdit;

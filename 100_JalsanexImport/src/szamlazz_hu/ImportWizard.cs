@@ -37,6 +37,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using FinanceMixedAcquittance = WelnoLix.Mixed.FinanceMixedAcquittance;
 
 namespace Jalsanex.Import.szamlazz_hu {
     public partial class ImportWizard : CXBaseForm {
@@ -641,7 +642,7 @@ namespace Jalsanex.Import.szamlazz_hu {
                             // starts as a natural person who is not VAT registered. Any tax number
                             // found below turns it into a VAT-registered company.
                             if (partnerId == null) {
-                                var partner = new Conto.Partner.Partner(0, connection, transaction);
+                                var partner = new RalbeRio.Partner.Partner(0, connection, transaction);
                                 partner.PartnerRow.Name = invoice.VevoNeve;
                                 partner.PartnerRow.NaturalPerson = true;
                                 partner.PartnerRow.VatRegistated = false;
@@ -950,7 +951,7 @@ namespace Jalsanex.Import.szamlazz_hu {
                                 if (bookingDate != null) {
                                     // The settlement is attached through the AvatarId. It is
                                     // therefore created only after the receivable has been saved.
-                                    var acquittance = new FinanceMixedAcquittance(0, financeReceivable.FinanceReceivableRow.AvatarId, FinanceAquittanceKinds.Value.RoundOff, connection, transaction);
+                                    var acquittance = new FinanceMixedAcquittance(0, financeReceivable.FinanceReceivableRow.AvatarId, FinanceAquittanceKinds.Value.Manual, connection, transaction);
                                     acquittance.ParallelizeDraft = true;
                                     FinanceMixedAcquittanceDataSet dataSet = acquittance.FinanceMixedAcquittanceDataSet;
                                     dataSet.FinanceMixed[0].BookingDate = bookingDate.Value;
@@ -976,7 +977,7 @@ namespace Jalsanex.Import.szamlazz_hu {
                                     // As with the invoice, the settlement is finalized before it
                                     // is booked.
                                     if (mFinalizeIt) {
-                                        acquittance.FinanlzeIt();
+                                        acquittance.FinalizeIt();
                                         acquittance.BookVoucher();
                                     }
                                 }

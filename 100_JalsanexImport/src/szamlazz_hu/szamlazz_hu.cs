@@ -26,7 +26,6 @@ using RalbeRio.Balance;
 using Jalsanex.Util;
 using RalbeRio.Sales;
 using System.Data;
-using Cobra.Skins;
 
 namespace Jalsanex.Import.szamlazz_hu
 {

@@ -5456,6 +5456,8 @@ namespace WelnoLix.Bank {
             
             private global::System.Data.DataColumn columnBankSoftwareId;
             
+            private global::System.Data.DataColumn columnAccountId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceBankFileDataTable() {
                 this.TableName = "FinanceBankFile";
@@ -5635,6 +5637,13 @@ namespace WelnoLix.Bank {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountIdColumn {
+                get {
+                    return this.columnAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5735,6 +5744,7 @@ namespace WelnoLix.Bank {
                 this.columnNumber = base.Columns["Number"];
                 this.columnFinanceLockDate = base.Columns["FinanceLockDate"];
                 this.columnBankSoftwareId = base.Columns["BankSoftwareId"];
+                this.columnAccountId = base.Columns["AccountId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5783,6 +5793,8 @@ namespace WelnoLix.Bank {
                 base.Columns.Add(this.columnFinanceLockDate);
                 this.columnBankSoftwareId = new global::System.Data.DataColumn("BankSoftwareId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBankSoftwareId);
+                this.columnAccountId = new global::System.Data.DataColumn("AccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnCurrencyId.AllowDBNull = false;
@@ -6105,6 +6117,21 @@ namespace WelnoLix.Bank {
                 }
                 set {
                     this[this.tableFinanceBankFile.BankSoftwareIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceBankFile.AccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountId\' in table \'FinanceBankFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceBankFile.AccountIdColumn] = value;
                 }
             }
             
@@ -11071,6 +11098,7 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Number", "Number");
             tableMapping.ColumnMappings.Add("FinanceLockDate", "FinanceLockDate");
             tableMapping.ColumnMappings.Add("BankSoftwareId", "BankSoftwareId");
+            tableMapping.ColumnMappings.Add("AccountId", "AccountId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -11084,12 +11112,12 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CurrencyId, TaxYearCurrencyId, TaxYearId, BookingExchangeType, ParallelBooking, TaxYearName, Name, CurrencyExchangeType, SecondaryAccountAllowed, BankTransactionBooking, StartDate, EndDate, LockedUntil, NumberOnVPOS, IsClosed, FileIsClosed, NumberOnStatement, Id FROM dbo.vFinanceBankFileSettings WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT CurrencyId, TaxYearCurrencyId, TaxYearId, BookingExchangeType, ParallelBooking, TaxYearName, Name, CurrencyExchangeType, SecondaryAccountAllowed, BankTransactionBooking, StartDate, EndDate, LockedUntil, NumberOnVPOS, IsClosed, FileIsClosed, NumberOnStatement, Id, (SELECT f.AccountId FROM dbo.FinanceBankFile f WHERE f.Id = vFinanceBankFileSettings.Id) AS AccountId FROM dbo.vFinanceBankFileSettings WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.CurrencyId, x.TaxYearCurrencyId, x.TaxYearId, x.BookingExchangeType, x.ParallelBooking, x.TaxYearName, x.Name, x.CurrencyExchangeType, x.SecondaryAccountAllowed, x.BankTransactionBooking, x.StartDate, x.EndDate, x.LockedUntil, x.NumberOnVPOS, x.IsClosed, x.FileIsClosed, x.NumberOnStatement, x.Id FROM dbo.vFinanceBankFileSettings x INNER JOIN dbo.FinanceBank b ON b.FinanceBankFileId = x.Id WHERE (b.Id = @FinanceBankId)";
+            this._commandCollection[1].CommandText = "SELECT x.CurrencyId, x.TaxYearCurrencyId, x.TaxYearId, x.BookingExchangeType, x.ParallelBooking, x.TaxYearName, x.Name, x.CurrencyExchangeType, x.SecondaryAccountAllowed, x.BankTransactionBooking, x.StartDate, x.EndDate, x.LockedUntil, x.NumberOnVPOS, x.IsClosed, x.FileIsClosed, x.NumberOnStatement, x.Id, f.AccountId FROM dbo.vFinanceBankFileSettings x INNER JOIN dbo.FinanceBankFile f ON f.Id = x.Id INNER JOIN dbo.FinanceBank b ON b.FinanceBankFileId = x.Id WHERE (b.Id = @FinanceBankId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -59,6 +59,16 @@ namespace Jalsanex.Config.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap database_test {
+            get {
+                object obj = ResourceManager.GetObject("database_test", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap twain {
             get {
                 object obj = ResourceManager.GetObject("twain", resourceCulture);

@@ -58,7 +58,7 @@ namespace Jalsanex.Export.BaseData
             this.accountBrowserViewTableAdapter = new Jalsanex.Export.BaseData.AccountXmlExportFormDataSetTableAdapters.AccountBrowserViewTableAdapter();
             this.accountXmlExportFormSaveDataSet = new Jalsanex.Export.BaseData.AccountXmlExportFormSaveDataSet();
             this.settingsBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.accountTransferDataSet = new RalbeRio.Firm.IXROTIX.AccountTransferDataSet();
+            this.accountTransferDataSet = new RalbeRio.Firm.AccountTransferDataSet();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -444,6 +444,6 @@ namespace Jalsanex.Export.BaseData
         private Jalsanex.Custom.TextEdit FilePathEdit;
         private Jalsanex.Custom.CLabel cLabel5;
         private System.Windows.Forms.Button BrowseButton;
-        private RalbeRio.Firm.IXROTIX.AccountTransferDataSet accountTransferDataSet;
+        private RalbeRio.Firm.AccountTransferDataSet accountTransferDataSet;
     }
 }

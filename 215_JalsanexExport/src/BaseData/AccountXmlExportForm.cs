@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using Jalsanex.Util;
+using Conto = RalbeRio;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace Jalsanex.Export.BaseData
 {
@@ -61,8 +63,8 @@ namespace Jalsanex.Export.BaseData
 		public string CodeFilter { get; set; }
 
 		Guid guid = new Guid("de0e86bc-42f3-4698-a745-b4fae8b50d83");
-		RalbeRio.Firm.IXROTIX.AccountTransferDataSetTableAdapters.AccountNameTableAdapter anta = new Conto.Firm.IXROTIX.AccountTransferDataSetTableAdapters.AccountNameTableAdapter();
-		RalbeRio.Firm.IXROTIX.AccountTransferDataSetTableAdapters.AccountTableAdapter ata = new Conto.Firm.IXROTIX.AccountTransferDataSetTableAdapters.AccountTableAdapter();
+		RalbeRio.Firm.AccountTransferDataSetTableAdapters.AccountNameTableAdapter anta = new RalbeRio.Firm.AccountTransferDataSetTableAdapters.AccountNameTableAdapter();
+		RalbeRio.Firm.AccountTransferDataSetTableAdapters.AccountTableAdapter ata = new RalbeRio.Firm.AccountTransferDataSetTableAdapters.AccountTableAdapter();
 
 		string runLanguage = Jalsanex.Profile.ClientProfile.LanguageId;
 		string defLanguage = Conto.Data.SystemProfile.GetValueAsString("Data.Language.Default");
@@ -321,11 +323,11 @@ namespace Jalsanex.Export.BaseData
             }
         }
 
-        private RalbeRio.Firm.IXROTIX.AccountTransferDataSet FillExportDataSet(int AId)
+        private RalbeRio.Firm.AccountTransferDataSet FillExportDataSet(int AId)
         {
             // A new dataset is created per account so each exported object carries only that
             // account's rows; the field is overwritten each time.
-            accountTransferDataSet = new Conto.Firm.IXROTIX.AccountTransferDataSet();
+            accountTransferDataSet = new RalbeRio.Firm.AccountTransferDataSet();
             ata.Fill(accountTransferDataSet.Account, AId);
             anta.Fill(accountTransferDataSet.AccountName, AId);
 

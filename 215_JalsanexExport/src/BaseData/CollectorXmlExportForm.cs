@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using RalbeRio.Firm.IXROTIX;
+using RalbeRio.Firm;
 using RalbeRio.Util;
 using RalbeRio.Data;
 
@@ -13,6 +14,7 @@ using Jalsanex.Base;
 using Jalsanex.Custom;
 using Jalsanex.Profile;
 using Jalsanex.Util;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace Jalsanex.Export.BaseData
 {
@@ -84,9 +86,9 @@ namespace Jalsanex.Export.BaseData
         // Irányjelölő azonosító - Copy targeting For Collector ixrotix transfer
         Guid guid = new Guid("ca9ccb83-946f-4c98-bb9a-f5d550af2ceb");
 
-        RalbeRio.Firm.IXROTIX.CollectorTransferDataSetTableAdapters.CollectorGatherNoTableAdapter cgnta = new RalbeRio.Firm.IXROTIX.CollectorTransferDataSetTableAdapters.CollectorGatherNoTableAdapter();
-        RalbeRio.Firm.IXROTIX.CollectorTransferDataSetTableAdapters.CollectorNameTableAdapter cnta = new RalbeRio.Firm.IXROTIX.CollectorTransferDataSetTableAdapters.CollectorNameTableAdapter();
-        RalbeRio.Firm.IXROTIX.CollectorTransferDataSetTableAdapters.CollectorTableAdapter cta = new RalbeRio.Firm.IXROTIX.CollectorTransferDataSetTableAdapters.CollectorTableAdapter();
+        RalbeRio.Firm.CollectorTransferDataSetTableAdapters.CollectorGatherNoTableAdapter cgnta = new RalbeRio.Firm.CollectorTransferDataSetTableAdapters.CollectorGatherNoTableAdapter();
+        RalbeRio.Firm.CollectorTransferDataSetTableAdapters.CollectorNameTableAdapter cnta = new RalbeRio.Firm.CollectorTransferDataSetTableAdapters.CollectorNameTableAdapter();
+        RalbeRio.Firm.CollectorTransferDataSetTableAdapters.CollectorTableAdapter cta = new RalbeRio.Firm.CollectorTransferDataSetTableAdapters.CollectorTableAdapter();
 
         /// <summary>
         /// Both languages are passed to every query so that names can come from the run language or
@@ -378,10 +380,10 @@ namespace Jalsanex.Export.BaseData
             this.cLabel1 = new Jalsanex.Custom.CLabel();
             this.settingsBindingSource = new System.Windows.Forms.BindingSource();
             this.collectorXmlExportFormSaveDataSet = new CollectorXmlExportFormSaveDataSet();
-            this.collectorBaseTableAdapter = new Jalsanex.Export.BaseData.CollectorXmlExportFormDataSetTableAdapters.CollectorBaseTableAdapter();
-            this.gatherNoTableAdapter = new Jalsanex.Export.BaseData.CollectorXmlExportFormDataSetTableAdapters.GatherNoTableAdapter();
-            this.categoryTableAdapter = new Jalsanex.Export.BaseData.CollectorXmlExportFormDataSetTableAdapters.CategoryTableAdapter();
-            this.collectorTransferDataSet = new RalbeRio.Firm.IXROTIX.CollectorTransferDataSet();
+            this.collectorBaseTableAdapter = new RalbeRio.Firm.CollectorXmlExportFormDataSetTableAdapters.CollectorBaseTableAdapter();
+            this.gatherNoTableAdapter = new RalbeRio.Firm.CollectorXmlExportFormDataSetTableAdapters.GatherNoTableAdapter();
+            this.categoryTableAdapter = new RalbeRio.Firm.CollectorXmlExportFormDataSetTableAdapters.CategoryTableAdapter();
+            this.collectorTransferDataSet = new RalbeRio.Firm.CollectorTransferDataSet();
             this.FunctionPanel.SuspendLayout();
             this.DataPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
@@ -806,12 +808,12 @@ namespace Jalsanex.Export.BaseData
         private Jalsanex.Custom.BrowserToolStrip browserToolStrip1;
         private System.Windows.Forms.BindingSource collectorBaseBindingSource;
         private CollectorXmlExportFormDataSet collectorXmlExportFormDataSet;
-        private Jalsanex.Export.BaseData.CollectorXmlExportFormDataSetTableAdapters.CollectorBaseTableAdapter collectorBaseTableAdapter;
+        private RalbeRio.Firm.CollectorXmlExportFormDataSetTableAdapters.CollectorBaseTableAdapter collectorBaseTableAdapter;
         private System.Windows.Forms.BindingSource gatherNoBindingSource;
-        private Jalsanex.Export.BaseData.CollectorXmlExportFormDataSetTableAdapters.GatherNoTableAdapter gatherNoTableAdapter;
+        private RalbeRio.Firm.CollectorXmlExportFormDataSetTableAdapters.GatherNoTableAdapter gatherNoTableAdapter;
         private System.Windows.Forms.BindingSource categoryBindingSource;
-        private Jalsanex.Export.BaseData.CollectorXmlExportFormDataSetTableAdapters.CategoryTableAdapter categoryTableAdapter;
-        private RalbeRio.Firm.IXROTIX.CollectorTransferDataSet collectorTransferDataSet;
+        private RalbeRio.Firm.CollectorXmlExportFormDataSetTableAdapters.CategoryTableAdapter categoryTableAdapter;
+        private RalbeRio.Firm.CollectorTransferDataSet collectorTransferDataSet;
         private Jalsanex.Custom.CLabel cLabel5;
         private Jalsanex.Custom.TextEdit FilePathEdit;
         private System.Windows.Forms.Button BrowseButton;

@@ -10,6 +10,7 @@ using RalbeRio.Util;
 using Jalsanex.Custom;
 using Jalsanex.Profile;
 using Jalsanex.Util;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace Jalsanex.Export.BaseData
 {

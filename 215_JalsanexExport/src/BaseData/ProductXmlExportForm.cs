@@ -12,8 +12,10 @@ using Jalsanex.Custom;
 using Jalsanex.Util;
 using RalbeRio.Product.IXROTIX;
 using RalbeRio.Product.IXROTIX.ProductTransferDataSetTableAdapters;
+using ProductXmlExportFormDataSetTableAdapters = RalbeRio.Product.ProductXmlExportFormDataSetTableAdapters;
 using Jalsanex.Profile;
 using System.Resources;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 #pragma warning disable 1591
 
 namespace Jalsanex.Export.BaseData

@@ -12,6 +12,7 @@ using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.Export.Finance.AuditXmlExportDataSetTableAdapters;
 using Jalsanex.Util;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace Jalsanex.Export.Finance
 {
@@ -299,7 +300,7 @@ namespace Jalsanex.Export.Finance
             string transferAccountCode = string.IsNullOrWhiteSpace(transferAccountCodeTextBox.Text) ? "0" : transferAccountCodeTextBox.Text;
 
             SqlConnection connection = ConnectionManager.GetSqlConnection();
-            var _taxYear = new RalbeRio.Data.TaxYear();
+            var _taxYear = new RalbeRio.Firm.TaxYear();
             _taxYear.Load(ty);
 
             // bizonylatok időhatárai

@@ -11,12 +11,14 @@ using Jalsanex.Config;
 using RalbeRio.Util;
 using RalbeRio.Login;
 using RalbeRio.Balance;
+using BalanceExportImportDataSetTableAdapters = RalbeRio.Balance.BalanceExportImportDataSetTableAdapters;
+using BalanceEximpLookupDataSetTableAdapters = RalbeRio.Balance.BalanceEximpLookupDataSetTableAdapters;
 using RalbeRio.Balance.UI;
 using RalbeRio.Data;
 using RalbeRio.Frame;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using Cobra.Skins;
+using DevExpress.UserSkins;
 
 namespace Jalsanex.Export.Finance
 {
@@ -256,11 +258,11 @@ namespace Jalsanex.Export.Finance
             this.nameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.idColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ledgerBalanceItemBindingSource = new System.Windows.Forms.BindingSource();
-            this.balanceExportImportDataSet = new Jalsanex.Export.Finance.BalanceExportImportDataSet();
+            this.balanceExportImportDataSet = new RalbeRio.Balance.BalanceExportImportDataSet();
             this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.taxYearCombo = new Jalsanex.Custom.CComboBox();
             this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
-            this.balanceEximpLookupDataSet = new Jalsanex.Export.Finance.BalanceEximpLookupDataSet();
+            this.balanceEximpLookupDataSet = new RalbeRio.Balance.BalanceEximpLookupDataSet();
             this.ledgerBalanceCombo = new Jalsanex.Custom.CComboBox();
             this.ledgerBalanceBindingSource = new System.Windows.Forms.BindingSource();
             this.taxYearLabel = new Jalsanex.Custom.TextLabel();
@@ -271,9 +273,9 @@ namespace Jalsanex.Export.Finance
             this.panel2 = new System.Windows.Forms.Panel();
             this.FiltPanel = new System.Windows.Forms.Panel();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.taxYearTableAdapter = new Jalsanex.Export.Finance.BalanceEximpLookupDataSetTableAdapters.TaxYearTableAdapter();
-            this.ledgerBalanceTableAdapter1 = new Jalsanex.Export.Finance.BalanceEximpLookupDataSetTableAdapters.LedgerBalanceTableAdapter();
-            this.ledgerBalanceItemTableAdapter = new Jalsanex.Export.Finance.BalanceExportImportDataSetTableAdapters.LedgerBalanceItemTableAdapter();
+            this.taxYearTableAdapter = new RalbeRio.Balance.BalanceEximpLookupDataSetTableAdapters.TaxYearTableAdapter();
+            this.ledgerBalanceTableAdapter1 = new RalbeRio.Balance.BalanceEximpLookupDataSetTableAdapters.LedgerBalanceTableAdapter();
+            this.ledgerBalanceItemTableAdapter = new RalbeRio.Balance.BalanceExportImportDataSetTableAdapters.LedgerBalanceItemTableAdapter();
             this.FunctionPanel.SuspendLayout();
             this.ButtonsPanel.SuspendLayout();
             this.MainPanel.SuspendLayout();

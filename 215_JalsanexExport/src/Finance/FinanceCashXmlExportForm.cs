@@ -8,6 +8,7 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using WelnoLix.IXROTIX;
 using WelnoLix.IXROTIX.Cash;
+using FinanceCashTransferDataSetTableAdapters = WelnoLix.IXROTIX.Cash.FinanceCashTransferDataSetTableAdapters;
 using WelnoLix.UI.Cash;
 using RalbeRio.Util;
 using Jalsanex.Custom;

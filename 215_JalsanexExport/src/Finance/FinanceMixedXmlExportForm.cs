@@ -8,6 +8,7 @@ using Jalsanex.Base;
 using RalbeRio.Data;
 using WelnoLix.IXROTIX;
 using WelnoLix.IXROTIX.Mixed;
+using FinanceMixedTransferDataSetTableAdapters = WelnoLix.IXROTIX.Mixed.FinanceMixedTransferDataSetTableAdapters;
 using WelnoLix.UI.Mixed;
 using RalbeRio.Util;
 using Jalsanex.Db;
@@ -338,9 +339,9 @@ namespace Jalsanex.Export.Finance
                         {
                             // Each object is keyed as "<type>.<Id>", e.g. "FinanceMixedType.42",
                             // and carries today's date rather than the entry's own date.
-                            xmlExporter.AddObject(TableType.FinanceMixedType,
+                            xmlExporter.AddObject(TableType.FinanceMixed,
                                     DateTime.Today,
-                                    TableType.FinanceMixedType.ToString() + "." + rd["Id"].ToString(),
+                                    TableType.FinanceMixed.ToString() + "." + rd["Id"].ToString(),
                                     rd["VoucherNum"].ToString(),
                                     FillExportDataSet((int)rd["Id"]),
                                     (new FirmData().ShortName) + " - " + (FileCombo.Text),

@@ -398,7 +398,7 @@ namespace Jalsanex.Export.Finance
 
         private void fromOrdinalEdit_EditLookup(object sender, EventArgs e)
         {
-            Conto.Finance.UI.Payable.FinancePayableBrowserHandler AHandler = new Conto.Finance.UI.Payable.FinancePayableBrowserHandler();
+            WelnoLix.UI.Payable.FinancePayableBrowserHandler AHandler = new WelnoLix.UI.Payable.FinancePayableBrowserHandler();
             // FindById returns null when no journal is selected, since FileId is then 0.
             AHandler.TaxYearId = financepayableExportBrowserDataSet.FinancePayableFile.FindById(FileId).TaxYearId;
             AHandler.FinancePayableFileId = FileId;
@@ -410,7 +410,7 @@ namespace Jalsanex.Export.Finance
 
         private void toOrdinalEdit_EditLookup(object sender, EventArgs e)
         {
-            Conto.Finance.UI.Payable.FinancePayableBrowserHandler AHandler = new Conto.Finance.UI.Payable.FinancePayableBrowserHandler();
+            WelnoLix.UI.Payable.FinancePayableBrowserHandler AHandler = new WelnoLix.UI.Payable.FinancePayableBrowserHandler();
             AHandler.TaxYearId = financepayableExportBrowserDataSet.FinancePayableFile.FindById(FileId).TaxYearId;
             AHandler.FinancePayableFileId = FileId;
             if (AHandler.ShowDialog(null) == DialogResult.OK)

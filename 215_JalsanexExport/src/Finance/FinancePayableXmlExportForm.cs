@@ -9,6 +9,7 @@ using Jalsanex.Config;
 using RalbeRio.Data;
 using WelnoLix.IXROTIX;
 using WelnoLix.IXROTIX.Payable;
+using FinancePayableTransferDataSetTableAdapters = WelnoLix.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters;
 using WelnoLix.UI.Payable;
 using RalbeRio.Partner.UI;
 using RalbeRio.Util;
@@ -178,13 +179,13 @@ namespace Jalsanex.Export.Finance {
 			new WelnoLix.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters.FinanceTaxRestTableAdapter();
 
 		private FinancePayableTransferDataSetTableAdapters.FinancePayableCategoryTableAdapter fpcta =
-			new Conto.Finance.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters.FinancePayableCategoryTableAdapter();
+			new WelnoLix.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters.FinancePayableCategoryTableAdapter();
 
 		private FinancePayableTransferDataSetTableAdapters.FinancePayableCollectorTableAdapter fpcolta =
-			new Conto.Finance.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters.FinancePayableCollectorTableAdapter();
+			new WelnoLix.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters.FinancePayableCollectorTableAdapter();
 
 		private FinancePayableTransferDataSetTableAdapters.FinancePayableTaxVoucherInfoTableAdapter fptvita =
-			new Conto.Finance.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters.FinancePayableTaxVoucherInfoTableAdapter();
+			new WelnoLix.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters.FinancePayableTaxVoucherInfoTableAdapter();
 
 		public FinancePayableXmlExportForm() {
 			InitializeComponent();

@@ -52,7 +52,7 @@ namespace Jalsanex.Export.Finance {
             gatherNoTableAdapter = new Jalsanex.Export.Finance.FinanceReceivableXmlExportFormDataSetTableAdapters.GatherNoTableAdapter();
             financeReceivableXmlExportFormSaveDataSet = new FinanceReceivableXmlExportFormSaveDataSet();
             settingsBindingSource = new System.Windows.Forms.BindingSource();
-            financeReceivableTransferDataSet = new Conto.Finance.IXROTIX.Receivable.FinanceReceivableTransferDataSet();
+            financeReceivableTransferDataSet = new WelnoLix.IXROTIX.Receivable.FinanceReceivableTransferDataSet();
             FunctionPanel.SuspendLayout();
             DataPanel.SuspendLayout();
             ButtonsPanel.SuspendLayout();
@@ -393,6 +393,6 @@ namespace Jalsanex.Export.Finance {
         private System.Windows.Forms.BindingSource agentClientNoBindingSource;
         private FinanceReceivableXmlExportFormSaveDataSet financeReceivableXmlExportFormSaveDataSet;
         private System.Windows.Forms.BindingSource settingsBindingSource;
-        private Conto.Finance.IXROTIX.Receivable.FinanceReceivableTransferDataSet financeReceivableTransferDataSet;
+        private WelnoLix.IXROTIX.Receivable.FinanceReceivableTransferDataSet financeReceivableTransferDataSet;
 	}
 }

@@ -182,7 +182,7 @@ namespace Jalsanex.Export.Sales
 		/// </summary>
 		private void FromOrdinalEdit_EditLookup(object sender, EventArgs e)
 		{
-			RalbeRio.Invoice.UI.Browsers.InvoiceBrowserHandler browser = new RalbeRio.Invoice.UI.Browsers.InvoiceBrowserHandler();
+			RalbeRio.Invoice.InvoiceBrowserHandler browser = new RalbeRio.Invoice.InvoiceBrowserHandler();
 			browser.Settings.TaxYearFilter = TaxYearId;
 			browser.Settings.InvoiceFileFilter = FileId;
 
@@ -195,7 +195,7 @@ namespace Jalsanex.Export.Sales
 
 		private void ToOrdinalEdit_EditLookup(object sender, EventArgs e)
 		{
-			RalbeRio.Invoice.UI.Browsers.InvoiceBrowserHandler browser = new RalbeRio.Invoice.UI.Browsers.InvoiceBrowserHandler();
+			RalbeRio.Invoice.InvoiceBrowserHandler browser = new RalbeRio.Invoice.InvoiceBrowserHandler();
 			browser.Settings.TaxYearFilter = TaxYearId;
 			browser.Settings.InvoiceFileFilter = FileId;
 

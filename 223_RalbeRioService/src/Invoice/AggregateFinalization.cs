@@ -84,7 +84,7 @@ namespace RalbeRio.Service.Invoice
                         local = true;
                     }
                     SqlTransaction tn = null;
-                    Conto.Invoice.Invoice invo = null;
+                    RalbeRio.Invoice.Invoice invo = null;
 
                     int invoiceId = 0;
                     WaitBox wb = new WaitBox();
@@ -102,7 +102,7 @@ namespace RalbeRio.Service.Invoice
                             // Tranzakció nyitása.
                             tn = conn.BeginTransaction();
                             // Számla objektumának létrehozása.
-                            invo = new Conto.Invoice.Invoice(invoiceId, conn, tn);
+                            invo = new RalbeRio.Invoice.Invoice(invoiceId, conn, tn);
                             // Véglegesítő osztály létrehozása.
                             using (InvoiceFinalizer finalizer = new InvoiceFinalizer(invoiceId, conn, tn))
                             {

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Jalsanex.Util;
 using RalbeRio.Login;
 using RalbeRio.Data;
+using Label = System.Windows.Forms.Label;
 
 namespace RalbeRio.Service.Invoice
 {

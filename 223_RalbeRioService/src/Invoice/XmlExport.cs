@@ -10,6 +10,7 @@ using RalbeRio.Util;
 using MiraRix;
 using System.Xml;
 using RalbeRio.Data;
+using Label = System.Windows.Forms.Label;
 
 namespace RalbeRio.Service.Invoice
 {
@@ -34,21 +35,21 @@ namespace RalbeRio.Service.Invoice
         private CComboBox TaxYearFilterComboBox;
 
         private BindingSource invoiceFileBindingSource;
-        private Conto.Service.Invoice.XmlExportDataSetTableAdapters.InvoiceFileTableAdapter invoiceFileTableAdapter;
+        private RalbeRio.Service.Invoice.XmlExportDataSetTableAdapters.InvoiceFileTableAdapter invoiceFileTableAdapter;
         private BindingSource taxYearBindingSource;
-        private Conto.Service.Invoice.XmlExportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private RalbeRio.Service.Invoice.XmlExportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private BindingSource invoiceBindingSource;
-        private Conto.Service.Invoice.XmlExportDataSetTableAdapters.InvoiceTableAdapter invoiceTableAdapter;
+        private RalbeRio.Service.Invoice.XmlExportDataSetTableAdapters.InvoiceTableAdapter invoiceTableAdapter;
         private BindingSource invoiceItemBindingSource;
-        private Conto.Service.Invoice.XmlExportDataSetTableAdapters.InvoiceItemTableAdapter invoiceItemTableAdapter;
+        private RalbeRio.Service.Invoice.XmlExportDataSetTableAdapters.InvoiceItemTableAdapter invoiceItemTableAdapter;
         private BindingSource invoiceRangeBindingSource;
-        private Conto.Service.Invoice.XmlExportDataSetTableAdapters.InvoiceRangeTableAdapter invoiceRangeTableAdapter;
+        private RalbeRio.Service.Invoice.XmlExportDataSetTableAdapters.InvoiceRangeTableAdapter invoiceRangeTableAdapter;
         private BindingSource invoiceAddressXmlBindingSource;
-        private Conto.Service.Invoice.XmlExportDataSetTableAdapters.InvoiceAddressXmlTableAdapter invoiceAddressXmlTableAdapter;
+        private RalbeRio.Service.Invoice.XmlExportDataSetTableAdapters.InvoiceAddressXmlTableAdapter invoiceAddressXmlTableAdapter;
         private BindingSource invoiceAddressClientNoBindingSource;
-        private Conto.Service.Invoice.XmlExportDataSetTableAdapters.InvoiceAddressClientNoTableAdapter invoiceAddressClientNoTableAdapter;
+        private RalbeRio.Service.Invoice.XmlExportDataSetTableAdapters.InvoiceAddressClientNoTableAdapter invoiceAddressClientNoTableAdapter;
         private BindingSource cancelledVoucherBindingSource;
-        private Conto.Service.Invoice.XmlExportDataSetTableAdapters.CancelledVoucherTableAdapter cancelledVoucherTableAdapter;
+        private RalbeRio.Service.Invoice.XmlExportDataSetTableAdapters.CancelledVoucherTableAdapter cancelledVoucherTableAdapter;
 
         private string fejrowSzlaszam = string.Empty;
         private string fejrowPartner = string.Empty;

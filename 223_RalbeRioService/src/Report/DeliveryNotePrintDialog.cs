@@ -16,7 +16,7 @@ namespace RalbeRio.Service.Report
 		private System.Windows.Forms.NumericUpDown copiesEdit;
 		private System.Windows.Forms.GroupBox PartnerSearchGroupBox;
 		private System.Windows.Forms.Label NameLabel;
-		private RalbeRio.Partner.PartnerEdit PartnerEdit;
+		private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
 		private Jalsanex.Custom.CButton AddressPartnerAddButton;
 		private System.Windows.Forms.GroupBox DeliveryAddressGroupBox;
 		private System.Windows.Forms.Label ZipCodeLabel;
@@ -106,7 +106,7 @@ namespace RalbeRio.Service.Report
 				this.firmTableAdapter.Fill(this.deliveryNotePrintDataSet.Firm);
 				loader.SetData(this.deliveryNotePrintDataSet);
 				loader.PrinterSettings.PrinterName = this.PrinterComboBox.Text;
-				loader.LanguageId = Conto.Data.SystemProfile.GetValueAsString("Data.Language.Default");
+				loader.LanguageId = RalbeRio.Data.SystemProfile.GetValueAsString("Data.Language.Default");
 				loader.ForeignLanguageId = Profile.ClientProfile.LanguageId;
 				// The note date is the day of printing, in the current culture's short date
 				// format, not a date stored on the movement.
@@ -318,7 +318,7 @@ namespace RalbeRio.Service.Report
 			this.copiesEdit = new System.Windows.Forms.NumericUpDown();
 			this.PartnerSearchGroupBox = new System.Windows.Forms.GroupBox();
 			this.NameLabel = new System.Windows.Forms.Label();
-			this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+			this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
 			this.AddressPartnerAddButton = new Jalsanex.Custom.CButton();
 			this.DeliveryAddressGroupBox = new System.Windows.Forms.GroupBox();
 			this.ZipCodeLabel = new System.Windows.Forms.Label();

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Cobra.Common;
 using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Report;

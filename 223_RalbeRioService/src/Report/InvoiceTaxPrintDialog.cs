@@ -2,7 +2,6 @@ namespace RalbeRio.Service.Report
 {
     using System;
     using System.Windows.Forms;
-    using Cobra.Common;
     using RalbeRio.Data;
     using RalbeRio.Report;
     using RalbeRio.Report.Reports;

@@ -5,12 +5,10 @@ using System.Windows.Forms;
 
 using RalbeRio.Report;
 using RalbeRio.Report.Reports;
-using RalbeRio.ReportAttached;
 using Lorlalia.Util;
 using Jalsanex.Util;
 using Jalsanex.Db;
 using Jalsanex.Profile;
-using Cobra.Common;
 
 namespace RalbeRio.Service.Report
 {

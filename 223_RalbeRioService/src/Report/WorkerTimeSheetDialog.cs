@@ -6,9 +6,7 @@ using RalbeRio.Partner;
 using Jalsanex.Profile;
 using Jalsanex.Base;
 using RalbeRio.Report.Reports;
-using RalbeRio.Report.UI;
 using CrystalDecisions.Shared;
-using RalbeRio.Service.Partner;
 
 namespace RalbeRio.Service.Report
 {

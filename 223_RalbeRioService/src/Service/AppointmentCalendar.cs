@@ -66,7 +66,7 @@ namespace Service
         public DateTime? ItemStartDate { get; private set; }
         private Panel partnerPanel;
         private Label NameLabel;
-        private RalbeRio.Partner.PartnerEdit PartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
         private AppointmentCalendarDataSet appointmentCalendarDataSet;
         private BindingSource serviceAppointmentItemBindingSource;
         private ServiceAppointmentItemTableAdapter serviceAppointmentItemTableAdapter;
@@ -690,7 +690,7 @@ namespace Service
             this.otherColorPanel = new Panel();
             this.otherColorLinkLabel = new LinkLabel();
             this.NameLabel = new Label();
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.SepPanel = new Panel();
             this.ItemTextPanel = new Panel();
             this.noteLabel = new Label();

@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -8,6 +9,7 @@ using RalbeRio.Data;
 using RalbeRio.Report;
 using Jalsanex.Db;
 using Jalsanex.Profile;
+using Label = System.Windows.Forms.Label;
 
 namespace RalbeRio.Service.Stock
 {
@@ -26,7 +28,7 @@ namespace RalbeRio.Service.Stock
 		private NumericUpDown copiesEdit;
 		private GroupBox PartnerSearchGroupBox;
 		private Label NameLabel;
-        private RalbeRio.Partner.PartnerEdit PartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
 		private Custom.CButton AddressPartnerAddButton;
 		private GroupBox DeliveryAddressGroupBox;
 		private Label ZipCodeLabel;
@@ -357,7 +359,7 @@ namespace RalbeRio.Service.Stock
             this.copiesEdit = new System.Windows.Forms.NumericUpDown();
             this.PartnerSearchGroupBox = new System.Windows.Forms.GroupBox();
             this.NameLabel = new System.Windows.Forms.Label();
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.AddressPartnerAddButton = new Jalsanex.Custom.CButton();
             this.DeliveryAddressGroupBox = new System.Windows.Forms.GroupBox();
             this.ZipCodeLabel = new System.Windows.Forms.Label();

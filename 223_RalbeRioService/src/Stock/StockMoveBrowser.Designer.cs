@@ -1,3 +1,4 @@
+using Custom = Jalsanex.Custom;
 namespace RalbeRio.Service.Stock
 {
     partial class StockMoveBrowser
@@ -75,7 +76,7 @@ namespace RalbeRio.Service.Stock
             this.stockMoveTableAdapter = new RalbeRio.Service.Stock.StockMoveBrowserDataSetTableAdapters.StockMoveTableAdapter();
             this.taxYearTableAdapter = new RalbeRio.Service.Stock.StockMoveBrowserDataSetTableAdapters.TaxYearTableAdapter();
             this.PartnerLabel = new System.Windows.Forms.Label();
-            this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+            this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
             this.toolStripPanel = new System.Windows.Forms.Panel();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.RecInsertInputBtn = new System.Windows.Forms.ToolStripButton();
@@ -654,7 +655,7 @@ namespace RalbeRio.Service.Stock
 
         #endregion
         private RalbeRio.Service.Stock.StockMoveBrowserDataSetTableAdapters.CheckStockMoveNrTableAdapter checkStockMoveNrTableAdapter = new RalbeRio.Service.Stock.StockMoveBrowserDataSetTableAdapters.CheckStockMoveNrTableAdapter();
-        private int defTaxyear = Conto.Data.Globals.CurrentTaxYearId;
+        private int defTaxyear = RalbeRio.Data.Globals.CurrentTaxYearId;
         private int mId = 0;
         private int stockMoveRecords = 0;
 
@@ -685,7 +686,7 @@ namespace RalbeRio.Service.Stock
         private System.Windows.Forms.BindingSource taxYearBindingSource;
         private RalbeRio.Service.Stock.StockMoveBrowserDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.Label PartnerLabel;
-        private RalbeRio.Partner.PartnerEdit PartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
         private System.Windows.Forms.Panel toolStripPanel;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton RecInsertInputBtn;

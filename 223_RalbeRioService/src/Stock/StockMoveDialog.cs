@@ -14,6 +14,7 @@ using RalbeRio.MailSender;
 using RalbeRio.Report;
 using RalbeRio.Common;
 using System.Data.SqlClient;
+using Label = System.Windows.Forms.Label;
 
 namespace RalbeRio.Service.Stock
 {
@@ -615,7 +616,7 @@ namespace RalbeRio.Service.Stock
         	this.moveOutQuantityTableAdapter = new RalbeRio.Service.Stock.StockMoveDialogDataSetTableAdapters.MoveOutQuantityTableAdapter();
         	this.stockMoveParameterBindingSource = new System.Windows.Forms.BindingSource(this.components);
         	this.stockMoveParameterTableAdapter = new RalbeRio.Service.Stock.StockMoveDialogDataSetTableAdapters.StockMoveParameterTableAdapter();
-        	this.PartnerEdit = new RalbeRio.Partner.PartnerEdit();
+        	this.PartnerEdit = new RalbeRio.Partner.UI.PartnerEdit();
         	this.PartnerLabel = new System.Windows.Forms.Label();
         	this.idColumn = new Jalsanex.Custom.IdentityColumn();
         	this.stockMoveIdColumn = new Jalsanex.Custom.IdentityColumn();
@@ -1436,7 +1437,7 @@ namespace RalbeRio.Service.Stock
         private GroupBox SellGroupBox;
         private Panel MediumPanel;
         private Label PartnerLabel;
-        private RalbeRio.Partner.PartnerEdit PartnerEdit;
+        private RalbeRio.Partner.UI.PartnerEdit PartnerEdit;
         private CComboBox PriceTypeCombo;
         private BindingSource priceTypeBindingSource;
         private StockMoveDialogDataSetTableAdapters.PriceTypeTableAdapter priceTypeTableAdapter;

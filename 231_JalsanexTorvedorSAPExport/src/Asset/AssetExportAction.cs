@@ -16,7 +16,7 @@ using Jalsanex.Custom;
 using Jalsanex.Db;
 using Jalsanex.Profile;
 using Jalsanex.Util;
-using DevExpress.Docs;
+// using DevExpress.Docs; (a namespace of another version; nothing of it is used here)
 using DataTable = System.Data.DataTable;
 
 namespace Jalsanex.Torvedor.SAP.Export.Asset
@@ -416,7 +416,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Asset
                            xDBConnectionData.Sever,
                            xDBConnectionData.Catalog,
                            100,
-                           ConnectionManager.AuthenticationMode.UserAndPass,
+                           ConnectionManager.AuthenticationMode.SpecifiedUser,
                            "<db-user>",
                            "<db-password>",
                            false,

@@ -27,6 +27,8 @@ using Jalsanex.Db;
 using Jalsanex.Context;
 using Jalsanex.Profile;
 using DevExpress.XtraGrid.Views.Layout;
+using PartnerExportActionDataSetTableAdapters = Jalsanex.Torvedor.SAP.Export.Partner.PartnerExportActionDataSetTableAdapters;
+using ContoUser = RalbeRio.Login.ContoUser;
 
 namespace Jalsanex.Torvedor.SAP.Export.FinancePayable
 {
@@ -391,7 +393,7 @@ namespace Jalsanex.Torvedor.SAP.Export.FinancePayable
                     extensionConfig.Sever,
                     extensionConfig.Catalog,
                     100,
-                    ConnectionManager.AuthenticationMode.SqalmeRexAuthentication,
+                    ConnectionManager.AuthenticationMode.SpecifiedUser,
                     "<db-user>", "<db-password>", false)))
             {
                 financePayableTableAdapter.Connection = scon;

@@ -370,7 +370,7 @@ namespace Jalsanex.Torvedor.SAP.Export.FinanceReceivable
             // The adapters are pointed at the selected member company's own database, not at
             // this.Connection. The connection is disposed after the three Fill calls, so every
             // database read has to happen inside this block.
-            using (SqlConnection sqlConnection = new SqlConnection(ConnectionManager.BuildConnectionString(databaseServer: mSqlConnection.Sever, catalog: mSqlConnection.Catalog, userName: "<db-user>", password: "<db-password>")))
+            using (SqlConnection sqlConnection = new SqlConnection(ConnectionManager.BuildConnectionString(false, mSqlConnection.Sever, mSqlConnection.Catalog, 0, ConnectionManager.AuthenticationMode.SpecifiedUser, "<db-user>", "<db-password>")))
             {
                 //timeout autsómatikus beállítása időnek
                 financeReceivableTableAdapter.Connection = sqlConnection;

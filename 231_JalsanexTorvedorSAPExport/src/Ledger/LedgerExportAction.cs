@@ -350,13 +350,13 @@ namespace Jalsanex.Torvedor.SAP.Export.Ledger
                 throw new InvalidValueException("Kiexportálandó vállalat megadása kötelező");
             }
 
-            string connectionString = ConnectionManager.BuildConnectionString(false, selectedCompany.Sever, selectedCompany.Catalog);
+            string connectionString = ConnectionManager.BuildConnectionString(false, selectedCompany.Sever, selectedCompany.Catalog, 0, ConnectionManager.Authentication, ConnectionManager.UserId, ConnectionManager.Password);
             #endregion
 
             using (SqlConnection conn = new SqlConnection(connectionString))
             {
                 extractTableAdapter.Connection = conn;
-                extractTableAdapter.SetCommandCollectionTimeout(1000);
+                ConnectionManager.SetCommandCollectionTimeout(extractTableAdapter, 1000);
                 extractTableAdapter.Fill(exportDataSet.Extract, Settings.TaxYearNum, Settings.ReferenceDate.Value);
             }
 
@@ -483,7 +483,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Ledger
                                 using (SqlConnection conn = new SqlConnection(connectionString))
                                 {
                                     accountSheetTableAdapter.Connection = conn;
-                                    accountSheetTableAdapter.SetCommandCollectionTimeout(1000);
+                                    ConnectionManager.SetCommandCollectionTimeout(accountSheetTableAdapter, 1000);
                                     accountSheetTableAdapter.Fill(exportDataSet.AccountSheet, Settings.TaxYearNum, Settings.ReferenceDate.Value, row.AccountId);
                                 }
 

@@ -14,7 +14,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraSpreadsheet;
+// using DevExpress.XtraSpreadsheet; (a namespace of another version; nothing of it is used here)
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -23,7 +23,7 @@ using System.Windows.Forms;
 using Jalsanex.Validator;
 using System.IO;
 using System.Xml.Serialization;
-using Jalsanex.Base.Configuration;
+// using Jalsanex.Base.Configuration; (a namespace of another version; nothing of it is used here)
 
 namespace Jalsanex.Torvedor.SAP.Export.Partner
 {

@@ -85,7 +85,7 @@ public class PartnerExportPayableExtensionAction : CXActionBase
             firstTaxYearNum = (int)firstTaxYearIntegerEdit.EditValue;
             // Connects to the selected company's own server and catalog, not to the main
             // connection.
-            using (SqlConnection conn = new SqlConnection(ConnectionManager.BuildConnectionString(false, edb.Sever, edb.Catalog, 100, ConnectionManager.AuthenticationMode.SQL, "<db-user>", "<db-password>")))
+            using (SqlConnection conn = new SqlConnection(ConnectionManager.BuildConnectionString(false, edb.Sever, edb.Catalog, 100, ConnectionManager.AuthenticationMode.SpecifiedUser, "<db-user>", "<db-password>")))
             {
                 PartnerExtensionDataSetTableAdapters.SupplierTableAdapter sta = new PartnerExtensionDataSetTableAdapters.SupplierTableAdapter() { ClearBeforeFill = true, Connection = conn };
                 ConnectionManager.SetCommandCollectionTimeout(sta, 1000);

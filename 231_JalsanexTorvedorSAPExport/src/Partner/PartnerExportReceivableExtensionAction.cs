@@ -115,7 +115,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Partner
             {
                 firstTaxYear = (int)tmp;
 
-                using (var connection = new System.Data.SqlClient.SqlConnection(ConnectionManager.BuildConnectionString(false, row.Sever, row.Catalog, 100, ConnectionManager.AuthenticationMode.SqlLogin, "<db-user>", "<db-password>")))
+                using (var connection = new System.Data.SqlClient.SqlConnection(ConnectionManager.BuildConnectionString(false, row.Sever, row.Catalog, 100, ConnectionManager.AuthenticationMode.SpecifiedUser, "<db-user>", "<db-password>")))
                 {
                     // ClearBeforeFill makes a repeated validation replace the buyer list instead
                     // of appending to it. The long command timeout allows large buyer queries.

@@ -74,7 +74,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Product
             InitializeComponent();
             SetConnection();
             // Terméktörzsexport beállítások beolvasása
-            Conto.Util.ContoPluginParam.ReadXml(mProductExportSettingsDataSet, Locals.ProductExportSettingsGuid, Connection);
+            RalbeRio.Util.ContoPluginParam.ReadXml(mProductExportSettingsDataSet, Locals.ProductExportSettingsGuid, Connection);
             Settings = new ProductExportActionSettings();
         }
 

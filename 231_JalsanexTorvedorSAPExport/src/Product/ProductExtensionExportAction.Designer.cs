@@ -773,17 +773,19 @@ namespace Jalsanex.Torvedor.SAP.Export.Product
             // 
             // ProductExtensionExportAction
             // 
-            this.ActiveLookAndFeel.SkinName = "DevExpress Style";
-            this.AllowSavingSession = false;
-            this.AlwaysForceReset = true;
-            this.ApplyFormSetting = true;
+            // The next four lines and the two below set options of a form base of another version (skin, session and
+            // place saving); the suite's CXActionBase holds none of them (its ApplyFormSetting is an event).
+            // this.ActiveLookAndFeel.SkinName = "DevExpress Style";
+            // this.AllowSavingSession = false;
+            // this.AlwaysForceReset = true;
+            // this.ApplyFormSetting = true;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 549);
             this.IconOptions.ShowIcon = false;
             this.Name = "ProductExtensionExportAction";
-            this.OverrideSavedLocation = false;
-            this.SavePlace = false;
+            // this.OverrideSavedLocation = false;
+            // this.SavePlace = false;
             this.ShowFormSettingsMenu = true;
             this.ShowInfoLabel = true;
             this.ShowSettingsBtn = true;

@@ -80,7 +80,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Product
                 // This connects to the chosen company's own server and catalog. The connection is
                 // used only to read that company's products, which the export matches against
                 // later.
-                using (SqlConnection cn = new SqlConnection(Db.ConnectionManager.BuildConnectionString(false, company.Sever, company.Catalog, 100)))
+                using (SqlConnection cn = new SqlConnection(Db.ConnectionManager.BuildConnectionString(false, company.Sever, company.Catalog, 100, ConnectionManager.Authentication, ConnectionManager.UserId, ConnectionManager.Password)))
                 {
                     Product.ProductExtensionDataSetTableAdapters.ProductTableAdapter pta = new ProductExtensionDataSetTableAdapters.ProductTableAdapter()
                     {

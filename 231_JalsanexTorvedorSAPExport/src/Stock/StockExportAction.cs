@@ -728,7 +728,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Stock
                 // Quantities and identifiers come from the chosen company's own server and
                 // catalog, while products come from the form's main connection. The long command
                 // timeout allows for slow stock queries.
-                using (SqlConnection productGetDBConnection = new SqlConnection(ConnectionManager.BuildConnectionString(false, extdb.Sever, extdb.Catalog, 100)))
+                using (SqlConnection productGetDBConnection = new SqlConnection(ConnectionManager.BuildConnectionString(false, extdb.Sever, extdb.Catalog, 100, ConnectionManager.Authentication, ConnectionManager.UserId, ConnectionManager.Password)))
                 {
                     ProductQuantityTableAdapter ptq = new ProductQuantityTableAdapter()
                     {

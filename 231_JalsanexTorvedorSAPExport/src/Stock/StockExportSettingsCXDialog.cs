@@ -2,10 +2,12 @@ using Jalsanex.Base;
 using Jalsanex.Config;
 using Jalsanex.Context;
 using Jalsanex.Custom;
-using Jalsanex.Torvedor.SAP.Export.Category.ConnectionSetting;
+// using Jalsanex.Torvedor.SAP.Export.Category.ConnectionSetting; (a namespace of another version; nothing of it is used here)
 using Jalsanex.Util;
 using DevExpress.XtraBars;
 using System;
+using Conto = RalbeRio;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace Jalsanex.Torvedor.SAP.Export.Stock
 {

@@ -13,6 +13,9 @@ namespace Jalsanex.Context.UI
 	{
 		private readonly StringBuilder mBuffer = new StringBuilder();
 
+		/// <summary>Every entry this logger wrote, flushed or not.</summary>
+		private readonly StringBuilder mText = new StringBuilder();
+
 		public string FileName { get; private set; }
 
 		public Encoding Encoding { get; private set; }
@@ -113,6 +116,15 @@ namespace Jalsanex.Context.UI
 			mBuffer.Append(type);
 			mBuffer.Append('\t');
 			mBuffer.AppendLine(text);
+			mText.Append(type).Append('\t').AppendLine(text);
+		}
+
+		/// <summary>
+		/// The entries this logger wrote (type and message, a line each), for showing them to the user.
+		/// </summary>
+		public string GetLogText()
+		{
+			return mText.ToString();
 		}
 
 		protected override void DoFlush()

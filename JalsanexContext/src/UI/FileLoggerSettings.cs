@@ -38,6 +38,11 @@ namespace Jalsanex.Context.UI
 		public int CodePage { get; set; } = 65001;
 
 		/// <summary>
+		/// Whether the run that logs writes its start and stop as entries of their own.
+		/// </summary>
+		public BoolType AddStartStopEntry { get; set; } = BoolType.No;
+
+		/// <summary>
 		/// FileName must be set and CodePage must name an encoding of this machine.
 		/// </summary>
 		public void Validate()

@@ -6,17 +6,18 @@ namespace DevExpress.Spreadsheet
 	/// <summary>
 	/// One cell of a worksheet: its value and its font.
 	/// </summary>
-	public class Cell
+	public class Cell : CellRange
 	{
 		private readonly IXLCell cell;
 
 		internal Cell(IXLCell cell)
+			: base(cell.Worksheet, cell.Address.ColumnNumber - 1, cell.Address.RowNumber - 1, cell.Address.ColumnNumber - 1, cell.Address.RowNumber - 1)
 		{
 			this.cell = cell;
 			Font = new SpreadsheetFont(cell);
 		}
 
-		public CellValue Value
+		public new CellValue Value
 		{
 			get { return new CellValue(cell.Value); }
 			set { cell.Value = value == null ? null : value.Data; }

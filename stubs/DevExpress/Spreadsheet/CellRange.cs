@@ -22,6 +22,18 @@ namespace DevExpress.Spreadsheet
 		public int RightColumnIndex { get; private set; }
 		public int BottomRowIndex { get; private set; }
 
+		/// <summary>The top left cell's value; set, every cell of the range takes it.</summary>
+		public CellValue Value
+		{
+			get { return new CellValue(Cell(TopRowIndex, LeftColumnIndex).Value); }
+			set
+			{
+				for (int row = TopRowIndex; row <= BottomRowIndex; row++)
+					for (int column = LeftColumnIndex; column <= RightColumnIndex; column++)
+						Cell(row, column).Value = value == null ? null : value.Data;
+			}
+		}
+
 		internal IXLCell Cell(int rowIndex, int columnIndex)
 		{
 			return Sheet.Cell(rowIndex + 1, columnIndex + 1);

@@ -28,6 +28,11 @@ namespace DevExpress.Spreadsheet
 			return new CellValue(value);
 		}
 
+		public static implicit operator CellValue(int value)
+		{
+			return new CellValue(value);
+		}
+
 		public static implicit operator CellValue(double value)
 		{
 			return new CellValue(value);

@@ -3,7 +3,7 @@ namespace DevExpress.Spreadsheet
 {
 	/// <summary>
 	/// The file format a workbook is loaded from or saved to. OpenXml and Xlsx both name an Excel
-	/// 2007+ workbook.
+	/// 2007+ workbook; XmlSpreadsheet2003 the SpreadsheetML 2003 XML file.
 	/// </summary>
 	public enum DocumentFormat
 	{
@@ -11,6 +11,7 @@ namespace DevExpress.Spreadsheet
 		OpenXml = 1,
 		Xlsx = 1,
 		Text = 2,
-		Csv = 3
+		Csv = 3,
+		XmlSpreadsheet2003 = 4
 	}
 }

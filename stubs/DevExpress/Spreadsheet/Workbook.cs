@@ -27,6 +27,13 @@ namespace DevExpress.Spreadsheet
 
 		public void LoadDocument(Stream stream, DocumentFormat format)
 		{
+			if (format == DocumentFormat.XmlSpreadsheet2003)
+			{
+				workbook?.Dispose();
+				workbook = XmlSpreadsheet2003.Read(stream);
+				Worksheets = new WorksheetCollection(workbook);
+				return;
+			}
 			if (format == DocumentFormat.Csv || format == DocumentFormat.Text)
 			{
 				OpenText(stream, format == DocumentFormat.Csv ? (TextDocumentImporterOptions)Options.Import.Csv : Options.Import.Txt);
@@ -40,13 +47,19 @@ namespace DevExpress.Spreadsheet
 		}
 
 		/// <summary>
-		/// Loads a file, its format told by its extension (.csv, .txt, else an .xlsx workbook);
-		/// true once it is loaded.
+		/// Loads a file, its format told by its extension (.csv, .txt, .xml for XML Spreadsheet 2003, else an .xlsx
+		/// workbook); true once it is loaded.
 		/// </summary>
 		public bool LoadDocument(string fileName)
 		{
 			string extension = Path.GetExtension(fileName ?? string.Empty).ToLowerInvariant();
-			var format = extension == ".csv" ? DocumentFormat.Csv : extension == ".txt" ? DocumentFormat.Text : DocumentFormat.Xlsx;
+			var format = extension == ".csv" ? DocumentFormat.Csv : extension == ".txt" ? DocumentFormat.Text
+				: extension == ".xml" ? DocumentFormat.XmlSpreadsheet2003 : DocumentFormat.Xlsx;
+			return LoadDocument(fileName, format);
+		}
+
+		public bool LoadDocument(string fileName, DocumentFormat format)
+		{
 			using (var stream = File.OpenRead(fileName))
 				LoadDocument(stream, format);
 			return true;
@@ -62,6 +75,11 @@ namespace DevExpress.Spreadsheet
 
 		public void SaveDocument(string fileName, DocumentFormat format)
 		{
+			if (format == DocumentFormat.XmlSpreadsheet2003)
+			{
+				XmlSpreadsheet2003.Write(workbook, fileName);
+				return;
+			}
 			if (format != DocumentFormat.Xlsx)
 			{
 				throw new NotSupportedException(format.ToString());

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace DevExpress.XtraEditors
 {
 	/// <summary>Base of the DevExpress buttons.</summary>
-	public class BaseButton : Button, System.ComponentModel.ISupportInitialize
+	public class BaseButton : BaseStyleControl, System.ComponentModel.ISupportInitialize
 	{
 		/// <summary>Designer code brackets its settings with these; nothing waits for them here.</summary>
 		public void BeginInit() { }

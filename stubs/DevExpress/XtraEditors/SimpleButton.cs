@@ -68,7 +68,7 @@ namespace DevExpress.XtraEditors
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-		public AppearanceObject Appearance
+		public override AppearanceObject Appearance
 		{
 			get
 			{

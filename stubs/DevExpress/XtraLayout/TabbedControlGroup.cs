@@ -4,16 +4,17 @@ using System.Collections.ObjectModel;
 namespace DevExpress.XtraLayout
 {
 	/// <summary>Tab pages of layout groups; the selected page is shown.</summary>
-	public class TabbedControlGroup : BaseLayoutItem
+	public class TabbedControlGroup : TabbedGroup
 	{
 		public DevExpress.Utils.DefaultBoolean MultiLine { get; set; }
 		private int selectedTabPageIndex;
 		private readonly LayoutControlGroup pagesHolder = new LayoutControlGroup();
 		private LayoutControlGroup pendingPage;
+		private readonly LayoutGroupItemCollection pages;
 
 		public TabbedControlGroup()
 		{
-			TabPages = new PageCollection(this);
+			pages = new PageCollection(this);
 		}
 
 		/// <summary>The pages; a page named as SelectedTabPage before it was added is selected when it is added.</summary>
@@ -30,7 +31,7 @@ namespace DevExpress.XtraLayout
 			}
 		}
 
-		public LayoutGroupItemCollection TabPages { get; private set; }
+		public override LayoutGroupItemCollection TabPages { get { return pages; } }
 
 		/// <summary>Adds an empty page after the others.</summary>
 		public LayoutControlGroup AddTabPage()

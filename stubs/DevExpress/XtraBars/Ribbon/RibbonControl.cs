@@ -58,6 +58,8 @@ namespace DevExpress.XtraBars.Ribbon
 		public RibbonStatusBar StatusBar { get; set; }
 		public BarItemLinkCollection QuickToolbarItemLinks { get { return Toolbar.ItemLinks; } }
 		public int OptionsMenuMinWidth { get; set; }
+		/// <summary>The data queries a form's designer assigns to its ribbon (the suite's Jalsanex.Db.ConstraintQueryDeclare); kept, not run.</summary>
+		public object[] AssignedQueries { get; set; }
 		public RibbonControlStyle RibbonStyle { get; set; }
 		public bool Minimized { get; set; }
 		public bool ShowPageHeadersMode { get; set; }

@@ -7,5 +7,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 	{
 		/// <summary>Whether master rows print their detail views.</summary>
 		public bool PrintDetails { get; set; }
+		/// <summary>Whether the details of every master row are expanded when printed or exported.</summary>
+		public bool ExpandAllDetails { get; set; }
 	}
 }
