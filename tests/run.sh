@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Runs the test assembly (build it first) under Xvfb with Mono. The test classes that start a wait box (a window with a
-# message loop on a thread of its own) each run in a process of their own: Mono's X11 driver is not safe with two
+# message loop on a thread of its own), and those whose disposed forms still get the X11 driver's messages afterwards (which
+# breaks the message boxes of the tests after them), each run in a process of their own: Mono's X11 driver is not safe with two
 # threads running message loops, and a wait-box thread left over from one test could bring down the run of the others.
 set -euo pipefail
 cd "$(dirname "$0")/.."
@@ -35,7 +36,8 @@ run() {
 own=(Tests.Frame.AliasChoiceTests Tests.Base.WaitTests Tests.Report.ReportLoaderTests Tests.QuaraTorFirm.LANDADORDownloadTests
   Tests.QuaraTorFirm.SzamlazoXmlExportTests Tests.DbCreatorTool.DbCreatorSettingsTests
   Tests.RalbeRioBrowserBelleTia.PurchaseOrderExportTests Tests.DataCollector.DataCollectorInterfaceTests
-  Tests.PriteRix.PriteRixCommandRunTests)
+  Tests.PriteRix.PriteRixCommandRunTests Tests.PriteRix.PriteRixTests Tests.Export.ExportFrameTests
+  Tests.ABP.AbpImportManualyFormTests)
 rest=()
 for c in "${own[@]}"; do rest+=(-noclass "$c"); done
 run "${rest[@]}"
