@@ -13,7 +13,16 @@ namespace Jalsanex.Pelnolix
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new MainForm());
+            MainForm mainForm = new MainForm();
+            try
+            {
+                Application.Run(mainForm);
+            }
+            catch (ObjectDisposedException) when (mainForm.IsDisposed)
+            {
+                // MainForm closes itself in its Load when no login succeeds, which ends the program; Mono's message
+                // loop then still tries to show the closed form.
+            }
         }
     }
 }

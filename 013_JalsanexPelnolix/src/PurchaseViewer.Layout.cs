@@ -23,13 +23,22 @@ namespace Jalsanex.Pelnolix
             costInvoceTableAdapter = new PurchaseViewerDataSetTableAdapters.CostInvoceTableAdapter();
             costInvoiceBrowserTableAdapter = new PurchaseViewerDataSetTableAdapters.CostInvoiceBrowserTableAdapter();
             purchaseStorageCostTableAdapter = new PurchaseViewerDataSetTableAdapters.PurchaseStorageCostTableAdapter();
-            purchaseContractBindingSource = new BindingSource(purchaseViewerDataSet, "PurchaseContract");
-            fPurchaseContractItemPurchaseContractBindingSource = new BindingSource(purchaseContractBindingSource, "fPurchaseContractItemPurchaseContract");
-            fCostPurchaseContractItemBindingSource = new BindingSource(fPurchaseContractItemPurchaseContractBindingSource, "fCostPurchaseContractItem");
-            fPurchaseContractLOTPurchaseContractItemBindingSource = new BindingSource(fPurchaseContractItemPurchaseContractBindingSource, "fPurchaseContractLOTPurchaseContractItem");
-            fCostInvocePurchaseContractLOTBindingSource = new BindingSource(fPurchaseContractLOTPurchaseContractItemBindingSource, "fCostInvocePurchaseContractLOT");
-            fPurchaseContractItemPurchaseStorageCostBindingSource = new BindingSource(fPurchaseContractItemPurchaseContractBindingSource, "fPurchaseContractItemPurchaseStorageCost");
-            costInvoiceBrowserBindingSource = new BindingSource(purchaseViewerDataSet, "CostInvoiceBrowser");
+            // The binding sources are set up as the designer does (data member, then data source, inside BeginInit and
+            // EndInit): a relation's source asks its parent for the relation only once the parent's list is there.
+            BindingSource[] sources =
+            {
+                purchaseContractBindingSource = Source(purchaseViewerDataSet, "PurchaseContract"),
+                fPurchaseContractItemPurchaseContractBindingSource = Source(purchaseContractBindingSource, "fPurchaseContractItemPurchaseContract"),
+                fCostPurchaseContractItemBindingSource = Source(fPurchaseContractItemPurchaseContractBindingSource, "fCostPurchaseContractItem"),
+                fPurchaseContractLOTPurchaseContractItemBindingSource = Source(fPurchaseContractItemPurchaseContractBindingSource, "fPurchaseContractLOTPurchaseContractItem"),
+                fCostInvocePurchaseContractLOTBindingSource = Source(fPurchaseContractLOTPurchaseContractItemBindingSource, "fCostInvocePurchaseContractLOT"),
+                fPurchaseContractItemPurchaseStorageCostBindingSource = Source(fPurchaseContractItemPurchaseContractBindingSource, "fPurchaseContractItemPurchaseStorageCost"),
+                costInvoiceBrowserBindingSource = Source(purchaseViewerDataSet, "CostInvoiceBrowser"),
+            };
+            foreach (BindingSource source in sources)
+            {
+                ((System.ComponentModel.ISupportInitialize)source).EndInit();
+            }
 
             // Purchase contracts
             purchaseBrowser = Grid(purchaseContractBindingSource,
@@ -244,6 +253,15 @@ namespace Jalsanex.Pelnolix
             Controls.Add(tabControl);
             Name = "PurchaseViewer";
             Size = new Size(1200, 600);
+        }
+
+        private BindingSource Source(object dataSource, string dataMember)
+        {
+            BindingSource source = new BindingSource(components);
+            ((System.ComponentModel.ISupportInitialize)source).BeginInit();
+            source.DataMember = dataMember;
+            source.DataSource = dataSource;
+            return source;
         }
 
         private static T Col<T>(T column, string property, string header) where T : DataGridViewColumn

@@ -372,7 +372,9 @@ namespace Jalsanex.Pelnolix
             this.AcceptButton = null;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.CancelButton = null;
+            this.ChangesExistMessage = "Az adatok megváltoztak.\n\nBiztosan ki akar lépni mentés nélkül?";
             this.ClientSize = new System.Drawing.Size(298, 443);
+            this.ExceptionMessage = "Hiba a rögzítés sorá:\n\n";
             this.MinimumSize = new System.Drawing.Size(263, 133);
             this.Name = "SalesStorageCostInvoiceDialog";
             this.Text = "Tárolási költségszámla";

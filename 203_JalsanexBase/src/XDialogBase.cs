@@ -57,6 +57,18 @@ namespace Jalsanex.Base
             get { return base.ShowInfoLabel; }
             set { base.ShowInfoLabel = value; }
         }
+
+        /// <summary>
+        /// The question asked when the user leaves a changed record; null asks the base texts.
+        /// </summary>
+        [DefaultValue(null)]
+        public string ChangesExistMessage { get; set; }
+
+        /// <summary>
+        /// The text shown before the message of an unexpected error of the save; null shows the base text.
+        /// </summary>
+        [DefaultValue(null)]
+        public string ExceptionMessage { get; set; }
         #endregion Properties
 
         #region Events
@@ -258,7 +270,7 @@ namespace Jalsanex.Base
 
             catch (Exception ex)
             {
-                CMessageBox.Error(this, CMessageBox.MsgErrSave, ex);
+                CMessageBox.Error(this, ExceptionMessage ?? CMessageBox.MsgErrSave, ex);
             }
 
             finally
@@ -311,7 +323,7 @@ namespace Jalsanex.Base
                 {
                     if (ClientProfile.ShowHasChangesMessageOnNew)
                     {
-                        confirm = CMessageBox.Show(this, LocalText.DlgConfirmCancelNew, LocalText.MsgCapWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                        confirm = CMessageBox.Show(this, ChangesExistMessage ?? LocalText.DlgConfirmCancelNew, LocalText.MsgCapWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                     }
                     else //No message return confirm yes no need to be asked.
                     {
@@ -322,7 +334,7 @@ namespace Jalsanex.Base
                 {
                     if (ClientProfile.ShowHasChangesMessageOnEdit)
                     {
-                        confirm = CMessageBox.Show(this, LocalText.DlgConfirmCancelEdit, LocalText.MsgCapWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                        confirm = CMessageBox.Show(this, ChangesExistMessage ?? LocalText.DlgConfirmCancelEdit, LocalText.MsgCapWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                     }
                     else //No message return confirm yes no need to be asked.
                     {
