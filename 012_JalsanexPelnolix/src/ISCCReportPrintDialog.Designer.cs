@@ -132,7 +132,7 @@ namespace Jalsanex.Pelnolix
             this.okBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.okBtn.Image = ((System.Drawing.Image)(resources.GetObject("okBtn.Image")));
             this.okBtn.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.okBtn.Kind = Jalsanex.Custom.CButton.Kinds.OK;
+            this.okBtn.Kind = Jalsanex.Custom.CButton.Kinds.Ok;
             this.okBtn.Location = new System.Drawing.Point(150, 3);
             this.okBtn.Name = "okBtn";
             this.okBtn.Size = new System.Drawing.Size(88, 30);

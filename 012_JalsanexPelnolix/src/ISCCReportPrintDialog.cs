@@ -9,6 +9,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
+using PageSettings = System.Drawing.Printing.PageSettings;
 
 
 namespace Jalsanex.Pelnolix
@@ -90,7 +91,7 @@ namespace Jalsanex.Pelnolix
 			reportViewer.ToolPanelView = ToolPanelViewType.None;	// Nem binkál ez nekünk
 
 			// Tool tipek beállítása
-			refreshBtn.ToolTipText = string.Format("{0} ({1})", refreshBtn.Text, VirtualKeyMap.GetKey(VirtualKeyCode.VK_F5));
+			refreshBtn.ToolTipText = string.Format("{0} ({1})", refreshBtn.Text, VirtualKeyMap.GetKey(VirtualKeyCode.VKC_REFRESH));
 		}
 		#endregion
 
@@ -102,8 +103,8 @@ namespace Jalsanex.Pelnolix
 		{
 			// The drop-down shows at least 20 rows, or every zoom level when there are more than
 			// 20.
-			zoomCombo.MaxDropDownItems = Math.Max(ZoomLevels.Names.Count, 20);
-			zoomCombo.ComboBox.DataSource = ZoomLevels.Names;
+			zoomCombo.MaxDropDownItems = Math.Max(ZoomLevels.Instance.Names.Count, 20);
+			zoomCombo.ComboBox.DataSource = ZoomLevels.Instance.Names;
 			zoomCombo.ComboBox.ValueMember = ZoomLevels.ValueMember;
 			zoomCombo.ComboBox.DisplayMember = ZoomLevels.DisplayMember;
 			zoomCombo.ComboBox.SelectedValue = 1;

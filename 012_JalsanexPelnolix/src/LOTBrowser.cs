@@ -2,6 +2,9 @@ using Jalsanex.Base;
 using RalbeRio;
 using RalbeRio.Purchase;
 using RalbeRio.Sales.UI;
+using RalbeRio.Sales.UI.Order;
+using RalbeRio.Sales.UI.Completion;
+using RalbeRio.Purchase.UI;
 using Jalsanex.Custom;
 using Jalsanex.Db;
 using System;
@@ -598,7 +601,7 @@ namespace Jalsanex.Pelnolix
             this.Browser.MultiSelect = false;
             this.Browser.Name = "Browser";
             this.Browser.ReadOnly = true;
-            this.Browser.RowHeadersVisible = false;
+            ((DataGridView)this.Browser).RowHeadersVisible = false;
             this.Browser.ShowDelete = false;
             this.Browser.ShowInsert = false;
             this.Browser.ShowOpen = false;
@@ -974,7 +977,7 @@ namespace Jalsanex.Pelnolix
             // contractNrFilterTextEdit
             // 
             this.contractNrFilterTextEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
-            this.contractNrFilterTextEdit.EditValue = "";
+            this.contractNrFilterTextEdit.Value = "";
             this.contractNrFilterTextEdit.Location = new System.Drawing.Point(110, 27);
             this.contractNrFilterTextEdit.Name = "contractNrFilterTextEdit";
             this.contractNrFilterTextEdit.Size = new System.Drawing.Size(146, 21);
@@ -982,7 +985,7 @@ namespace Jalsanex.Pelnolix
             // 
             // contractNrFilterTypeCombo
             // 
-            this.contractNrFilterTypeCombo.FilterType = Jalsanex.Custom.FilterTypeEnum.Like;
+            this.contractNrFilterTypeCombo.FilterType = Jalsanex.Util.SqlFilter.Value.Custom;
             this.contractNrFilterTypeCombo.Location = new System.Drawing.Point(11, 27);
             this.contractNrFilterTypeCombo.Name = "contractNrFilterTypeCombo";
             this.contractNrFilterTypeCombo.Size = new System.Drawing.Size(95, 21);
@@ -1001,7 +1004,7 @@ namespace Jalsanex.Pelnolix
             // purchaseLOTNrFilterTextEdit
             // 
             this.purchaseLOTNrFilterTextEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
-            this.purchaseLOTNrFilterTextEdit.EditValue = "";
+            this.purchaseLOTNrFilterTextEdit.Value = "";
             this.purchaseLOTNrFilterTextEdit.Location = new System.Drawing.Point(361, 27);
             this.purchaseLOTNrFilterTextEdit.Name = "purchaseLOTNrFilterTextEdit";
             this.purchaseLOTNrFilterTextEdit.Size = new System.Drawing.Size(146, 21);
@@ -1009,7 +1012,7 @@ namespace Jalsanex.Pelnolix
             // 
             // purchaseLOTNrFilterTypeCombo
             // 
-            this.purchaseLOTNrFilterTypeCombo.FilterType = Jalsanex.Custom.FilterTypeEnum.Like;
+            this.purchaseLOTNrFilterTypeCombo.FilterType = Jalsanex.Util.SqlFilter.Value.Custom;
             this.purchaseLOTNrFilterTypeCombo.Location = new System.Drawing.Point(262, 27);
             this.purchaseLOTNrFilterTypeCombo.Name = "purchaseLOTNrFilterTypeCombo";
             this.purchaseLOTNrFilterTypeCombo.Size = new System.Drawing.Size(95, 21);
@@ -1028,7 +1031,7 @@ namespace Jalsanex.Pelnolix
             // salesLOTNrFilterTextEdit
             // 
             this.salesLOTNrFilterTextEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
-            this.salesLOTNrFilterTextEdit.EditValue = "";
+            this.salesLOTNrFilterTextEdit.Value = "";
             this.salesLOTNrFilterTextEdit.Location = new System.Drawing.Point(616, 27);
             this.salesLOTNrFilterTextEdit.Name = "salesLOTNrFilterTextEdit";
             this.salesLOTNrFilterTextEdit.Size = new System.Drawing.Size(146, 21);
@@ -1036,7 +1039,7 @@ namespace Jalsanex.Pelnolix
             // 
             // salesLOTNrFilterTypeCombo
             // 
-            this.salesLOTNrFilterTypeCombo.FilterType = Jalsanex.Custom.FilterTypeEnum.Like;
+            this.salesLOTNrFilterTypeCombo.FilterType = Jalsanex.Util.SqlFilter.Value.Custom;
             this.salesLOTNrFilterTypeCombo.Location = new System.Drawing.Point(517, 27);
             this.salesLOTNrFilterTypeCombo.Name = "salesLOTNrFilterTypeCombo";
             this.salesLOTNrFilterTypeCombo.Size = new System.Drawing.Size(95, 21);
@@ -1055,7 +1058,7 @@ namespace Jalsanex.Pelnolix
             // partnerFilterTextEdit
             // 
             this.partnerFilterTextEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
-            this.partnerFilterTextEdit.EditValue = "";
+            this.partnerFilterTextEdit.Value = "";
             this.partnerFilterTextEdit.Location = new System.Drawing.Point(110, 79);
             this.partnerFilterTextEdit.Name = "partnerFilterTextEdit";
             this.partnerFilterTextEdit.Size = new System.Drawing.Size(146, 21);
@@ -1063,7 +1066,7 @@ namespace Jalsanex.Pelnolix
             // 
             // partnerFilterTypeCombo
             // 
-            this.partnerFilterTypeCombo.FilterType = Jalsanex.Custom.FilterTypeEnum.Like;
+            this.partnerFilterTypeCombo.FilterType = Jalsanex.Util.SqlFilter.Value.Custom;
             this.partnerFilterTypeCombo.Location = new System.Drawing.Point(11, 79);
             this.partnerFilterTypeCombo.Name = "partnerFilterTypeCombo";
             this.partnerFilterTypeCombo.Size = new System.Drawing.Size(95, 21);
@@ -1082,7 +1085,7 @@ namespace Jalsanex.Pelnolix
             // descriptionFilterTextEdit
             // 
             this.descriptionFilterTextEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
-            this.descriptionFilterTextEdit.EditValue = "";
+            this.descriptionFilterTextEdit.Value = "";
             this.descriptionFilterTextEdit.Location = new System.Drawing.Point(361, 80);
             this.descriptionFilterTextEdit.Name = "descriptionFilterTextEdit";
             this.descriptionFilterTextEdit.Size = new System.Drawing.Size(146, 21);
@@ -1090,7 +1093,7 @@ namespace Jalsanex.Pelnolix
             // 
             // descriptionFilterTypeCombo
             // 
-            this.descriptionFilterTypeCombo.FilterType = Jalsanex.Custom.FilterTypeEnum.Like;
+            this.descriptionFilterTypeCombo.FilterType = Jalsanex.Util.SqlFilter.Value.Custom;
             this.descriptionFilterTypeCombo.Location = new System.Drawing.Point(262, 80);
             this.descriptionFilterTypeCombo.Name = "descriptionFilterTypeCombo";
             this.descriptionFilterTypeCombo.Size = new System.Drawing.Size(95, 21);
@@ -1119,7 +1122,7 @@ namespace Jalsanex.Pelnolix
             // fromDateFilterEdit
             // 
             this.fromDateFilterEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
-            this.fromDateFilterEdit.EditValue = null;
+            this.fromDateFilterEdit.Value = null;
             this.fromDateFilterEdit.Location = new System.Drawing.Point(517, 80);
             this.fromDateFilterEdit.Name = "fromDateFilterEdit";
             this.fromDateFilterEdit.Size = new System.Drawing.Size(92, 21);
@@ -1128,7 +1131,7 @@ namespace Jalsanex.Pelnolix
             // toDateFilterEdit
             // 
             this.toDateFilterEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
-            this.toDateFilterEdit.EditValue = null;
+            this.toDateFilterEdit.Value = null;
             this.toDateFilterEdit.Location = new System.Drawing.Point(622, 80);
             this.toDateFilterEdit.Name = "toDateFilterEdit";
             this.toDateFilterEdit.Size = new System.Drawing.Size(92, 21);

@@ -846,7 +846,7 @@ namespace RalbeRio.Partner
 							this.Browser.SuspendLayout();
 							this.Refill();
 							this.Browser.ResumeLayout(false);
-							result = RecResults.Updated;
+							result = RecResults.Changed;
 						}
 					}
 					else
@@ -862,7 +862,7 @@ namespace RalbeRio.Partner
 								(dialog.SafeShowDialog(this) == DialogResult.OK))
 					{
 
-						result = RecResults.Inserted;
+						result = RecResults.Success;
 
 						this.Browser.SuspendLayout();
 						this.Refill();
@@ -876,7 +876,7 @@ namespace RalbeRio.Partner
 				CMessageBox.ShowRecDetailResult(this, result);
 				// True only when the dialog was confirmed. Browser_RecInsertMultiCommand relies on
 				// this to stop its loop.
-				return result == RecResults.Inserted;
+				return result == RecResults.Success;
 			}
 		}
 
@@ -935,11 +935,11 @@ namespace RalbeRio.Partner
 						EventLogBrowserControlDataSet.EventLogRow r = this.eventLogBrowserDataSet.EventLog.FindById(this.Id);
 						if (r != null) { byte[] value = r.timestamp; refTimeStamp = new SqlBinary(value); r = null; }
 
-						// A missing database row gives Removed and a different timestamp gives
-						// Updated. Only a matching timestamp leads to the delete, which targets
+						// A missing database row gives Deleted and a different timestamp gives
+						// Changed. Only a matching timestamp leads to the delete, which targets
 						// the Avatar row through AvatarId.
 						if (currTimeStamp.IsNull) result = RecResults.Deleted;
-						else if (currTimeStamp.CompareTo(refTimeStamp) != 0) result = RecResults.Updated;
+						else if (currTimeStamp.CompareTo(refTimeStamp) != 0) result = RecResults.Changed;
 						else
 						{
 							cmd.Parameters.Clear(); cmd.CommandText = sqlCommand2;
@@ -948,7 +948,7 @@ namespace RalbeRio.Partner
 
 
 							cmd.ExecuteNonQuery();
-							result = RecResults.Deleted;
+							result = RecResults.Success;
 						}
 
 						// The commit also runs when nothing was deleted, ending the transaction

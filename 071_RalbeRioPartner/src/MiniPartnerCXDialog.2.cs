@@ -32,11 +32,20 @@ using RalbeRio.Plugin;
 using RalbeRio.Common.UI;
 using RalbeRio.Standard.UI;
 using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
+using RalbeRio.Partner.UI;
 
+// The second half of two dialogs: of this part's MiniPartnerCXDialog, which it first belonged to (compiled with it in
+// part 095, which defines MINI_PARTNER_CX_DIALOG), and of part 214's MiniPartnerDialogCX (its MiniPartnerDialogCX.cs is
+// the first), built there.
+#if MINI_PARTNER_CX_DIALOG
+namespace RalbeRio.Partner
+{
+    internal partial class MiniPartnerCXDialog : CXDialogBase
+#else
 namespace RalbeRio.Partner.UI
 {
-    // The second half of part 214's MiniPartnerDialogCX (its MiniPartnerDialogCX.cs is the first), built there.
     internal partial class MiniPartnerDialogCX : CXDialogBase
+#endif
     {
         #region Private Methods
 

@@ -151,7 +151,7 @@ namespace RalbeRio.Partner
 			}
 
 			mGALREFENSettingsLoader = new GALREFENSettingsLoader(base.Connection, null);
-			mGALREFENPartnerManager = new GALREFENPartnerManager(RecordType.Partner, mGALREFENSettingsLoader.Settings);
+			mGALREFENPartnerManager = new GALREFENPartnerManager(8, mGALREFENSettingsLoader.Settings);
 		}
 
 		protected override void SafeLoad()
@@ -460,7 +460,7 @@ namespace RalbeRio.Partner
 			int groupClientNoId = systemDefaultRow.IsGroupVATNrClientNoIdNull() ? 0 : systemDefaultRow.GroupVATNrClientNoId;
 
 			// Verify and save result to validity in partnerClientNoRow
-			using (OverlayTextPainter overlayTextPainter = new OverlayTextPainter(Base.WaitBox.WaitMsgVerify))
+			using (OverlayTextPainter overlayTextPainter = new OverlayTextPainter(WaitBox.WaitMsgVerify))
 			using (IOverlaySplashScreenHandle handle = this.IsHandleCreated ? SplashScreenManager.ShowOverlayForm(this, customPainter: new OverlayWindowCompositePainter(new IOverlayWindowPainter[] { overlayTextPainter })) : null)
 			{
 				MiniPartnerDataSet.DepartmentRow seatDepartmentRow = this.miniPartnerDataSet.Department[0];
@@ -476,11 +476,11 @@ namespace RalbeRio.Partner
 							string viesValue = this.mViesVatNoValidator.CleanValue(partnerClientNoRow.Value);
 							// The return value says whether the service answered at all, while the
 							// out flag says whether the number is valid; both are needed to tell
-							// Invalid from Unchecked. The out flag also overwrites the shared
+							// Invalid from Undefined. The out flag also overwrites the shared
 							// valid variable that ends the loop.
 							bool valid1 = this.mViesVatNoValidator.CheckVatNumber(viesValue, out valid, out vatMessage);
-							overlayTextPainter.Text = Base.WaitBox.WaitMsgVerify;
-							DataValidity.Value validity = DataValidity.Value.Unchecked;
+							overlayTextPainter.Text = WaitBox.WaitMsgVerify;
+							DataValidity.Value validity = DataValidity.Value.Undefined;
 							if (valid1)
 							{
 								validity = valid ? DataValidity.Value.Valid : DataValidity.Value.Invalid;
@@ -493,9 +493,9 @@ namespace RalbeRio.Partner
 								partnerClientNoRow.Value = viesValue;
 							}
 							// Only a definite outcome is stored with a server timestamp; an
-							// Unchecked result, as when the VIES call itself fails, leaves any
+							// Undefined result, as when the VIES call itself fails, leaves any
 							// earlier validity and time on the row untouched.
-							if (validity == DataValidity.Value.Valid || validity == DataValidity.Value.Invalid || validity == DataValidity.Value.Unknown)
+							if (validity == DataValidity.Value.Valid || validity == DataValidity.Value.Invalid || validity == DataValidity.Value.NotExist)
 							{
 								partnerClientNoRow.Validity = (int)validity;
 								partnerClientNoRow.ValidationTime = ConnectionManager.GetServerTimeStamp(base.Connection);
@@ -504,7 +504,7 @@ namespace RalbeRio.Partner
 						else if (vatClientNoId == clientNoRow.Id || groupClientNoId == clientNoRow.Id)
 						{
 							bool result = false;
-							DataValidity.Value validity = DataValidity.Value.Unchecked;
+							DataValidity.Value validity = DataValidity.Value.Undefined;
 							GALREFENPartnerInfo partnerInfo = null;
 							overlayTextPainter.Text = GALREFENSettings.MsgInfWaitForNAV;
 							try
@@ -521,7 +521,7 @@ namespace RalbeRio.Partner
 								string exDetails = ErrorLog.CreateDetails(ex);
 								vatMessage = this.mGALREFENPartnerManager.VatCheckError + System.Environment.NewLine + exDetails;
 							}
-							overlayTextPainter.Text = Base.WaitBox.WaitMsgVerify;
+							overlayTextPainter.Text = WaitBox.WaitMsgVerify;
 							if (result)
 							{
 								valid = validity == DataValidity.Value.Valid;
@@ -575,7 +575,7 @@ namespace RalbeRio.Partner
 		private void SetGALREFENPartnerInfo(DataValidity.Value validity, MiniPartnerDataSet.PartnerClientNoRow partnerClientNoRow, GALREFENPartnerInfo partnerInfo, int vatNrClientNoId, MiniPartnerDataSet.ClientNoRow clientNoRow, MiniPartnerDataSet.DepartmentRow departmentRow)
 		{
 			// Same rule as for VIES: only a definite result is stored with a server timestamp.
-			if (validity == DataValidity.Value.Valid || validity == DataValidity.Value.Invalid || validity == DataValidity.Value.Unknown)
+			if (validity == DataValidity.Value.Valid || validity == DataValidity.Value.Invalid || validity == DataValidity.Value.NotExist)
 			{
 				partnerClientNoRow.Validity = (int)validity;
 				partnerClientNoRow.ValidationTime = ConnectionManager.GetServerTimeStamp(base.Connection);

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.ServiceProcess;
 using System.Threading;
-using Cobra.Common;
 using Jalsanex.IXROTIX.ABP;
 using System.Windows.Forms;
 

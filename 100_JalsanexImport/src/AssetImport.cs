@@ -8,6 +8,7 @@ using RalbeRio.Data;
 using System.IO;
 using Jalsanex.Db;
 using RalbeRio.Asset.UI;
+using RalbeRio.Firm;
 
 namespace Jalsanex.Import 
 {

@@ -127,7 +127,7 @@ namespace Jalsanex.Import
 			{
 				return;
 			}
-			if (RalbeRio.Login.ContoUser.LoginStates.Logged == RalbeRio.Login.ContoUser.LoginState)
+			if (RalbeRio.Login.ContoUser.LoginStates.Active == RalbeRio.Login.ContoUser.LoginState)
 			{
 				ClientProfile.UserSkinName = UserLookAndFeel.Default.ActiveSkinName;
 				RalbeRio.Login.ContoUser.SaveUserProfile();
@@ -180,7 +180,7 @@ namespace Jalsanex.Import
 			case "6c7f589d-4911-4968-8a06-22bf650a1a67":
 				return delegate
 				{
-					AliasBrowserHandler aliasBrowserHandler = new AliasBrowserHandler(isLicenseAlias: false);
+					AliasBrowserHandler aliasBrowserHandler = new AliasBrowserHandler(useLicenseAliases: false);
 					// With no current alias, the browser opens with Id left unset.
 					if (AppConfig.CurrentAlias != null)
 					{
@@ -191,7 +191,7 @@ namespace Jalsanex.Import
 			case "2c67fbf8-022a-4ba3-b756-8f0ea2ea1f80":
 				return delegate
 				{
-					AliasBrowserHandler aliasBrowserHandler = new AliasBrowserHandler(isLicenseAlias: true);
+					AliasBrowserHandler aliasBrowserHandler = new AliasBrowserHandler(useLicenseAliases: true);
 					// A null alias or an unparsable LicenseAliasId makes TryParse return false, so
 					// Id keeps its default.
 					if (Guid.TryParse(AppConfig.CurrentAlias?.LicenseAliasId, out var result))

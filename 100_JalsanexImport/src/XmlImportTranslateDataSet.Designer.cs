@@ -26,6 +26,8 @@ namespace Jalsanex.Import {
         
         private CompletionFileDataTable tableCompletionFile;
         
+        private TranslateDataTable tableTranslate;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public XmlImportTranslateDataSet() {
             this.BeginInit();
@@ -97,6 +99,15 @@ namespace Jalsanex.Import {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TranslateDataTable Translate {
+            get {
+                return this.tableTranslate;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             XmlImportTranslateDataSet cln = ((XmlImportTranslateDataSet)(base.Clone()));
             cln.InitVars();
@@ -152,6 +163,12 @@ namespace Jalsanex.Import {
                     this.tableCompletionFile.InitVars();
                 }
             }
+            this.tableTranslate = ((TranslateDataTable)(base.Tables["Translate"]));
+            if ((initTable == true)) {
+                if ((this.tableTranslate != null)) {
+                    this.tableTranslate.InitVars();
+                }
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -174,6 +191,8 @@ namespace Jalsanex.Import {
             base.Tables.Add(this.tableFinancePayableFile);
             this.tableCompletionFile = new CompletionFileDataTable();
             base.Tables.Add(this.tableCompletionFile);
+            this.tableTranslate = new TranslateDataTable();
+            base.Tables.Add(this.tableTranslate);
         }
         
         public delegate void InvoiceFileRowChangeEventHandler(object sender, InvoiceFileRowChangeEvent e);
@@ -189,6 +208,8 @@ namespace Jalsanex.Import {
         public delegate void FinancePayableFileRowChangeEventHandler(object sender, FinancePayableFileRowChangeEvent e);
         
         public delegate void CompletionFileRowChangeEventHandler(object sender, CompletionFileRowChangeEvent e);
+        
+        public delegate void TranslateRowChangeEventHandler(object sender, TranslateRowChangeEvent e);
         
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -2157,6 +2178,307 @@ namespace Jalsanex.Import {
             }
         }
         
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class TranslateDataTable : global::System.Data.TypedTableBase<TranslateRow> {
+            
+            private global::System.Data.DataColumn columnFrom;
+            
+            private global::System.Data.DataColumn columnTo;
+            
+            private global::System.Data.DataColumn columnTableType;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TranslateDataTable() {
+                this.TableName = "Translate";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TranslateDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FromColumn {
+                get {
+                    return this.columnFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ToColumn {
+                get {
+                    return this.columnTo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TableTypeColumn {
+                get {
+                    return this.columnTableType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TranslateRow this[int index] {
+                get {
+                    return ((TranslateRow)(this.Rows[index]));
+                }
+            }
+            
+            public event XmlImportTranslateDataSet.TranslateRowChangeEventHandler TranslateRowChanging;
+            
+            public event XmlImportTranslateDataSet.TranslateRowChangeEventHandler TranslateRowChanged;
+            
+            public event XmlImportTranslateDataSet.TranslateRowChangeEventHandler TranslateRowDeleting;
+            
+            public event XmlImportTranslateDataSet.TranslateRowChangeEventHandler TranslateRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddTranslateRow(TranslateRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TranslateRow AddTranslateRow(string From, int To, int TableType) {
+                TranslateRow rowTranslateRow = ((TranslateRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        From,
+                        To,
+                        TableType};
+                rowTranslateRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowTranslateRow);
+                return rowTranslateRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                TranslateDataTable cln = ((TranslateDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new TranslateDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnFrom = base.Columns["From"];
+                this.columnTo = base.Columns["To"];
+                this.columnTableType = base.Columns["TableType"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnFrom = new global::System.Data.DataColumn("From", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFrom);
+                this.columnTo = new global::System.Data.DataColumn("To", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTo);
+                this.columnTableType = new global::System.Data.DataColumn("TableType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTableType);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TranslateRow NewTranslateRow() {
+                return ((TranslateRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TranslateRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TranslateRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.TranslateRowChanged != null)) {
+                    this.TranslateRowChanged(this, new TranslateRowChangeEvent(((TranslateRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.TranslateRowChanging != null)) {
+                    this.TranslateRowChanging(this, new TranslateRowChangeEvent(((TranslateRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.TranslateRowDeleted != null)) {
+                    this.TranslateRowDeleted(this, new TranslateRowChangeEvent(((TranslateRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.TranslateRowDeleting != null)) {
+                    this.TranslateRowDeleting(this, new TranslateRowChangeEvent(((TranslateRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveTranslateRow(TranslateRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class TranslateRow : global::System.Data.DataRow {
+            
+            private TranslateDataTable tableTranslate;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TranslateRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTranslate = ((TranslateDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string From {
+                get {
+                    try {
+                        return ((string)(this[this.tableTranslate.FromColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'From\' in table \'Translate\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTranslate.FromColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int To {
+                get {
+                    try {
+                        return ((int)(this[this.tableTranslate.ToColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'To\' in table \'Translate\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTranslate.ToColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TableType {
+                get {
+                    try {
+                        return ((int)(this[this.tableTranslate.TableTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TableType\' in table \'Translate\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTranslate.TableTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFromNull() {
+                return this.IsNull(this.tableTranslate.FromColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFromNull() {
+                this[this.tableTranslate.FromColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsToNull() {
+                return this.IsNull(this.tableTranslate.ToColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetToNull() {
+                this[this.tableTranslate.ToColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTableTypeNull() {
+                return this.IsNull(this.tableTranslate.TableTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTableTypeNull() {
+                this[this.tableTranslate.TableTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class TranslateRowChangeEvent : global::System.EventArgs {
+            
+            private TranslateRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TranslateRowChangeEvent(TranslateRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TranslateRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
     }
 }
 namespace Jalsanex.Import.XmlImportTranslateDataSetTableAdapters {

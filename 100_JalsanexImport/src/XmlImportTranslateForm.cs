@@ -167,19 +167,19 @@ namespace Jalsanex.Import
 		{
 			toColumn.DisplayMember = "Name";
 			toColumn.ValueMember = "AvatarId";
-			if (tableType == (int)RalbeRio.Data.ImplementedImportType.InvoiceFile)
+			if (tableType == (int)RalbeRio.Data.ImplementedImportTableTypes.Invoice)
 				toColumn.DataSource = invoiceFileBindingSource;
-			else if (tableType == (int)RalbeRio.Data.ImplementedImportType.FinanceMixed)
+			else if (tableType == (int)RalbeRio.Data.ImplementedImportTableTypes.FinanceMixed)
 				toColumn.DataSource = mixedFileBindingSource;
-			else if (tableType == (int)RalbeRio.Data.ImplementedImportType.FinanceCash)
+			else if (tableType == (int)RalbeRio.Data.ImplementedImportTableTypes.FinanceCash)
 				toColumn.DataSource = cashFileBindingSource;
-			else if (tableType == (int)RalbeRio.Data.ImplementedImportType.FinanceReceivable)
+			else if (tableType == (int)RalbeRio.Data.ImplementedImportTableTypes.FinanceReceivable)
 				toColumn.DataSource = financeReceivableFileBindingSource;
-			else if (tableType == (int)RalbeRio.Data.ImplementedImportType.StockFile)
+			else if (tableType == (int)RalbeRio.Data.ImplementedImportTableTypes.StockMove)
 				toColumn.DataSource = stockVoucherFileBindingSource;
-			else if (tableType == (int)RalbeRio.Data.ImplementedImportType.FinancePayable)
+			else if (tableType == (int)RalbeRio.Data.ImplementedImportTableTypes.FinancePayable)
 				toColumn.DataSource = financePayableBindingSource;
-			else if (tableType == (int)RalbeRio.Data.ImplementedImportType.CompletionFile)
+			else if (tableType == (int)RalbeRio.Data.ImplementedImportTableTypes.Completion)
 				toColumn.DataSource = completionFileBindingSource;
 		}
 

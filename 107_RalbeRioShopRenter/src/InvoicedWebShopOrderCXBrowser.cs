@@ -416,7 +416,7 @@ namespace RalbeRio.ShopRenter
                 case RecResults.Success:
                     Refill();
                     break;
-                case RecResults.Updated:
+                case RecResults.DeletedOrChanged:
                     Refill();
                     // The grid is refilled first, then the edited row is focused again by its key.
                     SetPrimaryKey(colId, id);

@@ -132,5 +132,8 @@ namespace RalbeRio.Data
         ReturnPro = 60,
 
         Simple = 61,
+
+        // The policy that the IXROTIX import program (216, ImportSettings) runs with while its settings name none.
+        Data = 62,
     }
 }

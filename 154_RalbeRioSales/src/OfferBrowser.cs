@@ -476,7 +476,7 @@ namespace RalbeRio.Sales
 								cmd.Parameters.Add(new SqlParameter("@ContoUserId", ContoUser.Id));
 								cmd.ExecuteNonQuery();
 
-								recDelResult = RecResults.DeleteSucceeded;
+								recDelResult = RecResults.Success;
 							}
 							dbTransaction.Commit();
 						}
@@ -608,7 +608,7 @@ namespace RalbeRio.Sales
 					case RecResults.Deleted:
 						OfferId = 0;
 						break;
-					case RecResults.InsertSucceeded:
+					case RecResults.Success:
 						GotoId(dialogHandler.OfferId);
 						break;
 				}
@@ -616,7 +616,7 @@ namespace RalbeRio.Sales
 			ShowRecDetailResult(recDetResult);
 			// Returns true only for a successful insert, which is what keeps the multi-insert loop
 			// going.
-			return ( recDetResult == RecResults.InsertSucceeded );
+			return ( recDetResult == RecResults.Success );
 		}
 
 		/// <summary>

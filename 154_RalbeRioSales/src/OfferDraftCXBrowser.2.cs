@@ -109,17 +109,17 @@ namespace RalbeRio.Sales
             handler.Version = version;
             result = handler.InvokeDialog(this, id, timestampValue);
 
-            // After an insert the list is refilled without keeping focus. After an update the
-            // edited row stays focused. After a copy the new offer gets the focus.
+            // A deleted offer is refilled without keeping focus. One changed elsewhere stays
+            // focused. After a save the saved offer gets the focus.
             switch (result)
             {
-                case RecResults.Inserted:
+                case RecResults.Deleted:
                     this.Refill(0);
                     break;
-                case RecResults.Updated:
+                case RecResults.Changed:
                     this.Refill(this.Id);
                     break;
-                case RecResults.Copied:
+                case RecResults.Success:
                     this.Refill(handler.OfferId);
                     break;
             }
@@ -151,7 +151,7 @@ namespace RalbeRio.Sales
         protected override void OnRecInsertMultiCommand()
         {
             // Repeat the insert dialog for as long as the user keeps copying.
-            while (this.InvokeDetailDialog(0) == RecResults.Copied) { }
+            while (this.InvokeDetailDialog(0) == RecResults.Success) { }
         }
 
         protected override void OnRecOpenCommand()
@@ -166,9 +166,9 @@ namespace RalbeRio.Sales
 
         protected override void OnRecOpenMultiCommand()
         {
-            // Copied only serves to enter the loop. It ends when a dialog reports UpdateFailed or
+            // Success only serves to enter the loop. It ends when a dialog reports Aborted or
             // when the visible rows run out and an invalid row handle comes back.
-            RecResults recResult = RecResults.Copied;
+            RecResults recResult = RecResults.Success;
             int position = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int rowHandle = this.mainGridView.GetVisibleRowHandle(position);
 
@@ -305,20 +305,20 @@ namespace RalbeRio.Sales
                             
                             OfferDraftBrowserDataSet.OfferRow row = this.offerDraftBrowserDataSet.Offer.FindById(this.Id);
 
-                            // RecResults values act as codes for ShowRecDeleteResult here:
-                            // Inserted means no database row was found, Updated means someone
-                            // changed it after it was loaded, and Copied means it was deleted. If
-                            // the row is missing from the local data set, nothing is deleted, the
-                            // empty transaction commits and the result stays Unknown.
+                            // For ShowRecDeleteResult: Deleted means no database row was found,
+                            // Changed means someone changed it after it was loaded, and Success
+                            // means it was deleted. If the row is missing from the local data set,
+                            // nothing is deleted, the empty transaction commits and the result
+                            // stays Initial.
                             if (row != null)
                             {
                                 if (timestampValue.IsNull)
                                 {
-                                    recResult = RecResults.Inserted;
+                                    recResult = RecResults.Deleted;
                                 }
                                 else if (timestampValue.CompareTo(new System.Data.SqlTypes.SqlBinary(row.timestamp)) != 0)
                                 {
-                                    recResult = RecResults.Updated;
+                                    recResult = RecResults.Changed;
                                 }
                                 else
                                 {
@@ -330,7 +330,7 @@ namespace RalbeRio.Sales
                                     command.CommandText = InternalQueryVoucher;
                                     command.Parameters.AddWithValue("@OfferId", Id);
                                     command.ExecuteNonQuery();
-                                    recResult = RecResults.Copied;
+                                    recResult = RecResults.Success;
                                 }
                                 row = null;
                             }

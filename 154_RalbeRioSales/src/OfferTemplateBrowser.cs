@@ -454,7 +454,7 @@ namespace RalbeRio.Sales
                             // A null timestamp means the SELECT found no row, so the offer was
                             // already removed elsewhere and is reported as not found.
                             if (timestamp.IsNull)
-                                res = RecResults.Aborted;
+                                res = RecResults.Deleted;
                             else if (timestamp.CompareTo(timestampa) != 0)
                             {
                                 res = RecResults.Changed;
@@ -465,7 +465,7 @@ namespace RalbeRio.Sales
                                 cmdDelete.CommandText = deleteCommandText;
                                 cmdDelete.Parameters.Add(new SqlParameter("@OfferId", OfferId));
                                 cmdDelete.ExecuteNonQuery();
-                                res = RecResults.DeleteCommited;
+                                res = RecResults.Success;
                             }
 
                             // The commit also runs when nothing was deleted (not found or
@@ -594,7 +594,7 @@ namespace RalbeRio.Sales
                 // Copied into the field so that Browser_RecOpenMultiCommand can see an Abort.
                 dialogResult = dialog.DialogResult;
 
-                // The grid is refilled after every result except ErrorMessage.
+                // The grid is refilled after every result except Aborted.
                 if (res != RecResults.Aborted)
                 {
                     Browser.SuspendLayout();
@@ -605,16 +605,16 @@ namespace RalbeRio.Sales
                 }
                 switch (res)
                 {
-                    case RecResults.Aborted:
+                    case RecResults.Deleted:
                         OfferId = 0;
                         break;
-                    case RecResults.DeleteCommited:
+                    case RecResults.Success:
                         GotoId(dialog.OfferId);
                         break;
                 }
             }
             base.ShowRecDetailResult(res);
-            return res == RecResults.DeleteCommited;
+            return res == RecResults.Success;
 
         }
 

@@ -227,10 +227,10 @@ namespace RalbeRio.Sales
 				}
 				switch (res)
 				{
-					case RecResults.Save:
+					case RecResults.Deleted:
 						OfferId = 0;
 						break;
-					case RecResults.SaveNew:
+					case RecResults.Success:
 						SetPrimaryKey(colId, this.mOfferId);
 						break;
 				}
@@ -240,7 +240,7 @@ namespace RalbeRio.Sales
 		}
 
 		/// <summary>
-		/// Creates a template in the selected file. It returns SaveNew only when the dialog ends
+		/// Creates a template in the selected file. It returns Success only when the dialog ends
 		/// with OK, which is what keeps OnRecInsertMultiCommand looping; any other outcome returns
 		/// Cancel.
 		/// </summary>
@@ -260,7 +260,7 @@ namespace RalbeRio.Sales
 				dialogResult = offerDialogHandler.ShowDialog(this);
 				if (dialogResult == DialogResult.OK)
 				{
-					res = RecResults.SaveNew;
+					res = RecResults.Success;
 					browserGrid.SuspendLayout();
 					Refill();
 					browserGrid.ResumeLayout(false);
@@ -308,10 +308,10 @@ namespace RalbeRio.Sales
 				}
 				switch (res)
 				{
-					case RecResults.Save:
+					case RecResults.Deleted:
 						OfferId = 0;
 						break;
-					case RecResults.SaveNew:
+					case RecResults.Success:
 						SetPrimaryKey(colId, this.mOfferId);
 						break;
 				}
@@ -352,11 +352,11 @@ namespace RalbeRio.Sales
 
 		protected override void OnRecInsertMultiCommand()
 		{
-			RecResults res = RecResults.SaveNew;
+			RecResults res = RecResults.Success;
 
 			try
 			{
-				while (res == RecResults.SaveNew)
+				while (res == RecResults.Success)
 				{
 					res = InvokeDetailDialog();
 				}
@@ -392,7 +392,7 @@ namespace RalbeRio.Sales
 		/// </summary>
 		protected override void OnRecOpenMultiCommand()
 		{
-			RecResults res = RecResults.SaveNew;
+			RecResults res = RecResults.Success;
 			int rowIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
 			int rowHandle = mainGridView.GetVisibleRowHandle(rowIndex);
 			while ((res != RecResults.Cancelled) && (rowHandle != GridControl.InvalidRowHandle))

@@ -34,6 +34,12 @@ namespace Jalsanex.Custom
         }
         #endregion Constructor
 
+        /// <summary>
+        /// The data element the label names; older designer code (012's LOT browser) sets it, nothing reads it.
+        /// </summary>
+        [DefaultValue(null)]
+        public string ElementName { get; set; }
+
         #region LinkStyle inside mClass
         [Category("Cobra")]
         [Description("A hyperlink kinézet kapcsolója.")]

@@ -196,7 +196,7 @@ namespace RalbeRio.Ecr
 			if (this.Browser.CurrentRow != null)
 			{
 				int i= this.Browser.CurrentRow.Index;
-				RecResults rslt = RecResults.Save;
+				RecResults rslt = RecResults.Success;
 				// Dialogs open row after row from the current one. The loop stops when a dialog is
 				// cancelled or after the last row; any other result moves on to the next row.
 				while (rslt != RecResults.Cancelled && i < this.Browser.RowCount)
@@ -215,12 +215,12 @@ namespace RalbeRio.Ecr
 				return RecResults.NoRights;
 			}
 
-			RecResults rslt = RecResults.New;
+			RecResults rslt = RecResults.Initial;
 			using (RalbeRio.Ecr.UI.EcrVoucherCXDialog dialog = new RalbeRio.Ecr.UI.EcrVoucherCXDialog(EVId, 0))
 			{
-				if ((rslt == RecResults.New)&&(dialog.ShowDialog(this) == DialogResult.OK))
+				if ((rslt == RecResults.Initial)&&(dialog.ShowDialog(this) == DialogResult.OK))
 				{
-					rslt = RecResults.Save;
+					rslt = RecResults.Success;
 					this.Browser.SuspendLayout();
 
 					// Refill reloads the rows, so the dialog's Id is taken afterwards and the

@@ -4,6 +4,8 @@ using System.IO;
 using System.Windows.Forms;
 using Jalsanex.ABP.AbpImportFormDataSetTableAdapters;
 using Jalsanex.Base;
+using Jalsanex.Util;
+using static Jalsanex.ABP.InvoiceItemColumnCount;
 
 namespace Jalsanex.ABP
 {
@@ -234,7 +236,10 @@ namespace Jalsanex.ABP
         private Jalsanex.Custom.CComboBox directDebitPaymentIdCombo;
         private BindingSource directDebitPaymentBindingSource;
 
-        private static string Version;
+        /// <summary>
+        /// Shared by all instances of the form, since the field is static.
+        /// </summary>
+        private static string Version = "1.0";
 
         /// <summary>
         /// SetConnection runs after InitializeComponent, so the designer-created table adapters
@@ -550,8 +555,7 @@ namespace Jalsanex.ABP
             {
                 AbpImportConfigDataSet.BasicDataRow basicRow = this.abpImportConfigDataSet.BasicData.NewBasicDataRow();
                 basicRow.Path = this.fileWatcherPathEdit.Value.ToString();
-                // Version is a static field that is never assigned in this class, so the row gets
-                // whatever value it holds, null by default.
+                // Version is the static field's fixed value; nothing changes it.
                 basicRow.Version = Version;
                 basicRow.UniqueLogPath = this.uniqueLogPathEdit.Value.ToString();
                 basicRow.CheckLogPath = this.checkLogPathEdit.Value.ToString();

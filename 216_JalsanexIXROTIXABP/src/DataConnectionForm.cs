@@ -434,7 +434,7 @@ namespace Jalsanex.IXROTIX.ABP
             this.ActionBtn.Appearance.Options.UseTextOptions = true;
             this.ActionBtn.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.ActionBtn.Image = ((System.Drawing.Image)(resources.GetObject("ActionBtn.Image")));
-            this.ActionBtn.Kind = Jalsanex.Custom.CButton.Kinds.Save;
+            this.ActionBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileSave;
             this.ActionBtn.TabIndex = 12;
             // 
             // FunctionSeparatorPanel

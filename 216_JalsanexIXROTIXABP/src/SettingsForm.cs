@@ -11,6 +11,7 @@ using Jalsanex.Db;
 using Jalsanex.Import;
 using RalbeRio.Data.UI;
 using Jalsanex.Util;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace Jalsanex.IXROTIX.ABP
 {

@@ -8,7 +8,7 @@ namespace Jalsanex.Torvedor.SAP.Export
     /// <summary>
     /// The input the partner export settings dialog opens for one payment method pair, written from its caller: the
     /// payment method (chosen from the lookup copy the dialog hands in) and the SAP payment method code (ZWELS_01) it
-    /// is exported as; a pair without a payment method is refused.
+    /// is exported as.
     /// </summary>
     internal class PaymentInput : CXInputBase
     {
@@ -43,12 +43,6 @@ namespace Jalsanex.Torvedor.SAP.Export
         protected override void SafeLoad()
         {
             // The payment methods come in the lookup copy the settings dialog hands in; nothing is read here.
-        }
-
-        protected override void OnValidate()
-        {
-            if (PaymentId == 0)
-                throw new InvalidValueException("A fizetési mód megadása kötelező");
         }
     }
 }

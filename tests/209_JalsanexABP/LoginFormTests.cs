@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 using Jalsanex.ABP;
 using Tests.Base;
@@ -20,19 +21,27 @@ namespace Tests.ABP
 			SqlManager.ServerName = "srv";
 			SqlManager.TrustedConnection = true;
 			SqlManager.TimeOut = 3;
+			// Under Mono a mouse move still queued for a form an earlier test closed throws when it reaches the disposed
+			// form, and an exception without a handler ends every message loop (the login's too): those are let through.
+			ThreadExceptionEventHandler disposedForm = (o, e) => Assert.IsType<ObjectDisposedException>(e.Exception);
+			Application.ThreadException += disposedForm;
+			Application.DoEvents();
+			Application.ThreadException -= disposedForm;
+			string shown = null;
+			bool userPanelEnabled = true, userPanelEnabledUntrusted = false;
 			using (var ui = new Ui())
 			{
 				ui.Then(() =>
 				{
 					Form login = Ui.Find("LoginForm");
 					if (login == null) return false;
-					Assert.Equal("srv", Ui.Child(login, "dataSourceTextBox").Text);
-					Assert.False(Ui.Child(login, "userPanel").Enabled);
+					shown = Ui.Child(login, "dataSourceTextBox").Text;
+					userPanelEnabled = Ui.Child(login, "userPanel").Enabled;
 					Ui.Child(login, "dataSourceTextBox").Text = "localhost,1";
 					Ui.Child(login, "catalogTextBox").Text = "RalbeRio";
 					Ui.Child(login, "timeoutTextBox").Text = "öt";
 					((CheckBox)Ui.Child(login, "trustedCheckBox")).Checked = false;
-					Assert.True(Ui.Child(login, "userPanel").Enabled);
+					userPanelEnabledUntrusted = Ui.Child(login, "userPanel").Enabled;
 					Ui.Child(login, "usernameTextBox").Text = "abp";
 					Ui.Child(login, "passwordTextBox").Text = "titok";
 					((Button)Ui.Child(login, "loginButton")).PerformClick();
@@ -42,6 +51,10 @@ namespace Tests.ABP
 					Assert.Equal(DialogResult.OK, form.ShowDialog());
 				Assert.Equal(0, ui.Left);
 			}
+
+			Assert.Equal("srv", shown);
+			Assert.False(userPanelEnabled);
+			Assert.True(userPanelEnabledUntrusted);
 
 			Assert.Equal("localhost,1", SqlManager.ServerName);
 			Assert.Equal("RalbeRio", SqlManager.InitialCatalog);

@@ -11,6 +11,7 @@ using RalbeRio.Util;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using Jalsanex.Util;
+using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
 
 namespace Jalsanex.Import.BaseData
 {

@@ -21,6 +21,7 @@ namespace Jalsanex.Import.Finance
 	using DevExpress.XtraGrid.Views.Layout;
 	using RalbeRio.Partner.UI;
 	using RalbeRio.Link.UI.Collector;
+	using AccountSide = RalbeRio.Firm.AccountSide;
 
 	public partial class FinanceMixedTxtImportForm : XInputBase
 	{

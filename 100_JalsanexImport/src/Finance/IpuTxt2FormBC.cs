@@ -12,6 +12,9 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Collections.Generic;
+using WelnoLix.Bank;
+using WelnoLix.Cash;
 
 namespace Jalsanex.Import.Finance
 {
@@ -661,6 +664,475 @@ namespace Jalsanex.Import.Finance
                 dranenexConnection.Close();
                 waitBox.Stop();
             }
+        }
+
+        private void ProcessCash(SqlConnection workConnection, SqlTransaction workTransaction)
+        {
+
+
+            int FileId = (int)fileIdComboBox.SelectedValue;
+            int TaxYearId = (int)taxYearIdComboBox.SelectedValue;
+            bool planFinalize = finalizeCheckBox.Checked;
+            bool noCollector = (gatherNoComboBox.SelectedValue is int) ? false : true;
+            
+            string partnerCurrencyId = ((IputxtFormBCDataSet.TaxYearRow)((DataRowView)taxYearBindingSource.Current).Row).TaxCurrencyId;
+            int bookingExchangeType = ((IputxtFormBCDataSet.TaxYearRow)((DataRowView)taxYearBindingSource.Current).Row).BookingExchangeType;
+
+
+            int i = 0;
+            // One cash voucher is saved per import row. Unlike the bank import, rows are not
+            // grouped by voucher number.
+            foreach (IpuTxt2Row row in mImportFile.Rows)
+            {
+                i++;
+                string p = string.Format("{0} / {1} bizonylat mentése",
+                i, mImportFile.Rows.Count);
+                waitBox.Line = p;
+
+                FinanceCash _financeCash = new FinanceCash(FileId, row.Side, false, workConnection, workTransaction);
+                _financeCash.ParallelizeDraft = planFinalize;
+
+                _financeCash.FinanceCashRow.VoucherNum = row.VoucherNum;
+                _financeCash.FinanceCashRow.VoucherDate = row.CompletionDate;
+
+
+                // A főkönyvi tétel leírása fejben
+                _financeCash.FinanceCashRow.LedgerItemName = row.Name;
+
+                // Aktuális árfolyam kiszámítása
+
+                if (!row.CurrencyId.ToUpper().Equals(partnerCurrencyId.ToUpper()))
+                {
+                    _financeCash.FinanceCashRow.TaxRate = RalbeRio.Data.ExchangeRate.Get(RalbeRio.Data.Globals.CurrentBookingDate.NativeValue, bookingExchangeType, row.CurrencyId, partnerCurrencyId, Connection, null);
+                }
+                else
+                {
+                    _financeCash.FinanceCashRow.TaxRate = decimal.One;
+                }
+                
+                int index = 0;
+                foreach (IpuTxt2ItemRow item in row.Items)
+                {
+                    FinanceCashDataSet.FinanceCashItemRow itemRow;
+                    itemRow = _financeCash.FinanceCashDataSet.FinanceCashItem.NewFinanceCashItemRow();
+                    // Ordinal numbers restart at 1 for each voucher.
+                    itemRow.OrdinalNumber = ++index;
+                    itemRow.FinanceCashId = _financeCash.FinanceCashRow.Id;
+                    itemRow.Name = item.Name;
+                    itemRow.NetAmount = item.Amount;
+                    itemRow.Tax = item.Tax;
+                    // The amount is gross, net plus tax. Example: 100 + 27 = 127.
+                    itemRow.Amount = item.Amount + item.Tax;
+
+                    // ÁFA tétel felvitelének a környzete
+                    int TaxTypeId = GetTaxTypeId(item.TaxTypeId);
+                    // A tax rate is applied only when the tax type is paired. A rate on an item
+                    // without a paired type is ignored.
+                    if (TaxTypeId > 0)
+                    {
+                        itemRow.TaxTypeId = TaxTypeId;
+                        int TaxId = GetTaxId(item.TaxRate);
+                        if (TaxId > 0)
+                        {
+                            itemRow.TaxId = TaxId;
+                        }
+                    }
+
+                    // Ennek már volt kapcsolása: főkönyvi szám
+                    if (item.AccountId > 0)
+                        itemRow.AccountId = item.AccountId;
+
+                    // Ennek már volt kapcsolása: partner
+                    if (row.PartnerId > 0)
+                        itemRow.PartnerId = row.PartnerId;
+
+                    // Ennek kell kapcsolnum: tartozik/követel
+                    if (item.SecondaryAccountId > 0)
+                        itemRow.SecondaryAccountId = item.SecondaryAccountId;
+
+                    itemRow.CurrentRate = row.Rate;
+
+                    // A paired tax type takes precedence over settlement. Type 2 items are not
+                    // looked up as receivable or payable below, so they get no acquittance row.
+                    if (TaxTypeId > 0)
+                        itemRow.TypeId = 2;
+                    else if (!String.IsNullOrEmpty(item.AcquittedVoucherNum) && !item.AcquittedAmount.Equals(decimal.Zero))
+                    {
+                        if (row.Side == 1)
+                        {
+                            itemRow.TypeId = 3;
+                        }
+                        else
+                        {
+                            itemRow.TypeId = 4;
+                        }
+                    }
+                    else
+                        itemRow.TypeId = 1;
+
+
+                    _financeCash.FinanceCashDataSet.FinanceCashItem.Rows.Add(itemRow);
+
+
+                    #region localize
+
+                    if (!noCollector)
+                    {
+                        // A code of only spaces is skipped rather than looked up.
+                        if (!String.IsNullOrEmpty(item.CollectorCode) && !String.IsNullOrEmpty(item.CollectorCode.Trim()))
+                        {
+                            int CollectorId = GetCollectorId(item.CollectorCode.Trim());
+
+                            if (CollectorId > 0)
+                            {
+                                FinanceCashDataSet.FinanceItemCollectorRow itemCollectorRow = _financeCash.FinanceCashDataSet.FinanceItemCollector.NewFinanceItemCollectorRow();
+                                itemCollectorRow.CollectorId = CollectorId;
+                                itemCollectorRow.IsPercent = true;
+                                itemCollectorRow.Percent = 100;
+                                // The collector receives the net item amount. The tax part is not
+                                // allocated.
+                                itemCollectorRow.Amount = item.Amount;
+                                itemCollectorRow.LedgerRelated = true;
+                                itemCollectorRow.SrcFinanceLinkId = itemRow.FinanceLinkId;
+                                _financeCash.FinanceCashDataSet.FinanceItemCollector.Rows.Add(itemCollectorRow);
+                            }
+                            else
+                            {
+                                throw new Jalsanex.Base.InvalidValueException("Hiányzó gyűjtőkód: " + item.CollectorCode);
+                            }
+                        }
+                    }
+                    #endregion
+                    // Itt a kiegyenlítés
+                    if (!String.IsNullOrEmpty(item.AcquittedVoucherNum) && !item.AcquittedAmount.Equals(decimal.Zero))
+                    {
+                        voucher v = null;
+
+                        try {
+                            if (itemRow.TypeId == 3)
+                            {
+                                v = GetReceivable(item.AcquittedVoucherNum, TaxYearId, workConnection, workTransaction);
+                            }
+                            else if (itemRow.TypeId == 4)
+                            {
+                                // The partner for the payable lookup is resolved from the
+                                // collector code. A result of 0 leaves GetPayable without a
+                                // partner filter.
+                                v = GetPayable(item.AcquittedVoucherNum, TaxYearId, GetPartnerId(item.CollectorCode), workConnection, workTransaction);
+                            }
+                        } catch {}
+
+                        
+
+                        if (v != null)
+                        {
+                            FinanceCashDataSet.FinanceAcquittanceRow acquittanceRow = _financeCash.FinanceCashDataSet.FinanceAcquittance.NewFinanceAcquittanceRow();
+                            // Bizonylatszám övezet, érdemes itt ezt belerakni ha más nem a 
+                            // bizonylatba, akkor a lekapcsolt tételekjebe
+                            itemRow.VoucherNum = v.voucherNum;
+
+                            // The partner of the settled open item overrides the partner taken
+                            // from the import row.
+                            if (v.partnerId > 0)
+                                itemRow.PartnerId = v.partnerId;
+
+                            acquittanceRow.Kind = 1;
+                            acquittanceRow.Amount = item.AcquittedAmount;
+                            acquittanceRow.DueDate = item.AcquittanceDate;
+                            acquittanceRow.IsGenerated = false;
+                            // When finalization is planned, the settlement is saved as a plan.
+                            acquittanceRow.IsPlan = planFinalize;
+                            acquittanceRow.Rate = itemRow.CurrentRate;
+                            acquittanceRow.RateDifferenceAmount = 0;
+                            acquittanceRow.Reference = _financeCash.FinanceCashRow.VoucherNum;
+
+                            acquittanceRow.SrcAvatarId = v.avatarId;
+
+                            acquittanceRow.SrcFinanceLinkId = itemRow.FinanceLinkId;
+                            _financeCash.FinanceCashDataSet.FinanceAcquittance.Rows.Add(acquittanceRow);
+                        }
+                    }
+                }
+
+                // The order is Save, then the optional finalization, then booking. Each voucher
+                // was built on the import's connection and transaction, so a failure on a later
+                // voucher also undoes the earlier ones.
+                _financeCash.Save();
+
+                if (planFinalize)
+                {
+                    p = string.Format("{0} / {1} bizonylat véglegesítése",
+                    i, mImportFile.Rows.Count);
+                    waitBox.Line = p;
+                    System.Threading.Thread.Sleep(3);
+                    _financeCash.FinalizeIt();
+                }
+
+                p = string.Format("{0} / {1} bizonylat könyvelése",
+                i, mImportFile.Rows.Count);
+                waitBox.Line = p;
+                _financeCash.BookVoucher();
+
+            }
+        }
+
+        private void ProcessBank(SqlConnection workConnection, SqlTransaction workTransaction)
+        {
+            decimal bankSumma;
+            bankSumma = 0;
+            int FileId = (int)fileIdComboBox.SelectedValue;
+            // The first free ordinal is read on Connection without the import transaction, before
+            // any statement of this import exists. From then on it is counted locally.
+            int OrdinalNumber = FinanceUtils.GetNextFinanceBankOrdinalNumber(FileId, Connection, null);
+            int TaxYearId = (int)taxYearIdComboBox.SelectedValue;
+            bool planFinalize = finalizeCheckBox.Checked;
+            bool noCollector = (gatherNoComboBox.SelectedValue is int) ? false : true;
+            string partnerCurrencyId = ((IputxtFormBCDataSet.TaxYearRow)((DataRowView)taxYearBindingSource.Current).Row).TaxCurrencyId;
+            int bookingExchangeType = ((IputxtFormBCDataSet.TaxYearRow)((DataRowView)taxYearBindingSource.Current).Row).BookingExchangeType;
+
+            // CSoport egy bizonyna: 
+            IEnumerable<IGrouping<string, IpuTxt2Row>> query = from dr in mImportFile.Rows
+                                                               group dr by dr.VoucherNum into drg
+                                                               select drg;
+
+            if (query.Any())
+            {
+                foreach (IGrouping<string, IpuTxt2Row> vnGroup in query)
+                {
+                    bool firstRow = true;
+                    FinanceBank _financeBank = new FinanceBank(FileId, false, workConnection, workTransaction);
+                    int index = 0;
+                    foreach (IpuTxt2Row row in vnGroup)
+                    {
+                        // OrdinalNumber is advanced once per import row but written to the single
+                        // header of the group, so the header keeps the last value. Example:
+                        // starting at 10, a group of three rows saves ordinal 12 and the next
+                        // group starts at 13.
+                        _financeBank.FinanceBankRow.OrdinalNumber = OrdinalNumber++;
+                        _financeBank.FinanceBankRow.TypeId = 2;
+                        _financeBank.FinanceBankRow.VoucherNum = vnGroup.Key.ToString();
+                        // This is set for every row, so the statement keeps the name of the
+                        // group's last row.
+                        _financeBank.FinanceBankRow.LedgerItemName = row.Name;
+                        index++;
+                        // Voucher date, booking date and credit rate come from the first row of
+                        // the group only.
+                        if (firstRow == true)
+                        {
+                            firstRow = false;
+                            // bankSumma is one running balance for the whole import, starting at
+                            // 0, so each statement opens at the closing value of the previous
+                            // group. Example: a first group of +100 and -30 closes at 70, and the
+                            // second group opens at 70.
+                            _financeBank.FinanceBankRow.OpeningBalance = bankSumma;
+                            _financeBank.FinanceBankRow.VoucherDate = row.CompletionDate;
+                            _financeBank.FinanceBankRow.BookingDate = row.CompletionDate;
+                            _financeBank.FinanceBankRow.CreditRate = row.Rate;
+                        }
+
+                        FinanceBankDataSet.FinanceBankTransactionRow transactionRow = _financeBank.FinanceBankDataSet.FinanceBankTransaction.NewFinanceBankTransactionRow();
+                        transactionRow.FinanceBankId = _financeBank.FinanceBankRow.Id;
+                        transactionRow.Side = row.Side;
+                        transactionRow.CompletionDate = row.CompletionDate;
+                        transactionRow.FulfilmentDate = row.CompletionDate;
+                        // This starts at zero and is summed from the gross item amounts below, so
+                        // it ends up as the sum of Amount + Tax.
+                        transactionRow.Amount = 0;
+                        transactionRow.AverageRate = transactionRow.CurrentRate = row.Rate;
+                        transactionRow.TaxRate = row.Rate;
+                        transactionRow.TypeId = 1;
+
+                        transactionRow.OrdinalNumber = index;
+                        transactionRow.Number = row.Id.ToString();
+                        transactionRow.PartnerId = row.PartnerId;
+                        // A partner code that was not resolved gives 0, and 0 is stored as null.
+                        if (transactionRow.PartnerId == 0)
+                        {
+                            transactionRow.SetPartnerIdNull();
+                        }
+
+                        
+                        _financeBank.FinanceBankDataSet.FinanceBankTransaction.Rows.Add(transactionRow);
+
+                        int itemOrdNumber = 0;
+                        foreach (IpuTxt2ItemRow item in row.Items)
+                        {
+                            FinanceBankDataSet.FinanceBankItemRow itemRow = _financeBank.FinanceBankDataSet.FinanceBankItem.NewFinanceBankItemRow();
+                            // Bizonylathoz tartozó FK primary kulcs adatai
+                            itemRow.FinanceBankTransactionId = transactionRow.Id;
+                            itemRow.OrdinalNumber = ++itemOrdNumber;
+                            itemRow.ValueDate = transactionRow.CompletionDate;
+                            itemRow.Amount = item.Amount + item.Tax;
+                            itemRow.NetAmount = item.Amount;
+                            itemRow.Tax = item.Tax;
+                            transactionRow.Amount += itemRow.Amount;
+                            itemRow.PartnerAmount = itemRow.Amount;
+
+                            if (transactionRow.Side == 1 )
+                                bankSumma += itemRow.Amount;
+                            else 
+                                bankSumma -= itemRow.Amount;
+
+
+                            if (!item.AccountId.Equals(0))
+                            {
+                                itemRow.AccountId = item.AccountId;
+                            }
+
+                            if (!item.SecondaryAccountId.Equals(0))
+                                itemRow.SecondaryAccountId = item.SecondaryAccountId;
+
+                            itemRow.Name = item.Name;
+
+                            int TaxTypeId = GetTaxTypeId(item.TaxTypeId);
+
+                            if (TaxTypeId > 0)
+                            {
+                                itemRow.TaxTypeId = TaxTypeId;
+                                int TaxId = GetTaxId(item.TaxRate);
+                                if (TaxId > 0)
+                                {
+                                    itemRow.TaxId = TaxId;
+                                }
+                                
+                            }
+
+                            // A paired tax type takes precedence. Such an item becomes TaxRelated
+                            // even when it names an acquitted voucher, so neither a receivable nor
+                            // a payable is looked up below and no acquittance row is written for
+                            // it.
+                            if (TaxTypeId > 0)
+                                itemRow.TypeId = BankItemType.TaxRelated;
+                            else if (!String.IsNullOrEmpty(item.AcquittedVoucherNum) && !item.AcquittedAmount.Equals(decimal.Zero))
+                            {
+                                if (row.Side == 1)
+                                {
+                                    itemRow.TypeId = BankItemType.ReceivableAcquittance;
+                                }
+                                else
+                                {
+                                    itemRow.TypeId = BankItemType.PayableAcquittance;
+                                }
+                            }
+                            else
+                                itemRow.TypeId = BankItemType.NoAcquittance;
+
+                            
+                            _financeBank.FinanceBankDataSet.FinanceBankItem.Rows.Add(itemRow);
+
+
+                            #region localize
+
+                            if (!noCollector)
+                            {
+                                // In the bank import the collector code comes from the voucher
+                                // row, not the item, so every item of the row goes to the same
+                                // collector.
+                                if (!String.IsNullOrEmpty(row.CollectorCode) && !String.IsNullOrEmpty(row.CollectorCode.Trim()))
+                                {
+                                    int CollectorId = GetCollectorId(row.CollectorCode.Trim());
+
+                                    if (CollectorId > 0)
+                                    {
+                                        FinanceBankDataSet.FinanceItemCollectorRow itemCollectorRow = _financeBank.FinanceBankDataSet.FinanceItemCollector.NewFinanceItemCollectorRow();
+                                        itemCollectorRow.CollectorId = CollectorId;
+                                        itemCollectorRow.IsPercent = true;
+                                        itemCollectorRow.Percent = 100;
+                                        // The collector receives 100 percent of the net amount.
+                                        // The tax part is not allocated.
+                                        itemCollectorRow.Amount = itemRow.NetAmount;
+                                        itemCollectorRow.LedgerRelated = true;
+                                        itemCollectorRow.SrcFinanceLinkId = itemRow.FinanceLinkId;
+                                        _financeBank.FinanceBankDataSet.FinanceItemCollector.Rows.Add(itemCollectorRow);
+                                    }
+                                    else
+                                    {
+                                        // An unknown collector code aborts the import, and
+                                        // OnValidate rolls back every voucher saved so far.
+                                        throw new Jalsanex.Base.InvalidValueException("Hiányzó gyűjtőkód: " + row.CollectorCode);
+                                    }
+                                }
+                            }
+                            #endregion            
+                            #region acquitt
+                            if (!String.IsNullOrEmpty(item.AcquittedVoucherNum) && !item.AcquittedAmount.Equals(decimal.Zero))
+                            {
+                                voucher v = null;
+                                try
+                                {
+                                    if (itemRow.TypeId == BankItemType.ReceivableAcquittance)
+                                    {
+                                        v = GetReceivable(item.AcquittedVoucherNum, TaxYearId, workConnection, workTransaction);
+                                    }
+                                    else if (itemRow.TypeId == BankItemType.PayableAcquittance)
+                                    {
+                                        // The partner for the payable lookup is resolved from the
+                                        // collector code. A result of 0 lets GetPayable match the
+                                        // voucher number for any partner.
+                                        v = GetPayable(item.AcquittedVoucherNum, TaxYearId, GetPartnerId(item.CollectorCode), workConnection, workTransaction);
+                                    }
+                                }
+                                catch { }
+
+                                if (v != null)
+                                {
+                                    FinanceBankDataSet.FinanceAcquittanceRow acquittanceRow = _financeBank.FinanceBankDataSet.FinanceAcquittance.NewFinanceAcquittanceRow();
+
+                                    itemRow.VoucherNum = v.voucherNum;
+                                    // The currency and partner of the settled open item override
+                                    // the values from the import.
+                                    itemRow.PartnerCurrencyId = v.CurrencyId;
+
+                                    // Is itt azonos lesz a partner mint a gyűjtőnél, ez felülirja
+                                    if (v.partnerId > 0)
+                                        itemRow.PartnerId = v.partnerId;
+
+                                    // Bank settlements use Kind 2 and cash settlements Kind 1.
+                                    // Reference points back to the voucher number of this
+                                    // statement.
+                                    acquittanceRow.Kind = 2;
+                                    acquittanceRow.Amount = item.AcquittedAmount;
+                                    acquittanceRow.DueDate = item.AcquittanceDate;
+                                    acquittanceRow.IsGenerated = false;
+                                    acquittanceRow.IsPlan = false; // Nem kell a véglegesítéskor megbolygatni
+                                    acquittanceRow.Rate = transactionRow.CurrentRate;
+                                    acquittanceRow.RateDifferenceAmount = 0;
+                                    acquittanceRow.Reference = _financeBank.FinanceBankRow.VoucherNum;
+
+                                    acquittanceRow.SrcAvatarId = v.avatarId;
+                                    itemRow.SrcAvatarId = v.avatarId;
+
+                                    acquittanceRow.SrcFinanceLinkId = itemRow.FinanceLinkId;
+                                    _financeBank.FinanceBankDataSet.FinanceAcquittance.Rows.Add(acquittanceRow);
+
+                                }
+                            }
+                            #endregion
+
+                            // The closing balance is rewritten after every item, so once the loops
+                            // end it includes the group's last item.
+                            _financeBank.FinanceBankRow.ClosingBalance = bankSumma;
+
+                        }
+                    }
+
+                    // Parallel booking is built from the filled dataset. It must run after all
+                    // transactions, items, acquittances and collectors are added, and before Save.
+                    if (_financeBank.FinanceBankFileRow.ParallelBooking)
+                    {
+                        using (FinanceBankParallelizer _bankParallelizer = new FinanceBankParallelizer(_financeBank.FinanceBankDataSet, workConnection, workTransaction))
+                        {
+                            _bankParallelizer.Perform();
+                        }
+                    }
+
+                    _financeBank.Save();
+                    _financeBank.BookVoucher();
+                }
+
+
+            }
+
         }
 
         private void openingCheckBox_CheckedChanged(object sender, EventArgs e)

@@ -137,7 +137,7 @@ namespace Jalsanex.Import.Finance
                     int nSide = receivableRadio.Checked ? 1 : -1;
                     filterPanel.Enabled = false;
                     // The export is read as Windows code page 1250.
-                    mImportFile = new IpuTxtImport(fileTextEdit.Value.ToString(), openingFileTextEdit.Value.ToString(), sideFilterCheckBox.Checked ? nSide : 0, System.Text.Encoding.GetEncoding(1250));
+                    mImportFile = new IpuTxtImport(fileTextEdit.Value.ToString(), openingFileTextEdit.Value.ToString(), sideFilterCheckBox.Checked ? nSide : 0);
                     taxTypeTableAdapter.Fill(iputxtFormDataSet.TaxType, TaxYearFilter);
 
                     // Unpaired tax types display the sales or purchase tax type by default,

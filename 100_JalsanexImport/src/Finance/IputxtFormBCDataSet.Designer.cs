@@ -4316,16 +4316,16 @@ namespace Jalsanex.Import.Finance.IputxtFormBCDataSetTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.FinanceBankFile WHERE (@FileTypeFilter = 1) AND (TaxYearId = @TaxYearFilter) AND (Id IN (SELECT FinanceBankFileId FROM dbo.FinanceBankFileUser WHERE (UserId = @UserId)))\r\nUNION ALL\r\nSELECT Id, Name FROM dbo.FinanceCashFile WHERE (@FileTypeFilter = 2) AND (TaxYearId = @TaxYearFilter) AND (Id IN (SELECT FinanceCashFileId FROM dbo.FinanceCashFileUser WHERE (UserId = @UserId)))\r\nORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileTypeFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileTypeFilter", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(IputxtFormBCDataSet.FinanceFileDataTable dataTable, int FileTypeFilter, int TaxYearFilter, int UserId) {
+        public virtual int Fill(IputxtFormBCDataSet.FinanceFileDataTable dataTable, decimal FileTypeFilter, int TaxYearFilter, int UserId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(FileTypeFilter));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((decimal)(FileTypeFilter));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TaxYearFilter));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(UserId));
             if ((this.ClearBeforeFill == true)) {

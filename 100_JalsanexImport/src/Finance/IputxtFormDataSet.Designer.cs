@@ -2084,6 +2084,8 @@ namespace Jalsanex.Import.Finance {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnDisplayName;
+            
             private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2121,6 +2123,13 @@ namespace Jalsanex.Import.Finance {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DisplayNameColumn {
+                get {
+                    return this.columnDisplayName;
                 }
             }
             
@@ -2183,12 +2192,15 @@ namespace Jalsanex.Import.Finance {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnDisplayName = base.Columns["DisplayName"];
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnDisplayName = new global::System.Data.DataColumn("DisplayName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDisplayName);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
@@ -2263,6 +2275,26 @@ namespace Jalsanex.Import.Finance {
             internal TaxTypeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTaxType = ((TaxTypeDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DisplayName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxType.DisplayNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DisplayName\' in table \'TaxType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxType.DisplayNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDisplayNameNull() {
+                return this.IsNull(this.tableTaxType.DisplayNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4662,6 +4694,7 @@ namespace Jalsanex.Import.Finance.IputxtFormDataSetTableAdapters {
             tableMapping.DataSetTable = "TaxType";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("DisplayName", "DisplayName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4675,7 +4708,7 @@ namespace Jalsanex.Import.Finance.IputxtFormDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.TaxType WHERE (TaxYearId = @TaxYearFilter) ORDER BY Name";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, DisplayName FROM dbo.TaxType WHERE (TaxYearId = @TaxYearFilter) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -843,7 +843,7 @@ namespace Jalsanex.Import.szamlazz_hu {
             // fileOpenButton
             // 
             this.fileOpenButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.fileOpenButton.Kind = Jalsanex.Custom.CButton.Kinds.Open;
+            this.fileOpenButton.Kind = Jalsanex.Custom.CButton.Kinds.FileOpen;
             this.fileOpenButton.Location = new System.Drawing.Point(1273, 9);
             this.fileOpenButton.Name = "fileOpenButton";
             this.fileOpenButton.Size = new System.Drawing.Size(84, 30);

@@ -727,16 +727,16 @@ namespace Jalsanex.Import.szamlazz_hu {
                                 bookingDateItemValue = (invoice.FolyamatosTeljesites.Equals("N") ? dueDate : continuousDate);
 
                                 switch (bookingDateItemValue) {
-                                    case InvoiceDates.Value.VoucherDate:
+                                    case InvoiceDates.Value.Voucher:
                                         financeReceivable.FinanceReceivableRow.BookingDate = financeReceivable.FinanceReceivableRow.VoucherDate;
                                         break;
-                                    case InvoiceDates.Value.DueDate:
+                                    case InvoiceDates.Value.Due:
                                         financeReceivable.FinanceReceivableRow.BookingDate = financeReceivable.FinanceReceivableRow.DueDate;
                                         break;
-                                    case InvoiceDates.Value.CompletionDate:
+                                    case InvoiceDates.Value.Completion:
                                         financeReceivable.FinanceReceivableRow.BookingDate = financeReceivable.FinanceReceivableRow.CompletionDate;
                                         break;
-                                    case InvoiceDates.Value.FulfilmentDate:
+                                    case InvoiceDates.Value.Fulfilment:
                                         financeReceivable.FinanceReceivableRow.BookingDate = financeReceivable.FinanceReceivableRow.FulfilmentDate;
                                         break;
                                     // For any other profile value the booking date keeps whatever

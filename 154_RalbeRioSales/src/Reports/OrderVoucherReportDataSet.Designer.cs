@@ -11620,7 +11620,7 @@ namespace RalbeRio.Sales.Reports.OrderVoucherReportDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MVoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT DivisionChannel.[Id] FROM dbo.DivisionChannel INNER JOIN dbo.OrderFile ON OrderFile.DivisionId = DivisionChannel.DivisionId WHERE (OrderFile.Id = @OrderFileId)";
+            this._commandCollection[1].CommandText = "SELECT DivisionChannel.[Id] FROM dbo.DivisionChannel INNER JOIN dbo.OrderFile ON OrderFile.DivisionId = DivisionChannel.DivisionId LEFT OUTER JOIN dbo.ChannelPrintName ON ChannelPrintName.ChannelId = DivisionChannel.ChannelId AND ChannelPrintName.LanguageId = @LanguageId WHERE (OrderFile.Id = @OrderFileId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

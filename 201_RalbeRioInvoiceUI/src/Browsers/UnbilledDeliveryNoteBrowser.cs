@@ -546,7 +546,7 @@ namespace RalbeRio.Invoice.UI.Browsers
             this.Browser.ResumeLayout(false);
             break;
           }
-        case RecResults.New:
+        case RecResults.Changed:
           {
             // Aktuális rekord is cserélődött, a secondary find visszaadta a true-t és az új Id a dialogról is beállult
             this.Browser.SuspendLayout(); // Felesleges frissítések mellőzése

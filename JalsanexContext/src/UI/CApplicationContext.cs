@@ -20,6 +20,32 @@ namespace Jalsanex.Context.UI
 		}
 
 		/// <summary>
+		/// Runs the program until the form that <paramref name="createMainForm"/> builds closes; an error while building
+		/// it reaches the caller of this constructor.
+		/// </summary>
+		public CApplicationContext(Func<Form> createMainForm)
+			: this(createMainForm())
+		{
+		}
+
+		/// <summary>
+		/// Reports an error that ended the program: closes the splash, appends the error to the error log
+		/// (<see cref="LogFileName"/>) and shows it in a message box.
+		/// </summary>
+		public static void ReportError(Exception ex)
+		{
+			SplashScreen.Close();
+			try
+			{
+				new ErrorLog().Log(ex);
+			}
+			catch (IOException)
+			{
+			}
+			MessageBox.Show(ErrorLog.CreateDetails(ex), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+		}
+
+		/// <summary>
 		/// [ApplicationData]\[Company]\[Product], created on first use.
 		/// </summary>
 		public static string AppDataFolder

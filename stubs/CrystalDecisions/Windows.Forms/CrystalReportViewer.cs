@@ -31,6 +31,8 @@ namespace CrystalDecisions.Windows.Forms
 		public string SelectionFormula { get; set; }
 		public string ViewTimeSelectionFormula { get; set; }
 		public ToolPanelViewType ToolPanelView { get; set; }
+		public bool DisplayToolbar { get; set; }
+		public bool EnableDrillDown { get; set; }
 
 		/// <summary>A ReportDocument (or null): setting it renders the report and shows its first page.</summary>
 		[Browsable(false)]
@@ -50,6 +52,19 @@ namespace CrystalDecisions.Windows.Forms
 						pages.Add(string.Join(Environment.NewLine, lines, i, Math.Min(PageLines, lines.Length - i)));
 				}
 				ShowNthPage(1);
+			}
+		}
+
+		/// <summary>The export button: the report's text rendering saved to a file the user chooses.</summary>
+		public void ExportReport()
+		{
+			ReportDocument doc = reportSource as ReportDocument;
+			if (doc == null)
+				return;
+			using (SaveFileDialog dialog = new SaveFileDialog { Filter = "Text (*.txt)|*.txt" })
+			{
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+					System.IO.File.WriteAllText(dialog.FileName, doc.RenderText());
 			}
 		}
 

@@ -6,9 +6,10 @@ namespace RalbeRio.Partner.EventLog
     /// <summary>
     /// One event log entry as the event log readers hand it on: read from a row of the event log
     /// browser (LoadFrom) or filled by a reader of its own. The browser row has no parent entry
-    /// or child count, so those stay null when loaded from it.
+    /// or child count, so those stay null when loaded from it. (Shared by the MCP server, 128, and the
+    /// event log web service, 018.)
     /// </summary>
-    internal sealed class EventLogLookupRowDto
+    public sealed class EventLogLookupRowDto
     {
         public int Id { get; set; }
         public byte[] Timestamp { get; set; }
