@@ -37,7 +37,7 @@ own=(Tests.Frame.AliasChoiceTests Tests.Base.WaitTests Tests.Report.ReportLoader
   Tests.QuaraTorFirm.SzamlazoXmlExportTests Tests.DbCreatorTool.DbCreatorSettingsTests
   Tests.RalbeRioBrowserBelleTia.PurchaseOrderExportTests Tests.DataCollector.DataCollectorInterfaceTests
   Tests.PriteRix.PriteRixCommandRunTests Tests.PriteRix.PriteRixTests Tests.Export.ExportFrameTests
-  Tests.ABP.AbpImportManualyFormTests)
+  Tests.ABP.AbpImportManualyFormTests Tests.Config.OlderAliasScreenTests)
 rest=()
 for c in "${own[@]}"; do rest+=(-noclass "$c"); done
 run "${rest[@]}"

@@ -26,6 +26,19 @@ namespace Tests.Base
 		private bool mPosted;
 		private int mRunning;
 
+		/// <summary>
+		/// Under Mono a mouse move still queued for a form that a test has closed reaches the disposed form and throws;
+		/// without a handler such an exception ends every message loop that runs (a later test's dialog or message box
+		/// with it). Those are let through; any other exception is written out as Mono writes it.
+		/// </summary>
+		static Ui()
+		{
+			Application.ThreadException += (sender, e) =>
+			{
+				if (!(e.Exception is ObjectDisposedException)) Console.WriteLine(e.Exception);
+			};
+		}
+
 		public Ui(int seconds = 20)
 		{
 			mDeadline = DateTime.Now.AddSeconds(seconds);
