@@ -54,6 +54,16 @@ namespace RalbeRio.Purchase {
         
         private ProductPropertyDataTable tableProductProperty;
         
+        private global::System.Data.DataRelation relationfEnquiryEnquiryItem;
+        
+        private global::System.Data.DataRelation relationfEnquiryItemCollectorEnquiryItem;
+        
+        private global::System.Data.DataRelation relationfEnquiryItemPropertyEnquiryItem;
+        
+        private global::System.Data.DataRelation relationfEnquiryPartnerEnquiry;
+        
+        private global::System.Data.DataRelation relationfEnquiryPartnerOfferEnquiryItemId;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public EnquiryDialogDataSet() {
             this.BeginInit();
@@ -390,6 +400,11 @@ namespace RalbeRio.Purchase {
                     this.tableProductProperty.InitVars();
                 }
             }
+            this.relationfEnquiryEnquiryItem = this.Relations["fEnquiryEnquiryItem"];
+            this.relationfEnquiryItemCollectorEnquiryItem = this.Relations["fEnquiryItemCollectorEnquiryItem"];
+            this.relationfEnquiryItemPropertyEnquiryItem = this.Relations["fEnquiryItemPropertyEnquiryItem"];
+            this.relationfEnquiryPartnerEnquiry = this.Relations["fEnquiryPartnerEnquiry"];
+            this.relationfEnquiryPartnerOfferEnquiryItemId = this.Relations["fEnquiryPartnerOfferEnquiryItemId"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -440,6 +455,26 @@ namespace RalbeRio.Purchase {
             base.Tables.Add(this.tableProductCollector);
             this.tableProductProperty = new ProductPropertyDataTable();
             base.Tables.Add(this.tableProductProperty);
+            this.relationfEnquiryEnquiryItem = new global::System.Data.DataRelation("fEnquiryEnquiryItem", new global::System.Data.DataColumn[] {
+                        this.tableEnquiry.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEnquiryItem.EnquiryIdColumn}, false);
+            this.Relations.Add(this.relationfEnquiryEnquiryItem);
+            this.relationfEnquiryItemCollectorEnquiryItem = new global::System.Data.DataRelation("fEnquiryItemCollectorEnquiryItem", new global::System.Data.DataColumn[] {
+                        this.tableEnquiryItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEnquiryItemCollector.EnquiryItemIdColumn}, false);
+            this.Relations.Add(this.relationfEnquiryItemCollectorEnquiryItem);
+            this.relationfEnquiryItemPropertyEnquiryItem = new global::System.Data.DataRelation("fEnquiryItemPropertyEnquiryItem", new global::System.Data.DataColumn[] {
+                        this.tableEnquiryItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEnquiryItemProperty.EnquiryItemIdColumn}, false);
+            this.Relations.Add(this.relationfEnquiryItemPropertyEnquiryItem);
+            this.relationfEnquiryPartnerEnquiry = new global::System.Data.DataRelation("fEnquiryPartnerEnquiry", new global::System.Data.DataColumn[] {
+                        this.tableEnquiry.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEnquiryPartner.EnquiryIdColumn}, false);
+            this.Relations.Add(this.relationfEnquiryPartnerEnquiry);
+            this.relationfEnquiryPartnerOfferEnquiryItemId = new global::System.Data.DataRelation("fEnquiryPartnerOfferEnquiryItemId", new global::System.Data.DataColumn[] {
+                        this.tableEnquiryItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEnquiryPartnerOffer.EnquiryItemIdColumn}, false);
+            this.Relations.Add(this.relationfEnquiryPartnerOfferEnquiryItemId);
         }
         
         public delegate void EnquiryFileRowChangeEventHandler(object sender, EnquiryFileRowChangeEvent e);

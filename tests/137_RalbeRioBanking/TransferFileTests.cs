@@ -27,6 +27,8 @@ namespace Tests.Banking
 		private BankTransferFile Writer(int softwareId, params BankTransfer[] transfers)
 		{
 			var file = BankingPlugin.TransferCreator.CreateInstance(softwareId);
+			// The export actions hand the file their own connection before Save; these writers need none.
+			file.SetConnection(null, null);
 			file.FileName = Path.Combine(mFolder, "pay.txt");
 			file.BankAccountNumber = "11773016-11111111-00000000";
 			file.BankAccountOwner = "Sample Trading Ltd.";

@@ -170,6 +170,8 @@ namespace Tests.BankingAddon
 		private static BankTransferFile Writer(string fileName)
 		{
 			var file = BankingPlugin.TransferCreator.CreateInstance(OTPElectraISO);
+			// The export actions hand the file their own connection before Save; the ISO writer needs none.
+			file.SetConnection(null, null);
 			file.FileName = fileName;
 			file.BankAccountNumber = "HU42 1177 3016 1111 1018 0000 0000";
 			file.BankAccountOwner = "Sample Trading Ltd.";

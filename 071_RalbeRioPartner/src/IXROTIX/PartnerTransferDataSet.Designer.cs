@@ -2243,6 +2243,30 @@ namespace RalbeRio.Partner.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnDefaultCurrencyId;
+            
+            private global::System.Data.DataColumn columnDefaultEcoTaxCode;
+            
+            private global::System.Data.DataColumn columnDelayCostLump;
+            
+            private global::System.Data.DataColumn columnEDIManagerId;
+            
+            private global::System.Data.DataColumn columnPartNoName;
+            
+            private global::System.Data.DataColumn columnPaymentName;
+            
+            private global::System.Data.DataColumn columnPriceTypeName;
+            
+            private global::System.Data.DataColumn columnReceivesEInvoiceFrom;
+            
+            private global::System.Data.DataColumn columnReceivesEInvoiceTo;
+            
+            private global::System.Data.DataColumn columnSendsEInvoiceFrom;
+            
+            private global::System.Data.DataColumn columnSendsEInvoiceTo;
+            
+            private global::System.Data.DataColumn columnVoucherPrintMode;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartnerDataTable() {
                 this.TableName = "Partner";
@@ -2271,6 +2295,90 @@ namespace RalbeRio.Partner.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultCurrencyIdColumn {
+                get {
+                    return this.columnDefaultCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultEcoTaxCodeColumn {
+                get {
+                    return this.columnDefaultEcoTaxCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DelayCostLumpColumn {
+                get {
+                    return this.columnDelayCostLump;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EDIManagerIdColumn {
+                get {
+                    return this.columnEDIManagerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartNoNameColumn {
+                get {
+                    return this.columnPartNoName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PaymentNameColumn {
+                get {
+                    return this.columnPaymentName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriceTypeNameColumn {
+                get {
+                    return this.columnPriceTypeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReceivesEInvoiceFromColumn {
+                get {
+                    return this.columnReceivesEInvoiceFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReceivesEInvoiceToColumn {
+                get {
+                    return this.columnReceivesEInvoiceTo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SendsEInvoiceFromColumn {
+                get {
+                    return this.columnSendsEInvoiceFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SendsEInvoiceToColumn {
+                get {
+                    return this.columnSendsEInvoiceTo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherPrintModeColumn {
+                get {
+                    return this.columnVoucherPrintMode;
                 }
             }
             
@@ -2323,12 +2431,48 @@ namespace RalbeRio.Partner.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnDefaultCurrencyId = base.Columns["DefaultCurrencyId"];
+                this.columnDefaultEcoTaxCode = base.Columns["DefaultEcoTaxCode"];
+                this.columnDelayCostLump = base.Columns["DelayCostLump"];
+                this.columnEDIManagerId = base.Columns["EDIManagerId"];
+                this.columnPartNoName = base.Columns["PartNoName"];
+                this.columnPaymentName = base.Columns["PaymentName"];
+                this.columnPriceTypeName = base.Columns["PriceTypeName"];
+                this.columnReceivesEInvoiceFrom = base.Columns["ReceivesEInvoiceFrom"];
+                this.columnReceivesEInvoiceTo = base.Columns["ReceivesEInvoiceTo"];
+                this.columnSendsEInvoiceFrom = base.Columns["SendsEInvoiceFrom"];
+                this.columnSendsEInvoiceTo = base.Columns["SendsEInvoiceTo"];
+                this.columnVoucherPrintMode = base.Columns["VoucherPrintMode"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnDefaultCurrencyId = new global::System.Data.DataColumn("DefaultCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultCurrencyId);
+                this.columnDefaultEcoTaxCode = new global::System.Data.DataColumn("DefaultEcoTaxCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultEcoTaxCode);
+                this.columnDelayCostLump = new global::System.Data.DataColumn("DelayCostLump", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDelayCostLump);
+                this.columnEDIManagerId = new global::System.Data.DataColumn("EDIManagerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEDIManagerId);
+                this.columnPartNoName = new global::System.Data.DataColumn("PartNoName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartNoName);
+                this.columnPaymentName = new global::System.Data.DataColumn("PaymentName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentName);
+                this.columnPriceTypeName = new global::System.Data.DataColumn("PriceTypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriceTypeName);
+                this.columnReceivesEInvoiceFrom = new global::System.Data.DataColumn("ReceivesEInvoiceFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReceivesEInvoiceFrom);
+                this.columnReceivesEInvoiceTo = new global::System.Data.DataColumn("ReceivesEInvoiceTo", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReceivesEInvoiceTo);
+                this.columnSendsEInvoiceFrom = new global::System.Data.DataColumn("SendsEInvoiceFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSendsEInvoiceFrom);
+                this.columnSendsEInvoiceTo = new global::System.Data.DataColumn("SendsEInvoiceTo", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSendsEInvoiceTo);
+                this.columnVoucherPrintMode = new global::System.Data.DataColumn("VoucherPrintMode", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherPrintMode);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3601,6 +3745,14 @@ namespace RalbeRio.Partner.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnPartnerId;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnVoucherName;
+            
+            private global::System.Data.DataColumn columnDefaultTransactionTypeId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartnerDepartmentDataTable() {
                 this.TableName = "PartnerDepartment";
@@ -3629,6 +3781,34 @@ namespace RalbeRio.Partner.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerIdColumn {
+                get {
+                    return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNameColumn {
+                get {
+                    return this.columnVoucherName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultTransactionTypeIdColumn {
+                get {
+                    return this.columnDefaultTransactionTypeId;
                 }
             }
             
@@ -3681,12 +3861,24 @@ namespace RalbeRio.Partner.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnVoucherName = base.Columns["VoucherName"];
+                this.columnDefaultTransactionTypeId = base.Columns["DefaultTransactionTypeId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerId);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnVoucherName = new global::System.Data.DataColumn("VoucherName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherName);
+                this.columnDefaultTransactionTypeId = new global::System.Data.DataColumn("DefaultTransactionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultTransactionTypeId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3813,6 +4005,16 @@ namespace RalbeRio.Partner.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnPartnerId;
+            
+            private global::System.Data.DataColumn columnDepartmentId;
+            
+            private global::System.Data.DataColumn columnValidFrom;
+            
+            private global::System.Data.DataColumn columnValidUntil;
+            
+            private global::System.Data.DataColumn columnAgentPartnerCode;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartnerDepartmentAgentPartnerDataTable() {
                 this.TableName = "PartnerDepartmentAgentPartner";
@@ -3841,6 +4043,41 @@ namespace RalbeRio.Partner.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerIdColumn {
+                get {
+                    return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentIdColumn {
+                get {
+                    return this.columnDepartmentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidFromColumn {
+                get {
+                    return this.columnValidFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidUntilColumn {
+                get {
+                    return this.columnValidUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AgentPartnerCodeColumn {
+                get {
+                    return this.columnAgentPartnerCode;
                 }
             }
             
@@ -3893,12 +4130,27 @@ namespace RalbeRio.Partner.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnDepartmentId = base.Columns["DepartmentId"];
+                this.columnValidFrom = base.Columns["ValidFrom"];
+                this.columnValidUntil = base.Columns["ValidUntil"];
+                this.columnAgentPartnerCode = base.Columns["AgentPartnerCode"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerId);
+                this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartmentId);
+                this.columnValidFrom = new global::System.Data.DataColumn("ValidFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidFrom);
+                this.columnValidUntil = new global::System.Data.DataColumn("ValidUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidUntil);
+                this.columnAgentPartnerCode = new global::System.Data.DataColumn("AgentPartnerCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAgentPartnerCode);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4025,6 +4277,12 @@ namespace RalbeRio.Partner.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnDepartmentId;
+            
+            private global::System.Data.DataColumn columnChannelName;
+            
+            private global::System.Data.DataColumn columnValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartnerDepartmentChannelDataTable() {
                 this.TableName = "PartnerDepartmentChannel";
@@ -4053,6 +4311,27 @@ namespace RalbeRio.Partner.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentIdColumn {
+                get {
+                    return this.columnDepartmentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChannelNameColumn {
+                get {
+                    return this.columnChannelName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -4105,12 +4384,21 @@ namespace RalbeRio.Partner.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnDepartmentId = base.Columns["DepartmentId"];
+                this.columnChannelName = base.Columns["ChannelName"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartmentId);
+                this.columnChannelName = new global::System.Data.DataColumn("ChannelName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChannelName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4237,6 +4525,12 @@ namespace RalbeRio.Partner.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnDepartmentId;
+            
+            private global::System.Data.DataColumn columnContactName;
+            
+            private global::System.Data.DataColumn columnTitle;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartnerDepartmentContactDataTable() {
                 this.TableName = "PartnerDepartmentContact";
@@ -4265,6 +4559,27 @@ namespace RalbeRio.Partner.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentIdColumn {
+                get {
+                    return this.columnDepartmentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactNameColumn {
+                get {
+                    return this.columnContactName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TitleColumn {
+                get {
+                    return this.columnTitle;
                 }
             }
             
@@ -4317,12 +4632,21 @@ namespace RalbeRio.Partner.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnDepartmentId = base.Columns["DepartmentId"];
+                this.columnContactName = base.Columns["ContactName"];
+                this.columnTitle = base.Columns["Title"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartmentId);
+                this.columnContactName = new global::System.Data.DataColumn("ContactName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactName);
+                this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTitle);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5297,6 +5621,82 @@ namespace RalbeRio.Partner.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnPartnerId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnLanguageId;
+            
+            private global::System.Data.DataColumn columnRealAddrInherited;
+            
+            private global::System.Data.DataColumn columnRealCountryId;
+            
+            private global::System.Data.DataColumn columnRealStreet;
+            
+            private global::System.Data.DataColumn columnRealCity;
+            
+            private global::System.Data.DataColumn columnRealRegion;
+            
+            private global::System.Data.DataColumn columnRealZip;
+            
+            private global::System.Data.DataColumn columnRealAddress;
+            
+            private global::System.Data.DataColumn columnPostAddrReal;
+            
+            private global::System.Data.DataColumn columnPostAddrInherited;
+            
+            private global::System.Data.DataColumn columnPostCountryId;
+            
+            private global::System.Data.DataColumn columnPostStreet;
+            
+            private global::System.Data.DataColumn columnPostCity;
+            
+            private global::System.Data.DataColumn columnPostRegion;
+            
+            private global::System.Data.DataColumn columnPostZip;
+            
+            private global::System.Data.DataColumn columnPostAddress;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnGLN;
+            
+            private global::System.Data.DataColumn columnExciseAuthorisationNumber;
+            
+            private global::System.Data.DataColumn columnInvoiceAddress;
+            
+            private global::System.Data.DataColumn columnInvoicePostAddress;
+            
+            private global::System.Data.DataColumn columnVoucherName;
+            
+            private global::System.Data.DataColumn columnRealDistrict;
+            
+            private global::System.Data.DataColumn columnRealPublicPlaceName;
+            
+            private global::System.Data.DataColumn columnRealPublicPlaceKind;
+            
+            private global::System.Data.DataColumn columnRealPublicPlaceNumber;
+            
+            private global::System.Data.DataColumn columnRealBuilding;
+            
+            private global::System.Data.DataColumn columnRealStairWay;
+            
+            private global::System.Data.DataColumn columnRealStorey;
+            
+            private global::System.Data.DataColumn columnRealDoorNumber;
+            
+            private global::System.Data.DataColumn columnHandoverStockName;
+            
+            private global::System.Data.DataColumn columnDefaultTransactionTypeId;
+            
+            private global::System.Data.DataColumn columnPostVoucherName;
+            
+            private global::System.Data.DataColumn columnPostGLN;
+            
+            private global::System.Data.DataColumn columnGALREFENHash;
+            
+            private global::System.Data.DataColumn columnGALREFENSync;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartnerSeatDepartmentDataTable() {
                 this.TableName = "PartnerSeatDepartment";
@@ -5325,6 +5725,272 @@ namespace RalbeRio.Partner.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerIdColumn {
+                get {
+                    return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LanguageIdColumn {
+                get {
+                    return this.columnLanguageId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealAddrInheritedColumn {
+                get {
+                    return this.columnRealAddrInherited;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealCountryIdColumn {
+                get {
+                    return this.columnRealCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealStreetColumn {
+                get {
+                    return this.columnRealStreet;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealCityColumn {
+                get {
+                    return this.columnRealCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealRegionColumn {
+                get {
+                    return this.columnRealRegion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealZipColumn {
+                get {
+                    return this.columnRealZip;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealAddressColumn {
+                get {
+                    return this.columnRealAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostAddrRealColumn {
+                get {
+                    return this.columnPostAddrReal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostAddrInheritedColumn {
+                get {
+                    return this.columnPostAddrInherited;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostCountryIdColumn {
+                get {
+                    return this.columnPostCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostStreetColumn {
+                get {
+                    return this.columnPostStreet;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostCityColumn {
+                get {
+                    return this.columnPostCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostRegionColumn {
+                get {
+                    return this.columnPostRegion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostZipColumn {
+                get {
+                    return this.columnPostZip;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostAddressColumn {
+                get {
+                    return this.columnPostAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GLNColumn {
+                get {
+                    return this.columnGLN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExciseAuthorisationNumberColumn {
+                get {
+                    return this.columnExciseAuthorisationNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceAddressColumn {
+                get {
+                    return this.columnInvoiceAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoicePostAddressColumn {
+                get {
+                    return this.columnInvoicePostAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNameColumn {
+                get {
+                    return this.columnVoucherName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealDistrictColumn {
+                get {
+                    return this.columnRealDistrict;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealPublicPlaceNameColumn {
+                get {
+                    return this.columnRealPublicPlaceName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealPublicPlaceKindColumn {
+                get {
+                    return this.columnRealPublicPlaceKind;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealPublicPlaceNumberColumn {
+                get {
+                    return this.columnRealPublicPlaceNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealBuildingColumn {
+                get {
+                    return this.columnRealBuilding;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealStairWayColumn {
+                get {
+                    return this.columnRealStairWay;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealStoreyColumn {
+                get {
+                    return this.columnRealStorey;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealDoorNumberColumn {
+                get {
+                    return this.columnRealDoorNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HandoverStockNameColumn {
+                get {
+                    return this.columnHandoverStockName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultTransactionTypeIdColumn {
+                get {
+                    return this.columnDefaultTransactionTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostVoucherNameColumn {
+                get {
+                    return this.columnPostVoucherName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostGLNColumn {
+                get {
+                    return this.columnPostGLN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GALREFENHashColumn {
+                get {
+                    return this.columnGALREFENHash;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GALREFENSyncColumn {
+                get {
+                    return this.columnGALREFENSync;
                 }
             }
             
@@ -5377,12 +6043,126 @@ namespace RalbeRio.Partner.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnName = base.Columns["Name"];
+                this.columnLanguageId = base.Columns["LanguageId"];
+                this.columnRealAddrInherited = base.Columns["RealAddrInherited"];
+                this.columnRealCountryId = base.Columns["RealCountryId"];
+                this.columnRealStreet = base.Columns["RealStreet"];
+                this.columnRealCity = base.Columns["RealCity"];
+                this.columnRealRegion = base.Columns["RealRegion"];
+                this.columnRealZip = base.Columns["RealZip"];
+                this.columnRealAddress = base.Columns["RealAddress"];
+                this.columnPostAddrReal = base.Columns["PostAddrReal"];
+                this.columnPostAddrInherited = base.Columns["PostAddrInherited"];
+                this.columnPostCountryId = base.Columns["PostCountryId"];
+                this.columnPostStreet = base.Columns["PostStreet"];
+                this.columnPostCity = base.Columns["PostCity"];
+                this.columnPostRegion = base.Columns["PostRegion"];
+                this.columnPostZip = base.Columns["PostZip"];
+                this.columnPostAddress = base.Columns["PostAddress"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnGLN = base.Columns["GLN"];
+                this.columnExciseAuthorisationNumber = base.Columns["ExciseAuthorisationNumber"];
+                this.columnInvoiceAddress = base.Columns["InvoiceAddress"];
+                this.columnInvoicePostAddress = base.Columns["InvoicePostAddress"];
+                this.columnVoucherName = base.Columns["VoucherName"];
+                this.columnRealDistrict = base.Columns["RealDistrict"];
+                this.columnRealPublicPlaceName = base.Columns["RealPublicPlaceName"];
+                this.columnRealPublicPlaceKind = base.Columns["RealPublicPlaceKind"];
+                this.columnRealPublicPlaceNumber = base.Columns["RealPublicPlaceNumber"];
+                this.columnRealBuilding = base.Columns["RealBuilding"];
+                this.columnRealStairWay = base.Columns["RealStairWay"];
+                this.columnRealStorey = base.Columns["RealStorey"];
+                this.columnRealDoorNumber = base.Columns["RealDoorNumber"];
+                this.columnHandoverStockName = base.Columns["HandoverStockName"];
+                this.columnDefaultTransactionTypeId = base.Columns["DefaultTransactionTypeId"];
+                this.columnPostVoucherName = base.Columns["PostVoucherName"];
+                this.columnPostGLN = base.Columns["PostGLN"];
+                this.columnGALREFENHash = base.Columns["GALREFENHash"];
+                this.columnGALREFENSync = base.Columns["GALREFENSync"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLanguageId);
+                this.columnRealAddrInherited = new global::System.Data.DataColumn("RealAddrInherited", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealAddrInherited);
+                this.columnRealCountryId = new global::System.Data.DataColumn("RealCountryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealCountryId);
+                this.columnRealStreet = new global::System.Data.DataColumn("RealStreet", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealStreet);
+                this.columnRealCity = new global::System.Data.DataColumn("RealCity", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealCity);
+                this.columnRealRegion = new global::System.Data.DataColumn("RealRegion", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealRegion);
+                this.columnRealZip = new global::System.Data.DataColumn("RealZip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealZip);
+                this.columnRealAddress = new global::System.Data.DataColumn("RealAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealAddress);
+                this.columnPostAddrReal = new global::System.Data.DataColumn("PostAddrReal", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostAddrReal);
+                this.columnPostAddrInherited = new global::System.Data.DataColumn("PostAddrInherited", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostAddrInherited);
+                this.columnPostCountryId = new global::System.Data.DataColumn("PostCountryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostCountryId);
+                this.columnPostStreet = new global::System.Data.DataColumn("PostStreet", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostStreet);
+                this.columnPostCity = new global::System.Data.DataColumn("PostCity", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostCity);
+                this.columnPostRegion = new global::System.Data.DataColumn("PostRegion", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostRegion);
+                this.columnPostZip = new global::System.Data.DataColumn("PostZip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostZip);
+                this.columnPostAddress = new global::System.Data.DataColumn("PostAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostAddress);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnGLN = new global::System.Data.DataColumn("GLN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGLN);
+                this.columnExciseAuthorisationNumber = new global::System.Data.DataColumn("ExciseAuthorisationNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExciseAuthorisationNumber);
+                this.columnInvoiceAddress = new global::System.Data.DataColumn("InvoiceAddress", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceAddress);
+                this.columnInvoicePostAddress = new global::System.Data.DataColumn("InvoicePostAddress", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoicePostAddress);
+                this.columnVoucherName = new global::System.Data.DataColumn("VoucherName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherName);
+                this.columnRealDistrict = new global::System.Data.DataColumn("RealDistrict", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealDistrict);
+                this.columnRealPublicPlaceName = new global::System.Data.DataColumn("RealPublicPlaceName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealPublicPlaceName);
+                this.columnRealPublicPlaceKind = new global::System.Data.DataColumn("RealPublicPlaceKind", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealPublicPlaceKind);
+                this.columnRealPublicPlaceNumber = new global::System.Data.DataColumn("RealPublicPlaceNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealPublicPlaceNumber);
+                this.columnRealBuilding = new global::System.Data.DataColumn("RealBuilding", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealBuilding);
+                this.columnRealStairWay = new global::System.Data.DataColumn("RealStairWay", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealStairWay);
+                this.columnRealStorey = new global::System.Data.DataColumn("RealStorey", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealStorey);
+                this.columnRealDoorNumber = new global::System.Data.DataColumn("RealDoorNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealDoorNumber);
+                this.columnHandoverStockName = new global::System.Data.DataColumn("HandoverStockName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHandoverStockName);
+                this.columnDefaultTransactionTypeId = new global::System.Data.DataColumn("DefaultTransactionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultTransactionTypeId);
+                this.columnPostVoucherName = new global::System.Data.DataColumn("PostVoucherName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostVoucherName);
+                this.columnPostGLN = new global::System.Data.DataColumn("PostGLN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostGLN);
+                this.columnGALREFENHash = new global::System.Data.DataColumn("GALREFENHash", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGALREFENHash);
+                this.columnGALREFENSync = new global::System.Data.DataColumn("GALREFENSync", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGALREFENSync);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5509,6 +6289,16 @@ namespace RalbeRio.Partner.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnPartnerId;
+            
+            private global::System.Data.DataColumn columnDepartmentId;
+            
+            private global::System.Data.DataColumn columnValidFrom;
+            
+            private global::System.Data.DataColumn columnValidUntil;
+            
+            private global::System.Data.DataColumn columnAgentPartnerCode;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartnerSeatDepartmentAgentPartnerDataTable() {
                 this.TableName = "PartnerSeatDepartmentAgentPartner";
@@ -5537,6 +6327,41 @@ namespace RalbeRio.Partner.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerIdColumn {
+                get {
+                    return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentIdColumn {
+                get {
+                    return this.columnDepartmentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidFromColumn {
+                get {
+                    return this.columnValidFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidUntilColumn {
+                get {
+                    return this.columnValidUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AgentPartnerCodeColumn {
+                get {
+                    return this.columnAgentPartnerCode;
                 }
             }
             
@@ -5589,12 +6414,27 @@ namespace RalbeRio.Partner.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnDepartmentId = base.Columns["DepartmentId"];
+                this.columnValidFrom = base.Columns["ValidFrom"];
+                this.columnValidUntil = base.Columns["ValidUntil"];
+                this.columnAgentPartnerCode = base.Columns["AgentPartnerCode"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerId);
+                this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartmentId);
+                this.columnValidFrom = new global::System.Data.DataColumn("ValidFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidFrom);
+                this.columnValidUntil = new global::System.Data.DataColumn("ValidUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidUntil);
+                this.columnAgentPartnerCode = new global::System.Data.DataColumn("AgentPartnerCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAgentPartnerCode);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5721,6 +6561,12 @@ namespace RalbeRio.Partner.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnDepartmentId;
+            
+            private global::System.Data.DataColumn columnChannelName;
+            
+            private global::System.Data.DataColumn columnValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartnerSeatDepartmentChannelDataTable() {
                 this.TableName = "PartnerSeatDepartmentChannel";
@@ -5749,6 +6595,27 @@ namespace RalbeRio.Partner.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentIdColumn {
+                get {
+                    return this.columnDepartmentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChannelNameColumn {
+                get {
+                    return this.columnChannelName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -5801,12 +6668,21 @@ namespace RalbeRio.Partner.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnDepartmentId = base.Columns["DepartmentId"];
+                this.columnChannelName = base.Columns["ChannelName"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartmentId);
+                this.columnChannelName = new global::System.Data.DataColumn("ChannelName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChannelName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5933,6 +6809,12 @@ namespace RalbeRio.Partner.IXROTIX {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnDepartmentId;
+            
+            private global::System.Data.DataColumn columnContactName;
+            
+            private global::System.Data.DataColumn columnTitle;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartnerSeatDepartmentContactDataTable() {
                 this.TableName = "PartnerSeatDepartmentContact";
@@ -5961,6 +6843,27 @@ namespace RalbeRio.Partner.IXROTIX {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentIdColumn {
+                get {
+                    return this.columnDepartmentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactNameColumn {
+                get {
+                    return this.columnContactName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TitleColumn {
+                get {
+                    return this.columnTitle;
                 }
             }
             
@@ -6013,12 +6916,21 @@ namespace RalbeRio.Partner.IXROTIX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnDepartmentId = base.Columns["DepartmentId"];
+                this.columnContactName = base.Columns["ContactName"];
+                this.columnTitle = base.Columns["Title"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartmentId);
+                this.columnContactName = new global::System.Data.DataColumn("ContactName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactName);
+                this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTitle);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6175,7 +7087,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -6271,16 +7183,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT BirthDate, FileAs, GlobalId, Id, LanguageId, Name FROM dbo.Contact WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT CONVERT(nvarchar(10), ct.BirthDate, 120) AS BirthDate, ct.FileAs, a.GlobalId, ct.Id, ct.LanguageId, ct.Name FROM dbo.Contact ct INNER JOIN dbo.Avatar a ON a.Id = ct.AvatarId WHERE ct.Id IN (SELECT ContactId FROM dbo.DepartmentContact WHERE (PartnerId = @PartnerId))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.ContactDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.ContactDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -6324,7 +7236,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -6418,16 +7330,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ChannelName, GlobalId, Id, Value FROM dbo.ContactChannel WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT c.Name AS ChannelName, a.GlobalId, cc.Id, cc.Value FROM dbo.ContactChannel cc INNER JOIN dbo.Channel c ON c.Id = cc.ChannelId INNER JOIN dbo.Contact ct ON ct.Id = cc.ContactId INNER JOIN dbo.Avatar a ON a.Id = ct.AvatarId WHERE ct.Id IN (SELECT ContactId FROM dbo.DepartmentContact WHERE (PartnerId = @PartnerId))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.ContactChannelDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.ContactChannelDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -6471,7 +7383,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -6567,16 +7479,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT GlobalId, Id, OrdinalNumber, PropertyName, Report, Value FROM dbo.ContactProperty WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT a.GlobalId, cp.Id, cp.OrdinalNumber, p.Name AS PropertyName, cp.Report, cp.Value FROM dbo.ContactProperty cp INNER JOIN dbo.Property p ON p.Id = cp.PropertyId INNER JOIN dbo.Contact ct ON ct.Id = cp.ContactId INNER JOIN dbo.Avatar a ON a.Id = ct.AvatarId WHERE ct.Id IN (SELECT ContactId FROM dbo.DepartmentContact WHERE (PartnerId = @PartnerId))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.ContactPropertyDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.ContactPropertyDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -6620,7 +7532,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -6714,16 +7626,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT DepartmentId, GlobalId, Id, Title FROM dbo.DepartmentContact WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT dc.DepartmentId, a.GlobalId, dc.Id, dc.Title FROM dbo.DepartmentContact dc INNER JOIN dbo.Contact ct ON ct.Id = dc.ContactId INNER JOIN dbo.Avatar a ON a.Id = ct.AvatarId WHERE (dc.PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.DepartmentContactDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.DepartmentContactDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -6767,7 +7679,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -6858,16 +7770,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.NaturalPerson WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.NaturalPerson WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.NaturalPersonDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.NaturalPersonDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -6911,7 +7823,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -6989,6 +7901,18 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Partner";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("DefaultCurrencyId", "DefaultCurrencyId");
+            tableMapping.ColumnMappings.Add("DefaultEcoTaxCode", "DefaultEcoTaxCode");
+            tableMapping.ColumnMappings.Add("DelayCostLump", "DelayCostLump");
+            tableMapping.ColumnMappings.Add("EDIManagerId", "EDIManagerId");
+            tableMapping.ColumnMappings.Add("PartNoName", "PartNoName");
+            tableMapping.ColumnMappings.Add("PaymentName", "PaymentName");
+            tableMapping.ColumnMappings.Add("PriceTypeName", "PriceTypeName");
+            tableMapping.ColumnMappings.Add("ReceivesEInvoiceFrom", "ReceivesEInvoiceFrom");
+            tableMapping.ColumnMappings.Add("ReceivesEInvoiceTo", "ReceivesEInvoiceTo");
+            tableMapping.ColumnMappings.Add("SendsEInvoiceFrom", "SendsEInvoiceFrom");
+            tableMapping.ColumnMappings.Add("SendsEInvoiceTo", "SendsEInvoiceTo");
+            tableMapping.ColumnMappings.Add("VoucherPrintMode", "VoucherPrintMode");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -7002,16 +7926,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Partner WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT p.Id, p.DefaultCurrencyId, p.DefaultEcoTaxCode, p.DelayCostLump, p.EDIManagerId, pn.Name AS PartNoName, pm.Name AS PaymentName, pt.Name AS PriceTypeName, p.ReceivesEInvoiceFrom, p.ReceivesEInvoiceTo, p.SendsEInvoiceFrom, p.SendsEInvoiceTo, p.VoucherPrintMode FROM dbo.Partner p LEFT OUTER JOIN dbo.PartNo pn ON pn.Id = p.PartNoId LEFT OUTER JOIN dbo.Payment pm ON pm.Id = p.PaymentId LEFT OUTER JOIN dbo.PriceType pt ON pt.Id = p.PriceTypeId WHERE (p.Id = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -7055,7 +7979,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7146,16 +8070,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerBankAccount WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerBankAccount WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerBankAccountDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerBankAccountDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -7199,7 +8123,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7290,16 +8214,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerCategory WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerCategory WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerCategoryDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerCategoryDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -7343,7 +8267,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7436,16 +8360,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ClientNo, Id, Value FROM dbo.PartnerClientNo WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT c.Name AS ClientNo, pc.ClientNoId AS Id, pc.Value FROM dbo.PartnerClientNo pc INNER JOIN dbo.ClientNo c ON c.Id = pc.ClientNoId WHERE (pc.PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerClientNoDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerClientNoDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -7489,7 +8413,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7580,16 +8504,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerCreditLimit WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerCreditLimit WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerCreditLimitDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerCreditLimitDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -7633,7 +8557,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7724,16 +8648,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerDefaultInterest WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerDefaultInterest WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerDefaultInterestDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerDefaultInterestDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -7777,7 +8701,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7855,6 +8779,10 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PartnerDepartment";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("Description", "Description");
+            tableMapping.ColumnMappings.Add("VoucherName", "VoucherName");
+            tableMapping.ColumnMappings.Add("DefaultTransactionTypeId", "DefaultTransactionTypeId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -7868,16 +8796,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerDepartment WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT d.Id, d.PartnerId, d.Description, d.VoucherName, d.DefaultTransactionTypeId FROM dbo.Department d WHERE (d.PartnerId = @PartnerId) AND (d.Id <> 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerDepartmentDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerDepartmentDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -7921,7 +8849,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -7999,6 +8927,11 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PartnerDepartmentAgentPartner";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
+            tableMapping.ColumnMappings.Add("ValidFrom", "ValidFrom");
+            tableMapping.ColumnMappings.Add("ValidUntil", "ValidUntil");
+            tableMapping.ColumnMappings.Add("AgentPartnerCode", "AgentPartnerCode");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -8012,17 +8945,17 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerDepartmentAgentPartner WHERE (Id = @Id) AND (AgentClientNo = @AgentClientNo)";
+            this._commandCollection[0].CommandText = "SELECT dap.Id, dap.PartnerId, dap.DepartmentId, dap.ValidFrom, dap.ValidUntil, pcn.Value AS AgentPartnerCode FROM dbo.DepartmentAgentPartner dap LEFT OUTER JOIN dbo.PartnerClientNo pcn ON pcn.PartnerId = dap.AgentPartnerId AND pcn.ClientNoId = @AgentClientNo WHERE (dap.PartnerId = @PartnerId) AND (dap.DepartmentId <> 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AgentClientNo", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerDepartmentAgentPartnerDataTable dataTable, int Id, int AgentClientNo) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerDepartmentAgentPartnerDataTable dataTable, int PartnerId, int AgentClientNo) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AgentClientNo));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -8067,7 +9000,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8145,6 +9078,9 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PartnerDepartmentChannel";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
+            tableMapping.ColumnMappings.Add("ChannelName", "ChannelName");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -8158,16 +9094,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerDepartmentChannel WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT dc.Id, dc.DepartmentId, c.Name AS ChannelName, dc.Value FROM dbo.DepartmentChannel dc INNER JOIN dbo.Channel c ON c.Id = dc.ChannelId WHERE (dc.PartnerId = @PartnerId) AND (dc.DepartmentId <> 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerDepartmentChannelDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerDepartmentChannelDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -8211,7 +9147,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8289,6 +9225,9 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PartnerDepartmentContact";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
+            tableMapping.ColumnMappings.Add("ContactName", "ContactName");
+            tableMapping.ColumnMappings.Add("Title", "Title");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -8302,16 +9241,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerDepartmentContact WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT dc.Id, dc.DepartmentId, ct.Name AS ContactName, dc.Title FROM dbo.DepartmentContact dc INNER JOIN dbo.Contact ct ON ct.Id = dc.ContactId WHERE (dc.PartnerId = @PartnerId) AND (dc.DepartmentId <> 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerDepartmentContactDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerDepartmentContactDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -8355,7 +9294,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8446,16 +9385,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerDirectDebit WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerDirectDebit WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerDirectDebitDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerDirectDebitDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -8499,7 +9438,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8590,16 +9529,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerDiscountPercent WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerDiscountPercent WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerDiscountPercentDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerDiscountPercentDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -8643,7 +9582,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8734,16 +9673,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerForbiddenAction WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerForbiddenAction WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerForbiddenActionDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerForbiddenActionDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -8787,7 +9726,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -8878,16 +9817,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerProperty WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerProperty WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerPropertyDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerPropertyDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -8931,7 +9870,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9009,6 +9948,44 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PartnerSeatDepartment";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
+            tableMapping.ColumnMappings.Add("RealAddrInherited", "RealAddrInherited");
+            tableMapping.ColumnMappings.Add("RealCountryId", "RealCountryId");
+            tableMapping.ColumnMappings.Add("RealStreet", "RealStreet");
+            tableMapping.ColumnMappings.Add("RealCity", "RealCity");
+            tableMapping.ColumnMappings.Add("RealRegion", "RealRegion");
+            tableMapping.ColumnMappings.Add("RealZip", "RealZip");
+            tableMapping.ColumnMappings.Add("RealAddress", "RealAddress");
+            tableMapping.ColumnMappings.Add("PostAddrReal", "PostAddrReal");
+            tableMapping.ColumnMappings.Add("PostAddrInherited", "PostAddrInherited");
+            tableMapping.ColumnMappings.Add("PostCountryId", "PostCountryId");
+            tableMapping.ColumnMappings.Add("PostStreet", "PostStreet");
+            tableMapping.ColumnMappings.Add("PostCity", "PostCity");
+            tableMapping.ColumnMappings.Add("PostRegion", "PostRegion");
+            tableMapping.ColumnMappings.Add("PostZip", "PostZip");
+            tableMapping.ColumnMappings.Add("PostAddress", "PostAddress");
+            tableMapping.ColumnMappings.Add("Description", "Description");
+            tableMapping.ColumnMappings.Add("GLN", "GLN");
+            tableMapping.ColumnMappings.Add("ExciseAuthorisationNumber", "ExciseAuthorisationNumber");
+            tableMapping.ColumnMappings.Add("InvoiceAddress", "InvoiceAddress");
+            tableMapping.ColumnMappings.Add("InvoicePostAddress", "InvoicePostAddress");
+            tableMapping.ColumnMappings.Add("VoucherName", "VoucherName");
+            tableMapping.ColumnMappings.Add("RealDistrict", "RealDistrict");
+            tableMapping.ColumnMappings.Add("RealPublicPlaceName", "RealPublicPlaceName");
+            tableMapping.ColumnMappings.Add("RealPublicPlaceKind", "RealPublicPlaceKind");
+            tableMapping.ColumnMappings.Add("RealPublicPlaceNumber", "RealPublicPlaceNumber");
+            tableMapping.ColumnMappings.Add("RealBuilding", "RealBuilding");
+            tableMapping.ColumnMappings.Add("RealStairWay", "RealStairWay");
+            tableMapping.ColumnMappings.Add("RealStorey", "RealStorey");
+            tableMapping.ColumnMappings.Add("RealDoorNumber", "RealDoorNumber");
+            tableMapping.ColumnMappings.Add("HandoverStockName", "HandoverStockName");
+            tableMapping.ColumnMappings.Add("DefaultTransactionTypeId", "DefaultTransactionTypeId");
+            tableMapping.ColumnMappings.Add("PostVoucherName", "PostVoucherName");
+            tableMapping.ColumnMappings.Add("PostGLN", "PostGLN");
+            tableMapping.ColumnMappings.Add("GALREFENHash", "GALREFENHash");
+            tableMapping.ColumnMappings.Add("GALREFENSync", "GALREFENSync");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -9022,16 +9999,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerSeatDepartment WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT d.Id, d.PartnerId, d.Name, d.LanguageId, d.RealAddrInherited, d.RealCountryId, d.RealStreet, d.RealCity, d.RealRegion, d.RealZip, d.RealAddress, d.PostAddrReal, d.PostAddrInherited, d.PostCountryId, d.PostStreet, d.PostCity, d.PostRegion, d.PostZip, d.PostAddress, d.Description, d.GLN, d.ExciseAuthorisationNumber, d.InvoiceAddress, d.InvoicePostAddress, d.VoucherName, d.RealDistrict, d.RealPublicPlaceName, d.RealPublicPlaceKind, d.RealPublicPlaceNumber, d.RealBuilding, d.RealStairWay, d.RealStorey, d.RealDoorNumber, d.DefaultTransactionTypeId, d.PostVoucherName, d.PostGLN, d.GALREFENHash, d.GALREFENSync, s.Name AS HandoverStockName FROM dbo.Department d LEFT OUTER JOIN dbo.Stock s ON s.Id = d.HandoverStockId WHERE (d.PartnerId = @PartnerId) AND (d.Id = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerSeatDepartmentDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerSeatDepartmentDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -9075,7 +10052,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9153,6 +10130,11 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PartnerSeatDepartmentAgentPartner";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
+            tableMapping.ColumnMappings.Add("ValidFrom", "ValidFrom");
+            tableMapping.ColumnMappings.Add("ValidUntil", "ValidUntil");
+            tableMapping.ColumnMappings.Add("AgentPartnerCode", "AgentPartnerCode");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -9166,17 +10148,17 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerSeatDepartmentAgentPartner WHERE (Id = @Id) AND (AgentClientNo = @AgentClientNo)";
+            this._commandCollection[0].CommandText = "SELECT dap.Id, dap.PartnerId, dap.DepartmentId, dap.ValidFrom, dap.ValidUntil, pcn.Value AS AgentPartnerCode FROM dbo.DepartmentAgentPartner dap LEFT OUTER JOIN dbo.PartnerClientNo pcn ON pcn.PartnerId = dap.AgentPartnerId AND pcn.ClientNoId = @AgentClientNo WHERE (dap.PartnerId = @PartnerId) AND (dap.DepartmentId = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AgentClientNo", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerSeatDepartmentAgentPartnerDataTable dataTable, int Id, int AgentClientNo) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerSeatDepartmentAgentPartnerDataTable dataTable, int PartnerId, int AgentClientNo) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AgentClientNo));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -9221,7 +10203,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9299,6 +10281,9 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PartnerSeatDepartmentChannel";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
+            tableMapping.ColumnMappings.Add("ChannelName", "ChannelName");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -9312,16 +10297,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerSeatDepartmentChannel WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT dc.Id, dc.DepartmentId, c.Name AS ChannelName, dc.Value FROM dbo.DepartmentChannel dc INNER JOIN dbo.Channel c ON c.Id = dc.ChannelId WHERE (dc.PartnerId = @PartnerId) AND (dc.DepartmentId = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerSeatDepartmentChannelDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerSeatDepartmentChannelDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -9365,7 +10350,7 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        public global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -9443,6 +10428,9 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PartnerSeatDepartmentContact";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
+            tableMapping.ColumnMappings.Add("ContactName", "ContactName");
+            tableMapping.ColumnMappings.Add("Title", "Title");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -9456,16 +10444,16 @@ namespace RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PartnerSeatDepartmentContact WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT dc.Id, dc.DepartmentId, ct.Name AS ContactName, dc.Title FROM dbo.DepartmentContact dc INNER JOIN dbo.Contact ct ON ct.Id = dc.ContactId WHERE (dc.PartnerId = @PartnerId) AND (dc.DepartmentId = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PartnerTransferDataSet.PartnerSeatDepartmentContactDataTable dataTable, int Id) {
+        public virtual int Fill(PartnerTransferDataSet.PartnerSeatDepartmentContactDataTable dataTable, int PartnerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
