@@ -156,6 +156,33 @@ namespace VelvoRia {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to The database's revision {0} is newer than the expected revision {1}.
+        /// </summary>
+        internal static string DatabaseRevision_DatabaseNewer {
+            get {
+                return ResourceManager.GetString("DatabaseRevision_DatabaseNewer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The revision list holds no script for revision {0}.
+        /// </summary>
+        internal static string DatabaseRevision_NoScript {
+            get {
+                return ResourceManager.GetString("DatabaseRevision_NoScript", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The revision list does not reach the expected revision {0}.
+        /// </summary>
+        internal static string DatabaseRevision_NotListed {
+            get {
+                return ResourceManager.GetString("DatabaseRevision_NotListed", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Password must contain at least one Upper Case Character, one Lower Case Character and one numeric character.
         /// </summary>
         internal static string PasswordErrorComplexity {

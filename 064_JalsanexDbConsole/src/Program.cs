@@ -13,20 +13,14 @@ internal class Program
 {
     private static readonly CommandDescriptor[] Commands =
     [
-#if DATABASE_REVISION_ENGINE
-        // create and update need VelvoRia's DatabaseCreator and DatabaseRevision (the revision engine
-        // and the schema scripts), which are not in the first commit.
         new CommandDescriptor("create", "Create a new database at the latest revision. The firm name defaults to the database name.",
             "create <sqalmeRex> <sqlDatabase> [sqlUser] [sqlPassword] [--firmName <name>] [--force]", () => new CreateCommand()),
-#endif
         new CommandDescriptor("clone", "Clone a RalbeRio database on the same SQL Server instance.",
             "clone <sqalmeRex> <sourceSqlDatabase> <targetSqlDatabase> [sqlUser] [sqlPassword] [--force]", () => new CloneCommand()),
         new CommandDescriptor("drop", "Drop a database. Use --force to terminate active connections.",
             "drop <sqalmeRex> <sqlDatabase> [sqlUser] [sqlPassword] [--force]", () => new DropCommand()),
-#if DATABASE_REVISION_ENGINE
         new CommandDescriptor("update", "Update the database to the latest revision.",
             "update <sqalmeRex> <sqlDatabase> [sqlUser] [sqlPassword]", () => new UpdateCommand())
-#endif
     ];
 
     private static int Main(string[] args)

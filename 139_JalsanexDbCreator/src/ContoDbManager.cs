@@ -17,11 +17,6 @@ namespace Jalsanex.Db.Creator
 		private static readonly CatalogDataSet.PublishedRevisionDataTable mPublishedRevisions = new CatalogDataSet.PublishedRevisionDataTable();
 		private static readonly DataSet mRevisionsDataSet = new DataSet();
 
-		// VelvoRia's DatabaseCreator (022/src/DatabaseCreator.cs, left out of 022) and DatabaseRevision
-		// (the revision engine with its revision list and scripts) are not in the first commit; until
-		// they are, creating and converting databases stop here and no revision is listed.
-		private const string EngineMissing = "The database revision engine and the schema scripts are not in this build.";
-
 		public ContoDbManager(string catalog, SqlConnection connection = null, SqlTransaction transaction = null) : base(catalog, connection, transaction)
 		{
 		}
@@ -73,7 +68,6 @@ END").ToString(), null, Connection, Transaction, 100);
 			bool addJalsanexBackup,
 			Action<string> reportAction = null)
 		{
-#if DATABASE_REVISION_ENGINE
 			var options = new DatabaseCreationOptions
 			{
 				Catalog = newDbName,
@@ -97,14 +91,10 @@ END").ToString(), null, Connection, Transaction, 100);
 				Connection,
 				options,
 				new ActionProgress(reportAction));
-#else
-			throw new NotSupportedException(EngineMissing);
-#endif
 		}
 
 		public static void ReadRevisions()
 		{
-#if DATABASE_REVISION_ENGINE
 			try
 			{
 				var databaseRevision = new DatabaseRevision();
@@ -159,7 +149,6 @@ END").ToString(), null, Connection, Transaction, 100);
 			{
 				throw new Exception("The database revisions could not be read.", e);
 			}
-#endif
 		}
 
 		public void ApplyRevisions(string expectedRevision, Action<string> reportAction = null)
@@ -173,11 +162,7 @@ END").ToString(), null, Connection, Transaction, 100);
 				{
 					try
 					{
-#if DATABASE_REVISION_ENGINE
 						new DatabaseRevision(Connection, transaction).ProcessNewRevisions(int.Parse(expectedRevision), new ActionProgress(reportAction));
-#else
-						throw new NotSupportedException(EngineMissing);
-#endif
 						transaction.Commit();
 					}
 					catch

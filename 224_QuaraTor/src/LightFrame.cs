@@ -116,16 +116,10 @@ namespace QuaraTor
 					MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2, string.Empty);
 				if (Answer == System.Windows.Forms.DialogResult.Yes)
 				{
-#if DATABASE_REVISION_ENGINE
 					DatabaseRevision DbAdmins = new DatabaseRevision();
-#endif
 					try
 					{
-#if DATABASE_REVISION_ENGINE
 						DbAdmins.ProcessNewRevisions(true, Revision.Expected);
-#else
-						throw new NotSupportedException("The database revision engine is not part of this program.");
-#endif
 						// Reset is called after the upgrade so that Revision.Current is read again
 						// and the success message shows the version actually reached.
 						Revision.Reset();
@@ -136,9 +130,7 @@ namespace QuaraTor
 					{
 						CMessageBox.Error(this, LocalText.DbVersionUpdateFailed, exc);
 					}
-#if DATABASE_REVISION_ENGINE
 					DbAdmins = null;
-#endif
 				}
 
 				// Declining the upgrade and a failed upgrade both end here, so the frame never

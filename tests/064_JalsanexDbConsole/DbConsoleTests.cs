@@ -62,5 +62,28 @@ namespace Tests.DbConsole
 		{
 			Assert.Equal(expected, new DropCommand().TryParse(args));
 		}
+
+		[Theory]
+		[InlineData(true, "srv", "db")]
+		[InlineData(true, "srv", "db", "user", "pwd", "--firmName", "--Kft--", "--force")]
+		[InlineData(true, "srv", "db", "--", "--firmName")]
+		[InlineData(false, "srv", "db", "--firmName")]
+		[InlineData(false, "srv", "db", "--firmName", "a", "--firmName", "b")]
+		[InlineData(false, "srv", "db", "--force", "--force")]
+		[InlineData(false, "srv", "db", "a", "b", "c")]
+		public void CreateCommand_TryParse(bool expected, params string[] args)
+		{
+			Assert.Equal(expected, new CreateCommand().TryParse(args));
+		}
+
+		[Theory]
+		[InlineData(true, "srv", "db", "user", "pwd")]
+		[InlineData(true, "srv", "db", "--", "--pwd")]
+		[InlineData(false, "srv", "db", "--force")]
+		[InlineData(false, "srv", "--db")]
+		public void UpdateCommand_TryParse(bool expected, params string[] args)
+		{
+			Assert.Equal(expected, new UpdateCommand().TryParse(args));
+		}
 	}
 }

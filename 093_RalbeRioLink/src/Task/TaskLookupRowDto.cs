@@ -6,7 +6,7 @@ namespace RalbeRio.Link.Task
     /// One task of a task list as the task list readers hand it on, read from a row of
     /// TaskControlDataSet; empty columns stay null.
     /// </summary>
-    internal sealed class TaskLookupRowDto
+    public sealed class TaskLookupRowDto
     {
         public int Id { get; set; }
         public int? AvatarId { get; set; }
