@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Xml.Linq;
 using Jalsanex.Base;
 using Jalsanex.Db;
 using Jalsanex.Import;
@@ -12,11 +15,12 @@ using Xunit;
 namespace Tests.JalsanexImport
 {
 	/// <summary>
-	/// The import screens of the frame's menu, opened through the frame's own activity mapping under Xvfb: each screen
-	/// is built from its designer code and resources, and its load goes on to the database (none here).
+	/// The import frame's menu: every entry of its menu resource gets an action from the frame's activity mapping, and
+	/// the import screens of the menu, opened through that mapping under Xvfb, are built from their designer code and
+	/// resources; the frame's own screens go on to load from the database (none here).
 	/// </summary>
 	[Collection("WinForms")]
-	public class ImportFrameTests
+	public class ImportFrameTests : IDisposable
 	{
 		private static readonly BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 
@@ -29,6 +33,45 @@ namespace Tests.JalsanexImport
 			var activity = new Activity(new Guid(guid), "Main", "Entry", "Entry");
 			typeof(ImportFrame).GetMethod("ActivityRepository_ActivityAdded", Private).Invoke(frame, new object[] { null, activity });
 			return activity.Action;
+		}
+
+		private static XDocument Menu()
+		{
+			using (Stream stream = typeof(ImportFrame).Assembly.GetManifestResourceStream("Jalsanex.Import.Navigator.xml"))
+				return XDocument.Load(stream);
+		}
+
+		/// <summary>The menu's activities stay in the program-wide activity list: they go with the test.</summary>
+		public void Dispose()
+		{
+			foreach (XElement node in Menu().Descendants("Node"))
+				ActivityRepository.Remove(Guid.Parse((string)node.Attribute("Guid")));
+		}
+
+		[Fact]
+		public void EveryEntryOfTheMenuResourceGetsAnActionFromTheFrame()
+		{
+			var leaves = Menu().Descendants("Node").Where(n => n.Element("Nodes") == null).Select(n => Guid.Parse((string)n.Attribute("Guid"))).ToList();
+			using (var frame = new ImportFrame())
+			{
+				// As the frame does after the login: its handler maps each activity that its navigator adds from the resource.
+				var handler = (ActivityRepository.ActivityAddedEventHandler)Delegate.CreateDelegate(typeof(ActivityRepository.ActivityAddedEventHandler),
+					frame, typeof(ImportFrame).GetMethod("ActivityRepository_ActivityAdded", Private));
+				var navigator = (RalbeRio.Frame.Navigator)typeof(RalbeRio.Frame.ContoFrameBase).GetField("frameNavigator", Private).GetValue(frame);
+				ActivityRepository.ActivityAdded += handler;
+				try
+				{
+					navigator.LoadFromResource(typeof(ImportFrame).Assembly, "Jalsanex.Import.Navigator.xml", "hu");
+				}
+				finally
+				{
+					ActivityRepository.ActivityAdded -= handler;
+				}
+
+				Assert.Equal(30, leaves.Count);
+				Assert.All(leaves, guid => Assert.NotNull(ActivityRepository.Query(guid).Action));
+				Assert.Null(Mapped(frame, Guid.NewGuid().ToString()));
+			}
 		}
 
 		/// <summary>The menu entries whose screens are built from designer resources, with what they open.</summary>
@@ -44,8 +87,16 @@ namespace Tests.JalsanexImport
 			"12fc819b-acce-4be1-a68d-f9b628ef87ed", // szamlazz.hu invoice import wizard
 		};
 
+		/// <summary>The menu entries that open part 101's screens.</summary>
+		private static readonly string[] FirmEntries =
+		{
+			"d948cb4c-2d18-427e-9839-32cfe584959d", // account import
+			"0e548341-07bd-4152-9a4c-dc28de95612a", // account pairing
+			"b4332b1d-bc9f-4f04-bdc4-c36894826061", // collector import
+		};
+
 		[Fact]
-		public void EachImportScreenOfTheMenuIsBuiltAndLoadsFromTheDatabase()
+		public void EachImportScreenOfTheMenuIsBuiltAndThisPartsScreensLoadFromTheDatabase()
 		{
 			string server = ConnectionManager.Server;
 			int timeout = ConnectionManager.Timeout;
@@ -70,6 +121,13 @@ namespace Tests.JalsanexImport
 					// Without its resources a screen's constructor stops before its load reaches the database.
 					foreach (string guid in Entries)
 						Assert.Contains(".SafeLoad", Assert.Throws<SqlException>(Mapped(frame, guid)).StackTrace);
+					// Part 101's account and collector screens (built in 151) are built too; then SafeShow calls XBaseForm's
+					// SafeLoad, which they do not override (they load in their Load event), and the show stops there.
+					foreach (string guid in FirmEntries)
+					{
+						Exception error = Record.Exception(Mapped(frame, guid));
+						Assert.True(error != null && error.StackTrace.Contains(".SafeShow") && !error.StackTrace.Contains("InitializeComponent"), guid + ": " + error);
+					}
 				}
 			}
 			finally
