@@ -5,21 +5,14 @@ using System.Data.SqlClient;
 using System.Web;
 using System.Web.Services;
 using RalbeRio.Data;
-using RalbeRio.EventLog.IXROTIX;
 using RalbeRio.Login;
 using RalbeRio.Partner.IXROTIX;
 using RalbeRio.Partner.IXROTIX.PartnerTransferDataSetTableAdapters;
 using RalbeRio.Sales.IXROTIX;
 using RalbeRio.Sales.IXROTIX.CompletionTransferDataSetTableAdapters;
-using RalbeRio.Sales.IXROTIX.CounterTransferDataSetTableAdapters;
 using RalbeRio.Util;
-using RalbeRio.Util.IXROTIX;
-using RalbeRio.Util.IXROTIX.XmlService;
 using Jalsanex.Web.WAPI.BaseData;
 using Jalsanex.Web.WAPI.Log;
-using Jalsanex.Web.WAPI.SCHU;
-using Jalsanex.Web.WAPI.SCHUCache;
-using Jalsanex.Partner;
 using RalbeRio.Sales;
 
 namespace Jalsanex.Web.WAPI
@@ -315,7 +308,7 @@ namespace Jalsanex.Web.WAPI
                 try
                 {
                     //Variáns fejek javítása
-                    FixDataSet(completion);
+                    completion = FixDataSet(completion);
 
                     // The target completion file and the duplicate-handling policy come from
                     // service configuration, not from the caller.

@@ -11,8 +11,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Web.Services;
 using System.Xml.Serialization;
-using Jalsanex.Web.WAPI.Enums;
-using Jalsanex.Web.WAPI.QueryBuilder;
 using RalbeRio.Login;
 
 namespace Jalsanex.Web.WAPI
@@ -49,7 +47,7 @@ namespace Jalsanex.Web.WAPI
                     //kérés
                     EventLogBrowserDataSet dataset = new EventLogBrowserDataSet();
                     EventLogTableAdapter adapter = new EventLogTableAdapter();
-                    ConnectionManager.SetTableAdapterConnection(adapter, conn, tran: null, 30);
+                    ConnectionManager.SetTableAdapterConnection(adapter, conn, transaction: null, 30);
 
                     string filter = SqlFilter.BuildFilter(settings.NameFilterType, settings.Name);
 

@@ -9,7 +9,6 @@ using System.Web.Script.Serialization;
 
 using RalbeRio.Data;
 using RalbeRio.Util;
-using Jalsanex.Context.Server;
 using Jalsanex.Db;
 using Jalsanex.Util;
 using Jalsanex.Web.WAPI.FileStore;
@@ -20,6 +19,7 @@ using Jalsanex.Context;
 using RalbeRio.Invoice;
 using RalbeRio.EventLog;
 using RalbeRio.Stock;
+using FileStoreUtils = RalbeRio.Data.FileStoreUtils;
 
 namespace Jalsanex.Web.WAPI
 {

@@ -39,7 +39,7 @@ namespace Jalsanex.Web.WAPI
             if (!WAPIUtil.CheckAuth(auth, "FinancePayableService.GetFinancePayableFileList"))
                 return null;
 
-            if (ContoUser.LoginState != ContoUser.LoginStates.Logged)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
                 ContoUser.RobotLogin("Robot");
 
             FinancePayableFileList lResult = new FinancePayableFileList(transactionId);
@@ -79,7 +79,7 @@ namespace Jalsanex.Web.WAPI
             if (!WAPIUtil.CheckAuth(auth, "FinancePayableService.GetFinancePayable"))
                 return null;
 
-            if (ContoUser.LoginState != ContoUser.LoginStates.Logged)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
                 ContoUser.RobotLogin("Robot");
 
             FinancePayableList lResult = new FinancePayableList(transactionId);
@@ -117,7 +117,7 @@ namespace Jalsanex.Web.WAPI
             if (!WAPIUtil.CheckAuth(auth, "FinancePayableService.GetFinancePayableList"))
                 return null;
 
-            if (ContoUser.LoginState != ContoUser.LoginStates.Logged)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
                 ContoUser.RobotLogin("Robot");
 
             FinancePayableList lResult = new FinancePayableList(transactionId);
@@ -158,7 +158,7 @@ namespace Jalsanex.Web.WAPI
             if (!WAPIUtil.CheckAuth(auth, "FinancePayableService.SetFinancePayable"))
                 return resultValue;
 
-            if (ContoUser.LoginState != ContoUser.LoginStates.Logged)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
                 ContoUser.RobotLogin("Robot");
 
             using(var conn = WAPIUtil.GetDRANENEXConnection())
@@ -215,7 +215,7 @@ namespace Jalsanex.Web.WAPI
             if (!WAPIUtil.CheckAuth(auth, "FinancePayableService.GetFinancePayableAcquittance"))
                 return null;
 
-            if (ContoUser.LoginState != ContoUser.LoginStates.Logged)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
                 ContoUser.RobotLogin("Robot");
 
             FinancePayableAcquittanceList lResult = new FinancePayableAcquittanceList(transactionId);
@@ -254,7 +254,7 @@ namespace Jalsanex.Web.WAPI
             if (!WAPIUtil.CheckAuth(auth, "FinancePayableService.GetFinancePayableAcquittanceList"))
                 return null;
 
-            if (ContoUser.LoginState != ContoUser.LoginStates.Logged)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
                 ContoUser.RobotLogin("Robot");
 
             FinancePayableAcquittanceList lResult = new FinancePayableAcquittanceList(transactionId);
@@ -297,7 +297,7 @@ namespace Jalsanex.Web.WAPI
             if (!WAPIUtil.CheckAuth(auth, "FinancePayableService.GetFinancePayableIterationList"))
                 return null;
 
-            if (ContoUser.LoginState != ContoUser.LoginStates.Logged)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
                 ContoUser.RobotLogin("Robot");
 
             FinancePayableIterationList lResult = new FinancePayableIterationList(transactionId);

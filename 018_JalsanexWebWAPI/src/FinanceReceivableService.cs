@@ -16,6 +16,8 @@ namespace Jalsanex.Web.WAPI
 	using Jalsanex.Web.WAPI.FinanceReceivable;
 	using Jalsanex.Web.WAPI.Log;
 	using WriteLog = Jalsanex.Web.WAPI.Log.WAPILogger;
+	using FinanceReceivableDataSet = Jalsanex.Web.WAPI.FinanceReceivable.FinanceReceivableDataSet;
+	using FinanceReceivableFileRow = RalbeRio.Finance.Receivable.FinanceReceivableFileRow;
 
 	/// <summary>
 	/// A FinanceReceivableService publikus interface-ei.
@@ -48,7 +50,7 @@ namespace Jalsanex.Web.WAPI
 				return null;
 			}
 
-			if (ContoUser.LoginState != ContoUser.LoginStates.IsLoggedIn)
+			if (ContoUser.LoginState != ContoUser.LoginStates.Active)
 			{
 				ContoUser.RobotLogin("Robot");
 			}
@@ -104,7 +106,7 @@ namespace Jalsanex.Web.WAPI
 				return null;
 			}
 
-			if (ContoUser.LoginState != ContoUser.LoginStates.IsLoggedIn)
+			if (ContoUser.LoginState != ContoUser.LoginStates.Active)
 			{
 				ContoUser.RobotLogin("Robot");
 			}
@@ -159,7 +161,7 @@ namespace Jalsanex.Web.WAPI
 				return null;
 			}
 
-			if (ContoUser.LoginState != ContoUser.LoginStates.IsLoggedIn)
+			if (ContoUser.LoginState != ContoUser.LoginStates.Active)
 			{
 				ContoUser.RobotLogin("Robot");
 			}
@@ -215,7 +217,7 @@ namespace Jalsanex.Web.WAPI
 				return id;
 			}
 
-			if (ContoUser.LoginState != ContoUser.LoginStates.IsLoggedIn)
+			if (ContoUser.LoginState != ContoUser.LoginStates.Active)
 			{
 				ContoUser.RobotLogin("Robot");
 			}
@@ -284,7 +286,7 @@ namespace Jalsanex.Web.WAPI
 				return null;
 			}
 
-			if (ContoUser.LoginState != ContoUser.LoginStates.IsLoggedIn)
+			if (ContoUser.LoginState != ContoUser.LoginStates.Active)
 			{
 				ContoUser.RobotLogin("Robot");
 			}
@@ -333,7 +335,7 @@ namespace Jalsanex.Web.WAPI
 				return null;
 			}
 
-			if (ContoUser.LoginState != ContoUser.LoginStates.IsLoggedIn)
+			if (ContoUser.LoginState != ContoUser.LoginStates.Active)
 			{
 				ContoUser.RobotLogin("Robot");
 			}
@@ -382,7 +384,7 @@ namespace Jalsanex.Web.WAPI
 				return null;
 			}
 
-			if (ContoUser.LoginState != ContoUser.LoginStates.IsLoggedIn)
+			if (ContoUser.LoginState != ContoUser.LoginStates.Active)
 			{
 				ContoUser.RobotLogin("Robot");
 			}

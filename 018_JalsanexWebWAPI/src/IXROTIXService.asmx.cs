@@ -3,9 +3,7 @@ using RalbeRio.Invoice.IXROTIX;
 using WelnoLix.IXROTIX.Payable;
 using Jalsanex.Db;
 using Jalsanex.Web.WAPI.BaseData;
-using Jalsanex.Web.WAPI.Enums;
 using Jalsanex.Web.WAPI.Log;
-using Jalsanex.Web.WAPI.QueryBuilder;
 using System.Collections.Generic;
 using System.IO;
 using System.Web;
@@ -110,9 +108,9 @@ WHERE
                     WAPILogger.AddInsertLogEntry(
                         ServiceFunctions.Value.IXROTIXService_SetInvoice,
                         ATransactionId,
-                        system: string.Empty,
-                        oldId: 0,
-                        newId: importer.InvoiceId);
+                        message: string.Empty,
+                        vouceherId: 0,
+                        createdVoucherId: importer.InvoiceId);
 
                     return IdResponse.Ok(importer.InvoiceId, importer.AvatarId);
                 }
@@ -211,9 +209,9 @@ WHERE
                     WAPILogger.AddInsertLogEntry(
                         ServiceFunctions.Value.IXROTIXService_SetFinancePayable,
                         ATransactionId,
-                        system: string.Empty,
-                        oldId: 0,
-                        newId: importer.FinancePayableId);
+                        message: string.Empty,
+                        vouceherId: 0,
+                        createdVoucherId: importer.FinancePayableId);
 
                     return IdResponse.Ok(importer.FinancePayableId, importer.AvatarId);
                 }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using RalbeRio.Invoice;
-using static RalbeRio.Invoice.InvoiceBuilder;
+using RalbeRio.Invoice.InvoiceBuilder;
 
 namespace Jalsanex.Web.WAPI 
 {

@@ -1,4 +1,5 @@
 using RalbeRio.Data;
+using Conto = RalbeRio;
 using WelnoLix.Mixed;
 using RalbeRio.Invoice;
 using RalbeRio.Invoice.InvoiceBuilder;
@@ -65,7 +66,7 @@ namespace Jalsanex.Web.WAPI
 
                         if (isNewInvoice)
                         {
-                            if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+                            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
                             {
                                 ContoUser.RobotLogin("Robot");
                             }
@@ -233,7 +234,7 @@ namespace Jalsanex.Web.WAPI
             if (!WAPIUtil.CheckAuth(auth, "InvoiceService.GetInvoiceFileList"))
                 return null;
 
-            if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
             {
                 ContoUser.RobotLogin("Robot");
             }
@@ -278,7 +279,7 @@ namespace Jalsanex.Web.WAPI
             if (!WAPIUtil.CheckAuth(auth, "InvoiceService.GetInvoiceResponse"))
                 return null;
 
-            if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
             {
                 ContoUser.RobotLogin("Robot");
             }
@@ -322,7 +323,7 @@ namespace Jalsanex.Web.WAPI
                 return -1;
 
             // Be kell jelentkeznie a ContoUser-nek, hogy jól legyen rögzítve az érvénytelenítő felhasználója
-            if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
             {
                 ContoUser.RobotLogin("Robot");
             }
@@ -497,7 +498,7 @@ namespace Jalsanex.Web.WAPI
                 return -1;
 
             // Be kell jelentkeznie a ContoUser-nek, hogy jól legyen rögzítve az érvénytelenítő felhasználója
-            if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
             {
                 ContoUser.RobotLogin("Robot");
             }
@@ -596,7 +597,7 @@ namespace Jalsanex.Web.WAPI
                 return -1;
 
             // Be kell jelentkeznie a ContoUser-nek, hogy jól legyen rögzítve az érvénytelenítő felhasználója
-            if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
             {
                 ContoUser.RobotLogin("Robot");
             }
@@ -700,7 +701,7 @@ namespace Jalsanex.Web.WAPI
             if (!WAPIUtil.CheckAuth(auth, "InvoiceService.GetInvoiceImage"))
                 return null;
 
-            if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
             {
                 ContoUser.RobotLogin("Robot");
             }
@@ -789,7 +790,7 @@ namespace Jalsanex.Web.WAPI
                 int Templatecode = 0;
                 if (dsCustomer != null && int.TryParse(ConfigurationManager.AppSettings.Get("Action_" + TemplateId.ToString()).ToString(), out Templatecode))
                 {
-                    if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+                    if (ContoUser.LoginState != ContoUser.LoginStates.Active)
                     {
                         ContoUser.RobotLogin("Robot");
                     }

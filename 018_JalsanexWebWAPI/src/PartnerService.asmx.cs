@@ -212,7 +212,7 @@ namespace Jalsanex.Web.WAPI
 
 						// When no user is logged in, a robot login is performed first, so Save
 						// always runs with ContoUser logged in.
-						if (ContoUser.LoginState != ContoUser.LoginStates.Logged)
+						if (ContoUser.LoginState != ContoUser.LoginStates.Active)
 						{
 							ContoUser.RobotLogin("Robot");
 						}

@@ -14,12 +14,6 @@ using Jalsanex.Util;
 using Jalsanex.Web.WAPI.Stock;
 using Jalsanex.Web.WAPI.Log;
 using RalbeRio.Sales;
-using RalbeRio.Sales.Worksheet;
-using RalbeRio.Sales.CostCalculator;
-using RalbeRio.Sales.Job;
-using RalbeRio.Sales.DataDefinition;
-using RalbeRio.Sales.Contract;
-using RalbeRio.Sales.FinanceReport;
 using RalbeRio.Login;
 using RalbeRio.Partner;
 using RalbeRio.Worksheet;
@@ -30,13 +24,10 @@ using RalbeRio.Link;
 using RalbeRio.Invoice;
 using RalbeRio.Purchase;
 using WelnoLix;
-using Jalsanex.Web.WAPI.Contract;
 using Jalsanex.Web.WAPI.PurchaseOrder;
 using Jalsanex.Web.WAPI.Product;
 using RalbeRio.Ledger;
-using Jalsanex.Web.WAPI.ProductProperty;
 using Jalsanex.Web.WAPI.SalesOrder;
-using Jalsanex.Web.WAPI.FinanceBalance;
 using RalbeRio.FinancePayableRegister;
 
 namespace Jalsanex.Web.WAPI
@@ -281,7 +272,7 @@ namespace Jalsanex.Web.WAPI
             {
                 conn.Open();
             }
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Online)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 RalbeRio.Login.ContoUser.RobotLogin("Robot");
             }
@@ -628,7 +619,7 @@ namespace Jalsanex.Web.WAPI
             }
             // A robot login is made when no user is online, so that the save calls below run under
             // a logged-in user.
-            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Online)
+            if (RalbeRio.Login.ContoUser.LoginState != RalbeRio.Login.ContoUser.LoginStates.Active)
             {
                 RalbeRio.Login.ContoUser.RobotLogin("Robot");
             }

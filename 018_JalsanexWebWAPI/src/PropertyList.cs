@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
+using Jalsanex.Web.WAPI.BaseData;
 
 namespace Jalsanex.Web.WAPI
 {

@@ -32,7 +32,7 @@ namespace Jalsanex.Web.WAPI
                 return null;
             }
 
-            if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
             {
                 ContoUser.RobotLogin("Robot");
             }
@@ -77,7 +77,7 @@ namespace Jalsanex.Web.WAPI
                 return null;
             }
 
-            if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
             {
                 ContoUser.RobotLogin("Robot");
             }
@@ -121,7 +121,7 @@ namespace Jalsanex.Web.WAPI
             {
                 return null;
             }
-            if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
             {
                 ContoUser.RobotLogin("Robot");
             }
@@ -160,7 +160,7 @@ namespace Jalsanex.Web.WAPI
                 return retVal;
             }
 
-            if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
             {
                 ContoUser.RobotLogin("Robot");
             }
@@ -220,7 +220,7 @@ namespace Jalsanex.Web.WAPI
                 return retVal;
             }
 
-            if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
             {
                 ContoUser.RobotLogin("Robot");
             }

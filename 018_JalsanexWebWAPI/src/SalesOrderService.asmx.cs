@@ -1,9 +1,6 @@
-using RalbeRio.EventLog.IXROTIX;
 using RalbeRio.Login;
-using Jalsanex.Partner;
 using Jalsanex.Web.WAPI.BaseData;
 using Jalsanex.Web.WAPI.Log;
-using Jalsanex.Web.WAPI.SCHUCache;
 using System;
 using System.Data;
 using System.Linq;
@@ -13,8 +10,6 @@ using RalbeRio.Sales;
 using RalbeRio.Stock;
 using RalbeRio.Util;
 using System.Data.SqlClient;
-using Cobra.Schu;
-using RalbeRio.Util.IXROTIX;
 using RalbeRio.Data;
 
 namespace Jalsanex.Web.WAPI
@@ -80,7 +75,7 @@ namespace Jalsanex.Web.WAPI
 
                         // Saving needs a logged-in application user. The service falls back to the
                         // robot account when no user is logged in.
-                        if (ContoUser.LoginState != ContoUser.LoginStates.Logedin)
+                        if (ContoUser.LoginState != ContoUser.LoginStates.Active)
                             ContoUser.RobotLogin("Robot");
 
                         ret = clsOrder.Save(ATransactionId, AppendMode, connection, transaction);
@@ -133,7 +128,7 @@ namespace Jalsanex.Web.WAPI
 
             if (!WAPIUtil.CheckAuth(AAuth, "SalesOrderService.CompleteOrder")) return result;
 
-            if (ContoUser.LoginState != ContoUser.LoginStates.Logedin)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
                 ContoUser.RobotLogin("Robot");
 
             WAPILogger.AddInvokeLogEntry(ServiceFunctions.Value.CompleteOrder, ATransactionId,

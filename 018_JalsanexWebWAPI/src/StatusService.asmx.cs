@@ -1,6 +1,5 @@
 using RalbeRio.Data;
 using RalbeRio.EventLog;
-using Jalsanex.Util.StorageProvider;
 using Jalsanex.Web.WAPI.Status;
 using System;
 using System.Data.SqlClient;

@@ -17,6 +17,7 @@ using Jalsanex.Web.WAPI.Stock;
 using Jalsanex.Db;
 using Jalsanex.Web.WAPI.BaseData;
 using Jalsanex.Web.WAPI.Log;
+using StockpileOverviewDataSetTableAdapters = RalbeRio.Stock.StockpileOverviewDataSetTableAdapters;
 
 namespace Jalsanex.Web.WAPI
 {
@@ -281,7 +282,7 @@ namespace Jalsanex.Web.WAPI
 			{
 				conn.Open();
 			}
-			if (ContoUser.LoginState != ContoUser.LoginStates.Loged_in)
+			if (ContoUser.LoginState != ContoUser.LoginStates.Active)
 			{
 				ContoUser.RobotLogin("Robot");
 			}

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using Jalsanex.Web.WAPI.Catalog;
 using Jalsanex.Web.WAPI.Log;
 using System.Xml.Serialization;
 

@@ -2,13 +2,12 @@ using RalbeRio.Contract;
 using RalbeRio.Data;
 using RalbeRio.FinancePayableRegister;
 using RalbeRio.Link.Task;
+using TaskStateFlag = RalbeRio.Link.TaskStateFlag;
 using RalbeRio.Login;
 using Jalsanex.Db;
 using Jalsanex.Util;
 using Jalsanex.Web.WAPI.BaseData;
-using Jalsanex.Web.WAPI.Enums;
 using Jalsanex.Web.WAPI.Log;
-using Jalsanex.Web.WAPI.QueryBuilder;
 using Jalsanex.Web.WAPI.Task;
 using System;
 using System.Collections.Generic;
@@ -194,7 +193,7 @@ namespace Jalsanex.Web.WAPI
                         //1. A feladat aktuális állapota jóváhagyható/elvethető?
                         switch ((TaskStateFlag.Value)task.TaskRow.TaskStateFlag)
                         {
-                            case TaskStateFlag.Value.Completed:
+                            case TaskStateFlag.Value.Executed:
                             case TaskStateFlag.Value.Failed:
                             case TaskStateFlag.Value.Deleted:
                                 errorText = "A feladat jelenlegi állapota nem módosítható (" + TaskStateFlag.Instance.Name(TaskStateFlag.FromInt(task.TaskRow.TaskStateFlag)) + ")!";
@@ -235,7 +234,7 @@ namespace Jalsanex.Web.WAPI
                                 break;
 
                             //szabályok szerint teljesített
-                            case TaskStateFlag.Value.Completed:
+                            case TaskStateFlag.Value.Executed:
                                 needApprovalResult = true;
                                 break;
                         }
@@ -336,7 +335,7 @@ namespace Jalsanex.Web.WAPI
                     RalbeRio.Link.Task.TaskControlDataSetTableAdapters.TaskTableAdapter adapter = 
                         new RalbeRio.Link.Task.TaskControlDataSetTableAdapters.TaskTableAdapter();
                     ConnectionManager.SetTableAdapterConnection(
-                        adapter, conn, tran: null, 30);
+                        adapter, conn, transaction: null, 30);
                     
                     int contoUserId = ContoUser.Id;
                     DateTime? stateDateToCompare = null;

@@ -8,21 +8,12 @@ using Jalsanex.Base;
 using Jalsanex.Db;
 
 using Jalsanex.Web.WAPI.Log;
-using Jalsanex.Web.WAPI.Sales;
-using Jalsanex.Web.WAPI.Customer;
-using Jalsanex.Web.WAPI.Catalog;
-using RalbeRio.Contract.General;
+using InterfaceLogDataSetTableAdapters = Jalsanex.Web.WAPI.Log.InterfaceLogDataSetTableAdapters;
 using RalbeRio.Partner;
 using RalbeRio.Purchase;
 using RalbeRio.Sales;
 using RalbeRio.Link;
-using RalbeRio.Contract.Invoice;
-using RalbeRio.Contract.Sales;
-using RalbeRio.Invoice.Backend.Workbench;
 using Jalsanex.GALREFEN;
-using RalbeRio.Contract.Purchase;
-using RalbeRio.Contract.Finance;
-using RalbeRio.Contract.Catalog;
 using Jalsanex.Web.WAPI;
 
 namespace Jalsanex.Web.WAPI

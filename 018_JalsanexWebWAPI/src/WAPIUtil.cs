@@ -22,7 +22,7 @@ namespace Jalsanex.Web.WAPI
             ConnectionManager.Catalog = WAPIConfig.Instance.SqlCatalog;
             if (!string.IsNullOrEmpty(WAPIConfig.Instance.SqlUser) || !string.IsNullOrEmpty(WAPIConfig.Instance.SqlPassword))
             {
-                ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.SqalmeRexAuthentication;
+                ConnectionManager.Authentication = ConnectionManager.AuthenticationMode.SpecifiedUser;
                 ConnectionManager.UserId = WAPIConfig.Instance.SqlUser;
                 ConnectionManager.Password = WAPIConfig.Instance.SqlPassword;
             }
@@ -64,7 +64,7 @@ namespace Jalsanex.Web.WAPI
             if (AAuth.User == WAPIConfig.Instance.AuthUser && AAuth.Password == WAPIConfig.Instance.AuthPassword)
             {
                 // robotLogin történhet itt, mert csak a robotasztetikáig jut el a szolgáltatás
-                if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+                if (ContoUser.LoginState != ContoUser.LoginStates.Active)
                 {
                     ContoUser.RobotLogin("Robot");
                 }
@@ -80,13 +80,13 @@ namespace Jalsanex.Web.WAPI
                         string error = "{0}.CheckAuth: {1} User:{2}";
                         switch (loginResult)
                         {
-                            case UserLoginResult.Value.AccountLockout:
+                            case UserLoginResult.Value.TryCountReached:
                                 WAPILogger.Write("CheckAuth", string.Format(error, serviceFunctionName, "Too many failed login attempts!", AAuth.User));
                                 break;
-                            case UserLoginResult.Value.LoginFailed:
+                            case UserLoginResult.Value.UnknownUser:
                                 WAPILogger.Write("CheckAuth", string.Format(error, serviceFunctionName, "Incorrect UserName or Password!", AAuth.User));
                                 break;
-                            case UserLoginResult.Value.DisabledOrDeletedUser:
+                            case UserLoginResult.Value.LockedUser:
                                 WAPILogger.Write("CheckAuth", string.Format(error, serviceFunctionName, "Blocked or deleted user!", AAuth.User));
                                 break;
                         }

@@ -11,7 +11,7 @@ using System.IO;
 using System.Xml;
 using System.Text;
 
-using RalbeRio.Worksheet.Requests.WebRequestHandler;
+using static RalbeRio.Worksheet.Requests.WebRequestHandler;
 using Jalsanex.Web.WAPI;
 using Jalsanex.Web.WAPI.Log;
 using Jalsanex.Web.WAPI.Worksheet;
@@ -37,7 +37,7 @@ namespace Jalsanex.Web.WAPI
             {
                 return null;
             }
-            if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
             {
                 ContoUser.RobotLogin("Robot");
             }
@@ -107,7 +107,7 @@ namespace Jalsanex.Web.WAPI
             {
                 return null;
             }
-            if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
             {
                 ContoUser.RobotLogin("Robot");
             }
@@ -178,7 +178,7 @@ namespace Jalsanex.Web.WAPI
             {
                 return null;
             }
-            if (ContoUser.LoginState != ContoUser.LoginStates.LoggedIn)
+            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
             {
                 ContoUser.RobotLogin("Robot");
             }

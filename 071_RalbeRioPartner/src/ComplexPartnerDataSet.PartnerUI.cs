@@ -1173,6 +1173,12 @@ namespace RalbeRio.Partner {
                 if (!this.Columns.Contains("PostGLN")) {
                     this.Columns.Add(new global::System.Data.DataColumn("PostGLN", typeof(string)) { AllowDBNull = true });
                 }
+                if (!this.Columns.Contains("PostVoucherName")) {
+                    this.Columns.Add(new global::System.Data.DataColumn("PostVoucherName", typeof(string)) { AllowDBNull = true });
+                }
+                if (!this.Columns.Contains("DefaultTransactionTypeId")) {
+                    this.Columns.Add(new global::System.Data.DataColumn("DefaultTransactionTypeId", typeof(int)) { AllowDBNull = true });
+                }
             }
             
             public global::System.Data.DataColumn NameColumn {
@@ -1210,9 +1216,61 @@ namespace RalbeRio.Partner {
             public global::System.Data.DataColumn PostGLNColumn {
                 get { return this.Columns["PostGLN"]; }
             }
+            
+            public global::System.Data.DataColumn PostVoucherNameColumn {
+                get { return this.Columns["PostVoucherName"]; }
+            }
+            
+            public global::System.Data.DataColumn DefaultTransactionTypeIdColumn {
+                get { return this.Columns["DefaultTransactionTypeId"]; }
+            }
         }
         
         public partial class DepartmentRow {
+            
+            public string PostVoucherName {
+                get {
+                    try {
+                        return ((string)(this["PostVoucherName"]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostVoucherName\' in table \'Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this["PostVoucherName"] = value;
+                }
+            }
+            
+            public bool IsPostVoucherNameNull() {
+                return this.IsNull("PostVoucherName");
+            }
+            
+            public void SetPostVoucherNameNull() {
+                this["PostVoucherName"] = global::System.Convert.DBNull;
+            }
+            
+            public int DefaultTransactionTypeId {
+                get {
+                    try {
+                        return ((int)(this["DefaultTransactionTypeId"]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultTransactionTypeId\' in table \'Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this["DefaultTransactionTypeId"] = value;
+                }
+            }
+            
+            public bool IsDefaultTransactionTypeIdNull() {
+                return this.IsNull("DefaultTransactionTypeId");
+            }
+            
+            public void SetDefaultTransactionTypeIdNull() {
+                this["DefaultTransactionTypeId"] = global::System.Convert.DBNull;
+            }
             
             public string Name {
                 get {
@@ -1423,6 +1481,15 @@ namespace RalbeRio.Partner {
                 if (!this.Columns.Contains("PostGLN")) {
                     this.Columns.Add(new global::System.Data.DataColumn("PostGLN", typeof(string)) { AllowDBNull = true });
                 }
+                if (!this.Columns.Contains("PostAddress")) {
+                    this.Columns.Add(new global::System.Data.DataColumn("PostAddress", typeof(string)) { AllowDBNull = true });
+                }
+                if (!this.Columns.Contains("PostVoucherName")) {
+                    this.Columns.Add(new global::System.Data.DataColumn("PostVoucherName", typeof(string)) { AllowDBNull = true });
+                }
+                if (!this.Columns.Contains("DefaultTransactionTypeId")) {
+                    this.Columns.Add(new global::System.Data.DataColumn("DefaultTransactionTypeId", typeof(int)) { AllowDBNull = true });
+                }
                 if (!this.Columns.Contains("PostCity")) {
                     this.Columns.Add(new global::System.Data.DataColumn("PostCity", typeof(string)) { AllowDBNull = true });
                 }
@@ -1470,9 +1537,87 @@ namespace RalbeRio.Partner {
             public global::System.Data.DataColumn RealRegionColumn {
                 get { return this.Columns["RealRegion"]; }
             }
+            
+            public global::System.Data.DataColumn PostAddressColumn {
+                get { return this.Columns["PostAddress"]; }
+            }
+            
+            public global::System.Data.DataColumn PostVoucherNameColumn {
+                get { return this.Columns["PostVoucherName"]; }
+            }
+            
+            public global::System.Data.DataColumn DefaultTransactionTypeIdColumn {
+                get { return this.Columns["DefaultTransactionTypeId"]; }
+            }
         }
         
         public partial class SeatDepartmentRow {
+            
+            public string PostAddress {
+                get {
+                    try {
+                        return ((string)(this["PostAddress"]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostAddress\' in table \'SeatDepartment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this["PostAddress"] = value;
+                }
+            }
+            
+            public bool IsPostAddressNull() {
+                return this.IsNull("PostAddress");
+            }
+            
+            public void SetPostAddressNull() {
+                this["PostAddress"] = global::System.Convert.DBNull;
+            }
+            
+            public string PostVoucherName {
+                get {
+                    try {
+                        return ((string)(this["PostVoucherName"]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostVoucherName\' in table \'SeatDepartment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this["PostVoucherName"] = value;
+                }
+            }
+            
+            public bool IsPostVoucherNameNull() {
+                return this.IsNull("PostVoucherName");
+            }
+            
+            public void SetPostVoucherNameNull() {
+                this["PostVoucherName"] = global::System.Convert.DBNull;
+            }
+            
+            public int DefaultTransactionTypeId {
+                get {
+                    try {
+                        return ((int)(this["DefaultTransactionTypeId"]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultTransactionTypeId\' in table \'SeatDepartment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this["DefaultTransactionTypeId"] = value;
+                }
+            }
+            
+            public bool IsDefaultTransactionTypeIdNull() {
+                return this.IsNull("DefaultTransactionTypeId");
+            }
+            
+            public void SetDefaultTransactionTypeIdNull() {
+                this["DefaultTransactionTypeId"] = global::System.Convert.DBNull;
+            }
             
             public string RealAddress {
                 get {

@@ -337,5 +337,39 @@ namespace RalbeRio.Partner
                 return command.ExecuteScalar();
             }
         }
+
+        /// <summary>
+        /// Fills a voucher's address row (a VoucherAddress row of any voucher data set) with the partner's name and
+        /// the real address of its department, and points it at that partner and department; columns the
+        /// department leaves empty keep their value.
+        /// </summary>
+        public static void FillVoucherAddressRow(System.Data.DataRow voucherAddressRow, int partnerId, int departmentId, SqlConnection connection, SqlTransaction transaction)
+        {
+            using (SqlCommand command = new SqlCommand { Connection = connection, Transaction = transaction })
+            {
+                command.CommandText = @"SELECT Partner.Name, RealCountryId AS CountryId, RealStreet AS Street, RealCity AS City, RealRegion AS Region, RealZip AS Zip,
+    RealAddress AS Address, RealPublicPlaceName AS PublicPlaceName, RealPublicPlaceKind AS PublicPlaceKind, RealPublicPlaceNumber AS PublicPlaceNumber,
+    RealBuilding AS Building, RealStairWay AS StairWay, RealStorey AS Storey, RealDoorNumber AS DoorNumber
+FROM Partner INNER JOIN Department ON (Department.PartnerId = Partner.Id)
+WHERE (Partner.Id = @PartnerId) AND (Department.Id = @DepartmentId)";
+                command.Parameters.AddWithValue("@PartnerId", partnerId);
+                command.Parameters.AddWithValue("@DepartmentId", departmentId);
+
+                using (SqlDataReader reader = command.ExecuteReader())
+                {
+                    if (reader.Read())
+                    {
+                        for (int i = 0; i < reader.FieldCount; i++)
+                        {
+                            if (!reader.IsDBNull(i))
+                                voucherAddressRow[reader.GetName(i)] = reader.GetString(i);
+                        }
+                    }
+                }
+            }
+
+            voucherAddressRow["PartnerId"] = partnerId;
+            voucherAddressRow["DepartmentId"] = departmentId;
+        }
     }
 }

@@ -135,5 +135,8 @@ namespace RalbeRio.Data
 
         // The policy that the IXROTIX import program (216, ImportSettings) runs with while its settings name none.
         Data = 62,
+
+        // The policy that the web service's IXROTIX imports (018, IXROTIXService) run with: a voucher is only inserted.
+        InsertOnly = 63,
     }
 }

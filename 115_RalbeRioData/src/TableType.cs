@@ -646,6 +646,30 @@ namespace RalbeRio.Data
         /// A consignation stock refill request of the NorriVio catalog (057's refill dialog logs its changes and shows their
         /// log under it). No source of the stored code was found: 577 is assigned here.
         /// </summary>
-        ConsignationStockRefillRequest = 577
+        ConsignationStockRefillRequest = 577,
+        /// <summary>
+        /// The service (repair) module's tables (223's forms log their changes and show their log under them), the firm's XML
+        /// address, the message templates, and the checking-account item an SMS is related to (223's event form). No source
+        /// of the stored codes was found: 579-588 are assigned here; ServiceDeviceType is 931, the code 223's device type form
+        /// stores its log under.
+        /// </summary>
+        ServiceDeviceType = 931,
+        ServiceErrorReportingFile = 579,
+        ServiceEvent = 580,
+        ServiceSettings = 581,
+        ServiceWorker = 582,
+        ServiceWorksheetItem = 583,
+        Servicejobsheetfile = 584,
+        DbKarbantartasAlkatresz = 585,
+        FirmAddressXml = 586,
+        MessageTemplate = 587,
+        CheckingAccountItem = 588,
+        /// <summary>
+        /// The service module's error types, distributors and product types (223's list editors log their changes under them);
+        /// 589-591.
+        /// </summary>
+        ServiceErrorType = 589,
+        ServiceDistributor = 590,
+        ServiceProductType = 591
     }
 }

@@ -354,6 +354,16 @@ namespace RalbeRio.Report
 			/// Itemized product list (the product module's print dialog); the next free number.
 			/// </summary>
 			ProductItemizedPrint = 123,
+			/// <summary>
+			/// The service module's (223) print dialogs: stock by inventory, worker payoff, invoice tax, invoices by ordinal,
+			/// worker time sheet and storage ticket; the next free numbers (not in Names: no report name text for them).
+			/// </summary>
+			InventoryByStockReport = 124,
+			WorkerPayoffPrintDialog = 125,
+			INVOICETAX = 126,
+			InvoiceByOrdinalReport = 127,
+			WorkerTimeSheet = 128,
+			StorageTicketPrintDialog = 129,
 		}
         #endregion
 	}

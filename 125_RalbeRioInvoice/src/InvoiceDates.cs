@@ -94,7 +94,8 @@ namespace RalbeRio.Invoice
             Fulfilment = 4, //Teljesítés ideje
             FinanceCompletion = 5, //Fin. dokumentum teljesítési ideje
             FinanceFulfilment = 6, //Fin. dokumentum teljesítés időpontja
-            FinanceBooking = 7 //Fin. dokumentum kiirási
+            FinanceBooking = 7, //Fin. dokumentum kiirási
+            PayDate = 8 // the payment date that 223's invoice browser filters by (not in Names)
 
         };
     }

@@ -22,5 +22,10 @@ namespace WelnoLix
         public int? CategoryId { get; set; }
 
         public bool LedgerRelated { get; set; }
+
+        /// <summary>
+        /// What a web service's caller did to the row, as the voucher's RowState (-1 deleted, 0 unchanged, 1 new, 2 modified).
+        /// </summary>
+        public int RowState { get; set; }
     }
 }

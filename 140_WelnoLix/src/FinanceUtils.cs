@@ -64,6 +64,11 @@ namespace WelnoLix
             ReceivedInvoice = 21,
             IssuedCreditNote = 22,
             ReceivedCreditNote = 23,
+            // Named by the web service's receivable (018: a plain one, whose template name it writes, and one of a mixed
+            // voucher); no file gives their values (next free numbers).
+            Mixed = 24,
+            MixedReceivable = 25,
+            Simple = 26,
         }
 
         /// <summary>FinanceCash.TypeId.</summary>

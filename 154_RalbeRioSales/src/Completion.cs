@@ -27,6 +27,18 @@ namespace RalbeRio.Sales
 	/// </summary>
 	public class Completion : ConnectedObject
 	{
+		/// <summary>
+		/// Completion.StateId by the check a picking service takes a completion through (the CompletionState
+		/// values in order): Basic is an uncompleted completion.
+		/// </summary>
+		public enum CompletionStates
+		{
+			Basic = CompletionState.Value.Uncomplete,
+			FirstCheck = CompletionState.Value.Onsite,
+			Check = CompletionState.Value.Delivering,
+			TemporaryCheck = CompletionState.Value.Offsite
+		}
+
 		private readonly bool IsNewRec;
 		private bool IsDraft;
 		private readonly bool IsTemplate;

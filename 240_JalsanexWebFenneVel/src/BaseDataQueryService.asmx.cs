@@ -4,6 +4,10 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Web;
 using System.Web.Services;
+using Jalsanex.Web.WAPI.Partner;
+using Jalsanex.Web.WAPI.Product;
+using PartnerDataSetTableAdapters = Jalsanex.Web.WAPI.Partner.PartnerDataSetTableAdapters;
+using ProductDataSetTableAdapters = Jalsanex.Web.WAPI.Product.ProductDataSetTableAdapters;
 
 namespace Jalsanex.Web.FenneVel {
   /// <summary>

@@ -17,7 +17,7 @@ namespace Tests.JalsanexImport
 	/// <summary>
 	/// The import frame's menu: every entry of its menu resource gets an action from the frame's activity mapping, and
 	/// the import screens of the menu, opened through that mapping under Xvfb, are built from their designer code and
-	/// resources; the frame's own screens go on to load from the database (none here).
+	/// resources, and go on to load from the database (none here).
 	/// </summary>
 	[Collection("WinForms")]
 	public class ImportFrameTests : IDisposable
@@ -85,18 +85,13 @@ namespace Tests.JalsanexImport
 			"85db4ecd-c05c-42f7-bc7c-1f325de92c70", // IPU text 2, bank
 			"1125cd0f-fb33-48f7-a948-790093df0a43", // mixed finance text
 			"12fc819b-acce-4be1-a68d-f9b628ef87ed", // szamlazz.hu invoice import wizard
-		};
-
-		/// <summary>The menu entries that open part 101's screens.</summary>
-		private static readonly string[] FirmEntries =
-		{
 			"d948cb4c-2d18-427e-9839-32cfe584959d", // account import
 			"0e548341-07bd-4152-9a4c-dc28de95612a", // account pairing
 			"b4332b1d-bc9f-4f04-bdc4-c36894826061", // collector import
 		};
 
 		[Fact]
-		public void EachImportScreenOfTheMenuIsBuiltAndThisPartsScreensLoadFromTheDatabase()
+		public void EachImportScreenOfTheMenuIsBuiltAndLoadsFromTheDatabase()
 		{
 			string server = ConnectionManager.Server;
 			int timeout = ConnectionManager.Timeout;
@@ -121,13 +116,6 @@ namespace Tests.JalsanexImport
 					// Without its resources a screen's constructor stops before its load reaches the database.
 					foreach (string guid in Entries)
 						Assert.Contains(".SafeLoad", Assert.Throws<SqlException>(Mapped(frame, guid)).StackTrace);
-					// Part 101's account and collector screens (built in 151) are built too; then SafeShow calls XBaseForm's
-					// SafeLoad, which they do not override (they load in their Load event), and the show stops there.
-					foreach (string guid in FirmEntries)
-					{
-						Exception error = Record.Exception(Mapped(frame, guid));
-						Assert.True(error != null && error.StackTrace.Contains(".SafeShow") && !error.StackTrace.Contains("InitializeComponent"), guid + ": " + error);
-					}
 				}
 			}
 			finally

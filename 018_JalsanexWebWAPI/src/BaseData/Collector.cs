@@ -1,4 +1,5 @@
 using System;
+using Conto = RalbeRio;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;

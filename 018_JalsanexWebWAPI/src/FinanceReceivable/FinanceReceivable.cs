@@ -7,6 +7,8 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using RalbeRio.Partner;
 using RalbeRio.Link;
+using RalbeRio.Finance.Receivable;
+using ReceivableType = WelnoLix.FinanceUtils.FinanceReceivableTypes;
 
 namespace Jalsanex.Web.WAPI.FinanceReceivable
 {
@@ -224,7 +226,7 @@ namespace Jalsanex.Web.WAPI.FinanceReceivable
         /// </summary>
         private void FillHeadTable(WelnoLix.Receivable.FinanceReceivable financeReceivable, SqlConnection connection, SqlTransaction transaction)
         {
-            if (RowState != RowState.Unchaged)
+            if (RowState != (int)RowStates.Unchanged)
             {
                 #region Iz FinanceReceivableRow v FinanceReceivableRow
 
@@ -451,8 +453,8 @@ namespace Jalsanex.Web.WAPI.FinanceReceivable
                 {
                     #region FinanceReceivableItemRow
 
-                    FinanceReceivableDataSet.FinanceReceivableItemRow receivableItemRow;
-                    if (financeReceivableItemRow.RowState == RowState.Deleted)
+                    WelnoLix.Receivable.FinanceReceivableDataSet.FinanceReceivableItemRow receivableItemRow;
+                    if (financeReceivableItemRow.RowState == (int)RowStates.Deleted)
                     {
                         string filter = string.Format("Id = {0}", financeReceivableItemRow.Id);
                         var dataRows = financeReceivable.FinanceReceivableDataSet.FinanceReceivableItem.Select(filter, null, System.Data.DataViewRowState.CurrentRows);
@@ -465,16 +467,16 @@ namespace Jalsanex.Web.WAPI.FinanceReceivable
                     {
                         receivableItemRow = null;
 
-                        if (financeReceivableItemRow.RowState == RowState.Modified || financeReceivableItemRow.RowState == RowState.Unchaged)
+                        if (financeReceivableItemRow.RowState == (int)RowStates.Modified || financeReceivableItemRow.RowState == (int)RowStates.Unchanged)
                         {
                             string filter = string.Format("Id = {0}", financeReceivableItemRow.Id);
                             var dataRows = financeReceivable.FinanceReceivableDataSet.FinanceReceivableItem.Select(filter, null, System.Data.DataViewRowState.CurrentRows);
                             // A Modified or Unchaged item whose Id does not match exactly one
                             // current row is skipped, together with its collectors.
                             if (dataRows.Length != 1) continue;
-                            receivableItemRow = dataRows[0] as FinanceReceivableDataSet.FinanceReceivableItemRow;
+                            receivableItemRow = dataRows[0] as WelnoLix.Receivable.FinanceReceivableDataSet.FinanceReceivableItemRow;
                         }
-                        else if (financeReceivableItemRow.RowState == RowState.Created)
+                        else if (financeReceivableItemRow.RowState == (int)RowStates.New)
                         {
                             string filter = string.Format("Id = {0}", financeReceivableItemRow.Id);
                             // A Created item whose Id already exists in the data set is skipped,
@@ -485,7 +487,7 @@ namespace Jalsanex.Web.WAPI.FinanceReceivable
 
                         // Unchaged items are located but not copied, so their collector changes
                         // still apply against the stored row.
-                        if (financeReceivableItemRow.RowState != RowState.Unchaged)
+                        if (financeReceivableItemRow.RowState != (int)RowStates.Unchanged)
                         {
                             // The item gets the loaded document's current Id. For a new document
                             // this is the Id before Save runs.
@@ -547,7 +549,7 @@ namespace Jalsanex.Web.WAPI.FinanceReceivable
                             else
                                 receivableItemRow.SetItemTaxCurrencyRateNull();
 
-                            if (financeReceivableItemRow.RowState == RowState.Created)
+                            if (financeReceivableItemRow.RowState == (int)RowStates.New)
                             {
                                 // A new row is added to the table only after all of its fields are
                                 // set.

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using WelnoLix.Receivable;
+using RalbeRio.Finance.Receivable;
 
 namespace Jalsanex.Web.WAPI.FinanceReceivable {
 

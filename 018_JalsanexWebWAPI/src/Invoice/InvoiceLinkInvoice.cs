@@ -1,4 +1,5 @@
 using System;
+using Conto = RalbeRio;
 
 namespace Jalsanex.Web.WAPI.Invoice
 {

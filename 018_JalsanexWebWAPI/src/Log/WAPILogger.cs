@@ -4,7 +4,6 @@ using System.Web;
 using System.Diagnostics;
 using Jalsanex.Web.WAPI.Log.InterfaceLogDataSetTableAdapters;
 using System.Data.SqlClient;
-using Jalsanex.Web.WAPI.Util;
 
 namespace Jalsanex.Web.WAPI.Log
 {

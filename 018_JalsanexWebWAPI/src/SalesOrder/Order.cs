@@ -698,7 +698,7 @@ namespace Jalsanex.Web.WAPI.SalesOrder
 
 				if (OutputFormat.HasValue)
                 {
-					otmporder.OrderRow.OutputFormat = OutputFormat.Value;
+					otmporder.OrderRow.OutputFormat = OutputFormat.Value.ToString();
 				}
                 else
                 {

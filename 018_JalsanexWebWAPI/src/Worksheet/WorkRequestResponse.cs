@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Web;
 using RalbeRio.Worksheet.Requests;
-using RalbeRio.Worksheet.Requests.WebRequestHandler;
+using static RalbeRio.Worksheet.Requests.WebRequestHandler;
 using RalbeRio.EventLog;
 using System.Xml.Serialization;
 using RalbeRio.Link.Task;
@@ -95,7 +95,7 @@ namespace Jalsanex.Web.WAPI.Worksheet
             bool isNewRecord = workRequest.IsNewRec;
 
             // An existing request may only be overwritten while it is still in Reported status.
-            if (!isNewRecord && workRequest.WorkRequestRow.StatusId != (int)WorkRequestStatus.Reported)
+            if (!isNewRecord && workRequest.WorkRequestRow.StatusId != WorkRequestStatus.UjBejelentes)
             {
                 ErrorMessage = string.Format("A bejelentést korábban már rögzítettük és már nem módsítható, mert a státusza: StatusId = {0})", workRequest.WorkRequestRow.StatusId);
                 throw new InvalidValueException(ErrorMessage);
@@ -103,7 +103,7 @@ namespace Jalsanex.Web.WAPI.Worksheet
 
             // The incoming payload must itself claim Reported status; any other value is rejected
             // even for new records.
-            if (WorkRequest.StatusId != (int)WorkRequestStatus.Reported)
+            if (WorkRequest.StatusId != WorkRequestStatus.UjBejelentes)
             {
                 ErrorMessage = string.Format("Csak olyan bejelentést lehet beküldeni, aminek a státusza: Bejelentve (StatusId = {0})", WorkRequest.StatusId);
                 throw new InvalidValueException(ErrorMessage);
@@ -275,8 +275,8 @@ namespace Jalsanex.Web.WAPI.Worksheet
                 // The task name is cut to 80 characters.
                 task.TaskRow.Name = LeftString.Left("Új online munkavégzési igény: " + WorkRequest.CustomerName, 80);
                 // Takes the first TaskState row flagged NotStarted.
-                task.TaskRow.TaskStateId = Sql.GetIntId(string.Format("SELECT TOP 1 Id FROM [dbo].[TaskState] WHERE StateFlag = {0}", (int)TaskStateFlag.NotStarted), null, connection, transaction);
-                task.TaskRow.TaskStateFlag = (int)TaskStateFlag.NotStarted;
+                task.TaskRow.TaskStateId = Sql.GetIntId(string.Format("SELECT TOP 1 Id FROM [dbo].[TaskState] WHERE StateFlag = {0}", (int)RalbeRio.Link.TaskStateFlag.Value.Initial), null, connection, transaction);
+                task.TaskRow.TaskStateFlag = (int)RalbeRio.Link.TaskStateFlag.Value.Initial;
                 task.TaskRow.SrcAvatarId = workRequest.WorkRequestRow.AvatarId;
                 task.TaskRow.ResponsibleWorkGroupId = workRequest.WorkRequestSettingRow.TaskGroupId;
                 // The owning user is set only when a user is logged in with a positive Id;
@@ -286,7 +286,7 @@ namespace Jalsanex.Web.WAPI.Worksheet
                     task.TaskRow.ContoUserId = ContoUser.Id;
                 }
                 task.TaskRow.Vituperative = true;
-                task.TaskRow.VituperativeResult = (int)TaskResult.NotDefined;
+                task.TaskRow.VituperativeResult = (int)RalbeRio.Link.VituperativeResult.Value.Initial;
                 task.TaskRow.PlannedStartDate = DateTime.Now;
                 task.TaskRow.RealStartDate = DateTime.Now;
                 task.TaskRow.Note = WorkRequest.Description;
@@ -362,7 +362,7 @@ namespace Jalsanex.Web.WAPI.Worksheet
 
             // isNewRecord is always false at this point because intId is nonzero, so in practice
             // only the status check applies.
-            if (!isNewRecord && workRequest.WorkRequestRow.StatusId != (int)WorkRequestStatus.Reported)
+            if (!isNewRecord && workRequest.WorkRequestRow.StatusId != WorkRequestStatus.UjBejelentes)
             {
                 ErrorMessage = string.Format("A bejelentés már nem törölhető, mert a státusza: StatusId = {0})", workRequest.WorkRequestRow.StatusId);
                 throw new InvalidValueException(ErrorMessage);

@@ -31,32 +31,56 @@ namespace RalbeRio.Worksheet.Requests
         /// </summary>
         public class WorkOrderDto
         {
-            public string WorkRequestId { get; set; }
+            public int WorkRequestId { get; set; }
             public int AvatarId { get; set; }
             public DateTime TimeStamp { get; set; }
             public string VoucherNum { get; set; }
             public string Description { get; set; }
         }
 
+        /// <summary>
+        /// A work request of the portal as a tenant receives it (the WAPI worksheet service takes it in and
+        /// answers it with the AvatarId that it got here).
+        /// </summary>
+        public class APITenantWorkRequestDto
+        {
+            public int Id { get; set; }
+            public string TenantId { get; set; }
+            public int? AvatarId { get; set; }
+            public int StatusId { get; set; }
+            public int? PartnerId { get; set; }
+            public int? DepartmentId { get; set; }
+            public string CustomerName { get; set; }
+            public string RequestorId { get; set; }
+            public string RequestorEmail { get; set; }
+            public string RequestorName { get; set; }
+            public string PreferedWorkerName { get; set; }
+            public DateTime CreatedDate { get; set; }
+            public DateTime? EarliestStartDate { get; set; }
+            public DateTime? LatestEndDate { get; set; }
+            public string Subject { get; set; }
+            public string Description { get; set; }
+        }
+
         public class RejectWorkRequestDto
         {
-            public string Id { get; set; }
+            public int Id { get; set; }
             public string RejectionReason { get; set; }
         }
 
         public Task<bool> AcceptWorkRequest(WorkOrderDto workOrder)
         {
-            return PostAsync("workrequests/" + Uri.EscapeDataString(workOrder.WorkRequestId ?? string.Empty) + "/accept", workOrder);
+            return PostAsync("workrequests/" + workOrder.WorkRequestId + "/accept", workOrder);
         }
 
         public Task<bool> RejectWorkRequest(RejectWorkRequestDto rejectWorkRequest)
         {
-            return PostAsync("workrequests/" + Uri.EscapeDataString(rejectWorkRequest.Id ?? string.Empty) + "/reject", rejectWorkRequest);
+            return PostAsync("workrequests/" + rejectWorkRequest.Id + "/reject", rejectWorkRequest);
         }
 
-        public Task<bool> UpdateWorkRequestState(string workRequestId, int statusId)
+        public Task<bool> UpdateWorkRequestState(int workRequestId, int statusId)
         {
-            return PostAsync("workrequests/" + Uri.EscapeDataString(workRequestId ?? string.Empty) + "/state", new { StatusId = statusId });
+            return PostAsync("workrequests/" + workRequestId + "/state", new { StatusId = statusId });
         }
 
         /// <summary>

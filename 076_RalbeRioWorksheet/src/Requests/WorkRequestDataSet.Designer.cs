@@ -108,6 +108,7 @@ namespace RalbeRio.Worksheet.Requests {
             private global::System.Data.DataColumn columnMakeOfflineEvent;
             
             private global::System.Data.DataColumn columnEventLogTypeId;
+            private global::System.Data.DataColumn columnTaskGroupId;
             
             private global::System.Data.DataColumn columnReceiveOnlineRequest;
             
@@ -205,6 +206,13 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaskGroupIdColumn {
+                get {
+                    return this.columnTaskGroupId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ReceiveOnlineRequestColumn {
                 get {
                     return this.columnReceiveOnlineRequest;
@@ -287,6 +295,7 @@ namespace RalbeRio.Worksheet.Requests {
                 this.columnFileUserSign = base.Columns["FileUserSign"];
                 this.columnMakeOfflineEvent = base.Columns["MakeOfflineEvent"];
                 this.columnEventLogTypeId = base.Columns["EventLogTypeId"];
+                this.columnTaskGroupId = base.Columns["TaskGroupId"];
                 this.columnReceiveOnlineRequest = base.Columns["ReceiveOnlineRequest"];
             }
             
@@ -309,7 +318,9 @@ namespace RalbeRio.Worksheet.Requests {
                 this.columnMakeOfflineEvent = new global::System.Data.DataColumn("MakeOfflineEvent", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMakeOfflineEvent);
                 this.columnEventLogTypeId = new global::System.Data.DataColumn("EventLogTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnTaskGroupId = new global::System.Data.DataColumn("TaskGroupId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEventLogTypeId);
+                base.Columns.Add(this.columnTaskGroupId);
                 this.columnReceiveOnlineRequest = new global::System.Data.DataColumn("ReceiveOnlineRequest", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReceiveOnlineRequest);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -385,6 +396,8 @@ namespace RalbeRio.Worksheet.Requests {
             private global::System.Data.DataColumn columnExternalId;
             
             private global::System.Data.DataColumn columnRejectionReason;
+            private global::System.Data.DataColumn columnPreferedWorkerName;
+            private global::System.Data.DataColumn columnTenantRegistrationNr;
             
             private global::System.Data.DataColumn columnStatusId;
             
@@ -399,6 +412,8 @@ namespace RalbeRio.Worksheet.Requests {
             private global::System.Data.DataColumn columnRequestorName;
             
             private global::System.Data.DataColumn columnCreatedDate;
+            private global::System.Data.DataColumn columnLatestEndDate;
+            private global::System.Data.DataColumn columnEarliestStartDate;
             
             private global::System.Data.DataColumn columnSubject;
             
@@ -464,6 +479,20 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PreferedWorkerNameColumn {
+                get {
+                    return this.columnPreferedWorkerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TenantRegistrationNrColumn {
+                get {
+                    return this.columnTenantRegistrationNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StatusIdColumn {
                 get {
                     return this.columnStatusId;
@@ -509,6 +538,20 @@ namespace RalbeRio.Worksheet.Requests {
             public global::System.Data.DataColumn CreatedDateColumn {
                 get {
                     return this.columnCreatedDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LatestEndDateColumn {
+                get {
+                    return this.columnLatestEndDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EarliestStartDateColumn {
+                get {
+                    return this.columnEarliestStartDate;
                 }
             }
             
@@ -583,7 +626,7 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorkRequestRow AddWorkRequestRow(string ExternalId, string RejectionReason, int StatusId, bool OnlineGenerated, int RemoteStatusId, string CustomerName, string RequestorId, string RequestorName, global::System.DateTime CreatedDate, string Subject, string Description, int OnlineSrc, int PartnerId, int DepartmentId, int AvatarId) {
+            public WorkRequestRow AddWorkRequestRow(int ExternalId, string RejectionReason, int StatusId, bool OnlineGenerated, int RemoteStatusId, string CustomerName, string RequestorId, string RequestorName, global::System.DateTime CreatedDate, string Subject, string Description, int OnlineSrc, int PartnerId, int DepartmentId, int AvatarId) {
                 WorkRequestRow rowWorkRequestRow = ((WorkRequestRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -630,6 +673,8 @@ namespace RalbeRio.Worksheet.Requests {
                 this.columnId = base.Columns["Id"];
                 this.columnExternalId = base.Columns["ExternalId"];
                 this.columnRejectionReason = base.Columns["RejectionReason"];
+                this.columnPreferedWorkerName = base.Columns["PreferedWorkerName"];
+                this.columnTenantRegistrationNr = base.Columns["TenantRegistrationNr"];
                 this.columnStatusId = base.Columns["StatusId"];
                 this.columnOnlineGenerated = base.Columns["OnlineGenerated"];
                 this.columnRemoteStatusId = base.Columns["RemoteStatusId"];
@@ -637,6 +682,8 @@ namespace RalbeRio.Worksheet.Requests {
                 this.columnRequestorId = base.Columns["RequestorId"];
                 this.columnRequestorName = base.Columns["RequestorName"];
                 this.columnCreatedDate = base.Columns["CreatedDate"];
+                this.columnLatestEndDate = base.Columns["LatestEndDate"];
+                this.columnEarliestStartDate = base.Columns["EarliestStartDate"];
                 this.columnSubject = base.Columns["Subject"];
                 this.columnDescription = base.Columns["Description"];
                 this.columnOnlineSrc = base.Columns["OnlineSrc"];
@@ -649,10 +696,14 @@ namespace RalbeRio.Worksheet.Requests {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnExternalId = new global::System.Data.DataColumn("ExternalId", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnExternalId = new global::System.Data.DataColumn("ExternalId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnExternalId);
                 this.columnRejectionReason = new global::System.Data.DataColumn("RejectionReason", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnPreferedWorkerName = new global::System.Data.DataColumn("PreferedWorkerName", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnTenantRegistrationNr = new global::System.Data.DataColumn("TenantRegistrationNr", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRejectionReason);
+                base.Columns.Add(this.columnPreferedWorkerName);
+                base.Columns.Add(this.columnTenantRegistrationNr);
                 this.columnStatusId = new global::System.Data.DataColumn("StatusId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStatusId);
                 this.columnOnlineGenerated = new global::System.Data.DataColumn("OnlineGenerated", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -666,7 +717,11 @@ namespace RalbeRio.Worksheet.Requests {
                 this.columnRequestorName = new global::System.Data.DataColumn("RequestorName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRequestorName);
                 this.columnCreatedDate = new global::System.Data.DataColumn("CreatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnLatestEndDate = new global::System.Data.DataColumn("LatestEndDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnEarliestStartDate = new global::System.Data.DataColumn("EarliestStartDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreatedDate);
+                base.Columns.Add(this.columnLatestEndDate);
+                base.Columns.Add(this.columnEarliestStartDate);
                 this.columnSubject = new global::System.Data.DataColumn("Subject", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSubject);
                 this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
@@ -885,6 +940,21 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaskGroupId {
+                get {
+                    try {
+                        return ((int)(this[this.tableWorkRequestSetting.TaskGroupIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaskGroupId\' in table \'WorkRequestSetting\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorkRequestSetting.TaskGroupIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool ReceiveOnlineRequest {
                 get {
                     try {
@@ -975,8 +1045,18 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaskGroupIdNull() {
+                return this.IsNull(this.tableWorkRequestSetting.TaskGroupIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEventLogTypeIdNull() {
                 this[this.tableWorkRequestSetting.EventLogTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaskGroupIdNull() {
+                this[this.tableWorkRequestSetting.TaskGroupIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1015,10 +1095,10 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ExternalId {
+            public int ExternalId {
                 get {
                     try {
-                        return ((string)(this[this.tableWorkRequest.ExternalIdColumn]));
+                        return ((int)(this[this.tableWorkRequest.ExternalIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ExternalId\' in table \'WorkRequest\' is DBNull.", e);
@@ -1041,6 +1121,36 @@ namespace RalbeRio.Worksheet.Requests {
                 }
                 set {
                     this[this.tableWorkRequest.RejectionReasonColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PreferedWorkerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorkRequest.PreferedWorkerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PreferedWorkerName\' in table \'WorkRequest\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorkRequest.PreferedWorkerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TenantRegistrationNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorkRequest.TenantRegistrationNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TenantRegistrationNr\' in table \'WorkRequest\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorkRequest.TenantRegistrationNrColumn] = value;
                 }
             }
             
@@ -1150,6 +1260,36 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime LatestEndDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableWorkRequest.LatestEndDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LatestEndDate\' in table \'WorkRequest\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorkRequest.LatestEndDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime EarliestStartDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableWorkRequest.EarliestStartDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EarliestStartDate\' in table \'WorkRequest\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorkRequest.EarliestStartDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Subject {
                 get {
                     try {
@@ -1255,8 +1395,28 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPreferedWorkerNameNull() {
+                return this.IsNull(this.tableWorkRequest.PreferedWorkerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTenantRegistrationNrNull() {
+                return this.IsNull(this.tableWorkRequest.TenantRegistrationNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRejectionReasonNull() {
                 this[this.tableWorkRequest.RejectionReasonColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPreferedWorkerNameNull() {
+                this[this.tableWorkRequest.PreferedWorkerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTenantRegistrationNrNull() {
+                this[this.tableWorkRequest.TenantRegistrationNrColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1325,8 +1485,28 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLatestEndDateNull() {
+                return this.IsNull(this.tableWorkRequest.LatestEndDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEarliestStartDateNull() {
+                return this.IsNull(this.tableWorkRequest.EarliestStartDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedDateNull() {
                 this[this.tableWorkRequest.CreatedDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLatestEndDateNull() {
+                this[this.tableWorkRequest.LatestEndDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEarliestStartDateNull() {
+                this[this.tableWorkRequest.EarliestStartDateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1577,6 +1757,7 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("FileUserSign", "FileUserSign");
             tableMapping.ColumnMappings.Add("MakeOfflineEvent", "MakeOfflineEvent");
             tableMapping.ColumnMappings.Add("EventLogTypeId", "EventLogTypeId");
+            tableMapping.ColumnMappings.Add("TaskGroupId", "TaskGroupId");
             tableMapping.ColumnMappings.Add("ReceiveOnlineRequest", "ReceiveOnlineRequest");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
@@ -1586,7 +1767,7 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorkRequestSetting] ([SendOnlineResponse], [APIBaseUrl], [TenantRegistrationNr], [APIKey], [EmailChannelId], [FileUserSign], [MakeOfflineEvent], [EventLogTypeId], [ReceiveOnlineRequest]) VALUES (@SendOnlineResponse, @APIBaseUrl, @TenantRegistrationNr, @APIKey, @EmailChannelId, @FileUserSign, @MakeOfflineEvent, @EventLogTypeId, @ReceiveOnlineRequest); SELECT Id, SendOnlineResponse, APIBaseUrl, TenantRegistrationNr, APIKey, EmailChannelId, FileUserSign, MakeOfflineEvent, EventLogTypeId, ReceiveOnlineRequest FROM dbo.WorkRequestSetting WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorkRequestSetting] ([SendOnlineResponse], [APIBaseUrl], [TenantRegistrationNr], [APIKey], [EmailChannelId], [FileUserSign], [MakeOfflineEvent], [EventLogTypeId], [TaskGroupId], [ReceiveOnlineRequest]) VALUES (@SendOnlineResponse, @APIBaseUrl, @TenantRegistrationNr, @APIKey, @EmailChannelId, @FileUserSign, @MakeOfflineEvent, @EventLogTypeId, @TaskGroupId, @ReceiveOnlineRequest); SELECT Id, SendOnlineResponse, APIBaseUrl, TenantRegistrationNr, APIKey, EmailChannelId, FileUserSign, MakeOfflineEvent, EventLogTypeId, TaskGroupId, ReceiveOnlineRequest FROM dbo.WorkRequestSetting WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SendOnlineResponse", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SendOnlineResponse", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@APIBaseUrl", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "APIBaseUrl", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1596,10 +1777,11 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileUserSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FileUserSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MakeOfflineEvent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MakeOfflineEvent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaskGroupId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaskGroupId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReceiveOnlineRequest", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReceiveOnlineRequest", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorkRequestSetting] SET [SendOnlineResponse] = @SendOnlineResponse, [APIBaseUrl] = @APIBaseUrl, [TenantRegistrationNr] = @TenantRegistrationNr, [APIKey] = @APIKey, [EmailChannelId] = @EmailChannelId, [FileUserSign] = @FileUserSign, [MakeOfflineEvent] = @MakeOfflineEvent, [EventLogTypeId] = @EventLogTypeId, [ReceiveOnlineRequest] = @ReceiveOnlineRequest WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorkRequestSetting] SET [SendOnlineResponse] = @SendOnlineResponse, [APIBaseUrl] = @APIBaseUrl, [TenantRegistrationNr] = @TenantRegistrationNr, [APIKey] = @APIKey, [EmailChannelId] = @EmailChannelId, [FileUserSign] = @FileUserSign, [MakeOfflineEvent] = @MakeOfflineEvent, [EventLogTypeId] = @EventLogTypeId, [TaskGroupId] = @TaskGroupId, [ReceiveOnlineRequest] = @ReceiveOnlineRequest WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SendOnlineResponse", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SendOnlineResponse", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@APIBaseUrl", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "APIBaseUrl", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1609,6 +1791,7 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileUserSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FileUserSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MakeOfflineEvent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MakeOfflineEvent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaskGroupId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaskGroupId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReceiveOnlineRequest", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReceiveOnlineRequest", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -1623,7 +1806,7 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, SendOnlineResponse, APIBaseUrl, TenantRegistrationNr, APIKey, EmailChannelId, FileUserSign, MakeOfflineEvent, EventLogTypeId, ReceiveOnlineRequest FROM dbo.WorkRequestSetting";
+            this._commandCollection[0].CommandText = "SELECT Id, SendOnlineResponse, APIBaseUrl, TenantRegistrationNr, APIKey, EmailChannelId, FileUserSign, MakeOfflineEvent, EventLogTypeId, TaskGroupId, ReceiveOnlineRequest FROM dbo.WorkRequestSetting";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1781,6 +1964,8 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("ExternalId", "ExternalId");
             tableMapping.ColumnMappings.Add("RejectionReason", "RejectionReason");
+            tableMapping.ColumnMappings.Add("PreferedWorkerName", "PreferedWorkerName");
+            tableMapping.ColumnMappings.Add("TenantRegistrationNr", "TenantRegistrationNr");
             tableMapping.ColumnMappings.Add("StatusId", "StatusId");
             tableMapping.ColumnMappings.Add("OnlineGenerated", "OnlineGenerated");
             tableMapping.ColumnMappings.Add("RemoteStatusId", "RemoteStatusId");
@@ -1788,6 +1973,8 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("RequestorId", "RequestorId");
             tableMapping.ColumnMappings.Add("RequestorName", "RequestorName");
             tableMapping.ColumnMappings.Add("CreatedDate", "CreatedDate");
+            tableMapping.ColumnMappings.Add("LatestEndDate", "LatestEndDate");
+            tableMapping.ColumnMappings.Add("EarliestStartDate", "EarliestStartDate");
             tableMapping.ColumnMappings.Add("Subject", "Subject");
             tableMapping.ColumnMappings.Add("Description", "Description");
             tableMapping.ColumnMappings.Add("OnlineSrc", "OnlineSrc");
@@ -1802,10 +1989,12 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorkRequest] ([ExternalId], [RejectionReason], [StatusId], [OnlineGenerated], [RemoteStatusId], [CustomerName], [RequestorId], [RequestorName], [CreatedDate], [Subject], [Description], [OnlineSrc], [PartnerId], [DepartmentId], [AvatarId]) VALUES (@ExternalId, @RejectionReason, @StatusId, @OnlineGenerated, @RemoteStatusId, @CustomerName, @RequestorId, @RequestorName, @CreatedDate, @Subject, @Description, @OnlineSrc, @PartnerId, @DepartmentId, @AvatarId); SELECT Id, ExternalId, RejectionReason, StatusId, OnlineGenerated, RemoteStatusId, CustomerName, RequestorId, RequestorName, CreatedDate, Subject, Description, OnlineSrc, PartnerId, DepartmentId, AvatarId FROM dbo.WorkRequest WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorkRequest] ([ExternalId], [RejectionReason], [PreferedWorkerName], [TenantRegistrationNr], [StatusId], [OnlineGenerated], [RemoteStatusId], [CustomerName], [RequestorId], [RequestorName], [CreatedDate], [LatestEndDate], [EarliestStartDate], [Subject], [Description], [OnlineSrc], [PartnerId], [DepartmentId], [AvatarId]) VALUES (@ExternalId, @RejectionReason, @PreferedWorkerName, @TenantRegistrationNr, @StatusId, @OnlineGenerated, @RemoteStatusId, @CustomerName, @RequestorId, @RequestorName, @CreatedDate, @LatestEndDate, @EarliestStartDate, @Subject, @Description, @OnlineSrc, @PartnerId, @DepartmentId, @AvatarId); SELECT Id, ExternalId, RejectionReason, PreferedWorkerName, TenantRegistrationNr, StatusId, OnlineGenerated, RemoteStatusId, CustomerName, RequestorId, RequestorName, CreatedDate, LatestEndDate, EarliestStartDate, Subject, Description, OnlineSrc, PartnerId, DepartmentId, AvatarId FROM dbo.WorkRequest WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RejectionReason", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RejectionReason", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PreferedWorkerName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PreferedWorkerName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TenantRegistrationNr", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TenantRegistrationNr", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StatusId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StatusId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlineGenerated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OnlineGenerated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RemoteStatusId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RemoteStatusId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1813,6 +2002,8 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RequestorId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RequestorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RequestorName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RequestorName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CreatedDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CreatedDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LatestEndDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LatestEndDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EarliestStartDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EarliestStartDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Subject", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Subject", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Description", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Description", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlineSrc", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OnlineSrc", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1821,10 +2012,12 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorkRequest] SET [ExternalId] = @ExternalId, [RejectionReason] = @RejectionReason, [StatusId] = @StatusId, [OnlineGenerated] = @OnlineGenerated, [RemoteStatusId] = @RemoteStatusId, [CustomerName] = @CustomerName, [RequestorId] = @RequestorId, [RequestorName] = @RequestorName, [CreatedDate] = @CreatedDate, [Subject] = @Subject, [Description] = @Description, [OnlineSrc] = @OnlineSrc, [PartnerId] = @PartnerId, [DepartmentId] = @DepartmentId, [AvatarId] = @AvatarId WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorkRequest] SET [ExternalId] = @ExternalId, [RejectionReason] = @RejectionReason, [PreferedWorkerName] = @PreferedWorkerName, [TenantRegistrationNr] = @TenantRegistrationNr, [StatusId] = @StatusId, [OnlineGenerated] = @OnlineGenerated, [RemoteStatusId] = @RemoteStatusId, [CustomerName] = @CustomerName, [RequestorId] = @RequestorId, [RequestorName] = @RequestorName, [CreatedDate] = @CreatedDate, [LatestEndDate] = @LatestEndDate, [EarliestStartDate] = @EarliestStartDate, [Subject] = @Subject, [Description] = @Description, [OnlineSrc] = @OnlineSrc, [PartnerId] = @PartnerId, [DepartmentId] = @DepartmentId, [AvatarId] = @AvatarId WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExternalId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExternalId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RejectionReason", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RejectionReason", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PreferedWorkerName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PreferedWorkerName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TenantRegistrationNr", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TenantRegistrationNr", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StatusId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StatusId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlineGenerated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OnlineGenerated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RemoteStatusId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RemoteStatusId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1832,6 +2025,8 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RequestorId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RequestorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RequestorName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RequestorName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CreatedDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CreatedDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LatestEndDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LatestEndDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EarliestStartDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EarliestStartDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Subject", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Subject", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Description", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Description", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlineSrc", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OnlineSrc", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1851,12 +2046,12 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, ExternalId, RejectionReason, StatusId, OnlineGenerated, RemoteStatusId, CustomerName, RequestorId, RequestorName, CreatedDate, Subject, Description, OnlineSrc, PartnerId, DepartmentId, AvatarId FROM dbo.WorkRequest WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, ExternalId, RejectionReason, PreferedWorkerName, TenantRegistrationNr, StatusId, OnlineGenerated, RemoteStatusId, CustomerName, RequestorId, RequestorName, CreatedDate, LatestEndDate, EarliestStartDate, Subject, Description, OnlineSrc, PartnerId, DepartmentId, AvatarId FROM dbo.WorkRequest WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, ExternalId, RejectionReason, StatusId, OnlineGenerated, RemoteStatusId, CustomerName, RequestorId, RequestorName, CreatedDate, Subject, Description, OnlineSrc, PartnerId, DepartmentId, AvatarId FROM dbo.WorkRequest WHERE (@FromCreateDate IS NULL OR CreatedDate >= @FromCreateDate) AND (@ToCreateDate IS NULL OR CreatedDate < DATEADD(day, 1, @ToCreateDate)) AND (@Statuses IS NULL OR ',' + @Statuses + ',' LIKE '%,' + CAST(StatusId AS nvarchar(10)) + ',%') AND (@OnlineOnly = 0 OR OnlineGenerated = 1) ORDER BY Id DESC";
+            this._commandCollection[1].CommandText = "SELECT Id, ExternalId, RejectionReason, PreferedWorkerName, TenantRegistrationNr, StatusId, OnlineGenerated, RemoteStatusId, CustomerName, RequestorId, RequestorName, CreatedDate, LatestEndDate, EarliestStartDate, Subject, Description, OnlineSrc, PartnerId, DepartmentId, AvatarId FROM dbo.WorkRequest WHERE (@FromCreateDate IS NULL OR CreatedDate >= @FromCreateDate) AND (@ToCreateDate IS NULL OR CreatedDate < DATEADD(day, 1, @ToCreateDate)) AND (@Statuses IS NULL OR ',' + @Statuses + ',' LIKE '%,' + CAST(StatusId AS nvarchar(10)) + ',%') AND (@OnlineOnly = 0 OR OnlineGenerated = 1) ORDER BY Id DESC";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromCreateDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToCreateDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

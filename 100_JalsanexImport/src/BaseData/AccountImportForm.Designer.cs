@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Jalsanex.Custom;
+using RalbeRio.Firm;
 
 namespace Jalsanex.Import.BaseData
 {
@@ -39,7 +40,7 @@ namespace Jalsanex.Import.BaseData
             this.isUpdateCheckBox = new System.Windows.Forms.CheckBox();
             this.taxYearIdComboBox = new Jalsanex.Custom.CComboBox();
             this.taxYearIdBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.accountImportDataSet = new Jalsanex.Import.BaseData.AccountImportDataSet();
+            this.accountImportDataSet = new RalbeRio.Firm.AccountImportDataSet();
             this.taxYearIdLabel = new Jalsanex.Custom.CLabel();
             this.grid = new Jalsanex.Custom.CDataGrid();
             this.accountCodeColumn = new Jalsanex.Custom.TextColumn();
@@ -53,10 +54,10 @@ namespace Jalsanex.Import.BaseData
             this.baseGridToolStrip = new Jalsanex.Custom.DataGridToolStrip();
             this.accountNameBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.accountBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.accountImportFormDataSet = new Jalsanex.Import.BaseData.AccountImportFormDataSet();
-            this.taxYearTableAdapter = new Jalsanex.Import.BaseData.AccountImportDataSetTableAdapters.TaxYearTableAdapter();
-            this.accountTableAdapter = new Jalsanex.Import.BaseData.AccountImportFormDataSetTableAdapters.AccountTableAdapter();
-            this.accountNameTableAdapter = new Jalsanex.Import.BaseData.AccountImportFormDataSetTableAdapters.AccountNameTableAdapter();
+            this.accountImportFormDataSet = new RalbeRio.Firm.AccountImportFormDataSet();
+            this.taxYearTableAdapter = new RalbeRio.Firm.AccountImportDataSetTableAdapters.TaxYearTableAdapter();
+            this.accountTableAdapter = new RalbeRio.Firm.AccountImportFormDataSetTableAdapters.AccountTableAdapter();
+            this.accountNameTableAdapter = new RalbeRio.Firm.AccountImportFormDataSetTableAdapters.AccountNameTableAdapter();
             this.MainPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.headRibbon)).BeginInit();
             this.loadGroupBox.SuspendLayout();
@@ -417,15 +418,15 @@ namespace Jalsanex.Import.BaseData
         private System.Windows.Forms.BindingSource importTableBindingSource;
         private CButton importButton;
         private AccountImportDataSet accountImportDataSet;
-        private Jalsanex.Import.BaseData.AccountImportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+        private RalbeRio.Firm.AccountImportDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
         private System.Windows.Forms.CheckBox isUpdateCheckBox;
         private System.Windows.Forms.CheckBox hasHeaderCheckBox;
         private Jalsanex.Custom.CLabel accountBrowseLabel;
         private System.Windows.Forms.BindingSource accountNameBindingSource;
         private System.Windows.Forms.BindingSource accountBindingSource;
         private AccountImportFormDataSet accountImportFormDataSet;
-        private Jalsanex.Import.BaseData.AccountImportFormDataSetTableAdapters.AccountTableAdapter accountTableAdapter;
-        private Jalsanex.Import.BaseData.AccountImportFormDataSetTableAdapters.AccountNameTableAdapter accountNameTableAdapter;
+        private RalbeRio.Firm.AccountImportFormDataSetTableAdapters.AccountTableAdapter accountTableAdapter;
+        private RalbeRio.Firm.AccountImportFormDataSetTableAdapters.AccountNameTableAdapter accountNameTableAdapter;
         private System.Windows.Forms.RadioButton Layer2Radio;
         private System.Windows.Forms.RadioButton Layer1Radio;
         private TextColumn accountCodeColumn;

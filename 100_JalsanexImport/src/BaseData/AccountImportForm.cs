@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using RalbeRio.Data;
+using RalbeRio.Firm;
 using RalbeRio.Firm.UI;
 using RalbeRio.Login;
 using RalbeRio.Util;

@@ -7,6 +7,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using Jalsanex.Custom;
+using RalbeRio.Firm;
 using RalbeRio.Login;
 using RalbeRio.Data;
 using RalbeRio.Util;
@@ -32,7 +33,7 @@ namespace Jalsanex.Import.BaseData
 		private BindingSource importTableBindingSource;
 		private CButton importButton;
 		private AccountPairingFormDataSet accountPairingDataSet;
-		private Jalsanex.Import.BaseData.AccountPairingFormDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
+		private RalbeRio.Firm.AccountPairingFormDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter;
 
 		private RalbeRio.Util.Import import = new RalbeRio.Util.Import();
 		private CheckBox hasHeaderCheckBox;
@@ -41,8 +42,8 @@ namespace Jalsanex.Import.BaseData
 		private BindingSource accountNameBindingSource;
 		private BindingSource accountBindingSource;
 		private AccountImportFormDataSet accountImportFormDataSet;
-		private Jalsanex.Import.BaseData.AccountImportFormDataSetTableAdapters.AccountTableAdapter accountTableAdapter;
-		private Jalsanex.Import.BaseData.AccountImportFormDataSetTableAdapters.AccountNameTableAdapter accountNameTableAdapter;
+		private RalbeRio.Firm.AccountImportFormDataSetTableAdapters.AccountTableAdapter accountTableAdapter;
+		private RalbeRio.Firm.AccountImportFormDataSetTableAdapters.AccountNameTableAdapter accountNameTableAdapter;
 		private TextColumn accountCodeColumn;
 		private TextColumn nameColumn;
 		private RowStateColumn exsistsColumn;
@@ -168,7 +169,7 @@ namespace Jalsanex.Import.BaseData
 
 		private void accountBrowseLabel_Click(object sender, EventArgs e)
 		{
-			RalbeRio.Firm.UI.AccountBrowserHandler browser = new RalbeRio.Firm.UI.AccountBrowserHandler();
+			RalbeRio.Firm.AccountBrowserHandler browser = new RalbeRio.Firm.AccountBrowserHandler();
 			// Without an int selection the filter is 0.
 			browser.Settings.TaxYearFilter = taxYearIdComboBox.SelectedValue is int ? (int)taxYearIdComboBox.SelectedValue : 0;
 			browser.ShowDialog(this);
@@ -226,7 +227,7 @@ namespace Jalsanex.Import.BaseData
 				return;
 			}
 
-			RalbeRio.Firm.UI.AccountBrowserHandler browser = new RalbeRio.Firm.UI.AccountBrowserHandler();
+			RalbeRio.Firm.AccountBrowserHandler browser = new RalbeRio.Firm.AccountBrowserHandler();
 			browser.AccountId = id;
 			browser.Settings.TaxYearFilter = taxYearIdComboBox.SelectedValue is int ? (int)taxYearIdComboBox.SelectedValue : 0;
 			browser.Settings.CodeFilter = code;
@@ -297,7 +298,7 @@ namespace Jalsanex.Import.BaseData
 
 				// Building the TaxYear serves as an existence check. Any exception it raises is
 				// shown as a warning and makes the setting invalid.
-				new Conto.Data.TaxYear((int)taxYearIdComboBox.SelectedValue);
+				new RalbeRio.Firm.TaxYear((int)taxYearIdComboBox.SelectedValue);
 			}
 			catch (Exception error) { CMessageBox.Warning(error.Message); return false; }
 			return IsValid;
@@ -417,7 +418,7 @@ namespace Jalsanex.Import.BaseData
 			this.accountBrowseLabel = new Jalsanex.Custom.CLabel();
 			this.taxYearIdComboBox = new Jalsanex.Custom.CComboBox();
 			this.taxYearIdBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.accountPairingDataSet = new Jalsanex.Import.BaseData.AccountPairingFormDataSet();
+			this.accountPairingDataSet = new RalbeRio.Firm.AccountPairingFormDataSet();
 			this.taxYearIdLabel = new Jalsanex.Custom.CLabel();
 			this.grid = new Jalsanex.Custom.CDataGrid();
 			this.accountCodeColumn = new Jalsanex.Custom.TextColumn();
@@ -431,10 +432,10 @@ namespace Jalsanex.Import.BaseData
 			this.baseGridToolStrip = new Jalsanex.Custom.DataGridToolStrip();
 			this.accountNameBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.accountBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.accountImportFormDataSet = new Jalsanex.Import.BaseData.AccountImportFormDataSet();
-			this.taxYearTableAdapter = new Jalsanex.Import.BaseData.AccountPairingFormDataSetTableAdapters.TaxYearTableAdapter();
-			this.accountTableAdapter = new Jalsanex.Import.BaseData.AccountImportFormDataSetTableAdapters.AccountTableAdapter();
-			this.accountNameTableAdapter = new Jalsanex.Import.BaseData.AccountImportFormDataSetTableAdapters.AccountNameTableAdapter();
+			this.accountImportFormDataSet = new RalbeRio.Firm.AccountImportFormDataSet();
+			this.taxYearTableAdapter = new RalbeRio.Firm.AccountPairingFormDataSetTableAdapters.TaxYearTableAdapter();
+			this.accountTableAdapter = new RalbeRio.Firm.AccountImportFormDataSetTableAdapters.AccountTableAdapter();
+			this.accountNameTableAdapter = new RalbeRio.Firm.AccountImportFormDataSetTableAdapters.AccountNameTableAdapter();
 			this.MainPanel.SuspendLayout();
 			this.loadGroupBox.SuspendLayout();
 			this.rootSplitContainer.Panel1.SuspendLayout();

@@ -13,6 +13,7 @@ using RalbeRio.Login;
 using RalbeRio.Standard.UI;
 using RalbeRio.Util;
 using Jalsanex.Custom;
+using CollectorImportFormDataSet = RalbeRio.Firm.CollectorImportFormDataSet;
 using Jalsanex.Db;
 using Jalsanex.Util;
 using System.Data.SqlClient;
@@ -47,9 +48,9 @@ namespace Jalsanex.Import.BaseData
         CollectorImportFormDataSet collectorImportFormDataSet;
         CollectorDataSet collectorDataSet;
         private System.Windows.Forms.BindingSource languageBindingSource;
-        private Jalsanex.Import.BaseData.CollectorImportFormDataSetTableAdapters.LanguageTableAdapter languageTableAdapter;
+        private RalbeRio.Firm.CollectorImportFormDataSetTableAdapters.LanguageTableAdapter languageTableAdapter;
         private System.Windows.Forms.BindingSource gatherNoBindingSource;
-        private Jalsanex.Import.BaseData.CollectorImportFormDataSetTableAdapters.GatherNoTableAdapter gatherNoTableAdapter;
+        private RalbeRio.Firm.CollectorImportFormDataSetTableAdapters.GatherNoTableAdapter gatherNoTableAdapter;
         private System.Windows.Forms.CheckBox hasHeaderCheckBox;
 
         private string defLanguage = RalbeRio.Data.SystemProfile.GetValueAsString("Data.Language.Default");
@@ -61,7 +62,7 @@ namespace Jalsanex.Import.BaseData
         private System.Windows.Forms.GroupBox categoryGroupBox;
         private CDataGrid categoriesGrid;
         private BindingSource categoryBindingSource;
-        private Jalsanex.Import.BaseData.CollectorImportFormDataSetTableAdapters.CategoryTableAdapter categoryTableAdapter;
+        private RalbeRio.Firm.CollectorImportFormDataSetTableAdapters.CategoryTableAdapter categoryTableAdapter;
         private DataGridToolStrip categoriesToolStrip;
         private DataGridViewTextBoxColumn ccwColumn;
         private DataGridViewComboBoxColumn dranenexColumn;
@@ -81,7 +82,7 @@ namespace Jalsanex.Import.BaseData
         /// </summary>
         protected override void SafeLoad()
         {
-            this.categoryTableAdapter.Fill(this.collectorImportFormDataSet.Category, (int) TableType.CommodityClassification);
+            this.categoryTableAdapter.Fill(this.collectorImportFormDataSet.Category, (int) TableType.Collector);
             this.gatherNoTableAdapter.Fill(this.collectorImportFormDataSet.GatherNo);
             this.languageTableAdapter.Fill(this.collectorImportFormDataSet.Language);
             this.languageIdComboBox.SelectedValue = defLanguage;
@@ -185,7 +186,7 @@ namespace Jalsanex.Import.BaseData
             handler.ShowDialog(this);
             // The browser dialog may have changed categories, gather number types or languages, so
             // all three lookups are reloaded.
-            this.categoryTableAdapter.Fill(this.collectorImportFormDataSet.Category, (int)TableType.CommodityClassification);
+            this.categoryTableAdapter.Fill(this.collectorImportFormDataSet.Category, (int)TableType.Collector);
             this.gatherNoTableAdapter.Fill(this.collectorImportFormDataSet.GatherNo);
             this.languageTableAdapter.Fill(this.collectorImportFormDataSet.Language);
         }
@@ -535,10 +536,10 @@ namespace Jalsanex.Import.BaseData
                 }
             }
 
-            CategoryBrowserHandler handler = new CategoryBrowserHandler(TableType.CommodityClassification);
+            CategoryBrowserHandler handler = new CategoryBrowserHandler(TableType.Collector);
             handler.Id = id;
             handler.ShowDialog(this);
-            this.categoryTableAdapter.Fill(this.collectorImportFormDataSet.Category, (int)TableType.CommodityClassification);
+            this.categoryTableAdapter.Fill(this.collectorImportFormDataSet.Category, (int)TableType.Collector);
             categoriesGrid.Refresh();   
         }
         #region DataPerformanceHandlers
@@ -580,7 +581,7 @@ namespace Jalsanex.Import.BaseData
             this.ccwColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dranenexColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.categoryBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.collectorImportFormDataSet = new Jalsanex.Import.BaseData.CollectorImportFormDataSet();
+            this.collectorImportFormDataSet = new RalbeRio.Firm.CollectorImportFormDataSet();
             this.categoriesToolStrip = new Jalsanex.Custom.DataGridToolStrip();
             this.CollectorLabel = new Jalsanex.Custom.TextLabel();
             this.languageIdComboBox = new Jalsanex.Custom.CComboBox();
@@ -594,12 +595,12 @@ namespace Jalsanex.Import.BaseData
             this.grid = new Jalsanex.Custom.CDataGrid();
             this.gridToolStrip = new Jalsanex.Custom.DataGridToolStrip();
             this.collectorDataSet = new RalbeRio.Link.CollectorDataSet();
-            this.languageTableAdapter = new Jalsanex.Import.BaseData.CollectorImportFormDataSetTableAdapters.LanguageTableAdapter();
-            this.gatherNoTableAdapter = new Jalsanex.Import.BaseData.CollectorImportFormDataSetTableAdapters.GatherNoTableAdapter();
+            this.languageTableAdapter = new RalbeRio.Firm.CollectorImportFormDataSetTableAdapters.LanguageTableAdapter();
+            this.gatherNoTableAdapter = new RalbeRio.Firm.CollectorImportFormDataSetTableAdapters.GatherNoTableAdapter();
             this.collectorNameTableAdapter = new RalbeRio.Link.CollectorDataSetTableAdapters.CollectorNameTableAdapter();
             this.collectorGatherNoTableAdapter = new RalbeRio.Link.CollectorDataSetTableAdapters.CollectorGatherNoTableAdapter();
             this.collectorTableAdapter = new RalbeRio.Link.CollectorDataSetTableAdapters.CollectorTableAdapter();
-            this.categoryTableAdapter = new Jalsanex.Import.BaseData.CollectorImportFormDataSetTableAdapters.CategoryTableAdapter();
+            this.categoryTableAdapter = new RalbeRio.Firm.CollectorImportFormDataSetTableAdapters.CategoryTableAdapter();
             MainPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.headRibbon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rootSplitContainer)).BeginInit();

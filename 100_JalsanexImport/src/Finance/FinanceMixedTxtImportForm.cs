@@ -22,6 +22,7 @@ namespace Jalsanex.Import.Finance
 	using RalbeRio.Partner.UI;
 	using RalbeRio.Link.UI.Collector;
 	using AccountSide = RalbeRio.Firm.AccountSide;
+	using LocalText = Jalsanex.Import.LocalText;
 
 	public partial class FinanceMixedTxtImportForm : XInputBase
 	{

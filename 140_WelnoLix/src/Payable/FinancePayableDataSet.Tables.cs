@@ -8388,7 +8388,6 @@ namespace WelnoLix.Payable {
                 this.columnTaxRate.AllowDBNull = false;
                 this.columnCurrentRate.AllowDBNull = false;
                 this.columnVoucherNum.AllowDBNull = false;
-                this.columnFulfilmentMPageDate.AllowDBNull = false;
                 this.columnYearOpeningEntry.AllowDBNull = false;
                 this.columnDeposit.AllowDBNull = false;
                 this.columnKATA.AllowDBNull = false;
@@ -8400,8 +8399,6 @@ namespace WelnoLix.Payable {
                 this.columnFinancePayableFileId.AllowDBNull = false;
                 this.columnCurrencyId.AllowDBNull = false;
                 this.columntimestamp.AllowDBNull = false;
-                this.columnWithholdingFinancePayableId.AllowDBNull = false;
-                this.columnInputFormat.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8698,7 +8695,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime FulfilmentMPageDate {
                 get {
-                    return ((global::System.DateTime)(this[this.tableFinancePayable.FulfilmentMPageDateColumn]));
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFinancePayable.FulfilmentMPageDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column 'FulfilmentMPageDate' in table 'FinancePayable' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayable.FulfilmentMPageDateColumn] = value;
@@ -9163,7 +9165,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int WithholdingFinancePayableId {
                 get {
-                    return ((int)(this[this.tableFinancePayable.WithholdingFinancePayableIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayable.WithholdingFinancePayableIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column 'WithholdingFinancePayableId' in table 'FinancePayable' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayable.WithholdingFinancePayableIdColumn] = value;
@@ -9188,7 +9195,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int InputFormat {
                 get {
-                    return ((int)(this[this.tableFinancePayable.InputFormatColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayable.InputFormatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column 'InputFormat' in table 'FinancePayable' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayable.InputFormatColumn] = value;
@@ -9513,6 +9525,36 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWithholdingFinanceMixedIdNull() {
                 this[this.tableFinancePayable.WithholdingFinanceMixedIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFulfilmentMPageDateNull() {
+                return this.IsNull(this.tableFinancePayable.FulfilmentMPageDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFulfilmentMPageDateNull() {
+                this[this.tableFinancePayable.FulfilmentMPageDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWithholdingFinancePayableIdNull() {
+                return this.IsNull(this.tableFinancePayable.WithholdingFinancePayableIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWithholdingFinancePayableIdNull() {
+                this[this.tableFinancePayable.WithholdingFinancePayableIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInputFormatNull() {
+                return this.IsNull(this.tableFinancePayable.InputFormatColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInputFormatNull() {
+                this[this.tableFinancePayable.InputFormatColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

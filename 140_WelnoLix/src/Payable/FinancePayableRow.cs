@@ -17,7 +17,12 @@ namespace WelnoLix.Payable
             Clear();
         }
 
-        public int Id { get; private set; }
+        /// <summary>
+        /// Set by Fill, and by a derived class once it has saved the payable.
+        /// </summary>
+        protected int _Id;
+
+        public int Id { get { return _Id; } private set { _Id = value; } }
         public int? PartnerId { get; set; }
         public int? AgentPartnerId { get; set; }
         public int? DepartmentId { get; set; }
@@ -34,8 +39,54 @@ namespace WelnoLix.Payable
         public int? PaymentMode { get; set; }
         public string Note { get; set; }
 
+        // The rest of the header (dbo.FinancePayable's columns and the tax voucher info) that the web service's payable
+        // hands out and takes in, with what its caller did to it (RowState: -1 deleted, 0 unchanged, 1 new, 2 changed).
+        public int RowState { get; set; }
+        public int? AvatarId { get; set; }
+        public int FinancePayableFileId { get; set; }
+        public int TypeId { get; set; }
+        public int OrdinalNumber { get; set; }
+        public string VoucherNum { get; set; }
+        public int? VoucherType { get; set; }
+        public int? FinanceMixedId_2 { get; set; }
+        public int? FinanceMixedId_3 { get; set; }
+        public int? FinanceMixedId_4 { get; set; }
+        public int? FinancePayableId { get; set; }
+        public int? SrcAvatarId { get; set; }
+        public DateTime? VoucherDate { get; set; }
+        public DateTime? BookingDate { get; set; }
+        public DateTime? DueDate { get; set; }
+        public DateTime? FulfilmentDate { get; set; }
+        public DateTime? FulfilmentMPageDate { get; set; }
+        public DateTime? CompletionDate { get; set; }
+        public DateTime? ExpectedPayementDate { get; set; }
+        public string TemplateName { get; set; }
+        public bool Electronic { get; set; }
+        public bool CashAccounting { get; set; }
+        public bool YearOpeningEntry { get; set; }
+        public int? ParallelAccountId { get; set; }
+        public int? OutputFormat { get; set; }
+        public int? InputFormat { get; set; }
+        public int CancellationState { get; set; }
+        public decimal Amount { get; set; }
+        public decimal Tax { get; set; }
+        public decimal Total { get; set; }
+        public string LedgerItemName { get; set; }
+        public int? PartnerBankId { get; set; }
+        public string PartnerBankAccountNumber { get; set; }
+        public string ODMAID { get; set; }
+        public int WithholdingType { get; set; }
+        public int? WithholdingFinanceMixedId { get; set; }
+        public int? WithholdingFinancePayableId { get; set; }
+        public string VATRegNo { get; set; }
+        public string PartnerName { get; set; }
+        public int VoucherTypeId { get; set; }
+        public bool IsGroupTaxMember { get; set; }
+
         public List<FinancePayableItemRow> FinancePayableItems { get; set; }
         public List<AvatarCollectorRow> AvatarCollectors { get; set; }
+        public List<AvatarPropertyRow> AvatarProperties { get; set; }
+        public List<FinancePayableLinkRow> FinancePayableLinks { get; set; }
 
         protected internal void Clear()
         {
@@ -57,6 +108,8 @@ namespace WelnoLix.Payable
             Note = string.Empty;
             FinancePayableItems = new List<FinancePayableItemRow>();
             AvatarCollectors = new List<AvatarCollectorRow>();
+            AvatarProperties = new List<AvatarPropertyRow>();
+            FinancePayableLinks = new List<FinancePayableLinkRow>();
         }
 
         /// <summary>
@@ -93,6 +146,41 @@ namespace WelnoLix.Payable
                 ScontoRate = row.IsScontoRateNull() ? (decimal?)null : row.ScontoRate;
                 PaymentMode = row.IsPaymentModeNull() ? (int?)null : row.PaymentMode;
                 Note = row.IsNoteNull() ? string.Empty : row.Note;
+                AvatarId = row.IsAvatarIdNull() ? (int?)null : row.AvatarId;
+                FinancePayableFileId = row.FinancePayableFileId;
+                TypeId = row.TypeId;
+                OrdinalNumber = row.OrdinalNumber;
+                VoucherNum = row.VoucherNum;
+                VoucherType = row.IsVoucherTypeNull() ? (int?)null : row.VoucherType;
+                FinanceMixedId_2 = row.IsFinanceMixedId_2Null() ? (int?)null : row.FinanceMixedId_2;
+                FinanceMixedId_3 = row.IsFinanceMixedId_3Null() ? (int?)null : row.FinanceMixedId_3;
+                FinanceMixedId_4 = row.IsFinanceMixedId_4Null() ? (int?)null : row.FinanceMixedId_4;
+                FinancePayableId = row.IsFinancePayableIdNull() ? (int?)null : row.FinancePayableId;
+                SrcAvatarId = row.IsSrcAvatarIdNull() ? (int?)null : row.SrcAvatarId;
+                VoucherDate = row.IsVoucherDateNull() ? (DateTime?)null : row.VoucherDate;
+                BookingDate = row.IsBookingDateNull() ? (DateTime?)null : row.BookingDate;
+                DueDate = row.IsDueDateNull() ? (DateTime?)null : row.DueDate;
+                FulfilmentDate = row.IsFulfilmentDateNull() ? (DateTime?)null : row.FulfilmentDate;
+                FulfilmentMPageDate = row.IsFulfilmentMPageDateNull() ? (DateTime?)null : row.FulfilmentMPageDate;
+                CompletionDate = row.IsCompletionDateNull() ? (DateTime?)null : row.CompletionDate;
+                ExpectedPayementDate = row.IsExpectedPayementDateNull() ? (DateTime?)null : row.ExpectedPayementDate;
+                Electronic = row.Electronic;
+                CashAccounting = row.CashAccounting;
+                YearOpeningEntry = row.YearOpeningEntry;
+                ParallelAccountId = row.IsParallelAccountIdNull() ? (int?)null : row.ParallelAccountId;
+                OutputFormat = row.IsOutputFormatNull() ? (int?)null : row.OutputFormat;
+                InputFormat = row.IsInputFormatNull() ? (int?)null : row.InputFormat;
+                CancellationState = row.CancellationState;
+                Amount = row.IsAmountNull() ? 0m : row.Amount;
+                Tax = row.IsTaxNull() ? 0m : row.Tax;
+                Total = row.IsTotalNull() ? 0m : row.Total;
+                LedgerItemName = row.IsLedgerItemNameNull() ? null : row.LedgerItemName;
+                PartnerBankId = row.IsPartnerBankIdNull() ? (int?)null : row.PartnerBankId;
+                PartnerBankAccountNumber = row.IsPartnerBankAccountNumberNull() ? null : row.PartnerBankAccountNumber;
+                ODMAID = row.IsODMAIDNull() ? null : row.ODMAID;
+                WithholdingType = row.WithholdingType;
+                WithholdingFinanceMixedId = row.IsWithholdingFinanceMixedIdNull() ? (int?)null : row.WithholdingFinanceMixedId;
+                WithholdingFinancePayableId = row.IsWithholdingFinancePayableIdNull() ? (int?)null : row.WithholdingFinancePayableId;
 
                 var itemAdapter = new FinancePayableItemTableAdapter { Connection = connection, ClearBeforeFill = true };
                 itemAdapter.Fill(ds.FinancePayableItem, financePayableId);

@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using Jalsanex.Web.WAPI.FinanceReceivable;
+using RalbeRio.Invoice.IXROTIX;
+using WelnoLix.IXROTIX.Payable;
+using Xunit;
+using PayableDataSet = Jalsanex.Web.WAPI.FinancePayable.FinancePayableDataSet;
+
+namespace Tests.WebWAPI
+{
+	public class IXROTIXTransferTests
+	{
+		// SetInvoice / SetFinancePayable hand the caller's data to the v1 importers as transfer-file XML, which the importers
+		// read into their typed data sets: the values the caller sent must land in the data set's tables.
+		[Fact]
+		public void ACallersInvoiceAndPayableReachTheImportersDataSets()
+		{
+			var invoice = new InvoiceTransferDataSetDto
+			{
+				Invoice = new InvoiceDto { VoucherNum = "SZ-2024-0001", OrdinalNumber = 7 },
+				InvoiceItems = new List<InvoiceItemDto> { new InvoiceItemDto { ItemNr = 1, ProductCode = "P-1" }, new InvoiceItemDto { ItemNr = 2, ProductCode = "P-2" } }
+			};
+			var invoiceDs = new InvoiceTransferDataSet();
+			invoiceDs.ReadXml(new StringReader(InvoiceTransferDataSetConverter.ToXmlString(invoice)), XmlReadMode.IgnoreSchema);
+
+			Assert.Equal("SZ-2024-0001", invoiceDs.Tables["Invoice"].Rows[0]["VoucherNum"]);
+			Assert.Equal(2, invoiceDs.Tables["InvoiceItem"].Rows.Count);
+			Assert.Equal("P-2", invoiceDs.Tables["InvoiceItem"].Rows[1]["ProductCode"]);
+
+			var payable = new FinancePayableTransferDataSetDto { FinancePayable = new FinancePayableDto { VoucherNum = "B-2024-0042" } };
+			var payableDs = new FinancePayableTransferDataSet();
+			payableDs.ReadXml(new StringReader(FinancePayableTransferDataSetConverter.ToXmlString(payable)), XmlReadMode.IgnoreSchema);
+
+			Assert.Equal("B-2024-0042", payableDs.Tables["FinancePayable"].Rows[0]["VoucherNum"]);
+		}
+	}
+
+	public class FinanceAcquittanceTests
+	{
+		// A settlement read for the receivable or the payable service: only a Recent of exactly 1 marks the recent year, and
+		// the optional columns left empty stay null.
+		[Fact]
+		public void ASettlementRowIsRecentOnlyForOneAndKeepsEmptyColumnsNull()
+		{
+			var receivableTable = new FinanceReceivableDataSet().FinanceAcquittance;
+			var row = receivableTable.NewFinanceAcquittanceRow();
+			row.Id = 11; row.RootId = 5; row.FileId = 2; row.TaxYearId = 3; row.YearNum = 2024; row.Level = 1; row.Recent = 1;
+			row.VoucherNum = "SZ-1"; row.CurrencyId = "HUF"; row.Amount = 1500m; row.PayOff = true;
+			receivableTable.Rows.Add(row);
+
+			var fromReceivable = new FinanceAcquittance(row);
+
+			Assert.True(fromReceivable.Recent);
+			Assert.Equal(1500m, fromReceivable.Amount);
+			Assert.True(fromReceivable.PayOff);
+			Assert.Null(fromReceivable.PayDate);
+			Assert.Null(fromReceivable.PartnerClientNoId);
+			Assert.Null(fromReceivable.Kind);
+
+			var payableTable = new PayableDataSet().FinanceAcquittance;
+			var payableRow = payableTable.NewFinanceAcquittanceRow();
+			payableRow.Id = 12; payableRow.RootId = 6; payableRow.FileId = 4; payableRow.TaxYearId = 3; payableRow.YearNum = 2024; payableRow.Level = 0;
+			payableRow.Recent = 2; payableRow.VoucherNum = "B-1"; payableRow.CurrencyId = "EUR"; payableRow.PayDate = new DateTime(2024, 5, 2);
+			payableTable.Rows.Add(payableRow);
+
+			var fromPayable = new FinanceAcquittance(payableRow);
+
+			Assert.False(fromPayable.Recent);
+			Assert.Equal(new DateTime(2024, 5, 2), fromPayable.PayDate);
+			Assert.Null(fromPayable.Amount);
+		}
+	}
+}
