@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Xml.Serialization;
 using Jalsanex.Web.WAPI.FinanceReceivable;
 using RalbeRio.Invoice.IXROTIX;
 using WelnoLix.IXROTIX.Payable;
@@ -70,6 +71,31 @@ namespace Tests.WebWAPI
 			Assert.False(fromPayable.Recent);
 			Assert.Equal(new DateTime(2024, 5, 2), fromPayable.PayDate);
 			Assert.Null(fromPayable.Amount);
+		}
+	}
+
+	public class FinancePayableSerializationTests
+	{
+		// SetFinancePayable takes the payable in through XmlSerializer: the caller's Id, header values and links (with what the
+		// caller did to them) come through, and an empty date stays empty.
+		[Fact]
+		public void APayableSentByACallerIsReadBackWithItsIdAndLinks()
+		{
+			var sent = new Jalsanex.Web.WAPI.FinancePayable.FinancePayable { Id = 42, VoucherNum = "B-2024-0042", RowState = 2, Total = 1270m, DueDate = new DateTime(2024, 6, 30) };
+			sent.FinancePayableLinks.Add(new global::WelnoLix.Payable.FinancePayableLinkRow { FromFinancePayableId = 42, ToFinancePayableId = 40, Mode = 1, RowState = 1 });
+			var serializer = new XmlSerializer(typeof(Jalsanex.Web.WAPI.FinancePayable.FinancePayable));
+			var text = new StringWriter();
+			serializer.Serialize(text, sent);
+
+			var read = (Jalsanex.Web.WAPI.FinancePayable.FinancePayable)serializer.Deserialize(new StringReader(text.ToString()));
+
+			Assert.Equal(42, read.Id);
+			Assert.Equal("B-2024-0042", read.VoucherNum);
+			Assert.Equal(2, read.RowState);
+			Assert.Equal(1270m, read.Total);
+			Assert.Equal(new DateTime(2024, 6, 30), read.DueDate);
+			Assert.Null(read.VoucherDate);
+			Assert.Equal(40, Assert.Single(read.FinancePayableLinks).ToFinancePayableId);
 		}
 	}
 }

@@ -111,7 +111,7 @@ namespace Tests.AdminProgram
 					{
 						adapters++;
 						string sql = Regex.Replace(text, @"--[^\n]*|N?'(?:''|[^'])*'", " ");
-						var ctes = new HashSet<string>(Regex.Matches(sql, @"(?:WITH|,)\s*(\w+)\s+AS\s*\(", RegexOptions.IgnoreCase).Cast<Match>().Select(m => m.Groups[1].Value), StringComparer.OrdinalIgnoreCase);
+						var ctes = new HashSet<string>(Regex.Matches(sql, @"(?:WITH|,)\s*(\w+)\s*(?:\([^()]*\))?\s+AS\s*\(", RegexOptions.IgnoreCase).Cast<Match>().Select(m => m.Groups[1].Value), StringComparer.OrdinalIgnoreCase);
 						var aliases = new HashSet<string>(tableReference.Matches(sql).Cast<Match>().Select(m => m.Groups[4].Value), StringComparer.OrdinalIgnoreCase);
 						foreach (Match match in tableReference.Matches(sql))
 						{

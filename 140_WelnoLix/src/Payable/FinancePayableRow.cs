@@ -18,11 +18,16 @@ namespace WelnoLix.Payable
         }
 
         /// <summary>
-        /// Set by Fill, and by a derived class once it has saved the payable.
+        /// Write-once as the receivable row's: the setter (public, so that a web service's caller can send it) takes a value
+        /// only while the Id is zero or negative; Clear and a derived class that saved the payable set the field.
         /// </summary>
         protected int _Id;
 
-        public int Id { get { return _Id; } private set { _Id = value; } }
+        public int Id
+        {
+            get { return _Id; }
+            set { if (_Id <= 0) _Id = value; }
+        }
         public int? PartnerId { get; set; }
         public int? AgentPartnerId { get; set; }
         public int? DepartmentId { get; set; }
@@ -90,7 +95,7 @@ namespace WelnoLix.Payable
 
         protected internal void Clear()
         {
-            Id = -1;
+            _Id = -1;
             PartnerId = null;
             AgentPartnerId = null;
             DepartmentId = null;
