@@ -699,7 +699,7 @@ namespace RalbeRio.Service
 				}
 			}
 
-			RecResults recResult = RecResults.None;
+			RecResults recResult = RecResults.Initial;
 
 			using (ErrorReportingDialog dialog = new ErrorReportingDialog(ErrorReportingId, (int)FileCombo.SelectedValue, (int)TaxYearCombo.SelectedValue))
 			{
@@ -723,7 +723,7 @@ namespace RalbeRio.Service
 						SetPrimaryKey();
 						Browser.ResumeLayout(false);
 
-						recResult = RecResults.RecordIsDeleted;
+						recResult = RecResults.Deleted;
 					}
 					else if (currentTS.CompareTo(dialog.TimeStamp) != 0)
 					{
@@ -732,7 +732,7 @@ namespace RalbeRio.Service
 						SetPrimaryKey();
 						Browser.ResumeLayout(false);
 
-						recResult = RecResults.RecordIsEdited;
+						recResult = RecResults.Changed;
 					}
 				}
 
@@ -740,9 +740,9 @@ namespace RalbeRio.Service
 
 				// Only a clean open followed by OK counts as saved; a deleted or edited result is
 				// kept even if the user then presses OK.
-				if (recResult == RecResults.None && dialogResult == DialogResult.OK)
+				if (recResult == RecResults.Initial && dialogResult == DialogResult.OK)
 				{
-					recResult = RecResults.Saved;
+					recResult = RecResults.Success;
 
                     // Remember the saved id so SetPrimaryKey can move the grid back to that row
                     // after the reload.
@@ -757,7 +757,7 @@ namespace RalbeRio.Service
 			base.ShowRecDetailResult(recResult);
             // Returns true only on a save, which keeps the insert-multi loop going until the user
             // cancels.
-            return recResult == RecResults.Saved;
+            return recResult == RecResults.Success;
         }
 
 		/// <summary>
@@ -911,7 +911,7 @@ namespace RalbeRio.Service
 
 		private void formManager_FormChangeLog(object sender, System.EventArgs e)
 		{
-			ChangeLog.ShowRecordChangeLog(AvatarId, this);
+			RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
 		}
 
 		#endregion Form event handling

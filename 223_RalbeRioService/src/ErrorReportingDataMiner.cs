@@ -202,7 +202,7 @@ namespace RalbeRio.Service
         {
             // Opens the change history for the current row's AvatarId. When no row is current,
             // that id is 0.
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
         private void TaxYearCombo_SelectionChangeCommitted(object sender, EventArgs e)
         {

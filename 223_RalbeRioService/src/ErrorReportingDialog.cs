@@ -7,16 +7,18 @@ using System.Drawing;
 using System.Windows.Forms;
 using RalbeRio.Login;
 using RalbeRio.Partner;
+using RalbeRio.Partner.UI;
 using RalbeRio.Product;
 using RalbeRio.Service.ErrorReportingDialogDataSetTableAdapters;
 using RalbeRio.Util;
 using Jalsanex.Util;
 using RalbeRio.Data;
 using Jalsanex.Base;
-using Label = System.Windows.Forms.Label;
 
 namespace RalbeRio.Service
 {
+    using Label = System.Windows.Forms.Label;
+    using ManufacturerBrowserHandler = QuaraTor.Product.ManufacturerBrowserHandler;
     /// <summary>
     /// Hibabejelentés párbeszédablak.
     /// </summary>
@@ -414,8 +416,8 @@ namespace RalbeRio.Service
         {
             // Pending edits in the bound controls are pushed into the data set first; otherwise an
             // edit still in progress would not count as a change.
-            Jalsanex.Util.Developer.EndEditBinding(this.serviceErrorReportingBindingSource);
-            Jalsanex.Util.Developer.EndEditBinding(this.serviceWarrantyBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.serviceErrorReportingBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.serviceWarrantyBindingSource);
             return this.errorReportingDialogDataSet.HasChanges();
         }
 
@@ -424,7 +426,7 @@ namespace RalbeRio.Service
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            RalbeRio.Data.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         #endregion
@@ -1740,7 +1742,7 @@ namespace RalbeRio.Service
 
             if (o is int)
             {
-                bh.ContactId = (int) o;
+                bh.Id = (int) o;
             }
 
             // The contact browser may add or change contacts, so the list is reloaded afterwards.
@@ -1751,7 +1753,7 @@ namespace RalbeRio.Service
             this.contactTableAdapter.Fill(this.errorReportingDialogDataSet.Contact);
 
             // Segíteni kell neki az új partner és a hozzá tartozó vevő megkeresésében.
-            this.ContactCombo.SelectedValue = bh.ContactId;
+            this.ContactCombo.SelectedValue = bh.Id;
         }
 
         private void ErrorDescriptionLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

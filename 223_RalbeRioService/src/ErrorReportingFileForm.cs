@@ -161,13 +161,13 @@ namespace RalbeRio.Service
         protected override bool HasChanges()
         {
             // Ends any cell edit still open in the grid so it is counted in the dataset's changes.
-            Developer.EndEditBinding(serviceErrorReportingFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(serviceErrorReportingFileBindingSource);
             return this.errorReportingFileDataSet.HasChanges();
         }
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.ServiceErrorReportingFile, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.ServiceErrorReportingFile, this);
         }
 
         /// <summary>

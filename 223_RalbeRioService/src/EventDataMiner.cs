@@ -5,10 +5,10 @@ using RalbeRio.Data;
 using Jalsanex.Custom;
 using RalbeRio.Service.Properties;
 using RalbeRio.Service.EventDataMinerDataSetTableAdapters;
-using Label = System.Windows.Forms.Label;
 
 namespace RalbeRio.Service
 {
+    using Label = System.Windows.Forms.Label;
     public partial class EventDataMiner : BrowserBase
     {
         private Button ClearFiltersBtnutton;

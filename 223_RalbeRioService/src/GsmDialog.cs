@@ -6,6 +6,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using RalbeRio.Login;
 using RalbeRio.Util;
+using System.Windows.Forms.Calendar;
 using System.IO.Ports;
 
 namespace RalbeRio.Service

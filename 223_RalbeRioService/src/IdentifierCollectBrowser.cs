@@ -13,10 +13,10 @@ using RalbeRio.Service.IdentifierLifeBrowserDataSetTableAdapters;
 using RalbeRio.Partner;
 using RalbeRio.Product;
 using RalbeRio.Invoice;
-using Label = System.Windows.Forms.Label;
 
 namespace RalbeRio.Service
 {
+    using Label = System.Windows.Forms.Label;
     /// <summary>
     /// Search window over IdentifierCollect rows, filtered by identifier text with a match type and
     /// by product; the caller reads the chosen identifier from Itentifier.

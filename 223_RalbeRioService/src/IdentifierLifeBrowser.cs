@@ -5,6 +5,8 @@ using Jalsanex.Custom;
 
 namespace RalbeRio.Service
 {
+    using StockMoveDialog = RalbeRio.Service.Stock.StockMoveDialog;
+
     /// <summary>
     /// Read-only history of one product identifier, one row per stock movement.
     /// </summary>

@@ -22,6 +22,9 @@ using RalbeRio.MailSender;
 
 namespace RalbeRio.Service
 {
+    using FileStoreUtils = RalbeRio.Link.FileStoreUtils;
+    using NoteEditorForm = RalbeRio.Invoice.UI.NoteEditorForm;
+
     public class InvoiceBrowser : BrowserBase
     {
         #region Properties
@@ -305,7 +308,7 @@ namespace RalbeRio.Service
                     switch ((RalbeRio.Invoice.InvoiceDates.Value)dateRangeTypeCComboBox.SelectedValue)
                     {
                         // bizonylat kelte
-                        case InvoiceDates.Value.InvoiceDate:
+                        case InvoiceDates.Value.Voucher:
 
                             if (!DBNull.Value.Equals(fromDateDateEdit.Value)) FromInvoiceDate = (DateTime)fromDateDateEdit.Value;
                             if (!DBNull.Value.Equals(toDateDateEdit.Value)) ToInvoiceDate = DateUtils.EndOfDay((DateTime)toDateDateEdit.Value);
@@ -313,7 +316,7 @@ namespace RalbeRio.Service
                             break;
 
                         // esedékesség
-                        case InvoiceDates.Value.DueDate:
+                        case InvoiceDates.Value.Due:
 
                             if (!DBNull.Value.Equals(fromDateDateEdit.Value)) FromDueDate = (DateTime)fromDateDateEdit.Value;
                             if (!DBNull.Value.Equals(toDateDateEdit.Value)) ToDueDate = DateUtils.EndOfDay((DateTime)toDateDateEdit.Value);
@@ -329,7 +332,7 @@ namespace RalbeRio.Service
                             break;
 
                         // teljesítés dátuma
-                        case InvoiceDates.Value.BookingDate:
+                        case InvoiceDates.Value.Completion:
 
                             if (!DBNull.Value.Equals(fromDateDateEdit.Value)) FromBookingDate = (DateTime)fromDateDateEdit.Value;
                             if (!DBNull.Value.Equals(toDateDateEdit.Value)) ToBookingDate = DateUtils.EndOfDay((DateTime)toDateDateEdit.Value);
@@ -498,7 +501,7 @@ namespace RalbeRio.Service
 
             if (ConfirmRecDelete(rmtitle))
             {
-                RecResults recResult = RecResults.Error;
+                RecResults recResult = RecResults.Aborted;
 
                 try
                 {
@@ -568,7 +571,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
 
                             if (timestamp.IsNull)
                             {
-                                recResult = RecResults.NotFound;
+                                recResult = RecResults.Deleted;
                             }
                             else
                             {
@@ -595,7 +598,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
                     catch (System.Exception TranException)
                     {
                         transaction.Rollback();
-                        recResult = RecResults.Error;
+                        recResult = RecResults.Aborted;
                         throw TranException;
                     }
 
@@ -739,7 +742,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
             if (Browser.CurrentRow != null)
             {
                 int avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
-                RalbeRio.Data.ChangeLog.ShowRecordChangeLog(avatarId, this);
+                RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(avatarId, this);
             }
         }
         #endregion

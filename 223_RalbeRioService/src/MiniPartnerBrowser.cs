@@ -154,7 +154,7 @@ namespace RalbeRio.Service
             if (Browser.CurrentRow == null)
                 return;
             // The change log is keyed on the AvatarId column, not on the partner Id.
-            ChangeLog.ShowRecordChangeLog((int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog((int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value, this);
         }
     }
 }

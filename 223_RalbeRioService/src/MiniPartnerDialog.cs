@@ -15,6 +15,8 @@ using Jalsanex.Db;
 
 namespace RalbeRio.Service
 {
+	using ZipBrowserHandler = RalbeRio.Common.UI.ZipBrowserHandler;
+
 	/// <summary>
 	/// Minimal Partner Editor
 	/// </summary>
@@ -279,13 +281,13 @@ namespace RalbeRio.Service
         /// <returns>visszateresi ertek mindig igaz</returns>
         protected override bool HasChanges()
         {
-            Developer.EndEditBinding(partnerBindingSource);
-            Developer.EndEditBinding(departmentBindingSource);
-            Developer.EndEditBinding(departmentEmailChannelBindingSource);
-            Developer.EndEditBinding(departmentMobilChannelBindingSource);
-            Developer.EndEditBinding(departmentPhoneChannelBindingSource);
-            Developer.EndEditBinding(partnerClientNoBindingSource);
-            Developer.EndEditBinding(departmentContactBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentEmailChannelBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentMobilChannelBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentPhoneChannelBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerClientNoBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentContactBindingSource);
             return true;
         }
 
@@ -631,7 +633,7 @@ namespace RalbeRio.Service
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
 

@@ -53,12 +53,12 @@ namespace RalbeRio.Service
         private void NyomtatoValasztas_Load(object sender, EventArgs e)
         {
             reportPanel.IsNullPrinter = false;
-            reportPanel.ReportSelectedValue = 0;
+            reportPanel.ReportId = 0;
             workConnection.Open();
             // The adapter must get the opened connection before Fill runs.
             this.reportTableAdapter.Connection = this.workConnection;
             this.reportTableAdapter.Fill(this.nyomtatoValasztasDataSet.Report, this.mReportId);
-            if (this.nyomtatoValasztasDataSet.Report.Rows.Count != 1) this.reportPanel.ReportSelectedValue = 0;
+            if (this.nyomtatoValasztasDataSet.Report.Rows.Count != 1) this.reportPanel.ReportId = 0;
         }
 
         private void reportPanel_PrintPreviewCommand(object sender, EventArgs e)
@@ -66,7 +66,7 @@ namespace RalbeRio.Service
 
             // Load resets the selection to 0, so anything below 1 means no format has been chosen
             // yet.
-            if (this.reportPanel.ReportSelectedValue < 1)
+            if (this.reportPanel.ReportId < 1)
             {
                 Jalsanex.Base.CMessageBox.Warning(this, "Formátum nincs megadva");
                 return;

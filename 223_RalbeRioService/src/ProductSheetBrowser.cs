@@ -12,6 +12,8 @@ using RalbeRio.Service.ProductSheetBrowserDataSetTableAdapters;
 
 namespace RalbeRio.Service
 {
+    using StockMoveDialog = RalbeRio.Service.Stock.StockMoveDialog;
+
     /// <summary>
     /// Lists one product's stock movements in one warehouse. The public properties are the starting
     /// filter before the screen loads, and Refill overwrites them with what the controls hold.

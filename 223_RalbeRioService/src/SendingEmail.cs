@@ -41,7 +41,7 @@ namespace RalbeRio.Service
       }
       try
       {
-        MailSender EmailMailSender = new MailSender(0, 0, AConnection, ATransaction);
+        RalbeRio.MailSender.MailSender EmailMailSender = new RalbeRio.MailSender.MailSender(0, 0, AConnection, ATransaction);
         EmailParamReplace EmailParamReplace = new EmailParamReplace();
         EmailMailSender.EmailRow.Subject = AEmailSubject;
         EmailMailSender.EmailRow.Body = AEmailBody;

@@ -119,7 +119,7 @@ namespace RalbeRio.Service
         {
             // Ends any open cell edit first; otherwise a change still in the grid is not seen by
             // HasChanges.
-            Developer.EndEditBinding(this.serviceAccessoryBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.serviceAccessoryBindingSource);
             return this.serviceAccessoryDataSet.HasChanges();
         }
         #endregion
@@ -127,7 +127,7 @@ namespace RalbeRio.Service
         #region custom event implements
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.DbKarbantartasAlkatresz, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.DbKarbantartasAlkatresz, this);
         }
 
         #endregion

@@ -101,13 +101,13 @@ namespace RalbeRio.Service
         {
             // The current grid edit is pushed into the data set first; otherwise a cell still
             // being edited would not count as a change.
-            Developer.EndEditBinding(this.serviceDeviceTypeBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.serviceDeviceTypeBindingSource);
             return this.serviceDeviceTypeFormDataSet.HasChanges();
         }
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.ServiceDeviceType, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.ServiceDeviceType, this);
         }
 
         protected override void Dispose(bool disposing)

@@ -211,7 +211,7 @@ namespace RalbeRio.Service
 		{
 			// Pending edits in the bound controls are pushed into the row first; without this, a
 			// value still being typed would not count as a change.
-			Developer.EndEditBinding(serviceEventBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(serviceEventBindingSource);
 			return serviceEventFormDataSet.HasChanges();
 		}
 
@@ -277,7 +277,7 @@ namespace RalbeRio.Service
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.ServiceEvent, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.ServiceEvent, this);
         }
      } 
 }

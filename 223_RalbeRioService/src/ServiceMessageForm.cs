@@ -78,7 +78,7 @@ namespace RalbeRio.Service
         serviceMessageTableAdapter.Transaction = tmpTran;
         // The change log is stored before the adapter updates, while rows still carry their
         // RowState and original values. Update accepts each row it writes.
-        RalbeRio.Data.ChangeLog.StoreTableChangeLog(serviceMessageFormDataSet.ServiceMessage, RalbeRio.Data.TableType.MessageTemplate, RalbeRio.Login.ContoUser.Id , tmpConn , tmpTran );
+        RalbeRio.Data.ChangeLog.StoreTableChangeLog(serviceMessageFormDataSet.ServiceMessage, (int)RalbeRio.Data.TableType.MessageTemplate, RalbeRio.Login.ContoUser.Id , tmpConn , tmpTran );
         serviceMessageTableAdapter.Update(serviceMessageFormDataSet.ServiceMessage.Select(null, null, DataViewRowState.Deleted));
         serviceMessageTableAdapter.Update(serviceMessageFormDataSet.ServiceMessage.Select(null, null, DataViewRowState.ModifiedCurrent));
         serviceMessageTableAdapter.Update(serviceMessageFormDataSet.ServiceMessage.Select(null, null, DataViewRowState.Added));
@@ -104,13 +104,13 @@ namespace RalbeRio.Service
     protected override bool HasChanges()
     {
       // Ends the edit still open in a bound control, so that edit counts towards HasChanges.
-      Developer.EndEditBinding(serviceMessageBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(serviceMessageBindingSource);
       return serviceMessageFormDataSet.HasChanges();
     }
 
     private void formManager_FormChangeLog(object sender, EventArgs e)
     {
-      RalbeRio.Data.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.MessageTemplate, this);
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(RalbeRio.Data.TableType.MessageTemplate, this);
     }
 
     private void addNewLineBtn_Click(object sender, EventArgs e)

@@ -375,7 +375,7 @@ namespace RalbeRio.Service
                 // of failing later on a null reference.
                 if (this.CellTemplate == null)
                 {
-                    Util.Developer.ThrowNullCellTemplate();
+                    Jalsanex.Util.Developer.ThrowNullCellTemplate();
                 }
                 return (ProductCell)CellTemplate;
             }

@@ -13,6 +13,10 @@ using RalbeRio.Product;
 
 namespace RalbeRio.Service
 {
+    using ClientNoFormHandler = RalbeRio.Partner.UI.ClientNoFormHandler;
+    using PartNosFormHandler = RalbeRio.Product.UI.PartNosFormHandler;
+    using PriceTypesFormHandler = RalbeRio.Firm.UI.PriceTypesFormHandler;
+
     public partial class ServiceSettingsForm : Jalsanex.Base.DialogBase
     {
         private System.Windows.Forms.DataGridViewTextBoxColumn idDataGridViewTextBoxColumn;
@@ -163,7 +167,7 @@ namespace RalbeRio.Service
                 // The change log is stored from the row states before Update, because the commit
                 // and AcceptChanges afterwards reset those states.
                 ChangeLog.StoreTableChangeLog(this.serviceSettingsFormDataSet.ServiceSettings,
-                    TableType.ServiceSettings, ContoUser.Id, conn, trans);
+                    (int)TableType.ServiceSettings, ContoUser.Id, conn, trans);
 
                 this.serviceSettingsTableAdapter.Update(this.serviceSettingsFormDataSet.ServiceSettings);
 
@@ -193,14 +197,14 @@ namespace RalbeRio.Service
         {
             // Pushes pending control edits into both bound rows before saving. Always returns
             // true, so a save is always attempted.
-            Developer.EndEditBinding(this.serviceSettingsBindingSource);
-            Developer.EndEditBinding(this.settingMoreDataBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.serviceSettingsBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.settingMoreDataBindingSource);
             return true;
         }
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.ServiceSettings, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.ServiceSettings, this);
         }
 
         private void ImageFillBtn_Click(object sender, System.EventArgs e)

@@ -123,8 +123,8 @@ namespace RalbeRio.Service
         {
             // Ezzel a kóddal lehet lezárni az aktuális adatforrást és végrehajtani a módosításokat,
             // anélkül hogy a mezőről szabadulni kelljen.
-            Developer.EndEditBinding(stockMoveBindingSource);
-            Developer.EndEditBinding(moveBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockMoveBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(moveBindingSource);
             return serviceStockMoveDataSet.HasChanges();
         }
 
@@ -174,7 +174,7 @@ namespace RalbeRio.Service
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
     }
 }

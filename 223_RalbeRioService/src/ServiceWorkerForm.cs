@@ -117,7 +117,7 @@ namespace RalbeRio.Service
                 serviceWorkerTableAdapter.Transaction = transaction;
                 // The change log is written from the pending row states in the same transaction,
                 // so it must run before Update and before AcceptChanges clear those states.
-                ChangeLog.StoreTableChangeLog(this.serviceWorkerFormDataSet.ServiceWorker, TableType.ServiceWorker, ContoUser.Id, conn, transaction);
+                ChangeLog.StoreTableChangeLog(this.serviceWorkerFormDataSet.ServiceWorker, (int)TableType.ServiceWorker, ContoUser.Id, conn, transaction);
 
                 // Mentjük az adatbázisba.
                 this.serviceWorkerTableAdapter.Update(this.serviceWorkerFormDataSet.ServiceWorker.Select(null, null, DataViewRowState.Deleted));
@@ -148,7 +148,7 @@ namespace RalbeRio.Service
         {
             // Pending cell edits are pushed into the data set first, otherwise an edit in progress
             // would not count as a change.
-            Developer.EndEditBinding(this.serviceWorkerBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.serviceWorkerBindingSource);
             return this.serviceWorkerFormDataSet.HasChanges();
         }
 
@@ -156,7 +156,7 @@ namespace RalbeRio.Service
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.ServiceWorker, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.ServiceWorker, this);
         }
 
         private void CalendarColorBtn_Click(object sender, EventArgs e)

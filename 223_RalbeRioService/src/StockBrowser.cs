@@ -101,7 +101,7 @@ namespace RalbeRio.Service
 
             if (ConfirmRecDelete(stockName))
             {
-                RecResults recResult = RecResults.None;
+                RecResults recResult = RecResults.Initial;
                 SqlCommand sqlComm;
                 try
                 {
@@ -144,7 +144,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
                             // The error is rethrown after the rollback so the outer handlers below
                             // can show it to the user.
                             transaction.Rollback();
-                            recResult = RecResults.None;
+                            recResult = RecResults.Initial;
                             throw ex;
                         }
                         finally
@@ -188,7 +188,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
-			ChangeLog.ShowTableChangeLog(TableType.Stock, this);
+			RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Stock, this);
 		}
 
         private void TaxYearCombo_SelectionChangeCommitted(object sender, EventArgs e)

@@ -216,7 +216,7 @@ namespace RalbeRio.Service
                 }
             }
 
-            RecResults recResult = RecResults.NoMatch;
+            RecResults recResult = RecResults.Initial;
 
             // The dialog is disposed in finally, so a failure during the conflict check or while
             // showing it still releases the form.
@@ -263,9 +263,9 @@ namespace RalbeRio.Service
                 dialogResult = f.SafeShowDialog(this);
                 // A save counts only when no conflict was detected earlier and the user confirmed
                 // with OK.
-                if ((recResult == RecResults.NoMatch) && (dialogResult == DialogResult.OK))
+                if ((recResult == RecResults.Initial) && (dialogResult == DialogResult.OK))
                 {
-                    recResult = RecResults.Saved;
+                    recResult = RecResults.Success;
                     // The returned id is stored before Refill so that SetPrimaryKey can move the
                     // cursor back to the saved worksheet.
                     mWorksheetId = f.WorksheetId;
@@ -284,7 +284,7 @@ namespace RalbeRio.Service
             
             // Only a confirmed save returns true. A cancel, a failed check or a detected conflict
             // returns false.
-            return recResult == RecResults.Saved;
+            return recResult == RecResults.Success;
         }
 
         private void SetPrimaryKey()
@@ -436,7 +436,7 @@ namespace RalbeRio.Service
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         private void TaxYearCombo_SelectionChangeCommitted(object sender, EventArgs e)

@@ -147,7 +147,7 @@ namespace RalbeRio.Service
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(this.AvatarId, this); 
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this); 
         }
 
         private void TaxYearCombo_SelectionChangeCommitted(object sender, EventArgs e)

@@ -520,16 +520,16 @@ namespace RalbeRio.Service
 
         protected override bool HasChanges()
         {
-            Developer.EndEditBinding(serviceWorksheetBindingSource);
-            Developer.EndEditBinding(serviceWarrantyBindingSource);
-            Developer.EndEditBinding(serviceVehicleBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(serviceWorksheetBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(serviceWarrantyBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(serviceVehicleBindingSource);
             // This always reports changes, so saving always runs after the bindings are ended.
             return true;
         }
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowRecordChangeLog(AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(AvatarId, this);
         }
 
         private void FillTextBox()

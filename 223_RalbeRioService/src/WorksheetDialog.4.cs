@@ -58,8 +58,8 @@ namespace RalbeRio.Service
 
             // Pending edits in the bound controls are pushed into the dataset here, otherwise the
             // last typed values would be missing from the update.
-            Jalsanex.Util.Developer.EndEditBinding(serviceWorksheetBindingSource);
-            Jalsanex.Util.Developer.EndEditBinding(serviceWarrantyBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(serviceWorksheetBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(serviceWarrantyBindingSource);
 
             // itt friss adatokat kell áthozni
             partnerTableAdapter.Fill(
@@ -492,14 +492,14 @@ namespace RalbeRio.Service
         {
             object o = ContactCombo.SelectedValue;
 
-            RalbeRio.Partner.ContactBrowserHandler handler =
-                new RalbeRio.Partner.ContactBrowserHandler();
+            RalbeRio.Partner.UI.ContactBrowserHandler handler =
+                new RalbeRio.Partner.UI.ContactBrowserHandler();
 
             // A combo with no selection gives null, and then the browser opens without a
             // preselected contact.
             if (o is int)
             {
-                handler.ContactId = (int)o;
+                handler.Id = (int)o;
             }
 
             handler.ShowDialog(this);
@@ -508,7 +508,7 @@ namespace RalbeRio.Service
             // added or edited one. The selection is then restored from the handler's current id.
             contactTableAdapter.Fill(worksheetDialogDataSet.Contact, PartnerEdit.PartnerId);
 
-            ContactCombo.SelectedValue = handler.ContactId;
+            ContactCombo.SelectedValue = handler.Id;
         }
 
         private void DeviceTypeLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -524,7 +524,7 @@ namespace RalbeRio.Service
 
         private void PaymentLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            RalbeRio.Firm.PaymentsFormHandler handler = new RalbeRio.Firm.PaymentsFormHandler();
+            RalbeRio.Firm.UI.PaymentBrowserHandler handler = new RalbeRio.Firm.UI.PaymentBrowserHandler();
 
             if (handler.ShowDialog() == DialogResult.OK)
             {
@@ -534,8 +534,8 @@ namespace RalbeRio.Service
 
         private void ManufacturerLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            RalbeRio.Product.ManufacturerBrowserHandler handler =
-                new RalbeRio.Product.ManufacturerBrowserHandler();
+            QuaraTor.Product.ManufacturerBrowserHandler handler =
+                new QuaraTor.Product.ManufacturerBrowserHandler();
 
             if (handler.ShowDialog() == DialogResult.OK)
             {

@@ -9,6 +9,8 @@ using RalbeRio.Stock;
 
 namespace RalbeRio.Service
 {
+    using InternetCheck = Jalsanex.Cloud.InternetCheck;
+
 	public partial class WorksheetDialog : Jalsanex.Base.DialogBase
 	{
 
@@ -132,7 +134,7 @@ namespace RalbeRio.Service
 					lSmsViewerDialog.SafeShowDialog();
 					break;
 				case 1: // Email
-					RalbeRio.MailSender.EmailViewerDialog lEmailViewerDialog = new RalbeRio.MailSender.EmailViewerDialog(lPackageId, Connection);
+					RalbeRio.MailSender.EmailViewerDialog lEmailViewerDialog = new RalbeRio.MailSender.EmailViewerDialog(lPackageId);
 					lEmailViewerDialog.SafeShowDialog();
 					break;
 			}

@@ -123,7 +123,7 @@ namespace RalbeRio.Service
         protected override bool HasChanges()
         {
             // Ends any open cell edit first, so a value still being typed counts as a change.
-            Developer.EndEditBinding(serviceWorksheetFileBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(serviceWorksheetFileBindingSource);
             return worksheetFileFormDataSet.HasChanges();
         }
 
@@ -131,7 +131,7 @@ namespace RalbeRio.Service
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(TableType.Servicejobsheetfile, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(TableType.Servicejobsheetfile, this);
         }
 
         /// <summary>

@@ -217,13 +217,13 @@ namespace RalbeRio.Service
         {
             // The pending edit is committed first, so that the last change in a bound control
             // counts in HasChanges.
-            Developer.EndEditBinding(this.serviceWorksheetItemBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.serviceWorksheetItemBindingSource);
             return this.worksheetItemDialogDataSet.HasChanges();
         }
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
-            ChangeLog.ShowTableChangeLog(
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(
                 TableType.ServiceWorksheetItem, // A művelet azonositója
                 this);                          // A parent ablak
         }

@@ -397,7 +397,7 @@ namespace RalbeRio.Service
             if (!ConfirmRecDelete(recInfo))
                 return;
 
-            RecResults deleteResult = RecResults.rrGeneralError;
+            RecResults deleteResult = RecResults.Aborted;
 
             try
             {
@@ -436,7 +436,7 @@ namespace RalbeRio.Service
 
                         // Mindenképpen sikertelen értékkel térünk vissza
 
-                        deleteResult = RecResults.rrOtherError;
+                        deleteResult = RecResults.Aborted;
                         transaction.Commit();
                     }
                 }
@@ -445,7 +445,7 @@ namespace RalbeRio.Service
                     // nem sikerült a törlés
 
                     transaction.Rollback();
-                    deleteResult = RecResults.rrGeneralError;
+                    deleteResult = RecResults.Aborted;
 
                     // Rethrowing here lets the outer catches show the message; the finally still
                     // closes a connection this method opened, so Connection is left in the state
@@ -487,7 +487,7 @@ namespace RalbeRio.Service
         {
             // The change log is keyed by the current row's AvatarId, which is 0 when no row is
             // current.
-            ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
+            RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog(this.AvatarId, this);
         }
 
         #endregion

@@ -6,6 +6,10 @@ namespace RalbeRio.Service.Invoice
 	using Jalsanex.Base;
 	using Jalsanex.Custom;
     using System.Drawing.Printing;
+    using InvoicePrintDataSet = RalbeRio.Invoice.InvoicePrintDataSet;
+    using InvoicePrintDataSetTableAdapters = RalbeRio.Invoice.InvoicePrintDataSetTableAdapters;
+    using InvoiceUtil = RalbeRio.Invoice.InvoiceUtil;
+    using Profile = Jalsanex.Profile;
 
 	/// <summary>
 	/// Nyomtatási dialógus
@@ -305,12 +309,12 @@ namespace RalbeRio.Service.Invoice
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(InvoicePrintDialog));
             this.ReportComboBox = new Jalsanex.Custom.CComboBox();
             this.invoiceFileReportBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.invoicePrintDataSet = new RalbeRio.Service.Invoice.InvoicePrintDataSet();
+            this.invoicePrintDataSet = new RalbeRio.Invoice.InvoicePrintDataSet();
             this.PrinterComboBox = new Jalsanex.Custom.CComboBox();
             this.cLabel1 = new Jalsanex.Custom.CLabel();
             this.cLabel2 = new Jalsanex.Custom.CLabel();
             this.cLabel3 = new Jalsanex.Custom.CLabel();
-            this.invoiceFileReportTableAdapter = new RalbeRio.Service.Invoice.InvoicePrintDataSetTableAdapters.InvoiceFileReportTableAdapter();
+            this.invoiceFileReportTableAdapter = new RalbeRio.Invoice.InvoicePrintDataSetTableAdapters.InvoiceFileReportTableAdapter();
             this.copiesEdit = new System.Windows.Forms.NumericUpDown();
             this.normalPrinterPanel = new System.Windows.Forms.Panel();
             this.FunctionPanel.SuspendLayout();
@@ -338,7 +342,7 @@ namespace RalbeRio.Service.Invoice
             // 
             // OkBtn
             // 
-            this.OkBtn.Kind = Jalsanex.Custom.CButton.Kinds.Save;
+            this.OkBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileSave;
             resources.ApplyResources(this.OkBtn, "OkBtn");
             // 
             // FunctionSeparatorPanel
@@ -421,7 +425,7 @@ namespace RalbeRio.Service.Invoice
             // 
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BannerType = Jalsanex.Base.BaseForm.BannerTypes.PrintInvoice;
+            this.BannerType = Jalsanex.Base.BaseForm.BannerTypes.Medium;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.KeyPreview = true;
             this.Name = "InvoicePrintDialog";

@@ -3,10 +3,10 @@ using System.Windows.Forms;
 using Jalsanex.Util;
 using RalbeRio.Login;
 using RalbeRio.Data;
-using Label = System.Windows.Forms.Label;
 
 namespace RalbeRio.Service.Invoice
 {
+    using Label = System.Windows.Forms.Label;
   public partial class XmlAddressDialog : Jalsanex.Base.DialogBase
   {
     private System.Windows.Forms.CheckBox kisadozoCheckBox;
@@ -123,14 +123,14 @@ namespace RalbeRio.Service.Invoice
     {
       // Pending edits in the bound controls are pushed into the row first, or a value still being
       // typed would not count as a change.
-      Developer.EndEditBinding(firmAddressXmlBindingSource);
+      Jalsanex.Custom.BindingSourceHelper.EndEditBinding(firmAddressXmlBindingSource);
       return xmlAddressDialogDataSet.HasChanges();
     }
 
 
     private void formManager_FormChangeLog( object sender, EventArgs e )
     {
-      ChangeLog.ShowTableChangeLog( TableType.FirmAddressXml, this );
+      RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog( TableType.FirmAddressXml, this );
     }
    
     private void soloTraderCheckBox_CheckedChanged(object sender, EventArgs e)

@@ -10,10 +10,10 @@ using RalbeRio.Util;
 using MiraRix;
 using System.Xml;
 using RalbeRio.Data;
-using Label = System.Windows.Forms.Label;
 
 namespace RalbeRio.Service.Invoice
 {
+    using Label = System.Windows.Forms.Label;
     public partial class XmlExport : ActionBase
     {
         private GroupBox paramGroupBox;

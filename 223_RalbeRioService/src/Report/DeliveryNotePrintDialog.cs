@@ -1,5 +1,7 @@
 namespace RalbeRio.Service.Report
 {
+	using Profile = Jalsanex.Profile;
+
 	internal class DeliveryNotePrintDialog : Jalsanex.Base.InputBase
 	{
 		private DeliveryNotePrintDataSet.DeliveryNoteRow deliveryNoteRow = null;
@@ -375,7 +377,7 @@ namespace RalbeRio.Service.Report
 			// 
 			// OkBtn
 			// 
-			this.OkBtn.Kind = Jalsanex.Custom.CButton.Kinds.SaveWithoutCommit;
+			this.OkBtn.Kind = Jalsanex.Custom.CButton.Kinds.FileSave;
 			resources.ApplyResources(this.OkBtn, "OkBtn");
 			this.OkBtn.Click += new System.EventHandler(this.OkBtn_Click);
 			// 
@@ -591,7 +593,7 @@ namespace RalbeRio.Service.Report
 			// 
 			resources.ApplyResources(this, "$this");
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.BannerType = Jalsanex.Base.BaseForm.BannerTypes.Tiny;
+			this.BannerType = Jalsanex.Base.BaseForm.BannerTypes.Small;
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.KeyPreview = true;
 			this.Name = "DeliveryNotePrintDialog";

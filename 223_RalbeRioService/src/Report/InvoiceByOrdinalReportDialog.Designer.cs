@@ -83,7 +83,7 @@ namespace RalbeRio.Service.Report
             this.functionPanel.Controls.Add(this.ExtractRadioBtn);
             resources.ApplyResources(this.functionPanel, "functionPanel");
             this.functionPanel.Controls.SetChildIndex(this.ExtractRadioBtn, 0);
-            this.functionPanel.Controls.SetChildIndex(this.FunctionSeparatorPanel, 0);
+            this.functionPanel.Controls.SetChildIndex(this.functionSeparatorPanel, 0);
             this.functionPanel.Controls.SetChildIndex(this.ImageCheckBox, 0);
             this.functionPanel.Controls.SetChildIndex(this.buttonsPanel, 0);
             // 
@@ -96,17 +96,17 @@ namespace RalbeRio.Service.Report
             // 
             resources.ApplyResources(this.buttonsPanel, "buttonsPanel");
             // 
-            // FunctionSeparatorPanel
+            // functionSeparatorPanel
             // 
-            resources.ApplyResources(this.FunctionSeparatorPanel, "FunctionSeparatorPanel");
+            resources.ApplyResources(this.functionSeparatorPanel, "FunctionSeparatorPanel");
             // 
             // splitContainer
             // 
             resources.ApplyResources(this.splitContainer, "splitContainer");
             // 
-            // reportViewerSeparatorPanel
+            // reportViewerSeparator
             // 
-            resources.ApplyResources(this.reportViewerSeparatorPanel, "reportViewerSeparatorPanel");
+            resources.ApplyResources(this.reportViewerSeparator, "reportViewerSeparatorPanel");
             // 
             // MainPanel
             // 

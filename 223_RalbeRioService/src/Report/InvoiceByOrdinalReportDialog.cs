@@ -10,6 +10,8 @@ using Jalsanex.Db;
 using Jalsanex.Profile;
 namespace RalbeRio.Service.Report
 {
+    using ReportTypes = RalbeRio.Report.ReportTypes;
+
     public partial class InvoiceByOrdinalReportDialog : PrintBase
     {
         #region Local variables
@@ -176,7 +178,7 @@ namespace RalbeRio.Service.Report
                 }
 
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_username", ContoUser.FullName);
-                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_licenc", CheckLicence.LicencParam());
+                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_licenc", RalbeRio.Data.LicenseReader.LicensedTo);
 
             mReportLoader.LanguageId = defLanguage;
             mReportLoader.ForeignLanguageId = userLanguage;

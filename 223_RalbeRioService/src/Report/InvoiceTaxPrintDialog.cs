@@ -7,6 +7,8 @@ namespace RalbeRio.Service.Report
     using RalbeRio.Report.Reports;
     using Jalsanex.Util;
     using Jalsanex.Profile;
+    using Report = RalbeRio.Service.Report;
+    using ReportTypes = RalbeRio.Report.ReportTypes;
 
     /// <summary>
     /// Print dialog for invoice tax amounts over a date range; the range comes from a financial
@@ -94,7 +96,7 @@ namespace RalbeRio.Service.Report
             ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_fromdate", dateFrom.ToShortDateString());
             ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_todate", dateTo.ToShortDateString());
 
-            ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_licenc", CheckLicence.LicencParam());
+            ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_licenc", RalbeRio.Data.LicenseReader.LicensedTo);
             
         }
 
@@ -167,19 +169,19 @@ namespace RalbeRio.Service.Report
             // 
             this.buttonsPanel.Location = new System.Drawing.Point(659, 1);
             // 
-            // FunctionSeparatorPanel
+            // functionSeparatorPanel
             // 
-            this.FunctionSeparatorPanel.Size = new System.Drawing.Size(993, 1);
+            this.functionSeparatorPanel.Size = new System.Drawing.Size(993, 1);
             // 
             // splitContainer
             // 
             this.splitContainer.Size = new System.Drawing.Size(993, 635);
             this.splitContainer.SplitterDistance = 735;
             // 
-            // reportViewerSeparatorPanel
+            // reportViewerSeparator
             // 
-            this.reportViewerSeparatorPanel.Location = new System.Drawing.Point(734, 0);
-            this.reportViewerSeparatorPanel.Size = new System.Drawing.Size(1, 635);
+            this.reportViewerSeparator.Location = new System.Drawing.Point(734, 0);
+            this.reportViewerSeparator.Size = new System.Drawing.Size(1, 635);
             // 
             // MainPanel
             // 

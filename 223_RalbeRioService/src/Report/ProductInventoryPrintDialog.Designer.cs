@@ -76,19 +76,19 @@ namespace RalbeRio.Service.Report
             // 
             this.buttonsPanel.Location = new System.Drawing.Point(659, 1);
             // 
-            // FunctionSeparatorPanel
+            // functionSeparatorPanel
             // 
-            this.FunctionSeparatorPanel.Size = new System.Drawing.Size(993, 1);
+            this.functionSeparatorPanel.Size = new System.Drawing.Size(993, 1);
             // 
             // splitContainer
             // 
             this.splitContainer.Size = new System.Drawing.Size(993, 635);
             this.splitContainer.SplitterDistance = 735;
             // 
-            // reportViewerSeparatorPanel
+            // reportViewerSeparator
             // 
-            this.reportViewerSeparatorPanel.Location = new System.Drawing.Point(734, 0);
-            this.reportViewerSeparatorPanel.Size = new System.Drawing.Size(1, 635);
+            this.reportViewerSeparator.Location = new System.Drawing.Point(734, 0);
+            this.reportViewerSeparator.Size = new System.Drawing.Size(1, 635);
             // 
             // MainPanel
             // 

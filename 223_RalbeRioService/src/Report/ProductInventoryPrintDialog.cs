@@ -75,7 +75,7 @@ namespace RalbeRio.Service.Report
             {
                 // A full inventory covers the whole tax year, so its bounds come from the loaded
                 // year and not from the date fields.
-                Data.TaxYear taxYear = new Data.TaxYear();
+                RalbeRio.Firm.TaxYear taxYear = new RalbeRio.Firm.TaxYear();
                 taxYear.Load((int)this.TaxYearCombo.SelectedValue);
 
                 fromDate = taxYear.StartDate;
@@ -117,7 +117,7 @@ namespace RalbeRio.Service.Report
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fullInventory", "0");
             }
 
-            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_licenc", CheckLicence.LicencParam());
+            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_licenc", RalbeRio.Data.LicenseReader.LicensedTo);
         }
 
         private void TotalInventoryRadioBtn_CheckedChanged(object sender, EventArgs e)

@@ -14,7 +14,7 @@ namespace RalbeRio.Service.Report
 	/// Dialog that prints a storage ticket for one fault report, stamped with the firm's contact
 	/// data and the storage notice from the service settings.
 	/// </summary>
-	public class StorageTicketPrintDialog : RalbeRio.Report.PrintBase
+	public class StorageTicketPrintDialog : PrintBase
 	{
 		private System.Windows.Forms.GroupBox FilerGroupBox;
 		private System.Windows.Forms.BindingSource errorReportingBindingSource;
@@ -93,9 +93,9 @@ namespace RalbeRio.Service.Report
 			this.mReportLoader.ForeignLanguageId = this.userLanguage;
 			this.mReportLoader.SetData(this.storageTicketPrintDataSet);
 
-			RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_licenc", CheckLicence.LicencParam());
+			RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_licenc", RalbeRio.Data.LicenseReader.LicensedTo);
 			RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_date", System.DateTime.Today.ToShortDateString());
-			RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_licenc", CheckLicence.LicencParam());
+			RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_licenc", RalbeRio.Data.LicenseReader.LicensedTo);
 
 
 
@@ -191,9 +191,9 @@ namespace RalbeRio.Service.Report
 			// 
 			this.buttonsPanel.Location = new System.Drawing.Point(658, 1);
 			// 
-			// FunctionSeparatorPanel
+			// functionSeparatorPanel
 			// 
-			this.FunctionSeparatorPanel.Size = new System.Drawing.Size(992, 1);
+			this.functionSeparatorPanel.Size = new System.Drawing.Size(992, 1);
 			// 
 			// splitContainer
 			// 
@@ -203,10 +203,10 @@ namespace RalbeRio.Service.Report
 			this.splitContainer.Size = new System.Drawing.Size(992, 612);
 			this.splitContainer.SplitterDistance = 734;
 			// 
-			// reportViewerSeparatorPanel
+			// reportViewerSeparator
 			// 
-			this.reportViewerSeparatorPanel.Location = new System.Drawing.Point(733, 0);
-			this.reportViewerSeparatorPanel.Size = new System.Drawing.Size(1, 612);
+			this.reportViewerSeparator.Location = new System.Drawing.Point(733, 0);
+			this.reportViewerSeparator.Size = new System.Drawing.Size(1, 612);
 			// 
 			// MainPanel
 			// 

@@ -15,7 +15,7 @@ namespace RalbeRio.Service.Report
 	/// Dialog that prints worker payoff over a date range, for one chosen worker or for all of
 	/// them.
 	/// </summary>
-	public class WorkerPayoffPrintDialog : RalbeRio.Report.PrintBase
+	public class WorkerPayoffPrintDialog : PrintBase
 	{
 		private System.Windows.Forms.GroupBox FilerGroupBox;
 
@@ -78,7 +78,7 @@ namespace RalbeRio.Service.Report
 			this.mReportLoader.LanguageId = this.defLanguage;
 			this.mReportLoader.ForeignLanguageId = this.userLanguage;
 			this.mReportLoader.SetData(this.workerPayoffPrintDialogDataSet);
-			RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_licenc", CheckLicence.LicencParam());
+			RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_licenc", RalbeRio.Data.LicenseReader.LicensedTo);
 			// The printed period comes from the date fields, in the current culture's short date
 			// format.
 			RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_fromdate", ((DateTime)this.FromDate.Value).ToShortDateString());
@@ -172,9 +172,9 @@ namespace RalbeRio.Service.Report
 			// 
 			this.buttonsPanel.Location = new System.Drawing.Point(658, 1);
 			// 
-			// FunctionSeparatorPanel
+			// functionSeparatorPanel
 			// 
-			this.FunctionSeparatorPanel.Size = new System.Drawing.Size(992, 1);
+			this.functionSeparatorPanel.Size = new System.Drawing.Size(992, 1);
 			// 
 			// splitContainer
 			// 
@@ -184,10 +184,10 @@ namespace RalbeRio.Service.Report
 			this.splitContainer.Size = new System.Drawing.Size(992, 612);
 			this.splitContainer.SplitterDistance = 734;
 			// 
-			// reportViewerSeparatorPanel
+			// reportViewerSeparator
 			// 
-			this.reportViewerSeparatorPanel.Location = new System.Drawing.Point(733, 0);
-			this.reportViewerSeparatorPanel.Size = new System.Drawing.Size(1, 612);
+			this.reportViewerSeparator.Location = new System.Drawing.Point(733, 0);
+			this.reportViewerSeparator.Size = new System.Drawing.Size(1, 612);
 			// 
 			// MainPanel
 			// 

@@ -93,7 +93,7 @@ namespace RalbeRio.Service.Report
             // Argument order follows the adapter's Fill signature, which takes the end date before
             // the start date; reordering them to match the form would pass the period reversed.
             // The 0 is passed through unchanged.
-            workerTimeSheetTableAdapter.Fill(workerTimeSheetDataSet.WorkerTimeSheet, ToDate.Value, FromDate.Value, 0, workerId);
+            workerTimeSheetTableAdapter.Fill(workerTimeSheetDataSet.WorkerTimeSheet, (DateTime)ToDate.Value, (DateTime)FromDate.Value, 0, workerId);
             #endregion
 
             #region check dataset
@@ -113,9 +113,9 @@ namespace RalbeRio.Service.Report
 
             // These formula names must match the fields in the report layout. The dates are
             // printed in the current culture's short date format.
-            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_licenc", CheckLicence.LicencParam());
-            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", FromDate.Value.ToShortDateString());
-            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ToDate.Value.ToShortDateString());
+            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_licenc", RalbeRio.Data.LicenseReader.LicensedTo);
+            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", ((DateTime)FromDate.Value).ToShortDateString());
+            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ((DateTime)ToDate.Value).ToShortDateString());
         }
 
         private void allWorkerCheckBox_CheckedChanged(object sender, System.EventArgs e)
@@ -187,19 +187,19 @@ namespace RalbeRio.Service.Report
             // 
             this.buttonsPanel.Location = new System.Drawing.Point(658, 1);
             // 
-            // FunctionSeparatorPanel
+            // functionSeparatorPanel
             // 
-            this.FunctionSeparatorPanel.Size = new System.Drawing.Size(992, 1);
+            this.functionSeparatorPanel.Size = new System.Drawing.Size(992, 1);
             // 
             // splitContainer
             // 
             this.splitContainer.Size = new System.Drawing.Size(992, 612);
             this.splitContainer.SplitterDistance = 734;
             // 
-            // reportViewerSeparatorPanel
+            // reportViewerSeparator
             // 
-            this.reportViewerSeparatorPanel.Location = new System.Drawing.Point(733, 0);
-            this.reportViewerSeparatorPanel.Size = new System.Drawing.Size(1, 612);
+            this.reportViewerSeparator.Location = new System.Drawing.Point(733, 0);
+            this.reportViewerSeparator.Size = new System.Drawing.Size(1, 612);
             // 
             // MainPanel
             // 

@@ -9,10 +9,10 @@ using RalbeRio.Data;
 using RalbeRio.Report;
 using Jalsanex.Db;
 using Jalsanex.Profile;
-using Label = System.Windows.Forms.Label;
 
 namespace RalbeRio.Service.Stock
 {
+	using Label = System.Windows.Forms.Label;
 	/// <summary>
 	/// Szállítólevél nyomtatási ablak
 	/// </summary>
@@ -585,7 +585,7 @@ namespace RalbeRio.Service.Stock
             // 
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BannerType = Jalsanex.Base.BaseForm.BannerTypes.Input;
+            this.BannerType = Jalsanex.Base.BaseForm.BannerTypes.Medium;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.KeyPreview = true;
             this.Name = "DeliveryNotePrintDialog";

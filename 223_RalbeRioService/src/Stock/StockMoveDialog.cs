@@ -14,10 +14,12 @@ using RalbeRio.MailSender;
 using RalbeRio.Report;
 using RalbeRio.Common;
 using System.Data.SqlClient;
-using Label = System.Windows.Forms.Label;
 
 namespace RalbeRio.Service.Stock
 {
+    using Label = System.Windows.Forms.Label;
+    using StockReportDataSet = RalbeRio.Stock.StockReportDataSet;
+    using StockReportDataSetTableAdapters = RalbeRio.Stock.StockReportDataSetTableAdapters;
     /// <summary>
     /// Raktár mozgás adatok megjelenítéséhez illetve módosításához, felvételéhez.
     /// </summary>
@@ -347,8 +349,8 @@ namespace RalbeRio.Service.Stock
             int reportId = 0;
 
             if (mSide == 1)
-                stockMoveReportBindingSource.Filter = string.Format("ReportTypeId={0}", (int)ReportType.StockInVoucher);
-            else stockMoveReportBindingSource.Filter = string.Format("ReportTypeId={0}", (int)ReportType.StockOutVoucher);
+                stockMoveReportBindingSource.Filter = string.Format("ReportTypeId={0}", (int)RalbeRio.Report.ReportTypes.Value.StockMoveInVoucher);
+            else stockMoveReportBindingSource.Filter = string.Format("ReportTypeId={0}", (int)RalbeRio.Report.ReportTypes.Value.StockMoveOutVoucher);
 
             ReportBox box = new ReportBox();
             box.ShowNullPrinter = true;
@@ -388,16 +390,16 @@ namespace RalbeRio.Service.Stock
         {
             // Pending grid and control edits are committed first. Otherwise HasChanges would miss
             // a value that is still being edited.
-            Developer.EndEditBinding(stockMoveBindingSource);
-            Developer.EndEditBinding(moveBindingSource);
-            Developer.EndEditBinding(moveOutQuantityBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(stockMoveBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(moveBindingSource);
+            Jalsanex.Custom.BindingSourceHelper.EndEditBinding(moveOutQuantityBindingSource);
             return stockMoveDialogDataSet.HasChanges();
         }
 
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
             TableType type = TableType.StockMove;
-            ChangeLog.ShowTableChangeLog(type, this);
+            RalbeRio.Data.UI.ChangeLog.ShowTableChangeLog(type, this);
         }
 
         private void bookingTypeLabel_Click(object sender, EventArgs e)
@@ -591,7 +593,7 @@ namespace RalbeRio.Service.Stock
         	this.moveOutQuantityBindingSource = new System.Windows.Forms.BindingSource(this.components);
         	this.panel1 = new System.Windows.Forms.Panel();
         	this.moveIdentifiersTools = new Jalsanex.Custom.DataGridToolStrip();
-        	this.productIdColumn = new RalbeRio.Service.Stock.ServiceProductColumn();
+        	this.productIdColumn = new RalbeRio.Service.ServiceProductColumn();
         	this.quantityColumn = new Jalsanex.Custom.DecimalColumn();
         	this.measureSignColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         	this.unitPriceColumn = new Jalsanex.Custom.DecimalColumn();
@@ -607,9 +609,9 @@ namespace RalbeRio.Service.Stock
         	this.identityColumn1 = new Jalsanex.Custom.IdentityColumn();
         	this.identityColumn2 = new Jalsanex.Custom.IdentityColumn();
         	this.stockMoveBookingTypeTableAdapter = new RalbeRio.Service.Stock.StockMoveDialogDataSetTableAdapters.StockMoveBookingTypeTableAdapter();
-        	this.stockReportDataSet = new RalbeRio.Service.Stock.StockReportDataSet();
+        	this.stockReportDataSet = new RalbeRio.Stock.StockReportDataSet();
         	this.stockMoveReportBindingSource = new System.Windows.Forms.BindingSource(this.components);
-        	this.stockMoveReportTableAdapter = new RalbeRio.Service.Stock.StockReportDataSetTableAdapters.StockMoveReportTableAdapter();
+        	this.stockMoveReportTableAdapter = new RalbeRio.Stock.StockReportDataSetTableAdapters.StockMoveReportTableAdapter();
         	this.productMeasureBindingSource = new System.Windows.Forms.BindingSource(this.components);
         	this.productMeasureTableAdapter = new RalbeRio.Service.Stock.StockMoveDialogDataSetTableAdapters.ProductMeasureTableAdapter();
         	this.priceTypeTableAdapter = new RalbeRio.Service.Stock.StockMoveDialogDataSetTableAdapters.PriceTypeTableAdapter();
