@@ -737,8 +737,8 @@ CREATE TABLE [dbo].[AvatarPluginData] (
 GO
 
 CREATE TABLE [dbo].[AvatarProperty] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
+	[Id] int IDENTITY(1, 1) NULL,
+	[AvatarId] int NOT NULL,
 	[CompletionId] int NULL,
 	[DataType] int NULL,
 	[Generated] bit NULL,
@@ -748,13 +748,13 @@ CREATE TABLE [dbo].[AvatarProperty] (
 	[OrderId] int NULL,
 	[OrdinalNumber] int NULL,
 	[ProcurementId] int NULL,
-	[PropertyId] int NULL,
+	[PropertyId] int NOT NULL,
 	[PropertyName] nvarchar(max) NULL,
 	[PurchaseOrderId] int NULL,
 	[report] bit NULL,
 	[SrcAvatarId] int NULL,
-	[Value] decimal(19, 4) NULL,
-	CONSTRAINT [PK_AvatarProperty] PRIMARY KEY ([Id])
+	[Value] nvarchar(max) NULL,
+	CONSTRAINT [PK_AvatarProperty] PRIMARY KEY ([AvatarId], [PropertyId])
 );
 GO
 
@@ -1116,12 +1116,6 @@ CREATE TABLE [dbo].[CategoryBinding] (
 );
 GO
 
-CREATE TABLE [dbo].[CategoryCollector] (
-	[CollectorCount] int NULL,
-	[SrcAvatarId] int NULL
-);
-GO
-
 CREATE TABLE [dbo].[CategoryLocalization] (
 	[CategoryId] int NULL,
 	[LanguageId] nvarchar(max) NULL,
@@ -1177,6 +1171,13 @@ GO
 CREATE TABLE [dbo].[Check] (
 	[InvoiceId] int NULL,
 	[PayerId] nvarchar(max) NULL
+);
+GO
+
+CREATE TABLE [dbo].[CheckingAccountItem] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[IsEmail] bit NULL,
+	CONSTRAINT [PK_CheckingAccountItem] PRIMARY KEY ([Id])
 );
 GO
 
@@ -1470,6 +1471,7 @@ CREATE TABLE [dbo].[Completion] (
 	[OrdinalNumber] int NULL,
 	[OutputFormat] nvarchar(max) NULL,
 	[PartnerId] int NULL,
+	[PartnerName] nvarchar(max) NULL,
 	[PaymentId] int NULL,
 	[PaymentName] nvarchar(max) NULL,
 	[PriceTypeId] int NULL,
@@ -1585,7 +1587,7 @@ CREATE TABLE [dbo].[CompletionItem] (
 	[BaseUnitPrice] decimal(19, 4) NULL,
 	[BrtMass] decimal(19, 4) NULL,
 	[ClientPartNo] nvarchar(max) NULL,
-	[completionid] int NULL,
+	[CompletionId] int NULL,
 	[DiscountPercent] decimal(19, 4) NULL,
 	[DRSType] int NULL,
 	[GlobalId] nvarchar(max) NULL,
@@ -1622,7 +1624,7 @@ CREATE TABLE [dbo].[CompletionItem] (
 	[TaxShortName] nvarchar(max) NULL,
 	[Total] decimal(19, 4) NULL,
 	[UnitPrice] decimal(19, 4) NULL,
-	CONSTRAINT [PK_Completionitem] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_CompletionItem] PRIMARY KEY ([Id])
 );
 GO
 
@@ -1994,6 +1996,13 @@ CREATE TABLE [dbo].[ContractFileTemplate] (
 );
 GO
 
+CREATE TABLE [dbo].[ContractInvoicingEvent] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[InvoiceId] int NULL,
+	CONSTRAINT [PK_ContractInvoicingEvent] PRIMARY KEY ([Id])
+);
+GO
+
 CREATE TABLE [dbo].[ContractLinkContract] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[FromContractId] int NULL,
@@ -2352,8 +2361,7 @@ CREATE TABLE [dbo].[CurrencySummary] (
 GO
 
 CREATE TABLE [dbo].[DatabaseRevision] (
-	[Revision] int NOT NULL,
-	CONSTRAINT [PK_DatabaseRevision] PRIMARY KEY ([Revision])
+	[Revision] nvarchar(max) NULL
 );
 GO
 
@@ -2453,6 +2461,7 @@ CREATE TABLE [dbo].[DeliveryNote] (
 	[StockMoveOutId] int NULL,
 	[VehicleCountry] nvarchar(max) NULL,
 	[VehiclePlateNumber] nvarchar(max) NULL,
+	[VoucherDate] nvarchar(max) NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_DeliveryNote] PRIMARY KEY ([Id])
 );
@@ -2586,14 +2595,6 @@ CREATE TABLE [dbo].[DepositDeductionList] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_DepositDeductionList] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[details] (
-	[AvatarId] int NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[DateGroup] nvarchar(max) NULL,
-	[ScheduleReminder] decimal(19, 4) NULL
 );
 GO
 
@@ -3013,6 +3014,7 @@ CREATE TABLE [dbo].[EmailAttachment] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[EmailId] int NULL,
 	[FileStoreId] int NULL,
+	[TemoraryFile] nvarchar(max) NULL,
 	CONSTRAINT [PK_EmailAttachment] PRIMARY KEY ([Id])
 );
 GO
@@ -3703,6 +3705,30 @@ CREATE TABLE [dbo].[ExtraChargeRateType] (
 );
 GO
 
+CREATE TABLE [dbo].[ExtraDataCategory] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Name] nvarchar(max) NULL,
+	[TypeId] int NULL,
+	CONSTRAINT [PK_ExtraDataCategory] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ExtraDataField] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[ExtraDataCategoryId] int NULL,
+	[Name] nvarchar(max) NULL,
+	[OrdinalNumber] int NULL,
+	CONSTRAINT [PK_ExtraDataField] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ExtraDataValue] (
+	[AvatarId] int NULL,
+	[ExtraDataFieldId] int NULL,
+	[Value] nvarchar(max) NULL
+);
+GO
+
 CREATE TABLE [dbo].[FileContent] (
 	[GUID] nvarchar(max) NULL
 );
@@ -3737,7 +3763,7 @@ CREATE TABLE [dbo].[FileStore] (
 	[SOURCENR] nvarchar(max) NULL,
 	[SrcAvatarId] int NULL,
 	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_Filestore] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_FILESTORE] PRIMARY KEY ([Id])
 );
 GO
 
@@ -3793,7 +3819,7 @@ CREATE TABLE [dbo].[FinanceAcquittance] (
 	[Kind] int NULL,
 	[OrdinalNumber] int NULL,
 	[PartnerId] int NULL,
-	[PayOff] nvarchar(max) NULL,
+	[PayOff] bit NULL,
 	[Rate] decimal(19, 4) NULL,
 	[RateDifferenceAmount] decimal(19, 4) NULL,
 	[Reference] nvarchar(max) NULL,
@@ -4835,7 +4861,7 @@ GO
 
 CREATE TABLE [dbo].[FinancePayableIteration] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Level] nvarchar(max) NULL,
+	[Level] int NULL,
 	CONSTRAINT [PK_FinancePayableIteration] PRIMARY KEY ([Id])
 );
 GO
@@ -5281,7 +5307,7 @@ CREATE TABLE [dbo].[FinanceReceivableFile] (
 	[DisContinued] bit NULL,
 	[DomesticAccountCode] nvarchar(max) NULL,
 	[DomesticAccountId] int NULL,
-	[EDRRegister] bit NULL,
+	[EDRRegister] nvarchar(max) NULL,
 	[EndDate] datetime NULL,
 	[EUAccountCode] nvarchar(max) NULL,
 	[EUAccountId] int NULL,
@@ -5290,7 +5316,7 @@ CREATE TABLE [dbo].[FinanceReceivableFile] (
 	[FinanceMixedFileName] nvarchar(max) NULL,
 	[FinanceReceivableId] int NULL,
 	[IsClosed] bit NULL,
-	[LedgerRelatedFile] bit NULL,
+	[LedgerRelatedFile] nvarchar(max) NULL,
 	[LockedUntil] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
 	[OtherAccountCode] nvarchar(max) NULL,
@@ -5306,7 +5332,7 @@ CREATE TABLE [dbo].[FinanceReceivableFile] (
 	[WithholdingFinanceReceivableFileId] int NULL,
 	[WithholdingFinanceReceivableFileName] nvarchar(max) NULL,
 	[YearNum] int NULL,
-	CONSTRAINT [PK_financereceivablefile] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_FinanceReceivableFile] PRIMARY KEY ([Id])
 );
 GO
 
@@ -5406,10 +5432,10 @@ GO
 
 CREATE TABLE [dbo].[FinanceReceivableIteration] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Level] nvarchar(max) NULL,
+	[Level] int NULL,
 	[partnerId] int NULL,
-	[Recent] nvarchar(max) NULL,
-	[Unpaid] int NULL,
+	[Recent] int NULL,
+	[Unpaid] decimal(19, 4) NULL,
 	CONSTRAINT [PK_FinanceReceivableIteration] PRIMARY KEY ([Id])
 );
 GO
@@ -5904,7 +5930,7 @@ CREATE TABLE [dbo].[Firm] (
 	[VATRegNo] nvarchar(max) NULL,
 	[VoucherName] nvarchar(max) NULL,
 	[Zip] nvarchar(max) NULL,
-	CONSTRAINT [PK_Firm] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_FIRM] PRIMARY KEY ([Id])
 );
 GO
 
@@ -5926,8 +5952,21 @@ CREATE TABLE [dbo].[FirmAddress] (
 GO
 
 CREATE TABLE [dbo].[FirmAddressXml] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Id] int NOT NULL,
+	[Building] nvarchar(max) NULL,
+	[District] nvarchar(max) NULL,
+	[DivisionId] int NULL,
+	[Door] nvarchar(max) NULL,
+	[Floor] nvarchar(max) NULL,
+	[HouseNr] nvarchar(max) NULL,
+	[IsKATA] bit NULL,
+	[IsSoloTrader] bit NULL,
+	[IsValid] bit NULL,
 	[Name] nvarchar(max) NULL,
+	[PublicSpace] nvarchar(max) NULL,
+	[PublicSpaceType] int NULL,
+	[SoloTraderNum] nvarchar(max) NULL,
+	[Staircase] nvarchar(max) NULL,
 	CONSTRAINT [PK_FirmAddressXml] PRIMARY KEY ([Id])
 );
 GO
@@ -6475,14 +6514,14 @@ CREATE TABLE [dbo].[IntrastatCN] (
 GO
 
 CREATE TABLE [dbo].[IntrastatCt] (
-	[Id] nvarchar(450) NOT NULL,
+	[Id] int NOT NULL,
 	[EUMembershipEnd] datetime NULL,
 	[EUMembershipStart] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NameEnglish] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_IntrastatCt] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_IntrastatCT] PRIMARY KEY ([Id])
 );
 GO
 
@@ -6596,19 +6635,20 @@ CREATE TABLE [dbo].[InventorySheetItem] (
 GO
 
 CREATE TABLE [dbo].[Invoice] (
-	[id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AccountId] int NULL,
 	[AgentPartnerId] int NULL,
 	[Amount] decimal(19, 4) NULL,
 	[AvatarId] int NULL,
 	[BankAccountId] int NULL,
 	[BookingAmount] decimal(19, 4) NULL,
+	[BookingDate] nvarchar(max) NULL,
 	[BruttoCalcMode] bit NULL,
 	[CancellationState] int NULL,
 	[CashAccounting] bit NULL,
 	[ChainIndex] int NULL,
 	[ChainRootId] int NULL,
-	[completionDate] datetime NULL,
+	[CompletionDate] nvarchar(10) NULL,
 	[ContinousFulfilment] bit NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrencyRate] decimal(19, 4) NULL,
@@ -6616,11 +6656,11 @@ CREATE TABLE [dbo].[Invoice] (
 	[DefaultDiscountPercent] decimal(19, 4) NULL,
 	[Deposit] bit NULL,
 	[DescriptionDefault] nvarchar(max) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] nvarchar(10) NULL,
 	[EDIManagerId] int NULL,
 	[Electronic] bit NULL,
 	[EmailId] int NULL,
-	[FinalizedAt] nvarchar(max) NULL,
+	[FinalizedAt] nvarchar(61) NULL,
 	[FinanceBookingDate] nvarchar(10) NULL,
 	[FinanceCompletionDate] nvarchar(10) NULL,
 	[FinanceFulfilmentDate] nvarchar(10) NULL,
@@ -6629,7 +6669,7 @@ CREATE TABLE [dbo].[Invoice] (
 	[FootNoteDefault] nvarchar(max) NULL,
 	[FootNoteForeign] nvarchar(max) NULL,
 	[FulfillmentDate] datetime NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] nvarchar(10) NULL,
 	[GALREFENCobraStatus] int NULL,
 	[GALREFENIndex] nvarchar(max) NULL,
 	[GALREFENStatus] int NULL,
@@ -6639,10 +6679,10 @@ CREATE TABLE [dbo].[Invoice] (
 	[HeadNoteDefault] nvarchar(max) NULL,
 	[HeadNoteForeign] nvarchar(max) NULL,
 	[ImageFileStoreId] int NULL,
-	[InCoTermDocNr] nvarchar(max) NULL,
-	[InCoTermDst] nvarchar(max) NULL,
-	[InCoTermId] nvarchar(max) NULL,
-	[InCoTermSrc] nvarchar(max) NULL,
+	[InCoTermDocNr] nvarchar(50) NULL,
+	[InCoTermDst] nvarchar(50) NULL,
+	[InCoTermId] nvarchar(3) NULL,
+	[InCoTermSrc] nvarchar(50) NULL,
 	[InputFormat] int NULL,
 	[InterestPercent] decimal(19, 4) NULL,
 	[InvoiceDate] nvarchar(10) NULL,
@@ -6650,11 +6690,11 @@ CREATE TABLE [dbo].[Invoice] (
 	[IsAggregate] bit NULL,
 	[IsContinousFulfilmentPreBilled] bit NULL,
 	[IsSimplified] bit NULL,
-	[LanguageId] nvarchar(max) NULL,
-	[MailTo] nvarchar(max) NULL,
+	[LanguageId] nvarchar(2) NULL,
+	[MailTo] nvarchar(128) NULL,
 	[Name] nvarchar(max) NULL,
 	[NoFinancialSettlementRequired] bit NULL,
-	[OnlineTransactionId] nvarchar(max) NULL,
+	[OnlineTransactionId] nvarchar(128) NULL,
 	[OrdinalNumber] int NULL,
 	[OutputFormat] int NULL,
 	[Paid] decimal(19, 4) NULL,
@@ -6663,7 +6703,7 @@ CREATE TABLE [dbo].[Invoice] (
 	[PartnerId] int NULL,
 	[PaymentId] int NULL,
 	[PaymentPrompt] int NULL,
-	[Period] int NULL,
+	[Period] nvarchar(50) NULL,
 	[PriceTypeId] int NULL,
 	[ProductName] nvarchar(max) NULL,
 	[ProjectId] int NULL,
@@ -6682,9 +6722,10 @@ CREATE TABLE [dbo].[Invoice] (
 	[Total] decimal(19, 4) NULL,
 	[TransactionTypeId] int NULL,
 	[TransportModeId] int NULL,
-	[typeid] int NULL,
+	[TypeId] int NULL,
 	[VoucherNum] nvarchar(max) NULL,
-	[WithholdingType] int NULL
+	[WithholdingType] int NULL,
+	CONSTRAINT [PK_Invoice] PRIMARY KEY ([Id])
 );
 GO
 
@@ -6721,7 +6762,7 @@ CREATE TABLE [dbo].[InvoiceAddress] (
 	[TaxId] int NULL,
 	[VatRegistrated] bit NULL,
 	[Zip] nvarchar(max) NULL,
-	CONSTRAINT [PK_InvoiceAddress] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_invoiceaddress] PRIMARY KEY ([Id])
 );
 GO
 
@@ -7588,6 +7629,7 @@ CREATE TABLE [dbo].[LedgerBalanceItem] (
 	[AncestorLedgerBalanceItemId] int NULL,
 	[DisplayType] int NULL,
 	[LedgerBalanceId] int NULL,
+	[MAXRECURSION] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
 	[OrdinalNumber] int NULL,
 	[RowSign] nvarchar(max) NULL,
@@ -8211,6 +8253,48 @@ CREATE TABLE [dbo].[LocationPlace] (
 );
 GO
 
+CREATE TABLE [dbo].[LorlaliaEmailTemplate] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Body] nvarchar(max) NULL,
+	[BodyHtml] nvarchar(max) NULL,
+	[Name] nvarchar(max) NULL,
+	[ProductId] int NULL,
+	[Subject] nvarchar(max) NULL,
+	CONSTRAINT [PK_LorlaliaEmailTemplate] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[LorlaliaSms] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Body] nvarchar(max) NULL,
+	[ContoUserId] int NULL,
+	[DueDate] nvarchar(max) NULL,
+	[IsSent] bit NULL,
+	[PartnerId] int NULL,
+	[PhoneNumber] nvarchar(max) NULL,
+	[SrcAvatarId] int NULL,
+	CONSTRAINT [PK_LorlaliaSms] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[LorlaliaSmsRelation] (
+	[LorlaliaSmsId] int NULL,
+	[SrcId] int NULL,
+	[TableTypeId] int NULL
+);
+GO
+
+CREATE TABLE [dbo].[LorlaliaSmsTemplate] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Body] nvarchar(max) NULL,
+	[BodyHtml] nvarchar(max) NULL,
+	[Name] nvarchar(max) NULL,
+	[ProductId] int NULL,
+	[Subject] nvarchar(max) NULL,
+	CONSTRAINT [PK_LorlaliaSmsTemplate] PRIMARY KEY ([Id])
+);
+GO
+
 CREATE TABLE [dbo].[Lot] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[ExpiryDate] datetime NULL,
@@ -8557,9 +8641,20 @@ CREATE TABLE [dbo].[MoveOutValueIn] (
 );
 GO
 
+CREATE TABLE [dbo].[MovePacking] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[MoveId] int NULL,
+	[PackingId] int NULL,
+	[Quantity] decimal(19, 4) NULL,
+	CONSTRAINT [PK_MovePacking] PRIMARY KEY ([Id])
+);
+GO
+
 CREATE TABLE [dbo].[MoveProperty] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[MoveId] int NULL,
+	[PropertyId] int NULL,
+	[Value] nvarchar(max) NULL,
 	CONSTRAINT [PK_MoveProperty] PRIMARY KEY ([Id])
 );
 GO
@@ -9899,14 +9994,6 @@ CREATE TABLE [dbo].[PartNoType] (
 );
 GO
 
-CREATE TABLE [dbo].[Paths] (
-	[ChildLedgerBalanceItemId] int NULL,
-	[Depth] nvarchar(max) NULL,
-	[MAXRECURSION] nvarchar(max) NULL,
-	[RootId] int NULL
-);
-GO
-
 CREATE TABLE [dbo].[Payment] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[CN] nvarchar(max) NULL,
@@ -10619,7 +10706,7 @@ CREATE TABLE [dbo].[ProcurementTemplateName] (
 GO
 
 CREATE TABLE [dbo].[Product] (
-	[Id] int NOT NULL,
+	[id] int NULL,
 	[ADRClass] int NULL,
 	[ADRTransportCaregory] int NULL,
 	[ADRTransportName] nvarchar(128) NULL,
@@ -10761,8 +10848,7 @@ CREATE TABLE [dbo].[Product] (
 	[UNNumber] nvarchar(max) NULL,
 	[ValidDateNecessaryOnInput] bit NULL,
 	[VatGroupId] int NULL,
-	[WorkSheetItemIsToBillDefault] bit NULL,
-	CONSTRAINT [PK_Product] PRIMARY KEY ([Id])
+	[WorkSheetItemIsToBillDefault] bit NULL
 );
 GO
 
@@ -11222,8 +11308,9 @@ GO
 
 CREATE TABLE [dbo].[ProductMeasure] (
 	[MeasureId] int NULL,
-	[ProductId] int NULL,
-	[Quantity] decimal(19, 4) NULL
+	[ProductId] int NOT NULL,
+	[Quantity] decimal(19, 4) NULL,
+	CONSTRAINT [PK_ProductMeasure] PRIMARY KEY ([ProductId])
 );
 GO
 
@@ -13766,9 +13853,311 @@ CREATE TABLE [dbo].[SeatDivisionEmployee] (
 );
 GO
 
+CREATE TABLE [dbo].[ServiceAccessory] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Name] nvarchar(max) NULL,
+	CONSTRAINT [PK_ServiceAccessory] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceAppointmentItem] (
+	[EndDateTime] datetime NULL,
+	[Identifier] nvarchar(450) NOT NULL,
+	[Note] nvarchar(max) NULL,
+	[PartnerId] int NULL,
+	[StartDateTime] datetime NULL,
+	CONSTRAINT [PK_ServiceAppointmentItem] PRIMARY KEY ([Identifier])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceCalendar] (
+	[EndDateTime] datetime NULL,
+	[ServiceWorkerId] int NOT NULL,
+	[StarDateTime] datetime NOT NULL,
+	CONSTRAINT [PK_ServiceCalendar] PRIMARY KEY ([ServiceWorkerId], [StarDateTime])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceDeviceType] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Name] nvarchar(max) NULL,
+	CONSTRAINT [PK_ServiceDeviceType] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceDistributor] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Name] nvarchar(max) NULL,
+	CONSTRAINT [PK_ServiceDistributor] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceErrorReporting] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Accessories] nvarchar(max) NULL,
+	[AnnouncingDate] datetime NULL,
+	[AvatarId] int NULL,
+	[City] nvarchar(max) NULL,
+	[ContactId] int NULL,
+	[DescriptionOfError] nvarchar(max) NULL,
+	[Email] nvarchar(max) NULL,
+	[ExitTime] datetime NULL,
+	[IsIndoor] bit NULL,
+	[IsOffer] bit NULL,
+	[IsWarranty] bit NULL,
+	[ManufacturerId] int NULL,
+	[Note] nvarchar(max) NULL,
+	[OrdinalNumber] int NULL,
+	[PartnerId] int NULL,
+	[PartnerName] nvarchar(max) NULL,
+	[Phone] nvarchar(max) NULL,
+	[PriceTypeId] int NULL,
+	[ProcessStatus] int NULL,
+	[ProductType] nvarchar(max) NULL,
+	[SerialNumber] nvarchar(max) NULL,
+	[ServiceDeviceTypeId] int NULL,
+	[ServiceDistributorId] int NULL,
+	[ServiceErrorReportingFileId] int NULL,
+	[ServiceWorkerId] int NULL,
+	[SmsPhone] nvarchar(max) NULL,
+	[Street] nvarchar(max) NULL,
+	[timestamp] rowversion NULL,
+	[VoucherDate] nvarchar(max) NULL,
+	[VoucherNum] nvarchar(max) NULL,
+	[ZipCode] nvarchar(max) NULL,
+	CONSTRAINT [PK_ServiceErrorReporting] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceErrorReportingFile] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[AvatarId] int NULL,
+	[CurrentCounter] int NULL,
+	[Name] nvarchar(max) NULL,
+	[TaxYearId] int NULL,
+	[timestamp] rowversion NULL,
+	[VoucherSign] nvarchar(max) NULL,
+	CONSTRAINT [PK_ServiceErrorReportingFile] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceErrorReportingServiceWarranty] (
+	[ServiceErrorReportingId] int NOT NULL,
+	[ServiceWarrantyId] int NOT NULL,
+	CONSTRAINT [PK_ServiceErrorReportingServiceWarranty] PRIMARY KEY ([ServiceErrorReportingId], [ServiceWarrantyId])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceErrorReportingServiceWorksheet] (
+	[ServiceErrorReportingId] int NOT NULL,
+	[ServiceWorksheetId] int NOT NULL,
+	CONSTRAINT [PK_ServiceErrorReportingServiceWorksheet] PRIMARY KEY ([ServiceErrorReportingId], [ServiceWorksheetId])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceErrorType] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Name] nvarchar(max) NULL,
+	CONSTRAINT [PK_ServiceErrorType] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceEvent] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[EventDate] datetime NULL,
+	[IsEmail] bit NULL,
+	[IsGenerated] bit NULL,
+	[IsSms] bit NULL,
+	[Message] nvarchar(max) NULL,
+	[Name] nvarchar(max) NULL,
+	[ProcessStatusId] int NULL,
+	[ServiceWorksheetId] int NULL,
+	CONSTRAINT [PK_ServiceEvent] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceMessage] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[MessageText] nvarchar(max) NULL,
+	CONSTRAINT [PK_ServiceMessage] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceProductType] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Name] nvarchar(max) NULL,
+	CONSTRAINT [PK_ServiceProductType] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceSettings] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[ArchiveDb] nvarchar(max) NULL,
+	[ClientNoId] int NULL,
+	[EmailChannelId] int NULL,
+	[GsmModemPort] nvarchar(max) NULL,
+	[IsInvoiced] bit NULL,
+	[IsMoreWorker] bit NULL,
+	[IsPercentWorker] bit NULL,
+	[IsStockMove] bit NULL,
+	[IsVehicleServiceMode] bit NULL,
+	[Logo] varbinary(max) NULL,
+	[MaterialCostAlways] bit NULL,
+	[MaterialCostPercent] decimal(19, 4) NULL,
+	[PartNoId] int NULL,
+	[PhoneChannelId] int NULL,
+	[PriceTypeId] int NULL,
+	[SmsChannelId] int NULL,
+	[StorageTicketAnnouncement] nvarchar(max) NULL,
+	[TaxId] int NULL,
+	[WorkerExitPercent] decimal(19, 4) NULL,
+	[WorkerProductPercent] decimal(19, 4) NULL,
+	[WorkerWorkPhasePercent] decimal(19, 4) NULL,
+	[WorksheetAnnouncement] nvarchar(max) NULL,
+	CONSTRAINT [PK_ServiceSettings] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceSms] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[ContoUserId] int NULL,
+	[Message] nvarchar(max) NULL,
+	[PartnerId] int NULL,
+	[PhoneNumber] nvarchar(max) NULL,
+	[SendingDate] datetime NULL,
+	CONSTRAINT [PK_ServiceSms] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceVehicle] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[ChasisNumber] nvarchar(max) NULL,
+	[FuelTank] int NULL,
+	[Km] int NULL,
+	[LicenseNumber] nvarchar(max) NULL,
+	[MOTValidDate] datetime NULL,
+	[Note] nvarchar(max) NULL,
+	[Product] nvarchar(max) NULL,
+	[ServiceWorksheetId] int NULL,
+	[VehicleEngine] nvarchar(max) NULL,
+	[VehicleId] int NULL,
+	[VehicleType] nvarchar(max) NULL,
+	CONSTRAINT [PK_ServiceVehicle] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceWarranty] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[AuthorizationCode] nvarchar(max) NULL,
+	[DateOfIssue] datetime NULL,
+	[DateOfValid] datetime NULL,
+	[DeviceType] nvarchar(max) NULL,
+	[IrisCodeCode] nvarchar(max) NULL,
+	[SerialNumber] nvarchar(max) NULL,
+	[ServiceDistributorId] int NULL,
+	[WarrantyNumber] nvarchar(max) NULL,
+	CONSTRAINT [PK_ServiceWarranty] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceWorker] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[CalendarColor] int NULL,
+	[Name] nvarchar(max) NULL,
+	[NickName] nvarchar(max) NULL,
+	CONSTRAINT [PK_ServiceWorker] PRIMARY KEY ([Id])
+);
+GO
+
 CREATE TABLE [dbo].[ServiceWorksheet] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Accessory] nvarchar(max) NULL,
+	[AvatarId] int NULL,
+	[City] nvarchar(max) NULL,
+	[ContactId] int NULL,
+	[Deposit] decimal(19, 4) NULL,
+	[DescriptionOfError] nvarchar(max) NULL,
+	[Email] nvarchar(max) NULL,
+	[ExitTime] datetime NULL,
+	[InvoiceAvatarId] int NULL,
+	[IsIndoor] bit NULL,
+	[IsInvoiced] bit NULL,
+	[IsOffer] bit NULL,
+	[IsPartBack] bit NULL,
+	[IsWarranty] bit NULL,
+	[ManufacturerId] int NULL,
+	[MaxPrice] decimal(19, 4) NULL,
+	[Note] nvarchar(max) NULL,
+	[OrdinalNumber] int NULL,
+	[PartnerId] int NULL,
+	[PartnerName] nvarchar(max) NULL,
+	[PaymentId] int NULL,
+	[Phone] nvarchar(max) NULL,
+	[PriceTypeId] int NULL,
+	[ProcessStatus] int NULL,
+	[ProductType] nvarchar(max) NULL,
+	[SerialNumber] nvarchar(max) NULL,
+	[ServiceDeviceTypeId] int NULL,
+	[ServiceDistributorId] int NULL,
+	[ServiceWorkerId] int NULL,
+	[ServiceWorksheetFileId] int NULL,
+	[SmsPhone] nvarchar(max) NULL,
+	[Street] nvarchar(max) NULL,
+	[SumBruttoValue] decimal(19, 4) NULL,
+	[SumNettoValue] decimal(19, 4) NULL,
+	[SumVatValue] decimal(19, 4) NULL,
+	[timestamp] rowversion NULL,
+	[TypeId] int NULL,
+	[VoucherDate] nvarchar(max) NULL,
+	[VoucherNum] nvarchar(max) NULL,
+	[WorksheetStatus] int NULL,
+	[ZipCode] nvarchar(max) NULL,
 	CONSTRAINT [PK_ServiceWorksheet] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceWorksheetFile] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[AvatarId] int NULL,
+	[CurrentCounter] int NULL,
+	[ExtraDataCategoryId] int NULL,
+	[InvoiceFileId] int NULL,
+	[Name] nvarchar(max) NULL,
+	[TaxYearId] int NULL,
+	[timestamp] rowversion NULL,
+	[VoucherSign] nvarchar(max) NULL,
+	CONSTRAINT [PK_ServiceWorksheetFile] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceWorksheetItem] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[BruttoAmount] decimal(19, 4) NULL,
+	[FromDateTime] datetime NULL,
+	[IsToBill] bit NULL,
+	[ItemDate] datetime NULL,
+	[MeasureUnit] nvarchar(max) NULL,
+	[Name] nvarchar(max) NULL,
+	[NettoAmount] decimal(19, 4) NULL,
+	[Note] nvarchar(max) NULL,
+	[Percent] decimal(19, 4) NULL,
+	[ProductId] int NULL,
+	[ProductIdentifier] nvarchar(max) NULL,
+	[Quantity] decimal(19, 4) NULL,
+	[ServiceWorkerId] int NULL,
+	[ServiceWorkPhaseId] int NULL,
+	[ServiceWorksheetId] int NULL,
+	[TaxId] int NULL,
+	[ToDateTime] datetime NULL,
+	[UnitPrice] decimal(19, 4) NULL,
+	CONSTRAINT [PK_ServiceWorksheetItem] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[ServiceWorksheetServiceWarranty] (
+	[ServiceWarrantyId] int NOT NULL,
+	[ServiceWorksheetId] int NOT NULL,
+	CONSTRAINT [PK_ServiceWorksheetServiceWarranty] PRIMARY KEY ([ServiceWorksheetId], [ServiceWarrantyId])
 );
 GO
 
@@ -13987,6 +14376,7 @@ CREATE TABLE [dbo].[StockMove] (
 	[MoveDate] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
+	[OnlineTransactionId] nvarchar(max) NULL,
 	[OrdinalNumber] int NULL,
 	[PartnerId] int NULL,
 	[PriceTypeId] int NULL,
@@ -14146,10 +14536,16 @@ CREATE TABLE [dbo].[StockMoveLinkStockMove] (
 );
 GO
 
+CREATE TABLE [dbo].[StockMovementLog] (
+	[Id] int NOT NULL,
+	CONSTRAINT [PK_StockMovementLog] PRIMARY KEY ([Id])
+);
+GO
+
 CREATE TABLE [dbo].[StockMoveOut] (
 	[Currency] nvarchar(max) NULL,
 	[Deleted] bit NULL,
-	[HookId] nvarchar(max) NULL,
+	[HOOKId] nvarchar(max) NULL,
 	[Identifier] nvarchar(max) NULL,
 	[IdentifierIn] nvarchar(max) NULL,
 	[LastUpdate] datetime NULL,
@@ -14160,8 +14556,9 @@ CREATE TABLE [dbo].[StockMoveOut] (
 	[StockMoveId] int NULL,
 	[StockMoveInId] int NULL,
 	[StockMoveOutId] int NULL,
-	[StockMoveOutQuantityId] int NULL,
-	[TaxYearId] int NULL
+	[StockMoveOutQuantityId] int NOT NULL,
+	[TaxYearId] int NULL,
+	CONSTRAINT [PK_StockMoveOut] PRIMARY KEY ([StockMoveOutQuantityId])
 );
 GO
 
@@ -14282,6 +14679,9 @@ CREATE TABLE [dbo].[SystemDefault] (
 	[AssetToStockStockMoveBookingTypeId] int NULL,
 	[AvatarId] int NULL,
 	[Building] nvarchar(max) NULL,
+	[CheckingAccountClientNo] int NULL,
+	[CheckingAccountEmail] int NULL,
+	[CheckingAccountMobilSms] int NULL,
 	[ContractSendEmailChannelId] int NULL,
 	[CorporateTaxGroupVATNrClientNoId] int NULL,
 	[CostPriceCalcMode] int NULL,
@@ -15405,17 +15805,22 @@ GO
 CREATE TABLE [dbo].[Vehicle] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
+	[ChasisNumber] nvarchar(max) NULL,
 	[Country] nvarchar(max) NULL,
+	[LicenseNumber] nvarchar(max) NULL,
 	[Loadable] bit NULL,
 	[MaxCombinationMass] decimal(19, 4) NULL,
 	[MaxPermissibleMass] decimal(19, 4) NULL,
 	[MeasureDate] datetime NULL,
 	[MeasuredByEmployeeId] int NULL,
 	[MeasuredMass] decimal(19, 4) NULL,
+	[MOTValidDate] datetime NULL,
 	[Payload] decimal(19, 4) NULL,
 	[PlateNumber] nvarchar(max) NULL,
+	[Product] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
 	[UnladenMass] decimal(19, 4) NULL,
+	[VehicleEngine] nvarchar(max) NULL,
 	[VehicleType] int NULL,
 	CONSTRAINT [PK_Vehicle] PRIMARY KEY ([Id])
 );
@@ -16631,8 +17036,8 @@ CREATE TABLE [dbo].[WorksheetItemProperty] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[PropertyId] int NULL,
 	[Value] nvarchar(max) NULL,
-	[WorksheetItemId] int NULL,
-	CONSTRAINT [PK_WorksheetItemProperty] PRIMARY KEY ([Id])
+	[WorkSheetItemId] int NULL,
+	CONSTRAINT [PK_WorkSheetItemProperty] PRIMARY KEY ([Id])
 );
 GO
 
@@ -16684,7 +17089,7 @@ CREATE TABLE [dbo].[WorksheetPartnerProduct] (
 	[PurchaseDate] datetime NULL,
 	[SaleDate] datetime NULL,
 	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_WorksheetPartnerProduct] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_WorkSheetPartnerProduct] PRIMARY KEY ([Id])
 );
 GO
 
