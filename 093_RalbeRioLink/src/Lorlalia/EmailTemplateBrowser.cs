@@ -1,6 +1,7 @@
 // Lorlalia.Util is the suite's own library; no part declares EmailTemplateBrowser. Written from its callers
-// (ServiceEventForm, the service invoice browser): the e-mail templates (dbo.LorlaliaEmailTemplate) of one product, edited
-// in a grid and saved on OK, after which the callers read the templates again.
+// (ServiceEventForm, the service invoice browser, 073's PackageActionForm): the e-mail templates
+// (dbo.LorlaliaEmailTemplate) of one product, edited in a grid and saved on OK, after which the callers read the
+// templates again.
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,5 +1,6 @@
-// Lorlalia.Util is the suite's own library; no part declares SmsSender. Written from its caller (ServiceEventForm): an SMS
-// put in the suite's outgoing SMS queue (dbo.LorlaliaSms) with its due date, and its link to the record it was sent about.
+// Lorlalia.Util is the suite's own library; no part declares SmsSender. Written from its callers (223's
+// ServiceEventForm, 073's PackageActionForm): an SMS put in the suite's outgoing SMS queue (dbo.LorlaliaSms) with its
+// due date, and its link to the record it was sent about.
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,5 +1,6 @@
-// Lorlalia.Util is the suite's own library; no part declares HtmlToPlaintext. Written from its callers (ServiceEventForm,
-// WorksheetDialog): the plain text of an HTML message, to check that a message is not empty and to show it as text.
+// Lorlalia.Util is the suite's own library; no part declares HtmlToPlaintext. Written from its callers (223's
+// ServiceEventForm and WorksheetDialog, 073's PackageActionForm): the plain text of an HTML message, to check that a
+// message is not empty and to show it as text.
 using System.Net;
 using System.Text.RegularExpressions;
 
