@@ -6,6 +6,7 @@ using RalbeRio.Data;
 using Jalsanex.Web.WAPI.BaseData;
 using Jalsanex.Web.WAPI.Log;
 using Jalsanex.Web.WAPI.PurchaseOrder;
+using PurchaseOrderDataSetTableAdapters = Jalsanex.Web.WAPI.PurchaseOrder.PurchaseOrderDataSetTableAdapters;
 using RalbeRio.Login;
 using System.IO;
 using System.Xml.Serialization;

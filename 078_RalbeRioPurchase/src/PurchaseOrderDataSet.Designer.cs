@@ -849,6 +849,10 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnInCoTermId;
             
+            private global::System.Data.DataColumn columnOutputFormat;
+            
+            private global::System.Data.DataColumn columnInputFormat;
+            
             private global::System.Data.DataColumn columnDueDate;
             
             private global::System.Data.DataColumn columnExpectedPayementDelay;
@@ -1146,6 +1150,20 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutputFormatColumn {
+                get {
+                    return this.columnOutputFormat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InputFormatColumn {
+                get {
+                    return this.columnInputFormat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DueDateColumn {
                 get {
                     return this.columnDueDate;
@@ -1342,7 +1360,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PurchaseOrderRow AddPurchaseOrderRow(int PurchaseOrderFileId, int TaxYearId, string VoucherNum, string CurrencyId, int UserId, string UserName, global::System.DateTime CreateDate, string ISCC, int PartnerId, string PartnerName, int StateId, int CancellationState, int AvatarId, global::System.DateTime OrderDate, int TransactionTypeId, decimal OrderValue, global::System.DateTime ExpectedPayementDate, int TypeId, string HeadNote, string FootNote, int OrdinalNumber, bool ExternalMaintained, int StatusId, byte[] timestamp, string Name, int SrcProjectId, string InCoTermDocNr, string InCoTermDst, string InCoTermSrc, int TransportModeId, int InCoTermId, global::System.DateTime DueDate, string ExpectedPayementDelay, string LanguageId, int ContoUserId, bool NeedEmail, string EmailAddress, int PurchaseOrderItemId, decimal UnitPrice, string Value, decimal Quantity, int PurchaseOrderId, bool IsDefault, int PurchaseCompletionItemId, int PurchaseCompletionFileId, global::System.DateTime CompletionDate, bool Deleted, int MoveId, int PurchaseCompletionId, int SalesCompletionItemId, int CompletionFileId, int SalesCompletionId, int SalesOrderItemId, string PCLOTVoucherNum, int DepartmentId) {
+            public PurchaseOrderRow AddPurchaseOrderRow(int PurchaseOrderFileId, int TaxYearId, string VoucherNum, string CurrencyId, int UserId, string UserName, global::System.DateTime CreateDate, string ISCC, int PartnerId, string PartnerName, int StateId, int CancellationState, int AvatarId, global::System.DateTime OrderDate, int TransactionTypeId, decimal OrderValue, global::System.DateTime ExpectedPayementDate, int TypeId, string HeadNote, string FootNote, int OrdinalNumber, bool ExternalMaintained, int StatusId, byte[] timestamp, string Name, int SrcProjectId, string InCoTermDocNr, string InCoTermDst, string InCoTermSrc, int TransportModeId, string InCoTermId, global::System.DateTime DueDate, int ExpectedPayementDelay, string LanguageId, int ContoUserId, bool NeedEmail, string EmailAddress, int PurchaseOrderItemId, decimal UnitPrice, string Value, decimal Quantity, int PurchaseOrderId, bool IsDefault, int PurchaseCompletionItemId, int PurchaseCompletionFileId, global::System.DateTime CompletionDate, bool Deleted, int MoveId, int PurchaseCompletionId, int SalesCompletionItemId, int CompletionFileId, int SalesCompletionId, int SalesOrderItemId, string PCLOTVoucherNum, int DepartmentId) {
                 PurchaseOrderRow rowPurchaseOrderRow = ((PurchaseOrderRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -1458,6 +1476,8 @@ namespace RalbeRio.Purchase {
                 this.columnInCoTermSrc = base.Columns["InCoTermSrc"];
                 this.columnTransportModeId = base.Columns["TransportModeId"];
                 this.columnInCoTermId = base.Columns["InCoTermId"];
+                this.columnOutputFormat = base.Columns["OutputFormat"];
+                this.columnInputFormat = base.Columns["InputFormat"];
                 this.columnDueDate = base.Columns["DueDate"];
                 this.columnExpectedPayementDelay = base.Columns["ExpectedPayementDelay"];
                 this.columnLanguageId = base.Columns["LanguageId"];
@@ -1548,11 +1568,15 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnInCoTermSrc);
                 this.columnTransportModeId = new global::System.Data.DataColumn("TransportModeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTransportModeId);
-                this.columnInCoTermId = new global::System.Data.DataColumn("InCoTermId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnInCoTermId = new global::System.Data.DataColumn("InCoTermId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInCoTermId);
+                this.columnOutputFormat = new global::System.Data.DataColumn("OutputFormat", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOutputFormat);
+                this.columnInputFormat = new global::System.Data.DataColumn("InputFormat", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInputFormat);
                 this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDueDate);
-                this.columnExpectedPayementDelay = new global::System.Data.DataColumn("ExpectedPayementDelay", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnExpectedPayementDelay = new global::System.Data.DataColumn("ExpectedPayementDelay", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnExpectedPayementDelay);
                 this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLanguageId);
@@ -2134,10 +2158,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int InCoTermId {
+            public string InCoTermId {
                 get {
                     try {
-                        return ((int)(this[this.tablePurchaseOrder.InCoTermIdColumn]));
+                        return ((string)(this[this.tablePurchaseOrder.InCoTermIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'InCoTermId\' in table \'PurchaseOrder\' is DBNull.", e);
@@ -2145,6 +2169,36 @@ namespace RalbeRio.Purchase {
                 }
                 set {
                     this[this.tablePurchaseOrder.InCoTermIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OutputFormat {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseOrder.OutputFormatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OutputFormat\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.OutputFormatColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InputFormat {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseOrder.InputFormatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InputFormat\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.InputFormatColumn] = value;
                 }
             }
             
@@ -2164,10 +2218,10 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ExpectedPayementDelay {
+            public int ExpectedPayementDelay {
                 get {
                     try {
-                        return ((string)(this[this.tablePurchaseOrder.ExpectedPayementDelayColumn]));
+                        return ((int)(this[this.tablePurchaseOrder.ExpectedPayementDelayColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ExpectedPayementDelay\' in table \'PurchaseOrder\' is DBNull.", e);
@@ -2816,6 +2870,26 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInCoTermIdNull() {
                 this[this.tablePurchaseOrder.InCoTermIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOutputFormatNull() {
+                return this.IsNull(this.tablePurchaseOrder.OutputFormatColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOutputFormatNull() {
+                this[this.tablePurchaseOrder.OutputFormatColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInputFormatNull() {
+                return this.IsNull(this.tablePurchaseOrder.InputFormatColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInputFormatNull() {
+                this[this.tablePurchaseOrder.InputFormatColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -21932,6 +22006,8 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("InCoTermSrc", "InCoTermSrc");
             tableMapping.ColumnMappings.Add("TransportModeId", "TransportModeId");
             tableMapping.ColumnMappings.Add("InCoTermId", "InCoTermId");
+            tableMapping.ColumnMappings.Add("OutputFormat", "OutputFormat");
+            tableMapping.ColumnMappings.Add("InputFormat", "InputFormat");
             tableMapping.ColumnMappings.Add("DueDate", "DueDate");
             tableMapping.ColumnMappings.Add("ExpectedPayementDelay", "ExpectedPayementDelay");
             tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
@@ -21964,7 +22040,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrder (PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId) VALUES (@PurchaseOrderFileId, @TaxYearId, @VoucherNum, @CurrencyId, @UserId, @UserName, @CreateDate, @ISCC, @PartnerId, @PartnerName, @StateId, @CancellationState, @AvatarId, @OrderDate, @TransactionTypeId, @OrderValue, @ExpectedPayementDate, @TypeId, @HeadNote, @FootNote, @OrdinalNumber, @ExternalMaintained, @StatusId, @Name, @SrcProjectId, @InCoTermDocNr, @InCoTermDst, @InCoTermSrc, @TransportModeId, @InCoTermId, @DueDate, @ExpectedPayementDelay, @LanguageId, @ContoUserId, @NeedEmail, @EmailAddress, @PurchaseOrderItemId, @UnitPrice, @Value, @Quantity, @PurchaseOrderId, @IsDefault, @PurchaseCompletionItemId, @PurchaseCompletionFileId, @CompletionDate, @Deleted, @MoveId, @PurchaseCompletionId, @SalesCompletionItemId, @CompletionFileId, @SalesCompletionId, @SalesOrderItemId, @PCLOTVoucherNum, @DepartmentId); SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrder (PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, OutputFormat, InputFormat, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId) VALUES (@PurchaseOrderFileId, @TaxYearId, @VoucherNum, @CurrencyId, @UserId, @UserName, @CreateDate, @ISCC, @PartnerId, @PartnerName, @StateId, @CancellationState, @AvatarId, @OrderDate, @TransactionTypeId, @OrderValue, @ExpectedPayementDate, @TypeId, @HeadNote, @FootNote, @OrdinalNumber, @ExternalMaintained, @StatusId, @Name, @SrcProjectId, @InCoTermDocNr, @InCoTermDst, @InCoTermSrc, @TransportModeId, @InCoTermId, @OutputFormat, @InputFormat, @DueDate, @ExpectedPayementDelay, @LanguageId, @ContoUserId, @NeedEmail, @EmailAddress, @PurchaseOrderItemId, @UnitPrice, @Value, @Quantity, @PurchaseOrderId, @IsDefault, @PurchaseCompletionItemId, @PurchaseCompletionFileId, @CompletionDate, @Deleted, @MoveId, @PurchaseCompletionId, @SalesCompletionItemId, @CompletionFileId, @SalesCompletionId, @SalesOrderItemId, @PCLOTVoucherNum, @DepartmentId); SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, OutputFormat, InputFormat, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE Id = SCOPE_IDENTITY()";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -21995,9 +22071,11 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermDst", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermDst", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermSrc", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermSrc", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransportModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransportModeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputFormat", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputFormat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputFormat", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputFormat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExpectedPayementDelay", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExpectedPayementDelay", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExpectedPayementDelay", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExpectedPayementDelay", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContoUserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NeedEmail", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NeedEmail", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22022,7 +22100,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrder SET PurchaseOrderFileId = @PurchaseOrderFileId, TaxYearId = @TaxYearId, VoucherNum = @VoucherNum, CurrencyId = @CurrencyId, UserId = @UserId, UserName = @UserName, CreateDate = @CreateDate, ISCC = @ISCC, PartnerId = @PartnerId, PartnerName = @PartnerName, StateId = @StateId, CancellationState = @CancellationState, AvatarId = @AvatarId, OrderDate = @OrderDate, TransactionTypeId = @TransactionTypeId, OrderValue = @OrderValue, ExpectedPayementDate = @ExpectedPayementDate, TypeId = @TypeId, HeadNote = @HeadNote, FootNote = @FootNote, OrdinalNumber = @OrdinalNumber, ExternalMaintained = @ExternalMaintained, StatusId = @StatusId, Name = @Name, SrcProjectId = @SrcProjectId, InCoTermDocNr = @InCoTermDocNr, InCoTermDst = @InCoTermDst, InCoTermSrc = @InCoTermSrc, TransportModeId = @TransportModeId, InCoTermId = @InCoTermId, DueDate = @DueDate, ExpectedPayementDelay = @ExpectedPayementDelay, LanguageId = @LanguageId, ContoUserId = @ContoUserId, NeedEmail = @NeedEmail, EmailAddress = @EmailAddress, PurchaseOrderItemId = @PurchaseOrderItemId, UnitPrice = @UnitPrice, Value = @Value, Quantity = @Quantity, PurchaseOrderId = @PurchaseOrderId, IsDefault = @IsDefault, PurchaseCompletionItemId = @PurchaseCompletionItemId, PurchaseCompletionFileId = @PurchaseCompletionFileId, CompletionDate = @CompletionDate, Deleted = @Deleted, MoveId = @MoveId, PurchaseCompletionId = @PurchaseCompletionId, SalesCompletionItemId = @SalesCompletionItemId, CompletionFileId = @CompletionFileId, SalesCompletionId = @SalesCompletionId, SalesOrderItemId = @SalesOrderItemId, PCLOTVoucherNum = @PCLOTVoucherNum, DepartmentId = @DepartmentId WHERE Id = @Original_Id; SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE Id = @Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrder SET PurchaseOrderFileId = @PurchaseOrderFileId, TaxYearId = @TaxYearId, VoucherNum = @VoucherNum, CurrencyId = @CurrencyId, UserId = @UserId, UserName = @UserName, CreateDate = @CreateDate, ISCC = @ISCC, PartnerId = @PartnerId, PartnerName = @PartnerName, StateId = @StateId, CancellationState = @CancellationState, AvatarId = @AvatarId, OrderDate = @OrderDate, TransactionTypeId = @TransactionTypeId, OrderValue = @OrderValue, ExpectedPayementDate = @ExpectedPayementDate, TypeId = @TypeId, HeadNote = @HeadNote, FootNote = @FootNote, OrdinalNumber = @OrdinalNumber, ExternalMaintained = @ExternalMaintained, StatusId = @StatusId, Name = @Name, SrcProjectId = @SrcProjectId, InCoTermDocNr = @InCoTermDocNr, InCoTermDst = @InCoTermDst, InCoTermSrc = @InCoTermSrc, TransportModeId = @TransportModeId, InCoTermId = @InCoTermId, OutputFormat = @OutputFormat, InputFormat = @InputFormat, DueDate = @DueDate, ExpectedPayementDelay = @ExpectedPayementDelay, LanguageId = @LanguageId, ContoUserId = @ContoUserId, NeedEmail = @NeedEmail, EmailAddress = @EmailAddress, PurchaseOrderItemId = @PurchaseOrderItemId, UnitPrice = @UnitPrice, Value = @Value, Quantity = @Quantity, PurchaseOrderId = @PurchaseOrderId, IsDefault = @IsDefault, PurchaseCompletionItemId = @PurchaseCompletionItemId, PurchaseCompletionFileId = @PurchaseCompletionFileId, CompletionDate = @CompletionDate, Deleted = @Deleted, MoveId = @MoveId, PurchaseCompletionId = @PurchaseCompletionId, SalesCompletionItemId = @SalesCompletionItemId, CompletionFileId = @CompletionFileId, SalesCompletionId = @SalesCompletionId, SalesOrderItemId = @SalesOrderItemId, PCLOTVoucherNum = @PCLOTVoucherNum, DepartmentId = @DepartmentId WHERE Id = @Original_Id; SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, OutputFormat, InputFormat, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE Id = @Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22053,9 +22131,11 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermDst", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermDst", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermSrc", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermSrc", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransportModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransportModeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InCoTermId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InCoTermId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputFormat", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputFormat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputFormat", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputFormat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExpectedPayementDelay", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExpectedPayementDelay", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExpectedPayementDelay", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExpectedPayementDelay", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LanguageId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContoUserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NeedEmail", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NeedEmail", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22092,12 +22172,12 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE ISCCPropertyId = @ISCCPropertyId";
+            this._commandCollection[0].CommandText = "SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, OutputFormat, InputFormat, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE ISCCPropertyId = @ISCCPropertyId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ISCCPropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE Id = @Id AND StockId = @StockId";
+            this._commandCollection[1].CommandText = "SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, OutputFormat, InputFormat, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE Id = @Id AND StockId = @StockId";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -63,6 +63,11 @@ namespace RalbeRio.Purchase
       ConnectionManager.SetConnection(this, Connection, Transaction, CommandTimeout);
     }
 
+    public PurchaseOrderFileDataSet PurchaseOrderFileDataSet
+    {
+      get { return mPurchaseOrderFileDataSet; }
+    }
+
     public PurchaseOrderFileDataSet.PurchaseOrderFileRow PurchaseOrderFileRow
     {
       get { return mPurchaseOrderFileDataSet.PurchaseOrderFile.Count > 0 ? mPurchaseOrderFileDataSet.PurchaseOrderFile[0] : null; }

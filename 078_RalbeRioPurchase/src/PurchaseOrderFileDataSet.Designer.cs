@@ -1207,6 +1207,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnDisContinued;
             
+            private global::System.Data.DataColumn columntimestamp;
+            
             private global::System.Data.DataColumn columnCompletionByAmount;
             
             private global::System.Data.DataColumn columnDivisionId;
@@ -1284,6 +1286,13 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn DisContinuedColumn {
                 get {
                     return this.columnDisContinued;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn timestampColumn {
+                get {
+                    return this.columntimestamp;
                 }
             }
             
@@ -1412,6 +1421,7 @@ namespace RalbeRio.Purchase {
                 this.columnTaxYearId = base.Columns["TaxYearId"];
                 this.columnCurrentCounter = base.Columns["CurrentCounter"];
                 this.columnDisContinued = base.Columns["DisContinued"];
+                this.columntimestamp = base.Columns["timestamp"];
                 this.columnCompletionByAmount = base.Columns["CompletionByAmount"];
                 this.columnDivisionId = base.Columns["DivisionId"];
                 this.columnVoucherSign = base.Columns["VoucherSign"];
@@ -1435,6 +1445,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnCurrentCounter);
                 this.columnDisContinued = new global::System.Data.DataColumn("DisContinued", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDisContinued);
+                this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntimestamp);
+                this.columntimestamp.ReadOnly = true;
                 this.columnCompletionByAmount = new global::System.Data.DataColumn("CompletionByAmount", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionByAmount);
                 this.columnDivisionId = new global::System.Data.DataColumn("DivisionId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1603,6 +1616,21 @@ namespace RalbeRio.Purchase {
                 }
                 set {
                     this[this.tablePurchaseOrderFile.DisContinuedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] timestamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tablePurchaseOrderFile.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'PurchaseOrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderFile.timestampColumn] = value;
                 }
             }
             
@@ -5044,6 +5072,7 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             tableMapping.ColumnMappings.Add("CurrentCounter", "CurrentCounter");
             tableMapping.ColumnMappings.Add("DisContinued", "DisContinued");
+            tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("CompletionByAmount", "CompletionByAmount");
             tableMapping.ColumnMappings.Add("DivisionId", "DivisionId");
             tableMapping.ColumnMappings.Add("VoucherSign", "VoucherSign");
@@ -5059,7 +5088,7 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderFile (Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, VoucherSign, LockedUntil) VALUES (@Name, @NullVoucherNum, @TaxYearId, @CurrentCounter, @DisContinued, @CompletionByAmount, @DivisionId, @VoucherSign, @LockedUntil); SELECT Id, Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, VoucherSign, LockedUntil, AvatarId, PurchaseCompletionFileId, IsDefault FROM dbo.PurchaseOrderFile WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderFile (Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, VoucherSign, LockedUntil) VALUES (@Name, @NullVoucherNum, @TaxYearId, @CurrentCounter, @DisContinued, @CompletionByAmount, @DivisionId, @VoucherSign, @LockedUntil); SELECT Id, Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, VoucherSign, LockedUntil, AvatarId, PurchaseCompletionFileId, IsDefault, timestamp FROM dbo.PurchaseOrderFile WHERE Id = SCOPE_IDENTITY()";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NullVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NullVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5072,7 +5101,7 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrderFile SET Name = @Name, NullVoucherNum = @NullVoucherNum, TaxYearId = @TaxYearId, CurrentCounter = @CurrentCounter, DisContinued = @DisContinued, CompletionByAmount = @CompletionByAmount, DivisionId = @DivisionId, VoucherSign = @VoucherSign, LockedUntil = @LockedUntil WHERE Id = @Original_Id; SELECT Id, Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, VoucherSign, LockedUntil, AvatarId, PurchaseCompletionFileId, IsDefault FROM dbo.PurchaseOrderFile WHERE Id = @Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseOrderFile SET Name = @Name, NullVoucherNum = @NullVoucherNum, TaxYearId = @TaxYearId, CurrentCounter = @CurrentCounter, DisContinued = @DisContinued, CompletionByAmount = @CompletionByAmount, DivisionId = @DivisionId, VoucherSign = @VoucherSign, LockedUntil = @LockedUntil WHERE Id = @Original_Id; SELECT Id, Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, VoucherSign, LockedUntil, AvatarId, PurchaseCompletionFileId, IsDefault, timestamp FROM dbo.PurchaseOrderFile WHERE Id = @Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NullVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NullVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5097,7 +5126,7 @@ namespace RalbeRio.Purchase.PurchaseOrderFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, VoucherSign, LockedUntil, AvatarId, PurchaseCompletionFileId, IsDefault FROM dbo.PurchaseOrderFile WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, NullVoucherNum, TaxYearId, CurrentCounter, DisContinued, CompletionByAmount, DivisionId, VoucherSign, LockedUntil, AvatarId, PurchaseCompletionFileId, IsDefault, timestamp FROM dbo.PurchaseOrderFile WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

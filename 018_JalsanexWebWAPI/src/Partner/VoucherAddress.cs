@@ -21,6 +21,15 @@ namespace Jalsanex.Web.WAPI.Partner
         [XmlElement("RowState")]
         public int RowState { get; set; }
 
+        [XmlElement("Id")]
+        public int Id { get; set; }
+
+        [XmlElement("SrcAvatarId")]
+        public int SrcAvatarId { get; set; }
+
+        [XmlElement("TypeId")]
+        public int TypeId { get; set; }
+
         [XmlElement("PartnerId")]
         public int? PartnerId { get; set; }
 
@@ -78,6 +87,15 @@ namespace Jalsanex.Web.WAPI.Partner
         [XmlElement("DoorNumber")]
         public string DoorNumber { get; set; }
 
+        [XmlElement("GLN")]
+        public string GLN { get; set; }
+
+        [XmlElement("Anonymized")]
+        public bool Anonymized { get; set; }
+
+        [XmlElement("AddressLine")]
+        public string AddressLine { get; set; }
+
         [XmlElement("VoucherAddressChannels")]
         public List<VoucherAddressChannel> VoucherAddressChannels { get; set; }
 
@@ -92,11 +110,17 @@ namespace Jalsanex.Web.WAPI.Partner
         [XmlElement("RowState")]
         public int RowState { get; set; }
 
+        [XmlElement("VoucherAddressId")]
+        public int VoucherAddressId { get; set; }
+
         [XmlElement("ChannelId")]
         public int ChannelId { get; set; }
 
         [XmlElement("Value")]
         public string Value { get; set; }
+
+        [XmlElement("Report")]
+        public bool Report { get; set; }
     }
 
     /// <summary>A client number of a voucher address; Report marks the one printed on the voucher.</summary>
@@ -105,6 +129,9 @@ namespace Jalsanex.Web.WAPI.Partner
     {
         [XmlElement("RowState")]
         public int RowState { get; set; }
+
+        [XmlElement("VoucherAddressId")]
+        public int VoucherAddressId { get; set; }
 
         [XmlElement("ClientNoId")]
         public int ClientNoId { get; set; }

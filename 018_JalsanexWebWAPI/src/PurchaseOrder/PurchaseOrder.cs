@@ -9,6 +9,7 @@ using RalbeRio.Partner;
 using Conto = RalbeRio;
 using BaseData = Jalsanex.Web.WAPI.BaseData;
 using PartnerData = Jalsanex.Web.WAPI.Partner; 
+using VoucherAddressDataSet = RalbeRio.Sales.VoucherAddressDataSet;
 
 namespace Jalsanex.Web.WAPI.PurchaseOrder
 {
@@ -384,7 +385,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
 
             // A new order always goes through FillHeadTable. FillHeadTable itself writes header
             // columns only when RowState is not Unchanged, but it always syncs employees.
-            if (isSave || RowState != DataRowState.Unchanged)
+            if (isSave || RowState != (int)RowStates.Unchanged)
                 FillHeadTable(purchaseOrder);
 
             // Items are synced before the voucher address. Both only stage rows in the back-end
@@ -417,7 +418,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                 // Order of passes is delete, then modify, then add. Select with CurrentRows skips
                 // rows already marked deleted, so a collector deleted in the first pass is not
                 // matched again later.
-                foreach (BaseData.AvatarCollectorRow wapiAvatarCollector in AvatarCollectors.Where(x => (x.RowState == DataRowState.Deleted)))
+                foreach (BaseData.AvatarCollectorRow wapiAvatarCollector in AvatarCollectors.Where(x => (x.RowState == (int)RowStates.Deleted)))
                 {
                     // Collectors are matched only by CollectorId within this avatar's set.
                     string filter = string.Format("CollectorId = {0}", wapiAvatarCollector.CollectorId);
@@ -431,7 +432,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                     }
                 }
 
-                foreach (BaseData.AvatarCollectorRow wapiAvatarCollector in AvatarCollectors.Where(x => (x.RowState == DataRowState.Modified)))
+                foreach (BaseData.AvatarCollectorRow wapiAvatarCollector in AvatarCollectors.Where(x => (x.RowState == (int)RowStates.Modified)))
                 {
                     string filter = string.Format("CollectorId = {0}", wapiAvatarCollector.CollectorId);
                     DataRow[] dranenexAvatarCollectorRows = avatarCollector.AvatarCollectorDataSet.AvatarCollector
@@ -465,7 +466,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
 
                 // Unchanged rows are handled like added ones. Any collector the back end lacks is
                 // inserted again, and one already present is left alone.
-                foreach (BaseData.AvatarCollectorRow wapiAvatarCollector in AvatarCollectors.Where(x => (x.RowState == DataRowState.Added || x.RowState == DataRowState.Unchanged)))
+                foreach (BaseData.AvatarCollectorRow wapiAvatarCollector in AvatarCollectors.Where(x => (x.RowState == (int)RowStates.New || x.RowState == (int)RowStates.Unchanged)))
                 {
                     string filter = string.Format("CollectorId = {0}", wapiAvatarCollector.CollectorId);
                     DataRow[] dranenexAvatarCollectorRows = avatarCollector.AvatarCollectorDataSet.AvatarCollector
@@ -497,7 +498,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
             if (AvatarProperties != null)
             {
                 Conto.Link.AvatarProperty avatarProperty = new Conto.Link.AvatarProperty(AvatarId.Value, Connection, Transaction);
-                foreach (BaseData.AvatarPropertyRow wapiAvatarProperty in AvatarProperties.Where(x => (x.RowState == DataRowState.Deleted)))
+                foreach (BaseData.AvatarPropertyRow wapiAvatarProperty in AvatarProperties.Where(x => (x.RowState == (int)RowStates.Deleted)))
                 {
                     // Properties are matched only by PropertyId within this avatar.
                     string filter = string.Format("PropertyId = {0}", wapiAvatarProperty.PropertyId);
@@ -509,7 +510,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                     }
                 }
 
-                foreach (BaseData.AvatarPropertyRow wapiAvatarProperty in AvatarProperties.Where(x => (x.RowState == DataRowState.Modified)))
+                foreach (BaseData.AvatarPropertyRow wapiAvatarProperty in AvatarProperties.Where(x => (x.RowState == (int)RowStates.Modified)))
                 {
                     string filter = string.Format("PropertyId = {0}", wapiAvatarProperty.PropertyId);
                     DataRow[] rows = avatarProperty.AvatarPropertyDataSet.AvatarProperty
@@ -532,7 +533,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
 
                 // As with collectors, an Unchanged property missing from the back end is
                 // re-inserted. Existing ones are not overwritten.
-                foreach (BaseData.AvatarPropertyRow wapiAvatarProperty in AvatarProperties.Where(x => (x.RowState == DataRowState.Added || x.RowState == DataRowState.Unchanged)))
+                foreach (BaseData.AvatarPropertyRow wapiAvatarProperty in AvatarProperties.Where(x => (x.RowState == (int)RowStates.New || x.RowState == (int)RowStates.Unchanged)))
                 {
                     string filter = string.Format("PropertyId = {0}", wapiAvatarProperty.PropertyId);
                     DataRow[] rows = avatarProperty.AvatarPropertyDataSet.AvatarProperty
@@ -566,7 +567,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
         /// </summary>
         private void FillHeadTable(Conto.Purchase.PurchaseOrder purchaseOrder)
         {
-            if (RowState != DataRowState.Unchanged)
+            if (RowState != (int)RowStates.Unchanged)
             {
                 purchaseOrder.PurchaseOrderRow.VoucherNum = VoucherNum;
                 // The file id is rewritten only for an existing order whose TypeId is 2. For every
@@ -682,7 +683,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
             {
                 // Employees are matched by EmployeeId only. Deletes run before modifies and adds.
                 foreach (PurchaseOrderEmployeeRow wapiPurchaseOrderEmployee in PurchaseOrderEmployees.Where(
-                    x => (x.RowState == DataRowState.Deleted)))
+                    x => (x.RowState == (int)RowStates.Deleted)))
                 {
                     string filter = string.Format("EmployeeId = {0}", wapiPurchaseOrderEmployee.EmployeeId);
                     DataRow[] rows = purchaseOrder.PurchaseOrderDataSet.PurchaseOrderEmployee
@@ -693,7 +694,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                     }
                 }
                 foreach (PurchaseOrderEmployeeRow wapiPurchaseOrderEmployee in PurchaseOrderEmployees.Where(
-                    x => (x.RowState == DataRowState.Modified)))
+                    x => (x.RowState == (int)RowStates.Modified)))
                 {
                     string filter = string.Format("EmployeeId = {0}", wapiPurchaseOrderEmployee.EmployeeId);
                     DataRow[] rows = purchaseOrder.PurchaseOrderDataSet.PurchaseOrderEmployee
@@ -722,7 +723,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                 // EmployeeId. Unchanged ones are never re-inserted, unlike avatar collectors and
                 // properties.
                 foreach (PurchaseOrderEmployeeRow wapiPurchaseOrderEmployee in PurchaseOrderEmployees.Where(
-                    x => (x.RowState == DataRowState.Added)))
+                    x => (x.RowState == (int)RowStates.New)))
                 {
                     string filter = string.Format("EmployeeId = {0}", wapiPurchaseOrderEmployee.EmployeeId);
                     DataRow[] rows = purchaseOrder.PurchaseOrderDataSet.PurchaseOrderEmployee
@@ -755,7 +756,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
             {
                 foreach (PurchaseOrderItemRow wapiPurchaseOrderItemRow in PurchaseOrderItems)
                 {
-                    if (wapiPurchaseOrderItemRow.RowState == DataRowState.Deleted)
+                    if (wapiPurchaseOrderItemRow.RowState == (int)RowStates.Deleted)
                     {
                         string filter1 = string.Format("Id = {0}", wapiPurchaseOrderItemRow.Id);
                         DataRow[] rows1 = purchaseOrder.PurchaseOrderDataSet.PurchaseOrderItem
@@ -771,7 +772,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                     Conto.Purchase.PurchaseOrderDataSet.PurchaseOrderItemRow dranenexPurchaseOrderItemRow = null;
                     // Unchanged items are still looked up so their child lists can be synced.
                     // Their own columns are not rewritten, because of the check below.
-                    if (wapiPurchaseOrderItemRow.RowState == DataRowState.Modified || wapiPurchaseOrderItemRow.RowState == DataRowState.Unchanged)
+                    if (wapiPurchaseOrderItemRow.RowState == (int)RowStates.Modified || wapiPurchaseOrderItemRow.RowState == (int)RowStates.Unchanged)
                     {
                         string filter3 = string.Format("Id = {0}", wapiPurchaseOrderItemRow.Id);
                         DataRow[] rows3 = purchaseOrder.PurchaseOrderDataSet.PurchaseOrderItem
@@ -783,7 +784,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
 
                         dranenexPurchaseOrderItemRow = rows3[0] as Conto.Purchase.PurchaseOrderDataSet.PurchaseOrderItemRow;
                     }
-                    else if (wapiPurchaseOrderItemRow.RowState == DataRowState.Added)
+                    else if (wapiPurchaseOrderItemRow.RowState == (int)RowStates.New)
                     {
                         string filter2 = string.Format("Id = {0}", wapiPurchaseOrderItemRow.Id);
                         DataRow[] rows2 = purchaseOrder.PurchaseOrderDataSet.PurchaseOrderItem
@@ -795,7 +796,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                         dranenexPurchaseOrderItemRow = purchaseOrder.PurchaseOrderDataSet.PurchaseOrderItem.NewPurchaseOrderItemRow();
                     }
 
-                    if (wapiPurchaseOrderItemRow.RowState != DataRowState.Unchanged)
+                    if (wapiPurchaseOrderItemRow.RowState != (int)RowStates.Unchanged)
                     {
                         dranenexPurchaseOrderItemRow.PurchaseOrderId = purchaseOrder.PurchaseOrderRow.Id;
                         dranenexPurchaseOrderItemRow.OrdinalNumber = wapiPurchaseOrderItemRow.OrdinalNumber;
@@ -853,7 +854,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
 
                         // The new row is added to the table before its children are processed, so
                         // the children below use an Id already held by the table.
-                        if (wapiPurchaseOrderItemRow.RowState == DataRowState.Added)
+                        if (wapiPurchaseOrderItemRow.RowState == (int)RowStates.New)
                             purchaseOrder.PurchaseOrderDataSet.PurchaseOrderItem.Rows.Add(dranenexPurchaseOrderItemRow);
                     }
 
@@ -861,7 +862,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                     if (wapiPurchaseOrderItemRow.PurchaseOrderItemCollectors != null)
                     {
                         foreach (PurchaseOrderItemCollectorRow wapiPurchaseOrderItemCollectorRow in
-                            wapiPurchaseOrderItemRow.PurchaseOrderItemCollectors.Where(x => (x.RowState == DataRowState.Deleted)))
+                            wapiPurchaseOrderItemRow.PurchaseOrderItemCollectors.Where(x => (x.RowState == (int)RowStates.Deleted)))
                         {
                             // Collectors are keyed by CollectorId plus the back-end item's Id, not
                             // the exchange item's Id.
@@ -875,7 +876,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                             }
                         }
                         foreach (PurchaseOrderItemCollectorRow wapiPurchaseOrderItemCollectorRow in
-                            wapiPurchaseOrderItemRow.PurchaseOrderItemCollectors.Where(x => (x.RowState == DataRowState.Modified)))
+                            wapiPurchaseOrderItemRow.PurchaseOrderItemCollectors.Where(x => (x.RowState == (int)RowStates.Modified)))
                         {
                             string filter = string.Format("CollectorId = {0} AND PurchaseOrderItemId = {1}", 
                                 wapiPurchaseOrderItemCollectorRow.CollectorId, dranenexPurchaseOrderItemRow.Id);
@@ -902,7 +903,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                             }
                         }
                         foreach (PurchaseOrderItemCollectorRow wapiPurchaseOrderItemCollectorRow in
-                            wapiPurchaseOrderItemRow.PurchaseOrderItemCollectors.Where(x => (x.RowState == DataRowState.Added)))
+                            wapiPurchaseOrderItemRow.PurchaseOrderItemCollectors.Where(x => (x.RowState == (int)RowStates.New)))
                         {
                             string filter = string.Format("CollectorId = {0} AND PurchaseOrderItemId = {1}",
                                 wapiPurchaseOrderItemCollectorRow.CollectorId, dranenexPurchaseOrderItemRow.Id);
@@ -931,7 +932,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                     if (wapiPurchaseOrderItemRow.PurchaseOrderItemProperties != null)
                     {
                         foreach (PurchaseOrderItemPropertyRow wapiPurchaseOrderItemPropertyRow in
-                            wapiPurchaseOrderItemRow.PurchaseOrderItemProperties.Where(x => (x.RowState == DataRowState.Deleted)))
+                            wapiPurchaseOrderItemRow.PurchaseOrderItemProperties.Where(x => (x.RowState == (int)RowStates.Deleted)))
                         {
                             // Item properties are matched by their own Id across the whole
                             // property table, not per item.
@@ -944,7 +945,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                             }
                         }
                         foreach (PurchaseOrderItemPropertyRow wapiPurchaseOrderItemPropertyRow in
-                            wapiPurchaseOrderItemRow.PurchaseOrderItemProperties.Where(x => (x.RowState == DataRowState.Modified)))
+                            wapiPurchaseOrderItemRow.PurchaseOrderItemProperties.Where(x => (x.RowState == (int)RowStates.Modified)))
                         {
                             string filter = string.Format("Id = {0}", wapiPurchaseOrderItemPropertyRow.Id);
                             DataRow[] rows = purchaseOrder.PurchaseOrderDataSet.PurchaseOrderItemProperty
@@ -964,7 +965,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                             }
                         }
                         foreach (PurchaseOrderItemPropertyRow wapiPurchaseOrderItemPropertyRow in
-                            wapiPurchaseOrderItemRow.PurchaseOrderItemProperties.Where(x => (x.RowState == DataRowState.Added)))
+                            wapiPurchaseOrderItemRow.PurchaseOrderItemProperties.Where(x => (x.RowState == (int)RowStates.New)))
                         {
                             string filter = string.Format("Id = {0}", wapiPurchaseOrderItemPropertyRow.Id);
                             DataRow[] rows = purchaseOrder.PurchaseOrderDataSet.PurchaseOrderItemProperty
@@ -989,7 +990,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                     if (wapiPurchaseOrderItemRow.PurchaseOrderItemProcurementItems != null)
                     {
                         foreach (PurchaseOrderItemProcurementItemRow wapiPurchaseOrderItemProcurementItemRow in
-                            wapiPurchaseOrderItemRow.PurchaseOrderItemProcurementItems.Where(x => (x.RowState == DataRowState.Deleted)))
+                            wapiPurchaseOrderItemRow.PurchaseOrderItemProcurementItems.Where(x => (x.RowState == (int)RowStates.Deleted)))
                         {
                             // Procurement links are keyed by the pair taken from the exchange row,
                             // so PurchaseOrderItemId there must already match the back-end item.
@@ -1005,7 +1006,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                             }
                         }
                         foreach (PurchaseOrderItemProcurementItemRow wapiPurchaseOrderItemProcurementItemRow in
-                            wapiPurchaseOrderItemRow.PurchaseOrderItemProcurementItems.Where(x => (x.RowState == DataRowState.Added)))
+                            wapiPurchaseOrderItemRow.PurchaseOrderItemProcurementItems.Where(x => (x.RowState == (int)RowStates.New)))
                         {
                             string filter = string.Format("PurchaseOrderItemId = {0} AND ProcurementItemId = {1}",
                                 wapiPurchaseOrderItemProcurementItemRow.PurchaseOrderItemId,
@@ -1036,7 +1037,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
         {
             if (VoucherAddresses != null && VoucherAddresses.Count > 0)
             {
-                if (VoucherAddresses[0].RowState != DataRowState.Unchanged)
+                if (VoucherAddresses[0].RowState != (int)RowStates.Unchanged)
                 {
                     if (VoucherAddresses[0].ContactId != null)
                         dranenexOrder.VoucherAddress.VoucherAddressRow.ContactId = VoucherAddresses[0].ContactId.Value;
@@ -1139,7 +1140,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                 // Unchanged.
                 if (VoucherAddresses[0].VoucherAddressChannels != null)
                 {
-                    foreach (PartnerData.VoucherAddressChannel wapiVoucherAddressChannel in VoucherAddresses[0].VoucherAddressChannels.Where(x => (x.RowState == DataRowState.Deleted)))
+                    foreach (PartnerData.VoucherAddressChannel wapiVoucherAddressChannel in VoucherAddresses[0].VoucherAddressChannels.Where(x => (x.RowState == (int)RowStates.Deleted)))
                     {
                         // Channels are keyed by the address row's Id plus ChannelId.
                         string filter = string.Format("VoucherAddressId = {0} AND ChannelId = {1}", 
@@ -1151,7 +1152,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                             rows[0].Delete();
                         }
                     }
-                    foreach (PartnerData.VoucherAddressChannel wapiVoucherAddressChannel in VoucherAddresses[0].VoucherAddressChannels.Where(x => (x.RowState == DataRowState.Modified)))
+                    foreach (PartnerData.VoucherAddressChannel wapiVoucherAddressChannel in VoucherAddresses[0].VoucherAddressChannels.Where(x => (x.RowState == (int)RowStates.Modified)))
                     {
                         string filter = string.Format("VoucherAddressId = {0} AND ChannelId = {1}",
                             dranenexOrder.VoucherAddress.VoucherAddressRow.Id, wapiVoucherAddressChannel.ChannelId);
@@ -1167,7 +1168,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                             rows[0].EndEdit();
                         }
                     }
-                    foreach (PartnerData.VoucherAddressChannel wapiVoucherAddressChannel in VoucherAddresses[0].VoucherAddressChannels.Where(x => (x.RowState == DataRowState.Added)))
+                    foreach (PartnerData.VoucherAddressChannel wapiVoucherAddressChannel in VoucherAddresses[0].VoucherAddressChannels.Where(x => (x.RowState == (int)RowStates.New)))
                     {
                         string filter = string.Format("VoucherAddressId = {0} AND ChannelId = {1}",
                             dranenexOrder.VoucherAddress.VoucherAddressRow.Id, wapiVoucherAddressChannel.ChannelId);
@@ -1175,7 +1176,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                             .Select(filter, null, DataViewRowState.CurrentRows);
                         if (rows.Length == 0)
                         {
-                            Conto.Partner.VoucherAddressDataSet.VoucherAddressChannelRow dranenexVoucherAddressChannelRow =
+                            VoucherAddressDataSet.VoucherAddressChannelRow dranenexVoucherAddressChannelRow =
                                 dranenexOrder.VoucherAddress.VoucherAddressDataSet.VoucherAddressChannel.NewVoucherAddressChannelRow();
 
                             dranenexVoucherAddressChannelRow.VoucherAddressId = dranenexOrder.VoucherAddress.VoucherAddressRow.Id;
@@ -1190,7 +1191,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
 
                 if (VoucherAddresses[0].VoucherAddressClientNos != null)
                 {
-                    foreach (PartnerData.VoucherAddressClientNo wapiVoucherAddressClientNo in VoucherAddresses[0].VoucherAddressClientNos.Where(x => (x.RowState == DataRowState.Deleted)))
+                    foreach (PartnerData.VoucherAddressClientNo wapiVoucherAddressClientNo in VoucherAddresses[0].VoucherAddressClientNos.Where(x => (x.RowState == (int)RowStates.Deleted)))
                     {
                         // Client numbers are keyed by the address row's Id plus ClientNoId. An
                         // empty value on modify is stored as DBNull.
@@ -1203,7 +1204,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                             rows[0].Delete();
                         }
                     }
-                    foreach (PartnerData.VoucherAddressClientNo wapiVoucherAddressClientNo in VoucherAddresses[0].VoucherAddressClientNos.Where(x => (x.RowState == DataRowState.Modified)))
+                    foreach (PartnerData.VoucherAddressClientNo wapiVoucherAddressClientNo in VoucherAddresses[0].VoucherAddressClientNos.Where(x => (x.RowState == (int)RowStates.Modified)))
                     {
                         string filter = string.Format("VoucherAddressId = {0} AND ClientNoId = {1}",
                             dranenexOrder.VoucherAddress.VoucherAddressRow.Id, wapiVoucherAddressClientNo.ClientNoId);
@@ -1223,7 +1224,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                             rows[0].EndEdit();
                         }
                     }
-                    foreach (PartnerData.VoucherAddressClientNo wapiVoucherAddressClientNo in VoucherAddresses[0].VoucherAddressClientNos.Where(x => (x.RowState == DataRowState.Added)))
+                    foreach (PartnerData.VoucherAddressClientNo wapiVoucherAddressClientNo in VoucherAddresses[0].VoucherAddressClientNos.Where(x => (x.RowState == (int)RowStates.New)))
                     {
                         string filter = string.Format("VoucherAddressId = {0} AND ClientNoId = {1}",
                             dranenexOrder.VoucherAddress.VoucherAddressRow.Id, wapiVoucherAddressClientNo.ClientNoId);
@@ -1231,7 +1232,7 @@ namespace Jalsanex.Web.WAPI.PurchaseOrder
                             .Select(filter, null, DataViewRowState.CurrentRows);
                         if (rows.Length == 0)
                         {
-                            Conto.Partner.VoucherAddressDataSet.VoucherAddressClientNoRow dranenexVoucherAddressClientNoRow =
+                            VoucherAddressDataSet.VoucherAddressClientNoRow dranenexVoucherAddressClientNoRow =
                                 dranenexOrder.VoucherAddress.VoucherAddressDataSet.VoucherAddressClientNo.NewVoucherAddressClientNoRow();
 
                             dranenexVoucherAddressClientNoRow.VoucherAddressId = dranenexOrder.VoucherAddress.VoucherAddressRow.Id;

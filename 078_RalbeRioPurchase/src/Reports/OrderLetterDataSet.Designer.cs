@@ -619,7 +619,7 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderLetterRow AddOrderLetterRow(string LanguageId, int DivisionId, string VoucherNum, int AvatarId, int PurchaseOrderItemId, string Name, decimal Quantity, string Measure, decimal UnitPrice, global::System.DateTime DueDate, decimal Value, string Note, string CurrencyId, string ReferencePartNo, string ClientPartNo, int OrdinalNumber, string PurchaseOrderName, string HeadNote, string FootNote, int Id, global::System.DateTime OrderDate, int InCoTermId, string InCoTermSrc, string InCoTermDst, string InCoTermDocNr, int TransportModeId, string TransportMode) {
+            public OrderLetterRow AddOrderLetterRow(string LanguageId, int DivisionId, string VoucherNum, int AvatarId, int PurchaseOrderItemId, string Name, decimal Quantity, string Measure, decimal UnitPrice, global::System.DateTime DueDate, decimal Value, string Note, string CurrencyId, string ReferencePartNo, string ClientPartNo, int OrdinalNumber, string PurchaseOrderName, string HeadNote, string FootNote, int Id, global::System.DateTime OrderDate, string InCoTermId, string InCoTermSrc, string InCoTermDst, string InCoTermDocNr, int TransportModeId, string TransportMode) {
                 OrderLetterRow rowOrderLetterRow = ((OrderLetterRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         LanguageId,
@@ -747,7 +747,7 @@ namespace RalbeRio.Purchase.Reports {
                 base.Columns.Add(this.columnId);
                 this.columnOrderDate = new global::System.Data.DataColumn("OrderDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOrderDate);
-                this.columnInCoTermId = new global::System.Data.DataColumn("InCoTermId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnInCoTermId = new global::System.Data.DataColumn("InCoTermId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInCoTermId);
                 this.columnInCoTermSrc = new global::System.Data.DataColumn("InCoTermSrc", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInCoTermSrc);
@@ -1142,10 +1142,10 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int InCoTermId {
+            public string InCoTermId {
                 get {
                     try {
-                        return ((int)(this[this.tableOrderLetter.InCoTermIdColumn]));
+                        return ((string)(this[this.tableOrderLetter.InCoTermIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'InCoTermId\' in table \'OrderLetter\' is DBNull.", e);
