@@ -131,11 +131,11 @@ namespace Jalsanex.Web.WAPI
                     GALREFENManager.LoadGALREFENSettings();
 
                     string stateError;
-                    if (Jalsanex.GALREFEN.NAVService.Instance.IsStateOkay(Jalsanex.GALREFEN.NAVServiceType.Value.OnlineInvoice, GALREFENManager.GALREFENSettings.TestMode, out stateError))
+                    if (Jalsanex.GALREFEN.NAVService.Instance.IsStateOkay(Jalsanex.GALREFEN.NAVServiceType.Value.SendInvoiceXml, GALREFENManager.GALREFENSettings.TestMode, out stateError))
                     {
-                        Jalsanex.GALREFEN.GALREFENCobraStatus.Value invoiceNAVOnlineSzamlaDataStatus = GALREFENManager.ProcessInvoice(id);
+                        RalbeRio.Invoice.GALREFEN.GALREFENJalsanexStatus.Value invoiceNAVOnlineSzamlaDataStatus = GALREFENManager.ProcessInvoice(id);
 
-                        if (SystemProfile.GetValueAsBool("Invoice.GALREFEN.ErrorNotification") && invoiceNAVOnlineSzamlaDataStatus == Jalsanex.GALREFEN.GALREFENCobraStatus.Value.Error)
+                        if (SystemProfile.GetValueAsBool("Invoice.GALREFEN.ErrorNotification") && invoiceNAVOnlineSzamlaDataStatus == RalbeRio.Invoice.GALREFEN.GALREFENJalsanexStatus.Value.Error)
                         {
                             WAPILogger.AddErrorLogEntry(creatorFunction, transactionId, "A NAV online számla adatszolgáltatás során technikai hiba történt! A hiba elhárítása után a számlafeladást meg kell ismételni!");
                         }

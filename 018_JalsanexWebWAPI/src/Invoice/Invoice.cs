@@ -675,9 +675,9 @@ namespace Jalsanex.Web.WAPI.Invoice
             _LanguageId = string.Empty;
             _CurrencyRate = null;
             _TaxCurrencyRate = null;
-            // New objects default to an ordinary invoice with debit transactions, ANC input and
+            // New objects default to an ordinary invoice with domestic transactions, the web interface's input format and
             // normal cancellation state.
-            _TypeId = (int)RalbeRio.Invoice.InvoiceTypes.Invoice;
+            _TypeId = (int)RalbeRio.Invoice.InvoiceUtil.InvoiceTypes.Invoice;
             _Deposit = false;
             _Electronic = false;
             _VoucherNum = string.Empty;
@@ -695,14 +695,14 @@ namespace Jalsanex.Web.WAPI.Invoice
             _TemplateName = string.Empty;
             _AccountId = null;
             _ParallelAccountId = null;
-            _TransactionTypeId = (int)RalbeRio.Invoice.TransactionTypes.Debit;
+            _TransactionTypeId = (int)Jalsanex.Util.VoucherTransactionType.Domestic;
             _OrdinalNumber = 0;
             _BruttoCalcMode = false;
             _AgentPartnerId = null;
             _OutputFormat = null; 
-            _InputFormat = (int)RalbeRio.Invoice.TransactionFormats.ANC;
+            _InputFormat = (int)RalbeRio.Invoice.InvoiceUtil.InvoiceInputFormat.WAPIImport;
             _PriceTypeId = null;
-            _CancellationState = (int)RalbeRio.Invoice.InvoiceCancellationStates.Normal;
+            _CancellationState = (int)RalbeRio.Invoice.InvoiceTypes.CancellationState.NotCancelled;
             _CashAccounting = false;
             _Period = string.Empty;
             _OnlineTransactionId = string.Empty;
@@ -772,8 +772,8 @@ namespace Jalsanex.Web.WAPI.Invoice
             CreateInvoiceTaxes();
             // Id below 1 means the invoice is not stored yet, since Clear sets -1, so a new record
             // is opened in InvoiceFileId. A positive Id loads the existing record instead. The
-            // Finance flag is passed only when a new record is created.
-            RalbeRio.Invoice.Invoice invoice = Id < 1 ? new RalbeRio.Invoice.Invoice(InvoiceFileId, TypeId == (int)RalbeRio.Invoice.InvoiceTypes.Finance, Connection, Transaction)
+            // template flag (a Template type) is passed only when a new record is created.
+            RalbeRio.Invoice.Invoice invoice = Id < 1 ? new RalbeRio.Invoice.Invoice(InvoiceFileId, TypeId == (int)RalbeRio.Invoice.InvoiceUtil.InvoiceTypes.Template, Connection, Transaction)
                 : new RalbeRio.Invoice.Invoice(Id, Connection, Transaction);
             FillHeadTable(invoice);
             FillChildTables(invoice);
@@ -799,11 +799,11 @@ namespace Jalsanex.Web.WAPI.Invoice
                 else
                     invoice.InvoiceRow.AvatarId = AvatarId.Value;
 
-                // A new record may only be Finance or Invoice, and any other type becomes Invoice.
-                // The property itself is changed too, so FillChildTables sees Invoice, and its
-                // Template branch does not run for a new record.
-                if (TypeId != (int)Conto.Invoice.InvoiceTypes.Finance && TypeId != (int)Conto.Invoice.InvoiceTypes.Invoice)
-                    TypeId = (int)Conto.Invoice.InvoiceTypes.Invoice;
+                // A new record may only be Template or Invoice, and any other type becomes Invoice.
+                // The property itself is changed too, so FillChildTables sees Invoice for any other
+                // type, and its Template branch runs only for a template.
+                if (TypeId != (int)Conto.Invoice.InvoiceUtil.InvoiceTypes.Template && TypeId != (int)Conto.Invoice.InvoiceUtil.InvoiceTypes.Invoice)
+                    TypeId = (int)Conto.Invoice.InvoiceUtil.InvoiceTypes.Invoice;
                 invoice.InvoiceRow.TypeId = TypeId;
 
                 // empty VoucherNum - generování
@@ -860,14 +860,14 @@ namespace Jalsanex.Web.WAPI.Invoice
             if (!string.IsNullOrEmpty(Period)) { invoice.InvoiceRow.Period = Period; };
             if (!string.IsNullOrEmpty(OnlineTransactionId)) { invoice.InvoiceRow.OnlineTransactionId = OnlineTransactionId; };
             if(ProjectId!=null){ invoice.InvoiceRow.ProjectId = ProjectId.Value;}
-            // The row's InputFormat is always ANC, whatever the InputFormat property holds.
-            invoice.InvoiceRow.InputFormat = (int)Conto.Invoice.TransactionFormats.ANC;
+            // The row's InputFormat is always the web interface's (WAPIImport), whatever the InputFormat property holds.
+            invoice.InvoiceRow.InputFormat = (int)Conto.Invoice.InvoiceUtil.InvoiceInputFormat.WAPIImport;
         }
 
         private void FillChildTables(RalbeRio.Invoice.Invoice invoice)
         {
             // A template without its own name is named after its voucher number.
-            if (TypeId == (int)Conto.Invoice.InvoiceTypes.Template)
+            if (TypeId == (int)Conto.Invoice.InvoiceUtil.InvoiceTypes.Template)
             {
                 if (String.IsNullOrEmpty(TemplateName))
                     TemplateName = VoucherNum;
@@ -926,7 +926,7 @@ namespace Jalsanex.Web.WAPI.Invoice
                     // The postal address is stored as a second address row, marked with the Postal
                     // type.
                     invoice.InvoicePostalAddressRow.InvoiceId = invoice.InvoiceRow.Id;
-                    invoice.InvoicePostalAddressRow.AddressType = (int)Conto.Invoice.InvoiceDataSet.AddressTypes.Postal;
+                    invoice.InvoicePostalAddressRow.AddressType = (int)Conto.Invoice.InvoiceUtil.InvoiceAddressTypes.InvoiceAddress;
                     invoice.InvoicePostalAddressRow.VatRegistrated = this.InvoiceAddress.VatRegistrated;
                     invoice.InvoicePostalAddressRow.NaturalPerson = this.InvoiceAddress.NaturalPerson;
                     if (this.PostalAddress.PartnerId != null)
@@ -964,7 +964,7 @@ namespace Jalsanex.Web.WAPI.Invoice
                             invAccN = invoice.InvoiceDataSet.InvoiceAddressClientNo.NewInvoiceAddressClientNoRow();
                             infC.InvoiceId = invoice.InvoiceRow.Id;
                             // New client numbers are always attached to the charge address.
-                            infC.AddressType = (int)Conto.Invoice.InvoiceDataSet.AddressTypes.Charge;
+                            infC.AddressType = (int)Conto.Invoice.InvoiceUtil.InvoiceAddressTypes.HeaderAddress;
                             infC.FillDataRow(invAccN);
                             // The key is set again after FillDataRow, so the new row always points
                             // at this invoice.

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="Jalsanex.Web.WAPI.InvoiceService" %>
