@@ -46,7 +46,6 @@ namespace RalbeRio.ShopRenter
             this.Commands.Add(new WebShopOrderInvoicingCommand(GUID));
             this.Commands.Add(new InvoicedWebShopOrderBrowserCommand(GUID));
             this.Commands.Add(new StockSyncFullCatalogCommand(GUID));
-            this.Commands.Add(new StockSyncReportCommand(GUID));
         }
 
         #endregion

@@ -44,43 +44,4 @@ namespace RalbeRio.ShopRenter.StockSync
 			new StockSyncFullCatalogHandler().Run(Owner);
 		}
 	}
-
-	/// <summary>The stock report: computes what the webshop's stock would be set to, and writes nothing.</summary>
-	internal class StockSyncReportCommand : NavigatorPluginCommand
-	{
-		public StockSyncReportCommand(Guid pluginGuid)
-			: base(pluginGuid)
-		{
-		}
-
-		public override Guid Guid
-		{
-			get { return new Guid("B2C7E1A0-5D39-4F6E-8B14-7A9C0E3F5D62"); }
-		}
-
-		public override NavigatorPlugin.PluggableMenu Menu
-		{
-			get { return NavigatorPlugin.PluggableMenu.Main; }
-		}
-
-		public override string Path
-		{
-			get { return "Invoice.ShopRenter"; }
-		}
-
-		public override string Name
-		{
-			get { return "StockSyncReport"; }
-		}
-
-		public override string Text
-		{
-			get { return "Készlet-jelentés (nem ír a webshopba)"; }
-		}
-
-		public override void ExecuteCommand()
-		{
-			new StockSyncReportHandler().Run(Owner);
-		}
-	}
 }
