@@ -3,6 +3,7 @@ using System.IO;
 using System.Text;
 using Cobra.McpServer;
 using RalbeRio.MCPServer.Infrastructure;
+using RalbeRio.MCPServer.Models;
 using RalbeRio.MCPServer.Tools;
 
 namespace RalbeRio.MCPServer
@@ -72,13 +73,18 @@ namespace RalbeRio.MCPServer
 
             bool gateway = !string.IsNullOrWhiteSpace(Environment.GetEnvironmentVariable(AuthenticationService.GatewayTokenEnvironmentVariable));
             var aliasReader = new AliasReader(AliasFileName, gateway ? "a gateway session" : "a local session");
+            ToolResult aliasFileError = null;
             try
             {
                 aliasReader.Load();
             }
             catch (Exception exception)
             {
-                notes.WriteLine("Error: " + exception.Message);
+                // A missing file and one that can't be read answer the company tools under their own codes.
+                aliasFileError = exception is FileNotFoundException
+                    ? ToolResult.Failure(McpErrorCodes.AliasFileNotFound, exception.Message)
+                    : ToolResult.Failure(McpErrorCodes.AliasFileInvalid, "The alias file " + aliasReader.AliasFilePath + " could not be read: " + (exception.InnerException ?? exception).Message);
+                notes.WriteLine("Error: " + aliasFileError.error.message);
                 logger.Error("The alias file could not be read", exception);
             }
 
@@ -88,6 +94,7 @@ namespace RalbeRio.MCPServer
                 SettingsService = settingsService,
                 Logger = logger,
                 AliasReader = aliasReader,
+                AliasFileError = aliasFileError,
                 // A gateway session's company comes with the session, not from this server's
                 // settings file.
                 CompanyResolver = new CompanyResolver(aliasReader, gateway ? new MCPServerSettings() : settings),

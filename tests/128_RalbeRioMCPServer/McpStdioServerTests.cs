@@ -92,6 +92,53 @@ namespace Tests.MCPServer
 		}
 
 		[Fact]
+		public void TheCompanyToolsAnswerFromTheAliasFileOrWithItsCodeWhenItIsMissingOrUnreadable()
+		{
+			string aliasFile = new AliasReader(Program.AliasFileName, "a local session").AliasFilePath;
+			string before = File.Exists(aliasFile) ? File.ReadAllText(aliasFile) : null;
+			const string select = "{\"jsonrpc\":\"2.0\",\"id\":2,\"method\":\"tools/call\",\"params\":{\"name\":\"select_company\",\"arguments\":{\"companyId\":\"3e7c2a51-9b4d-4f08-8a6e-1c5d9f2b7a40\"}}}";
+			try
+			{
+				File.WriteAllText(aliasFile, "<configuration><Aliases><Alias Id=\"3e7c2a51-9b4d-4f08-8a6e-1c5d9f2b7a40\" Name=\"RalbeRio\" Server=\"localhost\" Catalog=\"RalbeRio\" Authentication=\"1\" /></Aliases></configuration>");
+				var listed = (object[])ListCompanies()["data"];
+				Assert.Equal("RalbeRio", ((Dictionary<string, object>)Assert.Single(listed))["displayName"]);
+
+				File.Delete(aliasFile);
+				Assert.Equal(McpErrorCodes.AliasFileNotFound, ErrorCode(ListCompanies()));
+				Assert.Equal(McpErrorCodes.AliasFileNotFound, ErrorCode(Call(select)));
+
+				File.WriteAllText(aliasFile, "<configuration><Aliases><Alias Id=");
+				Assert.Equal(McpErrorCodes.AliasFileInvalid, ErrorCode(ListCompanies()));
+				Assert.Equal(McpErrorCodes.AliasFileInvalid, ErrorCode(Call(select)));
+			}
+			finally
+			{
+				if (before == null)
+					File.Delete(aliasFile);
+				else
+					File.WriteAllText(aliasFile, before);
+			}
+		}
+
+		private Dictionary<string, object> ListCompanies()
+		{
+			return Call("{\"jsonrpc\":\"2.0\",\"id\":1,\"method\":\"tools/call\",\"params\":{\"name\":\"list_companies\",\"arguments\":{}}}");
+		}
+
+		/// <summary>A tool call to a server started afresh, as each start reads the alias file once.</summary>
+		private Dictionary<string, object> Call(string request)
+		{
+			McpRuntimeContext context;
+			var server = new McpStdioServer(CreateRegistry(out context), context.Logger);
+			return (Dictionary<string, object>)((Dictionary<string, object>)Ask(server, request)["result"])["structuredContent"];
+		}
+
+		private static string ErrorCode(Dictionary<string, object> answer)
+		{
+			return (string)((Dictionary<string, object>)answer["error"])["code"];
+		}
+
+		[Fact]
 		public void AGatewaySessionTakesItsTokenOutOfTheEnvironmentAndHidesTheLocalTools()
 		{
 			Environment.SetEnvironmentVariable(AuthenticationService.GatewayTokenEnvironmentVariable, "gateway-token");

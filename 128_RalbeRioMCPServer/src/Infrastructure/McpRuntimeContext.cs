@@ -1,3 +1,5 @@
+using RalbeRio.MCPServer.Models;
+
 namespace RalbeRio.MCPServer.Infrastructure
 {
     /// <summary>
@@ -11,6 +13,12 @@ namespace RalbeRio.MCPServer.Infrastructure
         public SettingsService SettingsService { get; set; }
         public Logger Logger { get; set; }
         public AliasReader AliasReader { get; set; }
+
+        /// <summary>
+        /// What list_companies and select_company answer when the alias file was missing or could
+        /// not be read at the start (ALIAS_FILE_NOT_FOUND or ALIAS_FILE_INVALID); null when it was read.
+        /// </summary>
+        public ToolResult AliasFileError { get; set; }
         public CompanyResolver CompanyResolver { get; set; }
         public ConnectionManagerInitializer ConnectionManagerInitializer { get; set; }
         public AuthenticationService AuthenticationService { get; set; }

@@ -37,6 +37,7 @@ namespace RalbeRio.MCPServer.Tools
         /// </summary>
         public object Execute(string argumentsJson)
         {
+            if (mContext.AliasFileError != null) return mContext.AliasFileError;
             var companies = mContext.AliasReader.GetAliases()
                 .Select(x => new CompanyDto
                 {

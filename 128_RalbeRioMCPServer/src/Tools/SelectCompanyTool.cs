@@ -46,6 +46,7 @@ namespace RalbeRio.MCPServer.Tools
             if (request == null || !request.companyId.HasValue)
                 return ToolResult.Failure("INVALID_ARGUMENTS", "companyId is required.");
 
+            if (mContext.AliasFileError != null) return mContext.AliasFileError;
             // The company is looked up among the alias entries; an unknown id is reported without
             // touching any database.
             var company = mContext.CompanyResolver.GetCompany(request.companyId.Value);
