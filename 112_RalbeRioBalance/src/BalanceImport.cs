@@ -44,6 +44,13 @@ namespace RalbeRio.Balance
         }
 
         #region BalanceImport_Load
+        /// <summary>
+        /// The frame opens the form with SafeShow; the form loads in its Load handler below once shown.
+        /// </summary>
+        protected override void SafeLoad()
+        {
+        }
+
         private void BalanceImport_Load(object sender, EventArgs e)
         {
             taxYearTableAdapter.Fill(balanceEximpLookupDataSet.TaxYear);

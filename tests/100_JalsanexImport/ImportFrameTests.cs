@@ -4,6 +4,9 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
 using System.Xml.Linq;
 using Jalsanex.Base;
 using Jalsanex.Db;
@@ -74,21 +77,11 @@ namespace Tests.JalsanexImport
 			}
 		}
 
-		/// <summary>The menu entries whose screens are built from designer resources, with what they open.</summary>
-		private static readonly string[] Entries =
-		{
-			"3636495c-0652-437d-ab32-b249e1b5211c", // partner import
-			"efab1c59-7888-4abd-8ba6-559b24eca9fa", // product import
-			"d6910012-0431-40d5-94c9-8602df0e7df0", // IPU text, receivables
-			"71244c49-4260-483a-8f65-c1a455c55d34", // IPU text 2, receivables
-			"a9c3eceb-32b2-4ed0-a03c-0d38a05e5926", // IPU text, bank
-			"85db4ecd-c05c-42f7-bc7c-1f325de92c70", // IPU text 2, bank
-			"1125cd0f-fb33-48f7-a948-790093df0a43", // mixed finance text
-			"12fc819b-acce-4be1-a68d-f9b628ef87ed", // szamlazz.hu invoice import wizard
-			"d948cb4c-2d18-427e-9839-32cfe584959d", // account import
-			"0e548341-07bd-4152-9a4c-dc28de95612a", // account pairing
-			"b4332b1d-bc9f-4f04-bdc4-c36894826061", // collector import
-		};
+		/// <summary>
+		/// The settings entries that open no screen of their own: the password change and the general settings need a
+		/// logged-in user, the two alias entries open 208's alias browser.
+		/// </summary>
+		private static readonly string[] OtherParts = { "ChangePassword", "GeneralSettings", "Alias", "ForeignLicense" };
 
 		[Fact]
 		public void EachImportScreenOfTheMenuIsBuiltAndLoadsFromTheDatabase()
@@ -113,9 +106,32 @@ namespace Tests.JalsanexImport
 				using (var ui = new Ui())
 				{
 					ui.Then(Ui.Answer("OkBtn", seen));
-					// Without its resources a screen's constructor stops before its load reaches the database.
-					foreach (string guid in Entries)
-						Assert.Contains(".SafeLoad", Assert.Throws<SqlException>(Mapped(frame, guid)).StackTrace);
+					var entries = Menu().Descendants("Node").Where(n => n.Element("Nodes") == null && !OtherParts.Contains((string)n.Attribute("Name"))).ToList();
+					Assert.Equal(26, entries.Count);
+					foreach (XElement entry in entries)
+					{
+						// A screen that loads in its Load handler: Mono hands that handler's exception to ThreadException.
+						Exception error = null;
+						ThreadExceptionEventHandler onLoad = (sender, e) => error = e.Exception;
+						Application.ThreadException += onLoad;
+						try
+						{
+							Mapped(frame, (string)entry.Attribute("Guid"))();
+						}
+						catch (Exception e)
+						{
+							error = e;
+						}
+						finally
+						{
+							Application.ThreadException -= onLoad;
+							foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != frame).ToList())
+								form.Dispose();
+						}
+						// Without its resources, or with a slip in its designer code, the constructor stops before the
+						// screen's load reaches the database.
+						Assert.True(error is SqlException && Regex.IsMatch(error.StackTrace, @"\.(SafeLoad|OnLoad) "), entry.Attribute("Name") + ": " + error);
+					}
 				}
 			}
 			finally
