@@ -2,7 +2,9 @@
 # Runs the test assembly (build it first) under Xvfb with Mono. The test classes that start a wait box (a window with a
 # message loop on a thread of its own), and those whose disposed forms still get the X11 driver's messages afterwards (which
 # breaks the message boxes of the tests after them), each run in a process of their own: Mono's X11 driver is not safe with two
-# threads running message loops, and a wait-box thread left over from one test could bring down the run of the others.
+# threads running message loops, and a wait-box thread left over from one test could bring down the run of the others. So
+# does the plug-in install test: once it has unloaded the second domain that it loads the plug-ins in, the tests after it
+# can no longer open the X display.
 set -euo pipefail
 cd "$(dirname "$0")/.."
 # One X display serves all the runs. Xvfb picks a free display number itself and writes it when it is ready
@@ -37,7 +39,7 @@ own=(Tests.Frame.AliasChoiceTests Tests.Base.WaitTests Tests.Report.ReportLoader
   Tests.QuaraTorFirm.SzamlazoXmlExportTests Tests.DbCreatorTool.DbCreatorSettingsTests
   Tests.RalbeRioBrowserBelleTia.PurchaseOrderExportTests Tests.DataCollector.DataCollectorInterfaceTests
   Tests.PriteRix.PriteRixCommandRunTests Tests.PriteRix.PriteRixTests Tests.Export.ExportFrameTests
-  Tests.ABP.AbpImportManualyFormTests Tests.Config.OlderAliasScreenTests)
+  Tests.ABP.AbpImportManualyFormTests Tests.Config.OlderAliasScreenTests Tests.RalbeRioExe.PluginInstallTests)
 rest=()
 for c in "${own[@]}"; do rest+=(-noclass "$c"); done
 run "${rest[@]}"
