@@ -1396,10 +1396,10 @@ WHERE
                         }
 
                         //A logg bejegyzéseknél érdemes robot userrel dolgozni, hogy ne zavarjuk meg a könyvelő userek munkáját.
-                        if (RalbeRio.Login.ContoUser.LoginState != Conto.Login.ContoUser.LoginStates.Active)
+                        if (RalbeRio.Login.ContoUser.LoginState != Conto.Login.ContoUser.LoginStates.RestrictedLogin)
                         {
-                            // The robot login is skipped only when a login is already
-                            // active. In every other state, the static login is switched
+                            // The robot login is skipped only when the current state is
+                            // RestrictedLogin. In every other state, the static login is switched
                             // to the "Robot" user before saving. That login is process-wide state,
                             // not tied to this request.
                             RalbeRio.Login.ContoUser.RobotLogin("Robot");

@@ -16,7 +16,7 @@ namespace RalbeRio.Login
 
     public static class ContoUser
     {
-        public enum LoginStates { Initial, NeedPassword, Active }
+        public enum LoginStates { Initial, NeedPassword, Active, RestrictedLogin }
 
         public enum PasswordValidity { Valid, ErrorLength, ErrorComplexity, ErrorValidMin, ErrorDuplicated, ErrorContainsName }
 
