@@ -1,4 +1,5 @@
 using Jalsanex.Base;
+using VelvoRia;
 using RalbeRio.Login;
 using RalbeRio.Data;
 using Jalsanex.Db;
@@ -85,7 +86,7 @@ namespace RalbeRio.Data.UI.Webhook
             {
                 return;
             }
-            if (ContoUser.LoginState != ContoUser.LoginStates.Active)
+            if (AdminUser.LoginState != AdminUser.LoginStates.Active)
             {
                 CMessageBox.NoRights(this);
                 return;
