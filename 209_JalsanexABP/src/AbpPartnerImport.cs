@@ -272,7 +272,7 @@ namespace Jalsanex.ABP
                     seatDepartmentRow.Id = 1;
                     seatDepartmentRow.PartnerId = partner.PartnerRow.Id;
                     checkLog.Add("PartnerId meghatározása:" + seatDepartmentRow.PartnerId.ToString(), partnerOriginalClientNoValue, string.Empty, "<P_SN_02>");
-                    seatDepartmentRow.Name = LocalText.PartnerSeatName;
+                    seatDepartmentRow.Name = RalbeRio.Partner.LocalText.PartnerSeatName;
                     checkLog.Add("Székehely név meghatározása:" + seatDepartmentRow.Name.ToString(), partnerOriginalClientNoValue, string.Empty, "<P_SN_03>");
                     seatDepartmentRow.LanguageId = DefaultLanguageId;
                     checkLog.Add("Nyelv meghatározása:" + seatDepartmentRow.LanguageId.ToString(), partnerOriginalClientNoValue, string.Empty, "<P_SN_04>");
@@ -297,7 +297,7 @@ namespace Jalsanex.ABP
                     partner.SeatDepartmentRow.Id = 1;
                     partner.SeatDepartmentRow.PartnerId = partner.PartnerRow.Id;
                     checkLog.Add("PartnerId meghatározása:" + partner.SeatDepartmentRow.PartnerId.ToString(), partnerOriginalClientNoValue, string.Empty, "<P_SU_02>");
-                    partner.SeatDepartmentRow.Name = LocalText.PartnerSeatName;
+                    partner.SeatDepartmentRow.Name = RalbeRio.Partner.LocalText.PartnerSeatName;
                     checkLog.Add("Székehely név meghatározása:" + partner.SeatDepartmentRow.Name.ToString(), partnerOriginalClientNoValue, string.Empty, "<P_SU_03>");
                     partner.SeatDepartmentRow.LanguageId = DefaultLanguageId;
                     checkLog.Add("Nyelv meghatározása:" + partner.SeatDepartmentRow.LanguageId.ToString(), partnerOriginalClientNoValue, string.Empty, "<P_SU_04>");
