@@ -23,9 +23,10 @@ namespace VelvoRia
         public enum PasswordValidity { Ok, ErrorLength, ErrorComplexity, ErrorDuplicated }
 
         /// <summary>
-        /// The administrator's key in the password history; ERP users' ids start at 1.
+        /// The administrator's key in the password history: the first user that the creation scripts
+        /// make (contouser.sql), whom the admin audit rows record as user 1.
         /// </summary>
-        public const int AdminUserId = 0;
+        public const int AdminUserId = 1;
 
         private const int MaxPasswordLength = 128;
 
