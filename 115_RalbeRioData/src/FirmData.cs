@@ -272,7 +272,7 @@ namespace RalbeRio.Data
 
         /// <summary>
         /// Every constructor loads at once, with division 1 unless one is given. This form passes a
-        /// null connection and transaction both to the base and to Load.
+        /// null connection to the base, which takes a new connection of the current database for Load.
         /// </summary>
         public FirmData()
             : this(null, null, 1)

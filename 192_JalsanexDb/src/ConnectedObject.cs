@@ -18,9 +18,13 @@ namespace Jalsanex.Db
 			Connection = ConnectionManager.GetSqlConnection();
 		}
 
+		/// <summary>
+		/// On the caller's connection and transaction; a null connection takes a new connection of the
+		/// current database, as the parameterless form does.
+		/// </summary>
 		protected ConnectedObject(SqlConnection connection, SqlTransaction transaction)
 		{
-			Setup(connection, transaction);
+			Setup(connection ?? ConnectionManager.GetSqlConnection(), transaction);
 		}
 
 		public SqlConnection Connection { get; protected set; }
