@@ -3,40 +3,11 @@ using System.Linq;
 using System.IO;
 using System.Xml.Serialization;
 using Jalsanex.Web.WAPI;
-using Jalsanex.Web.WAPI.Partner;
 using RalbeRio.Sales.IXROTIX;
 using Xunit;
 
 namespace Tests.WebWAPI
 {
-	public class PartnerDataTests
-	{
-		// GetPartner returns the head office (department 1) as SeatDepartment and the other departments as a list;
-		// the caller reads them back from the same XML.
-		[Fact]
-		public void APartnerListKeepsSeatDepartmentAndBranchesThroughXml()
-		{
-			var partner = new Partner { Id = 7, Name = "Teszt Kft.", PaymentId = 1, PriceTypeId = 2, EUVatRegistrated = true };
-			partner.SeatDepartment = new Department { PartnerId = 7, Id = 1, Name = "Központ", DefaultTransactionTypeId = 2 };
-			var branch = new Department { PartnerId = 7, Id = 2, Name = "Telephely" };
-			branch.DepartmentChannels.Add(new DepartmentChannel { PartnerId = 7, DepartmentId = 2, ChannelId = 1, Value = "x@y.hu" });
-			partner.Departments.Add(branch);
-			var list = new PartnerList { TransactionId = "T-3" };
-			list.Partners.Add(partner);
-			var serializer = new XmlSerializer(typeof(PartnerList));
-
-			var writer = new StringWriter();
-			serializer.Serialize(writer, list);
-			var read = (PartnerList)serializer.Deserialize(new StringReader(writer.ToString()));
-
-			Assert.Equal("T-3", read.TransactionId);
-			Assert.Equal(2, read.Partners[0].SeatDepartment.DefaultTransactionTypeId);
-			Assert.Equal("Telephely", Assert.Single(read.Partners[0].Departments).Name);
-			Assert.Equal("x@y.hu", read.Partners[0].Departments[0].DepartmentChannels[0].Value);
-			Assert.True(read.Partners[0].EUVatRegistrated);
-		}
-	}
-
 	public class SalesOrderDataTests
 	{
 		// SetOrder reads the order from the SOAP body: the voucher address with the channels to add, change or

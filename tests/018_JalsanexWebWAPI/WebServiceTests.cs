@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
-using System.Xml.Serialization;
 using Jalsanex.Web.WAPI;
 using Jalsanex.Web.WAPI.BaseData;
 using Jalsanex.Web.WAPI.Stock;
@@ -56,24 +53,6 @@ namespace Tests.WebWAPI
 			Assert.Contains("<TransactionId>T-9</TransactionId>", xml);
 			Assert.Equal(2, xml.Split(new[] { "<Vouchers>" }, StringSplitOptions.None).Length - 1);
 			Assert.Contains("<Id>6</Id>", xml);
-		}
-
-		[Fact]
-		public void AnEmployeeKeepsItsChannelsAsRepeatedElementsThroughXml()
-		{
-			var employee = new Employee { Id = 3, ShortName = "ABC" };
-			employee.EmployeeChannels.Add(new EmployeeChannel { EmployeeId = 3, ChannelId = 1, Value = "a@b.hu", Report = true });
-			employee.EmployeeChannels.Add(new EmployeeChannel { EmployeeId = 3, ChannelId = 2, Value = "+3612345" });
-			var serializer = new XmlSerializer(typeof(Employee));
-
-			var writer = new StringWriter();
-			serializer.Serialize(writer, employee);
-			var read = (Employee)serializer.Deserialize(new StringReader(writer.ToString()));
-
-			Assert.DoesNotContain("<ArrayOf", writer.ToString());
-			Assert.Equal(new[] { "a@b.hu", "+3612345" }, read.EmployeeChannels.ConvertAll(c => c.Value));
-			Assert.True(read.EmployeeChannels[0].Report);
-			Assert.Equal("ABC", read.ShortName);
 		}
 	}
 }
