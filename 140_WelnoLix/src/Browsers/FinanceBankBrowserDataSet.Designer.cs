@@ -3874,7 +3874,7 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankTransaction x WHERE (x.FinanceBankId IN (SELECT Id FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankTransaction x WHERE (x.FinanceBankId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4028,7 +4028,7 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankItem x WHERE (x.FinanceBankId IN (SELECT Id FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankItem x WHERE (x.FinanceBankId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4182,7 +4182,7 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankItemCollector x WHERE (x.FinanceBankId IN (SELECT Id FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankItemCollector x WHERE (x.FinanceBankId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4336,7 +4336,7 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankItemAcquittance x WHERE (x.FinanceBankId IN (SELECT Id FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankItemAcquittance x WHERE (x.FinanceBankId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4490,7 +4490,7 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankTax x WHERE (x.FinanceBankId IN (SELECT Id FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankTax x WHERE (x.FinanceBankId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4644,7 +4644,7 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankTaxVoucherInfo x WHERE (x.FinanceBankId IN (SELECT Id FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankTaxVoucherInfo x WHERE (x.FinanceBankId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4798,7 +4798,7 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankAvatarRelation x WHERE (x.FinanceBankId IN (SELECT Id FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankAvatarRelation x WHERE (x.FinanceBankId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }

@@ -4111,7 +4111,7 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashItem x WHERE (x.FinanceCashId IN (SELECT Id FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashItem x WHERE (x.FinanceCashId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4265,7 +4265,7 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashItemCollector x WHERE (x.FinanceCashId IN (SELECT Id FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashItemCollector x WHERE (x.FinanceCashId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4419,7 +4419,7 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashItemAcquittance x WHERE (x.FinanceCashId IN (SELECT Id FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashItemAcquittance x WHERE (x.FinanceCashId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4573,7 +4573,7 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashTax x WHERE (x.FinanceCashId IN (SELECT Id FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashTax x WHERE (x.FinanceCashId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4727,7 +4727,7 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashTaxRest x WHERE (x.FinanceCashId IN (SELECT Id FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashTaxRest x WHERE (x.FinanceCashId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4881,7 +4881,7 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashTaxVoucherInfo x WHERE (x.FinanceCashId IN (SELECT Id FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashTaxVoucherInfo x WHERE (x.FinanceCashId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -5035,7 +5035,7 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashAvatarRelation x WHERE (x.FinanceCashId IN (SELECT Id FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashAvatarRelation x WHERE (x.FinanceCashId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -5189,7 +5189,7 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashEmployee x WHERE (x.FinanceCashId IN (SELECT Id FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashEmployee x WHERE (x.FinanceCashId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
