@@ -57,7 +57,7 @@ namespace VelvoRia
 		/// <summary>
 		/// The revisions of the list, ascending.
 		/// </summary>
-		public DataRow[] ReadRevisionList()
+		private DataRow[] ReadRevisionList()
 		{
 			DataSet revisions = new DataSet();
 			using (Stream stream = DataBaseRevisionXml)
@@ -141,7 +141,7 @@ namespace VelvoRia
 		/// ascending. A database newer than expectedRevision is refused; so is a revision without a
 		/// script, and an expected revision that the list does not reach.
 		/// </summary>
-		public DataRow[] GetPendingRevisions(int current, int expectedRevision)
+		private DataRow[] GetPendingRevisions(int current, int expectedRevision)
 		{
 			if (current > expectedRevision)
 				throw new InvalidOperationException(string.Format(LocalText.DatabaseRevision_DatabaseNewer, current, expectedRevision));

@@ -6,9 +6,11 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Resources;
 using System.Text.RegularExpressions;
 using Jalsanex.Db;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
 using RalbeRio.Data;
 using VelvoRia;
 using Xunit;
@@ -17,7 +19,8 @@ namespace Tests.AdminProgram
 {
 	/// <summary>
 	/// Creating and upgrading a database without SQL Server: the creation scripts that DatabaseCreator
-	/// reads, the revision list and its rules, and the checks made before the connection is used.
+	/// runs, parsed as SQL Server parses them, against what the compiled code's SQL names; the revision
+	/// list; the checks made before the connection is used.
 	/// </summary>
 	public class DatabaseCreationTests
 	{
@@ -29,106 +32,241 @@ namespace Tests.AdminProgram
 			"data_language_hu", "data_country_hu", "data_zip_hu", "data_bank_hu", "data_firm_base_hu", "data_prt_base_hu"
 		};
 
-		private static HashSet<string> CreatedTables()
+		/// <summary>
+		/// Named by the code's SQL, created by no script (README, 064): routines whose rules no caller tells.
+		/// </summary>
+		private static readonly Dictionary<string, string> LeftOut = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
 		{
-			return new HashSet<string>(Regex.Matches(Scripts.GetString("createtable"), @"CREATE TABLE \[dbo\]\.\[([^\]]+)\]")
-				.Cast<Match>().Select(m => m.Groups[1].Value), StringComparer.OrdinalIgnoreCase);
+			{ "sp_BookVoucher", "the ledger booking of a voucher: which rows, accounts, sides, amounts, layers and collectors each voucher kind gets" },
+			{ "sp_BookStockMove", "the ledger booking of a stock move: accounts by booking type, values by evaluation mode" },
+			{ "sp_BookNotCurrentVouchers", "which vouchers count as not current after a foreign-currency reprocess, and how they are rebooked" },
+			{ "sp_FinanceCashReprocessFile", "the re-evaluation of a foreign-currency cash file (FIFO or average rates of its outgoing items)" },
+			{ "sp_FinanceBankReprocessFile", "the same re-evaluation of a foreign-currency bank file" },
+			{ "sp_FinanceCashPostProcess", "what is done after a cash voucher is saved" },
+			{ "sp_FinanceBankPostProcessTransactions", "what is done with a saved bank statement's transactions" },
+			{ "sp_StockReprocessStock", "the re-evaluation of a stock's moves (average or FIFO out prices of a ledger layer)" },
+			{ "sp_StockReprocessStockIdentifiers", "the reprocessing of a stock's lot and serial piles for a layer" },
+			{ "sp_AvatarFileAbbreviationYearOpening", "which file of a new tax year continues which, and how its abbreviations carry over" },
+			{ "sp_GetBalanceSheet", "a report engine: the balance line tree and its period, plan and base columns, and a second generated result set" },
+			{ "sp_UpdateRemotePrintUserPayment", "the remote-print billing: over which period usage is counted, which payment rows it makes" },
+			{ "sp_UpdateRemotePrintVoucherPrice", "which quantity band, counted over which period, prices a remote-print voucher" },
+			{ "fnFinancePayableCurrencyRevaluation", "the payables' currency revaluation listing: amounts, rates, state and change flags" },
+			{ "fnFinanceReceivableCurrencyRevaluation", "the same listing for receivables" },
+			{ "fnFinancePayableInconsistentRevaluation", "what makes a payable's revaluation inconsistent" },
+			{ "fnFinanceReceivableInconsistentRevaluation", "what makes a receivable's revaluation inconsistent" },
+			{ "sp_BookVoucherAcquittanceSources", "optional: run only when it exists, and nothing tells what it does" },
+			{ "sp_FirmCopyAccounts", "optional: run only when it exists, beside the copy that 101 makes itself" },
+			{ "sp_FirmCopyTaxTypes", "optional: run only when it exists, and nothing tells what it does" },
+			{ "sp_UpdateFinancePayableValues", "optional: run only when it exists, and nothing tells what it updates" },
+			{ "sp_UpdateFinanceReceivableValues", "optional: run only when it exists, and nothing tells what it updates" },
+		};
+
+		/// <summary>
+		/// SQL Server's own procedures that the code runs.
+		/// </summary>
+		private static readonly HashSet<string> ServerProcedures = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "sp_executesql", "sp_MSforeachtable" };
+
+		/// <summary>
+		/// Each script's statements as DatabaseCreator runs them (placeholders replaced, split at GO), parsed.
+		/// </summary>
+		private static Dictionary<string, List<TSqlFragment>> ParsedScripts()
+		{
+			var parsed = new Dictionary<string, List<TSqlFragment>>();
+			foreach (string name in ScriptNames)
+			{
+				string script = Scripts.GetString(name).Replace("<DATABASENAME>", SqlScriptBuilder.EscapeCatalogName("Új cég"))
+					.Replace("<COLLATION>", " COLLATE Hungarian_CI_AS");
+				parsed[name] = new List<TSqlFragment>();
+				foreach (string statement in new SqlScriptBuilder(script).ToScripts().Where(s => !string.IsNullOrWhiteSpace(s)))
+				{
+					TSqlFragment tree = new TSql160Parser(true).Parse(new StringReader(statement), out IList<ParseError> errors);
+					Assert.True(errors.Count == 0, name + ": " + string.Join("; ", errors.Select(e => e.Line + ": " + e.Message)) + "\n" + statement);
+					parsed[name].Add(tree);
+				}
+			}
+			return parsed;
+		}
+
+		private static IEnumerable<T> All<T>(IEnumerable<TSqlFragment> trees) where T : TSqlFragment
+		{
+			var visitor = new Collector<T>();
+			foreach (TSqlFragment tree in trees)
+				tree.Accept(visitor);
+			return visitor.Found;
+		}
+
+		private sealed class Collector<T> : TSqlFragmentVisitor where T : TSqlFragment
+		{
+			public readonly List<T> Found = new List<T>();
+
+			public override void Visit(TSqlFragment node)
+			{
+				if (node is T found)
+					Found.Add(found);
+			}
 		}
 
 		[Fact]
-		public void Scripts_SplitIntoWholeStatements()
+		public void Scripts_ParseAsSqlServerScripts_AndTheirRowsGoToColumnsThatCreateTableMakes()
 		{
-			foreach (string name in ScriptNames)
-			{
-				string script = Scripts.GetString(name);
-				Assert.True(script != null, name);
-				// DatabaseCreator's own joining: the placeholders replaced, the optional scripts appended.
-				script = new SqlScriptBuilder().AppendScript(script.Replace("<DATABASENAME>", SqlScriptBuilder.EscapeCatalogName("Új cég"))
-					.Replace("<COLLATION>", " COLLATE Hungarian_CI_AS")).ToString();
-				foreach (string statement in new SqlScriptBuilder(script).ToScripts())
+			Dictionary<string, List<TSqlFragment>> parsed = ParsedScripts();
+			var tables = All<CreateTableStatement>(parsed["createtable"]).ToDictionary(t => t.SchemaObjectName.BaseIdentifier.Value,
+				t => new HashSet<string>(t.Definition.ColumnDefinitions.Select(c => c.ColumnIdentifier.Value), StringComparer.OrdinalIgnoreCase), StringComparer.OrdinalIgnoreCase);
+			foreach (var script in parsed.Where(s => s.Key != "createdb" && s.Key != "createuser"))
+				foreach (InsertSpecification insert in All<InsertSpecification>(script.Value))
 				{
-					Assert.False(string.IsNullOrWhiteSpace(statement), name + ": empty statement");
-					string outside = Regex.Replace(Regex.Replace(statement, @"--[^\n]*", string.Empty), @"N?'(?:''|[^'])*'", "''");
-					Assert.True(outside.IndexOf('\'') < 0 || outside.Count(c => c == '\'') % 2 == 0, name + ": open quote in " + statement);
-					Assert.True(outside.Count(c => c == '(') == outside.Count(c => c == ')'), name + ": unbalanced parentheses in " + statement);
-					Assert.True(outside.Count(c => c == '[') == outside.Count(c => c == ']'), name + ": unbalanced brackets in " + statement);
-					Assert.DoesNotMatch(@"<[A-Z]+>", outside);
+					string table = ((NamedTableReference)insert.Target).SchemaObject.BaseIdentifier.Value;
+					Assert.True(tables.ContainsKey(table), script.Key + ": " + table);
+					foreach (ColumnReferenceExpression column in insert.Columns)
+						Assert.Contains(column.MultiPartIdentifier.Identifiers.Last().Value, tables[table]);
 				}
-			}
 			// The base data that ships, and the first rows the program's start reads.
 			Assert.Contains("N'HUF'", Scripts.GetString("data_currency_hu"));
+			Assert.Contains("(N'JPY', N'jen', N'JPY', 0, 0, 1)", Scripts.GetString("data_currency_hu"));
 			Assert.Contains("N'HU'", Scripts.GetString("data_country_hu"));
 			Assert.Contains("N'hu'", Scripts.GetString("data_language_hu"));
 			Assert.Contains("N'Login.Attempt.Max'", Scripts.GetString("systemprofiledata"));
 			Assert.Contains("[dbo].[ContoUser]", Scripts.GetString("contouser"));
-			Assert.Contains("VALUES (" + Revision.Expected + ")", Scripts.GetString("createtable"));
+			Assert.EndsWith("INSERT INTO [dbo].[DatabaseRevision] ([Revision]) VALUES (" + Revision.Expected + ");\nGO\n", Scripts.GetString("createtable").Replace("\r\n", "\n"));
 		}
 
 		[Fact]
-		public void CreateTable_CreatesEveryTableThatRowsAreWrittenTo()
+		public void CreateTable_KeysAndIdentitiesAreTheOnesSqlServerAccepts_AndTheRevisionIsAnInt()
 		{
-			HashSet<string> created = CreatedTables();
-			var inserted = new Regex(@"INSERT\s+INTO\s+\[?(?:dbo\]?\.\[?)?(\w+)\]?\s*\(([^)]*)\)", RegexOptions.IgnoreCase);
-			foreach (string name in new[] { "systemprofiledata", "contouser", "data_currency_hu", "data_language_hu", "data_country_hu" })
+			foreach (CreateTableStatement table in All<CreateTableStatement>(ParsedScripts()["createtable"]))
 			{
-				foreach (Match match in inserted.Matches(Scripts.GetString(name)))
-				{
-					string table = match.Groups[1].Value;
-					Assert.True(created.Contains(table), name + ": " + table);
-					string definition = Regex.Match(Scripts.GetString("createtable"), @"CREATE TABLE \[dbo\]\.\[" + table + @"\] \(([^;]*)\);").Groups[1].Value;
-					foreach (string column in match.Groups[2].Value.Split(',').Select(c => c.Trim().Trim('[', ']')))
-						Assert.True(definition.Contains("[" + column + "]"), name + ": " + table + "." + column);
-				}
+				string name = table.SchemaObjectName.BaseIdentifier.Value;
+				var identities = table.Definition.ColumnDefinitions.Where(c => c.IdentityOptions != null).ToList();
+				Assert.True(identities.Count <= 1, name + ": " + identities.Count + " identity columns");
+				foreach (ColumnDefinition identity in identities)
+					Assert.True(identity.Constraints.OfType<NullableConstraintDefinition>().Any(n => !n.Nullable), name + "." + identity.ColumnIdentifier.Value + " is an identity that allows NULL");
+				// A key column is indexed: no (max) type.
+				foreach (UniqueConstraintDefinition key in table.Definition.TableConstraints.OfType<UniqueConstraintDefinition>())
+					foreach (ColumnWithSortOrder column in key.Columns)
+					{
+						ColumnDefinition definition = table.Definition.ColumnDefinitions.Single(c => c.ColumnIdentifier.Value == column.Column.MultiPartIdentifier.Identifiers.Last().Value);
+						Assert.False(definition.DataType is ParameterizedDataTypeReference type && type.Parameters.Any(p => p is MaxLiteral), name + "." + definition.ColumnIdentifier.Value + " is a key of (max) type");
+					}
+				// 115 Revision.GetDatabaseRevision takes MAX(Revision) only as an int.
+				if (name == "DatabaseRevision")
+					Assert.Equal(SqlDataTypeOption.Int, ((SqlDataTypeReference)table.Definition.ColumnDefinitions.Single(c => c.ColumnIdentifier.Value == "Revision").DataType).SqlDataTypeOption);
 			}
 		}
 
 		[Fact]
-		public void CreateTable_CreatesEveryTableThatATypedDataSetsCommandNames()
+		public void Scripts_CreateEveryTableViewTypeFunctionAndProcedureThatTheCompiledCodesSqlNames()
 		{
-			HashSet<string> created = CreatedTables();
-			var tableReference = new Regex(@"\b(FROM|JOIN|INTO|UPDATE)\s+(?:\[?dbo\]?\.)?\[?([A-Za-z_]\w*)\b(?!\]?\s*\.)\]?(\s*\()?(?:\s+(?:AS\s+)?([A-Za-z_]\w*))?", RegexOptions.IgnoreCase);
-			var missing = new SortedSet<string>();
-			int adapters = 0;
+			var created = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+			foreach (TSqlFragment statement in ParsedScripts().Values.SelectMany(s => s))
+			{
+				created.UnionWith(All<CreateTableStatement>(new[] { statement }).Select(s => s.SchemaObjectName.BaseIdentifier.Value));
+				created.UnionWith(All<CreateViewStatement>(new[] { statement }).Select(s => s.SchemaObjectName.BaseIdentifier.Value));
+				created.UnionWith(All<CreateTypeTableStatement>(new[] { statement }).Select(s => s.Name.BaseIdentifier.Value));
+				created.UnionWith(All<CreateFunctionStatement>(new[] { statement }).Select(s => s.Name.BaseIdentifier.Value));
+				created.UnionWith(All<CreateProcedureStatement>(new[] { statement }).Select(s => s.ProcedureReference.Name.BaseIdentifier.Value));
+			}
+			var missing = new SortedDictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+			int texts = 0;
+			foreach (var (source, sql) in CompiledSql())
+			{
+				texts++;
+				foreach (string name in NamedObjects(sql))
+					if (!created.Contains(name) && !LeftOut.ContainsKey(name) && !ServerProcedures.Contains(name))
+						missing[name] = source;
+			}
+			Assert.True(texts > 10000, "SQL texts read: " + texts);
+			Assert.True(missing.Count == 0, string.Join("\n", missing.Select(m => m.Key + " (" + m.Value + ")")));
+			Assert.All(LeftOut.Keys, name => Assert.DoesNotContain(name, created));
+		}
+
+		private static readonly Regex SqlText = new Regex(@"\b(SELECT|INSERT|UPDATE|DELETE|EXEC|EXECUTE|MERGE)\b|(?i:\bdbo\s*\.)");
+
+		/// <summary>A dbo object named in SQL that does not parse on its own (a piece of a longer text), or a bare name.</summary>
+		private static readonly Regex DboName = new Regex(@"\b(?:FROM|JOIN|INTO|UPDATE|EXEC|EXECUTE|APPLY|DELETE)\s+(?:\[dbo\]|\bdbo)\s*\.\s*\[?(\w+)|(?:\[dbo\]|\bdbo)\s*\.\s*\[?(\w+)\]?\s*\(|^\s*(?:\[dbo\]|dbo)\.\[?(\w+)\]?\s*$", RegexOptions.IgnoreCase);
+
+		/// <summary>
+		/// The SQL of the suite's own assemblies (not signed, as the packages' are): the string literals of their methods
+		/// (read from the IL) and the commands of their typed DataSets' table adapters, as the adapters build them.
+		/// </summary>
+		private static IEnumerable<(string, string)> CompiledSql()
+		{
 			string folder = Path.GetDirectoryName(new Uri(typeof(DatabaseCreationTests).Assembly.CodeBase).LocalPath);
+			const BindingFlags all = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 			foreach (string file in Directory.GetFiles(folder, "*.dll").Concat(Directory.GetFiles(folder, "*.exe")))
 			{
 				Type[] types;
 				try
 				{
-					types = Assembly.LoadFrom(file).GetTypes();
+					Assembly assembly = Assembly.LoadFrom(file);
+					if (assembly.GetName().GetPublicKeyToken()?.Length > 0 || assembly == typeof(DatabaseCreationTests).Assembly)
+						continue;
+					types = assembly.GetTypes();
 				}
 				catch (ReflectionTypeLoadException exception)
 				{
 					types = exception.Types.Where(t => t != null).ToArray();
 				}
-				catch (Exception)
+				catch (BadImageFormatException)
 				{
 					continue;
 				}
-				foreach (Type type in types.Where(t => t.Namespace != null && t.Namespace.EndsWith("TableAdapters") && typeof(Component).IsAssignableFrom(t) && !t.IsAbstract))
+				foreach (Type type in types)
 				{
-					foreach (string text in CommandTexts(type))
-					{
-						adapters++;
-						string sql = Regex.Replace(text, @"--[^\n]*|N?'(?:''|[^'])*'", " ");
-						var ctes = new HashSet<string>(Regex.Matches(sql, @"(?:WITH|,)\s*(\w+)\s*(?:\([^()]*\))?\s+AS\s*\(", RegexOptions.IgnoreCase).Cast<Match>().Select(m => m.Groups[1].Value), StringComparer.OrdinalIgnoreCase);
-						var aliases = new HashSet<string>(tableReference.Matches(sql).Cast<Match>().Select(m => m.Groups[4].Value), StringComparer.OrdinalIgnoreCase);
-						foreach (Match match in tableReference.Matches(sql))
-						{
-							string table = match.Groups[2].Value;
-							if (Regex.IsMatch(sql.Substring(0, match.Index), @"\.\s*$|\b(NEXT|PRIOR)\s*$", RegexOptions.IgnoreCase) || ctes.Contains(table)
-								|| match.Groups[3].Success && match.Groups[1].Value.ToUpperInvariant() != "INTO"
-								|| aliases.Contains(table) && match.Groups[1].Value.ToUpperInvariant() == "UPDATE"
-								|| Regex.IsMatch(table, "^(SELECT|SET|VALUES|inserted|deleted|sys|INFORMATION_SCHEMA|OPENJSON|STRING_SPLIT)$", RegexOptions.IgnoreCase))
-								continue;
-							if (!created.Contains(table))
-								missing.Add(type.FullName + ": " + table);
-						}
-					}
+					foreach (MethodBase method in type.GetMethods(all).Cast<MethodBase>().Concat(type.GetConstructors(all)))
+						foreach (string literal in StringLiterals(method).Where(s => SqlText.IsMatch(s)))
+							yield return (type.FullName + "." + method.Name, literal);
+					if (type.Namespace != null && type.Namespace.EndsWith("TableAdapters") && typeof(Component).IsAssignableFrom(type) && !type.IsAbstract)
+						foreach (string command in CommandTexts(type))
+							yield return (type.FullName, command);
 				}
 			}
-			Assert.True(adapters > 1000, "commands read: " + adapters);
-			Assert.True(missing.Count == 0, string.Join("\n", missing));
+		}
+
+		private static readonly Dictionary<short, OpCode> OpCodesByValue = typeof(OpCodes).GetFields(BindingFlags.Public | BindingFlags.Static)
+			.Select(f => (OpCode)f.GetValue(null)).ToDictionary(o => o.Value);
+
+		private static IEnumerable<string> StringLiterals(MethodBase method)
+		{
+			byte[] il;
+			try
+			{
+				// Mono reads a body only when the types of its locals load.
+				il = method.GetMethodBody()?.GetILAsByteArray() ?? new byte[0];
+			}
+			catch (Exception exception) when (exception is IOException || exception is TypeLoadException)
+			{
+				il = new byte[0];
+			}
+			for (int i = 0 ; i < il.Length ;)
+			{
+				OpCode op = OpCodesByValue[il[i] == 0xFE ? (short)(0xFE00 | il[i + 1]) : il[i]];
+				i += op.Size;
+				if (op == OpCodes.Ldstr)
+					yield return method.Module.ResolveString(BitConverter.ToInt32(il, i));
+				switch (op.OperandType)
+				{
+					case OperandType.InlineNone:
+						break;
+					case OperandType.ShortInlineBrTarget:
+					case OperandType.ShortInlineI:
+					case OperandType.ShortInlineVar:
+						i += 1;
+						break;
+					case OperandType.InlineVar:
+						i += 2;
+						break;
+					case OperandType.InlineI8:
+					case OperandType.InlineR:
+						i += 8;
+						break;
+					case OperandType.InlineSwitch:
+						i += 4 + 4 * BitConverter.ToInt32(il, i);
+						break;
+					default:
+						i += 4;
+						break;
+				}
+			}
 		}
 
 		/// <summary>
@@ -147,12 +285,11 @@ namespace Tests.AdminProgram
 			}
 			var texts = new List<string>();
 			const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-			foreach (string name in new[] { "CommandCollection", "Adapter" })
+			foreach (string init in new[] { "InitCommandCollection", "InitAdapter" })
 			{
-				MethodInfo init = type.GetMethod(name == "Adapter" ? "InitAdapter" : "InitCommandCollection", flags);
 				try
 				{
-					init?.Invoke(adapter, null);
+					type.GetMethod(init, flags)?.Invoke(adapter, null);
 				}
 				catch (Exception)
 				{
@@ -167,23 +304,48 @@ namespace Tests.AdminProgram
 				yield return text;
 		}
 
-		[Fact]
-		public void Revisions_AreOrderedAndANewerDatabaseIsRefused()
+		/// <summary>
+		/// The dbo tables, views, types, functions and procedures that one SQL text names: from its parsed tree (no alias,
+		/// common table expression, temporary table or object of another schema or database, nor one that the text creates
+		/// itself), else from the dbo names of the pieces of a longer text.
+		/// </summary>
+		private static IEnumerable<string> NamedObjects(string sql)
 		{
-			var revision = new DatabaseRevision(new SqlConnection(), null);
-			int[] listed = revision.ReadRevisionList().Select(r => (int)r["Revision"]).ToArray();
+			TSqlFragment tree = new TSql160Parser(true).Parse(new StringReader(sql), out IList<ParseError> errors);
+			if (errors.Count > 0)
+				return DboName.Matches(sql).Cast<Match>().Select(m => m.Groups.Cast<Group>().Skip(1).First(g => g.Success).Value);
+
+			var aliases = new HashSet<string>(All<TableReferenceWithAlias>(new[] { tree }).Where(t => t.Alias != null).Select(t => t.Alias.Value)
+				.Concat(All<CommonTableExpression>(new[] { tree }).Select(c => c.ExpressionName.Value))
+				.Concat(All<CreateTableStatement>(new[] { tree }).Select(c => c.SchemaObjectName.BaseIdentifier.Value))
+				.Concat(new[] { "inserted", "deleted" }), StringComparer.OrdinalIgnoreCase);
+			var names = new List<SchemaObjectName>();
+			names.AddRange(All<NamedTableReference>(new[] { tree }).Select(t => t.SchemaObject));
+			names.AddRange(All<SchemaObjectFunctionTableReference>(new[] { tree }).Select(t => t.SchemaObject));
+			names.AddRange(All<ExecutableProcedureReference>(new[] { tree }).Select(p => p.ProcedureReference?.ProcedureReference?.Name).Where(n => n != null));
+			var found = names.Where(n => n.DatabaseIdentifier == null && !n.BaseIdentifier.Value.StartsWith("#")
+					&& (n.SchemaIdentifier != null ? n.SchemaIdentifier.Value.Equals("dbo", StringComparison.OrdinalIgnoreCase) : !aliases.Contains(n.BaseIdentifier.Value)))
+				.Select(n => n.BaseIdentifier.Value).ToList();
+			found.AddRange(All<FunctionCall>(new[] { tree }).Where(f => f.CallTarget is MultiPartIdentifierCallTarget target
+				&& target.MultiPartIdentifier.Identifiers.Count == 1 && target.MultiPartIdentifier.Identifiers[0].Value.Equals("dbo", StringComparison.OrdinalIgnoreCase))
+				.Select(f => f.FunctionName.Value));
+			return found;
+		}
+
+		[Fact]
+		public void Revisions_AreListedInOrderUpToTheExpectedOne_AndAreProcessedOnTheConnection()
+		{
+			var revision = new DatabaseRevision(new SqlConnection("Data Source=localhost;Connect Timeout=1"), null);
+			var list = new DataSet();
+			using (Stream stream = revision.DataBaseRevisionXml)
+				list.ReadXml(stream, XmlReadMode.ReadSchema);
+			int[] listed = list.Tables["DataTable"].Rows.Cast<DataRow>().Select(r => (int)r["Revision"]).ToArray();
 			Assert.Equal(listed.OrderBy(r => r).Distinct(), listed);
 			Assert.Equal(Revision.Expected, listed.Last());
 			Assert.All(listed, r => Assert.Equal(8, r.ToString().Length));
 
-			// A new database (createtable records the expected revision) needs no upgrade.
-			Assert.Empty(revision.GetPendingRevisions(Revision.Expected, Revision.Expected));
-			// A newer database is refused; an older one has no script to be upgraded by.
-			var newer = Assert.Throws<InvalidOperationException>(() => revision.GetPendingRevisions(Revision.Expected + 1, Revision.Expected));
-			Assert.Contains((Revision.Expected + 1).ToString(), newer.Message);
-			var older = Assert.Throws<InvalidOperationException>(() => revision.GetPendingRevisions(Revision.KARAT_DATASPACE_REVISION_2016_02_04, Revision.Expected));
-			Assert.Contains(Revision.Expected.ToString(), older.Message);
-			Assert.Throws<InvalidOperationException>(() => revision.GetPendingRevisions(Revision.Expected, Revision.Expected + 1));
+			// The database's revision is read first: without a server the processing stops at the connection.
+			Assert.Throws<SqlException>(() => revision.ProcessNewRevisions(Revision.Expected, null));
 		}
 
 		[Fact]

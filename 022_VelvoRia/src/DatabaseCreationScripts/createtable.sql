@@ -1,8 +1,11 @@
 -- The database's tables: each table that the program's SQL reads or writes (the typed DataSets'
 -- commands and the SQL in the code), with the columns that the SQL names, typed as the typed DataSets
--- type them (a column no DataSet holds is typed from its commands' parameters, else from its name).
--- Keys and identities are those of the DataSets' tables. Generated from the compiled code; every
--- column but the keys allows NULL. The last batch records the revision that this schema is.
+-- type them (where they differ, as most of them do; a column that no DataSet holds is typed from its
+-- commands' parameters, else from its name). A key X.Id and the columns XId that name it share one type;
+-- a table that has an Id is keyed by it. A table has at most one identity, never a column that every
+-- INSERT writes. Every column but the key and the identity allows NULL; a string key has a length that
+-- an index holds. Then the table types of the table-valued parameters, the functions and procedures
+-- that the SQL calls, and last the batch that records the revision that this schema is.
 GO
 
 CREATE TABLE [dbo].[AATKOD] (
@@ -24,7 +27,7 @@ CREATE TABLE [dbo].[Account] (
 	[AncestorAccountTaxYear] nvarchar(max) NULL,
 	[AvatarID] int NULL,
 	[Code] nvarchar(max) NULL,
-	[GlobalId] nvarchar(max) NULL,
+	[GlobalId] uniqueidentifier NULL,
 	[Hidden] bit NULL,
 	[IsCollectorExpected] bit NULL,
 	[IsPartnerExpected] bit NULL,
@@ -98,14 +101,14 @@ CREATE TABLE [dbo].[AccountCollector] (
 GO
 
 CREATE TABLE [dbo].[AccountExpectedCollectorCategory] (
-	[Id] int IDENTITY(1, 1) NULL,
-	[AccountId] int NOT NULL,
-	[CategoryId] int NOT NULL,
+	[Id] int NOT NULL,
+	[AccountId] int NULL,
+	[CategoryId] int NULL,
 	[CategoryName] nvarchar(max) NULL,
 	[Code] nvarchar(max) NULL,
 	[FromAvatarId] int NULL,
-	[TableTypeId] int NOT NULL,
-	CONSTRAINT [PK_AccountExpectedCollectorCategory] PRIMARY KEY ([AccountId], [TableTypeId], [CategoryId])
+	[TableTypeId] int NULL,
+	CONSTRAINT [PK_AccountExpectedCollectorCategory] PRIMARY KEY ([Id])
 );
 GO
 
@@ -160,13 +163,21 @@ CREATE TABLE [dbo].[AffectedMove] (
 GO
 
 CREATE TABLE [dbo].[AIClient] (
-	[Id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[APIProviderId] int NULL,
-	[ClientName] nvarchar(450) NOT NULL,
+	[ClientName] nvarchar(450) NULL,
 	[Description] nvarchar(max) NULL,
 	[IsActive] bit NULL,
 	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_AIClient] PRIMARY KEY ([ClientName])
+	CONSTRAINT [PK_AIClient] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[APIClientProvider] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[ClientName] nvarchar(max) NULL,
+	[timestamp] rowversion NULL,
+	CONSTRAINT [PK_APIClientProvider] PRIMARY KEY ([Id])
 );
 GO
 
@@ -198,7 +209,7 @@ CREATE TABLE [dbo].[APIProviderLog] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[APIProviderId] int NULL,
 	[ContoUserId] int NULL,
-	[CreatedUTC] nvarchar(max) NULL,
+	[CreatedUTC] datetime NULL,
 	[Note] nvarchar(max) NULL,
 	[TypeId] int NULL,
 	CONSTRAINT [PK_APIProviderLog] PRIMARY KEY ([Id])
@@ -207,7 +218,7 @@ GO
 
 CREATE TABLE [dbo].[APIUser] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[APIKey] nvarchar(max) NULL,
+	[APIKey] uniqueidentifier NULL,
 	[APIProviderId] int NULL,
 	[Name] nvarchar(max) NULL,
 	[StateId] int NULL,
@@ -222,7 +233,7 @@ CREATE TABLE [dbo].[APIUserLogin] (
 	[LastLoginAttempt] datetime NULL,
 	[LastLoginSuccess] datetime NULL,
 	[Token] nvarchar(max) NULL,
-	[TokenExpiryUTC] nvarchar(max) NULL,
+	[TokenExpiryUTC] datetime NULL,
 	[TokenType] nvarchar(max) NULL,
 	[TwoFactorEnabled] bit NULL
 );
@@ -557,16 +568,16 @@ CREATE TABLE [dbo].[Attachment] (
 GO
 
 CREATE TABLE [dbo].[AutoAccount] (
-	[Id] int IDENTITY(1, 1) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AccountId] int NULL,
 	[CollectorId] int NULL,
-	[EventTypeId] int NOT NULL,
+	[EventTypeId] int NULL,
 	[LanguageId] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
 	[TaxYearFilter] nvarchar(max) NULL,
-	[TaxYearId] int NOT NULL,
+	[TaxYearId] int NULL,
 	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_AutoAccount] PRIMARY KEY ([TaxYearId], [EventTypeId])
+	CONSTRAINT [PK_AutoAccount] PRIMARY KEY ([Id])
 );
 GO
 
@@ -598,10 +609,10 @@ CREATE TABLE [dbo].[Avatar] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[ContoUserId] int NULL,
 	[Created] datetime NULL,
-	[GlobalId] nvarchar(max) NULL,
+	[GlobalId] uniqueidentifier NULL,
 	[Name] nvarchar(max) NULL,
 	[TableTypeId] int NULL,
-	[Tag] int NULL,
+	[Tag] nvarchar(max) NULL,
 	[TagValue] nvarchar(max) NULL,
 	[TypeId] int NULL,
 	[VoucherNum] nvarchar(max) NULL,
@@ -711,11 +722,11 @@ CREATE TABLE [dbo].[AvatarFileDefaultCollector] (
 GO
 
 CREATE TABLE [dbo].[AvatarFileExpectedCollectorCategory] (
-	[Id] int IDENTITY(1, 1) NULL,
-	[AvatarId] int NOT NULL,
-	[CategoryId] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[AvatarId] int NULL,
+	[CategoryId] int NULL,
 	[CollectorPlacementId] int NULL,
-	CONSTRAINT [PK_AvatarFileExpectedCollectorCategory] PRIMARY KEY ([AvatarId], [CategoryId])
+	CONSTRAINT [PK_AvatarFileExpectedCollectorCategory] PRIMARY KEY ([Id])
 );
 GO
 
@@ -737,8 +748,8 @@ CREATE TABLE [dbo].[AvatarPluginData] (
 GO
 
 CREATE TABLE [dbo].[AvatarProperty] (
-	[Id] int IDENTITY(1, 1) NULL,
-	[AvatarId] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[AvatarId] int NULL,
 	[CompletionId] int NULL,
 	[DataType] int NULL,
 	[Generated] bit NULL,
@@ -748,13 +759,13 @@ CREATE TABLE [dbo].[AvatarProperty] (
 	[OrderId] int NULL,
 	[OrdinalNumber] int NULL,
 	[ProcurementId] int NULL,
-	[PropertyId] int NOT NULL,
+	[PropertyId] int NULL,
 	[PropertyName] nvarchar(max) NULL,
 	[PurchaseOrderId] int NULL,
 	[report] bit NULL,
 	[SrcAvatarId] int NULL,
 	[Value] nvarchar(max) NULL,
-	CONSTRAINT [PK_AvatarProperty] PRIMARY KEY ([AvatarId], [PropertyId])
+	CONSTRAINT [PK_AvatarProperty] PRIMARY KEY ([Id])
 );
 GO
 
@@ -804,7 +815,7 @@ CREATE TABLE [dbo].[AvatarRelationMixed] (
 GO
 
 CREATE TABLE [dbo].[AvatarRemotePrint] (
-	[Id] int IDENTITY(1, 1) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
 	[CobraStatus] int NULL,
 	[CobraStatusTime] datetime NULL,
@@ -816,10 +827,10 @@ CREATE TABLE [dbo].[AvatarRemotePrint] (
 	[Locked] bit NULL,
 	[ServerStatus] int NULL,
 	[ServerStatusTime] datetime NULL,
-	[SrcAvatarId] int NOT NULL,
+	[SrcAvatarId] int NULL,
 	[State] int NULL,
 	[WorksheetId] int NULL,
-	CONSTRAINT [PK_AvatarRemotePrint] PRIMARY KEY ([SrcAvatarId])
+	CONSTRAINT [PK_AvatarRemotePrint] PRIMARY KEY ([Id])
 );
 GO
 
@@ -838,7 +849,7 @@ CREATE TABLE [dbo].[AvatarVehicle] (
 	[ForwarderPartnerId] int NULL,
 	[ForwarderPartnerName] nvarchar(max) NULL,
 	[LadenMass] decimal(19, 4) NULL,
-	[MeasuredAt] nvarchar(max) NULL,
+	[MeasuredAt] datetime NULL,
 	[MeasuredByEmployeeId] int NULL,
 	[PlateNumber] nvarchar(max) NULL,
 	[TrailerCountry] nvarchar(max) NULL,
@@ -865,7 +876,7 @@ GO
 CREATE TABLE [dbo].[AvatarView] (
 	[AvatarId] int NULL,
 	[Name] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL
 );
 GO
@@ -876,7 +887,7 @@ CREATE TABLE [dbo].[BAFPayableItem] (
 	[BookingAmount] decimal(19, 4) NULL,
 	[CN] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[Mass] decimal(19, 4) NULL,
 	[TableTypeId] int NULL,
 	[TaxRate] decimal(19, 4) NULL,
@@ -891,7 +902,7 @@ CREATE TABLE [dbo].[BAFReceivableItem] (
 	[BookingAmount] decimal(19, 4) NULL,
 	[CN] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[Mass] decimal(19, 4) NULL,
 	[TableTypeId] int NULL,
 	[TaxRate] decimal(19, 4) NULL,
@@ -974,7 +985,7 @@ GO
 CREATE TABLE [dbo].[Batch] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[BatchFileId] int NULL,
-	[Cancellationstate] nvarchar(max) NULL,
+	[Cancellationstate] int NULL,
 	[Date] datetime NULL,
 	[HenneryId] int NULL,
 	[OrdinalNumber] int NULL,
@@ -1125,7 +1136,7 @@ GO
 
 CREATE TABLE [dbo].[CategoryPrintName] (
 	[CategoryId] int NOT NULL,
-	[LanguageId] nvarchar(450) NOT NULL,
+	[LanguageId] nvarchar(440) NOT NULL,
 	[Value] nvarchar(max) NULL,
 	CONSTRAINT [PK_CategoryPrintName] PRIMARY KEY ([CategoryId], [LanguageId])
 );
@@ -1152,11 +1163,11 @@ CREATE TABLE [dbo].[ChannelLocalization] (
 GO
 
 CREATE TABLE [dbo].[ChannelPrintName] (
-	[Id] int IDENTITY(1, 1) NULL,
-	[ChannelId] int NOT NULL,
-	[LanguageId] nvarchar(450) NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[ChannelId] int NULL,
+	[LanguageId] nvarchar(450) NULL,
 	[Value] nvarchar(max) NULL,
-	CONSTRAINT [PK_ChannelPrintName] PRIMARY KEY ([ChannelId], [LanguageId])
+	CONSTRAINT [PK_ChannelPrintName] PRIMARY KEY ([Id])
 );
 GO
 
@@ -1186,7 +1197,7 @@ CREATE TABLE [dbo].[CheckingAccountSheet] (
 	[Credit] decimal(19, 4) NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[Debit] decimal(19, 4) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[PartnerId] int NULL,
 	[Type] int NULL,
 	[VoucherNum] nvarchar(max) NULL
@@ -1269,8 +1280,8 @@ CREATE TABLE [dbo].[CNCTN] (
 	[Name] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_CNCTN] PRIMARY KEY ([Id])
 );
 GO
@@ -1283,14 +1294,14 @@ CREATE TABLE [dbo].[Collector] (
 	[CollectorCategoryId] int NULL,
 	[DefaultCategoryId] int NULL,
 	[DefaultCategoryName] nvarchar(max) NULL,
-	[GlobalId] nvarchar(max) NULL,
+	[GlobalId] uniqueidentifier NULL,
 	[LedgerRelated] bit NULL,
 	[Name] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
 	[StockRelated] bit NULL,
 	[timestamp] rowversion NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_Collector] PRIMARY KEY ([Id])
 );
 GO
@@ -1309,8 +1320,8 @@ CREATE TABLE [dbo].[CollectorBase] (
 	[ReferenceDate] nvarchar(max) NULL,
 	[RunLanguage] nvarchar(max) NULL,
 	[StockRelated] bit NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	[Value] nvarchar(max) NULL,
 	CONSTRAINT [PK_CollectorBase] PRIMARY KEY ([Id])
 );
@@ -1373,22 +1384,22 @@ CREATE TABLE [dbo].[CollectorCategoryMonthlyPlan] (
 GO
 
 CREATE TABLE [dbo].[CollectorGatherNo] (
-	[Id] int NULL,
-	[CollectorId] int NOT NULL,
-	[GatherNoId] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[CollectorId] int NULL,
+	[GatherNoId] int NULL,
 	[GatherNoName] nvarchar(max) NULL,
 	[Value] nvarchar(max) NULL,
-	CONSTRAINT [PK_CollectorGatherNo] PRIMARY KEY ([CollectorId], [GatherNoId])
+	CONSTRAINT [PK_CollectorGatherNo] PRIMARY KEY ([Id])
 );
 GO
 
 CREATE TABLE [dbo].[CollectorName] (
-	[Id] int IDENTITY(1, 1) NULL,
-	[CollectorId] int NOT NULL,
-	[LanguageId] nvarchar(450) NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[CollectorId] int NULL,
+	[LanguageId] nvarchar(450) NULL,
 	[Note] nvarchar(max) NULL,
 	[Value] nvarchar(max) NULL,
-	CONSTRAINT [PK_CollectorName] PRIMARY KEY ([CollectorId], [LanguageId])
+	CONSTRAINT [PK_CollectorName] PRIMARY KEY ([Id])
 );
 GO
 
@@ -1436,14 +1447,14 @@ GO
 CREATE TABLE [dbo].[Completion] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AgentPartnerId] int NULL,
-	[amount] nvarchar(max) NULL,
+	[amount] decimal(19, 4) NULL,
 	[AvatarId] int NULL,
 	[BookingAmount] decimal(19, 4) NULL,
 	[BruttoCalcMode] bit NULL,
 	[CancellationState] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CompletionFileId] int NULL,
-	[ConfirmationDate] nvarchar(max) NULL,
+	[ConfirmationDate] datetime NULL,
 	[Contact] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[DefaultDiscountPercent] decimal(19, 4) NULL,
@@ -1534,7 +1545,7 @@ CREATE TABLE [dbo].[CompletionFile] (
 	[InvoiceFileId] int NULL,
 	[InvoiceGenerationMode] int NULL,
 	[IsClosed] bit NULL,
-	[LockedUntil] nvarchar(max) NULL,
+	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
 	[RetailPoint] bit NULL,
@@ -1590,7 +1601,7 @@ CREATE TABLE [dbo].[CompletionItem] (
 	[CompletionId] int NULL,
 	[DiscountPercent] decimal(19, 4) NULL,
 	[DRSType] int NULL,
-	[GlobalId] nvarchar(max) NULL,
+	[GlobalId] uniqueidentifier NULL,
 	[InterestAmount] decimal(19, 4) NULL,
 	[InterestTax] decimal(19, 4) NULL,
 	[InterestTotal] decimal(19, 4) NULL,
@@ -1650,7 +1661,7 @@ CREATE TABLE [dbo].[CompletionItemIdentifier] (
 	[CompletionItemId] int NULL,
 	[Identifier] nvarchar(max) NULL,
 	[Quantity] decimal(19, 4) NULL,
-	[Valid] nvarchar(max) NULL,
+	[Valid] datetime NULL,
 	CONSTRAINT [PK_CompletionItemIdentifier] PRIMARY KEY ([Id])
 );
 GO
@@ -1771,7 +1782,7 @@ CREATE TABLE [dbo].[Contact] (
 	[Anonymized] bit NULL,
 	[AppUserRegistrationToken] nvarchar(max) NULL,
 	[AvatarId] int NULL,
-	[BirthDate] nvarchar(max) NULL,
+	[BirthDate] datetime NULL,
 	[DepartmentId] int NULL,
 	[FileAs] nvarchar(max) NULL,
 	[Gender] int NULL,
@@ -1786,11 +1797,11 @@ CREATE TABLE [dbo].[Contact] (
 GO
 
 CREATE TABLE [dbo].[ContactChannel] (
-	[Id] int IDENTITY(1, 1) NULL,
-	[ChannelId] int NOT NULL,
-	[ContactId] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[ChannelId] int NULL,
+	[ContactId] int NULL,
 	[Value] nvarchar(max) NULL,
-	CONSTRAINT [PK_ContactChannel] PRIMARY KEY ([ContactId], [ChannelId])
+	CONSTRAINT [PK_ContactChannel] PRIMARY KEY ([Id])
 );
 GO
 
@@ -2017,7 +2028,7 @@ CREATE TABLE [dbo].[ContractMilestone] (
 	[Amount] decimal(19, 4) NULL,
 	[Completed] bit NULL,
 	[ContractId] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[GlobalRowId] uniqueidentifier NULL,
 	[Name] nvarchar(max) NULL,
 	CONSTRAINT [PK_ContractMilestone] PRIMARY KEY ([Id])
@@ -2031,17 +2042,17 @@ CREATE TABLE [dbo].[ContractMilestonePurchaseOrder] (
 GO
 
 CREATE TABLE [dbo].[ContractPrice] (
-	[Id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[ContractId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
-	[PartnerId] int NOT NULL,
+	[PartnerId] int NULL,
 	[Price] decimal(19, 4) NULL,
-	[ProductId] int NOT NULL,
-	[ValidFrom] nvarchar(450) NOT NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ProductId] int NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	[VolumeRebatePercent] decimal(19, 4) NULL,
 	[VolumeRebateTargetQty] decimal(19, 4) NULL,
-	CONSTRAINT [PK_ContractPrice] PRIMARY KEY ([ProductId], [PartnerId], [ValidFrom])
+	CONSTRAINT [PK_ContractPrice] PRIMARY KEY ([Id])
 );
 GO
 
@@ -2070,7 +2081,7 @@ CREATE TABLE [dbo].[ContractRecurringInvoiceTemplate] (
 	[IsActive] bit NULL,
 	[IsCompletionRequired] bit NULL,
 	[Note] nvarchar(max) NULL,
-	[ValidFrom] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
 	CONSTRAINT [PK_ContractRecurringInvoiceTemplate] PRIMARY KEY ([Id])
 );
 GO
@@ -2197,10 +2208,10 @@ CREATE TABLE [dbo].[Coordination] (
 GO
 
 CREATE TABLE [dbo].[Cost] (
-	[Id] int IDENTITY(1, 1) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[CalculatedUnitPrice] decimal(19, 4) NULL,
 	[CollectorId] int NULL,
-	[CostId] int NOT NULL,
+	[CostId] int NULL,
 	[Description] nvarchar(max) NULL,
 	[ExtraCost] nvarchar(max) NULL,
 	[MoveId] int NULL,
@@ -2212,7 +2223,7 @@ CREATE TABLE [dbo].[Cost] (
 	[StockRelated] bit NULL,
 	[TypeId] int NULL,
 	[UnitPrice] decimal(19, 4) NULL,
-	CONSTRAINT [PK_Cost] PRIMARY KEY ([CostId])
+	CONSTRAINT [PK_Cost] PRIMARY KEY ([Id])
 );
 GO
 
@@ -2264,10 +2275,8 @@ CREATE TABLE [dbo].[Country] (
 	[AddressLineFormat] nvarchar(max) NULL,
 	[EUMembership] datetime NULL,
 	[IsActive] bit NULL,
-	[Kód] nvarchar(max) NULL,
 	[LanguageId] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
-	[Név] nvarchar(max) NULL,
 	[StreetFormat] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
 	CONSTRAINT [PK_Country] PRIMARY KEY ([Id])
@@ -2292,7 +2301,7 @@ CREATE TABLE [dbo].[CrmVoucherBrowser] (
 	[StatusId] int NULL,
 	[Type] nvarchar(max) NULL,
 	[VoucherCurrencyId] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherDescription] nvarchar(max) NULL,
 	[VoucherFileName] nvarchar(max) NULL,
 	[VoucherNum] nvarchar(max) NULL,
@@ -2333,13 +2342,13 @@ CREATE TABLE [dbo].[CurrencyDenomination] (
 GO
 
 CREATE TABLE [dbo].[CurrencyExchange] (
-	[DstCurrencyId] nvarchar(450) NOT NULL,
+	[DstCurrencyId] nvarchar(220) NOT NULL,
 	[ExchangeType] int NOT NULL,
 	[Rate] decimal(19, 4) NULL,
-	[SrcCurrencyId] nvarchar(450) NOT NULL,
+	[SrcCurrencyId] nvarchar(220) NOT NULL,
 	[timestamp] rowversion NULL,
 	[Unit] decimal(19, 4) NULL,
-	[Valid] nvarchar(450) NOT NULL,
+	[Valid] datetime NOT NULL,
 	CONSTRAINT [PK_CurrencyExchange] PRIMARY KEY ([Valid], [ExchangeType], [SrcCurrencyId], [DstCurrencyId])
 );
 GO
@@ -2361,7 +2370,7 @@ CREATE TABLE [dbo].[CurrencySummary] (
 GO
 
 CREATE TABLE [dbo].[DatabaseRevision] (
-	[Revision] nvarchar(max) NULL
+	[Revision] int NULL
 );
 GO
 
@@ -2385,7 +2394,7 @@ CREATE TABLE [dbo].[DataCollectionProduct] (
 	[PartNo] nvarchar(max) NULL,
 	[ProductId] int NULL,
 	[Quantity] decimal(19, 4) NULL,
-	[Validity] int NULL,
+	[Validity] datetime NULL,
 	CONSTRAINT [PK_DataCollectionProduct] PRIMARY KEY ([Id])
 );
 GO
@@ -2426,7 +2435,7 @@ GO
 
 CREATE TABLE [dbo].[DefaultInterest] (
 	[CurrencyId] nvarchar(max) NULL,
-	[Valid] nvarchar(max) NULL,
+	[Valid] datetime NULL,
 	[Value] decimal(19, 4) NULL
 );
 GO
@@ -2436,7 +2445,7 @@ CREATE TABLE [dbo].[DeliveryNote] (
 	[CancelledVoucherNum] nvarchar(max) NULL,
 	[CancellerStockMoveInId] int NULL,
 	[CancellerStockMoveOutId] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[DeviceTypeId] int NULL,
 	[FinancialRegistryNr] nvarchar(max) NULL,
 	[ForwarderPartnerId] int NULL,
@@ -2444,7 +2453,7 @@ CREATE TABLE [dbo].[DeliveryNote] (
 	[Identifier] nvarchar(max) NULL,
 	[ImageFileStoreId] int NULL,
 	[ImportDate] datetime NULL,
-	[InstitutionId] int NULL,
+	[InstitutionId] nvarchar(max) NULL,
 	[IssueDate] datetime NULL,
 	[Locked] bit NULL,
 	[Name] nvarchar(max) NULL,
@@ -2461,7 +2470,7 @@ CREATE TABLE [dbo].[DeliveryNote] (
 	[StockMoveOutId] int NULL,
 	[VehicleCountry] nvarchar(max) NULL,
 	[VehiclePlateNumber] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_DeliveryNote] PRIMARY KEY ([Id])
 );
@@ -2564,8 +2573,8 @@ CREATE TABLE [dbo].[DepartmentAgentPartner] (
 	[DepartmentId] int NULL,
 	[Name] nvarchar(max) NULL,
 	[PartnerId] int NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_DepartmentAgentPartner] PRIMARY KEY ([Id])
 );
 GO
@@ -2602,7 +2611,7 @@ CREATE TABLE [dbo].[DirectDebitOriginator] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[BankAccountId] int NULL,
 	[BankAccountNumber] nvarchar(max) NULL,
-	[DirectDebitTitleId] int NULL,
+	[DirectDebitTitleId] nvarchar(max) NULL,
 	[Identifier] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
@@ -2611,7 +2620,7 @@ CREATE TABLE [dbo].[DirectDebitOriginator] (
 GO
 
 CREATE TABLE [dbo].[DirectDebitTitle] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Id] nvarchar(450) NOT NULL,
 	[Name] nvarchar(max) NULL,
 	CONSTRAINT [PK_DirectDebitTitle] PRIMARY KEY ([Id])
 );
@@ -2661,11 +2670,11 @@ CREATE TABLE [dbo].[Division] (
 GO
 
 CREATE TABLE [dbo].[DivisionChannel] (
-	[Id] int IDENTITY(1, 1) NULL,
-	[ChannelId] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[ChannelId] int NULL,
 	[DivisionId] int NULL,
 	[Value] nvarchar(max) NULL,
-	CONSTRAINT [PK_DivisionChannel] PRIMARY KEY ([ChannelId])
+	CONSTRAINT [PK_DivisionChannel] PRIMARY KEY ([Id])
 );
 GO
 
@@ -2710,31 +2719,31 @@ GO
 CREATE TABLE [dbo].[EcoTaxCategoryValue] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[EcoTaxCategoryId] int NULL,
-	[ValidFrom] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
 	[Value] decimal(19, 4) NULL,
 	CONSTRAINT [PK_EcoTaxCategoryValue] PRIMARY KEY ([Id])
 );
 GO
 
 CREATE TABLE [dbo].[EcoTaxComponent] (
-	[Id] int IDENTITY(1, 1) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Date] datetime NULL,
 	[EcoTaxCategoryId] int NULL,
-	[FirstCode] nvarchar(450) NOT NULL,
-	[LastCode] nvarchar(450) NOT NULL,
+	[FirstCode] nvarchar(450) NULL,
+	[LastCode] nvarchar(450) NULL,
 	[Mass] decimal(19, 4) NULL,
-	[ProductId] int NOT NULL,
+	[ProductId] int NULL,
 	[TypeId] int NULL,
 	[Value] decimal(19, 4) NULL,
-	CONSTRAINT [PK_EcoTaxComponent] PRIMARY KEY ([ProductId], [FirstCode], [LastCode])
+	CONSTRAINT [PK_EcoTaxComponent] PRIMARY KEY ([Id])
 );
 GO
 
 CREATE TABLE [dbo].[EcoTaxInvoiceDescription] (
 	[ComponentName] nvarchar(max) NULL,
-	[FinancialCode] nvarchar(450) NOT NULL,
-	[FirstCode] nvarchar(450) NOT NULL,
-	[LastCode] nvarchar(450) NOT NULL,
+	[FinancialCode] nvarchar(150) NOT NULL,
+	[FirstCode] nvarchar(150) NOT NULL,
+	[LastCode] nvarchar(150) NOT NULL,
 	[LegalNotation] nvarchar(max) NULL,
 	[Report] bit NULL,
 	CONSTRAINT [PK_EcoTaxInvoiceDescription] PRIMARY KEY ([FirstCode], [FinancialCode], [LastCode])
@@ -2970,7 +2979,7 @@ CREATE TABLE [dbo].[EKAERTradeCard] (
 	[Vehicle2PlateNumber] nvarchar(max) NULL,
 	[VehicleCountry] nvarchar(max) NULL,
 	[VehiclePlateNumber] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_EKAERTradeCard] PRIMARY KEY ([Id])
 );
@@ -2993,7 +3002,7 @@ CREATE TABLE [dbo].[Email] (
 	[Cc] nvarchar(max) NULL,
 	[CcName] nvarchar(max) NULL,
 	[ContoUserId] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[EmailTemplateTypeId] int NULL,
 	[ErrorLog] nvarchar(max) NULL,
 	[FromAddress] nvarchar(max) NULL,
@@ -3020,7 +3029,7 @@ CREATE TABLE [dbo].[EmailAttachment] (
 GO
 
 CREATE TABLE [dbo].[EmailState] (
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[EmailTemplateTypeId] int NULL,
 	[SentDate] datetime NULL,
 	[Subject] nvarchar(max) NULL,
@@ -3074,7 +3083,7 @@ CREATE TABLE [dbo].[Employee] (
 	[Anonymized] bit NULL,
 	[BankAccountNumber] nvarchar(max) NULL,
 	[BankId] int NULL,
-	[BirthDate] nvarchar(max) NULL,
+	[BirthDate] datetime NULL,
 	[BirthLocation] nvarchar(max) NULL,
 	[ContoUserId] int NULL,
 	[EmailSignature] nvarchar(max) NULL,
@@ -3091,13 +3100,13 @@ CREATE TABLE [dbo].[Employee] (
 GO
 
 CREATE TABLE [dbo].[EmployeeChannel] (
-	[Id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Channel] nvarchar(max) NULL,
-	[ChannelId] int NOT NULL,
-	[EmployeeId] int NOT NULL,
+	[ChannelId] int NULL,
+	[EmployeeId] int NULL,
 	[Report] bit NULL,
 	[Value] nvarchar(max) NULL,
-	CONSTRAINT [PK_EmployeeChannel] PRIMARY KEY ([ChannelId], [EmployeeId])
+	CONSTRAINT [PK_EmployeeChannel] PRIMARY KEY ([Id])
 );
 GO
 
@@ -3107,7 +3116,7 @@ CREATE TABLE [dbo].[Enquiry] (
 	[Close] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrentTopCount] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[EnquiryDate] datetime NULL,
 	[EnquiryFileFilter] nvarchar(max) NULL,
 	[EnquiryFileId] int NULL,
@@ -3133,7 +3142,7 @@ CREATE TABLE [dbo].[EnquiryFile] (
 	[CurrentTopCount] int NULL,
 	[DisContinued] bit NULL,
 	[EnquiryFileId] int NULL,
-	[LockedUntil] nvarchar(max) NULL,
+	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
 	[TaxYearFilter] nvarchar(max) NULL,
@@ -3177,15 +3186,15 @@ CREATE TABLE [dbo].[EnquiryItem] (
 GO
 
 CREATE TABLE [dbo].[EnquiryItemCollector] (
-	[Id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
 	[AvatarId] int NULL,
 	[CategoryId] int NULL,
 	[Channel] nvarchar(max) NULL,
-	[CollectorId] int NOT NULL,
+	[CollectorId] int NULL,
 	[EmployeeId] int NULL,
 	[EnquiryId] int NULL,
-	[EnquiryItemId] int NOT NULL,
+	[EnquiryItemId] int NULL,
 	[FootNote] nvarchar(max) NULL,
 	[HeadNote] nvarchar(max) NULL,
 	[IsPercent] bit NULL,
@@ -3199,7 +3208,7 @@ CREATE TABLE [dbo].[EnquiryItemCollector] (
 	[StockRelated] bit NULL,
 	[Title] nvarchar(max) NULL,
 	[Value] nvarchar(max) NULL,
-	CONSTRAINT [PK_EnquiryItemCollector] PRIMARY KEY ([EnquiryItemId], [CollectorId])
+	CONSTRAINT [PK_EnquiryItemCollector] PRIMARY KEY ([Id])
 );
 GO
 
@@ -3246,19 +3255,19 @@ CREATE TABLE [dbo].[EnquiryOfferLetter] (
 GO
 
 CREATE TABLE [dbo].[EnquiryPartner] (
-	[Id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
 	[CategoryId] int NULL,
 	[CollectorId] int NULL,
-	[EnquiryId] int NOT NULL,
+	[EnquiryId] int NULL,
 	[IsPercent] bit NULL,
 	[LedgerRelated] bit NULL,
 	[Name] nvarchar(max) NULL,
-	[PartnerId] int NOT NULL,
+	[PartnerId] int NULL,
 	[PartnerName] nvarchar(max) NULL,
 	[Percent] decimal(19, 4) NULL,
 	[SrcAvatarId] int NULL,
-	CONSTRAINT [PK_EnquiryPartner] PRIMARY KEY ([EnquiryId], [PartnerId])
+	CONSTRAINT [PK_EnquiryPartner] PRIMARY KEY ([Id])
 );
 GO
 
@@ -3312,7 +3321,7 @@ GO
 CREATE TABLE [dbo].[ESZKOZ_ESZKKARTON_REC] (
 	[CEGKOD] int NULL,
 	[CEGNR] nvarchar(max) NULL,
-	[DATUM] nvarchar(max) NULL,
+	[DATUM] datetime NULL,
 	[DBNR] int NULL,
 	[ERTEK] decimal(19, 4) NULL,
 	[ESZKOZKOD] nvarchar(max) NULL,
@@ -3338,7 +3347,7 @@ GO
 
 CREATE TABLE [dbo].[ESZKOZ_FELHASZNALAS_REC] (
 	[CEGNR] nvarchar(max) NULL,
-	[DATUM] nvarchar(max) NULL,
+	[DATUM] datetime NULL,
 	[DBNR] int NULL,
 	[ESZKOZKOD] nvarchar(max) NULL,
 	[EV] int NULL,
@@ -3348,7 +3357,7 @@ GO
 
 CREATE TABLE [dbo].[ESZKOZ_FELUJITAS_REC] (
 	[CEGNR] nvarchar(max) NULL,
-	[DATUM] nvarchar(max) NULL,
+	[DATUM] datetime NULL,
 	[DBNR] int NULL,
 	[ERTEK] decimal(19, 4) NULL,
 	[MEMBEROF_TARGYIESZKFELUJITAS_SET] nvarchar(max) NULL,
@@ -3385,7 +3394,7 @@ GO
 
 CREATE TABLE [dbo].[ESZKOZ_LELTARADAT_REC] (
 	[CEGNR] nvarchar(max) NULL,
-	[DATUM] nvarchar(max) NULL,
+	[DATUM] datetime NULL,
 	[DBNR] int NULL,
 	[ESZKOZKOD] nvarchar(max) NULL,
 	[FELTARTINDEX] nvarchar(max) NULL,
@@ -3412,23 +3421,6 @@ CREATE TABLE [dbo].[ESZKOZ_PARAMETER_REC] (
 );
 GO
 
-CREATE TABLE [dbo].[ESZKOZ_TARGYIESZKOZ_REC] (
-	[AMORTFKVSZLA] nvarchar(max) NULL,
-	[BESZERAR] decimal(19, 4) NULL,
-	[BESZERDATUM] nvarchar(max) NULL,
-	[CEGNR] nvarchar(max) NULL,
-	[DBA] int IDENTITY(1, 1) NOT NULL,
-	[DBNR] int NULL,
-	[ESZKOZKOD] nvarchar(max) NULL,
-	[GYARISZAM] nvarchar(max) NULL,
-	[LEIRASIDATUM] nvarchar(max) NULL,
-	[LELTARISZAM] nvarchar(max) NULL,
-	[NEV] nvarchar(max) NULL,
-	[TABLAKOD] int NULL,
-	CONSTRAINT [PK_ESZKOZ_TARGYIESZKOZ_REC] PRIMARY KEY ([DBA])
-);
-GO
-
 CREATE TABLE [dbo].[ESZKOZ_TARGYIESZKOZKIEG_REC] (
 	[CEGNR] nvarchar(max) NULL,
 	[DBNR] int NULL,
@@ -3439,11 +3431,28 @@ CREATE TABLE [dbo].[ESZKOZ_TARGYIESZKOZKIEG_REC] (
 );
 GO
 
+CREATE TABLE [dbo].[ESZKOZ_TARGYIESZKOZ_REC] (
+	[AMORTFKVSZLA] nvarchar(max) NULL,
+	[BESZERAR] decimal(19, 4) NULL,
+	[BESZERDATUM] datetime NULL,
+	[CEGNR] nvarchar(max) NULL,
+	[DBA] int IDENTITY(1, 1) NOT NULL,
+	[DBNR] int NULL,
+	[ESZKOZKOD] nvarchar(max) NULL,
+	[GYARISZAM] nvarchar(max) NULL,
+	[LEIRASIDATUM] datetime NULL,
+	[LELTARISZAM] nvarchar(max) NULL,
+	[NEV] nvarchar(max) NULL,
+	[TABLAKOD] int NULL,
+	CONSTRAINT [PK_ESZKOZ_TARGYIESZKOZ_REC] PRIMARY KEY ([DBA])
+);
+GO
+
 CREATE TABLE [dbo].[ESZKOZ_TARTOZEK_REC] (
 	[CEGNR] nvarchar(max) NULL,
 	[DARAB] int NULL,
 	[DBNR] int NULL,
-	[ELADASIDATUM] nvarchar(max) NULL,
+	[ELADASIDATUM] datetime NULL,
 	[ERTEK] decimal(19, 4) NULL,
 	[MEMBEROF_TARGYIESZKTARTOZEK_SET] nvarchar(max) NULL,
 	[NEV] nvarchar(max) NULL,
@@ -3491,7 +3500,7 @@ CREATE TABLE [dbo].[EUVatSumReport] (
 	[ClientNoId] int NULL,
 	[FileAvatarId] int NULL,
 	[FileId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_EUVatSumReport] PRIMARY KEY ([Id])
 );
 GO
@@ -3676,8 +3685,8 @@ CREATE TABLE [dbo].[ExciseCN] (
 	[Name] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_ExciseCN] PRIMARY KEY ([Id])
 );
 GO
@@ -3688,20 +3697,20 @@ CREATE TABLE [dbo].[ExciseTC] (
 	[Name] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_ExciseTC] PRIMARY KEY ([Id])
 );
 GO
 
 CREATE TABLE [dbo].[ExtraChargeRateType] (
-	[Id] int IDENTITY(1, 1) NULL,
-	[TaxId] int NOT NULL,
+	[Id] int NOT NULL,
+	[TaxId] int NULL,
 	[TaxTypeId] int NULL,
 	[TaxTypeName] nvarchar(max) NULL,
-	[TaxYearId] int NOT NULL,
+	[TaxYearId] int NULL,
 	[TaxYearName] nvarchar(max) NULL,
-	CONSTRAINT [PK_ExtraChargeRateType] PRIMARY KEY ([TaxId], [TaxYearId])
+	CONSTRAINT [PK_ExtraChargeRateType] PRIMARY KEY ([Id])
 );
 GO
 
@@ -3741,10 +3750,10 @@ CREATE TABLE [dbo].[FileStore] (
 	[CREATEDATE] datetime NULL,
 	[CREATEUSER] nvarchar(max) NULL,
 	[ExternalId] int NULL,
-	[FILECONTENT] nvarchar(max) NULL,
+	[FILECONTENT] varbinary(max) NULL,
 	[FileExtension] nvarchar(max) NULL,
 	[FILENAME] nvarchar(max) NULL,
-	[GUID] nvarchar(max) NULL,
+	[GUID] uniqueidentifier NULL,
 	[HashType] int NULL,
 	[HashValue] nvarchar(max) NULL,
 	[IsArchiveable] bit NULL,
@@ -3763,7 +3772,7 @@ CREATE TABLE [dbo].[FileStore] (
 	[SOURCENR] nvarchar(max) NULL,
 	[SrcAvatarId] int NULL,
 	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_FILESTORE] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_FileStore] PRIMARY KEY ([Id])
 );
 GO
 
@@ -3771,10 +3780,10 @@ CREATE TABLE [dbo].[FinalInvoice] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
 	[CancellationState] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
-	[DueDate] nvarchar(max) NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
-	[InvoiceDate] nvarchar(10) NULL,
+	[CompletionDate] datetime NULL,
+	[DueDate] datetime NULL,
+	[FulfilmentDate] datetime NULL,
+	[InvoiceDate] datetime NULL,
 	[InvoiceId] int NULL,
 	[Tax] decimal(19, 4) NULL,
 	[Total] decimal(19, 4) NULL,
@@ -3806,7 +3815,7 @@ CREATE TABLE [dbo].[FinanceAcquittance] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AcquittanceDate] datetime NULL,
 	[Amount] decimal(19, 4) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FileId] int NULL,
 	[FileTableTypeId] int NULL,
 	[FinanceBankItemId] int NULL,
@@ -3819,14 +3828,14 @@ CREATE TABLE [dbo].[FinanceAcquittance] (
 	[Kind] int NULL,
 	[OrdinalNumber] int NULL,
 	[PartnerId] int NULL,
-	[PayOff] bit NULL,
+	[PayOff] nvarchar(max) NULL,
 	[Rate] decimal(19, 4) NULL,
 	[RateDifferenceAmount] decimal(19, 4) NULL,
 	[Reference] nvarchar(max) NULL,
 	[SrcAvatarId] int NULL,
 	[SrcFinanceLinkId] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_FinanceAcquittance] PRIMARY KEY ([Id])
 );
 GO
@@ -3841,7 +3850,7 @@ CREATE TABLE [dbo].[FinanceAquittance] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
 	[AvatarId] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[ReceivableFileName] nvarchar(max) NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[WorksheetId] int NULL,
@@ -3863,7 +3872,7 @@ CREATE TABLE [dbo].[FinanceBank] (
 	[Balance] decimal(19, 4) NULL,
 	[BankAccountCurrencyId] nvarchar(max) NULL,
 	[BookingAmount] decimal(19, 4) NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[ClosingBalance] decimal(19, 4) NULL,
 	[CompletionDate] nvarchar(max) NULL,
 	[CreditRate] decimal(19, 4) NULL,
@@ -3885,7 +3894,7 @@ CREATE TABLE [dbo].[FinanceBank] (
 	[Side] int NULL,
 	[timestamp] rowversion NULL,
 	[TypeId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_FinanceBank] PRIMARY KEY ([Id])
 );
@@ -3970,11 +3979,11 @@ CREATE TABLE [dbo].[FinanceBankTransaction] (
 	[AvatarId] int NULL,
 	[AverageRate] decimal(19, 4) NULL,
 	[ChargeAmount] decimal(19, 4) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CurrentRate] decimal(19, 4) NULL,
 	[Details] nvarchar(max) NULL,
 	[FinanceBankId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[Note] nvarchar(max) NULL,
 	[Number] nvarchar(max) NULL,
 	[OrdinalNumber] int NULL,
@@ -4007,7 +4016,7 @@ CREATE TABLE [dbo].[FinanceCash] (
 	[Balance] decimal(19, 4) NULL,
 	[BookingAmount] decimal(19, 4) NULL,
 	[CancellationState] int NULL,
-	[CashNr] int IDENTITY(1, 1) NULL,
+	[CashNr] int NULL,
 	[Closing] decimal(19, 4) NULL,
 	[ClosingBalance] decimal(19, 4) NULL,
 	[CurrencyId] nvarchar(max) NULL,
@@ -4038,7 +4047,7 @@ CREATE TABLE [dbo].[FinanceCash] (
 	[Total] decimal(19, 4) NULL,
 	[TransactionTypeId] int NULL,
 	[TypeId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[VoucherTypeId] int NULL,
 	CONSTRAINT [PK_FinanceCash] PRIMARY KEY ([Id])
@@ -4083,8 +4092,8 @@ CREATE TABLE [dbo].[FinanceCashFile] (
 	[ClosingRate] decimal(19, 4) NULL,
 	[CurrencyEvaluationMode] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
-	[CurrentCounterIn] nvarchar(max) NULL,
-	[CurrentCounterOut] nvarchar(max) NULL,
+	[CurrentCounterIn] int NULL,
+	[CurrentCounterOut] int NULL,
 	[DisContinued] bit NULL,
 	[Disordered] bit NULL,
 	[EndDate] datetime NULL,
@@ -4092,11 +4101,11 @@ CREATE TABLE [dbo].[FinanceCashFile] (
 	[FinanceCashFileId] int NULL,
 	[IsClosed] bit NULL,
 	[LedgerRelatedFile] bit NULL,
-	[LockedUntil] bit NULL,
+	[LockedUntil] datetime NULL,
 	[MinAmount] decimal(19, 4) NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
-	[Openingbalance] nvarchar(max) NULL,
+	[Openingbalance] decimal(19, 4) NULL,
 	[OpeningRate] decimal(19, 4) NULL,
 	[ParallelBooking] bit NULL,
 	[SecondaryAccountAllowed] bit NULL,
@@ -4186,15 +4195,15 @@ CREATE TABLE [dbo].[FinanceCashSelect] (
 	[Income] decimal(19, 4) NULL,
 	[OpeningBalance] decimal(19, 4) NULL,
 	[Outcome] decimal(19, 4) NULL,
-	[VoucherDate] nvarchar(max) NULL
+	[VoucherDate] datetime NULL
 );
 GO
 
 CREATE TABLE [dbo].[FinanceCashTemplateName] (
-	[Id] int IDENTITY(1, 1) NULL,
-	[FinanceCashId] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[FinanceCashId] int NULL,
 	[Name] nvarchar(max) NULL,
-	CONSTRAINT [PK_FinanceCashTemplateName] PRIMARY KEY ([FinanceCashId])
+	CONSTRAINT [PK_FinanceCashTemplateName] PRIMARY KEY ([Id])
 );
 GO
 
@@ -4243,11 +4252,11 @@ CREATE TABLE [dbo].[FinanceInvoiceItemizedItem] (
 GO
 
 CREATE TABLE [dbo].[FinanceItemCollector] (
-	[Id] int IDENTITY(1, 1) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AccountId] int NULL,
 	[Amount] decimal(19, 4) NULL,
 	[CategoryId] int NULL,
-	[CollectorId] int NOT NULL,
+	[CollectorId] int NULL,
 	[FinanceBankItemId] int NULL,
 	[FinanceCashItemId] int NULL,
 	[FinanceMixedItemId] int NULL,
@@ -4258,9 +4267,9 @@ CREATE TABLE [dbo].[FinanceItemCollector] (
 	[Name] nvarchar(max) NULL,
 	[Percent] decimal(19, 4) NULL,
 	[SrcAvatarId] int NULL,
-	[SrcFinanceLinkId] int NOT NULL,
+	[SrcFinanceLinkId] int NULL,
 	[Sum] decimal(19, 4) NULL,
-	CONSTRAINT [PK_FinanceItemCollector] PRIMARY KEY ([SrcFinanceLinkId], [CollectorId])
+	CONSTRAINT [PK_FinanceItemCollector] PRIMARY KEY ([Id])
 );
 GO
 
@@ -4269,14 +4278,14 @@ CREATE TABLE [dbo].[FinanceItemCollectorCoverage] (
 	[Amount] decimal(19, 4) NULL,
 	[AvatarId] int NULL,
 	[BankTransactionId] int NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[CategoryDiffersFromDefault] bit NULL,
 	[CategoryNames] nvarchar(max) NULL,
 	[CategoryRelation] int NULL,
 	[CollectedAmount] decimal(19, 4) NULL,
 	[CollectedPercent] decimal(19, 4) NULL,
 	[Collectors] nvarchar(max) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CoverageState] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[DefaultCategoryNames] nvarchar(max) NULL,
@@ -4289,7 +4298,7 @@ CREATE TABLE [dbo].[FinanceItemCollectorCoverage] (
 	[TaxYearId] int NULL,
 	[VoucherCollectedItemCount] int NULL,
 	[VoucherCoverage] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherFileId] int NULL,
 	[VoucherId] int NULL,
 	[VoucherItemCount] int NULL,
@@ -4358,9 +4367,9 @@ CREATE TABLE [dbo].[FinanceLiability] (
 	[AccountId] int NULL,
 	[Amount] decimal(19, 4) NULL,
 	[AvatarId] int NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[CurrencyId] nvarchar(max) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[EmployeeId] int NULL,
 	[FinanceLinkId] int NULL,
 	[Kind] int NULL,
@@ -4401,10 +4410,10 @@ CREATE TABLE [dbo].[FinanceMixed] (
 	[AccountCode] nvarchar(max) NULL,
 	[AvatarId] int NULL,
 	[BookingAmount] decimal(19, 4) NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[CancellationState] int NULL,
 	[ComplationId] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CompletionId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[FinalizationNeeded] bit NULL,
@@ -4461,7 +4470,7 @@ CREATE TABLE [dbo].[FinanceMixedFile] (
 	[DisContinued] bit NULL,
 	[IsClosed] bit NULL,
 	[LedgerRelatedFile] bit NULL,
-	[LockedUntil] nvarchar(max) NULL,
+	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
 	[TaxYearId] int NULL,
@@ -4487,7 +4496,7 @@ CREATE TABLE [dbo].[FinanceMixedItem] (
 	[ClientNo] nvarchar(max) NULL,
 	[CreditAmount] decimal(19, 4) NULL,
 	[DebitAmount] decimal(19, 4) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FinanceLinkId] int NULL,
 	[FinanceMixedId] int NULL,
 	[InvoiceId] int NULL,
@@ -4523,14 +4532,14 @@ GO
 
 CREATE TABLE [dbo].[FinancePartnerPayableItem] (
 	[AmountSum] decimal(19, 4) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[FinanceTaxDeclarationScheduleId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[PartnerId] int NULL,
 	[PartnerName] nvarchar(max) NULL,
 	[TaxSum] decimal(19, 4) NULL,
 	[VATRegNo] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL
 );
 GO
@@ -4538,12 +4547,12 @@ GO
 CREATE TABLE [dbo].[FinancePartnerReceivableItem] (
 	[AmountSum] decimal(19, 4) NULL,
 	[FinanceTaxDeclarationScheduleId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[PartnerId] int NULL,
 	[PartnerName] nvarchar(max) NULL,
 	[TaxSum] decimal(19, 4) NULL,
 	[VATRegNo] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL
 );
 GO
@@ -4561,27 +4570,27 @@ CREATE TABLE [dbo].[FinancePayable] (
 	[AvatarId] int NULL,
 	[Balance] decimal(19, 4) NULL,
 	[BookingAmount] decimal(19, 4) NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[CancellationState] int NULL,
 	[CashAccounting] bit NULL,
 	[ClientNo] nvarchar(max) NULL,
 	[ClientNoId] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[ContinuousFulfilment] bit NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrentRate] decimal(19, 4) NULL,
 	[DepartmentId] int NULL,
 	[Deposit] bit NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[Electronic] bit NULL,
-	[ExpectedPayementDate] nvarchar(max) NULL,
+	[ExpectedPayementDate] datetime NULL,
 	[FileId] int NULL,
 	[FinanceMixedId_2] int NULL,
 	[FinanceMixedId_3] int NULL,
 	[FinanceMixedId_4] int NULL,
 	[FinancePayableFileId] int NULL,
 	[FinancePayableId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[FulfilmentMPageDate] datetime NULL,
 	[GALREFENTransactionId] nvarchar(max) NULL,
 	[InputFormat] int NULL,
@@ -4631,7 +4640,7 @@ CREATE TABLE [dbo].[FinancePayable] (
 	[Total] decimal(19, 4) NULL,
 	[TransactionTypeId] int NULL,
 	[TypeId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherId] int NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[VoucherType] int NULL,
@@ -4709,13 +4718,13 @@ CREATE TABLE [dbo].[FinancePayableFile] (
 	[FinanceMixedFileId] int NULL,
 	[FinanceMixedFileName] nvarchar(max) NULL,
 	[IsClosed] bit NULL,
-	[LedgerRelatedFile] nvarchar(max) NULL,
+	[LedgerRelatedFile] bit NULL,
 	[LockedUntil] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
 	[OtherAccountCode] nvarchar(max) NULL,
 	[OtherAccountId] int NULL,
 	[ParallelBooking] bit NULL,
-	[PurchaseTicketContainer] nvarchar(max) NULL,
+	[PurchaseTicketContainer] bit NULL,
 	[SecondaryAccountAllowed] bit NULL,
 	[StartDate] datetime NULL,
 	[TaxYearId] int NULL,
@@ -4742,7 +4751,7 @@ CREATE TABLE [dbo].[FinancePayableInserted] (
 	[CurrencyId] nvarchar(max) NULL,
 	[FinancePayableId] int NULL,
 	[TypeID] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_FinancePayableInserted] PRIMARY KEY ([Id])
 );
@@ -4891,7 +4900,7 @@ CREATE TABLE [dbo].[FinancePayableNew] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[Number] nvarchar(max) NULL,
 	[PartnerName] nvarchar(max) NULL,
 	[PartnerName_1] nvarchar(max) NULL,
@@ -4899,7 +4908,7 @@ CREATE TABLE [dbo].[FinancePayableNew] (
 	[SumPaidValue] decimal(19, 4) NULL,
 	[SumPayableValue] decimal(19, 4) NULL,
 	[SumValue] decimal(19, 4) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_FinancePayableNew] PRIMARY KEY ([Id])
 );
@@ -4910,10 +4919,10 @@ CREATE TABLE [dbo].[FinancePayableRegister] (
 	[Amount] decimal(19, 4) NULL,
 	[AvatarId] int NULL,
 	[CancellationState] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[DivisionId] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[Electronic] bit NULL,
 	[FinancePayableFileId] int NULL,
 	[FinancePayableId] int NULL,
@@ -4937,7 +4946,7 @@ CREATE TABLE [dbo].[FinancePayableRegister] (
 	[Total] decimal(19, 4) NULL,
 	[TransactionTypeId] int NULL,
 	[VATRegNo] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_FinancePayableRegister] PRIMARY KEY ([Id])
 );
@@ -5081,7 +5090,7 @@ CREATE TABLE [dbo].[FinancePayableSchedule] (
 	[CashAccounting] bit NULL,
 	[CategoryName] nvarchar(max) NULL,
 	[CollectorCode] nvarchar(max) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FinanceLinkId] int NULL,
 	[FinancePayableId] int NULL,
 	[IsPercent] bit NULL,
@@ -5124,10 +5133,10 @@ CREATE TABLE [dbo].[FinancePayableTaxVoucherInfo] (
 GO
 
 CREATE TABLE [dbo].[FinancePayableTemplateName] (
-	[Id] int IDENTITY(1, 1) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[CashAccounting] bit NULL,
 	[Deposit] bit NULL,
-	[FinancePayableId] int NOT NULL,
+	[FinancePayableId] int NULL,
 	[IsGroupTaxMember] bit NULL,
 	[KATA] bit NULL,
 	[LTSSProducer] bit NULL,
@@ -5135,7 +5144,7 @@ CREATE TABLE [dbo].[FinancePayableTemplateName] (
 	[SrcAvatarId] int NULL,
 	[TransactionTypeId] int NULL,
 	[VoucherNum] nvarchar(max) NULL,
-	CONSTRAINT [PK_FinancePayableTemplateName] PRIMARY KEY ([FinancePayableId])
+	CONSTRAINT [PK_FinancePayableTemplateName] PRIMARY KEY ([Id])
 );
 GO
 
@@ -5170,27 +5179,27 @@ CREATE TABLE [dbo].[FinanceReceivable] (
 	[AvatarId] int NULL,
 	[Balance] decimal(19, 4) NULL,
 	[BookingAmount] decimal(19, 4) NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[CancellationState] int NULL,
 	[CashAccounting] bit NULL,
 	[ClientNo] nvarchar(max) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[ContinuousFulfilment] bit NULL,
 	[CreditCategoryId] int NULL,
 	[CreditCategoryName] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
-	[CurrencyValue] nvarchar(max) NULL,
+	[CurrencyValue] decimal(19, 4) NULL,
 	[CurrentRate] decimal(19, 4) NULL,
 	[DebitAccountId] int NULL,
 	[DepartmentId] int NULL,
 	[Deposit] bit NULL,
 	[DepositFinanceMixedId] int NULL,
 	[Description] nvarchar(max) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[EDRMixedId] int NULL,
 	[Electronic] bit NULL,
 	[Email] nvarchar(max) NULL,
-	[ExpectedPayementDate] nvarchar(max) NULL,
+	[ExpectedPayementDate] datetime NULL,
 	[FileId] int NULL,
 	[FinanceCashId] int NULL,
 	[FinanceMixedID] int NULL,
@@ -5200,7 +5209,7 @@ CREATE TABLE [dbo].[FinanceReceivable] (
 	[FinanceReceivableFileId] int NULL,
 	[FinanceReceivableFileName] nvarchar(max) NULL,
 	[FinanceReceivableId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[GALREFENTransactionId] nvarchar(max) NULL,
 	[GrossValue] decimal(19, 4) NULL,
 	[HasFinanceCashId] bit NULL,
@@ -5236,7 +5245,7 @@ CREATE TABLE [dbo].[FinanceReceivable] (
 	[ReceivableStatus] nvarchar(max) NULL,
 	[RemainAmount] decimal(19, 4) NULL,
 	[RemotePrintEmail] nvarchar(max) NULL,
-	[ReverseCharge] nvarchar(max) NULL,
+	[ReverseCharge] bit NULL,
 	[RoundingValue] decimal(19, 4) NULL,
 	[ScontoDays] int NULL,
 	[ScontoRate] decimal(19, 4) NULL,
@@ -5252,8 +5261,8 @@ CREATE TABLE [dbo].[FinanceReceivable] (
 	[TypeId] int NULL,
 	[VatAccountId] int NULL,
 	[VatDebitAccountId] int NULL,
-	[VatValue] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VatValue] decimal(19, 4) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[VoucherPrintMode] int NULL,
 	[VoucherType] int NULL,
@@ -5316,8 +5325,8 @@ CREATE TABLE [dbo].[FinanceReceivableFile] (
 	[FinanceMixedFileName] nvarchar(max) NULL,
 	[FinanceReceivableId] int NULL,
 	[IsClosed] bit NULL,
-	[LedgerRelatedFile] nvarchar(max) NULL,
-	[LockedUntil] nvarchar(max) NULL,
+	[LedgerRelatedFile] bit NULL,
+	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[OtherAccountCode] nvarchar(max) NULL,
 	[OtherAccountId] int NULL,
@@ -5349,7 +5358,7 @@ CREATE TABLE [dbo].[FinanceReceivableInserted] (
 	[CurrencyId] nvarchar(max) NULL,
 	[FinanceReceivableId] int NULL,
 	[TypeID] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_FinanceReceivableInserted] PRIMARY KEY ([Id])
 );
@@ -5375,7 +5384,7 @@ CREATE TABLE [dbo].[FinanceReceivableItem] (
 	[FinanceLinkId] int NULL,
 	[FinancePayableId] int NULL,
 	[FinanceReceivableId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[InputAccountId] int NULL,
 	[InputAccountId2] nvarchar(max) NULL,
 	[InputAccountId2Inherited] nvarchar(max) NULL,
@@ -5451,17 +5460,17 @@ GO
 CREATE TABLE [dbo].[FinanceReceivableSchedule] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FinanceReceivableId] int NULL,
 	CONSTRAINT [PK_FinanceReceivableSchedule] PRIMARY KEY ([Id])
 );
 GO
 
 CREATE TABLE [dbo].[FinanceReceivableTemplateName] (
-	[Id] int IDENTITY(1, 1) NULL,
-	[FinanceReceivableId] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[FinanceReceivableId] int NULL,
 	[Name] nvarchar(max) NULL,
-	CONSTRAINT [PK_FinanceReceivableTemplateName] PRIMARY KEY ([FinanceReceivableId])
+	CONSTRAINT [PK_FinanceReceivableTemplateName] PRIMARY KEY ([Id])
 );
 GO
 
@@ -5481,7 +5490,7 @@ CREATE TABLE [dbo].[FinanceReceivableTransferView] (
 	[Deposit] bit NULL,
 	[DueDate] nvarchar(max) NULL,
 	[Electronic] bit NULL,
-	[ExpectedPayementDate] nvarchar(max) NULL,
+	[ExpectedPayementDate] datetime NULL,
 	[FulfilmentDate] nvarchar(max) NULL,
 	[InputFormat] int NULL,
 	[InvoiceFileName] nvarchar(max) NULL,
@@ -5491,7 +5500,7 @@ CREATE TABLE [dbo].[FinanceReceivableTransferView] (
 	[LedgerItemName] nvarchar(max) NULL,
 	[MixedFileName_2] nvarchar(max) NULL,
 	[MixedFileTaxYear_2] nvarchar(max) NULL,
-	[MixedOrdinalNumber_2] nvarchar(max) NULL,
+	[MixedOrdinalNumber_2] int NULL,
 	[MixedVoucherNum_2] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
 	[ODMAID] nvarchar(max) NULL,
@@ -5504,7 +5513,7 @@ CREATE TABLE [dbo].[FinanceReceivableTransferView] (
 	[PartnerId] int NULL,
 	[PaymentMode] int NULL,
 	[PrevYearVoucherFileName] nvarchar(max) NULL,
-	[PrevYearVoucherOrdinal] nvarchar(max) NULL,
+	[PrevYearVoucherOrdinal] int NULL,
 	[PrevYearVoucherTaxYear] nvarchar(max) NULL,
 	[PrevYearVoucherVoucherNum] nvarchar(max) NULL,
 	[RoundingValue] decimal(19, 4) NULL,
@@ -5539,7 +5548,7 @@ CREATE TABLE [dbo].[FinanceSchedule] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
 	[AvatarId] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FileId] int NULL,
 	[FileTableTypeId] int NULL,
 	[OrdinalNumber] int NULL,
@@ -5555,14 +5564,14 @@ CREATE TABLE [dbo].[FinanceTax] (
 	[AutoDated] bit NULL,
 	[AvatarId] int NULL,
 	[Calculated] bit NULL,
-	[CashAccounting] nvarchar(max) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CashAccounting] bit NULL,
+	[CompletionDate] datetime NULL,
 	[Deferred] bit NULL,
 	[Deposit] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FinanceItemTaxIn] decimal(19, 4) NULL,
 	[FinanceItemTaxOut] decimal(19, 4) NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[NetAmount] decimal(19, 4) NULL,
 	[ParallelAccountId] int NULL,
 	[PartnerId] int NULL,
@@ -5579,7 +5588,7 @@ CREATE TABLE [dbo].[FinanceTax] (
 	[TaxYearId] int NULL,
 	[TransactionTypeId] int NULL,
 	[TypeId] int NULL,
-	[VATRegNo] decimal(19, 4) NULL,
+	[VATRegNo] nvarchar(max) NULL,
 	[VoucherAmount] decimal(19, 4) NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[VoucherTax] decimal(19, 4) NULL,
@@ -5616,7 +5625,7 @@ CREATE TABLE [dbo].[FinanceTaxDeclaration] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AccumulationDate] datetime NULL,
 	[AvatarId] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FinanceMixedId] int NULL,
 	[FinanceTaxDeclarationScheduleId] int NULL,
 	[FromDate] datetime NULL,
@@ -5633,14 +5642,14 @@ GO
 CREATE TABLE [dbo].[FinanceTaxDeclarationItem] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
-	[BookingDate] nvarchar(max) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
+	[CompletionDate] datetime NULL,
 	[ContinuousFulfilment] nvarchar(max) NULL,
 	[FileAvatarId] int NULL,
 	[FileId] int NULL,
 	[FileName] nvarchar(max) NULL,
 	[FinanceTaxDeclarationId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[LedgerItemName] nvarchar(max) NULL,
 	[OrdinalNumber] int NULL,
 	[PayOffDate] datetime NULL,
@@ -5653,8 +5662,8 @@ CREATE TABLE [dbo].[FinanceTaxDeclarationItem] (
 	[TaxYearId] int NULL,
 	[TransactionAmount] decimal(19, 4) NULL,
 	[TransactionTax] decimal(19, 4) NULL,
-	[Valid] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[Valid] datetime NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_FinanceTaxDeclarationItem] PRIMARY KEY ([Id])
 );
@@ -5679,9 +5688,9 @@ GO
 CREATE TABLE [dbo].[FinanceTaxDeclarationSchedule] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[date] datetime NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FinanceTaxDeclarationScheduleId] int NULL,
 	[FromDate] datetime NULL,
 	[GroupTaxMember] bit NULL,
@@ -5696,9 +5705,9 @@ GO
 
 CREATE TABLE [dbo].[FinanceTaxEUDeclarationSchedule] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[date] datetime NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FromDate] datetime NULL,
 	[GroupTaxMember] bit NULL,
 	[IsClosed] bit NULL,
@@ -5715,11 +5724,11 @@ CREATE TABLE [dbo].[FinanceTaxItemized] (
 	[ActualReturnAmount] decimal(19, 4) NULL,
 	[ActualReturnTax] nvarchar(max) NULL,
 	[AmountRate] decimal(19, 4) NULL,
-	[AutoDated] bit NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[AutoDated] datetime NULL,
+	[BookingDate] datetime NULL,
 	[Calculated] bit NULL,
 	[CashAccounting] bit NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[ContainerVoucherNum] nvarchar(max) NULL,
 	[ContinuousFulfilment] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
@@ -5730,7 +5739,7 @@ CREATE TABLE [dbo].[FinanceTaxItemized] (
 	[FinanceFileName] nvarchar(max) NULL,
 	[FinanceTaxDeclarationId] int NULL,
 	[FinanceTaxDeclarationScheduleId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[IsGroupTaxMember] bit NULL,
 	[KATA] bit NULL,
 	[LedgerItemName] nvarchar(max) NULL,
@@ -5757,10 +5766,10 @@ CREATE TABLE [dbo].[FinanceTaxItemized] (
 	[TaxTypeName] nvarchar(max) NULL,
 	[TaxYearId] int NULL,
 	[TransactionTypeId] int NULL,
-	[Valid] nvarchar(max) NULL,
+	[Valid] datetime NULL,
 	[VatRegNo] decimal(19, 4) NULL,
 	[VoucherAmount] decimal(19, 4) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[VoucherTax] decimal(19, 4) NULL,
 	[VoucherTypeId] int NULL,
@@ -5772,7 +5781,7 @@ CREATE TABLE [dbo].[FinanceTaxNoExport] (
 	[AvatarId] int NULL,
 	[PartnerName] nvarchar(max) NULL,
 	[TableTypeId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL
 );
 GO
@@ -5783,16 +5792,16 @@ CREATE TABLE [dbo].[FinanceTaxRest] (
 	[Amount] decimal(19, 4) NULL,
 	[AmountRate] decimal(19, 4) NULL,
 	[Calculated] bit NULL,
-	[CashAccounting] nvarchar(max) NULL,
+	[CashAccounting] bit NULL,
 	[CollectorId] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[Deferred] bit NULL,
 	[FileAvatarId] int NULL,
 	[FinanceBankItemId] int NULL,
 	[FinanceCashItemId] int NULL,
 	[FinancePayableId] int NULL,
 	[FinanceReceivableId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[GatherNoId] int NULL,
 	[ParallelAccountId] int NULL,
 	[ParallelSecondaryAccountId] int NULL,
@@ -5818,7 +5827,7 @@ CREATE TABLE [dbo].[FinanceTaxRest] (
 GO
 
 CREATE TABLE [dbo].[FinanceTaxReturnByPartner] (
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[NewAmount] decimal(19, 4) NULL,
 	[NewTax] decimal(19, 4) NULL,
 	[PartnerId] int NULL,
@@ -5838,22 +5847,22 @@ CREATE TABLE [dbo].[FinanceTaxVoucherInfo] (
 	[AutoAccountEventId] int NULL,
 	[AvatarId] int NULL,
 	[BankId] int NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[CancellationState] int NULL,
 	[CashAccounting] bit NULL,
 	[CategoryId] int NULL,
 	[CollectorId] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[ContinuousFulfilment] bit NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrentRate] decimal(19, 4) NULL,
 	[Deposit] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[Electronic] bit NULL,
 	[FinanceLinkId] int NULL,
 	[FinancePayableId] int NULL,
 	[FinanceReceivableFileId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[IsGroupTaxMember] bit NULL,
 	[IsPercent] bit NULL,
 	[ItemCompletionDate] datetime NULL,
@@ -5880,7 +5889,7 @@ CREATE TABLE [dbo].[FinanceTaxVoucherInfo] (
 	[TransactionTypeId] int NULL,
 	[TypeId] int NULL,
 	[VATRegNo] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[VoucherTypeId] int NULL,
 	[WithholdingType] int NULL,
@@ -5913,7 +5922,7 @@ CREATE TABLE [dbo].[Firm] (
 	[EUVATRegNo] nvarchar(max) NULL,
 	[FullName] nvarchar(max) NULL,
 	[GLN] nvarchar(max) NULL,
-	[GlobalId] nvarchar(max) NULL,
+	[GlobalId] uniqueidentifier NULL,
 	[Name] nvarchar(max) NULL,
 	[PredecessorVATNumber] nvarchar(max) NULL,
 	[PredecessorVATNumberEU] nvarchar(max) NULL,
@@ -5930,7 +5939,7 @@ CREATE TABLE [dbo].[Firm] (
 	[VATRegNo] nvarchar(max) NULL,
 	[VoucherName] nvarchar(max) NULL,
 	[Zip] nvarchar(max) NULL,
-	CONSTRAINT [PK_FIRM] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_Firm] PRIMARY KEY ([Id])
 );
 GO
 
@@ -6184,7 +6193,7 @@ CREATE TABLE [dbo].[GroupTaxDeclarationBAFPayable] (
 	[Amount] decimal(19, 4) NULL,
 	[CN] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[GroupTaxDeclarationId] int NULL,
 	[IsHybridSeed] bit NULL,
 	[Mass] decimal(19, 4) NULL,
@@ -6202,7 +6211,7 @@ CREATE TABLE [dbo].[GroupTaxDeclarationBAFReceivable] (
 	[Amount] decimal(19, 4) NULL,
 	[CN] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[GroupTaxDeclarationId] int NULL,
 	[IsHybridSeed] bit NULL,
 	[Mass] decimal(19, 4) NULL,
@@ -6217,7 +6226,7 @@ GO
 
 CREATE TABLE [dbo].[GroupTaxDeclarationItem] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[GroupTaxDeclarationId] int NULL,
 	[PartnerName] nvarchar(max) NULL,
 	[PayOffDate] datetime NULL,
@@ -6228,7 +6237,7 @@ CREATE TABLE [dbo].[GroupTaxDeclarationItem] (
 	[TaxTypeId] int NULL,
 	[VATRegNo] nvarchar(max) NULL,
 	[VoucherAmount] decimal(19, 4) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[VoucherTax] decimal(19, 4) NULL,
 	CONSTRAINT [PK_GroupTaxDeclarationItem] PRIMARY KEY ([Id])
@@ -6238,10 +6247,10 @@ GO
 CREATE TABLE [dbo].[GroupTaxDeclarationPayable] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[DepositAmount] decimal(19, 4) NULL,
 	[DepositTax] decimal(19, 4) NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[FulfilmentMPageDate] datetime NULL,
 	[GroupTaxDeclarationId] int NULL,
 	[PartnerName] nvarchar(max) NULL,
@@ -6251,7 +6260,7 @@ CREATE TABLE [dbo].[GroupTaxDeclarationPayable] (
 	[VAT5] decimal(19, 4) NULL,
 	[VATProp] decimal(19, 4) NULL,
 	[VATRegNo] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_GroupTaxDeclarationPayable] PRIMARY KEY ([Id])
 );
@@ -6261,10 +6270,10 @@ CREATE TABLE [dbo].[GroupTaxDeclarationPayableCorrection] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
 	[AnchestorNum] nvarchar(max) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[DepositAmount] decimal(19, 4) NULL,
 	[DepositTax] decimal(19, 4) NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[FulfilmentMPageDate] datetime NULL,
 	[GroupTaxDeclarationId] int NULL,
 	[InvoiceType] nvarchar(max) NULL,
@@ -6275,7 +6284,7 @@ CREATE TABLE [dbo].[GroupTaxDeclarationPayableCorrection] (
 	[VAT5] decimal(19, 4) NULL,
 	[VATProp] decimal(19, 4) NULL,
 	[VATRegNo] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_GroupTaxDeclarationPayableCorrection] PRIMARY KEY ([Id])
 );
@@ -6334,7 +6343,7 @@ CREATE TABLE [dbo].[GroupTaxMember] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Name] nvarchar(max) NULL,
 	[PartnerId] int NULL,
-	[ValidFrom] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
 	[ValidTo] datetime NULL,
 	[VATRegNo] nvarchar(max) NULL,
 	CONSTRAINT [PK_GroupTaxMember] PRIMARY KEY ([Id])
@@ -6389,7 +6398,7 @@ GO
 
 CREATE TABLE [dbo].[HookDefinition] (
 	[Active] bit NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[Description] nvarchar(max) NULL,
 	[HookId] nvarchar(450) NOT NULL,
 	[Name] nvarchar(max) NULL,
@@ -6400,7 +6409,7 @@ GO
 CREATE TABLE [dbo].[HookRates] (
 	[CurrencyId] nvarchar(max) NULL,
 	[Date] datetime NOT NULL,
-	[HookId] nvarchar(450) NOT NULL,
+	[HookId] nvarchar(440) NOT NULL,
 	[Price] decimal(19, 4) NULL,
 	CONSTRAINT [PK_HookRates] PRIMARY KEY ([HookId], [Date])
 );
@@ -6472,18 +6481,19 @@ CREATE TABLE [dbo].[IncorrectBankAquittences] (
 GO
 
 CREATE TABLE [dbo].[InCoTerm] (
-	[Id] int NOT NULL,
+	[Id] nvarchar(450) NOT NULL,
 	[Name] nvarchar(max) NULL,
 	CONSTRAINT [PK_InCoTerm] PRIMARY KEY ([Id])
 );
 GO
 
 CREATE TABLE [dbo].[Institution] (
-	[id] int NULL,
+	[Id] nvarchar(450) NOT NULL,
 	[ConsignationStockId] int NULL,
 	[DepartmentId] int NULL,
 	[PartnerId] int NULL,
-	[ReportedStockId] int NULL
+	[ReportedStockId] int NULL,
+	CONSTRAINT [PK_Institution] PRIMARY KEY ([Id])
 );
 GO
 
@@ -6507,21 +6517,21 @@ CREATE TABLE [dbo].[IntrastatCN] (
 	[Note] nvarchar(max) NULL,
 	[SupUnit] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_IntrastatCN] PRIMARY KEY ([Id])
 );
 GO
 
 CREATE TABLE [dbo].[IntrastatCt] (
-	[Id] int NOT NULL,
+	[Id] nvarchar(450) NOT NULL,
 	[EUMembershipEnd] datetime NULL,
 	[EUMembershipStart] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NameEnglish] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_IntrastatCT] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_IntrastatCt] PRIMARY KEY ([Id])
 );
 GO
 
@@ -6533,7 +6543,7 @@ CREATE TABLE [dbo].[IntrastatCtOfDispatch] (
 GO
 
 CREATE TABLE [dbo].[IntrastatDT] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Id] int NOT NULL,
 	[Name] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
@@ -6563,7 +6573,7 @@ CREATE TABLE [dbo].[Inventory] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
 	[Date] datetime NULL,
-	[Evaluated] nvarchar(max) NULL,
+	[Evaluated] datetime NULL,
 	[Filters] nvarchar(max) NULL,
 	[IsClosed] bit NULL,
 	[Name] nvarchar(max) NULL,
@@ -6648,7 +6658,7 @@ CREATE TABLE [dbo].[Invoice] (
 	[CashAccounting] bit NULL,
 	[ChainIndex] int NULL,
 	[ChainRootId] int NULL,
-	[CompletionDate] nvarchar(10) NULL,
+	[CompletionDate] datetime NULL,
 	[ContinousFulfilment] bit NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrencyRate] decimal(19, 4) NULL,
@@ -6656,7 +6666,7 @@ CREATE TABLE [dbo].[Invoice] (
 	[DefaultDiscountPercent] decimal(19, 4) NULL,
 	[Deposit] bit NULL,
 	[DescriptionDefault] nvarchar(max) NULL,
-	[DueDate] nvarchar(10) NULL,
+	[DueDate] datetime NULL,
 	[EDIManagerId] int NULL,
 	[Electronic] bit NULL,
 	[EmailId] int NULL,
@@ -6669,12 +6679,12 @@ CREATE TABLE [dbo].[Invoice] (
 	[FootNoteDefault] nvarchar(max) NULL,
 	[FootNoteForeign] nvarchar(max) NULL,
 	[FulfillmentDate] datetime NULL,
-	[FulfilmentDate] nvarchar(10) NULL,
+	[FulfilmentDate] datetime NULL,
 	[GALREFENCobraStatus] int NULL,
 	[GALREFENIndex] nvarchar(max) NULL,
 	[GALREFENStatus] int NULL,
 	[GALREFENTestMode] nvarchar(max) NULL,
-	[GlobalId] nvarchar(max) NULL,
+	[GlobalId] uniqueidentifier NULL,
 	[HeadNote] nvarchar(max) NULL,
 	[HeadNoteDefault] nvarchar(max) NULL,
 	[HeadNoteForeign] nvarchar(max) NULL,
@@ -6685,7 +6695,7 @@ CREATE TABLE [dbo].[Invoice] (
 	[InCoTermSrc] nvarchar(50) NULL,
 	[InputFormat] int NULL,
 	[InterestPercent] decimal(19, 4) NULL,
-	[InvoiceDate] nvarchar(10) NULL,
+	[InvoiceDate] datetime NULL,
 	[InvoiceFileId] int NULL,
 	[IsAggregate] bit NULL,
 	[IsContinousFulfilmentPreBilled] bit NULL,
@@ -6762,26 +6772,26 @@ CREATE TABLE [dbo].[InvoiceAddress] (
 	[TaxId] int NULL,
 	[VatRegistrated] bit NULL,
 	[Zip] nvarchar(max) NULL,
-	CONSTRAINT [PK_invoiceaddress] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_InvoiceAddress] PRIMARY KEY ([Id])
 );
 GO
 
 CREATE TABLE [dbo].[InvoiceAddressClientNo] (
-	[Id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AddressType] int NULL,
 	[Amount] decimal(19, 4) NULL,
-	[ClientNoId] int NOT NULL,
+	[ClientNoId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[InvoiceAddressId] int NULL,
 	[InvoiceFileId] int NULL,
-	[InvoiceId] int NOT NULL,
+	[InvoiceId] int NULL,
 	[Tax] decimal(19, 4) NULL,
 	[TaxId] int NULL,
 	[Total] decimal(19, 4) NULL,
 	[TypeId] int NULL,
 	[Value] nvarchar(max) NULL,
 	[VoucherNum] nvarchar(max) NULL,
-	CONSTRAINT [PK_InvoiceAddressClientNo] PRIMARY KEY ([InvoiceId], [ClientNoId])
+	CONSTRAINT [PK_InvoiceAddressClientNo] PRIMARY KEY ([Id])
 );
 GO
 
@@ -6839,7 +6849,7 @@ CREATE TABLE [dbo].[InvoiceDeliveryAddress] (
 GO
 
 CREATE TABLE [dbo].[InvoiceFile] (
-	[Id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AllowRemotePrint] bit NULL,
 	[AvatarId] int NULL,
 	[BankAccountMode] int NULL,
@@ -6880,12 +6890,12 @@ CREATE TABLE [dbo].[InvoiceFile] (
 	[StockMoveInBookingTypeId] int NULL,
 	[StockMoveOutBookingTypeId] int NULL,
 	[TaxCurrencyId] nvarchar(max) NULL,
-	[TaxYearId] int NOT NULL,
+	[TaxYearId] int NULL,
 	[TaxYearIsClosed] bit NULL,
 	[timestamp] rowversion NULL,
 	[VoucherCopyEmailing] bit NULL,
 	[VoucherSign] nvarchar(max) NULL,
-	CONSTRAINT [PK_InvoiceFile] PRIMARY KEY ([TaxYearId])
+	CONSTRAINT [PK_InvoiceFile] PRIMARY KEY ([Id])
 );
 GO
 
@@ -6896,10 +6906,10 @@ CREATE TABLE [dbo].[InvoiceFileBankAccount] (
 GO
 
 CREATE TABLE [dbo].[InvoiceFileCurrency] (
-	[Id] int IDENTITY(1, 1) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[BankAccountId] int NULL,
-	[CurrencyId] nvarchar(450) NOT NULL,
-	[InvoiceFileId] int NOT NULL,
+	[CurrencyId] nvarchar(450) NULL,
+	[InvoiceFileId] int NULL,
 	[IsDefault] bit NULL,
 	[MinAmount] decimal(19, 4) NULL,
 	[OfferFileId] int NULL,
@@ -6907,7 +6917,7 @@ CREATE TABLE [dbo].[InvoiceFileCurrency] (
 	[RoundItem] bit NULL,
 	[RoundTotal] bit NULL,
 	[RoundVat] bit NULL,
-	CONSTRAINT [PK_InvoiceFileCurrency] PRIMARY KEY ([InvoiceFileId], [CurrencyId])
+	CONSTRAINT [PK_InvoiceFileCurrency] PRIMARY KEY ([Id])
 );
 GO
 
@@ -6962,7 +6972,7 @@ CREATE TABLE [dbo].[InvoiceGALREFEN] (
 	[State] int NULL,
 	[TestMode] bit NULL,
 	[TransactionId] nvarchar(max) NULL,
-	[XmlExportTimestamp] nvarchar(max) NULL,
+	[XmlExportTimestamp] datetime NULL,
 	[XmlVersion] nvarchar(max) NULL,
 	CONSTRAINT [PK_InvoiceGALREFEN] PRIMARY KEY ([InvoiceId])
 );
@@ -7030,7 +7040,7 @@ CREATE TABLE [dbo].[InvoiceItem] (
 	[ForeignName] nvarchar(max) NULL,
 	[ForeignNote] nvarchar(max) NULL,
 	[ForeignSign] nvarchar(max) NULL,
-	[GlobalId] nvarchar(max) NULL,
+	[GlobalId] uniqueidentifier NULL,
 	[GrossUnitPrice] bit NULL,
 	[GroupTaxMember] bit NULL,
 	[InterestAmount] decimal(19, 4) NULL,
@@ -7180,7 +7190,7 @@ CREATE TABLE [dbo].[InvoiceItemIdentifier] (
 	[InvoiceItemId] int NULL,
 	[Quantity] decimal(19, 4) NULL,
 	[StockId] int NULL,
-	[Valid] nvarchar(max) NULL,
+	[Valid] datetime NULL,
 	CONSTRAINT [PK_InvoiceItemIdentifier] PRIMARY KEY ([Id])
 );
 GO
@@ -7299,7 +7309,7 @@ GO
 
 CREATE TABLE [dbo].[InvoiceTax] (
 	[Amount] decimal(19, 4) NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[InvoiceId] int NULL,
 	[ItemNr] int NULL,
 	[Tax] decimal(19, 4) NULL,
@@ -7324,27 +7334,27 @@ CREATE TABLE [dbo].[InvoiceTaxSummary] (
 GO
 
 CREATE TABLE [dbo].[InvoiceTemplateName] (
-	[Id] int IDENTITY(1, 1) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AddressType] int NULL,
 	[BankAccountId] int NULL,
 	[BruttoCalcMode] bit NULL,
 	[CancellationState] int NULL,
 	[CashAccounting] bit NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[ContinousFulfilment] bit NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrencyRate] decimal(19, 4) NULL,
 	[Deposit] bit NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[EDIManagerId] int NULL,
 	[Electronic] bit NULL,
 	[FootNoteDefault] nvarchar(max) NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[GroupTaxMember] bit NULL,
 	[HeadNoteDefault] nvarchar(max) NULL,
-	[InvoiceDate] nvarchar(10) NULL,
+	[InvoiceDate] datetime NULL,
 	[InvoiceFileId] int NULL,
-	[InvoiceId] int NOT NULL,
+	[InvoiceId] int NULL,
 	[IsAggregate] bit NULL,
 	[IsDefault] bit NULL,
 	[IsPrivate] bit NULL,
@@ -7361,7 +7371,7 @@ CREATE TABLE [dbo].[InvoiceTemplateName] (
 	[VatRegistrated] bit NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[WithholdingType] int NULL,
-	CONSTRAINT [PK_InvoiceTemplateName] PRIMARY KEY ([InvoiceId])
+	CONSTRAINT [PK_InvoiceTemplateName] PRIMARY KEY ([Id])
 );
 GO
 
@@ -7419,160 +7429,6 @@ CREATE TABLE [dbo].[KeyWord] (
 );
 GO
 
-CREATE TABLE [dbo].[l_licenc_head] (
-	[ACTIVE] bit NULL,
-	[CCNPARTNERGUID] uniqueidentifier NULL,
-	[CRMID] int NULL,
-	[DESCRIPTION] nvarchar(max) NULL,
-	[EMAIL] nvarchar(max) NULL,
-	[FAX] nvarchar(max) NULL,
-	[LICID] int NOT NULL,
-	[NAME] nvarchar(max) NULL,
-	[REGDATE] datetime NULL,
-	[TELEFON] nvarchar(max) NULL,
-	[timestamp] rowversion NULL,
-	[UID] int NULL,
-	[USERNAME] nvarchar(max) NULL,
-	CONSTRAINT [PK_l_licenc_head] PRIMARY KEY ([LICID])
-);
-GO
-
-CREATE TABLE [dbo].[l_licenc_head_changelog] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[ContoUserId] int NULL,
-	[Created] datetime NULL,
-	[LICID] int NULL,
-	[Note] nvarchar(max) NULL,
-	CONSTRAINT [PK_l_licenc_head_changelog] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[l_licenc_head_classifications] (
-	[CLASSID] int NOT NULL,
-	[LICID] int NOT NULL,
-	CONSTRAINT [PK_l_licenc_head_classifications] PRIMARY KEY ([LICID], [CLASSID])
-);
-GO
-
-CREATE TABLE [dbo].[l_licenc_sw] (
-	[ACTIVE] bit NULL,
-	[Beneficiary] nvarchar(max) NULL,
-	[Classification] int NULL,
-	[CODE] nvarchar(max) NULL,
-	[CREATEDATE] datetime NULL,
-	[CurrentValue] decimal(19, 4) NULL,
-	[DESCRIPTION] nvarchar(max) NULL,
-	[Educational] bit NULL,
-	[GUID] nvarchar(450) NOT NULL,
-	[LICENCEXPIRY] datetime NULL,
-	[LICID] int NULL,
-	[LICVER] int NULL,
-	[MAXRECORD] int NULL,
-	[MAXUSER] int NULL,
-	[MAXVERSION] nvarchar(max) NULL,
-	[MINVERSION] nvarchar(max) NULL,
-	[MonthlyRentValue] decimal(19, 4) NULL,
-	[OEM] int NULL,
-	[PRODUCTID] int NULL,
-	[PurchaseDate] datetime NULL,
-	[PurchaseValue] decimal(19, 4) NULL,
-	[SERIAL] nvarchar(max) NULL,
-	[SOURCEID] int NULL,
-	[SWID] int NULL,
-	[SWNR] int NULL,
-	[timestamp] rowversion NULL,
-	[TYPEID] int NULL,
-	[UID] int NULL,
-	[UPDATEEXPIRY] datetime NULL,
-	[UpdatePercent] decimal(19, 4) NULL,
-	CONSTRAINT [PK_l_licenc_sw] PRIMARY KEY ([GUID])
-);
-GO
-
-CREATE TABLE [dbo].[l_licenc_sw_changelog] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[ContoUserId] int NULL,
-	[Created] datetime NULL,
-	[Note] nvarchar(max) NULL,
-	[SWID] int NULL,
-	[SWNR] int NULL,
-	CONSTRAINT [PK_l_licenc_sw_changelog] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[l_licenc_sw_classifications] (
-	[ID] int NOT NULL,
-	[SWGUID] uniqueidentifier NOT NULL,
-	CONSTRAINT [PK_l_licenc_sw_classifications] PRIMARY KEY ([SWGUID], [ID])
-);
-GO
-
-CREATE TABLE [dbo].[l_licenc_sw_contracts] (
-	[ContractId] int NULL,
-	[ContractNum] nvarchar(max) NULL,
-	[LicenseValue] decimal(19, 4) NULL,
-	[StartDate] datetime NULL,
-	[StatusId] int NULL,
-	[SWGUID] uniqueidentifier NULL,
-	[UpdatePercent] decimal(19, 4) NULL
-);
-GO
-
-CREATE TABLE [dbo].[l_licenc_sw_customfields] (
-	[ID] int NOT NULL,
-	[SWGUID] uniqueidentifier NOT NULL,
-	CONSTRAINT [PK_l_licenc_sw_customfields] PRIMARY KEY ([SWGUID], [ID])
-);
-GO
-
-CREATE TABLE [dbo].[l_licenc_sw_filestore] (
-	[ContoUserId] int NULL,
-	[Created] datetime NULL,
-	[FileContent] varbinary(max) NULL,
-	[FileName] nvarchar(max) NULL,
-	[GUID] nvarchar(max) NULL,
-	[Version] int NULL
-);
-GO
-
-CREATE TABLE [dbo].[l_licenc_sw_firms] (
-	[Id] nvarchar(450) NOT NULL,
-	[Name] nvarchar(max) NULL,
-	[PurchaseDate] datetime NULL,
-	[PurchaseValue] decimal(19, 4) NULL,
-	[SWGUID] uniqueidentifier NOT NULL,
-	CONSTRAINT [PK_l_licenc_sw_firms] PRIMARY KEY ([SWGUID], [Id])
-);
-GO
-
-CREATE TABLE [dbo].[l_licenc_sw_moduls] (
-	[ID] int NOT NULL,
-	[STATE] int NULL,
-	[SWGUID] uniqueidentifier NOT NULL,
-	[SWID] int NOT NULL,
-	[VALUE] int NULL,
-	CONSTRAINT [PK_l_licenc_sw_moduls] PRIMARY KEY ([SWGUID], [SWID], [ID])
-);
-GO
-
-CREATE TABLE [dbo].[l_licenc_sw_options] (
-	[ID] int NOT NULL,
-	[SWGUID] uniqueidentifier NOT NULL,
-	[SWID] int NULL,
-	CONSTRAINT [PK_l_licenc_sw_options] PRIMARY KEY ([SWGUID], [ID])
-);
-GO
-
-CREATE TABLE [dbo].[l_licenc_sw_revenues] (
-	[Amount] decimal(19, 4) NULL,
-	[Description] nvarchar(max) NULL,
-	[FromDate] datetime NULL,
-	[InvoiceVoucherNum] nvarchar(max) NULL,
-	[SWGUID] uniqueidentifier NULL,
-	[TypeId] int NULL
-);
-GO
-
 CREATE TABLE [dbo].[Language] (
 	[Id] nvarchar(450) NOT NULL,
 	[IsActive] bit NULL,
@@ -7583,24 +7439,24 @@ CREATE TABLE [dbo].[Language] (
 GO
 
 CREATE TABLE [dbo].[Ledger] (
-	[Id] int NULL,
-	[BookingDate] nvarchar(max) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[BookingDate] datetime NULL,
+	[CompletionDate] datetime NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[EventTypeId] int NULL,
 	[IsActive] bit NULL,
 	[IsCurrent] bit NULL,
 	[IsFinalized] bit NULL,
-	[LayerId] int NOT NULL,
+	[LayerId] int NULL,
 	[Locked] bit NULL,
 	[Name] nvarchar(max) NULL,
 	[Rate] decimal(19, 4) NULL,
 	[ReferenceNumber] int NULL,
-	[SrcAvatarId] int NOT NULL,
+	[SrcAvatarId] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
-	CONSTRAINT [PK_Ledger] PRIMARY KEY ([SrcAvatarId], [LayerId])
+	CONSTRAINT [PK_Ledger] PRIMARY KEY ([Id])
 );
 GO
 
@@ -7672,19 +7528,19 @@ CREATE TABLE [dbo].[LedgerBalanceItemValues] (
 GO
 
 CREATE TABLE [dbo].[LedgerClosing] (
-	[Id] int IDENTITY(1, 1) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[DefaultAccountGroupFilter] nvarchar(max) NULL,
 	[FinanceMixedFileId] int NULL,
 	[ParallelAccountGroupFilter] nvarchar(max) NULL,
-	[TaxYearId] int IDENTITY(1, 1) NOT NULL,
+	[TaxYearId] int NULL,
 	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_LedgerClosing] PRIMARY KEY ([TaxYearId])
+	CONSTRAINT [PK_LedgerClosing] PRIMARY KEY ([Id])
 );
 GO
 
 CREATE TABLE [dbo].[LedgerClosingItem] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[BookingName] nvarchar(max) NULL,
 	[CreditAccountCode] nvarchar(max) NULL,
 	[CreditAccountId] int NULL,
@@ -7971,7 +7827,7 @@ CREATE TABLE [dbo].[LedgerItem] (
 	[srcAvatarId] int NULL,
 	[SrcFinanceLinkId] int NULL,
 	[TypeId] int NULL,
-	CONSTRAINT [PK_ledgeritem] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_LedgerItem] PRIMARY KEY ([Id])
 );
 GO
 
@@ -7988,9 +7844,9 @@ CREATE TABLE [dbo].[LedgerItemCollector] (
 GO
 
 CREATE TABLE [dbo].[LedgerMode] (
-	[Id] int IDENTITY(1, 1) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
-	[CCWId] int IDENTITY(1, 1) NOT NULL,
+	[CCWId] int NULL,
 	[CCWName] nvarchar(max) NULL,
 	[DRANENEXId] int NULL,
 	[EndDate] datetime NULL,
@@ -8006,7 +7862,7 @@ CREATE TABLE [dbo].[LedgerMode] (
 	[StartDate] datetime NULL,
 	[timestamp] rowversion NULL,
 	[UseRemainValueByTaxLaw] bit NULL,
-	CONSTRAINT [PK_LedgerMode] PRIMARY KEY ([CCWId])
+	CONSTRAINT [PK_LedgerMode] PRIMARY KEY ([Id])
 );
 GO
 
@@ -8014,14 +7870,14 @@ CREATE TABLE [dbo].[LedgerModeDRANENEX] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[ADOKULCS] nvarchar(max) NULL,
 	[AvatarId] int NULL,
-	[HalfpartAmort] bit NULL,
-	[IndividualMode] bit NULL,
-	[KeyByAccount] decimal(19, 4) NULL,
+	[HalfpartAmort] nvarchar(max) NULL,
+	[IndividualMode] nvarchar(max) NULL,
+	[KeyByAccount] int NULL,
 	[KeyByLaw] decimal(19, 4) NULL,
 	[KeyByUser] decimal(19, 4) NULL,
 	[Name] nvarchar(max) NULL,
 	[NEV] nvarchar(max) NULL,
-	[PromptAmort] bit NULL,
+	[PromptAmort] nvarchar(max) NULL,
 	[StartDate] datetime NULL,
 	[SZAMVKULCS] nvarchar(max) NULL,
 	[TABLAKOD] nvarchar(max) NULL,
@@ -8071,13 +7927,13 @@ CREATE TABLE [dbo].[LedgerModeItemDRANENEX] (
 GO
 
 CREATE TABLE [dbo].[LedgerOpening] (
-	[Id] int IDENTITY(1, 1) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[DefaultAccountGroupFilter] nvarchar(max) NULL,
 	[FinanceMixedFileId] int NULL,
 	[ParallelAccountGroupFilter] nvarchar(max) NULL,
-	[TaxYearId] int IDENTITY(1, 1) NOT NULL,
+	[TaxYearId] int NULL,
 	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_LedgerOpening] PRIMARY KEY ([TaxYearId])
+	CONSTRAINT [PK_LedgerOpening] PRIMARY KEY ([Id])
 );
 GO
 
@@ -8085,7 +7941,7 @@ CREATE TABLE [dbo].[LedgerOpeningItem] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AccountCode] nvarchar(max) NULL,
 	[AccountId] int NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[BookingName] nvarchar(max) NULL,
 	[FinanceMixedId] int NULL,
 	[LayerId] int NULL,
@@ -8144,7 +8000,7 @@ CREATE TABLE [dbo].[License] (
 	[CreateDate] datetime NULL,
 	[CRMId] int NULL,
 	[Description] nvarchar(max) NULL,
-	[GUID] nvarchar(max) NULL,
+	[GUID] uniqueidentifier NULL,
 	[LicenseeId] int NULL,
 	[LicenseExpiry] datetime NULL,
 	[MaxUser] int NULL,
@@ -8183,7 +8039,7 @@ CREATE TABLE [dbo].[Licensee] (
 GO
 
 CREATE TABLE [dbo].[LicenseExternalFirm] (
-	[Id] nvarchar(450) NOT NULL,
+	[Id] nvarchar(440) NOT NULL,
 	[LicenseId] int NOT NULL,
 	[Name] nvarchar(max) NULL,
 	CONSTRAINT [PK_LicenseExternalFirm] PRIMARY KEY ([LicenseId], [Id])
@@ -8194,7 +8050,7 @@ CREATE TABLE [dbo].[LicenseInfo] (
 	[Id] nvarchar(450) NOT NULL,
 	[ActivationCode] nvarchar(max) NULL,
 	[ActivationDate] datetime NULL,
-	[ValidFrom] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
 	CONSTRAINT [PK_LicenseInfo] PRIMARY KEY ([Id])
 );
 GO
@@ -8268,7 +8124,7 @@ CREATE TABLE [dbo].[LorlaliaSms] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Body] nvarchar(max) NULL,
 	[ContoUserId] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[IsSent] bit NULL,
 	[PartnerId] int NULL,
 	[PhoneNumber] nvarchar(max) NULL,
@@ -8312,6 +8168,160 @@ GO
 CREATE TABLE [dbo].[lProductProperty] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	CONSTRAINT [PK_lProductProperty] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[l_licenc_head] (
+	[ACTIVE] bit NULL,
+	[CCNPARTNERGUID] uniqueidentifier NULL,
+	[CRMID] int NULL,
+	[DESCRIPTION] nvarchar(max) NULL,
+	[EMAIL] nvarchar(max) NULL,
+	[FAX] nvarchar(max) NULL,
+	[LICID] int NOT NULL,
+	[NAME] nvarchar(max) NULL,
+	[REGDATE] datetime NULL,
+	[TELEFON] nvarchar(max) NULL,
+	[timestamp] rowversion NULL,
+	[UID] int NULL,
+	[USERNAME] nvarchar(max) NULL,
+	CONSTRAINT [PK_l_licenc_head] PRIMARY KEY ([LICID])
+);
+GO
+
+CREATE TABLE [dbo].[l_licenc_head_changelog] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[ContoUserId] int NULL,
+	[Created] datetime NULL,
+	[LICID] int NULL,
+	[Note] nvarchar(max) NULL,
+	CONSTRAINT [PK_l_licenc_head_changelog] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[l_licenc_head_classifications] (
+	[CLASSID] int NOT NULL,
+	[LICID] int NOT NULL,
+	CONSTRAINT [PK_l_licenc_head_classifications] PRIMARY KEY ([LICID], [CLASSID])
+);
+GO
+
+CREATE TABLE [dbo].[l_licenc_sw] (
+	[ACTIVE] bit NULL,
+	[Beneficiary] nvarchar(max) NULL,
+	[Classification] int NULL,
+	[CODE] nvarchar(max) NULL,
+	[CREATEDATE] datetime NULL,
+	[CurrentValue] decimal(19, 4) NULL,
+	[DESCRIPTION] nvarchar(max) NULL,
+	[Educational] bit NULL,
+	[GUID] uniqueidentifier NOT NULL,
+	[LICENCEXPIRY] datetime NULL,
+	[LICID] int NULL,
+	[LICVER] int NULL,
+	[MAXRECORD] int NULL,
+	[MAXUSER] int NULL,
+	[MAXVERSION] nvarchar(max) NULL,
+	[MINVERSION] nvarchar(max) NULL,
+	[MonthlyRentValue] decimal(19, 4) NULL,
+	[OEM] int NULL,
+	[PRODUCTID] int NULL,
+	[PurchaseDate] datetime NULL,
+	[PurchaseValue] decimal(19, 4) NULL,
+	[SERIAL] nvarchar(max) NULL,
+	[SOURCEID] int NULL,
+	[SWID] int NULL,
+	[SWNR] int NULL,
+	[timestamp] rowversion NULL,
+	[TYPEID] int NULL,
+	[UID] int NULL,
+	[UPDATEEXPIRY] datetime NULL,
+	[UpdatePercent] decimal(19, 4) NULL,
+	CONSTRAINT [PK_l_licenc_sw] PRIMARY KEY ([GUID])
+);
+GO
+
+CREATE TABLE [dbo].[l_licenc_sw_changelog] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[ContoUserId] int NULL,
+	[Created] datetime NULL,
+	[Note] nvarchar(max) NULL,
+	[SWID] int NULL,
+	[SWNR] int NULL,
+	CONSTRAINT [PK_l_licenc_sw_changelog] PRIMARY KEY ([Id])
+);
+GO
+
+CREATE TABLE [dbo].[l_licenc_sw_classifications] (
+	[ID] int NOT NULL,
+	[SWGUID] uniqueidentifier NOT NULL,
+	CONSTRAINT [PK_l_licenc_sw_classifications] PRIMARY KEY ([SWGUID], [ID])
+);
+GO
+
+CREATE TABLE [dbo].[l_licenc_sw_contracts] (
+	[ContractId] int NULL,
+	[ContractNum] nvarchar(max) NULL,
+	[LicenseValue] decimal(19, 4) NULL,
+	[StartDate] datetime NULL,
+	[StatusId] int NULL,
+	[SWGUID] uniqueidentifier NULL,
+	[UpdatePercent] decimal(19, 4) NULL
+);
+GO
+
+CREATE TABLE [dbo].[l_licenc_sw_customfields] (
+	[ID] int NOT NULL,
+	[SWGUID] uniqueidentifier NOT NULL,
+	CONSTRAINT [PK_l_licenc_sw_customfields] PRIMARY KEY ([SWGUID], [ID])
+);
+GO
+
+CREATE TABLE [dbo].[l_licenc_sw_filestore] (
+	[ContoUserId] int NULL,
+	[Created] datetime NULL,
+	[FileContent] varbinary(max) NULL,
+	[FileName] nvarchar(max) NULL,
+	[GUID] nvarchar(max) NULL,
+	[Version] nvarchar(max) NULL
+);
+GO
+
+CREATE TABLE [dbo].[l_licenc_sw_firms] (
+	[Id] nvarchar(440) NOT NULL,
+	[Name] nvarchar(max) NULL,
+	[PurchaseDate] datetime NULL,
+	[PurchaseValue] decimal(19, 4) NULL,
+	[SWGUID] uniqueidentifier NOT NULL,
+	CONSTRAINT [PK_l_licenc_sw_firms] PRIMARY KEY ([SWGUID], [Id])
+);
+GO
+
+CREATE TABLE [dbo].[l_licenc_sw_moduls] (
+	[ID] int NOT NULL,
+	[STATE] int NULL,
+	[SWGUID] uniqueidentifier NOT NULL,
+	[SWID] int NOT NULL,
+	[VALUE] int NULL,
+	CONSTRAINT [PK_l_licenc_sw_moduls] PRIMARY KEY ([SWGUID], [SWID], [ID])
+);
+GO
+
+CREATE TABLE [dbo].[l_licenc_sw_options] (
+	[ID] int NOT NULL,
+	[SWGUID] uniqueidentifier NOT NULL,
+	[SWID] int NULL,
+	CONSTRAINT [PK_l_licenc_sw_options] PRIMARY KEY ([SWGUID], [ID])
+);
+GO
+
+CREATE TABLE [dbo].[l_licenc_sw_revenues] (
+	[Amount] decimal(19, 4) NULL,
+	[Description] nvarchar(max) NULL,
+	[FromDate] datetime NULL,
+	[InvoiceVoucherNum] nvarchar(max) NULL,
+	[SWGUID] uniqueidentifier NULL,
+	[TypeId] int NULL
 );
 GO
 
@@ -8379,8 +8389,8 @@ GO
 CREATE TABLE [dbo].[MarketingChannel] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Name] nvarchar(max) NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_MarketingChannel] PRIMARY KEY ([Id])
 );
 GO
@@ -8388,13 +8398,13 @@ GO
 CREATE TABLE [dbo].[MCPGatewayGrant] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[APIUserId] int NULL,
-	[CompanyId] int NULL,
+	[CompanyId] uniqueidentifier NULL,
 	[ContoUserId] int NULL,
-	[CreatedUTC] nvarchar(max) NULL,
+	[CreatedUTC] datetime NULL,
 	[EnvelopeRevision] bigint NULL,
 	[ExpiresUtcTicks] bigint NULL,
 	[GrantId] nvarchar(max) NULL,
-	[ModifiedUTC] nvarchar(max) NULL,
+	[ModifiedUTC] datetime NULL,
 	[NotBeforeUtcTicks] bigint NULL,
 	[OperationId] int NULL,
 	[OperationStartedUTC] nvarchar(max) NULL,
@@ -8433,7 +8443,7 @@ CREATE TABLE [dbo].[Measure] (
 GO
 
 CREATE TABLE [dbo].[MeasureSign] (
-	[LanguageId] nvarchar(450) NOT NULL,
+	[LanguageId] nvarchar(440) NOT NULL,
 	[MeasureId] int NOT NULL,
 	[Sign] nvarchar(max) NULL,
 	[Value] nvarchar(max) NULL,
@@ -8442,7 +8452,7 @@ CREATE TABLE [dbo].[MeasureSign] (
 GO
 
 CREATE TABLE [dbo].[MeasureSignView] (
-	[LanguageId] nvarchar(450) NOT NULL,
+	[LanguageId] nvarchar(440) NOT NULL,
 	[LanguageName] nvarchar(max) NULL,
 	[MeasureId] int NOT NULL,
 	[Sign] nvarchar(max) NULL,
@@ -8471,7 +8481,7 @@ CREATE TABLE [dbo].[MissingAcquittance] (
 	[name] nvarchar(max) NULL,
 	[TaxYearId] int NULL,
 	[TypeId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL
 );
 GO
@@ -8487,7 +8497,7 @@ CREATE TABLE [dbo].[MissingBankAcquittance] (
 	[name] nvarchar(max) NULL,
 	[TaxYearId] int NULL,
 	[TypeId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL
 );
 GO
@@ -8541,7 +8551,7 @@ CREATE TABLE [dbo].[Move] (
 	[SupUnitRate] decimal(19, 4) NULL,
 	[t] nvarchar(max) NULL,
 	[UnitPrice] decimal(19, 4) NULL,
-	[Valid] nvarchar(max) NULL,
+	[Valid] datetime NULL,
 	[Value] decimal(19, 4) NULL,
 	CONSTRAINT [PK_Move] PRIMARY KEY ([Id])
 );
@@ -8661,7 +8671,7 @@ GO
 
 CREATE TABLE [dbo].[NaturalPerson] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[BirthDate] nvarchar(max) NULL,
+	[BirthDate] datetime NULL,
 	[BirthFirstName] nvarchar(max) NULL,
 	[BirthLastName] nvarchar(max) NULL,
 	[BirthLocation] nvarchar(max) NULL,
@@ -8738,7 +8748,7 @@ GO
 
 CREATE TABLE [dbo].[NotificationTemplateLocalization] (
 	[Body] nvarchar(max) NULL,
-	[LanguageId] nvarchar(450) NOT NULL,
+	[LanguageId] nvarchar(440) NOT NULL,
 	[NotificationTemplateId] int NOT NULL,
 	[Subject] nvarchar(max) NULL,
 	CONSTRAINT [PK_NotificationTemplateLocalization] PRIMARY KEY ([NotificationTemplateId], [LanguageId])
@@ -8753,7 +8763,7 @@ CREATE TABLE [dbo].[Offer] (
 	[CancellationState] int NULL,
 	[ContractRelated] bit NULL,
 	[CurrencyId] nvarchar(max) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[ExternalMaintained] bit NULL,
 	[Firm] nvarchar(max) NULL,
 	[FootNote] nvarchar(max) NULL,
@@ -8771,7 +8781,7 @@ CREATE TABLE [dbo].[Offer] (
 	[OfferFileId] int NULL,
 	[OfferVersionId] int NULL,
 	[OrdinalNumber] int NULL,
-	[OutputFormat] int NULL,
+	[OutputFormat] nvarchar(max) NULL,
 	[PartnerId] int NULL,
 	[RemotePrint] bit NULL,
 	[ResponsibleEmployeeId] int NULL,
@@ -8804,7 +8814,7 @@ CREATE TABLE [dbo].[OfferFile] (
 	[EmailFromAddress] nvarchar(max) NULL,
 	[EventLogging] bit NULL,
 	[IsClosed] bit NULL,
-	[LockedUntil] nvarchar(max) NULL,
+	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
 	[PId] int NULL,
@@ -8924,7 +8934,7 @@ GO
 
 CREATE TABLE [dbo].[OfferItemSchedule] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[DeliveryDate] nvarchar(max) NULL,
+	[DeliveryDate] datetime NULL,
 	[OfferId] int NULL,
 	[OfferItemId] int NULL,
 	[Quantity] decimal(19, 4) NULL,
@@ -8944,7 +8954,7 @@ GO
 CREATE TABLE [dbo].[OfferVersion] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[DefaultDiscountPercent] decimal(19, 4) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[ImageFileStoreId] int NULL,
 	[InterestPercent] decimal(19, 4) NULL,
 	[IssueDate] datetime NULL,
@@ -9000,7 +9010,7 @@ CREATE TABLE [dbo].[OfferVersionGroupNote] (
 GO
 
 CREATE TABLE [dbo].[Order] (
-	[id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AgentPartnerId] int NULL,
 	[Amount] decimal(19, 4) NULL,
 	[AvatarId] int NULL,
@@ -9010,8 +9020,8 @@ CREATE TABLE [dbo].[Order] (
 	[CurrencyId] nvarchar(max) NULL,
 	[DefaultDiscountPercent] decimal(19, 4) NULL,
 	[DeliveryMethod] int NULL,
-	[DueDate] nvarchar(max) NULL,
-	[ExpectedPayementDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
+	[ExpectedPayementDate] datetime NULL,
 	[expectedPayementDelay] nvarchar(max) NULL,
 	[ExternalMaintained] bit NULL,
 	[FootNote] nvarchar(max) NULL,
@@ -9027,7 +9037,7 @@ CREATE TABLE [dbo].[Order] (
 	[InvoiceCurrencyId] nvarchar(max) NULL,
 	[LanguageId] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
-	[OrderDate] nvarchar(max) NULL,
+	[OrderDate] datetime NULL,
 	[OrderFileId] int NULL,
 	[OrdinalNumber] int NULL,
 	[OutputFormat] nvarchar(max) NULL,
@@ -9060,7 +9070,8 @@ CREATE TABLE [dbo].[Order] (
 	[TypeId] int NULL,
 	[Value] nvarchar(max) NULL,
 	[VoucherAddressName] nvarchar(max) NULL,
-	[VoucherNum] nvarchar(max) NULL
+	[VoucherNum] nvarchar(max) NULL,
+	CONSTRAINT [PK_Order] PRIMARY KEY ([Id])
 );
 GO
 
@@ -9151,7 +9162,7 @@ CREATE TABLE [dbo].[OrderItem] (
 	[Completable] bit NULL,
 	[CompletedQuantity] nvarchar(max) NULL,
 	[DeliveredQuantity] nvarchar(max) NULL,
-	[DeliveryDate] nvarchar(max) NULL,
+	[DeliveryDate] datetime NULL,
 	[DiscountPercent] decimal(19, 4) NULL,
 	[Identifier] nvarchar(max) NULL,
 	[InterestAmount] decimal(19, 4) NULL,
@@ -9199,16 +9210,16 @@ CREATE TABLE [dbo].[OrderItemBinding] (
 GO
 
 CREATE TABLE [dbo].[OrderItemCollector] (
-	[Id] int IDENTITY(1, 1) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
 	[CategoryId] int NULL,
-	[CollectorId] int NOT NULL,
+	[CollectorId] int NULL,
 	[IsPercent] bit NULL,
 	[LedgerRelated] bit NULL,
-	[OrderItemId] int NOT NULL,
+	[OrderItemId] int NULL,
 	[Percent] decimal(19, 4) NULL,
 	[StockRelated] bit NULL,
-	CONSTRAINT [PK_OrderItemCollector] PRIMARY KEY ([OrderItemId], [CollectorId])
+	CONSTRAINT [PK_OrderItemCollector] PRIMARY KEY ([Id])
 );
 GO
 
@@ -9224,7 +9235,7 @@ CREATE TABLE [dbo].[OrderItemCore] (
 	[ItemNr] int NULL,
 	[Measure] nvarchar(max) NULL,
 	[OfferItemId] int NULL,
-	[OrderDate] nvarchar(max) NULL,
+	[OrderDate] datetime NULL,
 	[OrderId] int NULL,
 	[OrderItemAmount] decimal(19, 4) NULL,
 	[OrderItemId] int NOT NULL,
@@ -9285,7 +9296,7 @@ CREATE TABLE [dbo].[OrderItemSchedule] (
 	[ClientPartNo] nvarchar(max) NULL,
 	[CompletionQuantity] decimal(19, 4) NULL,
 	[CompletionStatusId] int NULL,
-	[DeliveryDate] nvarchar(max) NULL,
+	[DeliveryDate] datetime NULL,
 	[DiscountPercent] decimal(19, 4) NULL,
 	[Identifier] nvarchar(max) NULL,
 	[IsDiscountPercent] bit NULL,
@@ -9333,18 +9344,18 @@ CREATE TABLE [dbo].[OrderLetter] (
 	[ClientPartNo] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[DivisionId] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FootNote] nvarchar(max) NULL,
 	[HeadNote] nvarchar(max) NULL,
 	[InCoTermDocNr] nvarchar(max) NULL,
 	[InCoTermDst] nvarchar(max) NULL,
-	[InCoTermId] int NULL,
+	[InCoTermId] nvarchar(max) NULL,
 	[InCoTermSrc] nvarchar(max) NULL,
 	[LanguageId] nvarchar(max) NULL,
 	[Measure] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
-	[OrderDate] nvarchar(max) NULL,
+	[OrderDate] datetime NULL,
 	[OrderId] int NULL,
 	[OrdinalNumber] int NULL,
 	[PurchaseOrderItemId] int NULL,
@@ -9395,6 +9406,14 @@ CREATE TABLE [dbo].[OverheadCut] (
 );
 GO
 
+CREATE TABLE [dbo].[PARAMETER_DB_TABLAEXPORT_REC] (
+	[adatbazisnev] nvarchar(max) NULL,
+	[CEGKOD] int NULL,
+	[DBNR] int IDENTITY(1, 1) NOT NULL,
+	CONSTRAINT [PK_PARAMETER_DB_TABLAEXPORT_REC] PRIMARY KEY ([DBNR])
+);
+GO
+
 CREATE TABLE [dbo].[PARAM_AFATIPUS_REC] (
 	[AFATIPUSKOD] int NOT NULL,
 	[AFATIPUSNEV] nvarchar(max) NULL,
@@ -9416,14 +9435,6 @@ CREATE TABLE [dbo].[PARAM_GYUJTOKOD_REC] (
 	[DBNR] int NULL,
 	[GYUJTOKOD] nvarchar(max) NULL,
 	[GYUJTONEV] nvarchar(max) NULL
-);
-GO
-
-CREATE TABLE [dbo].[PARAMETER_DB_TABLAEXPORT_REC] (
-	[adatbazisnev] nvarchar(max) NULL,
-	[CEGKOD] int NULL,
-	[DBNR] int IDENTITY(1, 1) NOT NULL,
-	CONSTRAINT [PK_PARAMETER_DB_TABLAEXPORT_REC] PRIMARY KEY ([DBNR])
 );
 GO
 
@@ -9449,7 +9460,7 @@ CREATE TABLE [dbo].[Partner] (
 	[ExtraChargeApplicable] bit NULL,
 	[FELIRAzonosito] nvarchar(max) NULL,
 	[GALREFENHash] nvarchar(max) NULL,
-	[GlobalId] nvarchar(max) NULL,
+	[GlobalId] uniqueidentifier NULL,
 	[Inactive] bit NULL,
 	[IsNettingEnabled] bit NULL,
 	[KATA] bit NULL,
@@ -9515,9 +9526,9 @@ CREATE TABLE [dbo].[Partner] (
 GO
 
 CREATE TABLE [dbo].[PartnerAccountNotification] (
-	[Id] int IDENTITY(1, 1) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AcceptedCount] int NULL,
-	[AvatarId] int NOT NULL,
+	[AvatarId] int NULL,
 	[DeliveryAddress] nvarchar(max) NULL,
 	[EventLogCount] int NULL,
 	[Firm] nvarchar(max) NULL,
@@ -9536,7 +9547,7 @@ CREATE TABLE [dbo].[PartnerAccountNotification] (
 	[StatementType] int NULL,
 	[Total] decimal(19, 4) NULL,
 	[VoucherPrintModeName] nvarchar(max) NULL,
-	CONSTRAINT [PK_PartnerAccountNotification] PRIMARY KEY ([AvatarId])
+	CONSTRAINT [PK_PartnerAccountNotification] PRIMARY KEY ([Id])
 );
 GO
 
@@ -9545,9 +9556,9 @@ CREATE TABLE [dbo].[PartnerAccountNotificationItem] (
 	[Accepted] bit NULL,
 	[AcceptedNotification] bit NULL,
 	[AvatarId] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CurrencyId] nvarchar(max) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[NotificationDate] datetime NULL,
 	[NotifiedUnpaidAmount] decimal(19, 4) NULL,
 	[OrdinalNumber] int NULL,
@@ -9557,7 +9568,7 @@ CREATE TABLE [dbo].[PartnerAccountNotificationItem] (
 	[SrcAvatarId] int NULL,
 	[TableTypeId] int NULL,
 	[UnpaidAmount] decimal(19, 4) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherFileName] nvarchar(max) NULL,
 	[VoucherIsValid] bit NULL,
 	[VoucherNum] nvarchar(max) NULL,
@@ -9763,7 +9774,7 @@ CREATE TABLE [dbo].[PartnerCheckingAccount] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[PartnerId] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_PartnerCheckingAccount] PRIMARY KEY ([Id])
 );
 GO
@@ -9779,7 +9790,7 @@ CREATE TABLE [dbo].[PartnerClientNo] (
 	[ValidationTime] datetime NULL,
 	[Validity] int NULL,
 	[value] nvarchar(max) NULL,
-	CONSTRAINT [PK_partnerclientNo] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_PartnerClientNo] PRIMARY KEY ([Id])
 );
 GO
 
@@ -9822,8 +9833,8 @@ CREATE TABLE [dbo].[PartnerDefaultInterest] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[PartnerId] int NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	[Value] decimal(19, 4) NULL,
 	CONSTRAINT [PK_PartnerDefaultInterest] PRIMARY KEY ([Id])
 );
@@ -9859,8 +9870,8 @@ CREATE TABLE [dbo].[PartnerDirectDebit] (
 	[MaxAmount] decimal(19, 4) NULL,
 	[OriginatorName] nvarchar(max) NULL,
 	[PartnerId] int NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_PartnerDirectDebit] PRIMARY KEY ([Id])
 );
 GO
@@ -9870,8 +9881,8 @@ CREATE TABLE [dbo].[PartnerDiscountPercent] (
 	[CategoryId] int NULL,
 	[PartnerId] int NULL,
 	[Percent] decimal(19, 4) NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_PartnerDiscountPercent] PRIMARY KEY ([Id])
 );
 GO
@@ -9896,12 +9907,12 @@ CREATE TABLE [dbo].[PartnerEventType] (
 GO
 
 CREATE TABLE [dbo].[PartnerForbiddenAction] (
-	[Id] int IDENTITY(1, 1) NULL,
-	[ActionId] int NOT NULL,
-	[PartnerId] int NOT NULL,
-	[ValidFrom] nvarchar(max) NULL,
+	[Id] int NOT NULL,
+	[ActionId] int NULL,
+	[PartnerId] int NULL,
+	[ValidFrom] datetime NULL,
 	[ValidUntil] nvarchar(max) NULL,
-	CONSTRAINT [PK_PartnerForbiddenAction] PRIMARY KEY ([PartnerId], [ActionId])
+	CONSTRAINT [PK_PartnerForbiddenAction] PRIMARY KEY ([Id])
 );
 GO
 
@@ -10005,7 +10016,7 @@ CREATE TABLE [dbo].[Payment] (
 	[ForeignSign] nvarchar(max) NULL,
 	[ImportId] nvarchar(max) NULL,
 	[InterestPercent] decimal(19, 4) NULL,
-	[InvoiceFinalizationAcquittance] int NULL,
+	[InvoiceFinalizationAcquittance] nvarchar(max) NULL,
 	[InvoiceId] int NULL,
 	[IsDefault] bit NULL,
 	[IsPrivate] bit NULL,
@@ -10040,11 +10051,11 @@ CREATE TABLE [dbo].[PaymentLocalization] (
 GO
 
 CREATE TABLE [dbo].[PaymentPrintName] (
-	[Id] int IDENTITY(1, 1) NULL,
-	[LanguageId] nvarchar(450) NOT NULL,
-	[PaymentId] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[LanguageId] nvarchar(450) NULL,
+	[PaymentId] int NULL,
 	[Value] nvarchar(max) NULL,
-	CONSTRAINT [PK_PaymentPrintName] PRIMARY KEY ([PaymentId], [LanguageId])
+	CONSTRAINT [PK_PaymentPrintName] PRIMARY KEY ([Id])
 );
 GO
 
@@ -10146,7 +10157,7 @@ CREATE TABLE [dbo].[PENZUGY_KIVEZETES_REC] (
 GO
 
 CREATE TABLE [dbo].[Plugin] (
-	[Id] int NOT NULL,
+	[Id] uniqueidentifier NOT NULL,
 	[ClassName] nvarchar(max) NULL,
 	[DestinationClass] nvarchar(max) NULL,
 	[FileName] nvarchar(max) NULL,
@@ -10160,7 +10171,7 @@ CREATE TABLE [dbo].[Plugin] (
 GO
 
 CREATE TABLE [dbo].[PluginParam] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Id] uniqueidentifier NOT NULL,
 	[Guid] uniqueidentifier NULL,
 	[Value] nvarchar(max) NULL,
 	CONSTRAINT [PK_PluginParam] PRIMARY KEY ([Id])
@@ -10184,7 +10195,7 @@ GO
 
 CREATE TABLE [dbo].[PostalFee] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Fee] nvarchar(max) NULL,
+	[Fee] decimal(19, 4) NULL,
 	[PostTypeId] int NULL,
 	CONSTRAINT [PK_PostalFee] PRIMARY KEY ([Id])
 );
@@ -10199,7 +10210,7 @@ CREATE TABLE [dbo].[PostbookVoucher] (
 GO
 
 CREATE TABLE [dbo].[PostRegion] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Id] nvarchar(450) NOT NULL,
 	[CountryId] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
 	CONSTRAINT [PK_PostRegion] PRIMARY KEY ([Id])
@@ -10220,10 +10231,10 @@ CREATE TABLE [dbo].[Prepayment] (
 	[Amount] decimal(19, 4) NULL,
 	[AvatarId] int NULL,
 	[BankAccountId] int NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[CancellationState] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[EmployeeId] int NULL,
 	[Firm] nvarchar(max) NULL,
 	[FootNote] nvarchar(max) NULL,
@@ -10260,7 +10271,7 @@ CREATE TABLE [dbo].[PrepaymentFile] (
 	[DisContinued] bit NULL,
 	[DivisionId] int NULL,
 	[IsClosed] bit NULL,
-	[LockedUntil] nvarchar(max) NULL,
+	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
 	[TaxYearId] int NULL,
@@ -10281,7 +10292,7 @@ GO
 
 CREATE TABLE [dbo].[PrepaymentFileCurrency] (
 	[BankAccountId] int NULL,
-	[CurrencyId] nvarchar(450) NOT NULL,
+	[CurrencyId] nvarchar(440) NOT NULL,
 	[IsDefault] bit NULL,
 	[PrepaymentFileId] int NOT NULL,
 	CONSTRAINT [PK_PrepaymentFileCurrency] PRIMARY KEY ([PrepaymentFileId], [CurrencyId])
@@ -10308,7 +10319,7 @@ CREATE TABLE [dbo].[PrepaymentItem] (
 	[PrepaymentId] int NULL,
 	[ProductId] int NULL,
 	[Reference] nvarchar(max) NULL,
-	[ReferenceDate] nvarchar(max) NULL,
+	[ReferenceDate] datetime NULL,
 	CONSTRAINT [PK_PrepaymentItem] PRIMARY KEY ([Id])
 );
 GO
@@ -10328,10 +10339,10 @@ CREATE TABLE [dbo].[PrepaymentItemInterestDetail] (
 GO
 
 CREATE TABLE [dbo].[PrepaymentTaxProduct] (
-	[Id] int IDENTITY(1, 1) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[ProductId] int NULL,
-	[TaxId] int NOT NULL,
-	CONSTRAINT [PK_PrepaymentTaxProduct] PRIMARY KEY ([TaxId])
+	[TaxId] int NULL,
+	CONSTRAINT [PK_PrepaymentTaxProduct] PRIMARY KEY ([Id])
 );
 GO
 
@@ -10410,7 +10421,7 @@ CREATE TABLE [dbo].[PriteRixLedgerExportTransaction] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AccountNumber] decimal(19, 4) NULL,
 	[Amount] decimal(19, 4) NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[BudgetCode] int NULL,
 	[DrCrIndicator] nvarchar(max) NULL,
 	[OPU] nvarchar(max) NULL,
@@ -10440,8 +10451,8 @@ CREATE TABLE [dbo].[PriteRixPostingTransaction] (
 	[BeneficiaryName2] nvarchar(max) NULL,
 	[BeneficiaryName3] nvarchar(max) NULL,
 	[BeneficiaryName4] nvarchar(max) NULL,
-	[BookingDate] nvarchar(max) NULL,
-	[ChachedAt] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
+	[ChachedAt] datetime NULL,
 	[ClientNumber] nvarchar(max) NULL,
 	[Context1] nvarchar(max) NULL,
 	[Context10] nvarchar(max) NULL,
@@ -10509,7 +10520,7 @@ CREATE TABLE [dbo].[Procurement] (
 	[CollectorId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrentTopCount] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[EstimatedValue] decimal(19, 4) NULL,
 	[IsDefault] bit NULL,
 	[IsPercent] bit NULL,
@@ -10544,7 +10555,7 @@ CREATE TABLE [dbo].[ProcurementFile] (
 	[CurrentTopCount] int NULL,
 	[DisContinued] bit NULL,
 	[IsInternal] bit NULL,
-	[LockedUntil] nvarchar(max) NULL,
+	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
 	[ProcurementFileId] int NULL,
@@ -10569,7 +10580,7 @@ CREATE TABLE [dbo].[ProcurementItem] (
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrencyIdFilter] nvarchar(max) NULL,
 	[DateFilter] nvarchar(max) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[GroupBy] nvarchar(max) NULL,
 	[IsPercent] bit NULL,
 	[LedgerRelated] bit NULL,
@@ -10632,20 +10643,20 @@ CREATE TABLE [dbo].[ProcurementItemCollector] (
 GO
 
 CREATE TABLE [dbo].[ProcurementItemCollectorView] (
-	[Id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
 	[CategoryId] int NULL,
 	[CategoryName] nvarchar(max) NULL,
-	[CollectorId] int NOT NULL,
+	[CollectorId] int NULL,
 	[CollectorName] nvarchar(max) NULL,
 	[IsPercent] bit NULL,
 	[LanguageId] nvarchar(max) NULL,
 	[LedgerRelated] bit NULL,
 	[Percent] decimal(19, 4) NULL,
 	[ProcurementId] int NULL,
-	[ProcurementItemId] int NOT NULL,
+	[ProcurementItemId] int NULL,
 	[StockRelated] bit NULL,
-	CONSTRAINT [PK_ProcurementItemCollectorView] PRIMARY KEY ([ProcurementItemId], [CollectorId])
+	CONSTRAINT [PK_ProcurementItemCollectorView] PRIMARY KEY ([Id])
 );
 GO
 
@@ -10706,7 +10717,7 @@ CREATE TABLE [dbo].[ProcurementTemplateName] (
 GO
 
 CREATE TABLE [dbo].[Product] (
-	[id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[ADRClass] int NULL,
 	[ADRTransportCaregory] int NULL,
 	[ADRTransportName] nvarchar(128) NULL,
@@ -10756,8 +10767,8 @@ CREATE TABLE [dbo].[Product] (
 	[ForeignName] nvarchar(max) NULL,
 	[ForeignNote] nvarchar(max) NULL,
 	[ForeignSign] nvarchar(max) NULL,
-	[GlobalId] nvarchar(max) NULL,
-	[GrossWeight] nvarchar(max) NULL,
+	[GlobalId] uniqueidentifier NULL,
+	[GrossWeight] decimal(19, 4) NULL,
 	[HedgeLCreditAccount] nvarchar(max) NULL,
 	[HedgeLDebitAccount] nvarchar(max) NULL,
 	[HedgePCreditAccount] nvarchar(max) NULL,
@@ -10782,7 +10793,7 @@ CREATE TABLE [dbo].[Product] (
 	[Name] nvarchar(max) NULL,
 	[NameFilterValue] nvarchar(max) NULL,
 	[NetMass] decimal(19, 4) NULL,
-	[NetWeight] nvarchar(max) NULL,
+	[NetWeight] decimal(19, 4) NULL,
 	[Noname] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
 	[OutOfIntrastat] bit NULL,
@@ -10848,7 +10859,8 @@ CREATE TABLE [dbo].[Product] (
 	[UNNumber] nvarchar(max) NULL,
 	[ValidDateNecessaryOnInput] bit NULL,
 	[VatGroupId] int NULL,
-	[WorkSheetItemIsToBillDefault] bit NULL
+	[WorkSheetItemIsToBillDefault] bit NULL,
+	CONSTRAINT [PK_Product] PRIMARY KEY ([Id])
 );
 GO
 
@@ -10917,17 +10929,17 @@ CREATE TABLE [dbo].[ProductBundleItem] (
 GO
 
 CREATE TABLE [dbo].[ProductBundlePrice] (
-	[CurrencyId] nvarchar(450) NOT NULL,
+	[CurrencyId] nvarchar(440) NOT NULL,
 	[Price] decimal(19, 4) NULL,
 	[ProductBundleId] int NOT NULL,
 	[ProductId] int NOT NULL,
-	[ValidFrom] nvarchar(450) NOT NULL,
+	[ValidFrom] datetime NOT NULL,
 	CONSTRAINT [PK_ProductBundlePrice] PRIMARY KEY ([ProductBundleId], [ProductId], [ValidFrom], [CurrencyId])
 );
 GO
 
 CREATE TABLE [dbo].[ProductBundleVoucherName] (
-	[LanguageId] nvarchar(450) NOT NULL,
+	[LanguageId] nvarchar(440) NOT NULL,
 	[Note] nvarchar(max) NULL,
 	[ProductBundleId] int NOT NULL,
 	[Value] nvarchar(max) NULL,
@@ -10948,7 +10960,7 @@ CREATE TABLE [dbo].[ProductCNCTN] (
 	[CNCTNCode] nvarchar(max) NULL,
 	[CNCTNId] int NULL,
 	[ProductId] int NOT NULL,
-	[ValidFrom] nvarchar(450) NOT NULL,
+	[ValidFrom] datetime NOT NULL,
 	CONSTRAINT [PK_ProductCNCTN] PRIMARY KEY ([ValidFrom], [ProductId])
 );
 GO
@@ -10982,7 +10994,7 @@ CREATE TABLE [dbo].[ProductDRS] (
 	[DRSType] int NULL,
 	[DRSValue] decimal(19, 4) NULL,
 	[ProductId] int NULL,
-	[ValidFrom] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
 	CONSTRAINT [PK_ProductDRS] PRIMARY KEY ([Id])
 );
 GO
@@ -10996,7 +11008,7 @@ CREATE TABLE [dbo].[ProductEcoTax] (
 	[TypeId] int NULL,
 	[ValidFrom] nvarchar(max) NULL,
 	[ValidUntil] nvarchar(max) NULL,
-	[Value] nvarchar(max) NULL
+	[Value] decimal(19, 4) NULL
 );
 GO
 
@@ -11017,7 +11029,7 @@ CREATE TABLE [dbo].[ProductExciseCN] (
 	[PackagingType] int NULL,
 	[ProductId] int NOT NULL,
 	[UnitId] nvarchar(max) NULL,
-	[ValidFrom] nvarchar(450) NOT NULL,
+	[ValidFrom] datetime NOT NULL,
 	CONSTRAINT [PK_ProductExciseCN] PRIMARY KEY ([ValidFrom], [ProductId])
 );
 GO
@@ -11026,7 +11038,7 @@ CREATE TABLE [dbo].[ProductExciseTC] (
 	[ExciseTCCode] nvarchar(max) NULL,
 	[ExciseTCId] int NULL,
 	[ProductId] int NOT NULL,
-	[ValidFrom] nvarchar(450) NOT NULL,
+	[ValidFrom] datetime NOT NULL,
 	CONSTRAINT [PK_ProductExciseTC] PRIMARY KEY ([ValidFrom], [ProductId])
 );
 GO
@@ -11035,8 +11047,8 @@ CREATE TABLE [dbo].[ProductExtraCharge] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[ExtraChargeTaxId] int NULL,
 	[ProductId] int NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_ProductExtraCharge] PRIMARY KEY ([Id])
 );
 GO
@@ -11044,7 +11056,7 @@ GO
 CREATE TABLE [dbo].[ProductForbiddenAction] (
 	[ActionId] int NOT NULL,
 	[ProductId] int NOT NULL,
-	[ValidFrom] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
 	[ValidUntil] nvarchar(max) NULL,
 	CONSTRAINT [PK_ProductForbiddenAction] PRIMARY KEY ([ProductId], [ActionId])
 );
@@ -11056,7 +11068,7 @@ CREATE TABLE [dbo].[ProductIdentifier] (
 GO
 
 CREATE TABLE [dbo].[ProductIdentifierStockPile] (
-	[Identifier] nvarchar(450) NOT NULL,
+	[Identifier] nvarchar(440) NOT NULL,
 	[ProductId] int NOT NULL,
 	[ReservableQuantity] decimal(19, 4) NULL,
 	[StockId] int NOT NULL,
@@ -11070,7 +11082,7 @@ CREATE TABLE [dbo].[ProductIntrastatCN] (
 	[NetMassMode] int NULL,
 	[ProductId] int NOT NULL,
 	[SupUnitRate] decimal(19, 4) NULL,
-	[ValidFrom] nvarchar(450) NOT NULL,
+	[ValidFrom] datetime NOT NULL,
 	CONSTRAINT [PK_ProductIntrastatCN] PRIMARY KEY ([ProductId], [ValidFrom])
 );
 GO
@@ -11079,13 +11091,13 @@ CREATE TABLE [dbo].[ProductionDemand] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
 	[CancellationState] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FootNote] nvarchar(max) NULL,
 	[HeadNote] nvarchar(max) NULL,
 	[Identifier] nvarchar(max) NULL,
 	[ImageFileStoreId] int NULL,
 	[IsGenerated] bit NULL,
-	[MoveDate] nvarchar(max) NULL,
+	[MoveDate] datetime NULL,
 	[Note] nvarchar(max) NULL,
 	[OrdinalNumber] int NULL,
 	[PartnerId] int NULL,
@@ -11109,8 +11121,8 @@ CREATE TABLE [dbo].[ProductionDemand] (
 	[TargetStockMoveBookingTypeId] int NULL,
 	[timestamp] rowversion NULL,
 	[TypeId] int NULL,
-	[Valid] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[Valid] datetime NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_ProductionDemand] PRIMARY KEY ([Id])
 );
@@ -11156,7 +11168,7 @@ CREATE TABLE [dbo].[ProductionReport] (
 	[Identifier] nvarchar(max) NULL,
 	[ImageFileStoreId] int NULL,
 	[IsGenerated] bit NULL,
-	[MoveDate] nvarchar(max) NULL,
+	[MoveDate] datetime NULL,
 	[OrdinalNumber] int NULL,
 	[PartnerId] int NULL,
 	[ProductId] int NULL,
@@ -11173,8 +11185,8 @@ CREATE TABLE [dbo].[ProductionReport] (
 	[TargetStockMoveBookingTypeId] int NULL,
 	[timestamp] rowversion NULL,
 	[TypeId] int NULL,
-	[Valid] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[Valid] datetime NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[Waste] decimal(19, 4) NULL,
 	CONSTRAINT [PK_ProductionReport] PRIMARY KEY ([Id])
@@ -11380,13 +11392,13 @@ CREATE TABLE [dbo].[ProductPartNo] (
 GO
 
 CREATE TABLE [dbo].[ProductPrice] (
-	[CurrencyId] nvarchar(450) NOT NULL,
+	[CurrencyId] nvarchar(440) NOT NULL,
 	[Price] decimal(19, 4) NULL,
 	[PriceTypeId] int NOT NULL,
 	[PriceTypeName] nvarchar(max) NULL,
 	[ProductId] int NOT NULL,
-	[ValidFrom] nvarchar(450) NOT NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NOT NULL,
+	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_ProductPrice] PRIMARY KEY ([ProductId], [PriceTypeId], [ValidFrom], [CurrencyId])
 );
 GO
@@ -11520,7 +11532,7 @@ CREATE TABLE [dbo].[ProductSummary] (
 GO
 
 CREATE TABLE [dbo].[ProductSupply] (
-	[Id] int IDENTITY(1, 1) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[CompletionDate] nvarchar(max) NULL,
 	[Currency] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
@@ -11532,16 +11544,16 @@ CREATE TABLE [dbo].[ProductSupply] (
 	[PackagingMeasureId] int NULL,
 	[PackagingMeasureName] nvarchar(max) NULL,
 	[PackagingQuantity] decimal(19, 4) NULL,
-	[PartnerId] int NOT NULL,
+	[PartnerId] int NULL,
 	[PartNoMy] nvarchar(max) NULL,
 	[PartNoTheir] nvarchar(max) NULL,
 	[Price] decimal(19, 4) NULL,
-	[ProductId] int NOT NULL,
+	[ProductId] int NULL,
 	[SelectedPartnerId] int NULL,
 	[SelectedValue] nvarchar(max) NULL,
-	[ValidFrom] nvarchar(450) NOT NULL,
-	[ValidUntil] nvarchar(max) NULL,
-	CONSTRAINT [PK_ProductSupply] PRIMARY KEY ([ProductId], [PartnerId], [ValidFrom])
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
+	CONSTRAINT [PK_ProductSupply] PRIMARY KEY ([Id])
 );
 GO
 
@@ -11552,7 +11564,7 @@ CREATE TABLE [dbo].[ProductTax] (
 	[TaxShortName] nvarchar(max) NULL,
 	[TaxTypeId] int NULL,
 	[TaxYearId] int NULL,
-	[ValidFrom] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
 	CONSTRAINT [PK_ProductTax] PRIMARY KEY ([Id])
 );
 GO
@@ -11596,8 +11608,8 @@ CREATE TABLE [dbo].[ProjectPrice] (
 	[ProjectId] int NULL,
 	[timestamp] rowversion NULL,
 	[TresholdValueTypeId] int NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_ProjectPrice] PRIMARY KEY ([Id])
 );
 GO
@@ -11621,7 +11633,7 @@ CREATE TABLE [dbo].[ProjectPricePartnerRecognizedHistory] (
 	[ProjectPriceId] int NULL,
 	[Quantity] decimal(19, 4) NULL,
 	[UnitPrice] decimal(19, 4) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_ProjectPricePartnerRecognizedHistory] PRIMARY KEY ([Id])
 );
@@ -11708,7 +11720,7 @@ CREATE TABLE [dbo].[PropertyLink] (
 GO
 
 CREATE TABLE [dbo].[PropertyPrintName] (
-	[LanguageId] nvarchar(450) NOT NULL,
+	[LanguageId] nvarchar(440) NOT NULL,
 	[Name] nvarchar(max) NULL,
 	[PropertyId] int NOT NULL,
 	[Value] nvarchar(max) NULL,
@@ -11731,7 +11743,7 @@ GO
 CREATE TABLE [dbo].[PropertyValue] (
 	[OwnerId] int NULL,
 	[PropertyId] int NULL,
-	[Value] nvarchar(max) NULL
+	[Value] decimal(19, 4) NULL
 );
 GO
 
@@ -11760,7 +11772,7 @@ CREATE TABLE [dbo].[PurchaseCompletion] (
 	[AvatarId] int NULL,
 	[BookingAmount] decimal(19, 4) NULL,
 	[CancellationState] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CompletionValue] decimal(19, 4) NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrentTopCount] int NULL,
@@ -11799,7 +11811,7 @@ CREATE TABLE [dbo].[PurchaseCompletionFile] (
 	[DisContinued] bit NULL,
 	[FinanceMixedFileId] int NULL,
 	[InventoryIncreaseMode] int NULL,
-	[LockedUntil] nvarchar(max) NULL,
+	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
 	[PurchaseCompletionFileId] int NULL,
@@ -11828,7 +11840,7 @@ CREATE TABLE [dbo].[PurchaseCompletionFileStock] (
 GO
 
 CREATE TABLE [dbo].[PurchaseCompletionItem] (
-	[Id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AccrualAccountId] int NULL,
 	[Amount] decimal(19, 4) NULL,
 	[AvatarId] int NULL,
@@ -11859,7 +11871,7 @@ CREATE TABLE [dbo].[PurchaseCompletionItem] (
 	[ProductName] nvarchar(max) NULL,
 	[PurchaseCompletionFileId] int NULL,
 	[PurchaseCompletionId] int NULL,
-	[PurchaseCompletionItemId] int NOT NULL,
+	[PurchaseCompletionItemId] int NULL,
 	[PurchaseOrderFileId] int NULL,
 	[PurchaseOrderItemId] int NULL,
 	[Quantity] decimal(19, 4) NULL,
@@ -11879,23 +11891,23 @@ CREATE TABLE [dbo].[PurchaseCompletionItem] (
 	[UserName] nvarchar(max) NULL,
 	[Valid] nvarchar(max) NULL,
 	[VoucherNum] nvarchar(max) NULL,
-	CONSTRAINT [PK_PurchaseCompletionItem] PRIMARY KEY ([PurchaseCompletionItemId])
+	CONSTRAINT [PK_PurchaseCompletionItem] PRIMARY KEY ([Id])
 );
 GO
 
 CREATE TABLE [dbo].[PurchaseCompletionItemCollector] (
-	[Id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
 	[CategoryId] int NULL,
-	[CollectorId] int NOT NULL,
+	[CollectorId] int NULL,
 	[Field] nvarchar(max) NULL,
 	[IsPercent] bit NULL,
 	[Key] nvarchar(max) NULL,
 	[LedgerRelated] bit NULL,
 	[Percent] decimal(19, 4) NULL,
-	[PurchaseCompletionItemId] int NOT NULL,
+	[PurchaseCompletionItemId] int NULL,
 	[StockRelated] bit NULL,
-	CONSTRAINT [PK_PurchaseCompletionItemCollector] PRIMARY KEY ([PurchaseCompletionItemId], [CollectorId])
+	CONSTRAINT [PK_PurchaseCompletionItemCollector] PRIMARY KEY ([Id])
 );
 GO
 
@@ -11934,7 +11946,7 @@ CREATE TABLE [dbo].[PurchaseContract] (
 GO
 
 CREATE TABLE [dbo].[PurchaseContractItem] (
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[HOOKId] nvarchar(max) NULL,
 	[ProductId] int NULL,
 	[ProductName] nvarchar(max) NULL,
@@ -11950,7 +11962,7 @@ GO
 
 CREATE TABLE [dbo].[PurchaseContractLOT] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[Deleted] bit NULL,
 	[FileId] int NULL,
 	[FinanceMixedId] int NULL,
@@ -11997,14 +12009,14 @@ CREATE TABLE [dbo].[PurchaseFile] (
 GO
 
 CREATE TABLE [dbo].[PurchaseOrder] (
-	[id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AddresseeNameFilter] nvarchar(max) NULL,
 	[AvatarId] int NULL,
 	[CancellationState] int NULL,
 	[CollectorId] int NULL,
 	[CollectorIdFilter] nvarchar(max) NULL,
 	[ComplationId] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CompletionFileId] int NULL,
 	[CompletionId] int NULL,
 	[ContoUserId] int NULL,
@@ -12014,10 +12026,10 @@ CREATE TABLE [dbo].[PurchaseOrder] (
 	[DataType] int NULL,
 	[Deleted] bit NULL,
 	[DepartmentId] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[EmailAddress] nvarchar(max) NULL,
-	[ExpectedPayementDate] nvarchar(max) NULL,
-	[ExpectedPayementDelay] nvarchar(max) NULL,
+	[ExpectedPayementDate] datetime NULL,
+	[ExpectedPayementDelay] int NULL,
 	[ExternalMaintained] bit NULL,
 	[FootNote] nvarchar(max) NULL,
 	[FromDateFilter] nvarchar(max) NULL,
@@ -12026,7 +12038,7 @@ CREATE TABLE [dbo].[PurchaseOrder] (
 	[ImageFileStoreId] int NULL,
 	[InCoTermDocNr] nvarchar(max) NULL,
 	[InCoTermDst] nvarchar(max) NULL,
-	[InCoTermId] int NULL,
+	[InCoTermId] nvarchar(max) NULL,
 	[InCoTermSrc] nvarchar(max) NULL,
 	[ISCC] nvarchar(max) NULL,
 	[ISCCPropertyId] int NULL,
@@ -12044,7 +12056,7 @@ CREATE TABLE [dbo].[PurchaseOrder] (
 	[NameFilter] nvarchar(max) NULL,
 	[NeedEmail] bit NULL,
 	[OnlyOpenTaskOwnerFilter] nvarchar(max) NULL,
-	[OrderDate] nvarchar(max) NULL,
+	[OrderDate] datetime NULL,
 	[OrderValue] decimal(19, 4) NULL,
 	[OrdinalNumber] int NULL,
 	[P14] nvarchar(max) NULL,
@@ -12095,7 +12107,8 @@ CREATE TABLE [dbo].[PurchaseOrder] (
 	[UserId] int NULL,
 	[UserName] nvarchar(max) NULL,
 	[Value] nvarchar(max) NULL,
-	[VoucherNum] nvarchar(max) NULL
+	[VoucherNum] nvarchar(max) NULL,
+	CONSTRAINT [PK_PurchaseOrder] PRIMARY KEY ([Id])
 );
 GO
 
@@ -12152,7 +12165,7 @@ CREATE TABLE [dbo].[PurchaseOrderFile] (
 	[DisContinued] bit NULL,
 	[DivisionId] int NULL,
 	[IsDefault] bit NULL,
-	[LockedUntil] nvarchar(max) NULL,
+	[LockedUntil] datetime NULL,
 	[LTaxYear] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
@@ -12188,7 +12201,7 @@ CREATE TABLE [dbo].[PurchaseOrderFileNote] (
 	[FootNote] nvarchar(max) NULL,
 	[HeadNote] nvarchar(max) NULL,
 	[IsPercent] bit NULL,
-	[LanguageId] nvarchar(450) NOT NULL,
+	[LanguageId] nvarchar(440) NOT NULL,
 	[LedgerRelated] bit NULL,
 	[Percent] decimal(19, 4) NULL,
 	[PropertyId] int NULL,
@@ -12211,7 +12224,7 @@ CREATE TABLE [dbo].[PurchaseOrderFilePurchaseCompletionFile] (
 GO
 
 CREATE TABLE [dbo].[PurchaseOrderItem] (
-	[Id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AccrualAccountId] int NULL,
 	[Amount] decimal(19, 4) NULL,
 	[AvatarId] int NULL,
@@ -12224,7 +12237,7 @@ CREATE TABLE [dbo].[PurchaseOrderItem] (
 	[ContoUserId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[DeliveredQuantity] nvarchar(max) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[EmailAddress] nvarchar(max) NULL,
 	[EmployeeId] int NULL,
 	[EnquiryItemId] int NULL,
@@ -12247,7 +12260,7 @@ CREATE TABLE [dbo].[PurchaseOrderItem] (
 	[ProductId] int NULL,
 	[PurchaseOrderFileId] int NULL,
 	[PurchaseOrderId] int NULL,
-	[PurchaseOrderItemId] int NOT NULL,
+	[PurchaseOrderItemId] int NULL,
 	[Quantity] decimal(19, 4) NULL,
 	[ReferencePartNo] nvarchar(max) NULL,
 	[SrcAvatarId] int NULL,
@@ -12260,16 +12273,16 @@ CREATE TABLE [dbo].[PurchaseOrderItem] (
 	[UnitPrice] decimal(19, 4) NULL,
 	[Value] decimal(19, 4) NULL,
 	[VoucherNum] nvarchar(max) NULL,
-	CONSTRAINT [PK_PurchaseOrderItem] PRIMARY KEY ([PurchaseOrderItemId])
+	CONSTRAINT [PK_PurchaseOrderItem] PRIMARY KEY ([Id])
 );
 GO
 
 CREATE TABLE [dbo].[PurchaseOrderItemCollector] (
-	[Id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
 	[CategoryId] int NULL,
 	[CategoryName] nvarchar(max) NULL,
-	[CollectorId] int NOT NULL,
+	[CollectorId] int NULL,
 	[CollectorName] nvarchar(max) NULL,
 	[IsDefault] bit NULL,
 	[IsPercent] bit NULL,
@@ -12280,12 +12293,12 @@ CREATE TABLE [dbo].[PurchaseOrderItemCollector] (
 	[Percent] decimal(19, 4) NULL,
 	[PropertyId] int NULL,
 	[PurchaseOrderId] int NULL,
-	[PurchaseOrderItemId] int NOT NULL,
+	[PurchaseOrderItemId] int NULL,
 	[Quantity] decimal(19, 4) NULL,
 	[SrcAvatarId] int NULL,
 	[StockRelated] bit NULL,
 	[Value] nvarchar(max) NULL,
-	CONSTRAINT [PK_PurchaseOrderItemCollector] PRIMARY KEY ([PurchaseOrderItemId], [CollectorId])
+	CONSTRAINT [PK_PurchaseOrderItemCollector] PRIMARY KEY ([Id])
 );
 GO
 
@@ -12299,7 +12312,7 @@ CREATE TABLE [dbo].[PurchaseOrderItemCompletion] (
 	[ItemCompletionStatusId] int NULL,
 	[ManufacturerId] int NULL,
 	[Measure] nvarchar(max) NULL,
-	[OrderDate] nvarchar(max) NULL,
+	[OrderDate] datetime NULL,
 	[PartnerFilter] nvarchar(max) NULL,
 	[PartnerName] nvarchar(max) NULL,
 	[PartNoFilter] nvarchar(max) NULL,
@@ -12334,7 +12347,7 @@ CREATE TABLE [dbo].[PurchaseOrderItemCore] (
 	[Measure] nvarchar(max) NULL,
 	[MileStoneName] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
-	[OrderDate] nvarchar(max) NULL,
+	[OrderDate] datetime NULL,
 	[PartnerId] int NULL,
 	[PartnerName] nvarchar(max) NULL,
 	[ProductId] int NULL,
@@ -12359,7 +12372,7 @@ CREATE TABLE [dbo].[PurchaseOrderItemProcurementItem] (
 GO
 
 CREATE TABLE [dbo].[PurchaseOrderItemProperty] (
-	[Id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
 	[CancellationState] int NULL,
 	[CategoryId] int NULL,
@@ -12371,7 +12384,7 @@ CREATE TABLE [dbo].[PurchaseOrderItemProperty] (
 	[CompletionItemId] int NULL,
 	[ContoUserId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[EmailAddress] nvarchar(max) NULL,
 	[EmployeeId] int NULL,
 	[ExternalMaintained] bit NULL,
@@ -12387,10 +12400,10 @@ CREATE TABLE [dbo].[PurchaseOrderItemProperty] (
 	[OrderValue] decimal(19, 4) NULL,
 	[OrdinalNumber] int NULL,
 	[Percent] decimal(19, 4) NULL,
-	[PropertyId] int NOT NULL,
+	[PropertyId] int NULL,
 	[PurchaseOrderFileId] int NULL,
 	[PurchaseOrderId] int NULL,
-	[PurchaseOrderItemId] int NOT NULL,
+	[PurchaseOrderItemId] int NULL,
 	[Quantity] decimal(19, 4) NULL,
 	[ReferencePartNo] nvarchar(max) NULL,
 	[SrcAvatarId] int NULL,
@@ -12402,7 +12415,7 @@ CREATE TABLE [dbo].[PurchaseOrderItemProperty] (
 	[UnitPrice] decimal(19, 4) NULL,
 	[Value] nvarchar(max) NULL,
 	[VoucherNum] nvarchar(max) NULL,
-	CONSTRAINT [PK_PurchaseOrderItemProperty] PRIMARY KEY ([PurchaseOrderItemId], [PropertyId])
+	CONSTRAINT [PK_PurchaseOrderItemProperty] PRIMARY KEY ([Id])
 );
 GO
 
@@ -12435,13 +12448,13 @@ CREATE TABLE [dbo].[PurchaseOrderList] (
 GO
 
 CREATE TABLE [dbo].[PurchaseOrderProperty] (
-	[Id] int NULL,
-	[AvatarId] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[AvatarId] int NULL,
 	[FromDate] datetime NULL,
-	[PropertyId] int NOT NULL,
+	[PropertyId] int NULL,
 	[StockId] int NULL,
 	[Value] nvarchar(max) NULL,
-	CONSTRAINT [PK_PurchaseOrderProperty] PRIMARY KEY ([AvatarId], [PropertyId])
+	CONSTRAINT [PK_PurchaseOrderProperty] PRIMARY KEY ([Id])
 );
 GO
 
@@ -12521,7 +12534,7 @@ GO
 CREATE TABLE [dbo].[PurchaseStorageCostLedgerDispatch] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[DispatchedYearAndMonth] int NULL,
 	[FinanceMixedId] int NULL,
 	[PurchaseStorageCostId] int NULL,
@@ -12553,15 +12566,15 @@ CREATE TABLE [dbo].[PurchaseTicket] (
 	[BuyerName] nvarchar(max) NULL,
 	[BuyerVATNumber] nvarchar(max) NULL,
 	[CancellationState] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[DepartmentId] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[ExtraChargeAmount] decimal(19, 4) NULL,
 	[ExtraChargeApplicable] bit NULL,
 	[FinancePayableId] int NULL,
 	[FootNote] nvarchar(max) NULL,
 	[ImageFileStoreId] int NULL,
-	[InvoiceDate] nvarchar(10) NULL,
+	[InvoiceDate] datetime NULL,
 	[OstermeloTevekenysegAzonosito] nvarchar(max) NULL,
 	[PartnerBankAccountNumber] nvarchar(max) NULL,
 	[PartnerId] int NULL,
@@ -12584,7 +12597,7 @@ CREATE TABLE [dbo].[PurchaseTicket] (
 	[timestamp] rowversion NULL,
 	[Total] decimal(19, 4) NULL,
 	[TypeId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_PurchaseTicket] PRIMARY KEY ([Id])
 );
@@ -12689,7 +12702,7 @@ CREATE TABLE [dbo].[Query] (
 	[AvatarId] int NULL,
 	[Description] nvarchar(max) NULL,
 	[Enabled] bit NULL,
-	[GUID] nvarchar(max) NULL,
+	[GUID] uniqueidentifier NULL,
 	[IsGenerated] bit NULL,
 	[MenuPath] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
@@ -12708,7 +12721,7 @@ CREATE TABLE [dbo].[Query] (
 GO
 
 CREATE TABLE [dbo].[QueryMapping] (
-	[DestinationClass] nvarchar(450) NOT NULL,
+	[DestinationClass] nvarchar(440) NOT NULL,
 	[IsDefault] bit NULL,
 	[QueryId] int NOT NULL,
 	CONSTRAINT [PK_QueryMapping] PRIMARY KEY ([QueryId], [DestinationClass])
@@ -12742,7 +12755,7 @@ GO
 
 CREATE TABLE [dbo].[QueryVersionTable] (
 	[QueryId] int NOT NULL,
-	[TableName] nvarchar(450) NOT NULL,
+	[TableName] nvarchar(440) NOT NULL,
 	[Version] int NOT NULL,
 	CONSTRAINT [PK_QueryVersionTable] PRIMARY KEY ([QueryId], [Version], [TableName])
 );
@@ -12751,7 +12764,7 @@ GO
 CREATE TABLE [dbo].[RecordChangeLog] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[ContoUserId] int NULL,
-	[Created] datetime NULL,
+	[Created] datetime NULL DEFAULT (GETDATE()),
 	[Note] nvarchar(max) NULL,
 	[SrcAvatarId] int NULL,
 	[TableId] int NULL,
@@ -12765,7 +12778,7 @@ CREATE TABLE [dbo].[RecordingListBank] (
 	[FileAvatarId] int NULL,
 	[OrdinalNumber] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_RecordingListBank] PRIMARY KEY ([Id])
 );
 GO
@@ -12775,7 +12788,7 @@ CREATE TABLE [dbo].[RecordingListBankItem] (
 	[FileAvatarId] int NULL,
 	[OrdinalNumber] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_RecordingListBankItem] PRIMARY KEY ([Id])
 );
 GO
@@ -12785,7 +12798,7 @@ CREATE TABLE [dbo].[RecordingListBankItemCollector] (
 	[FileAvatarId] int NULL,
 	[OrdinalNumber] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_RecordingListBankItemCollector] PRIMARY KEY ([Id])
 );
 GO
@@ -12795,7 +12808,7 @@ CREATE TABLE [dbo].[RecordingListCash] (
 	[FileAvatarId] int NULL,
 	[OrdinalNumber] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_RecordingListCash] PRIMARY KEY ([Id])
 );
 GO
@@ -12805,7 +12818,7 @@ CREATE TABLE [dbo].[RecordingListCashItem] (
 	[FileAvatarId] int NULL,
 	[OrdinalNumber] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_RecordingListCashItem] PRIMARY KEY ([Id])
 );
 GO
@@ -12815,7 +12828,7 @@ CREATE TABLE [dbo].[RecordingListCashItemCollector] (
 	[FileAvatarId] int NULL,
 	[OrdinalNumber] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_RecordingListCashItemCollector] PRIMARY KEY ([Id])
 );
 GO
@@ -12825,7 +12838,7 @@ CREATE TABLE [dbo].[RecordingListCustomer] (
 	[FileAvatarId] int NULL,
 	[OrdinalNumber] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_RecordingListCustomer] PRIMARY KEY ([Id])
 );
 GO
@@ -12835,7 +12848,7 @@ CREATE TABLE [dbo].[RecordingListCustomerItem] (
 	[FileAvatarId] int NULL,
 	[OrdinalNumber] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_RecordingListCustomerItem] PRIMARY KEY ([Id])
 );
 GO
@@ -12845,7 +12858,7 @@ CREATE TABLE [dbo].[RecordingListCustomerItemCollector] (
 	[FileAvatarId] int NULL,
 	[OrdinalNumber] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_RecordingListCustomerItemCollector] PRIMARY KEY ([Id])
 );
 GO
@@ -12855,7 +12868,7 @@ CREATE TABLE [dbo].[RecordingListMixed] (
 	[FileAvatarId] int NULL,
 	[OrdinalNumber] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_RecordingListMixed] PRIMARY KEY ([Id])
 );
 GO
@@ -12865,7 +12878,7 @@ CREATE TABLE [dbo].[RecordingListMixedItem] (
 	[FileAvatarId] int NULL,
 	[OrdinalNumber] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_RecordingListMixedItem] PRIMARY KEY ([Id])
 );
 GO
@@ -12875,7 +12888,7 @@ CREATE TABLE [dbo].[RecordingListMixedItemCollector] (
 	[FileAvatarId] int NULL,
 	[OrdinalNumber] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_RecordingListMixedItemCollector] PRIMARY KEY ([Id])
 );
 GO
@@ -12885,7 +12898,7 @@ CREATE TABLE [dbo].[RecordingListSupplier] (
 	[FileAvatarId] int NULL,
 	[OrdinalNumber] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_RecordingListSupplier] PRIMARY KEY ([Id])
 );
 GO
@@ -12895,7 +12908,7 @@ CREATE TABLE [dbo].[RecordingListSupplierItem] (
 	[FileAvatarId] int NULL,
 	[OrdinalNumber] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_RecordingListSupplierItem] PRIMARY KEY ([Id])
 );
 GO
@@ -12905,7 +12918,7 @@ CREATE TABLE [dbo].[RecordingListSupplierItemCollector] (
 	[FileAvatarId] int NULL,
 	[OrdinalNumber] int NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_RecordingListSupplierItemCollector] PRIMARY KEY ([Id])
 );
 GO
@@ -12929,13 +12942,13 @@ GO
 CREATE TABLE [dbo].[RecurrenceOccurrence] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[ExecutionStateId] int NULL,
 	[OrdinalNumber] int NULL,
 	[PeriodText] nvarchar(max) NULL,
 	[PreBilledPeriodText] nvarchar(max) NULL,
 	[RecurrenceId] int NULL,
-	[RunAt] nvarchar(max) NULL,
+	[RunAt] datetime NULL,
 	[TaxYearId] int NULL,
 	CONSTRAINT [PK_RecurrenceOccurrence] PRIMARY KEY ([Id])
 );
@@ -13029,7 +13042,7 @@ CREATE TABLE [dbo].[RegistrarFile] (
 	[IsDraft] bit NULL,
 	[IsPostable] bit NULL,
 	[IsVoucherDirection] bit NULL,
-	[LockedUntil] nvarchar(max) NULL,
+	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
 	[PayableFileId] int NULL,
@@ -13136,8 +13149,8 @@ CREATE TABLE [dbo].[RegistrarPostType] (
 	[Name] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
 	[PostalFee] decimal(19, 4) NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	[Value] decimal(19, 4) NULL,
 	[Weight] decimal(19, 4) NULL,
 	CONSTRAINT [PK_RegistrarPostType] PRIMARY KEY ([Id])
@@ -13189,7 +13202,7 @@ GO
 
 CREATE TABLE [dbo].[RelatedVoucher] (
 	[AmountSubTotal] decimal(19, 4) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CompletionVoucherNum] nvarchar(max) NULL,
 	[DeliveryNoteDate] datetime NULL,
 	[DeliveryNoteVoucherNum] nvarchar(max) NULL,
@@ -13207,7 +13220,7 @@ CREATE TABLE [dbo].[RemotePrintFramePrice] (
 	[QuantityFrom] int NULL,
 	[QuantityTo] int NULL,
 	[RemotePrintUserId] int NULL,
-	[ValidFrom] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
 	[ValidTo] datetime NULL,
 	CONSTRAINT [PK_RemotePrintFramePrice] PRIMARY KEY ([Id])
 );
@@ -13256,13 +13269,13 @@ CREATE TABLE [dbo].[RemotePrintUser] (
 	[FirstDay] nvarchar(max) NULL,
 	[FreeAmount] decimal(19, 4) NULL,
 	[LastDay] nvarchar(max) NULL,
-	[LicenseId] nvarchar(max) NULL,
+	[LicenseId] int NULL,
 	[OverusedAmount] decimal(19, 4) NULL,
 	[OverusedQuantity] int NULL,
 	[PaymentRemotePrintUserId] int NULL,
 	[Payments] decimal(19, 4) NULL,
 	[timestamp] rowversion NULL,
-	[Token] nvarchar(max) NULL,
+	[Token] uniqueidentifier NULL,
 	[UsedAmount] decimal(19, 4) NULL,
 	[UsedQuantity] int NULL,
 	[UserName] nvarchar(max) NULL,
@@ -13285,7 +13298,7 @@ CREATE TABLE [dbo].[RemotePrintUserPayment] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Generated] bit NULL,
 	[InvoiceAmount] decimal(19, 4) NULL,
-	[InvoiceDate] nvarchar(10) NULL,
+	[InvoiceDate] datetime NULL,
 	[InvoiceVoucherNum] nvarchar(max) NULL,
 	[PaymentAmount] decimal(19, 4) NULL,
 	[PaymentDate] datetime NULL,
@@ -13349,7 +13362,7 @@ GO
 CREATE TABLE [dbo].[RepaidLoan] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CurrentRate] decimal(19, 4) NULL,
 	[FileId] int NULL,
 	[FinanceBankId] int NULL,
@@ -13379,9 +13392,10 @@ CREATE TABLE [dbo].[RepoFile] (
 GO
 
 CREATE TABLE [dbo].[RepoFileChunk] (
-	[id] int NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Chunk] nvarchar(max) NULL,
-	[RepoFileId] int NULL
+	[RepoFileId] int NULL,
+	CONSTRAINT [PK_RepoFileChunk] PRIMARY KEY ([Id])
 );
 GO
 
@@ -13390,7 +13404,7 @@ CREATE TABLE [dbo].[Report] (
 	[AvatarId] int NULL,
 	[Copies] int NULL,
 	[Description] nvarchar(max) NULL,
-	[GlobalId] nvarchar(max) NULL,
+	[GlobalId] uniqueidentifier NULL,
 	[Hash] nvarchar(max) NULL,
 	[InvoiceFileId] int NULL,
 	[IsBilingual] bit NULL,
@@ -13457,7 +13471,7 @@ CREATE TABLE [dbo].[ReportLogo] (
 GO
 
 CREATE TABLE [dbo].[ReportObject] (
-	[Name] nvarchar(450) NOT NULL,
+	[Name] nvarchar(440) NOT NULL,
 	[PopUp] bit NULL,
 	[ReportId] int NOT NULL,
 	[Type] int NULL,
@@ -13502,7 +13516,7 @@ GO
 
 CREATE TABLE [dbo].[ReportVersionTable] (
 	[ReportId] int NOT NULL,
-	[TableName] nvarchar(450) NOT NULL,
+	[TableName] nvarchar(440) NOT NULL,
 	[Version] int NOT NULL,
 	CONSTRAINT [PK_ReportVersionTable] PRIMARY KEY ([ReportId], [Version], [TableName])
 );
@@ -13511,7 +13525,7 @@ GO
 CREATE TABLE [dbo].[ReportVersionVariable] (
 	[DefValue] nvarchar(max) NULL,
 	[Description] nvarchar(max) NULL,
-	[Name] nvarchar(450) NOT NULL,
+	[Name] nvarchar(440) NOT NULL,
 	[ReportId] int NOT NULL,
 	[Version] int NOT NULL,
 	CONSTRAINT [PK_ReportVersionVariable] PRIMARY KEY ([ReportId], [Version], [Name])
@@ -13534,17 +13548,17 @@ CREATE TABLE [dbo].[ReportX] (
 GO
 
 CREATE TABLE [dbo].[ReportXItem] (
-	[ItemName] nvarchar(450) NOT NULL,
+	[ItemName] nvarchar(220) NOT NULL,
 	[OriginalText] nvarchar(max) NULL,
-	[ReportName] nvarchar(450) NOT NULL,
+	[ReportName] nvarchar(220) NOT NULL,
 	CONSTRAINT [PK_ReportXItem] PRIMARY KEY ([ReportName], [ItemName])
 );
 GO
 
 CREATE TABLE [dbo].[ReportXItemLocalization] (
-	[ItemName] nvarchar(450) NOT NULL,
-	[LanguageId] nvarchar(450) NOT NULL,
-	[ReportName] nvarchar(450) NOT NULL,
+	[ItemName] nvarchar(150) NOT NULL,
+	[LanguageId] nvarchar(150) NOT NULL,
+	[ReportName] nvarchar(150) NOT NULL,
 	[Value] nvarchar(max) NULL,
 	CONSTRAINT [PK_ReportXItemLocalization] PRIMARY KEY ([ReportName], [ItemName], [LanguageId])
 );
@@ -13561,7 +13575,7 @@ CREATE TABLE [dbo].[SalesContract] (
 	[CreateDate] datetime NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[Deleted] bit NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FileId] int NULL,
 	[ISCC] bit NULL,
 	[LastUpdate] datetime NULL,
@@ -13594,7 +13608,7 @@ GO
 
 CREATE TABLE [dbo].[SalesContractLOT] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CostFinanceMixedId] int NULL,
 	[Deleted] bit NULL,
 	[FileId] int NULL,
@@ -13672,7 +13686,7 @@ GO
 CREATE TABLE [dbo].[SalesStorageCostLedgerDispatch] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[DispatchedYearAndMonth] int NULL,
 	[FinanceMixedId] int NULL,
 	[SalesStorageCostId] int NULL,
@@ -13792,7 +13806,7 @@ GO
 
 CREATE TABLE [dbo].[ScheduledInvoicePeriod] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[EndDate] datetime NULL,
 	[InvoicedDate] datetime NULL,
 	[InvoiceDueDate] datetime NULL,
@@ -13800,7 +13814,7 @@ CREATE TABLE [dbo].[ScheduledInvoicePeriod] (
 	[InvoiceId] int NULL,
 	[ScheduledInvoiceId] int NULL,
 	[StartDate] datetime NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_ScheduledInvoicePeriod] PRIMARY KEY ([Id])
 );
 GO
@@ -13862,7 +13876,7 @@ GO
 
 CREATE TABLE [dbo].[ServiceAppointmentItem] (
 	[EndDateTime] datetime NULL,
-	[Identifier] nvarchar(450) NOT NULL,
+	[Identifier] uniqueidentifier NOT NULL,
 	[Note] nvarchar(max) NULL,
 	[PartnerId] int NULL,
 	[StartDateTime] datetime NULL,
@@ -13922,7 +13936,7 @@ CREATE TABLE [dbo].[ServiceErrorReporting] (
 	[SmsPhone] nvarchar(max) NULL,
 	[Street] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[ZipCode] nvarchar(max) NULL,
 	CONSTRAINT [PK_ServiceErrorReporting] PRIMARY KEY ([Id])
@@ -14108,7 +14122,7 @@ CREATE TABLE [dbo].[ServiceWorksheet] (
 	[SumVatValue] decimal(19, 4) NULL,
 	[timestamp] rowversion NULL,
 	[TypeId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[WorksheetStatus] int NULL,
 	[ZipCode] nvarchar(max) NULL,
@@ -14173,7 +14187,7 @@ GO
 CREATE TABLE [dbo].[SimplePayReportItem] (
 	[ChargedAmount] decimal(19, 4) NULL,
 	[Comission] decimal(19, 4) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[Currency] nvarchar(max) NULL,
 	[Customer] nvarchar(max) NULL,
 	[DriverDRANENEXPartnerId] int NULL,
@@ -14209,8 +14223,8 @@ CREATE TABLE [dbo].[SpecialPrice] (
 	[CurrencyId] nvarchar(max) NULL,
 	[Price] decimal(19, 4) NULL,
 	[ProductId] int NOT NULL,
-	[ValidFrom] nvarchar(450) NOT NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NOT NULL,
+	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_SpecialPrice] PRIMARY KEY ([ProductId], [ValidFrom])
 );
 GO
@@ -14218,7 +14232,7 @@ GO
 CREATE TABLE [dbo].[SpentLoan] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CurrentRate] decimal(19, 4) NULL,
 	[FileId] int NULL,
 	[FinanceBankId] int NULL,
@@ -14358,7 +14372,7 @@ CREATE TABLE [dbo].[StockMove] (
 	[BookingAmount] decimal(19, 4) NULL,
 	[BookingTypeId] int NULL,
 	[CancellationState] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[DocumentTypeId] int NULL,
 	[FootNote] nvarchar(max) NULL,
@@ -14373,7 +14387,7 @@ CREATE TABLE [dbo].[StockMove] (
 	[IntrastatRate] decimal(19, 4) NULL,
 	[IsGenerated] bit NULL,
 	[LayerId] int NULL,
-	[MoveDate] nvarchar(max) NULL,
+	[MoveDate] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
 	[OnlineTransactionId] nvarchar(max) NULL,
@@ -14445,8 +14459,8 @@ GO
 
 CREATE TABLE [dbo].[StockMoveBookingSchedule] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[BookingDate] nvarchar(max) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
+	[CompletionDate] datetime NULL,
 	[FinanceMixedId] int NULL,
 	[FromStockMoveDate] datetime NULL,
 	[IsCurrent] bit NULL,
@@ -14528,11 +14542,11 @@ CREATE TABLE [dbo].[StockMoveItemIdentifier] (
 GO
 
 CREATE TABLE [dbo].[StockMoveLinkStockMove] (
-	[Id] int NULL,
-	[FromStockMoveId] int NOT NULL,
-	[Mode] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[FromStockMoveId] int NULL,
+	[Mode] int NULL,
 	[ToStockMoveId] int NULL,
-	CONSTRAINT [PK_StockMoveLinkStockMove] PRIMARY KEY ([FromStockMoveId], [Mode])
+	CONSTRAINT [PK_StockMoveLinkStockMove] PRIMARY KEY ([Id])
 );
 GO
 
@@ -14625,7 +14639,7 @@ GO
 CREATE TABLE [dbo].[StockStorageCostLedgerDispatch] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[DispatchedYearAndMonth] int NULL,
 	[FinanceMixedId] int NULL,
 	[StockStorageCostId] int NULL,
@@ -14638,7 +14652,7 @@ CREATE TABLE [dbo].[StockVoucher] (
 	[ImageFileStoreId] int NULL,
 	[OrdinalNumber] int NULL,
 	[StockMoveId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_StockVoucher] PRIMARY KEY ([Id])
 );
@@ -14776,74 +14790,6 @@ CREATE TABLE [dbo].[SystemProfile] (
 );
 GO
 
-CREATE TABLE [dbo].[t_lic_munkatarsak] (
-	[nev] nvarchar(max) NULL,
-	[userID] int NULL
-);
-GO
-
-CREATE TABLE [dbo].[t_licenc_head_classifications] (
-	[ID] int NOT NULL,
-	[NAME] nvarchar(max) NULL,
-	CONSTRAINT [PK_t_licenc_head_classifications] PRIMARY KEY ([ID])
-);
-GO
-
-CREATE TABLE [dbo].[t_licenc_head_customfields] (
-	[ID] int NOT NULL,
-	[NAME] nvarchar(max) NULL,
-	CONSTRAINT [PK_t_licenc_head_customfields] PRIMARY KEY ([ID])
-);
-GO
-
-CREATE TABLE [dbo].[t_licenc_sw] (
-	[NAME] nvarchar(max) NULL,
-	[SWID] int NOT NULL,
-	CONSTRAINT [PK_t_licenc_sw] PRIMARY KEY ([SWID])
-);
-GO
-
-CREATE TABLE [dbo].[t_licenc_sw_classifications] (
-	[ID] int NOT NULL,
-	[NAME] nvarchar(max) NULL,
-	[SWID] int NOT NULL,
-	CONSTRAINT [PK_t_licenc_sw_classifications] PRIMARY KEY ([SWID], [ID])
-);
-GO
-
-CREATE TABLE [dbo].[t_licenc_sw_customfields] (
-	[ID] int NOT NULL,
-	[NAME] nvarchar(max) NULL,
-	[SWID] int NOT NULL,
-	CONSTRAINT [PK_t_licenc_sw_customfields] PRIMARY KEY ([SWID], [ID])
-);
-GO
-
-CREATE TABLE [dbo].[t_licenc_sw_moduls] (
-	[ID] int NOT NULL,
-	[NAME] nvarchar(max) NULL,
-	[STRID] nvarchar(max) NULL,
-	[SWID] int NOT NULL,
-	CONSTRAINT [PK_t_licenc_sw_moduls] PRIMARY KEY ([SWID], [ID])
-);
-GO
-
-CREATE TABLE [dbo].[t_licenc_sw_options] (
-	[ID] int NOT NULL,
-	[NAME] nvarchar(max) NULL,
-	[STRID] nvarchar(max) NULL,
-	[SWID] int NOT NULL,
-	CONSTRAINT [PK_t_licenc_sw_options] PRIMARY KEY ([SWID], [ID])
-);
-GO
-
-CREATE TABLE [dbo].[t_licenc_sw_supports] (
-	[ID] int NOT NULL,
-	[NAME] nvarchar(max) NULL,
-	CONSTRAINT [PK_t_licenc_sw_supports] PRIMARY KEY ([ID])
-);
-GO
-
 CREATE TABLE [dbo].[TableChangeLog] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[ContoUserId] int NULL,
@@ -14865,7 +14811,7 @@ GO
 CREATE TABLE [dbo].[Task] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
-	[ClosedAt] nvarchar(max) NULL,
+	[ClosedAt] datetime NULL,
 	[ClosedByContoUserId] int NULL,
 	[CollectorId] int NULL,
 	[ColUserId] int NULL,
@@ -15004,7 +14950,7 @@ CREATE TABLE [dbo].[Tax] (
 	[GALREFENType] int NULL,
 	[GALREFENTypeCase] nvarchar(max) NULL,
 	[GroupTaxCode] nvarchar(max) NULL,
-	[ImportId] decimal(19, 4) NULL,
+	[ImportId] nvarchar(max) NULL,
 	[InputAccountId] int NULL,
 	[IsBAFRate] bit NULL,
 	[IsExtraChargeRate] bit NULL,
@@ -15014,9 +14960,9 @@ CREATE TABLE [dbo].[Tax] (
 	[Rate] decimal(19, 4) NULL,
 	[ShortName] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
-	[ValidFrom] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
 	[ValidTo] datetime NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_Tax] PRIMARY KEY ([Id])
 );
 GO
@@ -15037,7 +14983,7 @@ CREATE TABLE [dbo].[TaxCode] (
 	[TaxId] int NULL,
 	[TaxTypeId] int NULL,
 	[timestamp] rowversion NULL,
-	[ValidFrom] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
 	CONSTRAINT [PK_TaxCode] PRIMARY KEY ([Id])
 );
 GO
@@ -15049,7 +14995,7 @@ CREATE TABLE [dbo].[TaxDeclarationBAF] (
 	[CN] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[FinanceFileName] nvarchar(max) NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[IsHybridSeed] bit NULL,
 	[ItemName] nvarchar(max) NULL,
 	[Mass] decimal(19, 4) NULL,
@@ -15072,7 +15018,7 @@ CREATE TABLE [dbo].[TaxDeclarationBAFPayable] (
 	[CN] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[FinanceTaxDeclarationScheduleId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[IsHybridSeed] bit NULL,
 	[Mass] decimal(19, 4) NULL,
 	[PartnerName] nvarchar(max) NULL,
@@ -15090,7 +15036,7 @@ CREATE TABLE [dbo].[TaxDeclarationBAFReceivable] (
 	[CN] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[FinanceTaxDeclarationScheduleId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[IsHybridSeed] bit NULL,
 	[Mass] decimal(19, 4) NULL,
 	[PartnerName] nvarchar(max) NULL,
@@ -15118,9 +15064,9 @@ GO
 CREATE TABLE [dbo].[TaxDeclarationPayable] (
 	[Amount] decimal(19, 4) NULL,
 	[AvatarId] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[FinanceTaxDeclarationScheduleId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[ItemTypeId] int NULL,
 	[PartnerName] nvarchar(max) NULL,
 	[TableTypeId] int NULL,
@@ -15130,7 +15076,7 @@ CREATE TABLE [dbo].[TaxDeclarationPayable] (
 	[VAT5] decimal(19, 4) NULL,
 	[VATProp] decimal(19, 4) NULL,
 	[VATRegNo] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL
 );
 GO
@@ -15139,9 +15085,9 @@ CREATE TABLE [dbo].[TaxDeclarationPayableCorrection] (
 	[Amount] decimal(19, 4) NULL,
 	[AnchestorNum] nvarchar(max) NULL,
 	[AvatarId] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[FinanceTaxDeclarationScheduleId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[InvoiceType] nvarchar(max) NULL,
 	[OrdinalNumber] nvarchar(max) NULL,
 	[PartnerId] int NULL,
@@ -15153,14 +15099,14 @@ CREATE TABLE [dbo].[TaxDeclarationPayableCorrection] (
 	[VAT5] decimal(19, 4) NULL,
 	[VATProp] decimal(19, 4) NULL,
 	[VATRegNo] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL
 );
 GO
 
 CREATE TABLE [dbo].[TaxDeclarationVoucher] (
 	[FinanceTaxDeclarationScheduleId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[PartnerName] nvarchar(max) NULL,
 	[PayOffDate] datetime NULL,
 	[ReturnAmount] decimal(19, 4) NULL,
@@ -15170,7 +15116,7 @@ CREATE TABLE [dbo].[TaxDeclarationVoucher] (
 	[TaxTypeCode] nvarchar(max) NULL,
 	[VATRegNo] nvarchar(max) NULL,
 	[VoucherAmount] decimal(19, 4) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[VoucherTax] decimal(19, 4) NULL
 );
@@ -15186,17 +15132,17 @@ CREATE TABLE [dbo].[TaxDescription] (
 GO
 
 CREATE TABLE [dbo].[TaxExport] (
-	[Id] int IDENTITY(1, 1) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AmountColumn] nvarchar(max) NULL,
-	[RowNumber] int NOT NULL,
+	[RowNumber] int NULL,
 	[RowNumberForNegatives] nvarchar(max) NULL,
 	[Side] int NULL,
 	[TaxColumn] nvarchar(max) NULL,
 	[TaxColumn2] nvarchar(max) NULL,
-	[TaxId] int NOT NULL,
-	[TaxTypeId] int NOT NULL,
+	[TaxId] int NULL,
+	[TaxTypeId] int NULL,
 	[TaxYearId] int NULL,
-	CONSTRAINT [PK_TaxExport] PRIMARY KEY ([TaxTypeId], [TaxId], [RowNumber])
+	CONSTRAINT [PK_TaxExport] PRIMARY KEY ([Id])
 );
 GO
 
@@ -15276,9 +15222,9 @@ CREATE TABLE [dbo].[TaxType] (
 	[TaxId] int NULL,
 	[TaxYearId] int NULL,
 	[timestamp] rowversion NULL,
-	[ValidFrom] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
 	[ValidTo] datetime NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_TaxType] PRIMARY KEY ([Id])
 );
 GO
@@ -15347,7 +15293,7 @@ CREATE TABLE [dbo].[TaxYear] (
 	[VoucherShortYearNumber] bit NULL,
 	[YearName] nvarchar(max) NULL,
 	[YearNum] int NULL,
-	CONSTRAINT [PK_taxYear] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_TaxYear] PRIMARY KEY ([Id])
 );
 GO
 
@@ -15361,7 +15307,7 @@ GO
 
 CREATE TABLE [dbo].[TaxYearCurrencyRevaluationSchedule] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[LastProcessed] nvarchar(max) NULL,
 	[TaxYearId] int NULL,
 	CONSTRAINT [PK_TaxYearCurrencyRevaluationSchedule] PRIMARY KEY ([Id])
@@ -15383,7 +15329,7 @@ GO
 CREATE TABLE [dbo].[tblInvoice] (
 	[ID] int NOT NULL,
 	[bit_is_new_data] bit NULL,
-	[dt_tran] nvarchar(max) NULL,
+	[dt_tran] datetime NULL,
 	[int_order_id] int NULL,
 	[mon_gross] decimal(19, 4) NULL,
 	[sint_cheque_type_id] smallint NULL,
@@ -15455,7 +15401,7 @@ CREATE TABLE [dbo].[TransportMode] (
 GO
 
 CREATE TABLE [dbo].[TransportModePrintName] (
-	[LanguageId] nvarchar(450) NOT NULL,
+	[LanguageId] nvarchar(440) NOT NULL,
 	[TransportModeId] int NOT NULL,
 	[Value] nvarchar(max) NULL,
 	CONSTRAINT [PK_TransportModePrintName] PRIMARY KEY ([TransportModeId], [LanguageId])
@@ -15467,14 +15413,82 @@ CREATE TABLE [dbo].[TreasuryAccount] (
 	[Name] nvarchar(max) NULL,
 	[Number] nvarchar(max) NULL,
 	[TaxCode] nvarchar(max) NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_TreasuryAccount] PRIMARY KEY ([Id])
 );
 GO
 
+CREATE TABLE [dbo].[t_licenc_head_classifications] (
+	[ID] int NOT NULL,
+	[NAME] nvarchar(max) NULL,
+	CONSTRAINT [PK_t_licenc_head_classifications] PRIMARY KEY ([ID])
+);
+GO
+
+CREATE TABLE [dbo].[t_licenc_head_customfields] (
+	[ID] int NOT NULL,
+	[NAME] nvarchar(max) NULL,
+	CONSTRAINT [PK_t_licenc_head_customfields] PRIMARY KEY ([ID])
+);
+GO
+
+CREATE TABLE [dbo].[t_licenc_sw] (
+	[NAME] nvarchar(max) NULL,
+	[SWID] int NOT NULL,
+	CONSTRAINT [PK_t_licenc_sw] PRIMARY KEY ([SWID])
+);
+GO
+
+CREATE TABLE [dbo].[t_licenc_sw_classifications] (
+	[ID] int NOT NULL,
+	[NAME] nvarchar(max) NULL,
+	[SWID] int NOT NULL,
+	CONSTRAINT [PK_t_licenc_sw_classifications] PRIMARY KEY ([SWID], [ID])
+);
+GO
+
+CREATE TABLE [dbo].[t_licenc_sw_customfields] (
+	[ID] int NOT NULL,
+	[NAME] nvarchar(max) NULL,
+	[SWID] int NOT NULL,
+	CONSTRAINT [PK_t_licenc_sw_customfields] PRIMARY KEY ([SWID], [ID])
+);
+GO
+
+CREATE TABLE [dbo].[t_licenc_sw_moduls] (
+	[ID] int NOT NULL,
+	[NAME] nvarchar(max) NULL,
+	[STRID] nvarchar(max) NULL,
+	[SWID] int NOT NULL,
+	CONSTRAINT [PK_t_licenc_sw_moduls] PRIMARY KEY ([SWID], [ID])
+);
+GO
+
+CREATE TABLE [dbo].[t_licenc_sw_options] (
+	[ID] int NOT NULL,
+	[NAME] nvarchar(max) NULL,
+	[STRID] nvarchar(max) NULL,
+	[SWID] int NOT NULL,
+	CONSTRAINT [PK_t_licenc_sw_options] PRIMARY KEY ([SWID], [ID])
+);
+GO
+
+CREATE TABLE [dbo].[t_licenc_sw_supports] (
+	[ID] int NOT NULL,
+	[NAME] nvarchar(max) NULL,
+	CONSTRAINT [PK_t_licenc_sw_supports] PRIMARY KEY ([ID])
+);
+GO
+
+CREATE TABLE [dbo].[t_lic_munkatarsak] (
+	[nev] nvarchar(max) NULL,
+	[userID] int NULL
+);
+GO
+
 CREATE TABLE [dbo].[Unit] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Id] nvarchar(450) NOT NULL,
 	[Name] nvarchar(max) NULL,
 	CONSTRAINT [PK_Unit] PRIMARY KEY ([Id])
 );
@@ -15564,10 +15578,10 @@ CREATE TABLE [dbo].[UserPassword] (
 GO
 
 CREATE TABLE [dbo].[UserProfile] (
-	[Id] nvarchar(450) NOT NULL,
+	[Id] nvarchar(220) NOT NULL,
 	[ContoUserId] int NOT NULL,
 	[CurrentValue] nvarchar(max) NULL,
-	[ProgramTitle] nvarchar(450) NOT NULL,
+	[ProgramTitle] nvarchar(220) NOT NULL,
 	CONSTRAINT [PK_UserProfile] PRIMARY KEY ([ContoUserId], [Id], [ProgramTitle])
 );
 GO
@@ -15586,26 +15600,26 @@ CREATE TABLE [dbo].[VatReturnPageK] (
 	[Amount] decimal(19, 4) NULL,
 	[AnchestorNum] nvarchar(max) NULL,
 	[AvatarId] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
+	[FulfilmentDate] datetime NULL,
 	[InvoiceType] nvarchar(max) NULL,
 	[PartnerId] int NULL,
-	[PartnerName] nvarchar(450) NOT NULL,
+	[PartnerName] nvarchar(150) NOT NULL,
 	[TableTypeId] int NULL,
 	[Tax] decimal(19, 4) NULL,
 	[ToFinancePayableId] int NULL,
-	[VATRegNo] nvarchar(450) NOT NULL,
-	[VoucherDate] nvarchar(max) NULL,
-	[VoucherNum] nvarchar(450) NOT NULL,
+	[VATRegNo] nvarchar(150) NOT NULL,
+	[VoucherDate] datetime NULL,
+	[VoucherNum] nvarchar(150) NOT NULL,
 	CONSTRAINT [PK_VatReturnPageK] PRIMARY KEY ([VATRegNo], [PartnerName], [VoucherNum])
 );
 GO
 
 CREATE TABLE [dbo].[VatReturnPageM] (
 	[AvatarId] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[FinanceTaxDeclarationScheduleId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[PartnerId] int NULL,
 	[PartnerName] nvarchar(max) NULL,
 	[TableTypeId] int NULL,
@@ -15613,7 +15627,7 @@ CREATE TABLE [dbo].[VatReturnPageM] (
 	[TransactionAmount] decimal(19, 4) NULL,
 	[TransactionTax] decimal(19, 4) NULL,
 	[VATRegNo] nvarchar(max) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL
 );
 GO
@@ -15657,18 +15671,18 @@ CREATE TABLE [dbo].[vCallForPaymentEmailReceivable] (
 	[Amount] decimal(19, 4) NULL,
 	[AmountLabel] nvarchar(max) NULL,
 	[AvatarId] int NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[ChannelId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[Delay] int NULL,
 	[Delaylabel] nvarchar(max) NULL,
 	[DepartmentId] int NULL,
 	[DevizaLabel] nvarchar(max) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[DuedateLabel] nvarchar(max) NULL,
 	[FinanceReceivableFileId] int NULL,
 	[FinanceReceivableId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[Paid] decimal(19, 4) NULL,
 	[PaidLabel] nvarchar(max) NULL,
 	[PartnerId] int NULL,
@@ -15696,7 +15710,7 @@ CREATE TABLE [dbo].[vCallForPaymentReceivable] (
 	[AvatarId] int NULL,
 	[CallForPaymentIntervalDays] int NULL,
 	[ClientNo] nvarchar(max) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CreditCategoryId] int NULL,
 	[CreditCategoryName] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
@@ -15704,10 +15718,10 @@ CREATE TABLE [dbo].[vCallForPaymentReceivable] (
 	[Delay] int NULL,
 	[DelayAllowanceDays] int NULL,
 	[DepartmentId] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[Email] nvarchar(max) NULL,
 	[FinanceReceivableId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[IntervalException] bit NULL,
 	[LanguageId] nvarchar(max) NULL,
 	[LastNotificationDate] datetime NULL,
@@ -15721,7 +15735,7 @@ CREATE TABLE [dbo].[vCallForPaymentReceivable] (
 	[RemainAmount] decimal(19, 4) NULL,
 	[RemotePrintEmail] nvarchar(max) NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[VoucherPrintMode] int NULL
 );
@@ -15731,15 +15745,15 @@ CREATE TABLE [dbo].[vDefaultInterestChargeReceivable] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
-	[DelayCostLump] bit NULL,
+	[DelayCostLump] decimal(19, 4) NULL,
 	[FinanceReceivableFileId] int NULL,
 	[LastAcquittanceDate] datetime NULL,
 	[LedgerItemName] nvarchar(max) NULL,
 	[PartnerId] int NULL,
 	[PartnerName] nvarchar(max) NULL,
-	[Tag] int NULL,
+	[Tag] nvarchar(max) NULL,
 	[Total] decimal(19, 4) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_vDefaultInterestChargeReceivable] PRIMARY KEY ([Id])
 );
@@ -15755,7 +15769,7 @@ CREATE TABLE [dbo].[vDelayCostLumpPayable] (
 	[PartnerName] nvarchar(max) NULL,
 	[ScheduleDueDate] datetime NULL,
 	[Total] decimal(19, 4) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_vDelayCostLumpPayable] PRIMARY KEY ([Id])
 );
@@ -15775,7 +15789,7 @@ CREATE TABLE [dbo].[vDelayCostLumpReceivable] (
 	[RealAddress] nvarchar(max) NULL,
 	[ScheduleDueDate] datetime NULL,
 	[Total] decimal(19, 4) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_vDelayCostLumpReceivable] PRIMARY KEY ([Id])
 );
@@ -15786,7 +15800,7 @@ CREATE TABLE [dbo].[vDirectDebitReceivable] (
 	[AvatarId] int NULL,
 	[DebtorBankAccountHolder] nvarchar(max) NULL,
 	[DebtorBankAccountNumber] nvarchar(max) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FinanceReceivableFileId] int NULL,
 	[Identifier] nvarchar(max) NULL,
 	[MaxAmount] decimal(19, 4) NULL,
@@ -15795,8 +15809,8 @@ CREATE TABLE [dbo].[vDirectDebitReceivable] (
 	[ScheduledAmount] decimal(19, 4) NULL,
 	[TaxYearId] int NULL,
 	[timestamp] rowversion NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_vDirectDebitReceivable] PRIMARY KEY ([Id])
 );
@@ -15846,7 +15860,7 @@ GO
 CREATE TABLE [dbo].[vFinanceAcquittance] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[IsGenerated] bit NULL,
 	[Kind] int NULL,
 	[PayOff] nvarchar(max) NULL,
@@ -15863,7 +15877,7 @@ GO
 CREATE TABLE [dbo].[vFinanceAcquittancePlan] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FinanceMixedId] int NULL,
 	[IsGenerated] bit NULL,
 	[Kind] int NULL,
@@ -15880,7 +15894,7 @@ GO
 CREATE TABLE [dbo].[vFinanceBankAcquittance] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FinanceBankItemId] int NULL,
 	[FinanceBankTransactionId] int NULL,
 	[IsGenerated] bit NULL,
@@ -15916,7 +15930,7 @@ CREATE TABLE [dbo].[vFinanceBankBrowser] (
 	[TaxYearId] int NULL,
 	[timestamp] rowversion NULL,
 	[TypeId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[ZeroItemCount] int NULL
 );
@@ -15941,7 +15955,7 @@ CREATE TABLE [dbo].[vFinanceBankFileBrowser] (
 	[BankName] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[LedgerBalance] decimal(19, 4) NULL,
-	[LockedUntil] nvarchar(max) NULL,
+	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[Number] nvarchar(max) NULL,
 	[StockRate] decimal(19, 4) NULL,
@@ -15960,7 +15974,7 @@ CREATE TABLE [dbo].[vFinanceBankFileSettings] (
 	[EndDate] datetime NULL,
 	[FileIsClosed] bit NULL,
 	[IsClosed] bit NULL,
-	[LockedUntil] nvarchar(max) NULL,
+	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NumberOnStatement] nvarchar(max) NULL,
 	[NumberOnVPOS] nvarchar(max) NULL,
@@ -16061,12 +16075,12 @@ CREATE TABLE [dbo].[vFinanceBankTaxRest] (
 	[Amount] decimal(19, 4) NULL,
 	[AmountRate] decimal(19, 4) NULL,
 	[Calculated] bit NULL,
-	[CashAccounting] bit NULL,
+	[CashAccounting] nvarchar(max) NULL,
 	[CollectorId] int NULL,
 	[Deferred] bit NULL,
 	[FinanceBankItemId] int NULL,
 	[FinanceBankTransactionId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[ParallelAccountId] int NULL,
 	[ParallelSecondaryAccountId] int NULL,
 	[ReturnAmount] decimal(19, 4) NULL,
@@ -16099,11 +16113,11 @@ CREATE TABLE [dbo].[vFinanceBankTransaction] (
 	[AvatarId] int NULL,
 	[AverageRate] decimal(19, 4) NULL,
 	[ChargeAmount] decimal(19, 4) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CurrentRate] decimal(19, 4) NULL,
 	[Details] nvarchar(max) NULL,
 	[FinanceBankId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[Note] nvarchar(max) NULL,
 	[Number] nvarchar(max) NULL,
 	[OrdinalNumber] int NULL,
@@ -16151,7 +16165,7 @@ CREATE TABLE [dbo].[vFinanceCashBrowser] (
 	[timestamp] rowversion NULL,
 	[Total] decimal(19, 4) NULL,
 	[TypeId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[VoucherState] int NULL
 );
@@ -16166,18 +16180,18 @@ CREATE TABLE [dbo].[vFinanceCashFileBrowser] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
-	[CurrentCounterIn] int NULL,
-	[CurrentCounterOut] int NULL,
+	[CurrentCounterIn] nvarchar(max) NULL,
+	[CurrentCounterOut] nvarchar(max) NULL,
 	[FinanceCashFileId] int NULL,
 	[HasLinedCashFile] bit NULL,
 	[IsClosed] bit NULL,
-	[LockedUntil] nvarchar(max) NULL,
+	[LockedUntil] bit NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
 	[TaxYearId] int NULL,
 	[timestamp] rowversion NULL,
 	[VoucherSign] nvarchar(max) NULL,
-	[YearNum] int NULL,
+	[YearNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_vFinanceCashFileBrowser] PRIMARY KEY ([Id])
 );
 GO
@@ -16240,7 +16254,7 @@ GO
 
 CREATE TABLE [dbo].[vFinanceInvoiceBrowser] (
 	[AvatarId] int NULL,
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[Filename] nvarchar(max) NULL,
 	[FileType] nvarchar(max) NULL,
 	[FinancePayableFileId] int NULL,
@@ -16279,7 +16293,7 @@ CREATE TABLE [dbo].[vFinanceLiabilityDue] (
 	[AvatarId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrentAmount] decimal(19, 4) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[LiabilityName] nvarchar(max) NULL,
 	[PartnerName] nvarchar(max) NULL,
 	[ScheduledAmount] decimal(19, 4) NULL,
@@ -16292,7 +16306,7 @@ CREATE TABLE [dbo].[vFinanceLiabilityDue] (
 GO
 
 CREATE TABLE [dbo].[vFinancePayableCurrencyRevaluation] (
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[FinanceMixedFile] nvarchar(max) NULL,
 	[FinanceMixedId] int NULL,
 	[FinanceMixedOrdinalNumber] nvarchar(max) NULL,
@@ -16318,11 +16332,11 @@ CREATE TABLE [dbo].[vFinancePayableDue] (
 	[BankSoftwareId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrentAmount] decimal(19, 4) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FinancePayableFileId] int NULL,
 	[LedgerItemName] nvarchar(max) NULL,
 	[NumberOnTransfer] nvarchar(max) NULL,
-	[OrdinalNumber] int NULL,
+	[OrdinalNumber] nvarchar(max) NULL,
 	[PartnerBankAccountNumber] nvarchar(max) NULL,
 	[PartnerBankId] int NULL,
 	[PartnerBankName] nvarchar(max) NULL,
@@ -16357,7 +16371,7 @@ CREATE TABLE [dbo].[vFinancePayableFileCurrencyRevaluation] (
 GO
 
 CREATE TABLE [dbo].[vFinanceReceivableCurrencyRevaluation] (
-	[BookingDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
 	[FinanceMixedFile] nvarchar(max) NULL,
 	[FinanceMixedId] int NULL,
 	[FinanceMixedOrdinalNumber] nvarchar(max) NULL,
@@ -16400,7 +16414,7 @@ CREATE TABLE [dbo].[vFinanceWageLiabilityDue] (
 	[BankZip] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrentAmount] decimal(19, 4) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[EmployeeName] nvarchar(max) NULL,
 	[LiabilityName] nvarchar(max) NULL,
 	[ScheduledAmount] decimal(19, 4) NULL,
@@ -16469,15 +16483,15 @@ CREATE TABLE [dbo].[VoucherAddressChannel] (
 GO
 
 CREATE TABLE [dbo].[VoucherAddressClientNo] (
-	[Id] int NULL,
-	[ClientNoId] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[ClientNoId] int NULL,
 	[ClientNoName] nvarchar(max) NULL,
 	[CompletionId] int NULL,
 	[Name] nvarchar(max) NULL,
 	[report] bit NULL,
 	[Value] nvarchar(max) NULL,
-	[VoucherAddressId] int NOT NULL,
-	CONSTRAINT [PK_VoucherAddressClientNo] PRIMARY KEY ([VoucherAddressId], [ClientNoId])
+	[VoucherAddressId] int NULL,
+	CONSTRAINT [PK_VoucherAddressClientNo] PRIMARY KEY ([Id])
 );
 GO
 
@@ -16516,20 +16530,20 @@ CREATE TABLE [dbo].[VoucherView] (
 	[AccountId] int NULL,
 	[Amount] decimal(19, 4) NULL,
 	[AvatarId] int NULL,
-	[BookingDate] nvarchar(max) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[BookingDate] datetime NULL,
+	[CompletionDate] datetime NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrentRate] int NULL,
 	[DepartmentId] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FileId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[PartnerId] int NULL,
 	[Side] int NULL,
 	[SumPayableValue] decimal(19, 4) NULL,
 	[SumValue] decimal(19, 4) NULL,
 	[Tax] decimal(19, 4) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_VoucherView] PRIMARY KEY ([Id])
 );
@@ -16554,16 +16568,16 @@ GO
 CREATE TABLE [dbo].[vPaymentReminderReceivable] (
 	[Amount] decimal(19, 4) NULL,
 	[AvatarId] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CreditCategoryId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrentRate] decimal(19, 4) NULL,
 	[DepartmentId] int NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[DueDays] int NULL,
 	[Email] nvarchar(max) NULL,
 	[FinanceReceivableId] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
+	[FulfilmentDate] datetime NULL,
 	[IntervalException] bit NULL,
 	[LanguageId] nvarchar(max) NULL,
 	[LastNotificationDate] datetime NULL,
@@ -16578,7 +16592,7 @@ CREATE TABLE [dbo].[vPaymentReminderReceivable] (
 	[ReminderIntervalDays] int NULL,
 	[RemotePrintEmail] nvarchar(max) NULL,
 	[TaxYearId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[VoucherPrintMode] int NULL
 );
@@ -16589,7 +16603,7 @@ CREATE TABLE [dbo].[vScontoActionPayable] (
 	[AvatarId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrentRate] decimal(19, 4) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FinanceMixedFileId] int NULL,
 	[LastDueDate] datetime NULL,
 	[Name] nvarchar(max) NULL,
@@ -16599,7 +16613,7 @@ CREATE TABLE [dbo].[vScontoActionPayable] (
 	[ScontoRate] decimal(19, 4) NULL,
 	[TaxYearId] int NULL,
 	[Total] decimal(19, 4) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_vScontoActionPayable] PRIMARY KEY ([Id])
 );
@@ -16610,7 +16624,7 @@ CREATE TABLE [dbo].[vScontoActionReceivable] (
 	[AvatarId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrentRate] decimal(19, 4) NULL,
-	[DueDate] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
 	[FinanceMixedFileId] int NULL,
 	[LastDueDate] datetime NULL,
 	[Name] nvarchar(max) NULL,
@@ -16620,7 +16634,7 @@ CREATE TABLE [dbo].[vScontoActionReceivable] (
 	[ScontoRate] decimal(19, 4) NULL,
 	[TaxYearId] int NULL,
 	[Total] decimal(19, 4) NULL,
-	[VoucherDate] nvarchar(max) NULL,
+	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_vScontoActionReceivable] PRIMARY KEY ([Id])
 );
@@ -16635,8 +16649,8 @@ GO
 
 CREATE TABLE [dbo].[vTaxYearCurrencyRevaluationSchedule] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[DueDate] nvarchar(max) NULL,
-	[LastProcessed] nvarchar(max) NULL,
+	[DueDate] datetime NULL,
+	[LastProcessed] datetime NULL,
 	[TaxYearId] int NULL,
 	[VoucherCount] int NULL,
 	CONSTRAINT [PK_vTaxYearCurrencyRevaluationSchedule] PRIMARY KEY ([Id])
@@ -16663,7 +16677,7 @@ CREATE TABLE [dbo].[WebhookSubscription] (
 	[AuthType] int NULL,
 	[BasicPassword] nvarchar(max) NULL,
 	[BasicUser] nvarchar(max) NULL,
-	[CreatedAtUtc] nvarchar(max) NULL,
+	[CreatedAtUtc] datetime NULL,
 	[DefaultHeaders] nvarchar(max) NULL,
 	[HMACSecret] nvarchar(max) NULL,
 	[HttpMethod] int NULL,
@@ -16684,7 +16698,7 @@ CREATE TABLE [dbo].[Withholding] (
 	[AvatarId] int NULL,
 	[BankId] int NULL,
 	[CancellationState] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[CompletionDate] datetime NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[Expiry] datetime NULL,
 	[FinanceAvatarId] int NULL,
@@ -16692,7 +16706,7 @@ CREATE TABLE [dbo].[Withholding] (
 	[PartnerId] int NULL,
 	[ProjectId] int NULL,
 	[Reference] nvarchar(max) NULL,
-	[RetentionBondNumber] int NULL,
+	[RetentionBondNumber] nvarchar(max) NULL,
 	[RetentionBondValidFrom] datetime NULL,
 	[RetentionBondValidUntil] datetime NULL,
 	[RetentionBondValue] decimal(19, 4) NULL,
@@ -16730,14 +16744,14 @@ CREATE TABLE [dbo].[WithholdingItem] (
 GO
 
 CREATE TABLE [dbo].[WithholdingSchedule] (
-	[Id] int IDENTITY(1, 1) NULL,
-	[CompletionDate] nvarchar(max) NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[CompletionDate] datetime NULL,
 	[FinanceAvatarId] int NULL,
 	[InvoiceId] int NULL,
 	[Total] decimal(19, 4) NULL,
 	[WithholdingId] int NULL,
-	[WithholdingScheduleId] int NOT NULL,
-	CONSTRAINT [PK_WithholdingSchedule] PRIMARY KEY ([WithholdingScheduleId])
+	[WithholdingScheduleId] int NULL,
+	CONSTRAINT [PK_WithholdingSchedule] PRIMARY KEY ([Id])
 );
 GO
 
@@ -16754,7 +16768,7 @@ CREATE TABLE [dbo].[WithholdingTitle] (
 GO
 
 CREATE TABLE [dbo].[WithholdingTitlePrintName] (
-	[LanguageId] nvarchar(450) NOT NULL,
+	[LanguageId] nvarchar(440) NOT NULL,
 	[Value] nvarchar(max) NULL,
 	[WithholdingTitleId] int NOT NULL,
 	CONSTRAINT [PK_WithholdingTitlePrintName] PRIMARY KEY ([WithholdingTitleId], [LanguageId])
@@ -16839,11 +16853,11 @@ CREATE TABLE [dbo].[Worksheet] (
 	[ExternalMaintained] bit NULL,
 	[Fax] nvarchar(max) NULL,
 	[Firm] nvarchar(max) NULL,
-	[FromDeadLine] nvarchar(max) NULL,
+	[FromDeadLine] datetime NULL,
 	[ImageFileStoreId] int NULL,
 	[InputFormat] int NULL,
 	[InvoiceAvatarId] int NULL,
-	[InvoiceDate] nvarchar(10) NULL,
+	[InvoiceDate] datetime NULL,
 	[InvoiceVoucherNum] nvarchar(max) NULL,
 	[IsChecked] bit NULL,
 	[IsClosed] bit NULL,
@@ -16867,7 +16881,7 @@ CREATE TABLE [dbo].[Worksheet] (
 	[TargetStreet] nvarchar(max) NULL,
 	[TargetZipCode] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
-	[ToDeadLine] nvarchar(max) NULL,
+	[ToDeadLine] datetime NULL,
 	[TypeId] int NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[WorkRequestId] int NULL,
@@ -16955,7 +16969,7 @@ CREATE TABLE [dbo].[WorksheetFile] (
 	[IsAccount] bit NULL,
 	[IsClosed] bit NULL,
 	[IsSimple] bit NULL,
-	[LockedUntil] nvarchar(max) NULL,
+	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
 	[TaxYearId] int NULL,
@@ -17037,7 +17051,7 @@ CREATE TABLE [dbo].[WorksheetItemProperty] (
 	[PropertyId] int NULL,
 	[Value] nvarchar(max) NULL,
 	[WorkSheetItemId] int NULL,
-	CONSTRAINT [PK_WorkSheetItemProperty] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_WorksheetItemProperty] PRIMARY KEY ([Id])
 );
 GO
 
@@ -17089,7 +17103,7 @@ CREATE TABLE [dbo].[WorksheetPartnerProduct] (
 	[PurchaseDate] datetime NULL,
 	[SaleDate] datetime NULL,
 	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_WorkSheetPartnerProduct] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_WorksheetPartnerProduct] PRIMARY KEY ([Id])
 );
 GO
 
@@ -17184,6 +17198,707 @@ CREATE TABLE [dbo].[ZipByCode] (
 	CONSTRAINT [PK_ZipByCode] PRIMARY KEY ([Id])
 );
 GO
+
+-- Functions and procedures (begin)
+-- The database's functions, procedures and table types: each one that the program's SQL calls (the typed
+-- DataSets' commands and the SQL in the code), written from its callers in its plainest working form. The
+-- ones whose rules no caller tells are left out and named in the README.
+
+-- The key tables of the table-valued parameters (RalbeRio.Data.TableValuedParamHelperDataSet; Jalsanex.Db.Sql
+-- sends a DataTable as the type named after its class). The scripts read @KeyTable.Id1, .Id2, ...
+CREATE TYPE dbo.IntKeyTableType AS TABLE (Id1 int NOT NULL);
+GO
+
+CREATE TYPE dbo.StrKeyTableType AS TABLE (Id1 nvarchar(max) NOT NULL);
+GO
+
+CREATE TYPE dbo.DateKeyTableType AS TABLE (Id1 datetime NOT NULL);
+GO
+
+CREATE TYPE dbo.GuidKeyTableType AS TABLE (Id1 uniqueidentifier NOT NULL);
+GO
+
+CREATE TYPE dbo.IntIntKeyTableType AS TABLE (Id1 int NOT NULL, Id2 int NOT NULL);
+GO
+
+CREATE TYPE dbo.IntStrKeyTableType AS TABLE (Id1 int NOT NULL, Id2 nvarchar(max) NOT NULL);
+GO
+
+CREATE TYPE dbo.IntDateKeyTableType AS TABLE (Id1 int NOT NULL, Id2 datetime NOT NULL);
+GO
+
+CREATE TYPE dbo.IntGuidKeyTableType AS TABLE (Id1 int NOT NULL, Id2 uniqueidentifier NOT NULL);
+GO
+
+CREATE TYPE dbo.StrStrKeyTableType AS TABLE (Id1 nvarchar(max) NOT NULL, Id2 nvarchar(max) NOT NULL);
+GO
+
+CREATE TYPE dbo.StrDateKeyTableType AS TABLE (Id1 nvarchar(max) NOT NULL, Id2 datetime NOT NULL);
+GO
+
+CREATE TYPE dbo.StrGuidKeyTableType AS TABLE (Id1 nvarchar(max) NOT NULL, Id2 uniqueidentifier NOT NULL);
+GO
+
+CREATE TYPE dbo.CompoundKeyTableType AS TABLE (
+	Id1 int NULL,
+	Id2 int NULL,
+	Id3 int NULL,
+	Id4 int NULL,
+	Str1 nvarchar(max) NULL,
+	Str2 nvarchar(max) NULL,
+	Str3 nvarchar(max) NULL,
+	Date1 datetime NULL,
+	Date2 datetime NULL,
+	GlobalId1 uniqueidentifier NULL
+);
+GO
+
+-- The integers of a delimited list, as the column items ("12,34," gives 12 and 34; empty items are skipped).
+CREATE FUNCTION dbo.SplitToInt(@List nvarchar(max), @Delimiter nchar(1))
+RETURNS TABLE
+AS
+RETURN
+	SELECT CAST(LTRIM(RTRIM(s.value)) AS int) AS items
+	FROM STRING_SPLIT(@List, @Delimiter) AS s
+	WHERE (LTRIM(RTRIM(s.value)) <> N'');
+GO
+
+-- The rate that turns an amount in @SrcCurrencyId into @DstCurrencyId on @TransactionDate: the last rate of the
+-- exchange type (ExchangeTypes) valid on that day, per unit; stored the other way round it is inverted, else it
+-- goes through a currency that both have rates against. 1 for the same currency (or none given), NULL when no
+-- rate is stored.
+CREATE FUNCTION dbo.GetExchangeRate(@TransactionDate datetime, @ExchangeType int, @SrcCurrencyId nvarchar(50), @DstCurrencyId nvarchar(50))
+RETURNS decimal(28, 10)
+AS
+BEGIN
+	IF (ISNULL(@SrcCurrencyId, N'') = N'') OR (ISNULL(@DstCurrencyId, N'') = N'') OR (@SrcCurrencyId = @DstCurrencyId)
+		RETURN 1;
+
+	DECLARE @Rate decimal(28, 10) = (SELECT TOP (1) ce.Rate / ISNULL(NULLIF(ce.Unit, 0), 1)
+		FROM dbo.CurrencyExchange AS ce
+		WHERE (ce.ExchangeType = @ExchangeType) AND (ce.SrcCurrencyId = @SrcCurrencyId) AND (ce.DstCurrencyId = @DstCurrencyId)
+			AND (ce.[Valid] <= @TransactionDate) AND (ce.Rate <> 0)
+		ORDER BY ce.[Valid] DESC);
+	IF @Rate IS NOT NULL
+		RETURN @Rate;
+
+	SET @Rate = (SELECT TOP (1) ISNULL(NULLIF(ce.Unit, 0), 1) / ce.Rate
+		FROM dbo.CurrencyExchange AS ce
+		WHERE (ce.ExchangeType = @ExchangeType) AND (ce.SrcCurrencyId = @DstCurrencyId) AND (ce.DstCurrencyId = @SrcCurrencyId)
+			AND (ce.[Valid] <= @TransactionDate) AND (ce.Rate <> 0)
+		ORDER BY ce.[Valid] DESC);
+	IF @Rate IS NOT NULL
+		RETURN @Rate;
+
+	RETURN (SELECT TOP (1) (s.Rate / ISNULL(NULLIF(s.Unit, 0), 1)) / (d.Rate / ISNULL(NULLIF(d.Unit, 0), 1))
+		FROM dbo.CurrencyExchange AS s
+			INNER JOIN dbo.CurrencyExchange AS d ON (d.DstCurrencyId = s.DstCurrencyId) AND (d.ExchangeType = s.ExchangeType)
+		WHERE (s.ExchangeType = @ExchangeType) AND (s.SrcCurrencyId = @SrcCurrencyId) AND (d.SrcCurrencyId = @DstCurrencyId)
+			AND (s.[Valid] <= @TransactionDate) AND (d.[Valid] <= @TransactionDate) AND (s.Rate <> 0) AND (d.Rate <> 0)
+			AND (s.[Valid] = (SELECT MAX(x.[Valid]) FROM dbo.CurrencyExchange AS x WHERE (x.ExchangeType = s.ExchangeType)
+				AND (x.SrcCurrencyId = s.SrcCurrencyId) AND (x.DstCurrencyId = s.DstCurrencyId) AND (x.[Valid] <= @TransactionDate)))
+			AND (d.[Valid] = (SELECT MAX(x.[Valid]) FROM dbo.CurrencyExchange AS x WHERE (x.ExchangeType = d.ExchangeType)
+				AND (x.SrcCurrencyId = d.SrcCurrencyId) AND (x.DstCurrencyId = d.DstCurrencyId) AND (x.[Valid] <= @TransactionDate))));
+END;
+GO
+
+-- A product's unit price on @Date in @CurrencyId: the partner's contract price when it has one, else the price
+-- of the price type (the one in @CurrencyId first, else the last valid one, converted with GetExchangeRate by
+-- @RateType). 0 when there is none, as RalbeRio.Data.ProductPrice reads it.
+CREATE FUNCTION dbo.GetProductPrice(@ProductId int, @PartnerId int, @PriceTypeId int, @CurrencyId nvarchar(50), @RateType int, @Date datetime)
+RETURNS decimal(28, 6)
+AS
+BEGIN
+	DECLARE @Price decimal(28, 6), @PriceCurrencyId nvarchar(50);
+
+	IF @PartnerId > 0
+		SELECT TOP (1) @Price = cp.Price, @PriceCurrencyId = cp.CurrencyId
+		FROM dbo.ContractPrice AS cp
+		WHERE (cp.ProductId = @ProductId) AND (cp.PartnerId = @PartnerId) AND (cp.ValidFrom <= @Date)
+			AND ((cp.ValidUntil IS NULL) OR (cp.ValidUntil >= @Date)) AND (cp.Price IS NOT NULL)
+		ORDER BY CASE WHEN cp.CurrencyId = @CurrencyId THEN 0 ELSE 1 END, cp.ValidFrom DESC;
+
+	IF @Price IS NULL
+		SELECT TOP (1) @Price = pp.Price, @PriceCurrencyId = pp.CurrencyId
+		FROM dbo.ProductPrice AS pp
+		WHERE (pp.ProductId = @ProductId) AND (pp.PriceTypeId = @PriceTypeId) AND (pp.ValidFrom <= @Date)
+			AND ((pp.ValidUntil IS NULL) OR (pp.ValidUntil >= @Date)) AND (pp.Price IS NOT NULL)
+		ORDER BY CASE WHEN pp.CurrencyId = @CurrencyId THEN 0 ELSE 1 END, pp.ValidFrom DESC;
+
+	IF (@Price IS NOT NULL) AND (@PriceCurrencyId <> @CurrencyId)
+		SET @Price = @Price * dbo.GetExchangeRate(@Date, @RateType, @PriceCurrencyId, @CurrencyId);
+
+	RETURN ISNULL(@Price, 0);
+END;
+GO
+
+-- The quantity of a product on a stock on @Date (NULL: now): the finalized moves (StockMoveTypes.Finalized) of the
+-- stock's voucher files, in (Side 1) less out (Side -1).
+CREATE FUNCTION dbo.StockPile(@StockId int, @ProductId int, @Date datetime)
+RETURNS decimal(19, 4)
+AS
+BEGIN
+	RETURN ISNULL((SELECT SUM(sm.Side * m.Quantity)
+		FROM dbo.Move AS m
+			INNER JOIN dbo.StockMove AS sm ON sm.Id = m.StockMoveId
+			INNER JOIN dbo.StockVoucherFile AS f ON f.Id = sm.StockVoucherFileId
+		WHERE (f.StockId = @StockId) AND (m.ProductId = @ProductId) AND (sm.TypeId = 1)
+			AND ((@Date IS NULL) OR (sm.MoveDate <= @Date))), 0);
+END;
+GO
+
+-- The average price of a product on a stock on @Date (NULL: now) for the average evaluation
+-- (StockEvaluationModes.Average): the value of its receipts over their quantity. NULL when it had none.
+CREATE FUNCTION dbo.StockAveragePrice(@StockId int, @ProductId int, @Date datetime)
+RETURNS decimal(28, 6)
+AS
+BEGIN
+	RETURN (SELECT SUM(m.[Value]) / NULLIF(SUM(m.Quantity), 0)
+		FROM dbo.Move AS m
+			INNER JOIN dbo.StockMove AS sm ON sm.Id = m.StockMoveId
+			INNER JOIN dbo.StockVoucherFile AS f ON f.Id = sm.StockVoucherFileId
+		WHERE (f.StockId = @StockId) AND (m.ProductId = @ProductId) AND (sm.TypeId = 1) AND (sm.Side = 1)
+			AND ((@Date IS NULL) OR (sm.MoveDate <= @Date)));
+END;
+GO
+
+-- The average price of what lies on the stock on @Date (NULL: now) for the FIFO evaluation
+-- (StockEvaluationModes.FIFO): the pile is the last receipts, taken back from the newest until they cover it.
+-- NULL when nothing lies there.
+CREATE FUNCTION dbo.StockPileAveragePrice(@StockId int, @ProductId int, @Date datetime)
+RETURNS decimal(28, 6)
+AS
+BEGIN
+	DECLARE @Pile decimal(19, 4) = dbo.StockPile(@StockId, @ProductId, @Date);
+	IF @Pile <= 0
+		RETURN NULL;
+
+	DECLARE @Value decimal(28, 6);
+	WITH Receipt AS (
+		SELECT m.Quantity, ISNULL(m.[Value], 0) AS [Value],
+			SUM(m.Quantity) OVER (ORDER BY sm.MoveDate DESC, m.Id DESC ROWS UNBOUNDED PRECEDING) AS Covered
+		FROM dbo.Move AS m
+			INNER JOIN dbo.StockMove AS sm ON sm.Id = m.StockMoveId
+			INNER JOIN dbo.StockVoucherFile AS f ON f.Id = sm.StockVoucherFileId
+		WHERE (f.StockId = @StockId) AND (m.ProductId = @ProductId) AND (sm.TypeId = 1) AND (sm.Side = 1) AND (m.Quantity > 0)
+			AND ((@Date IS NULL) OR (sm.MoveDate <= @Date)))
+	SELECT @Value = SUM(CASE WHEN Covered <= @Pile THEN [Value] ELSE (@Pile - (Covered - Quantity)) * [Value] / Quantity END)
+	FROM Receipt
+	WHERE (Covered - Quantity < @Pile);
+
+	RETURN @Value / @Pile;
+END;
+GO
+
+-- Whether the user may read the record of an avatar: its data space (DataSpace.SrcAvatarId), resolved as
+-- ContoUser.GetDataRight does, is not DataRights.None.
+CREATE FUNCTION dbo.fnUserCanReadAvatar(@UserId int, @AvatarId int)
+RETURNS bit
+AS
+BEGIN
+	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
+		WHERE (r.ContoUserId = @UserId) AND (ds.SrcAvatarId = @AvatarId));
+	IF @Access IS NULL
+		SET @Access = (SELECT MAX(x.Access) FROM (SELECT ISNULL(ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
+					(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default')), 0) AS Access
+				UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
+					INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
+				WHERE (cg.ContoUserId = @UserId) AND (ds.SrcAvatarId = @AvatarId)) AS x);
+	RETURN CASE WHEN ISNULL(@Access, 0) = 0 THEN 0 ELSE 1 END;
+END;
+GO
+
+-- The home currency of a tax year.
+CREATE FUNCTION dbo.fnTaxYearCurrencyId(@TaxYearId int)
+RETURNS nvarchar(50)
+AS
+BEGIN
+	RETURN (SELECT ty.CurrencyId FROM dbo.TaxYear AS ty WHERE ty.Id = @TaxYearId);
+END;
+GO
+
+-- The state of a cash voucher (VoucherState: 0 normal, 1 canceller, 2 cancelled, 3 deleted).
+CREATE FUNCTION dbo.FinanceCashState(@FinanceCashId int)
+RETURNS int
+AS
+BEGIN
+	RETURN ISNULL((SELECT fc.CancellationState FROM dbo.FinanceCash AS fc WHERE fc.Id = @FinanceCashId), 0);
+END;
+GO
+
+-- The account of a tax year that descends from an account (Account.AncestorAccountId, year after year); NULL when
+-- there is none.
+CREATE FUNCTION dbo.GetAccountIdByAncestor(@AncestorAccountId int, @TaxYearId int)
+RETURNS int
+AS
+BEGIN
+	DECLARE @AccountId int;
+	WITH Descendant AS (
+		SELECT a.Id, a.TaxYearId FROM dbo.Account AS a WHERE a.Id = @AncestorAccountId
+		UNION ALL
+		SELECT a.Id, a.TaxYearId FROM dbo.Account AS a INNER JOIN Descendant AS d ON a.AncestorAccountId = d.Id)
+	SELECT TOP (1) @AccountId = Id FROM Descendant WHERE TaxYearId = @TaxYearId ORDER BY Id;
+	RETURN @AccountId;
+END;
+GO
+
+-- The accounts that a balance item takes as parents (LedgerBalanceItemAccount.AsParent): each such account and all
+-- the accounts under it (Account.ParentAccountId).
+CREATE FUNCTION dbo.BalanceHierarchySummary()
+RETURNS TABLE
+AS
+RETURN
+	WITH Hierarchy AS (
+		SELECT a.Id, lia.LedgerBalanceItemId
+		FROM dbo.LedgerBalanceItemAccount AS lia INNER JOIN dbo.Account AS a ON a.Id = lia.AccountId
+		WHERE (lia.AsParent = 1)
+		UNION ALL
+		SELECT a.Id, h.LedgerBalanceItemId
+		FROM dbo.Account AS a INNER JOIN Hierarchy AS h ON a.ParentAccountId = h.Id)
+	SELECT Id, LedgerBalanceItemId FROM Hierarchy;
+GO
+
+-- The rate of each active foreign currency that has one into the tax year's currency on @DueDate, by the tax
+-- year's currency revaluation exchange type (TaxYear.CurrencyExchangeType).
+CREATE FUNCTION dbo.fnCurrencyRevaluationRate(@DueDate datetime, @TaxYearId int)
+RETURNS TABLE
+AS
+RETURN
+	SELECT c.Id AS CurrencyId, r.Rate
+	FROM dbo.Currency AS c
+		CROSS JOIN dbo.TaxYear AS ty
+		CROSS APPLY (SELECT dbo.GetExchangeRate(@DueDate, ty.CurrencyExchangeType, c.Id, ty.CurrencyId) AS Rate) AS r
+	WHERE (ty.Id = @TaxYearId) AND (c.IsActive = 1) AND (c.Id <> ty.CurrencyId) AND (r.Rate IS NOT NULL);
+GO
+
+-- The avatars of a table type (TableType) whose records got a change log entry of the given kind
+-- (ChangeLog.TypeId: 1 user, 2 admin, 3 robot, 4 cash book upload) since @SinceDate.
+CREATE FUNCTION dbo.LogChange(@SinceDate datetime, @TableTypeId int, @TypeId int)
+RETURNS TABLE
+AS
+RETURN
+	SELECT a.Id AS AvatarId
+	FROM dbo.Avatar AS a
+	WHERE (a.TableTypeId = @TableTypeId)
+		AND EXISTS (SELECT 1 FROM dbo.RecordChangeLog AS l WHERE (l.SrcAvatarId = a.Id) AND (l.TypeId = @TypeId) AND (l.Created >= @SinceDate));
+GO
+
+-- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a CompletionFile: the data space
+-- "242.<file id>" (TableType.CompletionFile), resolved as ContoUser.GetDataRight does.
+CREATE FUNCTION dbo.UserRightOnCompletionFile(@FileId int, @UserId int)
+RETURNS int
+AS
+BEGIN
+	DECLARE @DataSpaceName nvarchar(450) = N'242.' + CAST(@FileId AS nvarchar(12));
+	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
+		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
+	IF @Access IS NOT NULL
+		RETURN @Access;
+	-- No right of the user's own: the default right, raised by the user's groups.
+	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
+		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
+	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
+			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
+				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
+			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
+		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+END;
+GO
+
+-- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a ContractVoucherFile: the data space
+-- "481.<file id>" (TableType.ContractVoucherFile), resolved as ContoUser.GetDataRight does.
+CREATE FUNCTION dbo.UserRightOnContractVoucherFile(@FileId int, @UserId int)
+RETURNS int
+AS
+BEGIN
+	DECLARE @DataSpaceName nvarchar(450) = N'481.' + CAST(@FileId AS nvarchar(12));
+	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
+		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
+	IF @Access IS NOT NULL
+		RETURN @Access;
+	-- No right of the user's own: the default right, raised by the user's groups.
+	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
+		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
+	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
+			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
+				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
+			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
+		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+END;
+GO
+
+-- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a FinanceMixedFile: the data space
+-- "55.<file id>" (TableType.FinanceMixedFile), resolved as ContoUser.GetDataRight does.
+CREATE FUNCTION dbo.UserRightOnFinanceMixedFile(@FileId int, @UserId int)
+RETURNS int
+AS
+BEGIN
+	DECLARE @DataSpaceName nvarchar(450) = N'55.' + CAST(@FileId AS nvarchar(12));
+	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
+		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
+	IF @Access IS NOT NULL
+		RETURN @Access;
+	-- No right of the user's own: the default right, raised by the user's groups.
+	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
+		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
+	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
+			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
+				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
+			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
+		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+END;
+GO
+
+-- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a FinancePayableFile: the data space
+-- "60.<file id>" (TableType.FinancePayableFile), resolved as ContoUser.GetDataRight does.
+CREATE FUNCTION dbo.UserRightOnFinancePayableFile(@FileId int, @UserId int)
+RETURNS int
+AS
+BEGIN
+	DECLARE @DataSpaceName nvarchar(450) = N'60.' + CAST(@FileId AS nvarchar(12));
+	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
+		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
+	IF @Access IS NOT NULL
+		RETURN @Access;
+	-- No right of the user's own: the default right, raised by the user's groups.
+	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
+		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
+	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
+			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
+				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
+			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
+		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+END;
+GO
+
+-- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a FinanceReceivableFile: the data space
+-- "66.<file id>" (TableType.FinanceReceivableFile), resolved as ContoUser.GetDataRight does.
+CREATE FUNCTION dbo.UserRightOnFinanceReceivableFile(@FileId int, @UserId int)
+RETURNS int
+AS
+BEGIN
+	DECLARE @DataSpaceName nvarchar(450) = N'66.' + CAST(@FileId AS nvarchar(12));
+	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
+		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
+	IF @Access IS NOT NULL
+		RETURN @Access;
+	-- No right of the user's own: the default right, raised by the user's groups.
+	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
+		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
+	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
+			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
+				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
+			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
+		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+END;
+GO
+
+-- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a InvoiceFile: the data space
+-- "83.<file id>" (TableType.InvoiceFile), resolved as ContoUser.GetDataRight does.
+CREATE FUNCTION dbo.UserRightOnInvoiceFile(@FileId int, @UserId int)
+RETURNS int
+AS
+BEGIN
+	DECLARE @DataSpaceName nvarchar(450) = N'83.' + CAST(@FileId AS nvarchar(12));
+	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
+		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
+	IF @Access IS NOT NULL
+		RETURN @Access;
+	-- No right of the user's own: the default right, raised by the user's groups.
+	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
+		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
+	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
+			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
+				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
+			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
+		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+END;
+GO
+
+-- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a OfferFile: the data space
+-- "232.<file id>" (TableType.OfferFile), resolved as ContoUser.GetDataRight does.
+CREATE FUNCTION dbo.UserRightOnOfferFile(@FileId int, @UserId int)
+RETURNS int
+AS
+BEGIN
+	DECLARE @DataSpaceName nvarchar(450) = N'232.' + CAST(@FileId AS nvarchar(12));
+	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
+		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
+	IF @Access IS NOT NULL
+		RETURN @Access;
+	-- No right of the user's own: the default right, raised by the user's groups.
+	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
+		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
+	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
+			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
+				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
+			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
+		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+END;
+GO
+
+-- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a OrderFile: the data space
+-- "238.<file id>" (TableType.OrderFile), resolved as ContoUser.GetDataRight does.
+CREATE FUNCTION dbo.UserRightOnOrderFile(@FileId int, @UserId int)
+RETURNS int
+AS
+BEGIN
+	DECLARE @DataSpaceName nvarchar(450) = N'238.' + CAST(@FileId AS nvarchar(12));
+	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
+		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
+	IF @Access IS NOT NULL
+		RETURN @Access;
+	-- No right of the user's own: the default right, raised by the user's groups.
+	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
+		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
+	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
+			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
+				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
+			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
+		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+END;
+GO
+
+-- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a PrepaymentFile: the data space
+-- "327.<file id>" (TableType.PrepaymentFile), resolved as ContoUser.GetDataRight does.
+CREATE FUNCTION dbo.UserRightOnPrepaymentFile(@FileId int, @UserId int)
+RETURNS int
+AS
+BEGIN
+	DECLARE @DataSpaceName nvarchar(450) = N'327.' + CAST(@FileId AS nvarchar(12));
+	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
+		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
+	IF @Access IS NOT NULL
+		RETURN @Access;
+	-- No right of the user's own: the default right, raised by the user's groups.
+	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
+		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
+	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
+			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
+				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
+			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
+		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+END;
+GO
+
+-- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a PurchaseOrderFile: the data space
+-- "223.<file id>" (TableType.PurchaseOrderFile), resolved as ContoUser.GetDataRight does.
+CREATE FUNCTION dbo.UserRightOnPurchaseOrderFile(@FileId int, @UserId int)
+RETURNS int
+AS
+BEGIN
+	DECLARE @DataSpaceName nvarchar(450) = N'223.' + CAST(@FileId AS nvarchar(12));
+	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
+		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
+	IF @Access IS NOT NULL
+		RETURN @Access;
+	-- No right of the user's own: the default right, raised by the user's groups.
+	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
+		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
+	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
+			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
+				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
+			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
+		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+END;
+GO
+
+-- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a StockVoucherFile: the data space
+-- "140.<file id>" (TableType.StockVoucherFile), resolved as ContoUser.GetDataRight does.
+CREATE FUNCTION dbo.UserRightOnStockVoucherFile(@FileId int, @UserId int)
+RETURNS int
+AS
+BEGIN
+	DECLARE @DataSpaceName nvarchar(450) = N'140.' + CAST(@FileId AS nvarchar(12));
+	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
+		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
+	IF @Access IS NOT NULL
+		RETURN @Access;
+	-- No right of the user's own: the default right, raised by the user's groups.
+	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
+		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
+	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
+			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
+				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
+			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
+		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+END;
+GO
+
+-- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a WorksheetFile: the data space
+-- "195.<file id>" (TableType.WorksheetFile), resolved as ContoUser.GetDataRight does.
+CREATE FUNCTION dbo.UserRightOnWorksheetFile(@FileId int, @UserId int)
+RETURNS int
+AS
+BEGIN
+	DECLARE @DataSpaceName nvarchar(450) = N'195.' + CAST(@FileId AS nvarchar(12));
+	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
+		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
+	IF @Access IS NOT NULL
+		RETURN @Access;
+	-- No right of the user's own: the default right, raised by the user's groups.
+	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
+		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
+	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
+			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
+				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
+			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
+		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+END;
+GO
+
+-- The status of a sales order (OrderStatus: 0 uncompleted, 1 completing, 2 completed) from its schedules: completed
+-- when every completable item (OrderItem.Completable) got its quantity, uncompleted while nothing was completed.
+CREATE PROCEDURE dbo.sp_SetOrderStatus
+	@OrderId int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	WITH Item AS (
+		SELECT ois.Quantity, ISNULL(oi.Completable, 1) AS Completable,
+			ISNULL((SELECT SUM(c.Quantity) FROM dbo.OrderItemScheduleCompletionItem AS c WHERE c.OrderItemScheduleId = ois.Id), 0) AS CompletedQuantity
+		FROM dbo.OrderItemSchedule AS ois INNER JOIN dbo.OrderItem AS oi ON oi.Id = ois.OrderItemId
+		WHERE (oi.OrderId = @OrderId))
+	UPDATE dbo.[Order]
+	SET StatusId = CASE
+			WHEN NOT EXISTS (SELECT 1 FROM Item WHERE (CompletedQuantity <> 0) OR (Completable = 0)) THEN 0
+			WHEN NOT EXISTS (SELECT 1 FROM Item WHERE (Completable = 1) AND (CompletedQuantity < Quantity)) THEN 2
+			ELSE 1 END
+	WHERE (Id = @OrderId);
+END;
+GO
+
+-- The status of every sales order that a completion's items complete.
+CREATE PROCEDURE dbo.sp_SetOrderCompletionStatus
+	@CompletionId int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @OrderId int;
+	DECLARE OrderCursor CURSOR LOCAL FAST_FORWARD FOR
+		SELECT DISTINCT oi.OrderId
+		FROM dbo.CompletionItem AS ci
+			INNER JOIN dbo.OrderItemScheduleCompletionItem AS c ON c.CompletionItemId = ci.Id
+			INNER JOIN dbo.OrderItemSchedule AS ois ON ois.Id = c.OrderItemScheduleId
+			INNER JOIN dbo.OrderItem AS oi ON oi.Id = ois.OrderItemId
+		WHERE (ci.CompletionId = @CompletionId) AND (oi.OrderId IS NOT NULL);
+	OPEN OrderCursor;
+	FETCH NEXT FROM OrderCursor INTO @OrderId;
+	WHILE @@FETCH_STATUS = 0
+	BEGIN
+		EXEC dbo.sp_SetOrderStatus @OrderId;
+		FETCH NEXT FROM OrderCursor INTO @OrderId;
+	END;
+	CLOSE OrderCursor;
+	DEALLOCATE OrderCursor;
+END;
+GO
+
+-- The status of a purchase order (PurchaseOrderStatus: 0 uncompleted, 1 semi-completed, 2 completed) from its
+-- items' completions, as PurchaseOrderStatus.SetPurchaseOrderStatus sets it; a closed item (Completable 0) counts
+-- as completed.
+CREATE PROCEDURE dbo.sp_SetPurchaseOrderStatus
+	@PurchaseOrderId int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	WITH Item AS (
+		SELECT poi.Quantity, ISNULL(poi.Completable, 1) AS Completable,
+			ISNULL((SELECT SUM(pci.Quantity) FROM dbo.PurchaseCompletionItem AS pci WHERE pci.PurchaseOrderItemId = poi.Id), 0) AS CompletedQuantity
+		FROM dbo.PurchaseOrderItem AS poi
+		WHERE (poi.PurchaseOrderId = @PurchaseOrderId))
+	UPDATE dbo.PurchaseOrder
+	SET StatusId = CASE
+			WHEN NOT EXISTS (SELECT 1 FROM Item WHERE (CompletedQuantity <> 0) OR (Completable = 0)) THEN 0
+			WHEN NOT EXISTS (SELECT 1 FROM Item WHERE (Completable = 1) AND (CompletedQuantity < Quantity)) THEN 2
+			ELSE 1 END
+	WHERE (Id = @PurchaseOrderId);
+END;
+GO
+
+-- The differences of an inventory: for each stock-managed product that the inventory's filters take (the filters
+-- of ProductForbiddenCXAction; identification, inactive products and movement as InventoryFilters has them), the
+-- quantity found on its sheets less the stock pile on the inventory's time, where they differ.
+CREATE PROCEDURE dbo.sp_InventoryDifference
+	@StockId int,
+	@InventoryId int,
+	@Date datetime,
+	@PartNoId int = 0,
+	@PartNoValue nvarchar(4000) = N'%',
+	@PropertyId int = 0,
+	@PropertyValue nvarchar(4000) = N'%',
+	@Categories nvarchar(max) = NULL,
+	@Locations nvarchar(max) = NULL,
+	@Brands nvarchar(max) = NULL,
+	@Identified int = 0,
+	@WithInactiveProducts bit = 0,
+	@Time datetime = NULL,
+	@WithMove int = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @PileTime datetime = ISNULL(@Time, @Date);
+
+	DELETE FROM dbo.InventoryDifference WHERE (InventoryId = @InventoryId);
+
+	INSERT INTO dbo.InventoryDifference (InventoryId, ProductId, Difference)
+	SELECT @InventoryId, x.ProductId, x.Found - x.Pile
+	FROM (
+		SELECT p.Id AS ProductId, dbo.StockPile(@StockId, p.Id, @PileTime) AS Pile,
+			ISNULL((SELECT SUM(it.Quantity) FROM dbo.InventorySheetItem AS it INNER JOIN dbo.InventorySheet AS sh ON sh.Id = it.InventorySheetId
+				WHERE (sh.InventoryId = @InventoryId) AND (it.ProductId = p.Id)), 0) AS Found
+		FROM dbo.Product AS p
+		WHERE (p.StockManagement = 1)
+			AND ((@WithInactiveProducts = 1) OR (ISNULL(p.Inactive, 0) = 0))
+			AND ((@Identified = 0) OR ((@Identified = 1) AND (ISNULL(p.Identification, 0) <> 0)) OR ((@Identified = 2) AND (ISNULL(p.Identification, 0) = 0)))
+			AND ((ISNULL(@PartNoValue, N'%') = N'%') OR EXISTS (SELECT 1 FROM dbo.ProductPartNo AS ppn
+				WHERE (ppn.ProductId = p.Id) AND (ppn.PartNoId = @PartNoId) AND (ppn.[Value] LIKE @PartNoValue)))
+			AND ((ISNULL(@PropertyValue, N'%') = N'%') OR EXISTS (SELECT 1 FROM dbo.ProductProperty AS pp
+				WHERE (pp.ProductId = p.Id) AND (pp.PropertyId = @PropertyId) AND (pp.[Value] LIKE @PropertyValue)))
+			AND ((@Categories IS NULL) OR EXISTS (SELECT 1 FROM dbo.AvatarCategory AS ac
+				WHERE (ac.AvatarId = p.AvatarId) AND (ac.CategoryId IN (SELECT items FROM dbo.SplitToInt(@Categories, ',')))))
+			AND ((@Locations IS NULL) OR EXISTS (SELECT 1 FROM dbo.ProductStock AS ps
+				WHERE (ps.ProductId = p.Id) AND (ps.LocationId IN (SELECT items FROM dbo.SplitToInt(@Locations, ',')))))
+			AND ((@Brands IS NULL) OR (p.BrandId IN (SELECT items FROM dbo.SplitToInt(@Brands, ','))))
+			AND ((@WithMove = 0)
+				OR ((@WithMove = 1) AND (dbo.StockPile(@StockId, p.Id, @PileTime) <> 0))
+				OR ((@WithMove = 2) AND EXISTS (SELECT 1 FROM dbo.Move AS m INNER JOIN dbo.StockMove AS sm ON sm.Id = m.StockMoveId
+					INNER JOIN dbo.StockVoucherFile AS f ON f.Id = sm.StockVoucherFileId
+					WHERE (f.StockId = @StockId) AND (m.ProductId = p.Id) AND (sm.TypeId = 1) AND (sm.MoveDate <= @PileTime))))
+		) AS x
+	WHERE (x.Found <> x.Pile);
+END;
+GO
+
+-- The balances of a cash book file again: each voucher that counts in them (TypeId 1 or 2, as
+-- FinanceCashBalanceHandler rolls them) in the order of its number opens with the closing of the one before (the
+-- first with the file's opening balance) and closes with opening + side * its items' amount + rounding, as
+-- FinanceCash.Save works it out; the file keeps the last closing.
+CREATE PROCEDURE dbo.sp_FinanceCashFileBalanceReprocess
+	@FinanceCashFileId int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	WITH Running AS (
+		SELECT fc.Id, ISNULL(fc.Side, 0) * ISNULL(i.Amount, 0) + ISNULL(fc.RoundingValue, 0) AS Movement,
+			ISNULL(f.Openingbalance, 0) + SUM(ISNULL(fc.Side, 0) * ISNULL(i.Amount, 0) + ISNULL(fc.RoundingValue, 0))
+				OVER (ORDER BY fc.OrdinalNumber, fc.Id ROWS UNBOUNDED PRECEDING) AS Closing
+		FROM dbo.FinanceCash AS fc
+			INNER JOIN dbo.FinanceCashFile AS f ON f.Id = fc.FinanceCashFileId
+			OUTER APPLY (SELECT SUM(ci.Amount) AS Amount FROM dbo.FinanceCashItem AS ci WHERE ci.FinanceCashId = fc.Id) AS i
+		WHERE (fc.FinanceCashFileId = @FinanceCashFileId) AND (fc.TypeId IN (1, 2)))
+	UPDATE fc
+	SET OpeningBalance = v.Closing - v.Movement, ClosingBalance = v.Closing
+	FROM dbo.FinanceCash AS fc INNER JOIN Running AS v ON v.Id = fc.Id;
+
+	UPDATE dbo.FinanceCashFile
+	SET ClosingBalance = ISNULL((SELECT TOP (1) fc.ClosingBalance FROM dbo.FinanceCash AS fc
+			WHERE (fc.FinanceCashFileId = @FinanceCashFileId) AND (fc.TypeId IN (1, 2)) ORDER BY fc.OrdinalNumber DESC, fc.Id DESC), Openingbalance)
+	WHERE (Id = @FinanceCashFileId);
+END;
+GO
+
+-- Functions and procedures (end)
 
 -- The firm's row that DatabaseCreator names, and the revision that this schema is.
 SET IDENTITY_INSERT [dbo].[Firm] ON;

@@ -183,7 +183,7 @@ namespace VelvoRia.UI.AIClient
 								////== Módosulttság ellenőrzése.
 								myCommand.Parameters.Clear();
 								myCommand.CommandText = @"SELECT Id, [timestamp]
-FROM dbo.AIClient
+FROM dbo.APIClientProvider
 WHERE (ClientName = @ClientName)";
 								myCommand.Parameters.AddWithValue("@ClientName", currentClientName);
 								using (SqlDataReader currentReader = myCommand.ExecuteReader())
