@@ -3596,7 +3596,7 @@ CREATE TABLE [dbo].[EVATDeclaration] (
 	[TaxNumber] nvarchar(max) NULL,
 	[TotalRowCount] int NULL,
 	[UploadedPartitions] nvarchar(max) NULL,
-	[UploadId] int NULL,
+	[UploadId] uniqueidentifier NULL,
 	[UploadState] nvarchar(max) NULL,
 	[XmlVersion] nvarchar(max) NULL,
 	[XsdVersion] nvarchar(max) NULL
@@ -8333,7 +8333,7 @@ CREATE TABLE [dbo].[M2MBizonylat] (
 	[BekuldesMessageId] int NULL,
 	[BekuldesRequestTime] datetime NULL,
 	[BekuldesStatusz] nvarchar(max) NULL,
-	[BizonylatId] int NULL,
+	[BizonylatId] uniqueidentifier NULL,
 	[BizonylatTipus] nvarchar(max) NULL,
 	[BizonylatVerzio] nvarchar(max) NULL,
 	[CalculatedContent] nvarchar(max) NULL,
@@ -8348,7 +8348,7 @@ CREATE TABLE [dbo].[M2MBizonylat] (
 	[LastResultCode] nvarchar(max) NULL,
 	[ModifyDate] datetime NULL,
 	[OperationResult] int NULL,
-	[PreviousBizonylatId] int NULL,
+	[PreviousBizonylatId] uniqueidentifier NULL,
 	[ReplyStoreId] int NULL,
 	[RestartCount] int NULL,
 	[SendBizonylatResult] nvarchar(max) NULL,
@@ -8406,7 +8406,7 @@ CREATE TABLE [dbo].[MCPGatewayGrant] (
 	[GrantId] nvarchar(max) NULL,
 	[ModifiedUTC] datetime NULL,
 	[NotBeforeUtcTicks] bigint NULL,
-	[OperationId] int NULL,
+	[OperationId] uniqueidentifier NULL,
 	[OperationStartedUTC] nvarchar(max) NULL,
 	[PrincipalId] nvarchar(max) NULL,
 	[PublicationId] nvarchar(max) NULL,
@@ -8422,7 +8422,7 @@ CREATE TABLE [dbo].[MCPGatewayProvisioningLog] (
 	[ContoUserId] int NULL,
 	[GrantId] nvarchar(max) NULL,
 	[MCPGatewayGrantId] int NULL,
-	[OperationId] int NULL,
+	[OperationId] uniqueidentifier NULL,
 	[OperationType] nvarchar(max) NULL,
 	[Outcome] decimal(19, 4) NULL,
 	[PrincipalId] nvarchar(max) NULL,
@@ -16834,7 +16834,7 @@ CREATE TABLE [dbo].[WorkRequestSetting] (
 	[ReceiveOnlineRequest] bit NULL,
 	[SendOnlineResponse] bit NULL,
 	[TaskGroupId] int NULL,
-	[TenantRegistrationNr] nvarchar(max) NULL,
+	[TenantRegistrationNr] uniqueidentifier NULL,
 	CONSTRAINT [PK_WorkRequestSetting] PRIMARY KEY ([Id])
 );
 GO
