@@ -3765,7 +3765,7 @@ namespace Jalsanex.Import.Finance.FinanceMixedTxtImportFormDataSetTableAdapters 
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, VoucherNumbering, TaxYearId FROM dbo.FinanceMixedFile WHERE (TaxYearId = @TaxYearId) AND (Id IN (SELECT FinanceMixedFileId FROM dbo.FinanceMixedFileUser WHERE (UserId = @UserId))) ORDER BY Name";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, VoucherNumbering, TaxYearId FROM dbo.FinanceMixedFile WHERE (TaxYearId = @TaxYearId) AND (dbo.UserRightOnFinanceMixedFile(Id, @UserId) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
