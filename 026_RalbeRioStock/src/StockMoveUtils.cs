@@ -623,7 +623,7 @@ namespace RalbeRio.Stock
             {
                 command.Connection = connection;
                 command.Transaction = transaction;
-                command.CommandText = @"SELECT ProductCollector.CollectorId, ProductCollector.Percent, Collector.DefaultCategoryId
+                command.CommandText = @"SELECT ProductCollector.CollectorId, ProductCollector.[Percent], Collector.DefaultCategoryId
                     FROM dbo.ProductCollector LEFT OUTER JOIN dbo.Collector ON ProductCollector.CollectorId = Collector.Id
                     WHERE (ProductCollector.ProductId = @ProductId);";
                 command.Parameters.AddWithValue("@ProductId", productId);

@@ -19839,7 +19839,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PartnerDiscountPercent (PartnerId, CategoryId, ValidFrom, ValidUntil, Percent) VALUES (@PartnerId, @CategoryId, @ValidFrom, @ValidUntil, @Percent); SELECT Id, PartnerId, CategoryId, ValidFrom, ValidUntil, Percent FROM dbo.PartnerDiscountPercent WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PartnerDiscountPercent (PartnerId, CategoryId, ValidFrom, ValidUntil, [Percent]) VALUES (@PartnerId, @CategoryId, @ValidFrom, @ValidUntil, @Percent); SELECT Id, PartnerId, CategoryId, ValidFrom, ValidUntil, [Percent] FROM dbo.PartnerDiscountPercent WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19848,7 +19848,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PartnerDiscountPercent SET PartnerId = @PartnerId, CategoryId = @CategoryId, ValidFrom = @ValidFrom, ValidUntil = @ValidUntil, Percent = @Percent WHERE (Id = @Original_Id); SELECT Id, PartnerId, CategoryId, ValidFrom, ValidUntil, Percent FROM dbo.PartnerDiscountPercent WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PartnerDiscountPercent SET PartnerId = @PartnerId, CategoryId = @CategoryId, ValidFrom = @ValidFrom, ValidUntil = @ValidUntil, [Percent] = @Percent WHERE (Id = @Original_Id); SELECT Id, PartnerId, CategoryId, ValidFrom, ValidUntil, [Percent] FROM dbo.PartnerDiscountPercent WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
@@ -19868,7 +19868,7 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, CategoryId, ValidFrom, ValidUntil, Percent FROM dbo.PartnerDiscountPercent WHERE (PartnerId = @PartnerId)";
+            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, CategoryId, ValidFrom, ValidUntil, [Percent] FROM dbo.PartnerDiscountPercent WHERE (PartnerId = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -1008,7 +1008,7 @@ namespace RalbeRio.Purchase.AutoCollectorLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CollectorId, SrcAvatarId, IsPercent, LedgerRelated, Percent, Amount, CollectorName, CategoryName, CategoryId FROM dbo.AutoCollector";
+            this._commandCollection[0].CommandText = "SELECT CollectorId, SrcAvatarId, IsPercent, LedgerRelated, [Percent], Amount, CollectorName, CategoryName, CategoryId FROM dbo.AutoCollector";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -930,7 +930,7 @@ namespace RalbeRio.Purchase.AvatarFileDefaultCollectorLookupDataSetTableAdapters
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CollectorId, SrcAvatarId, Percent, PlacementOnVoucher, CollectorName, CategoryName, CategoryId FROM dbo.AvatarFileDefaultCollector";
+            this._commandCollection[0].CommandText = "SELECT CollectorId, SrcAvatarId, [Percent], PlacementOnVoucher, CollectorName, CategoryName, CategoryId FROM dbo.AvatarFileDefaultCollector";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -1125,7 +1125,7 @@ namespace RalbeRio.Purchase.EnquiryBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT timestamp, Id, AvatarId, VoucherNum, Close FROM dbo.Enquiry WHERE CurrentTopCount = @CurrentTopCount AND TaxYearFilter = @TaxYearFilter AND EnquiryFileFilter = @EnquiryFileFilter AND P3 = @P3";
+            this._commandCollection[0].CommandText = "SELECT timestamp, Id, AvatarId, VoucherNum, [Close] FROM dbo.Enquiry WHERE CurrentTopCount = @CurrentTopCount AND TaxYearFilter = @TaxYearFilter AND EnquiryFileFilter = @EnquiryFileFilter AND P3 = @P3";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

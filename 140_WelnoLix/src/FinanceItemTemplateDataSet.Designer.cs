@@ -2675,7 +2675,7 @@ namespace WelnoLix.FinanceItemTemplateDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceItemTemplateCollector (CollectorId, Percent, LedgerRelated, CategoryId, Amount, FinanceItemTemplateId) VALUES (@CollectorId, @Percent, @LedgerRelated, @CategoryId, @Amount, @FinanceItemTemplateId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceItemTemplateCollector (CollectorId, [Percent], LedgerRelated, CategoryId, Amount, FinanceItemTemplateId) VALUES (@CollectorId, @Percent, @LedgerRelated, @CategoryId, @Amount, @FinanceItemTemplateId)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2685,7 +2685,7 @@ namespace WelnoLix.FinanceItemTemplateDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceItemTemplateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceItemTemplateId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceItemTemplateCollector SET CollectorId = @CollectorId, Percent = @Percent, LedgerRelated = @LedgerRelated, CategoryId = @CategoryId, Amount = @Amount, FinanceItemTemplateId = @FinanceItemTemplateId WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceItemTemplateCollector SET CollectorId = @CollectorId, [Percent] = @Percent, LedgerRelated = @LedgerRelated, CategoryId = @CategoryId, Amount = @Amount, FinanceItemTemplateId = @FinanceItemTemplateId WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2706,7 +2706,7 @@ namespace WelnoLix.FinanceItemTemplateDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, CollectorId, Percent, LedgerRelated, CategoryId, Amount, FinanceItemTemplateId FROM dbo.FinanceItemTemplateCollector WHERE (FinanceItemTemplateId = @FinanceItemTemplateId)";
+            this._commandCollection[0].CommandText = "SELECT Id, CollectorId, [Percent], LedgerRelated, CategoryId, Amount, FinanceItemTemplateId FROM dbo.FinanceItemTemplateCollector WHERE (FinanceItemTemplateId = @FinanceItemTemplateId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceItemTemplateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -927,7 +927,7 @@ namespace RalbeRio.Asset.InventoryOperatorBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[6];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) io.Id, io.AssetId, io.EmployeeId, a.Name, e.FullName, io.StartDate, io.Note, io.IsIgnored FROM dbo.InventoryOperator io INNER JOIN dbo.Asset a ON io.AssetId = a.Id LEFT OUTER JOIN dbo.Employee e ON io.EmployeeId = e.Id WHERE ORDER BY io.StartDate DESC, io.Id DESC";
+            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) io.Id, io.AssetId, io.EmployeeId, a.Name, e.FullName, io.StartDate, io.Note, io.IsIgnored FROM dbo.InventoryOperator io INNER JOIN dbo.Asset a ON io.AssetId = a.Id LEFT OUTER JOIN dbo.Employee e ON io.EmployeeId = e.Id ORDER BY io.StartDate DESC, io.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();

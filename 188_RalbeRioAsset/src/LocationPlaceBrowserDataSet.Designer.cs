@@ -1866,7 +1866,7 @@ namespace RalbeRio.Asset.LocationPlaceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[6];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) lp.Id, lp.AssetId, lp.LocationId, a.Name AS AssetName, loc.Name AS AssetLocationName, lp.StartDate, lp.Note, lp.IsIgnored FROM dbo.LocationPlace lp INNER JOIN dbo.Asset a ON lp.AssetId = a.Id LEFT OUTER JOIN dbo.AssetLocation loc ON lp.LocationId = loc.Id WHERE ORDER BY lp.StartDate DESC, lp.Id DESC";
+            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) lp.Id, lp.AssetId, lp.LocationId, a.Name AS AssetName, loc.Name AS AssetLocationName, lp.StartDate, lp.Note, lp.IsIgnored FROM dbo.LocationPlace lp INNER JOIN dbo.Asset a ON lp.AssetId = a.Id LEFT OUTER JOIN dbo.AssetLocation loc ON lp.LocationId = loc.Id ORDER BY lp.StartDate DESC, lp.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();

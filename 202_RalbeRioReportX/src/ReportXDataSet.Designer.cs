@@ -1864,7 +1864,7 @@ namespace RalbeRio.ReportX.ReportXDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ReportName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReportName", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ReportX (ReportName, Copies, Collate, Landscape, UseGlobalTimeStampParams, ShowTimeStamp, ShowUserName, DefaultLanguageId, ForeignLanguageId, ReportParams) VALUES (@ReportName, @Copies, @Collate, @Landscape, @UseGlobalTimeStampParams, @ShowTimeStamp, @ShowUserName, @DefaultLanguageId, @ForeignLanguageId, @ReportParams)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ReportX (ReportName, Copies, [Collate], Landscape, UseGlobalTimeStampParams, ShowTimeStamp, ShowUserName, DefaultLanguageId, ForeignLanguageId, ReportParams) VALUES (@ReportName, @Copies, @Collate, @Landscape, @UseGlobalTimeStampParams, @ShowTimeStamp, @ShowUserName, @DefaultLanguageId, @ForeignLanguageId, @ReportParams)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReportName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReportName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Copies", global::System.Data.SqlDbType.SmallInt, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Copies", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1878,7 +1878,7 @@ namespace RalbeRio.ReportX.ReportXDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReportParams", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReportParams", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ReportX SET Copies = @Copies, Collate = @Collate, Landscape = @Landscape, UseGlobalTimeStampParams = @UseGlobalTimeStampParams, ShowTimeStamp = @ShowTimeStamp, ShowUserName = @ShowUserName, DefaultLanguageId = @DefaultLanguageId, ForeignLanguageId = @ForeignLanguageId, ReportParams = @ReportParams WHERE (ReportName = @Original_ReportName)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ReportX SET Copies = @Copies, [Collate] = @Collate, Landscape = @Landscape, UseGlobalTimeStampParams = @UseGlobalTimeStampParams, ShowTimeStamp = @ShowTimeStamp, ShowUserName = @ShowUserName, DefaultLanguageId = @DefaultLanguageId, ForeignLanguageId = @ForeignLanguageId, ReportParams = @ReportParams WHERE (ReportName = @Original_ReportName)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Copies", global::System.Data.SqlDbType.SmallInt, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Copies", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Collate", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Collate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1902,7 +1902,7 @@ namespace RalbeRio.ReportX.ReportXDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ReportName, Copies, Collate, Landscape, UseGlobalTimeStampParams, ShowTimeStamp, ShowUserName, DefaultLanguageId, ForeignLanguageId, ReportParams FROM dbo.ReportX WHERE (ReportName = @ReportName)";
+            this._commandCollection[0].CommandText = "SELECT ReportName, Copies, [Collate], Landscape, UseGlobalTimeStampParams, ShowTimeStamp, ShowUserName, DefaultLanguageId, ForeignLanguageId, ReportParams FROM dbo.ReportX WHERE (ReportName = @ReportName)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReportName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -8543,7 +8543,7 @@ namespace RalbeRio.Purchase.Reports.OrderLetterDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PropertyId, Value, PurchaseOrderItemId, CollectorId, CollectorName, Amount, Percent, IsPercent, LedgerRelated, CategoryId, CategoryName FROM dbo.AvatarCollector WHERE MsgUnknownName = @MsgUnknownName AND LanguageId = @LanguageId AND OrderId = @OrderId";
+            this._commandCollection[0].CommandText = "SELECT PropertyId, Value, PurchaseOrderItemId, CollectorId, CollectorName, Amount, [Percent], IsPercent, LedgerRelated, CategoryId, CategoryName FROM dbo.AvatarCollector WHERE MsgUnknownName = @MsgUnknownName AND LanguageId = @LanguageId AND OrderId = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MsgUnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8710,7 +8710,7 @@ namespace RalbeRio.Purchase.Reports.OrderLetterDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PurchaseOrderItemId, CollectorId, CollectorName, Amount, Percent, IsPercent, StockRelated, LedgerRelated, CategoryId, CategoryName FROM dbo.PurchaseOrderItemCollector WHERE MsgUnknownName = @MsgUnknownName AND LanguageId = @LanguageId AND OrderId = @OrderId";
+            this._commandCollection[0].CommandText = "SELECT PurchaseOrderItemId, CollectorId, CollectorName, Amount, [Percent], IsPercent, StockRelated, LedgerRelated, CategoryId, CategoryName FROM dbo.PurchaseOrderItemCollector WHERE MsgUnknownName = @MsgUnknownName AND LanguageId = @LanguageId AND OrderId = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MsgUnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

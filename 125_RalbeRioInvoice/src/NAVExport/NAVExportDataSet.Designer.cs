@@ -6396,7 +6396,7 @@ namespace RalbeRio.Invoice.NAVExport.NAVExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CAST(0 AS bit) AS Selected, f.Id, f.Id AS Identity, f.Name\r\nFROM dbo.InvoiceFile f\r\nWHERE (f.TaxYearId = @DefaultTaxYearId)\r\nORDER BY f.Name";
+            this._commandCollection[0].CommandText = "SELECT CAST(0 AS bit) AS Selected, f.Id, f.Id AS [Identity], f.Name\r\nFROM dbo.InvoiceFile f\r\nWHERE (f.TaxYearId = @DefaultTaxYearId)\r\nORDER BY f.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultTaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -18944,7 +18944,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [InvoiceId], [PayerId] FROM Check WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT [InvoiceId], [PayerId] FROM [Check] WHERE ([InvoiceId] = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -2009,7 +2009,7 @@ namespace WelnoLix.Bank.BankItemTemplateDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.BankItemTemplateCollector (CollectorId, Percent, LedgerRelated, CategoryId, BankItemTemplateId) VALUES (@CollectorId, @Percent, @LedgerRelated, @CategoryId, @BankItemTemplateId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.BankItemTemplateCollector (CollectorId, [Percent], LedgerRelated, CategoryId, BankItemTemplateId) VALUES (@CollectorId, @Percent, @LedgerRelated, @CategoryId, @BankItemTemplateId)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2018,7 +2018,7 @@ namespace WelnoLix.Bank.BankItemTemplateDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankItemTemplateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BankItemTemplateId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.BankItemTemplateCollector SET CollectorId = @CollectorId, Percent = @Percent, LedgerRelated = @LedgerRelated, CategoryId = @CategoryId, BankItemTemplateId = @BankItemTemplateId WHERE (BankItemTemplateId = @Original_BankItemTemplateId) AND (CollectorId = @Original_CollectorId)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.BankItemTemplateCollector SET CollectorId = @CollectorId, [Percent] = @Percent, LedgerRelated = @LedgerRelated, CategoryId = @CategoryId, BankItemTemplateId = @BankItemTemplateId WHERE (BankItemTemplateId = @Original_BankItemTemplateId) AND (CollectorId = @Original_CollectorId)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2039,7 +2039,7 @@ namespace WelnoLix.Bank.BankItemTemplateDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CollectorId, Percent, LedgerRelated, CategoryId, BankItemTemplateId FROM dbo.BankItemTemplateCollector WHERE (BankItemTemplateId = @BankItemTemplateId)";
+            this._commandCollection[0].CommandText = "SELECT CollectorId, [Percent], LedgerRelated, CategoryId, BankItemTemplateId FROM dbo.BankItemTemplateCollector WHERE (BankItemTemplateId = @BankItemTemplateId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankItemTemplateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

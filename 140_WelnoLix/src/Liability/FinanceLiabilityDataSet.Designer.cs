@@ -5363,7 +5363,7 @@ namespace WelnoLix.Liability.FinanceLiabilityDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.AvatarCollector (SrcAvatarId, CollectorId, Amount, Percent, IsPercent) VALUES (@SrcAvatarId, @CollectorId, @Amount, @Percent, @IsPercent);\nSELECT Id, SrcAvatarId, CollectorId, Amount, Percent, IsPercent FROM dbo.AvatarCollector WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.AvatarCollector (SrcAvatarId, CollectorId, Amount, [Percent], IsPercent) VALUES (@SrcAvatarId, @CollectorId, @Amount, @Percent, @IsPercent);\nSELECT Id, SrcAvatarId, CollectorId, Amount, [Percent], IsPercent FROM dbo.AvatarCollector WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5372,7 +5372,7 @@ namespace WelnoLix.Liability.FinanceLiabilityDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.AvatarCollector SET SrcAvatarId = @SrcAvatarId, CollectorId = @CollectorId, Amount = @Amount, Percent = @Percent, IsPercent = @IsPercent WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.AvatarCollector SET SrcAvatarId = @SrcAvatarId, CollectorId = @CollectorId, Amount = @Amount, [Percent] = @Percent, IsPercent = @IsPercent WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5392,7 +5392,7 @@ namespace WelnoLix.Liability.FinanceLiabilityDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, SrcAvatarId, CollectorId, Amount, Percent, IsPercent FROM dbo.AvatarCollector WHERE SrcAvatarId = @SrcAvatarId";
+            this._commandCollection[0].CommandText = "SELECT Id, SrcAvatarId, CollectorId, Amount, [Percent], IsPercent FROM dbo.AvatarCollector WHERE SrcAvatarId = @SrcAvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

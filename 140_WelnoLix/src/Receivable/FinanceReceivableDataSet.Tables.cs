@@ -16738,7 +16738,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceItemCollector (SrcFinanceLinkId, CollectorId, LedgerRelated, Amount, IsPercent, Percent, CategoryId, SrcAvatarId) VALUES (@SrcFinanceLinkId, @CollectorId, @LedgerRelated, @Amount, @IsPercent, @Percent, @CategoryId, @SrcAvatarId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceItemCollector (SrcFinanceLinkId, CollectorId, LedgerRelated, Amount, IsPercent, [Percent], CategoryId, SrcAvatarId) VALUES (@SrcFinanceLinkId, @CollectorId, @LedgerRelated, @Amount, @IsPercent, @Percent, @CategoryId, @SrcAvatarId)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcFinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcFinanceLinkId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -16750,7 +16750,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceItemCollector SET SrcFinanceLinkId = @SrcFinanceLinkId, CollectorId = @CollectorId, LedgerRelated = @LedgerRelated, Amount = @Amount, IsPercent = @IsPercent, Percent = @Percent, CategoryId = @CategoryId, SrcAvatarId = @SrcAvatarId WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceItemCollector SET SrcFinanceLinkId = @SrcFinanceLinkId, CollectorId = @CollectorId, LedgerRelated = @LedgerRelated, Amount = @Amount, IsPercent = @IsPercent, [Percent] = @Percent, CategoryId = @CategoryId, SrcAvatarId = @SrcAvatarId WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcFinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcFinanceLinkId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -16773,7 +16773,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, CollectorId, LedgerRelated, Amount, IsPercent, Percent, CategoryId, SrcAvatarId FROM dbo.FinanceItemCollector WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, CollectorId, LedgerRelated, Amount, IsPercent, [Percent], CategoryId, SrcAvatarId FROM dbo.FinanceItemCollector WHERE (FinanceReceivableId = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19105,7 +19105,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.AvatarCollector (Amount, CollectorId, IsPercent, LedgerRelated, Percent, SrcAvatarId, CategoryId, FromAvatarId, ToAvatarId) VALUES (@Amount, @CollectorId, @IsPercent, @LedgerRelated, @Percent, @SrcAvatarId, @CategoryId, @FromAvatarId, @ToAvatarId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.AvatarCollector (Amount, CollectorId, IsPercent, LedgerRelated, [Percent], SrcAvatarId, CategoryId, FromAvatarId, ToAvatarId) VALUES (@Amount, @CollectorId, @IsPercent, @LedgerRelated, @Percent, @SrcAvatarId, @CategoryId, @FromAvatarId, @ToAvatarId)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19118,7 +19118,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.AvatarCollector SET Amount = @Amount, CollectorId = @CollectorId, IsPercent = @IsPercent, LedgerRelated = @LedgerRelated, Percent = @Percent, SrcAvatarId = @SrcAvatarId, CategoryId = @CategoryId, FromAvatarId = @FromAvatarId, ToAvatarId = @ToAvatarId WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.AvatarCollector SET Amount = @Amount, CollectorId = @CollectorId, IsPercent = @IsPercent, LedgerRelated = @LedgerRelated, [Percent] = @Percent, SrcAvatarId = @SrcAvatarId, CategoryId = @CategoryId, FromAvatarId = @FromAvatarId, ToAvatarId = @ToAvatarId WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19142,12 +19142,12 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, IsPercent, LedgerRelated, Percent, SrcAvatarId, CategoryId, FromAvatarId, ToAvatarId FROM dbo.AvatarCollector WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, IsPercent, LedgerRelated, [Percent], SrcAvatarId, CategoryId, FromAvatarId, ToAvatarId FROM dbo.AvatarCollector WHERE (FinanceReceivableId = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Amount, CollectorId, IsPercent, LedgerRelated, Percent, SrcAvatarId, CategoryId, FromAvatarId, ToAvatarId FROM dbo.AvatarCollector WHERE (InvoiceId = @InvoiceId)";
+            this._commandCollection[1].CommandText = "SELECT Amount, CollectorId, IsPercent, LedgerRelated, [Percent], SrcAvatarId, CategoryId, FromAvatarId, ToAvatarId FROM dbo.AvatarCollector WHERE (InvoiceId = @InvoiceId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19347,7 +19347,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.CashBookRegister (AccountId, VoucherType, OriginalRate, CurrentRate, CBID, CBTypeId, CashBookOriginated, AvatarId, LastSyncDate, SrcAvatarId, CollectorId, CategoryId, Amount, IsPercent, Percent, LedgerRelated, Name, FileExtension, OriginalDate) VALUES (@AccountId, @VoucherType, @OriginalRate, @CurrentRate, @CBID, @CBTypeId, @CashBookOriginated, @AvatarId, @LastSyncDate, @SrcAvatarId, @CollectorId, @CategoryId, @Amount, @IsPercent, @Percent, @LedgerRelated, @Name, @FileExtension, @OriginalDate)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.CashBookRegister (AccountId, VoucherType, OriginalRate, CurrentRate, CBID, CBTypeId, CashBookOriginated, AvatarId, LastSyncDate, SrcAvatarId, CollectorId, CategoryId, Amount, IsPercent, [Percent], LedgerRelated, Name, FileExtension, OriginalDate) VALUES (@AccountId, @VoucherType, @OriginalRate, @CurrentRate, @CBID, @CBTypeId, @CashBookOriginated, @AvatarId, @LastSyncDate, @SrcAvatarId, @CollectorId, @CategoryId, @Amount, @IsPercent, @Percent, @LedgerRelated, @Name, @FileExtension, @OriginalDate)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19370,7 +19370,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OriginalDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OriginalDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.CashBookRegister SET AccountId = @AccountId, VoucherType = @VoucherType, OriginalRate = @OriginalRate, CurrentRate = @CurrentRate, CBID = @CBID, CBTypeId = @CBTypeId, CashBookOriginated = @CashBookOriginated, AvatarId = @AvatarId, LastSyncDate = @LastSyncDate, SrcAvatarId = @SrcAvatarId, CollectorId = @CollectorId, CategoryId = @CategoryId, Amount = @Amount, IsPercent = @IsPercent, Percent = @Percent, LedgerRelated = @LedgerRelated, Name = @Name, FileExtension = @FileExtension, OriginalDate = @OriginalDate WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.CashBookRegister SET AccountId = @AccountId, VoucherType = @VoucherType, OriginalRate = @OriginalRate, CurrentRate = @CurrentRate, CBID = @CBID, CBTypeId = @CBTypeId, CashBookOriginated = @CashBookOriginated, AvatarId = @AvatarId, LastSyncDate = @LastSyncDate, SrcAvatarId = @SrcAvatarId, CollectorId = @CollectorId, CategoryId = @CategoryId, Amount = @Amount, IsPercent = @IsPercent, [Percent] = @Percent, LedgerRelated = @LedgerRelated, Name = @Name, FileExtension = @FileExtension, OriginalDate = @OriginalDate WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19404,7 +19404,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AccountId, VoucherType, OriginalRate, CurrentRate, CBID, CBTypeId, CashBookOriginated, AvatarId, LastSyncDate, SrcAvatarId, CollectorId, CategoryId, Amount, IsPercent, Percent, LedgerRelated, Name, FileExtension, OriginalDate FROM dbo.CashBookRegister WHERE (AvatarId = @AvatarId)";
+            this._commandCollection[0].CommandText = "SELECT AccountId, VoucherType, OriginalRate, CurrentRate, CBID, CBTypeId, CashBookOriginated, AvatarId, LastSyncDate, SrcAvatarId, CollectorId, CategoryId, Amount, IsPercent, [Percent], LedgerRelated, Name, FileExtension, OriginalDate FROM dbo.CashBookRegister WHERE (AvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

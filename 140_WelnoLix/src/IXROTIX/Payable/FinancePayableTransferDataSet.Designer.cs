@@ -7015,7 +7015,7 @@ namespace WelnoLix.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, CollectorCode, Amount, Percent, IsPercent, CategoryName, LedgerRelated, VoucherId, GatherNoId FROM dbo.FinancePayableItemCollector WHERE (VoucherId = @VoucherId) AND (GatherNoId = @GatherNoId)";
+            this._commandCollection[0].CommandText = "SELECT Id, CollectorCode, Amount, [Percent], IsPercent, CategoryName, LedgerRelated, VoucherId, GatherNoId FROM dbo.FinancePayableItemCollector WHERE (VoucherId = @VoucherId) AND (GatherNoId = @GatherNoId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -7466,7 +7466,7 @@ namespace WelnoLix.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, DueDate, Amount, CategoryName, CollectorCode, Percent, IsPercent, LedgerRelated, TransactionTypeId, CashAccounting, PartnerCode, VATRegNo, VoucherId FROM dbo.FinancePayableSchedule WHERE (VoucherId = @VoucherId)";
+            this._commandCollection[0].CommandText = "SELECT Id, DueDate, Amount, CategoryName, CollectorCode, [Percent], IsPercent, LedgerRelated, TransactionTypeId, CashAccounting, PartnerCode, VATRegNo, VoucherId FROM dbo.FinancePayableSchedule WHERE (VoucherId = @VoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7621,7 +7621,7 @@ namespace WelnoLix.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, CategoryName, CollectorCode, Amount, Percent, IsPercent, LedgerRelated, TransactionTypeId, CashAccounting, PartnerCode, VATRegNo, VoucherId FROM dbo.FinancePayableCategory WHERE (VoucherId = @VoucherId)";
+            this._commandCollection[0].CommandText = "SELECT Id, CategoryName, CollectorCode, Amount, [Percent], IsPercent, LedgerRelated, TransactionTypeId, CashAccounting, PartnerCode, VATRegNo, VoucherId FROM dbo.FinancePayableCategory WHERE (VoucherId = @VoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7777,7 +7777,7 @@ namespace WelnoLix.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, CollectorCode, Amount, Percent, IsPercent, CategoryName, LedgerRelated, TransactionTypeId, CashAccounting, PartnerCode, VATRegNo, VoucherId, GatherNoId FROM dbo.FinancePayableCollector WHERE (VoucherId = @VoucherId) AND (GatherNoId = @GatherNoId)";
+            this._commandCollection[0].CommandText = "SELECT Id, CollectorCode, Amount, [Percent], IsPercent, CategoryName, LedgerRelated, TransactionTypeId, CashAccounting, PartnerCode, VATRegNo, VoucherId, GatherNoId FROM dbo.FinancePayableCollector WHERE (VoucherId = @VoucherId) AND (GatherNoId = @GatherNoId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
