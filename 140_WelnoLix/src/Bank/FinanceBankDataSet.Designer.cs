@@ -350,16 +350,16 @@ namespace WelnoLix.Bank {
                         this.tableFinanceBankItem.FinanceBankTransactionIdColumn}, false);
             this.Relations.Add(this.relationfFinanceBankItemFinanceBankTransaction);
             this.relationfFinanceItemCollectorFinanceBankItem = new global::System.Data.DataRelation("fFinanceItemCollectorFinanceBankItem", new global::System.Data.DataColumn[] {
-                        this.tableFinanceBankItem.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableFinanceItemCollector.FinanceBankItemIdColumn}, false);
+                        this.tableFinanceBankItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceItemCollector.SrcFinanceLinkIdColumn}, false);
             this.Relations.Add(this.relationfFinanceItemCollectorFinanceBankItem);
             this.relationfFinanceAcquittanceFinanceBankItem = new global::System.Data.DataRelation("fFinanceAcquittanceFinanceBankItem", new global::System.Data.DataColumn[] {
-                        this.tableFinanceBankItem.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableFinanceAcquittance.FinanceBankItemIdColumn}, false);
+                        this.tableFinanceBankItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceAcquittance.SrcFinanceLinkIdColumn}, false);
             this.Relations.Add(this.relationfFinanceAcquittanceFinanceBankItem);
             this.relationfFinanceBankItemFinanceTaxRest = new global::System.Data.DataRelation("fFinanceBankItemFinanceTaxRest", new global::System.Data.DataColumn[] {
-                        this.tableFinanceBankItem.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableFinanceTaxRest.FinanceBankItemIdColumn}, false);
+                        this.tableFinanceBankItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceTaxRest.SrcFinanceLinkIdColumn}, false);
             this.Relations.Add(this.relationfFinanceBankItemFinanceTaxRest);
         }
         
@@ -899,22 +899,6 @@ namespace WelnoLix.Bank {
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
                 this.columnFinanceBankId.AllowDBNull = false;
-                this.columnAverageRate.AllowDBNull = false;
-                this.columnOrdinalNumber.AllowDBNull = false;
-                this.columnPartnerRate.AllowDBNull = false;
-                this.columnChargeAmount.AllowDBNull = false;
-                this.columnNote.AllowDBNull = false;
-                this.columnTypeText.AllowDBNull = false;
-                this.columnVoucherNum.AllowDBNull = false;
-                this.columnTaxTypeId.AllowDBNull = false;
-                this.columnTaxId.AllowDBNull = false;
-                this.columnTransactionDetails.AllowDBNull = false;
-                this.columnTransactionRowState.AllowDBNull = false;
-                this.columnSrcAvatarId.AllowDBNull = false;
-                this.columnTransactionTypeId.AllowDBNull = false;
-                this.columnSide.AllowDBNull = false;
-                this.columnAmount.AllowDBNull = false;
-                this.columnCompletionDate.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2020,19 +2004,6 @@ namespace WelnoLix.Bank {
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
                 this.columnFinanceBankTransactionId.AllowDBNull = false;
-                this.columnOrdinalNumber.AllowDBNull = false;
-                this.columnValueDate.AllowDBNull = false;
-                this.columnNote.AllowDBNull = false;
-                this.columnFinanceLinkId.AllowDBNull = false;
-                this.columnNumber.AllowDBNull = false;
-                this.columnIdentifier.AllowDBNull = false;
-                this.columnIsVoucherIdentified.AllowDBNull = false;
-                this.columnFinanceCashId.AllowDBNull = false;
-                this.columnCurrentRate.AllowDBNull = false;
-                this.columnFinancePayableId.AllowDBNull = false;
-                this.columnFinanceReceivableId.AllowDBNull = false;
-                this.columnTypeId.AllowDBNull = false;
-                this.columnAmount.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2931,16 +2902,6 @@ namespace WelnoLix.Bank {
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
-                this.columnKind.AllowDBNull = false;
-                this.columnSrcFinanceLinkId.AllowDBNull = false;
-                this.columnDueDate.AllowDBNull = false;
-                this.columnRate.AllowDBNull = false;
-                this.columnIsPlan.AllowDBNull = false;
-                this.columnReference.AllowDBNull = false;
-                this.columnIsGenerated.AllowDBNull = false;
-                this.columnRateDifferenceAmount.AllowDBNull = false;
-                this.columnFinanceBankItemId.AllowDBNull = false;
-                this.columnAmount.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3408,11 +3369,6 @@ namespace WelnoLix.Bank {
                 this.columnId.AllowDBNull = false;
                 this.columnSrcFinanceLinkId.AllowDBNull = false;
                 this.columnCollectorId.AllowDBNull = false;
-                this.columnLedgerRelated.AllowDBNull = false;
-                this.columnIsPercent.AllowDBNull = false;
-                this.columnPercent.AllowDBNull = false;
-                this.columnFinanceBankItemId.AllowDBNull = false;
-                this.columnAmount.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4227,18 +4183,8 @@ namespace WelnoLix.Bank {
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
-                this.columnOrdinalNumber.AllowDBNull = false;
-                this.columnBookingDate.AllowDBNull = false;
-                this.columnVoucherDate.AllowDBNull = false;
-                this.columnVoucherNum.AllowDBNull = false;
-                this.columnClosingBalance.AllowDBNull = false;
-                this.columnOpeningBalance.AllowDBNull = false;
                 this.columnFinanceBankFileId.AllowDBNull = false;
-                this.columnCreditRate.AllowDBNull = false;
-                this.columnLedgerItemName.AllowDBNull = false;
-                this.columnNote.AllowDBNull = false;
                 this.columntimestamp.ReadOnly = true;
-                this.columnTypeId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4931,20 +4877,6 @@ namespace WelnoLix.Bank {
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
                 this.columnSrcAvatarId.AllowDBNull = false;
-                this.columnVoucherNum.AllowDBNull = false;
-                this.columnCalculated.AllowDBNull = false;
-                this.columnAmountRate.AllowDBNull = false;
-                this.columnTaxRate.AllowDBNull = false;
-                this.columnVoucherAmount.AllowDBNull = false;
-                this.columnVoucherTax.AllowDBNull = false;
-                this.columnReturnAmount.AllowDBNull = false;
-                this.columnReturnTax.AllowDBNull = false;
-                this.columnDeferred.AllowDBNull = false;
-                this.columnCashAccounting.AllowDBNull = false;
-                this.columnTransactionTypeId.AllowDBNull = false;
-                this.columnFinanceItemTaxOut.AllowDBNull = false;
-                this.columnFinanceItemTaxIn.AllowDBNull = false;
-                this.columnSide.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5797,26 +5729,9 @@ namespace WelnoLix.Bank {
                 base.Columns.Add(this.columnAccountId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnCurrencyId.AllowDBNull = false;
-                this.columnTaxYearCurrencyId.AllowDBNull = false;
                 this.columnTaxYearId.AllowDBNull = false;
-                this.columnBookingExchangeType.AllowDBNull = false;
-                this.columnParallelBooking.AllowDBNull = false;
-                this.columnTaxYearName.AllowDBNull = false;
-                this.columnName.AllowDBNull = false;
-                this.columnCurrencyExchangeType.AllowDBNull = false;
-                this.columnSecondaryAccountAllowed.AllowDBNull = false;
-                this.columnBankTransactionBooking.AllowDBNull = false;
-                this.columnStartDate.AllowDBNull = false;
-                this.columnEndDate.AllowDBNull = false;
-                this.columnNumberOnVPOS.AllowDBNull = false;
-                this.columnIsClosed.AllowDBNull = false;
-                this.columnFileIsClosed.AllowDBNull = false;
-                this.columnNumberOnStatement.AllowDBNull = false;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
-                this.columnCurrencyEvaluationMode.AllowDBNull = false;
-                this.columnNumber.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6638,26 +6553,6 @@ namespace WelnoLix.Bank {
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
                 this.columnSrcFinanceLinkId.AllowDBNull = false;
-                this.columnAmountRate.AllowDBNull = false;
-                this.columnTaxRate.AllowDBNull = false;
-                this.columnAccountId.AllowDBNull = false;
-                this.columnSecondaryAccountId.AllowDBNull = false;
-                this.columnSrcAvatarId.AllowDBNull = false;
-                this.columnTaxTypeId.AllowDBNull = false;
-                this.columnTaxId.AllowDBNull = false;
-                this.columnCalculated.AllowDBNull = false;
-                this.columnVoucherNum.AllowDBNull = false;
-                this.columnVoucherAmount.AllowDBNull = false;
-                this.columnVoucherTax.AllowDBNull = false;
-                this.columnReturnAmount.AllowDBNull = false;
-                this.columnReturnTax.AllowDBNull = false;
-                this.columnDeferred.AllowDBNull = false;
-                this.columnCashAccounting.AllowDBNull = false;
-                this.columnTransactionTypeId.AllowDBNull = false;
-                this.columnSide.AllowDBNull = false;
-                this.columnAmount.AllowDBNull = false;
-                this.columnTax.AllowDBNull = false;
-                this.columnFinanceBankItemId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7983,10 +7878,6 @@ namespace WelnoLix.Bank {
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
                 this.columnCollectorId.AllowDBNull = false;
-                this.columnPercent.AllowDBNull = false;
-                this.columnIsPercent.AllowDBNull = false;
-                this.columnLedgerRelated.AllowDBNull = false;
-                this.columnAmount.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9227,12 +9118,12 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FinanceBankId, FulfilmentDate, TaxRate, AverageRate, CurrentRate, OrdinalNumber, Number, AvatarId, PartnerRate, ChargeAmount, Note, TypeText, VoucherNum, AccountId, TaxTypeId, TaxId, TransactionDetails, TransactionRowState, SrcAvatarId, TransactionTypeId, Side, Amount, CompletionDate, TypeId, PartnerAmount, PartnerCurrencyId, PartnerId, PartnerName, PartnerAccount, Details FROM dbo.vFinanceBankTransaction WHERE (FinanceBankId = @FinanceBankId)";
+            this._commandCollection[0].CommandText = "SELECT Id, FinanceBankId, FulfilmentDate, TaxRate, AverageRate, CurrentRate, OrdinalNumber, Number, AvatarId, PartnerRate, ChargeAmount, Note, TypeText, VoucherNum, AccountId, TaxTypeId, TaxId, TransactionDetails, TransactionRowState, SrcAvatarId, TransactionTypeId, Side, Amount, CompletionDate, TypeId, PartnerAmount, PartnerCurrencyId, PartnerId, PartnerName, PartnerAccount, Details FROM dbo.FinanceBankTransaction WHERE (FinanceBankId = @FinanceBankId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, FinanceBankId, FulfilmentDate, TaxRate, AverageRate, CurrentRate, OrdinalNumber, Number, AvatarId, PartnerRate, ChargeAmount, Note, TypeText, VoucherNum, AccountId, TaxTypeId, TaxId, TransactionDetails, TransactionRowState, SrcAvatarId, TransactionTypeId, Side, Amount, CompletionDate, TypeId, PartnerAmount, PartnerCurrencyId, PartnerId, PartnerName, PartnerAccount, Details FROM dbo.vFinanceBankTransaction WHERE (Id = @Id)";
+            this._commandCollection[1].CommandText = "SELECT Id, FinanceBankId, FulfilmentDate, TaxRate, AverageRate, CurrentRate, OrdinalNumber, Number, AvatarId, PartnerRate, ChargeAmount, Note, TypeText, VoucherNum, AccountId, TaxTypeId, TaxId, TransactionDetails, TransactionRowState, SrcAvatarId, TransactionTypeId, Side, Amount, CompletionDate, TypeId, PartnerAmount, PartnerCurrencyId, PartnerId, PartnerName, PartnerAccount, Details FROM dbo.FinanceBankTransaction WHERE (Id = @Id)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9507,12 +9398,12 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.Id, x.FinanceBankTransactionId, x.OrdinalNumber, x.ValueDate, x.NetAmount, x.AccountId, x.SecondaryAccountId, x.Name, x.TaxTypeId, x.TaxId, x.Note, x.VoucherNum, x.FinanceLinkId, x.SrcAvatarId, x.Number, x.Identifier, x.IsVoucherIdentified, x.ParallelAccountId, x.SecondaryParallelAccountId, x.FinanceCashId, x.CurrentRate, x.FinancePayableId, x.FinanceReceivableId, x.TypeId, x.Amount, x.Tax, x.PartnerAmount, x.PartnerCurrencyId, x.PartnerId FROM dbo.vFinanceBankItem x INNER JOIN dbo.FinanceBankTransaction t ON t.Id = x.FinanceBankTransactionId WHERE (t.FinanceBankId = @FinanceBankId)";
+            this._commandCollection[0].CommandText = "SELECT x.Id, x.FinanceBankTransactionId, x.OrdinalNumber, x.ValueDate, x.NetAmount, x.AccountId, x.SecondaryAccountId, x.Name, x.TaxTypeId, x.TaxId, x.Note, x.VoucherNum, x.FinanceLinkId, x.SrcAvatarId, x.Number, x.Identifier, x.IsVoucherIdentified, x.ParallelAccountId, x.SecondaryParallelAccountId, x.FinanceCashId, x.CurrentRate, x.FinancePayableId, x.FinanceReceivableId, x.TypeId, x.Amount, x.Tax, x.PartnerAmount, x.PartnerCurrencyId, x.PartnerId FROM dbo.FinanceBankItem x INNER JOIN dbo.FinanceBankTransaction t ON t.Id = x.FinanceBankTransactionId WHERE (t.FinanceBankId = @FinanceBankId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.Id, x.FinanceBankTransactionId, x.OrdinalNumber, x.ValueDate, x.NetAmount, x.AccountId, x.SecondaryAccountId, x.Name, x.TaxTypeId, x.TaxId, x.Note, x.VoucherNum, x.FinanceLinkId, x.SrcAvatarId, x.Number, x.Identifier, x.IsVoucherIdentified, x.ParallelAccountId, x.SecondaryParallelAccountId, x.FinanceCashId, x.CurrentRate, x.FinancePayableId, x.FinanceReceivableId, x.TypeId, x.Amount, x.Tax, x.PartnerAmount, x.PartnerCurrencyId, x.PartnerId FROM dbo.vFinanceBankItem x WHERE (x.FinanceBankTransactionId = @FinanceBankTransactionId)";
+            this._commandCollection[1].CommandText = "SELECT x.Id, x.FinanceBankTransactionId, x.OrdinalNumber, x.ValueDate, x.NetAmount, x.AccountId, x.SecondaryAccountId, x.Name, x.TaxTypeId, x.TaxId, x.Note, x.VoucherNum, x.FinanceLinkId, x.SrcAvatarId, x.Number, x.Identifier, x.IsVoucherIdentified, x.ParallelAccountId, x.SecondaryParallelAccountId, x.FinanceCashId, x.CurrentRate, x.FinancePayableId, x.FinanceReceivableId, x.TypeId, x.Amount, x.Tax, x.PartnerAmount, x.PartnerCurrencyId, x.PartnerId FROM dbo.FinanceBankItem x WHERE (x.FinanceBankTransactionId = @FinanceBankTransactionId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankTransactionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9692,7 +9583,7 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceItemCollector (SrcFinanceLinkId, CollectorId, LedgerRelated, IsPercent, Percent, CategoryId, FinanceBankItemId, Amount) VALUES (@SrcFinanceLinkId, @CollectorId, @LedgerRelated, @IsPercent, @Percent, @CategoryId, @FinanceBankItemId, @Amount)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceItemCollector (SrcFinanceLinkId, CollectorId, LedgerRelated, IsPercent, [Percent], CategoryId, Amount) VALUES (@SrcFinanceLinkId, @CollectorId, @LedgerRelated, @IsPercent, @Percent, @CategoryId, @Amount)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcFinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcFinanceLinkId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9700,11 +9591,10 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceBankItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceItemCollector SET SrcFinanceLinkId = @SrcFinanceLinkId, CollectorId = @CollectorId, LedgerRelated = @LedgerRelated, IsPercent = @IsPercent, Percent = @Percent, CategoryId = @CategoryId, FinanceBankItemId = @FinanceBankItemId, Amount = @Amount WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceItemCollector SET SrcFinanceLinkId = @SrcFinanceLinkId, CollectorId = @CollectorId, LedgerRelated = @LedgerRelated, IsPercent = @IsPercent, [Percent] = @Percent, CategoryId = @CategoryId, Amount = @Amount WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcFinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcFinanceLinkId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9712,7 +9602,6 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceBankItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -9727,12 +9616,12 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.Id, x.SrcFinanceLinkId, x.CollectorId, x.LedgerRelated, x.IsPercent, x.Percent, x.CategoryId, x.FinanceBankItemId, x.Amount FROM dbo.vFinanceBankItemCollector x INNER JOIN dbo.FinanceBankTransaction t ON t.Id = x.FinanceBankTransactionId WHERE (t.FinanceBankId = @FinanceBankId)";
+            this._commandCollection[0].CommandText = "SELECT x.Id, x.SrcFinanceLinkId, x.CollectorId, x.LedgerRelated, x.IsPercent, x.[Percent], x.CategoryId, i.Id AS FinanceBankItemId, x.Amount FROM dbo.FinanceItemCollector x INNER JOIN dbo.FinanceBankItem i ON i.FinanceLinkId = x.SrcFinanceLinkId INNER JOIN dbo.FinanceBankTransaction t ON t.Id = i.FinanceBankTransactionId WHERE (t.FinanceBankId = @FinanceBankId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.Id, x.SrcFinanceLinkId, x.CollectorId, x.LedgerRelated, x.IsPercent, x.Percent, x.CategoryId, x.FinanceBankItemId, x.Amount FROM dbo.vFinanceBankItemCollector x WHERE (x.FinanceBankTransactionId = @FinanceBankTransactionId)";
+            this._commandCollection[1].CommandText = "SELECT x.Id, x.SrcFinanceLinkId, x.CollectorId, x.LedgerRelated, x.IsPercent, x.[Percent], x.CategoryId, i.Id AS FinanceBankItemId, x.Amount FROM dbo.FinanceItemCollector x INNER JOIN dbo.FinanceBankItem i ON i.FinanceLinkId = x.SrcFinanceLinkId WHERE (i.FinanceBankTransactionId = @FinanceBankTransactionId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankTransactionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9915,7 +9804,7 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceAcquittance (Kind, SrcFinanceLinkId, SrcAvatarId, DueDate, Rate, IsPlan, Reference, IsGenerated, RateDifferenceAmount, FinanceBankItemId, Amount) VALUES (@Kind, @SrcFinanceLinkId, @SrcAvatarId, @DueDate, @Rate, @IsPlan, @Reference, @IsGenerated, @RateDifferenceAmount, @FinanceBankItemId, @Amount)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceAcquittance (Kind, SrcFinanceLinkId, SrcAvatarId, DueDate, Rate, IsPlan, Reference, IsGenerated, RateDifferenceAmount, Amount) VALUES (@Kind, @SrcFinanceLinkId, @SrcAvatarId, @DueDate, @Rate, @IsPlan, @Reference, @IsGenerated, @RateDifferenceAmount, @Amount)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Kind", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Kind", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcFinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcFinanceLinkId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9926,11 +9815,10 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Reference", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Reference", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsGenerated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsGenerated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RateDifferenceAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RateDifferenceAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceBankItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceAcquittance SET Kind = @Kind, SrcFinanceLinkId = @SrcFinanceLinkId, SrcAvatarId = @SrcAvatarId, DueDate = @DueDate, Rate = @Rate, IsPlan = @IsPlan, Reference = @Reference, IsGenerated = @IsGenerated, RateDifferenceAmount = @RateDifferenceAmount, FinanceBankItemId = @FinanceBankItemId, Amount = @Amount WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceAcquittance SET Kind = @Kind, SrcFinanceLinkId = @SrcFinanceLinkId, SrcAvatarId = @SrcAvatarId, DueDate = @DueDate, Rate = @Rate, IsPlan = @IsPlan, Reference = @Reference, IsGenerated = @IsGenerated, RateDifferenceAmount = @RateDifferenceAmount, Amount = @Amount WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Kind", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Kind", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcFinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcFinanceLinkId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9941,7 +9829,6 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Reference", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Reference", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsGenerated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsGenerated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RateDifferenceAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RateDifferenceAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceBankItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -9956,12 +9843,12 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.Id, x.Kind, x.SrcFinanceLinkId, x.SrcAvatarId, x.DueDate, x.Rate, x.IsPlan, x.Reference, x.IsGenerated, x.RateDifferenceAmount, x.FinanceBankItemId, x.Amount FROM dbo.vFinanceBankAcquittance x INNER JOIN dbo.FinanceBankTransaction t ON t.Id = x.FinanceBankTransactionId WHERE (t.FinanceBankId = @FinanceBankId)";
+            this._commandCollection[0].CommandText = "SELECT x.Id, x.Kind, x.SrcFinanceLinkId, x.SrcAvatarId, x.DueDate, x.Rate, x.IsPlan, x.Reference, x.IsGenerated, x.RateDifferenceAmount, i.Id AS FinanceBankItemId, x.Amount FROM dbo.FinanceAcquittance x INNER JOIN dbo.FinanceBankItem i ON i.FinanceLinkId = x.SrcFinanceLinkId INNER JOIN dbo.FinanceBankTransaction t ON t.Id = i.FinanceBankTransactionId WHERE (t.FinanceBankId = @FinanceBankId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.Id, x.Kind, x.SrcFinanceLinkId, x.SrcAvatarId, x.DueDate, x.Rate, x.IsPlan, x.Reference, x.IsGenerated, x.RateDifferenceAmount, x.FinanceBankItemId, x.Amount FROM dbo.vFinanceBankAcquittance x WHERE (x.FinanceBankTransactionId = @FinanceBankTransactionId)";
+            this._commandCollection[1].CommandText = "SELECT x.Id, x.Kind, x.SrcFinanceLinkId, x.SrcAvatarId, x.DueDate, x.Rate, x.IsPlan, x.Reference, x.IsGenerated, x.RateDifferenceAmount, i.Id AS FinanceBankItemId, x.Amount FROM dbo.FinanceAcquittance x INNER JOIN dbo.FinanceBankItem i ON i.FinanceLinkId = x.SrcFinanceLinkId WHERE (i.FinanceBankTransactionId = @FinanceBankTransactionId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankTransactionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10591,7 +10478,7 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceTaxRest (SrcFinanceLinkId, AmountRate, TaxRate, AccountId, ParallelAccountId, SecondaryAccountId, ParallelSecondaryAccountId, SrcAvatarId, TaxTypeId, TaxId, Calculated, VoucherNum, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, FulfilmentDate, Deferred, CollectorId, CashAccounting, TransactionTypeId, Side, Amount, Tax, FinanceBankItemId) VALUES (@SrcFinanceLinkId, @AmountRate, @TaxRate, @AccountId, @ParallelAccountId, @SecondaryAccountId, @ParallelSecondaryAccountId, @SrcAvatarId, @TaxTypeId, @TaxId, @Calculated, @VoucherNum, @VoucherAmount, @VoucherTax, @ReturnAmount, @ReturnTax, @FulfilmentDate, @Deferred, @CollectorId, @CashAccounting, @TransactionTypeId, @Side, @Amount, @Tax, @FinanceBankItemId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceTaxRest (SrcFinanceLinkId, AmountRate, TaxRate, AccountId, ParallelAccountId, SecondaryAccountId, ParallelSecondaryAccountId, SrcAvatarId, TaxTypeId, TaxId, Calculated, VoucherNum, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, FulfilmentDate, Deferred, CollectorId, CashAccounting, TransactionTypeId, Side, Amount, Tax) VALUES (@SrcFinanceLinkId, @AmountRate, @TaxRate, @AccountId, @ParallelAccountId, @SecondaryAccountId, @ParallelSecondaryAccountId, @SrcAvatarId, @TaxTypeId, @TaxId, @Calculated, @VoucherNum, @VoucherAmount, @VoucherTax, @ReturnAmount, @ReturnTax, @FulfilmentDate, @Deferred, @CollectorId, @CashAccounting, @TransactionTypeId, @Side, @Amount, @Tax)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcFinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcFinanceLinkId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmountRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmountRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10617,10 +10504,9 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceBankItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceTaxRest SET SrcFinanceLinkId = @SrcFinanceLinkId, AmountRate = @AmountRate, TaxRate = @TaxRate, AccountId = @AccountId, ParallelAccountId = @ParallelAccountId, SecondaryAccountId = @SecondaryAccountId, ParallelSecondaryAccountId = @ParallelSecondaryAccountId, SrcAvatarId = @SrcAvatarId, TaxTypeId = @TaxTypeId, TaxId = @TaxId, Calculated = @Calculated, VoucherNum = @VoucherNum, VoucherAmount = @VoucherAmount, VoucherTax = @VoucherTax, ReturnAmount = @ReturnAmount, ReturnTax = @ReturnTax, FulfilmentDate = @FulfilmentDate, Deferred = @Deferred, CollectorId = @CollectorId, CashAccounting = @CashAccounting, TransactionTypeId = @TransactionTypeId, Side = @Side, Amount = @Amount, Tax = @Tax, FinanceBankItemId = @FinanceBankItemId WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceTaxRest SET SrcFinanceLinkId = @SrcFinanceLinkId, AmountRate = @AmountRate, TaxRate = @TaxRate, AccountId = @AccountId, ParallelAccountId = @ParallelAccountId, SecondaryAccountId = @SecondaryAccountId, ParallelSecondaryAccountId = @ParallelSecondaryAccountId, SrcAvatarId = @SrcAvatarId, TaxTypeId = @TaxTypeId, TaxId = @TaxId, Calculated = @Calculated, VoucherNum = @VoucherNum, VoucherAmount = @VoucherAmount, VoucherTax = @VoucherTax, ReturnAmount = @ReturnAmount, ReturnTax = @ReturnTax, FulfilmentDate = @FulfilmentDate, Deferred = @Deferred, CollectorId = @CollectorId, CashAccounting = @CashAccounting, TransactionTypeId = @TransactionTypeId, Side = @Side, Amount = @Amount, Tax = @Tax WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcFinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcFinanceLinkId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmountRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmountRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10646,7 +10532,6 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceBankItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -10660,12 +10545,12 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.Id, x.SrcFinanceLinkId, x.AmountRate, x.TaxRate, x.AccountId, x.ParallelAccountId, x.SecondaryAccountId, x.ParallelSecondaryAccountId, x.SrcAvatarId, x.TaxTypeId, x.TaxId, x.Calculated, x.VoucherNum, x.VoucherAmount, x.VoucherTax, x.ReturnAmount, x.ReturnTax, x.FulfilmentDate, x.Deferred, x.CollectorId, x.CashAccounting, x.TransactionTypeId, x.Side, x.Amount, x.Tax, x.FinanceBankItemId FROM dbo.vFinanceBankTaxRest x INNER JOIN dbo.FinanceBankTransaction t ON t.Id = x.FinanceBankTransactionId WHERE (t.FinanceBankId = @FinanceBankId)";
+            this._commandCollection[0].CommandText = "SELECT x.Id, x.SrcFinanceLinkId, x.AmountRate, x.TaxRate, x.AccountId, x.ParallelAccountId, x.SecondaryAccountId, x.ParallelSecondaryAccountId, x.SrcAvatarId, x.TaxTypeId, x.TaxId, x.Calculated, x.VoucherNum, x.VoucherAmount, x.VoucherTax, x.ReturnAmount, x.ReturnTax, x.FulfilmentDate, x.Deferred, x.CollectorId, x.CashAccounting, x.TransactionTypeId, x.Side, x.Amount, x.Tax, i.Id AS FinanceBankItemId FROM dbo.FinanceTaxRest x INNER JOIN dbo.FinanceBankItem i ON i.FinanceLinkId = x.SrcFinanceLinkId INNER JOIN dbo.FinanceBankTransaction t ON t.Id = i.FinanceBankTransactionId WHERE (t.FinanceBankId = @FinanceBankId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.Id, x.SrcFinanceLinkId, x.AmountRate, x.TaxRate, x.AccountId, x.ParallelAccountId, x.SecondaryAccountId, x.ParallelSecondaryAccountId, x.SrcAvatarId, x.TaxTypeId, x.TaxId, x.Calculated, x.VoucherNum, x.VoucherAmount, x.VoucherTax, x.ReturnAmount, x.ReturnTax, x.FulfilmentDate, x.Deferred, x.CollectorId, x.CashAccounting, x.TransactionTypeId, x.Side, x.Amount, x.Tax, x.FinanceBankItemId FROM dbo.vFinanceBankTaxRest x WHERE (x.FinanceBankTransactionId = @FinanceBankTransactionId)";
+            this._commandCollection[1].CommandText = "SELECT x.Id, x.SrcFinanceLinkId, x.AmountRate, x.TaxRate, x.AccountId, x.ParallelAccountId, x.SecondaryAccountId, x.ParallelSecondaryAccountId, x.SrcAvatarId, x.TaxTypeId, x.TaxId, x.Calculated, x.VoucherNum, x.VoucherAmount, x.VoucherTax, x.ReturnAmount, x.ReturnTax, x.FulfilmentDate, x.Deferred, x.CollectorId, x.CashAccounting, x.TransactionTypeId, x.Side, x.Amount, x.Tax, i.Id AS FinanceBankItemId FROM dbo.FinanceTaxRest x INNER JOIN dbo.FinanceBankItem i ON i.FinanceLinkId = x.SrcFinanceLinkId WHERE (i.FinanceBankTransactionId = @FinanceBankTransactionId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankTransactionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11112,12 +10997,12 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CurrencyId, TaxYearCurrencyId, TaxYearId, BookingExchangeType, ParallelBooking, TaxYearName, Name, CurrencyExchangeType, SecondaryAccountAllowed, BankTransactionBooking, StartDate, EndDate, LockedUntil, NumberOnVPOS, IsClosed, FileIsClosed, NumberOnStatement, Id, (SELECT f.AccountId FROM dbo.FinanceBankFile f WHERE f.Id = vFinanceBankFileSettings.Id) AS AccountId FROM dbo.vFinanceBankFileSettings WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT ba.CurrencyId, ty.CurrencyId AS TaxYearCurrencyId, f.TaxYearId, ty.BookingExchangeType, ty.ParallelBooking, ty.Name AS TaxYearName, f.Name, ty.CurrencyExchangeType, ty.SecondaryAccountAllowed, ty.BankTransactionBooking, ty.StartDate, ty.EndDate, f.LockedUntil, ba.NumberOnVPOS, ty.IsClosed, f.IsClosed AS FileIsClosed, ba.NumberOnStatement, f.Id, ty.CurrencyEvaluationMode, ba.Number, ty.FinanceLockDate, ba.BankSoftwareId, f.AccountId FROM dbo.FinanceBankFile f INNER JOIN dbo.TaxYear ty ON ty.Id = f.TaxYearId LEFT OUTER JOIN dbo.BankAccount ba ON ba.Id = f.BankAccountId WHERE (f.Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.CurrencyId, x.TaxYearCurrencyId, x.TaxYearId, x.BookingExchangeType, x.ParallelBooking, x.TaxYearName, x.Name, x.CurrencyExchangeType, x.SecondaryAccountAllowed, x.BankTransactionBooking, x.StartDate, x.EndDate, x.LockedUntil, x.NumberOnVPOS, x.IsClosed, x.FileIsClosed, x.NumberOnStatement, x.Id, f.AccountId FROM dbo.vFinanceBankFileSettings x INNER JOIN dbo.FinanceBankFile f ON f.Id = x.Id INNER JOIN dbo.FinanceBank b ON b.FinanceBankFileId = x.Id WHERE (b.Id = @FinanceBankId)";
+            this._commandCollection[1].CommandText = "SELECT ba.CurrencyId, ty.CurrencyId AS TaxYearCurrencyId, f.TaxYearId, ty.BookingExchangeType, ty.ParallelBooking, ty.Name AS TaxYearName, f.Name, ty.CurrencyExchangeType, ty.SecondaryAccountAllowed, ty.BankTransactionBooking, ty.StartDate, ty.EndDate, f.LockedUntil, ba.NumberOnVPOS, ty.IsClosed, f.IsClosed AS FileIsClosed, ba.NumberOnStatement, f.Id, ty.CurrencyEvaluationMode, ba.Number, ty.FinanceLockDate, ba.BankSoftwareId, f.AccountId FROM dbo.FinanceBankFile f INNER JOIN dbo.TaxYear ty ON ty.Id = f.TaxYearId LEFT OUTER JOIN dbo.BankAccount ba ON ba.Id = f.BankAccountId INNER JOIN dbo.FinanceBank b ON b.FinanceBankFileId = f.Id WHERE (b.Id = @FinanceBankId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11276,7 +11161,7 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.Id, x.FinanceBankItemId, x.Rate, x.Amount FROM dbo.vFinanceBankOutRateOut x WHERE (x.FinanceBankId = @FinanceBankId)";
+            this._commandCollection[0].CommandText = "SELECT r.Id, r.FinanceBankTransactionOutId AS FinanceBankItemId, r.Rate, r.Amount FROM dbo.FinanceBankOutRate r INNER JOIN dbo.FinanceBankTransaction t ON t.Id = r.FinanceBankTransactionOutId WHERE (t.FinanceBankId = @FinanceBankId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11423,7 +11308,7 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.Id, x.FinanceBankItemId, x.Rate, x.Amount FROM dbo.vFinanceBankOutRateIn x WHERE (x.FinanceBankId = @FinanceBankId)";
+            this._commandCollection[0].CommandText = "SELECT r.Id, r.FinanceBankTransactionInId AS FinanceBankItemId, r.Rate, r.Amount FROM dbo.FinanceBankOutRate r INNER JOIN dbo.FinanceBankTransaction t ON t.Id = r.FinanceBankTransactionInId WHERE (t.FinanceBankId = @FinanceBankId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11573,7 +11458,7 @@ namespace WelnoLix.Bank.FinanceBankDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.Id, x.CollectorId, x.Percent, x.IsPercent, x.CategoryId, x.LedgerRelated FROM dbo.vAutoCollector x WHERE (x.FinanceBankId = @FinanceBankId)";
+            this._commandCollection[0].CommandText = "SELECT x.Id, x.CollectorId, x.[Percent], x.IsPercent, x.CategoryId, x.LedgerRelated, x.Amount FROM dbo.AutoCollector x INNER JOIN dbo.FinanceBank b ON b.AvatarId = x.SrcAvatarId WHERE (b.Id = @FinanceBankId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -953,7 +953,7 @@ namespace WelnoLix.Browsers.BankItemTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AvatarId, Name, timestamp, Detail, Side, PrimaryCode, SecondaryCode FROM dbo.vBankItemTemplateBrowser WHERE (TaxYearId = @TaxYearId) AND ((@Side = 0) OR (Side = @Side)) AND (Name LIKE @Name)";
+            this._commandCollection[0].CommandText = "SELECT t.Id, t.AvatarId, t.Name, t.[timestamp], ISNULL(t.Detail, N'') AS Detail, t.Side, a.Code AS PrimaryCode, sa.Code AS SecondaryCode FROM dbo.BankItemTemplate t LEFT OUTER JOIN dbo.Account a ON a.Id = t.AccountId LEFT OUTER JOIN dbo.Account sa ON sa.Id = t.SecondaryAccountId WHERE (t.TaxYearId = @TaxYearId) AND ((@Side = 0) OR (t.Side = @Side)) AND (t.Name LIKE @Name)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

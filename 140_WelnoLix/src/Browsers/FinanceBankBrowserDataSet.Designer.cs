@@ -585,7 +585,6 @@ namespace WelnoLix.Browsers {
                 this.columntimestamp.ReadOnly = true;
                 this.columnVoucherDate.AllowDBNull = false;
                 this.columnVoucherNum.AllowDBNull = false;
-                this.columnStockRate.AllowDBNull = false;
                 this.columnLedgerBalance.AllowDBNull = false;
                 this.columnTypeId.AllowDBNull = false;
             }
@@ -3530,7 +3529,7 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AccountName, CurrencyId, Number, Name, TaxYearId, AvatarId FROM dbo.vFinanceBankFile WHERE (TaxYearId = @TaxYearId) AND (dbo.fnUserCanReadAvatar(@UserId, AvatarId) = 1)";
+            this._commandCollection[0].CommandText = "SELECT f.Id, ISNULL(ba.Name, N'') AS AccountName, ISNULL(ba.CurrencyId, N'') AS CurrencyId, ISNULL(ba.Number, N'') AS Number, f.Name, f.TaxYearId, f.AvatarId FROM dbo.FinanceBankFile f LEFT OUTER JOIN dbo.BankAccount ba ON ba.Id = f.BankAccountId WHERE (f.TaxYearId = @TaxYearId) AND (dbo.UserRightOnFinanceBankFile(f.Id, @UserId) > 0) ORDER BY f.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3692,10 +3691,10 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) Id, OpeningBalance, ClosingBalance, OrdinalNumber, AvatarId, TaxYearId, PrecedingClosingBalance, SumCredit, SumDebit, ZeroItemCount, HasNotDecidedItem, timestamp, VoucherDate, VoucherNum, StockRate, LedgerBalance, TypeId FROM dbo.vFinanceBankBrowser WHERE (FinanceBankFileId = @FinanceBankFileId) AND (dbo.fnUserCanReadAvatar(@UserId, AvatarId) = 1) AND (VoucherNum LIKE @VoucherNum) AND (State BETWEEN @FromState AND @ToState) AND ((@FromDate IS NULL) OR (VoucherDate >= @FromDate)) AND ((@ToDate IS NULL) OR (VoucherDate <= @ToDate)) AND ((@FromOrdinalNumber = 0) OR (OrdinalNumber >= @FromOrdinalNumber)) AND ((@ToOrdinalNumber = 0) OR (OrdinalNumber <= @ToOrdinalNumber)) ORDER BY OrdinalNumber DESC";
+            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) b.Id, ISNULL(b.OpeningBalance, 0) AS OpeningBalance, ISNULL(b.ClosingBalance, 0) AS ClosingBalance, b.OrdinalNumber, b.AvatarId, f.TaxYearId, COALESCE((SELECT TOP (1) p.ClosingBalance FROM dbo.FinanceBank p WHERE (p.FinanceBankFileId = b.FinanceBankFileId) AND (p.TypeId IN (1, 2)) AND (p.OrdinalNumber < b.OrdinalNumber) ORDER BY p.OrdinalNumber DESC), f.StartingBalance, 0) AS PrecedingClosingBalance, ISNULL((SELECT SUM(t.Amount) FROM dbo.FinanceBankTransaction t WHERE (t.FinanceBankId = b.Id) AND (t.Side = 1)), 0) AS SumCredit, ISNULL((SELECT SUM(t.Amount) FROM dbo.FinanceBankTransaction t WHERE (t.FinanceBankId = b.Id) AND (t.Side = -1)), 0) AS SumDebit, (SELECT COUNT(*) FROM dbo.FinanceBankItem i INNER JOIN dbo.FinanceBankTransaction t ON t.Id = i.FinanceBankTransactionId WHERE (t.FinanceBankId = b.Id) AND (i.Amount = 0)) AS ZeroItemCount, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.FinanceBankItem i INNER JOIN dbo.FinanceBankTransaction t ON t.Id = i.FinanceBankTransactionId WHERE (t.FinanceBankId = b.Id) AND (i.TypeId = @NotDecidedTypeId)) THEN 1 ELSE 0 END AS bit) AS HasNotDecidedItem, b.[timestamp], b.VoucherDate, ISNULL(b.VoucherNum, N'') AS VoucherNum, (SELECT TOP (1) t.AverageRate FROM dbo.FinanceBankTransaction t WHERE (t.FinanceBankId = b.Id) ORDER BY t.OrdinalNumber DESC) AS StockRate, ISNULL((SELECT SUM(li.Amount * li.Side) FROM dbo.LedgerItem li INNER JOIN dbo.Ledger l ON l.SrcAvatarId = li.SrcAvatarId AND l.LayerId = li.LayerId WHERE (li.AccountId = f.AccountId) AND (l.LayerId = 1) AND (l.IsActive = 1) AND (l.BookingDate <= b.BookingDate)), 0) AS LedgerBalance, b.TypeId FROM dbo.FinanceBank b INNER JOIN dbo.FinanceBankFile f ON f.Id = b.FinanceBankFileId WHERE (b.FinanceBankFileId = @FinanceBankFileId) AND (ISNULL(b.VoucherNum, N'') LIKE @VoucherNum) AND (b.TypeId BETWEEN @FromState AND @ToState) AND ((@FromDate IS NULL) OR (b.VoucherDate >= @FromDate)) AND ((@ToDate IS NULL) OR (b.VoucherDate <= @ToDate)) AND ((@FromOrdinalNumber = 0) OR (b.OrdinalNumber >= @FromOrdinalNumber)) AND ((@ToOrdinalNumber = 0) OR (b.OrdinalNumber <= @ToOrdinalNumber)) ORDER BY b.OrdinalNumber DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NotDecidedTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromState", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3708,10 +3707,10 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(FinanceBankBrowserDataSet.FinanceBankDataTable dataTable, int TopCount, int UserId, int FinanceBankFileId, string VoucherNum, int FromState, int ToState, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, int FromOrdinalNumber, int ToOrdinalNumber) {
+        public virtual int Fill(FinanceBankBrowserDataSet.FinanceBankDataTable dataTable, int TopCount, int NotDecidedTypeId, int FinanceBankFileId, string VoucherNum, int FromState, int ToState, global::System.Nullable<global::System.DateTime> FromDate, global::System.Nullable<global::System.DateTime> ToDate, int FromOrdinalNumber, int ToOrdinalNumber) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TopCount));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(UserId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(NotDecidedTypeId));
             this.Adapter.SelectCommand.Parameters[2].Value = ((int)(FinanceBankFileId));
             if ((VoucherNum == null)) {
                 this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
@@ -3870,11 +3869,11 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.* FROM dbo.vFinanceBankTransaction x";
+            this._commandCollection[0].CommandText = "SELECT t.Id, t.FinanceBankId, t.OrdinalNumber, t.Side, t.TypeId, t.TypeText, t.FulfilmentDate, t.CompletionDate, t.PartnerName, t.PartnerAccount, t.PartnerCurrencyId, t.PartnerAmount, t.Amount, t.ChargeAmount, t.Details, t.Note FROM dbo.FinanceBankTransaction t";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankTransaction x WHERE (x.FinanceBankId IN (SELECT Id1 FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT t.Id, t.FinanceBankId, t.OrdinalNumber, t.Side, t.TypeId, t.TypeText, t.FulfilmentDate, t.CompletionDate, t.PartnerName, t.PartnerAccount, t.PartnerCurrencyId, t.PartnerAmount, t.Amount, t.ChargeAmount, t.Details, t.Note FROM dbo.FinanceBankTransaction t WHERE (t.FinanceBankId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4024,11 +4023,11 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.* FROM dbo.vFinanceBankItem x";
+            this._commandCollection[0].CommandText = "SELECT i.Id, i.FinanceBankTransactionId, t.FinanceBankId, i.OrdinalNumber, i.TypeId, i.VoucherNum, i.Name, p.Name AS PartnerName, i.PartnerAmount, i.PartnerCurrencyId, i.Amount, i.NetAmount, i.Tax, tt.Name AS TaxTypeName, a.Code AS AccountCode, pa.Code AS ParallelAccountCode, i.Note FROM dbo.FinanceBankItem i INNER JOIN dbo.FinanceBankTransaction t ON t.Id = i.FinanceBankTransactionId LEFT OUTER JOIN dbo.Partner p ON p.Id = i.PartnerId LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = i.TaxTypeId LEFT OUTER JOIN dbo.Account a ON a.Id = i.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = i.ParallelAccountId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankItem x WHERE (x.FinanceBankId IN (SELECT Id1 FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT i.Id, i.FinanceBankTransactionId, t.FinanceBankId, i.OrdinalNumber, i.TypeId, i.VoucherNum, i.Name, p.Name AS PartnerName, i.PartnerAmount, i.PartnerCurrencyId, i.Amount, i.NetAmount, i.Tax, tt.Name AS TaxTypeName, a.Code AS AccountCode, pa.Code AS ParallelAccountCode, i.Note FROM dbo.FinanceBankItem i INNER JOIN dbo.FinanceBankTransaction t ON t.Id = i.FinanceBankTransactionId LEFT OUTER JOIN dbo.Partner p ON p.Id = i.PartnerId LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = i.TaxTypeId LEFT OUTER JOIN dbo.Account a ON a.Id = i.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = i.ParallelAccountId WHERE (t.FinanceBankId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4178,11 +4177,11 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.* FROM dbo.vFinanceBankItemCollector x";
+            this._commandCollection[0].CommandText = "SELECT fic.Id, fic.SrcFinanceLinkId, fic.CollectorId, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = fic.CollectorId ORDER BY cn.LanguageId) AS CollectorName, fic.CategoryId, cat.Name AS CategoryName, fic.Amount, fic.LedgerRelated, fic.[Percent], fic.IsPercent, i.Id AS FinanceBankItemId, t.FinanceBankId FROM dbo.FinanceItemCollector fic INNER JOIN dbo.FinanceBankItem i ON i.FinanceLinkId = fic.SrcFinanceLinkId INNER JOIN dbo.FinanceBankTransaction t ON t.Id = i.FinanceBankTransactionId LEFT OUTER JOIN dbo.Category cat ON cat.Id = fic.CategoryId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankItemCollector x WHERE (x.FinanceBankId IN (SELECT Id1 FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT fic.Id, fic.SrcFinanceLinkId, fic.CollectorId, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = fic.CollectorId ORDER BY cn.LanguageId) AS CollectorName, fic.CategoryId, cat.Name AS CategoryName, fic.Amount, fic.LedgerRelated, fic.[Percent], fic.IsPercent, i.Id AS FinanceBankItemId, t.FinanceBankId FROM dbo.FinanceItemCollector fic INNER JOIN dbo.FinanceBankItem i ON i.FinanceLinkId = fic.SrcFinanceLinkId INNER JOIN dbo.FinanceBankTransaction t ON t.Id = i.FinanceBankTransactionId LEFT OUTER JOIN dbo.Category cat ON cat.Id = fic.CategoryId WHERE (t.FinanceBankId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4332,11 +4331,11 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.* FROM dbo.vFinanceBankItemAcquittance x";
+            this._commandCollection[0].CommandText = "SELECT fa.Id, i.Id AS FinanceBankItemId, t.FinanceBankId, fa.Kind, fa.SrcAvatarId, av.VoucherNum AS AvatarVoucherNum, fa.DueDate, fa.Amount, fa.Rate, fa.RateDifferenceAmount, fa.Reference, fa.IsPlan FROM dbo.FinanceAcquittance fa INNER JOIN dbo.FinanceBankItem i ON i.FinanceLinkId = fa.SrcFinanceLinkId INNER JOIN dbo.FinanceBankTransaction t ON t.Id = i.FinanceBankTransactionId LEFT OUTER JOIN dbo.Avatar av ON av.Id = fa.SrcAvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankItemAcquittance x WHERE (x.FinanceBankId IN (SELECT Id1 FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT fa.Id, i.Id AS FinanceBankItemId, t.FinanceBankId, fa.Kind, fa.SrcAvatarId, av.VoucherNum AS AvatarVoucherNum, fa.DueDate, fa.Amount, fa.Rate, fa.RateDifferenceAmount, fa.Reference, fa.IsPlan FROM dbo.FinanceAcquittance fa INNER JOIN dbo.FinanceBankItem i ON i.FinanceLinkId = fa.SrcFinanceLinkId INNER JOIN dbo.FinanceBankTransaction t ON t.Id = i.FinanceBankTransactionId LEFT OUTER JOIN dbo.Avatar av ON av.Id = fa.SrcAvatarId WHERE (t.FinanceBankId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4486,11 +4485,11 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.* FROM dbo.vFinanceBankTax x";
+            this._commandCollection[0].CommandText = "SELECT ft.Id, tt.Name AS TaxTypeName, tx.ShortName AS TaxShortName, ft.Side, ft.Deferred, ft.FulfilmentDate, ft.AmountRate, ft.TaxRate, ft.VoucherAmount, ft.VoucherTax, ft.ReturnAmount, ft.ReturnTax, a.Code AS AccountCode, pa.Code AS ParallelAccountCode, v.Id AS FinanceBankId FROM dbo.FinanceBank v INNER JOIN dbo.FinanceTax ft ON ft.SrcAvatarId = v.AvatarId LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ft.TaxTypeId LEFT OUTER JOIN dbo.Tax tx ON tx.Id = ft.TaxId LEFT OUTER JOIN dbo.Account a ON a.Id = ft.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = ft.ParallelAccountId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankTax x WHERE (x.FinanceBankId IN (SELECT Id1 FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT ft.Id, tt.Name AS TaxTypeName, tx.ShortName AS TaxShortName, ft.Side, ft.Deferred, ft.FulfilmentDate, ft.AmountRate, ft.TaxRate, ft.VoucherAmount, ft.VoucherTax, ft.ReturnAmount, ft.ReturnTax, a.Code AS AccountCode, pa.Code AS ParallelAccountCode, v.Id AS FinanceBankId FROM dbo.FinanceBank v INNER JOIN dbo.FinanceTax ft ON ft.SrcAvatarId = v.AvatarId LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ft.TaxTypeId LEFT OUTER JOIN dbo.Tax tx ON tx.Id = ft.TaxId LEFT OUTER JOIN dbo.Account a ON a.Id = ft.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = ft.ParallelAccountId WHERE (v.Id IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4640,11 +4639,11 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.* FROM dbo.vFinanceBankTaxVoucherInfo x";
+            this._commandCollection[0].CommandText = "SELECT ti.SrcAvatarId AS Id, ti.VATRegNo, ti.PartnerName, ti.VoucherNum, ti.TransactionTypeId, ti.CashAccounting, ti.KATA, v.Id AS FinanceBankId FROM dbo.FinanceBank v INNER JOIN dbo.FinanceTaxVoucherInfo ti ON ti.SrcAvatarId = v.AvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankTaxVoucherInfo x WHERE (x.FinanceBankId IN (SELECT Id1 FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT ti.SrcAvatarId AS Id, ti.VATRegNo, ti.PartnerName, ti.VoucherNum, ti.TransactionTypeId, ti.CashAccounting, ti.KATA, v.Id AS FinanceBankId FROM dbo.FinanceBank v INNER JOIN dbo.FinanceTaxVoucherInfo ti ON ti.SrcAvatarId = v.AvatarId WHERE (v.Id IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4794,11 +4793,11 @@ namespace WelnoLix.Browsers.FinanceBankBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.* FROM dbo.vFinanceBankAvatarRelation x";
+            this._commandCollection[0].CommandText = "SELECT ar.Id, ar.Name, rel.VoucherNum AS AvatarVoucherNum, ar.Created, v.Id AS FinanceBankId FROM dbo.FinanceBank v INNER JOIN dbo.AvatarRelation ar ON ar.FromAvatarId = v.AvatarId OR ar.ToAvatarId = v.AvatarId LEFT OUTER JOIN dbo.Avatar rel ON rel.Id = CASE WHEN ar.FromAvatarId = v.AvatarId THEN ar.ToAvatarId ELSE ar.FromAvatarId END";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceBankAvatarRelation x WHERE (x.FinanceBankId IN (SELECT Id1 FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT ar.Id, ar.Name, rel.VoucherNum AS AvatarVoucherNum, ar.Created, v.Id AS FinanceBankId FROM dbo.FinanceBank v INNER JOIN dbo.AvatarRelation ar ON ar.FromAvatarId = v.AvatarId OR ar.ToAvatarId = v.AvatarId LEFT OUTER JOIN dbo.Avatar rel ON rel.Id = CASE WHEN ar.FromAvatarId = v.AvatarId THEN ar.ToAvatarId ELSE ar.FromAvatarId END WHERE (v.Id IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }

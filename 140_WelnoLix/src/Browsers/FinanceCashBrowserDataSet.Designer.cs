@@ -3707,7 +3707,7 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, TaxYearId, AvatarId FROM dbo.FinanceCashFile WHERE ((@TaxYearId = 0) OR (TaxYearId = @TaxYearId)) AND (dbo.fnUserCanReadAvatar(@UserId, AvatarId) = 1)";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, TaxYearId, AvatarId FROM dbo.FinanceCashFile WHERE ((@TaxYearId = 0) OR (TaxYearId = @TaxYearId)) AND (dbo.UserRightOnFinanceCashFile(Id, @UserId) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3870,7 +3870,7 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) Id, timestamp, ImageFileStoreId, OrdinalNumber, Side, VoucherNum, IsPrinted, VoucherState, VoucherDate, OpeningBalance, Total, ClosingBalance, CurrencyId, Name, AvatarId, FinanceCashFileId, TypeId, CashFileName FROM dbo.vFinanceCashBrowser WHERE (dbo.fnUserCanReadAvatar(@UserId, AvatarId) = 1) AND (Name LIKE @Name) AND (VoucherNum LIKE @VoucherNum) AND ((@FinanceCashFileId IS NULL) OR (FinanceCashFileId = @FinanceCashFileId)) AND ((@FromState IS NULL) OR (State >= @FromState)) AND ((@ToState IS NULL) OR (State <= @ToState)) AND ((@FromDate IS NULL) OR (VoucherDate >= @FromDate)) AND ((@ToDate IS NULL) OR (VoucherDate <= @ToDate)) AND (PartnerName LIKE @PartnerName) AND ((@FromOrdinalNumber IS NULL) OR (OrdinalNumber >= @FromOrdinalNumber)) AND ((@ToOrdinalNumber IS NULL) OR (OrdinalNumber <= @ToOrdinalNumber)) AND ((@FromAmount IS NULL) OR (Total >= @FromAmount)) AND ((@ToAmount IS NULL) OR (Total <= @ToAmount)) AND (Side IN (@InSide, @OutSide)) AND ((@PartnerId = 0) OR (PartnerId = @PartnerId)) ORDER BY VoucherDate DESC, OrdinalNumber DESC";
+            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) fc.Id, fc.[timestamp], fc.ImageFileStoreId, ISNULL(fc.OrdinalNumber, 0) AS OrdinalNumber, fc.Side, ISNULL(fc.VoucherNum, N'') AS VoucherNum, ISNULL(fc.IsPrinted, 0) AS IsPrinted, ISNULL(fc.CancellationState, 0) AS VoucherState, fc.VoucherDate, ISNULL(fc.OpeningBalance, 0) AS OpeningBalance, tot.Total, ISNULL(fc.ClosingBalance, 0) AS ClosingBalance, ISNULL(fc.CurrencyId, f.CurrencyId) AS CurrencyId, ISNULL(fc.Name, N'') AS Name, fc.AvatarId, fc.FinanceCashFileId, fc.TypeId, f.Name AS CashFileName FROM dbo.FinanceCash fc INNER JOIN dbo.FinanceCashFile f ON f.Id = fc.FinanceCashFileId CROSS APPLY (SELECT ISNULL(SUM(i.Amount), 0) + ISNULL(fc.RoundingValue, 0) AS Total FROM dbo.FinanceCashItem i WHERE (i.FinanceCashId = fc.Id)) tot WHERE (dbo.UserRightOnFinanceCashFile(fc.FinanceCashFileId, @UserId) > 0) AND (ISNULL(fc.Name, N'') LIKE @Name) AND (ISNULL(fc.VoucherNum, N'') LIKE @VoucherNum) AND ((@FinanceCashFileId IS NULL) OR (fc.FinanceCashFileId = @FinanceCashFileId)) AND ((@FromState IS NULL) OR (fc.TypeId >= @FromState)) AND ((@ToState IS NULL) OR (fc.TypeId <= @ToState)) AND ((@FromDate IS NULL) OR (fc.VoucherDate >= @FromDate)) AND ((@ToDate IS NULL) OR (fc.VoucherDate <= @ToDate)) AND (ISNULL(fc.PartnerName, N'') LIKE @PartnerName) AND ((@FromOrdinalNumber IS NULL) OR (fc.OrdinalNumber >= @FromOrdinalNumber)) AND ((@ToOrdinalNumber IS NULL) OR (fc.OrdinalNumber <= @ToOrdinalNumber)) AND ((@FromAmount IS NULL) OR (tot.Total >= @FromAmount)) AND ((@ToAmount IS NULL) OR (tot.Total <= @ToAmount)) AND (fc.Side IN (@InSide, @OutSide)) AND ((@PartnerId = 0) OR (fc.PartnerId = @PartnerId)) ORDER BY fc.VoucherDate DESC, fc.OrdinalNumber DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4107,11 +4107,11 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.* FROM dbo.vFinanceCashItem x";
+            this._commandCollection[0].CommandText = "SELECT i.Id, i.FinanceCashId, i.OrdinalNumber, i.TypeId, p.Name AS PartnerName, i.VoucherNum, i.Name, tt.Name AS TaxTypeName, tx.Rate AS TaxRate, i.Amount * fc.Side AS Amount, i.NetAmount, i.Tax, i.CurrentRate, a.Code AS AccountCode, pa.Code AS ParallelAccountCode, i.Note FROM dbo.FinanceCashItem i INNER JOIN dbo.FinanceCash fc ON fc.Id = i.FinanceCashId LEFT OUTER JOIN dbo.Partner p ON p.Id = i.PartnerId LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = i.TaxTypeId LEFT OUTER JOIN dbo.Tax tx ON tx.Id = i.TaxId LEFT OUTER JOIN dbo.Account a ON a.Id = i.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = i.ParallelAccountId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashItem x WHERE (x.FinanceCashId IN (SELECT Id1 FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT i.Id, i.FinanceCashId, i.OrdinalNumber, i.TypeId, p.Name AS PartnerName, i.VoucherNum, i.Name, tt.Name AS TaxTypeName, tx.Rate AS TaxRate, i.Amount * fc.Side AS Amount, i.NetAmount, i.Tax, i.CurrentRate, a.Code AS AccountCode, pa.Code AS ParallelAccountCode, i.Note FROM dbo.FinanceCashItem i INNER JOIN dbo.FinanceCash fc ON fc.Id = i.FinanceCashId LEFT OUTER JOIN dbo.Partner p ON p.Id = i.PartnerId LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = i.TaxTypeId LEFT OUTER JOIN dbo.Tax tx ON tx.Id = i.TaxId LEFT OUTER JOIN dbo.Account a ON a.Id = i.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = i.ParallelAccountId WHERE (i.FinanceCashId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4261,11 +4261,11 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.* FROM dbo.vFinanceCashItemCollector x";
+            this._commandCollection[0].CommandText = "SELECT fic.Id, fic.SrcFinanceLinkId, fic.CollectorId, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = fic.CollectorId ORDER BY cn.LanguageId) AS CollectorName, fic.CategoryId, cat.Name AS CategoryName, fic.Amount, fic.LedgerRelated, fic.[Percent], fic.IsPercent, i.Id AS FinanceCashItemId, i.FinanceCashId FROM dbo.FinanceItemCollector fic INNER JOIN dbo.FinanceCashItem i ON i.FinanceLinkId = fic.SrcFinanceLinkId LEFT OUTER JOIN dbo.Category cat ON cat.Id = fic.CategoryId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashItemCollector x WHERE (x.FinanceCashId IN (SELECT Id1 FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT fic.Id, fic.SrcFinanceLinkId, fic.CollectorId, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = fic.CollectorId ORDER BY cn.LanguageId) AS CollectorName, fic.CategoryId, cat.Name AS CategoryName, fic.Amount, fic.LedgerRelated, fic.[Percent], fic.IsPercent, i.Id AS FinanceCashItemId, i.FinanceCashId FROM dbo.FinanceItemCollector fic INNER JOIN dbo.FinanceCashItem i ON i.FinanceLinkId = fic.SrcFinanceLinkId LEFT OUTER JOIN dbo.Category cat ON cat.Id = fic.CategoryId WHERE (i.FinanceCashId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4415,11 +4415,11 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.* FROM dbo.vFinanceCashItemAcquittance x";
+            this._commandCollection[0].CommandText = "SELECT fa.Id, i.Id AS FinanceCashItemId, i.FinanceCashId, fa.Kind, fa.SrcAvatarId, av.VoucherNum AS AvatarVoucherNum, fa.DueDate, fa.Amount, fa.Rate, fa.RateDifferenceAmount, fa.Reference, fa.IsPlan FROM dbo.FinanceAcquittance fa INNER JOIN dbo.FinanceCashItem i ON i.FinanceLinkId = fa.SrcFinanceLinkId LEFT OUTER JOIN dbo.Avatar av ON av.Id = fa.SrcAvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashItemAcquittance x WHERE (x.FinanceCashId IN (SELECT Id1 FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT fa.Id, i.Id AS FinanceCashItemId, i.FinanceCashId, fa.Kind, fa.SrcAvatarId, av.VoucherNum AS AvatarVoucherNum, fa.DueDate, fa.Amount, fa.Rate, fa.RateDifferenceAmount, fa.Reference, fa.IsPlan FROM dbo.FinanceAcquittance fa INNER JOIN dbo.FinanceCashItem i ON i.FinanceLinkId = fa.SrcFinanceLinkId LEFT OUTER JOIN dbo.Avatar av ON av.Id = fa.SrcAvatarId WHERE (i.FinanceCashId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4569,11 +4569,11 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.* FROM dbo.vFinanceCashTax x";
+            this._commandCollection[0].CommandText = "SELECT ft.Id, tt.Name AS TaxTypeName, tx.ShortName AS TaxShortName, ft.Side, ft.Deferred, ft.FulfilmentDate, ft.AmountRate, ft.TaxRate, ft.VoucherAmount, ft.VoucherTax, ft.ReturnAmount, ft.ReturnTax, a.Code AS AccountCode, pa.Code AS ParallelAccountCode, v.Id AS FinanceCashId FROM dbo.FinanceCash v INNER JOIN dbo.FinanceTax ft ON ft.SrcAvatarId = v.AvatarId LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ft.TaxTypeId LEFT OUTER JOIN dbo.Tax tx ON tx.Id = ft.TaxId LEFT OUTER JOIN dbo.Account a ON a.Id = ft.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = ft.ParallelAccountId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashTax x WHERE (x.FinanceCashId IN (SELECT Id1 FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT ft.Id, tt.Name AS TaxTypeName, tx.ShortName AS TaxShortName, ft.Side, ft.Deferred, ft.FulfilmentDate, ft.AmountRate, ft.TaxRate, ft.VoucherAmount, ft.VoucherTax, ft.ReturnAmount, ft.ReturnTax, a.Code AS AccountCode, pa.Code AS ParallelAccountCode, v.Id AS FinanceCashId FROM dbo.FinanceCash v INNER JOIN dbo.FinanceTax ft ON ft.SrcAvatarId = v.AvatarId LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ft.TaxTypeId LEFT OUTER JOIN dbo.Tax tx ON tx.Id = ft.TaxId LEFT OUTER JOIN dbo.Account a ON a.Id = ft.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = ft.ParallelAccountId WHERE (v.Id IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4723,11 +4723,11 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.* FROM dbo.vFinanceCashTaxRest x";
+            this._commandCollection[0].CommandText = "SELECT ftr.Id, i.Id AS FinanceCashItemId, i.Name AS FinanceCashItemName, ftr.Side, ftr.AmountRate, ftr.TaxRate, ftr.Amount, ftr.Tax, a.Code AS AccountCode, pa.Code AS ParallelAccountCode, i.FinanceCashId FROM dbo.FinanceTaxRest ftr INNER JOIN dbo.FinanceCashItem i ON i.FinanceLinkId = ftr.SrcFinanceLinkId LEFT OUTER JOIN dbo.Account a ON a.Id = ftr.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = ftr.ParallelAccountId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashTaxRest x WHERE (x.FinanceCashId IN (SELECT Id1 FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT ftr.Id, i.Id AS FinanceCashItemId, i.Name AS FinanceCashItemName, ftr.Side, ftr.AmountRate, ftr.TaxRate, ftr.Amount, ftr.Tax, a.Code AS AccountCode, pa.Code AS ParallelAccountCode, i.FinanceCashId FROM dbo.FinanceTaxRest ftr INNER JOIN dbo.FinanceCashItem i ON i.FinanceLinkId = ftr.SrcFinanceLinkId LEFT OUTER JOIN dbo.Account a ON a.Id = ftr.AccountId LEFT OUTER JOIN dbo.Account pa ON pa.Id = ftr.ParallelAccountId WHERE (i.FinanceCashId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -4877,11 +4877,11 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.* FROM dbo.vFinanceCashTaxVoucherInfo x";
+            this._commandCollection[0].CommandText = "SELECT ti.SrcAvatarId AS Id, ti.VATRegNo, ti.PartnerName, ti.VoucherNum, ti.TransactionTypeId, ti.CashAccounting, ti.KATA, v.Id AS FinanceCashId FROM dbo.FinanceCash v INNER JOIN dbo.FinanceTaxVoucherInfo ti ON ti.SrcAvatarId = v.AvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashTaxVoucherInfo x WHERE (x.FinanceCashId IN (SELECT Id1 FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT ti.SrcAvatarId AS Id, ti.VATRegNo, ti.PartnerName, ti.VoucherNum, ti.TransactionTypeId, ti.CashAccounting, ti.KATA, v.Id AS FinanceCashId FROM dbo.FinanceCash v INNER JOIN dbo.FinanceTaxVoucherInfo ti ON ti.SrcAvatarId = v.AvatarId WHERE (v.Id IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -5031,11 +5031,11 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.* FROM dbo.vFinanceCashAvatarRelation x";
+            this._commandCollection[0].CommandText = "SELECT ar.Id, ar.Name, rel.VoucherNum AS AvatarVoucherNum, ar.Created, v.Id AS FinanceCashId FROM dbo.FinanceCash v INNER JOIN dbo.AvatarRelation ar ON ar.FromAvatarId = v.AvatarId OR ar.ToAvatarId = v.AvatarId LEFT OUTER JOIN dbo.Avatar rel ON rel.Id = CASE WHEN ar.FromAvatarId = v.AvatarId THEN ar.ToAvatarId ELSE ar.FromAvatarId END";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashAvatarRelation x WHERE (x.FinanceCashId IN (SELECT Id1 FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT ar.Id, ar.Name, rel.VoucherNum AS AvatarVoucherNum, ar.Created, v.Id AS FinanceCashId FROM dbo.FinanceCash v INNER JOIN dbo.AvatarRelation ar ON ar.FromAvatarId = v.AvatarId OR ar.ToAvatarId = v.AvatarId LEFT OUTER JOIN dbo.Avatar rel ON rel.Id = CASE WHEN ar.FromAvatarId = v.AvatarId THEN ar.ToAvatarId ELSE ar.FromAvatarId END WHERE (v.Id IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }
@@ -5185,11 +5185,11 @@ namespace WelnoLix.Browsers.FinanceCashBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.* FROM dbo.vFinanceCashEmployee x";
+            this._commandCollection[0].CommandText = "SELECT e.Id, e.FinanceCashId, e.EmployeeId, emp.Name AS EmployeeName, e.Role FROM dbo.FinanceCashEmployee e LEFT OUTER JOIN dbo.Employee emp ON emp.Id = e.EmployeeId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT x.* FROM dbo.vFinanceCashEmployee x WHERE (x.FinanceCashId IN (SELECT Id1 FROM @Keys))";
+            this._commandCollection[1].CommandText = "SELECT e.Id, e.FinanceCashId, e.EmployeeId, emp.Name AS EmployeeName, e.Role FROM dbo.FinanceCashEmployee e LEFT OUTER JOIN dbo.Employee emp ON emp.Id = e.EmployeeId WHERE (e.FinanceCashId IN (SELECT Id1 FROM @Keys))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keys", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
         }

@@ -280,7 +280,7 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinanceCashFileRow AddFinanceCashFileRow(int AvatarId, string Name, byte[] timestamp, string CurrencyId, int TaxYearId, int FinanceCashFileId, string VoucherSign, string CurrentCounterIn, string CurrentCounterOut, bool LockedUntil, bool IsClosed, string NullVoucherNum, string YearNum, bool HasLinedCashFile) {
+            public FinanceCashFileRow AddFinanceCashFileRow(int AvatarId, string Name, byte[] timestamp, string CurrencyId, int TaxYearId, int FinanceCashFileId, string VoucherSign, string CurrentCounterIn, string CurrentCounterOut, global::System.DateTime LockedUntil, bool IsClosed, string NullVoucherNum, string YearNum, bool HasLinedCashFile) {
                 FinanceCashFileRow rowFinanceCashFileRow = ((FinanceCashFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -362,7 +362,7 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnCurrentCounterIn);
                 this.columnCurrentCounterOut = new global::System.Data.DataColumn("CurrentCounterOut", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrentCounterOut);
-                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLockedUntil);
                 this.columnIsClosed = new global::System.Data.DataColumn("IsClosed", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsClosed);
@@ -382,15 +382,8 @@ namespace WelnoLix.Browsers {
                 this.columnAvatarId.AllowDBNull = false;
                 this.columnName.AllowDBNull = false;
                 this.columntimestamp.ReadOnly = true;
-                this.columnCurrencyId.AllowDBNull = false;
                 this.columnTaxYearId.AllowDBNull = false;
-                this.columnFinanceCashFileId.AllowDBNull = false;
-                this.columnVoucherSign.AllowDBNull = false;
-                this.columnCurrentCounterIn.AllowDBNull = false;
-                this.columnCurrentCounterOut.AllowDBNull = false;
-                this.columnLockedUntil.AllowDBNull = false;
                 this.columnIsClosed.AllowDBNull = false;
-                this.columnNullVoucherNum.AllowDBNull = false;
                 this.columnYearNum.AllowDBNull = false;
                 this.columnHasLinedCashFile.AllowDBNull = false;
             }
@@ -567,9 +560,9 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool LockedUntil {
+            public global::System.DateTime LockedUntil {
                 get {
-                    return ((bool)(this[this.tableFinanceCashFile.LockedUntilColumn]));
+                    return ((global::System.DateTime)(this[this.tableFinanceCashFile.LockedUntilColumn]));
                 }
                 set {
                     this[this.tableFinanceCashFile.LockedUntilColumn] = value;
@@ -1048,7 +1041,7 @@ namespace WelnoLix.Browsers.FinanceCashFileBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AvatarId, Name, timestamp, CurrencyId, TaxYearId, FinanceCashFileId, VoucherSign, CurrentCounterIn, CurrentCounterOut, LockedUntil, IsClosed, NullVoucherNum, YearNum, HasLinedCashFile FROM dbo.vFinanceCashFileBrowser WHERE (TaxYearId = @TaxYearId)";
+            this._commandCollection[0].CommandText = "SELECT f.Id, f.AvatarId, f.Name, f.[timestamp], f.CurrencyId, f.TaxYearId, f.FinanceCashFileId, f.VoucherSign, CAST(f.CurrentCounterIn AS nvarchar(12)) AS CurrentCounterIn, CAST(f.CurrentCounterOut AS nvarchar(12)) AS CurrentCounterOut, f.LockedUntil, ISNULL(f.IsClosed, 0) AS IsClosed, f.NullVoucherNum, CAST(ty.YearNum AS nvarchar(12)) AS YearNum, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.FinanceCashFile l WHERE (l.FinanceCashFileId = f.Id)) THEN 1 ELSE 0 END AS bit) AS HasLinedCashFile FROM dbo.FinanceCashFile f INNER JOIN dbo.TaxYear ty ON ty.Id = f.TaxYearId WHERE (f.TaxYearId = @TaxYearId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -274,7 +274,7 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinanceInvoiceBrowserRow AddFinanceInvoiceBrowserRow(string Filename, string Ordinalnumber, string VoucherNum, global::System.DateTime BookingDate, decimal InComingAmount, decimal OutGoingAmount, decimal Paid, decimal RemainAmount, int AvatarId, string Receivable, decimal RemainInComing, decimal RemainOutGoing) {
+            public FinanceInvoiceBrowserRow AddFinanceInvoiceBrowserRow(string Filename, string Ordinalnumber, string VoucherNum, global::System.DateTime BookingDate, decimal InComingAmount, decimal OutGoingAmount, decimal Paid, decimal RemainAmount, int AvatarId, int Receivable, decimal RemainInComing, decimal RemainOutGoing) {
                 FinanceInvoiceBrowserRow rowFinanceInvoiceBrowserRow = ((FinanceInvoiceBrowserRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Filename,
@@ -342,7 +342,7 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnRemainAmount);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
-                this.columnReceivable = new global::System.Data.DataColumn("Receivable", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnReceivable = new global::System.Data.DataColumn("Receivable", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReceivable);
                 this.columnRemainInComing = new global::System.Data.DataColumn("RemainInComing", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRemainInComing);
@@ -519,9 +519,9 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Receivable {
+            public int Receivable {
                 get {
-                    return ((string)(this[this.tableFinanceInvoiceBrowser.ReceivableColumn]));
+                    return ((int)(this[this.tableFinanceInvoiceBrowser.ReceivableColumn]));
                 }
                 set {
                     this[this.tableFinanceInvoiceBrowser.ReceivableColumn] = value;
@@ -1213,7 +1213,7 @@ namespace WelnoLix.Browsers.FinanceInvoiceBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Filename, Ordinalnumber, VoucherNum, BookingDate, InComingAmount, OutGoingAmount, Paid, RemainAmount, AvatarId, Receivable, RemainInComing, RemainOutGoing FROM dbo.vFinanceInvoiceBrowser WHERE (PartnerId = @PartnerId) AND (BookingDate BETWEEN @FromDate AND @ToDate) AND ((@FileType = 0) OR (FileType = @FileType)) AND ((@FinanceReceivableFileId = 0) OR (FinanceReceivableFileId = @FinanceReceivableFileId)) AND ((@FinancePayableFileId = 0) OR (FinancePayableFileId = @FinancePayableFileId)) AND ((@Unpaid = 0) OR (RemainAmount <> 0))";
+            this._commandCollection[0].CommandText = "SELECT ISNULL(x.Filename, N'') AS Filename, ISNULL(CAST(x.OrdinalNumber AS nvarchar(12)), N'') AS Ordinalnumber, ISNULL(x.VoucherNum, N'') AS VoucherNum, x.BookingDate, x.InComingAmount, x.OutGoingAmount, x.Paid, x.Total - x.Paid AS RemainAmount, x.AvatarId, x.Receivable, CASE WHEN x.Receivable = 1 THEN x.Total - x.Paid ELSE 0 END AS RemainInComing, CASE WHEN x.Receivable = 0 THEN x.Total - x.Paid ELSE 0 END AS RemainOutGoing FROM (SELECT rf.Name AS Filename, r.OrdinalNumber, r.VoucherNum, r.BookingDate, ISNULL(r.Total, 0) AS Total, ISNULL(r.Total, 0) AS InComingAmount, CAST(0 AS decimal(19, 4)) AS OutGoingAmount, ISNULL(r.Paid, 0) AS Paid, r.AvatarId, 1 AS Receivable, r.PartnerId, r.FinanceReceivableFileId, 0 AS FinancePayableFileId FROM dbo.FinanceReceivable r INNER JOIN dbo.FinanceReceivableFile rf ON rf.Id = r.FinanceReceivableFileId UNION ALL SELECT pf.Name, p.OrdinalNumber, p.VoucherNum, p.BookingDate, ISNULL(p.Total, 0), 0, ISNULL(p.Total, 0), ISNULL(p.Paid, 0), p.AvatarId, 0, p.PartnerId, 0, p.FinancePayableFileId FROM dbo.FinancePayable p INNER JOIN dbo.FinancePayableFile pf ON pf.Id = p.FinancePayableFileId) x WHERE (x.PartnerId = @PartnerId) AND (x.BookingDate BETWEEN @FromDate AND @ToDate) AND ((@FileType = 0) OR (@FileType = 2 - x.Receivable)) AND ((@FinanceReceivableFileId = 0) OR (x.FinanceReceivableFileId = @FinanceReceivableFileId)) AND ((@FinancePayableFileId = 0) OR (x.FinancePayableFileId = @FinancePayableFileId)) AND ((@Unpaid = 0) OR (x.Total <> x.Paid))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
