@@ -156,6 +156,10 @@ namespace Jalsanex.Base {
                 if (mThread == Thread.CurrentThread) mWaitForm = waitForm;
             }
             Application.Run(waitForm);
+            // Under Mono the closed window's destroy request waits in the X connection's buffer until
+            // a thread next talks to the X server; this thread does so here, so the box leaves the
+            // screen at Stop even while the caller's thread goes on working.
+            Application.DoEvents();
         }
 
         private static void ThrowNoWaitForm() {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Jalsanex.Profile;
 
@@ -98,6 +99,52 @@ namespace Tests.Base
 		public static Form Find(string typeName)
 		{
 			return Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == typeName && f.Visible && !f.IsDisposed);
+		}
+
+		[DllImport("libX11")]
+		private static extern IntPtr XOpenDisplay(string name);
+
+		[DllImport("libX11")]
+		private static extern int XCloseDisplay(IntPtr display);
+
+		[DllImport("libX11")]
+		private static extern IntPtr XDefaultRootWindow(IntPtr display);
+
+		[DllImport("libX11")]
+		private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+
+		[DllImport("libX11")]
+		private static extern int XFetchName(IntPtr display, IntPtr window, out IntPtr name);
+
+		[DllImport("libX11")]
+		private static extern int XFree(IntPtr data);
+
+		/// <summary>
+		/// How many top-level windows with this title the X server holds, as xwininfo lists them: asked over a
+		/// connection of its own, so the windows that the forms' threads have not yet destroyed there count.
+		/// </summary>
+		public static int ScreenWindows(string title)
+		{
+			IntPtr display = XOpenDisplay(null);
+			try
+			{
+				IntPtr root, parent, children;
+				int count, found = 0;
+				XQueryTree(display, XDefaultRootWindow(display), out root, out parent, out children, out count);
+				for (int i = 0; i < count; i++)
+				{
+					IntPtr name;
+					if (XFetchName(display, Marshal.ReadIntPtr(children, i * IntPtr.Size), out name) == 0) continue;
+					if (Marshal.PtrToStringAnsi(name) == title) found++;
+					XFree(name);
+				}
+				if (children != IntPtr.Zero) XFree(children);
+				return found;
+			}
+			finally
+			{
+				XCloseDisplay(display);
+			}
 		}
 
 		public static Control Child(Control parent, string name)

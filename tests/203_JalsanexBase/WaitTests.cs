@@ -60,6 +60,9 @@ namespace Tests.Base
 			{
 				Form wait = WaitForWindow("XWaitForm");
 				Assert.NotNull(wait);
+				// One window on screen, though the box's load gives it a new one (ShowInTaskbar).
+				WaitFor(() => Ui.ScreenWindows("Import") == 1 ? "" : null);
+				Assert.Equal(1, Ui.ScreenWindows("Import"));
 				Assert.Equal("Import", OnOwnThread(wait, () => wait.Text));
 				Assert.Equal("Reading the file", OnOwnThread(wait, () => Ui.Child(wait, "TextLabel").Text));
 
@@ -85,6 +88,8 @@ namespace Tests.Base
 				ClientProfile.BeepEvents = beeps;
 			}
 			Assert.Null(Ui.Find("XWaitForm"));
+			// Gone from the screen too, while this thread goes on without touching the X server.
+			Assert.Equal(0, Ui.ScreenWindows("Import"));
 		}
 
 		[Fact]
@@ -106,6 +111,7 @@ namespace Tests.Base
 
 			Assert.True(boxThread.Join(15000), "the box's window stayed open");
 			Assert.Null(Ui.Find("XWaitForm"));
+			Assert.Equal(0, Ui.ScreenWindows("Connecting"));
 		}
 
 		[Fact]

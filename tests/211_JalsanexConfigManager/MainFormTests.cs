@@ -62,6 +62,30 @@ namespace Tests.ConfigManagerWindow
 			Assert.Equal("Printer 1", saved.SelectSingleNode("/configuration/Parameters/DefPrinter").InnerText);
 		}
 
+		[Fact]
+		public void MainForm_StartedAsTheProgramStartsIt_StaysOneWindowOnScreen()
+		{
+			AppConfig.CfgFileName = Path.Combine(mFolder, "Test.exe.cfg");
+			AppConfig.AliasConfigFile = Path.Combine(mFolder, "Test.exe.alias");
+			using (MainForm form = new MainForm())
+			{
+				// Shown modeless, as Application.Run shows it: its load turns ShowInTaskbar on, which
+				// gives the window a new handle while it is being created. The old window must go and
+				// the form keep the new one through the paints that follow.
+				form.Show();
+				for (int i = 0; i < 20; i++)
+				{
+					Application.DoEvents();
+					System.Threading.Thread.Sleep(10);
+				}
+				bool hasHandle = form.IsHandleCreated;
+				int windows = Ui.ScreenWindows("Cobra Config Manager");
+				form.Close();
+				Assert.True(hasHandle);
+				Assert.Equal(1, windows);
+			}
+		}
+
 		[DllImport("libX11")]
 		private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
 

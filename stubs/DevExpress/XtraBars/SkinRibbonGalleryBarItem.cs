@@ -9,7 +9,9 @@ namespace DevExpress.XtraBars
 {
 	/// <summary>
 	/// The skin chooser: a drop-down of the skins the skin manager knows; choosing one makes it the
-	/// default look and feel's skin. Each skin is a gallery item whose Tag is the skin's name.
+	/// default look and feel's skin. Each skin is a gallery item whose Tag is the skin's name. The
+	/// button shows the active skin (the item's image, else the skin's gallery image, else its name),
+	/// not the caption, which the designer fills with the component's name.
 	/// </summary>
 	public class SkinRibbonGalleryBarItem : BarItem
 	{
@@ -17,9 +19,10 @@ namespace DevExpress.XtraBars
 
 		public override ToolStripItem CreateToolbarItem()
 		{
-			var button = new ToolStripDropDownButton(Caption, ImageOptions.GetImage()) { Tag = this };
-			button.DisplayStyle = button.Image != null ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.Text;
-			button.ToolTipText = Caption;
+			string activeSkin = UserLookAndFeel.Default.ActiveSkinName;
+			Image image = ImageOptions.GetImage() ?? Gallery.DrawItemImage(new GalleryItem(activeSkin, activeSkin), new Size(16, 16));
+			var button = new ToolStripDropDownButton(activeSkin, image) { Tag = this, ToolTipText = activeSkin };
+			button.DisplayStyle = image != null ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.Text;
 			foreach (string skinName in SkinManager.Default.SkinNames)
 			{
 				var galleryItem = new GalleryItem(skinName, skinName);
@@ -27,7 +30,11 @@ namespace DevExpress.XtraBars
 				{
 					Checked = skinName == UserLookAndFeel.Default.ActiveSkinName
 				};
-				menuItem.Click += (s, e) => UserLookAndFeel.Default.SetSkinStyle((string)galleryItem.Tag);
+				menuItem.Click += (s, e) =>
+				{
+					UserLookAndFeel.Default.SetSkinStyle((string)galleryItem.Tag);
+					button.Text = button.ToolTipText = skinName;
+				};
 				button.DropDownItems.Add(menuItem);
 			}
 			return button;

@@ -1,5 +1,8 @@
 // Stand-in for DevExpress type DevExpress.XtraEditors.XtraForm, written from the suite's callers (no registry serves DevExpress).
+using System;
 using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -50,6 +53,50 @@ namespace DevExpress.XtraEditors
 				if (!closeBox) cp.ClassStyle |= 0x200;
 				return cp;
 			}
+		}
+
+		private bool creatingHandle;
+		private bool recreatePending;
+
+		/// <summary>
+		/// Mono's X11 driver shows a visible form while its window is being created, so the form's
+		/// Load runs inside CreateHandle. A window recreated there (XBaseForm turns ShowInTaskbar on
+		/// in its Load) is lost when CreateHandle returns: the form is left without a handle, the new
+		/// window stays on screen, and the next paint makes a third one. Such a recreation waits
+		/// until CreateHandle has returned.
+		/// </summary>
+		protected override void CreateHandle()
+		{
+			creatingHandle = true;
+			try { base.CreateHandle(); }
+			finally { creatingHandle = false; }
+			bool recreate = recreatePending;
+			recreatePending = false;
+			if (recreate && IsHandleCreated && !IsDisposed) RecreateHandle();
+		}
+
+		protected override void DestroyHandle()
+		{
+			if (creatingHandle && RecreatingHandle)
+			{
+				recreatePending = true;
+				return;
+			}
+			base.DestroyHandle();
+		}
+
+		private static readonly MethodInfo addOpenForm = typeof(Application).GetMethod("AddForm", BindingFlags.Static | BindingFlags.NonPublic);
+
+		/// <summary>
+		/// Mono takes a form out of Application.OpenForms when its window is destroyed, also when the
+		/// window is only recreated (ShowInTaskbar or CloseBox changed on a shown form); the form is put
+		/// back with its new window.
+		/// </summary>
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			if (RecreatingHandle && addOpenForm != null && !Application.OpenForms.Cast<Form>().Contains(this))
+				addOpenForm.Invoke(null, new object[] { this });
 		}
 
 		private bool controlCreated;
