@@ -265,7 +265,6 @@ namespace WelnoLix {
                 this.columnName.AllowDBNull = false;
                 this.columnYearNum.AllowDBNull = false;
                 this.columnIsClosed.AllowDBNull = false;
-                this.columnFinanceLockDate.AllowDBNull = false;
                 this.columnCurrencyRevaluationPeriod.AllowDBNull = false;
             }
             
@@ -908,7 +907,7 @@ namespace WelnoLix.CurrencyRevaluationBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, YearNum, IsClosed, FinanceLockDate FROM dbo.TaxYear ORDER BY YearNum DESC";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, YearNum, IsClosed, FinanceLockDate, ISNULL(CurrencyRevaluationPeriod, N'') AS CurrencyRevaluationPeriod FROM dbo.TaxYear ORDER BY YearNum DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1054,7 +1053,7 @@ namespace WelnoLix.CurrencyRevaluationBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, DueDate, LastProcessed, VoucherCount FROM dbo.vTaxYearCurrencyRevaluationSchedule WHERE (TaxYearId = @TaxYearId) ORDER BY DueDate";
+            this._commandCollection[0].CommandText = "SELECT s.Id, s.TaxYearId, s.DueDate, s.LastProcessed,\r\n(SELECT COUNT(*) FROM dbo.FinanceReceivableCurrencyRevaluation AS r WHERE (r.TaxYearCurrencyRevaluationScheduleId = s.Id))\r\n    + (SELECT COUNT(*) FROM dbo.FinancePayableCurrencyRevaluation AS r WHERE (r.TaxYearCurrencyRevaluationScheduleId = s.Id)) AS VoucherCount\r\nFROM dbo.TaxYearCurrencyRevaluationSchedule AS s\r\nWHERE (s.TaxYearId = @TaxYearId)\r\nORDER BY s.DueDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -1976,7 +1976,7 @@ namespace WelnoLix.CurrencyRevaluationFormDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, qty, AvatarId FROM dbo.vFinanceReceivableFileCurrencyRevaluation WHERE (TaxYearId = @TaxYearId)";
+            this._commandCollection[0].CommandText = "SELECT f.Id, f.Name, n.qty, f.AvatarId\r\nFROM dbo.FinanceReceivableFile AS f\r\nINNER JOIN dbo.TaxYear AS ty ON ty.Id = f.TaxYearId\r\nCROSS APPLY (SELECT CAST(COUNT(*) AS decimal(19, 4)) AS qty FROM dbo.FinanceReceivable AS fr\r\n    WHERE (fr.FinanceReceivableFileId = f.Id) AND (fr.TypeId IN (3, 4)) AND (fr.CancellationState = 0) AND (fr.CurrencyId <> ty.CurrencyId)) AS n\r\nWHERE (f.TaxYearId = @TaxYearId) AND (f.LedgerRelatedFile = 1) AND (n.qty > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2123,7 +2123,7 @@ namespace WelnoLix.CurrencyRevaluationFormDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, qty, AvatarId FROM dbo.vFinancePayableFileCurrencyRevaluation WHERE (TaxYearId = @TaxYearId)";
+            this._commandCollection[0].CommandText = "SELECT f.Id, f.Name, n.qty, f.AvatarId\r\nFROM dbo.FinancePayableFile AS f\r\nINNER JOIN dbo.TaxYear AS ty ON ty.Id = f.TaxYearId\r\nCROSS APPLY (SELECT CAST(COUNT(*) AS decimal(19, 4)) AS qty FROM dbo.FinancePayable AS fp\r\n    WHERE (fp.FinancePayableFileId = f.Id) AND (fp.TypeId IN (3, 4)) AND (fp.CancellationState = 0) AND (fp.CurrencyId <> ty.CurrencyId)) AS n\r\nWHERE (f.TaxYearId = @TaxYearId) AND (f.LedgerRelatedFile = 1) AND (n.qty > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2268,7 +2268,7 @@ namespace WelnoLix.CurrencyRevaluationFormDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CurrencyId, Rate FROM dbo.vTaxYearCurrencyRate WHERE (TaxYearId = @TaxYearId)";
+            this._commandCollection[0].CommandText = "SELECT c.CurrencyId, dbo.GetExchangeRate(ty.EndDate, ty.BookingExchangeType, c.CurrencyId, ty.CurrencyId) AS Rate\r\nFROM dbo.TaxYear AS ty\r\nCROSS APPLY (SELECT fr.CurrencyId FROM dbo.FinanceReceivable AS fr INNER JOIN dbo.FinanceReceivableFile AS frf ON frf.Id = fr.FinanceReceivableFileId WHERE (frf.TaxYearId = ty.Id)\r\n    UNION SELECT fp.CurrencyId FROM dbo.FinancePayable AS fp INNER JOIN dbo.FinancePayableFile AS fpf ON fpf.Id = fp.FinancePayableFileId WHERE (fpf.TaxYearId = ty.Id)) AS c\r\nWHERE (ty.Id = @TaxYearId) AND (c.CurrencyId <> ty.CurrencyId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2412,12 +2412,12 @@ namespace WelnoLix.CurrencyRevaluationFormDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.FinanceReceivable WHERE (TaxYearId = @TaxYearId) AND (CurrencyId <> dbo.fnTaxYearCurrencyId(TaxYearId))";
+            this._commandCollection[0].CommandText = "SELECT fr.Id\r\nFROM dbo.FinanceReceivable AS fr\r\nINNER JOIN dbo.FinanceReceivableFile AS f ON f.Id = fr.FinanceReceivableFileId\r\nINNER JOIN dbo.TaxYear AS ty ON ty.Id = f.TaxYearId\r\nWHERE (f.TaxYearId = @TaxYearId) AND (f.LedgerRelatedFile = 1) AND (fr.TypeId IN (3, 4)) AND (fr.CancellationState = 0) AND (fr.CurrencyId <> ty.CurrencyId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id FROM dbo.fnFinanceReceivableInconsistentRevaluation(@TaxYearId)";
+            this._commandCollection[1].CommandText = "SELECT DISTINCT fr.Id\r\nFROM dbo.FinanceReceivableCurrencyRevaluation AS r\r\nINNER JOIN dbo.TaxYearCurrencyRevaluationSchedule AS s ON s.Id = r.TaxYearCurrencyRevaluationScheduleId\r\nINNER JOIN dbo.TaxYear AS ty ON ty.Id = s.TaxYearId\r\nINNER JOIN dbo.FinanceReceivable AS fr ON fr.Id = r.FinanceReceivableId\r\nINNER JOIN dbo.FinanceReceivableFile AS f ON f.Id = fr.FinanceReceivableFileId\r\nLEFT OUTER JOIN dbo.FinanceMixed AS fm ON fm.Id = r.FinanceMixedId\r\nWHERE (s.TaxYearId = @TaxYearId)\r\nAND ((fr.CancellationState <> 0) OR (fr.CurrencyId = ty.CurrencyId) OR (ISNULL(f.LedgerRelatedFile, 0) = 0) OR (ISNULL(fm.CancellationState, 0) <> 0))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2573,12 +2573,12 @@ namespace WelnoLix.CurrencyRevaluationFormDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.FinancePayable WHERE (TaxYearId = @TaxYearId) AND (CurrencyId <> dbo.fnTaxYearCurrencyId(TaxYearId))";
+            this._commandCollection[0].CommandText = "SELECT fp.Id\r\nFROM dbo.FinancePayable AS fp\r\nINNER JOIN dbo.FinancePayableFile AS f ON f.Id = fp.FinancePayableFileId\r\nINNER JOIN dbo.TaxYear AS ty ON ty.Id = f.TaxYearId\r\nWHERE (f.TaxYearId = @TaxYearId) AND (f.LedgerRelatedFile = 1) AND (fp.TypeId IN (3, 4)) AND (fp.CancellationState = 0) AND (fp.CurrencyId <> ty.CurrencyId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id FROM dbo.fnFinancePayableInconsistentRevaluation(@TaxYearId)";
+            this._commandCollection[1].CommandText = "SELECT DISTINCT fp.Id\r\nFROM dbo.FinancePayableCurrencyRevaluation AS r\r\nINNER JOIN dbo.TaxYearCurrencyRevaluationSchedule AS s ON s.Id = r.TaxYearCurrencyRevaluationScheduleId\r\nINNER JOIN dbo.TaxYear AS ty ON ty.Id = s.TaxYearId\r\nINNER JOIN dbo.FinancePayable AS fp ON fp.Id = r.FinancePayableId\r\nINNER JOIN dbo.FinancePayableFile AS f ON f.Id = fp.FinancePayableFileId\r\nLEFT OUTER JOIN dbo.FinanceMixed AS fm ON fm.Id = r.FinanceMixedId\r\nWHERE (s.TaxYearId = @TaxYearId)\r\nAND ((fp.CancellationState <> 0) OR (fp.CurrencyId = ty.CurrencyId) OR (ISNULL(f.LedgerRelatedFile, 0) = 0) OR (ISNULL(fm.CancellationState, 0) <> 0))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

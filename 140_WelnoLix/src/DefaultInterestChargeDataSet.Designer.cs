@@ -409,7 +409,7 @@ namespace WelnoLix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ReceivablesRow AddReceivablesRow(bool Selected, int PartnerId, decimal DelayCostLump, global::System.DateTime LastAcquittanceDate, global::System.DateTime VoucherDate, string VoucherNum, string PartnerName, decimal Total, string CurrencyId, string LedgerItemName, int AvatarId, string Tag) {
+            public ReceivablesRow AddReceivablesRow(bool Selected, int PartnerId, bool DelayCostLump, global::System.DateTime LastAcquittanceDate, global::System.DateTime VoucherDate, string VoucherNum, string PartnerName, decimal Total, string CurrencyId, string LedgerItemName, int AvatarId, string Tag) {
                 ReceivablesRow rowReceivablesRow = ((ReceivablesRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -473,7 +473,7 @@ namespace WelnoLix {
                 base.Columns.Add(this.columnSelected);
                 this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerId);
-                this.columnDelayCostLump = new global::System.Data.DataColumn("DelayCostLump", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnDelayCostLump = new global::System.Data.DataColumn("DelayCostLump", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDelayCostLump);
                 this.columnLastAcquittanceDate = new global::System.Data.DataColumn("LastAcquittanceDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLastAcquittanceDate);
@@ -616,9 +616,9 @@ namespace WelnoLix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal DelayCostLump {
+            public bool DelayCostLump {
                 get {
-                    return ((decimal)(this[this.tableReceivables.DelayCostLumpColumn]));
+                    return ((bool)(this[this.tableReceivables.DelayCostLumpColumn]));
                 }
                 set {
                     this[this.tableReceivables.DelayCostLumpColumn] = value;
@@ -3167,7 +3167,7 @@ namespace WelnoLix.DefaultInterestChargeDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, RealAddress, PostAddress, LanguageId FROM dbo.vPartnerAddress WHERE (Id = @PartnerId)";
+            this._commandCollection[0].CommandText = "SELECT p.Id, d.RealAddress, d.PostAddress, ISNULL(d.LanguageId, (SELECT CurValue FROM dbo.SystemProfile WHERE Id = 'Data.Language.Default')) AS LanguageId\r\nFROM dbo.Partner AS p\r\nLEFT OUTER JOIN dbo.Department AS d ON (d.PartnerId = p.Id) AND (d.Id = 1)\r\nWHERE (p.Id = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -3520,7 +3520,7 @@ namespace WelnoLix.DefaultInterestChargeDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, CAST(0 AS bit) AS Selected, PartnerId, DelayCostLump, LastAcquittanceDate, VoucherDate, VoucherNum, PartnerName, Total, CurrencyId, LedgerItemName, AvatarId, Tag FROM dbo.vDefaultInterestChargeReceivable WHERE ((@LastAcquittanceDateFrom IS NULL) OR (LastAcquittanceDate >= @LastAcquittanceDateFrom)) AND ((@LastAcquittanceDateUntil IS NULL) OR (LastAcquittanceDate <= @LastAcquittanceDateUntil)) AND (CurrencyId = @CurrencyId) AND ((@CategoryIds = '') OR (PartnerId NOT IN (SELECT PartnerId FROM dbo.PartnerCategoryLink WHERE (CategoryId IN (SELECT CAST(value AS int) FROM STRING_SPLIT(@CategoryIds, ',')))))) AND (FinanceReceivableFileId IN (SELECT CAST(value AS int) FROM STRING_SPLIT(@FinanceReceivableFileIds, ',')))";
+            this._commandCollection[0].CommandText = "SELECT fr.Id, CAST(0 AS bit) AS Selected, fr.PartnerId, ISNULL(p.DelayCostLump, 0) AS DelayCostLump, la.LastAcquittanceDate, fr.VoucherDate, fr.VoucherNum, ISNULL(p.Name, N'') AS PartnerName, fr.Total,\r\nfr.CurrencyId, ISNULL(fr.LedgerItemName, N'') AS LedgerItemName, fr.AvatarId, N'' AS Tag\r\nFROM dbo.FinanceReceivable AS fr\r\nLEFT OUTER JOIN dbo.Partner AS p ON p.Id = fr.PartnerId\r\nCROSS APPLY (SELECT MAX(fa.DueDate) AS LastAcquittanceDate FROM dbo.FinanceAcquittance AS fa WHERE (fa.SrcAvatarId = fr.AvatarId)) AS la\r\nWHERE (fr.FinanceReceivableFileId IN (SELECT items FROM dbo.SplitToInt(@FinanceReceivableFileIds, ','))) AND (fr.TypeId IN (3, 4)) AND (fr.CancellationState = 0) AND (fr.CurrencyId = @CurrencyId)\r\nAND (la.LastAcquittanceDate > fr.DueDate) AND ((@LastAcquittanceDateFrom IS NULL) OR (la.LastAcquittanceDate >= @LastAcquittanceDateFrom))\r\nAND ((@LastAcquittanceDateUntil IS NULL) OR (la.LastAcquittanceDate <= @LastAcquittanceDateUntil))\r\nAND ((ISNULL(@CategoryIds, N'') = N'') OR NOT EXISTS (SELECT 1 FROM dbo.AvatarCategory AS ac\r\n    WHERE (ac.AvatarId = p.AvatarId) AND (ac.CategoryId IN (SELECT items FROM dbo.SplitToInt(@CategoryIds, ',')))))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastAcquittanceDateFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastAcquittanceDateUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3699,7 +3699,7 @@ namespace WelnoLix.DefaultInterestChargeDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, CAST(0 AS bit) AS Selected, Name FROM dbo.FinanceReceivableFile WHERE (TaxYearId = @TaxYearId) AND (dbo.fnUserCanReadAvatar(@UserId, AvatarId) = 1)";
+            this._commandCollection[0].CommandText = "SELECT Id, CAST(0 AS bit) AS Selected, Name FROM dbo.FinanceReceivableFile WHERE (TaxYearId = @TaxYearId) AND (dbo.UserRightOnFinanceReceivableFile(Id, @UserId) > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4135,7 +4135,7 @@ namespace WelnoLix.DefaultInterestChargeDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, CAST(0 AS bit) AS Selected, Name FROM dbo.PartnerCategory WHERE (KindId = @KindId)";
+            this._commandCollection[0].CommandText = "SELECT Id, CAST(0 AS bit) AS Selected, Name FROM dbo.Category WHERE (TableTypeId = @KindId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@KindId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -4280,7 +4280,7 @@ namespace WelnoLix.DefaultInterestChargeDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PrepaymentFile WHERE (TaxYearId = @TaxYearId) AND (dbo.fnUserCanReadAvatar(@UserId, AvatarId) = 1)";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PrepaymentFile WHERE (TaxYearId = @TaxYearId) AND (dbo.UserRightOnPrepaymentFile(Id, @UserId) > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -343,13 +343,7 @@ namespace WelnoLix {
                 this.columnDueDate.AllowDBNull = false;
                 this.columnAmount.AllowDBNull = false;
                 this.columnKind.AllowDBNull = false;
-                this.columnReference.AllowDBNull = false;
-                this.columnIsGenerated.AllowDBNull = false;
-                this.columnSrcFinanceLinkId.AllowDBNull = false;
                 this.columnSrcAvatarId.AllowDBNull = false;
-                this.columnRate.AllowDBNull = false;
-                this.columnRateDifferenceAmount.AllowDBNull = false;
-                this.columnFinanceMixedId.AllowDBNull = false;
                 this.columnTableTypeId.AllowDBNull = false;
             }
             
@@ -828,14 +822,8 @@ namespace WelnoLix {
                 this.columnId.Unique = true;
                 this.columnDueDate.AllowDBNull = false;
                 this.columnAmount.AllowDBNull = false;
-                this.columnRate.AllowDBNull = false;
-                this.columnRateDifferenceAmount.AllowDBNull = false;
                 this.columnKind.AllowDBNull = false;
-                this.columnReference.AllowDBNull = false;
-                this.columnPayOff.AllowDBNull = false;
-                this.columnSrcFinanceLinkId.AllowDBNull = false;
                 this.columnSrcAvatarId.AllowDBNull = false;
-                this.columnIsGenerated.AllowDBNull = false;
                 this.columnTableTypeId.AllowDBNull = false;
             }
             
@@ -1198,7 +1186,7 @@ namespace WelnoLix.FinanceAcquittanceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, DueDate, Amount, Rate, RateDifferenceAmount, Kind, Reference, PayOff, SrcFinanceLinkId, SrcAvatarId, IsGenerated, TableTypeId FROM dbo.vFinanceAcquittance WHERE (SrcAvatarId = @AvatarId)";
+            this._commandCollection[0].CommandText = "SELECT fa.Id, fa.DueDate, fa.Amount, fa.Rate, fa.RateDifferenceAmount, fa.Kind, fa.Reference, fa.PayOff, fa.SrcFinanceLinkId, fa.SrcAvatarId, fa.IsGenerated, ISNULL(fl.TableTypeId, 0) AS TableTypeId\r\nFROM dbo.FinanceAcquittance AS fa\r\nLEFT OUTER JOIN dbo.FinanceLink AS fl ON fl.Id = fa.SrcFinanceLinkId\r\nWHERE (fa.SrcAvatarId = @AvatarId) AND (ISNULL(fa.IsPlan, 0) = 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1353,7 +1341,7 @@ namespace WelnoLix.FinanceAcquittanceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, DueDate, Amount, Kind, Reference, IsGenerated, SrcFinanceLinkId, SrcAvatarId, Rate, RateDifferenceAmount, FinanceMixedId, TableTypeId FROM dbo.vFinanceAcquittancePlan WHERE (SrcAvatarId = @AvatarId)";
+            this._commandCollection[0].CommandText = "SELECT fa.Id, fa.DueDate, fa.Amount, fa.Kind, fa.Reference, fa.IsGenerated, fa.SrcFinanceLinkId, fa.SrcAvatarId, fa.Rate, fa.RateDifferenceAmount, fmi.FinanceMixedId, ISNULL(fl.TableTypeId, 0) AS TableTypeId\r\nFROM dbo.FinanceAcquittance AS fa\r\nLEFT OUTER JOIN dbo.FinanceLink AS fl ON fl.Id = fa.SrcFinanceLinkId\r\nLEFT OUTER JOIN dbo.FinanceMixedItem AS fmi ON fmi.FinanceLinkId = fa.SrcFinanceLinkId\r\nWHERE (fa.SrcAvatarId = @AvatarId) AND (fa.IsPlan = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1500,7 +1488,7 @@ namespace WelnoLix.FinanceAcquittanceDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "DELETE FROM dbo.FinanceAcquittance WHERE (Id = @Id)";
+            this._commandCollection[1].CommandText = "DELETE FROM dbo.Avatar WHERE (Id = (SELECT FinanceMixed.AvatarId FROM dbo.FinanceAcquittance\r\n    INNER JOIN dbo.FinanceMixedItem ON FinanceAcquittance.SrcFinanceLinkId = FinanceMixedItem.FinanceLinkId\r\n    INNER JOIN dbo.FinanceMixed ON FinanceMixed.Id = FinanceMixedItem.FinanceMixedId\r\n    WHERE (FinanceAcquittance.Id = @Id)))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

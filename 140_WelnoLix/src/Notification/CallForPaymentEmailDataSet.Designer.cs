@@ -1074,8 +1074,6 @@ namespace WelnoLix.Notification {
                 this.columnDelay.AllowDBNull = false;
                 this.columnStatus.AllowDBNull = false;
                 this.columnPartnerName.AllowDBNull = false;
-                this.columnFulfilmentDate.AllowDBNull = false;
-                this.columnBookingDate.AllowDBNull = false;
                 this.columnAvatarId.AllowDBNull = false;
                 this.columnPartnerId.AllowDBNull = false;
             }
@@ -3240,7 +3238,7 @@ namespace WelnoLix.Notification {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRow AddLanguageRow(int Id, string Name) {
+            public LanguageRow AddLanguageRow(string Id, string Name) {
                 LanguageRow rowLanguageRow = ((LanguageRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -3251,7 +3249,7 @@ namespace WelnoLix.Notification {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRow FindById(int Id) {
+            public LanguageRow FindById(string Id) {
                 return ((LanguageRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -3276,7 +3274,7 @@ namespace WelnoLix.Notification {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
@@ -3354,9 +3352,9 @@ namespace WelnoLix.Notification {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableLanguage.IdColumn]));
+                    return ((string)(this[this.tableLanguage.IdColumn]));
                 }
                 set {
                     this[this.tableLanguage.IdColumn] = value;
@@ -4566,7 +4564,7 @@ namespace WelnoLix.Notification.CallForPaymentEmailDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PartnerId, PartnerName, LanguageId, CAST(NULL AS nvarchar(max)) AS Spreadsheet FROM dbo.vPaymentNoticePartner WHERE (PartnerId = @PartnerId)";
+            this._commandCollection[0].CommandText = "SELECT p.Id AS PartnerId, p.Name AS PartnerName, ISNULL(d.LanguageId, (SELECT CurValue FROM dbo.SystemProfile WHERE Id = 'Data.Language.Default')) AS LanguageId, CAST(NULL AS nvarchar(max)) AS Spreadsheet\r\nFROM dbo.Partner AS p\r\nLEFT OUTER JOIN dbo.Department AS d ON (d.PartnerId = p.Id) AND (d.Id = 1)\r\nWHERE (p.Id = @PartnerId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -4732,7 +4730,7 @@ namespace WelnoLix.Notification.CallForPaymentEmailDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[3];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CAST(0 AS bit) AS Signed, FinanceReceivableId, VoucherLabel, DevizaLabel, AmountLabel, DuedateLabel, PaidLabel, RemainamountLabel, Delaylabel, Paid, RemainAmount, VoucherNum, Amount, CurrencyId, DueDate, Delay, Status, PartnerName, CAST(NULL AS nvarchar(256)) AS ChannelValue, FulfilmentDate, BookingDate, AvatarId, PartnerId FROM dbo.vCallForPaymentEmailReceivable WHERE (DepartmentId = @DepartmentId) AND (TaxYearId = @TaxYearId) AND (DueDate <= DATEADD(day, -@Delay, @ReferenceDate)) AND (@ChannelId = 0 OR ChannelId = @ChannelId)";
+            this._commandCollection[0].CommandText = "SELECT CAST(0 AS bit) AS Signed, fr.Id AS FinanceReceivableId, N'' AS VoucherLabel, N'' AS DevizaLabel, N'' AS AmountLabel, N'' AS DuedateLabel, N'' AS PaidLabel, N'' AS RemainamountLabel, N'' AS Delaylabel,\r\nISNULL(fr.Paid, 0) AS Paid, fr.Total - ISNULL(fr.Paid, 0) AS RemainAmount, fr.VoucherNum, fr.Total AS Amount, fr.CurrencyId, fr.DueDate, DATEDIFF(day, fr.DueDate, @ReferenceDate) AS Delay, 0 AS Status,\r\np.Name AS PartnerName, dc.Value AS ChannelValue, fr.FulfilmentDate, fr.BookingDate, fr.AvatarId, fr.PartnerId\r\nFROM dbo.FinanceReceivable AS fr\r\nINNER JOIN dbo.FinanceReceivableFile AS frf ON frf.Id = fr.FinanceReceivableFileId\r\nINNER JOIN dbo.Partner AS p ON p.Id = fr.PartnerId\r\nLEFT OUTER JOIN dbo.DepartmentChannel AS dc ON (dc.PartnerId = fr.PartnerId) AND (dc.DepartmentId = @DepartmentId) AND (dc.ChannelId = @ChannelId)\r\nWHERE (fr.TypeId IN (3, 4)) AND (fr.CancellationState = 0) AND (fr.Total > ISNULL(fr.Paid, 0)) AND (fr.DueDate <= DATEADD(day, -@Delay, @ReferenceDate)) AND (frf.TaxYearId = @TaxYearId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4741,7 +4739,7 @@ namespace WelnoLix.Notification.CallForPaymentEmailDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Delay", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT CAST(0 AS bit) AS Signed, FinanceReceivableId, VoucherLabel, DevizaLabel, AmountLabel, DuedateLabel, PaidLabel, RemainamountLabel, Delaylabel, Paid, RemainAmount, VoucherNum, Amount, CurrencyId, DueDate, Delay, Status, PartnerName, CAST(NULL AS nvarchar(256)) AS ChannelValue, FulfilmentDate, BookingDate, AvatarId, PartnerId FROM dbo.vCallForPaymentEmailReceivable WHERE (DepartmentId = @DepartmentId) AND (TaxYearId = @TaxYearId) AND (DueDate <= DATEADD(day, -@Delay, @ReferenceDate)) AND (@ChannelId = 0 OR ChannelId = @ChannelId) AND ((@FinanceReceivableFileIds = '') OR (FinanceReceivableFileId IN (SELECT CAST(value AS int) FROM STRING_SPLIT(@FinanceReceivableFileIds, ','))))";
+            this._commandCollection[1].CommandText = "SELECT CAST(0 AS bit) AS Signed, fr.Id AS FinanceReceivableId, N'' AS VoucherLabel, N'' AS DevizaLabel, N'' AS AmountLabel, N'' AS DuedateLabel, N'' AS PaidLabel, N'' AS RemainamountLabel, N'' AS Delaylabel,\r\nISNULL(fr.Paid, 0) AS Paid, fr.Total - ISNULL(fr.Paid, 0) AS RemainAmount, fr.VoucherNum, fr.Total AS Amount, fr.CurrencyId, fr.DueDate, DATEDIFF(day, fr.DueDate, @ReferenceDate) AS Delay, 0 AS Status,\r\np.Name AS PartnerName, dc.Value AS ChannelValue, fr.FulfilmentDate, fr.BookingDate, fr.AvatarId, fr.PartnerId\r\nFROM dbo.FinanceReceivable AS fr\r\nINNER JOIN dbo.FinanceReceivableFile AS frf ON frf.Id = fr.FinanceReceivableFileId\r\nINNER JOIN dbo.Partner AS p ON p.Id = fr.PartnerId\r\nLEFT OUTER JOIN dbo.DepartmentChannel AS dc ON (dc.PartnerId = fr.PartnerId) AND (dc.DepartmentId = @DepartmentId) AND (dc.ChannelId = @ChannelId)\r\nWHERE (fr.TypeId IN (3, 4)) AND (fr.CancellationState = 0) AND (fr.Total > ISNULL(fr.Paid, 0)) AND (fr.DueDate <= DATEADD(day, -@Delay, @ReferenceDate)) AND (frf.TaxYearId = @TaxYearId)\r\nAND ((@FinanceReceivableFileIds = N'') OR (fr.FinanceReceivableFileId IN (SELECT items FROM dbo.SplitToInt(@FinanceReceivableFileIds, ','))))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4751,7 +4749,7 @@ namespace WelnoLix.Notification.CallForPaymentEmailDataSetTableAdapters {
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableFileIds", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "SELECT CAST(0 AS bit) AS Signed, FinanceReceivableId, VoucherLabel, DevizaLabel, AmountLabel, DuedateLabel, PaidLabel, RemainamountLabel, Delaylabel, Paid, RemainAmount, VoucherNum, Amount, CurrencyId, DueDate, Delay, Status, PartnerName, CAST(NULL AS nvarchar(256)) AS ChannelValue, FulfilmentDate, BookingDate, AvatarId, PartnerId FROM dbo.vCallForPaymentEmailReceivable WHERE (FinanceReceivableFileId IN (SELECT Id1 FROM @FileIds)) AND (DepartmentId = @DepartmentId) AND (DueDate <= DATEADD(day, -@Delay, @ReferenceDate)) AND (@ChannelId = 0 OR ChannelId = @ChannelId)";
+            this._commandCollection[2].CommandText = "SELECT CAST(0 AS bit) AS Signed, fr.Id AS FinanceReceivableId, N'' AS VoucherLabel, N'' AS DevizaLabel, N'' AS AmountLabel, N'' AS DuedateLabel, N'' AS PaidLabel, N'' AS RemainamountLabel, N'' AS Delaylabel,\r\nISNULL(fr.Paid, 0) AS Paid, fr.Total - ISNULL(fr.Paid, 0) AS RemainAmount, fr.VoucherNum, fr.Total AS Amount, fr.CurrencyId, fr.DueDate, DATEDIFF(day, fr.DueDate, @ReferenceDate) AS Delay, 0 AS Status,\r\np.Name AS PartnerName, dc.Value AS ChannelValue, fr.FulfilmentDate, fr.BookingDate, fr.AvatarId, fr.PartnerId\r\nFROM dbo.FinanceReceivable AS fr\r\nINNER JOIN dbo.FinanceReceivableFile AS frf ON frf.Id = fr.FinanceReceivableFileId\r\nINNER JOIN dbo.Partner AS p ON p.Id = fr.PartnerId\r\nLEFT OUTER JOIN dbo.DepartmentChannel AS dc ON (dc.PartnerId = fr.PartnerId) AND (dc.DepartmentId = @DepartmentId) AND (dc.ChannelId = @ChannelId)\r\nWHERE (fr.TypeId IN (3, 4)) AND (fr.CancellationState = 0) AND (fr.Total > ISNULL(fr.Paid, 0)) AND (fr.DueDate <= DATEADD(day, -@Delay, @ReferenceDate)) AND (fr.FinanceReceivableFileId IN (SELECT Id1 FROM @FileIds))";
             this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileIds", global::System.Data.SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType" });
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5705,7 +5703,7 @@ namespace WelnoLix.Notification.CallForPaymentEmailDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Value FROM dbo.PartnerDepartmentChannel WHERE (ChannelId = @ChannelId) AND (PartnerId = @PartnerId) AND (DepartmentId = @DepartmentId)";
+            this._commandCollection[0].CommandText = "SELECT Value FROM dbo.DepartmentChannel WHERE (ChannelId = @ChannelId) AND (PartnerId = @PartnerId) AND (DepartmentId = @DepartmentId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -6282,7 +6280,7 @@ namespace WelnoLix.Notification.CallForPaymentEmailDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PartnerLanguage";
+            this._commandCollection[0].CommandText = "SELECT PartnerId AS Id, LanguageId AS Name FROM dbo.Department WHERE (Id = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
