@@ -2590,7 +2590,7 @@ CREATE TABLE [dbo].[DepartmentChannel] (
 GO
 
 CREATE TABLE [dbo].[DepartmentContact] (
-	[Id] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AppUserRole] nvarchar(max) NULL,
 	[ContactId] int NULL,
 	[DepartmentId] int NULL,
@@ -3911,7 +3911,7 @@ CREATE TABLE [dbo].[FinanceBankFile] (
 	[DisContinued] bit NULL,
 	[IsClosed] bit NULL,
 	[LedgerRelatedFile] bit NULL,
-	[LockedUntil] bit NULL,
+	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[Number] nvarchar(max) NULL,
 	[StartingBalance] decimal(19, 4) NULL,
@@ -3925,11 +3925,6 @@ CREATE TABLE [dbo].[FinanceBankFile] (
 );
 GO
 
-CREATE TABLE [dbo].[FinanceBankFileUser] (
-	[FinanceBankFileId] int NULL,
-	[UserId] int NULL
-);
-GO
 
 CREATE TABLE [dbo].[FinanceBankItem] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
@@ -3967,8 +3962,12 @@ CREATE TABLE [dbo].[FinanceBankItem] (
 GO
 
 CREATE TABLE [dbo].[FinanceBankOutRate] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Amount] decimal(19, 4) NULL,
 	[FinanceBankTransactionInId] int NULL,
-	[FinanceBankTransactionOutId] int NULL
+	[FinanceBankTransactionOutId] int NULL,
+	[Rate] decimal(19, 4) NULL,
+	CONSTRAINT [PK_FinanceBankOutRate] PRIMARY KEY ([Id])
 );
 GO
 
@@ -4138,11 +4137,6 @@ CREATE TABLE [dbo].[FinanceCashFileLookup] (
 );
 GO
 
-CREATE TABLE [dbo].[FinanceCashFileUser] (
-	[FinanceCashFileId] int NULL,
-	[UserId] int NULL
-);
-GO
 
 CREATE TABLE [dbo].[FinanceCashItem] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
@@ -4481,11 +4475,6 @@ CREATE TABLE [dbo].[FinanceMixedFile] (
 );
 GO
 
-CREATE TABLE [dbo].[FinanceMixedFileUser] (
-	[FinanceMixedFileId] int NULL,
-	[UserId] int NULL
-);
-GO
 
 CREATE TABLE [dbo].[FinanceMixedItem] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
@@ -5345,11 +5334,6 @@ CREATE TABLE [dbo].[FinanceReceivableFile] (
 );
 GO
 
-CREATE TABLE [dbo].[FinanceReceivableFileUser] (
-	[FinanceReceivableFileId] int NULL,
-	[UserId] int NULL
-);
-GO
 
 CREATE TABLE [dbo].[FinanceReceivableInserted] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
@@ -11392,6 +11376,7 @@ CREATE TABLE [dbo].[ProductPartNo] (
 GO
 
 CREATE TABLE [dbo].[ProductPrice] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[CurrencyId] nvarchar(440) NOT NULL,
 	[Price] decimal(19, 4) NULL,
 	[PriceTypeId] int NOT NULL,
@@ -12622,11 +12607,6 @@ CREATE TABLE [dbo].[PurchaseTicketFileStock] (
 );
 GO
 
-CREATE TABLE [dbo].[PurchaseTicketFileUser] (
-	[PurchaseTicketFileId] int NULL,
-	[UserId] int NULL
-);
-GO
 
 CREATE TABLE [dbo].[PurchaseTicketItem] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
@@ -13054,11 +13034,6 @@ CREATE TABLE [dbo].[RegistrarFile] (
 );
 GO
 
-CREATE TABLE [dbo].[RegistrarFileUser] (
-	[RegistrarFileId] int NULL,
-	[UserId] int NULL
-);
-GO
 
 CREATE TABLE [dbo].[RegistrarKeyWord] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
@@ -15641,180 +15616,14 @@ CREATE TABLE [dbo].[VatSum] (
 );
 GO
 
-CREATE TABLE [dbo].[vAutoCollector] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[CategoryId] int NULL,
-	[CollectorId] int NULL,
-	[FinanceBankId] int NULL,
-	[IsPercent] bit NULL,
-	[LedgerRelated] bit NULL,
-	[Percent] decimal(19, 4) NULL,
-	CONSTRAINT [PK_vAutoCollector] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vBankItemTemplateBrowser] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[Detail] nvarchar(max) NULL,
-	[Name] nvarchar(max) NULL,
-	[PrimaryCode] nvarchar(max) NULL,
-	[SecondaryCode] nvarchar(max) NULL,
-	[Side] int NULL,
-	[TaxYearId] int NULL,
-	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_vBankItemTemplateBrowser] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vCallForPaymentEmailReceivable] (
-	[Amount] decimal(19, 4) NULL,
-	[AmountLabel] nvarchar(max) NULL,
-	[AvatarId] int NULL,
-	[BookingDate] datetime NULL,
-	[ChannelId] int NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[Delay] int NULL,
-	[Delaylabel] nvarchar(max) NULL,
-	[DepartmentId] int NULL,
-	[DevizaLabel] nvarchar(max) NULL,
-	[DueDate] datetime NULL,
-	[DuedateLabel] nvarchar(max) NULL,
-	[FinanceReceivableFileId] int NULL,
-	[FinanceReceivableId] int NULL,
-	[FulfilmentDate] datetime NULL,
-	[Paid] decimal(19, 4) NULL,
-	[PaidLabel] nvarchar(max) NULL,
-	[PartnerId] int NULL,
-	[PartnerName] nvarchar(max) NULL,
-	[RemainAmount] decimal(19, 4) NULL,
-	[RemainamountLabel] nvarchar(max) NULL,
-	[Status] int NULL,
-	[TaxYearId] int NULL,
-	[VoucherLabel] nvarchar(max) NULL,
-	[VoucherNum] nvarchar(max) NULL
-);
-GO
 
-CREATE TABLE [dbo].[vCallForPaymentPartner] (
-	[ClientNo] nvarchar(max) NULL,
-	[PartnerId] int NULL,
-	[PartnerName] nvarchar(max) NULL,
-	[PostAddress] nvarchar(max) NULL,
-	[RemainAmount] decimal(19, 4) NULL
-);
-GO
 
-CREATE TABLE [dbo].[vCallForPaymentReceivable] (
-	[Amount] decimal(19, 4) NULL,
-	[AvatarId] int NULL,
-	[CallForPaymentIntervalDays] int NULL,
-	[ClientNo] nvarchar(max) NULL,
-	[CompletionDate] datetime NULL,
-	[CreditCategoryId] int NULL,
-	[CreditCategoryName] nvarchar(max) NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[CurrentRate] decimal(19, 4) NULL,
-	[Delay] int NULL,
-	[DelayAllowanceDays] int NULL,
-	[DepartmentId] int NULL,
-	[DueDate] datetime NULL,
-	[Email] nvarchar(max) NULL,
-	[FinanceReceivableId] int NULL,
-	[FulfilmentDate] datetime NULL,
-	[IntervalException] bit NULL,
-	[LanguageId] nvarchar(max) NULL,
-	[LastNotificationDate] datetime NULL,
-	[NotificationCnt] int NULL,
-	[OriginalAmount] decimal(19, 4) NULL,
-	[Paid] decimal(19, 4) NULL,
-	[PANSettingId] int NULL,
-	[PartnerId] int NULL,
-	[PartnerName] nvarchar(max) NULL,
-	[PostAddress] nvarchar(max) NULL,
-	[RemainAmount] decimal(19, 4) NULL,
-	[RemotePrintEmail] nvarchar(max) NULL,
-	[TaxYearId] int NULL,
-	[VoucherDate] datetime NULL,
-	[VoucherNum] nvarchar(max) NULL,
-	[VoucherPrintMode] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vDefaultInterestChargeReceivable] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[DelayCostLump] decimal(19, 4) NULL,
-	[FinanceReceivableFileId] int NULL,
-	[LastAcquittanceDate] datetime NULL,
-	[LedgerItemName] nvarchar(max) NULL,
-	[PartnerId] int NULL,
-	[PartnerName] nvarchar(max) NULL,
-	[Tag] nvarchar(max) NULL,
-	[Total] decimal(19, 4) NULL,
-	[VoucherDate] datetime NULL,
-	[VoucherNum] nvarchar(max) NULL,
-	CONSTRAINT [PK_vDefaultInterestChargeReceivable] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vDelayCostLumpPayable] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[FinancePayableFileId] int NULL,
-	[LateAmount] decimal(19, 4) NULL,
-	[PartnerId] int NULL,
-	[PartnerName] nvarchar(max) NULL,
-	[ScheduleDueDate] datetime NULL,
-	[Total] decimal(19, 4) NULL,
-	[VoucherDate] datetime NULL,
-	[VoucherNum] nvarchar(max) NULL,
-	CONSTRAINT [PK_vDelayCostLumpPayable] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vDelayCostLumpReceivable] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[ClientNoValue] nvarchar(max) NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[FinanceReceivableFileId] int NULL,
-	[LateAmount] decimal(19, 4) NULL,
-	[Originator] nvarchar(max) NULL,
-	[PartnerId] int NULL,
-	[PartnerName] nvarchar(max) NULL,
-	[PostAddress] nvarchar(max) NULL,
-	[RealAddress] nvarchar(max) NULL,
-	[ScheduleDueDate] datetime NULL,
-	[Total] decimal(19, 4) NULL,
-	[VoucherDate] datetime NULL,
-	[VoucherNum] nvarchar(max) NULL,
-	CONSTRAINT [PK_vDelayCostLumpReceivable] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vDirectDebitReceivable] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[DebtorBankAccountHolder] nvarchar(max) NULL,
-	[DebtorBankAccountNumber] nvarchar(max) NULL,
-	[DueDate] datetime NULL,
-	[FinanceReceivableFileId] int NULL,
-	[Identifier] nvarchar(max) NULL,
-	[MaxAmount] decimal(19, 4) NULL,
-	[OriginatorId] int NULL,
-	[PartnerId] int NULL,
-	[ScheduledAmount] decimal(19, 4) NULL,
-	[TaxYearId] int NULL,
-	[timestamp] rowversion NULL,
-	[ValidFrom] datetime NULL,
-	[ValidUntil] datetime NULL,
-	[VoucherNum] nvarchar(max) NULL,
-	CONSTRAINT [PK_vDirectDebitReceivable] PRIMARY KEY ([Id])
-);
-GO
 
 CREATE TABLE [dbo].[Vehicle] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
@@ -15857,572 +15666,44 @@ CREATE TABLE [dbo].[VehiclePartner] (
 );
 GO
 
-CREATE TABLE [dbo].[vFinanceAcquittance] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Amount] decimal(19, 4) NULL,
-	[DueDate] datetime NULL,
-	[IsGenerated] bit NULL,
-	[Kind] int NULL,
-	[PayOff] nvarchar(max) NULL,
-	[Rate] decimal(19, 4) NULL,
-	[RateDifferenceAmount] decimal(19, 4) NULL,
-	[Reference] nvarchar(max) NULL,
-	[SrcAvatarId] int NULL,
-	[SrcFinanceLinkId] int NULL,
-	[TableTypeId] int NULL,
-	CONSTRAINT [PK_vFinanceAcquittance] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceAcquittancePlan] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Amount] decimal(19, 4) NULL,
-	[DueDate] datetime NULL,
-	[FinanceMixedId] int NULL,
-	[IsGenerated] bit NULL,
-	[Kind] int NULL,
-	[Rate] decimal(19, 4) NULL,
-	[RateDifferenceAmount] decimal(19, 4) NULL,
-	[Reference] nvarchar(max) NULL,
-	[SrcAvatarId] int NULL,
-	[SrcFinanceLinkId] int NULL,
-	[TableTypeId] int NULL,
-	CONSTRAINT [PK_vFinanceAcquittancePlan] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceBankAcquittance] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Amount] decimal(19, 4) NULL,
-	[DueDate] datetime NULL,
-	[FinanceBankItemId] int NULL,
-	[FinanceBankTransactionId] int NULL,
-	[IsGenerated] bit NULL,
-	[IsPlan] bit NULL,
-	[Kind] int NULL,
-	[Rate] decimal(19, 4) NULL,
-	[RateDifferenceAmount] decimal(19, 4) NULL,
-	[Reference] nvarchar(max) NULL,
-	[SrcAvatarId] int NULL,
-	[SrcFinanceLinkId] int NULL,
-	CONSTRAINT [PK_vFinanceBankAcquittance] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceBankAvatarRelation] (
-	[FinanceBankId] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceBankBrowser] (
-	[AvatarId] int NULL,
-	[ClosingBalance] decimal(19, 4) NULL,
-	[FinanceBankFileId] int NULL,
-	[HasNotDecidedItem] bit NULL,
-	[LedgerBalance] decimal(19, 4) NULL,
-	[OpeningBalance] decimal(19, 4) NULL,
-	[OrdinalNumber] int NULL,
-	[PrecedingClosingBalance] decimal(19, 4) NULL,
-	[State] int NULL,
-	[StockRate] decimal(19, 4) NULL,
-	[SumCredit] decimal(19, 4) NULL,
-	[SumDebit] decimal(19, 4) NULL,
-	[TaxYearId] int NULL,
-	[timestamp] rowversion NULL,
-	[TypeId] int NULL,
-	[VoucherDate] datetime NULL,
-	[VoucherNum] nvarchar(max) NULL,
-	[ZeroItemCount] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceBankFile] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AccountName] nvarchar(max) NULL,
-	[AvatarId] int NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[Name] nvarchar(max) NULL,
-	[Number] nvarchar(max) NULL,
-	[TaxYearId] int NULL,
-	CONSTRAINT [PK_vFinanceBankFile] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceBankFileBrowser] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[Balance] decimal(19, 4) NULL,
-	[BankName] nvarchar(max) NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[LedgerBalance] decimal(19, 4) NULL,
-	[LockedUntil] datetime NULL,
-	[Name] nvarchar(max) NULL,
-	[Number] nvarchar(max) NULL,
-	[StockRate] decimal(19, 4) NULL,
-	[TaxYearId] int NULL,
-	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_vFinanceBankFileBrowser] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceBankFileSettings] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[BankTransactionBooking] bit NULL,
-	[BookingExchangeType] int NULL,
-	[CurrencyExchangeType] int NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[EndDate] datetime NULL,
-	[FileIsClosed] bit NULL,
-	[IsClosed] bit NULL,
-	[LockedUntil] datetime NULL,
-	[Name] nvarchar(max) NULL,
-	[NumberOnStatement] nvarchar(max) NULL,
-	[NumberOnVPOS] nvarchar(max) NULL,
-	[ParallelBooking] bit NULL,
-	[SecondaryAccountAllowed] bit NULL,
-	[StartDate] datetime NULL,
-	[TaxYearCurrencyId] nvarchar(max) NULL,
-	[TaxYearId] int NULL,
-	[TaxYearName] nvarchar(max) NULL,
-	CONSTRAINT [PK_vFinanceBankFileSettings] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceBankItem] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AccountId] int NULL,
-	[Amount] decimal(19, 4) NULL,
-	[CurrentRate] decimal(19, 4) NULL,
-	[FinanceBankId] int NULL,
-	[FinanceBankTransactionId] int NULL,
-	[FinanceCashId] int NULL,
-	[FinanceLinkId] int NULL,
-	[FinancePayableId] int NULL,
-	[FinanceReceivableId] int NULL,
-	[Identifier] nvarchar(max) NULL,
-	[IsVoucherIdentified] bit NULL,
-	[Name] nvarchar(max) NULL,
-	[NetAmount] decimal(19, 4) NULL,
-	[Note] nvarchar(max) NULL,
-	[Number] nvarchar(max) NULL,
-	[OrdinalNumber] int NULL,
-	[ParallelAccountId] int NULL,
-	[PartnerAmount] decimal(19, 4) NULL,
-	[PartnerCurrencyId] nvarchar(max) NULL,
-	[PartnerId] int NULL,
-	[SecondaryAccountId] int NULL,
-	[SecondaryParallelAccountId] int NULL,
-	[SrcAvatarId] int NULL,
-	[Tax] decimal(19, 4) NULL,
-	[TaxId] int NULL,
-	[TaxTypeId] int NULL,
-	[TypeId] int NULL,
-	[ValueDate] datetime NULL,
-	[VoucherNum] nvarchar(max) NULL,
-	CONSTRAINT [PK_vFinanceBankItem] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceBankItemAcquittance] (
-	[FinanceBankId] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceBankItemCollector] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Amount] decimal(19, 4) NULL,
-	[CategoryId] int NULL,
-	[CollectorId] int NULL,
-	[FinanceBankId] int NULL,
-	[FinanceBankItemId] int NULL,
-	[FinanceBankTransactionId] int NULL,
-	[IsPercent] bit NULL,
-	[LedgerRelated] bit NULL,
-	[Percent] decimal(19, 4) NULL,
-	[SrcFinanceLinkId] int NULL,
-	CONSTRAINT [PK_vFinanceBankItemCollector] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceBankOutRateIn] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Amount] decimal(19, 4) NULL,
-	[FinanceBankId] int NULL,
-	[FinanceBankItemId] int NULL,
-	[Rate] decimal(19, 4) NULL,
-	CONSTRAINT [PK_vFinanceBankOutRateIn] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceBankOutRateOut] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Amount] decimal(19, 4) NULL,
-	[FinanceBankId] int NULL,
-	[FinanceBankItemId] int NULL,
-	[Rate] decimal(19, 4) NULL,
-	CONSTRAINT [PK_vFinanceBankOutRateOut] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceBankTax] (
-	[FinanceBankId] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceBankTaxRest] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AccountId] int NULL,
-	[Amount] decimal(19, 4) NULL,
-	[AmountRate] decimal(19, 4) NULL,
-	[Calculated] bit NULL,
-	[CashAccounting] nvarchar(max) NULL,
-	[CollectorId] int NULL,
-	[Deferred] bit NULL,
-	[FinanceBankItemId] int NULL,
-	[FinanceBankTransactionId] int NULL,
-	[FulfilmentDate] datetime NULL,
-	[ParallelAccountId] int NULL,
-	[ParallelSecondaryAccountId] int NULL,
-	[ReturnAmount] decimal(19, 4) NULL,
-	[ReturnTax] decimal(19, 4) NULL,
-	[SecondaryAccountId] int NULL,
-	[Side] int NULL,
-	[SrcAvatarId] int NULL,
-	[SrcFinanceLinkId] int NULL,
-	[Tax] decimal(19, 4) NULL,
-	[TaxId] int NULL,
-	[TaxRate] decimal(19, 4) NULL,
-	[TaxTypeId] int NULL,
-	[TransactionTypeId] int NULL,
-	[VoucherAmount] decimal(19, 4) NULL,
-	[VoucherNum] nvarchar(max) NULL,
-	[VoucherTax] decimal(19, 4) NULL,
-	CONSTRAINT [PK_vFinanceBankTaxRest] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceBankTaxVoucherInfo] (
-	[FinanceBankId] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceBankTransaction] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AccountId] int NULL,
-	[Amount] decimal(19, 4) NULL,
-	[AvatarId] int NULL,
-	[AverageRate] decimal(19, 4) NULL,
-	[ChargeAmount] decimal(19, 4) NULL,
-	[CompletionDate] datetime NULL,
-	[CurrentRate] decimal(19, 4) NULL,
-	[Details] nvarchar(max) NULL,
-	[FinanceBankId] int NULL,
-	[FulfilmentDate] datetime NULL,
-	[Note] nvarchar(max) NULL,
-	[Number] nvarchar(max) NULL,
-	[OrdinalNumber] int NULL,
-	[PartnerAccount] nvarchar(max) NULL,
-	[PartnerAmount] decimal(19, 4) NULL,
-	[PartnerCurrencyId] nvarchar(max) NULL,
-	[PartnerId] int NULL,
-	[PartnerName] nvarchar(max) NULL,
-	[PartnerRate] decimal(19, 4) NULL,
-	[Side] int NULL,
-	[SrcAvatarId] int NULL,
-	[TaxId] int NULL,
-	[TaxRate] decimal(19, 4) NULL,
-	[TaxTypeId] int NULL,
-	[TransactionDetails] nvarchar(max) NULL,
-	[TransactionRowState] nvarchar(max) NULL,
-	[TransactionTypeId] int NULL,
-	[TypeId] int NULL,
-	[TypeText] nvarchar(max) NULL,
-	[VoucherNum] nvarchar(max) NULL,
-	CONSTRAINT [PK_vFinanceBankTransaction] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceCashAvatarRelation] (
-	[FinanceCashId] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceCashBrowser] (
-	[AvatarId] int NULL,
-	[CashFileName] nvarchar(max) NULL,
-	[ClosingBalance] decimal(19, 4) NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[FinanceCashFileId] int NULL,
-	[ImageFileStoreId] int NULL,
-	[IsPrinted] bit NULL,
-	[Name] nvarchar(max) NULL,
-	[OpeningBalance] decimal(19, 4) NULL,
-	[OrdinalNumber] int NULL,
-	[PartnerId] int NULL,
-	[PartnerName] nvarchar(max) NULL,
-	[Side] int NULL,
-	[State] int NULL,
-	[timestamp] rowversion NULL,
-	[Total] decimal(19, 4) NULL,
-	[TypeId] int NULL,
-	[VoucherDate] datetime NULL,
-	[VoucherNum] nvarchar(max) NULL,
-	[VoucherState] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceCashEmployee] (
-	[FinanceCashId] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceCashFileBrowser] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[CurrentCounterIn] nvarchar(max) NULL,
-	[CurrentCounterOut] nvarchar(max) NULL,
-	[FinanceCashFileId] int NULL,
-	[HasLinedCashFile] bit NULL,
-	[IsClosed] bit NULL,
-	[LockedUntil] bit NULL,
-	[Name] nvarchar(max) NULL,
-	[NullVoucherNum] nvarchar(max) NULL,
-	[TaxYearId] int NULL,
-	[timestamp] rowversion NULL,
-	[VoucherSign] nvarchar(max) NULL,
-	[YearNum] nvarchar(max) NULL,
-	CONSTRAINT [PK_vFinanceCashFileBrowser] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceCashItem] (
-	[FinanceCashId] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceCashItemAcquittance] (
-	[FinanceCashId] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceCashItemCollector] (
-	[FinanceCashId] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceCashTax] (
-	[FinanceCashId] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceCashTaxRest] (
-	[FinanceCashId] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceCashTaxVoucherInfo] (
-	[FinanceCashId] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceCashTemplateName] (
-	[AvatarId] int NULL,
-	[FileName] nvarchar(max) NULL,
-	[FinanceCashFileId] int NULL,
-	[FinanceCashId] int NULL,
-	[Name] nvarchar(max) NULL,
-	[Side] int NULL,
-	[TaxYearId] int NULL,
-	[timestamp] rowversion NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceFile] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[EndDate] datetime NULL,
-	[Name] nvarchar(max) NULL,
-	[StartDate] datetime NULL,
-	[TableTypeId] int NULL,
-	[TaxYearId] int NULL,
-	[TaxYearName] nvarchar(max) NULL,
-	CONSTRAINT [PK_vFinanceFile] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceInvoiceBrowser] (
-	[AvatarId] int NULL,
-	[BookingDate] datetime NULL,
-	[Filename] nvarchar(max) NULL,
-	[FileType] nvarchar(max) NULL,
-	[FinancePayableFileId] int NULL,
-	[FinanceReceivableFileId] int NULL,
-	[InComingAmount] decimal(19, 4) NULL,
-	[Ordinalnumber] nvarchar(max) NULL,
-	[OutGoingAmount] decimal(19, 4) NULL,
-	[Paid] decimal(19, 4) NULL,
-	[PartnerId] int NULL,
-	[Receivable] nvarchar(max) NULL,
-	[RemainAmount] decimal(19, 4) NULL,
-	[RemainInComing] decimal(19, 4) NULL,
-	[RemainOutGoing] decimal(19, 4) NULL,
-	[VoucherNum] nvarchar(max) NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceItemTemplateBrowser] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[Code] nvarchar(max) NULL,
-	[Name] nvarchar(max) NULL,
-	[PartnerId] int NULL,
-	[PartnerName] nvarchar(max) NULL,
-	[Side] int NULL,
-	[TaxName] nvarchar(max) NULL,
-	[TaxTypeName] nvarchar(max) NULL,
-	[TaxYearId] int NULL,
-	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_vFinanceItemTemplateBrowser] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceLiabilityDue] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[CurrentAmount] decimal(19, 4) NULL,
-	[DueDate] datetime NULL,
-	[LiabilityName] nvarchar(max) NULL,
-	[PartnerName] nvarchar(max) NULL,
-	[ScheduledAmount] decimal(19, 4) NULL,
-	[TaxYearId] int NULL,
-	[timestamp] rowversion NULL,
-	[TreasuryAccountName] nvarchar(max) NULL,
-	[TreasuryAccountNumber] nvarchar(max) NULL,
-	CONSTRAINT [PK_vFinanceLiabilityDue] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinancePayableCurrencyRevaluation] (
-	[BookingDate] datetime NULL,
-	[FinanceMixedFile] nvarchar(max) NULL,
-	[FinanceMixedId] int NULL,
-	[FinanceMixedOrdinalNumber] nvarchar(max) NULL,
-	[FinanceMixedVoucherNum] nvarchar(max) NULL,
-	[FinancePayableFileName] nvarchar(max) NULL,
-	[FinancePayableId] int NULL,
-	[FinancePayableOrdinalNumber] nvarchar(max) NULL,
-	[FinanceReceivableId] int NULL,
-	[FromRate] decimal(19, 4) NULL,
-	[OpenInOriginalAmount] decimal(19, 4) NULL,
-	[RateDifferenceInBookingAmount] decimal(19, 4) NULL,
-	[Side] int NULL,
-	[SideName] nvarchar(max) NULL,
-	[TaxYearCurrencyRevaluationScheduleId] int NULL,
-	[ToRate] decimal(19, 4) NULL,
-	[VoucherNum] nvarchar(max) NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinancePayableDue] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[BankSoftwareId] int NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[CurrentAmount] decimal(19, 4) NULL,
-	[DueDate] datetime NULL,
-	[FinancePayableFileId] int NULL,
-	[LedgerItemName] nvarchar(max) NULL,
-	[NumberOnTransfer] nvarchar(max) NULL,
-	[OrdinalNumber] nvarchar(max) NULL,
-	[PartnerBankAccountNumber] nvarchar(max) NULL,
-	[PartnerBankId] int NULL,
-	[PartnerBankName] nvarchar(max) NULL,
-	[PartnerId] int NULL,
-	[PartnerName] nvarchar(max) NULL,
-	[Reference] nvarchar(max) NULL,
-	[ScheduledAmount] decimal(19, 4) NULL,
-	[timestamp] rowversion NULL,
-	[VoucherNum] nvarchar(max) NULL,
-	CONSTRAINT [PK_vFinancePayableDue] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinancePayableFile] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[ClientNoValue] nvarchar(max) NULL,
-	[Name] nvarchar(max) NULL,
-	[TaxYearId] int NULL,
-	CONSTRAINT [PK_vFinancePayableFile] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinancePayableFileCurrencyRevaluation] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[Name] nvarchar(max) NULL,
-	[qty] decimal(19, 4) NULL,
-	[TaxYearId] int NULL,
-	CONSTRAINT [PK_vFinancePayableFileCurrencyRevaluation] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceReceivableCurrencyRevaluation] (
-	[BookingDate] datetime NULL,
-	[FinanceMixedFile] nvarchar(max) NULL,
-	[FinanceMixedId] int NULL,
-	[FinanceMixedOrdinalNumber] nvarchar(max) NULL,
-	[FinanceMixedVoucherNum] nvarchar(max) NULL,
-	[FinanceReceivableFileName] nvarchar(max) NULL,
-	[FinanceReceivableId] int NULL,
-	[FinanceReceivableOrdinalNumber] nvarchar(max) NULL,
-	[FromRate] decimal(19, 4) NULL,
-	[OpenInOriginalAmount] decimal(19, 4) NULL,
-	[RateDifferenceInBookingAmount] decimal(19, 4) NULL,
-	[Side] int NULL,
-	[SideName] nvarchar(max) NULL,
-	[TaxYearCurrencyRevaluationScheduleId] int NULL,
-	[ToRate] decimal(19, 4) NULL,
-	[VoucherNum] nvarchar(max) NULL
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceReceivableFileCurrencyRevaluation] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[Name] nvarchar(max) NULL,
-	[qty] decimal(19, 4) NULL,
-	[TaxYearId] int NULL,
-	CONSTRAINT [PK_vFinanceReceivableFileCurrencyRevaluation] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vFinanceWageLiabilityDue] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[BankAccountNumber] nvarchar(max) NULL,
-	[BankCity] nvarchar(max) NULL,
-	[BankCountryId] nvarchar(max) NULL,
-	[BankId] int NULL,
-	[BankName] nvarchar(max) NULL,
-	[BankRegion] nvarchar(max) NULL,
-	[BankStreet] nvarchar(max) NULL,
-	[BankSWIFT] nvarchar(max) NULL,
-	[BankZip] nvarchar(max) NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[CurrentAmount] decimal(19, 4) NULL,
-	[DueDate] datetime NULL,
-	[EmployeeName] nvarchar(max) NULL,
-	[LiabilityName] nvarchar(max) NULL,
-	[ScheduledAmount] decimal(19, 4) NULL,
-	[TaxYearId] int NULL,
-	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_vFinanceWageLiabilityDue] PRIMARY KEY ([Id])
-);
-GO
 
 CREATE TABLE [dbo].[Voucher] (
 	[AvatarId] int NULL,
@@ -16549,113 +15830,12 @@ CREATE TABLE [dbo].[VoucherView] (
 );
 GO
 
-CREATE TABLE [dbo].[vPartnerAddress] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[LanguageId] nvarchar(max) NULL,
-	[PostAddress] nvarchar(max) NULL,
-	[RealAddress] nvarchar(max) NULL,
-	CONSTRAINT [PK_vPartnerAddress] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vPaymentNoticePartner] (
-	[LanguageId] nvarchar(max) NULL,
-	[PartnerId] int NULL,
-	[PartnerName] nvarchar(max) NULL
-);
-GO
 
-CREATE TABLE [dbo].[vPaymentReminderReceivable] (
-	[Amount] decimal(19, 4) NULL,
-	[AvatarId] int NULL,
-	[CompletionDate] datetime NULL,
-	[CreditCategoryId] int NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[CurrentRate] decimal(19, 4) NULL,
-	[DepartmentId] int NULL,
-	[DueDate] datetime NULL,
-	[DueDays] int NULL,
-	[Email] nvarchar(max) NULL,
-	[FinanceReceivableId] int NULL,
-	[FulfilmentDate] datetime NULL,
-	[IntervalException] bit NULL,
-	[LanguageId] nvarchar(max) NULL,
-	[LastNotificationDate] datetime NULL,
-	[OriginalAmount] decimal(19, 4) NULL,
-	[Paid] decimal(19, 4) NULL,
-	[PANSettingId] int NULL,
-	[PartnerId] int NULL,
-	[PartnerName] nvarchar(max) NULL,
-	[PostAddress] nvarchar(max) NULL,
-	[RemainAmount] decimal(19, 4) NULL,
-	[RemindBeforeExpiryDays] int NULL,
-	[ReminderIntervalDays] int NULL,
-	[RemotePrintEmail] nvarchar(max) NULL,
-	[TaxYearId] int NULL,
-	[VoucherDate] datetime NULL,
-	[VoucherNum] nvarchar(max) NULL,
-	[VoucherPrintMode] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vScontoActionPayable] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[CurrentRate] decimal(19, 4) NULL,
-	[DueDate] datetime NULL,
-	[FinanceMixedFileId] int NULL,
-	[LastDueDate] datetime NULL,
-	[Name] nvarchar(max) NULL,
-	[PaidAmount] decimal(19, 4) NULL,
-	[PartnerName] nvarchar(max) NULL,
-	[ScontoDays] int NULL,
-	[ScontoRate] decimal(19, 4) NULL,
-	[TaxYearId] int NULL,
-	[Total] decimal(19, 4) NULL,
-	[VoucherDate] datetime NULL,
-	[VoucherNum] nvarchar(max) NULL,
-	CONSTRAINT [PK_vScontoActionPayable] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vScontoActionReceivable] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[CurrentRate] decimal(19, 4) NULL,
-	[DueDate] datetime NULL,
-	[FinanceMixedFileId] int NULL,
-	[LastDueDate] datetime NULL,
-	[Name] nvarchar(max) NULL,
-	[PaidAmount] decimal(19, 4) NULL,
-	[PartnerName] nvarchar(max) NULL,
-	[ScontoDays] int NULL,
-	[ScontoRate] decimal(19, 4) NULL,
-	[TaxYearId] int NULL,
-	[Total] decimal(19, 4) NULL,
-	[VoucherDate] datetime NULL,
-	[VoucherNum] nvarchar(max) NULL,
-	CONSTRAINT [PK_vScontoActionReceivable] PRIMARY KEY ([Id])
-);
-GO
 
-CREATE TABLE [dbo].[vTaxYearCurrencyRate] (
-	[CurrencyId] nvarchar(max) NULL,
-	[Rate] decimal(19, 4) NULL,
-	[TaxYearId] int NULL
-);
-GO
 
-CREATE TABLE [dbo].[vTaxYearCurrencyRevaluationSchedule] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[DueDate] datetime NULL,
-	[LastProcessed] datetime NULL,
-	[TaxYearId] int NULL,
-	[VoucherCount] int NULL,
-	CONSTRAINT [PK_vTaxYearCurrencyRevaluationSchedule] PRIMARY KEY ([Id])
-);
-GO
 
 CREATE TABLE [dbo].[WebhookOutbox] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
@@ -17483,267 +16663,150 @@ RETURN
 		AND EXISTS (SELECT 1 FROM dbo.RecordChangeLog AS l WHERE (l.SrcAvatarId = a.Id) AND (l.TypeId = @TypeId) AND (l.Created >= @SinceDate));
 GO
 
--- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a CompletionFile: the data space
--- "242.<file id>" (TableType.CompletionFile), resolved as ContoUser.GetDataRight does.
+-- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a data space, resolved as
+-- ContoUser.GetDataRight does; the UserRightOn<file kind>File functions below name the file's data space.
+CREATE FUNCTION dbo.DataRightOfUser(@DataSpaceName nvarchar(450), @UserId int)
+RETURNS int
+AS
+BEGIN
+	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
+		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
+	IF @Access IS NOT NULL
+		RETURN @Access;
+	-- No right of the user's own: the default right, raised by the user's groups.
+	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
+		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
+	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
+			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
+				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
+			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
+		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+END;
+GO
+
+-- The user's data right on a CompletionFile: the data space "242.<file id>" (TableType.CompletionFile).
 CREATE FUNCTION dbo.UserRightOnCompletionFile(@FileId int, @UserId int)
 RETURNS int
 AS
 BEGIN
-	DECLARE @DataSpaceName nvarchar(450) = N'242.' + CAST(@FileId AS nvarchar(12));
-	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
-		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
-	IF @Access IS NOT NULL
-		RETURN @Access;
-	-- No right of the user's own: the default right, raised by the user's groups.
-	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
-		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
-	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
-			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
-				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
-			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
-		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+	RETURN dbo.DataRightOfUser(N'242.' + CAST(@FileId AS nvarchar(12)), @UserId);
 END;
 GO
 
--- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a ContractVoucherFile: the data space
--- "481.<file id>" (TableType.ContractVoucherFile), resolved as ContoUser.GetDataRight does.
+-- The user's data right on a ContractVoucherFile: the data space "481.<file id>" (TableType.ContractVoucherFile).
 CREATE FUNCTION dbo.UserRightOnContractVoucherFile(@FileId int, @UserId int)
 RETURNS int
 AS
 BEGIN
-	DECLARE @DataSpaceName nvarchar(450) = N'481.' + CAST(@FileId AS nvarchar(12));
-	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
-		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
-	IF @Access IS NOT NULL
-		RETURN @Access;
-	-- No right of the user's own: the default right, raised by the user's groups.
-	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
-		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
-	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
-			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
-				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
-			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
-		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+	RETURN dbo.DataRightOfUser(N'481.' + CAST(@FileId AS nvarchar(12)), @UserId);
 END;
 GO
 
--- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a FinanceMixedFile: the data space
--- "55.<file id>" (TableType.FinanceMixedFile), resolved as ContoUser.GetDataRight does.
+-- The user's data right on a FinanceBankFile: the data space "41.<file id>" (TableType.FinanceBankFile).
+CREATE FUNCTION dbo.UserRightOnFinanceBankFile(@FileId int, @UserId int)
+RETURNS int
+AS
+BEGIN
+	RETURN dbo.DataRightOfUser(N'41.' + CAST(@FileId AS nvarchar(12)), @UserId);
+END;
+GO
+
+-- The user's data right on a FinanceCashFile: the data space "46.<file id>" (TableType.FinanceCashFile).
+CREATE FUNCTION dbo.UserRightOnFinanceCashFile(@FileId int, @UserId int)
+RETURNS int
+AS
+BEGIN
+	RETURN dbo.DataRightOfUser(N'46.' + CAST(@FileId AS nvarchar(12)), @UserId);
+END;
+GO
+
+-- The user's data right on a FinanceMixedFile: the data space "55.<file id>" (TableType.FinanceMixedFile).
 CREATE FUNCTION dbo.UserRightOnFinanceMixedFile(@FileId int, @UserId int)
 RETURNS int
 AS
 BEGIN
-	DECLARE @DataSpaceName nvarchar(450) = N'55.' + CAST(@FileId AS nvarchar(12));
-	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
-		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
-	IF @Access IS NOT NULL
-		RETURN @Access;
-	-- No right of the user's own: the default right, raised by the user's groups.
-	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
-		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
-	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
-			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
-				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
-			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
-		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+	RETURN dbo.DataRightOfUser(N'55.' + CAST(@FileId AS nvarchar(12)), @UserId);
 END;
 GO
 
--- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a FinancePayableFile: the data space
--- "60.<file id>" (TableType.FinancePayableFile), resolved as ContoUser.GetDataRight does.
+-- The user's data right on a FinancePayableFile: the data space "60.<file id>" (TableType.FinancePayableFile).
 CREATE FUNCTION dbo.UserRightOnFinancePayableFile(@FileId int, @UserId int)
 RETURNS int
 AS
 BEGIN
-	DECLARE @DataSpaceName nvarchar(450) = N'60.' + CAST(@FileId AS nvarchar(12));
-	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
-		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
-	IF @Access IS NOT NULL
-		RETURN @Access;
-	-- No right of the user's own: the default right, raised by the user's groups.
-	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
-		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
-	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
-			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
-				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
-			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
-		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+	RETURN dbo.DataRightOfUser(N'60.' + CAST(@FileId AS nvarchar(12)), @UserId);
 END;
 GO
 
--- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a FinanceReceivableFile: the data space
--- "66.<file id>" (TableType.FinanceReceivableFile), resolved as ContoUser.GetDataRight does.
+-- The user's data right on a FinanceReceivableFile: the data space "66.<file id>" (TableType.FinanceReceivableFile).
 CREATE FUNCTION dbo.UserRightOnFinanceReceivableFile(@FileId int, @UserId int)
 RETURNS int
 AS
 BEGIN
-	DECLARE @DataSpaceName nvarchar(450) = N'66.' + CAST(@FileId AS nvarchar(12));
-	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
-		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
-	IF @Access IS NOT NULL
-		RETURN @Access;
-	-- No right of the user's own: the default right, raised by the user's groups.
-	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
-		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
-	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
-			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
-				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
-			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
-		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+	RETURN dbo.DataRightOfUser(N'66.' + CAST(@FileId AS nvarchar(12)), @UserId);
 END;
 GO
 
--- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a InvoiceFile: the data space
--- "83.<file id>" (TableType.InvoiceFile), resolved as ContoUser.GetDataRight does.
+-- The user's data right on a InvoiceFile: the data space "83.<file id>" (TableType.InvoiceFile).
 CREATE FUNCTION dbo.UserRightOnInvoiceFile(@FileId int, @UserId int)
 RETURNS int
 AS
 BEGIN
-	DECLARE @DataSpaceName nvarchar(450) = N'83.' + CAST(@FileId AS nvarchar(12));
-	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
-		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
-	IF @Access IS NOT NULL
-		RETURN @Access;
-	-- No right of the user's own: the default right, raised by the user's groups.
-	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
-		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
-	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
-			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
-				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
-			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
-		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+	RETURN dbo.DataRightOfUser(N'83.' + CAST(@FileId AS nvarchar(12)), @UserId);
 END;
 GO
 
--- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a OfferFile: the data space
--- "232.<file id>" (TableType.OfferFile), resolved as ContoUser.GetDataRight does.
+-- The user's data right on a OfferFile: the data space "232.<file id>" (TableType.OfferFile).
 CREATE FUNCTION dbo.UserRightOnOfferFile(@FileId int, @UserId int)
 RETURNS int
 AS
 BEGIN
-	DECLARE @DataSpaceName nvarchar(450) = N'232.' + CAST(@FileId AS nvarchar(12));
-	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
-		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
-	IF @Access IS NOT NULL
-		RETURN @Access;
-	-- No right of the user's own: the default right, raised by the user's groups.
-	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
-		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
-	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
-			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
-				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
-			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
-		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+	RETURN dbo.DataRightOfUser(N'232.' + CAST(@FileId AS nvarchar(12)), @UserId);
 END;
 GO
 
--- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a OrderFile: the data space
--- "238.<file id>" (TableType.OrderFile), resolved as ContoUser.GetDataRight does.
+-- The user's data right on a OrderFile: the data space "238.<file id>" (TableType.OrderFile).
 CREATE FUNCTION dbo.UserRightOnOrderFile(@FileId int, @UserId int)
 RETURNS int
 AS
 BEGIN
-	DECLARE @DataSpaceName nvarchar(450) = N'238.' + CAST(@FileId AS nvarchar(12));
-	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
-		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
-	IF @Access IS NOT NULL
-		RETURN @Access;
-	-- No right of the user's own: the default right, raised by the user's groups.
-	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
-		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
-	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
-			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
-				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
-			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
-		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+	RETURN dbo.DataRightOfUser(N'238.' + CAST(@FileId AS nvarchar(12)), @UserId);
 END;
 GO
 
--- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a PrepaymentFile: the data space
--- "327.<file id>" (TableType.PrepaymentFile), resolved as ContoUser.GetDataRight does.
+-- The user's data right on a PrepaymentFile: the data space "327.<file id>" (TableType.PrepaymentFile).
 CREATE FUNCTION dbo.UserRightOnPrepaymentFile(@FileId int, @UserId int)
 RETURNS int
 AS
 BEGIN
-	DECLARE @DataSpaceName nvarchar(450) = N'327.' + CAST(@FileId AS nvarchar(12));
-	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
-		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
-	IF @Access IS NOT NULL
-		RETURN @Access;
-	-- No right of the user's own: the default right, raised by the user's groups.
-	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
-		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
-	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
-			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
-				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
-			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
-		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+	RETURN dbo.DataRightOfUser(N'327.' + CAST(@FileId AS nvarchar(12)), @UserId);
 END;
 GO
 
--- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a PurchaseOrderFile: the data space
--- "223.<file id>" (TableType.PurchaseOrderFile), resolved as ContoUser.GetDataRight does.
+-- The user's data right on a PurchaseOrderFile: the data space "223.<file id>" (TableType.PurchaseOrderFile).
 CREATE FUNCTION dbo.UserRightOnPurchaseOrderFile(@FileId int, @UserId int)
 RETURNS int
 AS
 BEGIN
-	DECLARE @DataSpaceName nvarchar(450) = N'223.' + CAST(@FileId AS nvarchar(12));
-	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
-		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
-	IF @Access IS NOT NULL
-		RETURN @Access;
-	-- No right of the user's own: the default right, raised by the user's groups.
-	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
-		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
-	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
-			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
-				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
-			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
-		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+	RETURN dbo.DataRightOfUser(N'223.' + CAST(@FileId AS nvarchar(12)), @UserId);
 END;
 GO
 
--- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a StockVoucherFile: the data space
--- "140.<file id>" (TableType.StockVoucherFile), resolved as ContoUser.GetDataRight does.
+-- The user's data right on a StockVoucherFile: the data space "140.<file id>" (TableType.StockVoucherFile).
 CREATE FUNCTION dbo.UserRightOnStockVoucherFile(@FileId int, @UserId int)
 RETURNS int
 AS
 BEGIN
-	DECLARE @DataSpaceName nvarchar(450) = N'140.' + CAST(@FileId AS nvarchar(12));
-	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
-		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
-	IF @Access IS NOT NULL
-		RETURN @Access;
-	-- No right of the user's own: the default right, raised by the user's groups.
-	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
-		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
-	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
-			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
-				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
-			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
-		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+	RETURN dbo.DataRightOfUser(N'140.' + CAST(@FileId AS nvarchar(12)), @UserId);
 END;
 GO
 
--- The user's data right (DataRights: 0 none, 1 read, 2 modify, 3 browse) on a WorksheetFile: the data space
--- "195.<file id>" (TableType.WorksheetFile), resolved as ContoUser.GetDataRight does.
+-- The user's data right on a WorksheetFile: the data space "195.<file id>" (TableType.WorksheetFile).
 CREATE FUNCTION dbo.UserRightOnWorksheetFile(@FileId int, @UserId int)
 RETURNS int
 AS
 BEGIN
-	DECLARE @DataSpaceName nvarchar(450) = N'195.' + CAST(@FileId AS nvarchar(12));
-	DECLARE @Access int = (SELECT TOP (1) r.Access FROM dbo.UserDataRight AS r INNER JOIN dbo.DataSpace AS ds ON ds.Id = r.DataSpaceId
-		WHERE (r.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName));
-	IF @Access IS NOT NULL
-		RETURN @Access;
-	-- No right of the user's own: the default right, raised by the user's groups.
-	SET @Access = ISNULL((SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId),
-		(SELECT TRY_CAST(CurValue AS int) FROM dbo.SystemProfile WHERE Id = N'Right.DataSpace.Default'));
-	RETURN (SELECT TOP (1) x.Access FROM (SELECT ISNULL(@Access, 0) AS Access
-			UNION ALL SELECT g.Access FROM dbo.ContoUserGroup AS cg INNER JOIN dbo.GroupDataRight AS g ON g.UserGroupId = cg.UserGroupId
-				INNER JOIN dbo.DataSpace AS ds ON ds.Id = g.DataSpaceId
-			WHERE (cg.ContoUserId = @UserId) AND (ds.Name = @DataSpaceName)) AS x
-		ORDER BY CASE x.Access WHEN 3 THEN 1 WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 0 END DESC);
+	RETURN dbo.DataRightOfUser(N'195.' + CAST(@FileId AS nvarchar(12)), @UserId);
 END;
 GO
 
