@@ -110,8 +110,8 @@ namespace InvoiceRestoreFromXmlTests.Image
 			{
 				Exception x = Process(form);
 
-				// Then the book's counter is read through the run's connection, which there is none of.
-				Assert.IsType<InvalidOperationException>(x);
+				// Then the book's counter is read through a connection of the current database, which no server answers here.
+				Assert.IsType<System.Data.SqlClient.SqlException>(x);
 				Assert.Equal("\tSZ-2026/0010" + Environment.NewLine + "P-77\tSZ-2026/0002" + Environment.NewLine,
 					Field<string>(form, "PEKInfo"));
 			}
