@@ -94,7 +94,7 @@ namespace RalbeRio.Invoice
             ((System.ComponentModel.ISupportInitialize)(this.invoiceGALREFENGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.imGALREFENStateColumn)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.imTestModeCheckBoxColumn)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.imGALREFENJalsanexStatusColumn)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imGALREFENCobraStatusColumn)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.imGALREFENInvoiceStatusColumn)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl)).EndInit();
             this.layoutControl.ResumeLayout(false);
