@@ -138,6 +138,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnTaxYearId;
             
+            private global::System.Data.DataColumn columnTaxYearName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockVoucherFileDataTable() {
                 this.TableName = "StockVoucherFile";
@@ -173,6 +175,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn TaxYearIdColumn {
                 get {
                     return this.columnTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxYearNameColumn {
+                get {
+                    return this.columnTaxYearName;
                 }
             }
             
@@ -237,6 +246,7 @@ namespace RalbeRio.Stock {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnTaxYearName = base.Columns["TaxYearName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -245,6 +255,8 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnId);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
+                this.columnTaxYearName = new global::System.Data.DataColumn("TaxYearName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -346,6 +358,21 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxYearName {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockVoucherFile.TaxYearNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearName\' in table \'StockVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockVoucherFile.TaxYearNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxYearIdNull() {
                 return this.IsNull(this.tableStockVoucherFile.TaxYearIdColumn);
             }
@@ -353,6 +380,16 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxYearIdNull() {
                 this[this.tableStockVoucherFile.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearNameNull() {
+                return this.IsNull(this.tableStockVoucherFile.TaxYearNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearNameNull() {
+                this[this.tableStockVoucherFile.TaxYearNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -409,6 +446,18 @@ namespace RalbeRio.Stock {
             private global::System.Data.DataColumn columnSide;
             
             private global::System.Data.DataColumn columnDeliveryVoucher;
+            
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnMoveDate;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnReference;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnStockActivityName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockMoveDataTable() {
@@ -491,6 +540,48 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoveDateColumn {
+                get {
+                    return this.columnMoveDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceColumn {
+                get {
+                    return this.columnReference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockActivityNameColumn {
+                get {
+                    return this.columnStockActivityName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -563,6 +654,12 @@ namespace RalbeRio.Stock {
                 this.columnVoucherState = base.Columns["VoucherState"];
                 this.columnSide = base.Columns["Side"];
                 this.columnDeliveryVoucher = base.Columns["DeliveryVoucher"];
+                this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnMoveDate = base.Columns["MoveDate"];
+                this.columnName = base.Columns["Name"];
+                this.columnReference = base.Columns["Reference"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnStockActivityName = base.Columns["StockActivityName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -583,6 +680,18 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnSide);
                 this.columnDeliveryVoucher = new global::System.Data.DataColumn("DeliveryVoucher", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDeliveryVoucher);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
+                this.columnMoveDate = new global::System.Data.DataColumn("MoveDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMoveDate);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnReference = new global::System.Data.DataColumn("Reference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReference);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnStockActivityName = new global::System.Data.DataColumn("StockActivityName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockActivityName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -774,6 +883,96 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockMove.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime MoveDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableStockMove.MoveDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MoveDate\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.MoveDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Reference {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.ReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reference\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.ReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockActivityName {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.StockActivityNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockActivityName\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.StockActivityNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsImageFileStoreIdNull() {
                 return this.IsNull(this.tableStockMove.ImageFileStoreIdColumn);
             }
@@ -843,6 +1042,66 @@ namespace RalbeRio.Stock {
                 this[this.tableStockMove.DeliveryVoucherColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableStockMove.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableStockMove.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMoveDateNull() {
+                return this.IsNull(this.tableStockMove.MoveDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMoveDateNull() {
+                this[this.tableStockMove.MoveDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStockMove.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStockMove.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferenceNull() {
+                return this.IsNull(this.tableStockMove.ReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferenceNull() {
+                this[this.tableStockMove.ReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableStockMove.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableStockMove.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockActivityNameNull() {
+                return this.IsNull(this.tableStockMove.StockActivityNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockActivityNameNull() {
+                this[this.tableStockMove.StockActivityNameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -884,6 +1143,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockActivityDataTable() {
                 this.TableName = "StockActivity";
@@ -912,6 +1173,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -964,12 +1232,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1055,6 +1326,31 @@ namespace RalbeRio.Stock {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockActivity.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'StockActivity\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockActivity.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStockActivity.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStockActivity.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -1096,6 +1392,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockDataTable() {
                 this.TableName = "Stock";
@@ -1124,6 +1422,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -1176,12 +1481,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1265,6 +1573,31 @@ namespace RalbeRio.Stock {
                 set {
                     this[this.tableStock.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStock.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Stock\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStock.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStock.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStock.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1416,6 +1749,7 @@ namespace RalbeRio.Stock.LightStockMoveBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Stock";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1559,6 +1893,7 @@ namespace RalbeRio.Stock.LightStockMoveBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "StockVoucherFile";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("TaxYearName", "TaxYearName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1712,6 +2047,12 @@ namespace RalbeRio.Stock.LightStockMoveBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("VoucherState", "VoucherState");
             tableMapping.ColumnMappings.Add("Side", "Side");
             tableMapping.ColumnMappings.Add("DeliveryVoucher", "DeliveryVoucher");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("MoveDate", "MoveDate");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Reference", "Reference");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("StockActivityName", "StockActivityName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1912,6 +2253,7 @@ namespace RalbeRio.Stock.LightStockMoveBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "StockActivity";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

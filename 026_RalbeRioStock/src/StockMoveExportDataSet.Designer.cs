@@ -222,6 +222,20 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnIncomplete;
+            
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnReference;
+            
+            private global::System.Data.DataColumn columnMoveDate;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnStockName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockMoveDataTable() {
                 this.TableName = "StockMove";
@@ -257,6 +271,55 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn timestampColumn {
                 get {
                     return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IncompleteColumn {
+                get {
+                    return this.columnIncomplete;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceColumn {
+                get {
+                    return this.columnReference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoveDateColumn {
+                get {
+                    return this.columnMoveDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockNameColumn {
+                get {
+                    return this.columnStockName;
                 }
             }
             
@@ -321,6 +384,13 @@ namespace RalbeRio.Stock {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnIncomplete = base.Columns["Incomplete"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnName = base.Columns["Name"];
+                this.columnReference = base.Columns["Reference"];
+                this.columnMoveDate = base.Columns["MoveDate"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnStockName = base.Columns["StockName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -329,6 +399,20 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnIncomplete = new global::System.Data.DataColumn("Incomplete", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIncomplete);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnReference = new global::System.Data.DataColumn("Reference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReference);
+                this.columnMoveDate = new global::System.Data.DataColumn("MoveDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMoveDate);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnStockName = new global::System.Data.DataColumn("StockName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -430,6 +514,111 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Incomplete {
+                get {
+                    try {
+                        return ((bool)(this[this.tableStockMove.IncompleteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Incomplete\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.IncompleteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockMove.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Reference {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.ReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reference\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.ReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime MoveDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableStockMove.MoveDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MoveDate\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.MoveDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockName {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.StockNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockName\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.StockNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableStockMove.timestampColumn);
             }
@@ -437,6 +626,76 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableStockMove.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIncompleteNull() {
+                return this.IsNull(this.tableStockMove.IncompleteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIncompleteNull() {
+                this[this.tableStockMove.IncompleteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableStockMove.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableStockMove.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStockMove.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStockMove.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferenceNull() {
+                return this.IsNull(this.tableStockMove.ReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferenceNull() {
+                this[this.tableStockMove.ReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMoveDateNull() {
+                return this.IsNull(this.tableStockMove.MoveDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMoveDateNull() {
+                this[this.tableStockMove.MoveDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableStockMove.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableStockMove.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockNameNull() {
+                return this.IsNull(this.tableStockMove.StockNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockNameNull() {
+                this[this.tableStockMove.StockNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -480,6 +739,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -508,6 +769,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -560,12 +828,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -649,6 +920,31 @@ namespace RalbeRio.Stock {
                 set {
                     this[this.tableTaxYear.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -904,6 +1200,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockDataTable() {
                 this.TableName = "Stock";
@@ -936,6 +1234,13 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -964,7 +1269,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockRow FindById(int Id) {
+            public StockRow FindById(string Id) {
                 return ((StockRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -984,17 +1289,17 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -1066,13 +1371,38 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableStock.IdColumn]));
+                    return ((string)(this[this.tableStock.IdColumn]));
                 }
                 set {
                     this[this.tableStock.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStock.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Stock\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStock.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStock.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStock.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1114,7 +1444,25 @@ namespace RalbeRio.Stock {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class MoveDataTable : global::System.Data.TypedTableBase<MoveRow> {
             
-            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnTermékkódja;
+            
+            private global::System.Data.DataColumn columnÜgyletkód;
+            
+            private global::System.Data.DataColumn columnSzállításifeltétel;
+            
+            private global::System.Data.DataColumn columnFuvarozásimód;
+            
+            private global::System.Data.DataColumn columnFeladóRendeltetésitagállam;
+            
+            private global::System.Data.DataColumn columnRendeltetés;
+            
+            private global::System.Data.DataColumn columnNettótömeg;
+            
+            private global::System.Data.DataColumn columnMennyiség;
+            
+            private global::System.Data.DataColumn columnSzámlázottösszeg;
+            
+            private global::System.Data.DataColumn columnStatisztikaiérték;
             
             private global::System.Data.DataColumn columnTételsorszám;
             
@@ -1143,9 +1491,72 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn TermékkódjaColumn {
                 get {
-                    return this.columnId;
+                    return this.columnTermékkódja;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ÜgyletkódColumn {
+                get {
+                    return this.columnÜgyletkód;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SzállításifeltételColumn {
+                get {
+                    return this.columnSzállításifeltétel;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FuvarozásimódColumn {
+                get {
+                    return this.columnFuvarozásimód;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FeladóRendeltetésitagállamColumn {
+                get {
+                    return this.columnFeladóRendeltetésitagállam;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RendeltetésColumn {
+                get {
+                    return this.columnRendeltetés;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NettótömegColumn {
+                get {
+                    return this.columnNettótömeg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MennyiségColumn {
+                get {
+                    return this.columnMennyiség;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SzámlázottösszegColumn {
+                get {
+                    return this.columnSzámlázottösszeg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StatisztikaiértékColumn {
+                get {
+                    return this.columnStatisztikaiérték;
                 }
             }
             
@@ -1185,20 +1596,23 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MoveRow AddMoveRow(string Tételsorszám) {
+            public MoveRow AddMoveRow(string Termékkódja, string Ügyletkód, int Szállításifeltétel, string Fuvarozásimód, string FeladóRendeltetésitagállam, string Rendeltetés, decimal Nettótömeg, decimal Mennyiség, decimal Számlázottösszeg, decimal Statisztikaiérték) {
                 MoveRow rowMoveRow = ((MoveRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null,
-                        Tételsorszám};
+                        Termékkódja,
+                        Ügyletkód,
+                        Szállításifeltétel,
+                        Fuvarozásimód,
+                        FeladóRendeltetésitagállam,
+                        Rendeltetés,
+                        Nettótömeg,
+                        Mennyiség,
+                        Számlázottösszeg,
+                        Statisztikaiérték,
+                        null};
                 rowMoveRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowMoveRow);
                 return rowMoveRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MoveRow FindById(int Id) {
-                return ((MoveRow)(this.Rows.Find(new object[] {
-                            Id})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1215,23 +1629,45 @@ namespace RalbeRio.Stock {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
+                this.columnTermékkódja = base.Columns["Termékkódja"];
+                this.columnÜgyletkód = base.Columns["Ügyletkód"];
+                this.columnSzállításifeltétel = base.Columns["Szállításifeltétel"];
+                this.columnFuvarozásimód = base.Columns["Fuvarozásimód"];
+                this.columnFeladóRendeltetésitagállam = base.Columns["FeladóRendeltetésitagállam"];
+                this.columnRendeltetés = base.Columns["Rendeltetés"];
+                this.columnNettótömeg = base.Columns["Nettótömeg"];
+                this.columnMennyiség = base.Columns["Mennyiség"];
+                this.columnSzámlázottösszeg = base.Columns["Számlázottösszeg"];
+                this.columnStatisztikaiérték = base.Columns["Statisztikaiérték"];
                 this.columnTételsorszám = base.Columns["Tételsorszám"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnTételsorszám = new global::System.Data.DataColumn("Tételsorszám", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnTermékkódja = new global::System.Data.DataColumn("Termékkódja", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTermékkódja);
+                this.columnÜgyletkód = new global::System.Data.DataColumn("Ügyletkód", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnÜgyletkód);
+                this.columnSzállításifeltétel = new global::System.Data.DataColumn("Szállításifeltétel", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSzállításifeltétel);
+                this.columnFuvarozásimód = new global::System.Data.DataColumn("Fuvarozásimód", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFuvarozásimód);
+                this.columnFeladóRendeltetésitagállam = new global::System.Data.DataColumn("FeladóRendeltetésitagállam", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFeladóRendeltetésitagállam);
+                this.columnRendeltetés = new global::System.Data.DataColumn("Rendeltetés", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRendeltetés);
+                this.columnNettótömeg = new global::System.Data.DataColumn("Nettótömeg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNettótömeg);
+                this.columnMennyiség = new global::System.Data.DataColumn("Mennyiség", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMennyiség);
+                this.columnSzámlázottösszeg = new global::System.Data.DataColumn("Számlázottösszeg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSzámlázottösszeg);
+                this.columnStatisztikaiérték = new global::System.Data.DataColumn("Statisztikaiérték", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatisztikaiérték);
+                this.columnTételsorszám = new global::System.Data.DataColumn("Tételsorszám", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTételsorszám);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnTételsorszám.AutoIncrement = true;
+                this.columnTételsorszám.AutoIncrementSeed = 1;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1299,22 +1735,162 @@ namespace RalbeRio.Stock {
                     base(rb) {
                 this.tableMove = ((MoveDataTable)(this.Table));
             }
-            
+                                    
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Termékkódja {
                 get {
-                    return ((int)(this[this.tableMove.IdColumn]));
+                    try {
+                        return ((string)(this[this.tableMove.TermékkódjaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Termékkódja\' in table \'Move\' is DBNull.", e);
+                    }
                 }
                 set {
-                    this[this.tableMove.IdColumn] = value;
+                    this[this.tableMove.TermékkódjaColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Tételsorszám {
+            public string Ügyletkód {
                 get {
                     try {
-                        return ((string)(this[this.tableMove.TételsorszámColumn]));
+                        return ((string)(this[this.tableMove.ÜgyletkódColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Ügyletkód\' in table \'Move\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMove.ÜgyletkódColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Szállításifeltétel {
+                get {
+                    try {
+                        return ((int)(this[this.tableMove.SzállításifeltételColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Szállításifeltétel\' in table \'Move\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMove.SzállításifeltételColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Fuvarozásimód {
+                get {
+                    try {
+                        return ((string)(this[this.tableMove.FuvarozásimódColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Fuvarozásimód\' in table \'Move\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMove.FuvarozásimódColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FeladóRendeltetésitagállam {
+                get {
+                    try {
+                        return ((string)(this[this.tableMove.FeladóRendeltetésitagállamColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FeladóRendeltetésitagállam\' in table \'Move\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMove.FeladóRendeltetésitagállamColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Rendeltetés {
+                get {
+                    try {
+                        return ((string)(this[this.tableMove.RendeltetésColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Rendeltetés\' in table \'Move\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMove.RendeltetésColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Nettótömeg {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableMove.NettótömegColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Nettótömeg\' in table \'Move\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMove.NettótömegColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Mennyiség {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableMove.MennyiségColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Mennyiség\' in table \'Move\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMove.MennyiségColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Számlázottösszeg {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableMove.SzámlázottösszegColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Számlázottösszeg\' in table \'Move\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMove.SzámlázottösszegColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Statisztikaiérték {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableMove.StatisztikaiértékColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Statisztikaiérték\' in table \'Move\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMove.StatisztikaiértékColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Tételsorszám {
+                get {
+                    try {
+                        return ((int)(this[this.tableMove.TételsorszámColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Tételsorszám\' in table \'Move\' is DBNull.", e);
@@ -1323,6 +1899,106 @@ namespace RalbeRio.Stock {
                 set {
                     this[this.tableMove.TételsorszámColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTermékkódjaNull() {
+                return this.IsNull(this.tableMove.TermékkódjaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTermékkódjaNull() {
+                this[this.tableMove.TermékkódjaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsÜgyletkódNull() {
+                return this.IsNull(this.tableMove.ÜgyletkódColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetÜgyletkódNull() {
+                this[this.tableMove.ÜgyletkódColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSzállításifeltételNull() {
+                return this.IsNull(this.tableMove.SzállításifeltételColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSzállításifeltételNull() {
+                this[this.tableMove.SzállításifeltételColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFuvarozásimódNull() {
+                return this.IsNull(this.tableMove.FuvarozásimódColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFuvarozásimódNull() {
+                this[this.tableMove.FuvarozásimódColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFeladóRendeltetésitagállamNull() {
+                return this.IsNull(this.tableMove.FeladóRendeltetésitagállamColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFeladóRendeltetésitagállamNull() {
+                this[this.tableMove.FeladóRendeltetésitagállamColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRendeltetésNull() {
+                return this.IsNull(this.tableMove.RendeltetésColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRendeltetésNull() {
+                this[this.tableMove.RendeltetésColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNettótömegNull() {
+                return this.IsNull(this.tableMove.NettótömegColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNettótömegNull() {
+                this[this.tableMove.NettótömegColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMennyiségNull() {
+                return this.IsNull(this.tableMove.MennyiségColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMennyiségNull() {
+                this[this.tableMove.MennyiségColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSzámlázottösszegNull() {
+                return this.IsNull(this.tableMove.SzámlázottösszegColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSzámlázottösszegNull() {
+                this[this.tableMove.SzámlázottösszegColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStatisztikaiértékNull() {
+                return this.IsNull(this.tableMove.StatisztikaiértékColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStatisztikaiértékNull() {
+                this[this.tableMove.StatisztikaiértékColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1376,6 +2052,10 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ChannelDataTable() {
                 this.TableName = "Channel";
@@ -1404,6 +2084,20 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -1456,12 +2150,18 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1545,6 +2245,56 @@ namespace RalbeRio.Stock {
                 set {
                     this[this.tableChannel.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableChannel.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Channel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableChannel.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableChannel.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'Channel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableChannel.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableChannel.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableChannel.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableChannel.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableChannel.ValueColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2120,6 +2870,7 @@ namespace RalbeRio.Stock.StockMoveExportDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Stock";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2413,6 +3164,8 @@ namespace RalbeRio.Stock.StockMoveExportDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Channel";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2698,8 +3451,17 @@ namespace RalbeRio.Stock.StockMoveExportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Move";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Tételsorszám", "Tételsorszám");
+            tableMapping.ColumnMappings.Add("Termékkódja", "Termékkódja");
+            tableMapping.ColumnMappings.Add("Ügyletkód", "Ügyletkód");
+            tableMapping.ColumnMappings.Add("Szállításifeltétel", "Szállításifeltétel");
+            tableMapping.ColumnMappings.Add("Fuvarozásimód", "Fuvarozásimód");
+            tableMapping.ColumnMappings.Add("FeladóRendeltetésitagállam", "FeladóRendeltetésitagállam");
+            tableMapping.ColumnMappings.Add("Rendeltetés", "Rendeltetés");
+            tableMapping.ColumnMappings.Add("Nettótömeg", "Nettótömeg");
+            tableMapping.ColumnMappings.Add("Mennyiség", "Mennyiség");
+            tableMapping.ColumnMappings.Add("Számlázottösszeg", "Számlázottösszeg");
+            tableMapping.ColumnMappings.Add("Statisztikaiérték", "Statisztikaiérték");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2713,7 +3475,7 @@ namespace RalbeRio.Stock.StockMoveExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "WITH Lines AS (\r\n  SELECT CN.Code AS ProductCode, StockMove.IntrastatNoTCId, StockMove.IntrastatDTId, StockMove.IntrastatMTId, StockMove.IntrastatCtOfDispatchId,\r\n    CASE WHEN @SideFilter = 1 THEN Move.IntrastatCtOfOriginId ELSE StockMove.IntrastatCtOfNonEUDispatchId END AS LineCountryId,\r\n    Move.NetMass, Move.IntrastatSupQuantity, Move.IntrastatBillValue, Move.IntrastatStatValue\r\n  FROM dbo.Move\r\n  INNER JOIN dbo.StockMove ON StockMove.Id = Move.StockMoveId\r\n  INNER JOIN dbo.StockVoucherFile ON StockVoucherFile.Id = StockMove.StockVoucherFileId\r\n  INNER JOIN dbo.Stock ON Stock.Id = StockVoucherFile.StockId\r\n  OUTER APPLY (SELECT TOP (1) IntrastatCN.Code\r\n    FROM dbo.ProductIntrastatCN\r\n    INNER JOIN dbo.IntrastatCN ON IntrastatCN.Id = ProductIntrastatCN.IntrastatCNId\r\n    WHERE (ProductIntrastatCN.ProductId = Move.ProductId) AND (ProductIntrastatCN.ValidFrom <= StockMove.MoveDate)\r\n    ORDER BY ProductIntrastatCN.ValidFrom DESC) AS CN\r\n  WHERE (StockMove.TypeId = 1) AND (StockMove.CancellationState = 0)\r\n    AND (StockMove.Side = @SideFilter)\r\n    AND (StockVoucherFile.TaxYearId = @TaxYearId) AND (MONTH(StockMove.MoveDate) = @MonthFilter)\r\n    AND (Stock.CountryId = @CountryId)\r\n    AND (ISNULL(Move.OutOfIntrastat, 0) = 0)\r\n    AND (StockMove.IntrastatNoTCId IS NOT NULL OR StockMove.IntrastatCtOfDispatchId IS NOT NULL)\r\n    AND (StockMove.IntrastatCtOfDispatchId IS NULL OR StockMove.IntrastatCtOfDispatchId <> Stock.CountryId)\r\n),\r\nItems AS (\r\n  SELECT ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId,\r\n    SUM(NetMass) AS NetMass, SUM(IntrastatSupQuantity) AS SupQuantity,\r\n    SUM(IntrastatBillValue) AS BillValue, SUM(IntrastatStatValue) AS StatValue\r\n  FROM Lines\r\n  GROUP BY ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId\r\n),\r\nMarked AS (\r\n  SELECT Items.*,\r\n    CASE WHEN @GroupCheckBox = 1 AND BillValue < @GroupLimitEdit THEN 1 ELSE 0 END AS IsSmall\r\n  FROM Items\r\n),\r\nMerged AS (\r\n  SELECT ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId,\r\n    NetMass, SupQuantity, BillValue, StatValue\r\n  FROM Marked\r\n  WHERE (IsSmall = 0)\r\n  UNION ALL\r\n  SELECT @Param4, NULL, NULL, NULL, IntrastatCtOfDispatchId, NULL,\r\n    NULL, NULL, SUM(BillValue), SUM(StatValue)\r\n  FROM Marked\r\n  WHERE (IsSmall = 1)\r\n  GROUP BY IntrastatCtOfDispatchId\r\n),\r\nNumbered AS (\r\n  SELECT CAST(ROW_NUMBER() OVER (ORDER BY ProductCode, IntrastatNoTCId, IntrastatCtOfDispatchId, LineCountryId, IntrastatDTId, IntrastatMTId) AS int) AS ItemNumber,\r\n    Merged.*\r\n  FROM Merged\r\n)\r\nSELECT ItemNumber AS Id, ItemNumber AS [T\u00e9telsorsz\u00e1m], ProductCode AS [Term\u00e9kk\u00f3dja], IntrastatNoTCId AS [\u00dcgyletk\u00f3d],\r\n  IntrastatDTId AS [Sz\u00e1ll\u00edt\u00e1sifelt\u00e9tel], IntrastatMTId AS [Fuvaroz\u00e1sim\u00f3d], IntrastatCtOfDispatchId AS [Felad\u00f3Rendeltet\u00e9sitag\u00e1llam],\r\n  LineCountryId AS [Rendeltet\u00e9s], NetMass AS [Nett\u00f3t\u00f6meg], SupQuantity AS [Mennyis\u00e9g],\r\n  BillValue AS [Sz\u00e1ml\u00e1zott\u00f6sszeg], StatValue AS [Statisztikai\u00e9rt\u00e9k]\r\nFROM Numbered\r\nORDER BY ItemNumber";
+            this._commandCollection[0].CommandText = "WITH Lines AS (\r\n  SELECT CN.Code AS ProductCode, StockMove.IntrastatNoTCId, StockMove.IntrastatDTId, StockMove.IntrastatMTId, StockMove.IntrastatCtOfDispatchId,\r\n    CASE WHEN @SideFilter = 1 THEN Move.IntrastatCtOfOriginId ELSE StockMove.IntrastatCtOfNonEUDispatchId END AS LineCountryId,\r\n    Move.NetMass, Move.IntrastatSupQuantity, Move.IntrastatBillValue, Move.IntrastatStatValue\r\n  FROM dbo.Move\r\n  INNER JOIN dbo.StockMove ON StockMove.Id = Move.StockMoveId\r\n  INNER JOIN dbo.StockVoucherFile ON StockVoucherFile.Id = StockMove.StockVoucherFileId\r\n  INNER JOIN dbo.Stock ON Stock.Id = StockVoucherFile.StockId\r\n  OUTER APPLY (SELECT TOP (1) IntrastatCN.Code\r\n    FROM dbo.ProductIntrastatCN\r\n    INNER JOIN dbo.IntrastatCN ON IntrastatCN.Id = ProductIntrastatCN.IntrastatCNId\r\n    WHERE (ProductIntrastatCN.ProductId = Move.ProductId) AND (ProductIntrastatCN.ValidFrom <= StockMove.MoveDate)\r\n    ORDER BY ProductIntrastatCN.ValidFrom DESC) AS CN\r\n  WHERE (StockMove.TypeId = 1) AND (StockMove.CancellationState = 0)\r\n    AND (StockMove.Side = @SideFilter)\r\n    AND (StockVoucherFile.TaxYearId = @TaxYearId) AND (MONTH(StockMove.MoveDate) = @MonthFilter)\r\n    AND (Stock.CountryId = @CountryId)\r\n    AND (ISNULL(Move.OutOfIntrastat, 0) = 0)\r\n    AND (StockMove.IntrastatNoTCId IS NOT NULL OR StockMove.IntrastatCtOfDispatchId IS NOT NULL)\r\n    AND (StockMove.IntrastatCtOfDispatchId IS NULL OR StockMove.IntrastatCtOfDispatchId <> Stock.CountryId)\r\n),\r\nItems AS (\r\n  SELECT ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId,\r\n    SUM(NetMass) AS NetMass, SUM(IntrastatSupQuantity) AS SupQuantity,\r\n    SUM(IntrastatBillValue) AS BillValue, SUM(IntrastatStatValue) AS StatValue\r\n  FROM Lines\r\n  GROUP BY ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId\r\n),\r\nMarked AS (\r\n  SELECT Items.*,\r\n    CASE WHEN @GroupCheckBox = 1 AND BillValue < @GroupLimitEdit THEN 1 ELSE 0 END AS IsSmall\r\n  FROM Items\r\n),\r\nMerged AS (\r\n  SELECT ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId,\r\n    NetMass, SupQuantity, BillValue, StatValue\r\n  FROM Marked\r\n  WHERE (IsSmall = 0)\r\n  UNION ALL\r\n  SELECT @Param4, NULL, NULL, NULL, IntrastatCtOfDispatchId, NULL,\r\n    NULL, NULL, SUM(BillValue), SUM(StatValue)\r\n  FROM Marked\r\n  WHERE (IsSmall = 1)\r\n  GROUP BY IntrastatCtOfDispatchId\r\n),\r\nNumbered AS (\r\n  SELECT CAST(ROW_NUMBER() OVER (ORDER BY ProductCode, IntrastatNoTCId, IntrastatCtOfDispatchId, LineCountryId, IntrastatDTId, IntrastatMTId) AS int) AS ItemNumber,\r\n    Merged.*\r\n  FROM Merged\r\n)\r\nSELECT ItemNumber AS [T\u00e9telsorsz\u00e1m], ProductCode AS [Term\u00e9kk\u00f3dja], IntrastatNoTCId AS [\u00dcgyletk\u00f3d],\r\n  IntrastatDTId AS [Sz\u00e1ll\u00edt\u00e1sifelt\u00e9tel], IntrastatMTId AS [Fuvaroz\u00e1sim\u00f3d], IntrastatCtOfDispatchId AS [Felad\u00f3Rendeltet\u00e9sitag\u00e1llam],\r\n  LineCountryId AS [Rendeltet\u00e9s], NetMass AS [Nett\u00f3t\u00f6meg], SupQuantity AS [Mennyis\u00e9g],\r\n  BillValue AS [Sz\u00e1ml\u00e1zott\u00f6sszeg], StatValue AS [Statisztikai\u00e9rt\u00e9k]\r\nFROM Numbered\r\nORDER BY ItemNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SideFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2866,6 +3628,7 @@ namespace RalbeRio.Stock.StockMoveExportDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxYear";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3160,6 +3923,13 @@ namespace RalbeRio.Stock.StockMoveExportDataSetTableAdapters {
             tableMapping.DataSetTable = "StockMove";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("Incomplete", "Incomplete");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Reference", "Reference");
+            tableMapping.ColumnMappings.Add("MoveDate", "MoveDate");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("StockName", "StockName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

@@ -201,6 +201,42 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnReference;
+            
+            private global::System.Data.DataColumn columnMoveDate;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnStockName;
+            
+            private global::System.Data.DataColumn columnIntrastatCurrencyId;
+            
+            private global::System.Data.DataColumn columnIntrastatCtOfNonEUDispatchId;
+            
+            private global::System.Data.DataColumn columnNonEUCtRequired;
+            
+            private global::System.Data.DataColumn columnIsIntrastatCtOfDispatchIdValid;
+            
+            private global::System.Data.DataColumn columnIsIntrastatNoTCIdValid;
+            
+            private global::System.Data.DataColumn columnIsIntrastatDTIdValid;
+            
+            private global::System.Data.DataColumn columnIsIntrastatMTIdValid;
+            
+            private global::System.Data.DataColumn columnIsIntrastatBillValueValid;
+            
+            private global::System.Data.DataColumn columnIsIntrastatStatValueValid;
+            
+            private global::System.Data.DataColumn columnIsIntrastatCtOfOriginIdValid;
+            
+            private global::System.Data.DataColumn columnIsIntrastatSupQuantityValid;
+            
+            private global::System.Data.DataColumn columnIsNetMassValid;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockMoveDataTable() {
                 this.TableName = "StockMove";
@@ -236,6 +272,132 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn timestampColumn {
                 get {
                     return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceColumn {
+                get {
+                    return this.columnReference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoveDateColumn {
+                get {
+                    return this.columnMoveDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockNameColumn {
+                get {
+                    return this.columnStockName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IntrastatCurrencyIdColumn {
+                get {
+                    return this.columnIntrastatCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IntrastatCtOfNonEUDispatchIdColumn {
+                get {
+                    return this.columnIntrastatCtOfNonEUDispatchId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NonEUCtRequiredColumn {
+                get {
+                    return this.columnNonEUCtRequired;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsIntrastatCtOfDispatchIdValidColumn {
+                get {
+                    return this.columnIsIntrastatCtOfDispatchIdValid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsIntrastatNoTCIdValidColumn {
+                get {
+                    return this.columnIsIntrastatNoTCIdValid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsIntrastatDTIdValidColumn {
+                get {
+                    return this.columnIsIntrastatDTIdValid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsIntrastatMTIdValidColumn {
+                get {
+                    return this.columnIsIntrastatMTIdValid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsIntrastatBillValueValidColumn {
+                get {
+                    return this.columnIsIntrastatBillValueValid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsIntrastatStatValueValidColumn {
+                get {
+                    return this.columnIsIntrastatStatValueValid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsIntrastatCtOfOriginIdValidColumn {
+                get {
+                    return this.columnIsIntrastatCtOfOriginIdValid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsIntrastatSupQuantityValidColumn {
+                get {
+                    return this.columnIsIntrastatSupQuantityValid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsNetMassValidColumn {
+                get {
+                    return this.columnIsNetMassValid;
                 }
             }
             
@@ -300,6 +462,24 @@ namespace RalbeRio.Stock {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnName = base.Columns["Name"];
+                this.columnReference = base.Columns["Reference"];
+                this.columnMoveDate = base.Columns["MoveDate"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnStockName = base.Columns["StockName"];
+                this.columnIntrastatCurrencyId = base.Columns["IntrastatCurrencyId"];
+                this.columnIntrastatCtOfNonEUDispatchId = base.Columns["IntrastatCtOfNonEUDispatchId"];
+                this.columnNonEUCtRequired = base.Columns["NonEUCtRequired"];
+                this.columnIsIntrastatCtOfDispatchIdValid = base.Columns["IsIntrastatCtOfDispatchIdValid"];
+                this.columnIsIntrastatNoTCIdValid = base.Columns["IsIntrastatNoTCIdValid"];
+                this.columnIsIntrastatDTIdValid = base.Columns["IsIntrastatDTIdValid"];
+                this.columnIsIntrastatMTIdValid = base.Columns["IsIntrastatMTIdValid"];
+                this.columnIsIntrastatBillValueValid = base.Columns["IsIntrastatBillValueValid"];
+                this.columnIsIntrastatStatValueValid = base.Columns["IsIntrastatStatValueValid"];
+                this.columnIsIntrastatCtOfOriginIdValid = base.Columns["IsIntrastatCtOfOriginIdValid"];
+                this.columnIsIntrastatSupQuantityValid = base.Columns["IsIntrastatSupQuantityValid"];
+                this.columnIsNetMassValid = base.Columns["IsNetMassValid"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -308,6 +488,42 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnReference = new global::System.Data.DataColumn("Reference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReference);
+                this.columnMoveDate = new global::System.Data.DataColumn("MoveDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMoveDate);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnStockName = new global::System.Data.DataColumn("StockName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockName);
+                this.columnIntrastatCurrencyId = new global::System.Data.DataColumn("IntrastatCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIntrastatCurrencyId);
+                this.columnIntrastatCtOfNonEUDispatchId = new global::System.Data.DataColumn("IntrastatCtOfNonEUDispatchId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIntrastatCtOfNonEUDispatchId);
+                this.columnNonEUCtRequired = new global::System.Data.DataColumn("NonEUCtRequired", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNonEUCtRequired);
+                this.columnIsIntrastatCtOfDispatchIdValid = new global::System.Data.DataColumn("IsIntrastatCtOfDispatchIdValid", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsIntrastatCtOfDispatchIdValid);
+                this.columnIsIntrastatNoTCIdValid = new global::System.Data.DataColumn("IsIntrastatNoTCIdValid", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsIntrastatNoTCIdValid);
+                this.columnIsIntrastatDTIdValid = new global::System.Data.DataColumn("IsIntrastatDTIdValid", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsIntrastatDTIdValid);
+                this.columnIsIntrastatMTIdValid = new global::System.Data.DataColumn("IsIntrastatMTIdValid", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsIntrastatMTIdValid);
+                this.columnIsIntrastatBillValueValid = new global::System.Data.DataColumn("IsIntrastatBillValueValid", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsIntrastatBillValueValid);
+                this.columnIsIntrastatStatValueValid = new global::System.Data.DataColumn("IsIntrastatStatValueValid", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsIntrastatStatValueValid);
+                this.columnIsIntrastatCtOfOriginIdValid = new global::System.Data.DataColumn("IsIntrastatCtOfOriginIdValid", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsIntrastatCtOfOriginIdValid);
+                this.columnIsIntrastatSupQuantityValid = new global::System.Data.DataColumn("IsIntrastatSupQuantityValid", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsIntrastatSupQuantityValid);
+                this.columnIsNetMassValid = new global::System.Data.DataColumn("IsNetMassValid", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsNetMassValid);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -409,6 +625,276 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockMove.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Reference {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.ReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reference\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.ReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime MoveDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableStockMove.MoveDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MoveDate\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.MoveDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockName {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.StockNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockName\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.StockNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string IntrastatCurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.IntrastatCurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IntrastatCurrencyId\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.IntrastatCurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string IntrastatCtOfNonEUDispatchId {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.IntrastatCtOfNonEUDispatchIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IntrastatCtOfNonEUDispatchId\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.IntrastatCtOfNonEUDispatchIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool NonEUCtRequired {
+                get {
+                    try {
+                        return ((bool)(this[this.tableStockMove.NonEUCtRequiredColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NonEUCtRequired\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.NonEUCtRequiredColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string IsIntrastatCtOfDispatchIdValid {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.IsIntrastatCtOfDispatchIdValidColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsIntrastatCtOfDispatchIdValid\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.IsIntrastatCtOfDispatchIdValidColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string IsIntrastatNoTCIdValid {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.IsIntrastatNoTCIdValidColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsIntrastatNoTCIdValid\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.IsIntrastatNoTCIdValidColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int IsIntrastatDTIdValid {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockMove.IsIntrastatDTIdValidColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsIntrastatDTIdValid\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.IsIntrastatDTIdValidColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string IsIntrastatMTIdValid {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMove.IsIntrastatMTIdValidColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsIntrastatMTIdValid\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.IsIntrastatMTIdValidColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIntrastatBillValueValid {
+                get {
+                    try {
+                        return ((bool)(this[this.tableStockMove.IsIntrastatBillValueValidColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsIntrastatBillValueValid\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.IsIntrastatBillValueValidColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIntrastatStatValueValid {
+                get {
+                    try {
+                        return ((bool)(this[this.tableStockMove.IsIntrastatStatValueValidColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsIntrastatStatValueValid\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.IsIntrastatStatValueValidColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIntrastatCtOfOriginIdValid {
+                get {
+                    try {
+                        return ((bool)(this[this.tableStockMove.IsIntrastatCtOfOriginIdValidColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsIntrastatCtOfOriginIdValid\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.IsIntrastatCtOfOriginIdValidColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIntrastatSupQuantityValid {
+                get {
+                    try {
+                        return ((bool)(this[this.tableStockMove.IsIntrastatSupQuantityValidColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsIntrastatSupQuantityValid\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.IsIntrastatSupQuantityValidColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNetMassValid {
+                get {
+                    try {
+                        return ((bool)(this[this.tableStockMove.IsNetMassValidColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsNetMassValid\' in table \'StockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMove.IsNetMassValidColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableStockMove.timestampColumn);
             }
@@ -416,6 +902,186 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableStockMove.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableStockMove.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableStockMove.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStockMove.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStockMove.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferenceNull() {
+                return this.IsNull(this.tableStockMove.ReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferenceNull() {
+                this[this.tableStockMove.ReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMoveDateNull() {
+                return this.IsNull(this.tableStockMove.MoveDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMoveDateNull() {
+                this[this.tableStockMove.MoveDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableStockMove.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableStockMove.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockNameNull() {
+                return this.IsNull(this.tableStockMove.StockNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockNameNull() {
+                this[this.tableStockMove.StockNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIntrastatCurrencyIdNull() {
+                return this.IsNull(this.tableStockMove.IntrastatCurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIntrastatCurrencyIdNull() {
+                this[this.tableStockMove.IntrastatCurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIntrastatCtOfNonEUDispatchIdNull() {
+                return this.IsNull(this.tableStockMove.IntrastatCtOfNonEUDispatchIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIntrastatCtOfNonEUDispatchIdNull() {
+                this[this.tableStockMove.IntrastatCtOfNonEUDispatchIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNonEUCtRequiredNull() {
+                return this.IsNull(this.tableStockMove.NonEUCtRequiredColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNonEUCtRequiredNull() {
+                this[this.tableStockMove.NonEUCtRequiredColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsIntrastatCtOfDispatchIdValidNull() {
+                return this.IsNull(this.tableStockMove.IsIntrastatCtOfDispatchIdValidColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsIntrastatCtOfDispatchIdValidNull() {
+                this[this.tableStockMove.IsIntrastatCtOfDispatchIdValidColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsIntrastatNoTCIdValidNull() {
+                return this.IsNull(this.tableStockMove.IsIntrastatNoTCIdValidColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsIntrastatNoTCIdValidNull() {
+                this[this.tableStockMove.IsIntrastatNoTCIdValidColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsIntrastatDTIdValidNull() {
+                return this.IsNull(this.tableStockMove.IsIntrastatDTIdValidColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsIntrastatDTIdValidNull() {
+                this[this.tableStockMove.IsIntrastatDTIdValidColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsIntrastatMTIdValidNull() {
+                return this.IsNull(this.tableStockMove.IsIntrastatMTIdValidColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsIntrastatMTIdValidNull() {
+                this[this.tableStockMove.IsIntrastatMTIdValidColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsIntrastatBillValueValidNull() {
+                return this.IsNull(this.tableStockMove.IsIntrastatBillValueValidColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsIntrastatBillValueValidNull() {
+                this[this.tableStockMove.IsIntrastatBillValueValidColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsIntrastatStatValueValidNull() {
+                return this.IsNull(this.tableStockMove.IsIntrastatStatValueValidColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsIntrastatStatValueValidNull() {
+                this[this.tableStockMove.IsIntrastatStatValueValidColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsIntrastatCtOfOriginIdValidNull() {
+                return this.IsNull(this.tableStockMove.IsIntrastatCtOfOriginIdValidColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsIntrastatCtOfOriginIdValidNull() {
+                this[this.tableStockMove.IsIntrastatCtOfOriginIdValidColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsIntrastatSupQuantityValidNull() {
+                return this.IsNull(this.tableStockMove.IsIntrastatSupQuantityValidColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsIntrastatSupQuantityValidNull() {
+                this[this.tableStockMove.IsIntrastatSupQuantityValidColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsNetMassValidNull() {
+                return this.IsNull(this.tableStockMove.IsNetMassValidColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsNetMassValidNull() {
+                this[this.tableStockMove.IsNetMassValidColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -456,8 +1122,6 @@ namespace RalbeRio.Stock {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class MoveDataTable : global::System.Data.TypedTableBase<MoveRow> {
-            
-            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnTételsorszám;
             
@@ -503,13 +1167,6 @@ namespace RalbeRio.Stock {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -618,11 +1275,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MoveRow AddMoveRow(string Tételsorszám, string Termékkódja, string Ügyletkód, string Szállításifeltétel, string Fuvarozásimód, string FeladóRendeltetésitagállam, string Rendeltetés, string Nettótömeg, string Mennyiség, string Számlázottösszeg, string Statisztikaiérték) {
+            public MoveRow AddMoveRow(string Termékkódja, string Ügyletkód, int Szállításifeltétel, string Fuvarozásimód, string FeladóRendeltetésitagállam, string Rendeltetés, decimal Nettótömeg, decimal Mennyiség, decimal Számlázottösszeg, decimal Statisztikaiérték) {
                 MoveRow rowMoveRow = ((MoveRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
-                        Tételsorszám,
                         Termékkódja,
                         Ügyletkód,
                         Szállításifeltétel,
@@ -639,12 +1295,6 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MoveRow FindById(int Id) {
-                return ((MoveRow)(this.Rows.Find(new object[] {
-                            Id})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 MoveDataTable cln = ((MoveDataTable)(base.Clone()));
                 cln.InitVars();
@@ -658,7 +1308,6 @@ namespace RalbeRio.Stock {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
                 this.columnTételsorszám = base.Columns["Tételsorszám"];
                 this.columnTermékkódja = base.Columns["Termékkódja"];
                 this.columnÜgyletkód = base.Columns["Ügyletkód"];
@@ -674,15 +1323,13 @@ namespace RalbeRio.Stock {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnTételsorszám = new global::System.Data.DataColumn("Tételsorszám", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnTételsorszám = new global::System.Data.DataColumn("Tételsorszám", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTételsorszám);
                 this.columnTermékkódja = new global::System.Data.DataColumn("Termékkódja", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTermékkódja);
                 this.columnÜgyletkód = new global::System.Data.DataColumn("Ügyletkód", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnÜgyletkód);
-                this.columnSzállításifeltétel = new global::System.Data.DataColumn("Szállításifeltétel", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnSzállításifeltétel = new global::System.Data.DataColumn("Szállításifeltétel", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSzállításifeltétel);
                 this.columnFuvarozásimód = new global::System.Data.DataColumn("Fuvarozásimód", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFuvarozásimód);
@@ -690,21 +1337,16 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnFeladóRendeltetésitagállam);
                 this.columnRendeltetés = new global::System.Data.DataColumn("Rendeltetés", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRendeltetés);
-                this.columnNettótömeg = new global::System.Data.DataColumn("Nettótömeg", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnNettótömeg = new global::System.Data.DataColumn("Nettótömeg", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNettótömeg);
-                this.columnMennyiség = new global::System.Data.DataColumn("Mennyiség", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnMennyiség = new global::System.Data.DataColumn("Mennyiség", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMennyiség);
-                this.columnSzámlázottösszeg = new global::System.Data.DataColumn("Számlázottösszeg", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnSzámlázottösszeg = new global::System.Data.DataColumn("Számlázottösszeg", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSzámlázottösszeg);
-                this.columnStatisztikaiérték = new global::System.Data.DataColumn("Statisztikaiérték", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnStatisztikaiérték = new global::System.Data.DataColumn("Statisztikaiérték", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStatisztikaiérték);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnTételsorszám.AutoIncrement = true;
+                this.columnTételsorszám.AutoIncrementSeed = 1;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -774,20 +1416,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableMove.IdColumn]));
-                }
-                set {
-                    this[this.tableMove.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Tételsorszám {
+            public int Tételsorszám {
                 get {
                     try {
-                        return ((string)(this[this.tableMove.TételsorszámColumn]));
+                        return ((int)(this[this.tableMove.TételsorszámColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Tételsorszám\' in table \'Move\' is DBNull.", e);
@@ -829,10 +1461,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Szállításifeltétel {
+            public int Szállításifeltétel {
                 get {
                     try {
-                        return ((string)(this[this.tableMove.SzállításifeltételColumn]));
+                        return ((int)(this[this.tableMove.SzállításifeltételColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Szállításifeltétel\' in table \'Move\' is DBNull.", e);
@@ -889,10 +1521,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Nettótömeg {
+            public decimal Nettótömeg {
                 get {
                     try {
-                        return ((string)(this[this.tableMove.NettótömegColumn]));
+                        return ((decimal)(this[this.tableMove.NettótömegColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Nettótömeg\' in table \'Move\' is DBNull.", e);
@@ -904,10 +1536,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Mennyiség {
+            public decimal Mennyiség {
                 get {
                     try {
-                        return ((string)(this[this.tableMove.MennyiségColumn]));
+                        return ((decimal)(this[this.tableMove.MennyiségColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Mennyiség\' in table \'Move\' is DBNull.", e);
@@ -919,10 +1551,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Számlázottösszeg {
+            public decimal Számlázottösszeg {
                 get {
                     try {
-                        return ((string)(this[this.tableMove.SzámlázottösszegColumn]));
+                        return ((decimal)(this[this.tableMove.SzámlázottösszegColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Számlázottösszeg\' in table \'Move\' is DBNull.", e);
@@ -934,10 +1566,10 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Statisztikaiérték {
+            public decimal Statisztikaiérték {
                 get {
                     try {
-                        return ((string)(this[this.tableMove.StatisztikaiértékColumn]));
+                        return ((decimal)(this[this.tableMove.StatisztikaiértékColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Statisztikaiérték\' in table \'Move\' is DBNull.", e);
@@ -1099,6 +1731,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -1127,6 +1761,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -1179,12 +1820,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1268,6 +1912,31 @@ namespace RalbeRio.Stock {
                 set {
                     this[this.tableTaxYear.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1523,6 +2192,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockDataTable() {
                 this.TableName = "Stock";
@@ -1555,6 +2226,13 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1583,7 +2261,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockRow FindById(int Id) {
+            public StockRow FindById(string Id) {
                 return ((StockRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -1603,17 +2281,17 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -1685,13 +2363,38 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableStock.IdColumn]));
+                    return ((string)(this[this.tableStock.IdColumn]));
                 }
                 set {
                     this[this.tableStock.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStock.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Stock\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStock.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStock.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStock.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1735,6 +2438,10 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ChannelDataTable() {
                 this.TableName = "Channel";
@@ -1763,6 +2470,20 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -1815,12 +2536,18 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1904,6 +2631,56 @@ namespace RalbeRio.Stock {
                 set {
                     this[this.tableChannel.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableChannel.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Channel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableChannel.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableChannel.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'Channel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableChannel.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableChannel.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableChannel.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableChannel.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableChannel.ValueColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2267,6 +3044,7 @@ namespace RalbeRio.Stock.StockMoveIntrastatExportDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Stock";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2560,6 +3338,8 @@ namespace RalbeRio.Stock.StockMoveIntrastatExportDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Channel";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2845,7 +3625,6 @@ namespace RalbeRio.Stock.StockMoveIntrastatExportDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Move";
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Tételsorszám", "Tételsorszám");
             tableMapping.ColumnMappings.Add("Termékkódja", "Termékkódja");
             tableMapping.ColumnMappings.Add("Ügyletkód", "Ügyletkód");
@@ -2870,7 +3649,7 @@ namespace RalbeRio.Stock.StockMoveIntrastatExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "WITH Lines AS (\r\n  SELECT CN.Code AS ProductCode, StockMove.IntrastatNoTCId, StockMove.IntrastatDTId, StockMove.IntrastatMTId, StockMove.IntrastatCtOfDispatchId,\r\n    CASE WHEN @SideFilter = 1 THEN Move.IntrastatCtOfOriginId ELSE StockMove.IntrastatCtOfNonEUDispatchId END AS LineCountryId,\r\n    Move.NetMass, Move.IntrastatSupQuantity, Move.IntrastatBillValue, Move.IntrastatStatValue\r\n  FROM dbo.Move\r\n  INNER JOIN dbo.StockMove ON StockMove.Id = Move.StockMoveId\r\n  INNER JOIN dbo.StockVoucherFile ON StockVoucherFile.Id = StockMove.StockVoucherFileId\r\n  INNER JOIN dbo.Stock ON Stock.Id = StockVoucherFile.StockId\r\n  OUTER APPLY (SELECT TOP (1) IntrastatCN.Code\r\n    FROM dbo.ProductIntrastatCN\r\n    INNER JOIN dbo.IntrastatCN ON IntrastatCN.Id = ProductIntrastatCN.IntrastatCNId\r\n    WHERE (ProductIntrastatCN.ProductId = Move.ProductId) AND (ProductIntrastatCN.ValidFrom <= StockMove.MoveDate)\r\n    ORDER BY ProductIntrastatCN.ValidFrom DESC) AS CN\r\n  WHERE (StockMove.TypeId = 1) AND (StockMove.CancellationState = 0)\r\n    AND (StockMove.Side = @SideFilter)\r\n    AND (StockVoucherFile.TaxYearId = @TaxYearId) AND (MONTH(StockMove.MoveDate) = @MonthFilter)\r\n    AND (Stock.CountryId = @CountryId)\r\n    AND (ISNULL(Move.OutOfIntrastat, 0) = 0)\r\n    AND (StockMove.IntrastatNoTCId IS NOT NULL OR StockMove.IntrastatCtOfDispatchId IS NOT NULL)\r\n    AND (StockMove.IntrastatCtOfDispatchId IS NULL OR StockMove.IntrastatCtOfDispatchId <> Stock.CountryId)\r\n),\r\nItems AS (\r\n  SELECT ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId,\r\n    SUM(NetMass) AS NetMass, SUM(IntrastatSupQuantity) AS SupQuantity,\r\n    SUM(IntrastatBillValue) AS BillValue, SUM(IntrastatStatValue) AS StatValue\r\n  FROM Lines\r\n  GROUP BY ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId\r\n),\r\nMarked AS (\r\n  SELECT Items.*,\r\n    CASE WHEN @GroupCheckBox = 1 AND BillValue < @GroupLimitEdit THEN 1 ELSE 0 END AS IsSmall\r\n  FROM Items\r\n),\r\nMerged AS (\r\n  SELECT ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId,\r\n    NetMass, SupQuantity, BillValue, StatValue\r\n  FROM Marked\r\n  WHERE (IsSmall = 0)\r\n  UNION ALL\r\n  SELECT @Param4, NULL, NULL, NULL, IntrastatCtOfDispatchId, NULL,\r\n    NULL, NULL, SUM(BillValue), SUM(StatValue)\r\n  FROM Marked\r\n  WHERE (IsSmall = 1)\r\n  GROUP BY IntrastatCtOfDispatchId\r\n),\r\nNumbered AS (\r\n  SELECT CAST(ROW_NUMBER() OVER (ORDER BY ProductCode, IntrastatNoTCId, IntrastatCtOfDispatchId, LineCountryId, IntrastatDTId, IntrastatMTId) AS int) AS ItemNumber,\r\n    Merged.*\r\n  FROM Merged\r\n)\r\nSELECT ItemNumber AS Id, ItemNumber AS [T\u00e9telsorsz\u00e1m], ProductCode AS [Term\u00e9kk\u00f3dja], IntrastatNoTCId AS [\u00dcgyletk\u00f3d],\r\n  IntrastatDTId AS [Sz\u00e1ll\u00edt\u00e1sifelt\u00e9tel], IntrastatMTId AS [Fuvaroz\u00e1sim\u00f3d], IntrastatCtOfDispatchId AS [Felad\u00f3Rendeltet\u00e9sitag\u00e1llam],\r\n  LineCountryId AS [Rendeltet\u00e9s], NetMass AS [Nett\u00f3t\u00f6meg], SupQuantity AS [Mennyis\u00e9g],\r\n  BillValue AS [Sz\u00e1ml\u00e1zott\u00f6sszeg], StatValue AS [Statisztikai\u00e9rt\u00e9k]\r\nFROM Numbered\r\nORDER BY ItemNumber";
+            this._commandCollection[0].CommandText = "WITH Lines AS (\r\n  SELECT CN.Code AS ProductCode, StockMove.IntrastatNoTCId, StockMove.IntrastatDTId, StockMove.IntrastatMTId, StockMove.IntrastatCtOfDispatchId,\r\n    CASE WHEN @SideFilter = 1 THEN Move.IntrastatCtOfOriginId ELSE StockMove.IntrastatCtOfNonEUDispatchId END AS LineCountryId,\r\n    Move.NetMass, Move.IntrastatSupQuantity, Move.IntrastatBillValue, Move.IntrastatStatValue\r\n  FROM dbo.Move\r\n  INNER JOIN dbo.StockMove ON StockMove.Id = Move.StockMoveId\r\n  INNER JOIN dbo.StockVoucherFile ON StockVoucherFile.Id = StockMove.StockVoucherFileId\r\n  INNER JOIN dbo.Stock ON Stock.Id = StockVoucherFile.StockId\r\n  OUTER APPLY (SELECT TOP (1) IntrastatCN.Code\r\n    FROM dbo.ProductIntrastatCN\r\n    INNER JOIN dbo.IntrastatCN ON IntrastatCN.Id = ProductIntrastatCN.IntrastatCNId\r\n    WHERE (ProductIntrastatCN.ProductId = Move.ProductId) AND (ProductIntrastatCN.ValidFrom <= StockMove.MoveDate)\r\n    ORDER BY ProductIntrastatCN.ValidFrom DESC) AS CN\r\n  WHERE (StockMove.TypeId = 1) AND (StockMove.CancellationState = 0)\r\n    AND (StockMove.Side = @SideFilter)\r\n    AND (StockVoucherFile.TaxYearId = @TaxYearId) AND (MONTH(StockMove.MoveDate) = @MonthFilter)\r\n    AND (Stock.CountryId = @CountryId)\r\n    AND (ISNULL(Move.OutOfIntrastat, 0) = 0)\r\n    AND (StockMove.IntrastatNoTCId IS NOT NULL OR StockMove.IntrastatCtOfDispatchId IS NOT NULL)\r\n    AND (StockMove.IntrastatCtOfDispatchId IS NULL OR StockMove.IntrastatCtOfDispatchId <> Stock.CountryId)\r\n),\r\nItems AS (\r\n  SELECT ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId,\r\n    SUM(NetMass) AS NetMass, SUM(IntrastatSupQuantity) AS SupQuantity,\r\n    SUM(IntrastatBillValue) AS BillValue, SUM(IntrastatStatValue) AS StatValue\r\n  FROM Lines\r\n  GROUP BY ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId\r\n),\r\nMarked AS (\r\n  SELECT Items.*,\r\n    CASE WHEN @GroupCheckBox = 1 AND BillValue < @GroupLimitEdit THEN 1 ELSE 0 END AS IsSmall\r\n  FROM Items\r\n),\r\nMerged AS (\r\n  SELECT ProductCode, IntrastatNoTCId, IntrastatDTId, IntrastatMTId, IntrastatCtOfDispatchId, LineCountryId,\r\n    NetMass, SupQuantity, BillValue, StatValue\r\n  FROM Marked\r\n  WHERE (IsSmall = 0)\r\n  UNION ALL\r\n  SELECT @Param4, NULL, NULL, NULL, IntrastatCtOfDispatchId, NULL,\r\n    NULL, NULL, SUM(BillValue), SUM(StatValue)\r\n  FROM Marked\r\n  WHERE (IsSmall = 1)\r\n  GROUP BY IntrastatCtOfDispatchId\r\n),\r\nNumbered AS (\r\n  SELECT CAST(ROW_NUMBER() OVER (ORDER BY ProductCode, IntrastatNoTCId, IntrastatCtOfDispatchId, LineCountryId, IntrastatDTId, IntrastatMTId) AS int) AS ItemNumber,\r\n    Merged.*\r\n  FROM Merged\r\n)\r\nSELECT ItemNumber AS [T\u00e9telsorsz\u00e1m], ProductCode AS [Term\u00e9kk\u00f3dja], IntrastatNoTCId AS [\u00dcgyletk\u00f3d],\r\n  IntrastatDTId AS [Sz\u00e1ll\u00edt\u00e1sifelt\u00e9tel], IntrastatMTId AS [Fuvaroz\u00e1sim\u00f3d], IntrastatCtOfDispatchId AS [Felad\u00f3Rendeltet\u00e9sitag\u00e1llam],\r\n  LineCountryId AS [Rendeltet\u00e9s], NetMass AS [Nett\u00f3t\u00f6meg], SupQuantity AS [Mennyis\u00e9g],\r\n  BillValue AS [Sz\u00e1ml\u00e1zott\u00f6sszeg], StatValue AS [Statisztikai\u00e9rt\u00e9k]\r\nFROM Numbered\r\nORDER BY ItemNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SideFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3023,6 +3802,7 @@ namespace RalbeRio.Stock.StockMoveIntrastatExportDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxYear";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3166,6 +3946,24 @@ namespace RalbeRio.Stock.StockMoveIntrastatExportDataSetTableAdapters {
             tableMapping.DataSetTable = "StockMove";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Reference", "Reference");
+            tableMapping.ColumnMappings.Add("MoveDate", "MoveDate");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("StockName", "StockName");
+            tableMapping.ColumnMappings.Add("IntrastatCurrencyId", "IntrastatCurrencyId");
+            tableMapping.ColumnMappings.Add("IntrastatCtOfNonEUDispatchId", "IntrastatCtOfNonEUDispatchId");
+            tableMapping.ColumnMappings.Add("NonEUCtRequired", "NonEUCtRequired");
+            tableMapping.ColumnMappings.Add("IsIntrastatCtOfDispatchIdValid", "IsIntrastatCtOfDispatchIdValid");
+            tableMapping.ColumnMappings.Add("IsIntrastatNoTCIdValid", "IsIntrastatNoTCIdValid");
+            tableMapping.ColumnMappings.Add("IsIntrastatDTIdValid", "IsIntrastatDTIdValid");
+            tableMapping.ColumnMappings.Add("IsIntrastatMTIdValid", "IsIntrastatMTIdValid");
+            tableMapping.ColumnMappings.Add("IsIntrastatBillValueValid", "IsIntrastatBillValueValid");
+            tableMapping.ColumnMappings.Add("IsIntrastatStatValueValid", "IsIntrastatStatValueValid");
+            tableMapping.ColumnMappings.Add("IsIntrastatCtOfOriginIdValid", "IsIntrastatCtOfOriginIdValid");
+            tableMapping.ColumnMappings.Add("IsIntrastatSupQuantityValid", "IsIntrastatSupQuantityValid");
+            tableMapping.ColumnMappings.Add("IsNetMassValid", "IsNetMassValid");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
