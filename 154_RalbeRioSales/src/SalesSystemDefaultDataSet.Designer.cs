@@ -274,6 +274,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnSide;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockMoveBookingTypeDataTable() {
                 this.TableName = "StockMoveBookingType";
@@ -309,6 +311,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SideColumn {
+                get {
+                    return this.columnSide;
                 }
             }
             
@@ -361,6 +370,7 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnSide = base.Columns["Side"];
                 this.columnName = base.Columns["Name"];
             }
             
@@ -370,6 +380,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnSide = new global::System.Data.DataColumn("Side", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSide);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -555,6 +567,31 @@ namespace RalbeRio.Sales {
                 this[this.tableStockMoveBookingType.NameColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Side {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockMoveBookingType.SideColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Side\' in table \'StockMoveBookingType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMoveBookingType.SideColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSideNull() {
+                return this.IsNull(this.tableStockMoveBookingType.SideColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSideNull() {
+                this[this.tableStockMoveBookingType.SideColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -920,6 +957,7 @@ namespace RalbeRio.Sales.SalesSystemDefaultDataSetTableAdapters {
             tableMapping.DataSetTable = "StockMoveBookingType";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Side", "Side");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -933,7 +971,7 @@ namespace RalbeRio.Sales.SalesSystemDefaultDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.StockMoveBookingType ORDER BY Name";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, Side FROM dbo.StockMoveBookingType ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
