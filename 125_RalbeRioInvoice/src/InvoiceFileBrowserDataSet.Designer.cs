@@ -102,6 +102,12 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnTaxYearId;
             
+            private global::System.Data.DataColumn columnIsSimplified;
+            
+            private global::System.Data.DataColumn columnIsClosed;
+            
+            private global::System.Data.DataColumn columnTaxYear;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceFileDataTable() {
                 this.TableName = "InvoiceFile";
@@ -158,6 +164,27 @@ namespace RalbeRio.Invoice {
             public global::System.Data.DataColumn TaxYearIdColumn {
                 get {
                     return this.columnTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsSimplifiedColumn {
+                get {
+                    return this.columnIsSimplified;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsClosedColumn {
+                get {
+                    return this.columnIsClosed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxYearColumn {
+                get {
+                    return this.columnTaxYear;
                 }
             }
             
@@ -228,6 +255,9 @@ namespace RalbeRio.Invoice {
                 this.columnName = base.Columns["Name"];
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnIsSimplified = base.Columns["IsSimplified"];
+                this.columnIsClosed = base.Columns["IsClosed"];
+                this.columnTaxYear = base.Columns["TaxYear"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -242,6 +272,12 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columntimestamp);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
+                this.columnIsSimplified = new global::System.Data.DataColumn("IsSimplified", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsSimplified);
+                this.columnIsClosed = new global::System.Data.DataColumn("IsClosed", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsClosed);
+                this.columnTaxYear = new global::System.Data.DataColumn("TaxYear", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYear);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -385,6 +421,51 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSimplified {
+                get {
+                    try {
+                        return ((bool)(this[this.tableInvoiceFile.IsSimplifiedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsSimplified\' in table \'InvoiceFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceFile.IsSimplifiedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClosed {
+                get {
+                    try {
+                        return ((bool)(this[this.tableInvoiceFile.IsClosedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsClosed\' in table \'InvoiceFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceFile.IsClosedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxYear {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceFile.TaxYearColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYear\' in table \'InvoiceFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceFile.TaxYearColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableInvoiceFile.AvatarIdColumn);
             }
@@ -422,6 +503,36 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxYearIdNull() {
                 this[this.tableInvoiceFile.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsSimplifiedNull() {
+                return this.IsNull(this.tableInvoiceFile.IsSimplifiedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsSimplifiedNull() {
+                this[this.tableInvoiceFile.IsSimplifiedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsClosedNull() {
+                return this.IsNull(this.tableInvoiceFile.IsClosedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsClosedNull() {
+                this[this.tableInvoiceFile.IsClosedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearNull() {
+                return this.IsNull(this.tableInvoiceFile.TaxYearColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearNull() {
+                this[this.tableInvoiceFile.TaxYearColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -834,6 +945,9 @@ namespace RalbeRio.Invoice.InvoiceFileBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("IsSimplified", "IsSimplified");
+            tableMapping.ColumnMappings.Add("IsClosed", "IsClosed");
+            tableMapping.ColumnMappings.Add("TaxYear", "TaxYear");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -847,12 +961,12 @@ namespace RalbeRio.Invoice.InvoiceFileBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT f.Id, f.AvatarId, f.Name, f.[timestamp], f.TaxYearId\r\nFROM dbo.InvoiceFile f\r\nWHERE (f.TaxYearId = @TaxYearFilter)\r\nORDER BY f.Name";
+            this._commandCollection[0].CommandText = "SELECT f.Id, f.AvatarId, f.Name, f.[timestamp], f.TaxYearId, f.IsSimplified, f.IsClosed, ty.Name AS TaxYear\r\nFROM dbo.InvoiceFile f LEFT OUTER JOIN\r\n dbo.TaxYear ty ON ty.Id = f.TaxYearId\r\nWHERE (f.TaxYearId = @TaxYearFilter)\r\nORDER BY f.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT f.Id, f.AvatarId, f.Name, f.[timestamp], f.TaxYearId\r\nFROM dbo.InvoiceFile f\r\nWHERE (f.TaxYearId = @TaxYearId) AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0)\r\nORDER BY f.Name";
+            this._commandCollection[1].CommandText = "SELECT f.Id, f.AvatarId, f.Name, f.[timestamp], f.TaxYearId, f.IsSimplified, f.IsClosed, ty.Name AS TaxYear\r\nFROM dbo.InvoiceFile f LEFT OUTER JOIN\r\n dbo.TaxYear ty ON ty.Id = f.TaxYearId\r\nWHERE (f.TaxYearId = @TaxYearId) AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0)\r\nORDER BY f.Name";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

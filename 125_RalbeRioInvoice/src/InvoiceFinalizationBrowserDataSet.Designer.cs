@@ -239,6 +239,8 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnCells;
             
+            private global::System.Data.DataColumn columnVoucherNum;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceDataTable() {
                 this.TableName = "Invoice";
@@ -558,6 +560,13 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -698,6 +707,7 @@ namespace RalbeRio.Invoice {
                 this.columnEDIManagerId = base.Columns["EDIManagerId"];
                 this.columnRemotePrintDescription = base.Columns["RemotePrintDescription"];
                 this.columnCells = base.Columns["Cells"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -786,6 +796,8 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnRemotePrintDescription);
                 this.columnCells = new global::System.Data.DataColumn("Cells", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCells);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1484,6 +1496,21 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoice.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'Invoice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoice.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinalizationNeededNull() {
                 return this.IsNull(this.tableInvoice.FinalizationNeededColumn);
             }
@@ -1891,6 +1918,16 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCellsNull() {
                 this[this.tableInvoice.CellsColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableInvoice.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableInvoice.VoucherNumColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3482,6 +3519,7 @@ namespace RalbeRio.Invoice.InvoiceFinalizationBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("EDIManagerId", "EDIManagerId");
             tableMapping.ColumnMappings.Add("RemotePrintDescription", "RemotePrintDescription");
             tableMapping.ColumnMappings.Add("Cells", "Cells");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3495,7 +3533,7 @@ namespace RalbeRio.Invoice.InvoiceFinalizationBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CAST(CASE WHEN i.TypeId = 2 THEN 1 ELSE 0 END AS bit) AS FinalizationNeeded, i.Id, i.InvoiceFileId, i.AvatarId, i.InvoiceDate, i.[timestamp], i.RemotePrint,\r\n i.BankAccountId, i.CurrencyId, i.LanguageId, i.TypeId, i.PaymentId, i.Deposit, i.DueDate, i.FulfilmentDate, i.CompletionDate, i.RoundingValue, i.Total,\r\n cur.Name AS CurrencyName, pay.Name AS PaymentName, ba.Name AS BankAccountName, lng.Name AS LanguageName, ca.Name AS CustomerName, i.ContinousFulfilment,\r\n i.IsContinousFulfilmentPreBilled, i.Electronic, i.ImageFileStoreId, ca.City, ca.Address AS AddressLine,\r\n (SELECT TOP 1 pcn.Value FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = ca.PartnerId AND pcn.ClientNoId = @ClientNoId) AS CustomerClientNo,\r\n arp.Email AS RemotePrintEmail, i.IsAggregate, arp.Email AS MailTo, i.Period, i.OnlineTransactionId, i.TransactionTypeId, i.EDIManagerId, arp.Description AS RemotePrintDescription\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.Currency cur ON cur.Id = i.CurrencyId\r\nLEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId\r\nLEFT OUTER JOIN dbo.BankAccount ba ON ba.Id = i.BankAccountId\r\nLEFT OUTER JOIN dbo.[Language] lng ON lng.Id = i.LanguageId\r\nLEFT OUTER JOIN dbo.AvatarRemotePrint arp ON arp.SrcAvatarId = i.AvatarId\r\nWHERE (i.TypeId = @TypeId) AND (@InvoiceFileFilter = 0 OR i.InvoiceFileId = @InvoiceFileFilter) AND (@TaxYearFilter = 0 OR f.TaxYearId = @TaxYearFilter)\r\n AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0) AND (@PartnerNameFilterValue IS NULL OR ISNULL(ca.Name, N'') LIKE @PartnerNameFilterValue)\r\n AND (@FulfilmentDate_From IS NULL OR i.FulfilmentDate >= @FulfilmentDate_From) AND (@FulfilmentDate_To IS NULL OR i.FulfilmentDate <= @FulfilmentDate_To)\r\n AND (@InvoiceDate_From IS NULL OR i.InvoiceDate >= @InvoiceDate_From) AND (@InvoiceDate_To IS NULL OR i.InvoiceDate <= @InvoiceDate_To)\r\n AND (@DueDate_From IS NULL OR i.DueDate >= @DueDate_From) AND (@DueDate_To IS NULL OR i.DueDate <= @DueDate_To)\r\n AND (@CompletionDate_From IS NULL OR i.CompletionDate >= @CompletionDate_From) AND (@CompletionDate_To IS NULL OR i.CompletionDate <= @CompletionDate_To)\r\n AND (ISNULL(@PaymentIdFilter, 0) = 0 OR i.PaymentId = @PaymentIdFilter) AND (@OutputFormatFilter IS NULL OR i.OutputFormat = @OutputFormatFilter)\r\n AND (@InputFormatFilter IS NULL OR i.InputFormat = @InputFormatFilter) AND (ISNULL(@ElectronicImvoiceFilter, 0) = 0 OR i.Electronic = 1)\r\nORDER BY i.InvoiceDate,\r\n CASE @FinalizationSortOrder WHEN 0 THEN ca.Name WHEN 1 THEN (SELECT TOP 1 pcn.Value FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = ca.PartnerId AND pcn.ClientNoId = @ClientNoId) WHEN 2 THEN ca.City ELSE NULL END,\r\n i.Id";
+            this._commandCollection[0].CommandText = "SELECT CAST(CASE WHEN i.TypeId = 2 THEN 1 ELSE 0 END AS bit) AS FinalizationNeeded, i.Id, i.InvoiceFileId, i.AvatarId, i.InvoiceDate, i.[timestamp], i.RemotePrint,\r\n i.BankAccountId, i.CurrencyId, i.LanguageId, i.TypeId, i.PaymentId, i.Deposit, i.DueDate, i.FulfilmentDate, i.CompletionDate, i.RoundingValue, i.Total,\r\n cur.Name AS CurrencyName, pay.Name AS PaymentName, ba.Name AS BankAccountName, lng.Name AS LanguageName, ca.Name AS CustomerName, i.ContinousFulfilment,\r\n i.IsContinousFulfilmentPreBilled, i.Electronic, i.ImageFileStoreId, ca.City, ca.Address AS AddressLine,\r\n (SELECT TOP 1 pcn.Value FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = ca.PartnerId AND pcn.ClientNoId = @ClientNoId) AS CustomerClientNo,\r\n arp.Email AS RemotePrintEmail, i.IsAggregate, arp.Email AS MailTo, i.Period, i.OnlineTransactionId, i.TransactionTypeId, i.EDIManagerId, arp.Description AS RemotePrintDescription, i.VoucherNum\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.Currency cur ON cur.Id = i.CurrencyId\r\nLEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId\r\nLEFT OUTER JOIN dbo.BankAccount ba ON ba.Id = i.BankAccountId\r\nLEFT OUTER JOIN dbo.[Language] lng ON lng.Id = i.LanguageId\r\nLEFT OUTER JOIN dbo.AvatarRemotePrint arp ON arp.SrcAvatarId = i.AvatarId\r\nWHERE (i.TypeId = @TypeId) AND (@InvoiceFileFilter = 0 OR i.InvoiceFileId = @InvoiceFileFilter) AND (@TaxYearFilter = 0 OR f.TaxYearId = @TaxYearFilter)\r\n AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0) AND (@PartnerNameFilterValue IS NULL OR ISNULL(ca.Name, N'') LIKE @PartnerNameFilterValue)\r\n AND (@FulfilmentDate_From IS NULL OR i.FulfilmentDate >= @FulfilmentDate_From) AND (@FulfilmentDate_To IS NULL OR i.FulfilmentDate <= @FulfilmentDate_To)\r\n AND (@InvoiceDate_From IS NULL OR i.InvoiceDate >= @InvoiceDate_From) AND (@InvoiceDate_To IS NULL OR i.InvoiceDate <= @InvoiceDate_To)\r\n AND (@DueDate_From IS NULL OR i.DueDate >= @DueDate_From) AND (@DueDate_To IS NULL OR i.DueDate <= @DueDate_To)\r\n AND (@CompletionDate_From IS NULL OR i.CompletionDate >= @CompletionDate_From) AND (@CompletionDate_To IS NULL OR i.CompletionDate <= @CompletionDate_To)\r\n AND (ISNULL(@PaymentIdFilter, 0) = 0 OR i.PaymentId = @PaymentIdFilter) AND (@OutputFormatFilter IS NULL OR i.OutputFormat = @OutputFormatFilter)\r\n AND (@InputFormatFilter IS NULL OR i.InputFormat = @InputFormatFilter) AND (ISNULL(@ElectronicImvoiceFilter, 0) = 0 OR i.Electronic = 1)\r\nORDER BY i.InvoiceDate,\r\n CASE @FinalizationSortOrder WHEN 0 THEN ca.Name WHEN 1 THEN (SELECT TOP 1 pcn.Value FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = ca.PartnerId AND pcn.ClientNoId = @ClientNoId) WHEN 2 THEN ca.City ELSE NULL END,\r\n i.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -384,6 +384,12 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnTaxYearId;
             
+            private global::System.Data.DataColumn columnTag;
+            
+            private global::System.Data.DataColumn columnSrcAvatarId;
+            
+            private global::System.Data.DataColumn columnTableTypeId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceTemplateNameDataTable() {
                 this.TableName = "InvoiceTemplateName";
@@ -433,6 +439,27 @@ namespace RalbeRio.Invoice {
             public global::System.Data.DataColumn timestampColumn {
                 get {
                     return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TagColumn {
+                get {
+                    return this.columnTag;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrcAvatarIdColumn {
+                get {
+                    return this.columnSrcAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TableTypeIdColumn {
+                get {
+                    return this.columnTableTypeId;
                 }
             }
             
@@ -504,6 +531,9 @@ namespace RalbeRio.Invoice {
                 this.columnName = base.Columns["Name"];
                 this.columnIsDefault = base.Columns["IsDefault"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnTag = base.Columns["Tag"];
+                this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
+                this.columnTableTypeId = base.Columns["TableTypeId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -522,6 +552,12 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnIsDefault);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
+                this.columnTag = new global::System.Data.DataColumn("Tag", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTag);
+                this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrcAvatarId);
+                this.columnTableTypeId = new global::System.Data.DataColumn("TableTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTableTypeId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnInvoiceId}, true));
                 this.columnInvoiceId.AllowDBNull = false;
@@ -650,6 +686,51 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Tag {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceTemplateName.TagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Tag\' in table \'InvoiceTemplateName\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceTemplateName.TagColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SrcAvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableInvoiceTemplateName.SrcAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcAvatarId\' in table \'InvoiceTemplateName\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceTemplateName.SrcAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TableTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableInvoiceTemplateName.TableTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TableTypeId\' in table \'InvoiceTemplateName\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceTemplateName.TableTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInvoiceFileIdNull() {
                 return this.IsNull(this.tableInvoiceTemplateName.InvoiceFileIdColumn);
             }
@@ -677,6 +758,36 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableInvoiceTemplateName.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTagNull() {
+                return this.IsNull(this.tableInvoiceTemplateName.TagColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTagNull() {
+                this[this.tableInvoiceTemplateName.TagColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcAvatarIdNull() {
+                return this.IsNull(this.tableInvoiceTemplateName.SrcAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcAvatarIdNull() {
+                this[this.tableInvoiceTemplateName.SrcAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTableTypeIdNull() {
+                return this.IsNull(this.tableInvoiceTemplateName.TableTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTableTypeIdNull() {
+                this[this.tableInvoiceTemplateName.TableTypeIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1091,6 +1202,9 @@ namespace RalbeRio.Invoice.InvoiceTemplateBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("Tag", "Tag");
+            tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
+            tableMapping.ColumnMappings.Add("TableTypeId", "TableTypeId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1104,20 +1218,20 @@ namespace RalbeRio.Invoice.InvoiceTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[3];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT itn.InvoiceId, i.InvoiceFileId, i.AvatarId, i.[timestamp], itn.Name, itn.IsDefault, f.TaxYearId\r\nFROM dbo.InvoiceTemplateName itn\r\nINNER JOIN dbo.Invoice i ON i.Id = itn.InvoiceId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nWHERE (@TemplateNameFilter IS NULL OR ISNULL(itn.Name, N'') LIKE @TemplateNameFilter) AND (itn.IsPrivate = ISNULL(@IsPrivateMode, 0))\r\nORDER BY itn.Name";
+            this._commandCollection[0].CommandText = "SELECT itn.InvoiceId, i.InvoiceFileId, i.AvatarId, i.[timestamp], itn.Name, itn.IsDefault, f.TaxYearId, sa.Tag, itn.SrcAvatarId, sa.TableTypeId\r\nFROM dbo.InvoiceTemplateName itn\r\nINNER JOIN dbo.Invoice i ON i.Id = itn.InvoiceId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.Avatar sa ON sa.Id = itn.SrcAvatarId\r\nWHERE (@TemplateNameFilter IS NULL OR ISNULL(itn.Name, N'') LIKE @TemplateNameFilter) AND (itn.IsPrivate = ISNULL(@IsPrivateMode, 0))\r\nORDER BY itn.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TemplateNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPrivateMode", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, false, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT itn.InvoiceId, i.InvoiceFileId, i.AvatarId, i.[timestamp], itn.Name, itn.IsDefault, f.TaxYearId\r\nFROM dbo.InvoiceTemplateName itn\r\nINNER JOIN dbo.Invoice i ON i.Id = itn.InvoiceId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nWHERE (@TemplateNameFilter IS NULL OR ISNULL(itn.Name, N'') LIKE @TemplateNameFilter) AND (itn.IsPrivate = ISNULL(@IsPrivateMode, 0)) AND (i.InvoiceFileId = @InvoiceFileId)\r\nORDER BY itn.Name";
+            this._commandCollection[1].CommandText = "SELECT itn.InvoiceId, i.InvoiceFileId, i.AvatarId, i.[timestamp], itn.Name, itn.IsDefault, f.TaxYearId, sa.Tag, itn.SrcAvatarId, sa.TableTypeId\r\nFROM dbo.InvoiceTemplateName itn\r\nINNER JOIN dbo.Invoice i ON i.Id = itn.InvoiceId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.Avatar sa ON sa.Id = itn.SrcAvatarId\r\nWHERE (@TemplateNameFilter IS NULL OR ISNULL(itn.Name, N'') LIKE @TemplateNameFilter) AND (itn.IsPrivate = ISNULL(@IsPrivateMode, 0)) AND (i.InvoiceFileId = @InvoiceFileId)\r\nORDER BY itn.Name";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TemplateNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPrivateMode", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, false, "", "", ""));
             this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "SELECT itn.InvoiceId, i.InvoiceFileId, i.AvatarId, i.[timestamp], itn.Name, itn.IsDefault, f.TaxYearId\r\nFROM dbo.InvoiceTemplateName itn\r\nINNER JOIN dbo.Invoice i ON i.Id = itn.InvoiceId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nWHERE (@TemplateNameFilter IS NULL OR ISNULL(itn.Name, N'') LIKE @TemplateNameFilter) AND (itn.IsPrivate = ISNULL(@IsPrivateMode, 0)) AND (f.TaxYearId = @TaxYearId)\r\nORDER BY itn.Name";
+            this._commandCollection[2].CommandText = "SELECT itn.InvoiceId, i.InvoiceFileId, i.AvatarId, i.[timestamp], itn.Name, itn.IsDefault, f.TaxYearId, sa.Tag, itn.SrcAvatarId, sa.TableTypeId\r\nFROM dbo.InvoiceTemplateName itn\r\nINNER JOIN dbo.Invoice i ON i.Id = itn.InvoiceId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.Avatar sa ON sa.Id = itn.SrcAvatarId\r\nWHERE (@TemplateNameFilter IS NULL OR ISNULL(itn.Name, N'') LIKE @TemplateNameFilter) AND (itn.IsPrivate = ISNULL(@IsPrivateMode, 0)) AND (f.TaxYearId = @TaxYearId)\r\nORDER BY itn.Name";
             this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TemplateNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -159,6 +159,14 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnFulfilmentDate;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceBrowserDataTable() {
                 this.TableName = "InvoiceBrowser";
@@ -194,6 +202,34 @@ namespace RalbeRio.Invoice {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FulfilmentDateColumn {
+                get {
+                    return this.columnFulfilmentDate;
                 }
             }
             
@@ -258,6 +294,10 @@ namespace RalbeRio.Invoice {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnFulfilmentDate = base.Columns["FulfilmentDate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -266,6 +306,14 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnFulfilmentDate = new global::System.Data.DataColumn("FulfilmentDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFulfilmentDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -364,6 +412,66 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableInvoiceBrowser.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'InvoiceBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceBrowser.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceBrowser.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'InvoiceBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceBrowser.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableInvoiceBrowser.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'InvoiceBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceBrowser.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime FulfilmentDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableInvoiceBrowser.FulfilmentDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FulfilmentDate\' in table \'InvoiceBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceBrowser.FulfilmentDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableInvoiceBrowser.NameColumn);
             }
@@ -371,6 +479,46 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableInvoiceBrowser.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableInvoiceBrowser.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableInvoiceBrowser.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableInvoiceBrowser.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableInvoiceBrowser.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableInvoiceBrowser.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableInvoiceBrowser.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFulfilmentDateNull() {
+                return this.IsNull(this.tableInvoiceBrowser.FulfilmentDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFulfilmentDateNull() {
+                this[this.tableInvoiceBrowser.FulfilmentDateColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1551,6 +1699,10 @@ namespace RalbeRio.Invoice.SimplifiedInvoiceBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "InvoiceBrowser";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("FulfilmentDate", "FulfilmentDate");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

@@ -178,6 +178,8 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnCollectorId;
             
+            private global::System.Data.DataColumn columnIsSelected;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionDataTable() {
                 this.TableName = "Completion";
@@ -234,6 +236,13 @@ namespace RalbeRio.Invoice {
             public global::System.Data.DataColumn DataTypeColumn {
                 get {
                     return this.columnDataType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsSelectedColumn {
+                get {
+                    return this.columnIsSelected;
                 }
             }
             
@@ -321,6 +330,7 @@ namespace RalbeRio.Invoice {
                 this.columnName = base.Columns["Name"];
                 this.columnPropertyValue = base.Columns["PropertyValue"];
                 this.columnCollectorId = base.Columns["CollectorId"];
+                this.columnIsSelected = base.Columns["IsSelected"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -369,6 +379,8 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnPropertyValue);
                 this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollectorId);
+                this.columnIsSelected = new global::System.Data.DataColumn("IsSelected", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsSelected);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -512,6 +524,21 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSelected {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCompletion.IsSelectedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsSelected\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.IsSelectedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompletionFileIdNull() {
                 return this.IsNull(this.tableCompletion.CompletionFileIdColumn);
             }
@@ -549,6 +576,16 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDataTypeNull() {
                 this[this.tableCompletion.DataTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsSelectedNull() {
+                return this.IsNull(this.tableCompletion.IsSelectedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsSelectedNull() {
+                this[this.tableCompletion.IsSelectedColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1682,6 +1719,7 @@ namespace RalbeRio.Invoice.UnbilledCompletionBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("PropertyValue", "PropertyValue");
             tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
+            tableMapping.ColumnMappings.Add("IsSelected", "IsSelected");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1695,7 +1733,7 @@ namespace RalbeRio.Invoice.UnbilledCompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT c.Id, c.CompletionFileId, c.AvatarId, c.ImageFileStoreId, c.TypeId, c.StateId, c.VoucherNum, c.OrdinalNumber, c.CompletionDate, c.ConfirmationDate,\r\n c.CurrencyId, c.InvoiceCurrencyId, c.Rate, c.Total, c.EmployeeId, c.Contact, va.PartnerId, va.DepartmentId, va.Name,\r\n (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = c.AvatarId AND ap.PropertyId = @PropertyFilter) AS PropertyValue,\r\n (SELECT TOP (1) ac.CollectorId FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = c.AvatarId AND ac.CollectorId = @AvatarCollectorFilter) AS CollectorId\r\nFROM dbo.Completion c\r\nINNER JOIN dbo.CompletionFile cf ON cf.Id = c.CompletionFileId\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.DepartmentId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = c.AvatarId AND va.TypeId = 1 ORDER BY va.Id) va\r\nWHERE (c.CancellationState = 0) AND (ISNULL(c.Unbillable, 0) = 0)\r\n AND NOT EXISTS (SELECT 1 FROM dbo.CompletionItem ci INNER JOIN dbo.InvoiceItem ii ON ii.CompletionItemId = ci.Id INNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId WHERE ci.CompletionId = c.Id AND i.CancellationState = 0)\r\n AND (dbo.UserRightOnCompletionFile(cf.Id, @ContoUser) > 0) AND (@TaxYearFilter = 0 OR cf.TaxYearId = @TaxYearFilter) AND (@CompletionFileFilter = 0 OR c.CompletionFileId = @CompletionFileFilter)\r\n AND (@PartnerNameFilter IS NULL OR ISNULL(va.Name, N'') LIKE @PartnerNameFilter) AND (@VoucherNumFilter IS NULL OR ISNULL(c.VoucherNum, N'') LIKE @VoucherNumFilter)\r\n AND (@FromDateFilter IS NULL OR (CASE @DateRangeType WHEN 2 THEN c.ConfirmationDate ELSE c.CompletionDate END) >= @FromDateFilter)\r\n AND (@ToDateFilter IS NULL OR (CASE @DateRangeType WHEN 2 THEN c.ConfirmationDate ELSE c.CompletionDate END) <= @ToDateFilter)\r\n AND (@InvoiceCurrencyFilter IS NULL OR c.CurrencyId = @InvoiceCurrencyFilter) AND (ISNULL(@PartnerId, 0) = 0 OR va.PartnerId = @PartnerId)\r\n AND (@AvatarCollectorFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = c.AvatarId AND ac.CollectorId = @AvatarCollectorFilter))\r\n AND (@PropertyFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = c.AvatarId AND ap.PropertyId = @PropertyFilter AND ISNULL(ap.Value, N'') LIKE ISNULL(@PropertyValueFilter, N'%')))\r\nORDER BY c.CompletionDate DESC, c.Id DESC";
+            this._commandCollection[0].CommandText = "SELECT c.Id, c.CompletionFileId, c.AvatarId, c.ImageFileStoreId, c.TypeId, c.StateId, c.VoucherNum, c.OrdinalNumber, c.CompletionDate, c.ConfirmationDate,\r\n c.CurrencyId, c.InvoiceCurrencyId, c.Rate, c.Total, c.EmployeeId, c.Contact, va.PartnerId, va.DepartmentId, va.Name,\r\n (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = c.AvatarId AND ap.PropertyId = @PropertyFilter) AS PropertyValue,\r\n (SELECT TOP (1) ac.CollectorId FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = c.AvatarId AND ac.CollectorId = @AvatarCollectorFilter) AS CollectorId, CAST(0 AS bit) AS IsSelected\r\nFROM dbo.Completion c\r\nINNER JOIN dbo.CompletionFile cf ON cf.Id = c.CompletionFileId\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.DepartmentId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = c.AvatarId AND va.TypeId = 1 ORDER BY va.Id) va\r\nWHERE (c.CancellationState = 0) AND (ISNULL(c.Unbillable, 0) = 0)\r\n AND NOT EXISTS (SELECT 1 FROM dbo.CompletionItem ci INNER JOIN dbo.InvoiceItem ii ON ii.CompletionItemId = ci.Id INNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId WHERE ci.CompletionId = c.Id AND i.CancellationState = 0)\r\n AND (dbo.UserRightOnCompletionFile(cf.Id, @ContoUser) > 0) AND (@TaxYearFilter = 0 OR cf.TaxYearId = @TaxYearFilter) AND (@CompletionFileFilter = 0 OR c.CompletionFileId = @CompletionFileFilter)\r\n AND (@PartnerNameFilter IS NULL OR ISNULL(va.Name, N'') LIKE @PartnerNameFilter) AND (@VoucherNumFilter IS NULL OR ISNULL(c.VoucherNum, N'') LIKE @VoucherNumFilter)\r\n AND (@FromDateFilter IS NULL OR (CASE @DateRangeType WHEN 2 THEN c.ConfirmationDate ELSE c.CompletionDate END) >= @FromDateFilter)\r\n AND (@ToDateFilter IS NULL OR (CASE @DateRangeType WHEN 2 THEN c.ConfirmationDate ELSE c.CompletionDate END) <= @ToDateFilter)\r\n AND (@InvoiceCurrencyFilter IS NULL OR c.CurrencyId = @InvoiceCurrencyFilter) AND (ISNULL(@PartnerId, 0) = 0 OR va.PartnerId = @PartnerId)\r\n AND (@AvatarCollectorFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = c.AvatarId AND ac.CollectorId = @AvatarCollectorFilter))\r\n AND (@PropertyFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = c.AvatarId AND ap.PropertyId = @PropertyFilter AND ISNULL(ap.Value, N'') LIKE ISNULL(@PropertyValueFilter, N'%')))\r\nORDER BY c.CompletionDate DESC, c.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -183,6 +183,10 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnPropertyValue;
             
+            private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnIsSelected;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DeliveryNoteDataTable() {
                 this.TableName = "DeliveryNote";
@@ -239,6 +243,20 @@ namespace RalbeRio.Invoice {
             public global::System.Data.DataColumn TaxYearIdColumn {
                 get {
                     return this.columnTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsSelectedColumn {
+                get {
+                    return this.columnIsSelected;
                 }
             }
             
@@ -318,6 +336,8 @@ namespace RalbeRio.Invoice {
                 this.columnPartnerName = base.Columns["PartnerName"];
                 this.columnInvoicePartnerName = base.Columns["InvoicePartnerName"];
                 this.columnPropertyValue = base.Columns["PropertyValue"];
+                this.columnValue = base.Columns["Value"];
+                this.columnIsSelected = base.Columns["IsSelected"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -350,6 +370,10 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnInvoicePartnerName);
                 this.columnPropertyValue = new global::System.Data.DataColumn("PropertyValue", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPropertyValue);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+                this.columnIsSelected = new global::System.Data.DataColumn("IsSelected", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsSelected);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -493,6 +517,36 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Value {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDeliveryNote.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSelected {
+                get {
+                    try {
+                        return ((bool)(this[this.tableDeliveryNote.IsSelectedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsSelected\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.IsSelectedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableDeliveryNote.AvatarIdColumn);
             }
@@ -530,6 +584,26 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxYearIdNull() {
                 this[this.tableDeliveryNote.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableDeliveryNote.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableDeliveryNote.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsSelectedNull() {
+                return this.IsNull(this.tableDeliveryNote.IsSelectedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsSelectedNull() {
+                this[this.tableDeliveryNote.IsSelectedColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2265,6 +2339,8 @@ namespace RalbeRio.Invoice.UnbilledDeliveryNoteBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
             tableMapping.ColumnMappings.Add("InvoicePartnerName", "InvoicePartnerName");
             tableMapping.ColumnMappings.Add("PropertyValue", "PropertyValue");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("IsSelected", "IsSelected");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2278,7 +2354,7 @@ namespace RalbeRio.Invoice.UnbilledDeliveryNoteBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT sm.AvatarId, sm.Id, sm.[timestamp], dn.ImageFileStoreId, svf.TaxYearId, dn.VoucherNum, sm.MoveDate AS VoucherDate, sm.Name, sm.Reference, sm.IsGenerated,\r\n sm.CurrencyId, cl.Name AS PartnerName, ip.Name AS InvoicePartnerName\r\nFROM dbo.StockMove sm\r\nINNER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nINNER JOIN dbo.StockVoucherFile svf ON svf.Id = sm.StockVoucherFileId\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 1 ORDER BY va.Id) cl\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 2 ORDER BY va.Id) ip\r\nWHERE (sm.TypeId = 1) AND (sm.Side = -1) AND (sm.CancellationState = 0)\r\n AND NOT EXISTS (SELECT 1 FROM dbo.Move m INNER JOIN dbo.InvoiceItem ii ON ii.MoveId = m.Id INNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId WHERE m.StockMoveId = sm.Id AND i.CancellationState = 0)\r\n AND (dbo.UserRightOnStockVoucherFile(sm.StockVoucherFileId, @ContoUser) > 0)\r\n AND (@NameFilter IS NULL OR ISNULL(sm.Name, N'') LIKE @NameFilter) AND (@VoucherNumFilter IS NULL OR ISNULL(dn.VoucherNum, N'') LIKE @VoucherNumFilter)\r\n AND (@StockIdFilter = 0 OR svf.StockId = @StockIdFilter) AND (@StockVoucherFileIdFilter = 0 OR sm.StockVoucherFileId = @StockVoucherFileIdFilter)\r\n AND (@PartnerFilter IS NULL OR ISNULL(cl.Name, N'') LIKE @PartnerFilter)\r\n AND (@FirstDateFilter IS NULL OR sm.MoveDate >= @FirstDateFilter) AND (@LastDateFilter IS NULL OR sm.MoveDate <= @LastDateFilter)\r\nORDER BY sm.MoveDate DESC, sm.Id DESC";
+            this._commandCollection[0].CommandText = "SELECT sm.AvatarId, sm.Id, sm.[timestamp], dn.ImageFileStoreId, svf.TaxYearId, dn.VoucherNum, sm.MoveDate AS VoucherDate, sm.Name, sm.Reference, sm.IsGenerated,\r\n sm.CurrencyId, cl.Name AS PartnerName, ip.Name AS InvoicePartnerName,\r\n (SELECT SUM(m.BillValue) FROM dbo.Move m WHERE m.StockMoveId = sm.Id) AS [Value], CAST(0 AS bit) AS IsSelected\r\nFROM dbo.StockMove sm\r\nINNER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nINNER JOIN dbo.StockVoucherFile svf ON svf.Id = sm.StockVoucherFileId\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 1 ORDER BY va.Id) cl\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 2 ORDER BY va.Id) ip\r\nWHERE (sm.TypeId = 1) AND (sm.Side = -1) AND (sm.CancellationState = 0)\r\n AND NOT EXISTS (SELECT 1 FROM dbo.Move m INNER JOIN dbo.InvoiceItem ii ON ii.MoveId = m.Id INNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId WHERE m.StockMoveId = sm.Id AND i.CancellationState = 0)\r\n AND (dbo.UserRightOnStockVoucherFile(sm.StockVoucherFileId, @ContoUser) > 0)\r\n AND (@NameFilter IS NULL OR ISNULL(sm.Name, N'') LIKE @NameFilter) AND (@VoucherNumFilter IS NULL OR ISNULL(dn.VoucherNum, N'') LIKE @VoucherNumFilter)\r\n AND (@StockIdFilter = 0 OR svf.StockId = @StockIdFilter) AND (@StockVoucherFileIdFilter = 0 OR sm.StockVoucherFileId = @StockVoucherFileIdFilter)\r\n AND (@PartnerFilter IS NULL OR ISNULL(cl.Name, N'') LIKE @PartnerFilter)\r\n AND (@FirstDateFilter IS NULL OR sm.MoveDate >= @FirstDateFilter) AND (@LastDateFilter IS NULL OR sm.MoveDate <= @LastDateFilter)\r\nORDER BY sm.MoveDate DESC, sm.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockVoucherFileIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2290,7 +2366,7 @@ namespace RalbeRio.Invoice.UnbilledDeliveryNoteBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT sm.AvatarId, sm.Id, sm.[timestamp], dn.ImageFileStoreId, svf.TaxYearId, dn.VoucherNum, sm.MoveDate AS VoucherDate, sm.Name, sm.Reference, sm.IsGenerated,\r\n sm.CurrencyId, cl.Name AS PartnerName, ip.Name AS InvoicePartnerName,\r\n (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = sm.AvatarId AND ap.PropertyId = @PropertyFilter) AS PropertyValue\r\nFROM dbo.StockMove sm\r\nINNER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nINNER JOIN dbo.StockVoucherFile svf ON svf.Id = sm.StockVoucherFileId\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 1 ORDER BY va.Id) cl\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 2 ORDER BY va.Id) ip\r\nWHERE (sm.TypeId = 1) AND (sm.Side = -1) AND (sm.CancellationState = 0)\r\n AND NOT EXISTS (SELECT 1 FROM dbo.Move m INNER JOIN dbo.InvoiceItem ii ON ii.MoveId = m.Id INNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId WHERE m.StockMoveId = sm.Id AND i.CancellationState = 0)\r\n AND (dbo.UserRightOnStockVoucherFile(sm.StockVoucherFileId, @ContoUser) > 0)\r\n AND (@NameFilter IS NULL OR ISNULL(sm.Name, N'') LIKE @NameFilter) AND (@VoucherNumFilter IS NULL OR ISNULL(dn.VoucherNum, N'') LIKE @VoucherNumFilter)\r\n AND (@StockFilter = 0 OR svf.StockId = @StockFilter) AND (@StockVoucherFileFilter = 0 OR sm.StockVoucherFileId = @StockVoucherFileFilter)\r\n AND (@DeliveryPartnerId = 0 OR cl.PartnerId = @DeliveryPartnerId) AND (@DeliveryPartnerNameFilter IS NULL OR ISNULL(cl.Name, N'') LIKE @DeliveryPartnerNameFilter)\r\n AND (@InvoicePartnerId = 0 OR ip.PartnerId = @InvoicePartnerId) AND (@InvoicePartnerNameFilter IS NULL OR ISNULL(ip.Name, N'') LIKE @InvoicePartnerNameFilter)\r\n AND (@FromDateFilter IS NULL OR sm.MoveDate >= @FromDateFilter) AND (@ToDateFilter IS NULL OR sm.MoveDate <= @ToDateFilter)\r\n AND (@StockMoveBookingTypeFilter = 0 OR sm.BookingTypeId = @StockMoveBookingTypeFilter) AND (@InvoiceCurrencyFilter IS NULL OR sm.CurrencyId = @InvoiceCurrencyFilter)\r\n AND (@AvatarCollectorFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = sm.AvatarId AND ac.CollectorId = @AvatarCollectorFilter))\r\n AND (@PropertyFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = sm.AvatarId AND ap.PropertyId = @PropertyFilter AND ISNULL(ap.Value, N'') LIKE ISNULL(@PropertyValueFilter, N'%')))\r\nORDER BY sm.MoveDate DESC, sm.Id DESC";
+            this._commandCollection[1].CommandText = "SELECT sm.AvatarId, sm.Id, sm.[timestamp], dn.ImageFileStoreId, svf.TaxYearId, dn.VoucherNum, sm.MoveDate AS VoucherDate, sm.Name, sm.Reference, sm.IsGenerated,\r\n sm.CurrencyId, cl.Name AS PartnerName, ip.Name AS InvoicePartnerName,\r\n (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = sm.AvatarId AND ap.PropertyId = @PropertyFilter) AS PropertyValue,\r\n (SELECT SUM(m.BillValue) FROM dbo.Move m WHERE m.StockMoveId = sm.Id) AS [Value], CAST(0 AS bit) AS IsSelected\r\nFROM dbo.StockMove sm\r\nINNER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id\r\nINNER JOIN dbo.StockVoucherFile svf ON svf.Id = sm.StockVoucherFileId\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 1 ORDER BY va.Id) cl\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = sm.AvatarId AND va.TypeId = 2 ORDER BY va.Id) ip\r\nWHERE (sm.TypeId = 1) AND (sm.Side = -1) AND (sm.CancellationState = 0)\r\n AND NOT EXISTS (SELECT 1 FROM dbo.Move m INNER JOIN dbo.InvoiceItem ii ON ii.MoveId = m.Id INNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId WHERE m.StockMoveId = sm.Id AND i.CancellationState = 0)\r\n AND (dbo.UserRightOnStockVoucherFile(sm.StockVoucherFileId, @ContoUser) > 0)\r\n AND (@NameFilter IS NULL OR ISNULL(sm.Name, N'') LIKE @NameFilter) AND (@VoucherNumFilter IS NULL OR ISNULL(dn.VoucherNum, N'') LIKE @VoucherNumFilter)\r\n AND (@StockFilter = 0 OR svf.StockId = @StockFilter) AND (@StockVoucherFileFilter = 0 OR sm.StockVoucherFileId = @StockVoucherFileFilter)\r\n AND (@DeliveryPartnerId = 0 OR cl.PartnerId = @DeliveryPartnerId) AND (@DeliveryPartnerNameFilter IS NULL OR ISNULL(cl.Name, N'') LIKE @DeliveryPartnerNameFilter)\r\n AND (@InvoicePartnerId = 0 OR ip.PartnerId = @InvoicePartnerId) AND (@InvoicePartnerNameFilter IS NULL OR ISNULL(ip.Name, N'') LIKE @InvoicePartnerNameFilter)\r\n AND (@FromDateFilter IS NULL OR sm.MoveDate >= @FromDateFilter) AND (@ToDateFilter IS NULL OR sm.MoveDate <= @ToDateFilter)\r\n AND (@StockMoveBookingTypeFilter = 0 OR sm.BookingTypeId = @StockMoveBookingTypeFilter) AND (@InvoiceCurrencyFilter IS NULL OR sm.CurrencyId = @InvoiceCurrencyFilter)\r\n AND (@AvatarCollectorFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = sm.AvatarId AND ac.CollectorId = @AvatarCollectorFilter))\r\n AND (@PropertyFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = sm.AvatarId AND ap.PropertyId = @PropertyFilter AND ISNULL(ap.Value, N'') LIKE ISNULL(@PropertyValueFilter, N'%')))\r\nORDER BY sm.MoveDate DESC, sm.Id DESC";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarCollectorFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -9,7 +9,8 @@ namespace RalbeRio.Invoice.UnbilledDeliveryNoteBrowserDataSetTableAdapters
     public partial class DeliveryNoteTableAdapter
     {
         private const string FilteredSelect = @"SELECT sm.AvatarId, sm.Id, sm.[timestamp], dn.ImageFileStoreId, svf.TaxYearId, dn.VoucherNum, sm.MoveDate AS VoucherDate, sm.Name, sm.Reference, sm.IsGenerated,
-             sm.CurrencyId, cl.Name AS PartnerName, ip.Name AS InvoicePartnerName
+             sm.CurrencyId, cl.Name AS PartnerName, ip.Name AS InvoicePartnerName,
+             (SELECT SUM(m.BillValue) FROM dbo.Move m WHERE m.StockMoveId = sm.Id) AS [Value], CAST(0 AS bit) AS IsSelected
             FROM dbo.StockMove sm
             INNER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = sm.Id
             INNER JOIN dbo.StockVoucherFile svf ON svf.Id = sm.StockVoucherFileId

@@ -177,6 +177,8 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnPropertyValue;
             
+            private global::System.Data.DataColumn columnPaymentDate;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrepaymentDataTable() {
                 this.TableName = "Prepayment";
@@ -226,6 +228,13 @@ namespace RalbeRio.Invoice {
             public global::System.Data.DataColumn ImageFileStoreIdColumn {
                 get {
                     return this.columnImageFileStoreId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PaymentDateColumn {
+                get {
+                    return this.columnPaymentDate;
                 }
             }
             
@@ -308,6 +317,7 @@ namespace RalbeRio.Invoice {
                 this.columnDepartmentId = base.Columns["DepartmentId"];
                 this.columnPartnerName = base.Columns["PartnerName"];
                 this.columnPropertyValue = base.Columns["PropertyValue"];
+                this.columnPaymentDate = base.Columns["PaymentDate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -348,6 +358,8 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnPartnerName);
                 this.columnPropertyValue = new global::System.Data.DataColumn("PropertyValue", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPropertyValue);
+                this.columnPaymentDate = new global::System.Data.DataColumn("PaymentDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -476,6 +488,21 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime PaymentDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePrepayment.PaymentDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PaymentDate\' in table \'Prepayment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePrepayment.PaymentDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPrepaymentFileIdNull() {
                 return this.IsNull(this.tablePrepayment.PrepaymentFileIdColumn);
             }
@@ -503,6 +530,16 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetImageFileStoreIdNull() {
                 this[this.tablePrepayment.ImageFileStoreIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPaymentDateNull() {
+                return this.IsNull(this.tablePrepayment.PaymentDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPaymentDateNull() {
+                this[this.tablePrepayment.PaymentDateColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1503,6 +1540,7 @@ namespace RalbeRio.Invoice.UnbilledPrepaymentBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
             tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
             tableMapping.ColumnMappings.Add("PropertyValue", "PropertyValue");
+            tableMapping.ColumnMappings.Add("PaymentDate", "PaymentDate");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1516,7 +1554,7 @@ namespace RalbeRio.Invoice.UnbilledPrepaymentBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT p.Id, p.PrepaymentFileId, p.AvatarId, p.ImageFileStoreId, p.Kind, p.Name, p.BookingDate, p.DueDate, p.Amount, p.Paid, p.CurrencyId, p.Rate, p.OrdinalNumber,\r\n p.VoucherNum, va.PartnerId, va.DepartmentId, va.Name AS PartnerName,\r\n (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = p.AvatarId AND ap.PropertyId = @PropertyId) AS PropertyValue\r\nFROM dbo.Prepayment p\r\nINNER JOIN dbo.PrepaymentFile pf ON pf.Id = p.PrepaymentFileId\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.DepartmentId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = p.AvatarId AND va.TypeId = 1 ORDER BY va.Id) va\r\nWHERE (p.InvoiceId IS NULL) AND (p.CancellationState = 0) AND (@TaxYearId = 0 OR pf.TaxYearId = @TaxYearId) AND (@PrepaymentFileId = 0 OR p.PrepaymentFileId = @PrepaymentFileId)\r\n AND (@KindFilter < 0 OR p.Kind = @KindFilter) AND (@PartnerId = 0 OR va.PartnerId = @PartnerId) AND (@PartnerNameFilter IS NULL OR ISNULL(va.Name, N'') LIKE @PartnerNameFilter)\r\n AND (@NameFilter IS NULL OR ISNULL(p.Name, N'') LIKE @NameFilter) AND (@VoucherNumFilter IS NULL OR ISNULL(p.VoucherNum, N'') LIKE @VoucherNumFilter)\r\n AND (@FromDate IS NULL OR p.BookingDate >= @FromDate) AND (@ToDate IS NULL OR p.BookingDate <= @ToDate)\r\n AND (@AvatarCollectorId = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = p.AvatarId AND ac.CollectorId = @AvatarCollectorId))\r\n AND (@PropertyId = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = p.AvatarId AND ap.PropertyId = @PropertyId AND ISNULL(ap.Value, N'') LIKE ISNULL(@PropertyValue, N'%')))\r\nORDER BY p.BookingDate DESC, p.Id DESC";
+            this._commandCollection[0].CommandText = "SELECT p.Id, p.PrepaymentFileId, p.AvatarId, p.ImageFileStoreId, p.Kind, p.Name, p.BookingDate, p.DueDate, p.Amount, p.Paid, p.CurrencyId, p.Rate, p.OrdinalNumber,\r\n p.VoucherNum, va.PartnerId, va.DepartmentId, va.Name AS PartnerName,\r\n (SELECT MAX(fl.PaymentDate) FROM dbo.FinanceLinkAcquittance fl WHERE fl.AvatarId = p.AvatarId) AS PaymentDate,\r\n (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = p.AvatarId AND ap.PropertyId = @PropertyId) AS PropertyValue\r\nFROM dbo.Prepayment p\r\nINNER JOIN dbo.PrepaymentFile pf ON pf.Id = p.PrepaymentFileId\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.DepartmentId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = p.AvatarId AND va.TypeId = 1 ORDER BY va.Id) va\r\nWHERE (p.InvoiceId IS NULL) AND (p.CancellationState = 0) AND (@TaxYearId = 0 OR pf.TaxYearId = @TaxYearId) AND (@PrepaymentFileId = 0 OR p.PrepaymentFileId = @PrepaymentFileId)\r\n AND (@KindFilter < 0 OR p.Kind = @KindFilter) AND (@PartnerId = 0 OR va.PartnerId = @PartnerId) AND (@PartnerNameFilter IS NULL OR ISNULL(va.Name, N'') LIKE @PartnerNameFilter)\r\n AND (@NameFilter IS NULL OR ISNULL(p.Name, N'') LIKE @NameFilter) AND (@VoucherNumFilter IS NULL OR ISNULL(p.VoucherNum, N'') LIKE @VoucherNumFilter)\r\n AND (@FromDate IS NULL OR p.BookingDate >= @FromDate) AND (@ToDate IS NULL OR p.BookingDate <= @ToDate)\r\n AND (@AvatarCollectorId = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = p.AvatarId AND ac.CollectorId = @AvatarCollectorId))\r\n AND (@PropertyId = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = p.AvatarId AND ap.PropertyId = @PropertyId AND ISNULL(ap.Value, N'') LIKE ISNULL(@PropertyValue, N'%')))\r\nORDER BY p.BookingDate DESC, p.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1532,7 +1570,7 @@ namespace RalbeRio.Invoice.UnbilledPrepaymentBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT p.Id, p.PrepaymentFileId, p.AvatarId, p.ImageFileStoreId, p.Kind, p.Name, p.BookingDate, p.DueDate, p.Amount, p.Paid, p.CurrencyId, p.Rate, p.OrdinalNumber,\r\n p.VoucherNum, va.PartnerId, va.DepartmentId, va.Name AS PartnerName\r\nFROM dbo.Prepayment p\r\nINNER JOIN dbo.PrepaymentFile pf ON pf.Id = p.PrepaymentFileId\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.DepartmentId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = p.AvatarId AND va.TypeId = 1 ORDER BY va.Id) va\r\nWHERE (p.InvoiceId IS NULL) AND (p.CancellationState = 0) AND (@TaxYearId = 0 OR pf.TaxYearId = @TaxYearId) AND (@PrepaymentFileId = 0 OR p.PrepaymentFileId = @PrepaymentFileId)\r\n AND (@KindFilter < 0 OR p.Kind = @KindFilter) AND (@PartnerId = 0 OR va.PartnerId = @PartnerId) AND (@PartnerNameFilter IS NULL OR ISNULL(va.Name, N'') LIKE @PartnerNameFilter)\r\n AND (@NameFilter IS NULL OR ISNULL(p.Name, N'') LIKE @NameFilter) AND (@VoucherNumFilter IS NULL OR ISNULL(p.VoucherNum, N'') LIKE @VoucherNumFilter)\r\n AND (@FromDate IS NULL OR p.BookingDate >= @FromDate) AND (@ToDate IS NULL OR p.BookingDate <= @ToDate)\r\nORDER BY p.BookingDate DESC, p.Id DESC";
+            this._commandCollection[1].CommandText = "SELECT p.Id, p.PrepaymentFileId, p.AvatarId, p.ImageFileStoreId, p.Kind, p.Name, p.BookingDate, p.DueDate, p.Amount, p.Paid, p.CurrencyId, p.Rate, p.OrdinalNumber,\r\n p.VoucherNum, va.PartnerId, va.DepartmentId, va.Name AS PartnerName,\r\n (SELECT MAX(fl.PaymentDate) FROM dbo.FinanceLinkAcquittance fl WHERE fl.AvatarId = p.AvatarId) AS PaymentDate\r\nFROM dbo.Prepayment p\r\nINNER JOIN dbo.PrepaymentFile pf ON pf.Id = p.PrepaymentFileId\r\nOUTER APPLY (SELECT TOP (1) va.PartnerId, va.DepartmentId, va.Name FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = p.AvatarId AND va.TypeId = 1 ORDER BY va.Id) va\r\nWHERE (p.InvoiceId IS NULL) AND (p.CancellationState = 0) AND (@TaxYearId = 0 OR pf.TaxYearId = @TaxYearId) AND (@PrepaymentFileId = 0 OR p.PrepaymentFileId = @PrepaymentFileId)\r\n AND (@KindFilter < 0 OR p.Kind = @KindFilter) AND (@PartnerId = 0 OR va.PartnerId = @PartnerId) AND (@PartnerNameFilter IS NULL OR ISNULL(va.Name, N'') LIKE @PartnerNameFilter)\r\n AND (@NameFilter IS NULL OR ISNULL(p.Name, N'') LIKE @NameFilter) AND (@VoucherNumFilter IS NULL OR ISNULL(p.VoucherNum, N'') LIKE @VoucherNumFilter)\r\n AND (@FromDate IS NULL OR p.BookingDate >= @FromDate) AND (@ToDate IS NULL OR p.BookingDate <= @ToDate)\r\nORDER BY p.BookingDate DESC, p.Id DESC";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
