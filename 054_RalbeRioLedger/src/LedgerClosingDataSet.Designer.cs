@@ -35,6 +35,7 @@ namespace RalbeRio.Ledger {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
+            this.InitExpressions();
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -188,6 +189,11 @@ namespace RalbeRio.Ledger {
                         this.tableLedgerClosingItem.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableLedgerClosingItemAccount.LedgerClosingItemIdColumn}, false);
             this.Relations.Add(this.relationfLedgerClosingItemAccountLedgerClosingItem);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitExpressions() {
+            this.LedgerClosingItemAccount.LayerIdColumn.Expression = "Parent(fLedgerClosingItemAccountLedgerClosingItem).LayerId";
         }
         
         public delegate void TaxYearRowChangeEventHandler(object sender, TaxYearRowChangeEvent e);
@@ -1135,6 +1141,8 @@ namespace RalbeRio.Ledger {
             
             private global::System.Data.DataColumn columnAccountCode;
             
+            private global::System.Data.DataColumn columnLayerId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerClosingItemAccountDataTable() {
                 this.TableName = "LedgerClosingItemAccount";
@@ -1230,6 +1238,13 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LayerIdColumn {
+                get {
+                    return this.columnLayerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1287,6 +1302,7 @@ namespace RalbeRio.Ledger {
                 this.columnCredit = base.Columns["Credit"];
                 this.columnPrevAccountCode = base.Columns["PrevAccountCode"];
                 this.columnAccountCode = base.Columns["AccountCode"];
+                this.columnLayerId = base.Columns["LayerId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1311,6 +1327,8 @@ namespace RalbeRio.Ledger {
                 base.Columns.Add(this.columnPrevAccountCode);
                 this.columnAccountCode = new global::System.Data.DataColumn("AccountCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAccountCode);
+                this.columnLayerId = new global::System.Data.DataColumn("LayerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLayerId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2512,6 +2530,21 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int LayerId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerClosingItemAccount.LayerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LayerId\' in table \'LedgerClosingItemAccount\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerClosingItemAccount.LayerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerClosingItemRow LedgerClosingItemRow {
                 get {
                     return ((LedgerClosingItemRow)(this.GetParentRow(this.Table.ParentRelations["fLedgerClosingItemAccountLedgerClosingItem"])));
@@ -2579,6 +2612,16 @@ namespace RalbeRio.Ledger {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccountCodeNull() {
                 this[this.tableLedgerClosingItemAccount.AccountCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLayerIdNull() {
+                return this.IsNull(this.tableLedgerClosingItemAccount.LayerIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLayerIdNull() {
+                this[this.tableLedgerClosingItemAccount.LayerIdColumn] = global::System.Convert.DBNull;
             }
             
         }

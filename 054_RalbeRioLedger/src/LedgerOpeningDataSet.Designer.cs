@@ -35,6 +35,7 @@ namespace RalbeRio.Ledger {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
+            this.InitExpressions();
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -188,6 +189,11 @@ namespace RalbeRio.Ledger {
                         this.tableLedgerOpeningItem.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableLedgerOpeningItemAccount.LedgerOpeningItemIdColumn}, false);
             this.Relations.Add(this.relationfLedgerOpeningItemAccountLedgerOpeningItem);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitExpressions() {
+            this.LedgerOpeningItemAccount.LayerIdColumn.Expression = "Parent(fLedgerOpeningItemAccountLedgerOpeningItem).LayerId";
         }
         
         public delegate void TaxYearRowChangeEventHandler(object sender, TaxYearRowChangeEvent e);
@@ -1123,6 +1129,8 @@ namespace RalbeRio.Ledger {
             
             private global::System.Data.DataColumn columnAccountCode;
             
+            private global::System.Data.DataColumn columnLayerId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerOpeningItemAccountDataTable() {
                 this.TableName = "LedgerOpeningItemAccount";
@@ -1218,6 +1226,13 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LayerIdColumn {
+                get {
+                    return this.columnLayerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1275,6 +1290,7 @@ namespace RalbeRio.Ledger {
                 this.columnCredit = base.Columns["Credit"];
                 this.columnPrevAccountCode = base.Columns["PrevAccountCode"];
                 this.columnAccountCode = base.Columns["AccountCode"];
+                this.columnLayerId = base.Columns["LayerId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1299,6 +1315,8 @@ namespace RalbeRio.Ledger {
                 base.Columns.Add(this.columnPrevAccountCode);
                 this.columnAccountCode = new global::System.Data.DataColumn("AccountCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAccountCode);
+                this.columnLayerId = new global::System.Data.DataColumn("LayerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLayerId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2460,6 +2478,21 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int LayerId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerOpeningItemAccount.LayerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LayerId\' in table \'LedgerOpeningItemAccount\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerOpeningItemAccount.LayerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerOpeningItemRow LedgerOpeningItemRow {
                 get {
                     return ((LedgerOpeningItemRow)(this.GetParentRow(this.Table.ParentRelations["fLedgerOpeningItemAccountLedgerOpeningItem"])));
@@ -2527,6 +2560,16 @@ namespace RalbeRio.Ledger {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccountCodeNull() {
                 this[this.tableLedgerOpeningItemAccount.AccountCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLayerIdNull() {
+                return this.IsNull(this.tableLedgerOpeningItemAccount.LayerIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLayerIdNull() {
+                this[this.tableLedgerOpeningItemAccount.LayerIdColumn] = global::System.Convert.DBNull;
             }
             
         }
