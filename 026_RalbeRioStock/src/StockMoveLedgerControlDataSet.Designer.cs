@@ -161,6 +161,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnToStockMoveDate;
             
+            private global::System.Data.DataColumn columnDISPLAY;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockMoveBookingScheduleDataTable() {
                 this.TableName = "StockMoveBookingSchedule";
@@ -203,6 +205,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn ToStockMoveDateColumn {
                 get {
                     return this.columnToStockMoveDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DISPLAYColumn {
+                get {
+                    return this.columnDISPLAY;
                 }
             }
             
@@ -269,6 +278,7 @@ namespace RalbeRio.Stock {
                 this.columnId = base.Columns["Id"];
                 this.columnFromStockMoveDate = base.Columns["FromStockMoveDate"];
                 this.columnToStockMoveDate = base.Columns["ToStockMoveDate"];
+                this.columnDISPLAY = base.Columns["DISPLAY"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -279,6 +289,8 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnFromStockMoveDate);
                 this.columnToStockMoveDate = new global::System.Data.DataColumn("ToStockMoveDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnToStockMoveDate);
+                this.columnDISPLAY = new global::System.Data.DataColumn("DISPLAY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDISPLAY);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -395,6 +407,21 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DISPLAY {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMoveBookingSchedule.DISPLAYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DISPLAY\' in table \'StockMoveBookingSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMoveBookingSchedule.DISPLAYColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFromStockMoveDateNull() {
                 return this.IsNull(this.tableStockMoveBookingSchedule.FromStockMoveDateColumn);
             }
@@ -412,6 +439,16 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetToStockMoveDateNull() {
                 this[this.tableStockMoveBookingSchedule.ToStockMoveDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDISPLAYNull() {
+                return this.IsNull(this.tableStockMoveBookingSchedule.DISPLAYColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDISPLAYNull() {
+                this[this.tableStockMoveBookingSchedule.DISPLAYColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -715,6 +752,14 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnStockId;
+            
+            private global::System.Data.DataColumn columnStockName;
+            
+            private global::System.Data.DataColumn columnStockMoveName;
+            
+            private global::System.Data.DataColumn columnReference;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockMoveMissingGroupingDataTable() {
                 this.TableName = "StockMoveMissingGrouping";
@@ -743,6 +788,34 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockIdColumn {
+                get {
+                    return this.columnStockId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockNameColumn {
+                get {
+                    return this.columnStockName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockMoveNameColumn {
+                get {
+                    return this.columnStockMoveName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceColumn {
+                get {
+                    return this.columnReference;
                 }
             }
             
@@ -795,12 +868,24 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnStockId = base.Columns["StockId"];
+                this.columnStockName = base.Columns["StockName"];
+                this.columnStockMoveName = base.Columns["StockMoveName"];
+                this.columnReference = base.Columns["Reference"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnStockId = new global::System.Data.DataColumn("StockId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockId);
+                this.columnStockName = new global::System.Data.DataColumn("StockName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockName);
+                this.columnStockMoveName = new global::System.Data.DataColumn("StockMoveName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockMoveName);
+                this.columnReference = new global::System.Data.DataColumn("Reference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReference);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -886,6 +971,106 @@ namespace RalbeRio.Stock {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockId {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockMoveMissingGrouping.StockIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockId\' in table \'StockMoveMissingGrouping\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMoveMissingGrouping.StockIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockName {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMoveMissingGrouping.StockNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockName\' in table \'StockMoveMissingGrouping\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMoveMissingGrouping.StockNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockMoveName {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMoveMissingGrouping.StockMoveNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockMoveName\' in table \'StockMoveMissingGrouping\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMoveMissingGrouping.StockMoveNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Reference {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockMoveMissingGrouping.ReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reference\' in table \'StockMoveMissingGrouping\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMoveMissingGrouping.ReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockIdNull() {
+                return this.IsNull(this.tableStockMoveMissingGrouping.StockIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockIdNull() {
+                this[this.tableStockMoveMissingGrouping.StockIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockNameNull() {
+                return this.IsNull(this.tableStockMoveMissingGrouping.StockNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockNameNull() {
+                this[this.tableStockMoveMissingGrouping.StockNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockMoveNameNull() {
+                return this.IsNull(this.tableStockMoveMissingGrouping.StockMoveNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockMoveNameNull() {
+                this[this.tableStockMoveMissingGrouping.StockMoveNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferenceNull() {
+                return this.IsNull(this.tableStockMoveMissingGrouping.ReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferenceNull() {
+                this[this.tableStockMoveMissingGrouping.ReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -927,6 +1112,14 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnProductBookingGroupId;
+            
+            private global::System.Data.DataColumn columnProductBookingGroupName;
+            
+            private global::System.Data.DataColumn columnStockMoveBookingTypeId;
+            
+            private global::System.Data.DataColumn columnStockMoveBookingTypeName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GroupedBookingDataTable() {
                 this.TableName = "GroupedBooking";
@@ -955,6 +1148,34 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductBookingGroupIdColumn {
+                get {
+                    return this.columnProductBookingGroupId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductBookingGroupNameColumn {
+                get {
+                    return this.columnProductBookingGroupName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockMoveBookingTypeIdColumn {
+                get {
+                    return this.columnStockMoveBookingTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockMoveBookingTypeNameColumn {
+                get {
+                    return this.columnStockMoveBookingTypeName;
                 }
             }
             
@@ -1007,12 +1228,24 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnProductBookingGroupId = base.Columns["ProductBookingGroupId"];
+                this.columnProductBookingGroupName = base.Columns["ProductBookingGroupName"];
+                this.columnStockMoveBookingTypeId = base.Columns["StockMoveBookingTypeId"];
+                this.columnStockMoveBookingTypeName = base.Columns["StockMoveBookingTypeName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnProductBookingGroupId = new global::System.Data.DataColumn("ProductBookingGroupId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductBookingGroupId);
+                this.columnProductBookingGroupName = new global::System.Data.DataColumn("ProductBookingGroupName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductBookingGroupName);
+                this.columnStockMoveBookingTypeId = new global::System.Data.DataColumn("StockMoveBookingTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockMoveBookingTypeId);
+                this.columnStockMoveBookingTypeName = new global::System.Data.DataColumn("StockMoveBookingTypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockMoveBookingTypeName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1098,6 +1331,106 @@ namespace RalbeRio.Stock {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductBookingGroupId {
+                get {
+                    try {
+                        return ((int)(this[this.tableGroupedBooking.ProductBookingGroupIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductBookingGroupId\' in table \'GroupedBooking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGroupedBooking.ProductBookingGroupIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductBookingGroupName {
+                get {
+                    try {
+                        return ((string)(this[this.tableGroupedBooking.ProductBookingGroupNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductBookingGroupName\' in table \'GroupedBooking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGroupedBooking.ProductBookingGroupNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockMoveBookingTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableGroupedBooking.StockMoveBookingTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockMoveBookingTypeId\' in table \'GroupedBooking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGroupedBooking.StockMoveBookingTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockMoveBookingTypeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableGroupedBooking.StockMoveBookingTypeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockMoveBookingTypeName\' in table \'GroupedBooking\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGroupedBooking.StockMoveBookingTypeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductBookingGroupIdNull() {
+                return this.IsNull(this.tableGroupedBooking.ProductBookingGroupIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductBookingGroupIdNull() {
+                this[this.tableGroupedBooking.ProductBookingGroupIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductBookingGroupNameNull() {
+                return this.IsNull(this.tableGroupedBooking.ProductBookingGroupNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductBookingGroupNameNull() {
+                this[this.tableGroupedBooking.ProductBookingGroupNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockMoveBookingTypeIdNull() {
+                return this.IsNull(this.tableGroupedBooking.StockMoveBookingTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockMoveBookingTypeIdNull() {
+                this[this.tableGroupedBooking.StockMoveBookingTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockMoveBookingTypeNameNull() {
+                return this.IsNull(this.tableGroupedBooking.StockMoveBookingTypeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockMoveBookingTypeNameNull() {
+                this[this.tableGroupedBooking.StockMoveBookingTypeNameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -1139,6 +1472,22 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnStockId;
+            
+            private global::System.Data.DataColumn columnStockname;
+            
+            private global::System.Data.DataColumn columnStockMoveName;
+            
+            private global::System.Data.DataColumn columnReference;
+            
+            private global::System.Data.DataColumn columnAmount;
+            
+            private global::System.Data.DataColumn columnProductBookingGroupName;
+            
+            private global::System.Data.DataColumn columnStockMoveBookingTypeName;
+            
+            private global::System.Data.DataColumn columnProductName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DetailedStockMoveDataTable() {
                 this.TableName = "DetailedStockMove";
@@ -1167,6 +1516,62 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockIdColumn {
+                get {
+                    return this.columnStockId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StocknameColumn {
+                get {
+                    return this.columnStockname;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockMoveNameColumn {
+                get {
+                    return this.columnStockMoveName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceColumn {
+                get {
+                    return this.columnReference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmountColumn {
+                get {
+                    return this.columnAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductBookingGroupNameColumn {
+                get {
+                    return this.columnProductBookingGroupName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockMoveBookingTypeNameColumn {
+                get {
+                    return this.columnStockMoveBookingTypeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductNameColumn {
+                get {
+                    return this.columnProductName;
                 }
             }
             
@@ -1219,12 +1624,36 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnStockId = base.Columns["StockId"];
+                this.columnStockname = base.Columns["Stockname"];
+                this.columnStockMoveName = base.Columns["StockMoveName"];
+                this.columnReference = base.Columns["Reference"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnProductBookingGroupName = base.Columns["ProductBookingGroupName"];
+                this.columnStockMoveBookingTypeName = base.Columns["StockMoveBookingTypeName"];
+                this.columnProductName = base.Columns["ProductName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnStockId = new global::System.Data.DataColumn("StockId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockId);
+                this.columnStockname = new global::System.Data.DataColumn("Stockname", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockname);
+                this.columnStockMoveName = new global::System.Data.DataColumn("StockMoveName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockMoveName);
+                this.columnReference = new global::System.Data.DataColumn("Reference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReference);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+                this.columnProductBookingGroupName = new global::System.Data.DataColumn("ProductBookingGroupName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductBookingGroupName);
+                this.columnStockMoveBookingTypeName = new global::System.Data.DataColumn("StockMoveBookingTypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockMoveBookingTypeName);
+                this.columnProductName = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1308,6 +1737,206 @@ namespace RalbeRio.Stock {
                 set {
                     this[this.tableDetailedStockMove.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockId {
+                get {
+                    try {
+                        return ((int)(this[this.tableDetailedStockMove.StockIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockId\' in table \'DetailedStockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDetailedStockMove.StockIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Stockname {
+                get {
+                    try {
+                        return ((string)(this[this.tableDetailedStockMove.StocknameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Stockname\' in table \'DetailedStockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDetailedStockMove.StocknameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockMoveName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDetailedStockMove.StockMoveNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockMoveName\' in table \'DetailedStockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDetailedStockMove.StockMoveNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Reference {
+                get {
+                    try {
+                        return ((string)(this[this.tableDetailedStockMove.ReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reference\' in table \'DetailedStockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDetailedStockMove.ReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDetailedStockMove.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'DetailedStockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDetailedStockMove.AmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductBookingGroupName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDetailedStockMove.ProductBookingGroupNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductBookingGroupName\' in table \'DetailedStockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDetailedStockMove.ProductBookingGroupNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockMoveBookingTypeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDetailedStockMove.StockMoveBookingTypeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockMoveBookingTypeName\' in table \'DetailedStockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDetailedStockMove.StockMoveBookingTypeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDetailedStockMove.ProductNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductName\' in table \'DetailedStockMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDetailedStockMove.ProductNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockIdNull() {
+                return this.IsNull(this.tableDetailedStockMove.StockIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockIdNull() {
+                this[this.tableDetailedStockMove.StockIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStocknameNull() {
+                return this.IsNull(this.tableDetailedStockMove.StocknameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStocknameNull() {
+                this[this.tableDetailedStockMove.StocknameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockMoveNameNull() {
+                return this.IsNull(this.tableDetailedStockMove.StockMoveNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockMoveNameNull() {
+                this[this.tableDetailedStockMove.StockMoveNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferenceNull() {
+                return this.IsNull(this.tableDetailedStockMove.ReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferenceNull() {
+                this[this.tableDetailedStockMove.ReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableDetailedStockMove.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableDetailedStockMove.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductBookingGroupNameNull() {
+                return this.IsNull(this.tableDetailedStockMove.ProductBookingGroupNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductBookingGroupNameNull() {
+                this[this.tableDetailedStockMove.ProductBookingGroupNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockMoveBookingTypeNameNull() {
+                return this.IsNull(this.tableDetailedStockMove.StockMoveBookingTypeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockMoveBookingTypeNameNull() {
+                this[this.tableDetailedStockMove.StockMoveBookingTypeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductNameNull() {
+                return this.IsNull(this.tableDetailedStockMove.ProductNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductNameNull() {
+                this[this.tableDetailedStockMove.ProductNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1459,6 +2088,10 @@ namespace RalbeRio.Stock.StockMoveLedgerControlDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "GroupedBooking";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ProductBookingGroupId", "ProductBookingGroupId");
+            tableMapping.ColumnMappings.Add("ProductBookingGroupName", "ProductBookingGroupName");
+            tableMapping.ColumnMappings.Add("StockMoveBookingTypeId", "StockMoveBookingTypeId");
+            tableMapping.ColumnMappings.Add("StockMoveBookingTypeName", "StockMoveBookingTypeName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1615,6 +2248,10 @@ namespace RalbeRio.Stock.StockMoveLedgerControlDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "StockMoveMissingGrouping";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("StockId", "StockId");
+            tableMapping.ColumnMappings.Add("StockName", "StockName");
+            tableMapping.ColumnMappings.Add("StockMoveName", "StockMoveName");
+            tableMapping.ColumnMappings.Add("Reference", "Reference");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1771,6 +2408,14 @@ namespace RalbeRio.Stock.StockMoveLedgerControlDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "DetailedStockMove";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("StockId", "StockId");
+            tableMapping.ColumnMappings.Add("Stockname", "Stockname");
+            tableMapping.ColumnMappings.Add("StockMoveName", "StockMoveName");
+            tableMapping.ColumnMappings.Add("Reference", "Reference");
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("ProductBookingGroupName", "ProductBookingGroupName");
+            tableMapping.ColumnMappings.Add("StockMoveBookingTypeName", "StockMoveBookingTypeName");
+            tableMapping.ColumnMappings.Add("ProductName", "ProductName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1929,6 +2574,7 @@ namespace RalbeRio.Stock.StockMoveLedgerControlDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("FromStockMoveDate", "FromStockMoveDate");
             tableMapping.ColumnMappings.Add("ToStockMoveDate", "ToStockMoveDate");
+            tableMapping.ColumnMappings.Add("DISPLAY", "DISPLAY");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

@@ -201,6 +201,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnIsDefault;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartNoDataTable() {
                 this.TableName = "PartNo";
@@ -236,6 +238,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IsDefaultColumn {
                 get {
                     return this.columnIsDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -300,6 +309,7 @@ namespace RalbeRio.Stock {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnIsDefault = base.Columns["IsDefault"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -308,6 +318,8 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnId);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -409,6 +421,21 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablePartNo.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'PartNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartNo.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsDefaultNull() {
                 return this.IsNull(this.tablePartNo.IsDefaultColumn);
             }
@@ -416,6 +443,16 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsDefaultNull() {
                 this[this.tablePartNo.IsDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tablePartNo.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tablePartNo.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -459,6 +496,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockDataTable() {
                 this.TableName = "Stock";
@@ -487,6 +526,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -539,12 +585,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -630,6 +679,31 @@ namespace RalbeRio.Stock {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStock.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Stock\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStock.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStock.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStock.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -671,6 +745,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LanguageDataTable() {
                 this.TableName = "Language";
@@ -703,6 +779,13 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -731,7 +814,7 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRow FindById(int Id) {
+            public LanguageRow FindById(string Id) {
                 return ((LanguageRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -751,17 +834,17 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -833,13 +916,38 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableLanguage.IdColumn]));
+                    return ((string)(this[this.tableLanguage.IdColumn]));
                 }
                 set {
                     this[this.tableLanguage.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableLanguage.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Language\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLanguage.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableLanguage.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableLanguage.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -883,6 +991,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CategoryDataTable() {
                 this.TableName = "Category";
@@ -911,6 +1021,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -963,12 +1080,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1054,6 +1174,31 @@ namespace RalbeRio.Stock {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCategory.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Category\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCategory.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCategory.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCategory.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -1095,6 +1240,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ManufacturerDataTable() {
                 this.TableName = "Manufacturer";
@@ -1123,6 +1270,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -1175,12 +1329,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1266,6 +1423,31 @@ namespace RalbeRio.Stock {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableManufacturer.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Manufacturer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableManufacturer.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableManufacturer.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableManufacturer.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -1307,6 +1489,24 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnProductId;
+            
+            private global::System.Data.DataColumn columnPartNoName;
+            
+            private global::System.Data.DataColumn columnProductNameValue;
+            
+            private global::System.Data.DataColumn columnMeasureSignValue;
+            
+            private global::System.Data.DataColumn columnStockPiece;
+            
+            private global::System.Data.DataColumn columnOrderQuantity;
+            
+            private global::System.Data.DataColumn columnFreeQuantity;
+            
+            private global::System.Data.DataColumn columnPOQuantity;
+            
+            private global::System.Data.DataColumn columnExpectedQuantity;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockPileOverviewDataTable() {
                 this.TableName = "StockPileOverview";
@@ -1335,6 +1535,69 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductIdColumn {
+                get {
+                    return this.columnProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartNoNameColumn {
+                get {
+                    return this.columnPartNoName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductNameValueColumn {
+                get {
+                    return this.columnProductNameValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureSignValueColumn {
+                get {
+                    return this.columnMeasureSignValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockPieceColumn {
+                get {
+                    return this.columnStockPiece;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderQuantityColumn {
+                get {
+                    return this.columnOrderQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FreeQuantityColumn {
+                get {
+                    return this.columnFreeQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn POQuantityColumn {
+                get {
+                    return this.columnPOQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExpectedQuantityColumn {
+                get {
+                    return this.columnExpectedQuantity;
                 }
             }
             
@@ -1387,12 +1650,39 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnProductId = base.Columns["ProductId"];
+                this.columnPartNoName = base.Columns["PartNoName"];
+                this.columnProductNameValue = base.Columns["ProductNameValue"];
+                this.columnMeasureSignValue = base.Columns["MeasureSignValue"];
+                this.columnStockPiece = base.Columns["StockPiece"];
+                this.columnOrderQuantity = base.Columns["OrderQuantity"];
+                this.columnFreeQuantity = base.Columns["FreeQuantity"];
+                this.columnPOQuantity = base.Columns["POQuantity"];
+                this.columnExpectedQuantity = base.Columns["ExpectedQuantity"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductId);
+                this.columnPartNoName = new global::System.Data.DataColumn("PartNoName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartNoName);
+                this.columnProductNameValue = new global::System.Data.DataColumn("ProductNameValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductNameValue);
+                this.columnMeasureSignValue = new global::System.Data.DataColumn("MeasureSignValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureSignValue);
+                this.columnStockPiece = new global::System.Data.DataColumn("StockPiece", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockPiece);
+                this.columnOrderQuantity = new global::System.Data.DataColumn("OrderQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderQuantity);
+                this.columnFreeQuantity = new global::System.Data.DataColumn("FreeQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFreeQuantity);
+                this.columnPOQuantity = new global::System.Data.DataColumn("POQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPOQuantity);
+                this.columnExpectedQuantity = new global::System.Data.DataColumn("ExpectedQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExpectedQuantity);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1478,6 +1768,231 @@ namespace RalbeRio.Stock {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductId {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockPileOverview.ProductIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductId\' in table \'StockPileOverview\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockPileOverview.ProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartNoName {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockPileOverview.PartNoNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartNoName\' in table \'StockPileOverview\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockPileOverview.PartNoNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductNameValue {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockPileOverview.ProductNameValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductNameValue\' in table \'StockPileOverview\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockPileOverview.ProductNameValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MeasureSignValue {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockPileOverview.MeasureSignValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MeasureSignValue\' in table \'StockPileOverview\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockPileOverview.MeasureSignValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal StockPiece {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableStockPileOverview.StockPieceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockPiece\' in table \'StockPileOverview\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockPileOverview.StockPieceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OrderQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableStockPileOverview.OrderQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderQuantity\' in table \'StockPileOverview\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockPileOverview.OrderQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FreeQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableStockPileOverview.FreeQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FreeQuantity\' in table \'StockPileOverview\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockPileOverview.FreeQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal POQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableStockPileOverview.POQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'POQuantity\' in table \'StockPileOverview\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockPileOverview.POQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ExpectedQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableStockPileOverview.ExpectedQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExpectedQuantity\' in table \'StockPileOverview\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockPileOverview.ExpectedQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductIdNull() {
+                return this.IsNull(this.tableStockPileOverview.ProductIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductIdNull() {
+                this[this.tableStockPileOverview.ProductIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartNoNameNull() {
+                return this.IsNull(this.tableStockPileOverview.PartNoNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartNoNameNull() {
+                this[this.tableStockPileOverview.PartNoNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductNameValueNull() {
+                return this.IsNull(this.tableStockPileOverview.ProductNameValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductNameValueNull() {
+                this[this.tableStockPileOverview.ProductNameValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureSignValueNull() {
+                return this.IsNull(this.tableStockPileOverview.MeasureSignValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureSignValueNull() {
+                this[this.tableStockPileOverview.MeasureSignValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockPieceNull() {
+                return this.IsNull(this.tableStockPileOverview.StockPieceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockPieceNull() {
+                this[this.tableStockPileOverview.StockPieceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderQuantityNull() {
+                return this.IsNull(this.tableStockPileOverview.OrderQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderQuantityNull() {
+                this[this.tableStockPileOverview.OrderQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFreeQuantityNull() {
+                return this.IsNull(this.tableStockPileOverview.FreeQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFreeQuantityNull() {
+                this[this.tableStockPileOverview.FreeQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPOQuantityNull() {
+                return this.IsNull(this.tableStockPileOverview.POQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPOQuantityNull() {
+                this[this.tableStockPileOverview.POQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExpectedQuantityNull() {
+                return this.IsNull(this.tableStockPileOverview.ExpectedQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExpectedQuantityNull() {
+                this[this.tableStockPileOverview.ExpectedQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -1519,6 +2034,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public BrandDataTable() {
                 this.TableName = "Brand";
@@ -1547,6 +2064,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -1599,12 +2123,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1688,6 +2215,31 @@ namespace RalbeRio.Stock {
                 set {
                     this[this.tableBrand.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableBrand.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Brand\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBrand.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableBrand.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableBrand.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1840,6 +2392,7 @@ namespace RalbeRio.Stock.StockPileOverviewViewerDataSetTableAdapters {
             tableMapping.DataSetTable = "PartNo";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1982,6 +2535,7 @@ namespace RalbeRio.Stock.StockPileOverviewViewerDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Manufacturer";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2124,6 +2678,7 @@ namespace RalbeRio.Stock.StockPileOverviewViewerDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Brand";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2268,6 +2823,7 @@ namespace RalbeRio.Stock.StockPileOverviewViewerDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Category";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2410,6 +2966,7 @@ namespace RalbeRio.Stock.StockPileOverviewViewerDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Language";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2552,6 +3109,7 @@ namespace RalbeRio.Stock.StockPileOverviewViewerDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Stock";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2696,6 +3254,15 @@ namespace RalbeRio.Stock.StockPileOverviewViewerDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "StockPileOverview";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ProductId", "ProductId");
+            tableMapping.ColumnMappings.Add("PartNoName", "PartNoName");
+            tableMapping.ColumnMappings.Add("ProductNameValue", "ProductNameValue");
+            tableMapping.ColumnMappings.Add("MeasureSignValue", "MeasureSignValue");
+            tableMapping.ColumnMappings.Add("StockPiece", "StockPiece");
+            tableMapping.ColumnMappings.Add("OrderQuantity", "OrderQuantity");
+            tableMapping.ColumnMappings.Add("FreeQuantity", "FreeQuantity");
+            tableMapping.ColumnMappings.Add("POQuantity", "POQuantity");
+            tableMapping.ColumnMappings.Add("ExpectedQuantity", "ExpectedQuantity");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

@@ -1184,6 +1184,8 @@ namespace RalbeRio.Stock.Inventory {
             
             private global::System.Data.DataColumn columnFullName;
             
+            private global::System.Data.DataColumn columnInventoryId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OtherInventorySheetProductDataTable() {
                 this.TableName = "OtherInventorySheetProduct";
@@ -1279,6 +1281,13 @@ namespace RalbeRio.Stock.Inventory {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InventoryIdColumn {
+                get {
+                    return this.columnInventoryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1348,6 +1357,7 @@ namespace RalbeRio.Stock.Inventory {
                 this.columnIdentifier = base.Columns["Identifier"];
                 this.columnFound = base.Columns["Found"];
                 this.columnFullName = base.Columns["FullName"];
+                this.columnInventoryId = base.Columns["InventoryId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1372,6 +1382,8 @@ namespace RalbeRio.Stock.Inventory {
                 base.Columns.Add(this.columnFound);
                 this.columnFullName = new global::System.Data.DataColumn("FullName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFullName);
+                this.columnInventoryId = new global::System.Data.DataColumn("InventoryId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInventoryId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1593,6 +1605,21 @@ namespace RalbeRio.Stock.Inventory {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InventoryId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOtherInventorySheetProduct.InventoryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InventoryId\' in table \'OtherInventorySheetProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOtherInventorySheetProduct.InventoryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableOtherInventorySheetProduct.timestampColumn);
             }
@@ -1680,6 +1707,16 @@ namespace RalbeRio.Stock.Inventory {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFullNameNull() {
                 this[this.tableOtherInventorySheetProduct.FullNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInventoryIdNull() {
+                return this.IsNull(this.tableOtherInventorySheetProduct.InventoryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInventoryIdNull() {
+                this[this.tableOtherInventorySheetProduct.InventoryIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3112,6 +3149,7 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Identifier", "Identifier");
             tableMapping.ColumnMappings.Add("Found", "Found");
             tableMapping.ColumnMappings.Add("FullName", "FullName");
+            tableMapping.ColumnMappings.Add("InventoryId", "InventoryId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3125,7 +3163,7 @@ namespace RalbeRio.Stock.Inventory.InventoryDifferenceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT it.Id, sh.[timestamp], it.InventorySheetId, it.ProductId, ISNULL(pn.Value, '(' + CAST(p.Id AS nvarchar(12)) + ') ' + @ProductUnknownName) AS ProductName, ppn.Value AS ProductPartNo,\r\n  it.MeasureSign, it.Identifier, it.Quantity AS Found, cu.FullName\r\nFROM dbo.InventorySheetItem it\r\nINNER JOIN dbo.InventorySheet sh ON sh.Id = it.InventorySheetId\r\nINNER JOIN dbo.Product p ON p.Id = it.ProductId\r\nLEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @DefaultLanguage\r\nLEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoType\r\nLEFT OUTER JOIN dbo.ProductProperty prp ON prp.ProductId = p.Id AND prp.PropertyId = @PropertyType\r\nLEFT OUTER JOIN dbo.ProductStock ps ON ps.ProductId = p.Id AND ps.StockId = @StockId\r\nLEFT OUTER JOIN dbo.Avatar a ON a.Id = sh.AvatarId\r\nLEFT OUTER JOIN dbo.ContoUser cu ON cu.Id = a.ContoUserId\r\nWHERE (sh.InventoryId = @InventoryId)\r\n  AND NOT ((p.StockManagement = 1)\r\n    AND ((@WithInactiveProducts = 1) OR (p.Inactive = 0))\r\n    AND ((@PartNoFilter IS NULL) OR (@PartNoFilter = '%') OR (ppn.Value LIKE @PartNoFilter))\r\n    AND ((@PropertyType = 0) OR (@PropertyFilter IS NULL) OR (@PropertyFilter = '%') OR (prp.Value LIKE @PropertyFilter))\r\n    AND ((ISNULL(@Categories, N'') = N'') OR EXISTS (SELECT 1 FROM dbo.AvatarCategory ac\r\n      WHERE (ac.AvatarId = p.AvatarId) AND (ac.CategoryId IN (SELECT * FROM dbo.SplitToInt(@Categories, ',')))))\r\n    AND ((ISNULL(@Locations, N'') = N'') OR (ps.LocationId IN (SELECT * FROM dbo.SplitToInt(@Locations, ','))))\r\n    AND ((ISNULL(@Brands, N'') = N'') OR (p.BrandId IN (SELECT * FROM dbo.SplitToInt(@Brands, ','))))\r\n    AND ((@Identified = 0) OR (@Identified = 1 AND p.Identification = 1) OR (@Identified = 2 AND ISNULL(p.Identification, 0) = 0))\r\n    AND ((@WithMove = 0)\r\n      OR (@WithMove = 1 AND dbo.StockPile(@StockId, p.Id, @Date) <> 0)\r\n      OR (@WithMove = 2 AND EXISTS (SELECT 1 FROM dbo.Move m\r\n        INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n        INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\n        WHERE (m.ProductId = p.Id) AND (f.StockId = @StockId) AND (sm.TypeId = 1) AND (sm.MoveDate <= @Date)))))\r\nORDER BY ppn.Value, ProductName, it.Id";
+            this._commandCollection[0].CommandText = "SELECT it.Id, sh.[timestamp], it.InventorySheetId, sh.InventoryId, it.ProductId, ISNULL(pn.Value, '(' + CAST(p.Id AS nvarchar(12)) + ') ' + @ProductUnknownName) AS ProductName, ppn.Value AS ProductPartNo,\r\n  it.MeasureSign, it.Identifier, it.Quantity AS Found, cu.FullName\r\nFROM dbo.InventorySheetItem it\r\nINNER JOIN dbo.InventorySheet sh ON sh.Id = it.InventorySheetId\r\nINNER JOIN dbo.Product p ON p.Id = it.ProductId\r\nLEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @DefaultLanguage\r\nLEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoType\r\nLEFT OUTER JOIN dbo.ProductProperty prp ON prp.ProductId = p.Id AND prp.PropertyId = @PropertyType\r\nLEFT OUTER JOIN dbo.ProductStock ps ON ps.ProductId = p.Id AND ps.StockId = @StockId\r\nLEFT OUTER JOIN dbo.Avatar a ON a.Id = sh.AvatarId\r\nLEFT OUTER JOIN dbo.ContoUser cu ON cu.Id = a.ContoUserId\r\nWHERE (sh.InventoryId = @InventoryId)\r\n  AND NOT ((p.StockManagement = 1)\r\n    AND ((@WithInactiveProducts = 1) OR (p.Inactive = 0))\r\n    AND ((@PartNoFilter IS NULL) OR (@PartNoFilter = '%') OR (ppn.Value LIKE @PartNoFilter))\r\n    AND ((@PropertyType = 0) OR (@PropertyFilter IS NULL) OR (@PropertyFilter = '%') OR (prp.Value LIKE @PropertyFilter))\r\n    AND ((ISNULL(@Categories, N'') = N'') OR EXISTS (SELECT 1 FROM dbo.AvatarCategory ac\r\n      WHERE (ac.AvatarId = p.AvatarId) AND (ac.CategoryId IN (SELECT * FROM dbo.SplitToInt(@Categories, ',')))))\r\n    AND ((ISNULL(@Locations, N'') = N'') OR (ps.LocationId IN (SELECT * FROM dbo.SplitToInt(@Locations, ','))))\r\n    AND ((ISNULL(@Brands, N'') = N'') OR (p.BrandId IN (SELECT * FROM dbo.SplitToInt(@Brands, ','))))\r\n    AND ((@Identified = 0) OR (@Identified = 1 AND p.Identification = 1) OR (@Identified = 2 AND ISNULL(p.Identification, 0) = 0))\r\n    AND ((@WithMove = 0)\r\n      OR (@WithMove = 1 AND dbo.StockPile(@StockId, p.Id, @Date) <> 0)\r\n      OR (@WithMove = 2 AND EXISTS (SELECT 1 FROM dbo.Move m\r\n        INNER JOIN dbo.StockMove sm ON sm.Id = m.StockMoveId\r\n        INNER JOIN dbo.StockVoucherFile f ON f.Id = sm.StockVoucherFileId\r\n        WHERE (m.ProductId = p.Id) AND (f.StockId = @StockId) AND (sm.TypeId = 1) AND (sm.MoveDate <= @Date)))))\r\nORDER BY ppn.Value, ProductName, it.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -18,6 +18,8 @@ namespace RalbeRio.Stock.Inventory {
         
         private MeasureSignDataTable tableMeasureSign;
         
+        private global::System.Data.DataRelation relationfInventorySheetItemInventorySheet;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public InventorySheetDataSet() {
             this.BeginInit();
@@ -84,6 +86,7 @@ namespace RalbeRio.Stock.Inventory {
                     this.tableMeasureSign.InitVars();
                 }
             }
+            this.relationfInventorySheetItemInventorySheet = this.Relations["fInventorySheetItemInventorySheet"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -98,6 +101,18 @@ namespace RalbeRio.Stock.Inventory {
             base.Tables.Add(this.tableInventorySheetItem);
             this.tableMeasureSign = new MeasureSignDataTable();
             base.Tables.Add(this.tableMeasureSign);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInventorySheetItemInventorySheet", new global::System.Data.DataColumn[] {
+                        this.tableInventorySheet.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInventorySheetItem.InventorySheetIdColumn});
+            this.tableInventorySheetItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfInventorySheetItemInventorySheet = new global::System.Data.DataRelation("fInventorySheetItemInventorySheet", new global::System.Data.DataColumn[] {
+                        this.tableInventorySheet.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInventorySheetItem.InventorySheetIdColumn}, false);
+            this.Relations.Add(this.relationfInventorySheetItemInventorySheet);
         }
         
         public delegate void InventorySheetRowChangeEventHandler(object sender, InventorySheetRowChangeEvent e);
@@ -124,6 +139,8 @@ namespace RalbeRio.Stock.Inventory {
             private global::System.Data.DataColumn columnDate;
             
             private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnEmployeeId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InventorySheetDataTable() {
@@ -188,6 +205,13 @@ namespace RalbeRio.Stock.Inventory {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmployeeIdColumn {
+                get {
+                    return this.columnEmployeeId;
                 }
             }
             
@@ -260,6 +284,7 @@ namespace RalbeRio.Stock.Inventory {
                 this.columnInventoryId = base.Columns["InventoryId"];
                 this.columnDate = base.Columns["Date"];
                 this.columnName = base.Columns["Name"];
+                this.columnEmployeeId = base.Columns["EmployeeId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -276,6 +301,8 @@ namespace RalbeRio.Stock.Inventory {
                 base.Columns.Add(this.columnDate);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -437,6 +464,21 @@ namespace RalbeRio.Stock.Inventory {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int EmployeeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableInventorySheet.EmployeeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EmployeeId\' in table \'InventorySheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventorySheet.EmployeeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableInventorySheet.AvatarIdColumn);
             }
@@ -484,6 +526,26 @@ namespace RalbeRio.Stock.Inventory {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableInventorySheet.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEmployeeIdNull() {
+                return this.IsNull(this.tableInventorySheet.EmployeeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEmployeeIdNull() {
+                this[this.tableInventorySheet.EmployeeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public InventorySheetItemRow[] GetInventorySheetItemRows() {
+                if ((this.Table.ChildRelations["fInventorySheetItemInventorySheet"] == null)) {
+                    return new InventorySheetItemRow[0];
+                }
+                else {
+                    return ((InventorySheetItemRow[])(base.GetChildRows(this.Table.ChildRelations["fInventorySheetItemInventorySheet"])));
+                }
             }
             
         }
@@ -536,6 +598,10 @@ namespace RalbeRio.Stock.Inventory {
             private global::System.Data.DataColumn columnInventorySheetId;
             
             private global::System.Data.DataColumn columnMeasureSign;
+            
+            private global::System.Data.DataColumn columnValid;
+            
+            private global::System.Data.DataColumn columnProductIdCalc;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InventorySheetItemDataTable() {
@@ -600,6 +666,20 @@ namespace RalbeRio.Stock.Inventory {
             public global::System.Data.DataColumn MeasureSignColumn {
                 get {
                     return this.columnMeasureSign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidColumn {
+                get {
+                    return this.columnValid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductIdCalcColumn {
+                get {
+                    return this.columnProductIdCalc;
                 }
             }
             
@@ -672,6 +752,8 @@ namespace RalbeRio.Stock.Inventory {
                 this.columnIdentifier = base.Columns["Identifier"];
                 this.columnInventorySheetId = base.Columns["InventorySheetId"];
                 this.columnMeasureSign = base.Columns["MeasureSign"];
+                this.columnValid = base.Columns["Valid"];
+                this.columnProductIdCalc = base.Columns["ProductIdCalc"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -688,6 +770,11 @@ namespace RalbeRio.Stock.Inventory {
                 base.Columns.Add(this.columnInventorySheetId);
                 this.columnMeasureSign = new global::System.Data.DataColumn("MeasureSign", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeasureSign);
+                this.columnValid = new global::System.Data.DataColumn("Valid", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValid);
+                this.columnProductIdCalc = new global::System.Data.DataColumn("ProductIdCalc", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductIdCalc);
+                this.columnProductIdCalc.Expression = "ProductId";
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -898,6 +985,66 @@ namespace RalbeRio.Stock.Inventory {
                 this[this.tableInventorySheetItem.MeasureSignColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValidNull() {
+                return this.IsNull(this.tableInventorySheetItem.ValidColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValidNull() {
+                this[this.tableInventorySheetItem.ValidColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductIdCalcNull() {
+                return this.IsNull(this.tableInventorySheetItem.ProductIdCalcColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductIdCalcNull() {
+                this[this.tableInventorySheetItem.ProductIdCalcColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public InventorySheetRow InventorySheetRow {
+                get {
+                    return ((InventorySheetRow)(this.GetParentRow(this.Table.ParentRelations["fInventorySheetItemInventorySheet"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["fInventorySheetItemInventorySheet"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime Valid {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableInventorySheetItem.ValidColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Valid\' in table \'InventorySheetItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventorySheetItem.ValidColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductIdCalc {
+                get {
+                    try {
+                        return ((int)(this[this.tableInventorySheetItem.ProductIdCalcColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductIdCalc\' in table \'InventorySheetItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventorySheetItem.ProductIdCalcColumn] = value;
+                }
+            }
+            
         }
         
         /// <summary>
@@ -939,6 +1086,8 @@ namespace RalbeRio.Stock.Inventory {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnMeasureSign;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MeasureSignDataTable() {
                 this.TableName = "MeasureSign";
@@ -967,6 +1116,13 @@ namespace RalbeRio.Stock.Inventory {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureSignColumn {
+                get {
+                    return this.columnMeasureSign;
                 }
             }
             
@@ -1019,12 +1175,15 @@ namespace RalbeRio.Stock.Inventory {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnMeasureSign = base.Columns["MeasureSign"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnMeasureSign = new global::System.Data.DataColumn("MeasureSign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureSign);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1108,6 +1267,31 @@ namespace RalbeRio.Stock.Inventory {
                 set {
                     this[this.tableMeasureSign.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MeasureSign {
+                get {
+                    try {
+                        return ((string)(this[this.tableMeasureSign.MeasureSignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MeasureSign\' in table \'MeasureSign\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMeasureSign.MeasureSignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureSignNull() {
+                return this.IsNull(this.tableMeasureSign.MeasureSignColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureSignNull() {
+                this[this.tableMeasureSign.MeasureSignColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1264,6 +1448,7 @@ namespace RalbeRio.Stock.Inventory.InventorySheetDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("InventoryId", "InventoryId");
             tableMapping.ColumnMappings.Add("Date", "Date");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -1272,20 +1457,22 @@ namespace RalbeRio.Stock.Inventory.InventorySheetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.InventorySheet ([AvatarId], [InventoryId], [Date], [Name]) VALUES (@AvatarId, @InventoryId, @Date, @Name); SELECT [Id], [AvatarId], [timestamp], [InventoryId], [Date], [Name] FROM dbo.InventorySheet WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.InventorySheet ([AvatarId], [InventoryId], [Date], [Name], [EmployeeId]) VALUES (@AvatarId, @InventoryId, @Date, @Name, @EmployeeId); SELECT [Id], [AvatarId], [timestamp], [InventoryId], [Date], [Name], [EmployeeId] FROM dbo.InventorySheet WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InventoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Date", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.InventorySheet SET [AvatarId] = @AvatarId, [InventoryId] = @InventoryId, [Date] = @Date, [Name] = @Name WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.InventorySheet SET [AvatarId] = @AvatarId, [InventoryId] = @InventoryId, [Date] = @Date, [Name] = @Name, [EmployeeId] = @EmployeeId WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InventoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Date", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -1299,7 +1486,7 @@ namespace RalbeRio.Stock.Inventory.InventorySheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [AvatarId], [timestamp], [InventoryId], [Date], [Name] FROM dbo.InventorySheet WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [AvatarId], [timestamp], [InventoryId], [Date], [Name], [EmployeeId] FROM dbo.InventorySheet WHERE ([Id] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1456,6 +1643,7 @@ namespace RalbeRio.Stock.Inventory.InventorySheetDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Identifier", "Identifier");
             tableMapping.ColumnMappings.Add("InventorySheetId", "InventorySheetId");
             tableMapping.ColumnMappings.Add("MeasureSign", "MeasureSign");
+            tableMapping.ColumnMappings.Add("Valid", "Valid");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -1652,6 +1840,7 @@ namespace RalbeRio.Stock.Inventory.InventorySheetDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "MeasureSign";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("MeasureSign", "MeasureSign");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
