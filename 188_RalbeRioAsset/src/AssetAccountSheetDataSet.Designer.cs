@@ -79,6 +79,30 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnCollectorCount;
             
+            private global::System.Data.DataColumn columnBookingDate;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnCode;
+            
+            private global::System.Data.DataColumn columnDebitAmount;
+            
+            private global::System.Data.DataColumn columnCreditAmount;
+            
+            private global::System.Data.DataColumn columnFinanceMixed;
+            
+            private global::System.Data.DataColumn columnFinanceMixedFileId;
+            
+            private global::System.Data.DataColumn columnFinanceMixedFileName;
+            
+            private global::System.Data.DataColumn columnTaxYearId;
+            
+            private global::System.Data.DataColumn columnTaxYearName;
+            
+            private global::System.Data.DataColumn columnYearNum;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetAccountSheetDataTable() {
                 this.TableName = "AssetAccountSheet";
@@ -128,6 +152,90 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn CollectorCountColumn {
                 get {
                     return this.columnCollectorCount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookingDateColumn {
+                get {
+                    return this.columnBookingDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CodeColumn {
+                get {
+                    return this.columnCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DebitAmountColumn {
+                get {
+                    return this.columnDebitAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreditAmountColumn {
+                get {
+                    return this.columnCreditAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FinanceMixedColumn {
+                get {
+                    return this.columnFinanceMixed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FinanceMixedFileIdColumn {
+                get {
+                    return this.columnFinanceMixedFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FinanceMixedFileNameColumn {
+                get {
+                    return this.columnFinanceMixedFileName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxYearIdColumn {
+                get {
+                    return this.columnTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxYearNameColumn {
+                get {
+                    return this.columnTaxYearName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YearNumColumn {
+                get {
+                    return this.columnYearNum;
                 }
             }
             
@@ -195,6 +303,18 @@ namespace RalbeRio.Asset {
                 this.columnId = base.Columns["Id"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnSrcFinanceLinkId = base.Columns["SrcFinanceLinkId"];
+                this.columnBookingDate = base.Columns["BookingDate"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnName = base.Columns["Name"];
+                this.columnCode = base.Columns["Code"];
+                this.columnDebitAmount = base.Columns["DebitAmount"];
+                this.columnCreditAmount = base.Columns["CreditAmount"];
+                this.columnFinanceMixed = base.Columns["FinanceMixed"];
+                this.columnFinanceMixedFileId = base.Columns["FinanceMixedFileId"];
+                this.columnFinanceMixedFileName = base.Columns["FinanceMixedFileName"];
+                this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnTaxYearName = base.Columns["TaxYearName"];
+                this.columnYearNum = base.Columns["YearNum"];
                 this.columnCollectorCount = base.Columns["CollectorCount"];
             }
             
@@ -208,6 +328,30 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnSrcFinanceLinkId);
                 this.columnCollectorCount = new global::System.Data.DataColumn("CollectorCount", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollectorCount);
+                this.columnBookingDate = new global::System.Data.DataColumn("BookingDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookingDate);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCode);
+                this.columnDebitAmount = new global::System.Data.DataColumn("DebitAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDebitAmount);
+                this.columnCreditAmount = new global::System.Data.DataColumn("CreditAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreditAmount);
+                this.columnFinanceMixed = new global::System.Data.DataColumn("FinanceMixed", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFinanceMixed);
+                this.columnFinanceMixedFileId = new global::System.Data.DataColumn("FinanceMixedFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFinanceMixedFileId);
+                this.columnFinanceMixedFileName = new global::System.Data.DataColumn("FinanceMixedFileName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFinanceMixedFileName);
+                this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearId);
+                this.columnTaxYearName = new global::System.Data.DataColumn("TaxYearName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearName);
+                this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYearNum);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -336,6 +480,186 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime BookingDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAssetAccountSheet.BookingDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BookingDate\' in table \'AssetAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetAccountSheet.BookingDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetAccountSheet.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'AssetAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetAccountSheet.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetAccountSheet.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetAccountSheet.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetAccountSheet.CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Code\' in table \'AssetAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetAccountSheet.CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal DebitAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetAccountSheet.DebitAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DebitAmount\' in table \'AssetAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetAccountSheet.DebitAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CreditAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetAccountSheet.CreditAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CreditAmount\' in table \'AssetAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetAccountSheet.CreditAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FinanceMixed {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetAccountSheet.FinanceMixedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceMixed\' in table \'AssetAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetAccountSheet.FinanceMixedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int FinanceMixedFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetAccountSheet.FinanceMixedFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceMixedFileId\' in table \'AssetAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetAccountSheet.FinanceMixedFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FinanceMixedFileName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetAccountSheet.FinanceMixedFileNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceMixedFileName\' in table \'AssetAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetAccountSheet.FinanceMixedFileNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxYearId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetAccountSheet.TaxYearIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearId\' in table \'AssetAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetAccountSheet.TaxYearIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxYearName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetAccountSheet.TaxYearNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearName\' in table \'AssetAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetAccountSheet.TaxYearNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int YearNum {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetAccountSheet.YearNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearNum\' in table \'AssetAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetAccountSheet.YearNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableAssetAccountSheet.AvatarIdColumn);
             }
@@ -363,6 +687,126 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCollectorCountNull() {
                 this[this.tableAssetAccountSheet.CollectorCountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBookingDateNull() {
+                return this.IsNull(this.tableAssetAccountSheet.BookingDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBookingDateNull() {
+                this[this.tableAssetAccountSheet.BookingDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableAssetAccountSheet.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableAssetAccountSheet.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetAccountSheet.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetAccountSheet.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCodeNull() {
+                return this.IsNull(this.tableAssetAccountSheet.CodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCodeNull() {
+                this[this.tableAssetAccountSheet.CodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDebitAmountNull() {
+                return this.IsNull(this.tableAssetAccountSheet.DebitAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDebitAmountNull() {
+                this[this.tableAssetAccountSheet.DebitAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreditAmountNull() {
+                return this.IsNull(this.tableAssetAccountSheet.CreditAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreditAmountNull() {
+                this[this.tableAssetAccountSheet.CreditAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceMixedNull() {
+                return this.IsNull(this.tableAssetAccountSheet.FinanceMixedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceMixedNull() {
+                this[this.tableAssetAccountSheet.FinanceMixedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceMixedFileIdNull() {
+                return this.IsNull(this.tableAssetAccountSheet.FinanceMixedFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceMixedFileIdNull() {
+                this[this.tableAssetAccountSheet.FinanceMixedFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceMixedFileNameNull() {
+                return this.IsNull(this.tableAssetAccountSheet.FinanceMixedFileNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceMixedFileNameNull() {
+                this[this.tableAssetAccountSheet.FinanceMixedFileNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearIdNull() {
+                return this.IsNull(this.tableAssetAccountSheet.TaxYearIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearIdNull() {
+                this[this.tableAssetAccountSheet.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearNameNull() {
+                return this.IsNull(this.tableAssetAccountSheet.TaxYearNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearNameNull() {
+                this[this.tableAssetAccountSheet.TaxYearNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearNumNull() {
+                return this.IsNull(this.tableAssetAccountSheet.YearNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearNumNull() {
+                this[this.tableAssetAccountSheet.YearNumColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -517,6 +961,18 @@ namespace RalbeRio.Asset.AssetAccountSheetDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("SrcFinanceLinkId", "SrcFinanceLinkId");
             tableMapping.ColumnMappings.Add("CollectorCount", "CollectorCount");
+            tableMapping.ColumnMappings.Add("BookingDate", "BookingDate");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Code", "Code");
+            tableMapping.ColumnMappings.Add("DebitAmount", "DebitAmount");
+            tableMapping.ColumnMappings.Add("CreditAmount", "CreditAmount");
+            tableMapping.ColumnMappings.Add("FinanceMixed", "FinanceMixed");
+            tableMapping.ColumnMappings.Add("FinanceMixedFileId", "FinanceMixedFileId");
+            tableMapping.ColumnMappings.Add("FinanceMixedFileName", "FinanceMixedFileName");
+            tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("TaxYearName", "TaxYearName");
+            tableMapping.ColumnMappings.Add("YearNum", "YearNum");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

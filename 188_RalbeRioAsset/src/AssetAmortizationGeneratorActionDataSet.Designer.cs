@@ -140,6 +140,68 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnAvatarId;
             
+            private global::System.Data.DataColumn columnAssetFileName;
+            
+            private global::System.Data.DataColumn columnAmortPeriod;
+            
+            private global::System.Data.DataColumn columnAssetGroupId;
+            
+            private global::System.Data.DataColumn columnAssetGroupName;
+            
+            private global::System.Data.DataColumn columnMeasureName;
+            
+            private global::System.Data.DataColumn columnAmortModeId;
+            
+            private global::System.Data.DataColumn columnLedgerModeId;
+            
+            private global::System.Data.DataColumn columnLedgerModeName;
+            
+            private global::System.Data.DataColumn columnKeyByAccount;
+            
+            private global::System.Data.DataColumn columnKeyByLaw;
+            
+            private global::System.Data.DataColumn columnKeyByUser;
+            
+            private global::System.Data.DataColumn columnAssetType;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnInventoryNr;
+            
+            private global::System.Data.DataColumn columnSerialNr;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnBruttoValue;
+            
+            private global::System.Data.DataColumn columnNettoValue;
+            
+            private global::System.Data.DataColumn columnAccountNetto;
+            
+            private global::System.Data.DataColumn columnRemainValue;
+            
+            private global::System.Data.DataColumn columnRemainPercent;
+            
+            private global::System.Data.DataColumn columnDevelopmentReserv;
+            
+            private global::System.Data.DataColumn columnAmortPower;
+            
+            private global::System.Data.DataColumn columnIsGrouped;
+            
+            private global::System.Data.DataColumn columnMeasureId;
+            
+            private global::System.Data.DataColumn columnProductId;
+            
+            private global::System.Data.DataColumn columnBuyingDate;
+            
+            private global::System.Data.DataColumn columnBuyingPrice;
+            
+            private global::System.Data.DataColumn columnAmortedDate;
+            
+            private global::System.Data.DataColumn columnPropertyValue;
+            
+            private global::System.Data.DataColumn columnLastAmortizationDate;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetDataTable() {
                 this.TableName = "Asset";
@@ -180,6 +242,223 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn AssetFileIdColumn {
                 get {
                     return this.columnAssetFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetFileNameColumn {
+                get {
+                    return this.columnAssetFileName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmortPeriodColumn {
+                get {
+                    return this.columnAmortPeriod;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetGroupIdColumn {
+                get {
+                    return this.columnAssetGroupId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetGroupNameColumn {
+                get {
+                    return this.columnAssetGroupName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureNameColumn {
+                get {
+                    return this.columnMeasureName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmortModeIdColumn {
+                get {
+                    return this.columnAmortModeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerModeIdColumn {
+                get {
+                    return this.columnLedgerModeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerModeNameColumn {
+                get {
+                    return this.columnLedgerModeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KeyByAccountColumn {
+                get {
+                    return this.columnKeyByAccount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KeyByLawColumn {
+                get {
+                    return this.columnKeyByLaw;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KeyByUserColumn {
+                get {
+                    return this.columnKeyByUser;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetTypeColumn {
+                get {
+                    return this.columnAssetType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InventoryNrColumn {
+                get {
+                    return this.columnInventoryNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SerialNrColumn {
+                get {
+                    return this.columnSerialNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BruttoValueColumn {
+                get {
+                    return this.columnBruttoValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NettoValueColumn {
+                get {
+                    return this.columnNettoValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountNettoColumn {
+                get {
+                    return this.columnAccountNetto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemainValueColumn {
+                get {
+                    return this.columnRemainValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemainPercentColumn {
+                get {
+                    return this.columnRemainPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DevelopmentReservColumn {
+                get {
+                    return this.columnDevelopmentReserv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmortPowerColumn {
+                get {
+                    return this.columnAmortPower;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsGroupedColumn {
+                get {
+                    return this.columnIsGrouped;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureIdColumn {
+                get {
+                    return this.columnMeasureId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductIdColumn {
+                get {
+                    return this.columnProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BuyingDateColumn {
+                get {
+                    return this.columnBuyingDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BuyingPriceColumn {
+                get {
+                    return this.columnBuyingPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmortedDateColumn {
+                get {
+                    return this.columnAmortedDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropertyValueColumn {
+                get {
+                    return this.columnPropertyValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LastAmortizationDateColumn {
+                get {
+                    return this.columnLastAmortizationDate;
                 }
             }
             
@@ -246,6 +525,37 @@ namespace RalbeRio.Asset {
                 this.columnAssetFileId = base.Columns["AssetFileId"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnId = base.Columns["Id"];
+                this.columnAssetFileName = base.Columns["AssetFileName"];
+                this.columnAmortPeriod = base.Columns["AmortPeriod"];
+                this.columnAssetGroupId = base.Columns["AssetGroupId"];
+                this.columnAssetGroupName = base.Columns["AssetGroupName"];
+                this.columnMeasureName = base.Columns["MeasureName"];
+                this.columnAmortModeId = base.Columns["AmortModeId"];
+                this.columnLedgerModeId = base.Columns["LedgerModeId"];
+                this.columnLedgerModeName = base.Columns["LedgerModeName"];
+                this.columnKeyByAccount = base.Columns["KeyByAccount"];
+                this.columnKeyByLaw = base.Columns["KeyByLaw"];
+                this.columnKeyByUser = base.Columns["KeyByUser"];
+                this.columnAssetType = base.Columns["AssetType"];
+                this.columnName = base.Columns["Name"];
+                this.columnInventoryNr = base.Columns["InventoryNr"];
+                this.columnSerialNr = base.Columns["SerialNr"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnBruttoValue = base.Columns["BruttoValue"];
+                this.columnNettoValue = base.Columns["NettoValue"];
+                this.columnAccountNetto = base.Columns["AccountNetto"];
+                this.columnRemainValue = base.Columns["RemainValue"];
+                this.columnRemainPercent = base.Columns["RemainPercent"];
+                this.columnDevelopmentReserv = base.Columns["DevelopmentReserv"];
+                this.columnAmortPower = base.Columns["AmortPower"];
+                this.columnIsGrouped = base.Columns["IsGrouped"];
+                this.columnMeasureId = base.Columns["MeasureId"];
+                this.columnProductId = base.Columns["ProductId"];
+                this.columnBuyingDate = base.Columns["BuyingDate"];
+                this.columnBuyingPrice = base.Columns["BuyingPrice"];
+                this.columnAmortedDate = base.Columns["AmortedDate"];
+                this.columnPropertyValue = base.Columns["PropertyValue"];
+                this.columnLastAmortizationDate = base.Columns["LastAmortizationDate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -256,6 +566,68 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnAssetFileName = new global::System.Data.DataColumn("AssetFileName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetFileName);
+                this.columnAmortPeriod = new global::System.Data.DataColumn("AmortPeriod", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmortPeriod);
+                this.columnAssetGroupId = new global::System.Data.DataColumn("AssetGroupId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetGroupId);
+                this.columnAssetGroupName = new global::System.Data.DataColumn("AssetGroupName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetGroupName);
+                this.columnMeasureName = new global::System.Data.DataColumn("MeasureName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureName);
+                this.columnAmortModeId = new global::System.Data.DataColumn("AmortModeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmortModeId);
+                this.columnLedgerModeId = new global::System.Data.DataColumn("LedgerModeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerModeId);
+                this.columnLedgerModeName = new global::System.Data.DataColumn("LedgerModeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerModeName);
+                this.columnKeyByAccount = new global::System.Data.DataColumn("KeyByAccount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKeyByAccount);
+                this.columnKeyByLaw = new global::System.Data.DataColumn("KeyByLaw", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKeyByLaw);
+                this.columnKeyByUser = new global::System.Data.DataColumn("KeyByUser", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKeyByUser);
+                this.columnAssetType = new global::System.Data.DataColumn("AssetType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetType);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnInventoryNr = new global::System.Data.DataColumn("InventoryNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInventoryNr);
+                this.columnSerialNr = new global::System.Data.DataColumn("SerialNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSerialNr);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnBruttoValue = new global::System.Data.DataColumn("BruttoValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBruttoValue);
+                this.columnNettoValue = new global::System.Data.DataColumn("NettoValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNettoValue);
+                this.columnAccountNetto = new global::System.Data.DataColumn("AccountNetto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountNetto);
+                this.columnRemainValue = new global::System.Data.DataColumn("RemainValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemainValue);
+                this.columnRemainPercent = new global::System.Data.DataColumn("RemainPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemainPercent);
+                this.columnDevelopmentReserv = new global::System.Data.DataColumn("DevelopmentReserv", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDevelopmentReserv);
+                this.columnAmortPower = new global::System.Data.DataColumn("AmortPower", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmortPower);
+                this.columnIsGrouped = new global::System.Data.DataColumn("IsGrouped", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsGrouped);
+                this.columnMeasureId = new global::System.Data.DataColumn("MeasureId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureId);
+                this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductId);
+                this.columnBuyingDate = new global::System.Data.DataColumn("BuyingDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBuyingDate);
+                this.columnBuyingPrice = new global::System.Data.DataColumn("BuyingPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBuyingPrice);
+                this.columnAmortedDate = new global::System.Data.DataColumn("AmortedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmortedDate);
+                this.columnPropertyValue = new global::System.Data.DataColumn("PropertyValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyValue);
+                this.columnLastAmortizationDate = new global::System.Data.DataColumn("LastAmortizationDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLastAmortizationDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -388,6 +760,781 @@ namespace RalbeRio.Asset {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetFileNameNull() {
+                return this.IsNull(this.tableAsset.AssetFileNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetFileNameNull() {
+                this[this.tableAsset.AssetFileNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmortPeriodNull() {
+                return this.IsNull(this.tableAsset.AmortPeriodColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmortPeriodNull() {
+                this[this.tableAsset.AmortPeriodColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetGroupIdNull() {
+                return this.IsNull(this.tableAsset.AssetGroupIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetGroupIdNull() {
+                this[this.tableAsset.AssetGroupIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetGroupNameNull() {
+                return this.IsNull(this.tableAsset.AssetGroupNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetGroupNameNull() {
+                this[this.tableAsset.AssetGroupNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureNameNull() {
+                return this.IsNull(this.tableAsset.MeasureNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureNameNull() {
+                this[this.tableAsset.MeasureNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmortModeIdNull() {
+                return this.IsNull(this.tableAsset.AmortModeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmortModeIdNull() {
+                this[this.tableAsset.AmortModeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerModeIdNull() {
+                return this.IsNull(this.tableAsset.LedgerModeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerModeIdNull() {
+                this[this.tableAsset.LedgerModeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerModeNameNull() {
+                return this.IsNull(this.tableAsset.LedgerModeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerModeNameNull() {
+                this[this.tableAsset.LedgerModeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKeyByAccountNull() {
+                return this.IsNull(this.tableAsset.KeyByAccountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKeyByAccountNull() {
+                this[this.tableAsset.KeyByAccountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKeyByLawNull() {
+                return this.IsNull(this.tableAsset.KeyByLawColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKeyByLawNull() {
+                this[this.tableAsset.KeyByLawColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKeyByUserNull() {
+                return this.IsNull(this.tableAsset.KeyByUserColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKeyByUserNull() {
+                this[this.tableAsset.KeyByUserColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetTypeNull() {
+                return this.IsNull(this.tableAsset.AssetTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetTypeNull() {
+                this[this.tableAsset.AssetTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAsset.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAsset.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInventoryNrNull() {
+                return this.IsNull(this.tableAsset.InventoryNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInventoryNrNull() {
+                this[this.tableAsset.InventoryNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSerialNrNull() {
+                return this.IsNull(this.tableAsset.SerialNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSerialNrNull() {
+                this[this.tableAsset.SerialNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableAsset.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableAsset.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBruttoValueNull() {
+                return this.IsNull(this.tableAsset.BruttoValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBruttoValueNull() {
+                this[this.tableAsset.BruttoValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNettoValueNull() {
+                return this.IsNull(this.tableAsset.NettoValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNettoValueNull() {
+                this[this.tableAsset.NettoValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccountNettoNull() {
+                return this.IsNull(this.tableAsset.AccountNettoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountNettoNull() {
+                this[this.tableAsset.AccountNettoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemainValueNull() {
+                return this.IsNull(this.tableAsset.RemainValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemainValueNull() {
+                this[this.tableAsset.RemainValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemainPercentNull() {
+                return this.IsNull(this.tableAsset.RemainPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemainPercentNull() {
+                this[this.tableAsset.RemainPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDevelopmentReservNull() {
+                return this.IsNull(this.tableAsset.DevelopmentReservColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDevelopmentReservNull() {
+                this[this.tableAsset.DevelopmentReservColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmortPowerNull() {
+                return this.IsNull(this.tableAsset.AmortPowerColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmortPowerNull() {
+                this[this.tableAsset.AmortPowerColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsGroupedNull() {
+                return this.IsNull(this.tableAsset.IsGroupedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsGroupedNull() {
+                this[this.tableAsset.IsGroupedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureIdNull() {
+                return this.IsNull(this.tableAsset.MeasureIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureIdNull() {
+                this[this.tableAsset.MeasureIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductIdNull() {
+                return this.IsNull(this.tableAsset.ProductIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductIdNull() {
+                this[this.tableAsset.ProductIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBuyingDateNull() {
+                return this.IsNull(this.tableAsset.BuyingDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBuyingDateNull() {
+                this[this.tableAsset.BuyingDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBuyingPriceNull() {
+                return this.IsNull(this.tableAsset.BuyingPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBuyingPriceNull() {
+                this[this.tableAsset.BuyingPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmortedDateNull() {
+                return this.IsNull(this.tableAsset.AmortedDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmortedDateNull() {
+                this[this.tableAsset.AmortedDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPropertyValueNull() {
+                return this.IsNull(this.tableAsset.PropertyValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPropertyValueNull() {
+                this[this.tableAsset.PropertyValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLastAmortizationDateNull() {
+                return this.IsNull(this.tableAsset.LastAmortizationDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLastAmortizationDateNull() {
+                this[this.tableAsset.LastAmortizationDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AssetFileName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.AssetFileNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetFileName\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AssetFileNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AmortPeriod {
+                get {
+                    try {
+                        return ((int)(this[this.tableAsset.AmortPeriodColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AmortPeriod\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AmortPeriodColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AssetGroupId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAsset.AssetGroupIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetGroupId\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AssetGroupIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AssetGroupName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.AssetGroupNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetGroupName\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AssetGroupNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MeasureName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.MeasureNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MeasureName\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.MeasureNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AmortModeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAsset.AmortModeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AmortModeId\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AmortModeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int LedgerModeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAsset.LedgerModeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerModeId\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.LedgerModeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LedgerModeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.LedgerModeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerModeName\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.LedgerModeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal KeyByAccount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.KeyByAccountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'KeyByAccount\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.KeyByAccountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal KeyByLaw {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.KeyByLawColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'KeyByLaw\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.KeyByLawColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal KeyByUser {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.KeyByUserColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'KeyByUser\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.KeyByUserColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AssetType {
+                get {
+                    try {
+                        return ((int)(this[this.tableAsset.AssetTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetType\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AssetTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InventoryNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.InventoryNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InventoryNr\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.InventoryNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SerialNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.SerialNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SerialNr\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.SerialNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BruttoValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.BruttoValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BruttoValue\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.BruttoValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal NettoValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.NettoValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NettoValue\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.NettoValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal AccountNetto {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.AccountNettoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountNetto\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AccountNettoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RemainValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.RemainValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RemainValue\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.RemainValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RemainPercent {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.RemainPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RemainPercent\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.RemainPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal DevelopmentReserv {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.DevelopmentReservColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DevelopmentReserv\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.DevelopmentReservColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal AmortPower {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.AmortPowerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AmortPower\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AmortPowerColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGrouped {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAsset.IsGroupedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsGrouped\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.IsGroupedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MeasureId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAsset.MeasureIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MeasureId\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.MeasureIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAsset.ProductIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductId\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.ProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime BuyingDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAsset.BuyingDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BuyingDate\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.BuyingDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BuyingPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.BuyingPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BuyingPrice\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.BuyingPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime AmortedDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAsset.AmortedDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AmortedDate\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AmortedDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PropertyValue {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.PropertyValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PropertyValue\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.PropertyValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime LastAmortizationDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAsset.LastAmortizationDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LastAmortizationDate\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.LastAmortizationDateColumn] = value;
+                }
+            }
+            
         }
         
         /// <summary>
@@ -429,6 +1576,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetFileDataTable() {
                 this.TableName = "AssetFile";
@@ -457,6 +1606,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -519,12 +1675,15 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -607,6 +1766,31 @@ namespace RalbeRio.Asset {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetFile.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFile.NameColumn] = value;
+                }
+            }
+            
         }
         
         /// <summary>
@@ -648,6 +1832,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetGroupDataTable() {
                 this.TableName = "AssetGroup";
@@ -676,6 +1862,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -738,12 +1931,15 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -826,6 +2022,31 @@ namespace RalbeRio.Asset {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetGroup.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetGroup.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetGroup.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetGroup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetGroup.NameColumn] = value;
+                }
+            }
+            
         }
         
         /// <summary>
@@ -867,6 +2088,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PropertyDataTable() {
                 this.TableName = "Property";
@@ -895,6 +2118,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -957,12 +2187,15 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1042,6 +2275,31 @@ namespace RalbeRio.Asset {
                 }
                 set {
                     this[this.tableProperty.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableProperty.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableProperty.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableProperty.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Property\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProperty.NameColumn] = value;
                 }
             }
             
@@ -1196,6 +2454,37 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AssetFileId", "AssetFileId");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("AssetFileName", "AssetFileName");
+            tableMapping.ColumnMappings.Add("AmortPeriod", "AmortPeriod");
+            tableMapping.ColumnMappings.Add("AssetGroupId", "AssetGroupId");
+            tableMapping.ColumnMappings.Add("AssetGroupName", "AssetGroupName");
+            tableMapping.ColumnMappings.Add("MeasureName", "MeasureName");
+            tableMapping.ColumnMappings.Add("AmortModeId", "AmortModeId");
+            tableMapping.ColumnMappings.Add("LedgerModeId", "LedgerModeId");
+            tableMapping.ColumnMappings.Add("LedgerModeName", "LedgerModeName");
+            tableMapping.ColumnMappings.Add("KeyByAccount", "KeyByAccount");
+            tableMapping.ColumnMappings.Add("KeyByLaw", "KeyByLaw");
+            tableMapping.ColumnMappings.Add("KeyByUser", "KeyByUser");
+            tableMapping.ColumnMappings.Add("AssetType", "AssetType");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("InventoryNr", "InventoryNr");
+            tableMapping.ColumnMappings.Add("SerialNr", "SerialNr");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("BruttoValue", "BruttoValue");
+            tableMapping.ColumnMappings.Add("NettoValue", "NettoValue");
+            tableMapping.ColumnMappings.Add("AccountNetto", "AccountNetto");
+            tableMapping.ColumnMappings.Add("RemainValue", "RemainValue");
+            tableMapping.ColumnMappings.Add("RemainPercent", "RemainPercent");
+            tableMapping.ColumnMappings.Add("DevelopmentReserv", "DevelopmentReserv");
+            tableMapping.ColumnMappings.Add("AmortPower", "AmortPower");
+            tableMapping.ColumnMappings.Add("IsGrouped", "IsGrouped");
+            tableMapping.ColumnMappings.Add("MeasureId", "MeasureId");
+            tableMapping.ColumnMappings.Add("ProductId", "ProductId");
+            tableMapping.ColumnMappings.Add("BuyingDate", "BuyingDate");
+            tableMapping.ColumnMappings.Add("BuyingPrice", "BuyingPrice");
+            tableMapping.ColumnMappings.Add("AmortedDate", "AmortedDate");
+            tableMapping.ColumnMappings.Add("PropertyValue", "PropertyValue");
+            tableMapping.ColumnMappings.Add("LastAmortizationDate", "LastAmortizationDate");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1209,7 +2498,7 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT a.Id, a.AvatarId, a.AssetFileId, af.Name AS AssetFileName, af.AmortPeriod, a.AssetGroupId, ag.Name AS AssetGroupName, ag.MeasureName, a.AmortModeId, a.LedgerModeId, lm.Name AS LedgerModeName, lm.KeyByAccount, lm.KeyByLaw, lm.KeyByUser, a.AssetType, a.Name, a.InventoryNr, a.SerialNr, a.VoucherNum, a.BruttoValue, a.NettoValue, a.AccountNetto, a.RemainValue, a.RemainPercent, a.DevelopmentReserv, a.AmortPower, a.IsGrouped, a.BuyingDate, a.BuyingPrice, a.AmortedDate, (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE (ap.AvatarId = a.AvatarId) AND (ap.PropertyId = @Property)) AS PropertyValue, (SELECT MAX(am.EventDate) FROM dbo.AssetMovement am WHERE (am.AssetId = a.Id) AND (am.MovementEventId = 2)) AS LastAmortizationDate FROM dbo.Asset a INNER JOIN dbo.AssetFile af ON a.AssetFileId = af.Id LEFT OUTER JOIN dbo.AssetGroup ag ON a.AssetGroupId = ag.Id LEFT OUTER JOIN dbo.LedgerMode lm ON a.LedgerModeId = lm.Id WHERE (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (ISNULL((SELECT udr.Access FROM dbo.UserDataRight udr INNER JOIN dbo.DataSpace ds ON udr.DataSpaceId = ds.Id WHERE (udr.ContoUserId = @UserId) AND (ds.Name = N'162.' + CAST(a.AssetFileId AS nvarchar(10)))), ISNULL((SELECT MAX(gdr.Access) FROM dbo.ContoUserGroup cug INNER JOIN dbo.GroupDataRight gdr ON cug.UserGroupId = gdr.UserGroupId INNER JOIN dbo.DataSpace ds ON gdr.DataSpaceId = ds.Id WHERE (cug.ContoUserId = @UserId) AND (ds.Name = N'162.' + CAST(a.AssetFileId AS nvarchar(10)))), ISNULL((SELECT cu.DefaultDataRight FROM dbo.ContoUser cu WHERE (cu.Id = @UserId)), (SELECT CAST(sp.CurValue AS int) FROM dbo.SystemProfile sp WHERE (sp.Id = N'Right.DataSpace.Default'))))) <> 0) AND (ISNULL(a.VoucherNum, '') LIKE @VoucherNumFilterAdv) AND (ISNULL(a.InventoryNr, '') LIKE @InventoryNrFilterAdv) AND (ISNULL(CAST(a.AssetType AS nvarchar(20)), '') LIKE @TypeFilterAdv) AND (ISNULL(a.SerialNr, '') LIKE @SerialNrFilterAdv) AND (ISNULL(a.Name, '') LIKE @NameFilterAdv) AND (@Property = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE (ap.AvatarId = a.AvatarId) AND (ap.PropertyId = @Property) AND (ap.Value LIKE @PropertyValueFilterAdv))) AND (@AssetGroupId = 0 OR a.AssetGroupId = @AssetGroupId) AND (@LedgerModeId = 0 OR a.LedgerModeId = @LedgerModeId) AND (@AmortMode = -1 OR a.AmortModeId = @AmortMode) AND (a.BuyingDate <= @AmortizationDate) ORDER BY a.Name";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.AvatarId, a.AssetFileId, af.Name AS AssetFileName, af.AmortPeriod, a.AssetGroupId, ag.Name AS AssetGroupName, ag.MeasureName, a.AmortModeId, a.LedgerModeId, lm.Name AS LedgerModeName, lm.KeyByAccount, lm.KeyByLaw, lm.KeyByUser, a.AssetType, a.Name, a.InventoryNr, a.SerialNr, a.VoucherNum, a.BruttoValue, a.NettoValue, a.AccountNetto, a.RemainValue, a.RemainPercent, a.DevelopmentReserv, a.AmortPower, a.IsGrouped, a.MeasureId, a.ProductId, a.BuyingDate, a.BuyingPrice, a.AmortedDate, (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE (ap.AvatarId = a.AvatarId) AND (ap.PropertyId = @Property)) AS PropertyValue, (SELECT MAX(am.EventDate) FROM dbo.AssetMovement am WHERE (am.AssetId = a.Id) AND (am.MovementEventId = 2)) AS LastAmortizationDate FROM dbo.Asset a INNER JOIN dbo.AssetFile af ON a.AssetFileId = af.Id LEFT OUTER JOIN dbo.AssetGroup ag ON a.AssetGroupId = ag.Id LEFT OUTER JOIN dbo.LedgerMode lm ON a.LedgerModeId = lm.Id WHERE (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (ISNULL((SELECT udr.Access FROM dbo.UserDataRight udr INNER JOIN dbo.DataSpace ds ON udr.DataSpaceId = ds.Id WHERE (udr.ContoUserId = @UserId) AND (ds.Name = N'162.' + CAST(a.AssetFileId AS nvarchar(10)))), ISNULL((SELECT MAX(gdr.Access) FROM dbo.ContoUserGroup cug INNER JOIN dbo.GroupDataRight gdr ON cug.UserGroupId = gdr.UserGroupId INNER JOIN dbo.DataSpace ds ON gdr.DataSpaceId = ds.Id WHERE (cug.ContoUserId = @UserId) AND (ds.Name = N'162.' + CAST(a.AssetFileId AS nvarchar(10)))), ISNULL((SELECT cu.DefaultDataRight FROM dbo.ContoUser cu WHERE (cu.Id = @UserId)), (SELECT CAST(sp.CurValue AS int) FROM dbo.SystemProfile sp WHERE (sp.Id = N'Right.DataSpace.Default'))))) <> 0) AND (ISNULL(a.VoucherNum, '') LIKE @VoucherNumFilterAdv) AND (ISNULL(a.InventoryNr, '') LIKE @InventoryNrFilterAdv) AND (ISNULL(CAST(a.AssetType AS nvarchar(20)), '') LIKE @TypeFilterAdv) AND (ISNULL(a.SerialNr, '') LIKE @SerialNrFilterAdv) AND (ISNULL(a.Name, '') LIKE @NameFilterAdv) AND (@Property = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE (ap.AvatarId = a.AvatarId) AND (ap.PropertyId = @Property) AND (ap.Value LIKE @PropertyValueFilterAdv))) AND (@AssetGroupId = 0 OR a.AssetGroupId = @AssetGroupId) AND (@LedgerModeId = 0 OR a.LedgerModeId = @LedgerModeId) AND (@AmortMode = -1 OR a.AmortModeId = @AmortMode) AND (a.BuyingDate <= @AmortizationDate) ORDER BY a.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Property", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1395,6 +2684,7 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             tableMapping.DataSetTable = "AssetFile";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1550,6 +2840,7 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             tableMapping.DataSetTable = "AssetGroup";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1701,6 +2992,7 @@ namespace RalbeRio.Asset.AssetAmortizationGeneratorActionDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Property";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }

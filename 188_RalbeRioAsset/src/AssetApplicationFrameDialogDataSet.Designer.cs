@@ -374,6 +374,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnUsableValue;
             
+            private global::System.Data.DataColumn columnYearNum;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetSpareFrameDataTable() {
                 this.TableName = "AssetSpareFrame";
@@ -409,6 +411,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn UsableValueColumn {
                 get {
                     return this.columnUsableValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YearNumColumn {
+                get {
+                    return this.columnYearNum;
                 }
             }
             
@@ -472,6 +481,7 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnYearNum = base.Columns["YearNum"];
                 this.columnUsableValue = base.Columns["UsableValue"];
             }
             
@@ -481,6 +491,8 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnId);
                 this.columnUsableValue = new global::System.Data.DataColumn("UsableValue", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUsableValue);
+                this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYearNum);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -579,6 +591,21 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int YearNum {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetSpareFrame.YearNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearNum\' in table \'AssetSpareFrame\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetSpareFrame.YearNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUsableValueNull() {
                 return this.IsNull(this.tableAssetSpareFrame.UsableValueColumn);
             }
@@ -586,6 +613,16 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUsableValueNull() {
                 this[this.tableAssetSpareFrame.UsableValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearNumNull() {
+                return this.IsNull(this.tableAssetSpareFrame.YearNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearNumNull() {
+                this[this.tableAssetSpareFrame.YearNumColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1265,6 +1302,7 @@ namespace RalbeRio.Asset.AssetApplicationFrameDialogDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("YearNum", "YearNum");
             tableMapping.ColumnMappings.Add("UsableValue", "UsableValue");
+            tableMapping.ColumnMappings.Add("YearNum", "YearNum");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

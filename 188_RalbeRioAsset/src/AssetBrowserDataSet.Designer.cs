@@ -192,6 +192,68 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnValue;
             
+            private global::System.Data.DataColumn columnAssetFileName;
+            
+            private global::System.Data.DataColumn columnAmortPeriod;
+            
+            private global::System.Data.DataColumn columnAssetGroupId;
+            
+            private global::System.Data.DataColumn columnAssetGroupName;
+            
+            private global::System.Data.DataColumn columnMeasureName;
+            
+            private global::System.Data.DataColumn columnAmortModeId;
+            
+            private global::System.Data.DataColumn columnLedgerModeId;
+            
+            private global::System.Data.DataColumn columnLedgerModeName;
+            
+            private global::System.Data.DataColumn columnKeyByAccount;
+            
+            private global::System.Data.DataColumn columnKeyByLaw;
+            
+            private global::System.Data.DataColumn columnAssetType;
+            
+            private global::System.Data.DataColumn columnBarCode;
+            
+            private global::System.Data.DataColumn columnInventoryNr;
+            
+            private global::System.Data.DataColumn columnSerialNr;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnBruttoValue;
+            
+            private global::System.Data.DataColumn columnNettoValue;
+            
+            private global::System.Data.DataColumn columnAccountNetto;
+            
+            private global::System.Data.DataColumn columnRemainValue;
+            
+            private global::System.Data.DataColumn columnRemainPercent;
+            
+            private global::System.Data.DataColumn columnDevelopmentReserv;
+            
+            private global::System.Data.DataColumn columnAmortPower;
+            
+            private global::System.Data.DataColumn columnBuyingDate;
+            
+            private global::System.Data.DataColumn columnBuyingPrice;
+            
+            private global::System.Data.DataColumn columnAmortedDate;
+            
+            private global::System.Data.DataColumn columnIsDisposed;
+            
+            private global::System.Data.DataColumn columnIsAmorted;
+            
+            private global::System.Data.DataColumn columnIsScrapped;
+            
+            private global::System.Data.DataColumn columnIsGrouped;
+            
+            private global::System.Data.DataColumn columnStatus;
+            
+            private global::System.Data.DataColumn columnPropertyValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetDataTable() {
                 this.TableName = "Asset";
@@ -270,6 +332,223 @@ namespace RalbeRio.Asset {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetFileNameColumn {
+                get {
+                    return this.columnAssetFileName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmortPeriodColumn {
+                get {
+                    return this.columnAmortPeriod;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetGroupIdColumn {
+                get {
+                    return this.columnAssetGroupId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetGroupNameColumn {
+                get {
+                    return this.columnAssetGroupName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureNameColumn {
+                get {
+                    return this.columnMeasureName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmortModeIdColumn {
+                get {
+                    return this.columnAmortModeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerModeIdColumn {
+                get {
+                    return this.columnLedgerModeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerModeNameColumn {
+                get {
+                    return this.columnLedgerModeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KeyByAccountColumn {
+                get {
+                    return this.columnKeyByAccount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KeyByLawColumn {
+                get {
+                    return this.columnKeyByLaw;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetTypeColumn {
+                get {
+                    return this.columnAssetType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BarCodeColumn {
+                get {
+                    return this.columnBarCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InventoryNrColumn {
+                get {
+                    return this.columnInventoryNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SerialNrColumn {
+                get {
+                    return this.columnSerialNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BruttoValueColumn {
+                get {
+                    return this.columnBruttoValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NettoValueColumn {
+                get {
+                    return this.columnNettoValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountNettoColumn {
+                get {
+                    return this.columnAccountNetto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemainValueColumn {
+                get {
+                    return this.columnRemainValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemainPercentColumn {
+                get {
+                    return this.columnRemainPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DevelopmentReservColumn {
+                get {
+                    return this.columnDevelopmentReserv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmortPowerColumn {
+                get {
+                    return this.columnAmortPower;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BuyingDateColumn {
+                get {
+                    return this.columnBuyingDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BuyingPriceColumn {
+                get {
+                    return this.columnBuyingPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmortedDateColumn {
+                get {
+                    return this.columnAmortedDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDisposedColumn {
+                get {
+                    return this.columnIsDisposed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsAmortedColumn {
+                get {
+                    return this.columnIsAmorted;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsScrappedColumn {
+                get {
+                    return this.columnIsScrapped;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsGroupedColumn {
+                get {
+                    return this.columnIsGrouped;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StatusColumn {
+                get {
+                    return this.columnStatus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropertyValueColumn {
+                get {
+                    return this.columnPropertyValue;
+                }
+            }
+            
             
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -342,6 +621,37 @@ namespace RalbeRio.Asset {
                 this.columnRepositoryItemXAssetStatus = base.Columns["RepositoryItemXAssetStatus"];
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnHasValue = base.Columns["HasValue"];
+                this.columnAssetFileName = base.Columns["AssetFileName"];
+                this.columnAmortPeriod = base.Columns["AmortPeriod"];
+                this.columnAssetGroupId = base.Columns["AssetGroupId"];
+                this.columnAssetGroupName = base.Columns["AssetGroupName"];
+                this.columnMeasureName = base.Columns["MeasureName"];
+                this.columnAmortModeId = base.Columns["AmortModeId"];
+                this.columnLedgerModeId = base.Columns["LedgerModeId"];
+                this.columnLedgerModeName = base.Columns["LedgerModeName"];
+                this.columnKeyByAccount = base.Columns["KeyByAccount"];
+                this.columnKeyByLaw = base.Columns["KeyByLaw"];
+                this.columnAssetType = base.Columns["AssetType"];
+                this.columnBarCode = base.Columns["BarCode"];
+                this.columnInventoryNr = base.Columns["InventoryNr"];
+                this.columnSerialNr = base.Columns["SerialNr"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnBruttoValue = base.Columns["BruttoValue"];
+                this.columnNettoValue = base.Columns["NettoValue"];
+                this.columnAccountNetto = base.Columns["AccountNetto"];
+                this.columnRemainValue = base.Columns["RemainValue"];
+                this.columnRemainPercent = base.Columns["RemainPercent"];
+                this.columnDevelopmentReserv = base.Columns["DevelopmentReserv"];
+                this.columnAmortPower = base.Columns["AmortPower"];
+                this.columnBuyingDate = base.Columns["BuyingDate"];
+                this.columnBuyingPrice = base.Columns["BuyingPrice"];
+                this.columnAmortedDate = base.Columns["AmortedDate"];
+                this.columnIsDisposed = base.Columns["IsDisposed"];
+                this.columnIsAmorted = base.Columns["IsAmorted"];
+                this.columnIsScrapped = base.Columns["IsScrapped"];
+                this.columnIsGrouped = base.Columns["IsGrouped"];
+                this.columnStatus = base.Columns["Status"];
+                this.columnPropertyValue = base.Columns["PropertyValue"];
                 this.columnValue = base.Columns["Value"];
             }
             
@@ -363,6 +673,68 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnHasValue);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
+                this.columnAssetFileName = new global::System.Data.DataColumn("AssetFileName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetFileName);
+                this.columnAmortPeriod = new global::System.Data.DataColumn("AmortPeriod", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmortPeriod);
+                this.columnAssetGroupId = new global::System.Data.DataColumn("AssetGroupId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetGroupId);
+                this.columnAssetGroupName = new global::System.Data.DataColumn("AssetGroupName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetGroupName);
+                this.columnMeasureName = new global::System.Data.DataColumn("MeasureName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureName);
+                this.columnAmortModeId = new global::System.Data.DataColumn("AmortModeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmortModeId);
+                this.columnLedgerModeId = new global::System.Data.DataColumn("LedgerModeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerModeId);
+                this.columnLedgerModeName = new global::System.Data.DataColumn("LedgerModeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerModeName);
+                this.columnKeyByAccount = new global::System.Data.DataColumn("KeyByAccount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKeyByAccount);
+                this.columnKeyByLaw = new global::System.Data.DataColumn("KeyByLaw", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKeyByLaw);
+                this.columnAssetType = new global::System.Data.DataColumn("AssetType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetType);
+                this.columnBarCode = new global::System.Data.DataColumn("BarCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBarCode);
+                this.columnInventoryNr = new global::System.Data.DataColumn("InventoryNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInventoryNr);
+                this.columnSerialNr = new global::System.Data.DataColumn("SerialNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSerialNr);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnBruttoValue = new global::System.Data.DataColumn("BruttoValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBruttoValue);
+                this.columnNettoValue = new global::System.Data.DataColumn("NettoValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNettoValue);
+                this.columnAccountNetto = new global::System.Data.DataColumn("AccountNetto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountNetto);
+                this.columnRemainValue = new global::System.Data.DataColumn("RemainValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemainValue);
+                this.columnRemainPercent = new global::System.Data.DataColumn("RemainPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemainPercent);
+                this.columnDevelopmentReserv = new global::System.Data.DataColumn("DevelopmentReserv", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDevelopmentReserv);
+                this.columnAmortPower = new global::System.Data.DataColumn("AmortPower", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmortPower);
+                this.columnBuyingDate = new global::System.Data.DataColumn("BuyingDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBuyingDate);
+                this.columnBuyingPrice = new global::System.Data.DataColumn("BuyingPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBuyingPrice);
+                this.columnAmortedDate = new global::System.Data.DataColumn("AmortedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmortedDate);
+                this.columnIsDisposed = new global::System.Data.DataColumn("IsDisposed", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDisposed);
+                this.columnIsAmorted = new global::System.Data.DataColumn("IsAmorted", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsAmorted);
+                this.columnIsScrapped = new global::System.Data.DataColumn("IsScrapped", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsScrapped);
+                this.columnIsGrouped = new global::System.Data.DataColumn("IsGrouped", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsGrouped);
+                this.columnStatus = new global::System.Data.DataColumn("Status", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatus);
+                this.columnPropertyValue = new global::System.Data.DataColumn("PropertyValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -571,6 +943,471 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AssetFileName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.AssetFileNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetFileName\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AssetFileNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AmortPeriod {
+                get {
+                    try {
+                        return ((int)(this[this.tableAsset.AmortPeriodColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AmortPeriod\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AmortPeriodColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AssetGroupId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAsset.AssetGroupIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetGroupId\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AssetGroupIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AssetGroupName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.AssetGroupNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetGroupName\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AssetGroupNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MeasureName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.MeasureNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MeasureName\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.MeasureNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AmortModeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAsset.AmortModeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AmortModeId\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AmortModeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int LedgerModeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAsset.LedgerModeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerModeId\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.LedgerModeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LedgerModeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.LedgerModeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerModeName\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.LedgerModeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal KeyByAccount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.KeyByAccountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'KeyByAccount\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.KeyByAccountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal KeyByLaw {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.KeyByLawColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'KeyByLaw\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.KeyByLawColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AssetType {
+                get {
+                    try {
+                        return ((int)(this[this.tableAsset.AssetTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetType\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AssetTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BarCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.BarCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BarCode\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.BarCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InventoryNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.InventoryNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InventoryNr\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.InventoryNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SerialNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.SerialNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SerialNr\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.SerialNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BruttoValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.BruttoValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BruttoValue\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.BruttoValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal NettoValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.NettoValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NettoValue\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.NettoValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal AccountNetto {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.AccountNettoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountNetto\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AccountNettoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RemainValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.RemainValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RemainValue\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.RemainValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RemainPercent {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.RemainPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RemainPercent\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.RemainPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal DevelopmentReserv {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.DevelopmentReservColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DevelopmentReserv\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.DevelopmentReservColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal AmortPower {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.AmortPowerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AmortPower\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AmortPowerColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime BuyingDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAsset.BuyingDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BuyingDate\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.BuyingDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BuyingPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAsset.BuyingPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BuyingPrice\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.BuyingPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime AmortedDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAsset.AmortedDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AmortedDate\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.AmortedDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDisposed {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAsset.IsDisposedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsDisposed\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.IsDisposedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmorted {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAsset.IsAmortedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsAmorted\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.IsAmortedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsScrapped {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAsset.IsScrappedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsScrapped\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.IsScrappedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGrouped {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAsset.IsGroupedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsGrouped\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.IsGroupedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Status {
+                get {
+                    try {
+                        return ((int)(this[this.tableAsset.StatusColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Status\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.StatusColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PropertyValue {
+                get {
+                    try {
+                        return ((string)(this[this.tableAsset.PropertyValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PropertyValue\' in table \'Asset\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAsset.PropertyValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAssetFileIdNull() {
                 return this.IsNull(this.tableAsset.AssetFileIdColumn);
             }
@@ -620,6 +1457,316 @@ namespace RalbeRio.Asset {
                 this[this.tableAsset.ValueColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetFileNameNull() {
+                return this.IsNull(this.tableAsset.AssetFileNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetFileNameNull() {
+                this[this.tableAsset.AssetFileNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmortPeriodNull() {
+                return this.IsNull(this.tableAsset.AmortPeriodColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmortPeriodNull() {
+                this[this.tableAsset.AmortPeriodColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetGroupIdNull() {
+                return this.IsNull(this.tableAsset.AssetGroupIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetGroupIdNull() {
+                this[this.tableAsset.AssetGroupIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetGroupNameNull() {
+                return this.IsNull(this.tableAsset.AssetGroupNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetGroupNameNull() {
+                this[this.tableAsset.AssetGroupNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureNameNull() {
+                return this.IsNull(this.tableAsset.MeasureNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureNameNull() {
+                this[this.tableAsset.MeasureNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmortModeIdNull() {
+                return this.IsNull(this.tableAsset.AmortModeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmortModeIdNull() {
+                this[this.tableAsset.AmortModeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerModeIdNull() {
+                return this.IsNull(this.tableAsset.LedgerModeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerModeIdNull() {
+                this[this.tableAsset.LedgerModeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerModeNameNull() {
+                return this.IsNull(this.tableAsset.LedgerModeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerModeNameNull() {
+                this[this.tableAsset.LedgerModeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKeyByAccountNull() {
+                return this.IsNull(this.tableAsset.KeyByAccountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKeyByAccountNull() {
+                this[this.tableAsset.KeyByAccountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKeyByLawNull() {
+                return this.IsNull(this.tableAsset.KeyByLawColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKeyByLawNull() {
+                this[this.tableAsset.KeyByLawColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetTypeNull() {
+                return this.IsNull(this.tableAsset.AssetTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetTypeNull() {
+                this[this.tableAsset.AssetTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBarCodeNull() {
+                return this.IsNull(this.tableAsset.BarCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBarCodeNull() {
+                this[this.tableAsset.BarCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInventoryNrNull() {
+                return this.IsNull(this.tableAsset.InventoryNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInventoryNrNull() {
+                this[this.tableAsset.InventoryNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSerialNrNull() {
+                return this.IsNull(this.tableAsset.SerialNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSerialNrNull() {
+                this[this.tableAsset.SerialNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableAsset.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableAsset.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBruttoValueNull() {
+                return this.IsNull(this.tableAsset.BruttoValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBruttoValueNull() {
+                this[this.tableAsset.BruttoValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNettoValueNull() {
+                return this.IsNull(this.tableAsset.NettoValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNettoValueNull() {
+                this[this.tableAsset.NettoValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccountNettoNull() {
+                return this.IsNull(this.tableAsset.AccountNettoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountNettoNull() {
+                this[this.tableAsset.AccountNettoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemainValueNull() {
+                return this.IsNull(this.tableAsset.RemainValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemainValueNull() {
+                this[this.tableAsset.RemainValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemainPercentNull() {
+                return this.IsNull(this.tableAsset.RemainPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemainPercentNull() {
+                this[this.tableAsset.RemainPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDevelopmentReservNull() {
+                return this.IsNull(this.tableAsset.DevelopmentReservColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDevelopmentReservNull() {
+                this[this.tableAsset.DevelopmentReservColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmortPowerNull() {
+                return this.IsNull(this.tableAsset.AmortPowerColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmortPowerNull() {
+                this[this.tableAsset.AmortPowerColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBuyingDateNull() {
+                return this.IsNull(this.tableAsset.BuyingDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBuyingDateNull() {
+                this[this.tableAsset.BuyingDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBuyingPriceNull() {
+                return this.IsNull(this.tableAsset.BuyingPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBuyingPriceNull() {
+                this[this.tableAsset.BuyingPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmortedDateNull() {
+                return this.IsNull(this.tableAsset.AmortedDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmortedDateNull() {
+                this[this.tableAsset.AmortedDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsDisposedNull() {
+                return this.IsNull(this.tableAsset.IsDisposedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsDisposedNull() {
+                this[this.tableAsset.IsDisposedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsAmortedNull() {
+                return this.IsNull(this.tableAsset.IsAmortedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsAmortedNull() {
+                this[this.tableAsset.IsAmortedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsScrappedNull() {
+                return this.IsNull(this.tableAsset.IsScrappedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsScrappedNull() {
+                this[this.tableAsset.IsScrappedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsGroupedNull() {
+                return this.IsNull(this.tableAsset.IsGroupedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsGroupedNull() {
+                this[this.tableAsset.IsGroupedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStatusNull() {
+                return this.IsNull(this.tableAsset.StatusColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStatusNull() {
+                this[this.tableAsset.StatusColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPropertyValueNull() {
+                return this.IsNull(this.tableAsset.PropertyValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPropertyValueNull() {
+                this[this.tableAsset.PropertyValueColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -665,6 +1812,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnIsDisposed;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetFileDataTable() {
                 this.TableName = "AssetFile";
@@ -707,6 +1856,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IsDisposedColumn {
                 get {
                     return this.columnIsDisposed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -773,6 +1929,7 @@ namespace RalbeRio.Asset {
                 this.columnId = base.Columns["Id"];
                 this.columnIsUserAmort = base.Columns["IsUserAmort"];
                 this.columnIsDisposed = base.Columns["IsDisposed"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -783,6 +1940,8 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnIsUserAmort);
                 this.columnIsDisposed = new global::System.Data.DataColumn("IsDisposed", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDisposed);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -896,6 +2055,21 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsUserAmortNull() {
                 return this.IsNull(this.tableAssetFile.IsUserAmortColumn);
             }
@@ -913,6 +2087,16 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsDisposedNull() {
                 this[this.tableAssetFile.IsDisposedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetFile.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1251,6 +2435,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetGroupDataTable() {
                 this.TableName = "AssetGroup";
@@ -1279,6 +2465,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -1341,12 +2534,15 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1426,6 +2622,31 @@ namespace RalbeRio.Asset {
                 }
                 set {
                     this[this.tableAssetGroup.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetGroup.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetGroup.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetGroup.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetGroup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetGroup.NameColumn] = value;
                 }
             }
             
@@ -2023,6 +3244,37 @@ namespace RalbeRio.Asset.AssetBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("HasValue", "HasValue");
             tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("AssetFileName", "AssetFileName");
+            tableMapping.ColumnMappings.Add("AmortPeriod", "AmortPeriod");
+            tableMapping.ColumnMappings.Add("AssetGroupId", "AssetGroupId");
+            tableMapping.ColumnMappings.Add("AssetGroupName", "AssetGroupName");
+            tableMapping.ColumnMappings.Add("MeasureName", "MeasureName");
+            tableMapping.ColumnMappings.Add("AmortModeId", "AmortModeId");
+            tableMapping.ColumnMappings.Add("LedgerModeId", "LedgerModeId");
+            tableMapping.ColumnMappings.Add("LedgerModeName", "LedgerModeName");
+            tableMapping.ColumnMappings.Add("KeyByAccount", "KeyByAccount");
+            tableMapping.ColumnMappings.Add("KeyByLaw", "KeyByLaw");
+            tableMapping.ColumnMappings.Add("AssetType", "AssetType");
+            tableMapping.ColumnMappings.Add("BarCode", "BarCode");
+            tableMapping.ColumnMappings.Add("InventoryNr", "InventoryNr");
+            tableMapping.ColumnMappings.Add("SerialNr", "SerialNr");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("BruttoValue", "BruttoValue");
+            tableMapping.ColumnMappings.Add("NettoValue", "NettoValue");
+            tableMapping.ColumnMappings.Add("AccountNetto", "AccountNetto");
+            tableMapping.ColumnMappings.Add("RemainValue", "RemainValue");
+            tableMapping.ColumnMappings.Add("RemainPercent", "RemainPercent");
+            tableMapping.ColumnMappings.Add("DevelopmentReserv", "DevelopmentReserv");
+            tableMapping.ColumnMappings.Add("AmortPower", "AmortPower");
+            tableMapping.ColumnMappings.Add("BuyingDate", "BuyingDate");
+            tableMapping.ColumnMappings.Add("BuyingPrice", "BuyingPrice");
+            tableMapping.ColumnMappings.Add("AmortedDate", "AmortedDate");
+            tableMapping.ColumnMappings.Add("IsDisposed", "IsDisposed");
+            tableMapping.ColumnMappings.Add("IsAmorted", "IsAmorted");
+            tableMapping.ColumnMappings.Add("IsScrapped", "IsScrapped");
+            tableMapping.ColumnMappings.Add("IsGrouped", "IsGrouped");
+            tableMapping.ColumnMappings.Add("Status", "Status");
+            tableMapping.ColumnMappings.Add("PropertyValue", "PropertyValue");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2325,6 +3577,7 @@ namespace RalbeRio.Asset.AssetBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("IsUserAmort", "IsUserAmort");
             tableMapping.ColumnMappings.Add("IsDisposed", "IsDisposed");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2632,6 +3885,7 @@ namespace RalbeRio.Asset.AssetBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetGroup";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }

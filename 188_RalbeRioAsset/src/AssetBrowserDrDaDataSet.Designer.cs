@@ -492,6 +492,42 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnAssetFileId;
+            
+            private global::System.Data.DataColumn columnGroupId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnQuantity;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnInventoryNr;
+            
+            private global::System.Data.DataColumn columnType;
+            
+            private global::System.Data.DataColumn columnSerialNr;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnBruttoValue;
+            
+            private global::System.Data.DataColumn columnNettoValue;
+            
+            private global::System.Data.DataColumn columnAccountNetto;
+            
+            private global::System.Data.DataColumn columnRemainValue;
+            
+            private global::System.Data.DataColumn columnIsGrouped;
+            
+            private global::System.Data.DataColumn columnIsDisposed;
+            
+            private global::System.Data.DataColumn columnIsAmorted;
+            
+            private global::System.Data.DataColumn columnStatus;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetsBrowserDataTable() {
                 this.TableName = "AssetsBrowser";
@@ -520,6 +556,132 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetFileIdColumn {
+                get {
+                    return this.columnAssetFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GroupIdColumn {
+                get {
+                    return this.columnGroupId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InventoryNrColumn {
+                get {
+                    return this.columnInventoryNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeColumn {
+                get {
+                    return this.columnType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SerialNrColumn {
+                get {
+                    return this.columnSerialNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BruttoValueColumn {
+                get {
+                    return this.columnBruttoValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NettoValueColumn {
+                get {
+                    return this.columnNettoValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountNettoColumn {
+                get {
+                    return this.columnAccountNetto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemainValueColumn {
+                get {
+                    return this.columnRemainValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsGroupedColumn {
+                get {
+                    return this.columnIsGrouped;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDisposedColumn {
+                get {
+                    return this.columnIsDisposed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsAmortedColumn {
+                get {
+                    return this.columnIsAmorted;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StatusColumn {
+                get {
+                    return this.columnStatus;
                 }
             }
             
@@ -582,12 +744,66 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnAssetFileId = base.Columns["AssetFileId"];
+                this.columnGroupId = base.Columns["GroupId"];
+                this.columnName = base.Columns["Name"];
+                this.columnQuantity = base.Columns["Quantity"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnInventoryNr = base.Columns["InventoryNr"];
+                this.columnType = base.Columns["Type"];
+                this.columnSerialNr = base.Columns["SerialNr"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnBruttoValue = base.Columns["BruttoValue"];
+                this.columnNettoValue = base.Columns["NettoValue"];
+                this.columnAccountNetto = base.Columns["AccountNetto"];
+                this.columnRemainValue = base.Columns["RemainValue"];
+                this.columnIsGrouped = base.Columns["IsGrouped"];
+                this.columnIsDisposed = base.Columns["IsDisposed"];
+                this.columnIsAmorted = base.Columns["IsAmorted"];
+                this.columnStatus = base.Columns["Status"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
+                this.columnAssetFileId = new global::System.Data.DataColumn("AssetFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetFileId);
+                this.columnGroupId = new global::System.Data.DataColumn("GroupId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGroupId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnInventoryNr = new global::System.Data.DataColumn("InventoryNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInventoryNr);
+                this.columnType = new global::System.Data.DataColumn("Type", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnType);
+                this.columnSerialNr = new global::System.Data.DataColumn("SerialNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSerialNr);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnBruttoValue = new global::System.Data.DataColumn("BruttoValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBruttoValue);
+                this.columnNettoValue = new global::System.Data.DataColumn("NettoValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNettoValue);
+                this.columnAccountNetto = new global::System.Data.DataColumn("AccountNetto", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountNetto);
+                this.columnRemainValue = new global::System.Data.DataColumn("RemainValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemainValue);
+                this.columnIsGrouped = new global::System.Data.DataColumn("IsGrouped", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsGrouped);
+                this.columnIsDisposed = new global::System.Data.DataColumn("IsDisposed", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDisposed);
+                this.columnIsAmorted = new global::System.Data.DataColumn("IsAmorted", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsAmorted);
+                this.columnStatus = new global::System.Data.DataColumn("Status", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatus);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -670,6 +886,456 @@ namespace RalbeRio.Asset {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableAssetsBrowser.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableAssetsBrowser.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetFileIdNull() {
+                return this.IsNull(this.tableAssetsBrowser.AssetFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetFileIdNull() {
+                this[this.tableAssetsBrowser.AssetFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGroupIdNull() {
+                return this.IsNull(this.tableAssetsBrowser.GroupIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGroupIdNull() {
+                this[this.tableAssetsBrowser.GroupIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetsBrowser.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetsBrowser.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQuantityNull() {
+                return this.IsNull(this.tableAssetsBrowser.QuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQuantityNull() {
+                this[this.tableAssetsBrowser.QuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableAssetsBrowser.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableAssetsBrowser.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInventoryNrNull() {
+                return this.IsNull(this.tableAssetsBrowser.InventoryNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInventoryNrNull() {
+                this[this.tableAssetsBrowser.InventoryNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeNull() {
+                return this.IsNull(this.tableAssetsBrowser.TypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeNull() {
+                this[this.tableAssetsBrowser.TypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSerialNrNull() {
+                return this.IsNull(this.tableAssetsBrowser.SerialNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSerialNrNull() {
+                this[this.tableAssetsBrowser.SerialNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDescriptionNull() {
+                return this.IsNull(this.tableAssetsBrowser.DescriptionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDescriptionNull() {
+                this[this.tableAssetsBrowser.DescriptionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBruttoValueNull() {
+                return this.IsNull(this.tableAssetsBrowser.BruttoValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBruttoValueNull() {
+                this[this.tableAssetsBrowser.BruttoValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNettoValueNull() {
+                return this.IsNull(this.tableAssetsBrowser.NettoValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNettoValueNull() {
+                this[this.tableAssetsBrowser.NettoValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccountNettoNull() {
+                return this.IsNull(this.tableAssetsBrowser.AccountNettoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountNettoNull() {
+                this[this.tableAssetsBrowser.AccountNettoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemainValueNull() {
+                return this.IsNull(this.tableAssetsBrowser.RemainValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemainValueNull() {
+                this[this.tableAssetsBrowser.RemainValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsGroupedNull() {
+                return this.IsNull(this.tableAssetsBrowser.IsGroupedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsGroupedNull() {
+                this[this.tableAssetsBrowser.IsGroupedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsDisposedNull() {
+                return this.IsNull(this.tableAssetsBrowser.IsDisposedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsDisposedNull() {
+                this[this.tableAssetsBrowser.IsDisposedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsAmortedNull() {
+                return this.IsNull(this.tableAssetsBrowser.IsAmortedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsAmortedNull() {
+                this[this.tableAssetsBrowser.IsAmortedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStatusNull() {
+                return this.IsNull(this.tableAssetsBrowser.StatusColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStatusNull() {
+                this[this.tableAssetsBrowser.StatusColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetsBrowser.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AssetFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetsBrowser.AssetFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetFileId\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.AssetFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int GroupId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetsBrowser.GroupIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GroupId\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.GroupIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetsBrowser.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Quantity {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetsBrowser.QuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Quantity\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.QuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetsBrowser.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InventoryNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetsBrowser.InventoryNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InventoryNr\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.InventoryNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Type {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetsBrowser.TypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Type\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.TypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SerialNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetsBrowser.SerialNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SerialNr\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.SerialNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Description {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetsBrowser.DescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Description\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.DescriptionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BruttoValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetsBrowser.BruttoValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BruttoValue\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.BruttoValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal NettoValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetsBrowser.NettoValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NettoValue\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.NettoValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal AccountNetto {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetsBrowser.AccountNettoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountNetto\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.AccountNettoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RemainValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetsBrowser.RemainValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RemainValue\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.RemainValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGrouped {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAssetsBrowser.IsGroupedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsGrouped\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.IsGroupedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDisposed {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAssetsBrowser.IsDisposedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsDisposed\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.IsDisposedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmorted {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAssetsBrowser.IsAmortedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsAmorted\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.IsAmortedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Status {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetsBrowser.StatusColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Status\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.StatusColumn] = value;
+                }
+            }
+            
         }
         
         /// <summary>
@@ -716,6 +1382,8 @@ namespace RalbeRio.Asset {
             private global::System.Data.DataColumn columnIsDisposed;
             
             private global::System.Data.DataColumn columnCurrency;
+            
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetFileDataTable() {
@@ -766,6 +1434,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn CurrencyColumn {
                 get {
                     return this.columnCurrency;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -833,6 +1508,7 @@ namespace RalbeRio.Asset {
                 this.columnId = base.Columns["Id"];
                 this.columnIsUserAmort = base.Columns["IsUserAmort"];
                 this.columnIsDisposed = base.Columns["IsDisposed"];
+                this.columnName = base.Columns["Name"];
                 this.columnCurrency = base.Columns["Currency"];
             }
             
@@ -846,6 +1522,8 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnIsDisposed);
                 this.columnCurrency = new global::System.Data.DataColumn("Currency", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrency);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -974,6 +1652,21 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsUserAmortNull() {
                 return this.IsNull(this.tableAssetFile.IsUserAmortColumn);
             }
@@ -1001,6 +1694,16 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCurrencyNull() {
                 this[this.tableAssetFile.CurrencyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetFile.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1046,6 +1749,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnIsDisposed;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetFileGoalDataTable() {
                 this.TableName = "AssetFileGoal";
@@ -1081,6 +1786,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IsDisposedColumn {
                 get {
                     return this.columnIsDisposed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -1144,6 +1856,7 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
                 this.columnIsDisposed = base.Columns["IsDisposed"];
             }
             
@@ -1153,6 +1866,8 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnId);
                 this.columnIsDisposed = new global::System.Data.DataColumn("IsDisposed", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDisposed);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1251,6 +1966,21 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFileGoal.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetFileGoal\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFileGoal.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsDisposedNull() {
                 return this.IsNull(this.tableAssetFileGoal.IsDisposedColumn);
             }
@@ -1258,6 +1988,16 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsDisposedNull() {
                 this[this.tableAssetFileGoal.IsDisposedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetFileGoal.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetFileGoal.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1301,6 +2041,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetGroupDataTable() {
                 this.TableName = "AssetGroup";
@@ -1329,6 +2071,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -1391,12 +2140,15 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1479,6 +2231,31 @@ namespace RalbeRio.Asset {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetGroup.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetGroup.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetGroup.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetGroup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetGroup.NameColumn] = value;
+                }
+            }
+            
         }
         
         /// <summary>
@@ -1520,6 +2297,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetFileLookupDataTable() {
                 this.TableName = "AssetFileLookup";
@@ -1548,6 +2327,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -1610,12 +2396,15 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1695,6 +2484,31 @@ namespace RalbeRio.Asset {
                 }
                 set {
                     this[this.tableAssetFileLookup.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetFileLookup.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetFileLookup.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFileLookup.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetFileLookup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFileLookup.NameColumn] = value;
                 }
             }
             
@@ -2288,6 +3102,24 @@ namespace RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetsBrowser";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("AssetFileId", "AssetFileId");
+            tableMapping.ColumnMappings.Add("GroupId", "GroupId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Quantity", "Quantity");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("InventoryNr", "InventoryNr");
+            tableMapping.ColumnMappings.Add("Type", "Type");
+            tableMapping.ColumnMappings.Add("SerialNr", "SerialNr");
+            tableMapping.ColumnMappings.Add("Description", "Description");
+            tableMapping.ColumnMappings.Add("BruttoValue", "BruttoValue");
+            tableMapping.ColumnMappings.Add("NettoValue", "NettoValue");
+            tableMapping.ColumnMappings.Add("AccountNetto", "AccountNetto");
+            tableMapping.ColumnMappings.Add("RemainValue", "RemainValue");
+            tableMapping.ColumnMappings.Add("IsGrouped", "IsGrouped");
+            tableMapping.ColumnMappings.Add("IsDisposed", "IsDisposed");
+            tableMapping.ColumnMappings.Add("IsAmorted", "IsAmorted");
+            tableMapping.ColumnMappings.Add("Status", "Status");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2301,7 +3133,7 @@ namespace RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) a.Id, a.AvatarId, a.AssetFileId, a.AssetGroupId AS GroupId, a.Name, a.VoucherNum, a.InventoryNr, a.AssetType AS Type, a.SerialNr, a.Description, a.BruttoValue, CASE WHEN @IsTax = 1 THEN a.NettoValue END AS NettoValue, CASE WHEN @IsNettoAccount = 1 THEN a.AccountNetto END AS AccountNetto, CASE WHEN @ShowRemain = 1 THEN a.RemainValue END AS RemainValue, a.IsGrouped, a.IsDisposed, a.IsScrapped, a.IsAmorted, CASE WHEN a.IsDisposed = 1 THEN 0 WHEN a.IsScrapped = 1 THEN 3 WHEN a.IsAmorted = 1 THEN 2 ELSE 1 END AS Status FROM dbo.Asset a WHERE (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (ISNULL(a.VoucherNum, '') LIKE @ReferFilter) AND (ISNULL(a.InventoryNr, '') LIKE @InventFilter) AND (ISNULL(CAST(a.AssetType AS nvarchar(20)), '') LIKE @TypeFilter) AND (ISNULL(a.SerialNr, '') LIKE @SerialFilter) AND (ISNULL(a.Name, '') LIKE @NameFilter) AND (@InventLevel = 0 OR (@InventLevel = 1 AND a.IsDisposed = 1) OR (@InventLevel = 2 AND a.IsDisposed = 0)) AND (@SerialLevel <> 1 OR a.IsScrapped = 0) AND (@TypeLevel <> 1 OR a.IsAmorted = 1) AND (@GroupId = 0 OR a.AssetGroupId = @GroupId) AND (@IsDisposed = 0 OR a.IsDisposed = 1) AND (@IsSelejt = 0 OR a.IsScrapped = 1) ORDER BY a.Name";
+            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) a.Id, a.AvatarId, a.AssetFileId, a.AssetGroupId AS GroupId, a.Name, (SELECT SUM(CASE WHEN am.AssetMovementTypeId = 1 THEN am.Qty WHEN am.AssetMovementTypeId = 3 THEN -am.Qty ELSE 0 END) FROM dbo.AssetMovement am WHERE (am.AssetId = a.Id)) AS Quantity, a.VoucherNum, a.InventoryNr, a.AssetType AS Type, a.SerialNr, a.Description, a.BruttoValue, CASE WHEN @IsTax = 1 THEN a.NettoValue END AS NettoValue, CASE WHEN @IsNettoAccount = 1 THEN a.AccountNetto END AS AccountNetto, CASE WHEN @ShowRemain = 1 THEN a.RemainValue END AS RemainValue, a.IsGrouped, a.IsDisposed, a.IsScrapped, a.IsAmorted, CASE WHEN a.IsDisposed = 1 THEN 0 WHEN a.IsScrapped = 1 THEN 3 WHEN a.IsAmorted = 1 THEN 2 ELSE 1 END AS Status FROM dbo.Asset a WHERE (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (ISNULL(a.VoucherNum, '') LIKE @ReferFilter) AND (ISNULL(a.InventoryNr, '') LIKE @InventFilter) AND (ISNULL(CAST(a.AssetType AS nvarchar(20)), '') LIKE @TypeFilter) AND (ISNULL(a.SerialNr, '') LIKE @SerialFilter) AND (ISNULL(a.Name, '') LIKE @NameFilter) AND (@InventLevel = 0 OR (@InventLevel = 1 AND a.IsDisposed = 1) OR (@InventLevel = 2 AND a.IsDisposed = 0)) AND (@SerialLevel <> 1 OR a.IsScrapped = 0) AND (@TypeLevel <> 1 OR a.IsAmorted = 1) AND (@GroupId = 0 OR a.AssetGroupId = @GroupId) AND (@IsDisposed = 0 OR a.IsDisposed = 1) AND (@IsSelejt = 0 OR a.IsScrapped = 1) ORDER BY a.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2491,6 +3323,7 @@ namespace RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("IsUserAmort", "IsUserAmort");
             tableMapping.ColumnMappings.Add("IsDisposed", "IsDisposed");
             tableMapping.ColumnMappings.Add("Currency", "Currency");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2645,6 +3478,7 @@ namespace RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("IsDisposed", "IsDisposed");
             tableMapping.ColumnMappings.Add("Currency", "Currency");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2797,6 +3631,7 @@ namespace RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters {
             tableMapping.DataSetTable = "AssetGroup";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2948,6 +3783,7 @@ namespace RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetFileLookup";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }

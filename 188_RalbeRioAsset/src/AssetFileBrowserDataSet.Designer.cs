@@ -79,6 +79,28 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnCurrency;
+            
+            private global::System.Data.DataColumn columnAmortPeriod;
+            
+            private global::System.Data.DataColumn columnVoucherNumbering;
+            
+            private global::System.Data.DataColumn columnVoucherSign;
+            
+            private global::System.Data.DataColumn columnCurrentCounter;
+            
+            private global::System.Data.DataColumn columnIsDisposed;
+            
+            private global::System.Data.DataColumn columnIsUserAmort;
+            
+            private global::System.Data.DataColumn columnLastAmortDate;
+            
+            private global::System.Data.DataColumn columnLockedUntil;
+            
+            private global::System.Data.DataColumn columnDisContinued;
+            
+            private global::System.Data.DataColumn columnCount;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetFileBrowserDataTable() {
                 this.TableName = "AssetFileBrowser";
@@ -126,6 +148,83 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyColumn {
+                get {
+                    return this.columnCurrency;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmortPeriodColumn {
+                get {
+                    return this.columnAmortPeriod;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumberingColumn {
+                get {
+                    return this.columnVoucherNumbering;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherSignColumn {
+                get {
+                    return this.columnVoucherSign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrentCounterColumn {
+                get {
+                    return this.columnCurrentCounter;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDisposedColumn {
+                get {
+                    return this.columnIsDisposed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsUserAmortColumn {
+                get {
+                    return this.columnIsUserAmort;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LastAmortDateColumn {
+                get {
+                    return this.columnLastAmortDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LockedUntilColumn {
+                get {
+                    return this.columnLockedUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DisContinuedColumn {
+                get {
+                    return this.columnDisContinued;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountColumn {
+                get {
+                    return this.columnCount;
                 }
             }
             
@@ -193,6 +292,17 @@ namespace RalbeRio.Asset {
                 this.columnName = base.Columns["Name"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnId = base.Columns["Id"];
+                this.columnCurrency = base.Columns["Currency"];
+                this.columnAmortPeriod = base.Columns["AmortPeriod"];
+                this.columnVoucherNumbering = base.Columns["VoucherNumbering"];
+                this.columnVoucherSign = base.Columns["VoucherSign"];
+                this.columnCurrentCounter = base.Columns["CurrentCounter"];
+                this.columnIsDisposed = base.Columns["IsDisposed"];
+                this.columnIsUserAmort = base.Columns["IsUserAmort"];
+                this.columnLastAmortDate = base.Columns["LastAmortDate"];
+                this.columnLockedUntil = base.Columns["LockedUntil"];
+                this.columnDisContinued = base.Columns["DisContinued"];
+                this.columnCount = base.Columns["Count"];
                 this.columntimestamp = base.Columns["timestamp"];
             }
             
@@ -206,6 +316,28 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnCurrency = new global::System.Data.DataColumn("Currency", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrency);
+                this.columnAmortPeriod = new global::System.Data.DataColumn("AmortPeriod", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmortPeriod);
+                this.columnVoucherNumbering = new global::System.Data.DataColumn("VoucherNumbering", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNumbering);
+                this.columnVoucherSign = new global::System.Data.DataColumn("VoucherSign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherSign);
+                this.columnCurrentCounter = new global::System.Data.DataColumn("CurrentCounter", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrentCounter);
+                this.columnIsDisposed = new global::System.Data.DataColumn("IsDisposed", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDisposed);
+                this.columnIsUserAmort = new global::System.Data.DataColumn("IsUserAmort", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsUserAmort);
+                this.columnLastAmortDate = new global::System.Data.DataColumn("LastAmortDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLastAmortDate);
+                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLockedUntil);
+                this.columnDisContinued = new global::System.Data.DataColumn("DisContinued", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDisContinued);
+                this.columnCount = new global::System.Data.DataColumn("Count", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCount);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -354,6 +486,171 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Currency {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFileBrowser.CurrencyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Currency\' in table \'AssetFileBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFileBrowser.CurrencyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AmortPeriod {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetFileBrowser.AmortPeriodColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AmortPeriod\' in table \'AssetFileBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFileBrowser.AmortPeriodColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool VoucherNumbering {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAssetFileBrowser.VoucherNumberingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNumbering\' in table \'AssetFileBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFileBrowser.VoucherNumberingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherSign {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFileBrowser.VoucherSignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherSign\' in table \'AssetFileBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFileBrowser.VoucherSignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CurrentCounter {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetFileBrowser.CurrentCounterColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrentCounter\' in table \'AssetFileBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFileBrowser.CurrentCounterColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDisposed {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAssetFileBrowser.IsDisposedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsDisposed\' in table \'AssetFileBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFileBrowser.IsDisposedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUserAmort {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAssetFileBrowser.IsUserAmortColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsUserAmort\' in table \'AssetFileBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFileBrowser.IsUserAmortColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime LastAmortDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAssetFileBrowser.LastAmortDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LastAmortDate\' in table \'AssetFileBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFileBrowser.LastAmortDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime LockedUntil {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAssetFileBrowser.LockedUntilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LockedUntil\' in table \'AssetFileBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFileBrowser.LockedUntilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool DisContinued {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAssetFileBrowser.DisContinuedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DisContinued\' in table \'AssetFileBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFileBrowser.DisContinuedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Count {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetFileBrowser.CountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Count\' in table \'AssetFileBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFileBrowser.CountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableAssetFileBrowser.timestampColumn);
             }
@@ -361,6 +658,116 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableAssetFileBrowser.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyNull() {
+                return this.IsNull(this.tableAssetFileBrowser.CurrencyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyNull() {
+                this[this.tableAssetFileBrowser.CurrencyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmortPeriodNull() {
+                return this.IsNull(this.tableAssetFileBrowser.AmortPeriodColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmortPeriodNull() {
+                this[this.tableAssetFileBrowser.AmortPeriodColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumberingNull() {
+                return this.IsNull(this.tableAssetFileBrowser.VoucherNumberingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumberingNull() {
+                this[this.tableAssetFileBrowser.VoucherNumberingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherSignNull() {
+                return this.IsNull(this.tableAssetFileBrowser.VoucherSignColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherSignNull() {
+                this[this.tableAssetFileBrowser.VoucherSignColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrentCounterNull() {
+                return this.IsNull(this.tableAssetFileBrowser.CurrentCounterColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrentCounterNull() {
+                this[this.tableAssetFileBrowser.CurrentCounterColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsDisposedNull() {
+                return this.IsNull(this.tableAssetFileBrowser.IsDisposedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsDisposedNull() {
+                this[this.tableAssetFileBrowser.IsDisposedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsUserAmortNull() {
+                return this.IsNull(this.tableAssetFileBrowser.IsUserAmortColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsUserAmortNull() {
+                this[this.tableAssetFileBrowser.IsUserAmortColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLastAmortDateNull() {
+                return this.IsNull(this.tableAssetFileBrowser.LastAmortDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLastAmortDateNull() {
+                this[this.tableAssetFileBrowser.LastAmortDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLockedUntilNull() {
+                return this.IsNull(this.tableAssetFileBrowser.LockedUntilColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLockedUntilNull() {
+                this[this.tableAssetFileBrowser.LockedUntilColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDisContinuedNull() {
+                return this.IsNull(this.tableAssetFileBrowser.DisContinuedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDisContinuedNull() {
+                this[this.tableAssetFileBrowser.DisContinuedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountNull() {
+                return this.IsNull(this.tableAssetFileBrowser.CountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountNull() {
+                this[this.tableAssetFileBrowser.CountColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -515,6 +922,17 @@ namespace RalbeRio.Asset.AssetFileBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("Currency", "Currency");
+            tableMapping.ColumnMappings.Add("AmortPeriod", "AmortPeriod");
+            tableMapping.ColumnMappings.Add("VoucherNumbering", "VoucherNumbering");
+            tableMapping.ColumnMappings.Add("VoucherSign", "VoucherSign");
+            tableMapping.ColumnMappings.Add("CurrentCounter", "CurrentCounter");
+            tableMapping.ColumnMappings.Add("IsDisposed", "IsDisposed");
+            tableMapping.ColumnMappings.Add("IsUserAmort", "IsUserAmort");
+            tableMapping.ColumnMappings.Add("LastAmortDate", "LastAmortDate");
+            tableMapping.ColumnMappings.Add("LockedUntil", "LockedUntil");
+            tableMapping.ColumnMappings.Add("DisContinued", "DisContinued");
+            tableMapping.ColumnMappings.Add("Count", "Count");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

@@ -127,6 +127,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnAmount;
             
+            private global::System.Data.DataColumn columnLedgerRelated;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceItemCollectorDataTable() {
                 this.TableName = "FinanceItemCollector";
@@ -196,6 +198,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn SrcFinanceLinkIdColumn {
                 get {
                     return this.columnSrcFinanceLinkId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerRelatedColumn {
+                get {
+                    return this.columnLedgerRelated;
                 }
             }
             
@@ -271,6 +280,7 @@ namespace RalbeRio.Asset {
                 this.columnIsPercent = base.Columns["IsPercent"];
                 this.columnPercent = base.Columns["Percent"];
                 this.columnAmount = base.Columns["Amount"];
+                this.columnLedgerRelated = base.Columns["LedgerRelated"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -289,6 +299,8 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnPercent);
                 this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmount);
+                this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerRelated);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnSrcFinanceLinkId,
                                 this.columnCollectorId}, true));
@@ -473,6 +485,21 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool LedgerRelated {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFinanceItemCollector.LedgerRelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerRelated\' in table \'FinanceItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceItemCollector.LedgerRelatedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCollectorIdNull() {
                 return this.IsNull(this.tableFinanceItemCollector.CollectorIdColumn);
             }
@@ -522,6 +549,16 @@ namespace RalbeRio.Asset {
                 this[this.tableFinanceItemCollector.AmountColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerRelatedNull() {
+                return this.IsNull(this.tableFinanceItemCollector.LedgerRelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerRelatedNull() {
+                this[this.tableFinanceItemCollector.LedgerRelatedColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -563,6 +600,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CategoryDataTable() {
                 this.TableName = "Category";
@@ -591,6 +630,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -653,12 +699,15 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -741,6 +790,31 @@ namespace RalbeRio.Asset {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCategory.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCategory.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCategory.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Category\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCategory.NameColumn] = value;
+                }
+            }
+            
         }
         
         /// <summary>
@@ -786,6 +860,18 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnAmount;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnSideName;
+            
+            private global::System.Data.DataColumn columnBookingDate;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnCode;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceMixedItemDataTable() {
                 this.TableName = "FinanceMixedItem";
@@ -828,6 +914,48 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn AmountColumn {
                 get {
                     return this.columnAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SideNameColumn {
+                get {
+                    return this.columnSideName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookingDateColumn {
+                get {
+                    return this.columnBookingDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CodeColumn {
+                get {
+                    return this.columnCode;
                 }
             }
             
@@ -894,6 +1022,12 @@ namespace RalbeRio.Asset {
                 this.columnId = base.Columns["Id"];
                 this.columnFinanceMixedId = base.Columns["FinanceMixedId"];
                 this.columnAmount = base.Columns["Amount"];
+                this.columnName = base.Columns["Name"];
+                this.columnSideName = base.Columns["SideName"];
+                this.columnBookingDate = base.Columns["BookingDate"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnCode = base.Columns["Code"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -904,6 +1038,18 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnFinanceMixedId);
                 this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmount);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnSideName = new global::System.Data.DataColumn("SideName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSideName);
+                this.columnBookingDate = new global::System.Data.DataColumn("BookingDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookingDate);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCode);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1017,6 +1163,96 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceMixedItem.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'FinanceMixedItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixedItem.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SideName {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceMixedItem.SideNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SideName\' in table \'FinanceMixedItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixedItem.SideNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime BookingDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFinanceMixedItem.BookingDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BookingDate\' in table \'FinanceMixedItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixedItem.BookingDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceMixedItem.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'FinanceMixedItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixedItem.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceMixedItem.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'FinanceMixedItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixedItem.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableFinanceMixedItem.CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Code\' in table \'FinanceMixedItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceMixedItem.CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinanceMixedIdNull() {
                 return this.IsNull(this.tableFinanceMixedItem.FinanceMixedIdColumn);
             }
@@ -1034,6 +1270,66 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAmountNull() {
                 this[this.tableFinanceMixedItem.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableFinanceMixedItem.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableFinanceMixedItem.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSideNameNull() {
+                return this.IsNull(this.tableFinanceMixedItem.SideNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSideNameNull() {
+                this[this.tableFinanceMixedItem.SideNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBookingDateNull() {
+                return this.IsNull(this.tableFinanceMixedItem.BookingDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBookingDateNull() {
+                this[this.tableFinanceMixedItem.BookingDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableFinanceMixedItem.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableFinanceMixedItem.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableFinanceMixedItem.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableFinanceMixedItem.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCodeNull() {
+                return this.IsNull(this.tableFinanceMixedItem.CodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCodeNull() {
+                this[this.tableFinanceMixedItem.CodeColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1191,6 +1487,7 @@ namespace RalbeRio.Asset.AssetAccountSheetCollectorEditInputDataSetTableAdapters
             tableMapping.ColumnMappings.Add("IsPercent", "IsPercent");
             tableMapping.ColumnMappings.Add("Percent", "Percent");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1346,6 +1643,7 @@ namespace RalbeRio.Asset.AssetAccountSheetCollectorEditInputDataSetTableAdapters
             tableMapping.DataSetTable = "Category";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1499,6 +1797,12 @@ namespace RalbeRio.Asset.AssetAccountSheetCollectorEditInputDataSetTableAdapters
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("FinanceMixedId", "FinanceMixedId");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("SideName", "SideName");
+            tableMapping.ColumnMappings.Add("BookingDate", "BookingDate");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("Code", "Code");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1512,7 +1816,7 @@ namespace RalbeRio.Asset.AssetAccountSheetCollectorEditInputDataSetTableAdapters
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT fmi.Id, fmi.FinanceMixedId, fmi.Amount, fmi.Name, fmi.Side, fm.BookingDate, fm.VoucherNum, fm.CurrencyId, acc.Code FROM dbo.FinanceMixedItem fmi INNER JOIN dbo.FinanceMixed fm ON fmi.FinanceMixedId = fm.Id LEFT OUTER JOIN dbo.Account acc ON fmi.AccountId = acc.Id WHERE (fmi.FinanceLinkId = @SrcFinanceLinkId)";
+            this._commandCollection[0].CommandText = "SELECT fmi.Id, fmi.FinanceMixedId, fmi.Amount, fmi.Name, CASE fmi.Side WHEN 1 THEN N'Debit' WHEN -1 THEN N'Credit' ELSE N'' END AS SideName, fm.BookingDate, fm.VoucherNum, fm.CurrencyId, acc.Code FROM dbo.FinanceMixedItem fmi INNER JOIN dbo.FinanceMixed fm ON fmi.FinanceMixedId = fm.Id LEFT OUTER JOIN dbo.Account acc ON fmi.AccountId = acc.Id WHERE (fmi.FinanceLinkId = @SrcFinanceLinkId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcFinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -79,6 +79,38 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnFundingId;
             
+            private global::System.Data.DataColumn columnAmount;
+            
+            private global::System.Data.DataColumn columnReference;
+            
+            private global::System.Data.DataColumn columnFundingName;
+            
+            private global::System.Data.DataColumn columnFundingAvatarId;
+            
+            private global::System.Data.DataColumn columnFundingCurrencyId;
+            
+            private global::System.Data.DataColumn columnFundTypeId;
+            
+            private global::System.Data.DataColumn columnProviderTypeId;
+            
+            private global::System.Data.DataColumn columnFrameAmount;
+            
+            private global::System.Data.DataColumn columnStartDate;
+            
+            private global::System.Data.DataColumn columnEndDate;
+            
+            private global::System.Data.DataColumn columnProviderPartnerName;
+            
+            private global::System.Data.DataColumn columnAssetName;
+            
+            private global::System.Data.DataColumn columnAssetAvatarId;
+            
+            private global::System.Data.DataColumn columnAssetVoucherNum;
+            
+            private global::System.Data.DataColumn columnSerialNr;
+            
+            private global::System.Data.DataColumn columnAssetCurrencyId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetFundingDataTable() {
                 this.TableName = "AssetFunding";
@@ -125,6 +157,118 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn ApplicationDateColumn {
                 get {
                     return this.columnApplicationDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmountColumn {
+                get {
+                    return this.columnAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceColumn {
+                get {
+                    return this.columnReference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FundingNameColumn {
+                get {
+                    return this.columnFundingName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FundingAvatarIdColumn {
+                get {
+                    return this.columnFundingAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FundingCurrencyIdColumn {
+                get {
+                    return this.columnFundingCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FundTypeIdColumn {
+                get {
+                    return this.columnFundTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderTypeIdColumn {
+                get {
+                    return this.columnProviderTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FrameAmountColumn {
+                get {
+                    return this.columnFrameAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartDateColumn {
+                get {
+                    return this.columnStartDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndDateColumn {
+                get {
+                    return this.columnEndDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderPartnerNameColumn {
+                get {
+                    return this.columnProviderPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetNameColumn {
+                get {
+                    return this.columnAssetName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetAvatarIdColumn {
+                get {
+                    return this.columnAssetAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetVoucherNumColumn {
+                get {
+                    return this.columnAssetVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SerialNrColumn {
+                get {
+                    return this.columnSerialNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetCurrencyIdColumn {
+                get {
+                    return this.columnAssetCurrencyId;
                 }
             }
             
@@ -192,6 +336,22 @@ namespace RalbeRio.Asset {
                 this.columnApplicationDate = base.Columns["ApplicationDate"];
                 this.columnAssetId = base.Columns["AssetId"];
                 this.columnFundingId = base.Columns["FundingId"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnReference = base.Columns["Reference"];
+                this.columnFundingName = base.Columns["FundingName"];
+                this.columnFundingAvatarId = base.Columns["FundingAvatarId"];
+                this.columnFundingCurrencyId = base.Columns["FundingCurrencyId"];
+                this.columnFundTypeId = base.Columns["FundTypeId"];
+                this.columnProviderTypeId = base.Columns["ProviderTypeId"];
+                this.columnFrameAmount = base.Columns["FrameAmount"];
+                this.columnStartDate = base.Columns["StartDate"];
+                this.columnEndDate = base.Columns["EndDate"];
+                this.columnProviderPartnerName = base.Columns["ProviderPartnerName"];
+                this.columnAssetName = base.Columns["AssetName"];
+                this.columnAssetAvatarId = base.Columns["AssetAvatarId"];
+                this.columnAssetVoucherNum = base.Columns["AssetVoucherNum"];
+                this.columnSerialNr = base.Columns["SerialNr"];
+                this.columnAssetCurrencyId = base.Columns["AssetCurrencyId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -205,6 +365,38 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnFundingId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+                this.columnReference = new global::System.Data.DataColumn("Reference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReference);
+                this.columnFundingName = new global::System.Data.DataColumn("FundingName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFundingName);
+                this.columnFundingAvatarId = new global::System.Data.DataColumn("FundingAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFundingAvatarId);
+                this.columnFundingCurrencyId = new global::System.Data.DataColumn("FundingCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFundingCurrencyId);
+                this.columnFundTypeId = new global::System.Data.DataColumn("FundTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFundTypeId);
+                this.columnProviderTypeId = new global::System.Data.DataColumn("ProviderTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProviderTypeId);
+                this.columnFrameAmount = new global::System.Data.DataColumn("FrameAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFrameAmount);
+                this.columnStartDate = new global::System.Data.DataColumn("StartDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartDate);
+                this.columnEndDate = new global::System.Data.DataColumn("EndDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndDate);
+                this.columnProviderPartnerName = new global::System.Data.DataColumn("ProviderPartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProviderPartnerName);
+                this.columnAssetName = new global::System.Data.DataColumn("AssetName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetName);
+                this.columnAssetAvatarId = new global::System.Data.DataColumn("AssetAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetAvatarId);
+                this.columnAssetVoucherNum = new global::System.Data.DataColumn("AssetVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetVoucherNum);
+                this.columnSerialNr = new global::System.Data.DataColumn("SerialNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSerialNr);
+                this.columnAssetCurrencyId = new global::System.Data.DataColumn("AssetCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetCurrencyId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -362,6 +554,406 @@ namespace RalbeRio.Asset {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableAssetFunding.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableAssetFunding.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferenceNull() {
+                return this.IsNull(this.tableAssetFunding.ReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferenceNull() {
+                this[this.tableAssetFunding.ReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFundingNameNull() {
+                return this.IsNull(this.tableAssetFunding.FundingNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFundingNameNull() {
+                this[this.tableAssetFunding.FundingNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFundingAvatarIdNull() {
+                return this.IsNull(this.tableAssetFunding.FundingAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFundingAvatarIdNull() {
+                this[this.tableAssetFunding.FundingAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFundingCurrencyIdNull() {
+                return this.IsNull(this.tableAssetFunding.FundingCurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFundingCurrencyIdNull() {
+                this[this.tableAssetFunding.FundingCurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFundTypeIdNull() {
+                return this.IsNull(this.tableAssetFunding.FundTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFundTypeIdNull() {
+                this[this.tableAssetFunding.FundTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProviderTypeIdNull() {
+                return this.IsNull(this.tableAssetFunding.ProviderTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProviderTypeIdNull() {
+                this[this.tableAssetFunding.ProviderTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFrameAmountNull() {
+                return this.IsNull(this.tableAssetFunding.FrameAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFrameAmountNull() {
+                this[this.tableAssetFunding.FrameAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStartDateNull() {
+                return this.IsNull(this.tableAssetFunding.StartDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStartDateNull() {
+                this[this.tableAssetFunding.StartDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEndDateNull() {
+                return this.IsNull(this.tableAssetFunding.EndDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEndDateNull() {
+                this[this.tableAssetFunding.EndDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProviderPartnerNameNull() {
+                return this.IsNull(this.tableAssetFunding.ProviderPartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProviderPartnerNameNull() {
+                this[this.tableAssetFunding.ProviderPartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetNameNull() {
+                return this.IsNull(this.tableAssetFunding.AssetNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetNameNull() {
+                this[this.tableAssetFunding.AssetNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetAvatarIdNull() {
+                return this.IsNull(this.tableAssetFunding.AssetAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetAvatarIdNull() {
+                this[this.tableAssetFunding.AssetAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetVoucherNumNull() {
+                return this.IsNull(this.tableAssetFunding.AssetVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetVoucherNumNull() {
+                this[this.tableAssetFunding.AssetVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSerialNrNull() {
+                return this.IsNull(this.tableAssetFunding.SerialNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSerialNrNull() {
+                this[this.tableAssetFunding.SerialNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetCurrencyIdNull() {
+                return this.IsNull(this.tableAssetFunding.AssetCurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetCurrencyIdNull() {
+                this[this.tableAssetFunding.AssetCurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetFunding.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.AmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Reference {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFunding.ReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reference\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.ReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FundingName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFunding.FundingNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FundingName\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.FundingNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int FundingAvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetFunding.FundingAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FundingAvatarId\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.FundingAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FundingCurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFunding.FundingCurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FundingCurrencyId\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.FundingCurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int FundTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetFunding.FundTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FundTypeId\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.FundTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProviderTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetFunding.ProviderTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProviderTypeId\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.ProviderTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FrameAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetFunding.FrameAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FrameAmount\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.FrameAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime StartDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAssetFunding.StartDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StartDate\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.StartDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime EndDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAssetFunding.EndDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EndDate\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.EndDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProviderPartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFunding.ProviderPartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProviderPartnerName\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.ProviderPartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AssetName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFunding.AssetNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetName\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.AssetNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AssetAvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetFunding.AssetAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetAvatarId\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.AssetAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AssetVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFunding.AssetVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetVoucherNum\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.AssetVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SerialNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFunding.SerialNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SerialNr\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.SerialNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AssetCurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFunding.AssetCurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetCurrencyId\' in table \'AssetFunding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFunding.AssetCurrencyIdColumn] = value;
+                }
+            }
+            
         }
         
         /// <summary>
@@ -514,6 +1106,22 @@ namespace RalbeRio.Asset.AssetFundingBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AssetId", "AssetId");
             tableMapping.ColumnMappings.Add("FundingId", "FundingId");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("Reference", "Reference");
+            tableMapping.ColumnMappings.Add("FundingName", "FundingName");
+            tableMapping.ColumnMappings.Add("FundingAvatarId", "FundingAvatarId");
+            tableMapping.ColumnMappings.Add("FundingCurrencyId", "FundingCurrencyId");
+            tableMapping.ColumnMappings.Add("FundTypeId", "FundTypeId");
+            tableMapping.ColumnMappings.Add("ProviderTypeId", "ProviderTypeId");
+            tableMapping.ColumnMappings.Add("FrameAmount", "FrameAmount");
+            tableMapping.ColumnMappings.Add("StartDate", "StartDate");
+            tableMapping.ColumnMappings.Add("EndDate", "EndDate");
+            tableMapping.ColumnMappings.Add("ProviderPartnerName", "ProviderPartnerName");
+            tableMapping.ColumnMappings.Add("AssetName", "AssetName");
+            tableMapping.ColumnMappings.Add("AssetAvatarId", "AssetAvatarId");
+            tableMapping.ColumnMappings.Add("AssetVoucherNum", "AssetVoucherNum");
+            tableMapping.ColumnMappings.Add("SerialNr", "SerialNr");
+            tableMapping.ColumnMappings.Add("AssetCurrencyId", "AssetCurrencyId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

@@ -75,6 +75,14 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnInventoryDate;
+            
+            private global::System.Data.DataColumn columnIsClosed;
+            
+            private global::System.Data.DataColumn columnImageFileId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetInventoryDataTable() {
                 this.TableName = "AssetInventory";
@@ -110,6 +118,34 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn timestampColumn {
                 get {
                     return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InventoryDateColumn {
+                get {
+                    return this.columnInventoryDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsClosedColumn {
+                get {
+                    return this.columnIsClosed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ImageFileIdColumn {
+                get {
+                    return this.columnImageFileId;
                 }
             }
             
@@ -173,6 +209,10 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnInventoryDate = base.Columns["InventoryDate"];
+                this.columnIsClosed = base.Columns["IsClosed"];
+                this.columnImageFileId = base.Columns["ImageFileId"];
                 this.columntimestamp = base.Columns["timestamp"];
             }
             
@@ -182,6 +222,14 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnInventoryDate = new global::System.Data.DataColumn("InventoryDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInventoryDate);
+                this.columnIsClosed = new global::System.Data.DataColumn("IsClosed", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsClosed);
+                this.columnImageFileId = new global::System.Data.DataColumn("ImageFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImageFileId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -280,6 +328,66 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetInventory.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetInventory\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetInventory.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime InventoryDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAssetInventory.InventoryDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InventoryDate\' in table \'AssetInventory\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetInventory.InventoryDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClosed {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAssetInventory.IsClosedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsClosed\' in table \'AssetInventory\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetInventory.IsClosedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ImageFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetInventory.ImageFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ImageFileId\' in table \'AssetInventory\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetInventory.ImageFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableAssetInventory.timestampColumn);
             }
@@ -287,6 +395,46 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableAssetInventory.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetInventory.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetInventory.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInventoryDateNull() {
+                return this.IsNull(this.tableAssetInventory.InventoryDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInventoryDateNull() {
+                this[this.tableAssetInventory.InventoryDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsClosedNull() {
+                return this.IsNull(this.tableAssetInventory.IsClosedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsClosedNull() {
+                this[this.tableAssetInventory.IsClosedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsImageFileIdNull() {
+                return this.IsNull(this.tableAssetInventory.ImageFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetImageFileIdNull() {
+                this[this.tableAssetInventory.ImageFileIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -439,6 +587,10 @@ namespace RalbeRio.Asset.AssetInventoryBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "AssetInventory";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("InventoryDate", "InventoryDate");
+            tableMapping.ColumnMappings.Add("IsClosed", "IsClosed");
+            tableMapping.ColumnMappings.Add("ImageFileId", "ImageFileId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

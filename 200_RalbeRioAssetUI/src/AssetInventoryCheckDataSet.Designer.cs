@@ -96,6 +96,22 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnFromDate;
             
+            private global::System.Data.DataColumn columnAssetId;
+            
+            private global::System.Data.DataColumn columnAssetName;
+            
+            private global::System.Data.DataColumn columnInventoryNr;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnOldLocationId;
+            
+            private global::System.Data.DataColumn columnNewLocationId;
+            
+            private global::System.Data.DataColumn columnInventoryLocationName;
+            
+            private global::System.Data.DataColumn columnStartDate;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetLocationBrowserDataTable() {
                 this.TableName = "AssetLocationBrowser";
@@ -131,6 +147,62 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn FromDateColumn {
                 get {
                     return this.columnFromDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetIdColumn {
+                get {
+                    return this.columnAssetId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetNameColumn {
+                get {
+                    return this.columnAssetName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InventoryNrColumn {
+                get {
+                    return this.columnInventoryNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OldLocationIdColumn {
+                get {
+                    return this.columnOldLocationId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NewLocationIdColumn {
+                get {
+                    return this.columnNewLocationId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InventoryLocationNameColumn {
+                get {
+                    return this.columnInventoryLocationName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartDateColumn {
+                get {
+                    return this.columnStartDate;
                 }
             }
             
@@ -194,6 +266,14 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnAssetId = base.Columns["AssetId"];
+                this.columnAssetName = base.Columns["AssetName"];
+                this.columnInventoryNr = base.Columns["InventoryNr"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnOldLocationId = base.Columns["OldLocationId"];
+                this.columnNewLocationId = base.Columns["NewLocationId"];
+                this.columnInventoryLocationName = base.Columns["InventoryLocationName"];
+                this.columnStartDate = base.Columns["StartDate"];
                 this.columnFromDate = base.Columns["FromDate"];
             }
             
@@ -203,6 +283,22 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnId);
                 this.columnFromDate = new global::System.Data.DataColumn("FromDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFromDate);
+                this.columnAssetId = new global::System.Data.DataColumn("AssetId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetId);
+                this.columnAssetName = new global::System.Data.DataColumn("AssetName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetName);
+                this.columnInventoryNr = new global::System.Data.DataColumn("InventoryNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInventoryNr);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnOldLocationId = new global::System.Data.DataColumn("OldLocationId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOldLocationId);
+                this.columnNewLocationId = new global::System.Data.DataColumn("NewLocationId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNewLocationId);
+                this.columnInventoryLocationName = new global::System.Data.DataColumn("InventoryLocationName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInventoryLocationName);
+                this.columnStartDate = new global::System.Data.DataColumn("StartDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -301,6 +397,126 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AssetId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetLocationBrowser.AssetIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetId\' in table \'AssetLocationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLocationBrowser.AssetIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AssetName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetLocationBrowser.AssetNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetName\' in table \'AssetLocationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLocationBrowser.AssetNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InventoryNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetLocationBrowser.InventoryNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InventoryNr\' in table \'AssetLocationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLocationBrowser.InventoryNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetLocationBrowser.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'AssetLocationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLocationBrowser.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OldLocationId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetLocationBrowser.OldLocationIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OldLocationId\' in table \'AssetLocationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLocationBrowser.OldLocationIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int NewLocationId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetLocationBrowser.NewLocationIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NewLocationId\' in table \'AssetLocationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLocationBrowser.NewLocationIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InventoryLocationName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetLocationBrowser.InventoryLocationNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InventoryLocationName\' in table \'AssetLocationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLocationBrowser.InventoryLocationNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime StartDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAssetLocationBrowser.StartDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StartDate\' in table \'AssetLocationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLocationBrowser.StartDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFromDateNull() {
                 return this.IsNull(this.tableAssetLocationBrowser.FromDateColumn);
             }
@@ -308,6 +524,86 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFromDateNull() {
                 this[this.tableAssetLocationBrowser.FromDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetIdNull() {
+                return this.IsNull(this.tableAssetLocationBrowser.AssetIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetIdNull() {
+                this[this.tableAssetLocationBrowser.AssetIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetNameNull() {
+                return this.IsNull(this.tableAssetLocationBrowser.AssetNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetNameNull() {
+                this[this.tableAssetLocationBrowser.AssetNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInventoryNrNull() {
+                return this.IsNull(this.tableAssetLocationBrowser.InventoryNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInventoryNrNull() {
+                this[this.tableAssetLocationBrowser.InventoryNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableAssetLocationBrowser.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableAssetLocationBrowser.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOldLocationIdNull() {
+                return this.IsNull(this.tableAssetLocationBrowser.OldLocationIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOldLocationIdNull() {
+                this[this.tableAssetLocationBrowser.OldLocationIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNewLocationIdNull() {
+                return this.IsNull(this.tableAssetLocationBrowser.NewLocationIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNewLocationIdNull() {
+                this[this.tableAssetLocationBrowser.NewLocationIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInventoryLocationNameNull() {
+                return this.IsNull(this.tableAssetLocationBrowser.InventoryLocationNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInventoryLocationNameNull() {
+                this[this.tableAssetLocationBrowser.InventoryLocationNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStartDateNull() {
+                return this.IsNull(this.tableAssetLocationBrowser.StartDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStartDateNull() {
+                this[this.tableAssetLocationBrowser.StartDateColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -351,6 +647,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InventoryLocationDataTable() {
                 this.TableName = "InventoryLocation";
@@ -379,6 +677,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -441,12 +746,15 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -526,6 +834,31 @@ namespace RalbeRio.Asset {
                 }
                 set {
                     this[this.tableInventoryLocation.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableInventoryLocation.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableInventoryLocation.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableInventoryLocation.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InventoryLocation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryLocation.NameColumn] = value;
                 }
             }
             
@@ -679,6 +1012,14 @@ namespace RalbeRio.Asset.AssetInventoryCheckDataSetTableAdapters {
             tableMapping.DataSetTable = "AssetLocationBrowser";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("FromDate", "FromDate");
+            tableMapping.ColumnMappings.Add("AssetId", "AssetId");
+            tableMapping.ColumnMappings.Add("AssetName", "AssetName");
+            tableMapping.ColumnMappings.Add("InventoryNr", "InventoryNr");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("OldLocationId", "OldLocationId");
+            tableMapping.ColumnMappings.Add("NewLocationId", "NewLocationId");
+            tableMapping.ColumnMappings.Add("InventoryLocationName", "InventoryLocationName");
+            tableMapping.ColumnMappings.Add("StartDate", "StartDate");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -833,6 +1174,7 @@ namespace RalbeRio.Asset.AssetInventoryCheckDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InventoryLocation";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }

@@ -96,6 +96,24 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnFromDate;
             
+            private global::System.Data.DataColumn columnAssetId;
+            
+            private global::System.Data.DataColumn columnAssetName;
+            
+            private global::System.Data.DataColumn columnInventoryNr;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnOldEmployeeId;
+            
+            private global::System.Data.DataColumn columnNewEmployeeId;
+            
+            private global::System.Data.DataColumn columnEmployeeName;
+            
+            private global::System.Data.DataColumn columnInventoryLocationName;
+            
+            private global::System.Data.DataColumn columnStartDate;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InventoryOperationBrowserDataTable() {
                 this.TableName = "InventoryOperationBrowser";
@@ -131,6 +149,69 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn FromDateColumn {
                 get {
                     return this.columnFromDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetIdColumn {
+                get {
+                    return this.columnAssetId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetNameColumn {
+                get {
+                    return this.columnAssetName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InventoryNrColumn {
+                get {
+                    return this.columnInventoryNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OldEmployeeIdColumn {
+                get {
+                    return this.columnOldEmployeeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NewEmployeeIdColumn {
+                get {
+                    return this.columnNewEmployeeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmployeeNameColumn {
+                get {
+                    return this.columnEmployeeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InventoryLocationNameColumn {
+                get {
+                    return this.columnInventoryLocationName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartDateColumn {
+                get {
+                    return this.columnStartDate;
                 }
             }
             
@@ -194,6 +275,15 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnAssetId = base.Columns["AssetId"];
+                this.columnAssetName = base.Columns["AssetName"];
+                this.columnInventoryNr = base.Columns["InventoryNr"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnOldEmployeeId = base.Columns["OldEmployeeId"];
+                this.columnNewEmployeeId = base.Columns["NewEmployeeId"];
+                this.columnEmployeeName = base.Columns["EmployeeName"];
+                this.columnInventoryLocationName = base.Columns["InventoryLocationName"];
+                this.columnStartDate = base.Columns["StartDate"];
                 this.columnFromDate = base.Columns["FromDate"];
             }
             
@@ -203,6 +293,24 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnId);
                 this.columnFromDate = new global::System.Data.DataColumn("FromDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFromDate);
+                this.columnAssetId = new global::System.Data.DataColumn("AssetId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetId);
+                this.columnAssetName = new global::System.Data.DataColumn("AssetName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetName);
+                this.columnInventoryNr = new global::System.Data.DataColumn("InventoryNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInventoryNr);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnOldEmployeeId = new global::System.Data.DataColumn("OldEmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOldEmployeeId);
+                this.columnNewEmployeeId = new global::System.Data.DataColumn("NewEmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNewEmployeeId);
+                this.columnEmployeeName = new global::System.Data.DataColumn("EmployeeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeName);
+                this.columnInventoryLocationName = new global::System.Data.DataColumn("InventoryLocationName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInventoryLocationName);
+                this.columnStartDate = new global::System.Data.DataColumn("StartDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -301,6 +409,141 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AssetId {
+                get {
+                    try {
+                        return ((int)(this[this.tableInventoryOperationBrowser.AssetIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetId\' in table \'InventoryOperationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryOperationBrowser.AssetIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AssetName {
+                get {
+                    try {
+                        return ((string)(this[this.tableInventoryOperationBrowser.AssetNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetName\' in table \'InventoryOperationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryOperationBrowser.AssetNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InventoryNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableInventoryOperationBrowser.InventoryNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InventoryNr\' in table \'InventoryOperationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryOperationBrowser.InventoryNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableInventoryOperationBrowser.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'InventoryOperationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryOperationBrowser.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OldEmployeeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableInventoryOperationBrowser.OldEmployeeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OldEmployeeId\' in table \'InventoryOperationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryOperationBrowser.OldEmployeeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int NewEmployeeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableInventoryOperationBrowser.NewEmployeeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NewEmployeeId\' in table \'InventoryOperationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryOperationBrowser.NewEmployeeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EmployeeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableInventoryOperationBrowser.EmployeeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EmployeeName\' in table \'InventoryOperationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryOperationBrowser.EmployeeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InventoryLocationName {
+                get {
+                    try {
+                        return ((string)(this[this.tableInventoryOperationBrowser.InventoryLocationNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InventoryLocationName\' in table \'InventoryOperationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryOperationBrowser.InventoryLocationNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime StartDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableInventoryOperationBrowser.StartDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StartDate\' in table \'InventoryOperationBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryOperationBrowser.StartDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFromDateNull() {
                 return this.IsNull(this.tableInventoryOperationBrowser.FromDateColumn);
             }
@@ -308,6 +551,96 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFromDateNull() {
                 this[this.tableInventoryOperationBrowser.FromDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetIdNull() {
+                return this.IsNull(this.tableInventoryOperationBrowser.AssetIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetIdNull() {
+                this[this.tableInventoryOperationBrowser.AssetIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetNameNull() {
+                return this.IsNull(this.tableInventoryOperationBrowser.AssetNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetNameNull() {
+                this[this.tableInventoryOperationBrowser.AssetNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInventoryNrNull() {
+                return this.IsNull(this.tableInventoryOperationBrowser.InventoryNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInventoryNrNull() {
+                this[this.tableInventoryOperationBrowser.InventoryNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableInventoryOperationBrowser.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableInventoryOperationBrowser.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOldEmployeeIdNull() {
+                return this.IsNull(this.tableInventoryOperationBrowser.OldEmployeeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOldEmployeeIdNull() {
+                this[this.tableInventoryOperationBrowser.OldEmployeeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNewEmployeeIdNull() {
+                return this.IsNull(this.tableInventoryOperationBrowser.NewEmployeeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNewEmployeeIdNull() {
+                this[this.tableInventoryOperationBrowser.NewEmployeeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEmployeeNameNull() {
+                return this.IsNull(this.tableInventoryOperationBrowser.EmployeeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEmployeeNameNull() {
+                this[this.tableInventoryOperationBrowser.EmployeeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInventoryLocationNameNull() {
+                return this.IsNull(this.tableInventoryOperationBrowser.InventoryLocationNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInventoryLocationNameNull() {
+                this[this.tableInventoryOperationBrowser.InventoryLocationNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStartDateNull() {
+                return this.IsNull(this.tableInventoryOperationBrowser.StartDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStartDateNull() {
+                this[this.tableInventoryOperationBrowser.StartDateColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -351,6 +684,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnFullName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EmployeeDataTable() {
                 this.TableName = "Employee";
@@ -379,6 +714,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FullNameColumn {
+                get {
+                    return this.columnFullName;
                 }
             }
             
@@ -441,12 +783,15 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnFullName = base.Columns["FullName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnFullName = new global::System.Data.DataColumn("FullName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFullName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -526,6 +871,31 @@ namespace RalbeRio.Asset {
                 }
                 set {
                     this[this.tableEmployee.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFullNameNull() {
+                return this.IsNull(this.tableEmployee.FullNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFullNameNull() {
+                this[this.tableEmployee.FullNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FullName {
+                get {
+                    try {
+                        return ((string)(this[this.tableEmployee.FullNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FullName\' in table \'Employee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEmployee.FullNameColumn] = value;
                 }
             }
             
@@ -679,6 +1049,15 @@ namespace RalbeRio.Asset.AssetInventoryOperatorCheckDataSetTableAdapters {
             tableMapping.DataSetTable = "InventoryOperationBrowser";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("FromDate", "FromDate");
+            tableMapping.ColumnMappings.Add("AssetId", "AssetId");
+            tableMapping.ColumnMappings.Add("AssetName", "AssetName");
+            tableMapping.ColumnMappings.Add("InventoryNr", "InventoryNr");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("OldEmployeeId", "OldEmployeeId");
+            tableMapping.ColumnMappings.Add("NewEmployeeId", "NewEmployeeId");
+            tableMapping.ColumnMappings.Add("EmployeeName", "EmployeeName");
+            tableMapping.ColumnMappings.Add("InventoryLocationName", "InventoryLocationName");
+            tableMapping.ColumnMappings.Add("StartDate", "StartDate");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -833,6 +1212,7 @@ namespace RalbeRio.Asset.AssetInventoryOperatorCheckDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Employee";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("FullName", "FullName");
             tableMapping.ColumnMappings.Add("FullName", "FullName");
             this._adapter.TableMappings.Add(tableMapping);
         }
