@@ -160,6 +160,14 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnCurrentCounter;
+            
+            private global::System.Data.DataColumn columnIsClosed;
+            
+            private global::System.Data.DataColumn columnLockedUntil;
+            
+            private global::System.Data.DataColumn columnVoucherSign;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionFileDataTable() {
                 this.TableName = "CompletionFile";
@@ -276,6 +284,34 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrentCounterColumn {
+                get {
+                    return this.columnCurrentCounter;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsClosedColumn {
+                get {
+                    return this.columnIsClosed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LockedUntilColumn {
+                get {
+                    return this.columnLockedUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherSignColumn {
+                get {
+                    return this.columnVoucherSign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -357,6 +393,10 @@ namespace RalbeRio.Sales {
                 this.columnInvoiceGenerationMode = base.Columns["InvoiceGenerationMode"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnIsClosed = base.Columns["IsClosed"];
+                this.columnCurrentCounter = base.Columns["CurrentCounter"];
+                this.columnVoucherSign = base.Columns["VoucherSign"];
+                this.columnLockedUntil = base.Columns["LockedUntil"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -387,6 +427,14 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnTaxYearId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnCurrentCounter = new global::System.Data.DataColumn("CurrentCounter", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrentCounter);
+                this.columnIsClosed = new global::System.Data.DataColumn("IsClosed", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsClosed);
+                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLockedUntil);
+                this.columnVoucherSign = new global::System.Data.DataColumn("VoucherSign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherSign);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -774,6 +822,106 @@ namespace RalbeRio.Sales {
             public void SetNameNull() {
                 this[this.tableCompletionFile.NameColumn] = global::System.Convert.DBNull;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CurrentCounter {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionFile.CurrentCounterColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrentCounter\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.CurrentCounterColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrentCounterNull() {
+                return this.IsNull(this.tableCompletionFile.CurrentCounterColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrentCounterNull() {
+                this[this.tableCompletionFile.CurrentCounterColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClosed {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCompletionFile.IsClosedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsClosed\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.IsClosedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsClosedNull() {
+                return this.IsNull(this.tableCompletionFile.IsClosedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsClosedNull() {
+                this[this.tableCompletionFile.IsClosedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime LockedUntil {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableCompletionFile.LockedUntilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LockedUntil\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.LockedUntilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLockedUntilNull() {
+                return this.IsNull(this.tableCompletionFile.LockedUntilColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLockedUntilNull() {
+                this[this.tableCompletionFile.LockedUntilColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherSign {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionFile.VoucherSignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherSign\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.VoucherSignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherSignNull() {
+                return this.IsNull(this.tableCompletionFile.VoucherSignColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherSignNull() {
+                this[this.tableCompletionFile.VoucherSignColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -822,6 +970,8 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnIsClosed;
             
             private global::System.Data.DataColumn columnYearNum;
+            
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
@@ -879,6 +1029,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn YearNumColumn {
                 get {
                     return this.columnYearNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -949,6 +1106,7 @@ namespace RalbeRio.Sales {
                 this.columnId = base.Columns["Id"];
                 this.columnIsClosed = base.Columns["IsClosed"];
                 this.columnYearNum = base.Columns["YearNum"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -963,6 +1121,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnIsClosed);
                 this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYearNum);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1149,6 +1309,31 @@ namespace RalbeRio.Sales {
                 this[this.tableTaxYear.YearNumColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1736,6 +1921,10 @@ namespace RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("CurrentCounter", "CurrentCounter");
+            tableMapping.ColumnMappings.Add("IsClosed", "IsClosed");
+            tableMapping.ColumnMappings.Add("LockedUntil", "LockedUntil");
+            tableMapping.ColumnMappings.Add("VoucherSign", "VoucherSign");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1749,7 +1938,7 @@ namespace RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [Name], [TaxYearId], [timestamp] FROM [CompletionFile] WHERE (@TaxYearId = 0 OR [TaxYearId] = @TaxYearId)";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [Name], [TaxYearId], [timestamp], [CurrentCounter], [IsClosed], [LockedUntil], [VoucherSign] FROM [CompletionFile] WHERE (@TaxYearId = 0 OR [TaxYearId] = @TaxYearId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1884,6 +2073,7 @@ namespace RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsClosed", "IsClosed");
             tableMapping.ColumnMappings.Add("YearNum", "YearNum");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1897,7 +2087,7 @@ namespace RalbeRio.Sales.CompletionFileBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [YearNum] FROM [TaxYear]";
+            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [YearNum], [Name] FROM [TaxYear]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -20,6 +20,8 @@ namespace RalbeRio.Sales {
         
         private PluginParamDataTable tablePluginParam;
         
+        private TaxTypeCovertDataTable tableTaxTypeCovert;
+        
         private TaxTypeDataTable tableTaxType;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -62,6 +64,15 @@ namespace RalbeRio.Sales {
         public PluginParamDataTable PluginParam {
             get {
                 return this.tablePluginParam;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TaxTypeCovertDataTable TaxTypeCovert {
+            get {
+                return this.tableTaxTypeCovert;
             }
         }
         
@@ -112,6 +123,12 @@ namespace RalbeRio.Sales {
                     this.tablePluginParam.InitVars();
                 }
             }
+            this.tableTaxTypeCovert = ((TaxTypeCovertDataTable)(base.Tables["TaxTypeCovert"]));
+            if ((initTable == true)) {
+                if ((this.tableTaxTypeCovert != null)) {
+                    this.tableTaxTypeCovert.InitVars();
+                }
+            }
             this.tableTaxType = ((TaxTypeDataTable)(base.Tables["TaxType"]));
             if ((initTable == true)) {
                 if ((this.tableTaxType != null)) {
@@ -134,6 +151,8 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tablePartNo);
             this.tablePluginParam = new PluginParamDataTable();
             base.Tables.Add(this.tablePluginParam);
+            this.tableTaxTypeCovert = new TaxTypeCovertDataTable();
+            base.Tables.Add(this.tableTaxTypeCovert);
             this.tableTaxType = new TaxTypeDataTable();
             base.Tables.Add(this.tableTaxType);
         }
@@ -146,6 +165,8 @@ namespace RalbeRio.Sales {
         
         public delegate void PluginParamRowChangeEventHandler(object sender, PluginParamRowChangeEvent e);
         
+        public delegate void TaxTypeCovertRowChangeEventHandler(object sender, TaxTypeCovertRowChangeEvent e);
+        
         public delegate void TaxTypeRowChangeEventHandler(object sender, TaxTypeRowChangeEvent e);
         
         /// <summary>
@@ -156,6 +177,8 @@ namespace RalbeRio.Sales {
         public partial class ClientNoDataTable : global::System.Data.TypedTableBase<ClientNoRow> {
             
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ClientNoDataTable() {
@@ -185,6 +208,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -237,12 +267,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -329,6 +362,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableClientNo.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'ClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableClientNo.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableClientNo.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableClientNo.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -370,6 +428,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GatherNoDataTable() {
                 this.TableName = "GatherNo";
@@ -398,6 +458,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -450,12 +517,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -542,6 +612,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableGatherNo.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'GatherNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGatherNo.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableGatherNo.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableGatherNo.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -583,6 +678,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartNoDataTable() {
                 this.TableName = "PartNo";
@@ -611,6 +708,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -663,12 +767,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -755,6 +862,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablePartNo.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'PartNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartNo.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tablePartNo.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tablePartNo.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -995,6 +1127,183 @@ namespace RalbeRio.Sales {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class TaxTypeCovertDataTable : global::System.Data.TypedTableBase<TaxTypeCovertRow> {
+            
+            private global::System.Data.DataColumn columnTaxTypeId;
+            
+            private global::System.Data.DataColumn columnCode;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxTypeCovertDataTable() {
+                this.TableName = "TaxTypeCovert";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TaxTypeCovertDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxTypeIdColumn {
+                get {
+                    return this.columnTaxTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CodeColumn {
+                get {
+                    return this.columnCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxTypeCovertRow this[int index] {
+                get {
+                    return ((TaxTypeCovertRow)(this.Rows[index]));
+                }
+            }
+            
+            public event CompletionImportUserControlDataSet.TaxTypeCovertRowChangeEventHandler TaxTypeCovertRowChanging;
+            
+            public event CompletionImportUserControlDataSet.TaxTypeCovertRowChangeEventHandler TaxTypeCovertRowChanged;
+            
+            public event CompletionImportUserControlDataSet.TaxTypeCovertRowChangeEventHandler TaxTypeCovertRowDeleting;
+            
+            public event CompletionImportUserControlDataSet.TaxTypeCovertRowChangeEventHandler TaxTypeCovertRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddTaxTypeCovertRow(TaxTypeCovertRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxTypeCovertRow AddTaxTypeCovertRow(int TaxTypeId, string Code) {
+                TaxTypeCovertRow rowTaxTypeCovertRow = ((TaxTypeCovertRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        TaxTypeId,
+                        Code};
+                rowTaxTypeCovertRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowTaxTypeCovertRow);
+                return rowTaxTypeCovertRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxTypeCovertRow FindByCode(string Code) {
+                return ((TaxTypeCovertRow)(this.Rows.Find(new object[] {
+                            Code})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                TaxTypeCovertDataTable cln = ((TaxTypeCovertDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new TaxTypeCovertDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnTaxTypeId = base.Columns["TaxTypeId"];
+                this.columnCode = base.Columns["Code"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTaxTypeId = new global::System.Data.DataColumn("TaxTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxTypeId);
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCode);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
+                this.columnCode.AllowDBNull = false;
+                this.columnCode.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxTypeCovertRow NewTaxTypeCovertRow() {
+                return ((TaxTypeCovertRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TaxTypeCovertRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TaxTypeCovertRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.TaxTypeCovertRowChanged != null)) {
+                    this.TaxTypeCovertRowChanged(this, new TaxTypeCovertRowChangeEvent(((TaxTypeCovertRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.TaxTypeCovertRowChanging != null)) {
+                    this.TaxTypeCovertRowChanging(this, new TaxTypeCovertRowChangeEvent(((TaxTypeCovertRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.TaxTypeCovertRowDeleted != null)) {
+                    this.TaxTypeCovertRowDeleted(this, new TaxTypeCovertRowChangeEvent(((TaxTypeCovertRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.TaxTypeCovertRowDeleting != null)) {
+                    this.TaxTypeCovertRowDeleting(this, new TaxTypeCovertRowChangeEvent(((TaxTypeCovertRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveTaxTypeCovertRow(TaxTypeCovertRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class PluginParamRow : global::System.Data.DataRow {
@@ -1095,6 +1404,56 @@ namespace RalbeRio.Sales {
         }
         
         /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class TaxTypeCovertRow : global::System.Data.DataRow {
+            
+            private TaxTypeCovertDataTable tableTaxTypeCovert;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TaxTypeCovertRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTaxTypeCovert = ((TaxTypeCovertDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxTypeCovert.TaxTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxTypeId\' in table \'TaxTypeCovert\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxTypeCovert.TaxTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Code {
+                get {
+                    return ((string)(this[this.tableTaxTypeCovert.CodeColumn]));
+                }
+                set {
+                    this[this.tableTaxTypeCovert.CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxTypeIdNull() {
+                return this.IsNull(this.tableTaxTypeCovert.TaxTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxTypeIdNull() {
+                this[this.tableTaxTypeCovert.TaxTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
         ///Row event argument class
         ///</summary>
         public class PluginParamRowChangeEvent : global::System.EventArgs {
@@ -1125,6 +1484,36 @@ namespace RalbeRio.Sales {
         }
         
         /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class TaxTypeCovertRowChangeEvent : global::System.EventArgs {
+            
+            private TaxTypeCovertRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxTypeCovertRowChangeEvent(TaxTypeCovertRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxTypeCovertRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
@@ -1132,6 +1521,8 @@ namespace RalbeRio.Sales {
         public partial class TaxTypeDataTable : global::System.Data.TypedTableBase<TaxTypeRow> {
             
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxTypeDataTable() {
@@ -1161,6 +1552,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -1213,12 +1611,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1305,6 +1706,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxType.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxType.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxType.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxType.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1454,6 +1880,7 @@ namespace RalbeRio.Sales.CompletionImportUserControlDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ClientNo";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1467,7 +1894,7 @@ namespace RalbeRio.Sales.CompletionImportUserControlDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [ClientNo]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [ClientNo]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1596,6 +2023,7 @@ namespace RalbeRio.Sales.CompletionImportUserControlDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "GatherNo";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1609,7 +2037,7 @@ namespace RalbeRio.Sales.CompletionImportUserControlDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [GatherNo]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [GatherNo]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1738,6 +2166,7 @@ namespace RalbeRio.Sales.CompletionImportUserControlDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PartNo";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1751,7 +2180,7 @@ namespace RalbeRio.Sales.CompletionImportUserControlDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [PartNo]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [PartNo]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1880,6 +2309,7 @@ namespace RalbeRio.Sales.CompletionImportUserControlDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxType";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1893,7 +2323,7 @@ namespace RalbeRio.Sales.CompletionImportUserControlDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [TaxType]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [TaxType]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

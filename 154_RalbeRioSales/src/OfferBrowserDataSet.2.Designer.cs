@@ -2261,6 +2261,10 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnOfferFileId;
             
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnTypeId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferDataTable() {
                 this.TableName = "Offer";
@@ -2573,6 +2577,20 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeIdColumn {
+                get {
+                    return this.columnTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2711,6 +2729,8 @@ namespace RalbeRio.Sales {
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnOfferFileId = base.Columns["OfferFileId"];
+                this.columnTypeId = base.Columns["TypeId"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2797,6 +2817,10 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columntimestamp);
                 this.columnOfferFileId = new global::System.Data.DataColumn("OfferFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOfferFileId);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3045,6 +3069,56 @@ namespace RalbeRio.Sales {
                 set {
                     this[this.tableOffer.timestampColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableOffer.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableOffer.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableOffer.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOffer.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.TypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableOffer.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableOffer.TypeIdColumn] = global::System.Convert.DBNull;
             }
         }
         
@@ -8296,6 +8370,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnYearNum;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -8352,6 +8428,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn YearNumColumn {
                 get {
                     return this.columnYearNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -8422,6 +8505,7 @@ namespace RalbeRio.Sales {
                 this.columnId = base.Columns["Id"];
                 this.columnIsClosed = base.Columns["IsClosed"];
                 this.columnYearNum = base.Columns["YearNum"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8436,6 +8520,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnIsClosed);
                 this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYearNum);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -8622,6 +8708,31 @@ namespace RalbeRio.Sales {
                 this[this.tableTaxYear.YearNumColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -10681,6 +10792,8 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("OfferFileId", "OfferFileId");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -10694,7 +10807,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) o.AgentPartnerId, ag.Name AS AgentPartnerName, g.Amount, o.AvatarId, o.CancellationState, cva.Contact, g.CurrencyId, dva.Name AS DeliveryAddressName, v.DueDate, e.FullName AS EmployeeName, o.ExternalMaintained, o.Id, o.InCoTermDocNr, o.InCoTermDst, ict.Name AS InCoTermName, o.InCoTermSrc, o.InputFormat, v.IssueDate, o.LanguageId, le.LastEventLogDate, cva.Name, f.Name AS OfferFileName, o.OfferVersionId, (SELECT COUNT(*) FROM dbo.Task t INNER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId WHERE t.SrcAvatarId = o.AvatarId AND ts.StateFlag = 0) AS OpenTaskCnt, o.OutputFormat, pay.Name AS PaymentName, pt.Name AS PriceTypeName, pr.Name AS ProjectName, pv.[Value] AS PropertyValue, o.RemotePrint, (SELECT TOP (1) rp.State FROM dbo.AvatarRemotePrint rp WHERE rp.SrcAvatarId = o.AvatarId) AS RemotePrintState, o.SrcProjectId, v.StatusId, g.Tax, g.Total, tm.Name AS TransportModeName, v.Version, v.VersionDate, o.VoucherNum, o.[timestamp], o.OfferFileId FROM dbo.Offer o INNER JOIN dbo.OfferFile f ON f.Id = o.OfferFileId LEFT OUTER JOIN dbo.OfferVersion v ON v.Id = o.OfferVersionId LEFT OUTER JOIN dbo.OfferVersionGroup g ON g.OfferVersionId = v.Id AND g.IsDefault = 1 LEFT OUTER JOIN dbo.VoucherAddress cva ON cva.SrcAvatarId = o.AvatarId AND cva.TypeId = 1 LEFT OUTER JOIN dbo.VoucherAddress dva ON dva.SrcAvatarId = o.AvatarId AND dva.TypeId = 2 LEFT OUTER JOIN dbo.AvatarProperty pv ON pv.AvatarId = o.AvatarId AND pv.PropertyId = @PropertyId LEFT OUTER JOIN dbo.[Partner] ag ON ag.Id = o.AgentPartnerId LEFT OUTER JOIN dbo.Employee e ON e.Id = o.ResponsibleEmployeeId LEFT OUTER JOIN dbo.Payment pay ON pay.Id = v.PaymentId LEFT OUTER JOIN dbo.PriceType pt ON pt.Id = v.PriceTypeId LEFT OUTER JOIN dbo.Project pr ON pr.Id = o.SrcProjectId LEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = o.TransportModeId LEFT OUTER JOIN dbo.InCoTerm ict ON ict.Id = o.InCoTermId OUTER APPLY (SELECT MAX(el.EventDate) AS LastEventLogDate FROM dbo.EventLog el WHERE el.SrcAvatarId = o.AvatarId) le WHERE o.TypeId = @TypeId AND (@ResponsiblePersonId = 0 OR dbo.UserRightOnOfferFile(o.OfferFileId, @ResponsiblePersonId) > 0) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND (@OfferFileId = 0 OR o.OfferFileId = @OfferFileId) AND (@PartnerName IS NULL OR cva.Name LIKE @PartnerName) AND (@AddresseeName IS NULL OR dva.Name LIKE @AddresseeName) AND (@ContactName IS NULL OR cva.Contact LIKE @ContactName) AND (@FromDate IS NULL OR (CASE @DateRangeType WHEN 2 THEN v.DueDate WHEN 3 THEN v.VersionDate ELSE v.IssueDate END) >= @FromDate) AND (@ToDate IS NULL OR (CASE @DateRangeType WHEN 2 THEN v.DueDate WHEN 3 THEN v.VersionDate ELSE v.IssueDate END) <= @ToDate) AND (@PropertyValue IS NULL OR @PropertyId IS NULL OR ISNULL(pv.[Value], N'') LIKE @PropertyValue) AND (ISNULL(@onlyOpenTasks, 0) = 0 OR EXISTS (SELECT 1 FROM dbo.Task t INNER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId WHERE t.SrcAvatarId = o.AvatarId AND ts.StateFlag = 0 AND t.ContoUserId = @ResponsiblePersonId)) AND (@lastEventDateRelation IS NULL OR (@lastEventDateRelation = 0 AND le.LastEventLogDate IS NULL) OR (@lastEventDateBorder IS NULL AND @lastEventDateRelation <> 0) OR (@lastEventDateRelation = 1 AND le.LastEventLogDate < @lastEventDateBorder) OR (@lastEventDateRelation = 2 AND le.LastEventLogDate > @lastEventDateBorder) OR (@lastEventDateRelation = 3 AND CAST(le.LastEventLogDate AS date) = CAST(@lastEventDateBorder AS date))) AND (@VoucherNum IS NULL OR o.VoucherNum LIKE @VoucherNum) AND (@FromOrdinalNumber IS NULL OR o.OrdinalNumber >= @FromOrdinalNumber) AND (@ToOrdinalNumber IS NULL OR o.OrdinalNumber <= @ToOrdinalNumber) AND (@StatusId IS NULL OR v.StatusId = @StatusId) AND (@PartnerId = 0 OR cva.PartnerId = @PartnerId) AND (@CancellationState IS NULL OR o.CancellationState = @CancellationState) ORDER BY o.Id DESC";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) o.AgentPartnerId, ag.Name AS AgentPartnerName, g.Amount, o.AvatarId, o.CancellationState, cva.Contact, g.CurrencyId, dva.Name AS DeliveryAddressName, v.DueDate, e.FullName AS EmployeeName, o.ExternalMaintained, o.Id, o.InCoTermDocNr, o.InCoTermDst, ict.Name AS InCoTermName, o.InCoTermSrc, o.InputFormat, v.IssueDate, o.LanguageId, le.LastEventLogDate, cva.Name, f.Name AS OfferFileName, o.OfferVersionId, (SELECT COUNT(*) FROM dbo.Task t INNER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId WHERE t.SrcAvatarId = o.AvatarId AND ts.StateFlag = 0) AS OpenTaskCnt, o.OutputFormat, pay.Name AS PaymentName, pt.Name AS PriceTypeName, pr.Name AS ProjectName, pv.[Value] AS PropertyValue, o.RemotePrint, (SELECT TOP (1) rp.State FROM dbo.AvatarRemotePrint rp WHERE rp.SrcAvatarId = o.AvatarId) AS RemotePrintState, o.SrcProjectId, v.StatusId, g.Tax, g.Total, tm.Name AS TransportModeName, v.Version, v.VersionDate, o.VoucherNum, o.[timestamp], o.OfferFileId, o.OrdinalNumber, o.TypeId FROM dbo.Offer o INNER JOIN dbo.OfferFile f ON f.Id = o.OfferFileId LEFT OUTER JOIN dbo.OfferVersion v ON v.Id = o.OfferVersionId LEFT OUTER JOIN dbo.OfferVersionGroup g ON g.OfferVersionId = v.Id AND g.IsDefault = 1 LEFT OUTER JOIN dbo.VoucherAddress cva ON cva.SrcAvatarId = o.AvatarId AND cva.TypeId = 1 LEFT OUTER JOIN dbo.VoucherAddress dva ON dva.SrcAvatarId = o.AvatarId AND dva.TypeId = 2 LEFT OUTER JOIN dbo.AvatarProperty pv ON pv.AvatarId = o.AvatarId AND pv.PropertyId = @PropertyId LEFT OUTER JOIN dbo.[Partner] ag ON ag.Id = o.AgentPartnerId LEFT OUTER JOIN dbo.Employee e ON e.Id = o.ResponsibleEmployeeId LEFT OUTER JOIN dbo.Payment pay ON pay.Id = v.PaymentId LEFT OUTER JOIN dbo.PriceType pt ON pt.Id = v.PriceTypeId LEFT OUTER JOIN dbo.Project pr ON pr.Id = o.SrcProjectId LEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = o.TransportModeId LEFT OUTER JOIN dbo.InCoTerm ict ON ict.Id = o.InCoTermId OUTER APPLY (SELECT MAX(el.EventDate) AS LastEventLogDate FROM dbo.EventLog el WHERE el.SrcAvatarId = o.AvatarId) le WHERE o.TypeId = @TypeId AND (@ResponsiblePersonId = 0 OR dbo.UserRightOnOfferFile(o.OfferFileId, @ResponsiblePersonId) > 0) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND (@OfferFileId = 0 OR o.OfferFileId = @OfferFileId) AND (@PartnerName IS NULL OR cva.Name LIKE @PartnerName) AND (@AddresseeName IS NULL OR dva.Name LIKE @AddresseeName) AND (@ContactName IS NULL OR cva.Contact LIKE @ContactName) AND (@FromDate IS NULL OR (CASE @DateRangeType WHEN 2 THEN v.DueDate WHEN 3 THEN v.VersionDate ELSE v.IssueDate END) >= @FromDate) AND (@ToDate IS NULL OR (CASE @DateRangeType WHEN 2 THEN v.DueDate WHEN 3 THEN v.VersionDate ELSE v.IssueDate END) <= @ToDate) AND (@PropertyValue IS NULL OR @PropertyId IS NULL OR ISNULL(pv.[Value], N'') LIKE @PropertyValue) AND (ISNULL(@onlyOpenTasks, 0) = 0 OR EXISTS (SELECT 1 FROM dbo.Task t INNER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId WHERE t.SrcAvatarId = o.AvatarId AND ts.StateFlag = 0 AND t.ContoUserId = @ResponsiblePersonId)) AND (@lastEventDateRelation IS NULL OR (@lastEventDateRelation = 0 AND le.LastEventLogDate IS NULL) OR (@lastEventDateBorder IS NULL AND @lastEventDateRelation <> 0) OR (@lastEventDateRelation = 1 AND le.LastEventLogDate < @lastEventDateBorder) OR (@lastEventDateRelation = 2 AND le.LastEventLogDate > @lastEventDateBorder) OR (@lastEventDateRelation = 3 AND CAST(le.LastEventLogDate AS date) = CAST(@lastEventDateBorder AS date))) AND (@VoucherNum IS NULL OR o.VoucherNum LIKE @VoucherNum) AND (@FromOrdinalNumber IS NULL OR o.OrdinalNumber >= @FromOrdinalNumber) AND (@ToOrdinalNumber IS NULL OR o.OrdinalNumber <= @ToOrdinalNumber) AND (@StatusId IS NULL OR v.StatusId = @StatusId) AND (@PartnerId = 0 OR cva.PartnerId = @PartnerId) AND (@CancellationState IS NULL OR o.CancellationState = @CancellationState) ORDER BY o.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -12446,6 +12559,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsClosed", "IsClosed");
             tableMapping.ColumnMappings.Add("YearNum", "YearNum");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -12459,7 +12573,7 @@ namespace RalbeRio.Sales.OfferBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [YearNum] FROM [TaxYear]";
+            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [YearNum], [Name] FROM [TaxYear]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

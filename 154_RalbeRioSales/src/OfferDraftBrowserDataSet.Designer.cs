@@ -2534,6 +2534,16 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnAgentPartnerId;
+            
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnOutputFormat;
+            
+            private global::System.Data.DataColumn columnPropertyValue;
+            
+            private global::System.Data.DataColumn columnTypeId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferDataTable() {
                 this.TableName = "Offer";
@@ -2783,6 +2793,41 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AgentPartnerIdColumn {
+                get {
+                    return this.columnAgentPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutputFormatColumn {
+                get {
+                    return this.columnOutputFormat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropertyValueColumn {
+                get {
+                    return this.columnPropertyValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeIdColumn {
+                get {
+                    return this.columnTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2878,7 +2923,12 @@ namespace RalbeRio.Sales {
                 this.columnOfferVersionId = base.Columns["OfferVersionId"];
                 this.columnVersion = base.Columns["Version"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnAgentPartnerId = base.Columns["AgentPartnerId"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnOutputFormat = base.Columns["OutputFormat"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnTypeId = base.Columns["TypeId"];
+                this.columnPropertyValue = base.Columns["PropertyValue"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2947,6 +2997,16 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnVoucherNum);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnAgentPartnerId = new global::System.Data.DataColumn("AgentPartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAgentPartnerId);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnOutputFormat = new global::System.Data.DataColumn("OutputFormat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOutputFormat);
+                this.columnPropertyValue = new global::System.Data.DataColumn("PropertyValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyValue);
+                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3809,6 +3869,131 @@ namespace RalbeRio.Sales {
                 this[this.tableOffer.timestampColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AgentPartnerId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOffer.AgentPartnerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AgentPartnerId\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.AgentPartnerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAgentPartnerIdNull() {
+                return this.IsNull(this.tableOffer.AgentPartnerIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAgentPartnerIdNull() {
+                this[this.tableOffer.AgentPartnerIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableOffer.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableOffer.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableOffer.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OutputFormat {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.OutputFormatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OutputFormat\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.OutputFormatColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOutputFormatNull() {
+                return this.IsNull(this.tableOffer.OutputFormatColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOutputFormatNull() {
+                this[this.tableOffer.OutputFormatColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PropertyValue {
+                get {
+                    try {
+                        return ((string)(this[this.tableOffer.PropertyValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PropertyValue\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.PropertyValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPropertyValueNull() {
+                return this.IsNull(this.tableOffer.PropertyValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPropertyValueNull() {
+                this[this.tableOffer.PropertyValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOffer.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'Offer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOffer.TypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableOffer.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableOffer.TypeIdColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -9855,6 +10040,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnYearNum;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -9911,6 +10098,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn YearNumColumn {
                 get {
                     return this.columnYearNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -9981,6 +10175,7 @@ namespace RalbeRio.Sales {
                 this.columnId = base.Columns["Id"];
                 this.columnIsClosed = base.Columns["IsClosed"];
                 this.columnYearNum = base.Columns["YearNum"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9995,6 +10190,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnIsClosed);
                 this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYearNum);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -10181,6 +10378,31 @@ namespace RalbeRio.Sales {
                 this[this.tableTaxYear.YearNumColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -12460,6 +12682,11 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Version", "Version");
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("AgentPartnerId", "AgentPartnerId");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("OutputFormat", "OutputFormat");
+            tableMapping.ColumnMappings.Add("PropertyValue", "PropertyValue");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -12473,7 +12700,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) o.AvatarId, o.Id, o.InputFormat, o.ExternalMaintained, v.VersionDate, tm.Name AS TransportModeName, g.Total, pr.Name AS ProjectName, pt.Name AS PriceTypeName, pay.Name AS PaymentName, cva.Name, (SELECT COUNT(*) FROM dbo.Task t INNER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId WHERE t.SrcAvatarId = o.AvatarId AND ts.StateFlag = 0) AS OpenTaskCnt, g.Tax, le.LastEventLogDate, o.InCoTermSrc, ict.Name AS InCoTermName, o.InCoTermDst, o.InCoTermDocNr, v.IssueDate, f.Name AS OfferFileName, e.FullName AS EmployeeName, dva.Name AS DeliveryAddressName, g.CurrencyId, cva.Contact, g.Amount, ag.Name AS AgentPartnerName, o.LanguageId, o.OfferFileId, o.OfferVersionId, v.Version, o.VoucherNum, o.[timestamp] FROM dbo.Offer o INNER JOIN dbo.OfferFile f ON f.Id = o.OfferFileId LEFT OUTER JOIN dbo.OfferVersion v ON v.Id = o.OfferVersionId LEFT OUTER JOIN dbo.OfferVersionGroup g ON g.OfferVersionId = v.Id AND g.IsDefault = 1 LEFT OUTER JOIN dbo.VoucherAddress cva ON cva.SrcAvatarId = o.AvatarId AND cva.TypeId = 1 LEFT OUTER JOIN dbo.VoucherAddress dva ON dva.SrcAvatarId = o.AvatarId AND dva.TypeId = 2 LEFT OUTER JOIN dbo.AvatarProperty pv ON pv.AvatarId = o.AvatarId AND pv.PropertyId = @PropertyId LEFT OUTER JOIN dbo.[Partner] ag ON ag.Id = o.AgentPartnerId LEFT OUTER JOIN dbo.Employee e ON e.Id = o.ResponsibleEmployeeId LEFT OUTER JOIN dbo.Payment pay ON pay.Id = v.PaymentId LEFT OUTER JOIN dbo.PriceType pt ON pt.Id = v.PriceTypeId LEFT OUTER JOIN dbo.Project pr ON pr.Id = o.SrcProjectId LEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = o.TransportModeId LEFT OUTER JOIN dbo.InCoTerm ict ON ict.Id = o.InCoTermId OUTER APPLY (SELECT MAX(el.EventDate) AS LastEventLogDate FROM dbo.EventLog el WHERE el.SrcAvatarId = o.AvatarId) le WHERE o.TypeId = @OfferTypeDraft AND (@ResponsiblePersonId = 0 OR dbo.UserRightOnOfferFile(o.OfferFileId, @ResponsiblePersonId) > 0) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND (@OfferFileId = 0 OR o.OfferFileId = @OfferFileId) AND (@PartnerName IS NULL OR cva.Name LIKE @PartnerName) AND (@AddresseeName IS NULL OR dva.Name LIKE @AddresseeName) AND (@ContactName IS NULL OR cva.Contact LIKE @ContactName) AND (@FromDate IS NULL OR (CASE @DateRangeType WHEN 2 THEN v.DueDate WHEN 3 THEN v.VersionDate ELSE v.IssueDate END) >= @FromDate) AND (@ToDate IS NULL OR (CASE @DateRangeType WHEN 2 THEN v.DueDate WHEN 3 THEN v.VersionDate ELSE v.IssueDate END) <= @ToDate) AND (@PropertyValue IS NULL OR @PropertyId IS NULL OR ISNULL(pv.[Value], N'') LIKE @PropertyValue) AND (ISNULL(@onlyOpenTasks, 0) = 0 OR EXISTS (SELECT 1 FROM dbo.Task t INNER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId WHERE t.SrcAvatarId = o.AvatarId AND ts.StateFlag = 0 AND t.ContoUserId = @ResponsiblePersonId)) AND (@lastEventDateRelation IS NULL OR (@lastEventDateRelation = 0 AND le.LastEventLogDate IS NULL) OR (@lastEventDateBorder IS NULL AND @lastEventDateRelation <> 0) OR (@lastEventDateRelation = 1 AND le.LastEventLogDate < @lastEventDateBorder) OR (@lastEventDateRelation = 2 AND le.LastEventLogDate > @lastEventDateBorder) OR (@lastEventDateRelation = 3 AND CAST(le.LastEventLogDate AS date) = CAST(@lastEventDateBorder AS date))) AND (@AddressFormatted IS NULL OR ISNULL(cva.Address, N'') LIKE @AddressFormatted) AND (@AddressCountryId IS NULL OR cva.CountryId = CAST(@AddressCountryId AS nvarchar(10))) AND (@AddressPostalCode IS NULL OR cva.Zip = CAST(@AddressPostalCode AS nvarchar(20))) AND (@ClientNoId IS NULL OR EXISTS (SELECT 1 FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = cva.PartnerId AND pcn.ClientNoId = @ClientNoId)) ORDER BY o.Id DESC";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) o.AvatarId, o.Id, o.InputFormat, o.ExternalMaintained, v.VersionDate, tm.Name AS TransportModeName, g.Total, pr.Name AS ProjectName, pt.Name AS PriceTypeName, pay.Name AS PaymentName, cva.Name, (SELECT COUNT(*) FROM dbo.Task t INNER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId WHERE t.SrcAvatarId = o.AvatarId AND ts.StateFlag = 0) AS OpenTaskCnt, g.Tax, le.LastEventLogDate, o.InCoTermSrc, ict.Name AS InCoTermName, o.InCoTermDst, o.InCoTermDocNr, v.IssueDate, f.Name AS OfferFileName, e.FullName AS EmployeeName, dva.Name AS DeliveryAddressName, g.CurrencyId, cva.Contact, g.Amount, ag.Name AS AgentPartnerName, o.LanguageId, o.OfferFileId, o.OfferVersionId, v.Version, o.VoucherNum, o.[timestamp], o.AgentPartnerId, o.OrdinalNumber, o.OutputFormat, pv.[Value] AS PropertyValue, o.TypeId FROM dbo.Offer o INNER JOIN dbo.OfferFile f ON f.Id = o.OfferFileId LEFT OUTER JOIN dbo.OfferVersion v ON v.Id = o.OfferVersionId LEFT OUTER JOIN dbo.OfferVersionGroup g ON g.OfferVersionId = v.Id AND g.IsDefault = 1 LEFT OUTER JOIN dbo.VoucherAddress cva ON cva.SrcAvatarId = o.AvatarId AND cva.TypeId = 1 LEFT OUTER JOIN dbo.VoucherAddress dva ON dva.SrcAvatarId = o.AvatarId AND dva.TypeId = 2 LEFT OUTER JOIN dbo.AvatarProperty pv ON pv.AvatarId = o.AvatarId AND pv.PropertyId = @PropertyId LEFT OUTER JOIN dbo.[Partner] ag ON ag.Id = o.AgentPartnerId LEFT OUTER JOIN dbo.Employee e ON e.Id = o.ResponsibleEmployeeId LEFT OUTER JOIN dbo.Payment pay ON pay.Id = v.PaymentId LEFT OUTER JOIN dbo.PriceType pt ON pt.Id = v.PriceTypeId LEFT OUTER JOIN dbo.Project pr ON pr.Id = o.SrcProjectId LEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = o.TransportModeId LEFT OUTER JOIN dbo.InCoTerm ict ON ict.Id = o.InCoTermId OUTER APPLY (SELECT MAX(el.EventDate) AS LastEventLogDate FROM dbo.EventLog el WHERE el.SrcAvatarId = o.AvatarId) le WHERE o.TypeId = @OfferTypeDraft AND (@ResponsiblePersonId = 0 OR dbo.UserRightOnOfferFile(o.OfferFileId, @ResponsiblePersonId) > 0) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND (@OfferFileId = 0 OR o.OfferFileId = @OfferFileId) AND (@PartnerName IS NULL OR cva.Name LIKE @PartnerName) AND (@AddresseeName IS NULL OR dva.Name LIKE @AddresseeName) AND (@ContactName IS NULL OR cva.Contact LIKE @ContactName) AND (@FromDate IS NULL OR (CASE @DateRangeType WHEN 2 THEN v.DueDate WHEN 3 THEN v.VersionDate ELSE v.IssueDate END) >= @FromDate) AND (@ToDate IS NULL OR (CASE @DateRangeType WHEN 2 THEN v.DueDate WHEN 3 THEN v.VersionDate ELSE v.IssueDate END) <= @ToDate) AND (@PropertyValue IS NULL OR @PropertyId IS NULL OR ISNULL(pv.[Value], N'') LIKE @PropertyValue) AND (ISNULL(@onlyOpenTasks, 0) = 0 OR EXISTS (SELECT 1 FROM dbo.Task t INNER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId WHERE t.SrcAvatarId = o.AvatarId AND ts.StateFlag = 0 AND t.ContoUserId = @ResponsiblePersonId)) AND (@lastEventDateRelation IS NULL OR (@lastEventDateRelation = 0 AND le.LastEventLogDate IS NULL) OR (@lastEventDateBorder IS NULL AND @lastEventDateRelation <> 0) OR (@lastEventDateRelation = 1 AND le.LastEventLogDate < @lastEventDateBorder) OR (@lastEventDateRelation = 2 AND le.LastEventLogDate > @lastEventDateBorder) OR (@lastEventDateRelation = 3 AND CAST(le.LastEventLogDate AS date) = CAST(@lastEventDateBorder AS date))) AND (@AddressFormatted IS NULL OR ISNULL(cva.Address, N'') LIKE @AddressFormatted) AND (@AddressCountryId IS NULL OR cva.CountryId = CAST(@AddressCountryId AS nvarchar(10))) AND (@AddressPostalCode IS NULL OR cva.Zip = CAST(@AddressPostalCode AS nvarchar(20))) AND (@ClientNoId IS NULL OR EXISTS (SELECT 1 FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = cva.PartnerId AND pcn.ClientNoId = @ClientNoId)) ORDER BY o.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -14257,6 +14484,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsClosed", "IsClosed");
             tableMapping.ColumnMappings.Add("YearNum", "YearNum");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -14270,7 +14498,7 @@ namespace RalbeRio.Sales.OfferDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [YearNum] FROM [TaxYear]";
+            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [YearNum], [Name] FROM [TaxYear]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -214,6 +214,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionFileDataTable() {
                 this.TableName = "CompletionFile";
@@ -323,6 +325,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -402,6 +411,7 @@ namespace RalbeRio.Sales {
                 this.columnInvoiceFileId = base.Columns["InvoiceFileId"];
                 this.columnInvoiceGenerationMode = base.Columns["InvoiceGenerationMode"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnName = base.Columns["Name"];
                 this.columntimestamp = base.Columns["timestamp"];
             }
             
@@ -431,6 +441,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnTaxYearId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -793,6 +805,31 @@ namespace RalbeRio.Sales {
                 this[this.tableCompletionFile.timestampColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCompletionFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCompletionFile.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1119,6 +1156,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnPartnerName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderDataTable() {
                 this.TableName = "Order";
@@ -1235,6 +1274,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1317,6 +1363,7 @@ namespace RalbeRio.Sales {
                 this.columnTypeId = base.Columns["TypeId"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnPartnerName = base.Columns["PartnerName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1347,6 +1394,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnVoucherNum);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1744,6 +1793,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrder.PartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.PartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNameNull() {
+                return this.IsNull(this.tableOrder.PartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNameNull() {
+                this[this.tableOrder.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -2362,6 +2436,10 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnUnitPrice;
             
+            private global::System.Data.DataColumn columnOrderedQuantity;
+            
+            private global::System.Data.DataColumn columnRealQuantity;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderItemDataTable() {
                 this.TableName = "OrderItem";
@@ -2576,6 +2654,20 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderedQuantityColumn {
+                get {
+                    return this.columnOrderedQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealQuantityColumn {
+                get {
+                    return this.columnRealQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2684,6 +2776,8 @@ namespace RalbeRio.Sales {
                 this.columnUnitPrice = base.Columns["UnitPrice"];
                 this.columnIdentifier = base.Columns["Identifier"];
                 this.columnOrderId = base.Columns["OrderId"];
+                this.columnRealQuantity = base.Columns["RealQuantity"];
+                this.columnOrderedQuantity = base.Columns["OrderedQuantity"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2742,6 +2836,10 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnIdentifier);
                 this.columnOrderId = new global::System.Data.DataColumn("OrderId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOrderId);
+                this.columnOrderedQuantity = new global::System.Data.DataColumn("OrderedQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderedQuantity);
+                this.columnRealQuantity = new global::System.Data.DataColumn("RealQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealQuantity);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3478,6 +3576,56 @@ namespace RalbeRio.Sales {
                 this[this.tableOrderItem.OrderIdColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OrderedQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.OrderedQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderedQuantity\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.OrderedQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderedQuantityNull() {
+                return this.IsNull(this.tableOrderItem.OrderedQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderedQuantityNull() {
+                this[this.tableOrderItem.OrderedQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RealQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItem.RealQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RealQuantity\' in table \'OrderItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItem.RealQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRealQuantityNull() {
+                return this.IsNull(this.tableOrderItem.RealQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRealQuantityNull() {
+                this[this.tableOrderItem.RealQuantityColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -3526,6 +3674,8 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnIsClosed;
             
             private global::System.Data.DataColumn columnYearNum;
+            
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
@@ -3583,6 +3733,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn YearNumColumn {
                 get {
                     return this.columnYearNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -3653,6 +3810,7 @@ namespace RalbeRio.Sales {
                 this.columnId = base.Columns["Id"];
                 this.columnIsClosed = base.Columns["IsClosed"];
                 this.columnYearNum = base.Columns["YearNum"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3667,6 +3825,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnIsClosed);
                 this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYearNum);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3863,6 +4023,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -4023,6 +4208,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("InvoiceGenerationMode", "InvoiceGenerationMode");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4036,7 +4222,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [TaxYearId], [timestamp] FROM [CompletionFile] WHERE [TaxYearId] = (SELECT [TaxYearId] FROM [OrderFile] WHERE [Id] = @OrderFileId) AND (@ContoUserId = 0 OR dbo.UserRightOnCompletionFile([Id], @ContoUserId) > 0)";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [DefaultStockMoveDocumentTypeId], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [TaxYearId], [timestamp], [Name] FROM [CompletionFile] WHERE [TaxYearId] = (SELECT [TaxYearId] FROM [OrderFile] WHERE [Id] = @OrderFileId) AND (@ContoUserId = 0 OR dbo.UserRightOnCompletionFile([Id], @ContoUserId) > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4326,6 +4512,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TypeId", "TypeId");
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4339,7 +4526,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [BruttoCalcMode], [CurrencyId], [Id], [LanguageId], [OrderDate], [OrderFileId], [OrdinalNumber], [StatusId], [Total], [TypeId], [VoucherNum], [timestamp] FROM [Order] WHERE [Id] = @OrderId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [BruttoCalcMode], [CurrencyId], [Id], [LanguageId], [OrderDate], [OrderFileId], [OrdinalNumber], [StatusId], [Total], [TypeId], [VoucherNum], [timestamp], (SELECT TOP (1) va.[Name] FROM [VoucherAddress] va WHERE va.[SrcAvatarId] = [Order].[AvatarId] AND va.[TypeId] = 1) AS [PartnerName] FROM [Order] WHERE [Id] = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -4648,6 +4835,8 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TaxId", "TaxId");
             tableMapping.ColumnMappings.Add("Total", "Total");
             tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
+            tableMapping.ColumnMappings.Add("OrderedQuantity", "OrderedQuantity");
+            tableMapping.ColumnMappings.Add("RealQuantity", "RealQuantity");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4661,7 +4850,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseUnitPrice], [ClientPartNo], [Completable], [DiscountPercent], [Id], [InterestUnitPrice], [IsDiscountPercent], [IsSelected], [ItemNr], [Measure], [Name], [Note], [OffUnitPrice], [OrderItemScheduleId], [PlannedQuantity], [ProductBundleId], [ProductId], [Quantity], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice], [Identifier], [OrderId] FROM [OrderItem] WHERE [OrderId] = @Id AND [DeliveryDate] <= @DeliveryDate";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseUnitPrice], [ClientPartNo], [Completable], [DiscountPercent], [Id], [InterestUnitPrice], [IsDiscountPercent], [IsSelected], [ItemNr], [Measure], [Name], [Note], [OffUnitPrice], [OrderItemScheduleId], [PlannedQuantity], [ProductBundleId], [ProductId], [Quantity], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice], [Identifier], [OrderId], [Quantity] AS [OrderedQuantity], (SELECT SUM(sc.[Quantity]) FROM [OrderItemScheduleCompletionItem] sc INNER JOIN [OrderItemSchedule] ois ON ois.[Id] = sc.[OrderItemScheduleId] WHERE ois.[OrderItemId] = [OrderItem].[Id]) AS [RealQuantity] FROM [OrderItem] WHERE [OrderId] = @Id AND [DeliveryDate] <= @DeliveryDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4798,6 +4987,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsClosed", "IsClosed");
             tableMapping.ColumnMappings.Add("YearNum", "YearNum");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4811,7 +5001,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [YearNum] FROM [TaxYear] WHERE [Id] = (SELECT [TaxYearId] FROM [OrderFile] WHERE [Id] = @OrderFileId)";
+            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [YearNum], [Name] FROM [TaxYear] WHERE [Id] = (SELECT [TaxYearId] FROM [OrderFile] WHERE [Id] = @OrderFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -138,6 +138,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnVoucherSign;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderFileDataTable() {
                 this.TableName = "OrderFile";
@@ -226,6 +228,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -298,6 +307,7 @@ namespace RalbeRio.Sales {
                 this.columnVoucherSign = base.Columns["VoucherSign"];
                 this.columnCopyHeadNoteDefault = base.Columns["CopyHeadNoteDefault"];
                 this.columnCopyFootNoteDefault = base.Columns["CopyFootNoteDefault"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -320,6 +330,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnCopyHeadNoteDefault);
                 this.columnCopyFootNoteDefault = new global::System.Data.DataColumn("CopyFootNoteDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCopyFootNoteDefault);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -606,6 +618,31 @@ namespace RalbeRio.Sales {
                 this[this.tableOrderFile.CopyFootNoteDefaultColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'OrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableOrderFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableOrderFile.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -692,6 +729,40 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnStockId;
             
             private global::System.Data.DataColumn columnUnitPrice;
+            
+            private global::System.Data.DataColumn columnSelected;
+            
+            private global::System.Data.DataColumn columnDepartmentName;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnOrderDate;
+            
+            private global::System.Data.DataColumn columnOrderItemScheduleQuantity;
+            
+            private global::System.Data.DataColumn columnCompletionQuantity;
+            
+            private global::System.Data.DataColumn columnBruttoCalcMode;
+            
+            private global::System.Data.DataColumn columnOrderFileId;
+            
+            private global::System.Data.DataColumn columnPartnerId;
+            
+            private global::System.Data.DataColumn columnDepartmentId;
+            
+            private global::System.Data.DataColumn columnImageFileStoreId;
+            
+            private global::System.Data.DataColumn columnPriceTypeId;
+            
+            private global::System.Data.DataColumn columnStatusId;
+            
+            private global::System.Data.DataColumn columnSrcProjectId;
+            
+            private global::System.Data.DataColumn columnTransactionTypeId;
+            
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnProjectName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderItemScheduleDataTable() {
@@ -886,6 +957,125 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SelectedColumn {
+                get {
+                    return this.columnSelected;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentNameColumn {
+                get {
+                    return this.columnDepartmentName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderDateColumn {
+                get {
+                    return this.columnOrderDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderItemScheduleQuantityColumn {
+                get {
+                    return this.columnOrderItemScheduleQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionQuantityColumn {
+                get {
+                    return this.columnCompletionQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BruttoCalcModeColumn {
+                get {
+                    return this.columnBruttoCalcMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderFileIdColumn {
+                get {
+                    return this.columnOrderFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerIdColumn {
+                get {
+                    return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentIdColumn {
+                get {
+                    return this.columnDepartmentId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ImageFileStoreIdColumn {
+                get {
+                    return this.columnImageFileStoreId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriceTypeIdColumn {
+                get {
+                    return this.columnPriceTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StatusIdColumn {
+                get {
+                    return this.columnStatusId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrcProjectIdColumn {
+                get {
+                    return this.columnSrcProjectId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransactionTypeIdColumn {
+                get {
+                    return this.columnTransactionTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectNameColumn {
+                get {
+                    return this.columnProjectName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -986,7 +1176,24 @@ namespace RalbeRio.Sales {
                 this.columnUnitPrice = base.Columns["UnitPrice"];
                 this.columnOrderItemNote = base.Columns["OrderItemNote"];
                 this.columnIdentifier = base.Columns["Identifier"];
+                this.columnSelected = base.Columns["Selected"];
                 this.columnPaymentId = base.Columns["PaymentId"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnDepartmentName = base.Columns["DepartmentName"];
+                this.columnOrderItemScheduleQuantity = base.Columns["OrderItemScheduleQuantity"];
+                this.columnOrderDate = base.Columns["OrderDate"];
+                this.columnBruttoCalcMode = base.Columns["BruttoCalcMode"];
+                this.columnCompletionQuantity = base.Columns["CompletionQuantity"];
+                this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnOrderFileId = base.Columns["OrderFileId"];
+                this.columnImageFileStoreId = base.Columns["ImageFileStoreId"];
+                this.columnDepartmentId = base.Columns["DepartmentId"];
+                this.columnStatusId = base.Columns["StatusId"];
+                this.columnPriceTypeId = base.Columns["PriceTypeId"];
+                this.columnTransactionTypeId = base.Columns["TransactionTypeId"];
+                this.columnSrcProjectId = base.Columns["SrcProjectId"];
+                this.columnProjectName = base.Columns["ProjectName"];
+                this.columnAvatarId = base.Columns["AvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1039,6 +1246,40 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnIdentifier);
                 this.columnPaymentId = new global::System.Data.DataColumn("PaymentId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPaymentId);
+                this.columnSelected = new global::System.Data.DataColumn("Selected", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSelected);
+                this.columnDepartmentName = new global::System.Data.DataColumn("DepartmentName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartmentName);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnOrderDate = new global::System.Data.DataColumn("OrderDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderDate);
+                this.columnOrderItemScheduleQuantity = new global::System.Data.DataColumn("OrderItemScheduleQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderItemScheduleQuantity);
+                this.columnCompletionQuantity = new global::System.Data.DataColumn("CompletionQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionQuantity);
+                this.columnBruttoCalcMode = new global::System.Data.DataColumn("BruttoCalcMode", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBruttoCalcMode);
+                this.columnOrderFileId = new global::System.Data.DataColumn("OrderFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderFileId);
+                this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerId);
+                this.columnDepartmentId = new global::System.Data.DataColumn("DepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartmentId);
+                this.columnImageFileStoreId = new global::System.Data.DataColumn("ImageFileStoreId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImageFileStoreId);
+                this.columnPriceTypeId = new global::System.Data.DataColumn("PriceTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPriceTypeId);
+                this.columnStatusId = new global::System.Data.DataColumn("StatusId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatusId);
+                this.columnSrcProjectId = new global::System.Data.DataColumn("SrcProjectId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrcProjectId);
+                this.columnTransactionTypeId = new global::System.Data.DataColumn("TransactionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransactionTypeId);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
+                this.columnProjectName = new global::System.Data.DataColumn("ProjectName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1700,6 +1941,431 @@ namespace RalbeRio.Sales {
                 this[this.tableOrderItemSchedule.PaymentIdColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Selected {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrderItemSchedule.SelectedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Selected\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.SelectedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSelectedNull() {
+                return this.IsNull(this.tableOrderItemSchedule.SelectedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSelectedNull() {
+                this[this.tableOrderItemSchedule.SelectedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DepartmentName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItemSchedule.DepartmentNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DepartmentName\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.DepartmentNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepartmentNameNull() {
+                return this.IsNull(this.tableOrderItemSchedule.DepartmentNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepartmentNameNull() {
+                this[this.tableOrderItemSchedule.DepartmentNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItemSchedule.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableOrderItemSchedule.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableOrderItemSchedule.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime OrderDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableOrderItemSchedule.OrderDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderDate\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.OrderDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderDateNull() {
+                return this.IsNull(this.tableOrderItemSchedule.OrderDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderDateNull() {
+                this[this.tableOrderItemSchedule.OrderDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OrderItemScheduleQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItemSchedule.OrderItemScheduleQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderItemScheduleQuantity\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.OrderItemScheduleQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderItemScheduleQuantityNull() {
+                return this.IsNull(this.tableOrderItemSchedule.OrderItemScheduleQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderItemScheduleQuantityNull() {
+                this[this.tableOrderItemSchedule.OrderItemScheduleQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CompletionQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableOrderItemSchedule.CompletionQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionQuantity\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.CompletionQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionQuantityNull() {
+                return this.IsNull(this.tableOrderItemSchedule.CompletionQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionQuantityNull() {
+                this[this.tableOrderItemSchedule.CompletionQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BruttoCalcMode {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrderItemSchedule.BruttoCalcModeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BruttoCalcMode\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.BruttoCalcModeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBruttoCalcModeNull() {
+                return this.IsNull(this.tableOrderItemSchedule.BruttoCalcModeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBruttoCalcModeNull() {
+                this[this.tableOrderItemSchedule.BruttoCalcModeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrderFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItemSchedule.OrderFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderFileId\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.OrderFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderFileIdNull() {
+                return this.IsNull(this.tableOrderItemSchedule.OrderFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderFileIdNull() {
+                this[this.tableOrderItemSchedule.OrderFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PartnerId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItemSchedule.PartnerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerId\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.PartnerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerIdNull() {
+                return this.IsNull(this.tableOrderItemSchedule.PartnerIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerIdNull() {
+                this[this.tableOrderItemSchedule.PartnerIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DepartmentId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItemSchedule.DepartmentIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DepartmentId\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.DepartmentIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepartmentIdNull() {
+                return this.IsNull(this.tableOrderItemSchedule.DepartmentIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepartmentIdNull() {
+                this[this.tableOrderItemSchedule.DepartmentIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ImageFileStoreId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItemSchedule.ImageFileStoreIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ImageFileStoreId\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.ImageFileStoreIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsImageFileStoreIdNull() {
+                return this.IsNull(this.tableOrderItemSchedule.ImageFileStoreIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetImageFileStoreIdNull() {
+                this[this.tableOrderItemSchedule.ImageFileStoreIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PriceTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItemSchedule.PriceTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PriceTypeId\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.PriceTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPriceTypeIdNull() {
+                return this.IsNull(this.tableOrderItemSchedule.PriceTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPriceTypeIdNull() {
+                this[this.tableOrderItemSchedule.PriceTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StatusId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItemSchedule.StatusIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StatusId\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.StatusIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStatusIdNull() {
+                return this.IsNull(this.tableOrderItemSchedule.StatusIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStatusIdNull() {
+                this[this.tableOrderItemSchedule.StatusIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SrcProjectId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItemSchedule.SrcProjectIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcProjectId\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.SrcProjectIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcProjectIdNull() {
+                return this.IsNull(this.tableOrderItemSchedule.SrcProjectIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcProjectIdNull() {
+                this[this.tableOrderItemSchedule.SrcProjectIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TransactionTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItemSchedule.TransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransactionTypeId\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.TransactionTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransactionTypeIdNull() {
+                return this.IsNull(this.tableOrderItemSchedule.TransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransactionTypeIdNull() {
+                this[this.tableOrderItemSchedule.TransactionTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrderItemSchedule.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableOrderItemSchedule.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableOrderItemSchedule.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectName {
+                get {
+                    try {
+                        return ((string)(this[this.tableOrderItemSchedule.ProjectNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectName\' in table \'OrderItemSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrderItemSchedule.ProjectNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectNameNull() {
+                return this.IsNull(this.tableOrderItemSchedule.ProjectNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectNameNull() {
+                this[this.tableOrderItemSchedule.ProjectNameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1748,6 +2414,8 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnIsClosed;
             
             private global::System.Data.DataColumn columnYearNum;
+            
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
@@ -1805,6 +2473,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn YearNumColumn {
                 get {
                     return this.columnYearNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -1875,6 +2550,7 @@ namespace RalbeRio.Sales {
                 this.columnId = base.Columns["Id"];
                 this.columnIsClosed = base.Columns["IsClosed"];
                 this.columnYearNum = base.Columns["YearNum"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1889,6 +2565,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnIsClosed);
                 this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYearNum);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2085,6 +2763,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -2242,6 +2945,7 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             tableMapping.ColumnMappings.Add("VoucherSign", "VoucherSign");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2255,7 +2959,7 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign], [CopyHeadNoteDefault], [CopyFootNoteDefault] FROM [OrderFile] WHERE (@DivisionIdFilter = 0 OR [DivisionId] = @DivisionIdFilter) AND (@ContoUserId = 0 OR dbo.UserRightOnOrderFile([Id], @ContoUserId) > 0)";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CurrentCounter], [DefaultContractRelated], [DivisionId], [Id], [TaxYearId], [VoucherSign], [CopyHeadNoteDefault], [CopyFootNoteDefault], [Name] FROM [OrderFile] WHERE (@DivisionIdFilter = 0 OR [DivisionId] = @DivisionIdFilter) AND (@ContoUserId = 0 OR dbo.UserRightOnOrderFile([Id], @ContoUserId) > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2411,6 +3115,23 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ReservationMoveId", "ReservationMoveId");
             tableMapping.ColumnMappings.Add("StockId", "StockId");
             tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
+            tableMapping.ColumnMappings.Add("Selected", "Selected");
+            tableMapping.ColumnMappings.Add("DepartmentName", "DepartmentName");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("OrderDate", "OrderDate");
+            tableMapping.ColumnMappings.Add("OrderItemScheduleQuantity", "OrderItemScheduleQuantity");
+            tableMapping.ColumnMappings.Add("CompletionQuantity", "CompletionQuantity");
+            tableMapping.ColumnMappings.Add("BruttoCalcMode", "BruttoCalcMode");
+            tableMapping.ColumnMappings.Add("OrderFileId", "OrderFileId");
+            tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
+            tableMapping.ColumnMappings.Add("ImageFileStoreId", "ImageFileStoreId");
+            tableMapping.ColumnMappings.Add("PriceTypeId", "PriceTypeId");
+            tableMapping.ColumnMappings.Add("StatusId", "StatusId");
+            tableMapping.ColumnMappings.Add("SrcProjectId", "SrcProjectId");
+            tableMapping.ColumnMappings.Add("TransactionTypeId", "TransactionTypeId");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("ProjectName", "ProjectName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2424,7 +3145,7 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT s.[BaseUnitPrice], s.[ClientPartNo], s.[DeliveryDate], s.[DiscountPercent], s.[Id], s.[IsDiscountPercent], s.[ItemNr], s.[Measure], s.[OffUnitPrice], s.[OrderId], s.[OrderItemId], s.[OrderItemName], s.[OrderItemScheduleId], s.[OrderItemTaxId], s.[ProductId], s.[Quantity], s.[ReferencePartNo], s.[RemainingQuantity], s.[ReservationMoveId], s.[StockId], s.[UnitPrice], s.[OrderItemNote], s.[Identifier], s.[PaymentId] FROM [OrderItemSchedule] s INNER JOIN [OrderItem] oi ON oi.[Id] = s.[OrderItemId] INNER JOIN [Order] o ON o.[Id] = oi.[OrderId] INNER JOIN [VoucherAddress] va ON va.[SrcAvatarId] = o.[AvatarId] AND va.[TypeId] = 1 WHERE o.[TypeId] = 1 AND o.[StatusId] <> 2 AND o.[CancellationState] = 0 AND s.[RemainingQuantity] > 0 AND (@OrderFileIdFilter = 0 OR o.[OrderFileId] = @OrderFileIdFilter) AND o.[TransactionTypeId] = @TransactionTypeIdFilter AND o.[CurrencyId] = @CurrencyIdFilter AND va.[PartnerId] = @PartnerIdFilter AND (@DepartmentIdFilter = 0 OR va.[DepartmentId] = @DepartmentIdFilter) AND (@DeliveryDate1 IS NULL OR s.[DeliveryDate] >= @DeliveryDate1) AND (@DeliveryDate2 IS NULL OR s.[DeliveryDate] <= @DeliveryDate2) ORDER BY s.[DeliveryDate], o.[Id]";
+            this._commandCollection[0].CommandText = "SELECT s.[BaseUnitPrice], s.[ClientPartNo], s.[DeliveryDate], s.[DiscountPercent], s.[Id], s.[IsDiscountPercent], s.[ItemNr], s.[Measure], s.[OffUnitPrice], s.[OrderId], s.[OrderItemId], s.[OrderItemName], s.[OrderItemScheduleId], s.[OrderItemTaxId], s.[ProductId], s.[Quantity], s.[ReferencePartNo], s.[RemainingQuantity], s.[ReservationMoveId], s.[StockId], s.[UnitPrice], s.[OrderItemNote], s.[Identifier], s.[PaymentId], CAST(0 AS bit) AS [Selected], d.[Name] AS [DepartmentName], o.[VoucherNum], o.[OrderDate], s.[Quantity] AS [OrderItemScheduleQuantity], s.[CompletionQuantity], o.[BruttoCalcMode], o.[OrderFileId], va.[PartnerId], va.[DepartmentId], o.[ImageFileStoreId], o.[PriceTypeId], o.[StatusId], o.[SrcProjectId], o.[TransactionTypeId], o.[AvatarId], pr.[Name] AS [ProjectName] FROM [OrderItemSchedule] s INNER JOIN [OrderItem] oi ON oi.[Id] = s.[OrderItemId] INNER JOIN [Order] o ON o.[Id] = oi.[OrderId] INNER JOIN [VoucherAddress] va ON va.[SrcAvatarId] = o.[AvatarId] AND va.[TypeId] = 1 LEFT OUTER JOIN [Department] d ON d.[PartnerId] = va.[PartnerId] AND d.[Id] = va.[DepartmentId] LEFT OUTER JOIN [Project] pr ON pr.[Id] = o.[SrcProjectId] WHERE o.[TypeId] = 1 AND o.[StatusId] <> 2 AND o.[CancellationState] = 0 AND s.[RemainingQuantity] > 0 AND (@OrderFileIdFilter = 0 OR o.[OrderFileId] = @OrderFileIdFilter) AND o.[TransactionTypeId] = @TransactionTypeIdFilter AND o.[CurrencyId] = @CurrencyIdFilter AND va.[PartnerId] = @PartnerIdFilter AND (@DepartmentIdFilter = 0 OR va.[DepartmentId] = @DepartmentIdFilter) AND (@DeliveryDate1 IS NULL OR s.[DeliveryDate] >= @DeliveryDate1) AND (@DeliveryDate2 IS NULL OR s.[DeliveryDate] <= @DeliveryDate2) ORDER BY s.[DeliveryDate], o.[Id]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionTypeIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2586,6 +3307,7 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsClosed", "IsClosed");
             tableMapping.ColumnMappings.Add("YearNum", "YearNum");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2599,7 +3321,7 @@ namespace RalbeRio.Sales.OrdersToCompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [YearNum] FROM [TaxYear]";
+            this._commandCollection[0].CommandText = "SELECT [BookingExchangeType], [CurrencyId], [Id], [IsClosed], [YearNum], [Name] FROM [TaxYear]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
