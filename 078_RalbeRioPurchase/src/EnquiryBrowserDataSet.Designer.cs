@@ -123,6 +123,16 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnClose;
             
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnEnquiryDate;
+            
+            private global::System.Data.DataColumn columnDueDate;
+            
+            private global::System.Data.DataColumn columnStatusId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EnquiryDataTable() {
                 this.TableName = "Enquiry";
@@ -179,6 +189,41 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn CloseColumn {
                 get {
                     return this.columnClose;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EnquiryDateColumn {
+                get {
+                    return this.columnEnquiryDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DueDateColumn {
+                get {
+                    return this.columnDueDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StatusIdColumn {
+                get {
+                    return this.columnStatusId;
                 }
             }
             
@@ -249,6 +294,11 @@ namespace RalbeRio.Purchase {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columnClose = base.Columns["Close"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnName = base.Columns["Name"];
+                this.columnEnquiryDate = base.Columns["EnquiryDate"];
+                this.columnDueDate = base.Columns["DueDate"];
+                this.columnStatusId = base.Columns["StatusId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -263,6 +313,16 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnVoucherNum);
                 this.columnClose = new global::System.Data.DataColumn("Close", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClose);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnEnquiryDate = new global::System.Data.DataColumn("EnquiryDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEnquiryDate);
+                this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueDate);
+                this.columnStatusId = new global::System.Data.DataColumn("StatusId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatusId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -406,6 +466,81 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableEnquiry.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'Enquiry\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiry.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableEnquiry.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Enquiry\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiry.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime EnquiryDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableEnquiry.EnquiryDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EnquiryDate\' in table \'Enquiry\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiry.EnquiryDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DueDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableEnquiry.DueDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DueDate\' in table \'Enquiry\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiry.DueDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StatusId {
+                get {
+                    try {
+                        return ((int)(this[this.tableEnquiry.StatusIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StatusId\' in table \'Enquiry\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiry.StatusIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableEnquiry.timestampColumn);
             }
@@ -443,6 +578,56 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCloseNull() {
                 this[this.tableEnquiry.CloseColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableEnquiry.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableEnquiry.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableEnquiry.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableEnquiry.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEnquiryDateNull() {
+                return this.IsNull(this.tableEnquiry.EnquiryDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEnquiryDateNull() {
+                this[this.tableEnquiry.EnquiryDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDueDateNull() {
+                return this.IsNull(this.tableEnquiry.DueDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDueDateNull() {
+                this[this.tableEnquiry.DueDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStatusIdNull() {
+                return this.IsNull(this.tableEnquiry.StatusIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStatusIdNull() {
+                this[this.tableEnquiry.StatusIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1112,6 +1297,11 @@ namespace RalbeRio.Purchase.EnquiryBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("Close", "Close");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("EnquiryDate", "EnquiryDate");
+            tableMapping.ColumnMappings.Add("DueDate", "DueDate");
+            tableMapping.ColumnMappings.Add("StatusId", "StatusId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1125,7 +1315,7 @@ namespace RalbeRio.Purchase.EnquiryBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT timestamp, Id, AvatarId, VoucherNum, [Close] FROM dbo.Enquiry WHERE CurrentTopCount = @CurrentTopCount AND TaxYearFilter = @TaxYearFilter AND EnquiryFileFilter = @EnquiryFileFilter AND P3 = @P3";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) e.[timestamp], e.Id, e.AvatarId, e.VoucherNum, e.[Close], e.OrdinalNumber, e.Name, e.EnquiryDate, e.DueDate, e.StatusId FROM dbo.Enquiry e INNER JOIN dbo.EnquiryFile ef ON ef.Id = e.EnquiryFileId WHERE (ef.TaxYearId = @TaxYearFilter) AND (@EnquiryFileFilter = 0 OR e.EnquiryFileId = @EnquiryFileFilter) AND (e.TypeId = @P3) ORDER BY e.OrdinalNumber DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1419,7 +1609,7 @@ namespace RalbeRio.Purchase.EnquiryBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.EnquiryFile WHERE TaxYearId = @TaxYearId AND Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.EnquiryFile WHERE (TaxYearId = @TaxYearId) AND (dbo.DataRightOfUser(N'218.' + CAST(Id AS nvarchar(12)), @Id) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -121,6 +121,12 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnClose;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnEnquiryDate;
+            
+            private global::System.Data.DataColumn columnDueDate;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EnquiryDataTable() {
                 this.TableName = "Enquiry";
@@ -170,6 +176,27 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn CloseColumn {
                 get {
                     return this.columnClose;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EnquiryDateColumn {
+                get {
+                    return this.columnEnquiryDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DueDateColumn {
+                get {
+                    return this.columnDueDate;
                 }
             }
             
@@ -238,6 +265,9 @@ namespace RalbeRio.Purchase {
                 this.columnId = base.Columns["Id"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnClose = base.Columns["Close"];
+                this.columnName = base.Columns["Name"];
+                this.columnEnquiryDate = base.Columns["EnquiryDate"];
+                this.columnDueDate = base.Columns["DueDate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -250,6 +280,12 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnClose = new global::System.Data.DataColumn("Close", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClose);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnEnquiryDate = new global::System.Data.DataColumn("EnquiryDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEnquiryDate);
+                this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -378,6 +414,51 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableEnquiry.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Enquiry\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiry.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime EnquiryDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableEnquiry.EnquiryDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EnquiryDate\' in table \'Enquiry\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiry.EnquiryDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DueDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableEnquiry.DueDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DueDate\' in table \'Enquiry\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiry.DueDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableEnquiry.timestampColumn);
             }
@@ -405,6 +486,36 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCloseNull() {
                 this[this.tableEnquiry.CloseColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableEnquiry.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableEnquiry.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEnquiryDateNull() {
+                return this.IsNull(this.tableEnquiry.EnquiryDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEnquiryDateNull() {
+                this[this.tableEnquiry.EnquiryDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDueDateNull() {
+                return this.IsNull(this.tableEnquiry.DueDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDueDateNull() {
+                this[this.tableEnquiry.DueDateColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1073,6 +1184,9 @@ namespace RalbeRio.Purchase.EnquiryDraftBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("Close", "Close");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("EnquiryDate", "EnquiryDate");
+            tableMapping.ColumnMappings.Add("DueDate", "DueDate");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1086,7 +1200,7 @@ namespace RalbeRio.Purchase.EnquiryDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT timestamp, Id, AvatarId, [Close] FROM dbo.Enquiry WHERE CurrentTopCount = @CurrentTopCount AND TaxYearFilter = @TaxYearFilter AND EnquiryFileFilter = @EnquiryFileFilter";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) e.[timestamp], e.Id, e.AvatarId, e.[Close], e.Name, e.EnquiryDate, e.DueDate FROM dbo.Enquiry e INNER JOIN dbo.EnquiryFile ef ON ef.Id = e.EnquiryFileId WHERE (e.TypeId = 2) AND (ef.TaxYearId = @TaxYearFilter) AND (@EnquiryFileFilter = 0 OR e.EnquiryFileId = @EnquiryFileFilter) ORDER BY e.EnquiryDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1378,7 +1492,7 @@ namespace RalbeRio.Purchase.EnquiryDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.EnquiryFile WHERE TaxYearId = @TaxYearId AND Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.EnquiryFile WHERE (TaxYearId = @TaxYearId) AND (dbo.DataRightOfUser(N'218.' + CAST(Id AS nvarchar(12)), @Id) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

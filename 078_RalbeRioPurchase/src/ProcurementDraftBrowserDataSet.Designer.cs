@@ -119,6 +119,14 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnAvatarId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnDueDate;
+            
+            private global::System.Data.DataColumn columnRequestingEmployeeName;
+            
+            private global::System.Data.DataColumn columnResponsibleEmployeeName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProcurementDataTable() {
                 this.TableName = "Procurement";
@@ -161,6 +169,34 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn AvatarIdColumn {
                 get {
                     return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DueDateColumn {
+                get {
+                    return this.columnDueDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RequestingEmployeeNameColumn {
+                get {
+                    return this.columnRequestingEmployeeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ResponsibleEmployeeNameColumn {
+                get {
+                    return this.columnResponsibleEmployeeName;
                 }
             }
             
@@ -227,6 +263,10 @@ namespace RalbeRio.Purchase {
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnId = base.Columns["Id"];
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnName = base.Columns["Name"];
+                this.columnDueDate = base.Columns["DueDate"];
+                this.columnRequestingEmployeeName = base.Columns["RequestingEmployeeName"];
+                this.columnResponsibleEmployeeName = base.Columns["ResponsibleEmployeeName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -237,6 +277,14 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnId);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueDate);
+                this.columnRequestingEmployeeName = new global::System.Data.DataColumn("RequestingEmployeeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRequestingEmployeeName);
+                this.columnResponsibleEmployeeName = new global::System.Data.DataColumn("ResponsibleEmployeeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnResponsibleEmployeeName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -350,6 +398,66 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableProcurement.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Procurement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurement.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DueDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableProcurement.DueDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DueDate\' in table \'Procurement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurement.DueDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RequestingEmployeeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableProcurement.RequestingEmployeeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RequestingEmployeeName\' in table \'Procurement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurement.RequestingEmployeeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ResponsibleEmployeeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableProcurement.ResponsibleEmployeeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ResponsibleEmployeeName\' in table \'Procurement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurement.ResponsibleEmployeeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableProcurement.timestampColumn);
             }
@@ -367,6 +475,46 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAvatarIdNull() {
                 this[this.tableProcurement.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableProcurement.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableProcurement.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDueDateNull() {
+                return this.IsNull(this.tableProcurement.DueDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDueDateNull() {
+                this[this.tableProcurement.DueDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRequestingEmployeeNameNull() {
+                return this.IsNull(this.tableProcurement.RequestingEmployeeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRequestingEmployeeNameNull() {
+                this[this.tableProcurement.RequestingEmployeeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsResponsibleEmployeeNameNull() {
+                return this.IsNull(this.tableProcurement.ResponsibleEmployeeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetResponsibleEmployeeNameNull() {
+                this[this.tableProcurement.ResponsibleEmployeeNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1034,6 +1182,10 @@ namespace RalbeRio.Purchase.ProcurementDraftBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("DueDate", "DueDate");
+            tableMapping.ColumnMappings.Add("RequestingEmployeeName", "RequestingEmployeeName");
+            tableMapping.ColumnMappings.Add("ResponsibleEmployeeName", "ResponsibleEmployeeName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1047,7 +1199,7 @@ namespace RalbeRio.Purchase.ProcurementDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT timestamp, Id, AvatarId FROM dbo.Procurement WHERE CurrentTopCount = @CurrentTopCount AND TaxYearFilter = @TaxYearFilter AND ProcurementFileFilter = @ProcurementFileFilter";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) p.[timestamp], p.Id, p.AvatarId, p.Name, p.DueDate, re.FullName AS RequestingEmployeeName, se.FullName AS ResponsibleEmployeeName FROM dbo.Procurement p INNER JOIN dbo.ProcurementFile pf ON pf.Id = p.ProcurementFileId LEFT OUTER JOIN dbo.Employee re ON re.Id = p.RequestingEmployeeId LEFT OUTER JOIN dbo.Employee se ON se.Id = p.ResponsibleEmployeeId WHERE (p.TypeId = 2) AND (pf.TaxYearId = @TaxYearFilter) AND (@ProcurementFileFilter = 0 OR p.ProcurementFileId = @ProcurementFileFilter) ORDER BY p.DueDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1339,7 +1491,7 @@ namespace RalbeRio.Purchase.ProcurementDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.ProcurementFile WHERE TaxYearId = @TaxYearId AND Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.ProcurementFile WHERE (TaxYearId = @TaxYearId) AND (dbo.DataRightOfUser(N'215.' + CAST(Id AS nvarchar(12)), @Id) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

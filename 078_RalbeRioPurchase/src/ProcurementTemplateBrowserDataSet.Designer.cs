@@ -121,6 +121,10 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnProcurementFileId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnIsDefault;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProcurementTemplateDataTable() {
                 this.TableName = "ProcurementTemplate";
@@ -170,6 +174,20 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn ProcurementFileIdColumn {
                 get {
                     return this.columnProcurementFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDefaultColumn {
+                get {
+                    return this.columnIsDefault;
                 }
             }
             
@@ -238,6 +256,8 @@ namespace RalbeRio.Purchase {
                 this.columnId = base.Columns["Id"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnProcurementFileId = base.Columns["ProcurementFileId"];
+                this.columnName = base.Columns["Name"];
+                this.columnIsDefault = base.Columns["IsDefault"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -250,6 +270,10 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnProcurementFileId = new global::System.Data.DataColumn("ProcurementFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProcurementFileId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDefault);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -378,6 +402,36 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableProcurementTemplate.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'ProcurementTemplate\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurementTemplate.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tableProcurementTemplate.IsDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsDefault\' in table \'ProcurementTemplate\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurementTemplate.IsDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableProcurementTemplate.timestampColumn);
             }
@@ -405,6 +459,26 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProcurementFileIdNull() {
                 this[this.tableProcurementTemplate.ProcurementFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableProcurementTemplate.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableProcurementTemplate.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsDefaultNull() {
+                return this.IsNull(this.tableProcurementTemplate.IsDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsDefaultNull() {
+                this[this.tableProcurementTemplate.IsDefaultColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1073,6 +1147,8 @@ namespace RalbeRio.Purchase.ProcurementTemplateBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("ProcurementFileId", "ProcurementFileId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1086,7 +1162,7 @@ namespace RalbeRio.Purchase.ProcurementTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT timestamp, Id, AvatarId, ProcurementFileId FROM dbo.ProcurementTemplate WHERE CurrentTopCount = @CurrentTopCount AND P1 = @P1 AND Id = @Id AND TaxYearFilter = @TaxYearFilter AND ProcurementFileFilter = @ProcurementFileFilter AND TemplateNameFilterValue = @TemplateNameFilterValue";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) p.[timestamp], p.Id, p.AvatarId, p.ProcurementFileId, tn.Name, tn.IsDefault FROM dbo.Procurement p INNER JOIN dbo.ProcurementTemplateName tn ON tn.ProcurementId = p.Id INNER JOIN dbo.ProcurementFile pf ON pf.Id = p.ProcurementFileId WHERE (p.TypeId = @P1) AND (pf.TaxYearId = @TaxYearFilter) AND (@ProcurementFileFilter = 0 OR p.ProcurementFileId = @ProcurementFileFilter) AND (dbo.DataRightOfUser(N'215.' + CAST(p.ProcurementFileId AS nvarchar(12)), @Id) > 0) AND (tn.Name LIKE @TemplateNameFilterValue) ORDER BY tn.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1246,7 +1322,7 @@ namespace RalbeRio.Purchase.ProcurementTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Name, Id FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Name, Id FROM dbo.TaxYear ORDER BY YearNum DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1389,7 +1465,7 @@ namespace RalbeRio.Purchase.ProcurementTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.ProcurementFile WHERE TaxYearFilterCombo = @TaxYearFilterCombo AND Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.ProcurementFile WHERE (TaxYearId = @TaxYearFilterCombo) AND (dbo.DataRightOfUser(N'215.' + CAST(Id AS nvarchar(12)), @Id) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilterCombo", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

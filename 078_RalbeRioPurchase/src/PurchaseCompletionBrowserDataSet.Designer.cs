@@ -142,6 +142,20 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnFullName;
+            
+            private global::System.Data.DataColumn columnCompletionDate;
+            
+            private global::System.Data.DataColumn columnCompletionValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseCompletionDataTable() {
                 this.TableName = "PurchaseCompletion";
@@ -191,6 +205,55 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn timestampColumn {
                 get {
                     return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FullNameColumn {
+                get {
+                    return this.columnFullName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionDateColumn {
+                get {
+                    return this.columnCompletionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionValueColumn {
+                get {
+                    return this.columnCompletionValue;
                 }
             }
             
@@ -259,6 +322,13 @@ namespace RalbeRio.Purchase {
                 this.columnCancellationState = base.Columns["CancellationState"];
                 this.columnId = base.Columns["Id"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnName = base.Columns["Name"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnFullName = base.Columns["FullName"];
+                this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnCompletionValue = base.Columns["CompletionValue"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -271,6 +341,20 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnFullName = new global::System.Data.DataColumn("FullName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFullName);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnCompletionValue = new global::System.Data.DataColumn("CompletionValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -399,6 +483,111 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseCompletion.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'PurchaseCompletion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseCompletion.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseCompletion.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'PurchaseCompletion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseCompletion.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseCompletion.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'PurchaseCompletion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseCompletion.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseCompletion.PartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'PurchaseCompletion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseCompletion.PartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FullName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseCompletion.FullNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FullName\' in table \'PurchaseCompletion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseCompletion.FullNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime CompletionDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePurchaseCompletion.CompletionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionDate\' in table \'PurchaseCompletion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseCompletion.CompletionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CompletionValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablePurchaseCompletion.CompletionValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionValue\' in table \'PurchaseCompletion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseCompletion.CompletionValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tablePurchaseCompletion.AvatarIdColumn);
             }
@@ -426,6 +615,76 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tablePurchaseCompletion.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tablePurchaseCompletion.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tablePurchaseCompletion.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tablePurchaseCompletion.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tablePurchaseCompletion.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tablePurchaseCompletion.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tablePurchaseCompletion.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNameNull() {
+                return this.IsNull(this.tablePurchaseCompletion.PartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNameNull() {
+                this[this.tablePurchaseCompletion.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFullNameNull() {
+                return this.IsNull(this.tablePurchaseCompletion.FullNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFullNameNull() {
+                this[this.tablePurchaseCompletion.FullNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionDateNull() {
+                return this.IsNull(this.tablePurchaseCompletion.CompletionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionDateNull() {
+                this[this.tablePurchaseCompletion.CompletionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionValueNull() {
+                return this.IsNull(this.tablePurchaseCompletion.CompletionValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionValueNull() {
+                this[this.tablePurchaseCompletion.CompletionValueColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1427,6 +1686,13 @@ namespace RalbeRio.Purchase.PurchaseCompletionBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CancellationState", "CancellationState");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("FullName", "FullName");
+            tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
+            tableMapping.ColumnMappings.Add("CompletionValue", "CompletionValue");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1440,7 +1706,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AvatarId, CancellationState, Id, timestamp FROM dbo.PurchaseCompletion WHERE CurrentTopCount = @CurrentTopCount AND PurchaseCompletionFileFilter = @PurchaseCompletionFileFilter AND FromDateParam = @FromDateParam AND ToDateParam = @ToDateParam AND OrderVoucherNumFilter = @OrderVoucherNumFilter AND FromVoucherDateParam = @FromVoucherDateParam AND ToVoucherDateParam = @ToVoucherDateParam AND VoucherNumFilter = @VoucherNumFilter AND PartnerFilter = @PartnerFilter";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) pc.AvatarId, pc.CancellationState, pc.Id, pc.[timestamp], pc.OrdinalNumber, pc.VoucherNum, pc.Name, p.Name AS PartnerName, e.FullName, pc.CompletionDate, pc.CompletionValue FROM dbo.PurchaseCompletion pc LEFT OUTER JOIN dbo.[Partner] p ON p.Id = pc.PartnerId LEFT OUTER JOIN dbo.Employee e ON e.Id = pc.ReceiverEmployeeId WHERE (pc.PurchaseCompletionFileId = @PurchaseCompletionFileFilter) AND (@FromDateParam IS NULL OR pc.CompletionDate >= @FromDateParam) AND (@ToDateParam IS NULL OR pc.CompletionDate <= @ToDateParam) AND (ISNULL(pc.VoucherNum, '') LIKE @VoucherNumFilter) AND (ISNULL(p.Name, '') LIKE @PartnerFilter) AND ((@OrderVoucherNumFilter = '%' AND @FromVoucherDateParam IS NULL AND @ToVoucherDateParam IS NULL) OR EXISTS (SELECT 1 FROM dbo.PurchaseCompletionItem pci INNER JOIN dbo.PurchaseOrderItem poi ON poi.Id = pci.PurchaseOrderItemId INNER JOIN dbo.PurchaseOrder po ON po.Id = poi.PurchaseOrderId WHERE (pci.PurchaseCompletionId = pc.Id) AND (ISNULL(po.VoucherNum, '') LIKE @OrderVoucherNumFilter) AND (@FromVoucherDateParam IS NULL OR po.OrderDate >= @FromVoucherDateParam) AND (@ToVoucherDateParam IS NULL OR po.OrderDate <= @ToVoucherDateParam))) ORDER BY pc.OrdinalNumber DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1924,7 +2190,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PurchaseCompletionFile WHERE TaxYearId = @TaxYearId AND Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PurchaseCompletionFile WHERE (TaxYearId = @TaxYearId) AND (dbo.DataRightOfUser(N'226.' + CAST(Id AS nvarchar(12)), @Id) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

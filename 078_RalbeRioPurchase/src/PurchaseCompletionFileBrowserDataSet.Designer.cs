@@ -98,6 +98,12 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnCurrentCounter;
+            
+            private global::System.Data.DataColumn columnLockedUntil;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseComletionFileDataTable() {
                 this.TableName = "PurchaseComletionFile";
@@ -140,6 +146,27 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrentCounterColumn {
+                get {
+                    return this.columnCurrentCounter;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LockedUntilColumn {
+                get {
+                    return this.columnLockedUntil;
                 }
             }
             
@@ -206,6 +233,9 @@ namespace RalbeRio.Purchase {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnCurrentCounter = base.Columns["CurrentCounter"];
+                this.columnLockedUntil = base.Columns["LockedUntil"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -216,6 +246,12 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columntimestamp);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnCurrentCounter = new global::System.Data.DataColumn("CurrentCounter", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrentCounter);
+                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLockedUntil);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -329,6 +365,51 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseComletionFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'PurchaseComletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseComletionFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CurrentCounter {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseComletionFile.CurrentCounterColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrentCounter\' in table \'PurchaseComletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseComletionFile.CurrentCounterColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime LockedUntil {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePurchaseComletionFile.LockedUntilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LockedUntil\' in table \'PurchaseComletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseComletionFile.LockedUntilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tablePurchaseComletionFile.AvatarIdColumn);
             }
@@ -346,6 +427,36 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tablePurchaseComletionFile.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tablePurchaseComletionFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tablePurchaseComletionFile.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrentCounterNull() {
+                return this.IsNull(this.tablePurchaseComletionFile.CurrentCounterColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrentCounterNull() {
+                this[this.tablePurchaseComletionFile.CurrentCounterColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLockedUntilNull() {
+                return this.IsNull(this.tablePurchaseComletionFile.LockedUntilColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLockedUntilNull() {
+                this[this.tablePurchaseComletionFile.LockedUntilColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -794,6 +905,9 @@ namespace RalbeRio.Purchase.PurchaseCompletionFileBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("CurrentCounter", "CurrentCounter");
+            tableMapping.ColumnMappings.Add("LockedUntil", "LockedUntil");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -807,7 +921,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionFileBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AvatarId, timestamp, Id FROM dbo.PurchaseComletionFile WHERE CurrentTopCount = @CurrentTopCount AND TaxYearFilter = @TaxYearFilter";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) AvatarId, [timestamp], Id, Name, CurrentCounter, LockedUntil FROM dbo.PurchaseCompletionFile WHERE (TaxYearId = @TaxYearFilter) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

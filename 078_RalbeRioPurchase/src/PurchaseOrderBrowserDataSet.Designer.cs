@@ -169,6 +169,58 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnTypeId;
             
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnPurchaseOrderName;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnOrderDate;
+            
+            private global::System.Data.DataColumn columnOrderValue;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnCompletionStatus;
+            
+            private global::System.Data.DataColumn columnVoucherAddressName;
+            
+            private global::System.Data.DataColumn columnVoucherAddressLine;
+            
+            private global::System.Data.DataColumn columnDeliveryAddressName;
+            
+            private global::System.Data.DataColumn columnDeliveryAddressLine;
+            
+            private global::System.Data.DataColumn columnPurchaseOrderFileName;
+            
+            private global::System.Data.DataColumn columnDueDate;
+            
+            private global::System.Data.DataColumn columnProjectName;
+            
+            private global::System.Data.DataColumn columnPropertyValue;
+            
+            private global::System.Data.DataColumn columnTransportModeName;
+            
+            private global::System.Data.DataColumn columnTransactionTypeId;
+            
+            private global::System.Data.DataColumn columnExternalMaintained;
+            
+            private global::System.Data.DataColumn columnLastEventLogDate;
+            
+            private global::System.Data.DataColumn columnInCoTermDocNr;
+            
+            private global::System.Data.DataColumn columnInCoTermDst;
+            
+            private global::System.Data.DataColumn columnInCoTermName;
+            
+            private global::System.Data.DataColumn columnInputFormat;
+            
+            private global::System.Data.DataColumn columnInCoTermSrc;
+            
+            private global::System.Data.DataColumn columnLanguageId;
+            
+            private global::System.Data.DataColumn columnOpenTaskCnt;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseOrderDataTable() {
                 this.TableName = "PurchaseOrder";
@@ -243,6 +295,188 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PurchaseOrderNameColumn {
+                get {
+                    return this.columnPurchaseOrderName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderDateColumn {
+                get {
+                    return this.columnOrderDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderValueColumn {
+                get {
+                    return this.columnOrderValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionStatusColumn {
+                get {
+                    return this.columnCompletionStatus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherAddressNameColumn {
+                get {
+                    return this.columnVoucherAddressName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherAddressLineColumn {
+                get {
+                    return this.columnVoucherAddressLine;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeliveryAddressNameColumn {
+                get {
+                    return this.columnDeliveryAddressName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeliveryAddressLineColumn {
+                get {
+                    return this.columnDeliveryAddressLine;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PurchaseOrderFileNameColumn {
+                get {
+                    return this.columnPurchaseOrderFileName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DueDateColumn {
+                get {
+                    return this.columnDueDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectNameColumn {
+                get {
+                    return this.columnProjectName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropertyValueColumn {
+                get {
+                    return this.columnPropertyValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransportModeNameColumn {
+                get {
+                    return this.columnTransportModeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransactionTypeIdColumn {
+                get {
+                    return this.columnTransactionTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExternalMaintainedColumn {
+                get {
+                    return this.columnExternalMaintained;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LastEventLogDateColumn {
+                get {
+                    return this.columnLastEventLogDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermDocNrColumn {
+                get {
+                    return this.columnInCoTermDocNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermDstColumn {
+                get {
+                    return this.columnInCoTermDst;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermNameColumn {
+                get {
+                    return this.columnInCoTermName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InputFormatColumn {
+                get {
+                    return this.columnInputFormat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermSrcColumn {
+                get {
+                    return this.columnInCoTermSrc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LanguageIdColumn {
+                get {
+                    return this.columnLanguageId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OpenTaskCntColumn {
+                get {
+                    return this.columnOpenTaskCnt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -313,6 +547,32 @@ namespace RalbeRio.Purchase {
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnPurchaseOrderFileId = base.Columns["PurchaseOrderFileId"];
                 this.columnTypeId = base.Columns["TypeId"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnPurchaseOrderName = base.Columns["PurchaseOrderName"];
+                this.columnName = base.Columns["Name"];
+                this.columnOrderDate = base.Columns["OrderDate"];
+                this.columnOrderValue = base.Columns["OrderValue"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnCompletionStatus = base.Columns["CompletionStatus"];
+                this.columnVoucherAddressName = base.Columns["VoucherAddressName"];
+                this.columnVoucherAddressLine = base.Columns["VoucherAddressLine"];
+                this.columnDeliveryAddressName = base.Columns["DeliveryAddressName"];
+                this.columnDeliveryAddressLine = base.Columns["DeliveryAddressLine"];
+                this.columnPurchaseOrderFileName = base.Columns["PurchaseOrderFileName"];
+                this.columnDueDate = base.Columns["DueDate"];
+                this.columnProjectName = base.Columns["ProjectName"];
+                this.columnPropertyValue = base.Columns["PropertyValue"];
+                this.columnTransportModeName = base.Columns["TransportModeName"];
+                this.columnTransactionTypeId = base.Columns["TransactionTypeId"];
+                this.columnExternalMaintained = base.Columns["ExternalMaintained"];
+                this.columnLastEventLogDate = base.Columns["LastEventLogDate"];
+                this.columnInCoTermDocNr = base.Columns["InCoTermDocNr"];
+                this.columnInCoTermDst = base.Columns["InCoTermDst"];
+                this.columnInCoTermName = base.Columns["InCoTermName"];
+                this.columnInputFormat = base.Columns["InputFormat"];
+                this.columnInCoTermSrc = base.Columns["InCoTermSrc"];
+                this.columnLanguageId = base.Columns["LanguageId"];
+                this.columnOpenTaskCnt = base.Columns["OpenTaskCnt"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -331,6 +591,58 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnPurchaseOrderFileId);
                 this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeId);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnPurchaseOrderName = new global::System.Data.DataColumn("PurchaseOrderName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPurchaseOrderName);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnOrderDate = new global::System.Data.DataColumn("OrderDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderDate);
+                this.columnOrderValue = new global::System.Data.DataColumn("OrderValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderValue);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnCompletionStatus = new global::System.Data.DataColumn("CompletionStatus", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionStatus);
+                this.columnVoucherAddressName = new global::System.Data.DataColumn("VoucherAddressName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherAddressName);
+                this.columnVoucherAddressLine = new global::System.Data.DataColumn("VoucherAddressLine", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherAddressLine);
+                this.columnDeliveryAddressName = new global::System.Data.DataColumn("DeliveryAddressName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliveryAddressName);
+                this.columnDeliveryAddressLine = new global::System.Data.DataColumn("DeliveryAddressLine", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliveryAddressLine);
+                this.columnPurchaseOrderFileName = new global::System.Data.DataColumn("PurchaseOrderFileName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPurchaseOrderFileName);
+                this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueDate);
+                this.columnProjectName = new global::System.Data.DataColumn("ProjectName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectName);
+                this.columnPropertyValue = new global::System.Data.DataColumn("PropertyValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyValue);
+                this.columnTransportModeName = new global::System.Data.DataColumn("TransportModeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransportModeName);
+                this.columnTransactionTypeId = new global::System.Data.DataColumn("TransactionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransactionTypeId);
+                this.columnExternalMaintained = new global::System.Data.DataColumn("ExternalMaintained", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExternalMaintained);
+                this.columnLastEventLogDate = new global::System.Data.DataColumn("LastEventLogDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLastEventLogDate);
+                this.columnInCoTermDocNr = new global::System.Data.DataColumn("InCoTermDocNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermDocNr);
+                this.columnInCoTermDst = new global::System.Data.DataColumn("InCoTermDst", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermDst);
+                this.columnInCoTermName = new global::System.Data.DataColumn("InCoTermName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermName);
+                this.columnInputFormat = new global::System.Data.DataColumn("InputFormat", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInputFormat);
+                this.columnInCoTermSrc = new global::System.Data.DataColumn("InCoTermSrc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermSrc);
+                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLanguageId);
+                this.columnOpenTaskCnt = new global::System.Data.DataColumn("OpenTaskCnt", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOpenTaskCnt);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -504,6 +816,396 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseOrder.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PurchaseOrderName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.PurchaseOrderNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseOrderName\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.PurchaseOrderNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime OrderDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePurchaseOrder.OrderDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderDate\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.OrderDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OrderValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablePurchaseOrder.OrderValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderValue\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.OrderValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CompletionStatus {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.CompletionStatusColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionStatus\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.CompletionStatusColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherAddressName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.VoucherAddressNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherAddressName\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.VoucherAddressNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherAddressLine {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.VoucherAddressLineColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherAddressLine\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.VoucherAddressLineColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DeliveryAddressName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.DeliveryAddressNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeliveryAddressName\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.DeliveryAddressNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DeliveryAddressLine {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.DeliveryAddressLineColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeliveryAddressLine\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.DeliveryAddressLineColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PurchaseOrderFileName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.PurchaseOrderFileNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseOrderFileName\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.PurchaseOrderFileNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DueDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePurchaseOrder.DueDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DueDate\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.DueDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.ProjectNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectName\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.ProjectNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PropertyValue {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.PropertyValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PropertyValue\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.PropertyValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TransportModeName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.TransportModeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransportModeName\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.TransportModeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TransactionTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseOrder.TransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransactionTypeId\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.TransactionTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ExternalMaintained {
+                get {
+                    try {
+                        return ((bool)(this[this.tablePurchaseOrder.ExternalMaintainedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExternalMaintained\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.ExternalMaintainedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime LastEventLogDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePurchaseOrder.LastEventLogDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LastEventLogDate\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.LastEventLogDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermDocNr {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.InCoTermDocNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermDocNr\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.InCoTermDocNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermDst {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.InCoTermDstColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermDst\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.InCoTermDstColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.InCoTermNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermName\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.InCoTermNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InputFormat {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseOrder.InputFormatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InputFormat\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.InputFormatColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermSrc {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.InCoTermSrcColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermSrc\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.InCoTermSrcColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LanguageId {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.LanguageIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LanguageId\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.LanguageIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OpenTaskCnt {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseOrder.OpenTaskCntColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OpenTaskCnt\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.OpenTaskCntColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tablePurchaseOrder.AvatarIdColumn);
             }
@@ -561,6 +1263,266 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTypeIdNull() {
                 this[this.tablePurchaseOrder.TypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tablePurchaseOrder.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tablePurchaseOrder.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPurchaseOrderNameNull() {
+                return this.IsNull(this.tablePurchaseOrder.PurchaseOrderNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPurchaseOrderNameNull() {
+                this[this.tablePurchaseOrder.PurchaseOrderNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tablePurchaseOrder.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tablePurchaseOrder.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderDateNull() {
+                return this.IsNull(this.tablePurchaseOrder.OrderDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderDateNull() {
+                this[this.tablePurchaseOrder.OrderDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderValueNull() {
+                return this.IsNull(this.tablePurchaseOrder.OrderValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderValueNull() {
+                this[this.tablePurchaseOrder.OrderValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tablePurchaseOrder.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tablePurchaseOrder.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionStatusNull() {
+                return this.IsNull(this.tablePurchaseOrder.CompletionStatusColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionStatusNull() {
+                this[this.tablePurchaseOrder.CompletionStatusColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherAddressNameNull() {
+                return this.IsNull(this.tablePurchaseOrder.VoucherAddressNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherAddressNameNull() {
+                this[this.tablePurchaseOrder.VoucherAddressNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherAddressLineNull() {
+                return this.IsNull(this.tablePurchaseOrder.VoucherAddressLineColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherAddressLineNull() {
+                this[this.tablePurchaseOrder.VoucherAddressLineColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeliveryAddressNameNull() {
+                return this.IsNull(this.tablePurchaseOrder.DeliveryAddressNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeliveryAddressNameNull() {
+                this[this.tablePurchaseOrder.DeliveryAddressNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeliveryAddressLineNull() {
+                return this.IsNull(this.tablePurchaseOrder.DeliveryAddressLineColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeliveryAddressLineNull() {
+                this[this.tablePurchaseOrder.DeliveryAddressLineColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPurchaseOrderFileNameNull() {
+                return this.IsNull(this.tablePurchaseOrder.PurchaseOrderFileNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPurchaseOrderFileNameNull() {
+                this[this.tablePurchaseOrder.PurchaseOrderFileNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDueDateNull() {
+                return this.IsNull(this.tablePurchaseOrder.DueDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDueDateNull() {
+                this[this.tablePurchaseOrder.DueDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectNameNull() {
+                return this.IsNull(this.tablePurchaseOrder.ProjectNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectNameNull() {
+                this[this.tablePurchaseOrder.ProjectNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPropertyValueNull() {
+                return this.IsNull(this.tablePurchaseOrder.PropertyValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPropertyValueNull() {
+                this[this.tablePurchaseOrder.PropertyValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransportModeNameNull() {
+                return this.IsNull(this.tablePurchaseOrder.TransportModeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransportModeNameNull() {
+                this[this.tablePurchaseOrder.TransportModeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransactionTypeIdNull() {
+                return this.IsNull(this.tablePurchaseOrder.TransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransactionTypeIdNull() {
+                this[this.tablePurchaseOrder.TransactionTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExternalMaintainedNull() {
+                return this.IsNull(this.tablePurchaseOrder.ExternalMaintainedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExternalMaintainedNull() {
+                this[this.tablePurchaseOrder.ExternalMaintainedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLastEventLogDateNull() {
+                return this.IsNull(this.tablePurchaseOrder.LastEventLogDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLastEventLogDateNull() {
+                this[this.tablePurchaseOrder.LastEventLogDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermDocNrNull() {
+                return this.IsNull(this.tablePurchaseOrder.InCoTermDocNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermDocNrNull() {
+                this[this.tablePurchaseOrder.InCoTermDocNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermDstNull() {
+                return this.IsNull(this.tablePurchaseOrder.InCoTermDstColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermDstNull() {
+                this[this.tablePurchaseOrder.InCoTermDstColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermNameNull() {
+                return this.IsNull(this.tablePurchaseOrder.InCoTermNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermNameNull() {
+                this[this.tablePurchaseOrder.InCoTermNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInputFormatNull() {
+                return this.IsNull(this.tablePurchaseOrder.InputFormatColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInputFormatNull() {
+                this[this.tablePurchaseOrder.InputFormatColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermSrcNull() {
+                return this.IsNull(this.tablePurchaseOrder.InCoTermSrcColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermSrcNull() {
+                this[this.tablePurchaseOrder.InCoTermSrcColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLanguageIdNull() {
+                return this.IsNull(this.tablePurchaseOrder.LanguageIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLanguageIdNull() {
+                this[this.tablePurchaseOrder.LanguageIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOpenTaskCntNull() {
+                return this.IsNull(this.tablePurchaseOrder.OpenTaskCntColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOpenTaskCntNull() {
+                this[this.tablePurchaseOrder.OpenTaskCntColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2012,6 +2974,32 @@ namespace RalbeRio.Purchase.PurchaseOrderBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("PurchaseOrderFileId", "PurchaseOrderFileId");
             tableMapping.ColumnMappings.Add("TypeId", "TypeId");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("PurchaseOrderName", "PurchaseOrderName");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("OrderDate", "OrderDate");
+            tableMapping.ColumnMappings.Add("OrderValue", "OrderValue");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("CompletionStatus", "CompletionStatus");
+            tableMapping.ColumnMappings.Add("VoucherAddressName", "VoucherAddressName");
+            tableMapping.ColumnMappings.Add("VoucherAddressLine", "VoucherAddressLine");
+            tableMapping.ColumnMappings.Add("DeliveryAddressName", "DeliveryAddressName");
+            tableMapping.ColumnMappings.Add("DeliveryAddressLine", "DeliveryAddressLine");
+            tableMapping.ColumnMappings.Add("PurchaseOrderFileName", "PurchaseOrderFileName");
+            tableMapping.ColumnMappings.Add("DueDate", "DueDate");
+            tableMapping.ColumnMappings.Add("ProjectName", "ProjectName");
+            tableMapping.ColumnMappings.Add("PropertyValue", "PropertyValue");
+            tableMapping.ColumnMappings.Add("TransportModeName", "TransportModeName");
+            tableMapping.ColumnMappings.Add("TransactionTypeId", "TransactionTypeId");
+            tableMapping.ColumnMappings.Add("ExternalMaintained", "ExternalMaintained");
+            tableMapping.ColumnMappings.Add("LastEventLogDate", "LastEventLogDate");
+            tableMapping.ColumnMappings.Add("InCoTermDocNr", "InCoTermDocNr");
+            tableMapping.ColumnMappings.Add("InCoTermDst", "InCoTermDst");
+            tableMapping.ColumnMappings.Add("InCoTermName", "InCoTermName");
+            tableMapping.ColumnMappings.Add("InputFormat", "InputFormat");
+            tableMapping.ColumnMappings.Add("InCoTermSrc", "InCoTermSrc");
+            tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
+            tableMapping.ColumnMappings.Add("OpenTaskCnt", "OpenTaskCnt");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2025,7 +3013,7 @@ namespace RalbeRio.Purchase.PurchaseOrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AvatarId, StatusId, VoucherNum, timestamp, PurchaseOrderFileId, TypeId FROM dbo.PurchaseOrder WHERE CurrentTopCount = @CurrentTopCount AND PropertyIdFilter = @PropertyIdFilter AND TaxYearFilter = @TaxYearFilter AND PurchaseOrderFileFilter = @PurchaseOrderFileFilter AND Id = @Id AND LVoucherNumFilter = @LVoucherNumFilter AND LPartnerFilter = @LPartnerFilter AND LAddresseeNameFilter = @LAddresseeNameFilter AND FromOrderDateFilter = @FromOrderDateFilter AND ToOrderDateFilter = @ToOrderDateFilter AND ProjectIdFilter = @ProjectIdFilter AND StatusIdFilter = @StatusIdFilter AND CollectorIdFilter = @CollectorIdFilter AND LNameFilter = @LNameFilter AND P14 = @P14 AND OnlyOpenTaskOwnerFilter = @OnlyOpenTaskOwnerFilter AND LatEventDateFilter = @LatEventDateFilter AND LastEventDateRelation = @LastEventDateRelation AND LPropertyFilter = @LPropertyFilter";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) po.Id, po.AvatarId, po.StatusId, po.VoucherNum, po.[timestamp], po.PurchaseOrderFileId, po.TypeId, po.OrdinalNumber, po.Name AS PurchaseOrderName, p.Name, po.OrderDate, po.OrderValue, po.CurrencyId, CASE po.StatusId WHEN 0 THEN @StatusUnCompleted WHEN 1 THEN @StatusSemiCompleted WHEN 2 THEN @StatusCompleted END AS CompletionStatus, va.Name AS VoucherAddressName, va.AddressLine AS VoucherAddressLine, da.Name AS DeliveryAddressName, da.AddressLine AS DeliveryAddressLine, pf.Name AS PurchaseOrderFileName, po.DueDate, prj.Name AS ProjectName, (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = po.AvatarId AND ap.PropertyId = @PropertyIdFilter) AS PropertyValue, tm.Name AS TransportModeName, po.TransactionTypeId, po.ExternalMaintained, le.LastEventLogDate, po.InCoTermDocNr, po.InCoTermDst, ict.Name AS InCoTermName, po.InputFormat, po.InCoTermSrc, po.LanguageId, (SELECT COUNT(*) FROM dbo.Task t WHERE t.SrcAvatarId = po.AvatarId AND t.TaskStateFlag <= 1) AS OpenTaskCnt FROM dbo.PurchaseOrder po INNER JOIN dbo.PurchaseOrderFile pf ON pf.Id = po.PurchaseOrderFileId LEFT OUTER JOIN dbo.[Partner] p ON p.Id = po.PartnerId LEFT OUTER JOIN dbo.Project prj ON prj.Id = po.SrcProjectId LEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = po.TransportModeId LEFT OUTER JOIN dbo.InCoTerm ict ON ict.Id = po.InCoTermId OUTER APPLY (SELECT TOP (1) v.Name, v.AddressLine FROM dbo.VoucherAddress v WHERE v.SrcAvatarId = po.AvatarId AND v.TypeId = 0) va OUTER APPLY (SELECT TOP (1) v.Name, v.AddressLine FROM dbo.VoucherAddress v WHERE v.SrcAvatarId = po.AvatarId AND v.TypeId = 1) da OUTER APPLY (SELECT MAX(el.EventDate) AS LastEventLogDate FROM dbo.EventLog el WHERE el.SrcAvatarId = po.AvatarId) le WHERE (po.TypeId = 1) AND (pf.TaxYearId = @TaxYearFilter) AND (@PurchaseOrderFileFilter = 0 OR po.PurchaseOrderFileId = @PurchaseOrderFileFilter) AND (ISNULL(po.VoucherNum, '') LIKE @LVoucherNumFilter) AND (@StatusIdFilter = -1 OR po.StatusId = @StatusIdFilter) AND (dbo.UserRightOnPurchaseOrderFile(po.PurchaseOrderFileId, @Id) > 0) AND (ISNULL(p.Name, '') LIKE @LPartnerFilter) AND (ISNULL(va.Name, '') LIKE @LAddresseeNameFilter) AND (@FromOrderDateFilter IS NULL OR po.OrderDate >= @FromOrderDateFilter) AND (@ToOrderDateFilter IS NULL OR po.OrderDate <= @ToOrderDateFilter) AND (@ProjectIdFilter = 0 OR po.SrcProjectId = @ProjectIdFilter) AND (@CollectorIdFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = po.AvatarId AND ac.CollectorId = @CollectorIdFilter)) AND (ISNULL(po.Name, '') LIKE @LNameFilter) AND (@P14 = 0 OR EXISTS (SELECT 1 FROM dbo.PurchaseCompletion pc INNER JOIN dbo.PurchaseOrderFilePurchaseCompletionFile x ON x.PurchaseCompletionFileId = pc.PurchaseCompletionFileId WHERE pc.Id = @P14 AND x.PurchaseOrderFileId = po.PurchaseOrderFileId)) AND (@OnlyOpenTaskOwnerFilter = 0 OR EXISTS (SELECT 1 FROM dbo.Task t WHERE t.SrcAvatarId = po.AvatarId AND t.TaskStateFlag <= 1 AND t.ContoUserId = @Id)) AND (@LatEventDateFilter IS NULL OR (@LastEventDateRelation = 0 AND le.LastEventLogDate IS NULL) OR (@LastEventDateRelation = 1 AND le.LastEventLogDate < @LatEventDateFilter) OR (@LastEventDateRelation = 2 AND le.LastEventLogDate > @LatEventDateFilter) OR (@LastEventDateRelation = 3 AND CAST(le.LastEventLogDate AS date) = CAST(@LatEventDateFilter AS date))) AND (@PropertyIdFilter = 0 OR @LPropertyFilter = '%' OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = po.AvatarId AND ap.PropertyId = @PropertyIdFilter AND ap.Value LIKE @LPropertyFilter)) ORDER BY po.OrdinalNumber DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2046,9 +3034,12 @@ namespace RalbeRio.Purchase.PurchaseOrderBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LatEventDateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastEventDateRelation", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LPropertyFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StatusUnCompleted", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, global::System.DBNull.Value, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StatusSemiCompleted", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, global::System.DBNull.Value, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StatusCompleted", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, global::System.DBNull.Value, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, AvatarId, StatusId, VoucherNum, timestamp, PurchaseOrderFileId, TypeId FROM dbo.PurchaseOrder WHERE CurrentTopCount = @CurrentTopCount AND SelectedValue = @SelectedValue AND P2 = @P2 AND StatusUnCompleted = @StatusUnCompleted AND PartnerFilter = @PartnerFilter AND FromDateFilter = @FromDateFilter AND ToDateFilter = @ToDateFilter AND ProjectId = @ProjectId AND PropertyId = @PropertyId AND PropertyFilter = @PropertyFilter AND CollectorId = @CollectorId AND TargetPurchaseCompletionId = @TargetPurchaseCompletionId";
+            this._commandCollection[1].CommandText = "SELECT TOP (@CurrentTopCount) po.Id, po.AvatarId, po.StatusId, po.VoucherNum, po.[timestamp], po.PurchaseOrderFileId, po.TypeId, po.OrdinalNumber, po.Name AS PurchaseOrderName, p.Name, po.OrderDate, po.OrderValue, po.CurrencyId, @StatusUnCompleted AS CompletionStatus, va.Name AS VoucherAddressName, va.AddressLine AS VoucherAddressLine, da.Name AS DeliveryAddressName, da.AddressLine AS DeliveryAddressLine, pf.Name AS PurchaseOrderFileName, po.DueDate, prj.Name AS ProjectName, (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = po.AvatarId AND ap.PropertyId = @PropertyId) AS PropertyValue, tm.Name AS TransportModeName, po.TransactionTypeId, po.ExternalMaintained, le.LastEventLogDate, po.InCoTermDocNr, po.InCoTermDst, ict.Name AS InCoTermName, po.InputFormat, po.InCoTermSrc, po.LanguageId, (SELECT COUNT(*) FROM dbo.Task t WHERE t.SrcAvatarId = po.AvatarId AND t.TaskStateFlag <= 1) AS OpenTaskCnt FROM dbo.PurchaseOrder po INNER JOIN dbo.PurchaseOrderFile pf ON pf.Id = po.PurchaseOrderFileId LEFT OUTER JOIN dbo.[Partner] p ON p.Id = po.PartnerId LEFT OUTER JOIN dbo.Project prj ON prj.Id = po.SrcProjectId LEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = po.TransportModeId LEFT OUTER JOIN dbo.InCoTerm ict ON ict.Id = po.InCoTermId OUTER APPLY (SELECT TOP (1) v.Name, v.AddressLine FROM dbo.VoucherAddress v WHERE v.SrcAvatarId = po.AvatarId AND v.TypeId = 0) va OUTER APPLY (SELECT TOP (1) v.Name, v.AddressLine FROM dbo.VoucherAddress v WHERE v.SrcAvatarId = po.AvatarId AND v.TypeId = 1) da OUTER APPLY (SELECT MAX(el.EventDate) AS LastEventLogDate FROM dbo.EventLog el WHERE el.SrcAvatarId = po.AvatarId) le WHERE (po.PurchaseOrderFileId = @SelectedValue) AND (po.TypeId = @P2) AND (ISNULL(p.Name, '') LIKE @PartnerFilter) AND (@FromDateFilter IS NULL OR po.OrderDate >= @FromDateFilter) AND (@ToDateFilter IS NULL OR po.OrderDate <= @ToDateFilter) AND (@ProjectId = 0 OR po.SrcProjectId = @ProjectId) AND (@PropertyId = 0 OR @PropertyFilter = '%' OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = po.AvatarId AND ap.PropertyId = @PropertyId AND ap.Value LIKE @PropertyFilter)) AND (@CollectorId = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = po.AvatarId AND ac.CollectorId = @CollectorId)) AND (@TargetPurchaseCompletionId = 0 OR EXISTS (SELECT 1 FROM dbo.PurchaseCompletion pc INNER JOIN dbo.PurchaseOrderFilePurchaseCompletionFile x ON x.PurchaseCompletionFileId = pc.PurchaseCompletionFileId WHERE pc.Id = @TargetPurchaseCompletionId AND x.PurchaseOrderFileId = po.PurchaseOrderFileId)) ORDER BY po.OrderDate DESC";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedValue", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2599,7 +3590,7 @@ namespace RalbeRio.Purchase.PurchaseOrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PurchaseOrderFile WHERE LTaxYear = @LTaxYear AND Id = @Id AND TargetPurchaseCompletionIdFilter = @TargetPurchaseCompletionIdFilter";
+            this._commandCollection[0].CommandText = "SELECT f.Id, f.Name FROM dbo.PurchaseOrderFile f WHERE (f.TaxYearId = @LTaxYear) AND (dbo.UserRightOnPurchaseOrderFile(f.Id, @Id) > 0) AND (@TargetPurchaseCompletionIdFilter = 0 OR EXISTS (SELECT 1 FROM dbo.PurchaseCompletion pc INNER JOIN dbo.PurchaseOrderFilePurchaseCompletionFile x ON x.PurchaseCompletionFileId = pc.PurchaseCompletionFileId WHERE pc.Id = @TargetPurchaseCompletionIdFilter AND x.PurchaseOrderFileId = f.Id)) ORDER BY f.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LTaxYear", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2747,7 +3738,7 @@ namespace RalbeRio.Purchase.PurchaseOrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PurchaseCompletionFile WHERE TaxYearId = @TaxYearId AND Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PurchaseCompletionFile WHERE (TaxYearId = @TaxYearId) AND (dbo.DataRightOfUser(N'226.' + CAST(Id AS nvarchar(12)), @Id) > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

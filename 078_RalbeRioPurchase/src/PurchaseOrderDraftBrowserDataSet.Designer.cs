@@ -555,6 +555,50 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnTypeId;
             
+            private global::System.Data.DataColumn columnOrderDate;
+            
+            private global::System.Data.DataColumn columnOrderValue;
+            
+            private global::System.Data.DataColumn columnVoucherAddressName;
+            
+            private global::System.Data.DataColumn columnVoucherAddressLine;
+            
+            private global::System.Data.DataColumn columnDeliveryAddressName;
+            
+            private global::System.Data.DataColumn columnDeliveryAddressLine;
+            
+            private global::System.Data.DataColumn columnPurchaseOrderName;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnDueDate;
+            
+            private global::System.Data.DataColumn columnSrcProjectId;
+            
+            private global::System.Data.DataColumn columnProjectName;
+            
+            private global::System.Data.DataColumn columnPropertyValue;
+            
+            private global::System.Data.DataColumn columnTransportModeName;
+            
+            private global::System.Data.DataColumn columnLanguageId;
+            
+            private global::System.Data.DataColumn columnLastEventLogDate;
+            
+            private global::System.Data.DataColumn columnInCoTermDocNr;
+            
+            private global::System.Data.DataColumn columnInCoTermDst;
+            
+            private global::System.Data.DataColumn columnInCoTermName;
+            
+            private global::System.Data.DataColumn columnInCoTermSrc;
+            
+            private global::System.Data.DataColumn columnOpenTaskCnt;
+            
+            private global::System.Data.DataColumn columnPurchaseOrderFileName;
+            
+            private global::System.Data.DataColumn columnTransactionTypeId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseOrderDataTable() {
                 this.TableName = "PurchaseOrder";
@@ -618,6 +662,160 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn TypeIdColumn {
                 get {
                     return this.columnTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderDateColumn {
+                get {
+                    return this.columnOrderDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderValueColumn {
+                get {
+                    return this.columnOrderValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherAddressNameColumn {
+                get {
+                    return this.columnVoucherAddressName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherAddressLineColumn {
+                get {
+                    return this.columnVoucherAddressLine;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeliveryAddressNameColumn {
+                get {
+                    return this.columnDeliveryAddressName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeliveryAddressLineColumn {
+                get {
+                    return this.columnDeliveryAddressLine;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PurchaseOrderNameColumn {
+                get {
+                    return this.columnPurchaseOrderName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DueDateColumn {
+                get {
+                    return this.columnDueDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrcProjectIdColumn {
+                get {
+                    return this.columnSrcProjectId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectNameColumn {
+                get {
+                    return this.columnProjectName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropertyValueColumn {
+                get {
+                    return this.columnPropertyValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransportModeNameColumn {
+                get {
+                    return this.columnTransportModeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LanguageIdColumn {
+                get {
+                    return this.columnLanguageId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LastEventLogDateColumn {
+                get {
+                    return this.columnLastEventLogDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermDocNrColumn {
+                get {
+                    return this.columnInCoTermDocNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermDstColumn {
+                get {
+                    return this.columnInCoTermDst;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermNameColumn {
+                get {
+                    return this.columnInCoTermName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCoTermSrcColumn {
+                get {
+                    return this.columnInCoTermSrc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OpenTaskCntColumn {
+                get {
+                    return this.columnOpenTaskCnt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PurchaseOrderFileNameColumn {
+                get {
+                    return this.columnPurchaseOrderFileName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransactionTypeIdColumn {
+                get {
+                    return this.columnTransactionTypeId;
                 }
             }
             
@@ -690,6 +888,28 @@ namespace RalbeRio.Purchase {
                 this.columnDataType = base.Columns["DataType"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnTypeId = base.Columns["TypeId"];
+                this.columnOrderDate = base.Columns["OrderDate"];
+                this.columnOrderValue = base.Columns["OrderValue"];
+                this.columnVoucherAddressName = base.Columns["VoucherAddressName"];
+                this.columnVoucherAddressLine = base.Columns["VoucherAddressLine"];
+                this.columnDeliveryAddressName = base.Columns["DeliveryAddressName"];
+                this.columnDeliveryAddressLine = base.Columns["DeliveryAddressLine"];
+                this.columnPurchaseOrderName = base.Columns["PurchaseOrderName"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnDueDate = base.Columns["DueDate"];
+                this.columnSrcProjectId = base.Columns["SrcProjectId"];
+                this.columnProjectName = base.Columns["ProjectName"];
+                this.columnPropertyValue = base.Columns["PropertyValue"];
+                this.columnTransportModeName = base.Columns["TransportModeName"];
+                this.columnLanguageId = base.Columns["LanguageId"];
+                this.columnLastEventLogDate = base.Columns["LastEventLogDate"];
+                this.columnInCoTermDocNr = base.Columns["InCoTermDocNr"];
+                this.columnInCoTermDst = base.Columns["InCoTermDst"];
+                this.columnInCoTermName = base.Columns["InCoTermName"];
+                this.columnInCoTermSrc = base.Columns["InCoTermSrc"];
+                this.columnOpenTaskCnt = base.Columns["OpenTaskCnt"];
+                this.columnPurchaseOrderFileName = base.Columns["PurchaseOrderFileName"];
+                this.columnTransactionTypeId = base.Columns["TransactionTypeId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -706,6 +926,50 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeId);
+                this.columnOrderDate = new global::System.Data.DataColumn("OrderDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderDate);
+                this.columnOrderValue = new global::System.Data.DataColumn("OrderValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderValue);
+                this.columnVoucherAddressName = new global::System.Data.DataColumn("VoucherAddressName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherAddressName);
+                this.columnVoucherAddressLine = new global::System.Data.DataColumn("VoucherAddressLine", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherAddressLine);
+                this.columnDeliveryAddressName = new global::System.Data.DataColumn("DeliveryAddressName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliveryAddressName);
+                this.columnDeliveryAddressLine = new global::System.Data.DataColumn("DeliveryAddressLine", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliveryAddressLine);
+                this.columnPurchaseOrderName = new global::System.Data.DataColumn("PurchaseOrderName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPurchaseOrderName);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueDate);
+                this.columnSrcProjectId = new global::System.Data.DataColumn("SrcProjectId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrcProjectId);
+                this.columnProjectName = new global::System.Data.DataColumn("ProjectName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectName);
+                this.columnPropertyValue = new global::System.Data.DataColumn("PropertyValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPropertyValue);
+                this.columnTransportModeName = new global::System.Data.DataColumn("TransportModeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransportModeName);
+                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLanguageId);
+                this.columnLastEventLogDate = new global::System.Data.DataColumn("LastEventLogDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLastEventLogDate);
+                this.columnInCoTermDocNr = new global::System.Data.DataColumn("InCoTermDocNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermDocNr);
+                this.columnInCoTermDst = new global::System.Data.DataColumn("InCoTermDst", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermDst);
+                this.columnInCoTermName = new global::System.Data.DataColumn("InCoTermName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermName);
+                this.columnInCoTermSrc = new global::System.Data.DataColumn("InCoTermSrc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInCoTermSrc);
+                this.columnOpenTaskCnt = new global::System.Data.DataColumn("OpenTaskCnt", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOpenTaskCnt);
+                this.columnPurchaseOrderFileName = new global::System.Data.DataColumn("PurchaseOrderFileName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPurchaseOrderFileName);
+                this.columnTransactionTypeId = new global::System.Data.DataColumn("TransactionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransactionTypeId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -864,6 +1128,336 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime OrderDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePurchaseOrder.OrderDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderDate\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.OrderDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OrderValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablePurchaseOrder.OrderValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderValue\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.OrderValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherAddressName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.VoucherAddressNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherAddressName\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.VoucherAddressNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherAddressLine {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.VoucherAddressLineColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherAddressLine\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.VoucherAddressLineColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DeliveryAddressName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.DeliveryAddressNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeliveryAddressName\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.DeliveryAddressNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DeliveryAddressLine {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.DeliveryAddressLineColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeliveryAddressLine\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.DeliveryAddressLineColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PurchaseOrderName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.PurchaseOrderNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseOrderName\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.PurchaseOrderNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DueDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePurchaseOrder.DueDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DueDate\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.DueDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SrcProjectId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseOrder.SrcProjectIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcProjectId\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.SrcProjectIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.ProjectNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectName\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.ProjectNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PropertyValue {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.PropertyValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PropertyValue\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.PropertyValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TransportModeName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.TransportModeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransportModeName\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.TransportModeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LanguageId {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.LanguageIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LanguageId\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.LanguageIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime LastEventLogDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePurchaseOrder.LastEventLogDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LastEventLogDate\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.LastEventLogDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermDocNr {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.InCoTermDocNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermDocNr\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.InCoTermDocNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermDst {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.InCoTermDstColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermDst\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.InCoTermDstColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.InCoTermNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermName\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.InCoTermNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InCoTermSrc {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.InCoTermSrcColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InCoTermSrc\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.InCoTermSrcColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OpenTaskCnt {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseOrder.OpenTaskCntColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OpenTaskCnt\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.OpenTaskCntColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PurchaseOrderFileName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrder.PurchaseOrderFileNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseOrderFileName\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.PurchaseOrderFileNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TransactionTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseOrder.TransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransactionTypeId\' in table \'PurchaseOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrder.TransactionTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tablePurchaseOrder.timestampColumn);
             }
@@ -911,6 +1505,226 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTypeIdNull() {
                 this[this.tablePurchaseOrder.TypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderDateNull() {
+                return this.IsNull(this.tablePurchaseOrder.OrderDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderDateNull() {
+                this[this.tablePurchaseOrder.OrderDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderValueNull() {
+                return this.IsNull(this.tablePurchaseOrder.OrderValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderValueNull() {
+                this[this.tablePurchaseOrder.OrderValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherAddressNameNull() {
+                return this.IsNull(this.tablePurchaseOrder.VoucherAddressNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherAddressNameNull() {
+                this[this.tablePurchaseOrder.VoucherAddressNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherAddressLineNull() {
+                return this.IsNull(this.tablePurchaseOrder.VoucherAddressLineColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherAddressLineNull() {
+                this[this.tablePurchaseOrder.VoucherAddressLineColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeliveryAddressNameNull() {
+                return this.IsNull(this.tablePurchaseOrder.DeliveryAddressNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeliveryAddressNameNull() {
+                this[this.tablePurchaseOrder.DeliveryAddressNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeliveryAddressLineNull() {
+                return this.IsNull(this.tablePurchaseOrder.DeliveryAddressLineColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeliveryAddressLineNull() {
+                this[this.tablePurchaseOrder.DeliveryAddressLineColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPurchaseOrderNameNull() {
+                return this.IsNull(this.tablePurchaseOrder.PurchaseOrderNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPurchaseOrderNameNull() {
+                this[this.tablePurchaseOrder.PurchaseOrderNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tablePurchaseOrder.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tablePurchaseOrder.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDueDateNull() {
+                return this.IsNull(this.tablePurchaseOrder.DueDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDueDateNull() {
+                this[this.tablePurchaseOrder.DueDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcProjectIdNull() {
+                return this.IsNull(this.tablePurchaseOrder.SrcProjectIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcProjectIdNull() {
+                this[this.tablePurchaseOrder.SrcProjectIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectNameNull() {
+                return this.IsNull(this.tablePurchaseOrder.ProjectNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectNameNull() {
+                this[this.tablePurchaseOrder.ProjectNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPropertyValueNull() {
+                return this.IsNull(this.tablePurchaseOrder.PropertyValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPropertyValueNull() {
+                this[this.tablePurchaseOrder.PropertyValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransportModeNameNull() {
+                return this.IsNull(this.tablePurchaseOrder.TransportModeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransportModeNameNull() {
+                this[this.tablePurchaseOrder.TransportModeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLanguageIdNull() {
+                return this.IsNull(this.tablePurchaseOrder.LanguageIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLanguageIdNull() {
+                this[this.tablePurchaseOrder.LanguageIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLastEventLogDateNull() {
+                return this.IsNull(this.tablePurchaseOrder.LastEventLogDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLastEventLogDateNull() {
+                this[this.tablePurchaseOrder.LastEventLogDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermDocNrNull() {
+                return this.IsNull(this.tablePurchaseOrder.InCoTermDocNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermDocNrNull() {
+                this[this.tablePurchaseOrder.InCoTermDocNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermDstNull() {
+                return this.IsNull(this.tablePurchaseOrder.InCoTermDstColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermDstNull() {
+                this[this.tablePurchaseOrder.InCoTermDstColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermNameNull() {
+                return this.IsNull(this.tablePurchaseOrder.InCoTermNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermNameNull() {
+                this[this.tablePurchaseOrder.InCoTermNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInCoTermSrcNull() {
+                return this.IsNull(this.tablePurchaseOrder.InCoTermSrcColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInCoTermSrcNull() {
+                this[this.tablePurchaseOrder.InCoTermSrcColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOpenTaskCntNull() {
+                return this.IsNull(this.tablePurchaseOrder.OpenTaskCntColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOpenTaskCntNull() {
+                this[this.tablePurchaseOrder.OpenTaskCntColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPurchaseOrderFileNameNull() {
+                return this.IsNull(this.tablePurchaseOrder.PurchaseOrderFileNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPurchaseOrderFileNameNull() {
+                this[this.tablePurchaseOrder.PurchaseOrderFileNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransactionTypeIdNull() {
+                return this.IsNull(this.tablePurchaseOrder.TransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransactionTypeIdNull() {
+                this[this.tablePurchaseOrder.TransactionTypeIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1728,6 +2542,28 @@ namespace RalbeRio.Purchase.PurchaseOrderDraftBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("DataType", "DataType");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("TypeId", "TypeId");
+            tableMapping.ColumnMappings.Add("OrderDate", "OrderDate");
+            tableMapping.ColumnMappings.Add("OrderValue", "OrderValue");
+            tableMapping.ColumnMappings.Add("VoucherAddressName", "VoucherAddressName");
+            tableMapping.ColumnMappings.Add("VoucherAddressLine", "VoucherAddressLine");
+            tableMapping.ColumnMappings.Add("DeliveryAddressName", "DeliveryAddressName");
+            tableMapping.ColumnMappings.Add("DeliveryAddressLine", "DeliveryAddressLine");
+            tableMapping.ColumnMappings.Add("PurchaseOrderName", "PurchaseOrderName");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("DueDate", "DueDate");
+            tableMapping.ColumnMappings.Add("SrcProjectId", "SrcProjectId");
+            tableMapping.ColumnMappings.Add("ProjectName", "ProjectName");
+            tableMapping.ColumnMappings.Add("PropertyValue", "PropertyValue");
+            tableMapping.ColumnMappings.Add("TransportModeName", "TransportModeName");
+            tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
+            tableMapping.ColumnMappings.Add("LastEventLogDate", "LastEventLogDate");
+            tableMapping.ColumnMappings.Add("InCoTermDocNr", "InCoTermDocNr");
+            tableMapping.ColumnMappings.Add("InCoTermDst", "InCoTermDst");
+            tableMapping.ColumnMappings.Add("InCoTermName", "InCoTermName");
+            tableMapping.ColumnMappings.Add("InCoTermSrc", "InCoTermSrc");
+            tableMapping.ColumnMappings.Add("OpenTaskCnt", "OpenTaskCnt");
+            tableMapping.ColumnMappings.Add("PurchaseOrderFileName", "PurchaseOrderFileName");
+            tableMapping.ColumnMappings.Add("TransactionTypeId", "TransactionTypeId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1741,7 +2577,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT timestamp, Id, Name, DataType, AvatarId, TypeId FROM dbo.PurchaseOrder WHERE CurrentTopCount = @CurrentTopCount AND PropertyIdFilter = @PropertyIdFilter AND TaxYearFilter = @TaxYearFilter AND PurchaseOrderFileFilter = @PurchaseOrderFileFilter AND Id = @Id AND PartnerTypeFilter = @PartnerTypeFilter AND AddresseeNameFilter = @AddresseeNameFilter AND FromOrderDateFilter = @FromOrderDateFilter AND ToOrderDateFilter = @ToOrderDateFilter AND ProjectIdFilter = @ProjectIdFilter AND CollectorIdFilter = @CollectorIdFilter AND NameFilter = @NameFilter AND TargetPurchaseCompletionIdFilter = @TargetPurchaseCompletionIdFilter AND OnlyOpenTaskOwnerFilter = @OnlyOpenTaskOwnerFilter AND LatEventDateFilter = @LatEventDateFilter AND LastEventDateRelation = @LastEventDateRelation AND PropertyFilter = @PropertyFilter";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) po.[timestamp], po.Id, po.Name, po.AvatarId, po.TypeId, po.OrderDate, po.OrderValue, va.Name AS VoucherAddressName, va.AddressLine AS VoucherAddressLine, da.Name AS DeliveryAddressName, da.AddressLine AS DeliveryAddressLine, po.Name AS PurchaseOrderName, po.CurrencyId, po.DueDate, po.SrcProjectId, prj.Name AS ProjectName, (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = po.AvatarId AND ap.PropertyId = @PropertyIdFilter) AS PropertyValue, tm.Name AS TransportModeName, po.LanguageId, le.LastEventLogDate, po.InCoTermDocNr, po.InCoTermDst, ict.Name AS InCoTermName, po.InCoTermSrc, (SELECT COUNT(*) FROM dbo.Task t WHERE t.SrcAvatarId = po.AvatarId AND t.TaskStateFlag <= 1) AS OpenTaskCnt, pf.Name AS PurchaseOrderFileName, po.TransactionTypeId FROM dbo.PurchaseOrder po INNER JOIN dbo.PurchaseOrderFile pf ON pf.Id = po.PurchaseOrderFileId LEFT OUTER JOIN dbo.[Partner] p ON p.Id = po.PartnerId LEFT OUTER JOIN dbo.Project prj ON prj.Id = po.SrcProjectId LEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = po.TransportModeId LEFT OUTER JOIN dbo.InCoTerm ict ON ict.Id = po.InCoTermId OUTER APPLY (SELECT TOP (1) v.Name, v.AddressLine FROM dbo.VoucherAddress v WHERE v.SrcAvatarId = po.AvatarId AND v.TypeId = 0) va OUTER APPLY (SELECT TOP (1) v.Name, v.AddressLine FROM dbo.VoucherAddress v WHERE v.SrcAvatarId = po.AvatarId AND v.TypeId = 1) da OUTER APPLY (SELECT MAX(el.EventDate) AS LastEventLogDate FROM dbo.EventLog el WHERE el.SrcAvatarId = po.AvatarId) le WHERE (po.TypeId = 2) AND (pf.TaxYearId = @TaxYearFilter) AND (@PurchaseOrderFileFilter = 0 OR po.PurchaseOrderFileId = @PurchaseOrderFileFilter) AND (dbo.UserRightOnPurchaseOrderFile(po.PurchaseOrderFileId, @Id) > 0) AND (ISNULL(p.Name, '') LIKE @PartnerTypeFilter) AND (ISNULL(va.Name, '') LIKE @AddresseeNameFilter) AND (@FromOrderDateFilter IS NULL OR po.OrderDate >= @FromOrderDateFilter) AND (@ToOrderDateFilter IS NULL OR po.OrderDate <= @ToOrderDateFilter) AND (@ProjectIdFilter = 0 OR po.SrcProjectId = @ProjectIdFilter) AND (@CollectorIdFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = po.AvatarId AND ac.CollectorId = @CollectorIdFilter)) AND (ISNULL(po.Name, '') LIKE @NameFilter) AND (@TargetPurchaseCompletionIdFilter = 0 OR EXISTS (SELECT 1 FROM dbo.PurchaseCompletion pc INNER JOIN dbo.PurchaseOrderFilePurchaseCompletionFile x ON x.PurchaseCompletionFileId = pc.PurchaseCompletionFileId WHERE pc.Id = @TargetPurchaseCompletionIdFilter AND x.PurchaseOrderFileId = po.PurchaseOrderFileId)) AND (@OnlyOpenTaskOwnerFilter = 0 OR EXISTS (SELECT 1 FROM dbo.Task t WHERE t.SrcAvatarId = po.AvatarId AND t.TaskStateFlag <= 1 AND t.ContoUserId = @Id)) AND (@LatEventDateFilter IS NULL OR (@LastEventDateRelation = 0 AND le.LastEventLogDate IS NULL) OR (@LastEventDateRelation = 1 AND le.LastEventLogDate < @LatEventDateFilter) OR (@LastEventDateRelation = 2 AND le.LastEventLogDate > @LatEventDateFilter) OR (@LastEventDateRelation = 3 AND CAST(le.LastEventLogDate AS date) = CAST(@LatEventDateFilter AS date))) AND (@PropertyIdFilter = 0 OR @PropertyFilter = '%' OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = po.AvatarId AND ap.PropertyId = @PropertyIdFilter AND ap.Value LIKE @PropertyFilter)) ORDER BY po.OrderDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2096,7 +2932,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PurchaseOrderFile WHERE TaxYearId = @TaxYearId AND Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PurchaseOrderFile WHERE (TaxYearId = @TaxYearId) AND (dbo.UserRightOnPurchaseOrderFile(Id, @Id) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

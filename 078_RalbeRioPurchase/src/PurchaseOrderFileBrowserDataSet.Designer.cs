@@ -98,6 +98,18 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnVoucherSign;
+            
+            private global::System.Data.DataColumn columnCompletionByAmount;
+            
+            private global::System.Data.DataColumn columnCurrentCounter;
+            
+            private global::System.Data.DataColumn columnNullVoucherNum;
+            
+            private global::System.Data.DataColumn columnLockedUntil;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseOrderFileDataTable() {
                 this.TableName = "PurchaseOrderFile";
@@ -140,6 +152,48 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn timestampColumn {
                 get {
                     return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherSignColumn {
+                get {
+                    return this.columnVoucherSign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionByAmountColumn {
+                get {
+                    return this.columnCompletionByAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrentCounterColumn {
+                get {
+                    return this.columnCurrentCounter;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NullVoucherNumColumn {
+                get {
+                    return this.columnNullVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LockedUntilColumn {
+                get {
+                    return this.columnLockedUntil;
                 }
             }
             
@@ -206,6 +260,12 @@ namespace RalbeRio.Purchase {
                 this.columnId = base.Columns["Id"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnName = base.Columns["Name"];
+                this.columnVoucherSign = base.Columns["VoucherSign"];
+                this.columnCompletionByAmount = base.Columns["CompletionByAmount"];
+                this.columnCurrentCounter = base.Columns["CurrentCounter"];
+                this.columnNullVoucherNum = base.Columns["NullVoucherNum"];
+                this.columnLockedUntil = base.Columns["LockedUntil"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -216,6 +276,18 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnAvatarId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnVoucherSign = new global::System.Data.DataColumn("VoucherSign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherSign);
+                this.columnCompletionByAmount = new global::System.Data.DataColumn("CompletionByAmount", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionByAmount);
+                this.columnCurrentCounter = new global::System.Data.DataColumn("CurrentCounter", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrentCounter);
+                this.columnNullVoucherNum = new global::System.Data.DataColumn("NullVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNullVoucherNum);
+                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLockedUntil);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -329,6 +401,96 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrderFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'PurchaseOrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherSign {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrderFile.VoucherSignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherSign\' in table \'PurchaseOrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderFile.VoucherSignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool CompletionByAmount {
+                get {
+                    try {
+                        return ((bool)(this[this.tablePurchaseOrderFile.CompletionByAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionByAmount\' in table \'PurchaseOrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderFile.CompletionByAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CurrentCounter {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseOrderFile.CurrentCounterColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrentCounter\' in table \'PurchaseOrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderFile.CurrentCounterColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NullVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrderFile.NullVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NullVoucherNum\' in table \'PurchaseOrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderFile.NullVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime LockedUntil {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePurchaseOrderFile.LockedUntilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LockedUntil\' in table \'PurchaseOrderFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderFile.LockedUntilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tablePurchaseOrderFile.AvatarIdColumn);
             }
@@ -346,6 +508,66 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tablePurchaseOrderFile.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tablePurchaseOrderFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tablePurchaseOrderFile.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherSignNull() {
+                return this.IsNull(this.tablePurchaseOrderFile.VoucherSignColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherSignNull() {
+                this[this.tablePurchaseOrderFile.VoucherSignColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionByAmountNull() {
+                return this.IsNull(this.tablePurchaseOrderFile.CompletionByAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionByAmountNull() {
+                this[this.tablePurchaseOrderFile.CompletionByAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrentCounterNull() {
+                return this.IsNull(this.tablePurchaseOrderFile.CurrentCounterColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrentCounterNull() {
+                this[this.tablePurchaseOrderFile.CurrentCounterColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNullVoucherNumNull() {
+                return this.IsNull(this.tablePurchaseOrderFile.NullVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNullVoucherNumNull() {
+                this[this.tablePurchaseOrderFile.NullVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLockedUntilNull() {
+                return this.IsNull(this.tablePurchaseOrderFile.LockedUntilColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLockedUntilNull() {
+                this[this.tablePurchaseOrderFile.LockedUntilColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -756,6 +978,12 @@ namespace RalbeRio.Purchase.PurchaseOrderFileBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("VoucherSign", "VoucherSign");
+            tableMapping.ColumnMappings.Add("CompletionByAmount", "CompletionByAmount");
+            tableMapping.ColumnMappings.Add("CurrentCounter", "CurrentCounter");
+            tableMapping.ColumnMappings.Add("NullVoucherNum", "NullVoucherNum");
+            tableMapping.ColumnMappings.Add("LockedUntil", "LockedUntil");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -769,7 +997,7 @@ namespace RalbeRio.Purchase.PurchaseOrderFileBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AvatarId, timestamp FROM dbo.PurchaseOrderFile WHERE CurrentTopCount = @CurrentTopCount AND TaxYearFilter = @TaxYearFilter";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) Id, AvatarId, [timestamp], Name, VoucherSign, CompletionByAmount, CurrentCounter, NullVoucherNum, LockedUntil FROM dbo.PurchaseOrderFile WHERE (TaxYearId = @TaxYearFilter) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

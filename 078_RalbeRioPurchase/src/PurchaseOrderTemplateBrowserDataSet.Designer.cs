@@ -121,6 +121,10 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnPurchaseOrderFileId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnIsDefault;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseOrderTemplateDataTable() {
                 this.TableName = "PurchaseOrderTemplate";
@@ -170,6 +174,20 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn PurchaseOrderFileIdColumn {
                 get {
                     return this.columnPurchaseOrderFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDefaultColumn {
+                get {
+                    return this.columnIsDefault;
                 }
             }
             
@@ -238,6 +256,8 @@ namespace RalbeRio.Purchase {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnPurchaseOrderFileId = base.Columns["PurchaseOrderFileId"];
+                this.columnName = base.Columns["Name"];
+                this.columnIsDefault = base.Columns["IsDefault"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -250,6 +270,10 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columntimestamp);
                 this.columnPurchaseOrderFileId = new global::System.Data.DataColumn("PurchaseOrderFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseOrderFileId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDefault);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -378,6 +402,36 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrderTemplate.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'PurchaseOrderTemplate\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderTemplate.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tablePurchaseOrderTemplate.IsDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsDefault\' in table \'PurchaseOrderTemplate\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderTemplate.IsDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tablePurchaseOrderTemplate.AvatarIdColumn);
             }
@@ -405,6 +459,26 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPurchaseOrderFileIdNull() {
                 this[this.tablePurchaseOrderTemplate.PurchaseOrderFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tablePurchaseOrderTemplate.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tablePurchaseOrderTemplate.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsDefaultNull() {
+                return this.IsNull(this.tablePurchaseOrderTemplate.IsDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsDefaultNull() {
+                this[this.tablePurchaseOrderTemplate.IsDefaultColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1073,6 +1147,8 @@ namespace RalbeRio.Purchase.PurchaseOrderTemplateBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("PurchaseOrderFileId", "PurchaseOrderFileId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1086,7 +1162,7 @@ namespace RalbeRio.Purchase.PurchaseOrderTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AvatarId, timestamp, PurchaseOrderFileId FROM dbo.PurchaseOrderTemplate WHERE CurrentTopCount = @CurrentTopCount AND P1 = @P1 AND Id = @Id AND TaxYearFilter = @TaxYearFilter AND PurchaseOrderFileFilter = @PurchaseOrderFileFilter AND SqlFilter = @SqlFilter";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) po.Id, po.AvatarId, po.[timestamp], po.PurchaseOrderFileId, tn.Name, tn.IsDefault FROM dbo.PurchaseOrder po INNER JOIN dbo.PurchaseOrderTemplateName tn ON tn.PurchaseOrderId = po.Id INNER JOIN dbo.PurchaseOrderFile pf ON pf.Id = po.PurchaseOrderFileId WHERE (po.TypeId = @P1) AND (pf.TaxYearId = @TaxYearFilter) AND (@PurchaseOrderFileFilter = 0 OR po.PurchaseOrderFileId = @PurchaseOrderFileFilter) AND (dbo.UserRightOnPurchaseOrderFile(po.PurchaseOrderFileId, @Id) > 0) AND (tn.Name LIKE @SqlFilter) ORDER BY tn.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1246,7 +1322,7 @@ namespace RalbeRio.Purchase.PurchaseOrderTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Name, Id FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Name, Id FROM dbo.TaxYear ORDER BY YearNum DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1389,7 +1465,7 @@ namespace RalbeRio.Purchase.PurchaseOrderTemplateBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PurchaseOrderFile WHERE TaxYearId = @TaxYearId AND Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PurchaseOrderFile WHERE (TaxYearId = @TaxYearId) AND (dbo.UserRightOnPurchaseOrderFile(Id, @Id) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

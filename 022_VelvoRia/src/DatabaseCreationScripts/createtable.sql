@@ -11222,6 +11222,7 @@ CREATE TABLE [dbo].[ProductionUnitProduct] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[ProductId] int NULL,
 	[ProductionUnitId] int NULL,
+	[StockId] int NULL,
 	CONSTRAINT [PK_ProductionUnitProduct] PRIMARY KEY ([Id])
 );
 GO
@@ -12029,6 +12030,7 @@ CREATE TABLE [dbo].[PurchaseOrder] (
 	[InCoTermDst] nvarchar(max) NULL,
 	[InCoTermId] nvarchar(max) NULL,
 	[InCoTermSrc] nvarchar(max) NULL,
+	[InputFormat] int NULL,
 	[ISCC] nvarchar(max) NULL,
 	[ISCCPropertyId] int NULL,
 	[IsDefault] bit NULL,
