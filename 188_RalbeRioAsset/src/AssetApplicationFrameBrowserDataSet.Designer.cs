@@ -1848,7 +1848,6 @@ namespace RalbeRio.Asset.AssetApplicationFrameBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "AssetSpareFrame";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("YearNum", "YearNum");
-            tableMapping.ColumnMappings.Add("YearNum", "YearNum");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

@@ -1302,7 +1302,6 @@ namespace RalbeRio.Asset.AssetApplicationFrameDialogDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("YearNum", "YearNum");
             tableMapping.ColumnMappings.Add("UsableValue", "UsableValue");
-            tableMapping.ColumnMappings.Add("YearNum", "YearNum");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

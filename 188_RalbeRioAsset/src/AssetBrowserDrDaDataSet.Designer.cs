@@ -528,6 +528,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnStatus;
             
+            private global::System.Data.DataColumn columntimestamp;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetsBrowserDataTable() {
                 this.TableName = "AssetsBrowser";
@@ -686,6 +688,13 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn timestampColumn {
+                get {
+                    return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -762,6 +771,7 @@ namespace RalbeRio.Asset {
                 this.columnIsDisposed = base.Columns["IsDisposed"];
                 this.columnIsAmorted = base.Columns["IsAmorted"];
                 this.columnStatus = base.Columns["Status"];
+                this.columntimestamp = base.Columns["timestamp"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -804,6 +814,8 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnIsAmorted);
                 this.columnStatus = new global::System.Data.DataColumn("Status", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStatus);
+                this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntimestamp);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1336,6 +1348,31 @@ namespace RalbeRio.Asset {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstimestampNull() {
+                return this.IsNull(this.tableAssetsBrowser.timestampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettimestampNull() {
+                this[this.tableAssetsBrowser.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] timestamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableAssetsBrowser.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'AssetsBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetsBrowser.timestampColumn] = value;
+                }
+            }
+            
         }
         
         /// <summary>
@@ -1751,6 +1788,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnCurrency;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetFileGoalDataTable() {
                 this.TableName = "AssetFileGoal";
@@ -1793,6 +1832,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyColumn {
+                get {
+                    return this.columnCurrency;
                 }
             }
             
@@ -1858,6 +1904,7 @@ namespace RalbeRio.Asset {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnIsDisposed = base.Columns["IsDisposed"];
+                this.columnCurrency = base.Columns["Currency"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1868,6 +1915,8 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnIsDisposed);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnCurrency = new global::System.Data.DataColumn("Currency", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrency);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1981,6 +2030,21 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Currency {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetFileGoal.CurrencyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Currency\' in table \'AssetFileGoal\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetFileGoal.CurrencyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsDisposedNull() {
                 return this.IsNull(this.tableAssetFileGoal.IsDisposedColumn);
             }
@@ -1998,6 +2062,16 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableAssetFileGoal.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyNull() {
+                return this.IsNull(this.tableAssetFileGoal.CurrencyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyNull() {
+                this[this.tableAssetFileGoal.CurrencyColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3120,6 +3194,7 @@ namespace RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("IsDisposed", "IsDisposed");
             tableMapping.ColumnMappings.Add("IsAmorted", "IsAmorted");
             tableMapping.ColumnMappings.Add("Status", "Status");
+            tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3133,7 +3208,7 @@ namespace RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) a.Id, a.AvatarId, a.AssetFileId, a.AssetGroupId AS GroupId, a.Name, (SELECT SUM(CASE WHEN am.AssetMovementTypeId = 1 THEN am.Qty WHEN am.AssetMovementTypeId = 3 THEN -am.Qty ELSE 0 END) FROM dbo.AssetMovement am WHERE (am.AssetId = a.Id)) AS Quantity, a.VoucherNum, a.InventoryNr, a.AssetType AS Type, a.SerialNr, a.Description, a.BruttoValue, CASE WHEN @IsTax = 1 THEN a.NettoValue END AS NettoValue, CASE WHEN @IsNettoAccount = 1 THEN a.AccountNetto END AS AccountNetto, CASE WHEN @ShowRemain = 1 THEN a.RemainValue END AS RemainValue, a.IsGrouped, a.IsDisposed, a.IsScrapped, a.IsAmorted, CASE WHEN a.IsDisposed = 1 THEN 0 WHEN a.IsScrapped = 1 THEN 3 WHEN a.IsAmorted = 1 THEN 2 ELSE 1 END AS Status FROM dbo.Asset a WHERE (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (ISNULL(a.VoucherNum, '') LIKE @ReferFilter) AND (ISNULL(a.InventoryNr, '') LIKE @InventFilter) AND (ISNULL(CAST(a.AssetType AS nvarchar(20)), '') LIKE @TypeFilter) AND (ISNULL(a.SerialNr, '') LIKE @SerialFilter) AND (ISNULL(a.Name, '') LIKE @NameFilter) AND (@InventLevel = 0 OR (@InventLevel = 1 AND a.IsDisposed = 1) OR (@InventLevel = 2 AND a.IsDisposed = 0)) AND (@SerialLevel <> 1 OR a.IsScrapped = 0) AND (@TypeLevel <> 1 OR a.IsAmorted = 1) AND (@GroupId = 0 OR a.AssetGroupId = @GroupId) AND (@IsDisposed = 0 OR a.IsDisposed = 1) AND (@IsSelejt = 0 OR a.IsScrapped = 1) ORDER BY a.Name";
+            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) a.Id, a.AvatarId, a.AssetFileId, a.AssetGroupId AS GroupId, a.Name, (SELECT SUM(CASE WHEN am.AssetMovementTypeId = 1 THEN am.Qty WHEN am.AssetMovementTypeId = 3 THEN -am.Qty ELSE 0 END) FROM dbo.AssetMovement am WHERE (am.AssetId = a.Id)) AS Quantity, a.VoucherNum, a.InventoryNr, a.AssetType AS Type, a.SerialNr, a.Description, a.BruttoValue, CASE WHEN @IsTax = 1 THEN a.NettoValue END AS NettoValue, CASE WHEN @IsNettoAccount = 1 THEN a.AccountNetto END AS AccountNetto, CASE WHEN @ShowRemain = 1 THEN a.RemainValue END AS RemainValue, a.IsGrouped, a.IsDisposed, a.IsScrapped, a.IsAmorted, CASE WHEN a.IsDisposed = 1 THEN 0 WHEN a.IsScrapped = 1 THEN 3 WHEN a.IsAmorted = 1 THEN 2 ELSE 1 END AS Status, a.timestamp FROM dbo.Asset a WHERE (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (ISNULL(a.VoucherNum, '') LIKE @ReferFilter) AND (ISNULL(a.InventoryNr, '') LIKE @InventFilter) AND (ISNULL(CAST(a.AssetType AS nvarchar(20)), '') LIKE @TypeFilter) AND (ISNULL(a.SerialNr, '') LIKE @SerialFilter) AND (ISNULL(a.Name, '') LIKE @NameFilter) AND (@InventLevel = 0 OR (@InventLevel = 1 AND a.IsDisposed = 1) OR (@InventLevel = 2 AND a.IsDisposed = 0)) AND (@SerialLevel <> 1 OR a.IsScrapped = 0) AND (@TypeLevel <> 1 OR a.IsAmorted = 1) AND (@GroupId = 0 OR a.AssetGroupId = @GroupId) AND (@IsDisposed = 0 OR a.IsDisposed = 1) AND (@IsSelejt = 0 OR a.IsScrapped = 1) ORDER BY a.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3323,7 +3398,6 @@ namespace RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("IsUserAmort", "IsUserAmort");
             tableMapping.ColumnMappings.Add("IsDisposed", "IsDisposed");
             tableMapping.ColumnMappings.Add("Currency", "Currency");
-            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3478,7 +3552,6 @@ namespace RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("IsDisposed", "IsDisposed");
             tableMapping.ColumnMappings.Add("Currency", "Currency");
-            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3631,7 +3704,6 @@ namespace RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters {
             tableMapping.DataSetTable = "AssetGroup";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
-            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3783,7 +3855,6 @@ namespace RalbeRio.Asset.AssetBrowserDrDaDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetFileLookup";
             tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }

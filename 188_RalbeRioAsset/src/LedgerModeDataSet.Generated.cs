@@ -137,6 +137,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnStartDate;
             
+            private global::System.Data.DataColumn columnEndDate;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerModeDataTable() {
                 this.TableName = "LedgerMode";
@@ -241,6 +243,13 @@ namespace RalbeRio.Asset {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndDateColumn {
+                get {
+                    return this.columnEndDate;
+                }
+            }
+            
             
             
             
@@ -321,6 +330,7 @@ namespace RalbeRio.Asset {
                 this.columnPromptAmort = base.Columns["PromptAmort"];
                 this.columnHalfpartAmort = base.Columns["HalfpartAmort"];
                 this.columnIndividualMode = base.Columns["IndividualMode"];
+                this.columnEndDate = base.Columns["EndDate"];
                 this.columnStartDate = base.Columns["StartDate"];
             }
             
@@ -350,9 +360,14 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnIndividualMode);
                 this.columnStartDate = new global::System.Data.DataColumn("StartDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStartDate);
+                this.columnEndDate = new global::System.Data.DataColumn("EndDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.Unique = true;
             }
             
@@ -638,6 +653,21 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime EndDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableLedgerMode.EndDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EndDate\' in table \'LedgerMode\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerMode.EndDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableLedgerMode.NameColumn);
             }
@@ -707,6 +737,16 @@ namespace RalbeRio.Asset {
                 this[this.tableLedgerMode.StartDateColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEndDateNull() {
+                return this.IsNull(this.tableLedgerMode.EndDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEndDateNull() {
+                this[this.tableLedgerMode.EndDateColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -763,6 +803,26 @@ namespace RalbeRio.Asset {
             private global::System.Data.DataColumn columnSellingAccountId;
             
             private global::System.Data.DataColumn columnExtraAccountId;
+            
+            private global::System.Data.DataColumn columnDerecognitionAccountId;
+            
+            private global::System.Data.DataColumn columnDeathAccountId;
+            
+            private global::System.Data.DataColumn columnScrappingAccountId;
+            
+            private global::System.Data.DataColumn columnReclassificationToProductAccountId;
+            
+            private global::System.Data.DataColumn columnTransmissionAccountId;
+            
+            private global::System.Data.DataColumn columnAppreciationContraAccountId;
+            
+            private global::System.Data.DataColumn columnReclassificationFromProductAccountId;
+            
+            private global::System.Data.DataColumn columnInventorySurplusAccountId;
+            
+            private global::System.Data.DataColumn columnSecondaryAccountId;
+            
+            private global::System.Data.DataColumn columnShortageAccountId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerModeItemDataTable() {
@@ -852,6 +912,76 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DerecognitionAccountIdColumn {
+                get {
+                    return this.columnDerecognitionAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeathAccountIdColumn {
+                get {
+                    return this.columnDeathAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ScrappingAccountIdColumn {
+                get {
+                    return this.columnScrappingAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReclassificationToProductAccountIdColumn {
+                get {
+                    return this.columnReclassificationToProductAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransmissionAccountIdColumn {
+                get {
+                    return this.columnTransmissionAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AppreciationContraAccountIdColumn {
+                get {
+                    return this.columnAppreciationContraAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReclassificationFromProductAccountIdColumn {
+                get {
+                    return this.columnReclassificationFromProductAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InventorySurplusAccountIdColumn {
+                get {
+                    return this.columnInventorySurplusAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SecondaryAccountIdColumn {
+                get {
+                    return this.columnSecondaryAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShortageAccountIdColumn {
+                get {
+                    return this.columnShortageAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -926,6 +1056,16 @@ namespace RalbeRio.Asset {
                 this.columnAmortContraAccountId = base.Columns["AmortContraAccountId"];
                 this.columnSellingAccountId = base.Columns["SellingAccountId"];
                 this.columnExtraAccountId = base.Columns["ExtraAccountId"];
+                this.columnDerecognitionAccountId = base.Columns["DerecognitionAccountId"];
+                this.columnDeathAccountId = base.Columns["DeathAccountId"];
+                this.columnScrappingAccountId = base.Columns["ScrappingAccountId"];
+                this.columnReclassificationToProductAccountId = base.Columns["ReclassificationToProductAccountId"];
+                this.columnTransmissionAccountId = base.Columns["TransmissionAccountId"];
+                this.columnAppreciationContraAccountId = base.Columns["AppreciationContraAccountId"];
+                this.columnReclassificationFromProductAccountId = base.Columns["ReclassificationFromProductAccountId"];
+                this.columnInventorySurplusAccountId = base.Columns["InventorySurplusAccountId"];
+                this.columnSecondaryAccountId = base.Columns["SecondaryAccountId"];
+                this.columnShortageAccountId = base.Columns["ShortageAccountId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -948,9 +1088,32 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnSellingAccountId);
                 this.columnExtraAccountId = new global::System.Data.DataColumn("ExtraAccountId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnExtraAccountId);
+                this.columnDerecognitionAccountId = new global::System.Data.DataColumn("DerecognitionAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDerecognitionAccountId);
+                this.columnDeathAccountId = new global::System.Data.DataColumn("DeathAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeathAccountId);
+                this.columnScrappingAccountId = new global::System.Data.DataColumn("ScrappingAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnScrappingAccountId);
+                this.columnReclassificationToProductAccountId = new global::System.Data.DataColumn("ReclassificationToProductAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReclassificationToProductAccountId);
+                this.columnTransmissionAccountId = new global::System.Data.DataColumn("TransmissionAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransmissionAccountId);
+                this.columnAppreciationContraAccountId = new global::System.Data.DataColumn("AppreciationContraAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAppreciationContraAccountId);
+                this.columnReclassificationFromProductAccountId = new global::System.Data.DataColumn("ReclassificationFromProductAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReclassificationFromProductAccountId);
+                this.columnInventorySurplusAccountId = new global::System.Data.DataColumn("InventorySurplusAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInventorySurplusAccountId);
+                this.columnSecondaryAccountId = new global::System.Data.DataColumn("SecondaryAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSecondaryAccountId);
+                this.columnShortageAccountId = new global::System.Data.DataColumn("ShortageAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShortageAccountId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.Unique = true;
             }
             
@@ -1151,6 +1314,156 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DerecognitionAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerModeItem.DerecognitionAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DerecognitionAccountId\' in table \'LedgerModeItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerModeItem.DerecognitionAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DeathAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerModeItem.DeathAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeathAccountId\' in table \'LedgerModeItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerModeItem.DeathAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ScrappingAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerModeItem.ScrappingAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ScrappingAccountId\' in table \'LedgerModeItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerModeItem.ScrappingAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ReclassificationToProductAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerModeItem.ReclassificationToProductAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReclassificationToProductAccountId\' in table \'LedgerModeItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerModeItem.ReclassificationToProductAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TransmissionAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerModeItem.TransmissionAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransmissionAccountId\' in table \'LedgerModeItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerModeItem.TransmissionAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AppreciationContraAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerModeItem.AppreciationContraAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AppreciationContraAccountId\' in table \'LedgerModeItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerModeItem.AppreciationContraAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ReclassificationFromProductAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerModeItem.ReclassificationFromProductAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReclassificationFromProductAccountId\' in table \'LedgerModeItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerModeItem.ReclassificationFromProductAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InventorySurplusAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerModeItem.InventorySurplusAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InventorySurplusAccountId\' in table \'LedgerModeItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerModeItem.InventorySurplusAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SecondaryAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerModeItem.SecondaryAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SecondaryAccountId\' in table \'LedgerModeItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerModeItem.SecondaryAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ShortageAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerModeItem.ShortageAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShortageAccountId\' in table \'LedgerModeItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerModeItem.ShortageAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLedgerModeIdNull() {
                 return this.IsNull(this.tableLedgerModeItem.LedgerModeIdColumn);
             }
@@ -1228,6 +1541,106 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetExtraAccountIdNull() {
                 this[this.tableLedgerModeItem.ExtraAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDerecognitionAccountIdNull() {
+                return this.IsNull(this.tableLedgerModeItem.DerecognitionAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDerecognitionAccountIdNull() {
+                this[this.tableLedgerModeItem.DerecognitionAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeathAccountIdNull() {
+                return this.IsNull(this.tableLedgerModeItem.DeathAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeathAccountIdNull() {
+                this[this.tableLedgerModeItem.DeathAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsScrappingAccountIdNull() {
+                return this.IsNull(this.tableLedgerModeItem.ScrappingAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetScrappingAccountIdNull() {
+                this[this.tableLedgerModeItem.ScrappingAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReclassificationToProductAccountIdNull() {
+                return this.IsNull(this.tableLedgerModeItem.ReclassificationToProductAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReclassificationToProductAccountIdNull() {
+                this[this.tableLedgerModeItem.ReclassificationToProductAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransmissionAccountIdNull() {
+                return this.IsNull(this.tableLedgerModeItem.TransmissionAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransmissionAccountIdNull() {
+                this[this.tableLedgerModeItem.TransmissionAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAppreciationContraAccountIdNull() {
+                return this.IsNull(this.tableLedgerModeItem.AppreciationContraAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAppreciationContraAccountIdNull() {
+                this[this.tableLedgerModeItem.AppreciationContraAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReclassificationFromProductAccountIdNull() {
+                return this.IsNull(this.tableLedgerModeItem.ReclassificationFromProductAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReclassificationFromProductAccountIdNull() {
+                this[this.tableLedgerModeItem.ReclassificationFromProductAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInventorySurplusAccountIdNull() {
+                return this.IsNull(this.tableLedgerModeItem.InventorySurplusAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInventorySurplusAccountIdNull() {
+                this[this.tableLedgerModeItem.InventorySurplusAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSecondaryAccountIdNull() {
+                return this.IsNull(this.tableLedgerModeItem.SecondaryAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSecondaryAccountIdNull() {
+                this[this.tableLedgerModeItem.SecondaryAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsShortageAccountIdNull() {
+                return this.IsNull(this.tableLedgerModeItem.ShortageAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetShortageAccountIdNull() {
+                this[this.tableLedgerModeItem.ShortageAccountIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1646,6 +2059,7 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("HalfpartAmort", "HalfpartAmort");
             tableMapping.ColumnMappings.Add("IndividualMode", "IndividualMode");
             tableMapping.ColumnMappings.Add("StartDate", "StartDate");
+            tableMapping.ColumnMappings.Add("EndDate", "EndDate");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -1654,7 +2068,7 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO LedgerMode (Name, KeyByLaw, KeyByAccount, PromptAmort, HalfpartAmort, IndividualMode, StartDate) VALUES (@Name, @KeyByLaw, @KeyByAccount, @PromptAmort, @HalfpartAmort, @IndividualMode, @StartDate)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO LedgerMode (Name, KeyByLaw, KeyByAccount, PromptAmort, HalfpartAmort, IndividualMode, StartDate, EndDate, KeyByUser, UseRemainValueByTaxLaw) VALUES (@Name, @KeyByLaw, @KeyByAccount, @PromptAmort, @HalfpartAmort, @IndividualMode, @StartDate, @EndDate, @KeyByUser, @UseRemainValueByTaxLaw); SELECT Id, Name, KeyByLaw, KeyByAccount, PromptAmort, HalfpartAmort, IndividualMode, StartDate, EndDate, KeyByUser, UseRemainValueByTaxLaw, AvatarId, timestamp FROM LedgerMode WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@KeyByLaw", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "KeyByLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1663,9 +2077,12 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HalfpartAmort", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HalfpartAmort", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IndividualMode", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StartDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StartDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EndDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EndDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@KeyByUser", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "KeyByUser", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UseRemainValueByTaxLaw", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UseRemainValueByTaxLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE LedgerMode SET Name = @Name, KeyByLaw = @KeyByLaw, KeyByAccount = @KeyByAccount, PromptAmort = @PromptAmort, HalfpartAmort = @HalfpartAmort, IndividualMode = @IndividualMode, StartDate = @StartDate WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE LedgerMode SET Name = @Name, KeyByLaw = @KeyByLaw, KeyByAccount = @KeyByAccount, PromptAmort = @PromptAmort, HalfpartAmort = @HalfpartAmort, IndividualMode = @IndividualMode, StartDate = @StartDate, EndDate = @EndDate, KeyByUser = @KeyByUser, UseRemainValueByTaxLaw = @UseRemainValueByTaxLaw WHERE Id = @Original_Id; SELECT Id, Name, KeyByLaw, KeyByAccount, PromptAmort, HalfpartAmort, IndividualMode, StartDate, EndDate, KeyByUser, UseRemainValueByTaxLaw, AvatarId, timestamp FROM LedgerMode WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@KeyByLaw", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "KeyByLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1674,6 +2091,9 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HalfpartAmort", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HalfpartAmort", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IndividualMode", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StartDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StartDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EndDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EndDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@KeyByUser", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "KeyByUser", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UseRemainValueByTaxLaw", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UseRemainValueByTaxLaw", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -1687,7 +2107,7 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, KeyByLaw, KeyByAccount, PromptAmort, HalfpartAmort, IndividualMode, StartDate, KeyByUser, UseRemainValueByTaxLaw, AvatarId, timestamp FROM LedgerMode WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, KeyByLaw, KeyByAccount, PromptAmort, HalfpartAmort, IndividualMode, StartDate, EndDate, KeyByUser, UseRemainValueByTaxLaw, AvatarId, timestamp FROM LedgerMode WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1857,6 +2277,16 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AmortContraAccountId", "AmortContraAccountId");
             tableMapping.ColumnMappings.Add("SellingAccountId", "SellingAccountId");
             tableMapping.ColumnMappings.Add("ExtraAccountId", "ExtraAccountId");
+            tableMapping.ColumnMappings.Add("DerecognitionAccountId", "DerecognitionAccountId");
+            tableMapping.ColumnMappings.Add("DeathAccountId", "DeathAccountId");
+            tableMapping.ColumnMappings.Add("ScrappingAccountId", "ScrappingAccountId");
+            tableMapping.ColumnMappings.Add("ReclassificationToProductAccountId", "ReclassificationToProductAccountId");
+            tableMapping.ColumnMappings.Add("TransmissionAccountId", "TransmissionAccountId");
+            tableMapping.ColumnMappings.Add("AppreciationContraAccountId", "AppreciationContraAccountId");
+            tableMapping.ColumnMappings.Add("ReclassificationFromProductAccountId", "ReclassificationFromProductAccountId");
+            tableMapping.ColumnMappings.Add("InventorySurplusAccountId", "InventorySurplusAccountId");
+            tableMapping.ColumnMappings.Add("SecondaryAccountId", "SecondaryAccountId");
+            tableMapping.ColumnMappings.Add("ShortageAccountId", "ShortageAccountId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -1865,7 +2295,7 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO LedgerModeItem (LedgerModeId, TaxYearId, InvestAccountId, ActivatingAccountId, AmortCostId, AmortContraAccountId, SellingAccountId, ExtraAccountId) VALUES (@LedgerModeId, @TaxYearId, @InvestAccountId, @ActivatingAccountId, @AmortCostId, @AmortContraAccountId, @SellingAccountId, @ExtraAccountId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO LedgerModeItem (LedgerModeId, TaxYearId, InvestAccountId, ActivatingAccountId, AmortCostId, AmortContraAccountId, SellingAccountId, ExtraAccountId, DerecognitionAccountId, DeathAccountId, ScrappingAccountId, ReclassificationToProductAccountId, TransmissionAccountId, AppreciationContraAccountId, ReclassificationFromProductAccountId, InventorySurplusAccountId, SecondaryAccountId, ShortageAccountId) VALUES (@LedgerModeId, @TaxYearId, @InvestAccountId, @ActivatingAccountId, @AmortCostId, @AmortContraAccountId, @SellingAccountId, @ExtraAccountId, @DerecognitionAccountId, @DeathAccountId, @ScrappingAccountId, @ReclassificationToProductAccountId, @TransmissionAccountId, @AppreciationContraAccountId, @ReclassificationFromProductAccountId, @InventorySurplusAccountId, @SecondaryAccountId, @ShortageAccountId); SELECT Id, LedgerModeId, TaxYearId, InvestAccountId, ActivatingAccountId, AmortCostId, AmortContraAccountId, SellingAccountId, ExtraAccountId, DerecognitionAccountId, DeathAccountId, ScrappingAccountId, ReclassificationToProductAccountId, TransmissionAccountId, AppreciationContraAccountId, ReclassificationFromProductAccountId, InventorySurplusAccountId, SecondaryAccountId, ShortageAccountId FROM LedgerModeItem WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerModeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1875,9 +2305,19 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortContraAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmortContraAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SellingAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SellingAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExtraAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExtraAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DerecognitionAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DerecognitionAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeathAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DeathAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ScrappingAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ScrappingAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReclassificationToProductAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReclassificationToProductAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransmissionAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransmissionAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AppreciationContraAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AppreciationContraAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReclassificationFromProductAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReclassificationFromProductAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventorySurplusAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InventorySurplusAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SecondaryAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SecondaryAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ShortageAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ShortageAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE LedgerModeItem SET LedgerModeId = @LedgerModeId, TaxYearId = @TaxYearId, InvestAccountId = @InvestAccountId, ActivatingAccountId = @ActivatingAccountId, AmortCostId = @AmortCostId, AmortContraAccountId = @AmortContraAccountId, SellingAccountId = @SellingAccountId, ExtraAccountId = @ExtraAccountId WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE LedgerModeItem SET LedgerModeId = @LedgerModeId, TaxYearId = @TaxYearId, InvestAccountId = @InvestAccountId, ActivatingAccountId = @ActivatingAccountId, AmortCostId = @AmortCostId, AmortContraAccountId = @AmortContraAccountId, SellingAccountId = @SellingAccountId, ExtraAccountId = @ExtraAccountId, DerecognitionAccountId = @DerecognitionAccountId, DeathAccountId = @DeathAccountId, ScrappingAccountId = @ScrappingAccountId, ReclassificationToProductAccountId = @ReclassificationToProductAccountId, TransmissionAccountId = @TransmissionAccountId, AppreciationContraAccountId = @AppreciationContraAccountId, ReclassificationFromProductAccountId = @ReclassificationFromProductAccountId, InventorySurplusAccountId = @InventorySurplusAccountId, SecondaryAccountId = @SecondaryAccountId, ShortageAccountId = @ShortageAccountId WHERE Id = @Original_Id; SELECT Id, LedgerModeId, TaxYearId, InvestAccountId, ActivatingAccountId, AmortCostId, AmortContraAccountId, SellingAccountId, ExtraAccountId, DerecognitionAccountId, DeathAccountId, ScrappingAccountId, ReclassificationToProductAccountId, TransmissionAccountId, AppreciationContraAccountId, ReclassificationFromProductAccountId, InventorySurplusAccountId, SecondaryAccountId, ShortageAccountId FROM LedgerModeItem WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerModeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1887,6 +2327,16 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortContraAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmortContraAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SellingAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SellingAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExtraAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExtraAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DerecognitionAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DerecognitionAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeathAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DeathAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ScrappingAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ScrappingAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReclassificationToProductAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReclassificationToProductAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransmissionAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransmissionAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AppreciationContraAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AppreciationContraAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReclassificationFromProductAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReclassificationFromProductAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventorySurplusAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InventorySurplusAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SecondaryAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SecondaryAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ShortageAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ShortageAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -1900,12 +2350,12 @@ namespace RalbeRio.Asset.LedgerModeDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, LedgerModeId, TaxYearId, InvestAccountId, ActivatingAccountId, AmortCostId, AmortContraAccountId, SellingAccountId, ExtraAccountId FROM LedgerModeItem WHERE LedgerModeId = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, LedgerModeId, TaxYearId, InvestAccountId, ActivatingAccountId, AmortCostId, AmortContraAccountId, SellingAccountId, ExtraAccountId, DerecognitionAccountId, DeathAccountId, ScrappingAccountId, ReclassificationToProductAccountId, TransmissionAccountId, AppreciationContraAccountId, ReclassificationFromProductAccountId, InventorySurplusAccountId, SecondaryAccountId, ShortageAccountId FROM LedgerModeItem WHERE LedgerModeId = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, LedgerModeId, TaxYearId, InvestAccountId, ActivatingAccountId, AmortCostId, AmortContraAccountId, SellingAccountId, ExtraAccountId FROM LedgerModeItem WHERE (LedgerModeId = @LedgerModeId) AND (TaxYearId = @TaxYearId)";
+            this._commandCollection[1].CommandText = "SELECT Id, LedgerModeId, TaxYearId, InvestAccountId, ActivatingAccountId, AmortCostId, AmortContraAccountId, SellingAccountId, ExtraAccountId, DerecognitionAccountId, DeathAccountId, ScrappingAccountId, ReclassificationToProductAccountId, TransmissionAccountId, AppreciationContraAccountId, ReclassificationFromProductAccountId, InventorySurplusAccountId, SecondaryAccountId, ShortageAccountId FROM LedgerModeItem WHERE (LedgerModeId = @LedgerModeId) AND (TaxYearId = @TaxYearId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

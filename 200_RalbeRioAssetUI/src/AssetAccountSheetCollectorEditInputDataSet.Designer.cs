@@ -1643,7 +1643,6 @@ namespace RalbeRio.Asset.AssetAccountSheetCollectorEditInputDataSetTableAdapters
             tableMapping.DataSetTable = "Category";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
-            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

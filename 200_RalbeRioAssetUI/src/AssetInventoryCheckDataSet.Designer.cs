@@ -1175,7 +1175,6 @@ namespace RalbeRio.Asset.AssetInventoryCheckDataSetTableAdapters {
             tableMapping.DataSetTable = "InventoryLocation";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
-            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

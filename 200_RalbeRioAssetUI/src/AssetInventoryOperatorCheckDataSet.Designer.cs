@@ -1213,7 +1213,6 @@ namespace RalbeRio.Asset.AssetInventoryOperatorCheckDataSetTableAdapters {
             tableMapping.DataSetTable = "Employee";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("FullName", "FullName");
-            tableMapping.ColumnMappings.Add("FullName", "FullName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

@@ -73,6 +73,26 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnAssetId;
+            
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnTaxYearId;
+            
+            private global::System.Data.DataColumn columnTaxYearName;
+            
+            private global::System.Data.DataColumn columnInvest;
+            
+            private global::System.Data.DataColumn columnActivate;
+            
+            private global::System.Data.DataColumn columnAmortContra;
+            
+            private global::System.Data.DataColumn columnAmortCost;
+            
+            private global::System.Data.DataColumn columnSelling;
+            
+            private global::System.Data.DataColumn columnExtra;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetLedgerAccountBrowserDataTable() {
                 this.TableName = "AssetLedgerAccountBrowser";
@@ -101,6 +121,76 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetIdColumn {
+                get {
+                    return this.columnAssetId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxYearIdColumn {
+                get {
+                    return this.columnTaxYearId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxYearNameColumn {
+                get {
+                    return this.columnTaxYearName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvestColumn {
+                get {
+                    return this.columnInvest;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ActivateColumn {
+                get {
+                    return this.columnActivate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmortContraColumn {
+                get {
+                    return this.columnAmortContra;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmortCostColumn {
+                get {
+                    return this.columnAmortCost;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SellingColumn {
+                get {
+                    return this.columnSelling;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExtraColumn {
+                get {
+                    return this.columnExtra;
                 }
             }
             
@@ -163,12 +253,42 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnAssetId = base.Columns["AssetId"];
+                this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnTaxYearId = base.Columns["TaxYearId"];
+                this.columnTaxYearName = base.Columns["TaxYearName"];
+                this.columnInvest = base.Columns["Invest"];
+                this.columnActivate = base.Columns["Activate"];
+                this.columnAmortContra = base.Columns["AmortContra"];
+                this.columnAmortCost = base.Columns["AmortCost"];
+                this.columnSelling = base.Columns["Selling"];
+                this.columnExtra = base.Columns["Extra"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnAssetId = new global::System.Data.DataColumn("AssetId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetId);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
+                this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearId);
+                this.columnTaxYearName = new global::System.Data.DataColumn("TaxYearName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearName);
+                this.columnInvest = new global::System.Data.DataColumn("Invest", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvest);
+                this.columnActivate = new global::System.Data.DataColumn("Activate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnActivate);
+                this.columnAmortContra = new global::System.Data.DataColumn("AmortContra", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmortContra);
+                this.columnAmortCost = new global::System.Data.DataColumn("AmortCost", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmortCost);
+                this.columnSelling = new global::System.Data.DataColumn("Selling", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSelling);
+                this.columnExtra = new global::System.Data.DataColumn("Extra", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExtra);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -248,6 +368,256 @@ namespace RalbeRio.Asset {
                 }
                 set {
                     this[this.tableAssetLedgerAccountBrowser.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetIdNull() {
+                return this.IsNull(this.tableAssetLedgerAccountBrowser.AssetIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetIdNull() {
+                this[this.tableAssetLedgerAccountBrowser.AssetIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableAssetLedgerAccountBrowser.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableAssetLedgerAccountBrowser.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearIdNull() {
+                return this.IsNull(this.tableAssetLedgerAccountBrowser.TaxYearIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearIdNull() {
+                this[this.tableAssetLedgerAccountBrowser.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearNameNull() {
+                return this.IsNull(this.tableAssetLedgerAccountBrowser.TaxYearNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearNameNull() {
+                this[this.tableAssetLedgerAccountBrowser.TaxYearNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvestNull() {
+                return this.IsNull(this.tableAssetLedgerAccountBrowser.InvestColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvestNull() {
+                this[this.tableAssetLedgerAccountBrowser.InvestColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsActivateNull() {
+                return this.IsNull(this.tableAssetLedgerAccountBrowser.ActivateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetActivateNull() {
+                this[this.tableAssetLedgerAccountBrowser.ActivateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmortContraNull() {
+                return this.IsNull(this.tableAssetLedgerAccountBrowser.AmortContraColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmortContraNull() {
+                this[this.tableAssetLedgerAccountBrowser.AmortContraColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmortCostNull() {
+                return this.IsNull(this.tableAssetLedgerAccountBrowser.AmortCostColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmortCostNull() {
+                this[this.tableAssetLedgerAccountBrowser.AmortCostColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSellingNull() {
+                return this.IsNull(this.tableAssetLedgerAccountBrowser.SellingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSellingNull() {
+                this[this.tableAssetLedgerAccountBrowser.SellingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExtraNull() {
+                return this.IsNull(this.tableAssetLedgerAccountBrowser.ExtraColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExtraNull() {
+                this[this.tableAssetLedgerAccountBrowser.ExtraColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AssetId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetLedgerAccountBrowser.AssetIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetId\' in table \'AssetLedgerAccountBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccountBrowser.AssetIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetLedgerAccountBrowser.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'AssetLedgerAccountBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccountBrowser.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxYearId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetLedgerAccountBrowser.TaxYearIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearId\' in table \'AssetLedgerAccountBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccountBrowser.TaxYearIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxYearName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetLedgerAccountBrowser.TaxYearNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearName\' in table \'AssetLedgerAccountBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccountBrowser.TaxYearNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Invest {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetLedgerAccountBrowser.InvestColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Invest\' in table \'AssetLedgerAccountBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccountBrowser.InvestColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Activate {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetLedgerAccountBrowser.ActivateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Activate\' in table \'AssetLedgerAccountBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccountBrowser.ActivateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AmortContra {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetLedgerAccountBrowser.AmortContraColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AmortContra\' in table \'AssetLedgerAccountBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccountBrowser.AmortContraColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AmortCost {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetLedgerAccountBrowser.AmortCostColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AmortCost\' in table \'AssetLedgerAccountBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccountBrowser.AmortCostColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Selling {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetLedgerAccountBrowser.SellingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Selling\' in table \'AssetLedgerAccountBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccountBrowser.SellingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Extra {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetLedgerAccountBrowser.ExtraColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Extra\' in table \'AssetLedgerAccountBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetLedgerAccountBrowser.ExtraColumn] = value;
                 }
             }
             
@@ -400,6 +770,16 @@ namespace RalbeRio.Asset.AssetLedgerAccountBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetLedgerAccountBrowser";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("AssetId", "AssetId");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
+            tableMapping.ColumnMappings.Add("TaxYearName", "TaxYearName");
+            tableMapping.ColumnMappings.Add("Invest", "Invest");
+            tableMapping.ColumnMappings.Add("Activate", "Activate");
+            tableMapping.ColumnMappings.Add("AmortContra", "AmortContra");
+            tableMapping.ColumnMappings.Add("AmortCost", "AmortCost");
+            tableMapping.ColumnMappings.Add("Selling", "Selling");
+            tableMapping.ColumnMappings.Add("Extra", "Extra");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

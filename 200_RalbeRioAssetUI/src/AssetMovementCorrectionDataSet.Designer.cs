@@ -77,6 +77,20 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnMovementEventId;
             
+            private global::System.Data.DataColumn columnAccountId;
+            
+            private global::System.Data.DataColumn columnTaxValue;
+            
+            private global::System.Data.DataColumn columnAccountValue;
+            
+            private global::System.Data.DataColumn columnQty;
+            
+            private global::System.Data.DataColumn columnIsDisposed;
+            
+            private global::System.Data.DataColumn columnVoucher;
+            
+            private global::System.Data.DataColumn columnNote;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetMovementDataTable() {
                 this.TableName = "AssetMovement";
@@ -119,6 +133,55 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn MovementEventIdColumn {
                 get {
                     return this.columnMovementEventId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountIdColumn {
+                get {
+                    return this.columnAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxValueColumn {
+                get {
+                    return this.columnTaxValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountValueColumn {
+                get {
+                    return this.columnAccountValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QtyColumn {
+                get {
+                    return this.columnQty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDisposedColumn {
+                get {
+                    return this.columnIsDisposed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherColumn {
+                get {
+                    return this.columnVoucher;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoteColumn {
+                get {
+                    return this.columnNote;
                 }
             }
             
@@ -185,6 +248,13 @@ namespace RalbeRio.Asset {
                 this.columnId = base.Columns["Id"];
                 this.columnAssetMovementTypeId = base.Columns["AssetMovementTypeId"];
                 this.columnMovementEventId = base.Columns["MovementEventId"];
+                this.columnAccountId = base.Columns["AccountId"];
+                this.columnTaxValue = base.Columns["TaxValue"];
+                this.columnAccountValue = base.Columns["AccountValue"];
+                this.columnQty = base.Columns["Qty"];
+                this.columnIsDisposed = base.Columns["IsDisposed"];
+                this.columnVoucher = base.Columns["Voucher"];
+                this.columnNote = base.Columns["Note"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -195,6 +265,20 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnAssetMovementTypeId);
                 this.columnMovementEventId = new global::System.Data.DataColumn("MovementEventId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMovementEventId);
+                this.columnAccountId = new global::System.Data.DataColumn("AccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountId);
+                this.columnTaxValue = new global::System.Data.DataColumn("TaxValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxValue);
+                this.columnAccountValue = new global::System.Data.DataColumn("AccountValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountValue);
+                this.columnQty = new global::System.Data.DataColumn("Qty", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQty);
+                this.columnIsDisposed = new global::System.Data.DataColumn("IsDisposed", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDisposed);
+                this.columnVoucher = new global::System.Data.DataColumn("Voucher", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucher);
+                this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNote);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -308,6 +392,111 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetMovement.AccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountId\' in table \'AssetMovement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetMovement.AccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal TaxValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetMovement.TaxValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxValue\' in table \'AssetMovement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetMovement.TaxValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal AccountValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetMovement.AccountValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountValue\' in table \'AssetMovement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetMovement.AccountValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Qty {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetMovement.QtyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Qty\' in table \'AssetMovement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetMovement.QtyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDisposed {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAssetMovement.IsDisposedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsDisposed\' in table \'AssetMovement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetMovement.IsDisposedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Voucher {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetMovement.VoucherColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Voucher\' in table \'AssetMovement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetMovement.VoucherColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Note {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetMovement.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Note\' in table \'AssetMovement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetMovement.NoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAssetMovementTypeIdNull() {
                 return this.IsNull(this.tableAssetMovement.AssetMovementTypeIdColumn);
             }
@@ -325,6 +514,76 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMovementEventIdNull() {
                 this[this.tableAssetMovement.MovementEventIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccountIdNull() {
+                return this.IsNull(this.tableAssetMovement.AccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountIdNull() {
+                this[this.tableAssetMovement.AccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxValueNull() {
+                return this.IsNull(this.tableAssetMovement.TaxValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxValueNull() {
+                this[this.tableAssetMovement.TaxValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccountValueNull() {
+                return this.IsNull(this.tableAssetMovement.AccountValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountValueNull() {
+                this[this.tableAssetMovement.AccountValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQtyNull() {
+                return this.IsNull(this.tableAssetMovement.QtyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQtyNull() {
+                this[this.tableAssetMovement.QtyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsDisposedNull() {
+                return this.IsNull(this.tableAssetMovement.IsDisposedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsDisposedNull() {
+                this[this.tableAssetMovement.IsDisposedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNull() {
+                return this.IsNull(this.tableAssetMovement.VoucherColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNull() {
+                this[this.tableAssetMovement.VoucherColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteNull() {
+                return this.IsNull(this.tableAssetMovement.NoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteNull() {
+                this[this.tableAssetMovement.NoteColumn] = global::System.Convert.DBNull;
             }
             
         }

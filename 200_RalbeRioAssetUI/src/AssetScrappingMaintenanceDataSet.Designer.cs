@@ -115,6 +115,20 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnInventoryNr;
+            
+            private global::System.Data.DataColumn columnSerialNr;
+            
+            private global::System.Data.DataColumn columnBruttoValue;
+            
+            private global::System.Data.DataColumn columnIsAmorted;
+            
+            private global::System.Data.DataColumn columnIsScrapped;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetBrowserDataTable() {
                 this.TableName = "AssetBrowser";
@@ -143,6 +157,55 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InventoryNrColumn {
+                get {
+                    return this.columnInventoryNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SerialNrColumn {
+                get {
+                    return this.columnSerialNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BruttoValueColumn {
+                get {
+                    return this.columnBruttoValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsAmortedColumn {
+                get {
+                    return this.columnIsAmorted;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsScrappedColumn {
+                get {
+                    return this.columnIsScrapped;
                 }
             }
             
@@ -205,12 +268,33 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnInventoryNr = base.Columns["InventoryNr"];
+                this.columnSerialNr = base.Columns["SerialNr"];
+                this.columnBruttoValue = base.Columns["BruttoValue"];
+                this.columnIsAmorted = base.Columns["IsAmorted"];
+                this.columnIsScrapped = base.Columns["IsScrapped"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnInventoryNr = new global::System.Data.DataColumn("InventoryNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInventoryNr);
+                this.columnSerialNr = new global::System.Data.DataColumn("SerialNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSerialNr);
+                this.columnBruttoValue = new global::System.Data.DataColumn("BruttoValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBruttoValue);
+                this.columnIsAmorted = new global::System.Data.DataColumn("IsAmorted", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsAmorted);
+                this.columnIsScrapped = new global::System.Data.DataColumn("IsScrapped", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsScrapped);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -290,6 +374,181 @@ namespace RalbeRio.Asset {
                 }
                 set {
                     this[this.tableAssetBrowser.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetBrowser.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetBrowser.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableAssetBrowser.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableAssetBrowser.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInventoryNrNull() {
+                return this.IsNull(this.tableAssetBrowser.InventoryNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInventoryNrNull() {
+                this[this.tableAssetBrowser.InventoryNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSerialNrNull() {
+                return this.IsNull(this.tableAssetBrowser.SerialNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSerialNrNull() {
+                this[this.tableAssetBrowser.SerialNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBruttoValueNull() {
+                return this.IsNull(this.tableAssetBrowser.BruttoValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBruttoValueNull() {
+                this[this.tableAssetBrowser.BruttoValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsAmortedNull() {
+                return this.IsNull(this.tableAssetBrowser.IsAmortedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsAmortedNull() {
+                this[this.tableAssetBrowser.IsAmortedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsScrappedNull() {
+                return this.IsNull(this.tableAssetBrowser.IsScrappedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsScrappedNull() {
+                this[this.tableAssetBrowser.IsScrappedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetBrowser.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetBrowser.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetBrowser.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'AssetBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetBrowser.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InventoryNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetBrowser.InventoryNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InventoryNr\' in table \'AssetBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetBrowser.InventoryNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SerialNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetBrowser.SerialNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SerialNr\' in table \'AssetBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetBrowser.SerialNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BruttoValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetBrowser.BruttoValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BruttoValue\' in table \'AssetBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetBrowser.BruttoValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmorted {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAssetBrowser.IsAmortedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsAmorted\' in table \'AssetBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetBrowser.IsAmortedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsScrapped {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAssetBrowser.IsScrappedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsScrapped\' in table \'AssetBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetBrowser.IsScrappedColumn] = value;
                 }
             }
             
@@ -590,6 +849,18 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnInventoryNr;
+            
+            private global::System.Data.DataColumn columnSerialNr;
+            
+            private global::System.Data.DataColumn columnNettoValue;
+            
+            private global::System.Data.DataColumn columnIsScrapped;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetSrappedBrowserDataTable() {
                 this.TableName = "AssetSrappedBrowser";
@@ -618,6 +889,48 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InventoryNrColumn {
+                get {
+                    return this.columnInventoryNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SerialNrColumn {
+                get {
+                    return this.columnSerialNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NettoValueColumn {
+                get {
+                    return this.columnNettoValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsScrappedColumn {
+                get {
+                    return this.columnIsScrapped;
                 }
             }
             
@@ -680,12 +993,30 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnInventoryNr = base.Columns["InventoryNr"];
+                this.columnSerialNr = base.Columns["SerialNr"];
+                this.columnNettoValue = base.Columns["NettoValue"];
+                this.columnIsScrapped = base.Columns["IsScrapped"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnInventoryNr = new global::System.Data.DataColumn("InventoryNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInventoryNr);
+                this.columnSerialNr = new global::System.Data.DataColumn("SerialNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSerialNr);
+                this.columnNettoValue = new global::System.Data.DataColumn("NettoValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNettoValue);
+                this.columnIsScrapped = new global::System.Data.DataColumn("IsScrapped", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsScrapped);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -765,6 +1096,156 @@ namespace RalbeRio.Asset {
                 }
                 set {
                     this[this.tableAssetSrappedBrowser.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableAssetSrappedBrowser.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableAssetSrappedBrowser.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableAssetSrappedBrowser.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableAssetSrappedBrowser.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInventoryNrNull() {
+                return this.IsNull(this.tableAssetSrappedBrowser.InventoryNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInventoryNrNull() {
+                this[this.tableAssetSrappedBrowser.InventoryNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSerialNrNull() {
+                return this.IsNull(this.tableAssetSrappedBrowser.SerialNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSerialNrNull() {
+                this[this.tableAssetSrappedBrowser.SerialNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNettoValueNull() {
+                return this.IsNull(this.tableAssetSrappedBrowser.NettoValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNettoValueNull() {
+                this[this.tableAssetSrappedBrowser.NettoValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsScrappedNull() {
+                return this.IsNull(this.tableAssetSrappedBrowser.IsScrappedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsScrappedNull() {
+                this[this.tableAssetSrappedBrowser.IsScrappedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetSrappedBrowser.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AssetSrappedBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetSrappedBrowser.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetSrappedBrowser.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'AssetSrappedBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetSrappedBrowser.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InventoryNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetSrappedBrowser.InventoryNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InventoryNr\' in table \'AssetSrappedBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetSrappedBrowser.InventoryNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SerialNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetSrappedBrowser.SerialNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SerialNr\' in table \'AssetSrappedBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetSrappedBrowser.SerialNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal NettoValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetSrappedBrowser.NettoValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NettoValue\' in table \'AssetSrappedBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetSrappedBrowser.NettoValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsScrapped {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAssetSrappedBrowser.IsScrappedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsScrapped\' in table \'AssetSrappedBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetSrappedBrowser.IsScrappedColumn] = value;
                 }
             }
             
@@ -917,6 +1398,13 @@ namespace RalbeRio.Asset.AssetScrappingMaintenanceDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetBrowser";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("InventoryNr", "InventoryNr");
+            tableMapping.ColumnMappings.Add("SerialNr", "SerialNr");
+            tableMapping.ColumnMappings.Add("BruttoValue", "BruttoValue");
+            tableMapping.ColumnMappings.Add("IsAmorted", "IsAmorted");
+            tableMapping.ColumnMappings.Add("IsScrapped", "IsScrapped");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -930,7 +1418,7 @@ namespace RalbeRio.Asset.AssetScrappingMaintenanceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT a.Id, a.Name, a.VoucherNum, a.InventoryNr, a.SerialNr, a.BuyingPrice AS BruttoValue, a.IsAmorted, a.IsScrapped FROM Asset a WHERE (a.AssetFileId = @AssetFileId) AND (a.IsScrapped = 0) AND (a.IsDisposed = 0) AND (@AmortizationTypeFilter = 0 OR a.IsAmorted = 1) ORDER BY a.Name";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.Name, a.VoucherNum, a.InventoryNr, a.SerialNr, a.BruttoValue, a.IsAmorted, a.IsScrapped FROM Asset a WHERE (a.AssetFileId = @AssetFileId) AND (a.IsScrapped = 0) AND (a.IsDisposed = 0) AND (@AmortizationTypeFilter = 0 OR a.IsAmorted = 1) ORDER BY a.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmortizationTypeFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1226,6 +1714,12 @@ namespace RalbeRio.Asset.AssetScrappingMaintenanceDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetSrappedBrowser";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("InventoryNr", "InventoryNr");
+            tableMapping.ColumnMappings.Add("SerialNr", "SerialNr");
+            tableMapping.ColumnMappings.Add("NettoValue", "NettoValue");
+            tableMapping.ColumnMappings.Add("IsScrapped", "IsScrapped");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

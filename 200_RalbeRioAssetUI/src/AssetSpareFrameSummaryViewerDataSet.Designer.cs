@@ -73,6 +73,14 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnYearNum;
+            
+            private global::System.Data.DataColumn columnFrameSum;
+            
+            private global::System.Data.DataColumn columnAppSum;
+            
+            private global::System.Data.DataColumn columnFreeFrame;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetSpareFrameDataTable() {
                 this.TableName = "AssetSpareFrame";
@@ -101,6 +109,34 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YearNumColumn {
+                get {
+                    return this.columnYearNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FrameSumColumn {
+                get {
+                    return this.columnFrameSum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AppSumColumn {
+                get {
+                    return this.columnAppSum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FreeFrameColumn {
+                get {
+                    return this.columnFreeFrame;
                 }
             }
             
@@ -163,12 +199,24 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnYearNum = base.Columns["YearNum"];
+                this.columnFrameSum = base.Columns["FrameSum"];
+                this.columnAppSum = base.Columns["AppSum"];
+                this.columnFreeFrame = base.Columns["FreeFrame"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYearNum);
+                this.columnFrameSum = new global::System.Data.DataColumn("FrameSum", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFrameSum);
+                this.columnAppSum = new global::System.Data.DataColumn("AppSum", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAppSum);
+                this.columnFreeFrame = new global::System.Data.DataColumn("FreeFrame", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFreeFrame);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -248,6 +296,106 @@ namespace RalbeRio.Asset {
                 }
                 set {
                     this[this.tableAssetSpareFrame.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearNumNull() {
+                return this.IsNull(this.tableAssetSpareFrame.YearNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearNumNull() {
+                this[this.tableAssetSpareFrame.YearNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFrameSumNull() {
+                return this.IsNull(this.tableAssetSpareFrame.FrameSumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFrameSumNull() {
+                this[this.tableAssetSpareFrame.FrameSumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAppSumNull() {
+                return this.IsNull(this.tableAssetSpareFrame.AppSumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAppSumNull() {
+                this[this.tableAssetSpareFrame.AppSumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFreeFrameNull() {
+                return this.IsNull(this.tableAssetSpareFrame.FreeFrameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFreeFrameNull() {
+                this[this.tableAssetSpareFrame.FreeFrameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int YearNum {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetSpareFrame.YearNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearNum\' in table \'AssetSpareFrame\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetSpareFrame.YearNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FrameSum {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetSpareFrame.FrameSumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FrameSum\' in table \'AssetSpareFrame\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetSpareFrame.FrameSumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal AppSum {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetSpareFrame.AppSumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AppSum\' in table \'AssetSpareFrame\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetSpareFrame.AppSumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FreeFrame {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetSpareFrame.FreeFrameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FreeFrame\' in table \'AssetSpareFrame\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetSpareFrame.FreeFrameColumn] = value;
                 }
             }
             
@@ -400,6 +548,10 @@ namespace RalbeRio.Asset.AssetSpareFrameSummaryViewerDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetSpareFrame";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("YearNum", "YearNum");
+            tableMapping.ColumnMappings.Add("FrameSum", "FrameSum");
+            tableMapping.ColumnMappings.Add("AppSum", "AppSum");
+            tableMapping.ColumnMappings.Add("FreeFrame", "FreeFrame");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

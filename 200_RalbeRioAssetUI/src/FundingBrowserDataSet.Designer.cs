@@ -77,6 +77,24 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnTypeId;
+            
+            private global::System.Data.DataColumn columnFundTypeId;
+            
+            private global::System.Data.DataColumn columnProviderTypeId;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnFrameAmount;
+            
+            private global::System.Data.DataColumn columnStartDate;
+            
+            private global::System.Data.DataColumn columnEndDate;
+            
+            private global::System.Data.DataColumn columnProviderPartnerName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FundingDataTable() {
                 this.TableName = "Funding";
@@ -118,6 +136,69 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn AvatarIdColumn {
                 get {
                     return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeIdColumn {
+                get {
+                    return this.columnTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FundTypeIdColumn {
+                get {
+                    return this.columnFundTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderTypeIdColumn {
+                get {
+                    return this.columnProviderTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FrameAmountColumn {
+                get {
+                    return this.columnFrameAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartDateColumn {
+                get {
+                    return this.columnStartDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndDateColumn {
+                get {
+                    return this.columnEndDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProviderPartnerNameColumn {
+                get {
+                    return this.columnProviderPartnerName;
                 }
             }
             
@@ -184,6 +265,15 @@ namespace RalbeRio.Asset {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnId = base.Columns["Id"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnName = base.Columns["Name"];
+                this.columnTypeId = base.Columns["TypeId"];
+                this.columnFundTypeId = base.Columns["FundTypeId"];
+                this.columnProviderTypeId = base.Columns["ProviderTypeId"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnFrameAmount = base.Columns["FrameAmount"];
+                this.columnStartDate = base.Columns["StartDate"];
+                this.columnEndDate = base.Columns["EndDate"];
+                this.columnProviderPartnerName = base.Columns["ProviderPartnerName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -194,6 +284,24 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
+                this.columnFundTypeId = new global::System.Data.DataColumn("FundTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFundTypeId);
+                this.columnProviderTypeId = new global::System.Data.DataColumn("ProviderTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProviderTypeId);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnFrameAmount = new global::System.Data.DataColumn("FrameAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFrameAmount);
+                this.columnStartDate = new global::System.Data.DataColumn("StartDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartDate);
+                this.columnEndDate = new global::System.Data.DataColumn("EndDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndDate);
+                this.columnProviderPartnerName = new global::System.Data.DataColumn("ProviderPartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProviderPartnerName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -317,6 +425,141 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableFunding.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Funding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFunding.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableFunding.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'Funding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFunding.TypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int FundTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableFunding.FundTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FundTypeId\' in table \'Funding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFunding.FundTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProviderTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableFunding.ProviderTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProviderTypeId\' in table \'Funding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFunding.ProviderTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableFunding.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'Funding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFunding.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FrameAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableFunding.FrameAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FrameAmount\' in table \'Funding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFunding.FrameAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime StartDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFunding.StartDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StartDate\' in table \'Funding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFunding.StartDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime EndDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFunding.EndDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EndDate\' in table \'Funding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFunding.EndDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProviderPartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableFunding.ProviderPartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProviderPartnerName\' in table \'Funding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFunding.ProviderPartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableFunding.timestampColumn);
             }
@@ -324,6 +567,96 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableFunding.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableFunding.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableFunding.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableFunding.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableFunding.TypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFundTypeIdNull() {
+                return this.IsNull(this.tableFunding.FundTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFundTypeIdNull() {
+                this[this.tableFunding.FundTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProviderTypeIdNull() {
+                return this.IsNull(this.tableFunding.ProviderTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProviderTypeIdNull() {
+                this[this.tableFunding.ProviderTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableFunding.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableFunding.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFrameAmountNull() {
+                return this.IsNull(this.tableFunding.FrameAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFrameAmountNull() {
+                this[this.tableFunding.FrameAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStartDateNull() {
+                return this.IsNull(this.tableFunding.StartDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStartDateNull() {
+                this[this.tableFunding.StartDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEndDateNull() {
+                return this.IsNull(this.tableFunding.EndDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEndDateNull() {
+                this[this.tableFunding.EndDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProviderPartnerNameNull() {
+                return this.IsNull(this.tableFunding.ProviderPartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProviderPartnerNameNull() {
+                this[this.tableFunding.ProviderPartnerNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -477,6 +810,15 @@ namespace RalbeRio.Asset.FundingBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
+            tableMapping.ColumnMappings.Add("FundTypeId", "FundTypeId");
+            tableMapping.ColumnMappings.Add("ProviderTypeId", "ProviderTypeId");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("FrameAmount", "FrameAmount");
+            tableMapping.ColumnMappings.Add("StartDate", "StartDate");
+            tableMapping.ColumnMappings.Add("EndDate", "EndDate");
+            tableMapping.ColumnMappings.Add("ProviderPartnerName", "ProviderPartnerName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

@@ -119,6 +119,8 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnEndDate;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -161,6 +163,13 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn EndDateColumn {
                 get {
                     return this.columnEndDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -227,6 +236,7 @@ namespace RalbeRio.Asset {
                 this.columnId = base.Columns["Id"];
                 this.columnStartDate = base.Columns["StartDate"];
                 this.columnEndDate = base.Columns["EndDate"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -237,6 +247,8 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnStartDate);
                 this.columnEndDate = new global::System.Data.DataColumn("EndDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEndDate);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -350,6 +362,21 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartDateNull() {
                 return this.IsNull(this.tableTaxYear.StartDateColumn);
             }
@@ -367,6 +394,16 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEndDateNull() {
                 this[this.tableTaxYear.EndDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -416,6 +453,10 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnDebitAmount;
             
+            private global::System.Data.DataColumn columnCode;
+            
+            private global::System.Data.DataColumn columnValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerCrossCheckDataTable() {
                 this.TableName = "LedgerCrossCheck";
@@ -462,6 +503,20 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn BalanceColumn {
                 get {
                     return this.columnBalance;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CodeColumn {
+                get {
+                    return this.columnCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -529,6 +584,8 @@ namespace RalbeRio.Asset {
                 this.columnBalance = base.Columns["Balance"];
                 this.columnCreditAmount = base.Columns["CreditAmount"];
                 this.columnDebitAmount = base.Columns["DebitAmount"];
+                this.columnCode = base.Columns["Code"];
+                this.columnValue = base.Columns["Value"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -542,6 +599,10 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnDebitAmount);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCode);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -699,6 +760,56 @@ namespace RalbeRio.Asset {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCodeNull() {
+                return this.IsNull(this.tableLedgerCrossCheck.CodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCodeNull() {
+                this[this.tableLedgerCrossCheck.CodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableLedgerCrossCheck.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableLedgerCrossCheck.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerCrossCheck.CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Code\' in table \'LedgerCrossCheck\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerCrossCheck.CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerCrossCheck.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'LedgerCrossCheck\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerCrossCheck.ValueColumn] = value;
+                }
+            }
+            
         }
         
         /// <summary>
@@ -744,6 +855,10 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnDebitAmount;
             
+            private global::System.Data.DataColumn columnCode;
+            
+            private global::System.Data.DataColumn columnValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetCrossCheckDataTable() {
                 this.TableName = "AssetCrossCheck";
@@ -784,6 +899,20 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn CreditAmountColumn {
                 get {
                     return this.columnCreditAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CodeColumn {
+                get {
+                    return this.columnCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -850,6 +979,8 @@ namespace RalbeRio.Asset {
                 this.columnCreditAmount = base.Columns["CreditAmount"];
                 this.columnDebitAmount = base.Columns["DebitAmount"];
                 this.columnId = base.Columns["Id"];
+                this.columnCode = base.Columns["Code"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -860,6 +991,10 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnDebitAmount);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCode);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -989,6 +1124,56 @@ namespace RalbeRio.Asset {
                 }
                 set {
                     this[this.tableAssetCrossCheck.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCodeNull() {
+                return this.IsNull(this.tableAssetCrossCheck.CodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCodeNull() {
+                this[this.tableAssetCrossCheck.CodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableAssetCrossCheck.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableAssetCrossCheck.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetCrossCheck.CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Code\' in table \'AssetCrossCheck\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetCrossCheck.CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetCrossCheck.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'AssetCrossCheck\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetCrossCheck.ValueColumn] = value;
                 }
             }
             
@@ -1143,6 +1328,7 @@ namespace RalbeRio.Asset.LedgerCrossCheckBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("StartDate", "StartDate");
             tableMapping.ColumnMappings.Add("EndDate", "EndDate");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1297,6 +1483,8 @@ namespace RalbeRio.Asset.LedgerCrossCheckBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CreditAmount", "CreditAmount");
             tableMapping.ColumnMappings.Add("DebitAmount", "DebitAmount");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Code", "Code");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1508,6 +1696,8 @@ namespace RalbeRio.Asset.LedgerCrossCheckBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CreditAmount", "CreditAmount");
             tableMapping.ColumnMappings.Add("DebitAmount", "DebitAmount");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Code", "Code");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

@@ -104,6 +104,10 @@ namespace RalbeRio.Asset {
             
             private global::System.Data.DataColumn columnCreditAmount;
             
+            private global::System.Data.DataColumn columnCode;
+            
+            private global::System.Data.DataColumn columnAssetId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerCheckCrossDataTable() {
                 this.TableName = "LedgerCheckCross";
@@ -167,6 +171,20 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn CreditAmountColumn {
                 get {
                     return this.columnCreditAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CodeColumn {
+                get {
+                    return this.columnCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetIdColumn {
+                get {
+                    return this.columnAssetId;
                 }
             }
             
@@ -238,6 +256,8 @@ namespace RalbeRio.Asset {
                 this.columnEventdate = base.Columns["Eventdate"];
                 this.columnDebitAmount = base.Columns["DebitAmount"];
                 this.columnAssetName = base.Columns["AssetName"];
+                this.columnCode = base.Columns["Code"];
+                this.columnAssetId = base.Columns["AssetId"];
                 this.columnCreditAmount = base.Columns["CreditAmount"];
             }
             
@@ -255,6 +275,10 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnAssetName);
                 this.columnCreditAmount = new global::System.Data.DataColumn("CreditAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreditAmount);
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCode);
+                this.columnAssetId = new global::System.Data.DataColumn("AssetId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -413,6 +437,36 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerCheckCross.CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Code\' in table \'LedgerCheckCross\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerCheckCross.CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AssetId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerCheckCross.AssetIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetId\' in table \'LedgerCheckCross\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerCheckCross.AssetIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccountNameNull() {
                 return this.IsNull(this.tableLedgerCheckCross.AccountNameColumn);
             }
@@ -460,6 +514,26 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreditAmountNull() {
                 this[this.tableLedgerCheckCross.CreditAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCodeNull() {
+                return this.IsNull(this.tableLedgerCheckCross.CodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCodeNull() {
+                this[this.tableLedgerCheckCross.CodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetIdNull() {
+                return this.IsNull(this.tableLedgerCheckCross.AssetIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetIdNull() {
+                this[this.tableLedgerCheckCross.AssetIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -510,6 +584,12 @@ namespace RalbeRio.Asset {
             private global::System.Data.DataColumn columnAssetName;
             
             private global::System.Data.DataColumn columnCreditAmount;
+            
+            private global::System.Data.DataColumn columnCode;
+            
+            private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnAssetId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetCheckCrossDataTable() {
@@ -567,6 +647,27 @@ namespace RalbeRio.Asset {
             public global::System.Data.DataColumn CreditAmountColumn {
                 get {
                     return this.columnCreditAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CodeColumn {
+                get {
+                    return this.columnCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetIdColumn {
+                get {
+                    return this.columnAssetId;
                 }
             }
             
@@ -637,6 +738,9 @@ namespace RalbeRio.Asset {
                 this.columnDebitAmount = base.Columns["DebitAmount"];
                 this.columnAssetName = base.Columns["AssetName"];
                 this.columnCreditAmount = base.Columns["CreditAmount"];
+                this.columnCode = base.Columns["Code"];
+                this.columnValue = base.Columns["Value"];
+                this.columnAssetId = base.Columns["AssetId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -651,6 +755,12 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnAssetName);
                 this.columnCreditAmount = new global::System.Data.DataColumn("CreditAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreditAmount);
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCode);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+                this.columnAssetId = new global::System.Data.DataColumn("AssetId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -794,6 +904,51 @@ namespace RalbeRio.Asset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetCheckCross.CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Code\' in table \'AssetCheckCross\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetCheckCross.CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetCheckCross.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'AssetCheckCross\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetCheckCross.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AssetId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetCheckCross.AssetIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetId\' in table \'AssetCheckCross\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetCheckCross.AssetIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventDateNull() {
                 return this.IsNull(this.tableAssetCheckCross.EventDateColumn);
             }
@@ -831,6 +986,36 @@ namespace RalbeRio.Asset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreditAmountNull() {
                 this[this.tableAssetCheckCross.CreditAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCodeNull() {
+                return this.IsNull(this.tableAssetCheckCross.CodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCodeNull() {
+                this[this.tableAssetCheckCross.CodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableAssetCheckCross.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableAssetCheckCross.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetIdNull() {
+                return this.IsNull(this.tableAssetCheckCross.AssetIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetIdNull() {
+                this[this.tableAssetCheckCross.AssetIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -987,6 +1172,8 @@ namespace RalbeRio.Asset.LedgerCrossCheckItemizedDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("DebitAmount", "DebitAmount");
             tableMapping.ColumnMappings.Add("AssetName", "AssetName");
             tableMapping.ColumnMappings.Add("CreditAmount", "CreditAmount");
+            tableMapping.ColumnMappings.Add("Code", "Code");
+            tableMapping.ColumnMappings.Add("AssetId", "AssetId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1213,6 +1400,9 @@ namespace RalbeRio.Asset.LedgerCrossCheckItemizedDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("DebitAmount", "DebitAmount");
             tableMapping.ColumnMappings.Add("AssetName", "AssetName");
             tableMapping.ColumnMappings.Add("CreditAmount", "CreditAmount");
+            tableMapping.ColumnMappings.Add("Code", "Code");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("AssetId", "AssetId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1226,7 +1416,7 @@ namespace RalbeRio.Asset.LedgerCrossCheckItemizedDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT am.Id, a.Code, ISNULL((SELECT TOP 1 x.Name FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @UserLanguage), (SELECT TOP 1 x.Name FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @DefLanguage)) AS AccountName, am.EventDate, CASE WHEN am.AccountValue > 0 THEN am.AccountValue ELSE 0 END AS DebitAmount, CASE WHEN am.AccountValue < 0 THEN -am.AccountValue ELSE 0 END AS CreditAmount, ast.Id AS AssetId, ast.Name AS AssetName FROM dbo.AssetMovement am INNER JOIN dbo.Account a ON a.Id = am.AccountId INNER JOIN dbo.Asset ast ON ast.Id = am.AssetId WHERE am.MovementEventId = @MovementEventId AND (@FromDate IS NULL OR am.EventDate >= @FromDate) AND (@ToDate IS NULL OR am.EventDate <= @ToDate) AND a.Code = @AccountCode ORDER BY am.EventDate";
+            this._commandCollection[0].CommandText = "SELECT am.Id, a.Code, ISNULL((SELECT TOP 1 x.Name FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @UserLanguage), (SELECT TOP 1 x.Name FROM dbo.AccountName x WHERE x.AccountId = a.Id AND x.LanguageId = @DefLanguage)) AS Value, am.EventDate, CASE WHEN am.AccountValue > 0 THEN am.AccountValue ELSE 0 END AS DebitAmount, CASE WHEN am.AccountValue < 0 THEN -am.AccountValue ELSE 0 END AS CreditAmount, ast.Id AS AssetId, ast.Name AS AssetName FROM dbo.AssetMovement am INNER JOIN dbo.Account a ON a.Id = am.AccountId INNER JOIN dbo.Asset ast ON ast.Id = am.AssetId WHERE am.MovementEventId = @MovementEventId AND (@FromDate IS NULL OR am.EventDate >= @FromDate) AND (@ToDate IS NULL OR am.EventDate <= @ToDate) AND a.Code = @AccountCode ORDER BY am.EventDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MovementEventId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

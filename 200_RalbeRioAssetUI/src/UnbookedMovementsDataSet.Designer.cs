@@ -115,6 +115,18 @@ namespace RalbeRio.Asset.UI {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnAssetId;
+            
+            private global::System.Data.DataColumn columnAssetName;
+            
+            private global::System.Data.DataColumn columnEventDate;
+            
+            private global::System.Data.DataColumn columnMovementEventId;
+            
+            private global::System.Data.DataColumn columnAccountValue;
+            
+            private global::System.Data.DataColumn columnSrcAvatarId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetMovementDataTable() {
                 this.TableName = "AssetMovement";
@@ -143,6 +155,48 @@ namespace RalbeRio.Asset.UI {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetIdColumn {
+                get {
+                    return this.columnAssetId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssetNameColumn {
+                get {
+                    return this.columnAssetName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EventDateColumn {
+                get {
+                    return this.columnEventDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MovementEventIdColumn {
+                get {
+                    return this.columnMovementEventId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountValueColumn {
+                get {
+                    return this.columnAccountValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrcAvatarIdColumn {
+                get {
+                    return this.columnSrcAvatarId;
                 }
             }
             
@@ -205,12 +259,30 @@ namespace RalbeRio.Asset.UI {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnAssetId = base.Columns["AssetId"];
+                this.columnAssetName = base.Columns["AssetName"];
+                this.columnEventDate = base.Columns["EventDate"];
+                this.columnMovementEventId = base.Columns["MovementEventId"];
+                this.columnAccountValue = base.Columns["AccountValue"];
+                this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnAssetId = new global::System.Data.DataColumn("AssetId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetId);
+                this.columnAssetName = new global::System.Data.DataColumn("AssetName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssetName);
+                this.columnEventDate = new global::System.Data.DataColumn("EventDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventDate);
+                this.columnMovementEventId = new global::System.Data.DataColumn("MovementEventId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMovementEventId);
+                this.columnAccountValue = new global::System.Data.DataColumn("AccountValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountValue);
+                this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrcAvatarId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -290,6 +362,156 @@ namespace RalbeRio.Asset.UI {
                 }
                 set {
                     this[this.tableAssetMovement.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetIdNull() {
+                return this.IsNull(this.tableAssetMovement.AssetIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetIdNull() {
+                this[this.tableAssetMovement.AssetIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssetNameNull() {
+                return this.IsNull(this.tableAssetMovement.AssetNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssetNameNull() {
+                this[this.tableAssetMovement.AssetNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEventDateNull() {
+                return this.IsNull(this.tableAssetMovement.EventDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEventDateNull() {
+                this[this.tableAssetMovement.EventDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMovementEventIdNull() {
+                return this.IsNull(this.tableAssetMovement.MovementEventIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMovementEventIdNull() {
+                this[this.tableAssetMovement.MovementEventIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccountValueNull() {
+                return this.IsNull(this.tableAssetMovement.AccountValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountValueNull() {
+                this[this.tableAssetMovement.AccountValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcAvatarIdNull() {
+                return this.IsNull(this.tableAssetMovement.SrcAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcAvatarIdNull() {
+                this[this.tableAssetMovement.SrcAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AssetId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetMovement.AssetIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetId\' in table \'AssetMovement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetMovement.AssetIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AssetName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetMovement.AssetNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AssetName\' in table \'AssetMovement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetMovement.AssetNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime EventDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAssetMovement.EventDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EventDate\' in table \'AssetMovement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetMovement.EventDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MovementEventId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetMovement.MovementEventIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MovementEventId\' in table \'AssetMovement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetMovement.MovementEventIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal AccountValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAssetMovement.AccountValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountValue\' in table \'AssetMovement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetMovement.AccountValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SrcAvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetMovement.SrcAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcAvatarId\' in table \'AssetMovement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetMovement.SrcAvatarIdColumn] = value;
                 }
             }
             
@@ -956,6 +1178,12 @@ namespace RalbeRio.Asset.UnbookedMovementsDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetMovement";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("AssetId", "AssetId");
+            tableMapping.ColumnMappings.Add("AssetName", "AssetName");
+            tableMapping.ColumnMappings.Add("EventDate", "EventDate");
+            tableMapping.ColumnMappings.Add("MovementEventId", "MovementEventId");
+            tableMapping.ColumnMappings.Add("AccountValue", "AccountValue");
+            tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

@@ -1229,7 +1229,6 @@ namespace RalbeRio.Asset.Reports.AssetInventoryPlaceReportDataSetTableAdapters {
             tableMapping.DataSetTable = "LocationLookup";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
-            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

@@ -560,6 +560,10 @@ namespace RalbeRio.Asset.Reports {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnAmortModeId;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AssetSheetDataTable() {
                 this.TableName = "AssetSheet";
@@ -588,6 +592,20 @@ namespace RalbeRio.Asset.Reports {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmortModeIdColumn {
+                get {
+                    return this.columnAmortModeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
                 }
             }
             
@@ -650,12 +668,18 @@ namespace RalbeRio.Asset.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnAmortModeId = base.Columns["AmortModeId"];
+                this.columnDescription = base.Columns["Description"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnAmortModeId = new global::System.Data.DataColumn("AmortModeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmortModeId);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -735,6 +759,56 @@ namespace RalbeRio.Asset.Reports {
                 }
                 set {
                     this[this.tableAssetSheet.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmortModeIdNull() {
+                return this.IsNull(this.tableAssetSheet.AmortModeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmortModeIdNull() {
+                this[this.tableAssetSheet.AmortModeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDescriptionNull() {
+                return this.IsNull(this.tableAssetSheet.DescriptionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDescriptionNull() {
+                this[this.tableAssetSheet.DescriptionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AmortModeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssetSheet.AmortModeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AmortModeId\' in table \'AssetSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetSheet.AmortModeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Description {
+                get {
+                    try {
+                        return ((string)(this[this.tableAssetSheet.DescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Description\' in table \'AssetSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssetSheet.DescriptionColumn] = value;
                 }
             }
             
@@ -3229,6 +3303,8 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AssetSheet";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("AmortModeId", "AmortModeId");
+            tableMapping.ColumnMappings.Add("Description", "Description");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3242,7 +3318,7 @@ namespace RalbeRio.Asset.Reports.AssetSheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT a.Id, a.AvatarId, a.Name, a.VoucherNum, a.InventoryNr, a.SerialNr, a.AssetType, a.BuyingDate, a.BuyingPrice, a.AmortModeId, a.LedgerModeId, af.Name AS AssetFileName, @DefLanguage AS LanguageId FROM Asset a INNER JOIN AssetFile af ON af.Id = a.AssetFileId WHERE (@AssetId = 0 OR a.Id = @AssetId) AND (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (@IsAmorted IS NULL OR a.IsAmorted = @IsAmorted) ORDER BY a.Name";
+            this._commandCollection[0].CommandText = "SELECT a.Id, a.AvatarId, a.Name, a.VoucherNum, a.InventoryNr, a.SerialNr, a.AssetType, a.BuyingDate, a.BuyingPrice, a.AmortModeId, a.LedgerModeId, a.Description, af.Name AS AssetFileName, @DefLanguage AS LanguageId FROM Asset a INNER JOIN AssetFile af ON af.Id = a.AssetFileId WHERE (@AssetId = 0 OR a.Id = @AssetId) AND (@AssetFileId = 0 OR a.AssetFileId = @AssetFileId) AND (@IsAmorted IS NULL OR a.IsAmorted = @IsAmorted) ORDER BY a.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
