@@ -2,10 +2,12 @@
 namespace DevExpress.XtraCharts
 {
 	/// <summary>A named series of a chart.</summary>
-	public class Series : SeriesBase
+	public class Series : SeriesBase, System.ComponentModel.ISupportInitialize
 	{
 		public Series() { }
 		public Series(string name) { Name = name; }
 		public string Name { get; set; }
+		public void BeginInit() { }
+		public void EndInit() { }
 	}
 }

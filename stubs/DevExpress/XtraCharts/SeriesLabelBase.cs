@@ -2,9 +2,11 @@
 namespace DevExpress.XtraCharts
 {
 	/// <summary>The point labels of a series.</summary>
-	public class SeriesLabelBase
+	public class SeriesLabelBase : System.ComponentModel.ISupportInitialize
 	{
 		public DevExpress.Utils.DefaultBoolean LineVisibility { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
 		public ResolveOverlappingMode ResolveOverlappingMode { get; set; }
+		public void BeginInit() { }
+		public void EndInit() { }
 	}
 }

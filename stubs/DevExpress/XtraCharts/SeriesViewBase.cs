@@ -4,8 +4,10 @@ using System.Drawing;
 namespace DevExpress.XtraCharts
 {
 	/// <summary>How a series is drawn (bars, points, ...): the kind of view and its colour.</summary>
-	public abstract class SeriesViewBase
+	public abstract class SeriesViewBase : System.ComponentModel.ISupportInitialize
 	{
 		public Color Color { get; set; }
+		public void BeginInit() { }
+		public void EndInit() { }
 	}
 }

@@ -8,7 +8,7 @@ namespace DevExpress.XtraTabbedMdi
 	/// Shows the MDI children of MdiParent as tabs. The stand-in keeps the parent form; the children
 	/// stay ordinary WinForms MDI children.
 	/// </summary>
-	public class XtraTabbedMdiManager : Component
+	public class XtraTabbedMdiManager : Component, ISupportInitialize
 	{
 		public XtraTabbedMdiManager() { }
 
@@ -18,5 +18,7 @@ namespace DevExpress.XtraTabbedMdi
 		}
 
 		public Form MdiParent { get; set; }
+		public void BeginInit() { }
+		public void EndInit() { }
 	}
 }
