@@ -28,6 +28,8 @@ namespace RalbeRio.Sales {
         
         private global::System.Data.DataRelation relationfCompletionFileNoteCompletionFile;
         
+        private global::System.Data.DataRelation relationfCompletionFileCurrencyCompletionFile;
+        
         private CurrencyDataTable tableCurrency;
         
         private DivisionDataTable tableDivision;
@@ -257,6 +259,7 @@ namespace RalbeRio.Sales {
                 }
             }
             this.relationfCompletionFileNoteCompletionFile = this.Relations["fCompletionFileNoteCompletionFile"];
+            this.relationfCompletionFileCurrencyCompletionFile = this.Relations["fCompletionFileCurrencyCompletionFile"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -295,6 +298,10 @@ namespace RalbeRio.Sales {
                         this.tableCompletionFile.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableCompletionFileNote.CompletionFileIdColumn}, false);
             this.Relations.Add(this.relationfCompletionFileNoteCompletionFile);
+            this.relationfCompletionFileCurrencyCompletionFile = new global::System.Data.DataRelation("fCompletionFileCurrencyCompletionFile", new global::System.Data.DataColumn[] {
+                        this.tableCompletionFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCompletionFileCurrency.CompletionFileIdColumn}, false);
+            this.Relations.Add(this.relationfCompletionFileCurrencyCompletionFile);
         }
         
         public delegate void AvatarFileDefaultCollectorRowChangeEventHandler(object sender, AvatarFileDefaultCollectorRowChangeEvent e);
@@ -339,6 +346,10 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnPlacementOnVoucher;
             
             private global::System.Data.DataColumn columnSrcAvatarId;
+            
+            private global::System.Data.DataColumn columnCollectorId;
+            
+            private global::System.Data.DataColumn columnCategoryId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarFileDefaultCollectorDataTable() {
@@ -396,6 +407,20 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn SrcAvatarIdColumn {
                 get {
                     return this.columnSrcAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CollectorIdColumn {
+                get {
+                    return this.columnCollectorId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CategoryIdColumn {
+                get {
+                    return this.columnCategoryId;
                 }
             }
             
@@ -466,6 +491,8 @@ namespace RalbeRio.Sales {
                 this.columnPercent = base.Columns["Percent"];
                 this.columnPlacementOnVoucher = base.Columns["PlacementOnVoucher"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
+                this.columnCategoryId = base.Columns["CategoryId"];
+                this.columnCollectorId = base.Columns["CollectorId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -480,6 +507,10 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnPlacementOnVoucher);
                 this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSrcAvatarId);
+                this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCollectorId);
+                this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCategoryId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -666,6 +697,56 @@ namespace RalbeRio.Sales {
                 this[this.tableAvatarFileDefaultCollector.SrcAvatarIdColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CollectorId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarFileDefaultCollector.CollectorIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CollectorId\' in table \'AvatarFileDefaultCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarFileDefaultCollector.CollectorIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCollectorIdNull() {
+                return this.IsNull(this.tableAvatarFileDefaultCollector.CollectorIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCollectorIdNull() {
+                this[this.tableAvatarFileDefaultCollector.CollectorIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CategoryId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarFileDefaultCollector.CategoryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryId\' in table \'AvatarFileDefaultCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarFileDefaultCollector.CategoryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCategoryIdNull() {
+                return this.IsNull(this.tableAvatarFileDefaultCollector.CategoryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCategoryIdNull() {
+                this[this.tableAvatarFileDefaultCollector.CategoryIdColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -707,6 +788,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CategoryDataTable() {
                 this.TableName = "Category";
@@ -735,6 +818,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -787,12 +877,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -879,6 +972,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCategory.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Category\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCategory.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCategory.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCategory.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -957,6 +1075,20 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnVoucherSign;
             
             private global::System.Data.DataColumn columntimestamp;
+            
+            private global::System.Data.DataColumn columnDefaultReportId;
+            
+            private global::System.Data.DataColumn columnEKAERGenerationMode;
+            
+            private global::System.Data.DataColumn columnEmailFromAddress;
+            
+            private global::System.Data.DataColumn columnEventLogging;
+            
+            private global::System.Data.DataColumn columnLockedUntil;
+            
+            private global::System.Data.DataColumn columnStockMoveInBookingTypeId;
+            
+            private global::System.Data.DataColumn columnStockMoveOutBookingTypeId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionFileDataTable() {
@@ -1123,6 +1255,55 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultReportIdColumn {
+                get {
+                    return this.columnDefaultReportId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EKAERGenerationModeColumn {
+                get {
+                    return this.columnEKAERGenerationMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmailFromAddressColumn {
+                get {
+                    return this.columnEmailFromAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EventLoggingColumn {
+                get {
+                    return this.columnEventLogging;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LockedUntilColumn {
+                get {
+                    return this.columnLockedUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockMoveInBookingTypeIdColumn {
+                get {
+                    return this.columnStockMoveInBookingTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockMoveOutBookingTypeIdColumn {
+                get {
+                    return this.columnStockMoveOutBookingTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1218,7 +1399,14 @@ namespace RalbeRio.Sales {
                 this.columnRetailPoint = base.Columns["RetailPoint"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
                 this.columnVoucherSign = base.Columns["VoucherSign"];
+                this.columnDefaultReportId = base.Columns["DefaultReportId"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnEmailFromAddress = base.Columns["EmailFromAddress"];
+                this.columnEKAERGenerationMode = base.Columns["EKAERGenerationMode"];
+                this.columnLockedUntil = base.Columns["LockedUntil"];
+                this.columnEventLogging = base.Columns["EventLogging"];
+                this.columnStockMoveOutBookingTypeId = base.Columns["StockMoveOutBookingTypeId"];
+                this.columnStockMoveInBookingTypeId = base.Columns["StockMoveInBookingTypeId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1263,6 +1451,20 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnVoucherSign);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnDefaultReportId = new global::System.Data.DataColumn("DefaultReportId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultReportId);
+                this.columnEKAERGenerationMode = new global::System.Data.DataColumn("EKAERGenerationMode", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEKAERGenerationMode);
+                this.columnEmailFromAddress = new global::System.Data.DataColumn("EmailFromAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmailFromAddress);
+                this.columnEventLogging = new global::System.Data.DataColumn("EventLogging", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventLogging);
+                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLockedUntil);
+                this.columnStockMoveInBookingTypeId = new global::System.Data.DataColumn("StockMoveInBookingTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockMoveInBookingTypeId);
+                this.columnStockMoveOutBookingTypeId = new global::System.Data.DataColumn("StockMoveOutBookingTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockMoveOutBookingTypeId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1825,6 +2027,181 @@ namespace RalbeRio.Sales {
                 this[this.tableCompletionFile.timestampColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DefaultReportId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionFile.DefaultReportIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultReportId\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.DefaultReportIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultReportIdNull() {
+                return this.IsNull(this.tableCompletionFile.DefaultReportIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultReportIdNull() {
+                this[this.tableCompletionFile.DefaultReportIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int EKAERGenerationMode {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionFile.EKAERGenerationModeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EKAERGenerationMode\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.EKAERGenerationModeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEKAERGenerationModeNull() {
+                return this.IsNull(this.tableCompletionFile.EKAERGenerationModeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEKAERGenerationModeNull() {
+                this[this.tableCompletionFile.EKAERGenerationModeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EmailFromAddress {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionFile.EmailFromAddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EmailFromAddress\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.EmailFromAddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEmailFromAddressNull() {
+                return this.IsNull(this.tableCompletionFile.EmailFromAddressColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEmailFromAddressNull() {
+                this[this.tableCompletionFile.EmailFromAddressColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool EventLogging {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCompletionFile.EventLoggingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EventLogging\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.EventLoggingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEventLoggingNull() {
+                return this.IsNull(this.tableCompletionFile.EventLoggingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEventLoggingNull() {
+                this[this.tableCompletionFile.EventLoggingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime LockedUntil {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableCompletionFile.LockedUntilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LockedUntil\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.LockedUntilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLockedUntilNull() {
+                return this.IsNull(this.tableCompletionFile.LockedUntilColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLockedUntilNull() {
+                this[this.tableCompletionFile.LockedUntilColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockMoveInBookingTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionFile.StockMoveInBookingTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockMoveInBookingTypeId\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.StockMoveInBookingTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockMoveInBookingTypeIdNull() {
+                return this.IsNull(this.tableCompletionFile.StockMoveInBookingTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockMoveInBookingTypeIdNull() {
+                this[this.tableCompletionFile.StockMoveInBookingTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockMoveOutBookingTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionFile.StockMoveOutBookingTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockMoveOutBookingTypeId\' in table \'CompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFile.StockMoveOutBookingTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockMoveOutBookingTypeIdNull() {
+                return this.IsNull(this.tableCompletionFile.StockMoveOutBookingTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockMoveOutBookingTypeIdNull() {
+                this[this.tableCompletionFile.StockMoveOutBookingTypeIdColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1873,6 +2250,10 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnRoundTotal;
             
             private global::System.Data.DataColumn columnRoundVat;
+            
+            private global::System.Data.DataColumn columnCompletionFileId;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionFileCurrencyDataTable() {
@@ -1934,6 +2315,20 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionFileIdColumn {
+                get {
+                    return this.columnCompletionFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1962,7 +2357,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionFileCurrencyRow AddCompletionFileCurrencyRow(bool IsDefault, decimal RoundItem, decimal RoundTotal, decimal RoundVat) {
+            public CompletionFileCurrencyRow AddCompletionFileCurrencyRow(bool IsDefault, bool RoundItem, bool RoundTotal, bool RoundVat) {
                 CompletionFileCurrencyRow rowCompletionFileCurrencyRow = ((CompletionFileCurrencyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -2000,6 +2395,8 @@ namespace RalbeRio.Sales {
                 this.columnRoundItem = base.Columns["RoundItem"];
                 this.columnRoundTotal = base.Columns["RoundTotal"];
                 this.columnRoundVat = base.Columns["RoundVat"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnCompletionFileId = base.Columns["CompletionFileId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2008,12 +2405,16 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
-                this.columnRoundItem = new global::System.Data.DataColumn("RoundItem", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnRoundItem = new global::System.Data.DataColumn("RoundItem", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoundItem);
-                this.columnRoundTotal = new global::System.Data.DataColumn("RoundTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnRoundTotal = new global::System.Data.DataColumn("RoundTotal", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoundTotal);
-                this.columnRoundVat = new global::System.Data.DataColumn("RoundVat", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnRoundVat = new global::System.Data.DataColumn("RoundVat", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoundVat);
+                this.columnCompletionFileId = new global::System.Data.DataColumn("CompletionFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionFileId);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2116,10 +2517,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal RoundItem {
+            public bool RoundItem {
                 get {
                     try {
-                        return ((decimal)(this[this.tableCompletionFileCurrency.RoundItemColumn]));
+                        return ((bool)(this[this.tableCompletionFileCurrency.RoundItemColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'RoundItem\' in table \'CompletionFileCurrency\' is DBNull.", e);
@@ -2131,10 +2532,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal RoundTotal {
+            public bool RoundTotal {
                 get {
                     try {
-                        return ((decimal)(this[this.tableCompletionFileCurrency.RoundTotalColumn]));
+                        return ((bool)(this[this.tableCompletionFileCurrency.RoundTotalColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'RoundTotal\' in table \'CompletionFileCurrency\' is DBNull.", e);
@@ -2146,10 +2547,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal RoundVat {
+            public bool RoundVat {
                 get {
                     try {
-                        return ((decimal)(this[this.tableCompletionFileCurrency.RoundVatColumn]));
+                        return ((bool)(this[this.tableCompletionFileCurrency.RoundVatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'RoundVat\' in table \'CompletionFileCurrency\' is DBNull.", e);
@@ -2200,6 +2601,56 @@ namespace RalbeRio.Sales {
                 this[this.tableCompletionFileCurrency.RoundVatColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionFileCurrency.CompletionFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionFileId\' in table \'CompletionFileCurrency\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFileCurrency.CompletionFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionFileIdNull() {
+                return this.IsNull(this.tableCompletionFileCurrency.CompletionFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionFileIdNull() {
+                this[this.tableCompletionFileCurrency.CompletionFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletionFileCurrency.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'CompletionFileCurrency\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionFileCurrency.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableCompletionFileCurrency.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableCompletionFileCurrency.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -2602,6 +3053,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CurrencyDataTable() {
                 this.TableName = "Currency";
@@ -2634,6 +3087,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2662,7 +3122,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CurrencyRow FindById(int Id) {
+            public CurrencyRow FindById(string Id) {
                 return ((CurrencyRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -2682,17 +3142,17 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
@@ -2765,15 +3225,40 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableCurrency.IdColumn]));
+                    return ((string)(this[this.tableCurrency.IdColumn]));
                 }
                 set {
                     this[this.tableCurrency.IdColumn] = value;
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCurrency.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Currency\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCurrency.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCurrency.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCurrency.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -2815,6 +3300,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DivisionDataTable() {
                 this.TableName = "Division";
@@ -2843,6 +3330,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -2895,12 +3389,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2987,6 +3484,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableDivision.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Division\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDivision.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableDivision.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableDivision.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -3278,6 +3800,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LanguageDataTable() {
                 this.TableName = "Language";
@@ -3310,6 +3834,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3338,7 +3869,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRow FindById(int Id) {
+            public LanguageRow FindById(string Id) {
                 return ((LanguageRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -3358,17 +3889,17 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
@@ -3441,15 +3972,40 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableLanguage.IdColumn]));
+                    return ((string)(this[this.tableLanguage.IdColumn]));
                 }
                 set {
                     this[this.tableLanguage.IdColumn] = value;
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableLanguage.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Language\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLanguage.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableLanguage.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableLanguage.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -3882,7 +4438,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int BookingExchangeType, int CurrencyId, bool IsClosed, int VoucherDigits, int VoucherFormat, string VoucherSepFirst, string VoucherSepLast, bool VoucherShortYearNumber, int YearNum) {
+            public TaxYearRow AddTaxYearRow(int BookingExchangeType, string CurrencyId, bool IsClosed, int VoucherDigits, int VoucherFormat, string VoucherSepFirst, string VoucherSepLast, bool VoucherShortYearNumber, int YearNum) {
                 TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         BookingExchangeType,
@@ -3936,7 +4492,7 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnBookingExchangeType = new global::System.Data.DataColumn("BookingExchangeType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBookingExchangeType);
-                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -4046,10 +4602,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CurrencyId {
+            public string CurrencyId {
                 get {
                     try {
-                        return ((int)(this[this.tableTaxYear.CurrencyIdColumn]));
+                        return ((string)(this[this.tableTaxYear.CurrencyIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'TaxYear\' is DBNull.", e);
@@ -4953,6 +5509,8 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Percent", "Percent");
             tableMapping.ColumnMappings.Add("PlacementOnVoucher", "PlacementOnVoucher");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
+            tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
+            tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -4961,20 +5519,24 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [AvatarFileDefaultCollector] ([Cells], [Percent], [PlacementOnVoucher], [SrcAvatarId]) VALUES (@Cells, @Percent, @PlacementOnVoucher, @SrcAvatarId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [AvatarFileDefaultCollector] ([Cells], [Percent], [PlacementOnVoucher], [SrcAvatarId], [CollectorId], [CategoryId]) VALUES (@Cells, @Percent, @PlacementOnVoucher, @SrcAvatarId, @CollectorId, @CategoryId)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Cells", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cells", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PlacementOnVoucher", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PlacementOnVoucher", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [AvatarFileDefaultCollector] SET [Cells] = @Cells, [Percent] = @Percent, [PlacementOnVoucher] = @PlacementOnVoucher, [SrcAvatarId] = @SrcAvatarId WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [AvatarFileDefaultCollector] SET [Cells] = @Cells, [Percent] = @Percent, [PlacementOnVoucher] = @PlacementOnVoucher, [SrcAvatarId] = @SrcAvatarId, [CollectorId] = @CollectorId, [CategoryId] = @CategoryId WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Cells", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cells", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PlacementOnVoucher", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PlacementOnVoucher", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -4988,7 +5550,7 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Cells], [Id], [Percent], [PlacementOnVoucher], [SrcAvatarId] FROM [AvatarFileDefaultCollector] WHERE [SrcAvatarId] = (SELECT [AvatarId] FROM [CompletionFile] WHERE [Id] = @PId)";
+            this._commandCollection[0].CommandText = "SELECT [Cells], [Id], [Percent], [PlacementOnVoucher], [SrcAvatarId], [CollectorId], [CategoryId] FROM [AvatarFileDefaultCollector] WHERE [SrcAvatarId] = (SELECT [AvatarId] FROM [CompletionFile] WHERE [Id] = @PId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5140,6 +5702,7 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Category";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -5153,7 +5716,7 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Category]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Category]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -5301,6 +5864,13 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             tableMapping.ColumnMappings.Add("VoucherSign", "VoucherSign");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("DefaultReportId", "DefaultReportId");
+            tableMapping.ColumnMappings.Add("EKAERGenerationMode", "EKAERGenerationMode");
+            tableMapping.ColumnMappings.Add("EmailFromAddress", "EmailFromAddress");
+            tableMapping.ColumnMappings.Add("EventLogging", "EventLogging");
+            tableMapping.ColumnMappings.Add("LockedUntil", "LockedUntil");
+            tableMapping.ColumnMappings.Add("StockMoveInBookingTypeId", "StockMoveInBookingTypeId");
+            tableMapping.ColumnMappings.Add("StockMoveOutBookingTypeId", "StockMoveOutBookingTypeId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -5309,7 +5879,7 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompletionFile] ([AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultStockMoveDocumentTypeId], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [HandoverStockAllowed], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [IsClosed], [Name], [NullVoucherNum], [RetailPoint], [TaxYearId], [VoucherSign]) VALUES (@AvatarId, @CopyFootNoteDefault, @CopyHeadNoteDefault, @CurrentCounter, @DefaultStockMoveDocumentTypeId, @DefaultTransactionTypeId, @DisContinued, @DivisionId, @HandoverStockAllowed, @InventoryReductionMode, @InvoiceFileId, @InvoiceGenerationMode, @IsClosed, @Name, @NullVoucherNum, @RetailPoint, @TaxYearId, @VoucherSign)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompletionFile] ([AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultStockMoveDocumentTypeId], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [HandoverStockAllowed], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [IsClosed], [Name], [NullVoucherNum], [RetailPoint], [TaxYearId], [VoucherSign], [DefaultReportId], [EKAERGenerationMode], [EmailFromAddress], [EventLogging], [LockedUntil], [StockMoveInBookingTypeId], [StockMoveOutBookingTypeId]) VALUES (@AvatarId, @CopyFootNoteDefault, @CopyHeadNoteDefault, @CurrentCounter, @DefaultStockMoveDocumentTypeId, @DefaultTransactionTypeId, @DisContinued, @DivisionId, @HandoverStockAllowed, @InventoryReductionMode, @InvoiceFileId, @InvoiceGenerationMode, @IsClosed, @Name, @NullVoucherNum, @RetailPoint, @TaxYearId, @VoucherSign, @DefaultReportId, @EKAERGenerationMode, @EmailFromAddress, @EventLogging, @LockedUntil, @StockMoveInBookingTypeId, @StockMoveOutBookingTypeId);\r\nSELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultStockMoveDocumentTypeId], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [IsClosed], [Name], [NullVoucherNum], [RetailPoint], [TaxYearId], [VoucherSign], [timestamp], [DefaultReportId], [EKAERGenerationMode], [EmailFromAddress], [EventLogging], [LockedUntil], [StockMoveInBookingTypeId], [StockMoveOutBookingTypeId] FROM [CompletionFile] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CopyFootNoteDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CopyFootNoteDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5329,9 +5899,16 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RetailPoint", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RetailPoint", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultReportId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultReportId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EKAERGenerationMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EKAERGenerationMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailFromAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailFromAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventLogging", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventLogging", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveInBookingTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockMoveInBookingTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveOutBookingTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockMoveOutBookingTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [CompletionFile] SET [AvatarId] = @AvatarId, [CopyFootNoteDefault] = @CopyFootNoteDefault, [CopyHeadNoteDefault] = @CopyHeadNoteDefault, [CurrentCounter] = @CurrentCounter, [DefaultStockMoveDocumentTypeId] = @DefaultStockMoveDocumentTypeId, [DefaultTransactionTypeId] = @DefaultTransactionTypeId, [DisContinued] = @DisContinued, [DivisionId] = @DivisionId, [HandoverStockAllowed] = @HandoverStockAllowed, [InventoryReductionMode] = @InventoryReductionMode, [InvoiceFileId] = @InvoiceFileId, [InvoiceGenerationMode] = @InvoiceGenerationMode, [IsClosed] = @IsClosed, [Name] = @Name, [NullVoucherNum] = @NullVoucherNum, [RetailPoint] = @RetailPoint, [TaxYearId] = @TaxYearId, [VoucherSign] = @VoucherSign WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [CompletionFile] SET [AvatarId] = @AvatarId, [CopyFootNoteDefault] = @CopyFootNoteDefault, [CopyHeadNoteDefault] = @CopyHeadNoteDefault, [CurrentCounter] = @CurrentCounter, [DefaultStockMoveDocumentTypeId] = @DefaultStockMoveDocumentTypeId, [DefaultTransactionTypeId] = @DefaultTransactionTypeId, [DisContinued] = @DisContinued, [DivisionId] = @DivisionId, [HandoverStockAllowed] = @HandoverStockAllowed, [InventoryReductionMode] = @InventoryReductionMode, [InvoiceFileId] = @InvoiceFileId, [InvoiceGenerationMode] = @InvoiceGenerationMode, [IsClosed] = @IsClosed, [Name] = @Name, [NullVoucherNum] = @NullVoucherNum, [RetailPoint] = @RetailPoint, [TaxYearId] = @TaxYearId, [VoucherSign] = @VoucherSign, [DefaultReportId] = @DefaultReportId, [EKAERGenerationMode] = @EKAERGenerationMode, [EmailFromAddress] = @EmailFromAddress, [EventLogging] = @EventLogging, [LockedUntil] = @LockedUntil, [StockMoveInBookingTypeId] = @StockMoveInBookingTypeId, [StockMoveOutBookingTypeId] = @StockMoveOutBookingTypeId WHERE [Id] = @Original_Id;\r\nSELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultStockMoveDocumentTypeId], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [IsClosed], [Name], [NullVoucherNum], [RetailPoint], [TaxYearId], [VoucherSign], [timestamp], [DefaultReportId], [EKAERGenerationMode], [EmailFromAddress], [EventLogging], [LockedUntil], [StockMoveInBookingTypeId], [StockMoveOutBookingTypeId] FROM [CompletionFile] WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CopyFootNoteDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CopyFootNoteDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5351,6 +5928,13 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RetailPoint", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RetailPoint", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultReportId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultReportId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EKAERGenerationMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EKAERGenerationMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailFromAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailFromAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventLogging", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventLogging", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveInBookingTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockMoveInBookingTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveOutBookingTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockMoveOutBookingTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -5364,7 +5948,7 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultStockMoveDocumentTypeId], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [IsClosed], [Name], [NullVoucherNum], [RetailPoint], [TaxYearId], [VoucherSign], [timestamp] FROM [CompletionFile] WHERE [Id] = @PId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultStockMoveDocumentTypeId], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [HandoverStockAllowed], [Id], [InventoryReductionMode], [InvoiceFileId], [InvoiceGenerationMode], [IsClosed], [Name], [NullVoucherNum], [RetailPoint], [TaxYearId], [VoucherSign], [timestamp], [DefaultReportId], [EKAERGenerationMode], [EmailFromAddress], [EventLogging], [LockedUntil], [StockMoveInBookingTypeId], [StockMoveOutBookingTypeId] FROM [CompletionFile] WHERE [Id] = @PId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5520,6 +6104,8 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("RoundItem", "RoundItem");
             tableMapping.ColumnMappings.Add("RoundTotal", "RoundTotal");
             tableMapping.ColumnMappings.Add("RoundVat", "RoundVat");
+            tableMapping.ColumnMappings.Add("CompletionFileId", "CompletionFileId");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -5528,20 +6114,24 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompletionFileCurrency] ([IsDefault], [RoundItem], [RoundTotal], [RoundVat]) VALUES (@IsDefault, @RoundItem, @RoundTotal, @RoundVat)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompletionFileCurrency] ([IsDefault], [RoundItem], [RoundTotal], [RoundVat], [CompletionFileId], [CurrencyId]) VALUES (@IsDefault, @RoundItem, @RoundTotal, @RoundVat, @CompletionFileId, @CurrencyId);\r\nSELECT [Id], [IsDefault], [RoundItem], [RoundTotal], [RoundVat], [CompletionFileId], [CurrencyId] FROM [CompletionFileCurrency] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundItem", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundItem", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundTotal", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundTotal", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundVat", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundVat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundItem", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundItem", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundTotal", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundTotal", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundVat", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundVat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [CompletionFileCurrency] SET [IsDefault] = @IsDefault, [RoundItem] = @RoundItem, [RoundTotal] = @RoundTotal, [RoundVat] = @RoundVat WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [CompletionFileCurrency] SET [IsDefault] = @IsDefault, [RoundItem] = @RoundItem, [RoundTotal] = @RoundTotal, [RoundVat] = @RoundVat, [CompletionFileId] = @CompletionFileId, [CurrencyId] = @CurrencyId WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundItem", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundItem", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundTotal", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundTotal", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundVat", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundVat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundItem", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundItem", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundTotal", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundTotal", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundVat", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundVat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -5555,7 +6145,7 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault], [RoundItem], [RoundTotal], [RoundVat] FROM [CompletionFileCurrency] WHERE [CompletionFileId] = @MCompletionId";
+            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault], [RoundItem], [RoundTotal], [RoundVat], [CompletionFileId], [CurrencyId] FROM [CompletionFileCurrency] WHERE [CompletionFileId] = @MCompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MCompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5899,6 +6489,7 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Currency";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -5912,7 +6503,7 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Currency]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Currency]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -6041,6 +6632,7 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Division";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -6054,7 +6646,7 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Division]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Division]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -6348,6 +6940,7 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Language";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -6361,7 +6954,7 @@ namespace RalbeRio.Sales.CompletionFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Language]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Language]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

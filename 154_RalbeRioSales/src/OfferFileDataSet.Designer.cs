@@ -30,6 +30,8 @@ namespace RalbeRio.Sales {
         
         private global::System.Data.DataRelation relationfOfferFileNoteOfferFile;
         
+        private global::System.Data.DataRelation relationfOfferFileCurrencyOfferFile;
+        
         private OrderFileDataTable tableOrderFile;
         
         private TaxYearDataTable tableTaxYear;
@@ -214,6 +216,7 @@ namespace RalbeRio.Sales {
                 }
             }
             this.relationfOfferFileNoteOfferFile = this.Relations["fOfferFileNoteOfferFile"];
+            this.relationfOfferFileCurrencyOfferFile = this.Relations["fOfferFileCurrencyOfferFile"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -246,6 +249,10 @@ namespace RalbeRio.Sales {
                         this.tableOfferFile.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableOfferFileNote.OfferFileIdColumn}, false);
             this.Relations.Add(this.relationfOfferFileNoteOfferFile);
+            this.relationfOfferFileCurrencyOfferFile = new global::System.Data.DataRelation("fOfferFileCurrencyOfferFile", new global::System.Data.DataColumn[] {
+                        this.tableOfferFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferFileCurrency.OfferFileIdColumn}, false);
+            this.Relations.Add(this.relationfOfferFileCurrencyOfferFile);
         }
         
         public delegate void DocumentTemplateRowChangeEventHandler(object sender, DocumentTemplateRowChangeEvent e);
@@ -285,6 +292,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CurrencyDataTable() {
                 this.TableName = "Currency";
@@ -317,6 +326,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -345,7 +361,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CurrencyRow FindById(int Id) {
+            public CurrencyRow FindById(string Id) {
                 return ((CurrencyRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -365,17 +381,17 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
@@ -448,15 +464,40 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableCurrency.IdColumn]));
+                    return ((string)(this[this.tableCurrency.IdColumn]));
                 }
                 set {
                     this[this.tableCurrency.IdColumn] = value;
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCurrency.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Currency\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCurrency.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCurrency.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCurrency.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -498,6 +539,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DivisionDataTable() {
                 this.TableName = "Division";
@@ -526,6 +569,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -578,12 +628,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -670,6 +723,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableDivision.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Division\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDivision.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableDivision.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableDivision.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -711,6 +789,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LanguageDataTable() {
                 this.TableName = "Language";
@@ -743,6 +823,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -771,7 +858,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRow FindById(int Id) {
+            public LanguageRow FindById(string Id) {
                 return ((LanguageRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -791,17 +878,17 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
@@ -874,15 +961,40 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableLanguage.IdColumn]));
+                    return ((string)(this[this.tableLanguage.IdColumn]));
                 }
                 set {
                     this[this.tableLanguage.IdColumn] = value;
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableLanguage.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Language\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLanguage.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableLanguage.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableLanguage.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -963,6 +1075,12 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnReminderEmailTemplateId;
             
             private global::System.Data.DataColumn columntimestamp;
+            
+            private global::System.Data.DataColumn columnDefaultDocumentTemplateId;
+            
+            private global::System.Data.DataColumn columnDefaultValidityDays;
+            
+            private global::System.Data.DataColumn columnEmailFromAddress;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferFileDataTable() {
@@ -1136,6 +1254,27 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultDocumentTemplateIdColumn {
+                get {
+                    return this.columnDefaultDocumentTemplateId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultValidityDaysColumn {
+                get {
+                    return this.columnDefaultValidityDays;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmailFromAddressColumn {
+                get {
+                    return this.columnEmailFromAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1231,6 +1370,9 @@ namespace RalbeRio.Sales {
                 this.columnTaxYearId = base.Columns["TaxYearId"];
                 this.columnVoucherCopyEmailing = base.Columns["VoucherCopyEmailing"];
                 this.columnVoucherSign = base.Columns["VoucherSign"];
+                this.columnDefaultValidityDays = base.Columns["DefaultValidityDays"];
+                this.columnDefaultDocumentTemplateId = base.Columns["DefaultDocumentTemplateId"];
+                this.columnEmailFromAddress = base.Columns["EmailFromAddress"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1277,6 +1419,12 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnReminderEmailTemplateId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnDefaultDocumentTemplateId = new global::System.Data.DataColumn("DefaultDocumentTemplateId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultDocumentTemplateId);
+                this.columnDefaultValidityDays = new global::System.Data.DataColumn("DefaultValidityDays", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultValidityDays);
+                this.columnEmailFromAddress = new global::System.Data.DataColumn("EmailFromAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmailFromAddress);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1863,6 +2011,81 @@ namespace RalbeRio.Sales {
             public void SettimestampNull() {
                 this[this.tableOfferFile.timestampColumn] = global::System.Convert.DBNull;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DefaultDocumentTemplateId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferFile.DefaultDocumentTemplateIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultDocumentTemplateId\' in table \'OfferFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferFile.DefaultDocumentTemplateIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultDocumentTemplateIdNull() {
+                return this.IsNull(this.tableOfferFile.DefaultDocumentTemplateIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultDocumentTemplateIdNull() {
+                this[this.tableOfferFile.DefaultDocumentTemplateIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DefaultValidityDays {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferFile.DefaultValidityDaysColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultValidityDays\' in table \'OfferFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferFile.DefaultValidityDaysColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultValidityDaysNull() {
+                return this.IsNull(this.tableOfferFile.DefaultValidityDaysColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultValidityDaysNull() {
+                this[this.tableOfferFile.DefaultValidityDaysColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EmailFromAddress {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferFile.EmailFromAddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EmailFromAddress\' in table \'OfferFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferFile.EmailFromAddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEmailFromAddressNull() {
+                return this.IsNull(this.tableOfferFile.EmailFromAddressColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEmailFromAddressNull() {
+                this[this.tableOfferFile.EmailFromAddressColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -1911,6 +2134,10 @@ namespace RalbeRio.Sales {
             private global::System.Data.DataColumn columnRoundTotal;
             
             private global::System.Data.DataColumn columnRoundVat;
+            
+            private global::System.Data.DataColumn columnOfferFileId;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferFileCurrencyDataTable() {
@@ -1972,6 +2199,20 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferFileIdColumn {
+                get {
+                    return this.columnOfferFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2000,7 +2241,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OfferFileCurrencyRow AddOfferFileCurrencyRow(bool IsDefault, decimal RoundItem, decimal RoundTotal, decimal RoundVat) {
+            public OfferFileCurrencyRow AddOfferFileCurrencyRow(bool IsDefault, bool RoundItem, bool RoundTotal, bool RoundVat) {
                 OfferFileCurrencyRow rowOfferFileCurrencyRow = ((OfferFileCurrencyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -2038,6 +2279,8 @@ namespace RalbeRio.Sales {
                 this.columnRoundItem = base.Columns["RoundItem"];
                 this.columnRoundTotal = base.Columns["RoundTotal"];
                 this.columnRoundVat = base.Columns["RoundVat"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnOfferFileId = base.Columns["OfferFileId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2046,12 +2289,16 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
-                this.columnRoundItem = new global::System.Data.DataColumn("RoundItem", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnRoundItem = new global::System.Data.DataColumn("RoundItem", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoundItem);
-                this.columnRoundTotal = new global::System.Data.DataColumn("RoundTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnRoundTotal = new global::System.Data.DataColumn("RoundTotal", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoundTotal);
-                this.columnRoundVat = new global::System.Data.DataColumn("RoundVat", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnRoundVat = new global::System.Data.DataColumn("RoundVat", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoundVat);
+                this.columnOfferFileId = new global::System.Data.DataColumn("OfferFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferFileId);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2154,10 +2401,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal RoundItem {
+            public bool RoundItem {
                 get {
                     try {
-                        return ((decimal)(this[this.tableOfferFileCurrency.RoundItemColumn]));
+                        return ((bool)(this[this.tableOfferFileCurrency.RoundItemColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'RoundItem\' in table \'OfferFileCurrency\' is DBNull.", e);
@@ -2169,10 +2416,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal RoundTotal {
+            public bool RoundTotal {
                 get {
                     try {
-                        return ((decimal)(this[this.tableOfferFileCurrency.RoundTotalColumn]));
+                        return ((bool)(this[this.tableOfferFileCurrency.RoundTotalColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'RoundTotal\' in table \'OfferFileCurrency\' is DBNull.", e);
@@ -2184,10 +2431,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal RoundVat {
+            public bool RoundVat {
                 get {
                     try {
-                        return ((decimal)(this[this.tableOfferFileCurrency.RoundVatColumn]));
+                        return ((bool)(this[this.tableOfferFileCurrency.RoundVatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'RoundVat\' in table \'OfferFileCurrency\' is DBNull.", e);
@@ -2238,6 +2485,56 @@ namespace RalbeRio.Sales {
                 this[this.tableOfferFileCurrency.RoundVatColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOfferFileCurrency.OfferFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferFileId\' in table \'OfferFileCurrency\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferFileCurrency.OfferFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferFileIdNull() {
+                return this.IsNull(this.tableOfferFileCurrency.OfferFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferFileIdNull() {
+                this[this.tableOfferFileCurrency.OfferFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableOfferFileCurrency.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'OfferFileCurrency\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOfferFileCurrency.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableOfferFileCurrency.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableOfferFileCurrency.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -4575,6 +4872,7 @@ namespace RalbeRio.Sales.OfferFileDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Currency";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4588,7 +4886,7 @@ namespace RalbeRio.Sales.OfferFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Currency]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Currency]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -4717,6 +5015,7 @@ namespace RalbeRio.Sales.OfferFileDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Division";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4730,7 +5029,7 @@ namespace RalbeRio.Sales.OfferFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Division]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Division]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -4859,6 +5158,7 @@ namespace RalbeRio.Sales.OfferFileDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Language";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4872,7 +5172,7 @@ namespace RalbeRio.Sales.OfferFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Language]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Language]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -5021,6 +5321,9 @@ namespace RalbeRio.Sales.OfferFileDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             tableMapping.ColumnMappings.Add("VoucherCopyEmailing", "VoucherCopyEmailing");
             tableMapping.ColumnMappings.Add("VoucherSign", "VoucherSign");
+            tableMapping.ColumnMappings.Add("DefaultDocumentTemplateId", "DefaultDocumentTemplateId");
+            tableMapping.ColumnMappings.Add("DefaultValidityDays", "DefaultValidityDays");
+            tableMapping.ColumnMappings.Add("EmailFromAddress", "EmailFromAddress");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -5029,7 +5332,7 @@ namespace RalbeRio.Sales.OfferFileDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [OfferFile] ([AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultContractRelated], [DefaultOrderFileId], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [EventLogging], [IsClosed], [LockedUntil], [Name], [NullVoucherNum], [TaxYearId], [VoucherCopyEmailing], [VoucherSign], [ReminderDays], [ReminderEmailTemplateId]) VALUES (@AvatarId, @CopyFootNoteDefault, @CopyHeadNoteDefault, @CurrentCounter, @DefaultContractRelated, @DefaultOrderFileId, @DefaultTransactionTypeId, @DisContinued, @DivisionId, @EventLogging, @IsClosed, @LockedUntil, @Name, @NullVoucherNum, @TaxYearId, @VoucherCopyEmailing, @VoucherSign, @ReminderDays, @ReminderEmailTemplateId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [OfferFile] ([AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultContractRelated], [DefaultOrderFileId], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [EventLogging], [IsClosed], [LockedUntil], [Name], [NullVoucherNum], [TaxYearId], [VoucherCopyEmailing], [VoucherSign], [ReminderDays], [ReminderEmailTemplateId], [DefaultDocumentTemplateId], [DefaultValidityDays], [EmailFromAddress]) VALUES (@AvatarId, @CopyFootNoteDefault, @CopyHeadNoteDefault, @CurrentCounter, @DefaultContractRelated, @DefaultOrderFileId, @DefaultTransactionTypeId, @DisContinued, @DivisionId, @EventLogging, @IsClosed, @LockedUntil, @Name, @NullVoucherNum, @TaxYearId, @VoucherCopyEmailing, @VoucherSign, @ReminderDays, @ReminderEmailTemplateId, @DefaultDocumentTemplateId, @DefaultValidityDays, @EmailFromAddress);\r\nSELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultContractRelated], [DefaultOrderFileId], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [EventLogging], [Id], [IsClosed], [LockedUntil], [Name], [NullVoucherNum], [TaxYearId], [VoucherCopyEmailing], [VoucherSign], [ReminderDays], [ReminderEmailTemplateId], [timestamp], [DefaultDocumentTemplateId], [DefaultValidityDays], [EmailFromAddress] FROM [OfferFile] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CopyFootNoteDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CopyFootNoteDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5050,9 +5353,12 @@ namespace RalbeRio.Sales.OfferFileDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReminderDays", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReminderDays", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReminderEmailTemplateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReminderEmailTemplateId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultDocumentTemplateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultDocumentTemplateId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultValidityDays", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultValidityDays", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailFromAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailFromAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [OfferFile] SET [AvatarId] = @AvatarId, [CopyFootNoteDefault] = @CopyFootNoteDefault, [CopyHeadNoteDefault] = @CopyHeadNoteDefault, [CurrentCounter] = @CurrentCounter, [DefaultContractRelated] = @DefaultContractRelated, [DefaultOrderFileId] = @DefaultOrderFileId, [DefaultTransactionTypeId] = @DefaultTransactionTypeId, [DisContinued] = @DisContinued, [DivisionId] = @DivisionId, [EventLogging] = @EventLogging, [IsClosed] = @IsClosed, [LockedUntil] = @LockedUntil, [Name] = @Name, [NullVoucherNum] = @NullVoucherNum, [TaxYearId] = @TaxYearId, [VoucherCopyEmailing] = @VoucherCopyEmailing, [VoucherSign] = @VoucherSign, [ReminderDays] = @ReminderDays, [ReminderEmailTemplateId] = @ReminderEmailTemplateId WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [OfferFile] SET [AvatarId] = @AvatarId, [CopyFootNoteDefault] = @CopyFootNoteDefault, [CopyHeadNoteDefault] = @CopyHeadNoteDefault, [CurrentCounter] = @CurrentCounter, [DefaultContractRelated] = @DefaultContractRelated, [DefaultOrderFileId] = @DefaultOrderFileId, [DefaultTransactionTypeId] = @DefaultTransactionTypeId, [DisContinued] = @DisContinued, [DivisionId] = @DivisionId, [EventLogging] = @EventLogging, [IsClosed] = @IsClosed, [LockedUntil] = @LockedUntil, [Name] = @Name, [NullVoucherNum] = @NullVoucherNum, [TaxYearId] = @TaxYearId, [VoucherCopyEmailing] = @VoucherCopyEmailing, [VoucherSign] = @VoucherSign, [ReminderDays] = @ReminderDays, [ReminderEmailTemplateId] = @ReminderEmailTemplateId, [DefaultDocumentTemplateId] = @DefaultDocumentTemplateId, [DefaultValidityDays] = @DefaultValidityDays, [EmailFromAddress] = @EmailFromAddress WHERE [Id] = @Original_Id;\r\nSELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultContractRelated], [DefaultOrderFileId], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [EventLogging], [Id], [IsClosed], [LockedUntil], [Name], [NullVoucherNum], [TaxYearId], [VoucherCopyEmailing], [VoucherSign], [ReminderDays], [ReminderEmailTemplateId], [timestamp], [DefaultDocumentTemplateId], [DefaultValidityDays], [EmailFromAddress] FROM [OfferFile] WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReminderEmailTemplateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReminderEmailTemplateId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReminderDays", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReminderDays", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5073,6 +5379,9 @@ namespace RalbeRio.Sales.OfferFileDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherCopyEmailing", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherCopyEmailing", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultDocumentTemplateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultDocumentTemplateId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultValidityDays", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultValidityDays", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailFromAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailFromAddress", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -5086,7 +5395,7 @@ namespace RalbeRio.Sales.OfferFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultContractRelated], [DefaultOrderFileId], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [EventLogging], [Id], [IsClosed], [LockedUntil], [Name], [NullVoucherNum], [TaxYearId], [VoucherCopyEmailing], [VoucherSign], [ReminderDays], [ReminderEmailTemplateId], [timestamp] FROM [OfferFile] WHERE [PId] = @PId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [CopyFootNoteDefault], [CopyHeadNoteDefault], [CurrentCounter], [DefaultContractRelated], [DefaultOrderFileId], [DefaultTransactionTypeId], [DisContinued], [DivisionId], [EventLogging], [Id], [IsClosed], [LockedUntil], [Name], [NullVoucherNum], [TaxYearId], [VoucherCopyEmailing], [VoucherSign], [ReminderDays], [ReminderEmailTemplateId], [timestamp], [DefaultDocumentTemplateId], [DefaultValidityDays], [EmailFromAddress] FROM [OfferFile] WHERE [PId] = @PId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5242,6 +5551,8 @@ namespace RalbeRio.Sales.OfferFileDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("RoundItem", "RoundItem");
             tableMapping.ColumnMappings.Add("RoundTotal", "RoundTotal");
             tableMapping.ColumnMappings.Add("RoundVat", "RoundVat");
+            tableMapping.ColumnMappings.Add("OfferFileId", "OfferFileId");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -5250,20 +5561,24 @@ namespace RalbeRio.Sales.OfferFileDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [OfferFileCurrency] ([IsDefault], [RoundItem], [RoundTotal], [RoundVat]) VALUES (@IsDefault, @RoundItem, @RoundTotal, @RoundVat)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [OfferFileCurrency] ([IsDefault], [RoundItem], [RoundTotal], [RoundVat], [OfferFileId], [CurrencyId]) VALUES (@IsDefault, @RoundItem, @RoundTotal, @RoundVat, @OfferFileId, @CurrencyId);\r\nSELECT [Id], [IsDefault], [RoundItem], [RoundTotal], [RoundVat], [OfferFileId], [CurrencyId] FROM [OfferFileCurrency] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundItem", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundItem", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundTotal", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundTotal", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundVat", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundVat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundItem", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundItem", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundTotal", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundTotal", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundVat", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundVat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OfferFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OfferFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [OfferFileCurrency] SET [IsDefault] = @IsDefault, [RoundItem] = @RoundItem, [RoundTotal] = @RoundTotal, [RoundVat] = @RoundVat WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [OfferFileCurrency] SET [IsDefault] = @IsDefault, [RoundItem] = @RoundItem, [RoundTotal] = @RoundTotal, [RoundVat] = @RoundVat, [OfferFileId] = @OfferFileId, [CurrencyId] = @CurrencyId WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundItem", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundItem", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundTotal", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundTotal", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundVat", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundVat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundItem", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundItem", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundTotal", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundTotal", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundVat", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundVat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OfferFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OfferFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -5277,7 +5592,7 @@ namespace RalbeRio.Sales.OfferFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault], [RoundItem], [RoundTotal], [RoundVat] FROM [OfferFileCurrency] WHERE [MOfferId] = @MOfferId";
+            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault], [RoundItem], [RoundTotal], [RoundVat], [OfferFileId], [CurrencyId] FROM [OfferFileCurrency] WHERE [OfferFileId] = @MOfferId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MOfferId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -516,12 +516,6 @@ CREATE TABLE [dbo].[AssetMovement] (
 );
 GO
 
-CREATE TABLE [dbo].[AssetMovementFirstAct] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	CONSTRAINT [PK_AssetMovementFirstAct] PRIMARY KEY ([Id])
-);
-GO
-
 CREATE TABLE [dbo].[AssetPowerData] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AssetId] int NULL,
@@ -1541,6 +1535,7 @@ CREATE TABLE [dbo].[CompletionFile] (
 	[DisContinued] bit NULL,
 	[DivisionId] int NULL,
 	[EKAERGenerationMode] int NULL,
+	[EmailFromAddress] nvarchar(max) NULL,
 	[EventLogging] bit NULL,
 	[HandoverStockAllowed] bit NULL,
 	[InventoryReductionMode] int NULL,
@@ -8080,12 +8075,6 @@ CREATE TABLE [dbo].[Location] (
 );
 GO
 
-CREATE TABLE [dbo].[LocationBrowser] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	CONSTRAINT [PK_LocationBrowser] PRIMARY KEY ([Id])
-);
-GO
-
 CREATE TABLE [dbo].[LocationPlace] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AssetId] int NULL,
@@ -9083,10 +9072,11 @@ CREATE TABLE [dbo].[OrderFile] (
 	[DisContinued] bit NULL,
 	[DivisionId] int NULL,
 	[EditorsWorkGroupId] int NULL,
+	[EmailFromAddress] nvarchar(max) NULL,
 	[EventLogging] bit NULL,
 	[InvoiceFileId] int NULL,
 	[IsClosed] bit NULL,
-	[LockedUntil] nvarchar(max) NULL,
+	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
 	[PrepaymentFileId] int NULL,
