@@ -94,6 +94,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockDataTable() {
                 this.TableName = "Stock";
@@ -122,6 +124,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -174,12 +183,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -265,6 +277,31 @@ namespace RalbeRio.Stock {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStock.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Stock\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStock.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStock.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStock.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -306,6 +343,28 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnMovedate;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnQuantityOpening;
+            
+            private global::System.Data.DataColumn columnQuanbtityIn;
+            
+            private global::System.Data.DataColumn columnQuanbtityOut;
+            
+            private global::System.Data.DataColumn columnQuanbtityClosing;
+            
+            private global::System.Data.DataColumn columnAveragePrice;
+            
+            private global::System.Data.DataColumn columnBillPrice;
+            
+            private global::System.Data.DataColumn columnProductId;
+            
+            private global::System.Data.DataColumn columnAvatarId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductSheetDataTable() {
                 this.TableName = "ProductSheet";
@@ -334,6 +393,83 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MovedateColumn {
+                get {
+                    return this.columnMovedate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityOpeningColumn {
+                get {
+                    return this.columnQuantityOpening;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuanbtityInColumn {
+                get {
+                    return this.columnQuanbtityIn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuanbtityOutColumn {
+                get {
+                    return this.columnQuanbtityOut;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuanbtityClosingColumn {
+                get {
+                    return this.columnQuanbtityClosing;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AveragePriceColumn {
+                get {
+                    return this.columnAveragePrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BillPriceColumn {
+                get {
+                    return this.columnBillPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductIdColumn {
+                get {
+                    return this.columnProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
                 }
             }
             
@@ -386,12 +522,45 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnMovedate = base.Columns["Movedate"];
+                this.columnName = base.Columns["Name"];
+                this.columnQuantityOpening = base.Columns["QuantityOpening"];
+                this.columnQuanbtityIn = base.Columns["QuanbtityIn"];
+                this.columnQuanbtityOut = base.Columns["QuanbtityOut"];
+                this.columnQuanbtityClosing = base.Columns["QuanbtityClosing"];
+                this.columnAveragePrice = base.Columns["AveragePrice"];
+                this.columnBillPrice = base.Columns["BillPrice"];
+                this.columnProductId = base.Columns["ProductId"];
+                this.columnAvatarId = base.Columns["AvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnMovedate = new global::System.Data.DataColumn("Movedate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMovedate);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnQuantityOpening = new global::System.Data.DataColumn("QuantityOpening", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantityOpening);
+                this.columnQuanbtityIn = new global::System.Data.DataColumn("QuanbtityIn", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuanbtityIn);
+                this.columnQuanbtityOut = new global::System.Data.DataColumn("QuanbtityOut", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuanbtityOut);
+                this.columnQuanbtityClosing = new global::System.Data.DataColumn("QuanbtityClosing", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuanbtityClosing);
+                this.columnAveragePrice = new global::System.Data.DataColumn("AveragePrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAveragePrice);
+                this.columnBillPrice = new global::System.Data.DataColumn("BillPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBillPrice);
+                this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductId);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -475,6 +644,281 @@ namespace RalbeRio.Stock {
                 set {
                     this[this.tableProductSheet.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductSheet.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'ProductSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductSheet.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime Movedate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableProductSheet.MovedateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Movedate\' in table \'ProductSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductSheet.MovedateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductSheet.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'ProductSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductSheet.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal QuantityOpening {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableProductSheet.QuantityOpeningColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'QuantityOpening\' in table \'ProductSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductSheet.QuantityOpeningColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal QuanbtityIn {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableProductSheet.QuanbtityInColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'QuanbtityIn\' in table \'ProductSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductSheet.QuanbtityInColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal QuanbtityOut {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableProductSheet.QuanbtityOutColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'QuanbtityOut\' in table \'ProductSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductSheet.QuanbtityOutColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal QuanbtityClosing {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableProductSheet.QuanbtityClosingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'QuanbtityClosing\' in table \'ProductSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductSheet.QuanbtityClosingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal AveragePrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableProductSheet.AveragePriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AveragePrice\' in table \'ProductSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductSheet.AveragePriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BillPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableProductSheet.BillPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BillPrice\' in table \'ProductSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductSheet.BillPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductSheet.ProductIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductId\' in table \'ProductSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductSheet.ProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductSheet.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'ProductSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductSheet.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableProductSheet.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableProductSheet.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMovedateNull() {
+                return this.IsNull(this.tableProductSheet.MovedateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMovedateNull() {
+                this[this.tableProductSheet.MovedateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableProductSheet.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableProductSheet.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQuantityOpeningNull() {
+                return this.IsNull(this.tableProductSheet.QuantityOpeningColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQuantityOpeningNull() {
+                this[this.tableProductSheet.QuantityOpeningColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQuanbtityInNull() {
+                return this.IsNull(this.tableProductSheet.QuanbtityInColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQuanbtityInNull() {
+                this[this.tableProductSheet.QuanbtityInColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQuanbtityOutNull() {
+                return this.IsNull(this.tableProductSheet.QuanbtityOutColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQuanbtityOutNull() {
+                this[this.tableProductSheet.QuanbtityOutColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQuanbtityClosingNull() {
+                return this.IsNull(this.tableProductSheet.QuanbtityClosingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQuanbtityClosingNull() {
+                this[this.tableProductSheet.QuanbtityClosingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAveragePriceNull() {
+                return this.IsNull(this.tableProductSheet.AveragePriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAveragePriceNull() {
+                this[this.tableProductSheet.AveragePriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBillPriceNull() {
+                return this.IsNull(this.tableProductSheet.BillPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBillPriceNull() {
+                this[this.tableProductSheet.BillPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductIdNull() {
+                return this.IsNull(this.tableProductSheet.ProductIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductIdNull() {
+                this[this.tableProductSheet.ProductIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableProductSheet.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableProductSheet.AvatarIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -626,6 +1070,7 @@ namespace RalbeRio.Stock.LightProductSheetBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Stock";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -768,6 +1213,17 @@ namespace RalbeRio.Stock.LightProductSheetBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ProductSheet";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("Movedate", "Movedate");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("QuantityOpening", "QuantityOpening");
+            tableMapping.ColumnMappings.Add("QuanbtityIn", "QuanbtityIn");
+            tableMapping.ColumnMappings.Add("QuanbtityOut", "QuanbtityOut");
+            tableMapping.ColumnMappings.Add("QuanbtityClosing", "QuanbtityClosing");
+            tableMapping.ColumnMappings.Add("AveragePrice", "AveragePrice");
+            tableMapping.ColumnMappings.Add("BillPrice", "BillPrice");
+            tableMapping.ColumnMappings.Add("ProductId", "ProductId");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

@@ -93,6 +93,10 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnUnitPrice;
             
+            private global::System.Data.DataColumn columnIdentification;
+            
+            private global::System.Data.DataColumn columnIdentOnOut;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MoveImportDataTable() {
                 this.TableName = "MoveImport";
@@ -195,6 +199,20 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdentificationColumn {
+                get {
+                    return this.columnIdentification;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdentOnOutColumn {
+                get {
+                    return this.columnIdentOnOut;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -273,6 +291,8 @@ namespace RalbeRio.Stock {
                 this.columnValidity = base.Columns["Validity"];
                 this.columnQuantity = base.Columns["Quantity"];
                 this.columnUnitPrice = base.Columns["UnitPrice"];
+                this.columnIdentification = base.Columns["Identification"];
+                this.columnIdentOnOut = base.Columns["IdentOnOut"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -299,6 +319,10 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnQuantity);
                 this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUnitPrice);
+                this.columnIdentification = new global::System.Data.DataColumn("Identification", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentification);
+                this.columnIdentOnOut = new global::System.Data.DataColumn("IdentOnOut", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentOnOut);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -535,6 +559,36 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Identification {
+                get {
+                    try {
+                        return ((int)(this[this.tableMoveImport.IdentificationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Identification\' in table \'MoveImport\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMoveImport.IdentificationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IdentOnOut {
+                get {
+                    try {
+                        return ((bool)(this[this.tableMoveImport.IdentOnOutColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IdentOnOut\' in table \'MoveImport\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMoveImport.IdentOnOutColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPartNoNull() {
                 return this.IsNull(this.tableMoveImport.PartNoColumn);
             }
@@ -632,6 +686,26 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUnitPriceNull() {
                 this[this.tableMoveImport.UnitPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentificationNull() {
+                return this.IsNull(this.tableMoveImport.IdentificationColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentificationNull() {
+                this[this.tableMoveImport.IdentificationColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentOnOutNull() {
+                return this.IsNull(this.tableMoveImport.IdentOnOutColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentOnOutNull() {
+                this[this.tableMoveImport.IdentOnOutColumn] = global::System.Convert.DBNull;
             }
             
         }

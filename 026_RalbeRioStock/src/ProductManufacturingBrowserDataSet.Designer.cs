@@ -73,6 +73,24 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnMovedate;
+            
+            private global::System.Data.DataColumn columnQuantity;
+            
+            private global::System.Data.DataColumn columnInReference;
+            
+            private global::System.Data.DataColumn columnOutReference;
+            
+            private global::System.Data.DataColumn columnByProductReference;
+            
+            private global::System.Data.DataColumn columnFromAvatarId;
+            
+            private global::System.Data.DataColumn columnToAvatarId;
+            
+            private global::System.Data.DataColumn columnToAvatarId2;
+            
+            private global::System.Data.DataColumn columnProductId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductManufacturingBrowserDataTable() {
                 this.TableName = "ProductManufacturingBrowser";
@@ -101,6 +119,69 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MovedateColumn {
+                get {
+                    return this.columnMovedate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InReferenceColumn {
+                get {
+                    return this.columnInReference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutReferenceColumn {
+                get {
+                    return this.columnOutReference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ByProductReferenceColumn {
+                get {
+                    return this.columnByProductReference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FromAvatarIdColumn {
+                get {
+                    return this.columnFromAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ToAvatarIdColumn {
+                get {
+                    return this.columnToAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ToAvatarId2Column {
+                get {
+                    return this.columnToAvatarId2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductIdColumn {
+                get {
+                    return this.columnProductId;
                 }
             }
             
@@ -153,12 +234,39 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnMovedate = base.Columns["Movedate"];
+                this.columnQuantity = base.Columns["Quantity"];
+                this.columnInReference = base.Columns["InReference"];
+                this.columnOutReference = base.Columns["OutReference"];
+                this.columnByProductReference = base.Columns["ByProductReference"];
+                this.columnFromAvatarId = base.Columns["FromAvatarId"];
+                this.columnToAvatarId = base.Columns["ToAvatarId"];
+                this.columnToAvatarId2 = base.Columns["ToAvatarId2"];
+                this.columnProductId = base.Columns["ProductId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnMovedate = new global::System.Data.DataColumn("Movedate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMovedate);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
+                this.columnInReference = new global::System.Data.DataColumn("InReference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInReference);
+                this.columnOutReference = new global::System.Data.DataColumn("OutReference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOutReference);
+                this.columnByProductReference = new global::System.Data.DataColumn("ByProductReference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnByProductReference);
+                this.columnFromAvatarId = new global::System.Data.DataColumn("FromAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFromAvatarId);
+                this.columnToAvatarId = new global::System.Data.DataColumn("ToAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnToAvatarId);
+                this.columnToAvatarId2 = new global::System.Data.DataColumn("ToAvatarId2", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnToAvatarId2);
+                this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -242,6 +350,231 @@ namespace RalbeRio.Stock {
                 set {
                     this[this.tableProductManufacturingBrowser.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime Movedate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableProductManufacturingBrowser.MovedateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Movedate\' in table \'ProductManufacturingBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductManufacturingBrowser.MovedateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Quantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableProductManufacturingBrowser.QuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Quantity\' in table \'ProductManufacturingBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductManufacturingBrowser.QuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InReference {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductManufacturingBrowser.InReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InReference\' in table \'ProductManufacturingBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductManufacturingBrowser.InReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OutReference {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductManufacturingBrowser.OutReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OutReference\' in table \'ProductManufacturingBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductManufacturingBrowser.OutReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ByProductReference {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductManufacturingBrowser.ByProductReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ByProductReference\' in table \'ProductManufacturingBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductManufacturingBrowser.ByProductReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int FromAvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductManufacturingBrowser.FromAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FromAvatarId\' in table \'ProductManufacturingBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductManufacturingBrowser.FromAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ToAvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductManufacturingBrowser.ToAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ToAvatarId\' in table \'ProductManufacturingBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductManufacturingBrowser.ToAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ToAvatarId2 {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductManufacturingBrowser.ToAvatarId2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ToAvatarId2\' in table \'ProductManufacturingBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductManufacturingBrowser.ToAvatarId2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductManufacturingBrowser.ProductIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductId\' in table \'ProductManufacturingBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductManufacturingBrowser.ProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMovedateNull() {
+                return this.IsNull(this.tableProductManufacturingBrowser.MovedateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMovedateNull() {
+                this[this.tableProductManufacturingBrowser.MovedateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQuantityNull() {
+                return this.IsNull(this.tableProductManufacturingBrowser.QuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQuantityNull() {
+                this[this.tableProductManufacturingBrowser.QuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInReferenceNull() {
+                return this.IsNull(this.tableProductManufacturingBrowser.InReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInReferenceNull() {
+                this[this.tableProductManufacturingBrowser.InReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOutReferenceNull() {
+                return this.IsNull(this.tableProductManufacturingBrowser.OutReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOutReferenceNull() {
+                this[this.tableProductManufacturingBrowser.OutReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsByProductReferenceNull() {
+                return this.IsNull(this.tableProductManufacturingBrowser.ByProductReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetByProductReferenceNull() {
+                this[this.tableProductManufacturingBrowser.ByProductReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFromAvatarIdNull() {
+                return this.IsNull(this.tableProductManufacturingBrowser.FromAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFromAvatarIdNull() {
+                this[this.tableProductManufacturingBrowser.FromAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsToAvatarIdNull() {
+                return this.IsNull(this.tableProductManufacturingBrowser.ToAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetToAvatarIdNull() {
+                this[this.tableProductManufacturingBrowser.ToAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsToAvatarId2Null() {
+                return this.IsNull(this.tableProductManufacturingBrowser.ToAvatarId2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetToAvatarId2Null() {
+                this[this.tableProductManufacturingBrowser.ToAvatarId2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductIdNull() {
+                return this.IsNull(this.tableProductManufacturingBrowser.ProductIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductIdNull() {
+                this[this.tableProductManufacturingBrowser.ProductIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -393,6 +726,15 @@ namespace RalbeRio.Stock.ProductManufacturingBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ProductManufacturingBrowser";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Movedate", "Movedate");
+            tableMapping.ColumnMappings.Add("Quantity", "Quantity");
+            tableMapping.ColumnMappings.Add("InReference", "InReference");
+            tableMapping.ColumnMappings.Add("OutReference", "OutReference");
+            tableMapping.ColumnMappings.Add("ByProductReference", "ByProductReference");
+            tableMapping.ColumnMappings.Add("FromAvatarId", "FromAvatarId");
+            tableMapping.ColumnMappings.Add("ToAvatarId", "ToAvatarId");
+            tableMapping.ColumnMappings.Add("ToAvatarId2", "ToAvatarId2");
+            tableMapping.ColumnMappings.Add("ProductId", "ProductId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

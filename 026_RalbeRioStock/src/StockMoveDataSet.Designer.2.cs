@@ -7948,6 +7948,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnImageFileStoreId;
             
+            private global::System.Data.DataColumn columnVoucherDate;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DeliveryNoteDataTable() {
                 this.TableName = "DeliveryNote";
@@ -7997,6 +7999,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn ImageFileStoreIdColumn {
                 get {
                     return this.columnImageFileStoreId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherDateColumn {
+                get {
+                    return this.columnVoucherDate;
                 }
             }
             
@@ -8067,6 +8076,7 @@ namespace RalbeRio.Stock {
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columnStockMoveId = base.Columns["StockMoveId"];
                 this.columnImageFileStoreId = base.Columns["ImageFileStoreId"];
+                this.columnVoucherDate = base.Columns["VoucherDate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8079,6 +8089,8 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnStockMoveId);
                 this.columnImageFileStoreId = new global::System.Data.DataColumn("ImageFileStoreId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnImageFileStoreId);
+                this.columnVoucherDate = new global::System.Data.DataColumn("VoucherDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -8220,6 +8232,21 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime VoucherDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableDeliveryNote.VoucherDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherDate\' in table \'DeliveryNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDeliveryNote.VoucherDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVoucherNumNull() {
                 return this.IsNull(this.tableDeliveryNote.VoucherNumColumn);
             }
@@ -8247,6 +8274,16 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetImageFileStoreIdNull() {
                 this[this.tableDeliveryNote.ImageFileStoreIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherDateNull() {
+                return this.IsNull(this.tableDeliveryNote.VoucherDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherDateNull() {
+                this[this.tableDeliveryNote.VoucherDateColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -25077,6 +25114,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("StockMoveId", "StockMoveId");
             tableMapping.ColumnMappings.Add("ImageFileStoreId", "ImageFileStoreId");
+            tableMapping.ColumnMappings.Add("VoucherDate", "VoucherDate");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -25108,7 +25146,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [VoucherNum], [StockMoveId], [ImageFileStoreId] FROM dbo.DeliveryNote WHERE ([StockMoveId] = @StockMoveId)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [VoucherNum], [StockMoveId], [ImageFileStoreId], [VoucherDate] FROM dbo.DeliveryNote WHERE ([StockMoveId] = @StockMoveId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockMoveId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

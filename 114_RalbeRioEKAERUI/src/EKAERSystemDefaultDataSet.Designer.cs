@@ -391,6 +391,8 @@ namespace RalbeRio.EKAER.UI {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnIsUnique;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ClientNoDataTable() {
                 this.TableName = "ClientNo";
@@ -426,6 +428,13 @@ namespace RalbeRio.EKAER.UI {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsUniqueColumn {
+                get {
+                    return this.columnIsUnique;
                 }
             }
             
@@ -490,6 +499,7 @@ namespace RalbeRio.EKAER.UI {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnIsUnique = base.Columns["IsUnique"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -498,6 +508,8 @@ namespace RalbeRio.EKAER.UI {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnIsUnique = new global::System.Data.DataColumn("IsUnique", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsUnique);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -589,6 +601,31 @@ namespace RalbeRio.EKAER.UI {
                 set {
                     this[this.tableClientNo.NameColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUnique {
+                get {
+                    try {
+                        return ((bool)(this[this.tableClientNo.IsUniqueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsUnique\' in table \'ClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableClientNo.IsUniqueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsUniqueNull() {
+                return this.IsNull(this.tableClientNo.IsUniqueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsUniqueNull() {
+                this[this.tableClientNo.IsUniqueColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -934,6 +971,7 @@ namespace RalbeRio.EKAER.UI.EKAERSystemDefaultDataSetTableAdapters {
             tableMapping.DataSetTable = "ClientNo";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("IsUnique", "IsUnique");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -947,7 +985,7 @@ namespace RalbeRio.EKAER.UI.EKAERSystemDefaultDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.ClientNo ORDER BY Name";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, IsUnique FROM dbo.ClientNo ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -532,6 +532,8 @@ namespace RalbeRio.Manufacturing {
             
             private global::System.Data.DataColumn columnYearName;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -574,6 +576,13 @@ namespace RalbeRio.Manufacturing {
             public global::System.Data.DataColumn YearNameColumn {
                 get {
                     return this.columnYearName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -640,6 +649,7 @@ namespace RalbeRio.Manufacturing {
                 this.columnId = base.Columns["Id"];
                 this.columnYearNum = base.Columns["YearNum"];
                 this.columnYearName = base.Columns["YearName"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -650,6 +660,8 @@ namespace RalbeRio.Manufacturing {
                 base.Columns.Add(this.columnYearNum);
                 this.columnYearName = new global::System.Data.DataColumn("YearName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYearName);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -763,6 +775,21 @@ namespace RalbeRio.Manufacturing {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsYearNameNull() {
                 return this.IsNull(this.tableTaxYear.YearNameColumn);
             }
@@ -770,6 +797,16 @@ namespace RalbeRio.Manufacturing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetYearNameNull() {
                 this[this.tableTaxYear.YearNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1101,6 +1138,7 @@ namespace RalbeRio.Manufacturing.ProductionDemandVoucherFileBrowserDataSetTableA
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("YearNum", "YearNum");
             tableMapping.ColumnMappings.Add("YearName", "YearName");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1114,7 +1152,7 @@ namespace RalbeRio.Manufacturing.ProductionDemandVoucherFileBrowserDataSetTableA
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [YearNum], [YearName] FROM dbo.TaxYear ORDER BY [YearNum]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [YearNum], [YearName], [Name] FROM dbo.TaxYear ORDER BY [YearNum]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

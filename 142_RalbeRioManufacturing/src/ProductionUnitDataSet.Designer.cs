@@ -704,6 +704,10 @@ namespace RalbeRio.Manufacturing {
             
             private global::System.Data.DataColumn columnDisposalStockMoveBookingTypeIdDefault;
             
+            private global::System.Data.DataColumn columnYearNum;
+            
+            private global::System.Data.DataColumn columnYearName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductionUnitVoucherFileDataTable() {
                 this.TableName = "ProductionUnitVoucherFile";
@@ -862,6 +866,20 @@ namespace RalbeRio.Manufacturing {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YearNumColumn {
+                get {
+                    return this.columnYearNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YearNameColumn {
+                get {
+                    return this.columnYearName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -959,6 +977,8 @@ namespace RalbeRio.Manufacturing {
                 this.columnSourceStockMoveBookingTypeIdDefault = base.Columns["SourceStockMoveBookingTypeIdDefault"];
                 this.columnTargetStockMoveBookingTypeIdDefault = base.Columns["TargetStockMoveBookingTypeIdDefault"];
                 this.columnDisposalStockMoveBookingTypeIdDefault = base.Columns["DisposalStockMoveBookingTypeIdDefault"];
+                this.columnYearNum = base.Columns["YearNum"];
+                this.columnYearName = base.Columns["YearName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1001,6 +1021,10 @@ namespace RalbeRio.Manufacturing {
                 base.Columns.Add(this.columnTargetStockMoveBookingTypeIdDefault);
                 this.columnDisposalStockMoveBookingTypeIdDefault = new global::System.Data.DataColumn("DisposalStockMoveBookingTypeIdDefault", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDisposalStockMoveBookingTypeIdDefault);
+                this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYearNum);
+                this.columnYearName = new global::System.Data.DataColumn("YearName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYearName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1350,6 +1374,36 @@ namespace RalbeRio.Manufacturing {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int YearNum {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductionUnitVoucherFile.YearNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearNum\' in table \'ProductionUnitVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductionUnitVoucherFile.YearNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string YearName {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductionUnitVoucherFile.YearNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearName\' in table \'ProductionUnitVoucherFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductionUnitVoucherFile.YearNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableProductionUnitVoucherFile.timestampColumn);
             }
@@ -1479,6 +1533,26 @@ namespace RalbeRio.Manufacturing {
                 this[this.tableProductionUnitVoucherFile.DisposalStockMoveBookingTypeIdDefaultColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearNumNull() {
+                return this.IsNull(this.tableProductionUnitVoucherFile.YearNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearNumNull() {
+                this[this.tableProductionUnitVoucherFile.YearNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearNameNull() {
+                return this.IsNull(this.tableProductionUnitVoucherFile.YearNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearNameNull() {
+                this[this.tableProductionUnitVoucherFile.YearNameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -1524,6 +1598,8 @@ namespace RalbeRio.Manufacturing {
             
             private global::System.Data.DataColumn columnProductId;
             
+            private global::System.Data.DataColumn columnStockId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductionUnitProductDataTable() {
                 this.TableName = "ProductionUnitProduct";
@@ -1566,6 +1642,13 @@ namespace RalbeRio.Manufacturing {
             public global::System.Data.DataColumn ProductIdColumn {
                 get {
                     return this.columnProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockIdColumn {
+                get {
+                    return this.columnStockId;
                 }
             }
             
@@ -1635,6 +1718,7 @@ namespace RalbeRio.Manufacturing {
                 this.columnId = base.Columns["Id"];
                 this.columnProductionUnitId = base.Columns["ProductionUnitId"];
                 this.columnProductId = base.Columns["ProductId"];
+                this.columnStockId = base.Columns["StockId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1645,6 +1729,8 @@ namespace RalbeRio.Manufacturing {
                 base.Columns.Add(this.columnProductionUnitId);
                 this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductId);
+                this.columnStockId = new global::System.Data.DataColumn("StockId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1761,6 +1847,31 @@ namespace RalbeRio.Manufacturing {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["fProductionUnitProductProductionUnit"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductionUnitProduct.StockIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockId\' in table \'ProductionUnitProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductionUnitProduct.StockIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockIdNull() {
+                return this.IsNull(this.tableProductionUnitProduct.StockIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockIdNull() {
+                this[this.tableProductionUnitProduct.StockIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -4129,6 +4240,8 @@ namespace RalbeRio.Manufacturing.ProductionUnitDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("SourceStockMoveBookingTypeIdDefault", "SourceStockMoveBookingTypeIdDefault");
             tableMapping.ColumnMappings.Add("TargetStockMoveBookingTypeIdDefault", "TargetStockMoveBookingTypeIdDefault");
             tableMapping.ColumnMappings.Add("DisposalStockMoveBookingTypeIdDefault", "DisposalStockMoveBookingTypeIdDefault");
+            tableMapping.ColumnMappings.Add("YearNum", "YearNum");
+            tableMapping.ColumnMappings.Add("YearName", "YearName");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -4138,7 +4251,7 @@ namespace RalbeRio.Manufacturing.ProductionUnitDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_timestamp", global::System.Data.SqlDbType.VarBinary, 0, global::System.Data.ParameterDirection.Input, 0, 0, "timestamp", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductionUnitVoucherFile ([ProductionUnitId], [TaxYearId], [AvatarId], [IsClosed], [DisContinued], [VoucherSign], [NullVoucherNum], [CurrentCounter], [HeadNoteDefault], [FootNoteDefault], [SourceNameDefault], [TargetNameDefault], [DisposalNameDefault], [SourceStockMoveBookingTypeIdDefault], [TargetStockMoveBookingTypeIdDefault], [DisposalStockMoveBookingTypeIdDefault]) VALUES (@ProductionUnitId, @TaxYearId, @AvatarId, @IsClosed, @DisContinued, @VoucherSign, @NullVoucherNum, @CurrentCounter, @HeadNoteDefault, @FootNoteDefault, @SourceNameDefault, @TargetNameDefault, @DisposalNameDefault, @SourceStockMoveBookingTypeIdDefault, @TargetStockMoveBookingTypeIdDefault, @DisposalStockMoveBookingTypeIdDefault);\nSELECT f.[Id], f.[timestamp], f.[ProductionUnitId], f.[TaxYearId], y.[YearName] AS TaxYearName, f.[AvatarId], f.[IsClosed], f.[DisContinued], f.[VoucherSign], f.[NullVoucherNum], f.[CurrentCounter], f.[HeadNoteDefault], f.[FootNoteDefault], f.[SourceNameDefault], f.[TargetNameDefault], f.[DisposalNameDefault], f.[SourceStockMoveBookingTypeIdDefault], f.[TargetStockMoveBookingTypeIdDefault], f.[DisposalStockMoveBookingTypeIdDefault] FROM dbo.ProductionUnitVoucherFile AS f LEFT OUTER JOIN dbo.TaxYear AS y ON y.[Id] = f.[TaxYearId] WHERE (f.[Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductionUnitVoucherFile ([ProductionUnitId], [TaxYearId], [AvatarId], [IsClosed], [DisContinued], [VoucherSign], [NullVoucherNum], [CurrentCounter], [HeadNoteDefault], [FootNoteDefault], [SourceNameDefault], [TargetNameDefault], [DisposalNameDefault], [SourceStockMoveBookingTypeIdDefault], [TargetStockMoveBookingTypeIdDefault], [DisposalStockMoveBookingTypeIdDefault]) VALUES (@ProductionUnitId, @TaxYearId, @AvatarId, @IsClosed, @DisContinued, @VoucherSign, @NullVoucherNum, @CurrentCounter, @HeadNoteDefault, @FootNoteDefault, @SourceNameDefault, @TargetNameDefault, @DisposalNameDefault, @SourceStockMoveBookingTypeIdDefault, @TargetStockMoveBookingTypeIdDefault, @DisposalStockMoveBookingTypeIdDefault);\nSELECT f.[Id], f.[timestamp], f.[ProductionUnitId], f.[TaxYearId], y.[YearName] AS TaxYearName, y.[YearNum], y.[YearName], f.[AvatarId], f.[IsClosed], f.[DisContinued], f.[VoucherSign], f.[NullVoucherNum], f.[CurrentCounter], f.[HeadNoteDefault], f.[FootNoteDefault], f.[SourceNameDefault], f.[TargetNameDefault], f.[DisposalNameDefault], f.[SourceStockMoveBookingTypeIdDefault], f.[TargetStockMoveBookingTypeIdDefault], f.[DisposalStockMoveBookingTypeIdDefault] FROM dbo.ProductionUnitVoucherFile AS f LEFT OUTER JOIN dbo.TaxYear AS y ON y.[Id] = f.[TaxYearId] WHERE (f.[Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductionUnitId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductionUnitId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4158,7 +4271,7 @@ namespace RalbeRio.Manufacturing.ProductionUnitDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DisposalStockMoveBookingTypeIdDefault", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DisposalStockMoveBookingTypeIdDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProductionUnitVoucherFile SET [ProductionUnitId] = @ProductionUnitId, [TaxYearId] = @TaxYearId, [AvatarId] = @AvatarId, [IsClosed] = @IsClosed, [DisContinued] = @DisContinued, [VoucherSign] = @VoucherSign, [NullVoucherNum] = @NullVoucherNum, [CurrentCounter] = @CurrentCounter, [HeadNoteDefault] = @HeadNoteDefault, [FootNoteDefault] = @FootNoteDefault, [SourceNameDefault] = @SourceNameDefault, [TargetNameDefault] = @TargetNameDefault, [DisposalNameDefault] = @DisposalNameDefault, [SourceStockMoveBookingTypeIdDefault] = @SourceStockMoveBookingTypeIdDefault, [TargetStockMoveBookingTypeIdDefault] = @TargetStockMoveBookingTypeIdDefault, [DisposalStockMoveBookingTypeIdDefault] = @DisposalStockMoveBookingTypeIdDefault WHERE (([Id] = @Original_Id) AND ([timestamp] = @Original_timestamp));\nSELECT f.[Id], f.[timestamp], f.[ProductionUnitId], f.[TaxYearId], y.[YearName] AS TaxYearName, f.[AvatarId], f.[IsClosed], f.[DisContinued], f.[VoucherSign], f.[NullVoucherNum], f.[CurrentCounter], f.[HeadNoteDefault], f.[FootNoteDefault], f.[SourceNameDefault], f.[TargetNameDefault], f.[DisposalNameDefault], f.[SourceStockMoveBookingTypeIdDefault], f.[TargetStockMoveBookingTypeIdDefault], f.[DisposalStockMoveBookingTypeIdDefault] FROM dbo.ProductionUnitVoucherFile AS f LEFT OUTER JOIN dbo.TaxYear AS y ON y.[Id] = f.[TaxYearId] WHERE (f.[Id] = @Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProductionUnitVoucherFile SET [ProductionUnitId] = @ProductionUnitId, [TaxYearId] = @TaxYearId, [AvatarId] = @AvatarId, [IsClosed] = @IsClosed, [DisContinued] = @DisContinued, [VoucherSign] = @VoucherSign, [NullVoucherNum] = @NullVoucherNum, [CurrentCounter] = @CurrentCounter, [HeadNoteDefault] = @HeadNoteDefault, [FootNoteDefault] = @FootNoteDefault, [SourceNameDefault] = @SourceNameDefault, [TargetNameDefault] = @TargetNameDefault, [DisposalNameDefault] = @DisposalNameDefault, [SourceStockMoveBookingTypeIdDefault] = @SourceStockMoveBookingTypeIdDefault, [TargetStockMoveBookingTypeIdDefault] = @TargetStockMoveBookingTypeIdDefault, [DisposalStockMoveBookingTypeIdDefault] = @DisposalStockMoveBookingTypeIdDefault WHERE (([Id] = @Original_Id) AND ([timestamp] = @Original_timestamp));\nSELECT f.[Id], f.[timestamp], f.[ProductionUnitId], f.[TaxYearId], y.[YearName] AS TaxYearName, y.[YearNum], y.[YearName], f.[AvatarId], f.[IsClosed], f.[DisContinued], f.[VoucherSign], f.[NullVoucherNum], f.[CurrentCounter], f.[HeadNoteDefault], f.[FootNoteDefault], f.[SourceNameDefault], f.[TargetNameDefault], f.[DisposalNameDefault], f.[SourceStockMoveBookingTypeIdDefault], f.[TargetStockMoveBookingTypeIdDefault], f.[DisposalStockMoveBookingTypeIdDefault] FROM dbo.ProductionUnitVoucherFile AS f LEFT OUTER JOIN dbo.TaxYear AS y ON y.[Id] = f.[TaxYearId] WHERE (f.[Id] = @Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductionUnitId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductionUnitId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4191,7 +4304,7 @@ namespace RalbeRio.Manufacturing.ProductionUnitDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT f.[Id], f.[timestamp], f.[ProductionUnitId], f.[TaxYearId], y.[YearName] AS TaxYearName, f.[AvatarId], f.[IsClosed], f.[DisContinued], f.[VoucherSign], f.[NullVoucherNum], f.[CurrentCounter], f.[HeadNoteDefault], f.[FootNoteDefault], f.[SourceNameDefault], f.[TargetNameDefault], f.[DisposalNameDefault], f.[SourceStockMoveBookingTypeIdDefault], f.[TargetStockMoveBookingTypeIdDefault], f.[DisposalStockMoveBookingTypeIdDefault] FROM dbo.ProductionUnitVoucherFile AS f LEFT OUTER JOIN dbo.TaxYear AS y ON y.[Id] = f.[TaxYearId] WHERE (f.[ProductionUnitId] = @ProductionUnitId)";
+            this._commandCollection[0].CommandText = "SELECT f.[Id], f.[timestamp], f.[ProductionUnitId], f.[TaxYearId], y.[YearName] AS TaxYearName, y.[YearNum], y.[YearName], f.[AvatarId], f.[IsClosed], f.[DisContinued], f.[VoucherSign], f.[NullVoucherNum], f.[CurrentCounter], f.[HeadNoteDefault], f.[FootNoteDefault], f.[SourceNameDefault], f.[TargetNameDefault], f.[DisposalNameDefault], f.[SourceStockMoveBookingTypeIdDefault], f.[TargetStockMoveBookingTypeIdDefault], f.[DisposalStockMoveBookingTypeIdDefault] FROM dbo.ProductionUnitVoucherFile AS f LEFT OUTER JOIN dbo.TaxYear AS y ON y.[Id] = f.[TaxYearId] WHERE (f.[ProductionUnitId] = @ProductionUnitId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductionUnitId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -4345,6 +4458,7 @@ namespace RalbeRio.Manufacturing.ProductionUnitDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("ProductionUnitId", "ProductionUnitId");
             tableMapping.ColumnMappings.Add("ProductId", "ProductId");
+            tableMapping.ColumnMappings.Add("StockId", "StockId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -4353,18 +4467,20 @@ namespace RalbeRio.Manufacturing.ProductionUnitDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.[ProductionUnitProduct] ([ProductionUnitId], [ProductId]) VALUES (@ProductionUnitId, @ProductId);\nSELECT [Id], [ProductionUnitId], [ProductId] FROM dbo.[ProductionUnitProduct] WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.[ProductionUnitProduct] ([ProductionUnitId], [ProductId], [StockId]) VALUES (@ProductionUnitId, @ProductId, @StockId);\nSELECT [Id], [ProductionUnitId], [ProductId], [StockId] FROM dbo.[ProductionUnitProduct] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductionUnitId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductionUnitId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.[ProductionUnitProduct] SET [ProductionUnitId] = @ProductionUnitId, [ProductId] = @ProductId WHERE (([Id] = @Original_Id));\nSELECT [Id], [ProductionUnitId], [ProductId] FROM dbo.[ProductionUnitProduct] WHERE ([Id] = @Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.[ProductionUnitProduct] SET [ProductionUnitId] = @ProductionUnitId, [ProductId] = @ProductId, [StockId] = @StockId WHERE (([Id] = @Original_Id));\nSELECT [Id], [ProductionUnitId], [ProductId], [StockId] FROM dbo.[ProductionUnitProduct] WHERE ([Id] = @Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductionUnitId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductionUnitId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4377,7 +4493,7 @@ namespace RalbeRio.Manufacturing.ProductionUnitDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ProductionUnitId], [ProductId] FROM dbo.[ProductionUnitProduct] WHERE ([ProductionUnitId] = @ProductionUnitId)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [ProductionUnitId], [ProductId], [StockId] FROM dbo.[ProductionUnitProduct] WHERE ([ProductionUnitId] = @ProductionUnitId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductionUnitId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

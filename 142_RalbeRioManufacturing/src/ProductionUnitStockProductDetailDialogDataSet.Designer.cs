@@ -18,7 +18,7 @@ namespace RalbeRio.Manufacturing {
         
         private ProductionUnitStockProductDataTable tableProductionUnitStockProduct;
         
-        private global::System.Data.DataRelation relationProductionUnitStock_ProductionUnitStockProduct;
+        private global::System.Data.DataRelation relationFK_ProductionUnitStock_ProductionUnitStockProduct;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ProductionUnitStockProductDetailDialogDataSet() {
@@ -86,7 +86,7 @@ namespace RalbeRio.Manufacturing {
                     this.tableProductionUnitStockProduct.InitVars();
                 }
             }
-            this.relationProductionUnitStock_ProductionUnitStockProduct = this.Relations["ProductionUnitStock_ProductionUnitStockProduct"];
+            this.relationFK_ProductionUnitStock_ProductionUnitStockProduct = this.Relations["FK_ProductionUnitStock_ProductionUnitStockProduct"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -101,10 +101,10 @@ namespace RalbeRio.Manufacturing {
             base.Tables.Add(this.tableProductionUnitStock);
             this.tableProductionUnitStockProduct = new ProductionUnitStockProductDataTable();
             base.Tables.Add(this.tableProductionUnitStockProduct);
-            this.relationProductionUnitStock_ProductionUnitStockProduct = new global::System.Data.DataRelation("ProductionUnitStock_ProductionUnitStockProduct", new global::System.Data.DataColumn[] {
+            this.relationFK_ProductionUnitStock_ProductionUnitStockProduct = new global::System.Data.DataRelation("FK_ProductionUnitStock_ProductionUnitStockProduct", new global::System.Data.DataColumn[] {
                         this.tableProductionUnitStock.ProductionUnitIdColumn, this.tableProductionUnitStock.StockIdColumn}, new global::System.Data.DataColumn[] {
                         this.tableProductionUnitStockProduct.ProductionUnitIdColumn, this.tableProductionUnitStockProduct.StockIdColumn}, false);
-            this.Relations.Add(this.relationProductionUnitStock_ProductionUnitStockProduct);
+            this.Relations.Add(this.relationFK_ProductionUnitStock_ProductionUnitStockProduct);
         }
         
         public delegate void StockRowChangeEventHandler(object sender, StockRowChangeEvent e);
@@ -613,11 +613,11 @@ namespace RalbeRio.Manufacturing {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductionUnitStockProductRow[] GetProductionUnitStockProductRows() {
-                if ((this.Table.ChildRelations["ProductionUnitStock_ProductionUnitStockProduct"] == null)) {
+                if ((this.Table.ChildRelations["FK_ProductionUnitStock_ProductionUnitStockProduct"] == null)) {
                     return new ProductionUnitStockProductRow[0];
                 }
                 else {
-                    return ((ProductionUnitStockProductRow[])(base.GetChildRows(this.Table.ChildRelations["ProductionUnitStock_ProductionUnitStockProduct"])));
+                    return ((ProductionUnitStockProductRow[])(base.GetChildRows(this.Table.ChildRelations["FK_ProductionUnitStock_ProductionUnitStockProduct"])));
                 }
             }
             
@@ -923,10 +923,10 @@ namespace RalbeRio.Manufacturing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductionUnitStockRow ProductionUnitStockRow {
                 get {
-                    return ((ProductionUnitStockRow)(this.GetParentRow(this.Table.ParentRelations["ProductionUnitStock_ProductionUnitStockProduct"])));
+                    return ((ProductionUnitStockRow)(this.GetParentRow(this.Table.ParentRelations["FK_ProductionUnitStock_ProductionUnitStockProduct"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["ProductionUnitStock_ProductionUnitStockProduct"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["FK_ProductionUnitStock_ProductionUnitStockProduct"]);
                 }
             }
             

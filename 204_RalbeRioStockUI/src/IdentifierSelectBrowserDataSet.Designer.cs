@@ -108,6 +108,10 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnUnitPrice;
             
+            private global::System.Data.DataColumn columnMoveDate;
+            
+            private global::System.Data.DataColumn columnReservedQuantity;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MoveDataTable() {
                 this.TableName = "Move";
@@ -189,6 +193,20 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoveDateColumn {
+                get {
+                    return this.columnMoveDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReservedQuantityColumn {
+                get {
+                    return this.columnReservedQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -261,6 +279,8 @@ namespace RalbeRio.Stock {
                 this.columnPrimaryStockpile = base.Columns["PrimaryStockpile"];
                 this.columnSecondaryStockpile = base.Columns["SecondaryStockpile"];
                 this.columnUnitPrice = base.Columns["UnitPrice"];
+                this.columnMoveDate = base.Columns["MoveDate"];
+                this.columnReservedQuantity = base.Columns["ReservedQuantity"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -281,6 +301,10 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnSecondaryStockpile);
                 this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUnitPrice);
+                this.columnMoveDate = new global::System.Data.DataColumn("MoveDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMoveDate);
+                this.columnReservedQuantity = new global::System.Data.DataColumn("ReservedQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReservedQuantity);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -472,6 +496,36 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime MoveDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableMove.MoveDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MoveDate\' in table \'Move\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMove.MoveDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ReservedQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableMove.ReservedQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReservedQuantity\' in table \'Move\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMove.ReservedQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPrimaryQuantityNull() {
                 return this.IsNull(this.tableMove.PrimaryQuantityColumn);
             }
@@ -539,6 +593,26 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUnitPriceNull() {
                 this[this.tableMove.UnitPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMoveDateNull() {
+                return this.IsNull(this.tableMove.MoveDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMoveDateNull() {
+                this[this.tableMove.MoveDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReservedQuantityNull() {
+                return this.IsNull(this.tableMove.ReservedQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReservedQuantityNull() {
+                this[this.tableMove.ReservedQuantityColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -957,6 +1031,8 @@ namespace RalbeRio.Stock.IdentifierSelectBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PrimaryStockpile", "PrimaryStockpile");
             tableMapping.ColumnMappings.Add("SecondaryStockpile", "SecondaryStockpile");
             tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
+            tableMapping.ColumnMappings.Add("MoveDate", "MoveDate");
+            tableMapping.ColumnMappings.Add("ReservedQuantity", "ReservedQuantity");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

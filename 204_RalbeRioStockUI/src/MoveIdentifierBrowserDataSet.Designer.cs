@@ -106,6 +106,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnPrimaryStockpile;
             
+            private global::System.Data.DataColumn columnReservedQuantity;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MoveDataTable() {
                 this.TableName = "Move";
@@ -180,6 +182,13 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReservedQuantityColumn {
+                get {
+                    return this.columnReservedQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -250,6 +259,7 @@ namespace RalbeRio.Stock {
                 this.columnSecondaryStockpile = base.Columns["SecondaryStockpile"];
                 this.columnValid = base.Columns["Valid"];
                 this.columnPrimaryStockpile = base.Columns["PrimaryStockpile"];
+                this.columnReservedQuantity = base.Columns["ReservedQuantity"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -268,6 +278,8 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnValid);
                 this.columnPrimaryStockpile = new global::System.Data.DataColumn("PrimaryStockpile", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPrimaryStockpile);
+                this.columnReservedQuantity = new global::System.Data.DataColumn("ReservedQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReservedQuantity);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -444,6 +456,21 @@ namespace RalbeRio.Stock {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ReservedQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableMove.ReservedQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReservedQuantity\' in table \'Move\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMove.ReservedQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIdentifierInNull() {
                 return this.IsNull(this.tableMove.IdentifierInColumn);
             }
@@ -501,6 +528,16 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPrimaryStockpileNull() {
                 this[this.tableMove.PrimaryStockpileColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReservedQuantityNull() {
+                return this.IsNull(this.tableMove.ReservedQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReservedQuantityNull() {
+                this[this.tableMove.ReservedQuantityColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -918,6 +955,7 @@ namespace RalbeRio.Stock.MoveIdentifierBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("SecondaryStockpile", "SecondaryStockpile");
             tableMapping.ColumnMappings.Add("Valid", "Valid");
             tableMapping.ColumnMappings.Add("PrimaryStockpile", "PrimaryStockpile");
+            tableMapping.ColumnMappings.Add("ReservedQuantity", "ReservedQuantity");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

@@ -510,6 +510,10 @@ namespace RalbeRio.Stock.MoveImport {
 
             private global::System.Data.DataColumn columnCreated;
             
+            private global::System.Data.DataColumn columnAPIUserName;
+            
+            private global::System.Data.DataColumn columnClientId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataCollectionDataTable() {
                 this.TableName = "DataCollection";
@@ -552,6 +556,20 @@ namespace RalbeRio.Stock.MoveImport {
             public global::System.Data.DataColumn CreatedColumn {
                 get {
                     return this.columnCreated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APIUserNameColumn {
+                get {
+                    return this.columnAPIUserName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientIdColumn {
+                get {
+                    return this.columnClientId;
                 }
             }
             
@@ -606,6 +624,8 @@ namespace RalbeRio.Stock.MoveImport {
                 this.columnId = base.Columns["Id"];
                 this.columnCreated = base.Columns["Created"];
                 this.columnReference = base.Columns["Reference"];
+                this.columnAPIUserName = base.Columns["APIUserName"];
+                this.columnClientId = base.Columns["ClientId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -616,6 +636,10 @@ namespace RalbeRio.Stock.MoveImport {
                 base.Columns.Add(this.columnReference);
                 this.columnCreated = new global::System.Data.DataColumn("Created", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreated);
+                this.columnAPIUserName = new global::System.Data.DataColumn("APIUserName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPIUserName);
+                this.columnClientId = new global::System.Data.DataColumn("ClientId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -742,12 +766,62 @@ namespace RalbeRio.Stock.MoveImport {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAPIUserNameNull() {
+                return this.IsNull(this.tableDataCollection.APIUserNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAPIUserNameNull() {
+                this[this.tableDataCollection.APIUserNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientIdNull() {
+                return this.IsNull(this.tableDataCollection.ClientIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientIdNull() {
+                this[this.tableDataCollection.ClientIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableDataCollection.IdColumn]));
                 }
                 set {
                     this[this.tableDataCollection.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string APIUserName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDataCollection.APIUserNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'APIUserName\' in table \'DataCollection\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDataCollection.APIUserNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClientId {
+                get {
+                    try {
+                        return ((string)(this[this.tableDataCollection.ClientIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientId\' in table \'DataCollection\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDataCollection.ClientIdColumn] = value;
                 }
             }
             
@@ -1051,6 +1125,8 @@ namespace RalbeRio.Stock.MoveImport.DataCollectionLookupDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Created", "Created");
             tableMapping.ColumnMappings.Add("Reference", "Reference");
+            tableMapping.ColumnMappings.Add("APIUserName", "APIUserName");
+            tableMapping.ColumnMappings.Add("ClientId", "ClientId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1064,7 +1140,7 @@ namespace RalbeRio.Stock.MoveImport.DataCollectionLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Reference], [Created] FROM dbo.DataCollection WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT DataCollection.[Id], DataCollection.[Reference], DataCollection.[Created], APIUser.[Name] AS APIUserName, DataCollection.[ClientId]\r\nFROM dbo.DataCollection\r\nLEFT OUTER JOIN dbo.APIUser ON APIUser.Id = DataCollection.APIUserId\r\nWHERE (DataCollection.[Id] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -181,6 +181,16 @@ namespace RalbeRio.Stock.Intrastat {
             
             private global::System.Data.DataColumn columnStockMoveId;
             
+            private global::System.Data.DataColumn columnMoveDate;
+            
+            private global::System.Data.DataColumn columnReference;
+            
+            private global::System.Data.DataColumn columnProductName;
+            
+            private global::System.Data.DataColumn columnIntrastatCtOfOriginId;
+            
+            private global::System.Data.DataColumn columnAddresseeVATNumber;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MovesDataTable() {
                 this.TableName = "Moves";
@@ -297,6 +307,41 @@ namespace RalbeRio.Stock.Intrastat {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoveDateColumn {
+                get {
+                    return this.columnMoveDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceColumn {
+                get {
+                    return this.columnReference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductNameColumn {
+                get {
+                    return this.columnProductName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IntrastatCtOfOriginIdColumn {
+                get {
+                    return this.columnIntrastatCtOfOriginId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddresseeVATNumberColumn {
+                get {
+                    return this.columnAddresseeVATNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -379,6 +424,11 @@ namespace RalbeRio.Stock.Intrastat {
                 this.columnIntrastatStatValue = base.Columns["IntrastatStatValue"];
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnStockMoveId = base.Columns["StockMoveId"];
+                this.columnMoveDate = base.Columns["MoveDate"];
+                this.columnReference = base.Columns["Reference"];
+                this.columnProductName = base.Columns["ProductName"];
+                this.columnIntrastatCtOfOriginId = base.Columns["IntrastatCtOfOriginId"];
+                this.columnAddresseeVATNumber = base.Columns["AddresseeVATNumber"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -409,6 +459,16 @@ namespace RalbeRio.Stock.Intrastat {
                 base.Columns.Add(this.columntimestamp);
                 this.columnStockMoveId = new global::System.Data.DataColumn("StockMoveId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockMoveId);
+                this.columnMoveDate = new global::System.Data.DataColumn("MoveDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMoveDate);
+                this.columnReference = new global::System.Data.DataColumn("Reference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReference);
+                this.columnProductName = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductName);
+                this.columnIntrastatCtOfOriginId = new global::System.Data.DataColumn("IntrastatCtOfOriginId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIntrastatCtOfOriginId);
+                this.columnAddresseeVATNumber = new global::System.Data.DataColumn("AddresseeVATNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddresseeVATNumber);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnMoveId}, true));
                 this.columnMoveId.AllowDBNull = false;
@@ -672,6 +732,81 @@ namespace RalbeRio.Stock.Intrastat {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime MoveDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableMoves.MoveDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MoveDate\' in table \'Moves\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMoves.MoveDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Reference {
+                get {
+                    try {
+                        return ((string)(this[this.tableMoves.ReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reference\' in table \'Moves\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMoves.ReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductName {
+                get {
+                    try {
+                        return ((string)(this[this.tableMoves.ProductNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductName\' in table \'Moves\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMoves.ProductNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string IntrastatCtOfOriginId {
+                get {
+                    try {
+                        return ((string)(this[this.tableMoves.IntrastatCtOfOriginIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IntrastatCtOfOriginId\' in table \'Moves\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMoves.IntrastatCtOfOriginIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AddresseeVATNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableMoves.AddresseeVATNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddresseeVATNumber\' in table \'Moves\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMoves.AddresseeVATNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIdNull() {
                 return this.IsNull(this.tableMoves.IdColumn);
             }
@@ -789,6 +924,56 @@ namespace RalbeRio.Stock.Intrastat {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStockMoveIdNull() {
                 this[this.tableMoves.StockMoveIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMoveDateNull() {
+                return this.IsNull(this.tableMoves.MoveDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMoveDateNull() {
+                this[this.tableMoves.MoveDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferenceNull() {
+                return this.IsNull(this.tableMoves.ReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferenceNull() {
+                this[this.tableMoves.ReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductNameNull() {
+                return this.IsNull(this.tableMoves.ProductNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductNameNull() {
+                this[this.tableMoves.ProductNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIntrastatCtOfOriginIdNull() {
+                return this.IsNull(this.tableMoves.IntrastatCtOfOriginIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIntrastatCtOfOriginIdNull() {
+                this[this.tableMoves.IntrastatCtOfOriginIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddresseeVATNumberNull() {
+                return this.IsNull(this.tableMoves.AddresseeVATNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddresseeVATNumberNull() {
+                this[this.tableMoves.AddresseeVATNumberColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1400,6 +1585,8 @@ namespace RalbeRio.Stock.Intrastat {
             
             private global::System.Data.DataColumn columnIntrastatCtOfDispatchId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockCountryDataTable() {
                 this.TableName = "StockCountry";
@@ -1442,6 +1629,13 @@ namespace RalbeRio.Stock.Intrastat {
             public global::System.Data.DataColumn IntrastatCtOfDispatchIdColumn {
                 get {
                     return this.columnIntrastatCtOfDispatchId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -1508,6 +1702,7 @@ namespace RalbeRio.Stock.Intrastat {
                 this.columnId = base.Columns["Id"];
                 this.columnIntrastatBillValue = base.Columns["IntrastatBillValue"];
                 this.columnIntrastatCtOfDispatchId = base.Columns["IntrastatCtOfDispatchId"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1518,6 +1713,8 @@ namespace RalbeRio.Stock.Intrastat {
                 base.Columns.Add(this.columnIntrastatBillValue);
                 this.columnIntrastatCtOfDispatchId = new global::System.Data.DataColumn("IntrastatCtOfDispatchId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIntrastatCtOfDispatchId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1631,6 +1828,21 @@ namespace RalbeRio.Stock.Intrastat {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockCountry.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'StockCountry\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockCountry.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIntrastatBillValueNull() {
                 return this.IsNull(this.tableStockCountry.IntrastatBillValueColumn);
             }
@@ -1648,6 +1860,16 @@ namespace RalbeRio.Stock.Intrastat {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIntrastatCtOfDispatchIdNull() {
                 this[this.tableStockCountry.IntrastatCtOfDispatchIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStockCountry.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStockCountry.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1691,6 +1913,8 @@ namespace RalbeRio.Stock.Intrastat {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnYearNum;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -1719,6 +1943,13 @@ namespace RalbeRio.Stock.Intrastat {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YearNumColumn {
+                get {
+                    return this.columnYearNum;
                 }
             }
             
@@ -1771,12 +2002,15 @@ namespace RalbeRio.Stock.Intrastat {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnYearNum = base.Columns["YearNum"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYearNum);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1862,6 +2096,31 @@ namespace RalbeRio.Stock.Intrastat {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int YearNum {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxYear.YearNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearNum\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.YearNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearNumNull() {
+                return this.IsNull(this.tableTaxYear.YearNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearNumNull() {
+                this[this.tableTaxYear.YearNumColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -1903,6 +2162,8 @@ namespace RalbeRio.Stock.Intrastat {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DivisionDataTable() {
                 this.TableName = "Division";
@@ -1931,6 +2192,13 @@ namespace RalbeRio.Stock.Intrastat {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -1983,12 +2251,15 @@ namespace RalbeRio.Stock.Intrastat {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2072,6 +2343,31 @@ namespace RalbeRio.Stock.Intrastat {
                 set {
                     this[this.tableDivision.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableDivision.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Division\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDivision.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableDivision.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableDivision.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2223,6 +2519,7 @@ namespace RalbeRio.Stock.Intrastat.Intrastat2010ReturnDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxYear";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("YearNum", "YearNum");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2367,6 +2664,7 @@ namespace RalbeRio.Stock.Intrastat.Intrastat2010ReturnDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IntrastatBillValue", "IntrastatBillValue");
             tableMapping.ColumnMappings.Add("IntrastatCtOfDispatchId", "IntrastatCtOfDispatchId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2509,6 +2807,7 @@ namespace RalbeRio.Stock.Intrastat.Intrastat2010ReturnDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Division";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2663,6 +2962,11 @@ namespace RalbeRio.Stock.Intrastat.Intrastat2010ReturnDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("IntrastatStatValue", "IntrastatStatValue");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("StockMoveId", "StockMoveId");
+            tableMapping.ColumnMappings.Add("MoveDate", "MoveDate");
+            tableMapping.ColumnMappings.Add("Reference", "Reference");
+            tableMapping.ColumnMappings.Add("ProductName", "ProductName");
+            tableMapping.ColumnMappings.Add("IntrastatCtOfOriginId", "IntrastatCtOfOriginId");
+            tableMapping.ColumnMappings.Add("AddresseeVATNumber", "AddresseeVATNumber");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

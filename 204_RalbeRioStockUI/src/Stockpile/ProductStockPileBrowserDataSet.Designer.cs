@@ -633,6 +633,8 @@ namespace RalbeRio.Stock.Stockpile {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnLocationName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockPileDataTable() {
                 this.TableName = "StockPile";
@@ -689,6 +691,13 @@ namespace RalbeRio.Stock.Stockpile {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LocationNameColumn {
+                get {
+                    return this.columnLocationName;
                 }
             }
             
@@ -753,6 +762,7 @@ namespace RalbeRio.Stock.Stockpile {
                 this.columnStockName = base.Columns["StockName"];
                 this.columnStockPile = base.Columns["StockPile"];
                 this.columnId = base.Columns["Id"];
+                this.columnLocationName = base.Columns["LocationName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -767,6 +777,8 @@ namespace RalbeRio.Stock.Stockpile {
                 base.Columns.Add(this.columnStockPile);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnLocationName = new global::System.Data.DataColumn("LocationName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLocationName);
                 this.columnStockName.AllowDBNull = false;
                 this.columnId.AllowDBNull = false;
             }
@@ -903,6 +915,21 @@ namespace RalbeRio.Stock.Stockpile {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LocationName {
+                get {
+                    try {
+                        return ((string)(this[this.tableStockPile.LocationNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LocationName\' in table \'StockPile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockPile.LocationNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductNameColumnNull() {
                 return this.IsNull(this.tableStockPile.ProductNameColumnColumn);
             }
@@ -930,6 +957,16 @@ namespace RalbeRio.Stock.Stockpile {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStockPileNull() {
                 this[this.tableStockPile.StockPileColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLocationNameNull() {
+                return this.IsNull(this.tableStockPile.LocationNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLocationNameNull() {
+                this[this.tableStockPile.LocationNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1372,6 +1409,7 @@ namespace RalbeRio.Stock.Stockpile.ProductStockPileBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("StockName", "StockName");
             tableMapping.ColumnMappings.Add("StockPile", "StockPile");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("LocationName", "LocationName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1385,7 +1423,7 @@ namespace RalbeRio.Stock.Stockpile.ProductStockPileBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ISNULL(ProductName.[Value], '(' + CONVERT(nvarchar, Product.Id) + ') ' + @Noname) AS ProductNameColumn, ProductPartNo.[Value] AS PartNoValueColumn, Stock.Name AS StockName, dbo.StockPile(Stock.Id, Product.Id, @StockTime) AS StockPile, Product.Id AS Id FROM Product CROSS JOIN Stock LEFT OUTER JOIN ProductName ON Product.Id = ProductName.ProductId AND ProductName.LanguageId = @LanguageId LEFT OUTER JOIN ProductPartNo ON Product.Id = ProductPartNo.ProductId AND ProductPartNo.PartNoId = @PartNoId WHERE Product.StockManagement = 1 AND ((@ProductNameFilter = '%') OR (ProductName.[Value] LIKE @ProductNameFilter)) AND ((@PartNoFilter = '%') OR (ProductPartNo.[Value] LIKE @PartNoFilter))";
+            this._commandCollection[0].CommandText = "SELECT ISNULL(ProductName.[Value], '(' + CONVERT(nvarchar, Product.Id) + ') ' + @Noname) AS ProductNameColumn, ProductPartNo.[Value] AS PartNoValueColumn, Stock.Name AS StockName, dbo.StockPile(Stock.Id, Product.Id, @StockTime) AS StockPile, Product.Id AS Id, Location.Name AS LocationName FROM Product CROSS JOIN Stock LEFT OUTER JOIN ProductStock ON ProductStock.ProductId = Product.Id AND ProductStock.StockId = Stock.Id LEFT OUTER JOIN Location ON Location.Id = ProductStock.LocationId LEFT OUTER JOIN ProductName ON Product.Id = ProductName.ProductId AND ProductName.LanguageId = @LanguageId LEFT OUTER JOIN ProductPartNo ON Product.Id = ProductPartNo.ProductId AND ProductPartNo.PartNoId = @PartNoId WHERE Product.StockManagement = 1 AND ((@ProductNameFilter = '%') OR (ProductName.[Value] LIKE @ProductNameFilter)) AND ((@PartNoFilter = '%') OR (ProductPartNo.[Value] LIKE @PartNoFilter))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockTime", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
