@@ -27,6 +27,10 @@ namespace RalbeRio.Ledger {
         
         private OpenBalanceDataTable tableOpenBalance;
         
+        private global::System.Data.DataRelation relationfLedgerAccountSheetLedgerItemCollector;
+        
+        private global::System.Data.DataRelation relationfLedgerAccountSheetAttachment;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public LedgerAccountSheetDataSet() {
             this.BeginInit();
@@ -153,6 +157,8 @@ namespace RalbeRio.Ledger {
                     this.tableOpenBalance.InitVars();
                 }
             }
+            this.relationfLedgerAccountSheetLedgerItemCollector = this.Relations["fLedgerAccountSheetLedgerItemCollector"];
+            this.relationfLedgerAccountSheetAttachment = this.Relations["fLedgerAccountSheetAttachment"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -175,6 +181,14 @@ namespace RalbeRio.Ledger {
             base.Tables.Add(this.tableTaxYear);
             this.tableOpenBalance = new OpenBalanceDataTable();
             base.Tables.Add(this.tableOpenBalance);
+            this.relationfLedgerAccountSheetLedgerItemCollector = new global::System.Data.DataRelation("fLedgerAccountSheetLedgerItemCollector", new global::System.Data.DataColumn[] {
+                        this.tableLedgerAccountSheet.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableLedgerItemCollector.LedgerItemIdColumn}, false);
+            this.Relations.Add(this.relationfLedgerAccountSheetLedgerItemCollector);
+            this.relationfLedgerAccountSheetAttachment = new global::System.Data.DataRelation("fLedgerAccountSheetAttachment", new global::System.Data.DataColumn[] {
+                        this.tableLedgerAccountSheet.SrcAvatarIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAttachment.AvatarIdColumn}, false);
+            this.Relations.Add(this.relationfLedgerAccountSheetAttachment);
         }
         
         
@@ -197,6 +211,18 @@ namespace RalbeRio.Ledger {
             private global::System.Data.DataColumn columnAvatarId;
             
             private global::System.Data.DataColumn columnFileName;
+            
+            private global::System.Data.DataColumn columnAttachmentName;
+            
+            private global::System.Data.DataColumn columnFileExtension;
+            
+            private global::System.Data.DataColumn columnIsDefault;
+            
+            private global::System.Data.DataColumn columnIsGenerated;
+            
+            private global::System.Data.DataColumn columnIsSigned;
+            
+            private global::System.Data.DataColumn columnToFileStoreId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AttachmentDataTable() {
@@ -240,6 +266,48 @@ namespace RalbeRio.Ledger {
             public global::System.Data.DataColumn FileNameColumn {
                 get {
                     return this.columnFileName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AttachmentNameColumn {
+                get {
+                    return this.columnAttachmentName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FileExtensionColumn {
+                get {
+                    return this.columnFileExtension;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDefaultColumn {
+                get {
+                    return this.columnIsDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsGeneratedColumn {
+                get {
+                    return this.columnIsGenerated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsSignedColumn {
+                get {
+                    return this.columnIsSigned;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ToFileStoreIdColumn {
+                get {
+                    return this.columnToFileStoreId;
                 }
             }
             
@@ -306,6 +374,12 @@ namespace RalbeRio.Ledger {
                 this.columnId = base.Columns["Id"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnFileName = base.Columns["FileName"];
+                this.columnAttachmentName = base.Columns["AttachmentName"];
+                this.columnFileExtension = base.Columns["FileExtension"];
+                this.columnIsDefault = base.Columns["IsDefault"];
+                this.columnIsGenerated = base.Columns["IsGenerated"];
+                this.columnIsSigned = base.Columns["IsSigned"];
+                this.columnToFileStoreId = base.Columns["ToFileStoreId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -316,6 +390,18 @@ namespace RalbeRio.Ledger {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnFileName = new global::System.Data.DataColumn("FileName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFileName);
+                this.columnAttachmentName = new global::System.Data.DataColumn("AttachmentName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAttachmentName);
+                this.columnFileExtension = new global::System.Data.DataColumn("FileExtension", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFileExtension);
+                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDefault);
+                this.columnIsGenerated = new global::System.Data.DataColumn("IsGenerated", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsGenerated);
+                this.columnIsSigned = new global::System.Data.DataColumn("IsSigned", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsSigned);
+                this.columnToFileStoreId = new global::System.Data.DataColumn("ToFileStoreId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnToFileStoreId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -425,6 +511,96 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AttachmentName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAttachment.AttachmentNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AttachmentName\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.AttachmentNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FileExtension {
+                get {
+                    try {
+                        return ((string)(this[this.tableAttachment.FileExtensionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FileExtension\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.FileExtensionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAttachment.IsDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsDefault\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.IsDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGenerated {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAttachment.IsGeneratedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsGenerated\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.IsGeneratedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSigned {
+                get {
+                    try {
+                        return ((bool)(this[this.tableAttachment.IsSignedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsSigned\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.IsSignedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ToFileStoreId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAttachment.ToFileStoreIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ToFileStoreId\' in table \'Attachment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAttachment.ToFileStoreIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFileNameNull() {
                 return this.IsNull(this.tableAttachment.FileNameColumn);
             }
@@ -432,6 +608,66 @@ namespace RalbeRio.Ledger {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFileNameNull() {
                 this[this.tableAttachment.FileNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAttachmentNameNull() {
+                return this.IsNull(this.tableAttachment.AttachmentNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAttachmentNameNull() {
+                this[this.tableAttachment.AttachmentNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFileExtensionNull() {
+                return this.IsNull(this.tableAttachment.FileExtensionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFileExtensionNull() {
+                this[this.tableAttachment.FileExtensionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsDefaultNull() {
+                return this.IsNull(this.tableAttachment.IsDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsDefaultNull() {
+                this[this.tableAttachment.IsDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsGeneratedNull() {
+                return this.IsNull(this.tableAttachment.IsGeneratedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsGeneratedNull() {
+                this[this.tableAttachment.IsGeneratedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsSignedNull() {
+                return this.IsNull(this.tableAttachment.IsSignedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsSignedNull() {
+                this[this.tableAttachment.IsSignedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsToFileStoreIdNull() {
+                return this.IsNull(this.tableAttachment.ToFileStoreIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetToFileStoreIdNull() {
+                this[this.tableAttachment.ToFileStoreIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -989,6 +1225,58 @@ namespace RalbeRio.Ledger {
             
             private global::System.Data.DataColumn columnCreditAmount;
             
+            private global::System.Data.DataColumn columnLedgerName;
+            
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnOriginalAmount;
+            
+            private global::System.Data.DataColumn columnOriginalDebitAmount;
+            
+            private global::System.Data.DataColumn columnOriginalCreditAmount;
+            
+            private global::System.Data.DataColumn columnContraAccounts;
+            
+            private global::System.Data.DataColumn columnReferenceNumber;
+            
+            private global::System.Data.DataColumn columnPartnerId;
+            
+            private global::System.Data.DataColumn columnLedgerCurrencyId;
+            
+            private global::System.Data.DataColumn columnLedgerItemCurrencyId;
+            
+            private global::System.Data.DataColumn columnLedgerRate;
+            
+            private global::System.Data.DataColumn columnLedgerItemRate;
+            
+            private global::System.Data.DataColumn columnYearOpeningEntry;
+            
+            private global::System.Data.DataColumn columnYearClosingEntry;
+            
+            private global::System.Data.DataColumn columnAccountInLayer;
+            
+            private global::System.Data.DataColumn columnAccountInTaxYear;
+            
+            private global::System.Data.DataColumn columnBookingDateInTaxYear;
+            
+            private global::System.Data.DataColumn columnCompletionDate;
+            
+            private global::System.Data.DataColumn columnEventTypeId;
+            
+            private global::System.Data.DataColumn columnFileId;
+            
+            private global::System.Data.DataColumn columnIsCurrent;
+            
+            private global::System.Data.DataColumn columnItemTypeId;
+            
+            private global::System.Data.DataColumn columnTabletypeId;
+            
+            private global::System.Data.DataColumn columnTypeId;
+            
+            private global::System.Data.DataColumn columnWeek;
+            
+            private global::System.Data.DataColumn columnMonth;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerAccountSheetDataTable() {
                 this.TableName = "LedgerAccountSheet";
@@ -1066,6 +1354,188 @@ namespace RalbeRio.Ledger {
             public global::System.Data.DataColumn CreditAmountColumn {
                 get {
                     return this.columnCreditAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerNameColumn {
+                get {
+                    return this.columnLedgerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OriginalAmountColumn {
+                get {
+                    return this.columnOriginalAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OriginalDebitAmountColumn {
+                get {
+                    return this.columnOriginalDebitAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OriginalCreditAmountColumn {
+                get {
+                    return this.columnOriginalCreditAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContraAccountsColumn {
+                get {
+                    return this.columnContraAccounts;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceNumberColumn {
+                get {
+                    return this.columnReferenceNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerIdColumn {
+                get {
+                    return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerCurrencyIdColumn {
+                get {
+                    return this.columnLedgerCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerItemCurrencyIdColumn {
+                get {
+                    return this.columnLedgerItemCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerRateColumn {
+                get {
+                    return this.columnLedgerRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerItemRateColumn {
+                get {
+                    return this.columnLedgerItemRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YearOpeningEntryColumn {
+                get {
+                    return this.columnYearOpeningEntry;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YearClosingEntryColumn {
+                get {
+                    return this.columnYearClosingEntry;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountInLayerColumn {
+                get {
+                    return this.columnAccountInLayer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountInTaxYearColumn {
+                get {
+                    return this.columnAccountInTaxYear;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookingDateInTaxYearColumn {
+                get {
+                    return this.columnBookingDateInTaxYear;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionDateColumn {
+                get {
+                    return this.columnCompletionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EventTypeIdColumn {
+                get {
+                    return this.columnEventTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FileIdColumn {
+                get {
+                    return this.columnFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsCurrentColumn {
+                get {
+                    return this.columnIsCurrent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemTypeIdColumn {
+                get {
+                    return this.columnItemTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TabletypeIdColumn {
+                get {
+                    return this.columnTabletypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeIdColumn {
+                get {
+                    return this.columnTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WeekColumn {
+                get {
+                    return this.columnWeek;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MonthColumn {
+                get {
+                    return this.columnMonth;
                 }
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1213,6 +1683,32 @@ namespace RalbeRio.Ledger {
                 this.columnName = base.Columns["Name"];
                 this.columnDebitAmount = base.Columns["DebitAmount"];
                 this.columnCreditAmount = base.Columns["CreditAmount"];
+                this.columnLedgerName = base.Columns["LedgerName"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnOriginalAmount = base.Columns["OriginalAmount"];
+                this.columnOriginalDebitAmount = base.Columns["OriginalDebitAmount"];
+                this.columnOriginalCreditAmount = base.Columns["OriginalCreditAmount"];
+                this.columnContraAccounts = base.Columns["ContraAccounts"];
+                this.columnReferenceNumber = base.Columns["ReferenceNumber"];
+                this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnLedgerCurrencyId = base.Columns["LedgerCurrencyId"];
+                this.columnLedgerItemCurrencyId = base.Columns["LedgerItemCurrencyId"];
+                this.columnLedgerRate = base.Columns["LedgerRate"];
+                this.columnLedgerItemRate = base.Columns["LedgerItemRate"];
+                this.columnYearOpeningEntry = base.Columns["YearOpeningEntry"];
+                this.columnYearClosingEntry = base.Columns["YearClosingEntry"];
+                this.columnAccountInLayer = base.Columns["AccountInLayer"];
+                this.columnAccountInTaxYear = base.Columns["AccountInTaxYear"];
+                this.columnBookingDateInTaxYear = base.Columns["BookingDateInTaxYear"];
+                this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnEventTypeId = base.Columns["EventTypeId"];
+                this.columnFileId = base.Columns["FileId"];
+                this.columnIsCurrent = base.Columns["IsCurrent"];
+                this.columnItemTypeId = base.Columns["ItemTypeId"];
+                this.columnTabletypeId = base.Columns["TabletypeId"];
+                this.columnTypeId = base.Columns["TypeId"];
+                this.columnWeek = base.Columns["Week"];
+                this.columnMonth = base.Columns["Month"];
                 this.columnAccountCode = base.Columns["AccountCode"];
                 this.columnLedgerItemId = base.Columns["LedgerItemId"];
                 this.columnLedgerItemName = base.Columns["LedgerItemName"];
@@ -1244,6 +1740,58 @@ namespace RalbeRio.Ledger {
                 base.Columns.Add(this.columnDebitAmount);
                 this.columnCreditAmount = new global::System.Data.DataColumn("CreditAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreditAmount);
+                this.columnLedgerName = new global::System.Data.DataColumn("LedgerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerName);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnOriginalAmount = new global::System.Data.DataColumn("OriginalAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOriginalAmount);
+                this.columnOriginalDebitAmount = new global::System.Data.DataColumn("OriginalDebitAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOriginalDebitAmount);
+                this.columnOriginalCreditAmount = new global::System.Data.DataColumn("OriginalCreditAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOriginalCreditAmount);
+                this.columnContraAccounts = new global::System.Data.DataColumn("ContraAccounts", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContraAccounts);
+                this.columnReferenceNumber = new global::System.Data.DataColumn("ReferenceNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReferenceNumber);
+                this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerId);
+                this.columnLedgerCurrencyId = new global::System.Data.DataColumn("LedgerCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerCurrencyId);
+                this.columnLedgerItemCurrencyId = new global::System.Data.DataColumn("LedgerItemCurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerItemCurrencyId);
+                this.columnLedgerRate = new global::System.Data.DataColumn("LedgerRate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerRate);
+                this.columnLedgerItemRate = new global::System.Data.DataColumn("LedgerItemRate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerItemRate);
+                this.columnYearOpeningEntry = new global::System.Data.DataColumn("YearOpeningEntry", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYearOpeningEntry);
+                this.columnYearClosingEntry = new global::System.Data.DataColumn("YearClosingEntry", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYearClosingEntry);
+                this.columnAccountInLayer = new global::System.Data.DataColumn("AccountInLayer", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountInLayer);
+                this.columnAccountInTaxYear = new global::System.Data.DataColumn("AccountInTaxYear", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAccountInTaxYear);
+                this.columnBookingDateInTaxYear = new global::System.Data.DataColumn("BookingDateInTaxYear", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookingDateInTaxYear);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnEventTypeId = new global::System.Data.DataColumn("EventTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventTypeId);
+                this.columnFileId = new global::System.Data.DataColumn("FileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFileId);
+                this.columnIsCurrent = new global::System.Data.DataColumn("IsCurrent", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsCurrent);
+                this.columnItemTypeId = new global::System.Data.DataColumn("ItemTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemTypeId);
+                this.columnTabletypeId = new global::System.Data.DataColumn("TabletypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTabletypeId);
+                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
+                this.columnWeek = new global::System.Data.DataColumn("Week", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWeek);
+                this.columnMonth = new global::System.Data.DataColumn("Month", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMonth);
                 this.columnAccountId.AllowDBNull = false;
                 this.columnAccountCode = new global::System.Data.DataColumn("AccountCode", typeof(global::System.String), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAccountCode);
@@ -1447,6 +1995,396 @@ namespace RalbeRio.Ledger {
                 }
                 set {
                     this[this.tableLedgerAccountSheet.CreditAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LedgerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerAccountSheet.LedgerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerName\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.LedgerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerAccountSheet.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OriginalAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLedgerAccountSheet.OriginalAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OriginalAmount\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.OriginalAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OriginalDebitAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLedgerAccountSheet.OriginalDebitAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OriginalDebitAmount\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.OriginalDebitAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OriginalCreditAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLedgerAccountSheet.OriginalCreditAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OriginalCreditAmount\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.OriginalCreditAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ContraAccounts {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerAccountSheet.ContraAccountsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContraAccounts\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.ContraAccountsColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ReferenceNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerAccountSheet.ReferenceNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReferenceNumber\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.ReferenceNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PartnerId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerAccountSheet.PartnerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerId\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.PartnerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LedgerCurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerAccountSheet.LedgerCurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerCurrencyId\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.LedgerCurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LedgerItemCurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerAccountSheet.LedgerItemCurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerItemCurrencyId\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.LedgerItemCurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal LedgerRate {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLedgerAccountSheet.LedgerRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerRate\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.LedgerRateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal LedgerItemRate {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLedgerAccountSheet.LedgerItemRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerItemRate\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.LedgerItemRateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool YearOpeningEntry {
+                get {
+                    try {
+                        return ((bool)(this[this.tableLedgerAccountSheet.YearOpeningEntryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearOpeningEntry\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.YearOpeningEntryColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool YearClosingEntry {
+                get {
+                    try {
+                        return ((bool)(this[this.tableLedgerAccountSheet.YearClosingEntryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearClosingEntry\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.YearClosingEntryColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool AccountInLayer {
+                get {
+                    try {
+                        return ((bool)(this[this.tableLedgerAccountSheet.AccountInLayerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountInLayer\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.AccountInLayerColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool AccountInTaxYear {
+                get {
+                    try {
+                        return ((bool)(this[this.tableLedgerAccountSheet.AccountInTaxYearColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountInTaxYear\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.AccountInTaxYearColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BookingDateInTaxYear {
+                get {
+                    try {
+                        return ((bool)(this[this.tableLedgerAccountSheet.BookingDateInTaxYearColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BookingDateInTaxYear\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.BookingDateInTaxYearColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime CompletionDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableLedgerAccountSheet.CompletionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionDate\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.CompletionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int EventTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerAccountSheet.EventTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EventTypeId\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.EventTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int FileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerAccountSheet.FileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FileId\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.FileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrent {
+                get {
+                    try {
+                        return ((bool)(this[this.tableLedgerAccountSheet.IsCurrentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsCurrent\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.IsCurrentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ItemTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerAccountSheet.ItemTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemTypeId\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.ItemTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TabletypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerAccountSheet.TabletypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TabletypeId\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.TabletypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerAccountSheet.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.TypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Week {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerAccountSheet.WeekColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Week\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.WeekColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Month {
+                get {
+                    try {
+                        return ((int)(this[this.tableLedgerAccountSheet.MonthColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Month\' in table \'LedgerAccountSheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerAccountSheet.MonthColumn] = value;
                 }
             }
             
@@ -1797,6 +2735,266 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerNameNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.LedgerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerNameNull() {
+                this[this.tableLedgerAccountSheet.LedgerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableLedgerAccountSheet.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOriginalAmountNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.OriginalAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOriginalAmountNull() {
+                this[this.tableLedgerAccountSheet.OriginalAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOriginalDebitAmountNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.OriginalDebitAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOriginalDebitAmountNull() {
+                this[this.tableLedgerAccountSheet.OriginalDebitAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOriginalCreditAmountNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.OriginalCreditAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOriginalCreditAmountNull() {
+                this[this.tableLedgerAccountSheet.OriginalCreditAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContraAccountsNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.ContraAccountsColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContraAccountsNull() {
+                this[this.tableLedgerAccountSheet.ContraAccountsColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferenceNumberNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.ReferenceNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferenceNumberNull() {
+                this[this.tableLedgerAccountSheet.ReferenceNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerIdNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.PartnerIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerIdNull() {
+                this[this.tableLedgerAccountSheet.PartnerIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerCurrencyIdNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.LedgerCurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerCurrencyIdNull() {
+                this[this.tableLedgerAccountSheet.LedgerCurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerItemCurrencyIdNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.LedgerItemCurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerItemCurrencyIdNull() {
+                this[this.tableLedgerAccountSheet.LedgerItemCurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerRateNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.LedgerRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerRateNull() {
+                this[this.tableLedgerAccountSheet.LedgerRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerItemRateNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.LedgerItemRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerItemRateNull() {
+                this[this.tableLedgerAccountSheet.LedgerItemRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearOpeningEntryNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.YearOpeningEntryColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearOpeningEntryNull() {
+                this[this.tableLedgerAccountSheet.YearOpeningEntryColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearClosingEntryNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.YearClosingEntryColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearClosingEntryNull() {
+                this[this.tableLedgerAccountSheet.YearClosingEntryColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccountInLayerNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.AccountInLayerColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountInLayerNull() {
+                this[this.tableLedgerAccountSheet.AccountInLayerColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccountInTaxYearNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.AccountInTaxYearColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountInTaxYearNull() {
+                this[this.tableLedgerAccountSheet.AccountInTaxYearColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBookingDateInTaxYearNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.BookingDateInTaxYearColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBookingDateInTaxYearNull() {
+                this[this.tableLedgerAccountSheet.BookingDateInTaxYearColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionDateNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.CompletionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionDateNull() {
+                this[this.tableLedgerAccountSheet.CompletionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEventTypeIdNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.EventTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEventTypeIdNull() {
+                this[this.tableLedgerAccountSheet.EventTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFileIdNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.FileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFileIdNull() {
+                this[this.tableLedgerAccountSheet.FileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsCurrentNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.IsCurrentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsCurrentNull() {
+                this[this.tableLedgerAccountSheet.IsCurrentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemTypeIdNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.ItemTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetItemTypeIdNull() {
+                this[this.tableLedgerAccountSheet.ItemTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTabletypeIdNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.TabletypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTabletypeIdNull() {
+                this[this.tableLedgerAccountSheet.TabletypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableLedgerAccountSheet.TypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWeekNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.WeekColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWeekNull() {
+                this[this.tableLedgerAccountSheet.WeekColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMonthNull() {
+                return this.IsNull(this.tableLedgerAccountSheet.MonthColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMonthNull() {
+                this[this.tableLedgerAccountSheet.MonthColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccountIdNull() {
                 return this.IsNull(this.tableLedgerAccountSheet.AccountIdColumn);
             }
@@ -1852,6 +3050,16 @@ namespace RalbeRio.Ledger {
             
             private global::System.Data.DataColumn columnAmount;
             
+            private global::System.Data.DataColumn columnCategoryName;
+            
+            private global::System.Data.DataColumn columnCollectorName;
+            
+            private global::System.Data.DataColumn columnOriginalAmount;
+            
+            private global::System.Data.DataColumn columnIsPercent;
+            
+            private global::System.Data.DataColumn columnPercent;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LedgerItemCollectorDataTable() {
                 this.TableName = "LedgerItemCollector";
@@ -1901,6 +3109,41 @@ namespace RalbeRio.Ledger {
             public global::System.Data.DataColumn AmountColumn {
                 get {
                     return this.columnAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CategoryNameColumn {
+                get {
+                    return this.columnCategoryName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CollectorNameColumn {
+                get {
+                    return this.columnCollectorName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OriginalAmountColumn {
+                get {
+                    return this.columnOriginalAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsPercentColumn {
+                get {
+                    return this.columnIsPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PercentColumn {
+                get {
+                    return this.columnPercent;
                 }
             }
             
@@ -1963,6 +3206,11 @@ namespace RalbeRio.Ledger {
                 this.columnCollectorId = base.Columns["CollectorId"];
                 this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnAmount = base.Columns["Amount"];
+                this.columnCategoryName = base.Columns["CategoryName"];
+                this.columnCollectorName = base.Columns["CollectorName"];
+                this.columnOriginalAmount = base.Columns["OriginalAmount"];
+                this.columnIsPercent = base.Columns["IsPercent"];
+                this.columnPercent = base.Columns["Percent"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1975,6 +3223,16 @@ namespace RalbeRio.Ledger {
                 base.Columns.Add(this.columnCategoryId);
                 this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmount);
+                this.columnCategoryName = new global::System.Data.DataColumn("CategoryName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCategoryName);
+                this.columnCollectorName = new global::System.Data.DataColumn("CollectorName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCollectorName);
+                this.columnOriginalAmount = new global::System.Data.DataColumn("OriginalAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOriginalAmount);
+                this.columnIsPercent = new global::System.Data.DataColumn("IsPercent", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsPercent);
+                this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPercent);
                 this.columnLedgerItemId.AllowDBNull = false;
                 this.columnCollectorId.AllowDBNull = false;
             }
@@ -2096,6 +3354,81 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CategoryName {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerItemCollector.CategoryNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryName\' in table \'LedgerItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerItemCollector.CategoryNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CollectorName {
+                get {
+                    try {
+                        return ((string)(this[this.tableLedgerItemCollector.CollectorNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CollectorName\' in table \'LedgerItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerItemCollector.CollectorNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OriginalAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLedgerItemCollector.OriginalAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OriginalAmount\' in table \'LedgerItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerItemCollector.OriginalAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPercent {
+                get {
+                    try {
+                        return ((bool)(this[this.tableLedgerItemCollector.IsPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsPercent\' in table \'LedgerItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerItemCollector.IsPercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Percent {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLedgerItemCollector.PercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Percent\' in table \'LedgerItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLedgerItemCollector.PercentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCategoryIdNull() {
                 return this.IsNull(this.tableLedgerItemCollector.CategoryIdColumn);
             }
@@ -2113,6 +3446,56 @@ namespace RalbeRio.Ledger {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAmountNull() {
                 this[this.tableLedgerItemCollector.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCategoryNameNull() {
+                return this.IsNull(this.tableLedgerItemCollector.CategoryNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCategoryNameNull() {
+                this[this.tableLedgerItemCollector.CategoryNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCollectorNameNull() {
+                return this.IsNull(this.tableLedgerItemCollector.CollectorNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCollectorNameNull() {
+                this[this.tableLedgerItemCollector.CollectorNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOriginalAmountNull() {
+                return this.IsNull(this.tableLedgerItemCollector.OriginalAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOriginalAmountNull() {
+                this[this.tableLedgerItemCollector.OriginalAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsPercentNull() {
+                return this.IsNull(this.tableLedgerItemCollector.IsPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsPercentNull() {
+                this[this.tableLedgerItemCollector.IsPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPercentNull() {
+                return this.IsNull(this.tableLedgerItemCollector.PercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPercentNull() {
+                this[this.tableLedgerItemCollector.PercentColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2163,6 +3546,8 @@ namespace RalbeRio.Ledger {
             private global::System.Data.DataColumn columnStartDate;
             
             private global::System.Data.DataColumn columnEndDate;
+            
+            private global::System.Data.DataColumn columnParallelBooking;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
@@ -2220,6 +3605,13 @@ namespace RalbeRio.Ledger {
             public global::System.Data.DataColumn EndDateColumn {
                 get {
                     return this.columnEndDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ParallelBookingColumn {
+                get {
+                    return this.columnParallelBooking;
                 }
             }
             
@@ -2290,6 +3682,7 @@ namespace RalbeRio.Ledger {
                 this.columnCurrencyId = base.Columns["CurrencyId"];
                 this.columnStartDate = base.Columns["StartDate"];
                 this.columnEndDate = base.Columns["EndDate"];
+                this.columnParallelBooking = base.Columns["ParallelBooking"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2304,6 +3697,8 @@ namespace RalbeRio.Ledger {
                 base.Columns.Add(this.columnStartDate);
                 this.columnEndDate = new global::System.Data.DataColumn("EndDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEndDate);
+                this.columnParallelBooking = new global::System.Data.DataColumn("ParallelBooking", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnParallelBooking);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -2443,6 +3838,21 @@ namespace RalbeRio.Ledger {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ParallelBooking {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTaxYear.ParallelBookingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ParallelBooking\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.ParallelBookingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCurrencyIdNull() {
                 return this.IsNull(this.tableTaxYear.CurrencyIdColumn);
             }
@@ -2470,6 +3880,16 @@ namespace RalbeRio.Ledger {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEndDateNull() {
                 this[this.tableTaxYear.EndDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsParallelBookingNull() {
+                return this.IsNull(this.tableTaxYear.ParallelBookingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetParallelBookingNull() {
+                this[this.tableTaxYear.ParallelBookingColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2835,6 +4255,7 @@ namespace RalbeRio.Ledger.LedgerAccountSheetDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
             tableMapping.ColumnMappings.Add("StartDate", "StartDate");
             tableMapping.ColumnMappings.Add("EndDate", "EndDate");
+            tableMapping.ColumnMappings.Add("ParallelBooking", "ParallelBooking");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2848,7 +4269,7 @@ namespace RalbeRio.Ledger.LedgerAccountSheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, CurrencyId, StartDate, EndDate FROM dbo.TaxYear ORDER BY Name DESC";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, CurrencyId, StartDate, EndDate, ParallelBooking FROM dbo.TaxYear ORDER BY Name DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -3004,6 +4425,32 @@ namespace RalbeRio.Ledger.LedgerAccountSheetDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("DebitAmount", "DebitAmount");
             tableMapping.ColumnMappings.Add("CreditAmount", "CreditAmount");
+            tableMapping.ColumnMappings.Add("LedgerName", "LedgerName");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("OriginalAmount", "OriginalAmount");
+            tableMapping.ColumnMappings.Add("OriginalDebitAmount", "OriginalDebitAmount");
+            tableMapping.ColumnMappings.Add("OriginalCreditAmount", "OriginalCreditAmount");
+            tableMapping.ColumnMappings.Add("ContraAccounts", "ContraAccounts");
+            tableMapping.ColumnMappings.Add("ReferenceNumber", "ReferenceNumber");
+            tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("LedgerCurrencyId", "LedgerCurrencyId");
+            tableMapping.ColumnMappings.Add("LedgerItemCurrencyId", "LedgerItemCurrencyId");
+            tableMapping.ColumnMappings.Add("LedgerRate", "LedgerRate");
+            tableMapping.ColumnMappings.Add("LedgerItemRate", "LedgerItemRate");
+            tableMapping.ColumnMappings.Add("YearOpeningEntry", "YearOpeningEntry");
+            tableMapping.ColumnMappings.Add("YearClosingEntry", "YearClosingEntry");
+            tableMapping.ColumnMappings.Add("AccountInLayer", "AccountInLayer");
+            tableMapping.ColumnMappings.Add("AccountInTaxYear", "AccountInTaxYear");
+            tableMapping.ColumnMappings.Add("BookingDateInTaxYear", "BookingDateInTaxYear");
+            tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
+            tableMapping.ColumnMappings.Add("EventTypeId", "EventTypeId");
+            tableMapping.ColumnMappings.Add("FileId", "FileId");
+            tableMapping.ColumnMappings.Add("IsCurrent", "IsCurrent");
+            tableMapping.ColumnMappings.Add("ItemTypeId", "ItemTypeId");
+            tableMapping.ColumnMappings.Add("TabletypeId", "TabletypeId");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
+            tableMapping.ColumnMappings.Add("Week", "Week");
+            tableMapping.ColumnMappings.Add("Month", "Month");
             this._adapter.TableMappings.Add(tableMapping);
         }
         

@@ -9350,6 +9350,8 @@ namespace RalbeRio.Ledger {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnParallelBooking;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -9385,6 +9387,13 @@ namespace RalbeRio.Ledger {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ParallelBookingColumn {
+                get {
+                    return this.columnParallelBooking;
                 }
             }
             
@@ -9449,6 +9458,7 @@ namespace RalbeRio.Ledger {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnParallelBooking = base.Columns["ParallelBooking"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9457,6 +9467,8 @@ namespace RalbeRio.Ledger {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnParallelBooking = new global::System.Data.DataColumn("ParallelBooking", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnParallelBooking);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -9548,6 +9560,31 @@ namespace RalbeRio.Ledger {
                 set {
                     this[this.tableTaxYear.NameColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ParallelBooking {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTaxYear.ParallelBookingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ParallelBooking\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.ParallelBookingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsParallelBookingNull() {
+                return this.IsNull(this.tableTaxYear.ParallelBookingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetParallelBookingNull() {
+                this[this.tableTaxYear.ParallelBookingColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -9700,6 +9737,7 @@ namespace RalbeRio.Ledger.LedgerExtractMonthlyViewerDataSetTableAdapters {
             tableMapping.DataSetTable = "TaxYear";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("ParallelBooking", "ParallelBooking");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -9713,7 +9751,7 @@ namespace RalbeRio.Ledger.LedgerExtractMonthlyViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.TaxYear ORDER BY Name DESC";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, ParallelBooking FROM dbo.TaxYear ORDER BY Name DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -123,6 +123,8 @@ namespace RalbeRio.Ledger.Reports {
             
             private global::System.Data.DataColumn columnEndDate;
             
+            private global::System.Data.DataColumn columnParallelBooking;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -179,6 +181,13 @@ namespace RalbeRio.Ledger.Reports {
             public global::System.Data.DataColumn EndDateColumn {
                 get {
                     return this.columnEndDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ParallelBookingColumn {
+                get {
+                    return this.columnParallelBooking;
                 }
             }
             
@@ -249,6 +258,7 @@ namespace RalbeRio.Ledger.Reports {
                 this.columnCurrencyId = base.Columns["CurrencyId"];
                 this.columnStartDate = base.Columns["StartDate"];
                 this.columnEndDate = base.Columns["EndDate"];
+                this.columnParallelBooking = base.Columns["ParallelBooking"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -263,6 +273,8 @@ namespace RalbeRio.Ledger.Reports {
                 base.Columns.Add(this.columnStartDate);
                 this.columnEndDate = new global::System.Data.DataColumn("EndDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEndDate);
+                this.columnParallelBooking = new global::System.Data.DataColumn("ParallelBooking", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnParallelBooking);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -402,6 +414,21 @@ namespace RalbeRio.Ledger.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ParallelBooking {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTaxYear.ParallelBookingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ParallelBooking\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.ParallelBookingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCurrencyIdNull() {
                 return this.IsNull(this.tableTaxYear.CurrencyIdColumn);
             }
@@ -429,6 +456,16 @@ namespace RalbeRio.Ledger.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEndDateNull() {
                 this[this.tableTaxYear.EndDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsParallelBookingNull() {
+                return this.IsNull(this.tableTaxYear.ParallelBookingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetParallelBookingNull() {
+                this[this.tableTaxYear.ParallelBookingColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1303,6 +1340,7 @@ namespace RalbeRio.Ledger.Reports.AccountCollectorPrintDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
             tableMapping.ColumnMappings.Add("StartDate", "StartDate");
             tableMapping.ColumnMappings.Add("EndDate", "EndDate");
+            tableMapping.ColumnMappings.Add("ParallelBooking", "ParallelBooking");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1316,7 +1354,7 @@ namespace RalbeRio.Ledger.Reports.AccountCollectorPrintDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, CurrencyId, StartDate, EndDate FROM dbo.TaxYear ORDER BY Name DESC";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, CurrencyId, StartDate, EndDate, ParallelBooking FROM dbo.TaxYear ORDER BY Name DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

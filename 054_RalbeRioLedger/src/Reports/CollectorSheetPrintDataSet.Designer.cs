@@ -144,6 +144,8 @@ namespace RalbeRio.Ledger.Reports {
             
             private global::System.Data.DataColumn columnEndDate;
             
+            private global::System.Data.DataColumn columnParallelBooking;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -200,6 +202,13 @@ namespace RalbeRio.Ledger.Reports {
             public global::System.Data.DataColumn EndDateColumn {
                 get {
                     return this.columnEndDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ParallelBookingColumn {
+                get {
+                    return this.columnParallelBooking;
                 }
             }
             
@@ -270,6 +279,7 @@ namespace RalbeRio.Ledger.Reports {
                 this.columnCurrencyId = base.Columns["CurrencyId"];
                 this.columnStartDate = base.Columns["StartDate"];
                 this.columnEndDate = base.Columns["EndDate"];
+                this.columnParallelBooking = base.Columns["ParallelBooking"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -284,6 +294,8 @@ namespace RalbeRio.Ledger.Reports {
                 base.Columns.Add(this.columnStartDate);
                 this.columnEndDate = new global::System.Data.DataColumn("EndDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEndDate);
+                this.columnParallelBooking = new global::System.Data.DataColumn("ParallelBooking", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnParallelBooking);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -423,6 +435,21 @@ namespace RalbeRio.Ledger.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ParallelBooking {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTaxYear.ParallelBookingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ParallelBooking\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.ParallelBookingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCurrencyIdNull() {
                 return this.IsNull(this.tableTaxYear.CurrencyIdColumn);
             }
@@ -450,6 +477,16 @@ namespace RalbeRio.Ledger.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEndDateNull() {
                 this[this.tableTaxYear.EndDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsParallelBookingNull() {
+                return this.IsNull(this.tableTaxYear.ParallelBookingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetParallelBookingNull() {
+                this[this.tableTaxYear.ParallelBookingColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1733,6 +1770,7 @@ namespace RalbeRio.Ledger.Reports.CollectorSheetPrintDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
             tableMapping.ColumnMappings.Add("StartDate", "StartDate");
             tableMapping.ColumnMappings.Add("EndDate", "EndDate");
+            tableMapping.ColumnMappings.Add("ParallelBooking", "ParallelBooking");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1746,7 +1784,7 @@ namespace RalbeRio.Ledger.Reports.CollectorSheetPrintDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, CurrencyId, StartDate, EndDate FROM dbo.TaxYear ORDER BY Name DESC";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, CurrencyId, StartDate, EndDate, ParallelBooking FROM dbo.TaxYear ORDER BY Name DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
