@@ -22839,6 +22839,8 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnToVoucherNum;
             
+            private global::System.Data.DataColumn columnFromVoucherNum;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceLinkInvoiceLookupDataTable() {
                 this.TableName = "InvoiceLinkInvoiceLookup";
@@ -22888,6 +22890,13 @@ namespace RalbeRio.Invoice {
             public global::System.Data.DataColumn ToVoucherNumColumn {
                 get {
                     return this.columnToVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FromVoucherNumColumn {
+                get {
+                    return this.columnFromVoucherNum;
                 }
             }
             
@@ -22950,6 +22959,7 @@ namespace RalbeRio.Invoice {
                 this.columnToInvoiceId = base.Columns["ToInvoiceId"];
                 this.columnMode = base.Columns["Mode"];
                 this.columnToVoucherNum = base.Columns["ToVoucherNum"];
+                this.columnFromVoucherNum = base.Columns["FromVoucherNum"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -22962,6 +22972,8 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnMode);
                 this.columnToVoucherNum = new global::System.Data.DataColumn("ToVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnToVoucherNum);
+                this.columnFromVoucherNum = new global::System.Data.DataColumn("FromVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFromVoucherNum);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -23091,6 +23103,21 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FromVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceLinkInvoiceLookup.FromVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FromVoucherNum\' in table \'InvoiceLinkInvoiceLookup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceLinkInvoiceLookup.FromVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFromInvoiceIdNull() {
                 return this.IsNull(this.tableInvoiceLinkInvoiceLookup.FromInvoiceIdColumn);
             }
@@ -23128,6 +23155,16 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetToVoucherNumNull() {
                 this[this.tableInvoiceLinkInvoiceLookup.ToVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFromVoucherNumNull() {
+                return this.IsNull(this.tableInvoiceLinkInvoiceLookup.FromVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFromVoucherNumNull() {
+                this[this.tableInvoiceLinkInvoiceLookup.FromVoucherNumColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -40414,6 +40451,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ToInvoiceId", "ToInvoiceId");
             tableMapping.ColumnMappings.Add("Mode", "Mode");
             tableMapping.ColumnMappings.Add("ToVoucherNum", "ToVoucherNum");
+            tableMapping.ColumnMappings.Add("FromVoucherNum", "FromVoucherNum");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -40427,7 +40465,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT l.FromInvoiceId, l.ToInvoiceId, l.Mode, t.VoucherNum AS ToVoucherNum\r\nFROM dbo.InvoiceLinkInvoice l\r\nINNER JOIN dbo.Invoice t ON t.Id = l.ToInvoiceId\r\nWHERE (l.FromInvoiceId = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT l.FromInvoiceId, l.ToInvoiceId, l.Mode, t.VoucherNum AS ToVoucherNum, fi.VoucherNum AS FromVoucherNum\r\nFROM dbo.InvoiceLinkInvoice l\r\nINNER JOIN dbo.Invoice t ON t.Id = l.ToInvoiceId\r\nINNER JOIN dbo.Invoice fi ON fi.Id = l.FromInvoiceId\r\nWHERE (l.FromInvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -196,6 +196,82 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnInvoiceFileId;
             
+            private global::System.Data.DataColumn columnCompletionDate;
+            
+            private global::System.Data.DataColumn columnFulfilmentDate;
+            
+            private global::System.Data.DataColumn columnDueDate;
+            
+            private global::System.Data.DataColumn columnAgentPartnerName;
+            
+            private global::System.Data.DataColumn columnCity;
+            
+            private global::System.Data.DataColumn columnClientPartNo;
+            
+            private global::System.Data.DataColumn columnCountryId;
+            
+            private global::System.Data.DataColumn columnCreditAccount;
+            
+            private global::System.Data.DataColumn columnDebitAccount;
+            
+            private global::System.Data.DataColumn columnEcoTaxCode;
+            
+            private global::System.Data.DataColumn columnInvoiceItemPropertyValue;
+            
+            private global::System.Data.DataColumn columnPaymentName;
+            
+            private global::System.Data.DataColumn columnProductBundleName;
+            
+            private global::System.Data.DataColumn columnStockName;
+            
+            private global::System.Data.DataColumn columnTaxShortName;
+            
+            private global::System.Data.DataColumn columnTaxTypeName;
+            
+            private global::System.Data.DataColumn columnTaxYearName;
+            
+            private global::System.Data.DataColumn columnTransportModeName;
+            
+            private global::System.Data.DataColumn columnZip;
+            
+            private global::System.Data.DataColumn columnContinousFulfilment;
+            
+            private global::System.Data.DataColumn columnDeposit;
+            
+            private global::System.Data.DataColumn columnElectronic;
+            
+            private global::System.Data.DataColumn columnBaseAmount;
+            
+            private global::System.Data.DataColumn columnBaseTax;
+            
+            private global::System.Data.DataColumn columnBaseTotal;
+            
+            private global::System.Data.DataColumn columnBaseUnitPrice;
+            
+            private global::System.Data.DataColumn columnOffTax;
+            
+            private global::System.Data.DataColumn columnOffTotal;
+            
+            private global::System.Data.DataColumn columnOffUnitPrice;
+            
+            private global::System.Data.DataColumn columnInterestAmount;
+            
+            private global::System.Data.DataColumn columnInterestTax;
+            
+            private global::System.Data.DataColumn columnInterestTotal;
+            
+            private global::System.Data.DataColumn columnInterestUnitPrice;
+            
+            private global::System.Data.DataColumn columnTransactionTypeId;
+            
+            private global::System.Data.DataColumn columnNoteDefault;
+            
+            private global::System.Data.DataColumn columnNoteForeign;
+            
+            private global::System.Data.DataColumn columnDRSType;
+            
+            private global::System.Data.DataColumn columnDRSValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceItemDataTable() {
                 this.TableName = "InvoiceItem";
@@ -431,6 +507,272 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionDateColumn {
+                get {
+                    return this.columnCompletionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FulfilmentDateColumn {
+                get {
+                    return this.columnFulfilmentDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DueDateColumn {
+                get {
+                    return this.columnDueDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AgentPartnerNameColumn {
+                get {
+                    return this.columnAgentPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientPartNoColumn {
+                get {
+                    return this.columnClientPartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryIdColumn {
+                get {
+                    return this.columnCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreditAccountColumn {
+                get {
+                    return this.columnCreditAccount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DebitAccountColumn {
+                get {
+                    return this.columnDebitAccount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EcoTaxCodeColumn {
+                get {
+                    return this.columnEcoTaxCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceItemPropertyValueColumn {
+                get {
+                    return this.columnInvoiceItemPropertyValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PaymentNameColumn {
+                get {
+                    return this.columnPaymentName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductBundleNameColumn {
+                get {
+                    return this.columnProductBundleName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockNameColumn {
+                get {
+                    return this.columnStockName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxShortNameColumn {
+                get {
+                    return this.columnTaxShortName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxTypeNameColumn {
+                get {
+                    return this.columnTaxTypeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxYearNameColumn {
+                get {
+                    return this.columnTaxYearName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransportModeNameColumn {
+                get {
+                    return this.columnTransportModeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZipColumn {
+                get {
+                    return this.columnZip;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContinousFulfilmentColumn {
+                get {
+                    return this.columnContinousFulfilment;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepositColumn {
+                get {
+                    return this.columnDeposit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ElectronicColumn {
+                get {
+                    return this.columnElectronic;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BaseAmountColumn {
+                get {
+                    return this.columnBaseAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BaseTaxColumn {
+                get {
+                    return this.columnBaseTax;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BaseTotalColumn {
+                get {
+                    return this.columnBaseTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BaseUnitPriceColumn {
+                get {
+                    return this.columnBaseUnitPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OffTaxColumn {
+                get {
+                    return this.columnOffTax;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OffTotalColumn {
+                get {
+                    return this.columnOffTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OffUnitPriceColumn {
+                get {
+                    return this.columnOffUnitPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InterestAmountColumn {
+                get {
+                    return this.columnInterestAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InterestTaxColumn {
+                get {
+                    return this.columnInterestTax;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InterestTotalColumn {
+                get {
+                    return this.columnInterestTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InterestUnitPriceColumn {
+                get {
+                    return this.columnInterestUnitPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransactionTypeIdColumn {
+                get {
+                    return this.columnTransactionTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoteDefaultColumn {
+                get {
+                    return this.columnNoteDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoteForeignColumn {
+                get {
+                    return this.columnNoteForeign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DRSTypeColumn {
+                get {
+                    return this.columnDRSType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DRSValueColumn {
+                get {
+                    return this.columnDRSValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -542,6 +884,44 @@ namespace RalbeRio.Invoice {
                 this.columnInvoiceId = base.Columns["InvoiceId"];
                 this.columnItemId = base.Columns["ItemId"];
                 this.columnInvoiceFileId = base.Columns["InvoiceFileId"];
+                this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnFulfilmentDate = base.Columns["FulfilmentDate"];
+                this.columnDueDate = base.Columns["DueDate"];
+                this.columnAgentPartnerName = base.Columns["AgentPartnerName"];
+                this.columnCity = base.Columns["City"];
+                this.columnClientPartNo = base.Columns["ClientPartNo"];
+                this.columnCountryId = base.Columns["CountryId"];
+                this.columnCreditAccount = base.Columns["CreditAccount"];
+                this.columnDebitAccount = base.Columns["DebitAccount"];
+                this.columnEcoTaxCode = base.Columns["EcoTaxCode"];
+                this.columnInvoiceItemPropertyValue = base.Columns["InvoiceItemPropertyValue"];
+                this.columnPaymentName = base.Columns["PaymentName"];
+                this.columnProductBundleName = base.Columns["ProductBundleName"];
+                this.columnStockName = base.Columns["StockName"];
+                this.columnTaxShortName = base.Columns["TaxShortName"];
+                this.columnTaxTypeName = base.Columns["TaxTypeName"];
+                this.columnTaxYearName = base.Columns["TaxYearName"];
+                this.columnTransportModeName = base.Columns["TransportModeName"];
+                this.columnZip = base.Columns["Zip"];
+                this.columnContinousFulfilment = base.Columns["ContinousFulfilment"];
+                this.columnDeposit = base.Columns["Deposit"];
+                this.columnElectronic = base.Columns["Electronic"];
+                this.columnBaseAmount = base.Columns["BaseAmount"];
+                this.columnBaseTax = base.Columns["BaseTax"];
+                this.columnBaseTotal = base.Columns["BaseTotal"];
+                this.columnBaseUnitPrice = base.Columns["BaseUnitPrice"];
+                this.columnOffTax = base.Columns["OffTax"];
+                this.columnOffTotal = base.Columns["OffTotal"];
+                this.columnOffUnitPrice = base.Columns["OffUnitPrice"];
+                this.columnInterestAmount = base.Columns["InterestAmount"];
+                this.columnInterestTax = base.Columns["InterestTax"];
+                this.columnInterestTotal = base.Columns["InterestTotal"];
+                this.columnInterestUnitPrice = base.Columns["InterestUnitPrice"];
+                this.columnTransactionTypeId = base.Columns["TransactionTypeId"];
+                this.columnNoteDefault = base.Columns["NoteDefault"];
+                this.columnNoteForeign = base.Columns["NoteForeign"];
+                this.columnDRSType = base.Columns["DRSType"];
+                this.columnDRSValue = base.Columns["DRSValue"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -608,6 +988,82 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnItemId);
                 this.columnInvoiceFileId = new global::System.Data.DataColumn("InvoiceFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceFileId);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnFulfilmentDate = new global::System.Data.DataColumn("FulfilmentDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFulfilmentDate);
+                this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueDate);
+                this.columnAgentPartnerName = new global::System.Data.DataColumn("AgentPartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAgentPartnerName);
+                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCity);
+                this.columnClientPartNo = new global::System.Data.DataColumn("ClientPartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientPartNo);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryId);
+                this.columnCreditAccount = new global::System.Data.DataColumn("CreditAccount", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreditAccount);
+                this.columnDebitAccount = new global::System.Data.DataColumn("DebitAccount", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDebitAccount);
+                this.columnEcoTaxCode = new global::System.Data.DataColumn("EcoTaxCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEcoTaxCode);
+                this.columnInvoiceItemPropertyValue = new global::System.Data.DataColumn("InvoiceItemPropertyValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceItemPropertyValue);
+                this.columnPaymentName = new global::System.Data.DataColumn("PaymentName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentName);
+                this.columnProductBundleName = new global::System.Data.DataColumn("ProductBundleName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductBundleName);
+                this.columnStockName = new global::System.Data.DataColumn("StockName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockName);
+                this.columnTaxShortName = new global::System.Data.DataColumn("TaxShortName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxShortName);
+                this.columnTaxTypeName = new global::System.Data.DataColumn("TaxTypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxTypeName);
+                this.columnTaxYearName = new global::System.Data.DataColumn("TaxYearName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearName);
+                this.columnTransportModeName = new global::System.Data.DataColumn("TransportModeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransportModeName);
+                this.columnZip = new global::System.Data.DataColumn("Zip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZip);
+                this.columnContinousFulfilment = new global::System.Data.DataColumn("ContinousFulfilment", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContinousFulfilment);
+                this.columnDeposit = new global::System.Data.DataColumn("Deposit", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeposit);
+                this.columnElectronic = new global::System.Data.DataColumn("Electronic", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnElectronic);
+                this.columnBaseAmount = new global::System.Data.DataColumn("BaseAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBaseAmount);
+                this.columnBaseTax = new global::System.Data.DataColumn("BaseTax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBaseTax);
+                this.columnBaseTotal = new global::System.Data.DataColumn("BaseTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBaseTotal);
+                this.columnBaseUnitPrice = new global::System.Data.DataColumn("BaseUnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBaseUnitPrice);
+                this.columnOffTax = new global::System.Data.DataColumn("OffTax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOffTax);
+                this.columnOffTotal = new global::System.Data.DataColumn("OffTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOffTotal);
+                this.columnOffUnitPrice = new global::System.Data.DataColumn("OffUnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOffUnitPrice);
+                this.columnInterestAmount = new global::System.Data.DataColumn("InterestAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInterestAmount);
+                this.columnInterestTax = new global::System.Data.DataColumn("InterestTax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInterestTax);
+                this.columnInterestTotal = new global::System.Data.DataColumn("InterestTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInterestTotal);
+                this.columnInterestUnitPrice = new global::System.Data.DataColumn("InterestUnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInterestUnitPrice);
+                this.columnTransactionTypeId = new global::System.Data.DataColumn("TransactionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransactionTypeId);
+                this.columnNoteDefault = new global::System.Data.DataColumn("NoteDefault", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNoteDefault);
+                this.columnNoteForeign = new global::System.Data.DataColumn("NoteForeign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNoteForeign);
+                this.columnDRSType = new global::System.Data.DataColumn("DRSType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDRSType);
+                this.columnDRSValue = new global::System.Data.DataColumn("DRSValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDRSValue);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1127,6 +1583,576 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime CompletionDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableInvoiceItem.CompletionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionDate\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.CompletionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime FulfilmentDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableInvoiceItem.FulfilmentDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FulfilmentDate\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.FulfilmentDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DueDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableInvoiceItem.DueDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DueDate\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.DueDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AgentPartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.AgentPartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AgentPartnerName\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.AgentPartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.CityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'City\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.CityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClientPartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.ClientPartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientPartNo\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.ClientPartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CountryId {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.CountryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.CountryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CreditAccount {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.CreditAccountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CreditAccount\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.CreditAccountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DebitAccount {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.DebitAccountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DebitAccount\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.DebitAccountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EcoTaxCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.EcoTaxCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EcoTaxCode\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.EcoTaxCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InvoiceItemPropertyValue {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.InvoiceItemPropertyValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceItemPropertyValue\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.InvoiceItemPropertyValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PaymentName {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.PaymentNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PaymentName\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.PaymentNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductBundleName {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.ProductBundleNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductBundleName\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.ProductBundleNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StockName {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.StockNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockName\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.StockNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxShortName {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.TaxShortNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxShortName\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.TaxShortNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxTypeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.TaxTypeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxTypeName\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.TaxTypeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaxYearName {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.TaxYearNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearName\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.TaxYearNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TransportModeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.TransportModeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransportModeName\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.TransportModeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Zip {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.ZipColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Zip\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.ZipColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ContinousFulfilment {
+                get {
+                    try {
+                        return ((bool)(this[this.tableInvoiceItem.ContinousFulfilmentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContinousFulfilment\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.ContinousFulfilmentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Deposit {
+                get {
+                    try {
+                        return ((bool)(this[this.tableInvoiceItem.DepositColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Deposit\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.DepositColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Electronic {
+                get {
+                    try {
+                        return ((bool)(this[this.tableInvoiceItem.ElectronicColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Electronic\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.ElectronicColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BaseAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableInvoiceItem.BaseAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BaseAmount\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.BaseAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BaseTax {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableInvoiceItem.BaseTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BaseTax\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.BaseTaxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BaseTotal {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableInvoiceItem.BaseTotalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BaseTotal\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.BaseTotalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BaseUnitPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableInvoiceItem.BaseUnitPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BaseUnitPrice\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.BaseUnitPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OffTax {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableInvoiceItem.OffTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OffTax\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.OffTaxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OffTotal {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableInvoiceItem.OffTotalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OffTotal\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.OffTotalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OffUnitPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableInvoiceItem.OffUnitPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OffUnitPrice\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.OffUnitPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal InterestAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableInvoiceItem.InterestAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InterestAmount\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.InterestAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal InterestTax {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableInvoiceItem.InterestTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InterestTax\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.InterestTaxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal InterestTotal {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableInvoiceItem.InterestTotalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InterestTotal\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.InterestTotalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal InterestUnitPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableInvoiceItem.InterestUnitPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InterestUnitPrice\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.InterestUnitPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TransactionTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableInvoiceItem.TransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransactionTypeId\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.TransactionTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NoteDefault {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.NoteDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NoteDefault\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.NoteDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NoteForeign {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceItem.NoteForeignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NoteForeign\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.NoteForeignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DRSType {
+                get {
+                    try {
+                        return ((int)(this[this.tableInvoiceItem.DRSTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DRSType\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.DRSTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal DRSValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableInvoiceItem.DRSValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DRSValue\' in table \'InvoiceItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceItem.DRSValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPartnerNameNull() {
                 return this.IsNull(this.tableInvoiceItem.PartnerNameColumn);
             }
@@ -1424,6 +2450,386 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetItemIdNull() {
                 this[this.tableInvoiceItem.ItemIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionDateNull() {
+                return this.IsNull(this.tableInvoiceItem.CompletionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionDateNull() {
+                this[this.tableInvoiceItem.CompletionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFulfilmentDateNull() {
+                return this.IsNull(this.tableInvoiceItem.FulfilmentDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFulfilmentDateNull() {
+                this[this.tableInvoiceItem.FulfilmentDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDueDateNull() {
+                return this.IsNull(this.tableInvoiceItem.DueDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDueDateNull() {
+                this[this.tableInvoiceItem.DueDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAgentPartnerNameNull() {
+                return this.IsNull(this.tableInvoiceItem.AgentPartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAgentPartnerNameNull() {
+                this[this.tableInvoiceItem.AgentPartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCityNull() {
+                return this.IsNull(this.tableInvoiceItem.CityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCityNull() {
+                this[this.tableInvoiceItem.CityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientPartNoNull() {
+                return this.IsNull(this.tableInvoiceItem.ClientPartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientPartNoNull() {
+                this[this.tableInvoiceItem.ClientPartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryIdNull() {
+                return this.IsNull(this.tableInvoiceItem.CountryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryIdNull() {
+                this[this.tableInvoiceItem.CountryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreditAccountNull() {
+                return this.IsNull(this.tableInvoiceItem.CreditAccountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreditAccountNull() {
+                this[this.tableInvoiceItem.CreditAccountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDebitAccountNull() {
+                return this.IsNull(this.tableInvoiceItem.DebitAccountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDebitAccountNull() {
+                this[this.tableInvoiceItem.DebitAccountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEcoTaxCodeNull() {
+                return this.IsNull(this.tableInvoiceItem.EcoTaxCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEcoTaxCodeNull() {
+                this[this.tableInvoiceItem.EcoTaxCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceItemPropertyValueNull() {
+                return this.IsNull(this.tableInvoiceItem.InvoiceItemPropertyValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceItemPropertyValueNull() {
+                this[this.tableInvoiceItem.InvoiceItemPropertyValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPaymentNameNull() {
+                return this.IsNull(this.tableInvoiceItem.PaymentNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPaymentNameNull() {
+                this[this.tableInvoiceItem.PaymentNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductBundleNameNull() {
+                return this.IsNull(this.tableInvoiceItem.ProductBundleNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductBundleNameNull() {
+                this[this.tableInvoiceItem.ProductBundleNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockNameNull() {
+                return this.IsNull(this.tableInvoiceItem.StockNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockNameNull() {
+                this[this.tableInvoiceItem.StockNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxShortNameNull() {
+                return this.IsNull(this.tableInvoiceItem.TaxShortNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxShortNameNull() {
+                this[this.tableInvoiceItem.TaxShortNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxTypeNameNull() {
+                return this.IsNull(this.tableInvoiceItem.TaxTypeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxTypeNameNull() {
+                this[this.tableInvoiceItem.TaxTypeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearNameNull() {
+                return this.IsNull(this.tableInvoiceItem.TaxYearNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearNameNull() {
+                this[this.tableInvoiceItem.TaxYearNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransportModeNameNull() {
+                return this.IsNull(this.tableInvoiceItem.TransportModeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransportModeNameNull() {
+                this[this.tableInvoiceItem.TransportModeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsZipNull() {
+                return this.IsNull(this.tableInvoiceItem.ZipColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetZipNull() {
+                this[this.tableInvoiceItem.ZipColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContinousFulfilmentNull() {
+                return this.IsNull(this.tableInvoiceItem.ContinousFulfilmentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContinousFulfilmentNull() {
+                this[this.tableInvoiceItem.ContinousFulfilmentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepositNull() {
+                return this.IsNull(this.tableInvoiceItem.DepositColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepositNull() {
+                this[this.tableInvoiceItem.DepositColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsElectronicNull() {
+                return this.IsNull(this.tableInvoiceItem.ElectronicColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetElectronicNull() {
+                this[this.tableInvoiceItem.ElectronicColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBaseAmountNull() {
+                return this.IsNull(this.tableInvoiceItem.BaseAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBaseAmountNull() {
+                this[this.tableInvoiceItem.BaseAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBaseTaxNull() {
+                return this.IsNull(this.tableInvoiceItem.BaseTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBaseTaxNull() {
+                this[this.tableInvoiceItem.BaseTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBaseTotalNull() {
+                return this.IsNull(this.tableInvoiceItem.BaseTotalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBaseTotalNull() {
+                this[this.tableInvoiceItem.BaseTotalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBaseUnitPriceNull() {
+                return this.IsNull(this.tableInvoiceItem.BaseUnitPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBaseUnitPriceNull() {
+                this[this.tableInvoiceItem.BaseUnitPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOffTaxNull() {
+                return this.IsNull(this.tableInvoiceItem.OffTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOffTaxNull() {
+                this[this.tableInvoiceItem.OffTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOffTotalNull() {
+                return this.IsNull(this.tableInvoiceItem.OffTotalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOffTotalNull() {
+                this[this.tableInvoiceItem.OffTotalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOffUnitPriceNull() {
+                return this.IsNull(this.tableInvoiceItem.OffUnitPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOffUnitPriceNull() {
+                this[this.tableInvoiceItem.OffUnitPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInterestAmountNull() {
+                return this.IsNull(this.tableInvoiceItem.InterestAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInterestAmountNull() {
+                this[this.tableInvoiceItem.InterestAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInterestTaxNull() {
+                return this.IsNull(this.tableInvoiceItem.InterestTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInterestTaxNull() {
+                this[this.tableInvoiceItem.InterestTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInterestTotalNull() {
+                return this.IsNull(this.tableInvoiceItem.InterestTotalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInterestTotalNull() {
+                this[this.tableInvoiceItem.InterestTotalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInterestUnitPriceNull() {
+                return this.IsNull(this.tableInvoiceItem.InterestUnitPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInterestUnitPriceNull() {
+                this[this.tableInvoiceItem.InterestUnitPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransactionTypeIdNull() {
+                return this.IsNull(this.tableInvoiceItem.TransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransactionTypeIdNull() {
+                this[this.tableInvoiceItem.TransactionTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteDefaultNull() {
+                return this.IsNull(this.tableInvoiceItem.NoteDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteDefaultNull() {
+                this[this.tableInvoiceItem.NoteDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteForeignNull() {
+                return this.IsNull(this.tableInvoiceItem.NoteForeignColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteForeignNull() {
+                this[this.tableInvoiceItem.NoteForeignColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDRSTypeNull() {
+                return this.IsNull(this.tableInvoiceItem.DRSTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDRSTypeNull() {
+                this[this.tableInvoiceItem.DRSTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDRSValueNull() {
+                return this.IsNull(this.tableInvoiceItem.DRSValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDRSValueNull() {
+                this[this.tableInvoiceItem.DRSValueColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2376,6 +3782,44 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("InvoiceId", "InvoiceId");
             tableMapping.ColumnMappings.Add("ItemId", "ItemId");
             tableMapping.ColumnMappings.Add("InvoiceFileId", "InvoiceFileId");
+            tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
+            tableMapping.ColumnMappings.Add("FulfilmentDate", "FulfilmentDate");
+            tableMapping.ColumnMappings.Add("DueDate", "DueDate");
+            tableMapping.ColumnMappings.Add("AgentPartnerName", "AgentPartnerName");
+            tableMapping.ColumnMappings.Add("City", "City");
+            tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
+            tableMapping.ColumnMappings.Add("CountryId", "CountryId");
+            tableMapping.ColumnMappings.Add("CreditAccount", "CreditAccount");
+            tableMapping.ColumnMappings.Add("DebitAccount", "DebitAccount");
+            tableMapping.ColumnMappings.Add("EcoTaxCode", "EcoTaxCode");
+            tableMapping.ColumnMappings.Add("InvoiceItemPropertyValue", "InvoiceItemPropertyValue");
+            tableMapping.ColumnMappings.Add("PaymentName", "PaymentName");
+            tableMapping.ColumnMappings.Add("ProductBundleName", "ProductBundleName");
+            tableMapping.ColumnMappings.Add("StockName", "StockName");
+            tableMapping.ColumnMappings.Add("TaxShortName", "TaxShortName");
+            tableMapping.ColumnMappings.Add("TaxTypeName", "TaxTypeName");
+            tableMapping.ColumnMappings.Add("TaxYearName", "TaxYearName");
+            tableMapping.ColumnMappings.Add("TransportModeName", "TransportModeName");
+            tableMapping.ColumnMappings.Add("Zip", "Zip");
+            tableMapping.ColumnMappings.Add("ContinousFulfilment", "ContinousFulfilment");
+            tableMapping.ColumnMappings.Add("Deposit", "Deposit");
+            tableMapping.ColumnMappings.Add("Electronic", "Electronic");
+            tableMapping.ColumnMappings.Add("BaseAmount", "BaseAmount");
+            tableMapping.ColumnMappings.Add("BaseTax", "BaseTax");
+            tableMapping.ColumnMappings.Add("BaseTotal", "BaseTotal");
+            tableMapping.ColumnMappings.Add("BaseUnitPrice", "BaseUnitPrice");
+            tableMapping.ColumnMappings.Add("OffTax", "OffTax");
+            tableMapping.ColumnMappings.Add("OffTotal", "OffTotal");
+            tableMapping.ColumnMappings.Add("OffUnitPrice", "OffUnitPrice");
+            tableMapping.ColumnMappings.Add("InterestAmount", "InterestAmount");
+            tableMapping.ColumnMappings.Add("InterestTax", "InterestTax");
+            tableMapping.ColumnMappings.Add("InterestTotal", "InterestTotal");
+            tableMapping.ColumnMappings.Add("InterestUnitPrice", "InterestUnitPrice");
+            tableMapping.ColumnMappings.Add("TransactionTypeId", "TransactionTypeId");
+            tableMapping.ColumnMappings.Add("NoteDefault", "NoteDefault");
+            tableMapping.ColumnMappings.Add("NoteForeign", "NoteForeign");
+            tableMapping.ColumnMappings.Add("DRSType", "DRSType");
+            tableMapping.ColumnMappings.Add("DRSValue", "DRSValue");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2389,7 +3833,7 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ca.Name AS PartnerName, i.InvoiceDate, i.VoucherNum, ii.ItemNr, ii.ReferencePartNo, ii.DescriptionDefault, ii.Quantity, ii.MeasureDefault, ii.UnitPrice,\r\n ii.DiscountPercent, ii.OffAmount, ii.Amount, ii.Tax, ii.Total, i.CurrencyId, ii.MediatedService, pr.DefaultName AS ProductRelated,\r\n CAST(CASE WHEN ii.StockId IS NULL THEN 0 ELSE 1 END AS bit) AS StockRelated, dn.VoucherNum AS MoveRelated, c.VoucherNum AS CompletionRelated,\r\n ii.ItemTypeId, ii.TaxId, ii.TaxTypeId, ii.ProductId, ii.StockId, ii.MoveId, ii.CompletionItemId, i.AvatarId, ii.InvoiceId, ii.Id AS ItemId, i.InvoiceFileId\r\nFROM dbo.InvoiceItem ii\r\nINNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.Product pr ON pr.Id = ii.ProductId\r\nLEFT OUTER JOIN dbo.CompletionItem ci ON ci.Id = ii.CompletionItemId\r\nLEFT OUTER JOIN dbo.Completion c ON c.Id = ci.CompletionId\r\nLEFT OUTER JOIN dbo.Move mv ON mv.Id = ii.MoveId\r\nLEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = mv.StockMoveId\r\nWHERE (i.TypeId = 1) AND (@TaxYearIdFilter = 0 OR f.TaxYearId = @TaxYearIdFilter) AND (@InvoiceFileIdFilter = 0 OR i.InvoiceFileId = @InvoiceFileIdFilter)\r\n AND (@PartnerIdFilter = 0 OR ca.PartnerId = @PartnerIdFilter) AND (@PartnerNameFilterValue IS NULL OR ISNULL(ca.Name, N'') LIKE @PartnerNameFilterValue)\r\n AND (@VoucherNumFilterValue IS NULL OR ISNULL(i.VoucherNum, N'') LIKE @VoucherNumFilterValue) AND (@ProductIdFilter = 0 OR ii.ProductId = @ProductIdFilter)\r\n AND (@ProductNameFilterValue IS NULL OR ISNULL(ii.DescriptionDefault, N'') LIKE @ProductNameFilterValue) AND (@ItemTypeIdFilter < 0 OR ii.ItemTypeId = @ItemTypeIdFilter)\r\n AND (@FromDateFilter IS NULL OR i.InvoiceDate >= @FromDateFilter) AND (@ToDateFilter IS NULL OR i.InvoiceDate <= @ToDateFilter)\r\nORDER BY i.InvoiceDate DESC, ii.InvoiceId, ii.ItemNr";
+            this._commandCollection[0].CommandText = "SELECT ca.Name AS PartnerName, i.InvoiceDate, i.VoucherNum, ii.ItemNr, ii.ReferencePartNo, ii.DescriptionDefault, ii.Quantity, ii.MeasureDefault, ii.UnitPrice,\r\n ii.DiscountPercent, ii.OffAmount, ii.Amount, ii.Tax, ii.Total, i.CurrencyId, ii.MediatedService, pr.DefaultName AS ProductRelated,\r\n CAST(CASE WHEN ii.StockId IS NULL THEN 0 ELSE 1 END AS bit) AS StockRelated, dn.VoucherNum AS MoveRelated, c.VoucherNum AS CompletionRelated,\r\n ii.ItemTypeId, ii.TaxId, ii.TaxTypeId, ii.ProductId, ii.StockId, ii.MoveId, ii.CompletionItemId, i.AvatarId, ii.InvoiceId, ii.Id AS ItemId, i.InvoiceFileId,\r\n i.CompletionDate, i.FulfilmentDate, i.DueDate, agp.Name AS AgentPartnerName, ca.City, ii.ClientPartNo, ca.CountryId, lc.Code AS CreditAccount, ld.Code AS DebitAccount,\r\n ii.EcoTaxCode, pay.Name AS PaymentName, pb.Name AS ProductBundleName, s.Name AS StockName, t.ShortName AS TaxShortName, tt.Name AS TaxTypeName, ty.Name AS TaxYearName,\r\n tm.Name AS TransportModeName, ca.Zip, i.ContinousFulfilment, i.Deposit, i.Electronic, ii.BaseAmount, ii.BaseTax, ii.BaseTotal, ii.BaseUnitPrice, ii.OffTax, ii.OffTotal,\r\n ii.OffUnitPrice, ii.InterestAmount, ii.InterestTax, ii.InterestTotal, ii.InterestUnitPrice, i.TransactionTypeId, ii.NoteDefault, ii.NoteForeign, ii.DRSType, ii.DRSValue\r\nFROM dbo.InvoiceItem ii\r\nINNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.Product pr ON pr.Id = ii.ProductId\r\nLEFT OUTER JOIN dbo.CompletionItem ci ON ci.Id = ii.CompletionItemId\r\nLEFT OUTER JOIN dbo.Completion c ON c.Id = ci.CompletionId\r\nLEFT OUTER JOIN dbo.Move mv ON mv.Id = ii.MoveId\r\nLEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = mv.StockMoveId\r\nLEFT OUTER JOIN dbo.[Partner] agp ON agp.Id = i.AgentPartnerId\r\nLEFT OUTER JOIN dbo.LedgerAccount lc ON lc.Id = ii.AccountId\r\nLEFT OUTER JOIN dbo.LedgerAccount ld ON ld.Id = i.AccountId\r\nLEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId\r\nLEFT OUTER JOIN dbo.ProductBundle pb ON pb.Id = ii.ProductBundleId\r\nLEFT OUTER JOIN dbo.Stock s ON s.Id = ii.StockId\r\nLEFT OUTER JOIN dbo.Tax t ON t.Id = ii.TaxId\r\nLEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ii.TaxTypeId\r\nLEFT OUTER JOIN dbo.TaxYear ty ON ty.Id = f.TaxYearId\r\nLEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = i.TransportModeId\r\nWHERE (i.TypeId = 1) AND (@TaxYearIdFilter = 0 OR f.TaxYearId = @TaxYearIdFilter) AND (@InvoiceFileIdFilter = 0 OR i.InvoiceFileId = @InvoiceFileIdFilter)\r\n AND (@PartnerIdFilter = 0 OR ca.PartnerId = @PartnerIdFilter) AND (@PartnerNameFilterValue IS NULL OR ISNULL(ca.Name, N'') LIKE @PartnerNameFilterValue)\r\n AND (@VoucherNumFilterValue IS NULL OR ISNULL(i.VoucherNum, N'') LIKE @VoucherNumFilterValue) AND (@ProductIdFilter = 0 OR ii.ProductId = @ProductIdFilter)\r\n AND (@ProductNameFilterValue IS NULL OR ISNULL(ii.DescriptionDefault, N'') LIKE @ProductNameFilterValue) AND (@ItemTypeIdFilter < 0 OR ii.ItemTypeId = @ItemTypeIdFilter)\r\n AND (@FromDateFilter IS NULL OR i.InvoiceDate >= @FromDateFilter) AND (@ToDateFilter IS NULL OR i.InvoiceDate <= @ToDateFilter)\r\nORDER BY i.InvoiceDate DESC, ii.InvoiceId, ii.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2403,7 +3847,7 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ItemTypeIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT ca.Name AS PartnerName, i.InvoiceDate, i.VoucherNum, ii.ItemNr, ii.ReferencePartNo, ii.DescriptionDefault, ii.Quantity, ii.MeasureDefault, ii.UnitPrice,\r\n ii.DiscountPercent, ii.OffAmount, ii.Amount, ii.Tax, ii.Total, i.CurrencyId, ii.MediatedService, pr.DefaultName AS ProductRelated,\r\n CAST(CASE WHEN ii.StockId IS NULL THEN 0 ELSE 1 END AS bit) AS StockRelated, dn.VoucherNum AS MoveRelated, c.VoucherNum AS CompletionRelated,\r\n ii.ItemTypeId, ii.TaxId, ii.TaxTypeId, ii.ProductId, ii.StockId, ii.MoveId, ii.CompletionItemId, i.AvatarId, ii.InvoiceId, ii.Id AS ItemId, i.InvoiceFileId\r\nFROM dbo.InvoiceItem ii\r\nINNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.Product pr ON pr.Id = ii.ProductId\r\nLEFT OUTER JOIN dbo.CompletionItem ci ON ci.Id = ii.CompletionItemId\r\nLEFT OUTER JOIN dbo.Completion c ON c.Id = ci.CompletionId\r\nLEFT OUTER JOIN dbo.Move mv ON mv.Id = ii.MoveId\r\nLEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = mv.StockMoveId\r\nWHERE (ii.InvoiceId = @InvoiceIdFilter)\r\nORDER BY ii.ItemNr";
+            this._commandCollection[1].CommandText = "SELECT ca.Name AS PartnerName, i.InvoiceDate, i.VoucherNum, ii.ItemNr, ii.ReferencePartNo, ii.DescriptionDefault, ii.Quantity, ii.MeasureDefault, ii.UnitPrice,\r\n ii.DiscountPercent, ii.OffAmount, ii.Amount, ii.Tax, ii.Total, i.CurrencyId, ii.MediatedService, pr.DefaultName AS ProductRelated,\r\n CAST(CASE WHEN ii.StockId IS NULL THEN 0 ELSE 1 END AS bit) AS StockRelated, dn.VoucherNum AS MoveRelated, c.VoucherNum AS CompletionRelated,\r\n ii.ItemTypeId, ii.TaxId, ii.TaxTypeId, ii.ProductId, ii.StockId, ii.MoveId, ii.CompletionItemId, i.AvatarId, ii.InvoiceId, ii.Id AS ItemId, i.InvoiceFileId,\r\n i.CompletionDate, i.FulfilmentDate, i.DueDate, agp.Name AS AgentPartnerName, ca.City, ii.ClientPartNo, ca.CountryId, lc.Code AS CreditAccount, ld.Code AS DebitAccount,\r\n ii.EcoTaxCode, pay.Name AS PaymentName, pb.Name AS ProductBundleName, s.Name AS StockName, t.ShortName AS TaxShortName, tt.Name AS TaxTypeName, ty.Name AS TaxYearName,\r\n tm.Name AS TransportModeName, ca.Zip, i.ContinousFulfilment, i.Deposit, i.Electronic, ii.BaseAmount, ii.BaseTax, ii.BaseTotal, ii.BaseUnitPrice, ii.OffTax, ii.OffTotal,\r\n ii.OffUnitPrice, ii.InterestAmount, ii.InterestTax, ii.InterestTotal, ii.InterestUnitPrice, i.TransactionTypeId, ii.NoteDefault, ii.NoteForeign, ii.DRSType, ii.DRSValue\r\nFROM dbo.InvoiceItem ii\r\nINNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.Product pr ON pr.Id = ii.ProductId\r\nLEFT OUTER JOIN dbo.CompletionItem ci ON ci.Id = ii.CompletionItemId\r\nLEFT OUTER JOIN dbo.Completion c ON c.Id = ci.CompletionId\r\nLEFT OUTER JOIN dbo.Move mv ON mv.Id = ii.MoveId\r\nLEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = mv.StockMoveId\r\nLEFT OUTER JOIN dbo.[Partner] agp ON agp.Id = i.AgentPartnerId\r\nLEFT OUTER JOIN dbo.LedgerAccount lc ON lc.Id = ii.AccountId\r\nLEFT OUTER JOIN dbo.LedgerAccount ld ON ld.Id = i.AccountId\r\nLEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId\r\nLEFT OUTER JOIN dbo.ProductBundle pb ON pb.Id = ii.ProductBundleId\r\nLEFT OUTER JOIN dbo.Stock s ON s.Id = ii.StockId\r\nLEFT OUTER JOIN dbo.Tax t ON t.Id = ii.TaxId\r\nLEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ii.TaxTypeId\r\nLEFT OUTER JOIN dbo.TaxYear ty ON ty.Id = f.TaxYearId\r\nLEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = i.TransportModeId\r\nWHERE (ii.InvoiceId = @InvoiceIdFilter)\r\nORDER BY ii.ItemNr";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -27,7 +27,12 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters
         private const string FiltersSelect = @"SELECT ca.Name AS PartnerName, i.InvoiceDate, i.VoucherNum, ii.ItemNr, ii.ReferencePartNo, ii.DescriptionDefault, ii.Quantity, ii.MeasureDefault, ii.UnitPrice,
              ii.DiscountPercent, ii.OffAmount, ii.Amount, ii.Tax, ii.Total, i.CurrencyId, ii.MediatedService, pr.DefaultName AS ProductRelated,
              CAST(CASE WHEN ii.StockId IS NULL THEN 0 ELSE 1 END AS bit) AS StockRelated, dn.VoucherNum AS MoveRelated, c.VoucherNum AS CompletionRelated,
-             ii.ItemTypeId, ii.TaxId, ii.TaxTypeId, ii.ProductId, ii.StockId, ii.MoveId, ii.CompletionItemId, i.AvatarId, ii.InvoiceId, ii.Id AS ItemId, i.InvoiceFileId
+             ii.ItemTypeId, ii.TaxId, ii.TaxTypeId, ii.ProductId, ii.StockId, ii.MoveId, ii.CompletionItemId, i.AvatarId, ii.InvoiceId, ii.Id AS ItemId, i.InvoiceFileId,
+             i.CompletionDate, i.FulfilmentDate, i.DueDate, agp.Name AS AgentPartnerName, ca.City, ii.ClientPartNo, ca.CountryId, lc.Code AS CreditAccount, ld.Code AS DebitAccount,
+             ii.EcoTaxCode, pay.Name AS PaymentName, pb.Name AS ProductBundleName, s.Name AS StockName, t.ShortName AS TaxShortName, tt.Name AS TaxTypeName, ty.Name AS TaxYearName,
+             tm.Name AS TransportModeName, ca.Zip, i.ContinousFulfilment, i.Deposit, i.Electronic, ii.BaseAmount, ii.BaseTax, ii.BaseTotal, ii.BaseUnitPrice, ii.OffTax, ii.OffTotal,
+             ii.OffUnitPrice, ii.InterestAmount, ii.InterestTax, ii.InterestTotal, ii.InterestUnitPrice, i.TransactionTypeId, ii.NoteDefault, ii.NoteForeign, ii.DRSType, ii.DRSValue,
+             (SELECT TOP (1) iip.Value FROM dbo.InvoiceItemProperty iip WHERE iip.InvoiceItemId = ii.Id AND iip.PropertyId = @PropertyFilter) AS InvoiceItemPropertyValue
             FROM dbo.InvoiceItem ii
             INNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId
             INNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId
@@ -37,6 +42,16 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters
             LEFT OUTER JOIN dbo.Completion c ON c.Id = ci.CompletionId
             LEFT OUTER JOIN dbo.Move mv ON mv.Id = ii.MoveId
             LEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = mv.StockMoveId
+            LEFT OUTER JOIN dbo.[Partner] agp ON agp.Id = i.AgentPartnerId
+            LEFT OUTER JOIN dbo.LedgerAccount lc ON lc.Id = ii.AccountId
+            LEFT OUTER JOIN dbo.LedgerAccount ld ON ld.Id = i.AccountId
+            LEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId
+            LEFT OUTER JOIN dbo.ProductBundle pb ON pb.Id = ii.ProductBundleId
+            LEFT OUTER JOIN dbo.Stock s ON s.Id = ii.StockId
+            LEFT OUTER JOIN dbo.Tax t ON t.Id = ii.TaxId
+            LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ii.TaxTypeId
+            LEFT OUTER JOIN dbo.TaxYear ty ON ty.Id = f.TaxYearId
+            LEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = i.TransportModeId
             WHERE (i.TypeId = 1) AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0)
              AND (@PropertyFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = i.AvatarId AND ap.PropertyId = @PropertyFilter
               AND ISNULL(ap.Value, N'') LIKE ISNULL(@PropertyFilterValue, N'%')))
@@ -53,7 +68,12 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters
         private const string InvoiceSelect = @"SELECT ca.Name AS PartnerName, i.InvoiceDate, i.VoucherNum, ii.ItemNr, ii.ReferencePartNo, ii.DescriptionDefault, ii.Quantity, ii.MeasureDefault, ii.UnitPrice,
              ii.DiscountPercent, ii.OffAmount, ii.Amount, ii.Tax, ii.Total, i.CurrencyId, ii.MediatedService, pr.DefaultName AS ProductRelated,
              CAST(CASE WHEN ii.StockId IS NULL THEN 0 ELSE 1 END AS bit) AS StockRelated, dn.VoucherNum AS MoveRelated, c.VoucherNum AS CompletionRelated,
-             ii.ItemTypeId, ii.TaxId, ii.TaxTypeId, ii.ProductId, ii.StockId, ii.MoveId, ii.CompletionItemId, i.AvatarId, ii.InvoiceId, ii.Id AS ItemId, i.InvoiceFileId
+             ii.ItemTypeId, ii.TaxId, ii.TaxTypeId, ii.ProductId, ii.StockId, ii.MoveId, ii.CompletionItemId, i.AvatarId, ii.InvoiceId, ii.Id AS ItemId, i.InvoiceFileId,
+             i.CompletionDate, i.FulfilmentDate, i.DueDate, agp.Name AS AgentPartnerName, ca.City, ii.ClientPartNo, ca.CountryId, lc.Code AS CreditAccount, ld.Code AS DebitAccount,
+             ii.EcoTaxCode, pay.Name AS PaymentName, pb.Name AS ProductBundleName, s.Name AS StockName, t.ShortName AS TaxShortName, tt.Name AS TaxTypeName, ty.Name AS TaxYearName,
+             tm.Name AS TransportModeName, ca.Zip, i.ContinousFulfilment, i.Deposit, i.Electronic, ii.BaseAmount, ii.BaseTax, ii.BaseTotal, ii.BaseUnitPrice, ii.OffTax, ii.OffTotal,
+             ii.OffUnitPrice, ii.InterestAmount, ii.InterestTax, ii.InterestTotal, ii.InterestUnitPrice, i.TransactionTypeId, ii.NoteDefault, ii.NoteForeign, ii.DRSType, ii.DRSValue,
+             (SELECT TOP (1) iip.Value FROM dbo.InvoiceItemProperty iip WHERE iip.InvoiceItemId = ii.Id AND iip.PropertyId = @PropertyFilter) AS InvoiceItemPropertyValue
             FROM dbo.InvoiceItem ii
             INNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId
             INNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId
@@ -63,6 +83,16 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters
             LEFT OUTER JOIN dbo.Completion c ON c.Id = ci.CompletionId
             LEFT OUTER JOIN dbo.Move mv ON mv.Id = ii.MoveId
             LEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = mv.StockMoveId
+            LEFT OUTER JOIN dbo.[Partner] agp ON agp.Id = i.AgentPartnerId
+            LEFT OUTER JOIN dbo.LedgerAccount lc ON lc.Id = ii.AccountId
+            LEFT OUTER JOIN dbo.LedgerAccount ld ON ld.Id = i.AccountId
+            LEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId
+            LEFT OUTER JOIN dbo.ProductBundle pb ON pb.Id = ii.ProductBundleId
+            LEFT OUTER JOIN dbo.Stock s ON s.Id = ii.StockId
+            LEFT OUTER JOIN dbo.Tax t ON t.Id = ii.TaxId
+            LEFT OUTER JOIN dbo.TaxType tt ON tt.Id = ii.TaxTypeId
+            LEFT OUTER JOIN dbo.TaxYear ty ON ty.Id = f.TaxYearId
+            LEFT OUTER JOIN dbo.TransportMode tm ON tm.Id = i.TransportModeId
             WHERE (ii.InvoiceId = @InvoiceIdFilter) AND (i.TypeId = 1) AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0)
              AND (@PropertyFilter = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarProperty ap WHERE ap.AvatarId = i.AvatarId AND ap.PropertyId = @PropertyFilter
               AND ISNULL(ap.Value, N'') LIKE N'%'))

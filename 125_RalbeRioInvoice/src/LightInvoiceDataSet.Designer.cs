@@ -469,6 +469,12 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnReference;
             
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnSrcFinanceLinkId;
+            
+            private global::System.Data.DataColumn columnRateDifferenceAmount;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceAcquittanceDataTable() {
                 this.TableName = "FinanceAcquittance";
@@ -543,6 +549,27 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrcFinanceLinkIdColumn {
+                get {
+                    return this.columnSrcFinanceLinkId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RateDifferenceAmountColumn {
+                get {
+                    return this.columnRateDifferenceAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -607,6 +634,9 @@ namespace RalbeRio.Invoice {
                 this.columnIsPlan = base.Columns["IsPlan"];
                 this.columnIsGenerated = base.Columns["IsGenerated"];
                 this.columnReference = base.Columns["Reference"];
+                this.columnId = base.Columns["Id"];
+                this.columnSrcFinanceLinkId = base.Columns["SrcFinanceLinkId"];
+                this.columnRateDifferenceAmount = base.Columns["RateDifferenceAmount"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -625,6 +655,12 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnIsGenerated);
                 this.columnReference = new global::System.Data.DataColumn("Reference", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReference);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnSrcFinanceLinkId = new global::System.Data.DataColumn("SrcFinanceLinkId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrcFinanceLinkId);
+                this.columnRateDifferenceAmount = new global::System.Data.DataColumn("RateDifferenceAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRateDifferenceAmount);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -799,6 +835,51 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceAcquittance.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinanceAcquittance\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceAcquittance.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SrcFinanceLinkId {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceAcquittance.SrcFinanceLinkIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcFinanceLinkId\' in table \'FinanceAcquittance\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceAcquittance.SrcFinanceLinkIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RateDifferenceAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableFinanceAcquittance.RateDifferenceAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RateDifferenceAmount\' in table \'FinanceAcquittance\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceAcquittance.RateDifferenceAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRateNull() {
                 return this.IsNull(this.tableFinanceAcquittance.RateColumn);
             }
@@ -866,6 +947,36 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetReferenceNull() {
                 this[this.tableFinanceAcquittance.ReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinanceAcquittance.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinanceAcquittance.IdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcFinanceLinkIdNull() {
+                return this.IsNull(this.tableFinanceAcquittance.SrcFinanceLinkIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcFinanceLinkIdNull() {
+                this[this.tableFinanceAcquittance.SrcFinanceLinkIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRateDifferenceAmountNull() {
+                return this.IsNull(this.tableFinanceAcquittance.RateDifferenceAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRateDifferenceAmountNull() {
+                this[this.tableFinanceAcquittance.RateDifferenceAmountColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1728,6 +1839,9 @@ namespace RalbeRio.Invoice.LightInvoiceDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("IsPlan", "IsPlan");
             tableMapping.ColumnMappings.Add("IsGenerated", "IsGenerated");
             tableMapping.ColumnMappings.Add("Reference", "Reference");
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("SrcFinanceLinkId", "SrcFinanceLinkId");
+            tableMapping.ColumnMappings.Add("RateDifferenceAmount", "RateDifferenceAmount");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
@@ -1752,7 +1866,7 @@ namespace RalbeRio.Invoice.LightInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT fa.Rate, fa.DueDate, fa.SrcAvatarId, fa.Amount, fa.IsPlan, fa.IsGenerated, fa.Reference\r\nFROM dbo.FinanceAcquittance fa\r\nWHERE (fa.SrcAvatarId = @AvatarIdColumn)";
+            this._commandCollection[0].CommandText = "SELECT fa.Rate, fa.DueDate, fa.SrcAvatarId, fa.Amount, fa.IsPlan, fa.IsGenerated, fa.Reference, fa.Id, fa.SrcFinanceLinkId, fa.RateDifferenceAmount\r\nFROM dbo.FinanceAcquittance fa\r\nWHERE (fa.SrcAvatarId = @AvatarIdColumn)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarIdColumn", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

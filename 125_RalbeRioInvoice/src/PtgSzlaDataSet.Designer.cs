@@ -1154,6 +1154,24 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnInvoiceDate;
+            
+            private global::System.Data.DataColumn columnAnchestorNum;
+            
+            private global::System.Data.DataColumn columnBuyerTaxNum;
+            
+            private global::System.Data.DataColumn columnBuyerName;
+            
+            private global::System.Data.DataColumn columnTaxValue;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnInvoiceTotal;
+            
+            private global::System.Data.DataColumn columnDivisionId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PtgSzlaDataTable() {
                 this.TableName = "PtgSzla";
@@ -1189,6 +1207,69 @@ namespace RalbeRio.Invoice {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceDateColumn {
+                get {
+                    return this.columnInvoiceDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AnchestorNumColumn {
+                get {
+                    return this.columnAnchestorNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BuyerTaxNumColumn {
+                get {
+                    return this.columnBuyerTaxNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BuyerNameColumn {
+                get {
+                    return this.columnBuyerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxValueColumn {
+                get {
+                    return this.columnTaxValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceTotalColumn {
+                get {
+                    return this.columnInvoiceTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DivisionIdColumn {
+                get {
+                    return this.columnDivisionId;
                 }
             }
             
@@ -1253,6 +1334,15 @@ namespace RalbeRio.Invoice {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnInvoiceDate = base.Columns["InvoiceDate"];
+                this.columnAnchestorNum = base.Columns["AnchestorNum"];
+                this.columnBuyerTaxNum = base.Columns["BuyerTaxNum"];
+                this.columnBuyerName = base.Columns["BuyerName"];
+                this.columnTaxValue = base.Columns["TaxValue"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnInvoiceTotal = base.Columns["InvoiceTotal"];
+                this.columnDivisionId = base.Columns["DivisionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1261,6 +1351,24 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnInvoiceDate = new global::System.Data.DataColumn("InvoiceDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceDate);
+                this.columnAnchestorNum = new global::System.Data.DataColumn("AnchestorNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAnchestorNum);
+                this.columnBuyerTaxNum = new global::System.Data.DataColumn("BuyerTaxNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBuyerTaxNum);
+                this.columnBuyerName = new global::System.Data.DataColumn("BuyerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBuyerName);
+                this.columnTaxValue = new global::System.Data.DataColumn("TaxValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxValue);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnInvoiceTotal = new global::System.Data.DataColumn("InvoiceTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceTotal);
+                this.columnDivisionId = new global::System.Data.DataColumn("DivisionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDivisionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1359,6 +1467,141 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tablePtgSzla.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'PtgSzla\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePtgSzla.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime InvoiceDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePtgSzla.InvoiceDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceDate\' in table \'PtgSzla\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePtgSzla.InvoiceDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AnchestorNum {
+                get {
+                    try {
+                        return ((string)(this[this.tablePtgSzla.AnchestorNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AnchestorNum\' in table \'PtgSzla\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePtgSzla.AnchestorNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BuyerTaxNum {
+                get {
+                    try {
+                        return ((string)(this[this.tablePtgSzla.BuyerTaxNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BuyerTaxNum\' in table \'PtgSzla\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePtgSzla.BuyerTaxNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BuyerName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePtgSzla.BuyerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BuyerName\' in table \'PtgSzla\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePtgSzla.BuyerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal TaxValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablePtgSzla.TaxValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxValue\' in table \'PtgSzla\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePtgSzla.TaxValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tablePtgSzla.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'PtgSzla\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePtgSzla.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal InvoiceTotal {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablePtgSzla.InvoiceTotalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceTotal\' in table \'PtgSzla\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePtgSzla.InvoiceTotalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DivisionId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePtgSzla.DivisionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DivisionId\' in table \'PtgSzla\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePtgSzla.DivisionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tablePtgSzla.NameColumn);
             }
@@ -1366,6 +1609,96 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tablePtgSzla.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tablePtgSzla.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tablePtgSzla.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceDateNull() {
+                return this.IsNull(this.tablePtgSzla.InvoiceDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceDateNull() {
+                this[this.tablePtgSzla.InvoiceDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAnchestorNumNull() {
+                return this.IsNull(this.tablePtgSzla.AnchestorNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAnchestorNumNull() {
+                this[this.tablePtgSzla.AnchestorNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBuyerTaxNumNull() {
+                return this.IsNull(this.tablePtgSzla.BuyerTaxNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBuyerTaxNumNull() {
+                this[this.tablePtgSzla.BuyerTaxNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBuyerNameNull() {
+                return this.IsNull(this.tablePtgSzla.BuyerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBuyerNameNull() {
+                this[this.tablePtgSzla.BuyerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxValueNull() {
+                return this.IsNull(this.tablePtgSzla.TaxValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxValueNull() {
+                this[this.tablePtgSzla.TaxValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tablePtgSzla.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tablePtgSzla.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceTotalNull() {
+                return this.IsNull(this.tablePtgSzla.InvoiceTotalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceTotalNull() {
+                this[this.tablePtgSzla.InvoiceTotalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDivisionIdNull() {
+                return this.IsNull(this.tablePtgSzla.DivisionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDivisionIdNull() {
+                this[this.tablePtgSzla.DivisionIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1973,6 +2306,15 @@ namespace RalbeRio.Invoice.PtgSzlaDataSetTableAdapters {
             tableMapping.DataSetTable = "PtgSzla";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("InvoiceDate", "InvoiceDate");
+            tableMapping.ColumnMappings.Add("AnchestorNum", "AnchestorNum");
+            tableMapping.ColumnMappings.Add("BuyerTaxNum", "BuyerTaxNum");
+            tableMapping.ColumnMappings.Add("BuyerName", "BuyerName");
+            tableMapping.ColumnMappings.Add("TaxValue", "TaxValue");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("InvoiceTotal", "InvoiceTotal");
+            tableMapping.ColumnMappings.Add("DivisionId", "DivisionId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1986,7 +2328,7 @@ namespace RalbeRio.Invoice.PtgSzlaDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT i.Id, iac.Value AS Name\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceAddressClientNo iac ON iac.InvoiceId = i.Id AND iac.AddressType = 1 AND iac.ClientNoId = @VATNrClientNoId\r\nWHERE (i.TypeId = 1) AND (i.CancellationState = 0) AND (i.InvoiceFileId IN (SELECT items FROM dbo.SplitToInt(@SelectedFiles, ',')))\r\n AND (@FromDate IS NULL OR i.FulfilmentDate >= @FromDate) AND (@ToDate IS NULL OR i.FulfilmentDate <= @ToDate)\r\nORDER BY iac.Value, i.FulfilmentDate";
+            this._commandCollection[0].CommandText = "SELECT i.Id, iac.Value AS Name, i.VoucherNum, i.InvoiceDate, root.VoucherNum AS AnchestorNum, iac.Value AS BuyerTaxNum, ca.Name AS BuyerName,\r\n i.Tax AS TaxValue, i.CurrencyId, i.Total AS InvoiceTotal, f.DivisionId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceAddressClientNo iac ON iac.InvoiceId = i.Id AND iac.AddressType = 1 AND iac.ClientNoId = @VATNrClientNoId\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.Invoice root ON root.Id = i.ChainRootId\r\nWHERE (i.TypeId = 1) AND (i.CancellationState = 0) AND (i.InvoiceFileId IN (SELECT items FROM dbo.SplitToInt(@SelectedFiles, ',')))\r\n AND (@FromDate IS NULL OR i.FulfilmentDate >= @FromDate) AND (@ToDate IS NULL OR i.FulfilmentDate <= @ToDate)\r\nORDER BY iac.Value, i.FulfilmentDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VATNrClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -96,6 +96,26 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnDivisionId;
+            
+            private global::System.Data.DataColumn columnZip;
+            
+            private global::System.Data.DataColumn columnCity;
+            
+            private global::System.Data.DataColumn columnStreet;
+            
+            private global::System.Data.DataColumn columnStreetKind;
+            
+            private global::System.Data.DataColumn columnNumber;
+            
+            private global::System.Data.DataColumn columnBuilding;
+            
+            private global::System.Data.DataColumn columnStairway;
+            
+            private global::System.Data.DataColumn columnFloor;
+            
+            private global::System.Data.DataColumn columnDoor;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ShopDataTable() {
                 this.TableName = "Shop";
@@ -131,6 +151,76 @@ namespace RalbeRio.Invoice {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DivisionIdColumn {
+                get {
+                    return this.columnDivisionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZipColumn {
+                get {
+                    return this.columnZip;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StreetColumn {
+                get {
+                    return this.columnStreet;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StreetKindColumn {
+                get {
+                    return this.columnStreetKind;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NumberColumn {
+                get {
+                    return this.columnNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BuildingColumn {
+                get {
+                    return this.columnBuilding;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StairwayColumn {
+                get {
+                    return this.columnStairway;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FloorColumn {
+                get {
+                    return this.columnFloor;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DoorColumn {
+                get {
+                    return this.columnDoor;
                 }
             }
             
@@ -195,6 +285,16 @@ namespace RalbeRio.Invoice {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnDivisionId = base.Columns["DivisionId"];
+                this.columnZip = base.Columns["Zip"];
+                this.columnCity = base.Columns["City"];
+                this.columnStreet = base.Columns["Street"];
+                this.columnStreetKind = base.Columns["StreetKind"];
+                this.columnNumber = base.Columns["Number"];
+                this.columnBuilding = base.Columns["Building"];
+                this.columnStairway = base.Columns["Stairway"];
+                this.columnFloor = base.Columns["Floor"];
+                this.columnDoor = base.Columns["Door"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -203,6 +303,26 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnDivisionId = new global::System.Data.DataColumn("DivisionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDivisionId);
+                this.columnZip = new global::System.Data.DataColumn("Zip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZip);
+                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCity);
+                this.columnStreet = new global::System.Data.DataColumn("Street", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStreet);
+                this.columnStreetKind = new global::System.Data.DataColumn("StreetKind", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStreetKind);
+                this.columnNumber = new global::System.Data.DataColumn("Number", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNumber);
+                this.columnBuilding = new global::System.Data.DataColumn("Building", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBuilding);
+                this.columnStairway = new global::System.Data.DataColumn("Stairway", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStairway);
+                this.columnFloor = new global::System.Data.DataColumn("Floor", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFloor);
+                this.columnDoor = new global::System.Data.DataColumn("Door", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDoor);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -301,6 +421,156 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DivisionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableShop.DivisionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DivisionId\' in table \'Shop\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShop.DivisionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Zip {
+                get {
+                    try {
+                        return ((string)(this[this.tableShop.ZipColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Zip\' in table \'Shop\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShop.ZipColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                        return ((string)(this[this.tableShop.CityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'City\' in table \'Shop\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShop.CityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Street {
+                get {
+                    try {
+                        return ((string)(this[this.tableShop.StreetColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Street\' in table \'Shop\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShop.StreetColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StreetKind {
+                get {
+                    try {
+                        return ((string)(this[this.tableShop.StreetKindColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StreetKind\' in table \'Shop\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShop.StreetKindColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Number {
+                get {
+                    try {
+                        return ((string)(this[this.tableShop.NumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Number\' in table \'Shop\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShop.NumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Building {
+                get {
+                    try {
+                        return ((string)(this[this.tableShop.BuildingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Building\' in table \'Shop\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShop.BuildingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Stairway {
+                get {
+                    try {
+                        return ((string)(this[this.tableShop.StairwayColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Stairway\' in table \'Shop\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShop.StairwayColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Floor {
+                get {
+                    try {
+                        return ((string)(this[this.tableShop.FloorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Floor\' in table \'Shop\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShop.FloorColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Door {
+                get {
+                    try {
+                        return ((string)(this[this.tableShop.DoorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Door\' in table \'Shop\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShop.DoorColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableShop.NameColumn);
             }
@@ -308,6 +578,106 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableShop.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDivisionIdNull() {
+                return this.IsNull(this.tableShop.DivisionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDivisionIdNull() {
+                this[this.tableShop.DivisionIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsZipNull() {
+                return this.IsNull(this.tableShop.ZipColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetZipNull() {
+                this[this.tableShop.ZipColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCityNull() {
+                return this.IsNull(this.tableShop.CityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCityNull() {
+                this[this.tableShop.CityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStreetNull() {
+                return this.IsNull(this.tableShop.StreetColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStreetNull() {
+                this[this.tableShop.StreetColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStreetKindNull() {
+                return this.IsNull(this.tableShop.StreetKindColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStreetKindNull() {
+                this[this.tableShop.StreetKindColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNumberNull() {
+                return this.IsNull(this.tableShop.NumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNumberNull() {
+                this[this.tableShop.NumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBuildingNull() {
+                return this.IsNull(this.tableShop.BuildingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBuildingNull() {
+                this[this.tableShop.BuildingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStairwayNull() {
+                return this.IsNull(this.tableShop.StairwayColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStairwayNull() {
+                this[this.tableShop.StairwayColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFloorNull() {
+                return this.IsNull(this.tableShop.FloorColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFloorNull() {
+                this[this.tableShop.FloorColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDoorNull() {
+                return this.IsNull(this.tableShop.DoorColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDoorNull() {
+                this[this.tableShop.DoorColumn] = global::System.Convert.DBNull;
             }
             
         }
