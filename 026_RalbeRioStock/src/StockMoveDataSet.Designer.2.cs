@@ -7730,6 +7730,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnIsActive;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CurrencyDataTable() {
                 this.TableName = "Currency";
@@ -7758,6 +7760,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsActiveColumn {
+                get {
+                    return this.columnIsActive;
                 }
             }
             
@@ -7810,12 +7819,15 @@ namespace RalbeRio.Stock {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnIsActive = base.Columns["IsActive"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnIsActive = new global::System.Data.DataColumn("IsActive", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsActive);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -7899,6 +7911,31 @@ namespace RalbeRio.Stock {
                 set {
                     this[this.tableCurrency.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsActive {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCurrency.IsActiveColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsActive\' in table \'Currency\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCurrency.IsActiveColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsActiveNull() {
+                return this.IsNull(this.tableCurrency.IsActiveColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsActiveNull() {
+                this[this.tableCurrency.IsActiveColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -11809,6 +11846,8 @@ namespace RalbeRio.Stock {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnSide;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockActivityDataTable() {
                 this.TableName = "StockActivity";
@@ -11844,6 +11883,13 @@ namespace RalbeRio.Stock {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SideColumn {
+                get {
+                    return this.columnSide;
                 }
             }
             
@@ -11897,6 +11943,7 @@ namespace RalbeRio.Stock {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnSide = base.Columns["Side"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11905,6 +11952,8 @@ namespace RalbeRio.Stock {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnSide = new global::System.Data.DataColumn("Side", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSide);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -11998,6 +12047,31 @@ namespace RalbeRio.Stock {
                 set {
                     this[this.tableStockActivity.NameColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Side {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockActivity.SideColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Side\' in table \'StockActivity\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockActivity.SideColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSideNull() {
+                return this.IsNull(this.tableStockActivity.SideColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSideNull() {
+                this[this.tableStockActivity.SideColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -22498,6 +22572,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Currency";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("IsActive", "IsActive");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -22511,7 +22586,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM dbo.Currency";
+            this._commandCollection[0].CommandText = "SELECT [Id], [IsActive] FROM dbo.Currency";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -25443,6 +25518,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             tableMapping.DataSetTable = "StockActivity";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Side", "Side");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -25456,7 +25532,7 @@ namespace RalbeRio.Stock.StockMoveDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM dbo.StockActivity ORDER BY [Name]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [Side] FROM dbo.StockActivity ORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
