@@ -680,6 +680,8 @@ namespace WelnoLix.Browsers {
             
             private global::System.Data.DataColumn columnWithholdingFinanceReceivableId;
             
+            private global::System.Data.DataColumn columnSelected;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceReceivableDataTable() {
                 this.TableName = "FinanceReceivable";
@@ -1146,6 +1148,13 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SelectedColumn {
+                get {
+                    return this.columnSelected;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1174,7 +1183,7 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinanceReceivableRow AddFinanceReceivableRow(int AvatarId, int PartnerId, int DepartmentId, string CurrencyId, string VoucherNum, global::System.DateTime VoucherDate, global::System.DateTime BookingDate, global::System.DateTime DueDate, global::System.DateTime FulfilmentDate, global::System.DateTime CompletionDate, decimal CurrentRate, bool ItemRateMode, string PartnerName, decimal SumValue, decimal SumPaidValue, string AccountCode, bool Electronic, bool CashAccounting, bool ContinuousFulfilment, decimal PlannedAcquittanceAmount, string ODMAID, string DepartmentName, string AgentPartnerName, string ParallelAccountCode, decimal TaxRate, decimal Amount, decimal Tax, string LedgerItemName, string PropertyValue, int OpenTaskCnt, global::System.DateTime LastEventLogDate, string FinanceReceivableFileName, int FinanceReceivableId, int TypeId, int TransactionTypeId, string PartnerBankAccountNumber, int ScontoDays, decimal ScontoRate, global::System.DateTime ExpectedPayementDate, int WithholdingType, string SourceVoucherNum, string PartnerBankName, bool Deposit, decimal RoundingValue, int FinanceReceivableFileId, int PaymentMode, string ProjectName, int FinanceMixedId_2, int FinanceMixedId_3, int FinanceMixedId_4, int DepositFinanceMixedId, int WithholdingFinanceMixedId, int OrdinalNumber, int AccountId, byte[] timestamp, int CancellationState, int CollectorId) {
+            public FinanceReceivableRow AddFinanceReceivableRow(int AvatarId, int PartnerId, int DepartmentId, string CurrencyId, string VoucherNum, global::System.DateTime VoucherDate, global::System.DateTime BookingDate, global::System.DateTime DueDate, global::System.DateTime FulfilmentDate, global::System.DateTime CompletionDate, decimal CurrentRate, bool ItemRateMode, string PartnerName, decimal SumValue, decimal SumPaidValue, string AccountCode, bool Electronic, bool CashAccounting, bool ContinuousFulfilment, decimal PlannedAcquittanceAmount, string ODMAID, string DepartmentName, string AgentPartnerName, string ParallelAccountCode, decimal TaxRate, decimal Amount, decimal Tax, string LedgerItemName, string PropertyValue, int OpenTaskCnt, global::System.DateTime LastEventLogDate, string FinanceReceivableFileName, int FinanceReceivableId, int TypeId, int TransactionTypeId, string PartnerBankAccountNumber, int ScontoDays, decimal ScontoRate, global::System.DateTime ExpectedPayementDate, int WithholdingType, string SourceVoucherNum, string PartnerBankName, bool Deposit, decimal RoundingValue, int FinanceReceivableFileId, int PaymentMode, string ProjectName, int FinanceMixedId_2, int FinanceMixedId_3, int FinanceMixedId_4, int DepositFinanceMixedId, int WithholdingFinanceMixedId, int OrdinalNumber, int AccountId, byte[] timestamp, int CancellationState, int CollectorId, bool Selected) {
                 FinanceReceivableRow rowFinanceReceivableRow = ((FinanceReceivableRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -1234,7 +1243,8 @@ namespace WelnoLix.Browsers {
                         AccountId,
                         timestamp,
                         CancellationState,
-                        CollectorId};
+                        CollectorId,
+                        Selected};
                 rowFinanceReceivableRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowFinanceReceivableRow);
                 return rowFinanceReceivableRow;
@@ -1323,6 +1333,7 @@ namespace WelnoLix.Browsers {
                 this.columncolDueAmount = base.Columns["colDueAmount"];
                 this.columnInvoiceId = base.Columns["InvoiceId"];
                 this.columnWithholdingFinanceReceivableId = base.Columns["WithholdingFinanceReceivableId"];
+                this.columnSelected = base.Columns["Selected"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1453,6 +1464,8 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnInvoiceId);
                 this.columnWithholdingFinanceReceivableId = new global::System.Data.DataColumn("WithholdingFinanceReceivableId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWithholdingFinanceReceivableId);
+                this.columnSelected = new global::System.Data.DataColumn("Selected", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSelected);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1460,6 +1473,8 @@ namespace WelnoLix.Browsers {
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnSelected.AllowDBNull = false;
+                this.columnSelected.DefaultValue = ((bool)(false));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2465,6 +2480,16 @@ namespace WelnoLix.Browsers {
                 }
                 set {
                     this[this.tableFinanceReceivable.WithholdingFinanceReceivableIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Selected {
+                get {
+                    return ((bool)(this[this.tableFinanceReceivable.SelectedColumn]));
+                }
+                set {
+                    this[this.tableFinanceReceivable.SelectedColumn] = value;
                 }
             }
             
@@ -12314,6 +12339,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("colDueAmount", "colDueAmount");
             tableMapping.ColumnMappings.Add("InvoiceId", "InvoiceId");
             tableMapping.ColumnMappings.Add("WithholdingFinanceReceivableId", "WithholdingFinanceReceivableId");
+            tableMapping.ColumnMappings.Add("Selected", "Selected");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -12327,7 +12353,7 @@ namespace WelnoLix.Browsers.FinanceReceivableBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) fr.Id, fr.AvatarId, fr.PartnerId, fr.DepartmentId, fr.CurrencyId, fr.VoucherNum, fr.VoucherDate, fr.BookingDate, fr.DueDate, fr.FulfilmentDate, fr.CompletionDate,\r\n fr.CurrentRate, CAST(CASE WHEN fr.VoucherType = 8 THEN 1 ELSE 0 END AS bit) AS ItemRateMode, p.Name AS PartnerName,\r\n fr.Total AS SumValue, fr.Paid AS SumPaidValue, fr.Total - ISNULL(fr.Paid, 0) AS colDueAmount, acc.Code AS AccountCode, pacc.Code AS ParallelAccountCode,\r\n fr.Electronic, fr.CashAccounting, fr.ContinuousFulfilment, ISNULL(planned.Amount, 0) AS PlannedAcquittanceAmount, fr.ODMAID,\r\n dep.Name AS DepartmentName, agent.Name AS AgentPartnerName, fr.OriginalRate, fr.TaxRate, fr.Amount, fr.Tax, fr.LedgerItemName, prop.Value AS PropertyValue,\r\n (SELECT COUNT(*) FROM dbo.Task t WHERE t.SrcAvatarId = fr.AvatarId AND t.RealEndDate IS NULL) AS OpenTaskCnt,\r\n (SELECT MAX(el.EventDate) FROM dbo.EventLog el WHERE el.SrcAvatarId = fr.AvatarId) AS LastEventLogDate,\r\n frf.Name AS FinanceReceivableFileName, fr.FinanceReceivableId, fr.TypeId, fr.TransactionTypeId, pba.Number AS PartnerBankAccountNumber, bank.Name AS PartnerBankName,\r\n fr.ScontoDays, fr.ScontoRate, fr.ExpectedPayementDate, fr.WithholdingType, src.VoucherNum AS SourceVoucherNum,\r\n CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.Ledger l WHERE l.SrcAvatarId = fr.AvatarId AND l.LayerId = 1 AND l.IsActive = 1) THEN 1 ELSE 0 END AS bit) AS IsActive,\r\n fr.Deposit, fr.RoundingValue, fr.FinanceReceivableFileId, fr.WithholdingFinanceReceivableId, fr.InvoiceId, fr.PaymentMode, pj.Name AS ProjectName,\r\n fr.FinanceMixedId_2, fr.FinanceMixedId_3, fr.FinanceMixedId_4, fr.DepositFinanceMixedId, fr.WithholdingFinanceMixedId, fr.OrdinalNumber, fr.AccountId, fr.[timestamp], fr.CancellationState\r\nFROM dbo.FinanceReceivable fr\r\nINNER JOIN dbo.FinanceReceivableFile frf ON frf.Id = fr.FinanceReceivableFileId\r\nLEFT OUTER JOIN dbo.Partner p ON p.Id = fr.PartnerId\r\nLEFT OUTER JOIN dbo.Partner agent ON agent.Id = fr.AgentPartnerId\r\nLEFT OUTER JOIN dbo.Department dep ON dep.Id = fr.DepartmentId\r\nLEFT OUTER JOIN dbo.Account acc ON acc.Id = fr.AccountId\r\nLEFT OUTER JOIN dbo.Account pacc ON pacc.Id = fr.ParallelAccountId\r\nOUTER APPLY (SELECT TOP (1) b.Number, b.BankId FROM dbo.PartnerBankAccount b WHERE b.PartnerId = fr.PartnerId ORDER BY b.IsDefault DESC, b.Id) pba\r\nLEFT OUTER JOIN dbo.Bank bank ON bank.Id = pba.BankId\r\nLEFT OUTER JOIN dbo.Project pj ON pj.Id = fr.ProjectId\r\nLEFT OUTER JOIN dbo.FinanceReceivable src ON src.Id = fr.FinanceReceivableId\r\nLEFT OUTER JOIN dbo.AvatarProperty prop ON prop.AvatarId = fr.AvatarId AND prop.PropertyId = @PropertyFilter\r\nOUTER APPLY (SELECT SUM(fa.Amount) AS Amount FROM dbo.FinanceAcquittance fa WHERE fa.SrcAvatarId = fr.AvatarId AND fa.IsPlan = 1) planned\r\nWHERE (fr.TypeId <> 3)\r\n AND ((CASE WHEN fr.TypeId IN (2, 4, 7) THEN 5 ELSE 1 END) BETWEEN @FromType AND @ToType)\r\n AND (dbo.UserRightOnFinanceReceivableFile(fr.FinanceReceivableFileId, @UserId) > 0)\r\n AND (@TaxYearFilter = 0 OR frf.TaxYearId = @TaxYearFilter)\r\n AND (@FinanceReceivableFileFilter = 0 OR fr.FinanceReceivableFileId = @FinanceReceivableFileFilter)\r\n AND (@PartnerNameFilterValue IS NULL OR p.Name LIKE @PartnerNameFilterValue)\r\n AND (@PartnerId = 0 OR fr.PartnerId = @PartnerId)\r\n AND (@VoucherDateFrom IS NULL OR fr.VoucherDate >= @VoucherDateFrom)\r\n AND (@VoucherDateTo IS NULL OR fr.VoucherDate <= @VoucherDateTo)\r\n AND (@FulfilmentDateFrom IS NULL OR fr.FulfilmentDate >= @FulfilmentDateFrom)\r\n AND (@FulfilmentDateTo IS NULL OR fr.FulfilmentDate <= @FulfilmentDateTo)\r\n AND (@CompletionDateFrom IS NULL OR fr.CompletionDate >= @CompletionDateFrom)\r\n AND (@CompletionDateTo IS NULL OR fr.CompletionDate <= @CompletionDateTo)\r\n AND (@BookingDateFrom IS NULL OR fr.BookingDate >= @BookingDateFrom)\r\n AND (@BookingDateTo IS NULL OR fr.BookingDate <= @BookingDateTo)\r\n AND (@DueDateFrom IS NULL OR fr.DueDate >= @DueDateFrom)\r\n AND (@DueDateTo IS NULL OR fr.DueDate <= @DueDateTo)\r\n AND (@VoucherNumValue IS NULL OR fr.VoucherNum LIKE @VoucherNumValue)\r\n AND (@DescriptionValue IS NULL OR ISNULL(fr.Note, '') LIKE @DescriptionValue)\r\n AND (@UnpayedFilter = 0 OR fr.Total - ISNULL(fr.Paid, 0) <> 0)\r\n AND (@FromOrdinalNumberFilter = 0 OR fr.OrdinalNumber >= @FromOrdinalNumberFilter)\r\n AND (@ToOrdinalNumberFilter = 0 OR fr.OrdinalNumber <= @ToOrdinalNumberFilter)\r\n AND (@WithPlannedAcquittanceFilter = 0 OR planned.Amount IS NOT NULL)\r\n AND (@ODMAIdValue IS NULL OR ISNULL(fr.ODMAID, '') LIKE @ODMAIdValue)\r\n AND (@PropertyFilter = 0 OR @PropertyValue IS NULL OR ISNULL(prop.Value, '') LIKE @PropertyValue)\r\n AND (@CollectorId = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = fr.AvatarId AND ac.CollectorId = @CollectorId))\r\n AND (@OnlyOpenTaskOwnerFilter = 0 OR EXISTS (SELECT 1 FROM dbo.Task t WHERE t.SrcAvatarId = fr.AvatarId AND t.ContoUserId = @UserId AND t.RealEndDate IS NULL))\r\n AND (@LastEventDateFilter IS NULL\r\n  OR (@LastEventDateRelation = 0 AND NOT EXISTS (SELECT 1 FROM dbo.EventLog el WHERE el.SrcAvatarId = fr.AvatarId))\r\n  OR (@LastEventDateRelation = 1 AND (SELECT MAX(el.EventDate) FROM dbo.EventLog el WHERE el.SrcAvatarId = fr.AvatarId) < @LastEventDateFilter)\r\n  OR (@LastEventDateRelation = 2 AND (SELECT MAX(el.EventDate) FROM dbo.EventLog el WHERE el.SrcAvatarId = fr.AvatarId) > @LastEventDateFilter)\r\n  OR (@LastEventDateRelation = 3 AND CAST((SELECT MAX(el.EventDate) FROM dbo.EventLog el WHERE el.SrcAvatarId = fr.AvatarId) AS date) = CAST(@LastEventDateFilter AS date)))\r\n AND (@ProjectIds IS NULL OR ',' + @ProjectIds + ',' LIKE '%,' + CAST(fr.ProjectId AS nvarchar(10)) + ',%')\r\nORDER BY fr.VoucherDate DESC, fr.Id DESC";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) fr.Id, CAST(0 AS bit) AS Selected, fr.AvatarId, fr.PartnerId, fr.DepartmentId, fr.CurrencyId, fr.VoucherNum, fr.VoucherDate, fr.BookingDate, fr.DueDate, fr.FulfilmentDate, fr.CompletionDate,\r\n fr.CurrentRate, CAST(CASE WHEN fr.VoucherType = 8 THEN 1 ELSE 0 END AS bit) AS ItemRateMode, p.Name AS PartnerName,\r\n fr.Total AS SumValue, fr.Paid AS SumPaidValue, fr.Total - ISNULL(fr.Paid, 0) AS colDueAmount, acc.Code AS AccountCode, pacc.Code AS ParallelAccountCode,\r\n fr.Electronic, fr.CashAccounting, fr.ContinuousFulfilment, ISNULL(planned.Amount, 0) AS PlannedAcquittanceAmount, fr.ODMAID,\r\n dep.Name AS DepartmentName, agent.Name AS AgentPartnerName, fr.OriginalRate, fr.TaxRate, fr.Amount, fr.Tax, fr.LedgerItemName, prop.Value AS PropertyValue,\r\n (SELECT COUNT(*) FROM dbo.Task t WHERE t.SrcAvatarId = fr.AvatarId AND t.RealEndDate IS NULL) AS OpenTaskCnt,\r\n (SELECT MAX(el.EventDate) FROM dbo.EventLog el WHERE el.SrcAvatarId = fr.AvatarId) AS LastEventLogDate,\r\n frf.Name AS FinanceReceivableFileName, fr.FinanceReceivableId, fr.TypeId, fr.TransactionTypeId, pba.Number AS PartnerBankAccountNumber, bank.Name AS PartnerBankName,\r\n fr.ScontoDays, fr.ScontoRate, fr.ExpectedPayementDate, fr.WithholdingType, src.VoucherNum AS SourceVoucherNum,\r\n CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.Ledger l WHERE l.SrcAvatarId = fr.AvatarId AND l.LayerId = 1 AND l.IsActive = 1) THEN 1 ELSE 0 END AS bit) AS IsActive,\r\n fr.Deposit, fr.RoundingValue, fr.FinanceReceivableFileId, fr.WithholdingFinanceReceivableId, fr.InvoiceId, fr.PaymentMode, pj.Name AS ProjectName,\r\n fr.FinanceMixedId_2, fr.FinanceMixedId_3, fr.FinanceMixedId_4, fr.DepositFinanceMixedId, fr.WithholdingFinanceMixedId, fr.OrdinalNumber, fr.AccountId, fr.[timestamp], fr.CancellationState\r\nFROM dbo.FinanceReceivable fr\r\nINNER JOIN dbo.FinanceReceivableFile frf ON frf.Id = fr.FinanceReceivableFileId\r\nLEFT OUTER JOIN dbo.Partner p ON p.Id = fr.PartnerId\r\nLEFT OUTER JOIN dbo.Partner agent ON agent.Id = fr.AgentPartnerId\r\nLEFT OUTER JOIN dbo.Department dep ON dep.Id = fr.DepartmentId\r\nLEFT OUTER JOIN dbo.Account acc ON acc.Id = fr.AccountId\r\nLEFT OUTER JOIN dbo.Account pacc ON pacc.Id = fr.ParallelAccountId\r\nOUTER APPLY (SELECT TOP (1) b.Number, b.BankId FROM dbo.PartnerBankAccount b WHERE b.PartnerId = fr.PartnerId ORDER BY b.IsDefault DESC, b.Id) pba\r\nLEFT OUTER JOIN dbo.Bank bank ON bank.Id = pba.BankId\r\nLEFT OUTER JOIN dbo.Project pj ON pj.Id = fr.ProjectId\r\nLEFT OUTER JOIN dbo.FinanceReceivable src ON src.Id = fr.FinanceReceivableId\r\nLEFT OUTER JOIN dbo.AvatarProperty prop ON prop.AvatarId = fr.AvatarId AND prop.PropertyId = @PropertyFilter\r\nOUTER APPLY (SELECT SUM(fa.Amount) AS Amount FROM dbo.FinanceAcquittance fa WHERE fa.SrcAvatarId = fr.AvatarId AND fa.IsPlan = 1) planned\r\nWHERE (fr.TypeId <> 3)\r\n AND ((CASE WHEN fr.TypeId IN (2, 4, 7) THEN 5 ELSE 1 END) BETWEEN @FromType AND @ToType)\r\n AND (dbo.UserRightOnFinanceReceivableFile(fr.FinanceReceivableFileId, @UserId) > 0)\r\n AND (@TaxYearFilter = 0 OR frf.TaxYearId = @TaxYearFilter)\r\n AND (@FinanceReceivableFileFilter = 0 OR fr.FinanceReceivableFileId = @FinanceReceivableFileFilter)\r\n AND (@PartnerNameFilterValue IS NULL OR p.Name LIKE @PartnerNameFilterValue)\r\n AND (@PartnerId = 0 OR fr.PartnerId = @PartnerId)\r\n AND (@VoucherDateFrom IS NULL OR fr.VoucherDate >= @VoucherDateFrom)\r\n AND (@VoucherDateTo IS NULL OR fr.VoucherDate <= @VoucherDateTo)\r\n AND (@FulfilmentDateFrom IS NULL OR fr.FulfilmentDate >= @FulfilmentDateFrom)\r\n AND (@FulfilmentDateTo IS NULL OR fr.FulfilmentDate <= @FulfilmentDateTo)\r\n AND (@CompletionDateFrom IS NULL OR fr.CompletionDate >= @CompletionDateFrom)\r\n AND (@CompletionDateTo IS NULL OR fr.CompletionDate <= @CompletionDateTo)\r\n AND (@BookingDateFrom IS NULL OR fr.BookingDate >= @BookingDateFrom)\r\n AND (@BookingDateTo IS NULL OR fr.BookingDate <= @BookingDateTo)\r\n AND (@DueDateFrom IS NULL OR fr.DueDate >= @DueDateFrom)\r\n AND (@DueDateTo IS NULL OR fr.DueDate <= @DueDateTo)\r\n AND (@VoucherNumValue IS NULL OR fr.VoucherNum LIKE @VoucherNumValue)\r\n AND (@DescriptionValue IS NULL OR ISNULL(fr.Note, '') LIKE @DescriptionValue)\r\n AND (@UnpayedFilter = 0 OR fr.Total - ISNULL(fr.Paid, 0) <> 0)\r\n AND (@FromOrdinalNumberFilter = 0 OR fr.OrdinalNumber >= @FromOrdinalNumberFilter)\r\n AND (@ToOrdinalNumberFilter = 0 OR fr.OrdinalNumber <= @ToOrdinalNumberFilter)\r\n AND (@WithPlannedAcquittanceFilter = 0 OR planned.Amount IS NOT NULL)\r\n AND (@ODMAIdValue IS NULL OR ISNULL(fr.ODMAID, '') LIKE @ODMAIdValue)\r\n AND (@PropertyFilter = 0 OR @PropertyValue IS NULL OR ISNULL(prop.Value, '') LIKE @PropertyValue)\r\n AND (@CollectorId = 0 OR EXISTS (SELECT 1 FROM dbo.AvatarCollector ac WHERE ac.SrcAvatarId = fr.AvatarId AND ac.CollectorId = @CollectorId))\r\n AND (@OnlyOpenTaskOwnerFilter = 0 OR EXISTS (SELECT 1 FROM dbo.Task t WHERE t.SrcAvatarId = fr.AvatarId AND t.ContoUserId = @UserId AND t.RealEndDate IS NULL))\r\n AND (@LastEventDateFilter IS NULL\r\n  OR (@LastEventDateRelation = 0 AND NOT EXISTS (SELECT 1 FROM dbo.EventLog el WHERE el.SrcAvatarId = fr.AvatarId))\r\n  OR (@LastEventDateRelation = 1 AND (SELECT MAX(el.EventDate) FROM dbo.EventLog el WHERE el.SrcAvatarId = fr.AvatarId) < @LastEventDateFilter)\r\n  OR (@LastEventDateRelation = 2 AND (SELECT MAX(el.EventDate) FROM dbo.EventLog el WHERE el.SrcAvatarId = fr.AvatarId) > @LastEventDateFilter)\r\n  OR (@LastEventDateRelation = 3 AND CAST((SELECT MAX(el.EventDate) FROM dbo.EventLog el WHERE el.SrcAvatarId = fr.AvatarId) AS date) = CAST(@LastEventDateFilter AS date)))\r\n AND (@ProjectIds IS NULL OR ',' + @ProjectIds + ',' LIKE '%,' + CAST(fr.ProjectId AS nvarchar(10)) + ',%')\r\nORDER BY fr.VoucherDate DESC, fr.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

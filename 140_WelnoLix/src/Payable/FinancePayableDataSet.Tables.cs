@@ -14274,8 +14274,6 @@ namespace WelnoLix.Payable {
             
             private global::System.Data.DataColumn columnId;
             
-            private global::System.Data.DataColumn columnTaxYearId;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CurrencyDataTable() {
                 this.TableName = "Currency";
@@ -14308,13 +14306,6 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TaxYearIdColumn {
-                get {
-                    return this.columnTaxYearId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -14343,11 +14334,10 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CurrencyRow AddCurrencyRow(int Id, int TaxYearId) {
+            public CurrencyRow AddCurrencyRow(string Id) {
                 CurrencyRow rowCurrencyRow = ((CurrencyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        Id,
-                        TaxYearId};
+                        Id};
                 rowCurrencyRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowCurrencyRow);
                 return rowCurrencyRow;
@@ -14368,17 +14358,13 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
-                this.columnTaxYearId = base.Columns["TaxYearId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTaxYearId);
                 this.columnId.AllowDBNull = false;
-                this.columnTaxYearId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -14448,22 +14434,12 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableCurrency.IdColumn]));
+                    return ((string)(this[this.tableCurrency.IdColumn]));
                 }
                 set {
                     this[this.tableCurrency.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int TaxYearId {
-                get {
-                    return ((int)(this[this.tableCurrency.TaxYearIdColumn]));
-                }
-                set {
-                    this[this.tableCurrency.TaxYearIdColumn] = value;
                 }
             }
             
@@ -17392,7 +17368,6 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Currency";
             tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -17406,7 +17381,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Currency WHERE (TaxYearId = @TaxYearId) AND (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Currency WHERE (IsActive = 1) OR (Id IN (SELECT CurrencyId FROM dbo.TaxYear WHERE (Id = @TaxYearId))) OR (Id IN (SELECT CurrencyId FROM dbo.FinancePayable WHERE (Id = @Id))) ORDER BY Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

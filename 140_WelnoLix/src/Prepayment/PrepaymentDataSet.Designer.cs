@@ -4640,6 +4640,8 @@ namespace WelnoLix.Prepayment {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnLanguageId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LanguageDataTable() {
                 this.TableName = "Language";
@@ -4679,6 +4681,13 @@ namespace WelnoLix.Prepayment {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LanguageIdColumn {
+                get {
+                    return this.columnLanguageId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4707,11 +4716,12 @@ namespace WelnoLix.Prepayment {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRow AddLanguageRow(string Id, string Name) {
+            public LanguageRow AddLanguageRow(string Id, string Name, string LanguageId) {
                 LanguageRow rowLanguageRow = ((LanguageRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
-                        Name};
+                        Name,
+                        LanguageId};
                 rowLanguageRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowLanguageRow);
                 return rowLanguageRow;
@@ -4739,6 +4749,7 @@ namespace WelnoLix.Prepayment {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnLanguageId = base.Columns["LanguageId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4747,11 +4758,14 @@ namespace WelnoLix.Prepayment {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLanguageId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
                 this.columnName.AllowDBNull = false;
+                this.columnLanguageId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4837,6 +4851,16 @@ namespace WelnoLix.Prepayment {
                 }
                 set {
                     this[this.tableLanguage.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LanguageId {
+                get {
+                    return ((string)(this[this.tableLanguage.LanguageIdColumn]));
+                }
+                set {
+                    this[this.tableLanguage.LanguageIdColumn] = value;
                 }
             }
             
@@ -6854,6 +6878,7 @@ namespace WelnoLix.Prepayment.PrepaymentDataSetTableAdapters {
             tableMapping.DataSetTable = "Language";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -6867,7 +6892,7 @@ namespace WelnoLix.Prepayment.PrepaymentDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Language ORDER BY Name";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, Id AS LanguageId FROM dbo.Language ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

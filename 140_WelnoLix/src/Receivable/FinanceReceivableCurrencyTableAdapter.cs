@@ -6,13 +6,13 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters
     public partial class CurrencyTableAdapter
     {
         /// <summary>
-        /// Fills the currencies of the tax year. Id names a currency to take as well even when it is
-        /// not in that year (callers pass -1 for none).
+        /// Fills the active currencies and the currencies of the tax year; Id names the receivable whose currency is
+        /// taken as well even when it is no longer active (callers pass -1 for a new receivable).
         /// </summary>
         public virtual int Fill(FinanceReceivableDataSet.CurrencyDataTable dataTable, int TaxYearId, int Id)
         {
             using (var command = new global::System.Data.SqlClient.SqlCommand(
-                "SELECT * FROM dbo.Currency WHERE (TaxYearId = @TaxYearId) OR (@Id <> -1 AND CAST(Id AS nvarchar(20)) = CAST(@Id AS nvarchar(20)))",
+                "SELECT Id FROM dbo.Currency WHERE (IsActive = 1) OR (Id IN (SELECT CurrencyId FROM dbo.TaxYear WHERE (Id = @TaxYearId))) OR (Id IN (SELECT CurrencyId FROM dbo.FinanceReceivable WHERE (Id = @Id))) ORDER BY Id",
                 this.Connection))
             {
                 command.Parameters.AddWithValue("@TaxYearId", TaxYearId);

@@ -11703,6 +11703,8 @@ namespace WelnoLix.Receivable {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WithholdingTitleDataTable() {
                 this.TableName = "WithholdingTitle";
@@ -11735,6 +11737,13 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -11763,10 +11772,11 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WithholdingTitleRow AddWithholdingTitleRow(string Name) {
+            public WithholdingTitleRow AddWithholdingTitleRow(string Name, int Id) {
                 WithholdingTitleRow rowWithholdingTitleRow = ((WithholdingTitleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        Name};
+                        Name,
+                        Id};
                 rowWithholdingTitleRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWithholdingTitleRow);
                 return rowWithholdingTitleRow;
@@ -11787,13 +11797,17 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnName = base.Columns["Name"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnName.AllowDBNull = false;
+                this.columnId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11869,6 +11883,16 @@ namespace WelnoLix.Receivable {
                 }
                 set {
                     this[this.tableWithholdingTitle.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableWithholdingTitle.IdColumn]));
+                }
+                set {
+                    this[this.tableWithholdingTitle.IdColumn] = value;
                 }
             }
             
@@ -12254,6 +12278,8 @@ namespace WelnoLix.Receivable {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CurrencyDataTable : global::System.Data.TypedTableBase<CurrencyRow> {
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CurrencyDataTable() {
                 this.TableName = "Currency";
@@ -12276,6 +12302,13 @@ namespace WelnoLix.Receivable {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12320,10 +12353,17 @@ namespace WelnoLix.Receivable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12390,6 +12430,16 @@ namespace WelnoLix.Receivable {
             internal CurrencyRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCurrency = ((CurrencyDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Id {
+                get {
+                    return ((string)(this[this.tableCurrency.IdColumn]));
+                }
+                set {
+                    this[this.tableCurrency.IdColumn] = value;
+                }
             }
             
         }
@@ -15724,6 +15774,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Currency";
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -15737,7 +15788,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT * FROM dbo.Currency";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Currency";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -18465,6 +18516,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "WithholdingTitle";
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -18478,7 +18530,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Name FROM dbo.WithholdingTitle";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.WithholdingTitle";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

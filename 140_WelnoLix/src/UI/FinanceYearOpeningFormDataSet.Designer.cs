@@ -312,6 +312,8 @@ namespace WelnoLix.UI {
             
             private global::System.Data.DataColumn columnYearNum;
             
+            private global::System.Data.DataColumn columnParentTaxYearName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -372,6 +374,13 @@ namespace WelnoLix.UI {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ParentTaxYearNameColumn {
+                get {
+                    return this.columnParentTaxYearName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -424,6 +433,7 @@ namespace WelnoLix.UI {
                 this.columnParentTaxYearId = base.Columns["ParentTaxYearId"];
                 this.columnParentTaxYearNum = base.Columns["ParentTaxYearNum"];
                 this.columnYearNum = base.Columns["YearNum"];
+                this.columnParentTaxYearName = base.Columns["ParentTaxYearName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -438,6 +448,8 @@ namespace WelnoLix.UI {
                 base.Columns.Add(this.columnParentTaxYearNum);
                 this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYearNum);
+                this.columnParentTaxYearName = new global::System.Data.DataColumn("ParentTaxYearName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnParentTaxYearName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2582,6 +2594,21 @@ namespace WelnoLix.UI {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ParentTaxYearName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.ParentTaxYearNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ParentTaxYearName\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.ParentTaxYearNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableTaxYear.NameColumn);
             }
@@ -2589,6 +2616,16 @@ namespace WelnoLix.UI {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsParentTaxYearNameNull() {
+                return this.IsNull(this.tableTaxYear.ParentTaxYearNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetParentTaxYearNameNull() {
+                this[this.tableTaxYear.ParentTaxYearNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3834,6 +3871,7 @@ namespace WelnoLix.UI.FinanceYearOpeningFormDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ParentTaxYearId", "ParentTaxYearId");
             tableMapping.ColumnMappings.Add("ParentTaxYearNum", "ParentTaxYearNum");
             tableMapping.ColumnMappings.Add("YearNum", "YearNum");
+            tableMapping.ColumnMappings.Add("ParentTaxYearName", "ParentTaxYearName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3847,7 +3885,7 @@ namespace WelnoLix.UI.FinanceYearOpeningFormDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT t.Id, t.Name, t.ParentTaxYearId, p.YearNum AS ParentTaxYearNum, t.YearNum FROM dbo.TaxYear AS t INNER JOIN dbo.TaxYear AS p ON p.Id = t.ParentTaxYearId ORDER BY t.StartDate DESC";
+            this._commandCollection[0].CommandText = "SELECT t.Id, t.Name, t.ParentTaxYearId, p.YearNum AS ParentTaxYearNum, p.Name AS ParentTaxYearName, t.YearNum FROM dbo.TaxYear AS t INNER JOIN dbo.TaxYear AS p ON p.Id = t.ParentTaxYearId ORDER BY t.StartDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
