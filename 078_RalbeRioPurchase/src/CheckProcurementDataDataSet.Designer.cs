@@ -73,6 +73,16 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnOrderQuantity;
+            
+            private global::System.Data.DataColumn columnCompletionQuantity;
+            
+            private global::System.Data.DataColumn columnRemainQuantity;
+            
+            private global::System.Data.DataColumn columnProductId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CheckProcurementDataTable() {
                 this.TableName = "CheckProcurement";
@@ -101,6 +111,41 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderQuantityColumn {
+                get {
+                    return this.columnOrderQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionQuantityColumn {
+                get {
+                    return this.columnCompletionQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemainQuantityColumn {
+                get {
+                    return this.columnRemainQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductIdColumn {
+                get {
+                    return this.columnProductId;
                 }
             }
             
@@ -163,12 +208,27 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnOrderQuantity = base.Columns["OrderQuantity"];
+                this.columnCompletionQuantity = base.Columns["CompletionQuantity"];
+                this.columnRemainQuantity = base.Columns["RemainQuantity"];
+                this.columnProductId = base.Columns["ProductId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnOrderQuantity = new global::System.Data.DataColumn("OrderQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderQuantity);
+                this.columnCompletionQuantity = new global::System.Data.DataColumn("CompletionQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionQuantity);
+                this.columnRemainQuantity = new global::System.Data.DataColumn("RemainQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemainQuantity);
+                this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -249,6 +309,131 @@ namespace RalbeRio.Purchase {
                 set {
                     this[this.tableCheckProcurement.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCheckProcurement.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'CheckProcurement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCheckProcurement.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OrderQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCheckProcurement.OrderQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderQuantity\' in table \'CheckProcurement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCheckProcurement.OrderQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CompletionQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCheckProcurement.CompletionQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionQuantity\' in table \'CheckProcurement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCheckProcurement.CompletionQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RemainQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCheckProcurement.RemainQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RemainQuantity\' in table \'CheckProcurement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCheckProcurement.RemainQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCheckProcurement.ProductIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductId\' in table \'CheckProcurement\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCheckProcurement.ProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCheckProcurement.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCheckProcurement.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderQuantityNull() {
+                return this.IsNull(this.tableCheckProcurement.OrderQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderQuantityNull() {
+                this[this.tableCheckProcurement.OrderQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionQuantityNull() {
+                return this.IsNull(this.tableCheckProcurement.CompletionQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionQuantityNull() {
+                this[this.tableCheckProcurement.CompletionQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemainQuantityNull() {
+                return this.IsNull(this.tableCheckProcurement.RemainQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemainQuantityNull() {
+                this[this.tableCheckProcurement.RemainQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductIdNull() {
+                return this.IsNull(this.tableCheckProcurement.ProductIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductIdNull() {
+                this[this.tableCheckProcurement.ProductIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -400,6 +585,11 @@ namespace RalbeRio.Purchase.CheckProcurementDataDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CheckProcurement";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("OrderQuantity", "OrderQuantity");
+            tableMapping.ColumnMappings.Add("CompletionQuantity", "CompletionQuantity");
+            tableMapping.ColumnMappings.Add("RemainQuantity", "RemainQuantity");
+            tableMapping.ColumnMappings.Add("ProductId", "ProductId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -413,7 +603,7 @@ namespace RalbeRio.Purchase.CheckProcurementDataDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.CheckProcurement WHERE ProductId = @ProductId AND NegativeOrPositiveBalance = @NegativeOrPositiveBalance";
+            this._commandCollection[0].CommandText = "SELECT x.ProductId AS Id, x.Name, x.OrderQuantity, x.CompletionQuantity, x.OrderQuantity - x.CompletionQuantity AS RemainQuantity, x.ProductId FROM (SELECT pr.Id AS ProductId, pr.Name, ISNULL((SELECT SUM(poi.Quantity) FROM dbo.PurchaseOrderItem poi INNER JOIN dbo.PurchaseOrder po ON po.Id = poi.PurchaseOrderId WHERE poi.ProductId = pr.Id AND po.TypeId = 1 AND ISNULL(po.CancellationState, 0) = 0), 0) AS OrderQuantity, ISNULL((SELECT SUM(pci.Quantity) FROM dbo.PurchaseCompletionItem pci INNER JOIN dbo.PurchaseCompletion pc ON pc.Id = pci.PurchaseCompletionId WHERE pci.ProductId = pr.Id AND ISNULL(pc.CancellationState, 0) = 0), 0) AS CompletionQuantity FROM dbo.Product pr WHERE (@ProductId <= 0 OR pr.Id = @ProductId)) x WHERE (x.OrderQuantity <> 0 OR x.CompletionQuantity <> 0) AND (@NegativeOrPositiveBalance = 0 OR (@NegativeOrPositiveBalance > 0 AND x.OrderQuantity - x.CompletionQuantity > 0) OR (@NegativeOrPositiveBalance < 0 AND x.OrderQuantity - x.CompletionQuantity < 0)) ORDER BY x.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NegativeOrPositiveBalance", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

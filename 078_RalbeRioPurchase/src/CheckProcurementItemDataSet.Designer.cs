@@ -73,6 +73,24 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnActionDate;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnOrderQuantity;
+            
+            private global::System.Data.DataColumn columnComplationQuantity;
+            
+            private global::System.Data.DataColumn columnProductId;
+            
+            private global::System.Data.DataColumn columnPurchaseOrderId;
+            
+            private global::System.Data.DataColumn columnPurchaseCompletionId;
+            
+            private global::System.Data.DataColumn columnPurchaseOrderFileId;
+            
+            private global::System.Data.DataColumn columnPurchaseCompletionFileId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CheckProcurementItemDataTable() {
                 this.TableName = "CheckProcurementItem";
@@ -101,6 +119,69 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ActionDateColumn {
+                get {
+                    return this.columnActionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderQuantityColumn {
+                get {
+                    return this.columnOrderQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComplationQuantityColumn {
+                get {
+                    return this.columnComplationQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductIdColumn {
+                get {
+                    return this.columnProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PurchaseOrderIdColumn {
+                get {
+                    return this.columnPurchaseOrderId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PurchaseCompletionIdColumn {
+                get {
+                    return this.columnPurchaseCompletionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PurchaseOrderFileIdColumn {
+                get {
+                    return this.columnPurchaseOrderFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PurchaseCompletionFileIdColumn {
+                get {
+                    return this.columnPurchaseCompletionFileId;
                 }
             }
             
@@ -163,12 +244,39 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnActionDate = base.Columns["ActionDate"];
+                this.columnName = base.Columns["Name"];
+                this.columnOrderQuantity = base.Columns["OrderQuantity"];
+                this.columnComplationQuantity = base.Columns["ComplationQuantity"];
+                this.columnProductId = base.Columns["ProductId"];
+                this.columnPurchaseOrderId = base.Columns["PurchaseOrderId"];
+                this.columnPurchaseCompletionId = base.Columns["PurchaseCompletionId"];
+                this.columnPurchaseOrderFileId = base.Columns["PurchaseOrderFileId"];
+                this.columnPurchaseCompletionFileId = base.Columns["PurchaseCompletionFileId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnActionDate = new global::System.Data.DataColumn("ActionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnActionDate);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnOrderQuantity = new global::System.Data.DataColumn("OrderQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderQuantity);
+                this.columnComplationQuantity = new global::System.Data.DataColumn("ComplationQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnComplationQuantity);
+                this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductId);
+                this.columnPurchaseOrderId = new global::System.Data.DataColumn("PurchaseOrderId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPurchaseOrderId);
+                this.columnPurchaseCompletionId = new global::System.Data.DataColumn("PurchaseCompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPurchaseCompletionId);
+                this.columnPurchaseOrderFileId = new global::System.Data.DataColumn("PurchaseOrderFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPurchaseOrderFileId);
+                this.columnPurchaseCompletionFileId = new global::System.Data.DataColumn("PurchaseCompletionFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPurchaseCompletionFileId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -249,6 +357,231 @@ namespace RalbeRio.Purchase {
                 set {
                     this[this.tableCheckProcurementItem.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ActionDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableCheckProcurementItem.ActionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ActionDate\' in table \'CheckProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCheckProcurementItem.ActionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCheckProcurementItem.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'CheckProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCheckProcurementItem.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OrderQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCheckProcurementItem.OrderQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderQuantity\' in table \'CheckProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCheckProcurementItem.OrderQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ComplationQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCheckProcurementItem.ComplationQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ComplationQuantity\' in table \'CheckProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCheckProcurementItem.ComplationQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCheckProcurementItem.ProductIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductId\' in table \'CheckProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCheckProcurementItem.ProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PurchaseOrderId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCheckProcurementItem.PurchaseOrderIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseOrderId\' in table \'CheckProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCheckProcurementItem.PurchaseOrderIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PurchaseCompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCheckProcurementItem.PurchaseCompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseCompletionId\' in table \'CheckProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCheckProcurementItem.PurchaseCompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PurchaseOrderFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCheckProcurementItem.PurchaseOrderFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseOrderFileId\' in table \'CheckProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCheckProcurementItem.PurchaseOrderFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PurchaseCompletionFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCheckProcurementItem.PurchaseCompletionFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseCompletionFileId\' in table \'CheckProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCheckProcurementItem.PurchaseCompletionFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsActionDateNull() {
+                return this.IsNull(this.tableCheckProcurementItem.ActionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetActionDateNull() {
+                this[this.tableCheckProcurementItem.ActionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCheckProcurementItem.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCheckProcurementItem.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderQuantityNull() {
+                return this.IsNull(this.tableCheckProcurementItem.OrderQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderQuantityNull() {
+                this[this.tableCheckProcurementItem.OrderQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsComplationQuantityNull() {
+                return this.IsNull(this.tableCheckProcurementItem.ComplationQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetComplationQuantityNull() {
+                this[this.tableCheckProcurementItem.ComplationQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductIdNull() {
+                return this.IsNull(this.tableCheckProcurementItem.ProductIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductIdNull() {
+                this[this.tableCheckProcurementItem.ProductIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPurchaseOrderIdNull() {
+                return this.IsNull(this.tableCheckProcurementItem.PurchaseOrderIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPurchaseOrderIdNull() {
+                this[this.tableCheckProcurementItem.PurchaseOrderIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPurchaseCompletionIdNull() {
+                return this.IsNull(this.tableCheckProcurementItem.PurchaseCompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPurchaseCompletionIdNull() {
+                this[this.tableCheckProcurementItem.PurchaseCompletionIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPurchaseOrderFileIdNull() {
+                return this.IsNull(this.tableCheckProcurementItem.PurchaseOrderFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPurchaseOrderFileIdNull() {
+                this[this.tableCheckProcurementItem.PurchaseOrderFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPurchaseCompletionFileIdNull() {
+                return this.IsNull(this.tableCheckProcurementItem.PurchaseCompletionFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPurchaseCompletionFileIdNull() {
+                this[this.tableCheckProcurementItem.PurchaseCompletionFileIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -400,6 +733,15 @@ namespace RalbeRio.Purchase.CheckProcurementItemDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CheckProcurementItem";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ActionDate", "ActionDate");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("OrderQuantity", "OrderQuantity");
+            tableMapping.ColumnMappings.Add("ComplationQuantity", "ComplationQuantity");
+            tableMapping.ColumnMappings.Add("ProductId", "ProductId");
+            tableMapping.ColumnMappings.Add("PurchaseOrderId", "PurchaseOrderId");
+            tableMapping.ColumnMappings.Add("PurchaseCompletionId", "PurchaseCompletionId");
+            tableMapping.ColumnMappings.Add("PurchaseOrderFileId", "PurchaseOrderFileId");
+            tableMapping.ColumnMappings.Add("PurchaseCompletionFileId", "PurchaseCompletionFileId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -413,7 +755,7 @@ namespace RalbeRio.Purchase.CheckProcurementItemDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.CheckProcurementItem WHERE ProductNameFilter = @ProductNameFilter";
+            this._commandCollection[0].CommandText = "SELECT ROW_NUMBER() OVER (ORDER BY u.ActionDate, u.PurchaseOrderId, u.PurchaseCompletionId) AS Id, u.ActionDate, u.Name, u.OrderQuantity, u.ComplationQuantity, u.ProductId, u.PurchaseOrderId, u.PurchaseCompletionId, u.PurchaseOrderFileId, u.PurchaseCompletionFileId FROM (SELECT po.OrderDate AS ActionDate, pr.Name, poi.Quantity AS OrderQuantity, CAST(0 AS decimal(19, 4)) AS ComplationQuantity, poi.ProductId, po.Id AS PurchaseOrderId, 0 AS PurchaseCompletionId, po.PurchaseOrderFileId, 0 AS PurchaseCompletionFileId FROM dbo.PurchaseOrderItem poi INNER JOIN dbo.PurchaseOrder po ON po.Id = poi.PurchaseOrderId INNER JOIN dbo.Product pr ON pr.Id = poi.ProductId WHERE (po.TypeId = 1) AND (ISNULL(po.CancellationState, 0) = 0) AND (@ProductNameFilter = '' OR pr.Name = @ProductNameFilter) UNION ALL SELECT pc.CompletionDate, pr.Name, CAST(0 AS decimal(19, 4)), pci.Quantity, pci.ProductId, 0, pc.Id, 0, pc.PurchaseCompletionFileId FROM dbo.PurchaseCompletionItem pci INNER JOIN dbo.PurchaseCompletion pc ON pc.Id = pci.PurchaseCompletionId INNER JOIN dbo.Product pr ON pr.Id = pci.ProductId WHERE (ISNULL(pc.CancellationState, 0) = 0) AND (@ProductNameFilter = '' OR pr.Name = @ProductNameFilter)) u ORDER BY u.ActionDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -781,6 +781,16 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnProductName;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnPrice;
+            
+            private global::System.Data.DataColumn columnCurrency;
+            
+            private global::System.Data.DataColumn columnDeliveryDays;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EnquiryPartnerOfferDataTable() {
                 this.TableName = "EnquiryPartnerOffer";
@@ -809,6 +819,41 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductNameColumn {
+                get {
+                    return this.columnProductName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriceColumn {
+                get {
+                    return this.columnPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyColumn {
+                get {
+                    return this.columnCurrency;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeliveryDaysColumn {
+                get {
+                    return this.columnDeliveryDays;
                 }
             }
             
@@ -871,12 +916,27 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnProductName = base.Columns["ProductName"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnPrice = base.Columns["Price"];
+                this.columnCurrency = base.Columns["Currency"];
+                this.columnDeliveryDays = base.Columns["DeliveryDays"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnProductName = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductName);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnPrice = new global::System.Data.DataColumn("Price", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrice);
+                this.columnCurrency = new global::System.Data.DataColumn("Currency", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrency);
+                this.columnDeliveryDays = new global::System.Data.DataColumn("DeliveryDays", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliveryDays);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -957,6 +1017,131 @@ namespace RalbeRio.Purchase {
                 set {
                     this[this.tableEnquiryPartnerOffer.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductName {
+                get {
+                    try {
+                        return ((string)(this[this.tableEnquiryPartnerOffer.ProductNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductName\' in table \'EnquiryPartnerOffer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiryPartnerOffer.ProductNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableEnquiryPartnerOffer.PartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'EnquiryPartnerOffer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiryPartnerOffer.PartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Price {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableEnquiryPartnerOffer.PriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Price\' in table \'EnquiryPartnerOffer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiryPartnerOffer.PriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Currency {
+                get {
+                    try {
+                        return ((string)(this[this.tableEnquiryPartnerOffer.CurrencyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Currency\' in table \'EnquiryPartnerOffer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiryPartnerOffer.CurrencyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DeliveryDays {
+                get {
+                    try {
+                        return ((int)(this[this.tableEnquiryPartnerOffer.DeliveryDaysColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeliveryDays\' in table \'EnquiryPartnerOffer\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiryPartnerOffer.DeliveryDaysColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductNameNull() {
+                return this.IsNull(this.tableEnquiryPartnerOffer.ProductNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductNameNull() {
+                this[this.tableEnquiryPartnerOffer.ProductNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNameNull() {
+                return this.IsNull(this.tableEnquiryPartnerOffer.PartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNameNull() {
+                this[this.tableEnquiryPartnerOffer.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPriceNull() {
+                return this.IsNull(this.tableEnquiryPartnerOffer.PriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPriceNull() {
+                this[this.tableEnquiryPartnerOffer.PriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyNull() {
+                return this.IsNull(this.tableEnquiryPartnerOffer.CurrencyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyNull() {
+                this[this.tableEnquiryPartnerOffer.CurrencyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeliveryDaysNull() {
+                return this.IsNull(this.tableEnquiryPartnerOffer.DeliveryDaysColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeliveryDaysNull() {
+                this[this.tableEnquiryPartnerOffer.DeliveryDaysColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1126,7 +1311,7 @@ namespace RalbeRio.Purchase.EnquiryToPurchaseBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ProductId, Name, Quantity, Measure, UnitPrice, Id FROM dbo.EnquiryItem WHERE EnquiryId = @EnquiryId AND SelectedValue = @SelectedValue AND PartnerId = @PartnerId";
+            this._commandCollection[0].CommandText = "SELECT ei.ProductId, ei.Name, ei.Quantity, ei.Measure, epo.UnitPrice, ei.Id FROM dbo.EnquiryItem ei INNER JOIN dbo.EnquiryPartnerOffer epo ON epo.EnquiryItemId = ei.Id AND epo.PartnerId = @PartnerId WHERE (ei.EnquiryId = @EnquiryId) AND (epo.CurrencyId = @SelectedValue)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1280,7 +1465,7 @@ namespace RalbeRio.Purchase.EnquiryToPurchaseBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Name, Id FROM dbo.EnquiryPartner WHERE EnquiryId = @EnquiryId";
+            this._commandCollection[0].CommandText = "SELECT p.Name, ep.PartnerId AS Id FROM dbo.EnquiryPartner ep INNER JOIN dbo.[Partner] p ON p.Id = ep.PartnerId WHERE (ep.EnquiryId = @EnquiryId) ORDER BY p.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1411,6 +1596,11 @@ namespace RalbeRio.Purchase.EnquiryToPurchaseBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "EnquiryPartnerOffer";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ProductName", "ProductName");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("Price", "Price");
+            tableMapping.ColumnMappings.Add("Currency", "Currency");
+            tableMapping.ColumnMappings.Add("DeliveryDays", "DeliveryDays");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1424,7 +1614,7 @@ namespace RalbeRio.Purchase.EnquiryToPurchaseBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.EnquiryPartnerOffer WHERE EnquiryId = @EnquiryId";
+            this._commandCollection[0].CommandText = "SELECT epo.Id, ei.Name AS ProductName, p.Name AS PartnerName, epo.UnitPrice AS Price, epo.CurrencyId AS Currency, epo.DeliveryTimeValue * CASE epo.DeliveryTimeUnit WHEN 2 THEN 7 WHEN 3 THEN 10 WHEN 4 THEN 30 WHEN 5 THEN 91 WHEN 6 THEN 365 ELSE 1 END AS DeliveryDays FROM dbo.EnquiryPartnerOffer epo INNER JOIN dbo.EnquiryItem ei ON ei.Id = epo.EnquiryItemId LEFT OUTER JOIN dbo.[Partner] p ON p.Id = epo.PartnerId WHERE (epo.EnquiryId = @EnquiryId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

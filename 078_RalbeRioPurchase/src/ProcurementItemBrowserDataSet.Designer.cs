@@ -158,6 +158,26 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnToList;
             
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnProcurementName;
+            
+            private global::System.Data.DataColumn columnReferencePartNo;
+            
+            private global::System.Data.DataColumn columnAllowedQuantity;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnProcurementId;
+            
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnProcurementFileId;
+            
+            private global::System.Data.DataColumn columnOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnTimeStamp;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProcurementItemDataTable() {
                 this.TableName = "ProcurementItem";
@@ -267,6 +287,76 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProcurementNameColumn {
+                get {
+                    return this.columnProcurementName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferencePartNoColumn {
+                get {
+                    return this.columnReferencePartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AllowedQuantityColumn {
+                get {
+                    return this.columnAllowedQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProcurementIdColumn {
+                get {
+                    return this.columnProcurementId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProcurementFileIdColumn {
+                get {
+                    return this.columnProcurementFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdinalNumberColumn {
+                get {
+                    return this.columnOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeStampColumn {
+                get {
+                    return this.columnTimeStamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -349,6 +439,16 @@ namespace RalbeRio.Purchase {
                 this.columnSelected = base.Columns["Selected"];
                 this.columnGroupBy = base.Columns["GroupBy"];
                 this.columnToList = base.Columns["ToList"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnProcurementName = base.Columns["ProcurementName"];
+                this.columnReferencePartNo = base.Columns["ReferencePartNo"];
+                this.columnAllowedQuantity = base.Columns["AllowedQuantity"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnProcurementId = base.Columns["ProcurementId"];
+                this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnProcurementFileId = base.Columns["ProcurementFileId"];
+                this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
+                this.columnTimeStamp = base.Columns["TimeStamp"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -377,6 +477,26 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnGroupBy);
                 this.columnToList = new global::System.Data.DataColumn("ToList", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnToList);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnProcurementName = new global::System.Data.DataColumn("ProcurementName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProcurementName);
+                this.columnReferencePartNo = new global::System.Data.DataColumn("ReferencePartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReferencePartNo);
+                this.columnAllowedQuantity = new global::System.Data.DataColumn("AllowedQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAllowedQuantity);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnProcurementId = new global::System.Data.DataColumn("ProcurementId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProcurementId);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
+                this.columnProcurementFileId = new global::System.Data.DataColumn("ProcurementFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProcurementFileId);
+                this.columnOrdinalNumber = new global::System.Data.DataColumn("OrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdinalNumber);
+                this.columnTimeStamp = new global::System.Data.DataColumn("TimeStamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTimeStamp);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnPartnerId,
                                 this.columnCurrencyId,
@@ -618,6 +738,156 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableProcurementItem.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'ProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurementItem.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProcurementName {
+                get {
+                    try {
+                        return ((string)(this[this.tableProcurementItem.ProcurementNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProcurementName\' in table \'ProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurementItem.ProcurementNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ReferencePartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableProcurementItem.ReferencePartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReferencePartNo\' in table \'ProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurementItem.ReferencePartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal AllowedQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableProcurementItem.AllowedQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AllowedQuantity\' in table \'ProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurementItem.AllowedQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableProcurementItem.PartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'ProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurementItem.PartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProcurementId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProcurementItem.ProcurementIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProcurementId\' in table \'ProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurementItem.ProcurementIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProcurementItem.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'ProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurementItem.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProcurementFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProcurementItem.ProcurementFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProcurementFileId\' in table \'ProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurementItem.ProcurementFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableProcurementItem.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'ProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurementItem.OrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] TimeStamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableProcurementItem.TimeStampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TimeStamp\' in table \'ProcurementItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProcurementItem.TimeStampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductIdNull() {
                 return this.IsNull(this.tableProcurementItem.ProductIdColumn);
             }
@@ -705,6 +975,106 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetToListNull() {
                 this[this.tableProcurementItem.ToListColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableProcurementItem.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableProcurementItem.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProcurementNameNull() {
+                return this.IsNull(this.tableProcurementItem.ProcurementNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProcurementNameNull() {
+                this[this.tableProcurementItem.ProcurementNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferencePartNoNull() {
+                return this.IsNull(this.tableProcurementItem.ReferencePartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferencePartNoNull() {
+                this[this.tableProcurementItem.ReferencePartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAllowedQuantityNull() {
+                return this.IsNull(this.tableProcurementItem.AllowedQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAllowedQuantityNull() {
+                this[this.tableProcurementItem.AllowedQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNameNull() {
+                return this.IsNull(this.tableProcurementItem.PartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNameNull() {
+                this[this.tableProcurementItem.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProcurementIdNull() {
+                return this.IsNull(this.tableProcurementItem.ProcurementIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProcurementIdNull() {
+                this[this.tableProcurementItem.ProcurementIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableProcurementItem.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableProcurementItem.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProcurementFileIdNull() {
+                return this.IsNull(this.tableProcurementItem.ProcurementFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProcurementFileIdNull() {
+                this[this.tableProcurementItem.ProcurementFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableProcurementItem.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableProcurementItem.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTimeStampNull() {
+                return this.IsNull(this.tableProcurementItem.TimeStampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTimeStampNull() {
+                this[this.tableProcurementItem.TimeStampColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1322,7 +1692,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CurrencyRow AddCurrencyRow(int Id) {
+            public CurrencyRow AddCurrencyRow(string Id) {
                 CurrencyRow rowCurrencyRow = ((CurrencyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id};
@@ -1332,7 +1702,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CurrencyRow FindById(int Id) {
+            public CurrencyRow FindById(string Id) {
                 return ((CurrencyRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -1356,7 +1726,7 @@ namespace RalbeRio.Purchase {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -1431,9 +1801,9 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableCurrency.IdColumn]));
+                    return ((string)(this[this.tableCurrency.IdColumn]));
                 }
                 set {
                     this[this.tableCurrency.IdColumn] = value;
@@ -1600,6 +1970,16 @@ namespace RalbeRio.Purchase.ProcurementItemBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Selected", "Selected");
             tableMapping.ColumnMappings.Add("GroupBy", "GroupBy");
             tableMapping.ColumnMappings.Add("ToList", "ToList");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("ProcurementName", "ProcurementName");
+            tableMapping.ColumnMappings.Add("ReferencePartNo", "ReferencePartNo");
+            tableMapping.ColumnMappings.Add("AllowedQuantity", "AllowedQuantity");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("ProcurementId", "ProcurementId");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("ProcurementFileId", "ProcurementFileId");
+            tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
+            tableMapping.ColumnMappings.Add("TimeStamp", "TimeStamp");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1613,7 +1993,7 @@ namespace RalbeRio.Purchase.ProcurementItemBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ProductId, ProcurementItemName, NeededQuantity, Measure, Price, DueDate, ProcurementItemId, PartnerId, CurrencyId, Selected, GroupBy, ToList FROM dbo.ProcurementItem WHERE DateFilter = @DateFilter AND CurrencyIdFilter = @CurrencyIdFilter AND PartnerIdFilter = @PartnerIdFilter AND ProductIdFilter = @ProductIdFilter AND ProcurementFileIdFilter = @ProcurementFileIdFilter AND ProcurementItemFilter = @ProcurementItemFilter AND TaxyearIdFilter = @TaxyearIdFilter";
+            this._commandCollection[0].CommandText = "SELECT pi.ProductId, pi.Name AS ProcurementItemName, pi.NeededQuantity, pi.Measure, pi.TargetUnitPrice AS Price, pr.DueDate, pi.Id AS ProcurementItemId, pr.PartnerId, pr.CurrencyId, CAST(0 AS int) AS Selected, pr.VoucherNum, pr.Name AS ProcurementName, pi.ReferencePartNo, pi.AllowedQuantity, p.Name AS PartnerName, pr.Id AS ProcurementId, pr.AvatarId, pr.ProcurementFileId, pr.OrdinalNumber, pr.[timestamp] AS TimeStamp FROM dbo.ProcurementItem pi INNER JOIN dbo.Procurement pr ON pr.Id = pi.ProcurementId INNER JOIN dbo.ProcurementFile pf ON pf.Id = pr.ProcurementFileId LEFT OUTER JOIN dbo.[Partner] p ON p.Id = pr.PartnerId WHERE (pr.TypeId = 1) AND (@DateFilter IS NULL OR pr.DueDate <= @DateFilter) AND (ISNULL(@CurrencyIdFilter, '') = '' OR pr.CurrencyId = @CurrencyIdFilter) AND (@PartnerIdFilter = 0 OR pr.PartnerId = @PartnerIdFilter) AND (@ProductIdFilter = 0 OR pi.ProductId = @ProductIdFilter) AND (@ProcurementFileIdFilter = 0 OR pr.ProcurementFileId = @ProcurementFileIdFilter) AND (@TaxyearIdFilter = 0 OR pf.TaxYearId = @TaxyearIdFilter) AND (ISNULL(@ProcurementItemFilter, '') = '' OR ',' + @ProcurementItemFilter + ',' NOT LIKE '%,' + CAST(pi.Id AS nvarchar(12)) + ',%') AND NOT EXISTS (SELECT 1 FROM dbo.PurchaseOrderItemProcurementItem x WHERE x.ProcurementItemId = pi.Id) ORDER BY pr.DueDate, pr.VoucherNum, pi.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DateFilter", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyIdFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1785,7 +2165,7 @@ namespace RalbeRio.Purchase.ProcurementItemBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.ProcurementFile WHERE SelectedValue = @SelectedValue AND Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.ProcurementFile WHERE (TaxYearId = @SelectedValue) AND (dbo.DataRightOfUser(N'215.' + CAST(Id AS nvarchar(12)), @Id) > 0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedValue", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2074,7 +2454,7 @@ namespace RalbeRio.Purchase.ProcurementItemBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Currency";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Currency ORDER BY Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -18,6 +18,8 @@ namespace RalbeRio.Purchase {
         
         private PurchaseOrderFileDataTable tablePurchaseOrderFile;
         
+        private global::System.Data.DataRelation relationfPurchaseOrderFileTaxYear;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public PurchaseOrderItemToCompletionBrowserDataSet() {
             this.BeginInit();
@@ -84,6 +86,7 @@ namespace RalbeRio.Purchase {
                     this.tablePurchaseOrderFile.InitVars();
                 }
             }
+            this.relationfPurchaseOrderFileTaxYear = this.Relations["fPurchaseOrderFileTaxYear"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -98,6 +101,10 @@ namespace RalbeRio.Purchase {
             base.Tables.Add(this.tableTaxYear);
             this.tablePurchaseOrderFile = new PurchaseOrderFileDataTable();
             base.Tables.Add(this.tablePurchaseOrderFile);
+            this.relationfPurchaseOrderFileTaxYear = new global::System.Data.DataRelation("fPurchaseOrderFileTaxYear", new global::System.Data.DataColumn[] {
+                        this.tableTaxYear.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderFile.TaxYearIdColumn}, false);
+            this.Relations.Add(this.relationfPurchaseOrderFileTaxYear);
         }
         
         public delegate void PurchaseOrderItemsRowChangeEventHandler(object sender, PurchaseOrderItemsRowChangeEvent e);
@@ -116,6 +123,40 @@ namespace RalbeRio.Purchase {
             private global::System.Data.DataColumn columnPurchaseOrderId;
             
             private global::System.Data.DataColumn columnPurchaseOrderItemId;
+            
+            private global::System.Data.DataColumn columnPurchaseOrderOrdinalNumber;
+            
+            private global::System.Data.DataColumn columnOrderDate;
+            
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnPartnerName;
+            
+            private global::System.Data.DataColumn columnPartnerId;
+            
+            private global::System.Data.DataColumn columnPurchaseOrderItemName;
+            
+            private global::System.Data.DataColumn columnProductId;
+            
+            private global::System.Data.DataColumn columnPartNoValue;
+            
+            private global::System.Data.DataColumn columnQuantity;
+            
+            private global::System.Data.DataColumn columnMeasure;
+            
+            private global::System.Data.DataColumn columnUnitPrice;
+            
+            private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnCurrencyId;
+            
+            private global::System.Data.DataColumn columnPurchaseCompletionItemQuantity;
+            
+            private global::System.Data.DataColumn columnReferencePartNo;
+            
+            private global::System.Data.DataColumn columnClientPartNo;
+            
+            private global::System.Data.DataColumn columnRemainQuantity;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseOrderItemsDataTable() {
@@ -152,6 +193,125 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn PurchaseOrderItemIdColumn {
                 get {
                     return this.columnPurchaseOrderItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PurchaseOrderOrdinalNumberColumn {
+                get {
+                    return this.columnPurchaseOrderOrdinalNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderDateColumn {
+                get {
+                    return this.columnOrderDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerIdColumn {
+                get {
+                    return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PurchaseOrderItemNameColumn {
+                get {
+                    return this.columnPurchaseOrderItemName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductIdColumn {
+                get {
+                    return this.columnProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartNoValueColumn {
+                get {
+                    return this.columnPartNoValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureColumn {
+                get {
+                    return this.columnMeasure;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnitPriceColumn {
+                get {
+                    return this.columnUnitPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyIdColumn {
+                get {
+                    return this.columnCurrencyId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PurchaseCompletionItemQuantityColumn {
+                get {
+                    return this.columnPurchaseCompletionItemQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferencePartNoColumn {
+                get {
+                    return this.columnReferencePartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientPartNoColumn {
+                get {
+                    return this.columnClientPartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemainQuantityColumn {
+                get {
+                    return this.columnRemainQuantity;
                 }
             }
             
@@ -210,6 +370,23 @@ namespace RalbeRio.Purchase {
             internal void InitVars() {
                 this.columnPurchaseOrderId = base.Columns["PurchaseOrderId"];
                 this.columnPurchaseOrderItemId = base.Columns["PurchaseOrderItemId"];
+                this.columnPurchaseOrderOrdinalNumber = base.Columns["PurchaseOrderOrdinalNumber"];
+                this.columnOrderDate = base.Columns["OrderDate"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnPurchaseOrderItemName = base.Columns["PurchaseOrderItemName"];
+                this.columnProductId = base.Columns["ProductId"];
+                this.columnPartNoValue = base.Columns["PartNoValue"];
+                this.columnQuantity = base.Columns["Quantity"];
+                this.columnMeasure = base.Columns["Measure"];
+                this.columnUnitPrice = base.Columns["UnitPrice"];
+                this.columnValue = base.Columns["Value"];
+                this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnPurchaseCompletionItemQuantity = base.Columns["PurchaseCompletionItemQuantity"];
+                this.columnReferencePartNo = base.Columns["ReferencePartNo"];
+                this.columnClientPartNo = base.Columns["ClientPartNo"];
+                this.columnRemainQuantity = base.Columns["RemainQuantity"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -218,6 +395,40 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnPurchaseOrderId);
                 this.columnPurchaseOrderItemId = new global::System.Data.DataColumn("PurchaseOrderItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseOrderItemId);
+                this.columnPurchaseOrderOrdinalNumber = new global::System.Data.DataColumn("PurchaseOrderOrdinalNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPurchaseOrderOrdinalNumber);
+                this.columnOrderDate = new global::System.Data.DataColumn("OrderDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderDate);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
+                this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerId);
+                this.columnPurchaseOrderItemName = new global::System.Data.DataColumn("PurchaseOrderItemName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPurchaseOrderItemName);
+                this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductId);
+                this.columnPartNoValue = new global::System.Data.DataColumn("PartNoValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartNoValue);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
+                this.columnMeasure = new global::System.Data.DataColumn("Measure", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasure);
+                this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnitPrice);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrencyId);
+                this.columnPurchaseCompletionItemQuantity = new global::System.Data.DataColumn("PurchaseCompletionItemQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPurchaseCompletionItemQuantity);
+                this.columnReferencePartNo = new global::System.Data.DataColumn("ReferencePartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReferencePartNo);
+                this.columnClientPartNo = new global::System.Data.DataColumn("ClientPartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientPartNo);
+                this.columnRemainQuantity = new global::System.Data.DataColumn("RemainQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemainQuantity);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -317,6 +528,261 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PurchaseOrderOrdinalNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseOrderItems.PurchaseOrderOrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseOrderOrdinalNumber\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.PurchaseOrderOrdinalNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime OrderDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePurchaseOrderItems.OrderDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderDate\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.OrderDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrderItems.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrderItems.PartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.PartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PartnerId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseOrderItems.PartnerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerId\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.PartnerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PurchaseOrderItemName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrderItems.PurchaseOrderItemNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseOrderItemName\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.PurchaseOrderItemNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseOrderItems.ProductIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductId\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.ProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartNoValue {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrderItems.PartNoValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartNoValue\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.PartNoValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Quantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablePurchaseOrderItems.QuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Quantity\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.QuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Measure {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrderItems.MeasureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Measure\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.MeasureColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal UnitPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablePurchaseOrderItems.UnitPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UnitPrice\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.UnitPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Value {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablePurchaseOrderItems.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrencyId {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrderItems.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.CurrencyIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PurchaseCompletionItemQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablePurchaseOrderItems.PurchaseCompletionItemQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseCompletionItemQuantity\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.PurchaseCompletionItemQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ReferencePartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrderItems.ReferencePartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReferencePartNo\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.ReferencePartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClientPartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrderItems.ClientPartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientPartNo\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.ClientPartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RemainQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablePurchaseOrderItems.RemainQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RemainQuantity\' in table \'PurchaseOrderItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderItems.RemainQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPurchaseOrderIdNull() {
                 return this.IsNull(this.tablePurchaseOrderItems.PurchaseOrderIdColumn);
             }
@@ -334,6 +800,176 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPurchaseOrderItemIdNull() {
                 this[this.tablePurchaseOrderItems.PurchaseOrderItemIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPurchaseOrderOrdinalNumberNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.PurchaseOrderOrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPurchaseOrderOrdinalNumberNull() {
+                this[this.tablePurchaseOrderItems.PurchaseOrderOrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderDateNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.OrderDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderDateNull() {
+                this[this.tablePurchaseOrderItems.OrderDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tablePurchaseOrderItems.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNameNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.PartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNameNull() {
+                this[this.tablePurchaseOrderItems.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerIdNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.PartnerIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerIdNull() {
+                this[this.tablePurchaseOrderItems.PartnerIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPurchaseOrderItemNameNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.PurchaseOrderItemNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPurchaseOrderItemNameNull() {
+                this[this.tablePurchaseOrderItems.PurchaseOrderItemNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductIdNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.ProductIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductIdNull() {
+                this[this.tablePurchaseOrderItems.ProductIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartNoValueNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.PartNoValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartNoValueNull() {
+                this[this.tablePurchaseOrderItems.PartNoValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQuantityNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.QuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQuantityNull() {
+                this[this.tablePurchaseOrderItems.QuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.MeasureColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureNull() {
+                this[this.tablePurchaseOrderItems.MeasureColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUnitPriceNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.UnitPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUnitPriceNull() {
+                this[this.tablePurchaseOrderItems.UnitPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tablePurchaseOrderItems.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tablePurchaseOrderItems.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPurchaseCompletionItemQuantityNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.PurchaseCompletionItemQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPurchaseCompletionItemQuantityNull() {
+                this[this.tablePurchaseOrderItems.PurchaseCompletionItemQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferencePartNoNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.ReferencePartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferencePartNoNull() {
+                this[this.tablePurchaseOrderItems.ReferencePartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientPartNoNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.ClientPartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientPartNoNull() {
+                this[this.tablePurchaseOrderItems.ClientPartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemainQuantityNull() {
+                return this.IsNull(this.tablePurchaseOrderItems.RemainQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemainQuantityNull() {
+                this[this.tablePurchaseOrderItems.RemainQuantityColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1038,6 +1674,23 @@ namespace RalbeRio.Purchase.PurchaseOrderItemToCompletionBrowserDataSetTableAdap
             tableMapping.DataSetTable = "PurchaseOrderItems";
             tableMapping.ColumnMappings.Add("PurchaseOrderId", "PurchaseOrderId");
             tableMapping.ColumnMappings.Add("PurchaseOrderItemId", "PurchaseOrderItemId");
+            tableMapping.ColumnMappings.Add("PurchaseOrderOrdinalNumber", "PurchaseOrderOrdinalNumber");
+            tableMapping.ColumnMappings.Add("OrderDate", "OrderDate");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("PurchaseOrderItemName", "PurchaseOrderItemName");
+            tableMapping.ColumnMappings.Add("ProductId", "ProductId");
+            tableMapping.ColumnMappings.Add("PartNoValue", "PartNoValue");
+            tableMapping.ColumnMappings.Add("Quantity", "Quantity");
+            tableMapping.ColumnMappings.Add("Measure", "Measure");
+            tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("PurchaseCompletionItemQuantity", "PurchaseCompletionItemQuantity");
+            tableMapping.ColumnMappings.Add("ReferencePartNo", "ReferencePartNo");
+            tableMapping.ColumnMappings.Add("ClientPartNo", "ClientPartNo");
+            tableMapping.ColumnMappings.Add("RemainQuantity", "RemainQuantity");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1051,7 +1704,7 @@ namespace RalbeRio.Purchase.PurchaseOrderItemToCompletionBrowserDataSetTableAdap
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PurchaseOrderId, PurchaseOrderItemId FROM dbo.PurchaseOrderItems WHERE TaxYearIdFilter = @TaxYearIdFilter AND PurchaseOrderFileIdFilter = @PurchaseOrderFileIdFilter AND PartnerIdFilter = @PartnerIdFilter AND StartDate = @StartDate AND EndDate = @EndDate AND TargetCompletionFileId = @TargetCompletionFileId";
+            this._commandCollection[0].CommandText = "SELECT po.Id AS PurchaseOrderId, poi.Id AS PurchaseOrderItemId, po.OrdinalNumber AS PurchaseOrderOrdinalNumber, po.OrderDate, po.VoucherNum, p.Name AS PartnerName, po.PartnerId, poi.Name AS PurchaseOrderItemName, poi.ProductId, (SELECT TOP (1) pp.[Value] FROM dbo.ProductPartNo pp WHERE pp.ProductId = poi.ProductId AND pp.PartNoId = (SELECT TOP (1) ISNULL(sd.PurchasePartNoId, sd.DefaultPartNoId) FROM dbo.SystemDefault sd)) AS PartNoValue, poi.Quantity, poi.Measure, poi.UnitPrice, poi.[Value], poi.CurrencyId, c.Quantity AS PurchaseCompletionItemQuantity, poi.ReferencePartNo, poi.ClientPartNo, poi.Quantity - c.Quantity AS RemainQuantity FROM dbo.PurchaseOrderItem poi INNER JOIN dbo.PurchaseOrder po ON po.Id = poi.PurchaseOrderId INNER JOIN dbo.PurchaseOrderFile pf ON pf.Id = po.PurchaseOrderFileId LEFT OUTER JOIN dbo.[Partner] p ON p.Id = po.PartnerId CROSS APPLY (SELECT ISNULL(SUM(pci.Quantity), 0) AS Quantity FROM dbo.PurchaseCompletionItem pci WHERE pci.PurchaseOrderItemId = poi.Id) c WHERE (po.TypeId = 1) AND (ISNULL(po.CancellationState, 0) = 0) AND (ISNULL(poi.Completable, 1) = 1) AND (poi.Quantity > c.Quantity) AND (@TaxYearIdFilter = 0 OR pf.TaxYearId = @TaxYearIdFilter) AND (@PurchaseOrderFileIdFilter = 0 OR po.PurchaseOrderFileId = @PurchaseOrderFileIdFilter) AND (@PartnerIdFilter = 0 OR po.PartnerId = @PartnerIdFilter) AND (@StartDate IS NULL OR po.OrderDate >= @StartDate) AND (@EndDate IS NULL OR po.OrderDate <= @EndDate) AND (@TargetCompletionFileId = 0 OR EXISTS (SELECT 1 FROM dbo.PurchaseOrderFilePurchaseCompletionFile x WHERE x.PurchaseOrderFileId = po.PurchaseOrderFileId AND x.PurchaseCompletionFileId = @TargetCompletionFileId)) ORDER BY po.OrderDate, po.VoucherNum, poi.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileIdFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1216,7 +1869,7 @@ namespace RalbeRio.Purchase.PurchaseOrderItemToCompletionBrowserDataSetTableAdap
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Name, Id FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Name, Id FROM dbo.TaxYear ORDER BY YearNum DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1360,7 +2013,7 @@ namespace RalbeRio.Purchase.PurchaseOrderItemToCompletionBrowserDataSetTableAdap
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Name, Id, TaxYearId FROM dbo.PurchaseOrderFile WHERE TargetCompletionFileId = @TargetCompletionFileId";
+            this._commandCollection[0].CommandText = "SELECT f.Name, f.Id, f.TaxYearId FROM dbo.PurchaseOrderFile f WHERE (@TargetCompletionFileId = 0 OR EXISTS (SELECT 1 FROM dbo.PurchaseOrderFilePurchaseCompletionFile x WHERE x.PurchaseOrderFileId = f.Id AND x.PurchaseCompletionFileId = @TargetCompletionFileId)) ORDER BY f.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TargetCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -146,6 +146,12 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnStockManagement;
             
+            private global::System.Data.DataColumn columnProperty;
+            
+            private global::System.Data.DataColumn columnMeasureSign;
+            
+            private global::System.Data.DataColumn columnIdentification;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductDataTable() {
                 this.TableName = "Product";
@@ -209,6 +215,27 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn StockManagementColumn {
                 get {
                     return this.columnStockManagement;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropertyColumn {
+                get {
+                    return this.columnProperty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureSignColumn {
+                get {
+                    return this.columnMeasureSign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdentificationColumn {
+                get {
+                    return this.columnIdentification;
                 }
             }
             
@@ -281,6 +308,9 @@ namespace RalbeRio.Purchase {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnProductName = base.Columns["ProductName"];
                 this.columnStockManagement = base.Columns["StockManagement"];
+                this.columnProperty = base.Columns["Property"];
+                this.columnMeasureSign = base.Columns["MeasureSign"];
+                this.columnIdentification = base.Columns["Identification"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -297,6 +327,12 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnProductName);
                 this.columnStockManagement = new global::System.Data.DataColumn("StockManagement", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockManagement);
+                this.columnProperty = new global::System.Data.DataColumn("Property", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProperty);
+                this.columnMeasureSign = new global::System.Data.DataColumn("MeasureSign", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasureSign);
+                this.columnIdentification = new global::System.Data.DataColumn("Identification", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentification);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -455,6 +491,51 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Property {
+                get {
+                    try {
+                        return ((string)(this[this.tableProduct.PropertyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Property\' in table \'Product\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProduct.PropertyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MeasureSign {
+                get {
+                    try {
+                        return ((string)(this[this.tableProduct.MeasureSignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MeasureSign\' in table \'Product\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProduct.MeasureSignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Identification {
+                get {
+                    try {
+                        return ((int)(this[this.tableProduct.IdentificationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Identification\' in table \'Product\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProduct.IdentificationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPartNoNull() {
                 return this.IsNull(this.tableProduct.PartNoColumn);
             }
@@ -504,6 +585,36 @@ namespace RalbeRio.Purchase {
                 this[this.tableProduct.StockManagementColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPropertyNull() {
+                return this.IsNull(this.tableProduct.PropertyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPropertyNull() {
+                this[this.tableProduct.PropertyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureSignNull() {
+                return this.IsNull(this.tableProduct.MeasureSignColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureSignNull() {
+                this[this.tableProduct.MeasureSignColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentificationNull() {
+                return this.IsNull(this.tableProduct.IdentificationColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentificationNull() {
+                this[this.tableProduct.IdentificationColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -547,6 +658,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnDefaultPurchasePartno;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartNoDataTable() {
                 this.TableName = "PartNo";
@@ -582,6 +695,13 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultPurchasePartnoColumn {
+                get {
+                    return this.columnDefaultPurchasePartno;
                 }
             }
             
@@ -646,6 +766,7 @@ namespace RalbeRio.Purchase {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnDefaultPurchasePartno = base.Columns["DefaultPurchasePartno"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -654,6 +775,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnDefaultPurchasePartno = new global::System.Data.DataColumn("DefaultPurchasePartno", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultPurchasePartno);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -752,6 +875,21 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DefaultPurchasePartno {
+                get {
+                    try {
+                        return ((int)(this[this.tablePartNo.DefaultPurchasePartnoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultPurchasePartno\' in table \'PartNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartNo.DefaultPurchasePartnoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tablePartNo.NameColumn);
             }
@@ -759,6 +897,16 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tablePartNo.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultPurchasePartnoNull() {
+                return this.IsNull(this.tablePartNo.DefaultPurchasePartnoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultPurchasePartnoNull() {
+                this[this.tablePartNo.DefaultPurchasePartnoColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1429,6 +1577,9 @@ namespace RalbeRio.Purchase.PurchaseProductBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("ProductName", "ProductName");
             tableMapping.ColumnMappings.Add("StockManagement", "StockManagement");
+            tableMapping.ColumnMappings.Add("Property", "Property");
+            tableMapping.ColumnMappings.Add("MeasureSign", "MeasureSign");
+            tableMapping.ColumnMappings.Add("Identification", "Identification");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1442,7 +1593,7 @@ namespace RalbeRio.Purchase.PurchaseProductBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PartNo, timestamp, Id, AvatarId, ProductName, StockManagement FROM dbo.Product WHERE CurrentTopCount = @CurrentTopCount AND Noname = @Noname AND LanguageId = @LanguageId AND PartNoType = @PartNoType AND PropertyIdFilter = @PropertyIdFilter AND NameFilterValue = @NameFilterValue AND PartNoFilterValue = @PartNoFilterValue AND PropertyFilterValue = @PropertyFilterValue AND CategoryFilter = @CategoryFilter AND InactiveFilter = @InactiveFilter AND ForbiddenModeFilter = @ForbiddenModeFilter AND ForbiddenActionIdFilter = @ForbiddenActionIdFilter AND ForbiddenActionDateFilter = @ForbiddenActionDateFilter";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) pp.[Value] AS PartNo, p.[timestamp], p.Id, p.AvatarId, ISNULL(pn.[Value], @Noname) AS ProductName, p.StockManagement, prp.[Value] AS Property, ms.Sign AS MeasureSign, p.Identification FROM dbo.Product p LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.ProductPartNo pp ON pp.ProductId = p.Id AND pp.PartNoId = @PartNoType LEFT OUTER JOIN dbo.AvatarProperty prp ON prp.AvatarId = p.AvatarId AND prp.PropertyId = @PropertyIdFilter LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId WHERE (ISNULL(pn.[Value], @Noname) LIKE @NameFilterValue) AND (@PartNoFilterValue IS NULL OR @PartNoFilterValue = '%' OR pp.[Value] LIKE @PartNoFilterValue) AND (@PropertyIdFilter = 0 OR @PropertyFilterValue IS NULL OR @PropertyFilterValue = '%' OR prp.[Value] LIKE @PropertyFilterValue) AND ((@CategoryFilter = 0) OR EXISTS (SELECT NULL FROM dbo.AvatarCategory ac WHERE ac.AvatarId = p.AvatarId AND ac.CategoryId = @CategoryFilter)) AND ((@InactiveFilter = 2) OR (ISNULL(p.Inactive, 0) = @InactiveFilter)) AND ((@ForbiddenModeFilter = 0) OR EXISTS (SELECT NULL FROM dbo.ProductForbiddenAction pfa WHERE pfa.ProductId = p.Id AND ((@ForbiddenActionIdFilter = 0) OR (pfa.ActionId = @ForbiddenActionIdFilter)) AND ((@ForbiddenActionDateFilter IS NULL) OR ((pfa.ValidFrom <= @ForbiddenActionDateFilter) AND ((pfa.ValidUntil IS NULL) OR (pfa.ValidUntil >= @ForbiddenActionDateFilter)))))) ORDER BY ProductName";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Noname", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1628,6 +1779,7 @@ namespace RalbeRio.Purchase.PurchaseProductBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "PartNo";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("DefaultPurchasePartno", "DefaultPurchasePartno");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1641,7 +1793,7 @@ namespace RalbeRio.Purchase.PurchaseProductBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.PartNo";
+            this._commandCollection[0].CommandText = "SELECT pn.Id, pn.Name, CASE WHEN pn.Id = (SELECT TOP (1) sd.PurchasePartNoId FROM dbo.SystemDefault sd) THEN 1 ELSE 0 END AS DefaultPurchasePartno FROM dbo.PartNo pn ORDER BY pn.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1927,7 +2079,7 @@ namespace RalbeRio.Purchase.PurchaseProductBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Name, Id FROM dbo.Category WHERE P0 = @P0";
+            this._commandCollection[0].CommandText = "SELECT Name, Id FROM dbo.Category WHERE (TableTypeId = @P0) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P0", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
