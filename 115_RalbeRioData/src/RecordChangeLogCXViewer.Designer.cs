@@ -186,7 +186,6 @@ namespace RalbeRio.Data
             // 
             this.recordChangeLogBindingSource.DataMember = "RecordChangeLog";
             this.recordChangeLogBindingSource.DataSource = this.recordChangeLogDataSet;
-            this.recordChangeLogBindingSource.Sort = "Created DESC";
             // 
             // recordChangeLogDataSet
             // 
@@ -469,6 +468,8 @@ namespace RalbeRio.Data
             ((System.ComponentModel.ISupportInitialize)this.browserGrid).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.recordChangeLogBindingSource).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.recordChangeLogDataSet).EndInit();
+            // Set once the binding source has its list: Mono's BindingSource refuses a sort while it is initializing.
+            this.recordChangeLogBindingSource.Sort = "Created DESC";
             ((System.ComponentModel.ISupportInitialize)this.mainGridView).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.noteGroup).EndInit();
             this.noteGroup.ResumeLayout(false);

@@ -847,7 +847,6 @@ namespace RalbeRio.AvatarObject
 			//
 			this.partnerBindingSource.DataMember = "Partner";
 			this.partnerBindingSource.DataSource = this.newVoucherWizardDataSet;
-			this.partnerBindingSource.Sort = "Weight";
 			//
 			// layoutControlGroup1
 			//
@@ -1190,6 +1189,8 @@ namespace RalbeRio.AvatarObject
 			((System.ComponentModel.ISupportInitialize)(this.partnerFromNamePartnerEdit.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.partnerFromEmailLookUpEdit.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.partnerBindingSource)).EndInit();
+			// Set once the binding source has its list: Mono's BindingSource refuses a sort while it is initializing.
+			this.partnerBindingSource.Sort = "Weight";
 			((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.partnerFromEmailLookUpEditLayoutControlItem)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).EndInit();
