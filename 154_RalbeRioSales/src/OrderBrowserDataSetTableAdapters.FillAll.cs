@@ -11,7 +11,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.OrderItemDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[Amount], x.[Completable], x.[Id], x.[InterestUnitPrice], x.[IsDiscountPercent], x.[ItemNr], x.[Measure], x.[Name], x.[ProductId], x.[Quantity], x.[StockId], x.[Tax], x.[TaxId], x.[Total], x.[OrderId] FROM dbo.OrderItem x WHERE (x.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[Amount], x.[Completable], x.[Id], x.[InterestUnitPrice], x.[IsDiscountPercent], x.[ItemNr], x.[Measure], x.[Name], x.[ProductId], x.[Quantity], x.[StockId], x.[Tax], x.[TaxId], x.[Total], x.[OrderId], x.[ClientPartNo], x.[ReferencePartNo], x.[UnitPrice], st.[Name] AS [StockName], t.[Name] AS [TaxName], o.[CurrencyId] FROM dbo.OrderItem x INNER JOIN dbo.[Order] o ON o.Id = x.OrderId LEFT OUTER JOIN dbo.Stock st ON st.Id = x.StockId LEFT OUTER JOIN dbo.Tax t ON t.Id = x.TaxId WHERE (x.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
@@ -25,7 +25,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.OrderItemPropertyDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[Id], x.[OrderItemId], x.[PropertyId], x.[Value] FROM dbo.OrderItemProperty x INNER JOIN dbo.OrderItem oi ON oi.Id = x.OrderItemId WHERE (oi.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[Id], x.[OrderItemId], x.[PropertyId], x.[Value], p.[Name] AS [PropertyName] FROM dbo.OrderItemProperty x INNER JOIN dbo.OrderItem oi ON oi.Id = x.OrderItemId LEFT OUTER JOIN dbo.Property p ON p.Id = x.PropertyId WHERE (oi.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
@@ -39,7 +39,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.OrderItemNoteDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[Id], x.[OrderItemId] FROM dbo.OrderItemNote x INNER JOIN dbo.OrderItem oi ON oi.Id = x.OrderItemId WHERE (oi.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[Id], x.[OrderItemId], x.[Note] FROM dbo.OrderItemNote x INNER JOIN dbo.OrderItem oi ON oi.Id = x.OrderItemId WHERE (oi.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
@@ -53,7 +53,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.OrderItemCollectorDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[Amount], x.[CategoryId], x.[CollectorId], x.[IsPercent], x.[LedgerRelated], x.[OrderItemId], x.[Percent], x.[StockRelated] FROM dbo.OrderItemCollector x INNER JOIN dbo.OrderItem oi ON oi.Id = x.OrderItemId WHERE (oi.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[Amount], x.[CategoryId], x.[CollectorId], x.[IsPercent], x.[LedgerRelated], x.[OrderItemId], x.[Percent], x.[StockRelated], c.[Name] AS [CollectorName], cat.[Name] AS [CategoryName] FROM dbo.OrderItemCollector x INNER JOIN dbo.OrderItem oi ON oi.Id = x.OrderItemId LEFT OUTER JOIN dbo.Collector c ON c.Id = x.CollectorId LEFT OUTER JOIN dbo.Category cat ON cat.Id = x.CategoryId WHERE (oi.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
@@ -67,7 +67,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.OrderItemScheduleDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[BaseUnitPrice], x.[ClientPartNo], x.[DeliveryDate], x.[DiscountPercent], x.[Id], x.[IsDiscountPercent], x.[ItemNr], x.[Measure], x.[OffUnitPrice], x.[OrderId], x.[OrderItemId], x.[OrderItemName], x.[OrderItemScheduleId], x.[OrderItemTaxId], x.[ProductId], x.[Quantity], x.[ReferencePartNo], x.[RemainingQuantity], x.[ReservationMoveId], x.[StockId], x.[UnitPrice] FROM dbo.OrderItemSchedule x WHERE (x.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[BaseUnitPrice], x.[ClientPartNo], x.[DeliveryDate], x.[DiscountPercent], x.[Id], x.[IsDiscountPercent], x.[ItemNr], x.[Measure], x.[OffUnitPrice], x.[OrderId], x.[OrderItemId], x.[OrderItemName], x.[OrderItemScheduleId], x.[OrderItemTaxId], x.[ProductId], x.[Quantity], x.[ReferencePartNo], x.[RemainingQuantity], x.[ReservationMoveId], x.[StockId], x.[UnitPrice], x.[Identifier] FROM dbo.OrderItemSchedule x WHERE (x.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
@@ -81,7 +81,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.OrderNoteDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[Id], x.[OrderId] FROM dbo.OrderNote x WHERE (x.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[Id], x.[OrderId], x.[HeadNote], x.[FootNote] FROM dbo.OrderNote x WHERE (x.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
@@ -95,7 +95,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.AvatarRelationDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[AvatarId], x.[FromAvatarId], x.[Id], x.[SrcAvatarId], x.[ToAvatarId] FROM dbo.AvatarRelation x INNER JOIN dbo.[Order] o ON o.AvatarId = x.FromAvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[AvatarId], x.[FromAvatarId], x.[Id], x.[SrcAvatarId], x.[ToAvatarId], x.[Name], x.[AvatarVoucherNum], x.[Created] FROM dbo.AvatarRelation x INNER JOIN dbo.[Order] o ON o.AvatarId = x.FromAvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
@@ -109,7 +109,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.AvatarPropertyDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[AvatarId], x.[Id], x.[PropertyId], x.[SrcAvatarId], x.[Value] FROM dbo.AvatarProperty x INNER JOIN dbo.[Order] o ON o.AvatarId = x.AvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[AvatarId], x.[Id], x.[PropertyId], x.[SrcAvatarId], x.[Value], x.[Name], x.[OrdinalNumber], x.[report] FROM dbo.AvatarProperty x INNER JOIN dbo.[Order] o ON o.AvatarId = x.AvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
@@ -123,7 +123,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.EventLogDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[Id], x.[SrcAvatarId] FROM dbo.EventLog x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[Id], x.[SrcAvatarId], x.[EventName], x.[EventLogTypeName], x.[ContoUserName], x.[PartnerName], x.[EventDate] FROM dbo.EventLog x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
@@ -137,7 +137,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.TaskDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[Id], x.[SrcAvatarId] FROM dbo.Task x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[Id], x.[SrcAvatarId], x.[TaskName], x.[PlannedStartDate], x.[PlannedEndDate], x.[TaskStateName], x.[Vituperative], x.[OwnerContoUserName], x.[ResponsibleContoUserName], x.[ResponsibleWorkGroupName], x.[TaskStateFlag] FROM dbo.Task x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
@@ -151,7 +151,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.AttachmentDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[Id], x.[SrcAvatarId] FROM dbo.Attachment x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[Id], x.[SrcAvatarId], x.[AttachmentName], x.[FileExtension], x.[isDefault] AS [IsDefault], x.[IsGenerated], x.[IsSigned] FROM dbo.Attachment x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
@@ -165,7 +165,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.VoucherAddressDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[ContactId], x.[Id], x.[Name], x.[PartnerId], x.[SrcAvatarId] FROM dbo.VoucherAddress x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[ContactId], x.[Id], x.[Name], x.[PartnerId], x.[SrcAvatarId], x.[Address], x.[AddressTypeName], x.[Contact], x.[CountryId], x.[Department] FROM dbo.VoucherAddress x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
@@ -179,7 +179,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.VoucherAddressChannelDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[ChannelId], x.[Id], x.[Name], x.[Value], x.[VoucherAddressId] FROM dbo.VoucherAddressChannel x INNER JOIN dbo.VoucherAddress va ON va.Id = x.VoucherAddressId INNER JOIN dbo.[Order] o ON o.AvatarId = va.SrcAvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[ChannelId], x.[Id], x.[Name], x.[Value], x.[VoucherAddressId], x.[ChannelName], x.[Report] AS [report] FROM dbo.VoucherAddressChannel x INNER JOIN dbo.VoucherAddress va ON va.Id = x.VoucherAddressId INNER JOIN dbo.[Order] o ON o.AvatarId = va.SrcAvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
@@ -193,7 +193,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.VoucherAddressClientNoDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[ClientNoId], x.[Id], x.[Name], x.[Value], x.[VoucherAddressId] FROM dbo.VoucherAddressClientNo x INNER JOIN dbo.VoucherAddress va ON va.Id = x.VoucherAddressId INNER JOIN dbo.[Order] o ON o.AvatarId = va.SrcAvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[ClientNoId], x.[Id], x.[Name], x.[Value], x.[VoucherAddressId], x.[ClientNoName], x.[report] FROM dbo.VoucherAddressClientNo x INNER JOIN dbo.VoucherAddress va ON va.Id = x.VoucherAddressId INNER JOIN dbo.[Order] o ON o.AvatarId = va.SrcAvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
@@ -208,7 +208,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
         /// <summary>The order files of every tax year that the user may read.</summary>
         public virtual int FillAll(OrderBrowserDataSet.OrderFileDataTable dataTable, int userId)
         {
-            using (var command = new SqlCommand("SELECT f.[AvatarId], f.[CompletionGenerationMode], f.[CurrentCounter], f.[DefaultContractRelated], f.[DivisionId], f.[Id], f.[TaxYearId], f.[VoucherSign], f.[EventLogging] FROM dbo.OrderFile f WHERE ISNULL(ISNULL((SELECT TOP (1) r.Access FROM dbo.UserDataRight r INNER JOIN dbo.DataSpace ds ON ds.Id = r.DataSpaceId WHERE r.ContoUserId = @UserId AND ds.Name = @DataSpacePrefix + CAST(f.Id AS nvarchar(12))), (SELECT MAX(gr.Access) FROM dbo.ContoUserGroup cug INNER JOIN dbo.GroupDataRight gr ON gr.UserGroupId = cug.UserGroupId INNER JOIN dbo.DataSpace ds ON ds.Id = gr.DataSpaceId WHERE cug.ContoUserId = @UserId AND ds.Name = @DataSpacePrefix + CAST(f.Id AS nvarchar(12)))), (SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId)) > 0", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT f.[AvatarId], f.[CompletionGenerationMode], f.[CurrentCounter], f.[DefaultContractRelated], f.[DivisionId], f.[Id], f.[TaxYearId], f.[VoucherSign], f.[EventLogging], f.[Name] FROM dbo.OrderFile f WHERE ISNULL(ISNULL((SELECT TOP (1) r.Access FROM dbo.UserDataRight r INNER JOIN dbo.DataSpace ds ON ds.Id = r.DataSpaceId WHERE r.ContoUserId = @UserId AND ds.Name = @DataSpacePrefix + CAST(f.Id AS nvarchar(12))), (SELECT MAX(gr.Access) FROM dbo.ContoUserGroup cug INNER JOIN dbo.GroupDataRight gr ON gr.UserGroupId = cug.UserGroupId INNER JOIN dbo.DataSpace ds ON ds.Id = gr.DataSpaceId WHERE cug.ContoUserId = @UserId AND ds.Name = @DataSpacePrefix + CAST(f.Id AS nvarchar(12)))), (SELECT DefaultDataRight FROM dbo.ContoUser WHERE Id = @UserId)) > 0", Connection, Transaction))
             {
                 command.Parameters.AddWithValue("@UserId", userId);
                 // An order file's data space is "<TableType.OrderFile>.<file id>" (ContoUser.GetDataRight's rule: the user's

@@ -3256,13 +3256,17 @@ CREATE TABLE [dbo].[EnquiryPartner] (
 	[Amount] decimal(19, 4) NULL,
 	[CategoryId] int NULL,
 	[CollectorId] int NULL,
+	[DeadlineDate] datetime NULL,
+	[EnquiryDate] datetime NULL,
 	[EnquiryId] int NULL,
 	[IsPercent] bit NULL,
 	[LedgerRelated] bit NULL,
 	[Name] nvarchar(max) NULL,
 	[PartnerId] int NULL,
 	[PartnerName] nvarchar(max) NULL,
+	[PartnerVoucherNum] nvarchar(max) NULL,
 	[Percent] decimal(19, 4) NULL,
+	[ReturnDate] datetime NULL,
 	[SrcAvatarId] int NULL,
 	CONSTRAINT [PK_EnquiryPartner] PRIMARY KEY ([Id])
 );
@@ -9242,6 +9246,7 @@ GO
 
 CREATE TABLE [dbo].[OrderItemNote] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Note] nvarchar(max) NULL,
 	[OrderItemId] int NULL,
 	CONSTRAINT [PK_OrderItemNote] PRIMARY KEY ([Id])
 );
@@ -9358,6 +9363,8 @@ GO
 
 CREATE TABLE [dbo].[OrderNote] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
+	[FootNote] nvarchar(max) NULL,
+	[HeadNote] nvarchar(max) NULL,
 	[OrderId] int NULL,
 	CONSTRAINT [PK_OrderNote] PRIMARY KEY ([Id])
 );
