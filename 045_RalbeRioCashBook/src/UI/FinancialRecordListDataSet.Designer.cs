@@ -175,6 +175,8 @@ namespace RalbeRio.CashBook.UI {
             
             private global::System.Data.DataColumn columnIsFinalized;
             
+            private global::System.Data.DataColumn columnInvoiceOperation;
+            
             private global::System.Data.DataColumn columnSrcAvatarId;
             
             private global::System.Data.DataColumn columnFinancePayableId;
@@ -186,6 +188,8 @@ namespace RalbeRio.CashBook.UI {
             private global::System.Data.DataColumn columnPartnerId;
             
             private global::System.Data.DataColumn columnAmount;
+            
+            private global::System.Data.DataColumn columnTax;
             
             private global::System.Data.DataColumn columnTotal;
             
@@ -383,6 +387,13 @@ namespace RalbeRio.CashBook.UI {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceOperationColumn {
+                get {
+                    return this.columnInvoiceOperation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SrcAvatarIdColumn {
                 get {
                     return this.columnSrcAvatarId;
@@ -421,6 +432,13 @@ namespace RalbeRio.CashBook.UI {
             public global::System.Data.DataColumn AmountColumn {
                 get {
                     return this.columnAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxColumn {
+                get {
+                    return this.columnTax;
                 }
             }
             
@@ -524,12 +542,14 @@ namespace RalbeRio.CashBook.UI {
                 this.columnCBTotal = base.Columns["CBTotal"];
                 this.columnInvoiceDigestState = base.Columns["InvoiceDigestState"];
                 this.columnIsFinalized = base.Columns["IsFinalized"];
+                this.columnInvoiceOperation = base.Columns["InvoiceOperation"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
                 this.columnFinancePayableId = base.Columns["FinancePayableId"];
                 this.columnFinanceReceivableId = base.Columns["FinanceReceivableId"];
                 this.columnFinanceCashId = base.Columns["FinanceCashId"];
                 this.columnPartnerId = base.Columns["PartnerId"];
                 this.columnAmount = base.Columns["Amount"];
+                this.columnTax = base.Columns["Tax"];
                 this.columnTotal = base.Columns["Total"];
                 this.columnTypeId = base.Columns["TypeId"];
                 this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
@@ -585,6 +605,8 @@ namespace RalbeRio.CashBook.UI {
                 base.Columns.Add(this.columnInvoiceDigestState);
                 this.columnIsFinalized = new global::System.Data.DataColumn("IsFinalized", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsFinalized);
+                this.columnInvoiceOperation = new global::System.Data.DataColumn("InvoiceOperation", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceOperation);
                 this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSrcAvatarId);
                 this.columnFinancePayableId = new global::System.Data.DataColumn("FinancePayableId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -597,6 +619,8 @@ namespace RalbeRio.CashBook.UI {
                 base.Columns.Add(this.columnPartnerId);
                 this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmount);
+                this.columnTax = new global::System.Data.DataColumn("Tax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTax);
                 this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTotal);
                 this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1664,6 +1688,21 @@ namespace RalbeRio.CashBook.UI {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InvoiceOperation {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinancialRecordList.InvoiceOperationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceOperation\' in table \'FinancialRecordList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancialRecordList.InvoiceOperationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SrcAvatarId {
                 get {
                     try {
@@ -1750,6 +1789,21 @@ namespace RalbeRio.CashBook.UI {
                 }
                 set {
                     this[this.tableFinancialRecordList.AmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Tax {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableFinancialRecordList.TaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Tax\' in table \'FinancialRecordList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancialRecordList.TaxColumn] = value;
                 }
             }
             
@@ -2156,6 +2210,26 @@ namespace RalbeRio.CashBook.UI {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOSA3XmlNull() {
                 this[this.tableFinancialRecordList.OSA3XmlColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceOperationNull() {
+                return this.IsNull(this.tableFinancialRecordList.InvoiceOperationColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceOperationNull() {
+                this[this.tableFinancialRecordList.InvoiceOperationColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxNull() {
+                return this.IsNull(this.tableFinancialRecordList.TaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxNull() {
+                this[this.tableFinancialRecordList.TaxColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
