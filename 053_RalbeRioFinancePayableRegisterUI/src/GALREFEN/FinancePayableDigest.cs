@@ -22,6 +22,9 @@ namespace RalbeRio.FinancePayableRegister.GALREFEN
         [DefaultValue(null)]
         public byte[] FinancePayableRegisterTimestamp { get; set; }
 
+        /// <summary>The grid's IsRegistered column: the invoice has its payable register entry.</summary>
+        public bool IsRegistered { get { return FinancePayableRegisterId > 0; } }
+
         /// <summary>The invoice's line items, the grid's "Items" detail level.</summary>
         public BindingList<GALREFENInvoiceItemData> Items { get; } = new BindingList<GALREFENInvoiceItemData>();
 
