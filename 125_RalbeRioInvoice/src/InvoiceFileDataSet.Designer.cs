@@ -3877,6 +3877,8 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnVoucherSepLast;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -3944,6 +3946,13 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4006,6 +4015,7 @@ namespace RalbeRio.Invoice {
                 this.columnVoucherShortYearNumber = base.Columns["VoucherShortYearNumber"];
                 this.columnVoucherSepFirst = base.Columns["VoucherSepFirst"];
                 this.columnVoucherSepLast = base.Columns["VoucherSepLast"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4022,6 +4032,8 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnVoucherSepFirst);
                 this.columnVoucherSepLast = new global::System.Data.DataColumn("VoucherSepLast", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherSepLast);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4181,6 +4193,21 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxYear.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsYearNumNull() {
                 return this.IsNull(this.tableTaxYear.YearNumColumn);
             }
@@ -4238,6 +4265,16 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVoucherSepLastNull() {
                 this[this.tableTaxYear.VoucherSepLastColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableTaxYear.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableTaxYear.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5816,6 +5853,7 @@ namespace RalbeRio.Invoice.InvoiceFileDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("VoucherShortYearNumber", "VoucherShortYearNumber");
             tableMapping.ColumnMappings.Add("VoucherSepFirst", "VoucherSepFirst");
             tableMapping.ColumnMappings.Add("VoucherSepLast", "VoucherSepLast");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -5829,11 +5867,11 @@ namespace RalbeRio.Invoice.InvoiceFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [YearNum], [VoucherFormat], [VoucherDigits], [VoucherShortYearNumber], [VoucherSepFirst], [VoucherSepLast] FROM TaxYear";
+            this._commandCollection[0].CommandText = "SELECT [YearNum], [VoucherFormat], [VoucherDigits], [VoucherShortYearNumber], [VoucherSepFirst], [VoucherSepLast], [Id] FROM TaxYear";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT YearNum, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast\r\nFROM dbo.TaxYear\r\nWHERE (Id = @TaxYearId)";
+            this._commandCollection[1].CommandText = "SELECT YearNum, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast, Id\r\nFROM dbo.TaxYear\r\nWHERE (Id = @TaxYearId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -1169,6 +1169,8 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnOrdinalNumber);
                 this.columnAgentPartnerId = new global::System.Data.DataColumn("AgentPartnerId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAgentPartnerId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3357,6 +3359,7 @@ namespace RalbeRio.Invoice.SimplifiedInvoiceDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TransactionTypeId", "TransactionTypeId");
             tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
             tableMapping.ColumnMappings.Add("AgentPartnerId", "AgentPartnerId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3370,7 +3373,7 @@ namespace RalbeRio.Invoice.SimplifiedInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [InvoiceDate], [ImageFileStoreId], [BankAccountId], [CurrencyId], [LanguageId], [CurrencyRate], [TaxCurrencyRate], [VoucherNum], [PaymentId], [DueDate], [FulfilmentDate], [CompletionDate], [RoundingValue], [HeadNoteDefault], [HeadNoteForeign], [FootNoteDefault], [FootNoteForeign], [IsSimplified], [AccountId], [TransactionTypeId], [OrdinalNumber], [AgentPartnerId] FROM Invoice";
+            this._commandCollection[0].CommandText = "SELECT [InvoiceDate], [ImageFileStoreId], [BankAccountId], [CurrencyId], [LanguageId], [CurrencyRate], [TaxCurrencyRate], [VoucherNum], [PaymentId], [DueDate], [FulfilmentDate], [CompletionDate], [RoundingValue], [HeadNoteDefault], [HeadNoteForeign], [FootNoteDefault], [FootNoteForeign], [IsSimplified], [AccountId], [TransactionTypeId], [OrdinalNumber], [AgentPartnerId], [Id] FROM Invoice";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -1207,6 +1207,8 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnValid;
             
+            private global::System.Data.DataColumn columnCompletionItemId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionItemIdentifierDataTable() {
                 this.TableName = "CompletionItemIdentifier";
@@ -1249,6 +1251,13 @@ namespace RalbeRio.Invoice {
             public global::System.Data.DataColumn ValidColumn {
                 get {
                     return this.columnValid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionItemIdColumn {
+                get {
+                    return this.columnCompletionItemId;
                 }
             }
             
@@ -1309,6 +1318,7 @@ namespace RalbeRio.Invoice {
                 this.columnIdentifier = base.Columns["Identifier"];
                 this.columnQuantity = base.Columns["Quantity"];
                 this.columnValid = base.Columns["Valid"];
+                this.columnCompletionItemId = base.Columns["CompletionItemId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1319,6 +1329,8 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnQuantity);
                 this.columnValid = new global::System.Data.DataColumn("Valid", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValid);
+                this.columnCompletionItemId = new global::System.Data.DataColumn("CompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionItemId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1433,6 +1445,21 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemIdentifier.CompletionItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionItemId\' in table \'CompletionItemIdentifier\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemIdentifier.CompletionItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIdentifierNull() {
                 return this.IsNull(this.tableCompletionItemIdentifier.IdentifierColumn);
             }
@@ -1460,6 +1487,16 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValidNull() {
                 this[this.tableCompletionItemIdentifier.ValidColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionItemIdNull() {
+                return this.IsNull(this.tableCompletionItemIdentifier.CompletionItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionItemIdNull() {
+                this[this.tableCompletionItemIdentifier.CompletionItemIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1508,6 +1545,8 @@ namespace RalbeRio.Invoice {
             private global::System.Data.DataColumn columnCategoryId;
             
             private global::System.Data.DataColumn columnLedgerRelated;
+            
+            private global::System.Data.DataColumn columnCompletionItemId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionItemCollectorDataTable() {
@@ -1558,6 +1597,13 @@ namespace RalbeRio.Invoice {
             public global::System.Data.DataColumn LedgerRelatedColumn {
                 get {
                     return this.columnLedgerRelated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionItemIdColumn {
+                get {
+                    return this.columnCompletionItemId;
                 }
             }
             
@@ -1620,6 +1666,7 @@ namespace RalbeRio.Invoice {
                 this.columnCollectorId = base.Columns["CollectorId"];
                 this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnLedgerRelated = base.Columns["LedgerRelated"];
+                this.columnCompletionItemId = base.Columns["CompletionItemId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1632,6 +1679,8 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnCategoryId);
                 this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLedgerRelated);
+                this.columnCompletionItemId = new global::System.Data.DataColumn("CompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionItemId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1761,6 +1810,21 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemCollector.CompletionItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionItemId\' in table \'CompletionItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemCollector.CompletionItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPercentNull() {
                 return this.IsNull(this.tableCompletionItemCollector.PercentColumn);
             }
@@ -1798,6 +1862,16 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLedgerRelatedNull() {
                 this[this.tableCompletionItemCollector.LedgerRelatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionItemIdNull() {
+                return this.IsNull(this.tableCompletionItemCollector.CompletionItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionItemIdNull() {
+                this[this.tableCompletionItemCollector.CompletionItemIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1856,6 +1930,8 @@ namespace RalbeRio.Invoice {
             private global::System.Data.DataColumn columnValue;
             
             private global::System.Data.DataColumn columnValid;
+            
+            private global::System.Data.DataColumn columnCompletionItemId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionItemPropertyDataTable() {
@@ -1945,6 +2021,13 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionItemIdColumn {
+                get {
+                    return this.columnCompletionItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2013,6 +2096,7 @@ namespace RalbeRio.Invoice {
                 this.columnPropertyId = base.Columns["PropertyId"];
                 this.columnValue = base.Columns["Value"];
                 this.columnValid = base.Columns["Valid"];
+                this.columnCompletionItemId = base.Columns["CompletionItemId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2035,6 +2119,8 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnValue);
                 this.columnValid = new global::System.Data.DataColumn("Valid", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValid);
+                this.columnCompletionItemId = new global::System.Data.DataColumn("CompletionItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionItemId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2239,6 +2325,21 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionItemId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemProperty.CompletionItemIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionItemId\' in table \'CompletionItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemProperty.CompletionItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIdentifierNull() {
                 return this.IsNull(this.tableCompletionItemProperty.IdentifierColumn);
             }
@@ -2326,6 +2427,16 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValidNull() {
                 this[this.tableCompletionItemProperty.ValidColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionItemIdNull() {
+                return this.IsNull(this.tableCompletionItemProperty.CompletionItemIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionItemIdNull() {
+                this[this.tableCompletionItemProperty.CompletionItemIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -4973,6 +5084,7 @@ namespace RalbeRio.Invoice.UnbilledCompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Identifier", "Identifier");
             tableMapping.ColumnMappings.Add("Quantity", "Quantity");
             tableMapping.ColumnMappings.Add("Valid", "Valid");
+            tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4986,7 +5098,7 @@ namespace RalbeRio.Invoice.UnbilledCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.Identifier, x.Quantity, x.Valid\r\nFROM dbo.CompletionItemIdentifier x\r\nINNER JOIN dbo.CompletionItem ci ON ci.Id = x.CompletionItemId\r\nWHERE (ci.CompletionId = @Id)";
+            this._commandCollection[0].CommandText = "SELECT x.Identifier, x.Quantity, x.Valid, x.CompletionItemId\r\nFROM dbo.CompletionItemIdentifier x\r\nINNER JOIN dbo.CompletionItem ci ON ci.Id = x.CompletionItemId\r\nWHERE (ci.CompletionId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5135,6 +5247,7 @@ namespace RalbeRio.Invoice.UnbilledCompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PropertyId", "PropertyId");
             tableMapping.ColumnMappings.Add("Value", "Value");
             tableMapping.ColumnMappings.Add("Valid", "Valid");
+            tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -5148,7 +5261,7 @@ namespace RalbeRio.Invoice.UnbilledCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.PropertyId, x.Value\r\nFROM dbo.CompletionItemProperty x\r\nINNER JOIN dbo.CompletionItem ci ON ci.Id = x.CompletionItemId\r\nWHERE (ci.CompletionId = @Id)";
+            this._commandCollection[0].CommandText = "SELECT x.PropertyId, x.Value, x.CompletionItemId\r\nFROM dbo.CompletionItemProperty x\r\nINNER JOIN dbo.CompletionItem ci ON ci.Id = x.CompletionItemId\r\nWHERE (ci.CompletionId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5292,6 +5405,7 @@ namespace RalbeRio.Invoice.UnbilledCompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
             tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
             tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
+            tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -5305,7 +5419,7 @@ namespace RalbeRio.Invoice.UnbilledCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.[Percent], x.CollectorId, x.CategoryId, x.LedgerRelated\r\nFROM dbo.CompletionItemCollector x\r\nINNER JOIN dbo.CompletionItem ci ON ci.Id = x.CompletionItemId\r\nWHERE (ci.CompletionId = @Id)";
+            this._commandCollection[0].CommandText = "SELECT x.[Percent], x.CollectorId, x.CategoryId, x.LedgerRelated, x.CompletionItemId\r\nFROM dbo.CompletionItemCollector x\r\nINNER JOIN dbo.CompletionItem ci ON ci.Id = x.CompletionItemId\r\nWHERE (ci.CompletionId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
