@@ -86,6 +86,16 @@ namespace RalbeRio.Sales {
         
         private VoucherAddressClientNoDataTable tableVoucherAddressClientNo;
         
+        private global::System.Data.DataRelation relationfCompletionItemCompletion;
+        
+        private global::System.Data.DataRelation relationfCompletionItemIdentifierCompletionItem;
+        
+        private global::System.Data.DataRelation relationfCompletionItemPropertyCompletionItem;
+        
+        private global::System.Data.DataRelation relationfCompletionItemCollectorCompletionItem;
+        
+        private global::System.Data.DataRelation relationfOrderItemScheduleCompletionItemCompletionItem;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public CompletionDataSet() {
             this.BeginInit();
@@ -662,6 +672,11 @@ namespace RalbeRio.Sales {
                     this.tableVoucherAddressClientNo.InitVars();
                 }
             }
+            this.relationfCompletionItemCompletion = this.Relations["fCompletionItemCompletion"];
+            this.relationfCompletionItemIdentifierCompletionItem = this.Relations["fCompletionItemIdentifierCompletionItem"];
+            this.relationfCompletionItemPropertyCompletionItem = this.Relations["fCompletionItemPropertyCompletionItem"];
+            this.relationfCompletionItemCollectorCompletionItem = this.Relations["fCompletionItemCollectorCompletionItem"];
+            this.relationfOrderItemScheduleCompletionItemCompletionItem = this.Relations["fOrderItemScheduleCompletionItemCompletionItem"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -744,6 +759,26 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tableVoucherAddressChannel);
             this.tableVoucherAddressClientNo = new VoucherAddressClientNoDataTable();
             base.Tables.Add(this.tableVoucherAddressClientNo);
+            this.relationfCompletionItemCompletion = new global::System.Data.DataRelation("fCompletionItemCompletion", new global::System.Data.DataColumn[] {
+                        this.tableCompletion.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCompletionItem.CompletionIdColumn}, false);
+            this.Relations.Add(this.relationfCompletionItemCompletion);
+            this.relationfCompletionItemIdentifierCompletionItem = new global::System.Data.DataRelation("fCompletionItemIdentifierCompletionItem", new global::System.Data.DataColumn[] {
+                        this.tableCompletionItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCompletionItemIdentifier.CompletionItemIdColumn}, false);
+            this.Relations.Add(this.relationfCompletionItemIdentifierCompletionItem);
+            this.relationfCompletionItemPropertyCompletionItem = new global::System.Data.DataRelation("fCompletionItemPropertyCompletionItem", new global::System.Data.DataColumn[] {
+                        this.tableCompletionItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCompletionItemProperty.CompletionItemIdColumn}, false);
+            this.Relations.Add(this.relationfCompletionItemPropertyCompletionItem);
+            this.relationfCompletionItemCollectorCompletionItem = new global::System.Data.DataRelation("fCompletionItemCollectorCompletionItem", new global::System.Data.DataColumn[] {
+                        this.tableCompletionItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCompletionItemCollector.CompletionItemIdColumn}, false);
+            this.Relations.Add(this.relationfCompletionItemCollectorCompletionItem);
+            this.relationfOrderItemScheduleCompletionItemCompletionItem = new global::System.Data.DataRelation("fOrderItemScheduleCompletionItemCompletionItem", new global::System.Data.DataColumn[] {
+                        this.tableCompletionItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderItemScheduleCompletionItem.CompletionItemIdColumn}, false);
+            this.Relations.Add(this.relationfOrderItemScheduleCompletionItemCompletionItem);
         }
         
         public delegate void AffectedInvoiceItemRowChangeEventHandler(object sender, AffectedInvoiceItemRowChangeEvent e);
@@ -7814,6 +7849,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnUnitPrice;
             
+            private global::System.Data.DataColumn columnDRSValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionItemDataTable() {
                 this.TableName = "CompletionItem";
@@ -8119,6 +8156,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DRSValueColumn {
+                get {
+                    return this.columnDRSValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -8254,6 +8298,7 @@ namespace RalbeRio.Sales {
                 this.columnTax = base.Columns["Tax"];
                 this.columnTaxId = base.Columns["TaxId"];
                 this.columnTotal = base.Columns["Total"];
+                this.columnDRSValue = base.Columns["DRSValue"];
                 this.columnUnitPrice = base.Columns["UnitPrice"];
             }
             
@@ -8339,6 +8384,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnTotal);
                 this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUnitPrice);
+                this.columnDRSValue = new global::System.Data.DataColumn("DRSValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDRSValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -9400,6 +9447,31 @@ namespace RalbeRio.Sales {
                 this[this.tableCompletionItem.UnitPriceColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal DRSValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletionItem.DRSValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DRSValue\' in table \'CompletionItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItem.DRSValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDRSValueNull() {
+                return this.IsNull(this.tableCompletionItem.DRSValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDRSValueNull() {
+                this[this.tableCompletionItem.DRSValueColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -12179,6 +12251,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnVoucherNum;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EKAERTradeCardDataTable() {
                 this.TableName = "EKAERTradeCard";
@@ -12260,6 +12334,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -12330,6 +12411,7 @@ namespace RalbeRio.Sales {
                 this.columnDestinationName = base.Columns["DestinationName"];
                 this.columnDestinationPartnerId = base.Columns["DestinationPartnerId"];
                 this.columnDestinationVATNumber = base.Columns["DestinationVATNumber"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -12351,6 +12433,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnDestinationVATNumber);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -12611,6 +12695,31 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTradeCardStatusNull() {
                 this[this.tableEKAERTradeCard.TradeCardStatusColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableEKAERTradeCard.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'EKAERTradeCard\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEKAERTradeCard.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableEKAERTradeCard.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableEKAERTradeCard.VoucherNumColumn] = global::System.Convert.DBNull;
             }
         }
         
@@ -13079,6 +13188,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LanguageDataTable() {
                 this.TableName = "Language";
@@ -13111,6 +13222,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -13139,7 +13257,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRow FindById(int Id) {
+            public LanguageRow FindById(string Id) {
                 return ((LanguageRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -13159,17 +13277,17 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
@@ -13242,15 +13360,40 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableLanguage.IdColumn]));
+                    return ((string)(this[this.tableLanguage.IdColumn]));
                 }
                 set {
                     this[this.tableLanguage.IdColumn] = value;
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableLanguage.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Language\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLanguage.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableLanguage.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableLanguage.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -13631,6 +13774,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnInterestPercent;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PaymentDataTable() {
                 this.TableName = "Payment";
@@ -13666,6 +13811,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn InterestPercentColumn {
                 get {
                     return this.columnInterestPercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -13729,6 +13881,7 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
                 this.columnInterestPercent = base.Columns["InterestPercent"];
             }
             
@@ -13738,6 +13891,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnInterestPercent = new global::System.Data.DataColumn("InterestPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInterestPercent);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -13849,6 +14004,31 @@ namespace RalbeRio.Sales {
                 this[this.tablePayment.InterestPercentColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablePayment.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Payment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePayment.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tablePayment.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tablePayment.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -13892,6 +14072,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnIsDefault;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PriceTypeDataTable() {
                 this.TableName = "PriceType";
@@ -13927,6 +14109,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IsDefaultColumn {
                 get {
                     return this.columnIsDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -13990,6 +14179,7 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
                 this.columnIsDefault = base.Columns["IsDefault"];
             }
             
@@ -13999,6 +14189,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -14110,6 +14302,31 @@ namespace RalbeRio.Sales {
                 this[this.tablePriceType.IsDefaultColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablePriceType.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'PriceType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePriceType.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tablePriceType.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tablePriceType.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -16135,6 +16352,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TransportModeDataTable() {
                 this.TableName = "TransportMode";
@@ -16163,6 +16382,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -16215,12 +16441,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -16307,6 +16536,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTransportMode.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TransportMode\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTransportMode.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTransportMode.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTransportMode.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -19727,6 +19981,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TaxId", "TaxId");
             tableMapping.ColumnMappings.Add("Total", "Total");
             tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
+            tableMapping.ColumnMappings.Add("DRSValue", "DRSValue");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -19735,7 +19990,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompletionItem] ([Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [CompletionId], [DRSType], [DiscountPercent], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice]) VALUES (@Amount, @BaseAmount, @BaseTax, @BaseTotal, @BaseUnitPrice, @BrtMass, @ClientPartNo, @CompletionId, @DRSType, @DiscountPercent, @InterestAmount, @InterestTax, @InterestTotal, @InterestUnitPrice, @IsDiscountPercent, @ItemNr, @MarginMoveId, @Measure, @Measured, @MoveId, @Name, @NetMass, @Note, @OffAmount, @OffTax, @OffTotal, @OffUnitPrice, @PlannedMoveId, @PlannedQuantity, @ProductBundleId, @ProductId, @RealQuantity, @ReferenceId, @ReferencePartNo, @StockId, @Tax, @TaxId, @Total, @UnitPrice)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompletionItem] ([Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [CompletionId], [DRSType], [DiscountPercent], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice], [DRSValue]) VALUES (@Amount, @BaseAmount, @BaseTax, @BaseTotal, @BaseUnitPrice, @BrtMass, @ClientPartNo, @CompletionId, @DRSType, @DiscountPercent, @InterestAmount, @InterestTax, @InterestTotal, @InterestUnitPrice, @IsDiscountPercent, @ItemNr, @MarginMoveId, @Measure, @Measured, @MoveId, @Name, @NetMass, @Note, @OffAmount, @OffTax, @OffTotal, @OffUnitPrice, @PlannedMoveId, @PlannedQuantity, @ProductBundleId, @ProductId, @RealQuantity, @ReferenceId, @ReferencePartNo, @StockId, @Tax, @TaxId, @Total, @UnitPrice, @DRSValue)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BaseAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BaseAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19776,9 +20031,10 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Total", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Total", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnitPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UnitPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DRSValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DRSValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [CompletionItem] SET [Amount] = @Amount, [BaseAmount] = @BaseAmount, [BaseTax] = @BaseTax, [BaseTotal] = @BaseTotal, [BaseUnitPrice] = @BaseUnitPrice, [BrtMass] = @BrtMass, [ClientPartNo] = @ClientPartNo, [CompletionId] = @CompletionId, [DRSType] = @DRSType, [DiscountPercent] = @DiscountPercent, [InterestAmount] = @InterestAmount, [InterestTax] = @InterestTax, [InterestTotal] = @InterestTotal, [InterestUnitPrice] = @InterestUnitPrice, [IsDiscountPercent] = @IsDiscountPercent, [ItemNr] = @ItemNr, [MarginMoveId] = @MarginMoveId, [Measure] = @Measure, [Measured] = @Measured, [MoveId] = @MoveId, [Name] = @Name, [NetMass] = @NetMass, [Note] = @Note, [OffAmount] = @OffAmount, [OffTax] = @OffTax, [OffTotal] = @OffTotal, [OffUnitPrice] = @OffUnitPrice, [PlannedMoveId] = @PlannedMoveId, [PlannedQuantity] = @PlannedQuantity, [ProductBundleId] = @ProductBundleId, [ProductId] = @ProductId, [RealQuantity] = @RealQuantity, [ReferenceId] = @ReferenceId, [ReferencePartNo] = @ReferencePartNo, [StockId] = @StockId, [Tax] = @Tax, [TaxId] = @TaxId, [Total] = @Total, [UnitPrice] = @UnitPrice WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [CompletionItem] SET [Amount] = @Amount, [BaseAmount] = @BaseAmount, [BaseTax] = @BaseTax, [BaseTotal] = @BaseTotal, [BaseUnitPrice] = @BaseUnitPrice, [BrtMass] = @BrtMass, [ClientPartNo] = @ClientPartNo, [CompletionId] = @CompletionId, [DRSType] = @DRSType, [DiscountPercent] = @DiscountPercent, [InterestAmount] = @InterestAmount, [InterestTax] = @InterestTax, [InterestTotal] = @InterestTotal, [InterestUnitPrice] = @InterestUnitPrice, [IsDiscountPercent] = @IsDiscountPercent, [ItemNr] = @ItemNr, [MarginMoveId] = @MarginMoveId, [Measure] = @Measure, [Measured] = @Measured, [MoveId] = @MoveId, [Name] = @Name, [NetMass] = @NetMass, [Note] = @Note, [OffAmount] = @OffAmount, [OffTax] = @OffTax, [OffTotal] = @OffTotal, [OffUnitPrice] = @OffUnitPrice, [PlannedMoveId] = @PlannedMoveId, [PlannedQuantity] = @PlannedQuantity, [ProductBundleId] = @ProductBundleId, [ProductId] = @ProductId, [RealQuantity] = @RealQuantity, [ReferenceId] = @ReferenceId, [ReferencePartNo] = @ReferencePartNo, [StockId] = @StockId, [Tax] = @Tax, [TaxId] = @TaxId, [Total] = @Total, [UnitPrice] = @UnitPrice, [DRSValue] = @DRSValue WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BaseAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BaseAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19819,6 +20075,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Total", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Total", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnitPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UnitPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DRSValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DRSValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -19832,7 +20089,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [CompletionId], [DRSType], [DiscountPercent], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice] FROM [CompletionItem] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [CompletionId], [DRSType], [DiscountPercent], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice], [DRSValue] FROM [CompletionItem] WHERE [CompletionId] = @CompletionId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -20973,6 +21230,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("DestinationVATNumber", "DestinationVATNumber");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("TradeCardStatus", "TradeCardStatus");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -20986,7 +21244,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [DestinationAddress], [DestinationCountryId], [DestinationDepartmentId], [DestinationName], [DestinationPartnerId], [DestinationVATNumber], [Id], [TradeCardStatus] FROM [EKAERTradeCard] WHERE [AvatarId] = @AvatarId";
+            this._commandCollection[0].CommandText = "SELECT [DestinationAddress], [DestinationCountryId], [DestinationDepartmentId], [DestinationName], [DestinationPartnerId], [DestinationVATNumber], [Id], [TradeCardStatus], [VoucherNum] FROM [EKAERTradeCard] WHERE [AvatarId] = @AvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -21437,6 +21695,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Language";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -21450,7 +21709,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Language]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Language]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -21768,6 +22027,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.DataSetTable = "Payment";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("InterestPercent", "InterestPercent");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -21781,7 +22041,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [InterestPercent] FROM [Payment]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [InterestPercent], [Name] FROM [Payment]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -21911,6 +22171,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.DataSetTable = "PriceType";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -21924,7 +22185,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault] FROM [PriceType]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault], [Name] FROM [PriceType]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -22928,6 +23189,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TransportMode";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -22941,7 +23203,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [TransportMode]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [TransportMode]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

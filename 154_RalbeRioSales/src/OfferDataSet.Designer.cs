@@ -12,7 +12,21 @@ namespace RalbeRio.Sales {
     [global::System.Xml.Serialization.XmlRootAttribute("OfferDataSet")]
     public partial class OfferDataSet : global::System.Data.DataSet {
         
-        private global::System.Data.DataRelation relationOfferVersionGroup_OfferItem;
+        private global::System.Data.DataRelation relationfOfferItemOfferVersionGroup;
+        
+        private global::System.Data.DataRelation relationfOfferVersionOffer;
+        
+        private global::System.Data.DataRelation relationfOfferVersionGroupOfferVersion;
+        
+        private global::System.Data.DataRelation relationfOfferItemCollectorOfferItem;
+        
+        private global::System.Data.DataRelation relationfOfferItemScheduleOfferItem;
+        
+        private global::System.Data.DataRelation relationfOfferItemPropertyOfferItem;
+        
+        private global::System.Data.DataRelation relationfOfferTemplateNameOffer;
+        
+        private global::System.Data.DataRelation relationfPreviousOfferVersionOffer;
         
         private CategoryDataTable tableCategory;
         
@@ -633,7 +647,14 @@ namespace RalbeRio.Sales {
                     this.tableVoucherAddressClientNo.InitVars();
                 }
             }
-            this.relationOfferVersionGroup_OfferItem = this.Relations["OfferVersionGroup_OfferItem"];
+            this.relationfOfferItemOfferVersionGroup = this.Relations["fOfferItemOfferVersionGroup"];
+            this.relationfOfferVersionOffer = this.Relations["fOfferVersionOffer"];
+            this.relationfOfferVersionGroupOfferVersion = this.Relations["fOfferVersionGroupOfferVersion"];
+            this.relationfOfferItemCollectorOfferItem = this.Relations["fOfferItemCollectorOfferItem"];
+            this.relationfOfferItemScheduleOfferItem = this.Relations["fOfferItemScheduleOfferItem"];
+            this.relationfOfferItemPropertyOfferItem = this.Relations["fOfferItemPropertyOfferItem"];
+            this.relationfOfferTemplateNameOffer = this.Relations["fOfferTemplateNameOffer"];
+            this.relationfPreviousOfferVersionOffer = this.Relations["fPreviousOfferVersionOffer"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -712,10 +733,38 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tableVoucherAddressChannel);
             this.tableVoucherAddressClientNo = new VoucherAddressClientNoDataTable();
             base.Tables.Add(this.tableVoucherAddressClientNo);
-            this.relationOfferVersionGroup_OfferItem = new global::System.Data.DataRelation("OfferVersionGroup_OfferItem", new global::System.Data.DataColumn[] {
+            this.relationfOfferItemOfferVersionGroup = new global::System.Data.DataRelation("fOfferItemOfferVersionGroup", new global::System.Data.DataColumn[] {
                         this.tableOfferVersionGroup.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableOfferItem.OfferVersionGroupIdColumn}, false);
-            this.Relations.Add(this.relationOfferVersionGroup_OfferItem);
+            this.Relations.Add(this.relationfOfferItemOfferVersionGroup);
+            this.relationfOfferVersionOffer = new global::System.Data.DataRelation("fOfferVersionOffer", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferVersion.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferVersionOffer);
+            this.relationfOfferVersionGroupOfferVersion = new global::System.Data.DataRelation("fOfferVersionGroupOfferVersion", new global::System.Data.DataColumn[] {
+                        this.tableOfferVersion.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferVersionGroup.OfferVersionIdColumn}, false);
+            this.Relations.Add(this.relationfOfferVersionGroupOfferVersion);
+            this.relationfOfferItemCollectorOfferItem = new global::System.Data.DataRelation("fOfferItemCollectorOfferItem", new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItemCollector.OfferItemIdColumn}, false);
+            this.Relations.Add(this.relationfOfferItemCollectorOfferItem);
+            this.relationfOfferItemScheduleOfferItem = new global::System.Data.DataRelation("fOfferItemScheduleOfferItem", new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItemSchedule.OfferItemIdColumn}, false);
+            this.Relations.Add(this.relationfOfferItemScheduleOfferItem);
+            this.relationfOfferItemPropertyOfferItem = new global::System.Data.DataRelation("fOfferItemPropertyOfferItem", new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItemProperty.OfferItemIdColumn}, false);
+            this.Relations.Add(this.relationfOfferItemPropertyOfferItem);
+            this.relationfOfferTemplateNameOffer = new global::System.Data.DataRelation("fOfferTemplateNameOffer", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferTemplateName.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferTemplateNameOffer);
+            this.relationfPreviousOfferVersionOffer = new global::System.Data.DataRelation("fPreviousOfferVersionOffer", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePreviousOfferVersion.OfferIdColumn}, false);
+            this.Relations.Add(this.relationfPreviousOfferVersionOffer);
         }
         
         public delegate void CategoryRowChangeEventHandler(object sender, CategoryRowChangeEvent e);
@@ -2812,6 +2861,10 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnAvatarName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarRelationLookupDataTable() {
                 this.TableName = "AvatarRelationLookup";
@@ -2840,6 +2893,20 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarNameColumn {
+                get {
+                    return this.columnAvatarName;
                 }
             }
             
@@ -2892,12 +2959,18 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnAvatarName = base.Columns["AvatarName"];
+                this.columnAvatarId = base.Columns["AvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
+                this.columnAvatarName = new global::System.Data.DataColumn("AvatarName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2984,6 +3057,56 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarRelationLookup.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'AvatarRelationLookup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelationLookup.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableAvatarRelationLookup.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableAvatarRelationLookup.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AvatarName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarRelationLookup.AvatarNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarName\' in table \'AvatarRelationLookup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelationLookup.AvatarNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarNameNull() {
+                return this.IsNull(this.tableAvatarRelationLookup.AvatarNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarNameNull() {
+                this[this.tableAvatarRelationLookup.AvatarNameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -3238,6 +3361,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InCoTermDataTable() {
                 this.TableName = "InCoTerm";
@@ -3266,6 +3391,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -3318,12 +3450,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -3407,6 +3542,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableInCoTerm.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'InCoTerm\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInCoTerm.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableInCoTerm.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableInCoTerm.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -3661,6 +3821,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LanguageDataTable() {
                 this.TableName = "Language";
@@ -3693,6 +3855,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3721,7 +3890,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRow FindById(int Id) {
+            public LanguageRow FindById(string Id) {
                 return ((LanguageRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -3741,17 +3910,17 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
@@ -3824,15 +3993,40 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableLanguage.IdColumn]));
+                    return ((string)(this[this.tableLanguage.IdColumn]));
                 }
                 set {
                     this[this.tableLanguage.IdColumn] = value;
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableLanguage.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Language\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLanguage.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableLanguage.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableLanguage.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -7991,10 +8185,10 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OfferVersionGroupRow OfferVersionGroupRow {
                 get {
-                    return ((OfferVersionGroupRow)(this.GetParentRow(this.Table.ParentRelations["OfferVersionGroup_OfferItem"])));
+                    return ((OfferVersionGroupRow)(this.GetParentRow(this.Table.ParentRelations["fOfferItemOfferVersionGroup"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["OfferVersionGroup_OfferItem"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["fOfferItemOfferVersionGroup"]);
                 }
             }
         }
@@ -12118,6 +12312,20 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOfferId;
+            
+            private global::System.Data.DataColumn columnVersion;
+            
+            private global::System.Data.DataColumn columnStatusId;
+            
+            private global::System.Data.DataColumn columnVersionDate;
+            
+            private global::System.Data.DataColumn columnIssueDate;
+            
+            private global::System.Data.DataColumn columnDueDate;
+            
+            private global::System.Data.DataColumn columnImageFileStoreId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PreviousOfferVersionDataTable() {
                 this.TableName = "PreviousOfferVersion";
@@ -12146,6 +12354,55 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OfferIdColumn {
+                get {
+                    return this.columnOfferId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VersionColumn {
+                get {
+                    return this.columnVersion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StatusIdColumn {
+                get {
+                    return this.columnStatusId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VersionDateColumn {
+                get {
+                    return this.columnVersionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IssueDateColumn {
+                get {
+                    return this.columnIssueDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DueDateColumn {
+                get {
+                    return this.columnDueDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ImageFileStoreIdColumn {
+                get {
+                    return this.columnImageFileStoreId;
                 }
             }
             
@@ -12198,12 +12455,33 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnVersion = base.Columns["Version"];
+                this.columnOfferId = base.Columns["OfferId"];
+                this.columnVersionDate = base.Columns["VersionDate"];
+                this.columnStatusId = base.Columns["StatusId"];
+                this.columnDueDate = base.Columns["DueDate"];
+                this.columnIssueDate = base.Columns["IssueDate"];
+                this.columnImageFileStoreId = base.Columns["ImageFileStoreId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOfferId = new global::System.Data.DataColumn("OfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOfferId);
+                this.columnVersion = new global::System.Data.DataColumn("Version", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVersion);
+                this.columnStatusId = new global::System.Data.DataColumn("StatusId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatusId);
+                this.columnVersionDate = new global::System.Data.DataColumn("VersionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVersionDate);
+                this.columnIssueDate = new global::System.Data.DataColumn("IssueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIssueDate);
+                this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueDate);
+                this.columnImageFileStoreId = new global::System.Data.DataColumn("ImageFileStoreId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImageFileStoreId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -12290,6 +12568,181 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OfferId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePreviousOfferVersion.OfferIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfferId\' in table \'PreviousOfferVersion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreviousOfferVersion.OfferIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfferIdNull() {
+                return this.IsNull(this.tablePreviousOfferVersion.OfferIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfferIdNull() {
+                this[this.tablePreviousOfferVersion.OfferIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Version {
+                get {
+                    try {
+                        return ((int)(this[this.tablePreviousOfferVersion.VersionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Version\' in table \'PreviousOfferVersion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreviousOfferVersion.VersionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVersionNull() {
+                return this.IsNull(this.tablePreviousOfferVersion.VersionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVersionNull() {
+                this[this.tablePreviousOfferVersion.VersionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StatusId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePreviousOfferVersion.StatusIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StatusId\' in table \'PreviousOfferVersion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreviousOfferVersion.StatusIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStatusIdNull() {
+                return this.IsNull(this.tablePreviousOfferVersion.StatusIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStatusIdNull() {
+                this[this.tablePreviousOfferVersion.StatusIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime VersionDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePreviousOfferVersion.VersionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VersionDate\' in table \'PreviousOfferVersion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreviousOfferVersion.VersionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVersionDateNull() {
+                return this.IsNull(this.tablePreviousOfferVersion.VersionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVersionDateNull() {
+                this[this.tablePreviousOfferVersion.VersionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime IssueDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePreviousOfferVersion.IssueDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IssueDate\' in table \'PreviousOfferVersion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreviousOfferVersion.IssueDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIssueDateNull() {
+                return this.IsNull(this.tablePreviousOfferVersion.IssueDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIssueDateNull() {
+                this[this.tablePreviousOfferVersion.IssueDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DueDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePreviousOfferVersion.DueDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DueDate\' in table \'PreviousOfferVersion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreviousOfferVersion.DueDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDueDateNull() {
+                return this.IsNull(this.tablePreviousOfferVersion.DueDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDueDateNull() {
+                this[this.tablePreviousOfferVersion.DueDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ImageFileStoreId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePreviousOfferVersion.ImageFileStoreIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ImageFileStoreId\' in table \'PreviousOfferVersion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreviousOfferVersion.ImageFileStoreIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsImageFileStoreIdNull() {
+                return this.IsNull(this.tablePreviousOfferVersion.ImageFileStoreIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetImageFileStoreIdNull() {
+                this[this.tablePreviousOfferVersion.ImageFileStoreIdColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -12333,6 +12786,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnIsDefault;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PriceTypeDataTable() {
                 this.TableName = "PriceType";
@@ -12368,6 +12823,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IsDefaultColumn {
                 get {
                     return this.columnIsDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -12431,6 +12893,7 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
                 this.columnIsDefault = base.Columns["IsDefault"];
             }
             
@@ -12440,6 +12903,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -12551,6 +13016,31 @@ namespace RalbeRio.Sales {
                 this[this.tablePriceType.IsDefaultColumn] = global::System.Convert.DBNull;
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablePriceType.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'PriceType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePriceType.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tablePriceType.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tablePriceType.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -14042,6 +14532,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TransportModeDataTable() {
                 this.TableName = "TransportMode";
@@ -14070,6 +14562,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -14122,12 +14621,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -14214,6 +14716,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTransportMode.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TransportMode\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTransportMode.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTransportMode.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTransportMode.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -17538,6 +18065,8 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarRelationLookup";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("AvatarName", "AvatarName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -17551,7 +18080,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [AvatarRelationLookup] WHERE [OfferId] = @OfferId";
+            this._commandCollection[0].CommandText = "SELECT [Id], [AvatarId], [AvatarName] FROM [AvatarRelationLookup] WHERE [OfferId] = @OfferId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OfferId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -17824,6 +18353,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "InCoTerm";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -17837,7 +18367,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [InCoTerm]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [InCoTerm]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -18110,6 +18640,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Language";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -18123,7 +18654,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Language]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Language]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -20631,6 +21162,13 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PreviousOfferVersion";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("OfferId", "OfferId");
+            tableMapping.ColumnMappings.Add("Version", "Version");
+            tableMapping.ColumnMappings.Add("StatusId", "StatusId");
+            tableMapping.ColumnMappings.Add("VersionDate", "VersionDate");
+            tableMapping.ColumnMappings.Add("IssueDate", "IssueDate");
+            tableMapping.ColumnMappings.Add("DueDate", "DueDate");
+            tableMapping.ColumnMappings.Add("ImageFileStoreId", "ImageFileStoreId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -20644,7 +21182,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [PreviousOfferVersion]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OfferId], [Version], [StatusId], [VersionDate], [IssueDate], [DueDate], [ImageFileStoreId] FROM [PreviousOfferVersion]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -20774,6 +21312,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             tableMapping.DataSetTable = "PriceType";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -20787,7 +21326,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault] FROM [PriceType]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [IsDefault], [Name] FROM [PriceType]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -21642,6 +22181,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TransportMode";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -21655,7 +22195,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [TransportMode]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [TransportMode]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

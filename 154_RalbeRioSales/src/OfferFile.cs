@@ -232,7 +232,7 @@ namespace RalbeRio.Sales
 		}
 		private void SetupBindingSources()
 		{
-			this.offerFileBindingSource.DataMember = "FianceCashFile";
+			this.offerFileBindingSource.DataMember = "OfferFile";
 			this.offerFileBindingSource.DataSource = this.OfferFileDataSet;
 			this.offerFileNoteBindingSource.DataMember = "fOfferFileNoteOfferFile";
 			this.offerFileNoteBindingSource.DataSource = this.offerFileBindingSource;

@@ -3140,6 +3140,10 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnAvatarName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarRelationLookupDataTable() {
                 this.TableName = "AvatarRelationLookup";
@@ -3168,6 +3172,20 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarNameColumn {
+                get {
+                    return this.columnAvatarName;
                 }
             }
             
@@ -3220,12 +3238,18 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnAvatarName = base.Columns["AvatarName"];
+                this.columnAvatarId = base.Columns["AvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
+                this.columnAvatarName = new global::System.Data.DataColumn("AvatarName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3312,6 +3336,56 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarRelationLookup.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'AvatarRelationLookup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelationLookup.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableAvatarRelationLookup.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableAvatarRelationLookup.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AvatarName {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarRelationLookup.AvatarNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarName\' in table \'AvatarRelationLookup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelationLookup.AvatarNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarNameNull() {
+                return this.IsNull(this.tableAvatarRelationLookup.AvatarNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarNameNull() {
+                this[this.tableAvatarRelationLookup.AvatarNameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -3614,6 +3688,20 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOrderId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnMeasure;
+            
+            private global::System.Data.DataColumn columnPlannedQuantity;
+            
+            private global::System.Data.DataColumn columnRealQuantity;
+            
+            private global::System.Data.DataColumn columnReferencePartNo;
+            
+            private global::System.Data.DataColumn columnUnitPrice;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletedItemsDataTable() {
                 this.TableName = "CompletedItems";
@@ -3642,6 +3730,55 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderIdColumn {
+                get {
+                    return this.columnOrderId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureColumn {
+                get {
+                    return this.columnMeasure;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlannedQuantityColumn {
+                get {
+                    return this.columnPlannedQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealQuantityColumn {
+                get {
+                    return this.columnRealQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferencePartNoColumn {
+                get {
+                    return this.columnReferencePartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnitPriceColumn {
+                get {
+                    return this.columnUnitPrice;
                 }
             }
             
@@ -3694,12 +3831,33 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnOrderId = base.Columns["OrderId"];
+                this.columnPlannedQuantity = base.Columns["PlannedQuantity"];
+                this.columnMeasure = base.Columns["Measure"];
+                this.columnReferencePartNo = base.Columns["ReferencePartNo"];
+                this.columnRealQuantity = base.Columns["RealQuantity"];
+                this.columnUnitPrice = base.Columns["UnitPrice"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOrderId = new global::System.Data.DataColumn("OrderId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnMeasure = new global::System.Data.DataColumn("Measure", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasure);
+                this.columnPlannedQuantity = new global::System.Data.DataColumn("PlannedQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlannedQuantity);
+                this.columnRealQuantity = new global::System.Data.DataColumn("RealQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealQuantity);
+                this.columnReferencePartNo = new global::System.Data.DataColumn("ReferencePartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReferencePartNo);
+                this.columnUnitPrice = new global::System.Data.DataColumn("UnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnitPrice);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3786,6 +3944,181 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrderId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletedItems.OrderIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderId\' in table \'CompletedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletedItems.OrderIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderIdNull() {
+                return this.IsNull(this.tableCompletedItems.OrderIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderIdNull() {
+                this[this.tableCompletedItems.OrderIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletedItems.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'CompletedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletedItems.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCompletedItems.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCompletedItems.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Measure {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletedItems.MeasureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Measure\' in table \'CompletedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletedItems.MeasureColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureNull() {
+                return this.IsNull(this.tableCompletedItems.MeasureColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureNull() {
+                this[this.tableCompletedItems.MeasureColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PlannedQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletedItems.PlannedQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PlannedQuantity\' in table \'CompletedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletedItems.PlannedQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlannedQuantityNull() {
+                return this.IsNull(this.tableCompletedItems.PlannedQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlannedQuantityNull() {
+                this[this.tableCompletedItems.PlannedQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RealQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletedItems.RealQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RealQuantity\' in table \'CompletedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletedItems.RealQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRealQuantityNull() {
+                return this.IsNull(this.tableCompletedItems.RealQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRealQuantityNull() {
+                this[this.tableCompletedItems.RealQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ReferencePartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletedItems.ReferencePartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReferencePartNo\' in table \'CompletedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletedItems.ReferencePartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferencePartNoNull() {
+                return this.IsNull(this.tableCompletedItems.ReferencePartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferencePartNoNull() {
+                this[this.tableCompletedItems.ReferencePartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal UnitPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCompletedItems.UnitPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UnitPrice\' in table \'CompletedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletedItems.UnitPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUnitPriceNull() {
+                return this.IsNull(this.tableCompletedItems.UnitPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUnitPriceNull() {
+                this[this.tableCompletedItems.UnitPriceColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -4253,6 +4586,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LanguageDataTable() {
                 this.TableName = "Language";
@@ -4285,6 +4620,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4313,7 +4655,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRow FindById(int Id) {
+            public LanguageRow FindById(string Id) {
                 return ((LanguageRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -4333,17 +4675,17 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
@@ -4416,15 +4758,40 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableLanguage.IdColumn]));
+                    return ((string)(this[this.tableLanguage.IdColumn]));
                 }
                 set {
                     this[this.tableLanguage.IdColumn] = value;
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableLanguage.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Language\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLanguage.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableLanguage.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableLanguage.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -4560,6 +4927,10 @@ namespace RalbeRio.Sales {
             
             
             private global::System.Data.DataColumn columntimestamp;
+            
+            private global::System.Data.DataColumn columnExpectedPayementDelay;
+            
+            private global::System.Data.DataColumn columnIgnorePrepaymentCheck;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderDataTable() {
@@ -4922,6 +5293,20 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExpectedPayementDelayColumn {
+                get {
+                    return this.columnExpectedPayementDelay;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IgnorePrepaymentCheckColumn {
+                get {
+                    return this.columnIgnorePrepaymentCheck;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5073,7 +5458,9 @@ namespace RalbeRio.Sales {
                 this.columnTransportModeId = base.Columns["TransportModeId"];
                 this.columnTypeId = base.Columns["TypeId"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnExpectedPayementDelay = base.Columns["ExpectedPayementDelay"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnIgnorePrepaymentCheck = base.Columns["IgnorePrepaymentCheck"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5174,6 +5561,10 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnVoucherNum);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnExpectedPayementDelay = new global::System.Data.DataColumn("ExpectedPayementDelay", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExpectedPayementDelay);
+                this.columnIgnorePrepaymentCheck = new global::System.Data.DataColumn("IgnorePrepaymentCheck", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIgnorePrepaymentCheck);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6456,6 +6847,56 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ExpectedPayementDelay {
+                get {
+                    try {
+                        return ((int)(this[this.tableOrder.ExpectedPayementDelayColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExpectedPayementDelay\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.ExpectedPayementDelayColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExpectedPayementDelayNull() {
+                return this.IsNull(this.tableOrder.ExpectedPayementDelayColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExpectedPayementDelayNull() {
+                this[this.tableOrder.ExpectedPayementDelayColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IgnorePrepaymentCheck {
+                get {
+                    try {
+                        return ((bool)(this[this.tableOrder.IgnorePrepaymentCheckColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IgnorePrepaymentCheck\' in table \'Order\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOrder.IgnorePrepaymentCheckColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIgnorePrepaymentCheckNull() {
+                return this.IsNull(this.tableOrder.IgnorePrepaymentCheckColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIgnorePrepaymentCheckNull() {
+                this[this.tableOrder.IgnorePrepaymentCheckColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -14425,6 +14866,26 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnOrderId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnIdentifier;
+            
+            private global::System.Data.DataColumn columnMeasure;
+            
+            private global::System.Data.DataColumn columnDeliveryDate;
+            
+            private global::System.Data.DataColumn columnReferencePartNo;
+            
+            private global::System.Data.DataColumn columnReservationMoveId;
+            
+            private global::System.Data.DataColumn columnOrderedQuantity;
+            
+            private global::System.Data.DataColumn columnReservedQuantity;
+            
+            private global::System.Data.DataColumn columnMovedQuantity;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ReservedItemsDataTable() {
                 this.TableName = "ReservedItems";
@@ -14453,6 +14914,76 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderIdColumn {
+                get {
+                    return this.columnOrderId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdentifierColumn {
+                get {
+                    return this.columnIdentifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasureColumn {
+                get {
+                    return this.columnMeasure;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeliveryDateColumn {
+                get {
+                    return this.columnDeliveryDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferencePartNoColumn {
+                get {
+                    return this.columnReferencePartNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReservationMoveIdColumn {
+                get {
+                    return this.columnReservationMoveId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderedQuantityColumn {
+                get {
+                    return this.columnOrderedQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReservedQuantityColumn {
+                get {
+                    return this.columnReservedQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MovedQuantityColumn {
+                get {
+                    return this.columnMovedQuantity;
                 }
             }
             
@@ -14505,12 +15036,42 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
+                this.columnOrderId = base.Columns["OrderId"];
+                this.columnMeasure = base.Columns["Measure"];
+                this.columnIdentifier = base.Columns["Identifier"];
+                this.columnReferencePartNo = base.Columns["ReferencePartNo"];
+                this.columnDeliveryDate = base.Columns["DeliveryDate"];
+                this.columnOrderedQuantity = base.Columns["OrderedQuantity"];
+                this.columnReservationMoveId = base.Columns["ReservationMoveId"];
+                this.columnMovedQuantity = base.Columns["MovedQuantity"];
+                this.columnReservedQuantity = base.Columns["ReservedQuantity"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnOrderId = new global::System.Data.DataColumn("OrderId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnIdentifier = new global::System.Data.DataColumn("Identifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentifier);
+                this.columnMeasure = new global::System.Data.DataColumn("Measure", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasure);
+                this.columnDeliveryDate = new global::System.Data.DataColumn("DeliveryDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliveryDate);
+                this.columnReferencePartNo = new global::System.Data.DataColumn("ReferencePartNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReferencePartNo);
+                this.columnReservationMoveId = new global::System.Data.DataColumn("ReservationMoveId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReservationMoveId);
+                this.columnOrderedQuantity = new global::System.Data.DataColumn("OrderedQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderedQuantity);
+                this.columnReservedQuantity = new global::System.Data.DataColumn("ReservedQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReservedQuantity);
+                this.columnMovedQuantity = new global::System.Data.DataColumn("MovedQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMovedQuantity);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -14597,6 +15158,256 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrderId {
+                get {
+                    try {
+                        return ((int)(this[this.tableReservedItems.OrderIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderId\' in table \'ReservedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableReservedItems.OrderIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderIdNull() {
+                return this.IsNull(this.tableReservedItems.OrderIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderIdNull() {
+                this[this.tableReservedItems.OrderIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableReservedItems.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'ReservedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableReservedItems.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableReservedItems.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableReservedItems.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Identifier {
+                get {
+                    try {
+                        return ((string)(this[this.tableReservedItems.IdentifierColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Identifier\' in table \'ReservedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableReservedItems.IdentifierColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentifierNull() {
+                return this.IsNull(this.tableReservedItems.IdentifierColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentifierNull() {
+                this[this.tableReservedItems.IdentifierColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Measure {
+                get {
+                    try {
+                        return ((string)(this[this.tableReservedItems.MeasureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Measure\' in table \'ReservedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableReservedItems.MeasureColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeasureNull() {
+                return this.IsNull(this.tableReservedItems.MeasureColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeasureNull() {
+                this[this.tableReservedItems.MeasureColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DeliveryDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableReservedItems.DeliveryDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeliveryDate\' in table \'ReservedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableReservedItems.DeliveryDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeliveryDateNull() {
+                return this.IsNull(this.tableReservedItems.DeliveryDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeliveryDateNull() {
+                this[this.tableReservedItems.DeliveryDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ReferencePartNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableReservedItems.ReferencePartNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReferencePartNo\' in table \'ReservedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableReservedItems.ReferencePartNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferencePartNoNull() {
+                return this.IsNull(this.tableReservedItems.ReferencePartNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferencePartNoNull() {
+                this[this.tableReservedItems.ReferencePartNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ReservationMoveId {
+                get {
+                    try {
+                        return ((int)(this[this.tableReservedItems.ReservationMoveIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReservationMoveId\' in table \'ReservedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableReservedItems.ReservationMoveIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReservationMoveIdNull() {
+                return this.IsNull(this.tableReservedItems.ReservationMoveIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReservationMoveIdNull() {
+                this[this.tableReservedItems.ReservationMoveIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OrderedQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableReservedItems.OrderedQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderedQuantity\' in table \'ReservedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableReservedItems.OrderedQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderedQuantityNull() {
+                return this.IsNull(this.tableReservedItems.OrderedQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderedQuantityNull() {
+                this[this.tableReservedItems.OrderedQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ReservedQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableReservedItems.ReservedQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReservedQuantity\' in table \'ReservedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableReservedItems.ReservedQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReservedQuantityNull() {
+                return this.IsNull(this.tableReservedItems.ReservedQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReservedQuantityNull() {
+                this[this.tableReservedItems.ReservedQuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal MovedQuantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableReservedItems.MovedQuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MovedQuantity\' in table \'ReservedItems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableReservedItems.MovedQuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMovedQuantityNull() {
+                return this.IsNull(this.tableReservedItems.MovedQuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMovedQuantityNull() {
+                this[this.tableReservedItems.MovedQuantityColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -15948,6 +16759,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TransportModeDataTable() {
                 this.TableName = "TransportMode";
@@ -15976,6 +16789,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -16028,12 +16848,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -16120,6 +16943,31 @@ namespace RalbeRio.Sales {
                 }
             }
             
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTransportMode.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TransportMode\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTransportMode.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTransportMode.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTransportMode.NameColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -19113,6 +19961,8 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarRelationLookup";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("AvatarName", "AvatarName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -19126,7 +19976,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [AvatarRelationLookup] WHERE [OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "SELECT [Id], [AvatarId], [AvatarName] FROM [AvatarRelationLookup] WHERE [OrderId] = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19439,6 +20289,13 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompletedItems";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("OrderId", "OrderId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Measure", "Measure");
+            tableMapping.ColumnMappings.Add("PlannedQuantity", "PlannedQuantity");
+            tableMapping.ColumnMappings.Add("RealQuantity", "RealQuantity");
+            tableMapping.ColumnMappings.Add("ReferencePartNo", "ReferencePartNo");
+            tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -19452,7 +20309,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [CompletedItems] WHERE [OrderId] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OrderId], [Name], [Measure], [PlannedQuantity], [RealQuantity], [ReferencePartNo], [UnitPrice] FROM [CompletedItems] WHERE [OrderId] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19583,6 +20440,16 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ReservedItems";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("OrderId", "OrderId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Identifier", "Identifier");
+            tableMapping.ColumnMappings.Add("Measure", "Measure");
+            tableMapping.ColumnMappings.Add("DeliveryDate", "DeliveryDate");
+            tableMapping.ColumnMappings.Add("ReferencePartNo", "ReferencePartNo");
+            tableMapping.ColumnMappings.Add("ReservationMoveId", "ReservationMoveId");
+            tableMapping.ColumnMappings.Add("OrderedQuantity", "OrderedQuantity");
+            tableMapping.ColumnMappings.Add("ReservedQuantity", "ReservedQuantity");
+            tableMapping.ColumnMappings.Add("MovedQuantity", "MovedQuantity");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -19596,7 +20463,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [ReservedItems] WHERE [OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "SELECT [Id], [OrderId], [Name], [Identifier], [Measure], [DeliveryDate], [ReferencePartNo], [ReservationMoveId], [OrderedQuantity], [ReservedQuantity], [MovedQuantity] FROM [ReservedItems] WHERE [OrderId] = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -20013,6 +20880,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Language";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -20026,7 +20894,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Language]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Language]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -20202,6 +21070,8 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TypeId", "TypeId");
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("ExpectedPayementDelay", "ExpectedPayementDelay");
+            tableMapping.ColumnMappings.Add("IgnorePrepaymentCheck", "IgnorePrepaymentCheck");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -20210,7 +21080,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [Order] ([AgentPartnerId], [Amount], [AvatarId], [BruttoCalcMode], [CancellationState], [ContractRelated], [CurrencyId], [DefaultDiscountPercent], [DeliveryMethod], [DueDate], [ExpectedPayementDate], [ExternalMaintained], [FootNote], [HeadNote], [ImageFileStoreId], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [InterestPercent], [InvoiceCurrencyId], [LanguageId], [Name], [OrderDate], [OrderFileId], [OrdinalNumber], [OutputFormat], [POVoucherNum], [PaymentId], [PrepaymentAmount], [PrepaymentId], [PrepaymentIsPercent], [PrepaymentNeeded], [PrepaymentPercent], [PriceTypeId], [ReservationState], [SrcOfferId], [SrcProjectId], [StatusId], [Tax], [Total], [TransactionTypeId], [TransportModeId], [TypeId], [VoucherNum]) VALUES (@AgentPartnerId, @Amount, @AvatarId, @BruttoCalcMode, @CancellationState, @ContractRelated, @CurrencyId, @DefaultDiscountPercent, @DeliveryMethod, @DueDate, @ExpectedPayementDate, @ExternalMaintained, @FootNote, @HeadNote, @ImageFileStoreId, @InCoTermDocNr, @InCoTermDst, @InCoTermId, @InCoTermSrc, @InputFormat, @InterestPercent, @InvoiceCurrencyId, @LanguageId, @Name, @OrderDate, @OrderFileId, @OrdinalNumber, @OutputFormat, @POVoucherNum, @PaymentId, @PrepaymentAmount, @PrepaymentId, @PrepaymentIsPercent, @PrepaymentNeeded, @PrepaymentPercent, @PriceTypeId, @ReservationState, @SrcOfferId, @SrcProjectId, @StatusId, @Tax, @Total, @TransactionTypeId, @TransportModeId, @TypeId, @VoucherNum)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [Order] ([AgentPartnerId], [Amount], [AvatarId], [BruttoCalcMode], [CancellationState], [ContractRelated], [CurrencyId], [DefaultDiscountPercent], [DeliveryMethod], [DueDate], [ExpectedPayementDate], [ExternalMaintained], [FootNote], [HeadNote], [ImageFileStoreId], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [InterestPercent], [InvoiceCurrencyId], [LanguageId], [Name], [OrderDate], [OrderFileId], [OrdinalNumber], [OutputFormat], [POVoucherNum], [PaymentId], [PrepaymentAmount], [PrepaymentId], [PrepaymentIsPercent], [PrepaymentNeeded], [PrepaymentPercent], [PriceTypeId], [ReservationState], [SrcOfferId], [SrcProjectId], [StatusId], [Tax], [Total], [TransactionTypeId], [TransportModeId], [TypeId], [VoucherNum], [ExpectedPayementDelay], [IgnorePrepaymentCheck]) VALUES (@AgentPartnerId, @Amount, @AvatarId, @BruttoCalcMode, @CancellationState, @ContractRelated, @CurrencyId, @DefaultDiscountPercent, @DeliveryMethod, @DueDate, @ExpectedPayementDate, @ExternalMaintained, @FootNote, @HeadNote, @ImageFileStoreId, @InCoTermDocNr, @InCoTermDst, @InCoTermId, @InCoTermSrc, @InputFormat, @InterestPercent, @InvoiceCurrencyId, @LanguageId, @Name, @OrderDate, @OrderFileId, @OrdinalNumber, @OutputFormat, @POVoucherNum, @PaymentId, @PrepaymentAmount, @PrepaymentId, @PrepaymentIsPercent, @PrepaymentNeeded, @PrepaymentPercent, @PriceTypeId, @ReservationState, @SrcOfferId, @SrcProjectId, @StatusId, @Tax, @Total, @TransactionTypeId, @TransportModeId, @TypeId, @VoucherNum, @ExpectedPayementDelay, @IgnorePrepaymentCheck);\r\nSELECT [AgentPartnerId], [Amount], [AvatarId], [BruttoCalcMode], [CancellationState], [ContractRelated], [CurrencyId], [DefaultDiscountPercent], [DeliveryMethod], [DueDate], [ExpectedPayementDate], [ExternalMaintained], [FootNote], [HeadNote], [Id], [ImageFileStoreId], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [InterestPercent], [InvoiceCurrencyId], [LanguageId], [Name], [OrderDate], [OrderFileId], [OrdinalNumber], [OutputFormat], [POVoucherNum], [PaymentId], [PrepaymentAmount], [PrepaymentId], [PrepaymentIsPercent], [PrepaymentNeeded], [PrepaymentPercent], [PriceTypeId], [ReservationState], [SrcOfferId], [SrcProjectId], [StatusId], [Tax], [Total], [TransactionTypeId], [TransportModeId], [TypeId], [VoucherNum], [timestamp], [ExpectedPayementDelay], [IgnorePrepaymentCheck] FROM [Order] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AgentPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AgentPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -20258,9 +21128,11 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransportModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransportModeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExpectedPayementDelay", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExpectedPayementDelay", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IgnorePrepaymentCheck", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IgnorePrepaymentCheck", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [Order] SET [AgentPartnerId] = @AgentPartnerId, [Amount] = @Amount, [AvatarId] = @AvatarId, [BruttoCalcMode] = @BruttoCalcMode, [CancellationState] = @CancellationState, [ContractRelated] = @ContractRelated, [CurrencyId] = @CurrencyId, [DefaultDiscountPercent] = @DefaultDiscountPercent, [DeliveryMethod] = @DeliveryMethod, [DueDate] = @DueDate, [ExpectedPayementDate] = @ExpectedPayementDate, [ExternalMaintained] = @ExternalMaintained, [FootNote] = @FootNote, [HeadNote] = @HeadNote, [ImageFileStoreId] = @ImageFileStoreId, [InCoTermDocNr] = @InCoTermDocNr, [InCoTermDst] = @InCoTermDst, [InCoTermId] = @InCoTermId, [InCoTermSrc] = @InCoTermSrc, [InputFormat] = @InputFormat, [InterestPercent] = @InterestPercent, [InvoiceCurrencyId] = @InvoiceCurrencyId, [LanguageId] = @LanguageId, [Name] = @Name, [OrderDate] = @OrderDate, [OrderFileId] = @OrderFileId, [OrdinalNumber] = @OrdinalNumber, [OutputFormat] = @OutputFormat, [POVoucherNum] = @POVoucherNum, [PaymentId] = @PaymentId, [PrepaymentAmount] = @PrepaymentAmount, [PrepaymentId] = @PrepaymentId, [PrepaymentIsPercent] = @PrepaymentIsPercent, [PrepaymentNeeded] = @PrepaymentNeeded, [PrepaymentPercent] = @PrepaymentPercent, [PriceTypeId] = @PriceTypeId, [ReservationState] = @ReservationState, [SrcOfferId] = @SrcOfferId, [SrcProjectId] = @SrcProjectId, [StatusId] = @StatusId, [Tax] = @Tax, [Total] = @Total, [TransactionTypeId] = @TransactionTypeId, [TransportModeId] = @TransportModeId, [TypeId] = @TypeId, [VoucherNum] = @VoucherNum WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [Order] SET [AgentPartnerId] = @AgentPartnerId, [Amount] = @Amount, [AvatarId] = @AvatarId, [BruttoCalcMode] = @BruttoCalcMode, [CancellationState] = @CancellationState, [ContractRelated] = @ContractRelated, [CurrencyId] = @CurrencyId, [DefaultDiscountPercent] = @DefaultDiscountPercent, [DeliveryMethod] = @DeliveryMethod, [DueDate] = @DueDate, [ExpectedPayementDate] = @ExpectedPayementDate, [ExternalMaintained] = @ExternalMaintained, [FootNote] = @FootNote, [HeadNote] = @HeadNote, [ImageFileStoreId] = @ImageFileStoreId, [InCoTermDocNr] = @InCoTermDocNr, [InCoTermDst] = @InCoTermDst, [InCoTermId] = @InCoTermId, [InCoTermSrc] = @InCoTermSrc, [InputFormat] = @InputFormat, [InterestPercent] = @InterestPercent, [InvoiceCurrencyId] = @InvoiceCurrencyId, [LanguageId] = @LanguageId, [Name] = @Name, [OrderDate] = @OrderDate, [OrderFileId] = @OrderFileId, [OrdinalNumber] = @OrdinalNumber, [OutputFormat] = @OutputFormat, [POVoucherNum] = @POVoucherNum, [PaymentId] = @PaymentId, [PrepaymentAmount] = @PrepaymentAmount, [PrepaymentId] = @PrepaymentId, [PrepaymentIsPercent] = @PrepaymentIsPercent, [PrepaymentNeeded] = @PrepaymentNeeded, [PrepaymentPercent] = @PrepaymentPercent, [PriceTypeId] = @PriceTypeId, [ReservationState] = @ReservationState, [SrcOfferId] = @SrcOfferId, [SrcProjectId] = @SrcProjectId, [StatusId] = @StatusId, [Tax] = @Tax, [Total] = @Total, [TransactionTypeId] = @TransactionTypeId, [TransportModeId] = @TransportModeId, [TypeId] = @TypeId, [VoucherNum] = @VoucherNum, [ExpectedPayementDelay] = @ExpectedPayementDelay, [IgnorePrepaymentCheck] = @IgnorePrepaymentCheck WHERE [Id] = @Original_Id;\r\nSELECT [AgentPartnerId], [Amount], [AvatarId], [BruttoCalcMode], [CancellationState], [ContractRelated], [CurrencyId], [DefaultDiscountPercent], [DeliveryMethod], [DueDate], [ExpectedPayementDate], [ExternalMaintained], [FootNote], [HeadNote], [Id], [ImageFileStoreId], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [InterestPercent], [InvoiceCurrencyId], [LanguageId], [Name], [OrderDate], [OrderFileId], [OrdinalNumber], [OutputFormat], [POVoucherNum], [PaymentId], [PrepaymentAmount], [PrepaymentId], [PrepaymentIsPercent], [PrepaymentNeeded], [PrepaymentPercent], [PriceTypeId], [ReservationState], [SrcOfferId], [SrcProjectId], [StatusId], [Tax], [Total], [TransactionTypeId], [TransportModeId], [TypeId], [VoucherNum], [timestamp], [ExpectedPayementDelay], [IgnorePrepaymentCheck] FROM [Order] WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AgentPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AgentPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -20308,6 +21180,8 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransportModeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransportModeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExpectedPayementDelay", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExpectedPayementDelay", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IgnorePrepaymentCheck", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IgnorePrepaymentCheck", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -20321,7 +21195,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AgentPartnerId], [Amount], [AvatarId], [BruttoCalcMode], [CancellationState], [ContractRelated], [CurrencyId], [DefaultDiscountPercent], [DeliveryMethod], [DueDate], [ExpectedPayementDate], [ExternalMaintained], [FootNote], [HeadNote], [Id], [ImageFileStoreId], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [InterestPercent], [InvoiceCurrencyId], [LanguageId], [Name], [OrderDate], [OrderFileId], [OrdinalNumber], [OutputFormat], [POVoucherNum], [PaymentId], [PrepaymentAmount], [PrepaymentId], [PrepaymentIsPercent], [PrepaymentNeeded], [PrepaymentPercent], [PriceTypeId], [ReservationState], [SrcOfferId], [SrcProjectId], [StatusId], [Tax], [Total], [TransactionTypeId], [TransportModeId], [TypeId], [VoucherNum], [timestamp] FROM [Order] WHERE [Id] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [AgentPartnerId], [Amount], [AvatarId], [BruttoCalcMode], [CancellationState], [ContractRelated], [CurrencyId], [DefaultDiscountPercent], [DeliveryMethod], [DueDate], [ExpectedPayementDate], [ExternalMaintained], [FootNote], [HeadNote], [Id], [ImageFileStoreId], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [InterestPercent], [InvoiceCurrencyId], [LanguageId], [Name], [OrderDate], [OrderFileId], [OrdinalNumber], [OutputFormat], [POVoucherNum], [PaymentId], [PrepaymentAmount], [PrepaymentId], [PrepaymentIsPercent], [PrepaymentNeeded], [PrepaymentPercent], [PriceTypeId], [ReservationState], [SrcOfferId], [SrcProjectId], [StatusId], [Tax], [Total], [TransactionTypeId], [TransportModeId], [TypeId], [VoucherNum], [timestamp], [ExpectedPayementDelay], [IgnorePrepaymentCheck] FROM [Order] WHERE [Id] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -23476,6 +24350,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TransportMode";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -23489,7 +24364,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [TransportMode]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [TransportMode]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

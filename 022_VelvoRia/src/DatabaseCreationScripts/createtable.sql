@@ -1435,7 +1435,13 @@ GO
 
 CREATE TABLE [dbo].[CompletedItems] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Measure] nvarchar(max) NULL,
+	[Name] nvarchar(max) NULL,
 	[OrderId] int NULL,
+	[PlannedQuantity] decimal(19, 4) NULL,
+	[RealQuantity] decimal(19, 4) NULL,
+	[ReferencePartNo] nvarchar(max) NULL,
+	[UnitPrice] decimal(19, 4) NULL,
 	CONSTRAINT [PK_CompletedItems] PRIMARY KEY ([Id])
 );
 GO
@@ -1598,6 +1604,7 @@ CREATE TABLE [dbo].[CompletionItem] (
 	[CompletionId] int NULL,
 	[DiscountPercent] decimal(19, 4) NULL,
 	[DRSType] int NULL,
+	[DRSValue] decimal(19, 4) NULL,
 	[GlobalId] uniqueidentifier NULL,
 	[InterestAmount] decimal(19, 4) NULL,
 	[InterestTax] decimal(19, 4) NULL,
@@ -9003,7 +9010,7 @@ CREATE TABLE [dbo].[Order] (
 	[DeliveryMethod] int NULL,
 	[DueDate] datetime NULL,
 	[ExpectedPayementDate] datetime NULL,
-	[expectedPayementDelay] nvarchar(max) NULL,
+	[ExpectedPayementDelay] int NULL,
 	[ExternalMaintained] bit NULL,
 	[FootNote] nvarchar(max) NULL,
 	[HeadNote] nvarchar(max) NULL,
@@ -10342,6 +10349,13 @@ GO
 
 CREATE TABLE [dbo].[PreviousOfferVersion] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
+	[DueDate] datetime NULL,
+	[ImageFileStoreId] int NULL,
+	[IssueDate] datetime NULL,
+	[OfferId] int NULL,
+	[StatusId] int NULL,
+	[Version] int NULL,
+	[VersionDate] datetime NULL,
 	CONSTRAINT [PK_PreviousOfferVersion] PRIMARY KEY ([Id])
 );
 GO
@@ -13544,7 +13558,16 @@ GO
 
 CREATE TABLE [dbo].[ReservedItems] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
+	[DeliveryDate] datetime NULL,
+	[Identifier] nvarchar(max) NULL,
+	[Measure] nvarchar(max) NULL,
+	[MovedQuantity] decimal(19, 4) NULL,
+	[Name] nvarchar(max) NULL,
 	[OrderId] int NULL,
+	[OrderedQuantity] decimal(19, 4) NULL,
+	[ReferencePartNo] nvarchar(max) NULL,
+	[ReservationMoveId] int NULL,
+	[ReservedQuantity] decimal(19, 4) NULL,
 	CONSTRAINT [PK_ReservedItems] PRIMARY KEY ([Id])
 );
 GO
