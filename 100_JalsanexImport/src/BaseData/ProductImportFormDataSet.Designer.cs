@@ -30,6 +30,8 @@ namespace Jalsanex.Import.BaseData {
         
         private TaxDataTable tableTax;
         
+        private ImportTableDataTable tableImportTable;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ProductImportFormDataSet() {
             this.BeginInit();
@@ -119,6 +121,15 @@ namespace Jalsanex.Import.BaseData {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ImportTableDataTable ImportTable {
+            get {
+                return this.tableImportTable;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             ProductImportFormDataSet cln = ((ProductImportFormDataSet)(base.Clone()));
             cln.InitVars();
@@ -186,6 +197,12 @@ namespace Jalsanex.Import.BaseData {
                     this.tableTax.InitVars();
                 }
             }
+            this.tableImportTable = ((ImportTableDataTable)(base.Tables["ImportTable"]));
+            if ((initTable == true)) {
+                if ((this.tableImportTable != null)) {
+                    this.tableImportTable.InitVars();
+                }
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -212,6 +229,8 @@ namespace Jalsanex.Import.BaseData {
             base.Tables.Add(this.tableProductRevenuesGroup);
             this.tableTax = new TaxDataTable();
             base.Tables.Add(this.tableTax);
+            this.tableImportTable = new ImportTableDataTable();
+            base.Tables.Add(this.tableImportTable);
         }
         
         public delegate void CNCTNRowChangeEventHandler(object sender, CNCTNRowChangeEvent e);
@@ -231,6 +250,8 @@ namespace Jalsanex.Import.BaseData {
         public delegate void ProductRevenuesGroupRowChangeEventHandler(object sender, ProductRevenuesGroupRowChangeEvent e);
         
         public delegate void TaxRowChangeEventHandler(object sender, TaxRowChangeEvent e);
+        
+        public delegate void ImportTableRowChangeEventHandler(object sender, ImportTableRowChangeEvent e);
         
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -2275,6 +2296,182 @@ namespace Jalsanex.Import.BaseData {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductRevenuesGroupRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class ImportTableDataTable : global::System.Data.TypedTableBase<ImportTableRow> {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ImportTableDataTable() {
+                this.TableName = "ImportTable";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ImportTableDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ImportTableRow this[int index] {
+                get {
+                    return ((ImportTableRow)(this.Rows[index]));
+                }
+            }
+            
+            public event ProductImportFormDataSet.ImportTableRowChangeEventHandler ImportTableRowChanging;
+            
+            public event ProductImportFormDataSet.ImportTableRowChangeEventHandler ImportTableRowChanged;
+            
+            public event ProductImportFormDataSet.ImportTableRowChangeEventHandler ImportTableRowDeleting;
+            
+            public event ProductImportFormDataSet.ImportTableRowChangeEventHandler ImportTableRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddImportTableRow(ImportTableRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ImportTableDataTable cln = ((ImportTableDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ImportTableDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ImportTableRow NewImportTableRow() {
+                return ((ImportTableRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ImportTableRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ImportTableRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ImportTableRowChanged != null)) {
+                    this.ImportTableRowChanged(this, new ImportTableRowChangeEvent(((ImportTableRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ImportTableRowChanging != null)) {
+                    this.ImportTableRowChanging(this, new ImportTableRowChangeEvent(((ImportTableRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ImportTableRowDeleted != null)) {
+                    this.ImportTableRowDeleted(this, new ImportTableRowChangeEvent(((ImportTableRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ImportTableRowDeleting != null)) {
+                    this.ImportTableRowDeleting(this, new ImportTableRowChangeEvent(((ImportTableRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveImportTableRow(ImportTableRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ImportTableRow : global::System.Data.DataRow {
+            
+            private ImportTableDataTable tableImportTable;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ImportTableRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableImportTable = ((ImportTableDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class ImportTableRowChangeEvent : global::System.EventArgs {
+            
+            private ImportTableRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ImportTableRowChangeEvent(ImportTableRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ImportTableRow Row {
                 get {
                     return this.eventRow;
                 }
