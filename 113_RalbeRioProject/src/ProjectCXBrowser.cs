@@ -477,6 +477,7 @@ namespace RalbeRio.Project
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.projectBrowserDataSet = new RalbeRio.Project.ProjectBrowserDataSet();
             this.projectBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.projectTableAdapter = new RalbeRio.Project.ProjectBrowserDataSetTableAdapters.ProjectTableAdapter();
