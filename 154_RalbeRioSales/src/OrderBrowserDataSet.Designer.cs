@@ -13036,7 +13036,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.[Id], x.[OrderItemId], x.[Note] FROM dbo.OrderItemNote x INNER JOIN dbo.OrderItem oi ON oi.Id = x.OrderItemId WHERE (oi.OrderId = @Id)";
+            this._commandCollection[0].CommandText = "SELECT x.[Id], x.[Id] AS [OrderItemId], x.[Note] FROM dbo.OrderItem x WHERE (x.OrderId = @Id) AND (x.Note IS NOT NULL)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13496,7 +13496,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.[Id], x.[OrderId], x.[HeadNote], x.[FootNote] FROM dbo.OrderNote x WHERE (x.OrderId = @Id)";
+            this._commandCollection[0].CommandText = "SELECT o.[Id], o.[Id] AS [OrderId], o.[HeadNote], o.[FootNote] FROM dbo.[Order] o WHERE (o.Id = @Id) AND (o.HeadNote IS NOT NULL OR o.FootNote IS NOT NULL)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

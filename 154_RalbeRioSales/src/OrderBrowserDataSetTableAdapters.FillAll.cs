@@ -39,7 +39,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.OrderItemNoteDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[Id], x.[OrderItemId], x.[Note] FROM dbo.OrderItemNote x INNER JOIN dbo.OrderItem oi ON oi.Id = x.OrderItemId WHERE (oi.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[Id], x.[Id] AS [OrderItemId], x.[Note] FROM dbo.OrderItem x WHERE (x.OrderId IN (SELECT Id1 FROM @KeyTable)) AND (x.Note IS NOT NULL)", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
@@ -81,7 +81,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.OrderNoteDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[Id], x.[OrderId], x.[HeadNote], x.[FootNote] FROM dbo.OrderNote x WHERE (x.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT o.[Id], o.[Id] AS [OrderId], o.[HeadNote], o.[FootNote] FROM dbo.[Order] o WHERE (o.Id IN (SELECT Id1 FROM @KeyTable)) AND (o.HeadNote IS NOT NULL OR o.FootNote IS NOT NULL)", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;

@@ -9253,7 +9253,6 @@ GO
 
 CREATE TABLE [dbo].[OrderItemNote] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Note] nvarchar(max) NULL,
 	[OrderItemId] int NULL,
 	CONSTRAINT [PK_OrderItemNote] PRIMARY KEY ([Id])
 );
@@ -9370,8 +9369,6 @@ GO
 
 CREATE TABLE [dbo].[OrderNote] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[FootNote] nvarchar(max) NULL,
-	[HeadNote] nvarchar(max) NULL,
 	[OrderId] int NULL,
 	CONSTRAINT [PK_OrderNote] PRIMARY KEY ([Id])
 );
