@@ -22,6 +22,12 @@ namespace RalbeRio.Purchase {
         
         private ApprobationContoUserDataTable tableApprobationContoUser;
         
+        private ApprobationUserGroupDataTable tableApprobationUserGroup;
+        
+        private global::System.Data.DataRelation relationFK_POValueLimit_ApprobationUserGroup;
+        
+        private global::System.Data.DataRelation relationFK_POValueLimit_ApprobationContoUser;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ApprobationByValueDataSet() {
             this.BeginInit();
@@ -75,6 +81,15 @@ namespace RalbeRio.Purchase {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ApprobationUserGroupDataTable ApprobationUserGroup {
+            get {
+                return this.tableApprobationUserGroup;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             ApprobationByValueDataSet cln = ((ApprobationByValueDataSet)(base.Clone()));
             cln.InitVars();
@@ -118,6 +133,14 @@ namespace RalbeRio.Purchase {
                     this.tableApprobationContoUser.InitVars();
                 }
             }
+            this.tableApprobationUserGroup = ((ApprobationUserGroupDataTable)(base.Tables["ApprobationUserGroup"]));
+            if ((initTable == true)) {
+                if ((this.tableApprobationUserGroup != null)) {
+                    this.tableApprobationUserGroup.InitVars();
+                }
+            }
+            this.relationFK_POValueLimit_ApprobationContoUser = this.Relations["FK_POValueLimit_ApprobationContoUser"];
+            this.relationFK_POValueLimit_ApprobationUserGroup = this.Relations["FK_POValueLimit_ApprobationUserGroup"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -136,6 +159,16 @@ namespace RalbeRio.Purchase {
             base.Tables.Add(this.tableContoUserEmail);
             this.tableApprobationContoUser = new ApprobationContoUserDataTable();
             base.Tables.Add(this.tableApprobationContoUser);
+            this.tableApprobationUserGroup = new ApprobationUserGroupDataTable();
+            base.Tables.Add(this.tableApprobationUserGroup);
+            this.relationFK_POValueLimit_ApprobationContoUser = new global::System.Data.DataRelation("FK_POValueLimit_ApprobationContoUser", new global::System.Data.DataColumn[] {
+                        this.tablePOValueLimit.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableApprobationContoUser.POValueLimitIdColumn}, false);
+            this.Relations.Add(this.relationFK_POValueLimit_ApprobationContoUser);
+            this.relationFK_POValueLimit_ApprobationUserGroup = new global::System.Data.DataRelation("FK_POValueLimit_ApprobationUserGroup", new global::System.Data.DataColumn[] {
+                        this.tablePOValueLimit.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableApprobationUserGroup.POValueLimitIdColumn}, false);
+            this.Relations.Add(this.relationFK_POValueLimit_ApprobationUserGroup);
         }
         
         public delegate void POValueLimitRowChangeEventHandler(object sender, POValueLimitRowChangeEvent e);
@@ -148,6 +181,8 @@ namespace RalbeRio.Purchase {
         
         public delegate void ApprobationContoUserRowChangeEventHandler(object sender, ApprobationContoUserRowChangeEvent e);
         
+        public delegate void ApprobationUserGroupRowChangeEventHandler(object sender, ApprobationUserGroupRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -156,6 +191,8 @@ namespace RalbeRio.Purchase {
         public partial class POValueLimitDataTable : global::System.Data.TypedTableBase<POValueLimitRow> {
             
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnFromValue;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public POValueLimitDataTable() {
@@ -185,6 +222,13 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FromValueColumn {
+                get {
+                    return this.columnFromValue;
                 }
             }
             
@@ -247,14 +291,19 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnFromValue = base.Columns["FromValue"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnFromValue = new global::System.Data.DataColumn("FromValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFromValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = 1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -333,6 +382,31 @@ namespace RalbeRio.Purchase {
                 set {
                     this[this.tablePOValueLimit.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FromValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablePOValueLimit.FromValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FromValue\' in table \'POValueLimit\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePOValueLimit.FromValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFromValueNull() {
+                return this.IsNull(this.tablePOValueLimit.FromValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFromValueNull() {
+                this[this.tablePOValueLimit.FromValueColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1807,6 +1881,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContoUserEmailDataTable() {
                 this.TableName = "ContoUserEmail";
@@ -1835,6 +1911,13 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -1897,12 +1980,15 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1983,6 +2069,31 @@ namespace RalbeRio.Purchase {
                 set {
                     this[this.tableContoUserEmail.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableContoUserEmail.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'ContoUserEmail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContoUserEmail.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableContoUserEmail.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableContoUserEmail.ValueColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2317,6 +2428,306 @@ namespace RalbeRio.Purchase {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class ApprobationUserGroupDataTable : global::System.Data.TypedTableBase<ApprobationUserGroupRow> {
+            
+            private global::System.Data.DataColumn columnPOValueLimitId;
+            
+            private global::System.Data.DataColumn columnUserGroupId;
+            
+            private global::System.Data.DataColumn columnApprobationSignCount;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ApprobationUserGroupDataTable() {
+                this.TableName = "ApprobationUserGroup";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ApprobationUserGroupDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn POValueLimitIdColumn {
+                get {
+                    return this.columnPOValueLimitId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UserGroupIdColumn {
+                get {
+                    return this.columnUserGroupId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ApprobationSignCountColumn {
+                get {
+                    return this.columnApprobationSignCount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ApprobationUserGroupRow this[int index] {
+                get {
+                    return ((ApprobationUserGroupRow)(this.Rows[index]));
+                }
+            }
+            
+            public event ApprobationByValueDataSet.ApprobationUserGroupRowChangeEventHandler ApprobationUserGroupRowChanging;
+            
+            public event ApprobationByValueDataSet.ApprobationUserGroupRowChangeEventHandler ApprobationUserGroupRowChanged;
+            
+            public event ApprobationByValueDataSet.ApprobationUserGroupRowChangeEventHandler ApprobationUserGroupRowDeleting;
+            
+            public event ApprobationByValueDataSet.ApprobationUserGroupRowChangeEventHandler ApprobationUserGroupRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddApprobationUserGroupRow(ApprobationUserGroupRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ApprobationUserGroupRow AddApprobationUserGroupRow(int POValueLimitId, int UserGroupId, int ApprobationSignCount) {
+                ApprobationUserGroupRow rowApprobationUserGroupRow = ((ApprobationUserGroupRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        POValueLimitId,
+                        UserGroupId,
+                        ApprobationSignCount};
+                rowApprobationUserGroupRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowApprobationUserGroupRow);
+                return rowApprobationUserGroupRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ApprobationUserGroupDataTable cln = ((ApprobationUserGroupDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ApprobationUserGroupDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPOValueLimitId = base.Columns["POValueLimitId"];
+                this.columnUserGroupId = base.Columns["UserGroupId"];
+                this.columnApprobationSignCount = base.Columns["ApprobationSignCount"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPOValueLimitId = new global::System.Data.DataColumn("POValueLimitId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPOValueLimitId);
+                this.columnUserGroupId = new global::System.Data.DataColumn("UserGroupId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUserGroupId);
+                this.columnApprobationSignCount = new global::System.Data.DataColumn("ApprobationSignCount", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnApprobationSignCount);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ApprobationUserGroupRow NewApprobationUserGroupRow() {
+                return ((ApprobationUserGroupRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ApprobationUserGroupRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ApprobationUserGroupRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ApprobationUserGroupRowChanged != null)) {
+                    this.ApprobationUserGroupRowChanged(this, new ApprobationUserGroupRowChangeEvent(((ApprobationUserGroupRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ApprobationUserGroupRowChanging != null)) {
+                    this.ApprobationUserGroupRowChanging(this, new ApprobationUserGroupRowChangeEvent(((ApprobationUserGroupRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ApprobationUserGroupRowDeleted != null)) {
+                    this.ApprobationUserGroupRowDeleted(this, new ApprobationUserGroupRowChangeEvent(((ApprobationUserGroupRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ApprobationUserGroupRowDeleting != null)) {
+                    this.ApprobationUserGroupRowDeleting(this, new ApprobationUserGroupRowChangeEvent(((ApprobationUserGroupRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveApprobationUserGroupRow(ApprobationUserGroupRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ApprobationUserGroupRow : global::System.Data.DataRow {
+            
+            private ApprobationUserGroupDataTable tableApprobationUserGroup;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ApprobationUserGroupRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableApprobationUserGroup = ((ApprobationUserGroupDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int POValueLimitId {
+                get {
+                    try {
+                        return ((int)(this[this.tableApprobationUserGroup.POValueLimitIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'POValueLimitId\' in table \'ApprobationUserGroup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableApprobationUserGroup.POValueLimitIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int UserGroupId {
+                get {
+                    try {
+                        return ((int)(this[this.tableApprobationUserGroup.UserGroupIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UserGroupId\' in table \'ApprobationUserGroup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableApprobationUserGroup.UserGroupIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ApprobationSignCount {
+                get {
+                    try {
+                        return ((int)(this[this.tableApprobationUserGroup.ApprobationSignCountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ApprobationSignCount\' in table \'ApprobationUserGroup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableApprobationUserGroup.ApprobationSignCountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPOValueLimitIdNull() {
+                return this.IsNull(this.tableApprobationUserGroup.POValueLimitIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPOValueLimitIdNull() {
+                this[this.tableApprobationUserGroup.POValueLimitIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUserGroupIdNull() {
+                return this.IsNull(this.tableApprobationUserGroup.UserGroupIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUserGroupIdNull() {
+                this[this.tableApprobationUserGroup.UserGroupIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsApprobationSignCountNull() {
+                return this.IsNull(this.tableApprobationUserGroup.ApprobationSignCountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetApprobationSignCountNull() {
+                this[this.tableApprobationUserGroup.ApprobationSignCountColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class ApprobationUserGroupRowChangeEvent : global::System.EventArgs {
+            
+            private ApprobationUserGroupRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ApprobationUserGroupRowChangeEvent(ApprobationUserGroupRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ApprobationUserGroupRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
     }
 }
 namespace RalbeRio.Purchase.ApprobationByValueDataSetTableAdapters {
@@ -2434,6 +2845,7 @@ namespace RalbeRio.Purchase.ApprobationByValueDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ContoUserEmail";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2447,7 +2859,7 @@ namespace RalbeRio.Purchase.ApprobationByValueDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.ContoUserEmail WHERE ChannelId = @ChannelId";
+            this._commandCollection[0].CommandText = "SELECT e.ContoUserId AS Id, MIN(ec.[Value]) AS [Value] FROM dbo.EmployeeChannel ec INNER JOIN dbo.Employee e ON e.Id = ec.EmployeeId WHERE (ec.ChannelId = @ChannelId) AND (e.ContoUserId IS NOT NULL) GROUP BY e.ContoUserId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

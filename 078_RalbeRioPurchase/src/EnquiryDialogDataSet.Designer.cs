@@ -3175,6 +3175,14 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnEnquiryId;
             
+            private global::System.Data.DataColumn columnPartnerVoucherNum;
+            
+            private global::System.Data.DataColumn columnEnquiryDate;
+            
+            private global::System.Data.DataColumn columnDeadlineDate;
+            
+            private global::System.Data.DataColumn columnReturnDate;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EnquiryPartnerDataTable() {
                 this.TableName = "EnquiryPartner";
@@ -3270,6 +3278,34 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerVoucherNumColumn {
+                get {
+                    return this.columnPartnerVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EnquiryDateColumn {
+                get {
+                    return this.columnEnquiryDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeadlineDateColumn {
+                get {
+                    return this.columnDeadlineDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReturnDateColumn {
+                get {
+                    return this.columnReturnDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3347,6 +3383,10 @@ namespace RalbeRio.Purchase {
                 this.columnLedgerRelated = base.Columns["LedgerRelated"];
                 this.columnPercent = base.Columns["Percent"];
                 this.columnEnquiryId = base.Columns["EnquiryId"];
+                this.columnPartnerVoucherNum = base.Columns["PartnerVoucherNum"];
+                this.columnEnquiryDate = base.Columns["EnquiryDate"];
+                this.columnDeadlineDate = base.Columns["DeadlineDate"];
+                this.columnReturnDate = base.Columns["ReturnDate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3371,6 +3411,14 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnPercent);
                 this.columnEnquiryId = new global::System.Data.DataColumn("EnquiryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEnquiryId);
+                this.columnPartnerVoucherNum = new global::System.Data.DataColumn("PartnerVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerVoucherNum);
+                this.columnEnquiryDate = new global::System.Data.DataColumn("EnquiryDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEnquiryDate);
+                this.columnDeadlineDate = new global::System.Data.DataColumn("DeadlineDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeadlineDate);
+                this.columnReturnDate = new global::System.Data.DataColumn("ReturnDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReturnDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnEnquiryId,
                                 this.columnPartnerId}, true));
@@ -3585,6 +3633,66 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PartnerVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableEnquiryPartner.PartnerVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerVoucherNum\' in table \'EnquiryPartner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiryPartner.PartnerVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime EnquiryDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableEnquiryPartner.EnquiryDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EnquiryDate\' in table \'EnquiryPartner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiryPartner.EnquiryDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DeadlineDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableEnquiryPartner.DeadlineDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeadlineDate\' in table \'EnquiryPartner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiryPartner.DeadlineDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ReturnDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableEnquiryPartner.ReturnDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReturnDate\' in table \'EnquiryPartner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiryPartner.ReturnDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPartnerNameNull() {
                 return this.IsNull(this.tableEnquiryPartner.PartnerNameColumn);
             }
@@ -3662,6 +3770,46 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPercentNull() {
                 this[this.tableEnquiryPartner.PercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerVoucherNumNull() {
+                return this.IsNull(this.tableEnquiryPartner.PartnerVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerVoucherNumNull() {
+                this[this.tableEnquiryPartner.PartnerVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEnquiryDateNull() {
+                return this.IsNull(this.tableEnquiryPartner.EnquiryDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEnquiryDateNull() {
+                this[this.tableEnquiryPartner.EnquiryDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeadlineDateNull() {
+                return this.IsNull(this.tableEnquiryPartner.DeadlineDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeadlineDateNull() {
+                this[this.tableEnquiryPartner.DeadlineDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReturnDateNull() {
+                return this.IsNull(this.tableEnquiryPartner.ReturnDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReturnDateNull() {
+                this[this.tableEnquiryPartner.ReturnDateColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -6212,6 +6360,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnQuantity;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EnquiryItemPropertyDataTable() {
                 this.TableName = "EnquiryItemProperty";
@@ -6268,6 +6418,13 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn QuantityColumn {
                 get {
                     return this.columnQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -6332,6 +6489,7 @@ namespace RalbeRio.Purchase {
                 this.columnValue = base.Columns["Value"];
                 this.columnTargetUnitPrice = base.Columns["TargetUnitPrice"];
                 this.columnQuantity = base.Columns["Quantity"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6346,6 +6504,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnTargetUnitPrice);
                 this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnQuantity);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6490,6 +6650,21 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableEnquiryItemProperty.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'EnquiryItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiryItemProperty.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEnquiryItemIdNull() {
                 return this.IsNull(this.tableEnquiryItemProperty.EnquiryItemIdColumn);
             }
@@ -6537,6 +6712,16 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuantityNull() {
                 this[this.tableEnquiryItemProperty.QuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableEnquiryItemProperty.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableEnquiryItemProperty.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -7582,7 +7767,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CurrencyRow AddCurrencyRow(int Id) {
+            public CurrencyRow AddCurrencyRow(string Id) {
                 CurrencyRow rowCurrencyRow = ((CurrencyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id};
@@ -7592,7 +7777,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CurrencyRow FindById(int Id) {
+            public CurrencyRow FindById(string Id) {
                 return ((CurrencyRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -7616,7 +7801,7 @@ namespace RalbeRio.Purchase {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -7691,9 +7876,9 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableCurrency.IdColumn]));
+                    return ((string)(this[this.tableCurrency.IdColumn]));
                 }
                 set {
                     this[this.tableCurrency.IdColumn] = value;
@@ -10373,6 +10558,10 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
             tableMapping.ColumnMappings.Add("Percent", "Percent");
             tableMapping.ColumnMappings.Add("EnquiryId", "EnquiryId");
+            tableMapping.ColumnMappings.Add("PartnerVoucherNum", "PartnerVoucherNum");
+            tableMapping.ColumnMappings.Add("EnquiryDate", "EnquiryDate");
+            tableMapping.ColumnMappings.Add("DeadlineDate", "DeadlineDate");
+            tableMapping.ColumnMappings.Add("ReturnDate", "ReturnDate");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -10382,7 +10571,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.EnquiryPartner (PartnerId, PartnerName, SrcAvatarId, CollectorId, Amount, CategoryId, IsPercent, LedgerRelated, [Percent], EnquiryId) VALUES (@PartnerId, @PartnerName, @SrcAvatarId, @CollectorId, @Amount, @CategoryId, @IsPercent, @LedgerRelated, @Percent, @EnquiryId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.EnquiryPartner (PartnerId, PartnerName, SrcAvatarId, CollectorId, Amount, CategoryId, IsPercent, LedgerRelated, [Percent], EnquiryId, PartnerVoucherNum, EnquiryDate, DeadlineDate, ReturnDate) VALUES (@PartnerId, @PartnerName, @SrcAvatarId, @CollectorId, @Amount, @CategoryId, @IsPercent, @LedgerRelated, @Percent, @EnquiryId, @PartnerVoucherNum, @EnquiryDate, @DeadlineDate, @ReturnDate)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10394,9 +10583,13 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnquiryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnquiryDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeadlineDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DeadlineDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReturnDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReturnDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.EnquiryPartner SET PartnerName = @PartnerName, SrcAvatarId = @SrcAvatarId, CollectorId = @CollectorId, Amount = @Amount, CategoryId = @CategoryId, IsPercent = @IsPercent, LedgerRelated = @LedgerRelated, [Percent] = @Percent WHERE EnquiryId = @Original_EnquiryId AND PartnerId = @Original_PartnerId";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.EnquiryPartner SET PartnerName = @PartnerName, SrcAvatarId = @SrcAvatarId, CollectorId = @CollectorId, Amount = @Amount, CategoryId = @CategoryId, IsPercent = @IsPercent, LedgerRelated = @LedgerRelated, [Percent] = @Percent, PartnerVoucherNum = @PartnerVoucherNum, EnquiryDate = @EnquiryDate, DeadlineDate = @DeadlineDate, ReturnDate = @ReturnDate WHERE EnquiryId = @Original_EnquiryId AND PartnerId = @Original_PartnerId";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10406,6 +10599,10 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerVoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerVoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnquiryDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeadlineDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DeadlineDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReturnDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReturnDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_EnquiryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnquiryId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -10420,7 +10617,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PartnerId, PartnerName, SrcAvatarId, CollectorId, Amount, CategoryId, IsPercent, LedgerRelated, [Percent], EnquiryId FROM dbo.EnquiryPartner WHERE EnquiryId = @EnquiryId";
+            this._commandCollection[0].CommandText = "SELECT PartnerId, PartnerName, SrcAvatarId, CollectorId, Amount, CategoryId, IsPercent, LedgerRelated, [Percent], EnquiryId, PartnerVoucherNum, EnquiryDate, DeadlineDate, ReturnDate FROM dbo.EnquiryPartner WHERE EnquiryId = @EnquiryId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11572,16 +11769,32 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Value", "Value");
             tableMapping.ColumnMappings.Add("TargetUnitPrice", "TargetUnitPrice");
             tableMapping.ColumnMappings.Add("Quantity", "Quantity");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.EnquiryItemProperty WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.EnquiryItemProperty (EnquiryItemId, PropertyId, Value, TargetUnitPrice, Quantity) VALUES (@EnquiryItemId, @PropertyId, @Value, @TargetUnitPrice, @Quantity)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.EnquiryItemProperty (EnquiryItemId, PropertyId, Value, TargetUnitPrice, Quantity) VALUES (@EnquiryItemId, @PropertyId, @Value, @TargetUnitPrice, @Quantity); SELECT Id, EnquiryItemId, PropertyId, Value, TargetUnitPrice, Quantity FROM dbo.EnquiryItemProperty WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnquiryItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TargetUnitPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TargetUnitPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.EnquiryItemProperty SET EnquiryItemId = @EnquiryItemId, PropertyId = @PropertyId, Value = @Value, TargetUnitPrice = @TargetUnitPrice, Quantity = @Quantity WHERE (Id = @Original_Id); SELECT Id, EnquiryItemId, PropertyId, Value, TargetUnitPrice, Quantity FROM dbo.EnquiryItemProperty WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnquiryItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TargetUnitPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TargetUnitPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11594,7 +11807,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT EnquiryItemId, PropertyId, Value, TargetUnitPrice, Quantity FROM dbo.EnquiryItemProperty WHERE EnquiryId = @EnquiryId";
+            this._commandCollection[0].CommandText = "SELECT eip.Id, eip.EnquiryItemId, eip.PropertyId, eip.Value, eip.TargetUnitPrice, eip.Quantity FROM dbo.EnquiryItemProperty eip INNER JOIN dbo.EnquiryItem ei ON ei.Id = eip.EnquiryItemId WHERE (ei.EnquiryId = @EnquiryId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -7525,7 +7525,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CurrencyRow AddCurrencyRow(int Id) {
+            public CurrencyRow AddCurrencyRow(string Id) {
                 CurrencyRow rowCurrencyRow = ((CurrencyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id};
@@ -7535,7 +7535,7 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CurrencyRow FindById(int Id) {
+            public CurrencyRow FindById(string Id) {
                 return ((CurrencyRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -7559,7 +7559,7 @@ namespace RalbeRio.Purchase {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -7634,9 +7634,9 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableCurrency.IdColumn]));
+                    return ((string)(this[this.tableCurrency.IdColumn]));
                 }
                 set {
                     this[this.tableCurrency.IdColumn] = value;
@@ -7682,11 +7682,11 @@ namespace RalbeRio.Purchase {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AvatarRelationLookupDataTable : global::System.Data.TypedTableBase<AvatarRelationLookupRow> {
             
-            private global::System.Data.DataColumn columnTypeName;
-            
             private global::System.Data.DataColumn columnName;
             
-            private global::System.Data.DataColumn columnCreated;
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnDate;
             
             private global::System.Data.DataColumn columnToAvatarId;
             
@@ -7715,13 +7715,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TypeNameColumn {
-                get {
-                    return this.columnTypeName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
@@ -7729,9 +7722,16 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CreatedColumn {
+            public global::System.Data.DataColumn VoucherNumColumn {
                 get {
-                    return this.columnCreated;
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateColumn {
+                get {
+                    return this.columnDate;
                 }
             }
             
@@ -7771,12 +7771,12 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AvatarRelationLookupRow AddAvatarRelationLookupRow(string TypeName, string Name, global::System.DateTime Created, int ToAvatarId) {
+            public AvatarRelationLookupRow AddAvatarRelationLookupRow(string Name, string VoucherNum, global::System.DateTime Date, int ToAvatarId) {
                 AvatarRelationLookupRow rowAvatarRelationLookupRow = ((AvatarRelationLookupRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        TypeName,
                         Name,
-                        Created,
+                        VoucherNum,
+                        Date,
                         ToAvatarId};
                 rowAvatarRelationLookupRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowAvatarRelationLookupRow);
@@ -7797,20 +7797,20 @@ namespace RalbeRio.Purchase {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnTypeName = base.Columns["TypeName"];
                 this.columnName = base.Columns["Name"];
-                this.columnCreated = base.Columns["Created"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnDate = base.Columns["Date"];
                 this.columnToAvatarId = base.Columns["ToAvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnTypeName = new global::System.Data.DataColumn("TypeName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypeName);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
-                this.columnCreated = new global::System.Data.DataColumn("Created", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCreated);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnDate = new global::System.Data.DataColumn("Date", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDate);
                 this.columnToAvatarId = new global::System.Data.DataColumn("ToAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnToAvatarId);
                 this.columnToAvatarId.AllowDBNull = false;
@@ -7883,21 +7883,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string TypeName {
-                get {
-                    try {
-                        return ((string)(this[this.tableAvatarRelationLookup.TypeNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TypeName\' in table \'AvatarRelationLookup\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAvatarRelationLookup.TypeNameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -7913,17 +7898,32 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime Created {
+            public string VoucherNum {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.tableAvatarRelationLookup.CreatedColumn]));
+                        return ((string)(this[this.tableAvatarRelationLookup.VoucherNumColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Created\' in table \'AvatarRelationLookup\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'AvatarRelationLookup\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableAvatarRelationLookup.CreatedColumn] = value;
+                    this[this.tableAvatarRelationLookup.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime Date {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAvatarRelationLookup.DateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Date\' in table \'AvatarRelationLookup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelationLookup.DateColumn] = value;
                 }
             }
             
@@ -7938,16 +7938,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTypeNameNull() {
-                return this.IsNull(this.tableAvatarRelationLookup.TypeNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTypeNameNull() {
-                this[this.tableAvatarRelationLookup.TypeNameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableAvatarRelationLookup.NameColumn);
             }
@@ -7958,13 +7948,23 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCreatedNull() {
-                return this.IsNull(this.tableAvatarRelationLookup.CreatedColumn);
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableAvatarRelationLookup.VoucherNumColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCreatedNull() {
-                this[this.tableAvatarRelationLookup.CreatedColumn] = global::System.Convert.DBNull;
+            public void SetVoucherNumNull() {
+                this[this.tableAvatarRelationLookup.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDateNull() {
+                return this.IsNull(this.tableAvatarRelationLookup.DateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDateNull() {
+                this[this.tableAvatarRelationLookup.DateColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -12870,9 +12870,9 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarRelationLookup";
-            tableMapping.ColumnMappings.Add("TypeName", "TypeName");
             tableMapping.ColumnMappings.Add("Name", "Name");
-            tableMapping.ColumnMappings.Add("Created", "Created");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("Date", "Date");
             tableMapping.ColumnMappings.Add("ToAvatarId", "ToAvatarId");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -12887,7 +12887,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AvatarRelation.Name AS TypeName, ToAvatar.Name, AvatarRelation.Created, AvatarRelation.ToAvatarId FROM dbo.AvatarRelation INNER JOIN dbo.Avatar AS ToAvatar ON ToAvatar.Id = AvatarRelation.ToAvatarId WHERE AvatarRelation.FromAvatarId = (SELECT AvatarId FROM dbo.PurchaseCompletion WHERE Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT AvatarRelation.Name, ToAvatar.VoucherNum, AvatarRelation.Created AS [Date], AvatarRelation.ToAvatarId FROM dbo.AvatarRelation INNER JOIN dbo.Avatar AS ToAvatar ON ToAvatar.Id = AvatarRelation.ToAvatarId WHERE AvatarRelation.FromAvatarId = (SELECT AvatarId FROM dbo.PurchaseCompletion WHERE Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -24,6 +24,8 @@ namespace RalbeRio.Purchase {
         
         private StockDataTable tableStock;
         
+        private global::System.Data.DataRelation relationfPurchaseCompletionFileStockPurchaseCompletionFile;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public PurchaseCompletionFileDataSet() {
             this.BeginInit();
@@ -135,6 +137,7 @@ namespace RalbeRio.Purchase {
                     this.tableStock.InitVars();
                 }
             }
+            this.relationfPurchaseCompletionFileStockPurchaseCompletionFile = this.Relations["fPurchaseCompletionFileStockPurchaseCompletionFile"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -155,6 +158,10 @@ namespace RalbeRio.Purchase {
             base.Tables.Add(this.tableFinanceMixedFile);
             this.tableStock = new StockDataTable();
             base.Tables.Add(this.tableStock);
+            this.relationfPurchaseCompletionFileStockPurchaseCompletionFile = new global::System.Data.DataRelation("fPurchaseCompletionFileStockPurchaseCompletionFile", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseCompletionFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseCompletionFileStock.PurchaseCompletionFileIdColumn}, false);
+            this.Relations.Add(this.relationfPurchaseCompletionFileStockPurchaseCompletionFile);
         }
         
         public delegate void PurchaseCompletionFileRowChangeEventHandler(object sender, PurchaseCompletionFileRowChangeEvent e);
@@ -1481,6 +1488,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnCollectorId;
             
+            private global::System.Data.DataColumn columnPurchaseCompletionFileId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseCompletionFileStockDataTable() {
                 this.TableName = "PurchaseCompletionFileStock";
@@ -1576,6 +1585,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PurchaseCompletionFileIdColumn {
+                get {
+                    return this.columnPurchaseCompletionFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1652,6 +1668,7 @@ namespace RalbeRio.Purchase {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnStockId = base.Columns["StockId"];
                 this.columnCollectorId = base.Columns["CollectorId"];
+                this.columnPurchaseCompletionFileId = base.Columns["PurchaseCompletionFileId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1676,6 +1693,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnStockId);
                 this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollectorId);
+                this.columnPurchaseCompletionFileId = new global::System.Data.DataColumn("PurchaseCompletionFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPurchaseCompletionFileId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1894,6 +1913,21 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PurchaseCompletionFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseCompletionFileStock.PurchaseCompletionFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PurchaseCompletionFileId\' in table \'PurchaseCompletionFileStock\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseCompletionFileStock.PurchaseCompletionFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsDefaultNull() {
                 return this.IsNull(this.tablePurchaseCompletionFileStock.IsDefaultColumn);
             }
@@ -1981,6 +2015,16 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCollectorIdNull() {
                 this[this.tablePurchaseCompletionFileStock.CollectorIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPurchaseCompletionFileIdNull() {
+                return this.IsNull(this.tablePurchaseCompletionFileStock.PurchaseCompletionFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPurchaseCompletionFileIdNull() {
+                this[this.tablePurchaseCompletionFileStock.PurchaseCompletionFileIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3315,6 +3359,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionFileDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("StockId", "StockId");
             tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
+            tableMapping.ColumnMappings.Add("PurchaseCompletionFileId", "PurchaseCompletionFileId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -3323,7 +3368,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionFileDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseCompletionFileStock (IsDefault, TaxYearId, CurrentCounter, InventoryIncreaseMode, DisContinued, Name, AvatarId, StockId, CollectorId) VALUES (@IsDefault, @TaxYearId, @CurrentCounter, @InventoryIncreaseMode, @DisContinued, @Name, @AvatarId, @StockId, @CollectorId); SELECT IsDefault, Id, TaxYearId, CurrentCounter, InventoryIncreaseMode, DisContinued, Name, AvatarId, StockId, CollectorId FROM dbo.PurchaseCompletionFileStock WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseCompletionFileStock (IsDefault, TaxYearId, CurrentCounter, InventoryIncreaseMode, DisContinued, Name, AvatarId, StockId, CollectorId, PurchaseCompletionFileId) VALUES (@IsDefault, @TaxYearId, @CurrentCounter, @InventoryIncreaseMode, @DisContinued, @Name, @AvatarId, @StockId, @CollectorId, @PurchaseCompletionFileId); SELECT IsDefault, Id, TaxYearId, CurrentCounter, InventoryIncreaseMode, DisContinued, Name, AvatarId, StockId, CollectorId, PurchaseCompletionFileId FROM dbo.PurchaseCompletionFileStock WHERE Id = SCOPE_IDENTITY()";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3334,9 +3379,10 @@ namespace RalbeRio.Purchase.PurchaseCompletionFileDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseCompletionFileStock SET IsDefault = @IsDefault, TaxYearId = @TaxYearId, CurrentCounter = @CurrentCounter, InventoryIncreaseMode = @InventoryIncreaseMode, DisContinued = @DisContinued, Name = @Name, AvatarId = @AvatarId, StockId = @StockId, CollectorId = @CollectorId WHERE Id = @Original_Id; SELECT IsDefault, Id, TaxYearId, CurrentCounter, InventoryIncreaseMode, DisContinued, Name, AvatarId, StockId, CollectorId FROM dbo.PurchaseCompletionFileStock WHERE Id = @Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseCompletionFileStock SET IsDefault = @IsDefault, TaxYearId = @TaxYearId, CurrentCounter = @CurrentCounter, InventoryIncreaseMode = @InventoryIncreaseMode, DisContinued = @DisContinued, Name = @Name, AvatarId = @AvatarId, StockId = @StockId, CollectorId = @CollectorId, PurchaseCompletionFileId = @PurchaseCompletionFileId WHERE Id = @Original_Id; SELECT IsDefault, Id, TaxYearId, CurrentCounter, InventoryIncreaseMode, DisContinued, Name, AvatarId, StockId, CollectorId, PurchaseCompletionFileId FROM dbo.PurchaseCompletionFileStock WHERE Id = @Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3347,6 +3393,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionFileDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -3361,7 +3408,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT IsDefault, Id, TaxYearId, CurrentCounter, InventoryIncreaseMode, DisContinued, Name, AvatarId, StockId, CollectorId FROM dbo.PurchaseCompletionFileStock WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT IsDefault, Id, TaxYearId, CurrentCounter, InventoryIncreaseMode, DisContinued, Name, AvatarId, StockId, CollectorId, PurchaseCompletionFileId FROM dbo.PurchaseCompletionFileStock WHERE PurchaseCompletionFileId = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

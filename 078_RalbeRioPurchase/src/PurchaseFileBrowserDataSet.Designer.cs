@@ -351,6 +351,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseFileDataTable() {
                 this.TableName = "PurchaseFile";
@@ -379,6 +381,13 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -441,12 +450,15 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -527,6 +539,31 @@ namespace RalbeRio.Purchase {
                 set {
                     this[this.tablePurchaseFile.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseFile.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'PurchaseFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseFile.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tablePurchaseFile.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tablePurchaseFile.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -821,6 +858,7 @@ namespace RalbeRio.Purchase.PurchaseFileBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "PurchaseFile";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -834,7 +872,7 @@ namespace RalbeRio.Purchase.PurchaseFileBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.PurchaseFile WHERE TaxYearId = @TaxYearId AND TableTypeId = @TableTypeId AND Id = @Id AND PurchaseOrderFileId = @PurchaseOrderFileId";
+            this._commandCollection[0].CommandText = "SELECT f.Id, f.Name FROM (SELECT Id, Name, TaxYearId, 215 AS TableTypeId FROM dbo.ProcurementFile UNION ALL SELECT Id, Name, TaxYearId, 218 FROM dbo.EnquiryFile UNION ALL SELECT Id, Name, TaxYearId, 223 FROM dbo.PurchaseOrderFile UNION ALL SELECT Id, Name, TaxYearId, 226 FROM dbo.PurchaseCompletionFile) f WHERE (f.TableTypeId = @TableTypeId) AND (f.TaxYearId = @TaxYearId) AND (dbo.DataRightOfUser(CAST(@TableTypeId AS nvarchar(12)) + N'.' + CAST(f.Id AS nvarchar(12)), @Id) > 0) AND (@PurchaseOrderFileId = 0 OR @TableTypeId <> 226 OR EXISTS (SELECT 1 FROM dbo.PurchaseOrderFilePurchaseCompletionFile x WHERE x.PurchaseCompletionFileId = f.Id AND x.PurchaseOrderFileId = @PurchaseOrderFileId)) ORDER BY f.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TableTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -85,6 +85,8 @@ namespace RalbeRio.Purchase.Reports {
             
             private global::System.Data.DataColumn columnCity;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LetterParamDataTable() {
                 this.TableName = "LetterParam";
@@ -159,6 +161,13 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -223,6 +232,7 @@ namespace RalbeRio.Purchase.Reports {
                 this.columnTitle = base.Columns["Title"];
                 this.columnChannel = base.Columns["Channel"];
                 this.columnCity = base.Columns["City"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -241,6 +251,10 @@ namespace RalbeRio.Purchase.Reports {
                 base.Columns.Add(this.columnChannel);
                 this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCity);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = 1;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -415,6 +429,21 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableLetterParam.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'LetterParam\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLetterParam.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLanguageNull() {
                 return this.IsNull(this.tableLetterParam.LanguageColumn);
             }
@@ -482,6 +511,16 @@ namespace RalbeRio.Purchase.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCityNull() {
                 this[this.tableLetterParam.CityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableLetterParam.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableLetterParam.IdColumn] = global::System.Convert.DBNull;
             }
             
         }

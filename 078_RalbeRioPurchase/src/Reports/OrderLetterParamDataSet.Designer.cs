@@ -83,6 +83,10 @@ namespace RalbeRio.Purchase.Reports {
             
             private global::System.Data.DataColumn columnCity;
             
+            private global::System.Data.DataColumn columnLanguage;
+            
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LetterParamDataTable() {
                 this.TableName = "LetterParam";
@@ -150,6 +154,20 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LanguageColumn {
+                get {
+                    return this.columnLanguage;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -212,6 +230,8 @@ namespace RalbeRio.Purchase.Reports {
                 this.columnTitle = base.Columns["Title"];
                 this.columnChannel = base.Columns["Channel"];
                 this.columnCity = base.Columns["City"];
+                this.columnLanguage = base.Columns["Language"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -228,6 +248,12 @@ namespace RalbeRio.Purchase.Reports {
                 base.Columns.Add(this.columnChannel);
                 this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCity);
+                this.columnLanguage = new global::System.Data.DataColumn("Language", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLanguage);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = 1;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -387,6 +413,36 @@ namespace RalbeRio.Purchase.Reports {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Language {
+                get {
+                    try {
+                        return ((string)(this[this.tableLetterParam.LanguageColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Language\' in table \'LetterParam\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLetterParam.LanguageColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableLetterParam.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'LetterParam\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLetterParam.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextHeaderNull() {
                 return this.IsNull(this.tableLetterParam.TextHeaderColumn);
             }
@@ -444,6 +500,26 @@ namespace RalbeRio.Purchase.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCityNull() {
                 this[this.tableLetterParam.CityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLanguageNull() {
+                return this.IsNull(this.tableLetterParam.LanguageColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLanguageNull() {
+                this[this.tableLetterParam.LanguageColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableLetterParam.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableLetterParam.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
