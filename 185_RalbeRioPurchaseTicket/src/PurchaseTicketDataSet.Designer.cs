@@ -3949,6 +3949,8 @@ namespace RalbeRio.PurchaseTicket {
             
             private global::System.Data.DataColumn columnIsDefault;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseTicketFileStockDataTable() {
                 this.TableName = "PurchaseTicketFileStock";
@@ -3998,6 +4000,13 @@ namespace RalbeRio.PurchaseTicket {
             public global::System.Data.DataColumn IsDefaultColumn {
                 get {
                     return this.columnIsDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -4066,6 +4075,7 @@ namespace RalbeRio.PurchaseTicket {
                 this.columnPurchaseTicketFileId = base.Columns["PurchaseTicketFileId"];
                 this.columnStockId = base.Columns["StockId"];
                 this.columnIsDefault = base.Columns["IsDefault"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4078,6 +4088,8 @@ namespace RalbeRio.PurchaseTicket {
                 base.Columns.Add(this.columnStockId);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -4191,6 +4203,31 @@ namespace RalbeRio.PurchaseTicket {
                 set {
                     this[this.tablePurchaseTicketFileStock.IsDefaultColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseTicketFileStock.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'PurchaseTicketFileStock\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseTicketFileStock.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tablePurchaseTicketFileStock.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tablePurchaseTicketFileStock.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -8597,6 +8634,7 @@ namespace RalbeRio.PurchaseTicket.PurchaseTicketDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PurchaseTicketFileId", "PurchaseTicketFileId");
             tableMapping.ColumnMappings.Add("StockId", "StockId");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -8610,7 +8648,7 @@ namespace RalbeRio.PurchaseTicket.PurchaseTicketDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PurchaseTicketFileId, StockId, IsDefault FROM dbo.PurchaseTicketFileStock WHERE PurchaseTicketFileId = @PurchaseTicketFileId";
+            this._commandCollection[0].CommandText = "SELECT pts.Id, pts.PurchaseTicketFileId, pts.StockId, pts.IsDefault, s.Name FROM dbo.PurchaseTicketFileStock pts LEFT OUTER JOIN dbo.Stock s ON s.Id = pts.StockId WHERE (pts.PurchaseTicketFileId = @PurchaseTicketFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseTicketFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
