@@ -18080,7 +18080,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [AvatarId], [AvatarName] FROM [AvatarRelationLookup] WHERE [OfferId] = @OfferId";
+            this._commandCollection[0].CommandText = "SELECT a.[Id], a.[Id] AS [AvatarId], a.[VoucherNum] AS [AvatarName] FROM [Avatar] a WHERE a.[Id] IN (SELECT ar.[FromAvatarId] FROM [AvatarRelation] ar INNER JOIN [Offer] o ON o.[AvatarId] = ar.[ToAvatarId] WHERE o.[Id] = @OfferId UNION SELECT ar.[ToAvatarId] FROM [AvatarRelation] ar INNER JOIN [Offer] o ON o.[AvatarId] = ar.[FromAvatarId] WHERE o.[Id] = @OfferId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OfferId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

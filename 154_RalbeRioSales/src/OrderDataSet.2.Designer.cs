@@ -19976,7 +19976,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [AvatarId], [AvatarName] FROM [AvatarRelationLookup] WHERE [OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "SELECT a.[Id], a.[Id] AS [AvatarId], a.[VoucherNum] AS [AvatarName] FROM [Avatar] a WHERE a.[Id] IN (SELECT ar.[FromAvatarId] FROM [AvatarRelation] ar INNER JOIN [Order] o ON o.[AvatarId] = ar.[ToAvatarId] WHERE o.[Id] = @OrderId UNION SELECT ar.[ToAvatarId] FROM [AvatarRelation] ar INNER JOIN [Order] o ON o.[AvatarId] = ar.[FromAvatarId] WHERE o.[Id] = @OrderId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -20309,7 +20309,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [OrderId], [Name], [Measure], [PlannedQuantity], [RealQuantity], [ReferencePartNo], [UnitPrice] FROM [CompletedItems] WHERE [OrderId] = @Id";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT ci.[Id], s.[OrderId], ci.[Name], ci.[Measure], ci.[PlannedQuantity], ci.[RealQuantity], ci.[ReferencePartNo], ci.[UnitPrice] FROM [CompletionItem] ci INNER JOIN [OrderItemScheduleCompletionItem] sc ON sc.[CompletionItemId] = ci.[Id] INNER JOIN [OrderItemSchedule] s ON s.[Id] = sc.[OrderItemScheduleId] WHERE s.[OrderId] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -20463,7 +20463,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [OrderId], [Name], [Identifier], [Measure], [DeliveryDate], [ReferencePartNo], [ReservationMoveId], [OrderedQuantity], [ReservedQuantity], [MovedQuantity] FROM [ReservedItems] WHERE [OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "SELECT s.[Id], s.[OrderId], s.[OrderItemName] AS [Name], s.[Identifier], s.[Measure], s.[DeliveryDate], s.[ReferencePartNo], s.[ReservationMoveId], s.[Quantity] AS [OrderedQuantity], m.[Quantity] AS [ReservedQuantity], (SELECT SUM(mm.[Quantity]) FROM [OrderItemScheduleCompletionItem] sc INNER JOIN [CompletionItem] ci ON sc.[CompletionItemId] = ci.[Id] INNER JOIN [Completion] c ON ci.[CompletionId] = c.[Id] INNER JOIN [Move] mm ON ci.[PlannedMoveId] = mm.[Id] INNER JOIN [StockMove] sm ON mm.[StockMoveId] = sm.[Id] WHERE sc.[OrderItemScheduleId] = s.[Id] AND c.[TypeId] = 1 AND sm.[TypeId] = 1 AND sm.[CancellationState] = 0) AS [MovedQuantity] FROM [OrderItemSchedule] s INNER JOIN [Move] m ON m.[Id] = s.[ReservationMoveId] WHERE s.[OrderId] = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -1435,13 +1435,7 @@ GO
 
 CREATE TABLE [dbo].[CompletedItems] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Measure] nvarchar(max) NULL,
-	[Name] nvarchar(max) NULL,
 	[OrderId] int NULL,
-	[PlannedQuantity] decimal(19, 4) NULL,
-	[RealQuantity] decimal(19, 4) NULL,
-	[ReferencePartNo] nvarchar(max) NULL,
-	[UnitPrice] decimal(19, 4) NULL,
 	CONSTRAINT [PK_CompletedItems] PRIMARY KEY ([Id])
 );
 GO
@@ -13555,16 +13549,7 @@ GO
 
 CREATE TABLE [dbo].[ReservedItems] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[DeliveryDate] datetime NULL,
-	[Identifier] nvarchar(max) NULL,
-	[Measure] nvarchar(max) NULL,
-	[MovedQuantity] decimal(19, 4) NULL,
-	[Name] nvarchar(max) NULL,
 	[OrderId] int NULL,
-	[OrderedQuantity] decimal(19, 4) NULL,
-	[ReferencePartNo] nvarchar(max) NULL,
-	[ReservationMoveId] int NULL,
-	[ReservedQuantity] decimal(19, 4) NULL,
 	CONSTRAINT [PK_ReservedItems] PRIMARY KEY ([Id])
 );
 GO
