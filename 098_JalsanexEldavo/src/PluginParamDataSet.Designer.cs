@@ -1191,6 +1191,8 @@ namespace Jalsanex.Eldavo {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnSide;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockMoveBookingTypeDataTable() {
                 this.TableName = "StockMoveBookingType";
@@ -1226,6 +1228,13 @@ namespace Jalsanex.Eldavo {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SideColumn {
+                get {
+                    return this.columnSide;
                 }
             }
             
@@ -1279,6 +1288,7 @@ namespace Jalsanex.Eldavo {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnSide = base.Columns["Side"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1287,6 +1297,8 @@ namespace Jalsanex.Eldavo {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnSide = new global::System.Data.DataColumn("Side", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSide);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2030,6 +2042,31 @@ namespace Jalsanex.Eldavo {
                 set {
                     this[this.tableStockMoveBookingType.NameColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Side {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockMoveBookingType.SideColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Side\' in table \'StockMoveBookingType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMoveBookingType.SideColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSideNull() {
+                return this.IsNull(this.tableStockMoveBookingType.SideColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSideNull() {
+                this[this.tableStockMoveBookingType.SideColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2911,6 +2948,7 @@ namespace Jalsanex.Eldavo.PluginParamDataSetTableAdapters {
             tableMapping.DataSetTable = "StockMoveBookingType";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Side", "Side");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2924,7 +2962,7 @@ namespace Jalsanex.Eldavo.PluginParamDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.StockMoveBookingType ORDER BY Name";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, Side FROM dbo.StockMoveBookingType ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
