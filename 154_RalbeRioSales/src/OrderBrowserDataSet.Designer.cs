@@ -11789,7 +11789,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.[AvatarId], x.[Id], x.[PropertyId], x.[SrcAvatarId], x.[Value], x.[Name], x.[OrdinalNumber], x.[report] FROM dbo.AvatarProperty x INNER JOIN dbo.[Order] o ON o.AvatarId = x.AvatarId WHERE (o.Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT x.[AvatarId], x.[Id], x.[PropertyId], x.[SrcAvatarId], x.[Value], p.[Name], x.[OrdinalNumber], x.[report] FROM dbo.AvatarProperty x INNER JOIN dbo.[Order] o ON o.AvatarId = x.AvatarId LEFT OUTER JOIN dbo.Property p ON p.Id = x.PropertyId WHERE (o.Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12090,7 +12090,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.[Id], x.[SrcAvatarId], x.[EventName], x.[EventLogTypeName], x.[ContoUserName], x.[PartnerName], x.[EventDate] FROM dbo.EventLog x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId WHERE (o.Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT x.[Id], x.[SrcAvatarId], x.[Name] AS [EventName], elt.[Name] AS [EventLogTypeName], cu.[FullName] AS [ContoUserName], p.[Name] AS [PartnerName], x.[EventDate] FROM dbo.EventLog x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId LEFT OUTER JOIN dbo.EventLogType elt ON elt.Id = x.EventLogTypeId LEFT OUTER JOIN dbo.ContoUser cu ON cu.Id = x.ContoUserId LEFT OUTER JOIN dbo.[Partner] p ON p.Id = x.PartnerId WHERE (o.Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13794,7 +13794,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.[Id], x.[SrcAvatarId], x.[TaskName], x.[PlannedStartDate], x.[PlannedEndDate], x.[TaskStateName], x.[Vituperative], x.[OwnerContoUserName], x.[ResponsibleContoUserName], x.[ResponsibleWorkGroupName], x.[TaskStateFlag] FROM dbo.Task x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId WHERE (o.Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT x.[Id], x.[SrcAvatarId], x.[Name] AS [TaskName], x.[PlannedStartDate], x.[PlannedEndDate], ts.[Name] AS [TaskStateName], x.[Vituperative], u.[FullName] AS [OwnerContoUserName], ru.[FullName] AS [ResponsibleContoUserName], wg.[Name] AS [ResponsibleWorkGroupName], ts.[StateFlag] AS [TaskStateFlag] FROM dbo.Task x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId LEFT OUTER JOIN dbo.TaskState ts ON ts.Id = x.TaskStateId LEFT OUTER JOIN dbo.ContoUser u ON u.Id = x.ContoUserId LEFT OUTER JOIN dbo.ContoUser ru ON ru.Id = x.ResponsibleContoUserId LEFT OUTER JOIN dbo.WorkGroup wg ON wg.Id = x.ResponsibleWorkGroupId WHERE (o.Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
