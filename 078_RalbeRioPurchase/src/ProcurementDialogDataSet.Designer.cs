@@ -48,6 +48,14 @@ namespace RalbeRio.Purchase {
         
         private ProductDataTable tableProduct;
         
+        private global::System.Data.DataRelation relationfProcurementItemProcurementItemCollectorView;
+        
+        private global::System.Data.DataRelation relationfProcurementItemCollectorProcurementItem;
+        
+        private global::System.Data.DataRelation relationfProcurementItemPropertyProcurementItem;
+        
+        private global::System.Data.DataRelation relationfProcurementItemProcurement;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ProcurementDialogDataSet() {
             this.BeginInit();
@@ -339,6 +347,10 @@ namespace RalbeRio.Purchase {
                     this.tableProduct.InitVars();
                 }
             }
+            this.relationfProcurementItemProcurement = this.Relations["fProcurementItemProcurement"];
+            this.relationfProcurementItemPropertyProcurementItem = this.Relations["fProcurementItemPropertyProcurementItem"];
+            this.relationfProcurementItemCollectorProcurementItem = this.Relations["fProcurementItemCollectorProcurementItem"];
+            this.relationfProcurementItemProcurementItemCollectorView = this.Relations["fProcurementItemProcurementItemCollectorView"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -383,6 +395,22 @@ namespace RalbeRio.Purchase {
             base.Tables.Add(this.tableProductProperty);
             this.tableProduct = new ProductDataTable();
             base.Tables.Add(this.tableProduct);
+            this.relationfProcurementItemProcurement = new global::System.Data.DataRelation("fProcurementItemProcurement", new global::System.Data.DataColumn[] {
+                        this.tableProcurement.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProcurementItem.ProcurementIdColumn}, false);
+            this.Relations.Add(this.relationfProcurementItemProcurement);
+            this.relationfProcurementItemPropertyProcurementItem = new global::System.Data.DataRelation("fProcurementItemPropertyProcurementItem", new global::System.Data.DataColumn[] {
+                        this.tableProcurementItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProcurementItemProperty.ProcurementItemIdColumn}, false);
+            this.Relations.Add(this.relationfProcurementItemPropertyProcurementItem);
+            this.relationfProcurementItemCollectorProcurementItem = new global::System.Data.DataRelation("fProcurementItemCollectorProcurementItem", new global::System.Data.DataColumn[] {
+                        this.tableProcurementItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProcurementItemCollector.ProcurementItemIdColumn}, false);
+            this.Relations.Add(this.relationfProcurementItemCollectorProcurementItem);
+            this.relationfProcurementItemProcurementItemCollectorView = new global::System.Data.DataRelation("fProcurementItemProcurementItemCollectorView", new global::System.Data.DataColumn[] {
+                        this.tableProcurementItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProcurementItemCollectorView.ProcurementItemIdColumn}, false);
+            this.Relations.Add(this.relationfProcurementItemProcurementItemCollectorView);
         }
         
         public delegate void ProcurementFileRowChangeEventHandler(object sender, ProcurementFileRowChangeEvent e);

@@ -58,6 +58,12 @@ namespace RalbeRio.Purchase {
         
         private AvatarCollectorDataTable tableAvatarCollector;
         
+        private global::System.Data.DataRelation relationfPurchaseCompletionItemCollectorPurchaseCompletionItem;
+        
+        private global::System.Data.DataRelation relationfPurchaseCompletionItemPropertyPurchaseCompletionItem;
+        
+        private global::System.Data.DataRelation relationfPurchaseCompletionItemPurchaseCompletion;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public PurchaseCompletionDataSet() {
             this.BeginInit();
@@ -424,6 +430,9 @@ namespace RalbeRio.Purchase {
                     this.tableAvatarCollector.InitVars();
                 }
             }
+            this.relationfPurchaseCompletionItemPurchaseCompletion = this.Relations["fPurchaseCompletionItemPurchaseCompletion"];
+            this.relationfPurchaseCompletionItemPropertyPurchaseCompletionItem = this.Relations["fPurchaseCompletionItemPropertyPurchaseCompletionItem"];
+            this.relationfPurchaseCompletionItemCollectorPurchaseCompletionItem = this.Relations["fPurchaseCompletionItemCollectorPurchaseCompletionItem"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -478,6 +487,18 @@ namespace RalbeRio.Purchase {
             base.Tables.Add(this.tableStockMove);
             this.tableAvatarCollector = new AvatarCollectorDataTable();
             base.Tables.Add(this.tableAvatarCollector);
+            this.relationfPurchaseCompletionItemPurchaseCompletion = new global::System.Data.DataRelation("fPurchaseCompletionItemPurchaseCompletion", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseCompletion.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseCompletionItem.PurchaseCompletionIdColumn}, false);
+            this.Relations.Add(this.relationfPurchaseCompletionItemPurchaseCompletion);
+            this.relationfPurchaseCompletionItemPropertyPurchaseCompletionItem = new global::System.Data.DataRelation("fPurchaseCompletionItemPropertyPurchaseCompletionItem", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseCompletionItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseCompletionItemProperty.PurchaseCompletionItemIdColumn}, false);
+            this.Relations.Add(this.relationfPurchaseCompletionItemPropertyPurchaseCompletionItem);
+            this.relationfPurchaseCompletionItemCollectorPurchaseCompletionItem = new global::System.Data.DataRelation("fPurchaseCompletionItemCollectorPurchaseCompletionItem", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseCompletionItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseCompletionItemCollector.PurchaseCompletionItemIdColumn}, false);
+            this.Relations.Add(this.relationfPurchaseCompletionItemCollectorPurchaseCompletionItem);
         }
         
         public delegate void PurchaseCompletionItemRowChangeEventHandler(object sender, PurchaseCompletionItemRowChangeEvent e);

@@ -80,6 +80,10 @@ namespace RalbeRio.Purchase {
         
         private PurchaseOrderListDataTable tablePurchaseOrderList;
         
+        private global::System.Data.DataRelation relationfPurchaseOrderEmployeePurchaseOrder;
+        
+        private global::System.Data.DataRelation relationfPurchaseOrderItemPurchaseOrder;
+        
         private global::System.Data.DataRelation relationFK_PurchaseOrderItemCollector_PurchaseOrderItem;
         
         private global::System.Data.DataRelation relationFK_PurchaseOrderItemProcurementItem_PurchaseOrderItem;
@@ -617,9 +621,11 @@ namespace RalbeRio.Purchase {
                     this.tablePurchaseOrderList.InitVars();
                 }
             }
-            this.relationFK_PurchaseOrderItemCollector_PurchaseOrderItem = this.Relations["FK_PurchaseOrderItemCollector_PurchaseOrderItem"];
+            this.relationFK_PurchaseOrderItemCollector_PurchaseOrderItem = this.Relations["fPurchaseOrderItemCollectorPurchaseOrderItem"];
             this.relationFK_PurchaseOrderItemProcurementItem_PurchaseOrderItem = this.Relations["FK_PurchaseOrderItemProcurementItem_PurchaseOrderItem"];
-            this.relationFK_PurchaseOrderItemProperty_PurchaseOrderItem = this.Relations["FK_PurchaseOrderItemProperty_PurchaseOrderItem"];
+            this.relationFK_PurchaseOrderItemProperty_PurchaseOrderItem = this.Relations["fPurchaseOrderItemPropertyPurchaseOrderItem"];
+            this.relationfPurchaseOrderItemPurchaseOrder = this.Relations["fPurchaseOrderItemPurchaseOrder"];
+            this.relationfPurchaseOrderEmployeePurchaseOrder = this.Relations["fPurchaseOrderEmployeePurchaseOrder"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -696,7 +702,7 @@ namespace RalbeRio.Purchase {
             base.Tables.Add(this.tablePurchaseOrderProperty);
             this.tablePurchaseOrderList = new PurchaseOrderListDataTable();
             base.Tables.Add(this.tablePurchaseOrderList);
-            this.relationFK_PurchaseOrderItemCollector_PurchaseOrderItem = new global::System.Data.DataRelation("FK_PurchaseOrderItemCollector_PurchaseOrderItem", new global::System.Data.DataColumn[] {
+            this.relationFK_PurchaseOrderItemCollector_PurchaseOrderItem = new global::System.Data.DataRelation("fPurchaseOrderItemCollectorPurchaseOrderItem", new global::System.Data.DataColumn[] {
                         this.tablePurchaseOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePurchaseOrderItemCollector.PurchaseOrderItemIdColumn}, false);
             this.Relations.Add(this.relationFK_PurchaseOrderItemCollector_PurchaseOrderItem);
@@ -704,10 +710,18 @@ namespace RalbeRio.Purchase {
                         this.tablePurchaseOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePurchaseOrderItemProcurementItem.PurchaseOrderItemIdColumn}, false);
             this.Relations.Add(this.relationFK_PurchaseOrderItemProcurementItem_PurchaseOrderItem);
-            this.relationFK_PurchaseOrderItemProperty_PurchaseOrderItem = new global::System.Data.DataRelation("FK_PurchaseOrderItemProperty_PurchaseOrderItem", new global::System.Data.DataColumn[] {
+            this.relationFK_PurchaseOrderItemProperty_PurchaseOrderItem = new global::System.Data.DataRelation("fPurchaseOrderItemPropertyPurchaseOrderItem", new global::System.Data.DataColumn[] {
                         this.tablePurchaseOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePurchaseOrderItemProperty.PurchaseOrderItemIdColumn}, false);
             this.Relations.Add(this.relationFK_PurchaseOrderItemProperty_PurchaseOrderItem);
+            this.relationfPurchaseOrderItemPurchaseOrder = new global::System.Data.DataRelation("fPurchaseOrderItemPurchaseOrder", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrder.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderItem.PurchaseOrderIdColumn}, false);
+            this.Relations.Add(this.relationfPurchaseOrderItemPurchaseOrder);
+            this.relationfPurchaseOrderEmployeePurchaseOrder = new global::System.Data.DataRelation("fPurchaseOrderEmployeePurchaseOrder", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrder.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderEmployee.PurchaseOrderIdColumn}, false);
+            this.Relations.Add(this.relationfPurchaseOrderEmployeePurchaseOrder);
         }
         
         public delegate void PurchaseOrderRowChangeEventHandler(object sender, PurchaseOrderRowChangeEvent e);
@@ -4990,11 +5004,11 @@ namespace RalbeRio.Purchase {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseOrderItemCollectorRow[] GetPurchaseOrderItemCollectorRows() {
-                if ((this.Table.ChildRelations["FK_PurchaseOrderItemCollector_PurchaseOrderItem"] == null)) {
+                if ((this.Table.ChildRelations["fPurchaseOrderItemCollectorPurchaseOrderItem"] == null)) {
                     return new PurchaseOrderItemCollectorRow[0];
                 }
                 else {
-                    return ((PurchaseOrderItemCollectorRow[])(base.GetChildRows(this.Table.ChildRelations["FK_PurchaseOrderItemCollector_PurchaseOrderItem"])));
+                    return ((PurchaseOrderItemCollectorRow[])(base.GetChildRows(this.Table.ChildRelations["fPurchaseOrderItemCollectorPurchaseOrderItem"])));
                 }
             }
             
@@ -5010,11 +5024,11 @@ namespace RalbeRio.Purchase {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseOrderItemPropertyRow[] GetPurchaseOrderItemPropertyRows() {
-                if ((this.Table.ChildRelations["FK_PurchaseOrderItemProperty_PurchaseOrderItem"] == null)) {
+                if ((this.Table.ChildRelations["fPurchaseOrderItemPropertyPurchaseOrderItem"] == null)) {
                     return new PurchaseOrderItemPropertyRow[0];
                 }
                 else {
-                    return ((PurchaseOrderItemPropertyRow[])(base.GetChildRows(this.Table.ChildRelations["FK_PurchaseOrderItemProperty_PurchaseOrderItem"])));
+                    return ((PurchaseOrderItemPropertyRow[])(base.GetChildRows(this.Table.ChildRelations["fPurchaseOrderItemPropertyPurchaseOrderItem"])));
                 }
             }
             
@@ -5600,10 +5614,10 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseOrderItemRow PurchaseOrderItemRow {
                 get {
-                    return ((PurchaseOrderItemRow)(this.GetParentRow(this.Table.ParentRelations["FK_PurchaseOrderItemCollector_PurchaseOrderItem"])));
+                    return ((PurchaseOrderItemRow)(this.GetParentRow(this.Table.ParentRelations["fPurchaseOrderItemCollectorPurchaseOrderItem"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["FK_PurchaseOrderItemCollector_PurchaseOrderItem"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["fPurchaseOrderItemCollectorPurchaseOrderItem"]);
                 }
             }
             
@@ -6838,10 +6852,10 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseOrderItemRow PurchaseOrderItemRow {
                 get {
-                    return ((PurchaseOrderItemRow)(this.GetParentRow(this.Table.ParentRelations["FK_PurchaseOrderItemProperty_PurchaseOrderItem"])));
+                    return ((PurchaseOrderItemRow)(this.GetParentRow(this.Table.ParentRelations["fPurchaseOrderItemPropertyPurchaseOrderItem"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["FK_PurchaseOrderItemProperty_PurchaseOrderItem"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["fPurchaseOrderItemPropertyPurchaseOrderItem"]);
                 }
             }
             

@@ -38,6 +38,14 @@ namespace RalbeRio.Purchase {
         
         private LanguageDataTable tableLanguage;
         
+        private global::System.Data.DataRelation relationfPurchaseOrderFileAvatarFileExpectedCollectorCategory;
+        
+        private global::System.Data.DataRelation relationfPurchaseOrderFilePurchaseOrderFilePurchaseCompletionFile;
+        
+        private global::System.Data.DataRelation relationfPurchaseOrderFileNotePurchaseOrderFile;
+        
+        private global::System.Data.DataRelation relationfPurchaseOrderFileEmployeePurchaseOrderFile;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public PurchaseOrderFileDataSet() {
             this.BeginInit();
@@ -254,6 +262,10 @@ namespace RalbeRio.Purchase {
                     this.tableLanguage.InitVars();
                 }
             }
+            this.relationfPurchaseOrderFileEmployeePurchaseOrderFile = this.Relations["fPurchaseOrderFileEmployeePurchaseOrderFile"];
+            this.relationfPurchaseOrderFileNotePurchaseOrderFile = this.Relations["fPurchaseOrderFileNotePurchaseOrderFile"];
+            this.relationfPurchaseOrderFilePurchaseOrderFilePurchaseCompletionFile = this.Relations["fPurchaseOrderFilePurchaseOrderFilePurchaseCompletionFile"];
+            this.relationfPurchaseOrderFileAvatarFileExpectedCollectorCategory = this.Relations["fPurchaseOrderFileAvatarFileExpectedCollectorCategory"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -288,6 +300,22 @@ namespace RalbeRio.Purchase {
             base.Tables.Add(this.tablePurchaseCompletionFile);
             this.tableLanguage = new LanguageDataTable();
             base.Tables.Add(this.tableLanguage);
+            this.relationfPurchaseOrderFileEmployeePurchaseOrderFile = new global::System.Data.DataRelation("fPurchaseOrderFileEmployeePurchaseOrderFile", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderFileEmployee.PurchaseOrderFileIdColumn}, false);
+            this.Relations.Add(this.relationfPurchaseOrderFileEmployeePurchaseOrderFile);
+            this.relationfPurchaseOrderFileNotePurchaseOrderFile = new global::System.Data.DataRelation("fPurchaseOrderFileNotePurchaseOrderFile", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderFileNote.PurchaseOrderFileIdColumn}, false);
+            this.Relations.Add(this.relationfPurchaseOrderFileNotePurchaseOrderFile);
+            this.relationfPurchaseOrderFilePurchaseOrderFilePurchaseCompletionFile = new global::System.Data.DataRelation("fPurchaseOrderFilePurchaseOrderFilePurchaseCompletionFile", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderFilePurchaseCompletionFile.PurchaseOrderFileIdColumn}, false);
+            this.Relations.Add(this.relationfPurchaseOrderFilePurchaseOrderFilePurchaseCompletionFile);
+            this.relationfPurchaseOrderFileAvatarFileExpectedCollectorCategory = new global::System.Data.DataRelation("fPurchaseOrderFileAvatarFileExpectedCollectorCategory", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderFile.AvatarIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAvatarFileExpectedCollectorCategory.AvatarIdColumn}, false);
+            this.Relations.Add(this.relationfPurchaseOrderFileAvatarFileExpectedCollectorCategory);
         }
         
         public delegate void PurchaseOrderFileEmployeeRowChangeEventHandler(object sender, PurchaseOrderFileEmployeeRowChangeEvent e);
