@@ -69,10 +69,10 @@ namespace DevExpress.XtraEditors
 		/// <summary>The layout control or style controller whose appearance the editor takes.</summary>
 		public object StyleController { get; set; }
 
-		/// <summary>A repository item of the type registered for EditorTypeName.</summary>
+		/// <summary>A repository item of the type registered for EditorTypeName and this editor's type.</summary>
 		protected virtual RepositoryItem CreateRepositoryItem()
 		{
-			var info = EditorRegistrationInfo.Default.Editors[EditorTypeName];
+			var info = EditorRegistrationInfo.Default.Editors.Find(EditorTypeName, GetType(), false);
 			return info != null ? info.CreateRepositoryItem() : new RepositoryItem();
 		}
 

@@ -1,10 +1,14 @@
 // Stand-in for DevExpress type DevExpress.XtraEditors.Registrator.EditorClassInfoCollection, written from the suite's callers (no registry serves DevExpress).
+using System;
 using System.Collections;
 using System.Collections.Generic;
 
 namespace DevExpress.XtraEditors.Registrator
 {
-	/// <summary>The registered editors by name; adding a name again replaces the earlier entry.</summary>
+	/// <summary>
+	/// The registered editors by name; adding a name again for the same editor and item types replaces the
+	/// earlier entry. Editors of two assemblies may register one name: each finds the entry of its own type.
+	/// </summary>
 	public class EditorClassInfoCollection : IEnumerable<EditorClassInfo>
 	{
 		private readonly List<EditorClassInfo> list = new List<EditorClassInfo>();
@@ -18,7 +22,7 @@ namespace DevExpress.XtraEditors.Registrator
 			{
 				lock (sync)
 				{
-					return list.Find(info => info.Name == name);
+					return list.FindLast(info => info.Name == name);
 				}
 			}
 		}
@@ -30,11 +34,25 @@ namespace DevExpress.XtraEditors.Registrator
 			if (info == null) return;
 			lock (sync)
 			{
-				int index = list.FindIndex(i => i.Name == info.Name);
+				int index = list.FindIndex(i => i.Name == info.Name && i.EditorType == info.EditorType && i.PropertiesType == info.PropertiesType);
 				if (index >= 0)
 					list[index] = info;
 				else
 					list.Add(info);
+			}
+		}
+
+		/// <summary>The entry of the name whose editor (or repository item) type is the type or its nearest base; else the last of the name.</summary>
+		internal EditorClassInfo Find(string name, Type type, bool byPropertiesType)
+		{
+			lock (sync)
+			{
+				for (Type t = type; t != null; t = t.BaseType)
+				{
+					EditorClassInfo info = list.FindLast(i => i.Name == name && (byPropertiesType ? i.PropertiesType : i.EditorType) == t);
+					if (info != null) return info;
+				}
+				return list.FindLast(i => i.Name == name);
 			}
 		}
 

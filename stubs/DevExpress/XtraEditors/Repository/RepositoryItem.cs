@@ -339,7 +339,7 @@ namespace DevExpress.XtraEditors.Repository
 		/// <summary>Creates an editor of this item's kind with a copy of these settings (as a grid's cell editor).</summary>
 		public virtual BaseEdit CreateEditor()
 		{
-			var info = DevExpress.XtraEditors.Registrator.EditorRegistrationInfo.Default.Editors[EditorTypeName];
+			var info = DevExpress.XtraEditors.Registrator.EditorRegistrationInfo.Default.Editors.Find(EditorTypeName, GetType(), true);
 			if (info == null) return null;
 			var edit = info.CreateEditor();
 			edit.Properties.Assign(this);
