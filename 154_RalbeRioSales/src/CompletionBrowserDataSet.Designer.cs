@@ -2039,6 +2039,10 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnTradeCardNum;
+            
+            private global::System.Data.DataColumn columnTradeCardStatus;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompletionDataTable() {
                 this.TableName = "Completion";
@@ -2372,6 +2376,20 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TradeCardNumColumn {
+                get {
+                    return this.columnTradeCardNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TradeCardStatusColumn {
+                get {
+                    return this.columnTradeCardStatus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2480,7 +2498,9 @@ namespace RalbeRio.Sales {
                 this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
                 this.columnStateId = base.Columns["StateId"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnTradeCardNum = base.Columns["TradeCardNum"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnTradeCardStatus = base.Columns["TradeCardStatus"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2573,6 +2593,10 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnVoucherNum);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnTradeCardNum = new global::System.Data.DataColumn("TradeCardNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTradeCardNum);
+                this.columnTradeCardStatus = new global::System.Data.DataColumn("TradeCardStatus", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTradeCardStatus);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3734,6 +3758,56 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLastEventLogDateNull() {
                 this[this.tableCompletion.LastEventLogDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TradeCardNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableCompletion.TradeCardNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TradeCardNum\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.TradeCardNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTradeCardNumNull() {
+                return this.IsNull(this.tableCompletion.TradeCardNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTradeCardNumNull() {
+                this[this.tableCompletion.TradeCardNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TradeCardStatus {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletion.TradeCardStatusColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TradeCardStatus\' in table \'Completion\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletion.TradeCardStatusColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTradeCardStatusNull() {
+                return this.IsNull(this.tableCompletion.TradeCardStatusColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTradeCardStatusNull() {
+                this[this.tableCompletion.TradeCardStatusColumn] = global::System.Convert.DBNull;
             }
         }
         
@@ -12180,6 +12254,8 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("InvoiceCurrencyRate", "InvoiceCurrencyRate");
             tableMapping.ColumnMappings.Add("OpenTaskCnt", "OpenTaskCnt");
             tableMapping.ColumnMappings.Add("LastEventLogDate", "LastEventLogDate");
+            tableMapping.ColumnMappings.Add("TradeCardNum", "TradeCardNum");
+            tableMapping.ColumnMappings.Add("TradeCardStatus", "TradeCardStatus");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -12193,7 +12269,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@Top) c.[Id], c.[AvatarId], c.[CancellationState], c.[CompletionFileId], c.[LanguageId], c.[OrdinalNumber], c.[StateId], c.[VoucherNum], c.[timestamp], c.[CompletionDate], c.[ConfirmationDate], cva.[Name], cva.[Contact], c.[CurrencyId], c.[Rate], c.[Total], dva.[Name] AS [DeliveryAddressName], pv.[Value] AS [PropertyValue], c.[Amount], c.[Tax], ag.[Name] AS [AgentPartnerName], f.[Name] AS [CompletionFileName], e.[FullName] AS [EmployeeName], c.[EmployeeId], c.[Name] AS [CompletionName], c.[Reference], pay.[Name] AS [PaymentName], pt.[Name] AS [PriceTypeName], pr.[Name] AS [ProjectName], tm.[Name] AS [TransportModeName], c.[BruttoCalcMode], c.[ExternalMaintained], c.[TransactionTypeId], c.[InputFormat], c.[OutputFormat], c.[InCoTermDocNr], ict.[Name] AS [InCoTermName], c.[InCoTermDst], c.[InCoTermSrc], c.[InterestPercent], c.[InvoiceCurrencyId], c.[InvoiceCurrencyRate], (SELECT COUNT(*) FROM [Task] t INNER JOIN [TaskState] ts ON ts.[Id] = t.[TaskStateId] WHERE t.[SrcAvatarId] = c.[AvatarId] AND ts.[StateFlag] = 0) AS [OpenTaskCnt], (SELECT MAX(el.[EventDate]) FROM [EventLog] el WHERE el.[SrcAvatarId] = c.[AvatarId]) AS [LastEventLogDate] FROM [Completion] c INNER JOIN [CompletionFile] f ON f.[Id] = c.[CompletionFileId] LEFT OUTER JOIN [VoucherAddress] cva ON cva.[SrcAvatarId] = c.[AvatarId] AND cva.[TypeId] = 1 LEFT OUTER JOIN [VoucherAddress] dva ON dva.[SrcAvatarId] = c.[AvatarId] AND dva.[TypeId] = 2 LEFT OUTER JOIN [AvatarProperty] pv ON pv.[AvatarId] = c.[AvatarId] AND pv.[PropertyId] = @PropertyId LEFT OUTER JOIN [Partner] ag ON ag.[Id] = c.[AgentPartnerId] LEFT OUTER JOIN [Employee] e ON e.[Id] = c.[EmployeeId] LEFT OUTER JOIN [Payment] pay ON pay.[Id] = c.[PaymentId] LEFT OUTER JOIN [PriceType] pt ON pt.[Id] = c.[PriceTypeId] LEFT OUTER JOIN [Project] pr ON pr.[Id] = c.[SrcProjectId] LEFT OUTER JOIN [TransportMode] tm ON tm.[Id] = c.[TransportModeId] LEFT OUTER JOIN [InCoTerm] ict ON ict.[Id] = c.[InCoTermId] WHERE c.[TypeId] = @CompletionTypeId AND (@TaxYearId = 0 OR f.[TaxYearId] = @TaxYearId) AND (@CompletionFileId = 0 OR c.[CompletionFileId] = @CompletionFileId) AND (@PartnerName IS NULL OR cva.[Name] LIKE @PartnerName) AND (@AddresseeName IS NULL OR dva.[Name] LIKE @AddresseeName) AND (@ContactName IS NULL OR cva.[Contact] LIKE @ContactName) AND (@PropertyValue IS NULL OR pv.[Value] LIKE @PropertyValue) AND (@VoucherNum IS NULL OR c.[VoucherNum] LIKE @VoucherNum) AND (@FromOrdinalNumber IS NULL OR c.[OrdinalNumber] >= @FromOrdinalNumber) AND (@ToOrdinalNumber IS NULL OR c.[OrdinalNumber] <= @ToOrdinalNumber) AND (@FromDate IS NULL OR (CASE WHEN @DayRangeId = 2 THEN c.[ConfirmationDate] ELSE c.[CompletionDate] END) >= @FromDate) AND (@ToDate IS NULL OR (CASE WHEN @DayRangeId = 2 THEN c.[ConfirmationDate] ELSE c.[CompletionDate] END) <= @ToDate) AND (@StateId IS NULL OR c.[StateId] = @StateId) AND (@ContoUserId = 0 OR dbo.UserRightOnCompletionFile(c.[CompletionFileId], @ContoUserId) > 0) AND (ISNULL(@OnlyOpenTaskOwner, 0) = 0 OR EXISTS (SELECT 1 FROM [Task] t INNER JOIN [TaskState] ts ON ts.[Id] = t.[TaskStateId] WHERE t.[SrcAvatarId] = c.[AvatarId] AND ts.[StateFlag] = 0 AND t.[ContoUserId] = @ContoUserId)) AND (@LastEventDateRelation IS NULL OR (@LastEventDateRelation = 0 AND (SELECT MAX(el.[EventDate]) FROM [EventLog] el WHERE el.[SrcAvatarId] = c.[AvatarId]) IS NULL) OR (@LastEventDate IS NULL AND @LastEventDateRelation <> 0) OR (@LastEventDateRelation = 1 AND (SELECT MAX(el.[EventDate]) FROM [EventLog] el WHERE el.[SrcAvatarId] = c.[AvatarId]) < @LastEventDate) OR (@LastEventDateRelation = 2 AND (SELECT MAX(el.[EventDate]) FROM [EventLog] el WHERE el.[SrcAvatarId] = c.[AvatarId]) > @LastEventDate) OR (@LastEventDateRelation = 3 AND CAST((SELECT MAX(el.[EventDate]) FROM [EventLog] el WHERE el.[SrcAvatarId] = c.[AvatarId]) AS date) = CAST(@LastEventDate AS date))) ORDER BY c.[CompletionDate] DESC, c.[OrdinalNumber] DESC";
+            this._commandCollection[0].CommandText = "SELECT TOP (@Top) c.[Id], c.[AvatarId], c.[CancellationState], c.[CompletionFileId], c.[LanguageId], c.[OrdinalNumber], c.[StateId], c.[VoucherNum], c.[timestamp], c.[CompletionDate], c.[ConfirmationDate], cva.[Name], cva.[Contact], c.[CurrencyId], c.[Rate], c.[Total], dva.[Name] AS [DeliveryAddressName], pv.[Value] AS [PropertyValue], c.[Amount], c.[Tax], ag.[Name] AS [AgentPartnerName], f.[Name] AS [CompletionFileName], e.[FullName] AS [EmployeeName], c.[EmployeeId], c.[Name] AS [CompletionName], c.[Reference], pay.[Name] AS [PaymentName], pt.[Name] AS [PriceTypeName], pr.[Name] AS [ProjectName], tm.[Name] AS [TransportModeName], c.[BruttoCalcMode], c.[ExternalMaintained], c.[TransactionTypeId], c.[InputFormat], c.[OutputFormat], c.[InCoTermDocNr], ict.[Name] AS [InCoTermName], c.[InCoTermDst], c.[InCoTermSrc], c.[InterestPercent], c.[InvoiceCurrencyId], c.[InvoiceCurrencyRate], (SELECT COUNT(*) FROM [Task] t INNER JOIN [TaskState] ts ON ts.[Id] = t.[TaskStateId] WHERE t.[SrcAvatarId] = c.[AvatarId] AND ts.[StateFlag] = 0) AS [OpenTaskCnt], (SELECT MAX(el.[EventDate]) FROM [EventLog] el WHERE el.[SrcAvatarId] = c.[AvatarId]) AS [LastEventLogDate], (SELECT TOP (1) tc.[VoucherNum] FROM [EKAERTradeCard] tc WHERE tc.[AvatarId] = c.[AvatarId]) AS [TradeCardNum], (SELECT TOP (1) tc.[TradeCardStatus] FROM [EKAERTradeCard] tc WHERE tc.[AvatarId] = c.[AvatarId]) AS [TradeCardStatus] FROM [Completion] c INNER JOIN [CompletionFile] f ON f.[Id] = c.[CompletionFileId] LEFT OUTER JOIN [VoucherAddress] cva ON cva.[SrcAvatarId] = c.[AvatarId] AND cva.[TypeId] = 1 LEFT OUTER JOIN [VoucherAddress] dva ON dva.[SrcAvatarId] = c.[AvatarId] AND dva.[TypeId] = 2 LEFT OUTER JOIN [AvatarProperty] pv ON pv.[AvatarId] = c.[AvatarId] AND pv.[PropertyId] = @PropertyId LEFT OUTER JOIN [Partner] ag ON ag.[Id] = c.[AgentPartnerId] LEFT OUTER JOIN [Employee] e ON e.[Id] = c.[EmployeeId] LEFT OUTER JOIN [Payment] pay ON pay.[Id] = c.[PaymentId] LEFT OUTER JOIN [PriceType] pt ON pt.[Id] = c.[PriceTypeId] LEFT OUTER JOIN [Project] pr ON pr.[Id] = c.[SrcProjectId] LEFT OUTER JOIN [TransportMode] tm ON tm.[Id] = c.[TransportModeId] LEFT OUTER JOIN [InCoTerm] ict ON ict.[Id] = c.[InCoTermId] WHERE c.[TypeId] = @CompletionTypeId AND (@TaxYearId = 0 OR f.[TaxYearId] = @TaxYearId) AND (@CompletionFileId = 0 OR c.[CompletionFileId] = @CompletionFileId) AND (@PartnerName IS NULL OR cva.[Name] LIKE @PartnerName) AND (@AddresseeName IS NULL OR dva.[Name] LIKE @AddresseeName) AND (@ContactName IS NULL OR cva.[Contact] LIKE @ContactName) AND (@PropertyValue IS NULL OR pv.[Value] LIKE @PropertyValue) AND (@VoucherNum IS NULL OR c.[VoucherNum] LIKE @VoucherNum) AND (@FromOrdinalNumber IS NULL OR c.[OrdinalNumber] >= @FromOrdinalNumber) AND (@ToOrdinalNumber IS NULL OR c.[OrdinalNumber] <= @ToOrdinalNumber) AND (@FromDate IS NULL OR (CASE WHEN @DayRangeId = 2 THEN c.[ConfirmationDate] ELSE c.[CompletionDate] END) >= @FromDate) AND (@ToDate IS NULL OR (CASE WHEN @DayRangeId = 2 THEN c.[ConfirmationDate] ELSE c.[CompletionDate] END) <= @ToDate) AND (@StateId IS NULL OR c.[StateId] = @StateId) AND (@ContoUserId = 0 OR dbo.UserRightOnCompletionFile(c.[CompletionFileId], @ContoUserId) > 0) AND (ISNULL(@OnlyOpenTaskOwner, 0) = 0 OR EXISTS (SELECT 1 FROM [Task] t INNER JOIN [TaskState] ts ON ts.[Id] = t.[TaskStateId] WHERE t.[SrcAvatarId] = c.[AvatarId] AND ts.[StateFlag] = 0 AND t.[ContoUserId] = @ContoUserId)) AND (@LastEventDateRelation IS NULL OR (@LastEventDateRelation = 0 AND (SELECT MAX(el.[EventDate]) FROM [EventLog] el WHERE el.[SrcAvatarId] = c.[AvatarId]) IS NULL) OR (@LastEventDate IS NULL AND @LastEventDateRelation <> 0) OR (@LastEventDateRelation = 1 AND (SELECT MAX(el.[EventDate]) FROM [EventLog] el WHERE el.[SrcAvatarId] = c.[AvatarId]) < @LastEventDate) OR (@LastEventDateRelation = 2 AND (SELECT MAX(el.[EventDate]) FROM [EventLog] el WHERE el.[SrcAvatarId] = c.[AvatarId]) > @LastEventDate) OR (@LastEventDateRelation = 3 AND CAST((SELECT MAX(el.[EventDate]) FROM [EventLog] el WHERE el.[SrcAvatarId] = c.[AvatarId]) AS date) = CAST(@LastEventDate AS date))) ORDER BY c.[CompletionDate] DESC, c.[OrdinalNumber] DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Top", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
