@@ -327,7 +327,6 @@ namespace RalbeRio.Product
             // 
             this.partNoBindingSource.DataMember = "PartNo";
             this.partNoBindingSource.DataSource = this.productBrowserDataSet;
-            this.partNoBindingSource.Sort = "Name";
             // 
             // nameFilterLabel
             // 
@@ -494,6 +493,8 @@ namespace RalbeRio.Product
             ((System.ComponentModel.ISupportInitialize)(this.productBrowserDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.browserToolStrip)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.partNoBindingSource)).EndInit();
+            // Set once the binding source has its list: Mono's BindingSource refuses a sort while it is initializing.
+            this.partNoBindingSource.Sort = "Name";
             ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.propertyBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.priceTypeBindingSource)).EndInit();

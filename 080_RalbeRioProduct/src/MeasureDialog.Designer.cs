@@ -179,7 +179,6 @@ namespace RalbeRio.Product
             // 
             this.languageBindingSource.DataMember = "Language";
             this.languageBindingSource.DataSource = this.measureDataSet;
-            this.languageBindingSource.Sort = "Name";
             // 
             // SignColumn
             // 
@@ -245,6 +244,8 @@ namespace RalbeRio.Product
             ((System.ComponentModel.ISupportInitialize)(this.measureSignBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.measureSignGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.languageBindingSource)).EndInit();
+            // Set once the binding source has its list: Mono's BindingSource refuses a sort while it is initializing.
+            this.languageBindingSource.Sort = "Name";
             ((System.ComponentModel.ISupportInitialize)(this.measureSignTools)).EndInit();
             this.namePanel.ResumeLayout(false);
             this.namePanel.PerformLayout();

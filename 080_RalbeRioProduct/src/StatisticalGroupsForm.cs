@@ -232,7 +232,6 @@ namespace RalbeRio.Product
 			// 
 			this.measureBindingSource.DataMember = "Measure";
 			this.measureBindingSource.DataSource = this.statisticalGroupDataSet;
-			this.measureBindingSource.Sort = "Name";
 			// 
 			// statisticalGroupDataSet
 			// 
@@ -292,6 +291,8 @@ namespace RalbeRio.Product
 			((System.ComponentModel.ISupportInitialize)(this.Grid)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.measureBindingSource)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.statisticalGroupDataSet)).EndInit();
+			// Set once the binding source has its list: Mono's BindingSource refuses a sort while it is initializing.
+			this.measureBindingSource.Sort = "Name";
 			((System.ComponentModel.ISupportInitialize)(this.statisticalGroupBindingSource)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.ToolStrip)).EndInit();
 			this.ResumeLayout(false);

@@ -419,6 +419,8 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnIsUnique;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ClientNoDataTable() {
                 this.TableName = "ClientNo";
@@ -454,6 +456,13 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsUniqueColumn {
+                get {
+                    return this.columnIsUnique;
                 }
             }
             
@@ -518,6 +527,7 @@ namespace RalbeRio.Firm {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnIsUnique = base.Columns["IsUnique"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -526,6 +536,8 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnIsUnique = new global::System.Data.DataColumn("IsUnique", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsUnique);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -627,6 +639,21 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUnique {
+                get {
+                    try {
+                        return ((bool)(this[this.tableClientNo.IsUniqueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsUnique\' in table \'ClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableClientNo.IsUniqueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableClientNo.NameColumn);
             }
@@ -634,6 +661,16 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableClientNo.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsUniqueNull() {
+                return this.IsNull(this.tableClientNo.IsUniqueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsUniqueNull() {
+                this[this.tableClientNo.IsUniqueColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2395,6 +2432,7 @@ namespace RalbeRio.Firm.SystemDefaultFormDataSetTableAdapters {
             tableMapping.DataSetTable = "ClientNo";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("IsUnique", "IsUnique");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2408,7 +2446,7 @@ namespace RalbeRio.Firm.SystemDefaultFormDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.ClientNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, IsUnique FROM dbo.ClientNo";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
