@@ -12052,6 +12052,7 @@ CREATE TABLE [dbo].[PurchaseOrder] (
 	[OrderDate] datetime NULL,
 	[OrderValue] decimal(19, 4) NULL,
 	[OrdinalNumber] int NULL,
+	[OutputFormat] int NULL,
 	[P14] nvarchar(max) NULL,
 	[P2] nvarchar(max) NULL,
 	[PartnerFilter] nvarchar(max) NULL,
@@ -12957,6 +12958,7 @@ CREATE TABLE [dbo].[Registrar] (
 	[BackArrivingDate] datetime NULL,
 	[City] nvarchar(max) NULL,
 	[CollectorId] int NULL,
+	[DeadLine] datetime NULL,
 	[Direction] int NULL,
 	[DirectionType] int NULL,
 	[IsArranged] bit NULL,
@@ -12965,10 +12967,12 @@ CREATE TABLE [dbo].[Registrar] (
 	[IsMessage] bit NULL,
 	[Note] nvarchar(max) NULL,
 	[OrdinalNumber] int NULL,
+	[PageNr] int NULL,
 	[PartnerId] int NULL,
 	[PartnerName] nvarchar(max) NULL,
 	[PayableFileId] int NULL,
 	[PostalRegister] nvarchar(max) NULL,
+	[PostingDate] datetime NULL,
 	[PostTypeId] int NULL,
 	[ProjectId] int NULL,
 	[Reference] nvarchar(max) NULL,
@@ -12977,6 +12981,8 @@ CREATE TABLE [dbo].[Registrar] (
 	[RegistrarPartnerId] int NULL,
 	[RegistrarPostbookId] int NULL,
 	[RegistrarTime] datetime NULL,
+	[RegostrarStoragePlaceId] int NULL,
+	[SavingTime] datetime NULL,
 	[Status] int NULL,
 	[Street] nvarchar(max) NULL,
 	[Subject] nvarchar(max) NULL,
@@ -12989,8 +12995,8 @@ GO
 
 CREATE TABLE [dbo].[RegistrarAdministrator] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
+	[ContactId] int NULL,
 	[RegistrarId] int NULL,
-	[UserId] int NULL,
 	CONSTRAINT [PK_RegistrarAdministrator] PRIMARY KEY ([Id])
 );
 GO
@@ -13157,8 +13163,8 @@ GO
 
 CREATE TABLE [dbo].[RegistrarSubscriber] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
+	[EmployeeId] int NULL,
 	[RegistrarId] int NULL,
-	[UserId] int NULL,
 	CONSTRAINT [PK_RegistrarSubscriber] PRIMARY KEY ([Id])
 );
 GO
