@@ -136,6 +136,10 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnCountryId;
+            
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CountryDataTable() {
                 this.TableName = "Country";
@@ -164,6 +168,20 @@ namespace RalbeRio.Partner {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryIdColumn {
+                get {
+                    return this.columnCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -226,12 +244,18 @@ namespace RalbeRio.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnCountryId = base.Columns["CountryId"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountryId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -314,6 +338,56 @@ namespace RalbeRio.Partner {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CountryId {
+                get {
+                    try {
+                        return ((string)(this[this.tableCountry.CountryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CountryId\' in table \'Country\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCountry.CountryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCountry.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Country\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCountry.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryIdNull() {
+                return this.IsNull(this.tableCountry.CountryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryIdNull() {
+                this[this.tableCountry.CountryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCountry.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCountry.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -376,6 +450,12 @@ namespace RalbeRio.Partner {
             private global::System.Data.DataColumn columnRealStorey;
             
             private global::System.Data.DataColumn columnRealStreet;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnRealZip;
+            
+            private global::System.Data.DataColumn columnRealCity;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DepartmentDataTable() {
@@ -486,6 +566,27 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealZipColumn {
+                get {
+                    return this.columnRealZip;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RealCityColumn {
+                get {
+                    return this.columnRealCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -567,6 +668,9 @@ namespace RalbeRio.Partner {
                 this.columnRealStairWay = base.Columns["RealStairWay"];
                 this.columnRealStorey = base.Columns["RealStorey"];
                 this.columnRealStreet = base.Columns["RealStreet"];
+                this.columnName = base.Columns["Name"];
+                this.columnRealZip = base.Columns["RealZip"];
+                this.columnRealCity = base.Columns["RealCity"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -595,6 +699,12 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnRealStorey);
                 this.columnRealStreet = new global::System.Data.DataColumn("RealStreet", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRealStreet);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnRealZip = new global::System.Data.DataColumn("RealZip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealZip);
+                this.columnRealCity = new global::System.Data.DataColumn("RealCity", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRealCity);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnPartnerId,
                                 this.columnId}, true));
@@ -603,6 +713,7 @@ namespace RalbeRio.Partner {
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnPartnerId.AllowDBNull = false;
+                this.columnPartnerName.ReadOnly = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -842,6 +953,51 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableDepartment.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartment.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RealZip {
+                get {
+                    try {
+                        return ((string)(this[this.tableDepartment.RealZipColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RealZip\' in table \'Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartment.RealZipColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RealCity {
+                get {
+                    try {
+                        return ((string)(this[this.tableDepartment.RealCityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RealCity\' in table \'Department\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartment.RealCityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPartnerNameNull() {
                 return this.IsNull(this.tableDepartment.PartnerNameColumn);
             }
@@ -939,6 +1095,36 @@ namespace RalbeRio.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRealStreetNull() {
                 this[this.tableDepartment.RealStreetColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableDepartment.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableDepartment.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRealZipNull() {
+                return this.IsNull(this.tableDepartment.RealZipColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRealZipNull() {
+                this[this.tableDepartment.RealZipColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRealCityNull() {
+                return this.IsNull(this.tableDepartment.RealCityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRealCityNull() {
+                this[this.tableDepartment.RealCityColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1621,6 +1807,8 @@ namespace RalbeRio.Partner.AddressConverterActionDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Country";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("CountryId", "CountryId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1634,7 +1822,7 @@ namespace RalbeRio.Partner.AddressConverterActionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Country";
+            this._commandCollection[0].CommandText = "SELECT Id, Id AS CountryId, Name FROM dbo.Country ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1774,6 +1962,9 @@ namespace RalbeRio.Partner.AddressConverterActionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("RealStairWay", "RealStairWay");
             tableMapping.ColumnMappings.Add("RealStorey", "RealStorey");
             tableMapping.ColumnMappings.Add("RealStreet", "RealStreet");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("RealZip", "RealZip");
+            tableMapping.ColumnMappings.Add("RealCity", "RealCity");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1787,7 +1978,7 @@ namespace RalbeRio.Partner.AddressConverterActionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, PartnerName, RealBuilding, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealStairWay, RealStorey, RealStreet FROM dbo.Department WHERE (FilterCountryId = @FilterCountryId) AND (CityNameFilter = @CityNameFilter) AND (PartnerNameFilter = @PartnerNameFilter) AND (AddressFilter = @AddressFilter) AND (MaxRecordCount = @MaxRecordCount)";
+            this._commandCollection[0].CommandText = "SELECT TOP (@MaxRecordCount) D.Id, D.PartnerId, CAST(NULL AS nvarchar(max)) AS PartnerName, D.Name, D.RealZip, D.RealCity, D.RealStreet, D.RealBuilding, D.RealDistrict, D.RealDoorNumber, D.RealPublicPlaceKind, D.RealPublicPlaceName, D.RealPublicPlaceNumber, D.RealStairWay, D.RealStorey FROM dbo.Department D INNER JOIN dbo.[Partner] P ON P.Id = D.PartnerId WHERE (D.RealCountryId = @FilterCountryId) AND (@CityNameFilter = '%' OR D.RealCity LIKE @CityNameFilter) AND (@PartnerNameFilter = '%' OR P.Name LIKE @PartnerNameFilter) AND (@AddressFilter = '%' OR D.RealStreet LIKE @AddressFilter) ORDER BY P.Name, D.Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FilterCountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CityNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
