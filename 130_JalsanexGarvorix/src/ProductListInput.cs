@@ -892,7 +892,6 @@ namespace Jalsanex.Garvorix
             // 
             this.priceTypeBindingSource.DataMember = "PriceType";
             this.priceTypeBindingSource.DataSource = this.orderDataSet;
-            this.priceTypeBindingSource.Sort = "Name ASC";
             // 
             // orderDataSet
             // 
@@ -939,7 +938,6 @@ namespace Jalsanex.Garvorix
             // 
             this.stockBindingSource.DataMember = "Stock";
             this.stockBindingSource.DataSource = this.orderDataSet;
-            this.stockBindingSource.Sort = "Name ASC";
             // 
             // layoutControlGroup
             // 
@@ -1337,6 +1335,9 @@ namespace Jalsanex.Garvorix
             ((System.ComponentModel.ISupportInitialize)(this.partnerCodeEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.stockLookUpEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).EndInit();
+            // Set once the binding sources have their lists: Mono's BindingSource refuses a sort while it is initializing.
+            this.priceTypeBindingSource.Sort = "Name ASC";
+            this.stockBindingSource.Sort = "Name ASC";
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.partnerCodeLayoutControlItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.partnerIdLayoutControlItem)).EndInit();

@@ -173,7 +173,6 @@ namespace Jalsanex.LicenseManager.API.Activation
             // 
             this.activationBindingSource.DataMember = "LicenseActivation";
             this.activationBindingSource.DataSource = this.licenseActivationViewerDataSet;
-            this.activationBindingSource.Sort = "ActivationDate DESC";
             // 
             // licenseActivationViewerDataSet
             // 
@@ -185,7 +184,6 @@ namespace Jalsanex.LicenseManager.API.Activation
             // 
             this.licenseActivationRequestBindingSource.DataMember = "LicenseActivationRequest";
             this.licenseActivationRequestBindingSource.DataSource = this.licenseActivationViewerDataSet;
-            this.licenseActivationRequestBindingSource.Sort = "RequestDate DESC";
             // 
             // licenseActivationRequestTableAdapter
             // 
@@ -443,6 +441,9 @@ namespace Jalsanex.LicenseManager.API.Activation
             ((System.ComponentModel.ISupportInitialize)(this.activationBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.licenseActivationViewerDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.licenseActivationRequestBindingSource)).EndInit();
+            // Set once the binding sources have their lists: Mono's BindingSource refuses a sort while it is initializing.
+            this.activationBindingSource.Sort = "ActivationDate DESC";
+            this.licenseActivationRequestBindingSource.Sort = "RequestDate DESC";
             ((System.ComponentModel.ISupportInitialize)(this.tabControl)).EndInit();
             this.tabControl.ResumeLayout(false);
             this.activationTabPage.ResumeLayout(false);
