@@ -1447,7 +1447,6 @@ namespace WelnoLix.UI.Banking
 			// 
 			// taxYearCombo
 			// 
-			taxYearCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", bankTransferLiabilityExportActionSettingsBindingSource, "Filters.TaxYearId", true));
 			resources.ApplyResources(taxYearCombo, "taxYearCombo");
 			taxYearCombo.MenuManager = settingsMenuManager;
 			taxYearCombo.Name = "taxYearCombo";
@@ -1465,7 +1464,6 @@ namespace WelnoLix.UI.Banking
 			// 
 			// dueDateEdit
 			// 
-			dueDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", bankTransferLiabilityExportActionSettingsBindingSource, "Filters.DueDate", true));
 			resources.ApplyResources(dueDateEdit, "dueDateEdit");
 			dueDateEdit.MenuManager = settingsMenuManager;
 			dueDateEdit.Name = "dueDateEdit";
@@ -1475,7 +1473,6 @@ namespace WelnoLix.UI.Banking
 			// 
 			// currencyCombo
 			// 
-			currencyCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", bankTransferLiabilityExportActionSettingsBindingSource, "Filters.CurrencyId", true));
 			resources.ApplyResources(currencyCombo, "currencyCombo");
 			currencyCombo.MenuManager = settingsMenuManager;
 			currencyCombo.Name = "currencyCombo";
@@ -1942,6 +1939,10 @@ namespace WelnoLix.UI.Banking
 			((System.ComponentModel.ISupportInitialize)colTotalsAmountEdit).EndInit();
 			((System.ComponentModel.ISupportInitialize)fileNameEdit.Properties).EndInit();
 			((System.ComponentModel.ISupportInitialize)bankTransferLiabilityExportActionSettingsBindingSource).EndInit();
+			// Bound once the binding source has its list: Mono binds a nested member at once and refuses it while the binding source is initializing.
+			taxYearCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", bankTransferLiabilityExportActionSettingsBindingSource, "Filters.TaxYearId", true));
+			dueDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", bankTransferLiabilityExportActionSettingsBindingSource, "Filters.DueDate", true));
+			currencyCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", bankTransferLiabilityExportActionSettingsBindingSource, "Filters.CurrencyId", true));
 			((System.ComponentModel.ISupportInitialize)details1TextEdit.Properties).EndInit();
 			((System.ComponentModel.ISupportInitialize)completionDateEdit.Properties.CalendarTimeProperties).EndInit();
 			((System.ComponentModel.ISupportInitialize)completionDateEdit.Properties).EndInit();

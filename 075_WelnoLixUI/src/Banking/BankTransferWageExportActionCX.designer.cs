@@ -415,7 +415,6 @@ namespace WelnoLix.UI.Banking
 			// 
 			// taxYearCombo
 			// 
-			this.taxYearCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bankTransferWageExportActionSettingsBindingSource, "Filters.TaxYearId", true));
 			resources.ApplyResources(this.taxYearCombo, "taxYearCombo");
 			this.taxYearCombo.MenuManager = this.settingsMenuManager;
 			this.taxYearCombo.Name = "taxYearCombo";
@@ -436,7 +435,6 @@ namespace WelnoLix.UI.Banking
 			// 
 			// dueDateEdit
 			// 
-			this.dueDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bankTransferWageExportActionSettingsBindingSource, "Filters.DueDate", true));
 			resources.ApplyResources(this.dueDateEdit, "dueDateEdit");
 			this.dueDateEdit.MenuManager = this.settingsMenuManager;
 			this.dueDateEdit.Name = "dueDateEdit";
@@ -448,7 +446,6 @@ namespace WelnoLix.UI.Banking
 			// 
 			// currencyCombo
 			// 
-			this.currencyCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bankTransferWageExportActionSettingsBindingSource, "Filters.CurrencyId", true));
 			resources.ApplyResources(this.currencyCombo, "currencyCombo");
 			this.currencyCombo.MenuManager = this.settingsMenuManager;
 			this.currencyCombo.Name = "currencyCombo";
@@ -1091,6 +1088,10 @@ namespace WelnoLix.UI.Banking
 			((System.ComponentModel.ISupportInitialize)(this.colTotalsAmountEdit)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.fileNameEdit.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.bankTransferWageExportActionSettingsBindingSource)).EndInit();
+			// Bound once the binding source has its list: Mono binds a nested member at once and refuses it while the binding source is initializing.
+			this.taxYearCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bankTransferWageExportActionSettingsBindingSource, "Filters.TaxYearId", true));
+			this.dueDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bankTransferWageExportActionSettingsBindingSource, "Filters.DueDate", true));
+			this.currencyCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bankTransferWageExportActionSettingsBindingSource, "Filters.CurrencyId", true));
 			((System.ComponentModel.ISupportInitialize)(this.completionDateEdit.Properties.CalendarTimeProperties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.completionDateEdit.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.bankAccountCombo.Properties)).EndInit();

@@ -1048,7 +1048,6 @@ namespace WelnoLix.UI.Banking
             // 
             // dueDateEdit
             // 
-            this.dueDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.directDebitExportActionSettingsBindingSource, "Filters.DueDate", true));
             resources.ApplyResources(this.dueDateEdit, "dueDateEdit");
             this.dueDateEdit.MenuManager = this.settingsMenuManager;
             this.dueDateEdit.Name = "dueDateEdit";
@@ -1060,7 +1059,6 @@ namespace WelnoLix.UI.Banking
             // 
             // originatorCombo
             // 
-            this.originatorCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.directDebitExportActionSettingsBindingSource, "Filters.OriginatorId", true));
             resources.ApplyResources(this.originatorCombo, "originatorCombo");
             this.originatorCombo.MenuManager = this.settingsMenuManager;
             this.originatorCombo.Name = "originatorCombo";
@@ -1094,7 +1092,6 @@ namespace WelnoLix.UI.Banking
             // 
             // taxYearCombo
             // 
-            this.taxYearCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.directDebitExportActionSettingsBindingSource, "Filters.TaxYearId", true));
             resources.ApplyResources(this.taxYearCombo, "taxYearCombo");
             this.taxYearCombo.Name = "taxYearCombo";
             this.taxYearCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -1482,6 +1479,10 @@ namespace WelnoLix.UI.Banking
             ((System.ComponentModel.ISupportInitialize)(this.completionDateEdit.Properties.CalendarTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.completionDateEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.directDebitExportActionSettingsBindingSource)).EndInit();
+            // Bound once the binding source has its list: Mono binds a nested member at once and refuses it while the binding source is initializing.
+            this.dueDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.directDebitExportActionSettingsBindingSource, "Filters.DueDate", true));
+            this.originatorCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.directDebitExportActionSettingsBindingSource, "Filters.OriginatorId", true));
+            this.taxYearCombo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.directDebitExportActionSettingsBindingSource, "Filters.TaxYearId", true));
             ((System.ComponentModel.ISupportInitialize)(this.messageNumEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.messageDateEdit.Properties.CalendarTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.messageDateEdit.Properties)).EndInit();
