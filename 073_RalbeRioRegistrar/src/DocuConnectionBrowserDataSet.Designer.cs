@@ -73,13 +73,17 @@ namespace RalbeRio.Registrar {
             
             private global::System.Data.DataColumn columnId;
             
-            private global::System.Data.DataColumn columnFromAvatarId;
+            private global::System.Data.DataColumn columnAvatarId;
             
-            private global::System.Data.DataColumn columnToAvatarId;
+            private global::System.Data.DataColumn columnDirection;
             
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnReference;
             
-            private global::System.Data.DataColumn columnTypeName;
+            private global::System.Data.DataColumn columnSubject;
+            
+            private global::System.Data.DataColumn columnReferNr;
+            
+            private global::System.Data.DataColumn columnPartnerName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocuConnectionDataTable() {
@@ -113,30 +117,44 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn FromAvatarIdColumn {
+            public global::System.Data.DataColumn AvatarIdColumn {
                 get {
-                    return this.columnFromAvatarId;
+                    return this.columnAvatarId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ToAvatarIdColumn {
+            public global::System.Data.DataColumn DirectionColumn {
                 get {
-                    return this.columnToAvatarId;
+                    return this.columnDirection;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn ReferenceColumn {
                 get {
-                    return this.columnName;
+                    return this.columnReference;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TypeNameColumn {
+            public global::System.Data.DataColumn SubjectColumn {
                 get {
-                    return this.columnTypeName;
+                    return this.columnSubject;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferNrColumn {
+                get {
+                    return this.columnReferNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerNameColumn {
+                get {
+                    return this.columnPartnerName;
                 }
             }
             
@@ -169,14 +187,16 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DocuConnectionRow AddDocuConnectionRow(int Id, int FromAvatarId, int ToAvatarId, string Name, string TypeName) {
+            public DocuConnectionRow AddDocuConnectionRow(int Id, int AvatarId, int Direction, string Reference, string Subject, string ReferNr, string PartnerName) {
                 DocuConnectionRow rowDocuConnectionRow = ((DocuConnectionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
-                        FromAvatarId,
-                        ToAvatarId,
-                        Name,
-                        TypeName};
+                        AvatarId,
+                        Direction,
+                        Reference,
+                        Subject,
+                        ReferNr,
+                        PartnerName};
                 rowDocuConnectionRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowDocuConnectionRow);
                 return rowDocuConnectionRow;
@@ -203,30 +223,34 @@ namespace RalbeRio.Registrar {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
-                this.columnFromAvatarId = base.Columns["FromAvatarId"];
-                this.columnToAvatarId = base.Columns["ToAvatarId"];
-                this.columnName = base.Columns["Name"];
-                this.columnTypeName = base.Columns["TypeName"];
+                this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnDirection = base.Columns["Direction"];
+                this.columnReference = base.Columns["Reference"];
+                this.columnSubject = base.Columns["Subject"];
+                this.columnReferNr = base.Columns["ReferNr"];
+                this.columnPartnerName = base.Columns["PartnerName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnFromAvatarId = new global::System.Data.DataColumn("FromAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFromAvatarId);
-                this.columnToAvatarId = new global::System.Data.DataColumn("ToAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnToAvatarId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.columnTypeName = new global::System.Data.DataColumn("TypeName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypeName);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
+                this.columnDirection = new global::System.Data.DataColumn("Direction", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDirection);
+                this.columnReference = new global::System.Data.DataColumn("Reference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReference);
+                this.columnSubject = new global::System.Data.DataColumn("Subject", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSubject);
+                this.columnReferNr = new global::System.Data.DataColumn("ReferNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReferNr);
+                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
-                this.columnFromAvatarId.AllowDBNull = false;
-                this.columnToAvatarId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -306,73 +330,153 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int FromAvatarId {
-                get {
-                    return ((int)(this[this.tableDocuConnection.FromAvatarIdColumn]));
-                }
-                set {
-                    this[this.tableDocuConnection.FromAvatarIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ToAvatarId {
-                get {
-                    return ((int)(this[this.tableDocuConnection.ToAvatarIdColumn]));
-                }
-                set {
-                    this[this.tableDocuConnection.ToAvatarIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
+            public int AvatarId {
                 get {
                     try {
-                        return ((string)(this[this.tableDocuConnection.NameColumn]));
+                        return ((int)(this[this.tableDocuConnection.AvatarIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'DocuConnection\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'DocuConnection\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableDocuConnection.NameColumn] = value;
+                    this[this.tableDocuConnection.AvatarIdColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string TypeName {
+            public int Direction {
                 get {
                     try {
-                        return ((string)(this[this.tableDocuConnection.TypeNameColumn]));
+                        return ((int)(this[this.tableDocuConnection.DirectionColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TypeName\' in table \'DocuConnection\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'Direction\' in table \'DocuConnection\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableDocuConnection.TypeNameColumn] = value;
+                    this[this.tableDocuConnection.DirectionColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableDocuConnection.NameColumn);
+            public string Reference {
+                get {
+                    try {
+                        return ((string)(this[this.tableDocuConnection.ReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reference\' in table \'DocuConnection\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDocuConnection.ReferenceColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableDocuConnection.NameColumn] = global::System.Convert.DBNull;
+            public string Subject {
+                get {
+                    try {
+                        return ((string)(this[this.tableDocuConnection.SubjectColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Subject\' in table \'DocuConnection\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDocuConnection.SubjectColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTypeNameNull() {
-                return this.IsNull(this.tableDocuConnection.TypeNameColumn);
+            public string ReferNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableDocuConnection.ReferNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReferNr\' in table \'DocuConnection\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDocuConnection.ReferNrColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTypeNameNull() {
-                this[this.tableDocuConnection.TypeNameColumn] = global::System.Convert.DBNull;
+            public string PartnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDocuConnection.PartnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'DocuConnection\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDocuConnection.PartnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableDocuConnection.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableDocuConnection.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDirectionNull() {
+                return this.IsNull(this.tableDocuConnection.DirectionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDirectionNull() {
+                this[this.tableDocuConnection.DirectionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferenceNull() {
+                return this.IsNull(this.tableDocuConnection.ReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferenceNull() {
+                this[this.tableDocuConnection.ReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSubjectNull() {
+                return this.IsNull(this.tableDocuConnection.SubjectColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSubjectNull() {
+                this[this.tableDocuConnection.SubjectColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferNrNull() {
+                return this.IsNull(this.tableDocuConnection.ReferNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferNrNull() {
+                this[this.tableDocuConnection.ReferNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNameNull() {
+                return this.IsNull(this.tableDocuConnection.PartnerNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNameNull() {
+                this[this.tableDocuConnection.PartnerNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -524,10 +628,12 @@ namespace RalbeRio.Registrar.DocuConnectionBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "DocuConnection";
             tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("FromAvatarId", "FromAvatarId");
-            tableMapping.ColumnMappings.Add("ToAvatarId", "ToAvatarId");
-            tableMapping.ColumnMappings.Add("Name", "Name");
-            tableMapping.ColumnMappings.Add("TypeName", "TypeName");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("Direction", "Direction");
+            tableMapping.ColumnMappings.Add("Reference", "Reference");
+            tableMapping.ColumnMappings.Add("Subject", "Subject");
+            tableMapping.ColumnMappings.Add("ReferNr", "ReferNr");
+            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -541,7 +647,7 @@ namespace RalbeRio.Registrar.DocuConnectionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ar.Id, ar.FromAvatarId, ar.ToAvatarId, a.Name, t.Name AS TypeName FROM dbo.AvatarRelation ar INNER JOIN dbo.Avatar a ON a.Id = ar.ToAvatarId LEFT OUTER JOIN dbo.AvatarType t ON t.Id = a.TypeId WHERE (ar.FromAvatarId = (SELECT AvatarId FROM dbo.Registrar WHERE Id = @RegistrarId))";
+            this._commandCollection[0].CommandText = "SELECT r.Id, r.AvatarId, f.Direction, r.Reference, r.Subject, r.ReferNr, p.Name AS PartnerName FROM dbo.RegistrarToRegistrar rr INNER JOIN dbo.Registrar r ON r.Id = rr.ToRegistrarId INNER JOIN dbo.RegistrarFile f ON f.Id = r.RegistrarFileId LEFT OUTER JOIN dbo.Partner p ON p.Id = r.RegistrarPartnerId WHERE (rr.FromRegistrarId = @RegistrarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

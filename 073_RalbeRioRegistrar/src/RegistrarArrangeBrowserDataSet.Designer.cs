@@ -678,7 +678,7 @@ namespace RalbeRio.Registrar {
             
             private global::System.Data.DataColumn columnSubject;
             
-            private global::System.Data.DataColumn columnPartnerName;
+            private global::System.Data.DataColumn columnName;
             
             private global::System.Data.DataColumn columnIsArranged;
             
@@ -687,6 +687,14 @@ namespace RalbeRio.Registrar {
             private global::System.Data.DataColumn columnAvatarId;
             
             private global::System.Data.DataColumn columntimestamp;
+            
+            private global::System.Data.DataColumn columnStatus;
+            
+            private global::System.Data.DataColumn columnDeadLine;
+            
+            private global::System.Data.DataColumn columnReferNr;
+            
+            private global::System.Data.DataColumn columnReference;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public BrowserArrangeDataTable() {
@@ -748,9 +756,9 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PartnerNameColumn {
+            public global::System.Data.DataColumn NameColumn {
                 get {
-                    return this.columnPartnerName;
+                    return this.columnName;
                 }
             }
             
@@ -783,6 +791,34 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StatusColumn {
+                get {
+                    return this.columnStatus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeadLineColumn {
+                get {
+                    return this.columnDeadLine;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferNrColumn {
+                get {
+                    return this.columnReferNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceColumn {
+                get {
+                    return this.columnReference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -811,7 +847,7 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public BrowserArrangeRow AddBrowserArrangeRow(int Id, int RegistrarFileId, int OrdinalNumber, global::System.DateTime RegistrarTime, string Subject, string PartnerName, bool IsArranged, global::System.DateTime ArrangeDate, int AvatarId, byte[] timestamp) {
+            public BrowserArrangeRow AddBrowserArrangeRow(int Id, int RegistrarFileId, int OrdinalNumber, global::System.DateTime RegistrarTime, string Subject, string Name, bool IsArranged, global::System.DateTime ArrangeDate, int AvatarId, byte[] timestamp, int Status, global::System.DateTime DeadLine, string ReferNr, string Reference) {
                 BrowserArrangeRow rowBrowserArrangeRow = ((BrowserArrangeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -819,11 +855,15 @@ namespace RalbeRio.Registrar {
                         OrdinalNumber,
                         RegistrarTime,
                         Subject,
-                        PartnerName,
+                        Name,
                         IsArranged,
                         ArrangeDate,
                         AvatarId,
-                        timestamp};
+                        timestamp,
+                        Status,
+                        DeadLine,
+                        ReferNr,
+                        Reference};
                 rowBrowserArrangeRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowBrowserArrangeRow);
                 return rowBrowserArrangeRow;
@@ -854,11 +894,15 @@ namespace RalbeRio.Registrar {
                 this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
                 this.columnRegistrarTime = base.Columns["RegistrarTime"];
                 this.columnSubject = base.Columns["Subject"];
-                this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnName = base.Columns["Name"];
                 this.columnIsArranged = base.Columns["IsArranged"];
                 this.columnArrangeDate = base.Columns["ArrangeDate"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnStatus = base.Columns["Status"];
+                this.columnDeadLine = base.Columns["DeadLine"];
+                this.columnReferNr = base.Columns["ReferNr"];
+                this.columnReference = base.Columns["Reference"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -873,8 +917,8 @@ namespace RalbeRio.Registrar {
                 base.Columns.Add(this.columnRegistrarTime);
                 this.columnSubject = new global::System.Data.DataColumn("Subject", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSubject);
-                this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPartnerName);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.columnIsArranged = new global::System.Data.DataColumn("IsArranged", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsArranged);
                 this.columnArrangeDate = new global::System.Data.DataColumn("ArrangeDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
@@ -883,6 +927,14 @@ namespace RalbeRio.Registrar {
                 base.Columns.Add(this.columnAvatarId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnStatus = new global::System.Data.DataColumn("Status", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatus);
+                this.columnDeadLine = new global::System.Data.DataColumn("DeadLine", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeadLine);
+                this.columnReferNr = new global::System.Data.DataColumn("ReferNr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReferNr);
+                this.columnReference = new global::System.Data.DataColumn("Reference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReference);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1017,17 +1069,17 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string PartnerName {
+            public string Name {
                 get {
                     try {
-                        return ((string)(this[this.tableBrowserArrange.PartnerNameColumn]));
+                        return ((string)(this[this.tableBrowserArrange.NameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerName\' in table \'BrowserArrange\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'BrowserArrange\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableBrowserArrange.PartnerNameColumn] = value;
+                    this[this.tableBrowserArrange.NameColumn] = value;
                 }
             }
             
@@ -1082,6 +1134,66 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Status {
+                get {
+                    try {
+                        return ((int)(this[this.tableBrowserArrange.StatusColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Status\' in table \'BrowserArrange\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBrowserArrange.StatusColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DeadLine {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableBrowserArrange.DeadLineColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeadLine\' in table \'BrowserArrange\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBrowserArrange.DeadLineColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ReferNr {
+                get {
+                    try {
+                        return ((string)(this[this.tableBrowserArrange.ReferNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReferNr\' in table \'BrowserArrange\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBrowserArrange.ReferNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Reference {
+                get {
+                    try {
+                        return ((string)(this[this.tableBrowserArrange.ReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reference\' in table \'BrowserArrange\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBrowserArrange.ReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSubjectNull() {
                 return this.IsNull(this.tableBrowserArrange.SubjectColumn);
             }
@@ -1092,13 +1204,13 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPartnerNameNull() {
-                return this.IsNull(this.tableBrowserArrange.PartnerNameColumn);
+            public bool IsNameNull() {
+                return this.IsNull(this.tableBrowserArrange.NameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPartnerNameNull() {
-                this[this.tableBrowserArrange.PartnerNameColumn] = global::System.Convert.DBNull;
+            public void SetNameNull() {
+                this[this.tableBrowserArrange.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1119,6 +1231,46 @@ namespace RalbeRio.Registrar {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableBrowserArrange.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStatusNull() {
+                return this.IsNull(this.tableBrowserArrange.StatusColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStatusNull() {
+                this[this.tableBrowserArrange.StatusColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeadLineNull() {
+                return this.IsNull(this.tableBrowserArrange.DeadLineColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeadLineNull() {
+                this[this.tableBrowserArrange.DeadLineColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferNrNull() {
+                return this.IsNull(this.tableBrowserArrange.ReferNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferNrNull() {
+                this[this.tableBrowserArrange.ReferNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferenceNull() {
+                return this.IsNull(this.tableBrowserArrange.ReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferenceNull() {
+                this[this.tableBrowserArrange.ReferenceColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2198,11 +2350,15 @@ namespace RalbeRio.Registrar.RegistrarArrangeBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
             tableMapping.ColumnMappings.Add("RegistrarTime", "RegistrarTime");
             tableMapping.ColumnMappings.Add("Subject", "Subject");
-            tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("IsArranged", "IsArranged");
             tableMapping.ColumnMappings.Add("ArrangeDate", "ArrangeDate");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("Status", "Status");
+            tableMapping.ColumnMappings.Add("DeadLine", "DeadLine");
+            tableMapping.ColumnMappings.Add("ReferNr", "ReferNr");
+            tableMapping.ColumnMappings.Add("Reference", "Reference");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
@@ -2223,7 +2379,7 @@ namespace RalbeRio.Registrar.RegistrarArrangeBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT r.Id, r.RegistrarFileId, r.OrdinalNumber, r.RegistrarTime, r.Subject, p.Name AS PartnerName, r.IsArranged, r.ArrangeDate, r.AvatarId, r.[timestamp] FROM dbo.Registrar r INNER JOIN dbo.RegistrarFile f ON f.Id = r.RegistrarFileId LEFT OUTER JOIN dbo.Partner p ON p.Id = r.RegistrarPartnerId WHERE ((@RegistrarFileId = 0) OR (r.RegistrarFileId = @RegistrarFileId)) AND (f.TaxYearId = @TaxYearId) AND ((@FromDate IS NULL) OR (r.RegistrarTime >= @FromDate)) AND ((@ToDate IS NULL) OR (r.RegistrarTime <= @ToDate)) ORDER BY r.OrdinalNumber";
+            this._commandCollection[0].CommandText = "SELECT r.Id, r.RegistrarFileId, r.OrdinalNumber, r.RegistrarTime, r.Subject, p.Name, r.IsArranged, r.ArrangeDate, r.AvatarId, r.[timestamp], CASE WHEN r.IsIgnored = 1 THEN 3 WHEN r.IsArranged = 1 THEN 2 WHEN t.DeadLine IS NOT NULL THEN 1 ELSE 0 END AS Status, t.DeadLine, r.ReferNr, r.Reference FROM dbo.Registrar r INNER JOIN dbo.RegistrarFile f ON f.Id = r.RegistrarFileId LEFT OUTER JOIN dbo.Partner p ON p.Id = r.RegistrarPartnerId OUTER APPLY (SELECT MIN(rt.DeadLine) AS DeadLine FROM dbo.RegistrarTask rt WHERE rt.RegistrarId = r.Id) t WHERE ((@RegistrarFileId = 0) OR (r.RegistrarFileId = @RegistrarFileId)) AND (f.TaxYearId = @TaxYearId) AND ((@FromDate IS NULL) OR (r.RegistrarTime >= @FromDate)) AND ((@ToDate IS NULL) OR (r.RegistrarTime <= @ToDate)) ORDER BY r.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

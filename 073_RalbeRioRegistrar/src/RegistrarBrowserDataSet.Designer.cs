@@ -550,7 +550,9 @@ namespace RalbeRio.Registrar {
             
             private global::System.Data.DataColumn columntimestamp;
             
-            private global::System.Data.DataColumn columnIsConnected;
+            private global::System.Data.DataColumn columnIsPayabled;
+            
+            private global::System.Data.DataColumn columnProjectName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RegistrarBrowserDataTable() {
@@ -731,9 +733,16 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IsConnectedColumn {
+            public global::System.Data.DataColumn IsPayabledColumn {
                 get {
-                    return this.columnIsConnected;
+                    return this.columnIsPayabled;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectNameColumn {
+                get {
+                    return this.columnProjectName;
                 }
             }
             
@@ -766,7 +775,7 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RegistrarBrowserRow AddRegistrarBrowserRow(int Id, int RegistrarFileId, string FileName, int Direction, int TaxYearId, global::System.DateTime RegistrarTime, int OrdinalNumber, string Reference, string ReferNr, string Subject, int RegistrarPartnerId, string PartnerName, int ProjectId, string Note, bool IsIgnored, bool IsArranged, int Status, global::System.DateTime DeadLine, global::System.DateTime ArrangeDate, int AvatarId, string Identifier, byte[] timestamp, bool IsConnected) {
+            public RegistrarBrowserRow AddRegistrarBrowserRow(int Id, int RegistrarFileId, string FileName, int Direction, int TaxYearId, global::System.DateTime RegistrarTime, int OrdinalNumber, string Reference, string ReferNr, string Subject, int RegistrarPartnerId, string PartnerName, int ProjectId, string Note, bool IsIgnored, bool IsArranged, int Status, global::System.DateTime DeadLine, global::System.DateTime ArrangeDate, int AvatarId, string Identifier, byte[] timestamp, bool IsPayabled, string ProjectName) {
                 RegistrarBrowserRow rowRegistrarBrowserRow = ((RegistrarBrowserRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -791,7 +800,8 @@ namespace RalbeRio.Registrar {
                         AvatarId,
                         Identifier,
                         timestamp,
-                        IsConnected};
+                        IsPayabled,
+                        ProjectName};
                 rowRegistrarBrowserRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowRegistrarBrowserRow);
                 return rowRegistrarBrowserRow;
@@ -839,7 +849,8 @@ namespace RalbeRio.Registrar {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnIdentifier = base.Columns["Identifier"];
                 this.columntimestamp = base.Columns["timestamp"];
-                this.columnIsConnected = base.Columns["IsConnected"];
+                this.columnIsPayabled = base.Columns["IsPayabled"];
+                this.columnProjectName = base.Columns["ProjectName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -888,8 +899,10 @@ namespace RalbeRio.Registrar {
                 base.Columns.Add(this.columnIdentifier);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
-                this.columnIsConnected = new global::System.Data.DataColumn("IsConnected", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIsConnected);
+                this.columnIsPayabled = new global::System.Data.DataColumn("IsPayabled", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsPayabled);
+                this.columnProjectName = new global::System.Data.DataColumn("ProjectName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -906,8 +919,8 @@ namespace RalbeRio.Registrar {
                 this.columnAvatarId.AllowDBNull = false;
                 this.columnIdentifier.ReadOnly = true;
                 this.columntimestamp.ReadOnly = true;
-                this.columnIsConnected.AllowDBNull = false;
-                this.columnIsConnected.ReadOnly = true;
+                this.columnIsPayabled.AllowDBNull = false;
+                this.columnIsPayabled.ReadOnly = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1257,12 +1270,27 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsConnected {
+            public bool IsPayabled {
                 get {
-                    return ((bool)(this[this.tableRegistrarBrowser.IsConnectedColumn]));
+                    return ((bool)(this[this.tableRegistrarBrowser.IsPayabledColumn]));
                 }
                 set {
-                    this[this.tableRegistrarBrowser.IsConnectedColumn] = value;
+                    this[this.tableRegistrarBrowser.IsPayabledColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectName {
+                get {
+                    try {
+                        return ((string)(this[this.tableRegistrarBrowser.ProjectNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectName\' in table \'RegistrarBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrarBrowser.ProjectNameColumn] = value;
                 }
             }
             
@@ -1384,6 +1412,16 @@ namespace RalbeRio.Registrar {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableRegistrarBrowser.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectNameNull() {
+                return this.IsNull(this.tableRegistrarBrowser.ProjectNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectNameNull() {
+                this[this.tableRegistrarBrowser.ProjectNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3956,7 +3994,8 @@ namespace RalbeRio.Registrar.RegistrarBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("Identifier", "Identifier");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
-            tableMapping.ColumnMappings.Add("IsConnected", "IsConnected");
+            tableMapping.ColumnMappings.Add("IsPayabled", "IsPayabled");
+            tableMapping.ColumnMappings.Add("ProjectName", "ProjectName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3970,7 +4009,7 @@ namespace RalbeRio.Registrar.RegistrarBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) r.Id, r.RegistrarFileId, f.Name AS FileName, f.Direction, f.TaxYearId, r.RegistrarTime, r.OrdinalNumber, r.Reference, r.ReferNr, r.Subject, r.RegistrarPartnerId, p.Name AS PartnerName, r.ProjectId, r.Note, r.IsIgnored, r.IsArranged, CASE WHEN r.IsIgnored = 1 THEN 3 WHEN r.IsArranged = 1 THEN 2 WHEN t.DeadLine IS NOT NULL THEN 1 ELSE 0 END AS Status, t.DeadLine, r.ArrangeDate, r.AvatarId, f.VoucherSign + CAST(r.OrdinalNumber AS nvarchar(20)) AS Identifier, r.[timestamp], CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.AvatarRelation ar WHERE (ar.FromAvatarId = r.AvatarId OR ar.ToAvatarId = r.AvatarId) AND ar.TypeId = @RelationTypeId) THEN 1 ELSE 0 END AS bit) AS IsConnected FROM dbo.Registrar r INNER JOIN dbo.RegistrarFile f ON f.Id = r.RegistrarFileId LEFT OUTER JOIN dbo.Partner p ON p.Id = r.RegistrarPartnerId OUTER APPLY (SELECT MIN(rt.DeadLine) AS DeadLine FROM dbo.RegistrarTask rt WHERE rt.RegistrarId = r.Id) t WHERE ((@RegistrarFileId = 0) OR (r.RegistrarFileId = @RegistrarFileId)) AND ((@Id = 0) OR (r.Id = @Id)) AND (f.Direction = @Direction) AND ((@ProjectId = 0) OR (r.ProjectId = @ProjectId)) AND ((@UnArranged = 0) OR (r.IsArranged = 0)) AND ((@FromDate IS NULL) OR (r.RegistrarTime >= @FromDate)) AND ((@ToDate IS NULL) OR (r.RegistrarTime <= @ToDate)) AND ((@PartnerId = 0) OR (r.RegistrarPartnerId = @PartnerId)) AND (ISNULL(r.Subject, '') LIKE @Subject) AND (ISNULL(r.ReferNr, '') LIKE @ReferNr) AND ((@CollocationId = 0) OR EXISTS (SELECT 1 FROM dbo.RegistrarCollocationRegistrar c WHERE c.RegistrarId = r.Id AND c.RegistrarCollocationId = @CollocationId)) AND ((@KeyWordId = 0) OR EXISTS (SELECT 1 FROM dbo.RegistrarKeyWord k WHERE k.RegistrarId = r.Id AND k.KeyWordId = @KeyWordId)) ORDER BY r.OrdinalNumber DESC";
+            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) r.Id, r.RegistrarFileId, f.Name AS FileName, f.Direction, f.TaxYearId, r.RegistrarTime, r.OrdinalNumber, r.Reference, r.ReferNr, r.Subject, r.RegistrarPartnerId, p.Name AS PartnerName, r.ProjectId, pr.Name AS ProjectName, r.Note, r.IsIgnored, r.IsArranged, CASE WHEN r.IsIgnored = 1 THEN 3 WHEN r.IsArranged = 1 THEN 2 WHEN t.DeadLine IS NOT NULL THEN 1 ELSE 0 END AS Status, t.DeadLine, r.ArrangeDate, r.AvatarId, f.VoucherSign + CAST(r.OrdinalNumber AS nvarchar(20)) AS Identifier, r.[timestamp], CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.AvatarRelation ar WHERE (ar.FromAvatarId = r.AvatarId OR ar.ToAvatarId = r.AvatarId) AND ar.TypeId = @RelationTypeId) THEN 1 ELSE 0 END AS bit) AS IsPayabled FROM dbo.Registrar r INNER JOIN dbo.RegistrarFile f ON f.Id = r.RegistrarFileId LEFT OUTER JOIN dbo.Partner p ON p.Id = r.RegistrarPartnerId LEFT OUTER JOIN dbo.Project pr ON pr.Id = r.ProjectId OUTER APPLY (SELECT MIN(rt.DeadLine) AS DeadLine FROM dbo.RegistrarTask rt WHERE rt.RegistrarId = r.Id) t WHERE ((@RegistrarFileId = 0) OR (r.RegistrarFileId = @RegistrarFileId)) AND ((@Id = 0) OR (r.Id = @Id)) AND (f.Direction = @Direction) AND ((@ProjectId = 0) OR (r.ProjectId = @ProjectId)) AND ((@UnArranged = 0) OR (r.IsArranged = 0)) AND ((@FromDate IS NULL) OR (r.RegistrarTime >= @FromDate)) AND ((@ToDate IS NULL) OR (r.RegistrarTime <= @ToDate)) AND ((@PartnerId = 0) OR (r.RegistrarPartnerId = @PartnerId)) AND (ISNULL(r.Subject, '') LIKE @Subject) AND (ISNULL(r.ReferNr, '') LIKE @ReferNr) AND ((@CollocationId = 0) OR EXISTS (SELECT 1 FROM dbo.RegistrarCollocationRegistrar c WHERE c.RegistrarId = r.Id AND c.RegistrarCollocationId = @CollocationId)) AND ((@KeyWordId = 0) OR EXISTS (SELECT 1 FROM dbo.RegistrarKeyWord k WHERE k.RegistrarId = r.Id AND k.KeyWordId = @KeyWordId)) ORDER BY r.OrdinalNumber DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RelationTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -466,6 +466,26 @@ namespace RalbeRio.Registrar {
             
             private global::System.Data.DataColumn columnRegistrarPostbookId;
             
+            private global::System.Data.DataColumn columnPostingDate;
+            
+            private global::System.Data.DataColumn columnPageNr;
+            
+            private global::System.Data.DataColumn columnRegostrarStoragePlaceId;
+            
+            private global::System.Data.DataColumn columnBackArrivingDate;
+            
+            private global::System.Data.DataColumn columnPostalRegister;
+            
+            private global::System.Data.DataColumn columnPostTypeId;
+            
+            private global::System.Data.DataColumn columnProjectId;
+            
+            private global::System.Data.DataColumn columnSavingTime;
+            
+            private global::System.Data.DataColumn columnDeadLine;
+            
+            private global::System.Data.DataColumn columnNote;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RegistrarDataTable() {
                 this.TableName = "Registrar";
@@ -624,6 +644,76 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostingDateColumn {
+                get {
+                    return this.columnPostingDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PageNrColumn {
+                get {
+                    return this.columnPageNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegostrarStoragePlaceIdColumn {
+                get {
+                    return this.columnRegostrarStoragePlaceId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BackArrivingDateColumn {
+                get {
+                    return this.columnBackArrivingDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostalRegisterColumn {
+                get {
+                    return this.columnPostalRegister;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostTypeIdColumn {
+                get {
+                    return this.columnPostTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectIdColumn {
+                get {
+                    return this.columnProjectId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SavingTimeColumn {
+                get {
+                    return this.columnSavingTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeadLineColumn {
+                get {
+                    return this.columnDeadLine;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoteColumn {
+                get {
+                    return this.columnNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -652,7 +742,7 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RegistrarRow AddRegistrarRow(int Id, int RegistrarFileId, int TaxYearId, string Subject, global::System.DateTime RegistrarTime, bool IsIgnored, string Reference, string ReferNr, bool IsMessage, bool IsArranged, int OrdinalNumber, int RegistrarPartnerId, int AvatarId, byte[] timestamp, string ZipCode, string Street, string City, string PartnerName, int RegistrarPostbookId) {
+            public RegistrarRow AddRegistrarRow(int Id, int RegistrarFileId, int TaxYearId, string Subject, global::System.DateTime RegistrarTime, bool IsIgnored, string Reference, string ReferNr, bool IsMessage, bool IsArranged, int OrdinalNumber, int RegistrarPartnerId, int AvatarId, byte[] timestamp, string ZipCode, string Street, string City, string PartnerName, int RegistrarPostbookId, global::System.DateTime PostingDate, int PageNr, int RegostrarStoragePlaceId, global::System.DateTime BackArrivingDate, string PostalRegister, int PostTypeId, int ProjectId, global::System.DateTime SavingTime, global::System.DateTime DeadLine, string Note) {
                 RegistrarRow rowRegistrarRow = ((RegistrarRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -673,7 +763,17 @@ namespace RalbeRio.Registrar {
                         Street,
                         City,
                         PartnerName,
-                        RegistrarPostbookId};
+                        RegistrarPostbookId,
+                        PostingDate,
+                        PageNr,
+                        RegostrarStoragePlaceId,
+                        BackArrivingDate,
+                        PostalRegister,
+                        PostTypeId,
+                        ProjectId,
+                        SavingTime,
+                        DeadLine,
+                        Note};
                 rowRegistrarRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowRegistrarRow);
                 return rowRegistrarRow;
@@ -718,6 +818,16 @@ namespace RalbeRio.Registrar {
                 this.columnCity = base.Columns["City"];
                 this.columnPartnerName = base.Columns["PartnerName"];
                 this.columnRegistrarPostbookId = base.Columns["RegistrarPostbookId"];
+                this.columnPostingDate = base.Columns["PostingDate"];
+                this.columnPageNr = base.Columns["PageNr"];
+                this.columnRegostrarStoragePlaceId = base.Columns["RegostrarStoragePlaceId"];
+                this.columnBackArrivingDate = base.Columns["BackArrivingDate"];
+                this.columnPostalRegister = base.Columns["PostalRegister"];
+                this.columnPostTypeId = base.Columns["PostTypeId"];
+                this.columnProjectId = base.Columns["ProjectId"];
+                this.columnSavingTime = base.Columns["SavingTime"];
+                this.columnDeadLine = base.Columns["DeadLine"];
+                this.columnNote = base.Columns["Note"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -760,6 +870,26 @@ namespace RalbeRio.Registrar {
                 base.Columns.Add(this.columnPartnerName);
                 this.columnRegistrarPostbookId = new global::System.Data.DataColumn("RegistrarPostbookId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRegistrarPostbookId);
+                this.columnPostingDate = new global::System.Data.DataColumn("PostingDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostingDate);
+                this.columnPageNr = new global::System.Data.DataColumn("PageNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPageNr);
+                this.columnRegostrarStoragePlaceId = new global::System.Data.DataColumn("RegostrarStoragePlaceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegostrarStoragePlaceId);
+                this.columnBackArrivingDate = new global::System.Data.DataColumn("BackArrivingDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBackArrivingDate);
+                this.columnPostalRegister = new global::System.Data.DataColumn("PostalRegister", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostalRegister);
+                this.columnPostTypeId = new global::System.Data.DataColumn("PostTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostTypeId);
+                this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectId);
+                this.columnSavingTime = new global::System.Data.DataColumn("SavingTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSavingTime);
+                this.columnDeadLine = new global::System.Data.DataColumn("DeadLine", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeadLine);
+                this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNote);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1074,6 +1204,156 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime PostingDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRegistrar.PostingDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostingDate\' in table \'Registrar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrar.PostingDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PageNr {
+                get {
+                    try {
+                        return ((int)(this[this.tableRegistrar.PageNrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PageNr\' in table \'Registrar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrar.PageNrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int RegostrarStoragePlaceId {
+                get {
+                    try {
+                        return ((int)(this[this.tableRegistrar.RegostrarStoragePlaceIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RegostrarStoragePlaceId\' in table \'Registrar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrar.RegostrarStoragePlaceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime BackArrivingDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRegistrar.BackArrivingDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BackArrivingDate\' in table \'Registrar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrar.BackArrivingDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PostalRegister {
+                get {
+                    try {
+                        return ((string)(this[this.tableRegistrar.PostalRegisterColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostalRegister\' in table \'Registrar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrar.PostalRegisterColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PostTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableRegistrar.PostTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostTypeId\' in table \'Registrar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrar.PostTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjectId {
+                get {
+                    try {
+                        return ((int)(this[this.tableRegistrar.ProjectIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectId\' in table \'Registrar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrar.ProjectIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime SavingTime {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRegistrar.SavingTimeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SavingTime\' in table \'Registrar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrar.SavingTimeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DeadLine {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRegistrar.DeadLineColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeadLine\' in table \'Registrar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrar.DeadLineColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Note {
+                get {
+                    try {
+                        return ((string)(this[this.tableRegistrar.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Note\' in table \'Registrar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrar.NoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRegistrarPartnerIdNull() {
                 return this.IsNull(this.tableRegistrar.RegistrarPartnerIdColumn);
             }
@@ -1151,6 +1431,106 @@ namespace RalbeRio.Registrar {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRegistrarPostbookIdNull() {
                 this[this.tableRegistrar.RegistrarPostbookIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPostingDateNull() {
+                return this.IsNull(this.tableRegistrar.PostingDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPostingDateNull() {
+                this[this.tableRegistrar.PostingDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPageNrNull() {
+                return this.IsNull(this.tableRegistrar.PageNrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPageNrNull() {
+                this[this.tableRegistrar.PageNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRegostrarStoragePlaceIdNull() {
+                return this.IsNull(this.tableRegistrar.RegostrarStoragePlaceIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRegostrarStoragePlaceIdNull() {
+                this[this.tableRegistrar.RegostrarStoragePlaceIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBackArrivingDateNull() {
+                return this.IsNull(this.tableRegistrar.BackArrivingDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBackArrivingDateNull() {
+                this[this.tableRegistrar.BackArrivingDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPostalRegisterNull() {
+                return this.IsNull(this.tableRegistrar.PostalRegisterColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPostalRegisterNull() {
+                this[this.tableRegistrar.PostalRegisterColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPostTypeIdNull() {
+                return this.IsNull(this.tableRegistrar.PostTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPostTypeIdNull() {
+                this[this.tableRegistrar.PostTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectIdNull() {
+                return this.IsNull(this.tableRegistrar.ProjectIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectIdNull() {
+                this[this.tableRegistrar.ProjectIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSavingTimeNull() {
+                return this.IsNull(this.tableRegistrar.SavingTimeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSavingTimeNull() {
+                this[this.tableRegistrar.SavingTimeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeadLineNull() {
+                return this.IsNull(this.tableRegistrar.DeadLineColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeadLineNull() {
+                this[this.tableRegistrar.DeadLineColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteNull() {
+                return this.IsNull(this.tableRegistrar.NoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteNull() {
+                this[this.tableRegistrar.NoteColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2199,7 +2579,7 @@ namespace RalbeRio.Registrar {
             
             private global::System.Data.DataColumn columnRegistrarId;
             
-            private global::System.Data.DataColumn columnUserId;
+            private global::System.Data.DataColumn columnEmployeeId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RegistrarSubscriberDataTable() {
@@ -2240,9 +2620,9 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn UserIdColumn {
+            public global::System.Data.DataColumn EmployeeIdColumn {
                 get {
-                    return this.columnUserId;
+                    return this.columnEmployeeId;
                 }
             }
             
@@ -2275,12 +2655,12 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RegistrarSubscriberRow AddRegistrarSubscriberRow(int RegistrarId, int UserId) {
+            public RegistrarSubscriberRow AddRegistrarSubscriberRow(int RegistrarId, int EmployeeId) {
                 RegistrarSubscriberRow rowRegistrarSubscriberRow = ((RegistrarSubscriberRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
                         RegistrarId,
-                        UserId};
+                        EmployeeId};
                 rowRegistrarSubscriberRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowRegistrarSubscriberRow);
                 return rowRegistrarSubscriberRow;
@@ -2308,7 +2688,7 @@ namespace RalbeRio.Registrar {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnRegistrarId = base.Columns["RegistrarId"];
-                this.columnUserId = base.Columns["UserId"];
+                this.columnEmployeeId = base.Columns["EmployeeId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2317,8 +2697,8 @@ namespace RalbeRio.Registrar {
                 base.Columns.Add(this.columnId);
                 this.columnRegistrarId = new global::System.Data.DataColumn("RegistrarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRegistrarId);
-                this.columnUserId = new global::System.Data.DataColumn("UserId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUserId);
+                this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2328,7 +2708,7 @@ namespace RalbeRio.Registrar {
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
                 this.columnRegistrarId.AllowDBNull = false;
-                this.columnUserId.AllowDBNull = false;
+                this.columnEmployeeId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2418,12 +2798,12 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int UserId {
+            public int EmployeeId {
                 get {
-                    return ((int)(this[this.tableRegistrarSubscriber.UserIdColumn]));
+                    return ((int)(this[this.tableRegistrarSubscriber.EmployeeIdColumn]));
                 }
                 set {
-                    this[this.tableRegistrarSubscriber.UserIdColumn] = value;
+                    this[this.tableRegistrarSubscriber.EmployeeIdColumn] = value;
                 }
             }
             
@@ -2470,7 +2850,7 @@ namespace RalbeRio.Registrar {
             
             private global::System.Data.DataColumn columnRegistrarId;
             
-            private global::System.Data.DataColumn columnUserId;
+            private global::System.Data.DataColumn columnContactId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RegistrarAdministratorDataTable() {
@@ -2511,9 +2891,9 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn UserIdColumn {
+            public global::System.Data.DataColumn ContactIdColumn {
                 get {
-                    return this.columnUserId;
+                    return this.columnContactId;
                 }
             }
             
@@ -2546,12 +2926,12 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RegistrarAdministratorRow AddRegistrarAdministratorRow(int RegistrarId, int UserId) {
+            public RegistrarAdministratorRow AddRegistrarAdministratorRow(int RegistrarId, int ContactId) {
                 RegistrarAdministratorRow rowRegistrarAdministratorRow = ((RegistrarAdministratorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
                         RegistrarId,
-                        UserId};
+                        ContactId};
                 rowRegistrarAdministratorRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowRegistrarAdministratorRow);
                 return rowRegistrarAdministratorRow;
@@ -2579,7 +2959,7 @@ namespace RalbeRio.Registrar {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnRegistrarId = base.Columns["RegistrarId"];
-                this.columnUserId = base.Columns["UserId"];
+                this.columnContactId = base.Columns["ContactId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2588,8 +2968,8 @@ namespace RalbeRio.Registrar {
                 base.Columns.Add(this.columnId);
                 this.columnRegistrarId = new global::System.Data.DataColumn("RegistrarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRegistrarId);
-                this.columnUserId = new global::System.Data.DataColumn("UserId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUserId);
+                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2599,7 +2979,7 @@ namespace RalbeRio.Registrar {
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
                 this.columnRegistrarId.AllowDBNull = false;
-                this.columnUserId.AllowDBNull = false;
+                this.columnContactId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2689,12 +3069,12 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int UserId {
+            public int ContactId {
                 get {
-                    return ((int)(this[this.tableRegistrarAdministrator.UserIdColumn]));
+                    return ((int)(this[this.tableRegistrarAdministrator.ContactIdColumn]));
                 }
                 set {
-                    this[this.tableRegistrarAdministrator.UserIdColumn] = value;
+                    this[this.tableRegistrarAdministrator.ContactIdColumn] = value;
                 }
             }
             
@@ -6259,6 +6639,10 @@ namespace RalbeRio.Registrar {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnDate;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarRelationLookupDataTable() {
                 this.TableName = "AvatarRelationLookup";
@@ -6312,6 +6696,20 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateColumn {
+                get {
+                    return this.columnDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -6340,13 +6738,15 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AvatarRelationLookupRow AddAvatarRelationLookupRow(int Id, int FromAvatarId, int ToAvatarId, string Name) {
+            public AvatarRelationLookupRow AddAvatarRelationLookupRow(int Id, int FromAvatarId, int ToAvatarId, string Name, string VoucherNum, global::System.DateTime Date) {
                 AvatarRelationLookupRow rowAvatarRelationLookupRow = ((AvatarRelationLookupRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
                         FromAvatarId,
                         ToAvatarId,
-                        Name};
+                        Name,
+                        VoucherNum,
+                        Date};
                 rowAvatarRelationLookupRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowAvatarRelationLookupRow);
                 return rowAvatarRelationLookupRow;
@@ -6376,6 +6776,8 @@ namespace RalbeRio.Registrar {
                 this.columnFromAvatarId = base.Columns["FromAvatarId"];
                 this.columnToAvatarId = base.Columns["ToAvatarId"];
                 this.columnName = base.Columns["Name"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnDate = base.Columns["Date"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6388,6 +6790,10 @@ namespace RalbeRio.Registrar {
                 base.Columns.Add(this.columnToAvatarId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnDate = new global::System.Data.DataColumn("Date", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -6508,6 +6914,36 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarRelationLookup.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'AvatarRelationLookup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelationLookup.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime Date {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAvatarRelationLookup.DateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Date\' in table \'AvatarRelationLookup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelationLookup.DateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableAvatarRelationLookup.NameColumn);
             }
@@ -6515,6 +6951,26 @@ namespace RalbeRio.Registrar {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableAvatarRelationLookup.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableAvatarRelationLookup.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableAvatarRelationLookup.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDateNull() {
+                return this.IsNull(this.tableAvatarRelationLookup.DateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDateNull() {
+                this[this.tableAvatarRelationLookup.DateColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -6684,6 +7140,16 @@ namespace RalbeRio.Registrar.RegistrarDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("City", "City");
             tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
             tableMapping.ColumnMappings.Add("RegistrarPostbookId", "RegistrarPostbookId");
+            tableMapping.ColumnMappings.Add("PostingDate", "PostingDate");
+            tableMapping.ColumnMappings.Add("PageNr", "PageNr");
+            tableMapping.ColumnMappings.Add("RegostrarStoragePlaceId", "RegostrarStoragePlaceId");
+            tableMapping.ColumnMappings.Add("BackArrivingDate", "BackArrivingDate");
+            tableMapping.ColumnMappings.Add("PostalRegister", "PostalRegister");
+            tableMapping.ColumnMappings.Add("PostTypeId", "PostTypeId");
+            tableMapping.ColumnMappings.Add("ProjectId", "ProjectId");
+            tableMapping.ColumnMappings.Add("SavingTime", "SavingTime");
+            tableMapping.ColumnMappings.Add("DeadLine", "DeadLine");
+            tableMapping.ColumnMappings.Add("Note", "Note");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -6692,7 +7158,7 @@ namespace RalbeRio.Registrar.RegistrarDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Registrar (RegistrarFileId, TaxYearId, Subject, RegistrarTime, IsIgnored, Reference, ReferNr, IsMessage, IsArranged, OrdinalNumber, RegistrarPartnerId, ZipCode, Street, City, PartnerName, RegistrarPostbookId) VALUES (@RegistrarFileId, @TaxYearId, @Subject, @RegistrarTime, @IsIgnored, @Reference, @ReferNr, @IsMessage, @IsArranged, @OrdinalNumber, @RegistrarPartnerId, @ZipCode, @Street, @City, @PartnerName, @RegistrarPostbookId); SELECT Id, RegistrarFileId, TaxYearId, Subject, RegistrarTime, IsIgnored, Reference, ReferNr, IsMessage, IsArranged, OrdinalNumber, RegistrarPartnerId, AvatarId FROM dbo.Registrar WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Registrar (RegistrarFileId, TaxYearId, Subject, RegistrarTime, IsIgnored, Reference, ReferNr, IsMessage, IsArranged, OrdinalNumber, RegistrarPartnerId, ZipCode, Street, City, PartnerName, RegistrarPostbookId, PostingDate, PageNr, RegostrarStoragePlaceId, PostalRegister, PostTypeId, ProjectId, SavingTime, DeadLine, Note) VALUES (@RegistrarFileId, @TaxYearId, @Subject, @RegistrarTime, @IsIgnored, @Reference, @ReferNr, @IsMessage, @IsArranged, @OrdinalNumber, @RegistrarPartnerId, @ZipCode, @Street, @City, @PartnerName, @RegistrarPostbookId, @PostingDate, @PageNr, @RegostrarStoragePlaceId, @PostalRegister, @PostTypeId, @ProjectId, @SavingTime, @DeadLine, @Note); SELECT Id, RegistrarFileId, TaxYearId, Subject, RegistrarTime, IsIgnored, Reference, ReferNr, IsMessage, IsArranged, OrdinalNumber, RegistrarPartnerId, AvatarId, PostingDate, PageNr, RegostrarStoragePlaceId, PostalRegister, PostTypeId, ProjectId, SavingTime, DeadLine, Note, BackArrivingDate FROM dbo.Registrar WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RegistrarFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -6710,9 +7176,18 @@ namespace RalbeRio.Registrar.RegistrarDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@City", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "City", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarPostbookId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RegistrarPostbookId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostingDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PageNr", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PageNr", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegostrarStoragePlaceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RegostrarStoragePlaceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostalRegister", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostalRegister", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SavingTime", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SavingTime", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeadLine", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DeadLine", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Registrar SET RegistrarFileId = @RegistrarFileId, TaxYearId = @TaxYearId, Subject = @Subject, RegistrarTime = @RegistrarTime, IsIgnored = @IsIgnored, Reference = @Reference, ReferNr = @ReferNr, IsMessage = @IsMessage, IsArranged = @IsArranged, OrdinalNumber = @OrdinalNumber, RegistrarPartnerId = @RegistrarPartnerId, ZipCode = @ZipCode, Street = @Street, City = @City, PartnerName = @PartnerName, RegistrarPostbookId = @RegistrarPostbookId WHERE (Id = @Original_Id); SELECT Id, RegistrarFileId, TaxYearId, Subject, RegistrarTime, IsIgnored, Reference, ReferNr, IsMessage, IsArranged, OrdinalNumber, RegistrarPartnerId, AvatarId FROM dbo.Registrar WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Registrar SET RegistrarFileId = @RegistrarFileId, TaxYearId = @TaxYearId, Subject = @Subject, RegistrarTime = @RegistrarTime, IsIgnored = @IsIgnored, Reference = @Reference, ReferNr = @ReferNr, IsMessage = @IsMessage, IsArranged = @IsArranged, OrdinalNumber = @OrdinalNumber, RegistrarPartnerId = @RegistrarPartnerId, ZipCode = @ZipCode, Street = @Street, City = @City, PartnerName = @PartnerName, RegistrarPostbookId = @RegistrarPostbookId, PostingDate = @PostingDate, PageNr = @PageNr, RegostrarStoragePlaceId = @RegostrarStoragePlaceId, PostalRegister = @PostalRegister, PostTypeId = @PostTypeId, ProjectId = @ProjectId, SavingTime = @SavingTime, DeadLine = @DeadLine, Note = @Note WHERE (Id = @Original_Id); SELECT Id, RegistrarFileId, TaxYearId, Subject, RegistrarTime, IsIgnored, Reference, ReferNr, IsMessage, IsArranged, OrdinalNumber, RegistrarPartnerId, AvatarId, PostingDate, PageNr, RegostrarStoragePlaceId, PostalRegister, PostTypeId, ProjectId, SavingTime, DeadLine, Note, BackArrivingDate FROM dbo.Registrar WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RegistrarFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -6730,6 +7205,15 @@ namespace RalbeRio.Registrar.RegistrarDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@City", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "City", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarPostbookId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RegistrarPostbookId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostingDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PageNr", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PageNr", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegostrarStoragePlaceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RegostrarStoragePlaceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostalRegister", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostalRegister", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PostTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PostTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SavingTime", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SavingTime", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeadLine", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DeadLine", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -6743,7 +7227,7 @@ namespace RalbeRio.Registrar.RegistrarDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, RegistrarFileId, TaxYearId, Subject, RegistrarTime, IsIgnored, Reference, ReferNr, IsMessage, IsArranged, OrdinalNumber, RegistrarPartnerId, AvatarId, [timestamp], ZipCode, Street, City, PartnerName, RegistrarPostbookId FROM dbo.Registrar WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, RegistrarFileId, TaxYearId, Subject, RegistrarTime, IsIgnored, Reference, ReferNr, IsMessage, IsArranged, OrdinalNumber, RegistrarPartnerId, AvatarId, [timestamp], ZipCode, Street, City, PartnerName, RegistrarPostbookId, PostingDate, PageNr, RegostrarStoragePlaceId, PostalRegister, PostTypeId, ProjectId, SavingTime, DeadLine, Note, BackArrivingDate FROM dbo.Registrar WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7278,7 +7762,7 @@ namespace RalbeRio.Registrar.RegistrarDataSetTableAdapters {
             tableMapping.DataSetTable = "RegistrarSubscriber";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("RegistrarId", "RegistrarId");
-            tableMapping.ColumnMappings.Add("UserId", "UserId");
+            tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -7287,16 +7771,16 @@ namespace RalbeRio.Registrar.RegistrarDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.RegistrarSubscriber (RegistrarId, UserId) VALUES (@RegistrarId, @UserId); SELECT Id, RegistrarId, UserId FROM dbo.RegistrarSubscriber WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.RegistrarSubscriber (RegistrarId, EmployeeId) VALUES (@RegistrarId, @EmployeeId); SELECT Id, RegistrarId, EmployeeId FROM dbo.RegistrarSubscriber WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RegistrarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.RegistrarSubscriber SET RegistrarId = @RegistrarId, UserId = @UserId WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.RegistrarSubscriber SET RegistrarId = @RegistrarId, EmployeeId = @EmployeeId WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RegistrarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -7310,7 +7794,7 @@ namespace RalbeRio.Registrar.RegistrarDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, RegistrarId, UserId FROM dbo.RegistrarSubscriber WHERE (RegistrarId = @RegistrarId)";
+            this._commandCollection[0].CommandText = "SELECT Id, RegistrarId, EmployeeId FROM dbo.RegistrarSubscriber WHERE (RegistrarId = @RegistrarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7473,7 +7957,7 @@ namespace RalbeRio.Registrar.RegistrarDataSetTableAdapters {
             tableMapping.DataSetTable = "RegistrarAdministrator";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("RegistrarId", "RegistrarId");
-            tableMapping.ColumnMappings.Add("UserId", "UserId");
+            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -7482,16 +7966,16 @@ namespace RalbeRio.Registrar.RegistrarDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.RegistrarAdministrator (RegistrarId, UserId) VALUES (@RegistrarId, @UserId); SELECT Id, RegistrarId, UserId FROM dbo.RegistrarAdministrator WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.RegistrarAdministrator (RegistrarId, ContactId) VALUES (@RegistrarId, @ContactId); SELECT Id, RegistrarId, ContactId FROM dbo.RegistrarAdministrator WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RegistrarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.RegistrarAdministrator SET RegistrarId = @RegistrarId, UserId = @UserId WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.RegistrarAdministrator SET RegistrarId = @RegistrarId, ContactId = @ContactId WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RegistrarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -7505,7 +7989,7 @@ namespace RalbeRio.Registrar.RegistrarDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, RegistrarId, UserId FROM dbo.RegistrarAdministrator WHERE (RegistrarId = @RegistrarId)";
+            this._commandCollection[0].CommandText = "SELECT Id, RegistrarId, ContactId FROM dbo.RegistrarAdministrator WHERE (RegistrarId = @RegistrarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9745,6 +10229,8 @@ namespace RalbeRio.Registrar.RegistrarDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("FromAvatarId", "FromAvatarId");
             tableMapping.ColumnMappings.Add("ToAvatarId", "ToAvatarId");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("Date", "Date");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -9758,7 +10244,7 @@ namespace RalbeRio.Registrar.RegistrarDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ar.Id, ar.FromAvatarId, ar.ToAvatarId, a.Name FROM dbo.AvatarRelation ar INNER JOIN dbo.Avatar a ON a.Id = ar.ToAvatarId WHERE (ar.FromAvatarId = (SELECT AvatarId FROM dbo.Registrar WHERE Id = @RegistrarId))";
+            this._commandCollection[0].CommandText = "SELECT ar.Id, ar.FromAvatarId, ar.ToAvatarId, a.Name, a.VoucherNum, ar.Created AS [Date] FROM dbo.AvatarRelation ar INNER JOIN dbo.Avatar a ON a.Id = ar.ToAvatarId WHERE (ar.FromAvatarId = (SELECT AvatarId FROM dbo.Registrar WHERE Id = @RegistrarId))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

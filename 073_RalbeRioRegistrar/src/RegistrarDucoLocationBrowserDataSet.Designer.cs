@@ -136,7 +136,7 @@ namespace RalbeRio.Registrar {
             
             private global::System.Data.DataColumn columnId;
             
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnFullName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EmployeeDataTable() {
@@ -170,9 +170,9 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn FullNameColumn {
                 get {
-                    return this.columnName;
+                    return this.columnFullName;
                 }
             }
             
@@ -205,11 +205,11 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EmployeeRow AddEmployeeRow(int Id, string Name) {
+            public EmployeeRow AddEmployeeRow(int Id, string FullName) {
                 EmployeeRow rowEmployeeRow = ((EmployeeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
-                        Name};
+                        FullName};
                 rowEmployeeRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEmployeeRow);
                 return rowEmployeeRow;
@@ -236,20 +236,19 @@ namespace RalbeRio.Registrar {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
+                this.columnFullName = base.Columns["FullName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
+                this.columnFullName = new global::System.Data.DataColumn("FullName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFullName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
-                this.columnName.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -329,13 +328,28 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
+            public string FullName {
                 get {
-                    return ((string)(this[this.tableEmployee.NameColumn]));
+                    try {
+                        return ((string)(this[this.tableEmployee.FullNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FullName\' in table \'Employee\' is DBNull.", e);
+                    }
                 }
                 set {
-                    this[this.tableEmployee.NameColumn] = value;
+                    this[this.tableEmployee.FullNameColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFullNameNull() {
+                return this.IsNull(this.tableEmployee.FullNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFullNameNull() {
+                this[this.tableEmployee.FullNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -379,15 +393,19 @@ namespace RalbeRio.Registrar {
             
             private global::System.Data.DataColumn columnId;
             
-            private global::System.Data.DataColumn columnRegistrarId;
+            private global::System.Data.DataColumn columnMunkatárs;
             
-            private global::System.Data.DataColumn columnEmployeeId;
+            private global::System.Data.DataColumn columnIktatási_szám;
             
-            private global::System.Data.DataColumn columnEmployeeName;
+            private global::System.Data.DataColumn columnPartner;
             
-            private global::System.Data.DataColumn columnFromDate;
+            private global::System.Data.DataColumn columnTárgy;
             
-            private global::System.Data.DataColumn columnToDate;
+            private global::System.Data.DataColumn columnHivatkozási_szám;
+            
+            private global::System.Data.DataColumn columnKiadva;
+            
+            private global::System.Data.DataColumn columnVisszaadva;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RegistrarEmployeeDataTable() {
@@ -421,37 +439,51 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn RegistrarIdColumn {
+            public global::System.Data.DataColumn MunkatársColumn {
                 get {
-                    return this.columnRegistrarId;
+                    return this.columnMunkatárs;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn EmployeeIdColumn {
+            public global::System.Data.DataColumn Iktatási_számColumn {
                 get {
-                    return this.columnEmployeeId;
+                    return this.columnIktatási_szám;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn EmployeeNameColumn {
+            public global::System.Data.DataColumn PartnerColumn {
                 get {
-                    return this.columnEmployeeName;
+                    return this.columnPartner;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn FromDateColumn {
+            public global::System.Data.DataColumn TárgyColumn {
                 get {
-                    return this.columnFromDate;
+                    return this.columnTárgy;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ToDateColumn {
+            public global::System.Data.DataColumn Hivatkozási_számColumn {
                 get {
-                    return this.columnToDate;
+                    return this.columnHivatkozási_szám;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KiadvaColumn {
+                get {
+                    return this.columnKiadva;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VisszaadvaColumn {
+                get {
+                    return this.columnVisszaadva;
                 }
             }
             
@@ -484,15 +516,17 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RegistrarEmployeeRow AddRegistrarEmployeeRow(int Id, int RegistrarId, int EmployeeId, string EmployeeName, global::System.DateTime FromDate, global::System.DateTime ToDate) {
+            public RegistrarEmployeeRow AddRegistrarEmployeeRow(int Id, string Munkatárs, string Iktatási_szám, string Partner, string Tárgy, string Hivatkozási_szám, global::System.DateTime Kiadva, global::System.DateTime Visszaadva) {
                 RegistrarEmployeeRow rowRegistrarEmployeeRow = ((RegistrarEmployeeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
-                        RegistrarId,
-                        EmployeeId,
-                        EmployeeName,
-                        FromDate,
-                        ToDate};
+                        Munkatárs,
+                        Iktatási_szám,
+                        Partner,
+                        Tárgy,
+                        Hivatkozási_szám,
+                        Kiadva,
+                        Visszaadva};
                 rowRegistrarEmployeeRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowRegistrarEmployeeRow);
                 return rowRegistrarEmployeeRow;
@@ -519,34 +553,37 @@ namespace RalbeRio.Registrar {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
-                this.columnRegistrarId = base.Columns["RegistrarId"];
-                this.columnEmployeeId = base.Columns["EmployeeId"];
-                this.columnEmployeeName = base.Columns["EmployeeName"];
-                this.columnFromDate = base.Columns["FromDate"];
-                this.columnToDate = base.Columns["ToDate"];
+                this.columnMunkatárs = base.Columns["Munkatárs"];
+                this.columnIktatási_szám = base.Columns["Iktatási szám"];
+                this.columnPartner = base.Columns["Partner"];
+                this.columnTárgy = base.Columns["Tárgy"];
+                this.columnHivatkozási_szám = base.Columns["Hivatkozási szám"];
+                this.columnKiadva = base.Columns["Kiadva"];
+                this.columnVisszaadva = base.Columns["Visszaadva"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnRegistrarId = new global::System.Data.DataColumn("RegistrarId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRegistrarId);
-                this.columnEmployeeId = new global::System.Data.DataColumn("EmployeeId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEmployeeId);
-                this.columnEmployeeName = new global::System.Data.DataColumn("EmployeeName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEmployeeName);
-                this.columnFromDate = new global::System.Data.DataColumn("FromDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFromDate);
-                this.columnToDate = new global::System.Data.DataColumn("ToDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnToDate);
+                this.columnMunkatárs = new global::System.Data.DataColumn("Munkatárs", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMunkatárs);
+                this.columnIktatási_szám = new global::System.Data.DataColumn("Iktatási szám", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIktatási_szám);
+                this.columnPartner = new global::System.Data.DataColumn("Partner", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartner);
+                this.columnTárgy = new global::System.Data.DataColumn("Tárgy", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTárgy);
+                this.columnHivatkozási_szám = new global::System.Data.DataColumn("Hivatkozási szám", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHivatkozási_szám);
+                this.columnKiadva = new global::System.Data.DataColumn("Kiadva", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKiadva);
+                this.columnVisszaadva = new global::System.Data.DataColumn("Visszaadva", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVisszaadva);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
-                this.columnRegistrarId.AllowDBNull = false;
-                this.columnEmployeeId.AllowDBNull = false;
-                this.columnFromDate.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -626,83 +663,178 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int RegistrarId {
-                get {
-                    return ((int)(this[this.tableRegistrarEmployee.RegistrarIdColumn]));
-                }
-                set {
-                    this[this.tableRegistrarEmployee.RegistrarIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int EmployeeId {
-                get {
-                    return ((int)(this[this.tableRegistrarEmployee.EmployeeIdColumn]));
-                }
-                set {
-                    this[this.tableRegistrarEmployee.EmployeeIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string EmployeeName {
+            public string Munkatárs {
                 get {
                     try {
-                        return ((string)(this[this.tableRegistrarEmployee.EmployeeNameColumn]));
+                        return ((string)(this[this.tableRegistrarEmployee.MunkatársColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'EmployeeName\' in table \'RegistrarEmployee\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'Munkatárs\' in table \'RegistrarEmployee\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableRegistrarEmployee.EmployeeNameColumn] = value;
+                    this[this.tableRegistrarEmployee.MunkatársColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime FromDate {
-                get {
-                    return ((global::System.DateTime)(this[this.tableRegistrarEmployee.FromDateColumn]));
-                }
-                set {
-                    this[this.tableRegistrarEmployee.FromDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime ToDate {
+            public string Iktatási_szám {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.tableRegistrarEmployee.ToDateColumn]));
+                        return ((string)(this[this.tableRegistrarEmployee.Iktatási_számColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ToDate\' in table \'RegistrarEmployee\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'Iktatási szám\' in table \'RegistrarEmployee\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableRegistrarEmployee.ToDateColumn] = value;
+                    this[this.tableRegistrarEmployee.Iktatási_számColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsEmployeeNameNull() {
-                return this.IsNull(this.tableRegistrarEmployee.EmployeeNameColumn);
+            public string Partner {
+                get {
+                    try {
+                        return ((string)(this[this.tableRegistrarEmployee.PartnerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Partner\' in table \'RegistrarEmployee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrarEmployee.PartnerColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetEmployeeNameNull() {
-                this[this.tableRegistrarEmployee.EmployeeNameColumn] = global::System.Convert.DBNull;
+            public string Tárgy {
+                get {
+                    try {
+                        return ((string)(this[this.tableRegistrarEmployee.TárgyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Tárgy\' in table \'RegistrarEmployee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrarEmployee.TárgyColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsToDateNull() {
-                return this.IsNull(this.tableRegistrarEmployee.ToDateColumn);
+            public string Hivatkozási_szám {
+                get {
+                    try {
+                        return ((string)(this[this.tableRegistrarEmployee.Hivatkozási_számColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Hivatkozási szám\' in table \'RegistrarEmployee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrarEmployee.Hivatkozási_számColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetToDateNull() {
-                this[this.tableRegistrarEmployee.ToDateColumn] = global::System.Convert.DBNull;
+            public global::System.DateTime Kiadva {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRegistrarEmployee.KiadvaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Kiadva\' in table \'RegistrarEmployee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrarEmployee.KiadvaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime Visszaadva {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRegistrarEmployee.VisszaadvaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Visszaadva\' in table \'RegistrarEmployee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrarEmployee.VisszaadvaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMunkatársNull() {
+                return this.IsNull(this.tableRegistrarEmployee.MunkatársColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMunkatársNull() {
+                this[this.tableRegistrarEmployee.MunkatársColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIktatási_számNull() {
+                return this.IsNull(this.tableRegistrarEmployee.Iktatási_számColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIktatási_számNull() {
+                this[this.tableRegistrarEmployee.Iktatási_számColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerNull() {
+                return this.IsNull(this.tableRegistrarEmployee.PartnerColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerNull() {
+                this[this.tableRegistrarEmployee.PartnerColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTárgyNull() {
+                return this.IsNull(this.tableRegistrarEmployee.TárgyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTárgyNull() {
+                this[this.tableRegistrarEmployee.TárgyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHivatkozási_számNull() {
+                return this.IsNull(this.tableRegistrarEmployee.Hivatkozási_számColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHivatkozási_számNull() {
+                this[this.tableRegistrarEmployee.Hivatkozási_számColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKiadvaNull() {
+                return this.IsNull(this.tableRegistrarEmployee.KiadvaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKiadvaNull() {
+                this[this.tableRegistrarEmployee.KiadvaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVisszaadvaNull() {
+                return this.IsNull(this.tableRegistrarEmployee.VisszaadvaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVisszaadvaNull() {
+                this[this.tableRegistrarEmployee.VisszaadvaColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1468,7 +1600,7 @@ namespace RalbeRio.Registrar.RegistrarDucoLocationBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Employee";
             tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("FullName", "FullName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1482,7 +1614,7 @@ namespace RalbeRio.Registrar.RegistrarDucoLocationBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Employee ORDER BY Name";
+            this._commandCollection[0].CommandText = "SELECT Id, FullName FROM dbo.Employee ORDER BY FullName";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1620,11 +1752,13 @@ namespace RalbeRio.Registrar.RegistrarDucoLocationBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "RegistrarEmployee";
             tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("RegistrarId", "RegistrarId");
-            tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
-            tableMapping.ColumnMappings.Add("EmployeeName", "EmployeeName");
-            tableMapping.ColumnMappings.Add("FromDate", "FromDate");
-            tableMapping.ColumnMappings.Add("ToDate", "ToDate");
+            tableMapping.ColumnMappings.Add("Munkatárs", "Munkatárs");
+            tableMapping.ColumnMappings.Add("Iktatási szám", "Iktatási szám");
+            tableMapping.ColumnMappings.Add("Partner", "Partner");
+            tableMapping.ColumnMappings.Add("Tárgy", "Tárgy");
+            tableMapping.ColumnMappings.Add("Hivatkozási szám", "Hivatkozási szám");
+            tableMapping.ColumnMappings.Add("Kiadva", "Kiadva");
+            tableMapping.ColumnMappings.Add("Visszaadva", "Visszaadva");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1638,18 +1772,18 @@ namespace RalbeRio.Registrar.RegistrarDucoLocationBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT l.Id, l.RegistrarId, l.EmployeeId, e.Name AS EmployeeName, l.FromDate, l.ToDate FROM dbo.RegistrarDocuLocation l INNER JOIN dbo.Employee e ON e.Id = l.EmployeeId WHERE ((@EmployeeId = -1) OR (l.EmployeeId = @EmployeeId)) AND ((@RegistrarId = -1) OR (l.RegistrarId = @RegistrarId)) ORDER BY l.FromDate DESC";
+            this._commandCollection[0].CommandText = "SELECT l.Id, e.FullName AS [Munkatárs], f.VoucherSign + CAST(r.OrdinalNumber AS nvarchar(20)) AS [Iktatási szám], p.Name AS [Partner], r.Subject AS [Tárgy], r.ReferNr AS [Hivatkozási szám], l.FromDate AS [Kiadva], l.ToDate AS [Visszaadva] FROM dbo.RegistrarDocuLocation l INNER JOIN dbo.Employee e ON e.Id = l.EmployeeId INNER JOIN dbo.Registrar r ON r.Id = l.RegistrarId INNER JOIN dbo.RegistrarFile f ON f.Id = r.RegistrarFileId LEFT OUTER JOIN dbo.Partner p ON p.Id = r.RegistrarPartnerId WHERE ((@Mode = 0) AND (l.ToDate IS NULL)) OR ((@Mode = 1) AND (l.EmployeeId = @EmployeeId) AND (l.ToDate IS NULL)) OR ((@Mode = 2) AND (l.EmployeeId = @EmployeeId)) ORDER BY l.FromDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Mode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(RegistrarDucoLocationBrowserDataSet.RegistrarEmployeeDataTable dataTable, int EmployeeId, int RegistrarId) {
+        public virtual int Fill(RegistrarDucoLocationBrowserDataSet.RegistrarEmployeeDataTable dataTable, int Mode, int EmployeeId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(EmployeeId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(RegistrarId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Mode));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(EmployeeId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1659,10 +1793,10 @@ namespace RalbeRio.Registrar.RegistrarDucoLocationBrowserDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual RegistrarDucoLocationBrowserDataSet.RegistrarEmployeeDataTable GetData(int EmployeeId, int RegistrarId) {
+        public virtual RegistrarDucoLocationBrowserDataSet.RegistrarEmployeeDataTable GetData(int Mode, int EmployeeId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(EmployeeId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(RegistrarId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Mode));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(EmployeeId));
             RegistrarDucoLocationBrowserDataSet.RegistrarEmployeeDataTable dataTable = new RegistrarDucoLocationBrowserDataSet.RegistrarEmployeeDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -1797,7 +1931,7 @@ namespace RalbeRio.Registrar.RegistrarDucoLocationBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT l.RegistrarId, COUNT(*) AS OpenCount, MAX(e.Name) AS FullName FROM dbo.RegistrarDocuLocation l INNER JOIN dbo.Employee e ON e.Id = l.EmployeeId WHERE (l.RegistrarId = @RegistrarId) AND (l.ToDate IS NULL) GROUP BY l.RegistrarId";
+            this._commandCollection[0].CommandText = "SELECT l.RegistrarId, COUNT(*) AS OpenCount, MAX(e.FullName) AS FullName FROM dbo.RegistrarDocuLocation l INNER JOIN dbo.Employee e ON e.Id = l.EmployeeId WHERE (l.RegistrarId = @RegistrarId) AND (l.ToDate IS NULL) GROUP BY l.RegistrarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

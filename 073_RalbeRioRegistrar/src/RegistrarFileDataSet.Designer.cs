@@ -166,6 +166,8 @@ namespace RalbeRio.Registrar {
             
             private global::System.Data.DataColumn columnIsVoucherDirection;
             
+            private global::System.Data.DataColumn columnLockedUntil;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RegistrarFileDataTable() {
                 this.TableName = "RegistrarFile";
@@ -303,6 +305,13 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LockedUntilColumn {
+                get {
+                    return this.columnLockedUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -331,7 +340,7 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RegistrarFileRow AddRegistrarFileRow(int TaxYearId, string Name, int CurrentCounter, string NullVoucherNum, bool DisContinued, int Direction, bool IsClosed, bool IsDraft, bool IsPostable, bool VoucherNumbering, string VoucherSign, int PayableFileId, int AvatarId, byte[] timestamp, bool IsVoucherDirection) {
+            public RegistrarFileRow AddRegistrarFileRow(int TaxYearId, string Name, int CurrentCounter, string NullVoucherNum, bool DisContinued, int Direction, bool IsClosed, bool IsDraft, bool IsPostable, bool VoucherNumbering, string VoucherSign, int PayableFileId, int AvatarId, byte[] timestamp, bool IsVoucherDirection, global::System.DateTime LockedUntil) {
                 RegistrarFileRow rowRegistrarFileRow = ((RegistrarFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -349,7 +358,8 @@ namespace RalbeRio.Registrar {
                         PayableFileId,
                         AvatarId,
                         timestamp,
-                        IsVoucherDirection};
+                        IsVoucherDirection,
+                        LockedUntil};
                 rowRegistrarFileRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowRegistrarFileRow);
                 return rowRegistrarFileRow;
@@ -391,6 +401,7 @@ namespace RalbeRio.Registrar {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnIsVoucherDirection = base.Columns["IsVoucherDirection"];
+                this.columnLockedUntil = base.Columns["LockedUntil"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -427,6 +438,8 @@ namespace RalbeRio.Registrar {
                 base.Columns.Add(this.columntimestamp);
                 this.columnIsVoucherDirection = new global::System.Data.DataColumn("IsVoucherDirection", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsVoucherDirection);
+                this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLockedUntil);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -696,6 +709,21 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime LockedUntil {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRegistrarFile.LockedUntilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LockedUntil\' in table \'RegistrarFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrarFile.LockedUntilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVoucherSignNull() {
                 return this.IsNull(this.tableRegistrarFile.VoucherSignColumn);
             }
@@ -733,6 +761,16 @@ namespace RalbeRio.Registrar {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableRegistrarFile.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLockedUntilNull() {
+                return this.IsNull(this.tableRegistrarFile.LockedUntilColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLockedUntilNull() {
+                this[this.tableRegistrarFile.LockedUntilColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -787,6 +825,8 @@ namespace RalbeRio.Registrar {
             private global::System.Data.DataColumn columnReferenceNumSepFirst;
             
             private global::System.Data.DataColumn columnReferenceNumSepLast;
+            
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
@@ -862,6 +902,13 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -890,7 +937,7 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int Id, int YearNum, int ReferenceNumFormat, int ReferenceNumDigits, bool ReferenceShortYearNumber, string ReferenceNumSepFirst, string ReferenceNumSepLast) {
+            public TaxYearRow AddTaxYearRow(int Id, int YearNum, int ReferenceNumFormat, int ReferenceNumDigits, bool ReferenceShortYearNumber, string ReferenceNumSepFirst, string ReferenceNumSepLast, string Name) {
                 TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -899,7 +946,8 @@ namespace RalbeRio.Registrar {
                         ReferenceNumDigits,
                         ReferenceShortYearNumber,
                         ReferenceNumSepFirst,
-                        ReferenceNumSepLast};
+                        ReferenceNumSepLast,
+                        Name};
                 rowTaxYearRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowTaxYearRow);
                 return rowTaxYearRow;
@@ -932,6 +980,7 @@ namespace RalbeRio.Registrar {
                 this.columnReferenceShortYearNumber = base.Columns["ReferenceShortYearNumber"];
                 this.columnReferenceNumSepFirst = base.Columns["ReferenceNumSepFirst"];
                 this.columnReferenceNumSepLast = base.Columns["ReferenceNumSepLast"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -950,6 +999,8 @@ namespace RalbeRio.Registrar {
                 base.Columns.Add(this.columnReferenceNumSepFirst);
                 this.columnReferenceNumSepLast = new global::System.Data.DataColumn("ReferenceNumSepLast", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReferenceNumSepLast);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1107,6 +1158,21 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsReferenceNumSepFirstNull() {
                 return this.IsNull(this.tableTaxYear.ReferenceNumSepFirstColumn);
             }
@@ -1124,6 +1190,16 @@ namespace RalbeRio.Registrar {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetReferenceNumSepLastNull() {
                 this[this.tableTaxYear.ReferenceNumSepLastColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1767,6 +1843,7 @@ namespace RalbeRio.Registrar.RegistrarFileDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("IsVoucherDirection", "IsVoucherDirection");
+            tableMapping.ColumnMappings.Add("LockedUntil", "LockedUntil");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -1775,7 +1852,7 @@ namespace RalbeRio.Registrar.RegistrarFileDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.RegistrarFile (TaxYearId, Name, CurrentCounter, NullVoucherNum, DisContinued, Direction, IsClosed, IsDraft, IsPostable, VoucherNumbering, VoucherSign, PayableFileId) VALUES (@TaxYearId, @Name, @CurrentCounter, @NullVoucherNum, @DisContinued, @Direction, @IsClosed, @IsDraft, @IsPostable, @VoucherNumbering, @VoucherSign, @PayableFileId); SELECT Id, TaxYearId, Name, CurrentCounter, NullVoucherNum, DisContinued, Direction, IsClosed, IsDraft, IsPostable, VoucherNumbering, VoucherSign, PayableFileId, AvatarId FROM dbo.RegistrarFile WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.RegistrarFile (TaxYearId, Name, CurrentCounter, NullVoucherNum, DisContinued, Direction, IsClosed, IsDraft, IsPostable, VoucherNumbering, VoucherSign, PayableFileId, LockedUntil, IsVoucherDirection) VALUES (@TaxYearId, @Name, @CurrentCounter, @NullVoucherNum, @DisContinued, @Direction, @IsClosed, @IsDraft, @IsPostable, @VoucherNumbering, @VoucherSign, @PayableFileId, @LockedUntil, @IsVoucherDirection); SELECT Id, TaxYearId, Name, CurrentCounter, NullVoucherNum, DisContinued, Direction, IsClosed, IsDraft, IsPostable, VoucherNumbering, VoucherSign, PayableFileId, AvatarId, LockedUntil, IsVoucherDirection FROM dbo.RegistrarFile WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1789,9 +1866,11 @@ namespace RalbeRio.Registrar.RegistrarFileDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumbering", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNumbering", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PayableFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PayableFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsVoucherDirection", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsVoucherDirection", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.RegistrarFile SET TaxYearId = @TaxYearId, Name = @Name, CurrentCounter = @CurrentCounter, NullVoucherNum = @NullVoucherNum, DisContinued = @DisContinued, Direction = @Direction, IsClosed = @IsClosed, IsDraft = @IsDraft, IsPostable = @IsPostable, VoucherNumbering = @VoucherNumbering, VoucherSign = @VoucherSign, PayableFileId = @PayableFileId WHERE (Id = @Original_Id); SELECT Id, TaxYearId, Name, CurrentCounter, NullVoucherNum, DisContinued, Direction, IsClosed, IsDraft, IsPostable, VoucherNumbering, VoucherSign, PayableFileId, AvatarId FROM dbo.RegistrarFile WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.RegistrarFile SET TaxYearId = @TaxYearId, Name = @Name, CurrentCounter = @CurrentCounter, NullVoucherNum = @NullVoucherNum, DisContinued = @DisContinued, Direction = @Direction, IsClosed = @IsClosed, IsDraft = @IsDraft, IsPostable = @IsPostable, VoucherNumbering = @VoucherNumbering, VoucherSign = @VoucherSign, PayableFileId = @PayableFileId, LockedUntil = @LockedUntil, IsVoucherDirection = @IsVoucherDirection WHERE (Id = @Original_Id); SELECT Id, TaxYearId, Name, CurrentCounter, NullVoucherNum, DisContinued, Direction, IsClosed, IsDraft, IsPostable, VoucherNumbering, VoucherSign, PayableFileId, AvatarId, LockedUntil, IsVoucherDirection FROM dbo.RegistrarFile WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1805,6 +1884,8 @@ namespace RalbeRio.Registrar.RegistrarFileDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNumbering", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNumbering", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PayableFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PayableFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LockedUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LockedUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsVoucherDirection", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsVoucherDirection", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -1818,7 +1899,7 @@ namespace RalbeRio.Registrar.RegistrarFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, Name, CurrentCounter, NullVoucherNum, DisContinued, Direction, IsClosed, IsDraft, IsPostable, VoucherNumbering, VoucherSign, PayableFileId, AvatarId, [timestamp], IsVoucherDirection FROM dbo.RegistrarFile WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, Name, CurrentCounter, NullVoucherNum, DisContinued, Direction, IsClosed, IsDraft, IsPostable, VoucherNumbering, VoucherSign, PayableFileId, AvatarId, [timestamp], IsVoucherDirection, LockedUntil FROM dbo.RegistrarFile WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1986,6 +2067,7 @@ namespace RalbeRio.Registrar.RegistrarFileDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ReferenceShortYearNumber", "ReferenceShortYearNumber");
             tableMapping.ColumnMappings.Add("ReferenceNumSepFirst", "ReferenceNumSepFirst");
             tableMapping.ColumnMappings.Add("ReferenceNumSepLast", "ReferenceNumSepLast");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1999,11 +2081,11 @@ namespace RalbeRio.Registrar.RegistrarFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, YearNum, ReferenceNumFormat, ReferenceNumDigits, ReferenceShortYearNumber, ReferenceNumSepFirst, ReferenceNumSepLast FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT Id, YearNum, Name, ReferenceNumFormat, ReferenceNumDigits, ReferenceShortYearNumber, ReferenceNumSepFirst, ReferenceNumSepLast FROM dbo.TaxYear";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, YearNum, ReferenceNumFormat, ReferenceNumDigits, ReferenceShortYearNumber, ReferenceNumSepFirst, ReferenceNumSepLast FROM dbo.TaxYear WHERE (Id = @Id)";
+            this._commandCollection[1].CommandText = "SELECT Id, YearNum, Name, ReferenceNumFormat, ReferenceNumDigits, ReferenceShortYearNumber, ReferenceNumSepFirst, ReferenceNumSepLast FROM dbo.TaxYear WHERE (Id = @Id)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

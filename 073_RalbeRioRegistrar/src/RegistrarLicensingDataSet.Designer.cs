@@ -106,6 +106,10 @@ namespace RalbeRio.Registrar {
             
             private global::System.Data.DataColumn columnLicencingDescription;
             
+            private global::System.Data.DataColumn columnReference;
+            
+            private global::System.Data.DataColumn columnTaskDescription;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RegistrarTaskDataTable() {
                 this.TableName = "RegistrarTask";
@@ -180,6 +184,20 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceColumn {
+                get {
+                    return this.columnReference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaskDescriptionColumn {
+                get {
+                    return this.columnTaskDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -208,7 +226,7 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RegistrarTaskRow AddRegistrarTaskRow(int Id, int RegistrarId, int UserId, global::System.DateTime DeadLine, bool IsDone, global::System.DateTime LicencingDate, string LicencingDescription) {
+            public RegistrarTaskRow AddRegistrarTaskRow(int Id, int RegistrarId, int UserId, global::System.DateTime DeadLine, bool IsDone, global::System.DateTime LicencingDate, string LicencingDescription, string Reference, string TaskDescription) {
                 RegistrarTaskRow rowRegistrarTaskRow = ((RegistrarTaskRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -217,7 +235,9 @@ namespace RalbeRio.Registrar {
                         DeadLine,
                         IsDone,
                         LicencingDate,
-                        LicencingDescription};
+                        LicencingDescription,
+                        Reference,
+                        TaskDescription};
                 rowRegistrarTaskRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowRegistrarTaskRow);
                 return rowRegistrarTaskRow;
@@ -250,6 +270,8 @@ namespace RalbeRio.Registrar {
                 this.columnIsDone = base.Columns["IsDone"];
                 this.columnLicencingDate = base.Columns["LicencingDate"];
                 this.columnLicencingDescription = base.Columns["LicencingDescription"];
+                this.columnReference = base.Columns["Reference"];
+                this.columnTaskDescription = base.Columns["TaskDescription"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -268,6 +290,10 @@ namespace RalbeRio.Registrar {
                 base.Columns.Add(this.columnLicencingDate);
                 this.columnLicencingDescription = new global::System.Data.DataColumn("LicencingDescription", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLicencingDescription);
+                this.columnReference = new global::System.Data.DataColumn("Reference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReference);
+                this.columnTaskDescription = new global::System.Data.DataColumn("TaskDescription", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaskDescription);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -429,6 +455,36 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Reference {
+                get {
+                    try {
+                        return ((string)(this[this.tableRegistrarTask.ReferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reference\' in table \'RegistrarTask\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrarTask.ReferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TaskDescription {
+                get {
+                    try {
+                        return ((string)(this[this.tableRegistrarTask.TaskDescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaskDescription\' in table \'RegistrarTask\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrarTask.TaskDescriptionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDeadLineNull() {
                 return this.IsNull(this.tableRegistrarTask.DeadLineColumn);
             }
@@ -456,6 +512,26 @@ namespace RalbeRio.Registrar {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLicencingDescriptionNull() {
                 this[this.tableRegistrarTask.LicencingDescriptionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReferenceNull() {
+                return this.IsNull(this.tableRegistrarTask.ReferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReferenceNull() {
+                this[this.tableRegistrarTask.ReferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaskDescriptionNull() {
+                return this.IsNull(this.tableRegistrarTask.TaskDescriptionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaskDescriptionNull() {
+                this[this.tableRegistrarTask.TaskDescriptionColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -856,6 +932,8 @@ namespace RalbeRio.Registrar.RegistrarLicensingDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("IsDone", "IsDone");
             tableMapping.ColumnMappings.Add("LicencingDate", "LicencingDate");
             tableMapping.ColumnMappings.Add("LicencingDescription", "LicencingDescription");
+            tableMapping.ColumnMappings.Add("Reference", "Reference");
+            tableMapping.ColumnMappings.Add("TaskDescription", "TaskDescription");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
@@ -876,7 +954,7 @@ namespace RalbeRio.Registrar.RegistrarLicensingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, RegistrarId, UserId, DeadLine, IsDone, LicencingDate, LicencingDescription FROM dbo.RegistrarTask WHERE (UserId = @UserId) AND ((@Variant = 0) OR (IsDone = 0))";
+            this._commandCollection[0].CommandText = "SELECT t.Id, t.RegistrarId, t.UserId, t.DeadLine, t.IsDone, t.LicencingDate, t.LicencingDescription, r.Reference, t.TaskDescription FROM dbo.RegistrarTask t LEFT OUTER JOIN dbo.Registrar r ON r.Id = t.RegistrarId WHERE (t.UserId = @UserId) AND ((@Variant = 0) OR (t.IsDone = 0))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Variant", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
