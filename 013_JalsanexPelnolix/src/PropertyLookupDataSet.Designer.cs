@@ -76,6 +76,8 @@ namespace Jalsanex.Pelnolix {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnTypeId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PropertyDataTable() {
                 this.TableName = "Property";
@@ -115,6 +117,13 @@ namespace Jalsanex.Pelnolix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeIdColumn {
+                get {
+                    return this.columnTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -143,11 +152,12 @@ namespace Jalsanex.Pelnolix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PropertyRow AddPropertyRow(int Id, string Name) {
+            public PropertyRow AddPropertyRow(int Id, string Name, int TypeId) {
                 PropertyRow rowPropertyRow = ((PropertyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
-                        Name};
+                        Name,
+                        TypeId};
                 rowPropertyRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPropertyRow);
                 return rowPropertyRow;
@@ -175,6 +185,7 @@ namespace Jalsanex.Pelnolix {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnTypeId = base.Columns["TypeId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -183,6 +194,8 @@ namespace Jalsanex.Pelnolix {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTypeId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -281,6 +294,21 @@ namespace Jalsanex.Pelnolix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProperty.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'Property\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProperty.TypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableProperty.NameColumn);
             }
@@ -288,6 +316,16 @@ namespace Jalsanex.Pelnolix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableProperty.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableProperty.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableProperty.TypeIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -440,6 +478,7 @@ namespace Jalsanex.Pelnolix.PropertyLookupDataSetTableAdapters {
             tableMapping.DataSetTable = "Property";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -453,7 +492,7 @@ namespace Jalsanex.Pelnolix.PropertyLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name]\r\nFROM [dbo].[Property]\r\nORDER BY [Name]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [TypeId]\r\nFROM [dbo].[Property]\r\nORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -603,6 +603,8 @@ namespace QuateRia {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnSide;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockMoveBookingTypeDataTable() {
                 this.TableName = "StockMoveBookingType";
@@ -642,6 +644,13 @@ namespace QuateRia {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SideColumn {
+                get {
+                    return this.columnSide;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -670,11 +679,12 @@ namespace QuateRia {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockMoveBookingTypeRow AddStockMoveBookingTypeRow(int Id, string Name) {
+            public StockMoveBookingTypeRow AddStockMoveBookingTypeRow(int Id, string Name, int Side) {
                 StockMoveBookingTypeRow rowStockMoveBookingTypeRow = ((StockMoveBookingTypeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
-                        Name};
+                        Name,
+                        Side};
                 rowStockMoveBookingTypeRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowStockMoveBookingTypeRow);
                 return rowStockMoveBookingTypeRow;
@@ -702,6 +712,7 @@ namespace QuateRia {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnSide = base.Columns["Side"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -710,6 +721,8 @@ namespace QuateRia {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnSide = new global::System.Data.DataColumn("Side", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSide);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -801,6 +814,31 @@ namespace QuateRia {
                 set {
                     this[this.tableStockMoveBookingType.NameColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Side {
+                get {
+                    try {
+                        return ((int)(this[this.tableStockMoveBookingType.SideColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Side\' in table \'StockMoveBookingType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStockMoveBookingType.SideColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSideNull() {
+                return this.IsNull(this.tableStockMoveBookingType.SideColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSideNull() {
+                this[this.tableStockMoveBookingType.SideColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1239,6 +1277,7 @@ namespace QuateRia.QuateRiaParamLookupDataSetTableAdapters {
             tableMapping.DataSetTable = "StockMoveBookingType";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Side", "Side");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1252,7 +1291,7 @@ namespace QuateRia.QuateRiaParamLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.StockMoveBookingType ORDER BY Name";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, Side FROM dbo.StockMoveBookingType ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
