@@ -5031,7 +5031,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionItemRow AddCompletionItemRow(decimal Amount, decimal BaseAmount, decimal BaseTax, decimal BaseTotal, decimal BaseUnitPrice, string BrtMass, string ClientPartNo, int DRSType, decimal DiscountPercent, decimal InterestAmount, decimal InterestTax, decimal InterestTotal, decimal InterestUnitPrice, bool IsDiscountPercent, int ItemNr, int MarginMoveId, string Measure, string Measured, int MoveId, string Name, string NetMass, string Note, decimal OffAmount, decimal OffTax, decimal OffTotal, decimal OffUnitPrice, int PlannedMoveId, decimal PlannedQuantity, int ProductBundleId, int ProductId, decimal RealQuantity, int ReferenceId, string ReferencePartNo, int StockId, decimal Tax, int TaxId, decimal Total, decimal UnitPrice) {
+            public CompletionItemRow AddCompletionItemRow(decimal Amount, decimal BaseAmount, decimal BaseTax, decimal BaseTotal, decimal BaseUnitPrice, decimal BrtMass, string ClientPartNo, int DRSType, decimal DiscountPercent, decimal InterestAmount, decimal InterestTax, decimal InterestTotal, decimal InterestUnitPrice, bool IsDiscountPercent, int ItemNr, int MarginMoveId, string Measure, bool Measured, int MoveId, string Name, decimal NetMass, string Note, decimal OffAmount, decimal OffTax, decimal OffTotal, decimal OffUnitPrice, int PlannedMoveId, decimal PlannedQuantity, int ProductBundleId, int ProductId, decimal RealQuantity, int ReferenceId, string ReferencePartNo, int StockId, decimal Tax, int TaxId, decimal Total, decimal UnitPrice) {
                 CompletionItemRow rowCompletionItemRow = ((CompletionItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Amount,
@@ -5172,7 +5172,7 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnBaseTotal);
                 this.columnBaseUnitPrice = new global::System.Data.DataColumn("BaseUnitPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBaseUnitPrice);
-                this.columnBrtMass = new global::System.Data.DataColumn("BrtMass", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnBrtMass = new global::System.Data.DataColumn("BrtMass", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBrtMass);
                 this.columnClientPartNo = new global::System.Data.DataColumn("ClientPartNo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClientPartNo);
@@ -5198,13 +5198,13 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnMarginMoveId);
                 this.columnMeasure = new global::System.Data.DataColumn("Measure", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeasure);
-                this.columnMeasured = new global::System.Data.DataColumn("Measured", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnMeasured = new global::System.Data.DataColumn("Measured", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeasured);
                 this.columnMoveId = new global::System.Data.DataColumn("MoveId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMoveId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
-                this.columnNetMass = new global::System.Data.DataColumn("NetMass", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnNetMass = new global::System.Data.DataColumn("NetMass", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNetMass);
                 this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNote);
@@ -5392,10 +5392,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string BrtMass {
+            public decimal BrtMass {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionItem.BrtMassColumn]));
+                        return ((decimal)(this[this.tableCompletionItem.BrtMassColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'BrtMass\' in table \'CompletionItem\' is DBNull.", e);
@@ -5582,10 +5582,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Measured {
+            public bool Measured {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionItem.MeasuredColumn]));
+                        return ((bool)(this[this.tableCompletionItem.MeasuredColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Measured\' in table \'CompletionItem\' is DBNull.", e);
@@ -5627,10 +5627,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string NetMass {
+            public decimal NetMass {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionItem.NetMassColumn]));
+                        return ((decimal)(this[this.tableCompletionItem.NetMassColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'NetMass\' in table \'CompletionItem\' is DBNull.", e);
@@ -9862,7 +9862,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int BookingExchangeType, int CurrencyId, bool IsClosed, int YearNum) {
+            public TaxYearRow AddTaxYearRow(int BookingExchangeType, string CurrencyId, bool IsClosed, int YearNum) {
                 TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         BookingExchangeType,
@@ -9907,7 +9907,7 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnBookingExchangeType = new global::System.Data.DataColumn("BookingExchangeType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBookingExchangeType);
-                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -10009,10 +10009,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CurrencyId {
+            public string CurrencyId {
                 get {
                     try {
-                        return ((int)(this[this.tableTaxYear.CurrencyIdColumn]));
+                        return ((string)(this[this.tableTaxYear.CurrencyIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'TaxYear\' is DBNull.", e);

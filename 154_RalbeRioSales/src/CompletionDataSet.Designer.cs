@@ -12369,7 +12369,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EKAERTradeCardRow AddEKAERTradeCardRow(string DestinationAddress, int DestinationCountryId, int DestinationDepartmentId, string DestinationName, int DestinationPartnerId, int DestinationVATNumber) {
+            public EKAERTradeCardRow AddEKAERTradeCardRow(string DestinationAddress, string DestinationCountryId, int DestinationDepartmentId, string DestinationName, int DestinationPartnerId, string DestinationVATNumber) {
                 EKAERTradeCardRow rowEKAERTradeCardRow = ((EKAERTradeCardRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         DestinationAddress,
@@ -12421,7 +12421,7 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnTradeCardStatus);
                 this.columnDestinationAddress = new global::System.Data.DataColumn("DestinationAddress", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDestinationAddress);
-                this.columnDestinationCountryId = new global::System.Data.DataColumn("DestinationCountryId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnDestinationCountryId = new global::System.Data.DataColumn("DestinationCountryId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDestinationCountryId);
                 this.columnDestinationDepartmentId = new global::System.Data.DataColumn("DestinationDepartmentId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDestinationDepartmentId);
@@ -12429,7 +12429,7 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnDestinationName);
                 this.columnDestinationPartnerId = new global::System.Data.DataColumn("DestinationPartnerId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDestinationPartnerId);
-                this.columnDestinationVATNumber = new global::System.Data.DataColumn("DestinationVATNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnDestinationVATNumber = new global::System.Data.DataColumn("DestinationVATNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDestinationVATNumber);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -12527,10 +12527,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int DestinationCountryId {
+            public string DestinationCountryId {
                 get {
                     try {
-                        return ((int)(this[this.tableEKAERTradeCard.DestinationCountryIdColumn]));
+                        return ((string)(this[this.tableEKAERTradeCard.DestinationCountryIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'DestinationCountryId\' in table \'EKAERTradeCard\' is DBNull.", e);
@@ -12587,10 +12587,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int DestinationVATNumber {
+            public string DestinationVATNumber {
                 get {
                     try {
-                        return ((int)(this[this.tableEKAERTradeCard.DestinationVATNumberColumn]));
+                        return ((string)(this[this.tableEKAERTradeCard.DestinationVATNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'DestinationVATNumber\' in table \'EKAERTradeCard\' is DBNull.", e);
@@ -12822,7 +12822,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InCoTermRow FindById(int Id) {
+            public InCoTermRow FindById(string Id) {
                 return ((InCoTermRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -12846,13 +12846,10 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
@@ -12925,9 +12922,9 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableInCoTerm.IdColumn]));
+                    return ((string)(this[this.tableInCoTerm.IdColumn]));
                 }
                 set {
                     this[this.tableInCoTerm.IdColumn] = value;
@@ -13063,9 +13060,6 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;

@@ -4107,7 +4107,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CompletionItemRow AddCompletionItemRow(int DRSType, bool IsDiscountPercent, int MarginMoveId, string Measured, int PlannedMoveId, decimal PlannedQuantity, int ProductId, int StockId, int TaxId, decimal UnitPrice) {
+            public CompletionItemRow AddCompletionItemRow(int DRSType, bool IsDiscountPercent, int MarginMoveId, bool Measured, int PlannedMoveId, decimal PlannedQuantity, int ProductId, int StockId, int TaxId, decimal UnitPrice) {
                 CompletionItemRow rowCompletionItemRow = ((CompletionItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         DRSType,
@@ -4214,7 +4214,7 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnIsDiscountPercent);
                 this.columnMarginMoveId = new global::System.Data.DataColumn("MarginMoveId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMarginMoveId);
-                this.columnMeasured = new global::System.Data.DataColumn("Measured", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnMeasured = new global::System.Data.DataColumn("Measured", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeasured);
                 this.columnPlannedMoveId = new global::System.Data.DataColumn("PlannedMoveId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPlannedMoveId);
@@ -4360,10 +4360,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Measured {
+            public bool Measured {
                 get {
                     try {
-                        return ((string)(this[this.tableCompletionItem.MeasuredColumn]));
+                        return ((bool)(this[this.tableCompletionItem.MeasuredColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Measured\' in table \'CompletionItem\' is DBNull.", e);
@@ -7804,7 +7804,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int BookingExchangeType, int CurrencyId, bool IsClosed, int YearNum) {
+            public TaxYearRow AddTaxYearRow(int BookingExchangeType, string CurrencyId, bool IsClosed, int YearNum) {
                 TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         BookingExchangeType,
@@ -7849,7 +7849,7 @@ namespace RalbeRio.Sales {
             private void InitClass() {
                 this.columnBookingExchangeType = new global::System.Data.DataColumn("BookingExchangeType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBookingExchangeType);
-                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -7951,10 +7951,10 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CurrencyId {
+            public string CurrencyId {
                 get {
                     try {
-                        return ((int)(this[this.tableTaxYear.CurrencyIdColumn]));
+                        return ((string)(this[this.tableTaxYear.CurrencyIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'TaxYear\' is DBNull.", e);
