@@ -99,6 +99,26 @@ namespace RalbeRio.Project.Browsers {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnSide;
+            
+            private global::System.Data.DataColumn columnCompletionDate;
+            
+            private global::System.Data.DataColumn columnExpiry;
+            
+            private global::System.Data.DataColumn columnRetentionBondValue;
+            
+            private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnBankName;
+            
+            private global::System.Data.DataColumn columnRetentionBondValidFrom;
+            
+            private global::System.Data.DataColumn columnVoucherAmount;
+            
+            private global::System.Data.DataColumn columnDifference;
+            
+            private global::System.Data.DataColumn columnRetentionBondValidUntil;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WithholdingDataTable() {
                 this.TableName = "Withholding";
@@ -222,6 +242,76 @@ namespace RalbeRio.Project.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SideColumn {
+                get {
+                    return this.columnSide;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionDateColumn {
+                get {
+                    return this.columnCompletionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExpiryColumn {
+                get {
+                    return this.columnExpiry;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RetentionBondValueColumn {
+                get {
+                    return this.columnRetentionBondValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TotalColumn {
+                get {
+                    return this.columnTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BankNameColumn {
+                get {
+                    return this.columnBankName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RetentionBondValidFromColumn {
+                get {
+                    return this.columnRetentionBondValidFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherAmountColumn {
+                get {
+                    return this.columnVoucherAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DifferenceColumn {
+                get {
+                    return this.columnDifference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RetentionBondValidUntilColumn {
+                get {
+                    return this.columnRetentionBondValidUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -250,7 +340,7 @@ namespace RalbeRio.Project.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WithholdingRow AddWithholdingRow(int AvatarId, int CancellationState, string CurrencyId, int Id, int InvoicingStateId, int PartnerId, string PartnerName, int ProjectId, string ProjectName, string Reference, int RetentionBondNumber, int ScheduleInvoiceCount, int ScheduleItemCount, byte[] timestamp) {
+            public WithholdingRow AddWithholdingRow(int AvatarId, int CancellationState, string CurrencyId, int Id, int InvoicingStateId, int PartnerId, string PartnerName, int ProjectId, string ProjectName, string Reference, int RetentionBondNumber, int ScheduleInvoiceCount, int ScheduleItemCount, byte[] timestamp, int Side, global::System.DateTime CompletionDate, global::System.DateTime Expiry, decimal RetentionBondValue, decimal Total, string BankName, global::System.DateTime RetentionBondValidFrom, decimal VoucherAmount, decimal Difference, global::System.DateTime RetentionBondValidUntil) {
                 WithholdingRow rowWithholdingRow = ((WithholdingRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
@@ -266,7 +356,17 @@ namespace RalbeRio.Project.Browsers {
                         RetentionBondNumber,
                         ScheduleInvoiceCount,
                         ScheduleItemCount,
-                        timestamp};
+                        timestamp,
+                        Side,
+                        CompletionDate,
+                        Expiry,
+                        RetentionBondValue,
+                        Total,
+                        BankName,
+                        RetentionBondValidFrom,
+                        VoucherAmount,
+                        Difference,
+                        RetentionBondValidUntil};
                 rowWithholdingRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWithholdingRow);
                 return rowWithholdingRow;
@@ -306,6 +406,16 @@ namespace RalbeRio.Project.Browsers {
                 this.columnScheduleInvoiceCount = base.Columns["ScheduleInvoiceCount"];
                 this.columnScheduleItemCount = base.Columns["ScheduleItemCount"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnSide = base.Columns["Side"];
+                this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnExpiry = base.Columns["Expiry"];
+                this.columnRetentionBondValue = base.Columns["RetentionBondValue"];
+                this.columnTotal = base.Columns["Total"];
+                this.columnBankName = base.Columns["BankName"];
+                this.columnRetentionBondValidFrom = base.Columns["RetentionBondValidFrom"];
+                this.columnVoucherAmount = base.Columns["VoucherAmount"];
+                this.columnDifference = base.Columns["Difference"];
+                this.columnRetentionBondValidUntil = base.Columns["RetentionBondValidUntil"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -338,6 +448,26 @@ namespace RalbeRio.Project.Browsers {
                 base.Columns.Add(this.columnScheduleItemCount);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnSide = new global::System.Data.DataColumn("Side", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSide);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnExpiry = new global::System.Data.DataColumn("Expiry", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExpiry);
+                this.columnRetentionBondValue = new global::System.Data.DataColumn("RetentionBondValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRetentionBondValue);
+                this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotal);
+                this.columnBankName = new global::System.Data.DataColumn("BankName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBankName);
+                this.columnRetentionBondValidFrom = new global::System.Data.DataColumn("RetentionBondValidFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRetentionBondValidFrom);
+                this.columnVoucherAmount = new global::System.Data.DataColumn("VoucherAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherAmount);
+                this.columnDifference = new global::System.Data.DataColumn("Difference", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDifference);
+                this.columnRetentionBondValidUntil = new global::System.Data.DataColumn("RetentionBondValidUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRetentionBondValidUntil);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.Unique = true;
@@ -620,6 +750,156 @@ namespace RalbeRio.Project.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Side {
+                get {
+                    try {
+                        return ((int)(this[this.tableWithholding.SideColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Side\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.SideColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime CompletionDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableWithholding.CompletionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionDate\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.CompletionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime Expiry {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableWithholding.ExpiryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Expiry\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.ExpiryColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RetentionBondValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableWithholding.RetentionBondValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RetentionBondValue\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.RetentionBondValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Total {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableWithholding.TotalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Total\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.TotalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BankName {
+                get {
+                    try {
+                        return ((string)(this[this.tableWithholding.BankNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BankName\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.BankNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime RetentionBondValidFrom {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableWithholding.RetentionBondValidFromColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RetentionBondValidFrom\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.RetentionBondValidFromColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal VoucherAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableWithholding.VoucherAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherAmount\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.VoucherAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Difference {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableWithholding.DifferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Difference\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.DifferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime RetentionBondValidUntil {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableWithholding.RetentionBondValidUntilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RetentionBondValidUntil\' in table \'Withholding\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholding.RetentionBondValidUntilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableWithholding.AvatarIdColumn);
             }
@@ -757,6 +1037,106 @@ namespace RalbeRio.Project.Browsers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableWithholding.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSideNull() {
+                return this.IsNull(this.tableWithholding.SideColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSideNull() {
+                this[this.tableWithholding.SideColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionDateNull() {
+                return this.IsNull(this.tableWithholding.CompletionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionDateNull() {
+                this[this.tableWithholding.CompletionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExpiryNull() {
+                return this.IsNull(this.tableWithholding.ExpiryColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExpiryNull() {
+                this[this.tableWithholding.ExpiryColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRetentionBondValueNull() {
+                return this.IsNull(this.tableWithholding.RetentionBondValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRetentionBondValueNull() {
+                this[this.tableWithholding.RetentionBondValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTotalNull() {
+                return this.IsNull(this.tableWithholding.TotalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTotalNull() {
+                this[this.tableWithholding.TotalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBankNameNull() {
+                return this.IsNull(this.tableWithholding.BankNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBankNameNull() {
+                this[this.tableWithholding.BankNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRetentionBondValidFromNull() {
+                return this.IsNull(this.tableWithholding.RetentionBondValidFromColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRetentionBondValidFromNull() {
+                this[this.tableWithholding.RetentionBondValidFromColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherAmountNull() {
+                return this.IsNull(this.tableWithholding.VoucherAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherAmountNull() {
+                this[this.tableWithholding.VoucherAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDifferenceNull() {
+                return this.IsNull(this.tableWithholding.DifferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDifferenceNull() {
+                this[this.tableWithholding.DifferenceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRetentionBondValidUntilNull() {
+                return this.IsNull(this.tableWithholding.RetentionBondValidUntilColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRetentionBondValidUntilNull() {
+                this[this.tableWithholding.RetentionBondValidUntilColumn] = global::System.Convert.DBNull;
             }
             
         }

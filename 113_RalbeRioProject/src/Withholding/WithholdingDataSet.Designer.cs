@@ -2101,6 +2101,8 @@ namespace RalbeRio.Project.Withholding {
             
             private global::System.Data.DataColumn columnVoucherAmount;
             
+            private global::System.Data.DataColumn columnDifference;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WithholdingScheduleDataTable() {
                 this.TableName = "WithholdingSchedule";
@@ -2182,6 +2184,13 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DifferenceColumn {
+                get {
+                    return this.columnDifference;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2210,7 +2219,7 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WithholdingScheduleRow AddWithholdingScheduleRow(WithholdingRow parentWithholdingByfWithholdingScheduleWithholding, decimal Total, global::System.DateTime CompletionDate, int InvoiceId, int FinanceAvatarId, string VoucherNum, decimal VoucherAmount) {
+            public WithholdingScheduleRow AddWithholdingScheduleRow(WithholdingRow parentWithholdingByfWithholdingScheduleWithholding, decimal Total, global::System.DateTime CompletionDate, int InvoiceId, int FinanceAvatarId, string VoucherNum, decimal VoucherAmount, decimal Difference) {
                 WithholdingScheduleRow rowWithholdingScheduleRow = ((WithholdingScheduleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -2220,7 +2229,8 @@ namespace RalbeRio.Project.Withholding {
                         InvoiceId,
                         FinanceAvatarId,
                         VoucherNum,
-                        VoucherAmount};
+                        VoucherAmount,
+                        Difference};
                 if ((parentWithholdingByfWithholdingScheduleWithholding != null)) {
                     columnValuesArray[1] = parentWithholdingByfWithholdingScheduleWithholding[5];
                 }
@@ -2257,6 +2267,7 @@ namespace RalbeRio.Project.Withholding {
                 this.columnFinanceAvatarId = base.Columns["FinanceAvatarId"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columnVoucherAmount = base.Columns["VoucherAmount"];
+                this.columnDifference = base.Columns["Difference"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2277,6 +2288,8 @@ namespace RalbeRio.Project.Withholding {
                 base.Columns.Add(this.columnVoucherNum);
                 this.columnVoucherAmount = new global::System.Data.DataColumn("VoucherAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherAmount);
+                this.columnDifference = new global::System.Data.DataColumn("Difference", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDifference);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2468,6 +2481,21 @@ namespace RalbeRio.Project.Withholding {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Difference {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableWithholdingSchedule.DifferenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Difference\' in table \'WithholdingSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWithholdingSchedule.DifferenceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInvoiceIdNull() {
                 return this.IsNull(this.tableWithholdingSchedule.InvoiceIdColumn);
             }
@@ -2505,6 +2533,16 @@ namespace RalbeRio.Project.Withholding {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVoucherAmountNull() {
                 this[this.tableWithholdingSchedule.VoucherAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDifferenceNull() {
+                return this.IsNull(this.tableWithholdingSchedule.DifferenceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDifferenceNull() {
+                this[this.tableWithholdingSchedule.DifferenceColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3897,6 +3935,7 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("FinanceAvatarId", "FinanceAvatarId");
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("VoucherAmount", "VoucherAmount");
+            tableMapping.ColumnMappings.Add("Difference", "Difference");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -3905,14 +3944,14 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.WithholdingSchedule (WithholdingId, Total, CompletionDate) VALUES (@WithholdingId, @Total, @CompletionDate); SELECT ws.Id, ws.WithholdingId, ws.Total, ws.CompletionDate, ws.InvoiceId, ws.FinanceAvatarId, COALESCE(i.VoucherNum, fr.VoucherNum, fp.VoucherNum) AS VoucherNum, COALESCE(i.Amount, fr.Amount, fp.Amount) AS VoucherAmount FROM dbo.WithholdingSchedule ws LEFT OUTER JOIN dbo.Invoice i ON i.Id = ws.InvoiceId LEFT OUTER JOIN dbo.FinanceReceivable fr ON fr.AvatarId = ws.FinanceAvatarId LEFT OUTER JOIN dbo.FinancePayable fp ON fp.AvatarId = ws.FinanceAvatarId WHERE (ws.Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.WithholdingSchedule (WithholdingId, Total, CompletionDate) VALUES (@WithholdingId, @Total, @CompletionDate); SELECT ws.Id, ws.WithholdingId, ws.Total, ws.CompletionDate, ws.InvoiceId, ws.FinanceAvatarId, COALESCE(i.VoucherNum, fr.VoucherNum, fp.VoucherNum) AS VoucherNum, COALESCE(i.Amount, fr.Amount, fp.Amount) AS VoucherAmount, ws.Total - ISNULL(COALESCE(i.Amount, fr.Amount, fp.Amount), 0) AS Difference FROM dbo.WithholdingSchedule ws LEFT OUTER JOIN dbo.Invoice i ON i.Id = ws.InvoiceId LEFT OUTER JOIN dbo.FinanceReceivable fr ON fr.AvatarId = ws.FinanceAvatarId LEFT OUTER JOIN dbo.FinancePayable fp ON fp.AvatarId = ws.FinanceAvatarId WHERE (ws.Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Total", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Total", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.WithholdingSchedule SET WithholdingId = @WithholdingId, Total = @Total, CompletionDate = @CompletionDate WHERE (Id = @Original_Id); SELECT ws.Id, ws.WithholdingId, ws.Total, ws.CompletionDate, ws.InvoiceId, ws.FinanceAvatarId, COALESCE(i.VoucherNum, fr.VoucherNum, fp.VoucherNum) AS VoucherNum, COALESCE(i.Amount, fr.Amount, fp.Amount) AS VoucherAmount FROM dbo.WithholdingSchedule ws LEFT OUTER JOIN dbo.Invoice i ON i.Id = ws.InvoiceId LEFT OUTER JOIN dbo.FinanceReceivable fr ON fr.AvatarId = ws.FinanceAvatarId LEFT OUTER JOIN dbo.FinancePayable fp ON fp.AvatarId = ws.FinanceAvatarId WHERE (ws.Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.WithholdingSchedule SET WithholdingId = @WithholdingId, Total = @Total, CompletionDate = @CompletionDate WHERE (Id = @Original_Id); SELECT ws.Id, ws.WithholdingId, ws.Total, ws.CompletionDate, ws.InvoiceId, ws.FinanceAvatarId, COALESCE(i.VoucherNum, fr.VoucherNum, fp.VoucherNum) AS VoucherNum, COALESCE(i.Amount, fr.Amount, fp.Amount) AS VoucherAmount, ws.Total - ISNULL(COALESCE(i.Amount, fr.Amount, fp.Amount), 0) AS Difference FROM dbo.WithholdingSchedule ws LEFT OUTER JOIN dbo.Invoice i ON i.Id = ws.InvoiceId LEFT OUTER JOIN dbo.FinanceReceivable fr ON fr.AvatarId = ws.FinanceAvatarId LEFT OUTER JOIN dbo.FinancePayable fp ON fp.AvatarId = ws.FinanceAvatarId WHERE (ws.Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Total", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Total", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3930,7 +3969,7 @@ namespace RalbeRio.Project.Withholding.WithholdingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ws.Id, ws.WithholdingId, ws.Total, ws.CompletionDate, ws.InvoiceId, ws.FinanceAvatarId, COALESCE(i.VoucherNum, fr.VoucherNum, fp.VoucherNum) AS VoucherNum, COALESCE(i.Amount, fr.Amount, fp.Amount) AS VoucherAmount FROM dbo.WithholdingSchedule ws LEFT OUTER JOIN dbo.Invoice i ON i.Id = ws.InvoiceId LEFT OUTER JOIN dbo.FinanceReceivable fr ON fr.AvatarId = ws.FinanceAvatarId LEFT OUTER JOIN dbo.FinancePayable fp ON fp.AvatarId = ws.FinanceAvatarId WHERE (ws.WithholdingId = @WithholdingId)";
+            this._commandCollection[0].CommandText = "SELECT ws.Id, ws.WithholdingId, ws.Total, ws.CompletionDate, ws.InvoiceId, ws.FinanceAvatarId, COALESCE(i.VoucherNum, fr.VoucherNum, fp.VoucherNum) AS VoucherNum, COALESCE(i.Amount, fr.Amount, fp.Amount) AS VoucherAmount, ws.Total - ISNULL(COALESCE(i.Amount, fr.Amount, fp.Amount), 0) AS Difference FROM dbo.WithholdingSchedule ws LEFT OUTER JOIN dbo.Invoice i ON i.Id = ws.InvoiceId LEFT OUTER JOIN dbo.FinanceReceivable fr ON fr.AvatarId = ws.FinanceAvatarId LEFT OUTER JOIN dbo.FinancePayable fp ON fp.AvatarId = ws.FinanceAvatarId WHERE (ws.WithholdingId = @WithholdingId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
