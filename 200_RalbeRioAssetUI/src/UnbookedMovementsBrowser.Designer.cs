@@ -101,9 +101,9 @@ namespace RalbeRio.Asset.UI {
             this.FilterPanel.Controls.Add(this.ToDateLabel);
             this.FilterPanel.Controls.Add(this.FromDate);
             this.FilterPanel.Controls.Add(this.browserToolStrip);
-            this.FilterPanel.Controls.SetChildIndex(this.ButtonsPanel, 0);
-            this.FilterPanel.Controls.SetChildIndex(this.CancelBtn, 0);
-            this.FilterPanel.Controls.SetChildIndex(this.OkBtn, 0);
+            this.FunctionPanel.Controls.SetChildIndex(this.ButtonsPanel, 0);
+            this.ButtonsPanel.Controls.SetChildIndex(this.CancelBtn, 0);
+            this.ButtonsPanel.Controls.SetChildIndex(this.OkBtn, 0);
             this.FilterPanel.Controls.SetChildIndex(this.browserToolStrip, 0);
             this.FilterPanel.Controls.SetChildIndex(this.FilterLabel, 0);
             this.FilterPanel.Controls.SetChildIndex(this.FromDate, 0);
