@@ -178,6 +178,8 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ChannelDataTable() {
                 this.TableName = "Channel";
@@ -206,6 +208,13 @@ namespace RalbeRio.Partner {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -258,12 +267,15 @@ namespace RalbeRio.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -349,6 +361,31 @@ namespace RalbeRio.Partner {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableChannel.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Channel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableChannel.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableChannel.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableChannel.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -407,6 +444,8 @@ namespace RalbeRio.Partner {
             private global::System.Data.DataColumn columntimestamp;
             
             private global::System.Data.DataColumn columnBirthDate;
+            
+            private global::System.Data.DataColumn columnAppUserRegistrationToken;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactDataTable() {
@@ -503,6 +542,13 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AppUserRegistrationTokenColumn {
+                get {
+                    return this.columnAppUserRegistrationToken;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -579,6 +625,7 @@ namespace RalbeRio.Partner {
                 this.columnName = base.Columns["Name"];
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnBirthDate = base.Columns["BirthDate"];
+                this.columnAppUserRegistrationToken = base.Columns["AppUserRegistrationToken"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -603,6 +650,8 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columntimestamp);
                 this.columnBirthDate = new global::System.Data.DataColumn("BirthDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBirthDate);
+                this.columnAppUserRegistrationToken = new global::System.Data.DataColumn("AppUserRegistrationToken", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAppUserRegistrationToken);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -824,6 +873,21 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AppUserRegistrationToken {
+                get {
+                    try {
+                        return ((string)(this[this.tableContact.AppUserRegistrationTokenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AppUserRegistrationToken\' in table \'Contact\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContact.AppUserRegistrationTokenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAnonymizedNull() {
                 return this.IsNull(this.tableContact.AnonymizedColumn);
             }
@@ -911,6 +975,16 @@ namespace RalbeRio.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBirthDateNull() {
                 this[this.tableContact.BirthDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAppUserRegistrationTokenNull() {
+                return this.IsNull(this.tableContact.AppUserRegistrationTokenColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAppUserRegistrationTokenNull() {
+                this[this.tableContact.AppUserRegistrationTokenColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1483,6 +1557,8 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnPartnerId;
             
+            private global::System.Data.DataColumn columnTitle;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DepartmentContactDataTable() {
                 this.TableName = "DepartmentContact";
@@ -1539,6 +1615,13 @@ namespace RalbeRio.Partner {
             public global::System.Data.DataColumn PartnerIdColumn {
                 get {
                     return this.columnPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TitleColumn {
+                get {
+                    return this.columnTitle;
                 }
             }
             
@@ -1611,6 +1694,7 @@ namespace RalbeRio.Partner {
                 this.columnDepartmentId = base.Columns["DepartmentId"];
                 this.columnId = base.Columns["Id"];
                 this.columnPartnerId = base.Columns["PartnerId"];
+                this.columnTitle = base.Columns["Title"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1625,6 +1709,8 @@ namespace RalbeRio.Partner {
                 base.Columns.Add(this.columnId);
                 this.columnPartnerId = new global::System.Data.DataColumn("PartnerId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerId);
+                this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTitle);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnPartnerId,
                                 this.columnDepartmentId,
@@ -1760,6 +1846,21 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Title {
+                get {
+                    try {
+                        return ((string)(this[this.tableDepartmentContact.TitleColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Title\' in table \'DepartmentContact\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDepartmentContact.TitleColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAppUserRoleNull() {
                 return this.IsNull(this.tableDepartmentContact.AppUserRoleColumn);
             }
@@ -1767,6 +1868,16 @@ namespace RalbeRio.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAppUserRoleNull() {
                 this[this.tableDepartmentContact.AppUserRoleColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTitleNull() {
+                return this.IsNull(this.tableDepartmentContact.TitleColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTitleNull() {
+                this[this.tableDepartmentContact.TitleColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1810,6 +1921,8 @@ namespace RalbeRio.Partner {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LanguageDataTable() {
                 this.TableName = "Language";
@@ -1842,6 +1955,13 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1870,7 +1990,7 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LanguageRow FindById(int Id) {
+            public LanguageRow FindById(string Id) {
                 return ((LanguageRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -1890,17 +2010,17 @@ namespace RalbeRio.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -1972,13 +2092,38 @@ namespace RalbeRio.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableLanguage.IdColumn]));
+                    return ((string)(this[this.tableLanguage.IdColumn]));
                 }
                 set {
                     this[this.tableLanguage.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableLanguage.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Language\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLanguage.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableLanguage.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableLanguage.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2130,6 +2275,7 @@ namespace RalbeRio.Partner.ContactDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Channel";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2143,7 +2289,7 @@ namespace RalbeRio.Partner.ContactDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Channel";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Channel";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2281,6 +2427,7 @@ namespace RalbeRio.Partner.ContactDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("BirthDate", "BirthDate");
+            tableMapping.ColumnMappings.Add("AppUserRegistrationToken", "AppUserRegistrationToken");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -2289,7 +2436,7 @@ namespace RalbeRio.Partner.ContactDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Contact (Anonymized, AvatarId, FileAs, Gender, IsActiveAppUser, LanguageId, Name, BirthDate) VALUES (@Anonymized, @AvatarId, @FileAs, @Gender, @IsActiveAppUser, @LanguageId, @Name, @BirthDate); SELECT Anonymized, AvatarId, FileAs, Gender, Id, IsActiveAppUser, LanguageId, Name, timestamp, BirthDate FROM dbo.Contact WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Contact (Anonymized, AvatarId, FileAs, Gender, IsActiveAppUser, LanguageId, Name, BirthDate) VALUES (@Anonymized, @AvatarId, @FileAs, @Gender, @IsActiveAppUser, @LanguageId, @Name, @BirthDate); SELECT Anonymized, AvatarId, FileAs, Gender, Id, IsActiveAppUser, LanguageId, Name, timestamp, BirthDate, AppUserRegistrationToken FROM dbo.Contact WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Anonymized", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Anonymized", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2301,7 +2448,7 @@ namespace RalbeRio.Partner.ContactDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BirthDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BirthDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Contact SET Anonymized = @Anonymized, AvatarId = @AvatarId, FileAs = @FileAs, Gender = @Gender, IsActiveAppUser = @IsActiveAppUser, LanguageId = @LanguageId, Name = @Name, BirthDate = @BirthDate WHERE (Id = @Original_Id); SELECT Anonymized, AvatarId, FileAs, Gender, Id, IsActiveAppUser, LanguageId, Name, timestamp, BirthDate FROM dbo.Contact WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Contact SET Anonymized = @Anonymized, AvatarId = @AvatarId, FileAs = @FileAs, Gender = @Gender, IsActiveAppUser = @IsActiveAppUser, LanguageId = @LanguageId, Name = @Name, BirthDate = @BirthDate WHERE (Id = @Original_Id); SELECT Anonymized, AvatarId, FileAs, Gender, Id, IsActiveAppUser, LanguageId, Name, timestamp, BirthDate, AppUserRegistrationToken FROM dbo.Contact WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Anonymized", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Anonymized", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2324,7 +2471,7 @@ namespace RalbeRio.Partner.ContactDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Anonymized, AvatarId, FileAs, Gender, Id, IsActiveAppUser, LanguageId, Name, timestamp, BirthDate FROM dbo.Contact WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Anonymized, AvatarId, FileAs, Gender, Id, IsActiveAppUser, LanguageId, Name, timestamp, BirthDate, AppUserRegistrationToken FROM dbo.Contact WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2514,7 +2661,7 @@ namespace RalbeRio.Partner.ContactDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ChannelId, ContactId, Id, Value FROM dbo.ContactChannel WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT ChannelId, ContactId, Id, Value FROM dbo.ContactChannel WHERE (ContactId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
@@ -2696,8 +2843,9 @@ namespace RalbeRio.Partner.ContactDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Department";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Department WHERE (PartnerId = @PartnerId) ORDER BY Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
     }
@@ -2818,6 +2966,7 @@ namespace RalbeRio.Partner.ContactDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
+            tableMapping.ColumnMappings.Add("Title", "Title");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -2828,19 +2977,21 @@ namespace RalbeRio.Partner.ContactDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DepartmentContact (AppUserRole, ContactId, DepartmentId, PartnerId) VALUES (@AppUserRole, @ContactId, @DepartmentId, @PartnerId); SELECT AppUserRole, ContactId, DepartmentId, Id, PartnerId FROM dbo.DepartmentContact WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DepartmentContact (AppUserRole, ContactId, DepartmentId, PartnerId, Title) VALUES (@AppUserRole, @ContactId, @DepartmentId, @PartnerId, @Title); SELECT AppUserRole, ContactId, DepartmentId, Id, PartnerId, Title FROM dbo.DepartmentContact WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AppUserRole", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AppUserRole", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Title", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Title", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DepartmentContact SET AppUserRole = @AppUserRole, ContactId = @ContactId, DepartmentId = @DepartmentId, PartnerId = @PartnerId WHERE (PartnerId = @Original_PartnerId) AND (DepartmentId = @Original_DepartmentId) AND (ContactId = @Original_ContactId); SELECT AppUserRole, ContactId, DepartmentId, Id, PartnerId FROM dbo.DepartmentContact WHERE (PartnerId = @PartnerId) AND (DepartmentId = @DepartmentId) AND (ContactId = @ContactId)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DepartmentContact SET AppUserRole = @AppUserRole, ContactId = @ContactId, DepartmentId = @DepartmentId, PartnerId = @PartnerId, Title = @Title WHERE (PartnerId = @Original_PartnerId) AND (DepartmentId = @Original_DepartmentId) AND (ContactId = @Original_ContactId); SELECT AppUserRole, ContactId, DepartmentId, Id, PartnerId, Title FROM dbo.DepartmentContact WHERE (PartnerId = @PartnerId) AND (DepartmentId = @DepartmentId) AND (ContactId = @ContactId)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AppUserRole", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AppUserRole", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Title", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Title", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
@@ -2857,7 +3008,7 @@ namespace RalbeRio.Partner.ContactDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AppUserRole, ContactId, DepartmentId, Id, PartnerId FROM dbo.DepartmentContact WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT DC.AppUserRole, DC.ContactId, DC.DepartmentId, DC.Id, DC.PartnerId, DC.Title, P.Name AS PartnerName, D.Name AS DepartmentName FROM dbo.DepartmentContact DC LEFT OUTER JOIN dbo.[Partner] P ON P.Id = DC.PartnerId LEFT OUTER JOIN dbo.Department D ON D.PartnerId = DC.PartnerId AND D.Id = DC.DepartmentId WHERE (DC.ContactId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -3009,6 +3160,7 @@ namespace RalbeRio.Partner.ContactDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Language";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3022,7 +3174,7 @@ namespace RalbeRio.Partner.ContactDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Language";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Language";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

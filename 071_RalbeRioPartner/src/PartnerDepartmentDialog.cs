@@ -967,7 +967,7 @@ namespace RalbeRio.Partner
             // 
             // dataGridViewTextBoxColumn1
             // 
-            this.dataGridViewTextBoxColumn1.DataPropertyName = "Típus";
+            this.dataGridViewTextBoxColumn1.DataPropertyName = "ChannelId";
             this.dataGridViewTextBoxColumn1.DataSource = this.channelBindingSource;
             this.dataGridViewTextBoxColumn1.DisplayMember = "Name";
             this.dataGridViewTextBoxColumn1.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.Nothing;
@@ -981,7 +981,7 @@ namespace RalbeRio.Partner
             // értékDataGridViewTextBoxColumn
             // 
             this.értékDataGridViewTextBoxColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.értékDataGridViewTextBoxColumn.DataPropertyName = "Érték";
+            this.értékDataGridViewTextBoxColumn.DataPropertyName = "Value";
             this.értékDataGridViewTextBoxColumn.HeaderText = "Érték";
             this.értékDataGridViewTextBoxColumn.Name = "értékDataGridViewTextBoxColumn";
             // 

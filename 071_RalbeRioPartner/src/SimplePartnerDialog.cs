@@ -1594,7 +1594,7 @@ namespace RalbeRio.Partner
             // 
             // ClientNoIdColumn
             // 
-            this.ClientNoIdColumn.DataPropertyName = "Típus";
+            this.ClientNoIdColumn.DataPropertyName = "ClientNoId";
             this.ClientNoIdColumn.DataSource = this.clientNoBindingSource;
             this.ClientNoIdColumn.DisplayMember = "Name";
             this.ClientNoIdColumn.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.ComboBox;
@@ -1612,7 +1612,7 @@ namespace RalbeRio.Partner
             // 
             // ClientNoValueColumn
             // 
-            this.ClientNoValueColumn.DataPropertyName = "Érték";
+            this.ClientNoValueColumn.DataPropertyName = "Value";
             resources.ApplyResources(this.ClientNoValueColumn, "ClientNoValueColumn");
             this.ClientNoValueColumn.Name = "ClientNoValueColumn";
             this.ClientNoValueColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -1686,7 +1686,7 @@ namespace RalbeRio.Partner
             // 
             // DCChannelIdColumn
             // 
-            this.DCChannelIdColumn.DataPropertyName = "Típus";
+            this.DCChannelIdColumn.DataPropertyName = "ChannelId";
             this.DCChannelIdColumn.DataSource = this.channelBindingSource;
             this.DCChannelIdColumn.DisplayMember = "Name";
             this.DCChannelIdColumn.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.ComboBox;
@@ -1704,7 +1704,7 @@ namespace RalbeRio.Partner
             // 
             // DCValueColumn
             // 
-            this.DCValueColumn.DataPropertyName = "Érték";
+            this.DCValueColumn.DataPropertyName = "Value";
             resources.ApplyResources(this.DCValueColumn, "DCValueColumn");
             this.DCValueColumn.Name = "DCValueColumn";
             this.DCValueColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;

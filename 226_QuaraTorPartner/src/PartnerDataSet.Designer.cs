@@ -5211,6 +5211,8 @@ namespace QuaraTor.Partner {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ChannelDataTable() {
                 this.TableName = "Channel";
@@ -5246,6 +5248,13 @@ namespace QuaraTor.Partner {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -5310,6 +5319,7 @@ namespace QuaraTor.Partner {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5318,6 +5328,8 @@ namespace QuaraTor.Partner {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -5409,6 +5421,31 @@ namespace QuaraTor.Partner {
                 set {
                     this[this.tableChannel.NameColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableChannel.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'Channel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableChannel.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableChannel.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableChannel.ValueColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5698,6 +5735,8 @@ namespace QuaraTor.Partner {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CategoryDataTable() {
                 this.TableName = "Category";
@@ -5733,6 +5772,13 @@ namespace QuaraTor.Partner {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -5797,6 +5843,7 @@ namespace QuaraTor.Partner {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5805,6 +5852,8 @@ namespace QuaraTor.Partner {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -5898,6 +5947,31 @@ namespace QuaraTor.Partner {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableCategory.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'Category\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCategory.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableCategory.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableCategory.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -5943,6 +6017,8 @@ namespace QuaraTor.Partner {
             
             private global::System.Data.DataColumn columnIsDefault;
             
+            private global::System.Data.DataColumn columnValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PaymentDataTable() {
                 this.TableName = "Payment";
@@ -5985,6 +6061,13 @@ namespace QuaraTor.Partner {
             public global::System.Data.DataColumn IsDefaultColumn {
                 get {
                     return this.columnIsDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
                 }
             }
             
@@ -6051,6 +6134,7 @@ namespace QuaraTor.Partner {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
                 this.columnIsDefault = base.Columns["IsDefault"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6061,6 +6145,8 @@ namespace QuaraTor.Partner {
                 base.Columns.Add(this.columnName);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -6163,6 +6249,31 @@ namespace QuaraTor.Partner {
                 set {
                     this[this.tablePayment.IsDefaultColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tablePayment.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'Payment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePayment.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tablePayment.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tablePayment.ValueColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -10015,6 +10126,7 @@ namespace QuaraTor.Partner.PartnerDataSetTableAdapters {
             tableMapping.DataSetTable = "Channel";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -10032,7 +10144,7 @@ namespace QuaraTor.Partner.PartnerDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT c.Id, COALESCE(cl.Name, c.Name) AS Name FROM dbo.Channel c LEFT OUTER JOIN dbo.ChannelLocalization cl ON cl.ChannelId = c.Id AND cl.LanguageId = @LanguageId ORDER BY Name";
+            this._commandCollection[1].CommandText = "SELECT c.Id, c.Name, COALESCE(cl.Name, c.Name) AS Value FROM dbo.Channel c LEFT OUTER JOIN dbo.ChannelLocalization cl ON cl.ChannelId = c.Id AND cl.LanguageId = @LanguageId ORDER BY Value";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10400,6 +10512,7 @@ namespace QuaraTor.Partner.PartnerDataSetTableAdapters {
             tableMapping.DataSetTable = "Category";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -10418,7 +10531,7 @@ namespace QuaraTor.Partner.PartnerDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TableTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT c.Id, COALESCE(cl.Name, c.Name) AS Name FROM dbo.Category c LEFT OUTER JOIN dbo.CategoryLocalization cl ON cl.CategoryId = c.Id AND cl.LanguageId = @LanguageId WHERE (c.TableTypeId = @TableTypeId) ORDER BY Name";
+            this._commandCollection[1].CommandText = "SELECT c.Id, c.Name, COALESCE(cl.Name, c.Name) AS Value FROM dbo.Category c LEFT OUTER JOIN dbo.CategoryLocalization cl ON cl.CategoryId = c.Id AND cl.LanguageId = @LanguageId WHERE (c.TableTypeId = @TableTypeId) ORDER BY Value";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TableTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10596,6 +10709,7 @@ namespace QuaraTor.Partner.PartnerDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -10613,7 +10727,7 @@ namespace QuaraTor.Partner.PartnerDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT p.Id, COALESCE(pl.Name, p.Name) AS Name, p.IsDefault FROM dbo.Payment p LEFT OUTER JOIN dbo.PaymentLocalization pl ON pl.PaymentId = p.Id AND pl.LanguageId = @LanguageId ORDER BY Name";
+            this._commandCollection[1].CommandText = "SELECT p.Id, p.Name, COALESCE(pl.Name, p.Name) AS Value, p.IsDefault FROM dbo.Payment p LEFT OUTER JOIN dbo.PaymentLocalization pl ON pl.PaymentId = p.Id AND pl.LanguageId = @LanguageId ORDER BY Value";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -1096,6 +1096,8 @@ namespace RalbeRio.Partner.Browsers {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CountryDataTable() {
                 this.TableName = "Country";
@@ -1128,6 +1130,13 @@ namespace RalbeRio.Partner.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1156,7 +1165,7 @@ namespace RalbeRio.Partner.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CountryRow FindById(int Id) {
+            public CountryRow FindById(string Id) {
                 return ((CountryRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -1176,17 +1185,17 @@ namespace RalbeRio.Partner.Browsers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -1258,13 +1267,38 @@ namespace RalbeRio.Partner.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableCountry.IdColumn]));
+                    return ((string)(this[this.tableCountry.IdColumn]));
                 }
                 set {
                     this[this.tableCountry.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCountry.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Country\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCountry.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCountry.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCountry.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1319,6 +1353,12 @@ namespace RalbeRio.Partner.Browsers {
             private global::System.Data.DataColumn columnVoucherName;
             
             private global::System.Data.DataColumn columntimestamp;
+            
+            private global::System.Data.DataColumn columnDepartmentName;
+            
+            private global::System.Data.DataColumn columnGlobalId;
+            
+            private global::System.Data.DataColumn columnPostalAddress;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartnerDataTable() {
@@ -1394,6 +1434,27 @@ namespace RalbeRio.Partner.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentNameColumn {
+                get {
+                    return this.columnDepartmentName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GlobalIdColumn {
+                get {
+                    return this.columnGlobalId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostalAddressColumn {
+                get {
+                    return this.columnPostalAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1465,6 +1526,9 @@ namespace RalbeRio.Partner.Browsers {
                 this.columnPartnerName = base.Columns["PartnerName"];
                 this.columnVoucherName = base.Columns["VoucherName"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnDepartmentName = base.Columns["DepartmentName"];
+                this.columnGlobalId = base.Columns["GlobalId"];
+                this.columnPostalAddress = base.Columns["PostalAddress"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1483,6 +1547,12 @@ namespace RalbeRio.Partner.Browsers {
                 base.Columns.Add(this.columnVoucherName);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnDepartmentName = new global::System.Data.DataColumn("DepartmentName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartmentName);
+                this.columnGlobalId = new global::System.Data.DataColumn("GlobalId", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGlobalId);
+                this.columnPostalAddress = new global::System.Data.DataColumn("PostalAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostalAddress);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnPartnerId,
                                 this.columnDepartmentId}, true));
@@ -1651,6 +1721,51 @@ namespace RalbeRio.Partner.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DepartmentName {
+                get {
+                    try {
+                        return ((string)(this[this.tablePartner.DepartmentNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DepartmentName\' in table \'Partner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartner.DepartmentNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Guid GlobalId {
+                get {
+                    try {
+                        return ((global::System.Guid)(this[this.tablePartner.GlobalIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GlobalId\' in table \'Partner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartner.GlobalIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PostalAddress {
+                get {
+                    try {
+                        return ((string)(this[this.tablePartner.PostalAddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostalAddress\' in table \'Partner\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartner.PostalAddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tablePartner.AvatarIdColumn);
             }
@@ -1688,6 +1803,36 @@ namespace RalbeRio.Partner.Browsers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tablePartner.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepartmentNameNull() {
+                return this.IsNull(this.tablePartner.DepartmentNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepartmentNameNull() {
+                this[this.tablePartner.DepartmentNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGlobalIdNull() {
+                return this.IsNull(this.tablePartner.GlobalIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGlobalIdNull() {
+                this[this.tablePartner.GlobalIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPostalAddressNull() {
+                return this.IsNull(this.tablePartner.PostalAddressColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPostalAddressNull() {
+                this[this.tablePartner.PostalAddressColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3904,6 +4049,7 @@ namespace RalbeRio.Partner.Browsers.ComplexPartnerBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Country";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -3917,7 +4063,7 @@ namespace RalbeRio.Partner.Browsers.ComplexPartnerBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Country";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Country ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -4052,6 +4198,9 @@ namespace RalbeRio.Partner.Browsers.ComplexPartnerBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
             tableMapping.ColumnMappings.Add("VoucherName", "VoucherName");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("DepartmentName", "DepartmentName");
+            tableMapping.ColumnMappings.Add("GlobalId", "GlobalId");
+            tableMapping.ColumnMappings.Add("PostalAddress", "PostalAddress");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4065,7 +4214,7 @@ namespace RalbeRio.Partner.Browsers.ComplexPartnerBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) P.AvatarId, D.Id AS DepartmentId, P.Id, P.Id AS PartnerId, P.Name AS PartnerName, D.VoucherName, P.[timestamp], PCN.Value AS ClientNoValue, D.RealAddress AS Address, D.RealCountryId AS CountryId FROM dbo.[Partner] P INNER JOIN dbo.Department D ON D.PartnerId = P.Id AND D.Id = 1 LEFT OUTER JOIN dbo.PartnerClientNo PCN ON PCN.PartnerId = P.Id AND PCN.ClientNoId = @ClientNoType WHERE ((@CategoryFilter = 0) OR EXISTS (SELECT NULL FROM dbo.AvatarCategory AC WHERE AC.AvatarId = P.AvatarId AND AC.CategoryId = @CategoryFilter)) AND ((@NameFilterValue IS NULL) OR (P.Name LIKE @NameFilterValue)) AND ((@ClientNoFilterValue IS NULL) OR (PCN.Value LIKE @ClientNoFilterValue)) AND ((@CountryFilter IS NULL) OR (D.RealCountryId = @CountryFilter)) AND ((@AddressFilterValue IS NULL) OR (D.RealAddress LIKE @AddressFilterValue)) AND ((@InactiveFilter = 2) OR (P.Inactive = @InactiveFilter)) AND ((@ActiveForbidden = 0) OR EXISTS (SELECT NULL FROM dbo.PartnerForbiddenAction PFA WHERE PFA.PartnerId = P.Id AND ((@ForbiddenActionIdFilter IS NULL) OR (PFA.ActionId = @ForbiddenActionIdFilter)) AND ((@ForbiddenActionDateFilter IS NULL) OR ((PFA.ValidFrom <= @ForbiddenActionDateFilter) AND ((PFA.ValidUntil IS NULL) OR (PFA.ValidUntil >= @ForbiddenActionDateFilter)))))) AND ((@SimplePartnerMode = 0) OR (P.Inactive = 0)) AND ((@AnonymizedFilter = 1) OR (P.Anonymized = 0)) ORDER BY P.Name";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) P.AvatarId, D.Id AS DepartmentId, P.Id, P.Id AS PartnerId, P.Name AS PartnerName, D.VoucherName, P.[timestamp], PCN.Value AS ClientNoValue, D.RealAddress AS Address, D.RealCountryId AS CountryId, D.Name AS DepartmentName, P.GlobalId, D.PostAddress AS PostalAddress FROM dbo.[Partner] P INNER JOIN dbo.Department D ON D.PartnerId = P.Id AND D.Id = 1 LEFT OUTER JOIN dbo.PartnerClientNo PCN ON PCN.PartnerId = P.Id AND PCN.ClientNoId = @ClientNoType WHERE ((@CategoryFilter = 0) OR EXISTS (SELECT NULL FROM dbo.AvatarCategory AC WHERE AC.AvatarId = P.AvatarId AND AC.CategoryId = @CategoryFilter)) AND ((@NameFilterValue IS NULL) OR (P.Name LIKE @NameFilterValue)) AND ((@ClientNoFilterValue IS NULL) OR (PCN.Value LIKE @ClientNoFilterValue)) AND ((@CountryFilter IS NULL) OR (D.RealCountryId = @CountryFilter)) AND ((@AddressFilterValue IS NULL) OR (D.RealAddress LIKE @AddressFilterValue)) AND ((@InactiveFilter = 2) OR (P.Inactive = @InactiveFilter)) AND ((@ActiveForbidden = 0) OR EXISTS (SELECT NULL FROM dbo.PartnerForbiddenAction PFA WHERE PFA.PartnerId = P.Id AND ((@ForbiddenActionIdFilter IS NULL) OR (PFA.ActionId = @ForbiddenActionIdFilter)) AND ((@ForbiddenActionDateFilter IS NULL) OR ((PFA.ValidFrom <= @ForbiddenActionDateFilter) AND ((PFA.ValidUntil IS NULL) OR (PFA.ValidUntil >= @ForbiddenActionDateFilter)))))) AND ((@SimplePartnerMode = 0) OR (P.Inactive = 0)) AND ((@AnonymizedFilter = 1) OR (P.Anonymized = 0)) ORDER BY P.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -639,7 +639,7 @@ namespace RalbeRio.Partner.Browsers.ContactBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Channel";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Channel ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -770,8 +770,16 @@ namespace RalbeRio.Partner.Browsers.ContactBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Contact";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) C.Id, C.Id AS ContactId, C.Name AS ContactName, C.AvatarId, C.[timestamp] AS ContactTimeStamp, (SELECT TOP (1) CC.Value FROM dbo.ContactChannel CC WHERE CC.ContactId = C.Id AND ((@ChannelType = 0) OR (CC.ChannelId = @ChannelType)) ORDER BY CC.Id) AS ContactChannelValue, C.FileAs, C.BirthDate, L.Name AS LanguageName, C.IsActiveAppUser, C.AppUserRegistrationToken FROM dbo.Contact C LEFT OUTER JOIN dbo.Language L ON L.Id = C.LanguageId WHERE ((@ChannelType = 0) OR EXISTS (SELECT NULL FROM dbo.ContactChannel CC WHERE CC.ContactId = C.Id AND CC.ChannelId = @ChannelType AND ((@ChannelFilterValue IS NULL) OR (CC.Value LIKE @ChannelFilterValue)))) AND ((@NameFilterValue IS NULL) OR (C.Name LIKE @NameFilterValue)) AND ((@AnonymizedFilter = 1) OR (C.Anonymized = 0)) AND ((@PartnerId = 0) OR EXISTS (SELECT NULL FROM dbo.DepartmentContact DC WHERE DC.ContactId = C.Id AND DC.PartnerId = @PartnerId)) AND (ISNULL(C.AppUserRegistrationToken, N'') LIKE @AppUserRegistrationToken) AND ((@IsActiveAppUser = -1) OR (C.IsActiveAppUser = @IsActiveAppUser)) ORDER BY C.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NameFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelFilterValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AnonymizedFilter", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AppUserRegistrationToken", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsActiveAppUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
     }

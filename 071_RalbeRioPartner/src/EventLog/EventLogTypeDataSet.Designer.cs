@@ -75,6 +75,8 @@ namespace RalbeRio.Partner.EventLog {
             
             private global::System.Data.DataColumn columnUtilizationType;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EventLogTypeDataTable() {
                 this.TableName = "EventLogType";
@@ -110,6 +112,13 @@ namespace RalbeRio.Partner.EventLog {
             public global::System.Data.DataColumn UtilizationTypeColumn {
                 get {
                     return this.columnUtilizationType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -174,6 +183,7 @@ namespace RalbeRio.Partner.EventLog {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnUtilizationType = base.Columns["UtilizationType"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -182,6 +192,8 @@ namespace RalbeRio.Partner.EventLog {
                 base.Columns.Add(this.columnId);
                 this.columnUtilizationType = new global::System.Data.DataColumn("UtilizationType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUtilizationType);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -283,6 +295,21 @@ namespace RalbeRio.Partner.EventLog {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableEventLogType.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'EventLogType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEventLogType.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUtilizationTypeNull() {
                 return this.IsNull(this.tableEventLogType.UtilizationTypeColumn);
             }
@@ -290,6 +317,16 @@ namespace RalbeRio.Partner.EventLog {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUtilizationTypeNull() {
                 this[this.tableEventLogType.UtilizationTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableEventLogType.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableEventLogType.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -442,6 +479,7 @@ namespace RalbeRio.Partner.EventLog.EventLogTypeDataSetTableAdapters {
             tableMapping.DataSetTable = "EventLogType";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("UtilizationType", "UtilizationType");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -450,14 +488,16 @@ namespace RalbeRio.Partner.EventLog.EventLogTypeDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.EventLogType (UtilizationType) VALUES (@UtilizationType); SELECT Id, UtilizationType FROM dbo.EventLogType WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.EventLogType (UtilizationType, Name) VALUES (@UtilizationType, @Name); SELECT Id, UtilizationType, Name FROM dbo.EventLogType WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UtilizationType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UtilizationType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.EventLogType SET UtilizationType = @UtilizationType WHERE (Id = @Original_Id); SELECT Id, UtilizationType FROM dbo.EventLogType WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.EventLogType SET UtilizationType = @UtilizationType, Name = @Name WHERE (Id = @Original_Id); SELECT Id, UtilizationType, Name FROM dbo.EventLogType WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UtilizationType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UtilizationType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -471,7 +511,7 @@ namespace RalbeRio.Partner.EventLog.EventLogTypeDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, UtilizationType FROM dbo.EventLogType";
+            this._commandCollection[0].CommandText = "SELECT Id, UtilizationType, Name FROM dbo.EventLogType";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

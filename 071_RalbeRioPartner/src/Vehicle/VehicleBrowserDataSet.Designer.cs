@@ -361,6 +361,12 @@ namespace RalbeRio.Partner.Vehicle {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnLoadable;
+            
+            private global::System.Data.DataColumn columnPayload;
+            
+            private global::System.Data.DataColumn columnMaxCombinationMass;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VehicleDataTable() {
                 this.TableName = "Vehicle";
@@ -389,6 +395,27 @@ namespace RalbeRio.Partner.Vehicle {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LoadableColumn {
+                get {
+                    return this.columnLoadable;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PayloadColumn {
+                get {
+                    return this.columnPayload;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MaxCombinationMassColumn {
+                get {
+                    return this.columnMaxCombinationMass;
                 }
             }
             
@@ -441,12 +468,21 @@ namespace RalbeRio.Partner.Vehicle {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnLoadable = base.Columns["Loadable"];
+                this.columnPayload = base.Columns["Payload"];
+                this.columnMaxCombinationMass = base.Columns["MaxCombinationMass"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnLoadable = new global::System.Data.DataColumn("Loadable", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLoadable);
+                this.columnPayload = new global::System.Data.DataColumn("Payload", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPayload);
+                this.columnMaxCombinationMass = new global::System.Data.DataColumn("MaxCombinationMass", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaxCombinationMass);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -530,6 +566,81 @@ namespace RalbeRio.Partner.Vehicle {
                 set {
                     this[this.tableVehicle.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Loadable {
+                get {
+                    try {
+                        return ((bool)(this[this.tableVehicle.LoadableColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Loadable\' in table \'Vehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVehicle.LoadableColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Payload {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableVehicle.PayloadColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Payload\' in table \'Vehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVehicle.PayloadColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal MaxCombinationMass {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableVehicle.MaxCombinationMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MaxCombinationMass\' in table \'Vehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVehicle.MaxCombinationMassColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLoadableNull() {
+                return this.IsNull(this.tableVehicle.LoadableColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLoadableNull() {
+                this[this.tableVehicle.LoadableColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPayloadNull() {
+                return this.IsNull(this.tableVehicle.PayloadColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPayloadNull() {
+                this[this.tableVehicle.PayloadColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMaxCombinationMassNull() {
+                return this.IsNull(this.tableVehicle.MaxCombinationMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMaxCombinationMassNull() {
+                this[this.tableVehicle.MaxCombinationMassColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1025,6 +1136,9 @@ namespace RalbeRio.Partner.Vehicle.VehicleBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Vehicle";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Loadable", "Loadable");
+            tableMapping.ColumnMappings.Add("Payload", "Payload");
+            tableMapping.ColumnMappings.Add("MaxCombinationMass", "MaxCombinationMass");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1038,8 +1152,10 @@ namespace RalbeRio.Partner.Vehicle.VehicleBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Vehicle";
+            this._commandCollection[0].CommandText = "SELECT Id, AvatarId, Country, PlateNumber, VehicleType, UnladenMass, MaxPermissibleMass, MeasuredMass, MeasureDate, [timestamp], Loadable, Payload, MaxCombinationMass FROM dbo.Vehicle WHERE ((@VehicleType = 0) OR (VehicleType = @VehicleType)) AND (PlateNumber LIKE @PlateNumber) ORDER BY Country, PlateNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VehicleType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PlateNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
     }
@@ -1169,8 +1285,10 @@ namespace RalbeRio.Partner.Vehicle.VehicleBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.VehiclePartner";
+            this._commandCollection[0].CommandText = "SELECT VP.Id, VP.VehicleId, VP.PartnerId, VP.PartnerTypeId, P.Name AS PartnerName FROM dbo.VehiclePartner VP INNER JOIN dbo.[Partner] P ON P.Id = VP.PartnerId WHERE (VP.VehicleId = @VehicleId) AND ((@PartnerTypeId = 0) OR (VP.PartnerTypeId = @PartnerTypeId)) ORDER BY P.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VehicleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
     }

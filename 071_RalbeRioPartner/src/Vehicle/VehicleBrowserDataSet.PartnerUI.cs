@@ -468,7 +468,7 @@ namespace RalbeRio.Partner.Vehicle.VehicleBrowserDataSetTableAdapters {
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
             command.CommandType = global::System.Data.CommandType.Text;
-            command.CommandText = "SELECT Id, AvatarId, Country, PlateNumber, VehicleType, UnladenMass, MaxPermissibleMass, MeasuredMass, MeasureDate, [timestamp] FROM dbo.Vehicle WHERE ((@VehicleType = 0) OR (VehicleType = @VehicleType)) AND (PlateNumber LIKE @PlateNumber) ORDER BY Country, PlateNumber";
+            command.CommandText = "SELECT Id, AvatarId, Country, PlateNumber, VehicleType, UnladenMass, MaxPermissibleMass, MeasuredMass, MeasureDate, [timestamp], Loadable, Payload, MaxCombinationMass FROM dbo.Vehicle WHERE ((@VehicleType = 0) OR (VehicleType = @VehicleType)) AND (PlateNumber LIKE @PlateNumber) ORDER BY Country, PlateNumber";
             command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VehicleType", global::System.Data.SqlDbType.Int)).Value = VehicleType;
             command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PlateNumber", global::System.Data.SqlDbType.NVarChar)).Value = ((object)PlateNumber) ?? global::System.DBNull.Value;
             this.Adapter.SelectCommand = command;
