@@ -308,6 +308,8 @@ namespace RalbeRio.Registrar {
             
             private global::System.Data.DataColumn columnProjectName;
             
+            private global::System.Data.DataColumn columnPayableFileId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RegistrarBrowserDataTable() {
                 this.TableName = "RegistrarBrowser";
@@ -501,6 +503,13 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PayableFileIdColumn {
+                get {
+                    return this.columnPayableFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -529,7 +538,7 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RegistrarBrowserRow AddRegistrarBrowserRow(int Id, int RegistrarFileId, string FileName, int Direction, int TaxYearId, global::System.DateTime RegistrarTime, int OrdinalNumber, string Reference, string ReferNr, string Subject, int RegistrarPartnerId, string PartnerName, int ProjectId, string Note, bool IsIgnored, bool IsArranged, int Status, global::System.DateTime DeadLine, global::System.DateTime ArrangeDate, int AvatarId, string Identifier, byte[] timestamp, bool Selected, string ProjectName) {
+            public RegistrarBrowserRow AddRegistrarBrowserRow(int Id, int RegistrarFileId, string FileName, int Direction, int TaxYearId, global::System.DateTime RegistrarTime, int OrdinalNumber, string Reference, string ReferNr, string Subject, int RegistrarPartnerId, string PartnerName, int ProjectId, string Note, bool IsIgnored, bool IsArranged, int Status, global::System.DateTime DeadLine, global::System.DateTime ArrangeDate, int AvatarId, string Identifier, byte[] timestamp, bool Selected, string ProjectName, int PayableFileId) {
                 RegistrarBrowserRow rowRegistrarBrowserRow = ((RegistrarBrowserRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -555,7 +564,8 @@ namespace RalbeRio.Registrar {
                         Identifier,
                         timestamp,
                         Selected,
-                        ProjectName};
+                        ProjectName,
+                        PayableFileId};
                 rowRegistrarBrowserRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowRegistrarBrowserRow);
                 return rowRegistrarBrowserRow;
@@ -605,6 +615,7 @@ namespace RalbeRio.Registrar {
                 this.columntimestamp = base.Columns["timestamp"];
                 this.columnSelected = base.Columns["Selected"];
                 this.columnProjectName = base.Columns["ProjectName"];
+                this.columnPayableFileId = base.Columns["PayableFileId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -657,6 +668,8 @@ namespace RalbeRio.Registrar {
                 base.Columns.Add(this.columnSelected);
                 this.columnProjectName = new global::System.Data.DataColumn("ProjectName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProjectName);
+                this.columnPayableFileId = new global::System.Data.DataColumn("PayableFileId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPayableFileId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1048,6 +1061,21 @@ namespace RalbeRio.Registrar {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PayableFileId {
+                get {
+                    try {
+                        return ((int)(this[this.tableRegistrarBrowser.PayableFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PayableFileId\' in table \'RegistrarBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRegistrarBrowser.PayableFileIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFileNameNull() {
                 return this.IsNull(this.tableRegistrarBrowser.FileNameColumn);
             }
@@ -1175,6 +1203,16 @@ namespace RalbeRio.Registrar {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectNameNull() {
                 this[this.tableRegistrarBrowser.ProjectNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPayableFileIdNull() {
+                return this.IsNull(this.tableRegistrarBrowser.PayableFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPayableFileIdNull() {
+                this[this.tableRegistrarBrowser.PayableFileIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -4549,6 +4587,7 @@ namespace RalbeRio.Registrar.RegistrarDraftBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("Selected", "Selected");
             tableMapping.ColumnMappings.Add("ProjectName", "ProjectName");
+            tableMapping.ColumnMappings.Add("PayableFileId", "PayableFileId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -4562,7 +4601,7 @@ namespace RalbeRio.Registrar.RegistrarDraftBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) r.Id, r.RegistrarFileId, f.Name AS FileName, f.Direction, f.TaxYearId, r.RegistrarTime, r.OrdinalNumber, r.Reference, r.ReferNr, r.Subject, r.RegistrarPartnerId, p.Name AS PartnerName, r.ProjectId, pr.Name AS ProjectName, r.Note, r.IsIgnored, r.IsArranged, CASE WHEN r.IsIgnored = 1 THEN 3 WHEN r.IsArranged = 1 THEN 2 WHEN t.DeadLine IS NOT NULL THEN 1 ELSE 0 END AS Status, t.DeadLine, r.ArrangeDate, r.AvatarId, f.VoucherSign + CAST(r.OrdinalNumber AS nvarchar(20)) AS Identifier, r.[timestamp], CAST(0 AS bit) AS Selected FROM dbo.Registrar r INNER JOIN dbo.RegistrarFile f ON f.Id = r.RegistrarFileId LEFT OUTER JOIN dbo.Partner p ON p.Id = r.RegistrarPartnerId LEFT OUTER JOIN dbo.Project pr ON pr.Id = r.ProjectId OUTER APPLY (SELECT MIN(rt.DeadLine) AS DeadLine FROM dbo.RegistrarTask rt WHERE rt.RegistrarId = r.Id) t WHERE (f.IsDraft = 1) AND ((@RegistrarFileId = 0) OR (r.RegistrarFileId = @RegistrarFileId)) AND ((@Id = 0) OR (r.Id = @Id)) AND ((@FromDate IS NULL) OR (r.RegistrarTime >= @FromDate)) AND ((@ToDate IS NULL) OR (r.RegistrarTime <= @ToDate)) AND ((@PartnerId = 0) OR (r.RegistrarPartnerId = @PartnerId)) AND (ISNULL(r.Subject, '') LIKE @Subject) AND (ISNULL(r.ReferNr, '') LIKE @ReferNr) AND ((ISNULL(@CollocationId, 0) = 0) OR EXISTS (SELECT 1 FROM dbo.RegistrarCollocationRegistrar c WHERE c.RegistrarId = r.Id AND c.RegistrarCollocationId = @CollocationId)) AND ((ISNULL(@KeyWordId, 0) = 0) OR EXISTS (SELECT 1 FROM dbo.RegistrarKeyWord k WHERE k.RegistrarId = r.Id AND k.KeyWordId = @KeyWordId)) ORDER BY r.OrdinalNumber DESC";
+            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) r.Id, r.RegistrarFileId, f.Name AS FileName, f.Direction, f.TaxYearId, f.PayableFileId, r.RegistrarTime, r.OrdinalNumber, r.Reference, r.ReferNr, r.Subject, r.RegistrarPartnerId, p.Name AS PartnerName, r.ProjectId, pr.Name AS ProjectName, r.Note, r.IsIgnored, r.IsArranged, CASE WHEN r.IsIgnored = 1 THEN 3 WHEN r.IsArranged = 1 THEN 2 WHEN t.DeadLine IS NOT NULL THEN 1 ELSE 0 END AS Status, t.DeadLine, r.ArrangeDate, r.AvatarId, f.VoucherSign + CAST(r.OrdinalNumber AS nvarchar(20)) AS Identifier, r.[timestamp], CAST(0 AS bit) AS Selected FROM dbo.Registrar r INNER JOIN dbo.RegistrarFile f ON f.Id = r.RegistrarFileId LEFT OUTER JOIN dbo.Partner p ON p.Id = r.RegistrarPartnerId LEFT OUTER JOIN dbo.Project pr ON pr.Id = r.ProjectId OUTER APPLY (SELECT MIN(rt.DeadLine) AS DeadLine FROM dbo.RegistrarTask rt WHERE rt.RegistrarId = r.Id) t WHERE (f.IsDraft = 1) AND ((@RegistrarFileId = 0) OR (r.RegistrarFileId = @RegistrarFileId)) AND ((@Id = 0) OR (r.Id = @Id)) AND ((@FromDate IS NULL) OR (r.RegistrarTime >= @FromDate)) AND ((@ToDate IS NULL) OR (r.RegistrarTime <= @ToDate)) AND ((@PartnerId = 0) OR (r.RegistrarPartnerId = @PartnerId)) AND (ISNULL(r.Subject, '') LIKE @Subject) AND (ISNULL(r.ReferNr, '') LIKE @ReferNr) AND ((ISNULL(@CollocationId, 0) = 0) OR EXISTS (SELECT 1 FROM dbo.RegistrarCollocationRegistrar c WHERE c.RegistrarId = r.Id AND c.RegistrarCollocationId = @CollocationId)) AND ((ISNULL(@KeyWordId, 0) = 0) OR EXISTS (SELECT 1 FROM dbo.RegistrarKeyWord k WHERE k.RegistrarId = r.Id AND k.KeyWordId = @KeyWordId)) ORDER BY r.OrdinalNumber DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4576,7 +4615,7 @@ namespace RalbeRio.Registrar.RegistrarDraftBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@KeyWordId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT r.Id, r.RegistrarFileId, f.Name AS FileName, f.Direction, f.TaxYearId, r.RegistrarTime, r.OrdinalNumber, r.Reference, r.ReferNr, r.Subject, r.RegistrarPartnerId, p.Name AS PartnerName, r.ProjectId, pr.Name AS ProjectName, r.Note, r.IsIgnored, r.IsArranged, CASE WHEN r.IsIgnored = 1 THEN 3 WHEN r.IsArranged = 1 THEN 2 WHEN t.DeadLine IS NOT NULL THEN 1 ELSE 0 END AS Status, t.DeadLine, r.ArrangeDate, r.AvatarId, f.VoucherSign + CAST(r.OrdinalNumber AS nvarchar(20)) AS Identifier, r.[timestamp], CAST(0 AS bit) AS Selected FROM dbo.Registrar r INNER JOIN dbo.RegistrarFile f ON f.Id = r.RegistrarFileId LEFT OUTER JOIN dbo.Partner p ON p.Id = r.RegistrarPartnerId LEFT OUTER JOIN dbo.Project pr ON pr.Id = r.ProjectId OUTER APPLY (SELECT MIN(rt.DeadLine) AS DeadLine FROM dbo.RegistrarTask rt WHERE rt.RegistrarId = r.Id) t WHERE (f.IsDraft = 1) ORDER BY r.OrdinalNumber DESC";
+            this._commandCollection[1].CommandText = "SELECT r.Id, r.RegistrarFileId, f.Name AS FileName, f.Direction, f.TaxYearId, f.PayableFileId, r.RegistrarTime, r.OrdinalNumber, r.Reference, r.ReferNr, r.Subject, r.RegistrarPartnerId, p.Name AS PartnerName, r.ProjectId, pr.Name AS ProjectName, r.Note, r.IsIgnored, r.IsArranged, CASE WHEN r.IsIgnored = 1 THEN 3 WHEN r.IsArranged = 1 THEN 2 WHEN t.DeadLine IS NOT NULL THEN 1 ELSE 0 END AS Status, t.DeadLine, r.ArrangeDate, r.AvatarId, f.VoucherSign + CAST(r.OrdinalNumber AS nvarchar(20)) AS Identifier, r.[timestamp], CAST(0 AS bit) AS Selected FROM dbo.Registrar r INNER JOIN dbo.RegistrarFile f ON f.Id = r.RegistrarFileId LEFT OUTER JOIN dbo.Partner p ON p.Id = r.RegistrarPartnerId LEFT OUTER JOIN dbo.Project pr ON pr.Id = r.ProjectId OUTER APPLY (SELECT MIN(rt.DeadLine) AS DeadLine FROM dbo.RegistrarTask rt WHERE rt.RegistrarId = r.Id) t WHERE (f.IsDraft = 1) ORDER BY r.OrdinalNumber DESC";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -766,6 +766,10 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnFax;
             
+            private global::System.Data.DataColumn columnFromDeadLine;
+            
+            private global::System.Data.DataColumn columnToDeadLine;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetDataTable() {
                 this.TableName = "Worksheet";
@@ -1056,6 +1060,20 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FromDeadLineColumn {
+                get {
+                    return this.columnFromDeadLine;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ToDeadLineColumn {
+                get {
+                    return this.columnToDeadLine;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1084,7 +1102,7 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorksheetRow AddWorksheetRow(int ProjectId, int WorksheetFileId, int WorksheetLetterParamId, int WorksheetWorkerId, int TypeId, int OrdinalNumber, string VoucherNum, bool IsDeleted, bool IsClosed, bool Locked, bool ExternalMaintained, bool ShowPricesOnPrint, int AvatarId, int WorksheetTypeId, global::System.DateTime AnnouncingDate, global::System.DateTime PlannedStartsAt, string Description, byte[] timestamp, global::System.DateTime PlannedEndsAt, int InvoiceAvatarId, global::System.DateTime InvoiceDate, string InvoiceVoucherNum, string Subject, int LockingAPIUserId, int WorkRequestId, int WorksheetType, int TargetCountryId, int DepartmentId, string DepartmentName, string TargetZipCode, string TargetCity, string TargetStreet, string Phone, string Email, int ContactId, string Fax) {
+            public WorksheetRow AddWorksheetRow(int ProjectId, int WorksheetFileId, int WorksheetLetterParamId, int WorksheetWorkerId, int TypeId, int OrdinalNumber, string VoucherNum, bool IsDeleted, bool IsClosed, bool Locked, bool ExternalMaintained, bool ShowPricesOnPrint, int AvatarId, int WorksheetTypeId, global::System.DateTime AnnouncingDate, global::System.DateTime PlannedStartsAt, string Description, byte[] timestamp, global::System.DateTime PlannedEndsAt, int InvoiceAvatarId, global::System.DateTime InvoiceDate, string InvoiceVoucherNum, string Subject, int LockingAPIUserId, int WorkRequestId, int WorksheetType, int TargetCountryId, int DepartmentId, string DepartmentName, string TargetZipCode, string TargetCity, string TargetStreet, string Phone, string Email, int ContactId, string Fax, global::System.DateTime FromDeadLine, global::System.DateTime ToDeadLine) {
                 WorksheetRow rowWorksheetRow = ((WorksheetRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -1123,7 +1141,9 @@ namespace RalbeRio.Worksheet {
                         Phone,
                         Email,
                         ContactId,
-                        Fax};
+                        Fax,
+                        FromDeadLine,
+                        ToDeadLine};
                 rowWorksheetRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWorksheetRow);
                 return rowWorksheetRow;
@@ -1186,6 +1206,8 @@ namespace RalbeRio.Worksheet {
                 this.columnEmail = base.Columns["Email"];
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnFax = base.Columns["Fax"];
+                this.columnFromDeadLine = base.Columns["FromDeadLine"];
+                this.columnToDeadLine = base.Columns["ToDeadLine"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1264,6 +1286,10 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnContactId);
                 this.columnFax = new global::System.Data.DataColumn("Fax", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFax);
+                this.columnFromDeadLine = new global::System.Data.DataColumn("FromDeadLine", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFromDeadLine);
+                this.columnToDeadLine = new global::System.Data.DataColumn("ToDeadLine", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnToDeadLine);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1783,6 +1809,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnDefaultIsToBill;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetAccountTypeDataTable() {
                 this.TableName = "WorksheetAccountType";
@@ -1835,6 +1863,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1863,12 +1898,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorksheetAccountTypeRow AddWorksheetAccountTypeRow(decimal DefaultPercent, bool DefaultIsToBill) {
+            public WorksheetAccountTypeRow AddWorksheetAccountTypeRow(decimal DefaultPercent, bool DefaultIsToBill, string Name) {
                 WorksheetAccountTypeRow rowWorksheetAccountTypeRow = ((WorksheetAccountTypeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
                         DefaultPercent,
-                        DefaultIsToBill};
+                        DefaultIsToBill,
+                        Name};
                 rowWorksheetAccountTypeRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWorksheetAccountTypeRow);
                 return rowWorksheetAccountTypeRow;
@@ -1897,6 +1933,7 @@ namespace RalbeRio.Worksheet {
                 this.columnId = base.Columns["Id"];
                 this.columnDefaultPercent = base.Columns["DefaultPercent"];
                 this.columnDefaultIsToBill = base.Columns["DefaultIsToBill"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1907,6 +1944,8 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnDefaultPercent);
                 this.columnDefaultIsToBill = new global::System.Data.DataColumn("DefaultIsToBill", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDefaultIsToBill);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1977,6 +2016,14 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnWorksheetId;
+            
+            private global::System.Data.DataColumn columnAmount;
+            
+            private global::System.Data.DataColumn columnFileName;
+            
+            private global::System.Data.DataColumn columnPaymentDate;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetAcquittanceDataTable() {
                 this.TableName = "WorksheetAcquittance";
@@ -2011,6 +2058,34 @@ namespace RalbeRio.Worksheet {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WorksheetIdColumn {
+                get {
+                    return this.columnWorksheetId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmountColumn {
+                get {
+                    return this.columnAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FileNameColumn {
+                get {
+                    return this.columnFileName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PaymentDateColumn {
+                get {
+                    return this.columnPaymentDate;
                 }
             }
             
@@ -2073,12 +2148,24 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnWorksheetId = base.Columns["WorksheetId"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnFileName = base.Columns["FileName"];
+                this.columnPaymentDate = base.Columns["PaymentDate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnWorksheetId = new global::System.Data.DataColumn("WorksheetId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWorksheetId);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+                this.columnFileName = new global::System.Data.DataColumn("FileName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFileName);
+                this.columnPaymentDate = new global::System.Data.DataColumn("PaymentDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3281,6 +3368,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnRate;
             
+            private global::System.Data.DataColumn columnShortName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxDataTable() {
                 this.TableName = "Tax";
@@ -3326,6 +3415,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShortNameColumn {
+                get {
+                    return this.columnShortName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3354,11 +3450,12 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxRow AddTaxRow(decimal Rate) {
+            public TaxRow AddTaxRow(decimal Rate, string ShortName) {
                 TaxRow rowTaxRow = ((TaxRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
-                        Rate};
+                        Rate,
+                        ShortName};
                 rowTaxRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowTaxRow);
                 return rowTaxRow;
@@ -3386,6 +3483,7 @@ namespace RalbeRio.Worksheet {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnRate = base.Columns["Rate"];
+                this.columnShortName = base.Columns["ShortName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3394,6 +3492,8 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnId);
                 this.columnRate = new global::System.Data.DataColumn("Rate", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRate);
+                this.columnShortName = new global::System.Data.DataColumn("ShortName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShortName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4409,6 +4509,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetLetterParamDataTable() {
                 this.TableName = "WorksheetLetterParam";
@@ -4443,6 +4545,13 @@ namespace RalbeRio.Worksheet {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -4505,12 +4614,15 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6857,6 +6969,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CountryDataTable() {
                 this.TableName = "Country";
@@ -6895,6 +7009,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -6923,10 +7044,11 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CountryRow AddCountryRow(string Id) {
+            public CountryRow AddCountryRow(string Id, string Name) {
                 CountryRow rowCountryRow = ((CountryRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        Id};
+                        Id,
+                        Name};
                 rowCountryRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowCountryRow);
                 return rowCountryRow;
@@ -6953,12 +7075,15 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -7422,6 +7547,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PropertyDataTable() {
                 this.TableName = "Property";
@@ -7456,6 +7583,13 @@ namespace RalbeRio.Worksheet {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -7518,12 +7652,15 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -9412,6 +9549,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetAdditionalDataDataTable() {
                 this.TableName = "WorksheetAdditionalData";
@@ -9446,6 +9585,13 @@ namespace RalbeRio.Worksheet {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -9508,12 +9654,15 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -9586,6 +9735,10 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnWorksheetId;
             
+            private global::System.Data.DataColumn columnWorksheetAdditionalDataId;
+            
+            private global::System.Data.DataColumn columnValue;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetAdditionalItemDataTable() {
                 this.TableName = "WorksheetAdditionalItem";
@@ -9631,6 +9784,20 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WorksheetAdditionalDataIdColumn {
+                get {
+                    return this.columnWorksheetAdditionalDataId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -9659,11 +9826,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorksheetAdditionalItemRow AddWorksheetAdditionalItemRow(int WorksheetId) {
+            public WorksheetAdditionalItemRow AddWorksheetAdditionalItemRow(int WorksheetId, int WorksheetAdditionalDataId, string Value) {
                 WorksheetAdditionalItemRow rowWorksheetAdditionalItemRow = ((WorksheetAdditionalItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
-                        WorksheetId};
+                        WorksheetId,
+                        WorksheetAdditionalDataId,
+                        Value};
                 rowWorksheetAdditionalItemRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWorksheetAdditionalItemRow);
                 return rowWorksheetAdditionalItemRow;
@@ -9691,6 +9860,8 @@ namespace RalbeRio.Worksheet {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnWorksheetId = base.Columns["WorksheetId"];
+                this.columnWorksheetAdditionalDataId = base.Columns["WorksheetAdditionalDataId"];
+                this.columnValue = base.Columns["Value"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9699,6 +9870,10 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnId);
                 this.columnWorksheetId = new global::System.Data.DataColumn("WorksheetId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWorksheetId);
+                this.columnWorksheetAdditionalDataId = new global::System.Data.DataColumn("WorksheetAdditionalDataId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWorksheetAdditionalDataId);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -10365,6 +10540,36 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime FromDeadLine {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableWorksheet.FromDeadLineColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FromDeadLine\' in table \'Worksheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheet.FromDeadLineColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ToDeadLine {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableWorksheet.ToDeadLineColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ToDeadLine\' in table \'Worksheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheet.ToDeadLineColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableWorksheet.ProjectIdColumn);
             }
@@ -10722,6 +10927,26 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFaxNull() {
                 this[this.tableWorksheet.FaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFromDeadLineNull() {
+                return this.IsNull(this.tableWorksheet.FromDeadLineColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFromDeadLineNull() {
+                this[this.tableWorksheet.FromDeadLineColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsToDeadLineNull() {
+                return this.IsNull(this.tableWorksheet.ToDeadLineColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetToDeadLineNull() {
+                this[this.tableWorksheet.ToDeadLineColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11430,6 +11655,21 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorksheetAccountType.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'WorksheetAccountType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetAccountType.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDefaultPercentNull() {
                 return this.IsNull(this.tableWorksheetAccountType.DefaultPercentColumn);
             }
@@ -11447,6 +11687,16 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDefaultIsToBillNull() {
                 this[this.tableWorksheetAccountType.DefaultIsToBillColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableWorksheetAccountType.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableWorksheetAccountType.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -11472,6 +11722,106 @@ namespace RalbeRio.Worksheet {
                 set {
                     this[this.tableWorksheetAcquittance.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int WorksheetId {
+                get {
+                    try {
+                        return ((int)(this[this.tableWorksheetAcquittance.WorksheetIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WorksheetId\' in table \'WorksheetAcquittance\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetAcquittance.WorksheetIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableWorksheetAcquittance.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'WorksheetAcquittance\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetAcquittance.AmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FileName {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorksheetAcquittance.FileNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FileName\' in table \'WorksheetAcquittance\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetAcquittance.FileNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime PaymentDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableWorksheetAcquittance.PaymentDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PaymentDate\' in table \'WorksheetAcquittance\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetAcquittance.PaymentDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWorksheetIdNull() {
+                return this.IsNull(this.tableWorksheetAcquittance.WorksheetIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWorksheetIdNull() {
+                this[this.tableWorksheetAcquittance.WorksheetIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableWorksheetAcquittance.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableWorksheetAcquittance.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFileNameNull() {
+                return this.IsNull(this.tableWorksheetAcquittance.FileNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFileNameNull() {
+                this[this.tableWorksheetAcquittance.FileNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPaymentDateNull() {
+                return this.IsNull(this.tableWorksheetAcquittance.PaymentDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPaymentDateNull() {
+                this[this.tableWorksheetAcquittance.PaymentDateColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -12505,6 +12855,21 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShortName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTax.ShortNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShortName\' in table \'Tax\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTax.ShortNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRateNull() {
                 return this.IsNull(this.tableTax.RateColumn);
             }
@@ -12512,6 +12877,16 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRateNull() {
                 this[this.tableTax.RateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsShortNameNull() {
+                return this.IsNull(this.tableTax.ShortNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetShortNameNull() {
+                this[this.tableTax.ShortNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -13517,6 +13892,31 @@ namespace RalbeRio.Worksheet {
                 set {
                     this[this.tableWorksheetLetterParam.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorksheetLetterParam.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'WorksheetLetterParam\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetLetterParam.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableWorksheetLetterParam.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableWorksheetLetterParam.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15280,6 +15680,31 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCountry.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Country\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCountry.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCountry.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCountry.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PublicPlaceKindRow[] GetPublicPlaceKindRows() {
                 if ((this.Table.ChildRelations["fPublicPlaceKindCountry"] == null)) {
                     return new PublicPlaceKindRow[0];
@@ -15502,6 +15927,31 @@ namespace RalbeRio.Worksheet {
                 set {
                     this[this.tableProperty.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableProperty.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Property\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProperty.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableProperty.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableProperty.NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16639,6 +17089,31 @@ namespace RalbeRio.Worksheet {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorksheetAdditionalData.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'WorksheetAdditionalData\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetAdditionalData.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableWorksheetAdditionalData.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableWorksheetAdditionalData.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -16680,6 +17155,36 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int WorksheetAdditionalDataId {
+                get {
+                    try {
+                        return ((int)(this[this.tableWorksheetAdditionalItem.WorksheetAdditionalDataIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WorksheetAdditionalDataId\' in table \'WorksheetAdditionalItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetAdditionalItem.WorksheetAdditionalDataIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorksheetAdditionalItem.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'WorksheetAdditionalItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetAdditionalItem.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWorksheetIdNull() {
                 return this.IsNull(this.tableWorksheetAdditionalItem.WorksheetIdColumn);
             }
@@ -16687,6 +17192,26 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWorksheetIdNull() {
                 this[this.tableWorksheetAdditionalItem.WorksheetIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWorksheetAdditionalDataIdNull() {
+                return this.IsNull(this.tableWorksheetAdditionalItem.WorksheetAdditionalDataIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWorksheetAdditionalDataIdNull() {
+                this[this.tableWorksheetAdditionalItem.WorksheetAdditionalDataIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableWorksheetAdditionalItem.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableWorksheetAdditionalItem.ValueColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -18842,7 +19367,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.SystemDefault";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetEmailChannelId, WorksheetPhoneChannelId FROM dbo.SystemDefault";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -19845,6 +20370,10 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "WorksheetAcquittance";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("WorksheetId", "WorksheetId");
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("FileName", "FileName");
+            tableMapping.ColumnMappings.Add("PaymentDate", "PaymentDate");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -19858,7 +20387,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetAcquittance WHERE WorksheetId = @WorksheetId";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetId, Amount, FileName, PaymentDate FROM dbo.WorksheetAcquittance WHERE WorksheetId = @WorksheetId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -21543,6 +22072,8 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Email", "Email");
             tableMapping.ColumnMappings.Add("ContactId", "ContactId");
             tableMapping.ColumnMappings.Add("Fax", "Fax");
+            tableMapping.ColumnMappings.Add("FromDeadLine", "FromDeadLine");
+            tableMapping.ColumnMappings.Add("ToDeadLine", "ToDeadLine");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -21551,7 +22082,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Worksheet] ([ProjectId], [WorksheetFileId], [WorksheetLetterParamId], [WorksheetWorkerId], [TypeId], [OrdinalNumber], [VoucherNum], [IsDeleted], [IsClosed], [Locked], [ExternalMaintained], [ShowPricesOnPrint], [AvatarId], [WorksheetTypeId], [AnnouncingDate], [PlannedStartsAt], [Description], [PlannedEndsAt], [InvoiceAvatarId], [InvoiceDate], [InvoiceVoucherNum], [Subject], [LockingAPIUserId], [WorkRequestId], [WorksheetType], [TargetCountryId], [DepartmentId], [DepartmentName], [TargetZipCode], [TargetCity], [TargetStreet], [Phone], [Email], [ContactId], [Fax]) VALUES (@ProjectId, @WorksheetFileId, @WorksheetLetterParamId, @WorksheetWorkerId, @TypeId, @OrdinalNumber, @VoucherNum, @IsDeleted, @IsClosed, @Locked, @ExternalMaintained, @ShowPricesOnPrint, @AvatarId, @WorksheetTypeId, @AnnouncingDate, @PlannedStartsAt, @Description, @PlannedEndsAt, @InvoiceAvatarId, @InvoiceDate, @InvoiceVoucherNum, @Subject, @LockingAPIUserId, @WorkRequestId, @WorksheetType, @TargetCountryId, @DepartmentId, @DepartmentName, @TargetZipCode, @TargetCity, @TargetStreet, @Phone, @Email, @ContactId, @Fax); SELECT Id, ProjectId, WorksheetFileId, WorksheetLetterParamId, WorksheetWorkerId, TypeId, OrdinalNumber, VoucherNum, IsDeleted, IsClosed, Locked, ExternalMaintained, ShowPricesOnPrint, AvatarId, WorksheetTypeId, AnnouncingDate, PlannedStartsAt, Description, [timestamp], PlannedEndsAt, InvoiceAvatarId, InvoiceDate, InvoiceVoucherNum, Subject, LockingAPIUserId, WorkRequestId, WorksheetType, TargetCountryId, DepartmentId, DepartmentName, TargetZipCode, TargetCity, TargetStreet, Phone, Email, ContactId, Fax FROM dbo.Worksheet WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[Worksheet] ([ProjectId], [WorksheetFileId], [WorksheetLetterParamId], [WorksheetWorkerId], [TypeId], [OrdinalNumber], [VoucherNum], [IsDeleted], [IsClosed], [Locked], [ExternalMaintained], [ShowPricesOnPrint], [AvatarId], [WorksheetTypeId], [AnnouncingDate], [PlannedStartsAt], [Description], [PlannedEndsAt], [InvoiceAvatarId], [InvoiceDate], [InvoiceVoucherNum], [Subject], [LockingAPIUserId], [WorkRequestId], [WorksheetType], [TargetCountryId], [DepartmentId], [DepartmentName], [TargetZipCode], [TargetCity], [TargetStreet], [Phone], [Email], [ContactId], [Fax], [FromDeadLine], [ToDeadLine]) VALUES (@ProjectId, @WorksheetFileId, @WorksheetLetterParamId, @WorksheetWorkerId, @TypeId, @OrdinalNumber, @VoucherNum, @IsDeleted, @IsClosed, @Locked, @ExternalMaintained, @ShowPricesOnPrint, @AvatarId, @WorksheetTypeId, @AnnouncingDate, @PlannedStartsAt, @Description, @PlannedEndsAt, @InvoiceAvatarId, @InvoiceDate, @InvoiceVoucherNum, @Subject, @LockingAPIUserId, @WorkRequestId, @WorksheetType, @TargetCountryId, @DepartmentId, @DepartmentName, @TargetZipCode, @TargetCity, @TargetStreet, @Phone, @Email, @ContactId, @Fax, @FromDeadLine, @ToDeadLine); SELECT Id, ProjectId, WorksheetFileId, WorksheetLetterParamId, WorksheetWorkerId, TypeId, OrdinalNumber, VoucherNum, IsDeleted, IsClosed, Locked, ExternalMaintained, ShowPricesOnPrint, AvatarId, WorksheetTypeId, AnnouncingDate, PlannedStartsAt, Description, [timestamp], PlannedEndsAt, InvoiceAvatarId, InvoiceDate, InvoiceVoucherNum, Subject, LockingAPIUserId, WorkRequestId, WorksheetType, TargetCountryId, DepartmentId, DepartmentName, TargetZipCode, TargetCity, TargetStreet, Phone, Email, ContactId, Fax, FromDeadLine, ToDeadLine FROM dbo.Worksheet WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -21588,9 +22119,11 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Email", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Email", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Fax", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Fax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDeadLine", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FromDeadLine", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDeadLine", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToDeadLine", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[Worksheet] SET [ProjectId] = @ProjectId, [WorksheetFileId] = @WorksheetFileId, [WorksheetLetterParamId] = @WorksheetLetterParamId, [WorksheetWorkerId] = @WorksheetWorkerId, [TypeId] = @TypeId, [OrdinalNumber] = @OrdinalNumber, [VoucherNum] = @VoucherNum, [IsDeleted] = @IsDeleted, [IsClosed] = @IsClosed, [Locked] = @Locked, [ExternalMaintained] = @ExternalMaintained, [ShowPricesOnPrint] = @ShowPricesOnPrint, [AvatarId] = @AvatarId, [WorksheetTypeId] = @WorksheetTypeId, [AnnouncingDate] = @AnnouncingDate, [PlannedStartsAt] = @PlannedStartsAt, [Description] = @Description, [PlannedEndsAt] = @PlannedEndsAt, [InvoiceAvatarId] = @InvoiceAvatarId, [InvoiceDate] = @InvoiceDate, [InvoiceVoucherNum] = @InvoiceVoucherNum, [Subject] = @Subject, [LockingAPIUserId] = @LockingAPIUserId, [WorkRequestId] = @WorkRequestId, [WorksheetType] = @WorksheetType, [TargetCountryId] = @TargetCountryId, [DepartmentId] = @DepartmentId, [DepartmentName] = @DepartmentName, [TargetZipCode] = @TargetZipCode, [TargetCity] = @TargetCity, [TargetStreet] = @TargetStreet, [Phone] = @Phone, [Email] = @Email, [ContactId] = @ContactId, [Fax] = @Fax WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[Worksheet] SET [ProjectId] = @ProjectId, [WorksheetFileId] = @WorksheetFileId, [WorksheetLetterParamId] = @WorksheetLetterParamId, [WorksheetWorkerId] = @WorksheetWorkerId, [TypeId] = @TypeId, [OrdinalNumber] = @OrdinalNumber, [VoucherNum] = @VoucherNum, [IsDeleted] = @IsDeleted, [IsClosed] = @IsClosed, [Locked] = @Locked, [ExternalMaintained] = @ExternalMaintained, [ShowPricesOnPrint] = @ShowPricesOnPrint, [AvatarId] = @AvatarId, [WorksheetTypeId] = @WorksheetTypeId, [AnnouncingDate] = @AnnouncingDate, [PlannedStartsAt] = @PlannedStartsAt, [Description] = @Description, [PlannedEndsAt] = @PlannedEndsAt, [InvoiceAvatarId] = @InvoiceAvatarId, [InvoiceDate] = @InvoiceDate, [InvoiceVoucherNum] = @InvoiceVoucherNum, [Subject] = @Subject, [LockingAPIUserId] = @LockingAPIUserId, [WorkRequestId] = @WorkRequestId, [WorksheetType] = @WorksheetType, [TargetCountryId] = @TargetCountryId, [DepartmentId] = @DepartmentId, [DepartmentName] = @DepartmentName, [TargetZipCode] = @TargetZipCode, [TargetCity] = @TargetCity, [TargetStreet] = @TargetStreet, [Phone] = @Phone, [Email] = @Email, [ContactId] = @ContactId, [Fax] = @Fax, [FromDeadLine] = @FromDeadLine, [ToDeadLine] = @ToDeadLine WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -21627,6 +22160,8 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Email", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Email", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Fax", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Fax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromDeadLine", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FromDeadLine", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDeadLine", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToDeadLine", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -21640,7 +22175,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, ProjectId, WorksheetFileId, WorksheetLetterParamId, WorksheetWorkerId, TypeId, OrdinalNumber, VoucherNum, IsDeleted, IsClosed, Locked, ExternalMaintained, ShowPricesOnPrint, AvatarId, WorksheetTypeId, AnnouncingDate, PlannedStartsAt, Description, [timestamp], PlannedEndsAt, InvoiceAvatarId, InvoiceDate, InvoiceVoucherNum, Subject, LockingAPIUserId, WorkRequestId, WorksheetType, TargetCountryId, DepartmentId, DepartmentName, TargetZipCode, TargetCity, TargetStreet, Phone, Email, ContactId, Fax FROM dbo.Worksheet WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, ProjectId, WorksheetFileId, WorksheetLetterParamId, WorksheetWorkerId, TypeId, OrdinalNumber, VoucherNum, IsDeleted, IsClosed, Locked, ExternalMaintained, ShowPricesOnPrint, AvatarId, WorksheetTypeId, AnnouncingDate, PlannedStartsAt, Description, [timestamp], PlannedEndsAt, InvoiceAvatarId, InvoiceDate, InvoiceVoucherNum, Subject, LockingAPIUserId, WorkRequestId, WorksheetType, TargetCountryId, DepartmentId, DepartmentName, TargetZipCode, TargetCity, TargetStreet, Phone, Email, ContactId, Fax, FromDeadLine, ToDeadLine FROM dbo.Worksheet WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -22787,6 +23322,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "WorksheetAdditionalData";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -22800,7 +23336,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetAdditionalData";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.WorksheetAdditionalData ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -22936,6 +23472,8 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "WorksheetAdditionalItem";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("WorksheetId", "WorksheetId");
+            tableMapping.ColumnMappings.Add("WorksheetAdditionalDataId", "WorksheetAdditionalDataId");
+            tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -22944,14 +23482,18 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetAdditionalItem] ([WorksheetId]) VALUES (@WorksheetId); SELECT Id, WorksheetId FROM dbo.WorksheetAdditionalItem WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorksheetAdditionalItem] ([WorksheetId], [WorksheetAdditionalDataId], [Value]) VALUES (@WorksheetId, @WorksheetAdditionalDataId, @Value); SELECT Id, WorksheetId, WorksheetAdditionalDataId, Value FROM dbo.WorksheetAdditionalItem WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetAdditionalDataId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetAdditionalDataId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorksheetAdditionalItem] SET [WorksheetId] = @WorksheetId WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorksheetAdditionalItem] SET [WorksheetId] = @WorksheetId, [WorksheetAdditionalDataId] = @WorksheetAdditionalDataId, [Value] = @Value WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetAdditionalDataId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorksheetAdditionalDataId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -22965,7 +23507,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WorksheetId FROM dbo.WorksheetAdditionalItem WHERE (@WorksheetId = 0 OR WorksheetId = @WorksheetId)";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetId, WorksheetAdditionalDataId, Value FROM dbo.WorksheetAdditionalItem WHERE (@WorksheetId = 0 OR WorksheetId = @WorksheetId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -23126,6 +23668,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("DefaultPercent", "DefaultPercent");
             tableMapping.ColumnMappings.Add("DefaultIsToBill", "DefaultIsToBill");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -23157,7 +23700,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, DefaultPercent, DefaultIsToBill FROM dbo.WorksheetAccountType";
+            this._commandCollection[0].CommandText = "SELECT Id, DefaultPercent, DefaultIsToBill, Name FROM dbo.WorksheetAccountType";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -23314,6 +23857,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "Tax";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Rate", "Rate");
+            tableMapping.ColumnMappings.Add("ShortName", "ShortName");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -23343,7 +23887,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Rate FROM dbo.Tax";
+            this._commandCollection[0].CommandText = "SELECT Id, Rate, ShortName FROM dbo.Tax";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -23499,6 +24043,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "WorksheetLetterParam";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -23512,7 +24057,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetLetterParam";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.WorksheetLetterParam ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -24167,6 +24712,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Country";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -24180,7 +24726,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Country";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Country ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -24501,6 +25047,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Property";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -24514,7 +25061,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Property";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Property ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

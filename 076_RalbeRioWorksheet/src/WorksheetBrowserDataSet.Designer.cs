@@ -482,6 +482,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnIsInvoiced;
             
+            private global::System.Data.DataColumn columnDescription;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetDataTable() {
                 this.TableName = "Worksheet";
@@ -779,6 +781,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -807,7 +816,7 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorksheetRow AddWorksheetRow(byte[] timestamp, string Subject, string PartnerName, int TypeId, string TypeName, int Status, string WorkerName, string VoucherNum, global::System.DateTime AnnouncingDate, int SumAmount, int SumPaid, int WorksheetFileId, int WorksheetLetterParamId, string Email, string InvoiceVoucherNum, int AvatarId, int InvoiceAvatarId, int OrdinalNumber, bool IsToBill, int PartnerId, global::System.DateTime FromDeadLine, global::System.DateTime ToDeadLine, string WorkSheetWorkerEmail, bool RemotePrint, int RemotePrintState, string PropertyValue, string Reference, bool Locked, string APIUserName, bool IsSigned, int ProjectId, string ProjectName, int StatusId, int WorkRequestId, bool OnlineGenerated, int WorkRequestStatusId, bool IsInvoiced) {
+            public WorksheetRow AddWorksheetRow(byte[] timestamp, string Subject, string PartnerName, int TypeId, string TypeName, int Status, string WorkerName, string VoucherNum, global::System.DateTime AnnouncingDate, int SumAmount, int SumPaid, int WorksheetFileId, int WorksheetLetterParamId, string Email, string InvoiceVoucherNum, int AvatarId, int InvoiceAvatarId, int OrdinalNumber, bool IsToBill, int PartnerId, global::System.DateTime FromDeadLine, global::System.DateTime ToDeadLine, string WorkSheetWorkerEmail, bool RemotePrint, int RemotePrintState, string PropertyValue, string Reference, bool Locked, string APIUserName, bool IsSigned, int ProjectId, string ProjectName, int StatusId, int WorkRequestId, bool OnlineGenerated, int WorkRequestStatusId, bool IsInvoiced, string Description) {
                 WorksheetRow rowWorksheetRow = ((WorksheetRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -847,7 +856,8 @@ namespace RalbeRio.Worksheet {
                         WorkRequestId,
                         OnlineGenerated,
                         WorkRequestStatusId,
-                        IsInvoiced};
+                        IsInvoiced,
+                        Description};
                 rowWorksheetRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWorksheetRow);
                 return rowWorksheetRow;
@@ -911,6 +921,7 @@ namespace RalbeRio.Worksheet {
                 this.columnOnlineGenerated = base.Columns["OnlineGenerated"];
                 this.columnWorkRequestStatusId = base.Columns["WorkRequestStatusId"];
                 this.columnIsInvoiced = base.Columns["IsInvoiced"];
+                this.columnDescription = base.Columns["Description"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -991,6 +1002,8 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnWorkRequestStatusId);
                 this.columnIsInvoiced = new global::System.Data.DataColumn("IsInvoiced", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsInvoiced);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1461,6 +1474,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnNickName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetWorkerDataTable() {
                 this.TableName = "WorksheetWorker";
@@ -1513,6 +1528,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NickNameColumn {
+                get {
+                    return this.columnNickName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1541,12 +1563,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorksheetWorkerRow AddWorksheetWorkerRow(int WorksheetId, string Name) {
+            public WorksheetWorkerRow AddWorksheetWorkerRow(int WorksheetId, string Name, string NickName) {
                 WorksheetWorkerRow rowWorksheetWorkerRow = ((WorksheetWorkerRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
                         WorksheetId,
-                        Name};
+                        Name,
+                        NickName};
                 rowWorksheetWorkerRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWorksheetWorkerRow);
                 return rowWorksheetWorkerRow;
@@ -1575,6 +1598,7 @@ namespace RalbeRio.Worksheet {
                 this.columnId = base.Columns["Id"];
                 this.columnWorksheetId = base.Columns["WorksheetId"];
                 this.columnName = base.Columns["Name"];
+                this.columnNickName = base.Columns["NickName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1585,6 +1609,8 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnWorksheetId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnNickName = new global::System.Data.DataColumn("NickName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNickName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4721,6 +4747,21 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Description {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorksheet.DescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Description\' in table \'Worksheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheet.DescriptionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableWorksheet.timestampColumn);
             }
@@ -5090,6 +5131,16 @@ namespace RalbeRio.Worksheet {
                 this[this.tableWorksheet.IsInvoicedColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDescriptionNull() {
+                return this.IsNull(this.tableWorksheet.DescriptionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDescriptionNull() {
+                this[this.tableWorksheet.DescriptionColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -5296,6 +5347,21 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NickName {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorksheetWorker.NickNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NickName\' in table \'WorksheetWorker\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetWorker.NickNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWorksheetIdNull() {
                 return this.IsNull(this.tableWorksheetWorker.WorksheetIdColumn);
             }
@@ -5313,6 +5379,16 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableWorksheetWorker.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNickNameNull() {
+                return this.IsNull(this.tableWorksheetWorker.NickNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNickNameNull() {
+                this[this.tableWorksheetWorker.NickNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -6822,6 +6898,7 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("OnlineGenerated", "OnlineGenerated");
             tableMapping.ColumnMappings.Add("WorkRequestStatusId", "WorkRequestStatusId");
             tableMapping.ColumnMappings.Add("IsInvoiced", "IsInvoiced");
+            tableMapping.ColumnMappings.Add("Description", "Description");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -6835,7 +6912,7 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@MaxRows) w.Id, w.[timestamp], w.Subject, va.Name AS PartnerName, w.TypeId, wt.Name AS TypeName, w.StatusId AS Status, ww.Name AS WorkerName, w.VoucherNum, w.AnnouncingDate, (SELECT SUM(i.BruttoAmount) FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id) AS SumAmount, (SELECT SUM(a.Amount) FROM dbo.WorksheetAcquittance a WHERE a.WorksheetId = w.Id) AS SumPaid, w.WorksheetFileId, w.WorksheetLetterParamId, (SELECT TOP (1) c.Value FROM dbo.VoucherAddressChannel c WHERE c.VoucherAddressId = va.Id AND c.ChannelId = (SELECT TOP (1) WorksheetEmailChannelId FROM dbo.SystemDefault)) AS Email, w.InvoiceVoucherNum, w.AvatarId, w.InvoiceAvatarId, w.OrdinalNumber, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id AND i.IsToBill = 1) THEN 1 ELSE 0 END AS bit) AS IsToBill, va.PartnerId, w.PlannedStartsAt AS FromDeadLine, w.PlannedEndsAt AS ToDeadLine, ww.Email AS WorkSheetWorkerEmail, w.RemotePrint, (SELECT TOP (1) rp.State FROM dbo.AvatarRemotePrint rp WHERE rp.AvatarId = w.AvatarId) AS RemotePrintState, (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = w.AvatarId AND ap.PropertyId = @PropertyId) AS PropertyValue, w.Subject AS Reference, w.Locked, au.Name AS APIUserName, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.Attachment at INNER JOIN dbo.FileStore fs ON fs.Id = at.ToFileStoreId WHERE at.FromAvatarId = w.AvatarId AND fs.IsSigned = 1) THEN 1 ELSE 0 END AS bit) AS IsSigned, w.ProjectId, p.Name AS ProjectName, w.StatusId, w.WorkRequestId, wr.OnlineGenerated, wr.StatusId AS WorkRequestStatusId, CAST(CASE WHEN w.InvoiceAvatarId IS NULL THEN 0 ELSE 1 END AS bit) AS IsInvoiced FROM dbo.Worksheet w INNER JOIN dbo.WorksheetFile f ON f.Id = w.WorksheetFileId LEFT JOIN dbo.VoucherAddress va ON va.SrcAvatarId = w.AvatarId AND va.TypeId = 0 LEFT JOIN dbo.WorksheetType wt ON wt.Id = w.WorksheetTypeId LEFT JOIN dbo.WorksheetWorker ww ON ww.Id = w.WorksheetWorkerId LEFT JOIN dbo.Project p ON p.Id = w.ProjectId LEFT JOIN dbo.WorkRequest wr ON wr.Id = w.WorkRequestId LEFT JOIN dbo.APIUser au ON au.Id = w.LockingAPIUserId WHERE (w.TypeId = @TypeId OR (@TypeId = -1 AND w.TypeId IN (1, 2))) AND (@IsSimple IS NULL OR f.IsSimple = @IsSimple) AND (@WorksheetFileId = 0 OR w.WorksheetFileId = @WorksheetFileId) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND ISNULL(w.Description, '') LIKE @Description AND (@WorkerId = 0 OR w.WorksheetWorkerId = @WorkerId) AND ISNULL(va.Name, '') LIKE @PartnerName AND (@FromDate IS NULL OR w.AnnouncingDate >= @FromDate) AND (@ToDate IS NULL OR w.AnnouncingDate <= @ToDate) AND (@PlannedFrom IS NULL OR w.PlannedStartsAt >= @PlannedFrom) AND (@PlannedTo IS NULL OR w.PlannedEndsAt <= @PlannedTo) AND (@WorksheetTypeId = 0 OR w.WorksheetTypeId = @WorksheetTypeId) AND (@UninvoicedOnly = 0 OR w.InvoiceAvatarId IS NULL) AND ISNULL(w.Subject, '') LIKE @Reference AND (@ProjectId = 0 OR w.ProjectId = @ProjectId) AND w.VoucherNum LIKE @VoucherNum AND (@PropertyId = 0 OR ISNULL((SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = w.AvatarId AND ap.PropertyId = @PropertyId), '') LIKE @PropertyFilter) AND (@PartnerProductNameFilter = '%' OR EXISTS (SELECT 1 FROM dbo.WorksheetSubject s INNER JOIN dbo.WorksheetPartnerProduct pp ON pp.Id = s.WorksheetPartnerProductId WHERE s.WorksheetId = w.Id AND ISNULL(pp.Name, '') LIKE @PartnerProductNameFilter)) AND (@PartnerProductIdentifierFilter = '%' OR EXISTS (SELECT 1 FROM dbo.WorksheetSubject s INNER JOIN dbo.WorksheetPartnerProduct pp ON pp.Id = s.WorksheetPartnerProductId WHERE s.WorksheetId = w.Id AND ISNULL(pp.Identifier, '') LIKE @PartnerProductIdentifierFilter)) AND (@EventWorkerId = 0 OR EXISTS (SELECT 1 FROM dbo.WorksheetEvent e WHERE e.WorksheetId = w.Id AND e.WorksheetWorkerId = @EventWorkerId)) AND (@OperationId = 0 OR EXISTS (SELECT 1 FROM dbo.WorksheetEvent e WHERE e.WorksheetId = w.Id AND e.WorksheetOperationId = @OperationId)) AND (@UserId = 0 OR dbo.UserRightOnWorksheetFile(w.WorksheetFileId, @UserId) > 0) ORDER BY w.Id DESC";
+            this._commandCollection[0].CommandText = "SELECT TOP (@MaxRows) w.Id, w.[timestamp], w.Subject, w.Description, va.Name AS PartnerName, w.TypeId, wt.Name AS TypeName, w.StatusId AS Status, ww.Name AS WorkerName, w.VoucherNum, w.AnnouncingDate, (SELECT SUM(i.BruttoAmount) FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id) AS SumAmount, (SELECT SUM(a.Amount) FROM dbo.WorksheetAcquittance a WHERE a.WorksheetId = w.Id) AS SumPaid, w.WorksheetFileId, w.WorksheetLetterParamId, (SELECT TOP (1) c.Value FROM dbo.VoucherAddressChannel c WHERE c.VoucherAddressId = va.Id AND c.ChannelId = (SELECT TOP (1) WorksheetEmailChannelId FROM dbo.SystemDefault)) AS Email, w.InvoiceVoucherNum, w.AvatarId, w.InvoiceAvatarId, w.OrdinalNumber, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id AND i.IsToBill = 1) THEN 1 ELSE 0 END AS bit) AS IsToBill, va.PartnerId, w.PlannedStartsAt AS FromDeadLine, w.PlannedEndsAt AS ToDeadLine, ww.Email AS WorkSheetWorkerEmail, w.RemotePrint, (SELECT TOP (1) rp.State FROM dbo.AvatarRemotePrint rp WHERE rp.AvatarId = w.AvatarId) AS RemotePrintState, (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = w.AvatarId AND ap.PropertyId = @PropertyId) AS PropertyValue, w.Subject AS Reference, w.Locked, au.Name AS APIUserName, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.Attachment at INNER JOIN dbo.FileStore fs ON fs.Id = at.ToFileStoreId WHERE at.FromAvatarId = w.AvatarId AND fs.IsSigned = 1) THEN 1 ELSE 0 END AS bit) AS IsSigned, w.ProjectId, p.Name AS ProjectName, w.StatusId, w.WorkRequestId, wr.OnlineGenerated, wr.StatusId AS WorkRequestStatusId, CAST(CASE WHEN w.InvoiceAvatarId IS NULL THEN 0 ELSE 1 END AS bit) AS IsInvoiced FROM dbo.Worksheet w INNER JOIN dbo.WorksheetFile f ON f.Id = w.WorksheetFileId LEFT JOIN dbo.VoucherAddress va ON va.SrcAvatarId = w.AvatarId AND va.TypeId = 0 LEFT JOIN dbo.WorksheetType wt ON wt.Id = w.WorksheetTypeId LEFT JOIN dbo.WorksheetWorker ww ON ww.Id = w.WorksheetWorkerId LEFT JOIN dbo.Project p ON p.Id = w.ProjectId LEFT JOIN dbo.WorkRequest wr ON wr.Id = w.WorkRequestId LEFT JOIN dbo.APIUser au ON au.Id = w.LockingAPIUserId WHERE (w.TypeId = @TypeId OR (@TypeId = -1 AND w.TypeId IN (1, 2))) AND (@IsSimple IS NULL OR f.IsSimple = @IsSimple) AND (@WorksheetFileId = 0 OR w.WorksheetFileId = @WorksheetFileId) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND ISNULL(w.Description, '') LIKE @Description AND (@WorkerId = 0 OR w.WorksheetWorkerId = @WorkerId) AND ISNULL(va.Name, '') LIKE @PartnerName AND (@FromDate IS NULL OR w.AnnouncingDate >= @FromDate) AND (@ToDate IS NULL OR w.AnnouncingDate <= @ToDate) AND (@PlannedFrom IS NULL OR w.PlannedStartsAt >= @PlannedFrom) AND (@PlannedTo IS NULL OR w.PlannedEndsAt <= @PlannedTo) AND (@WorksheetTypeId = 0 OR w.WorksheetTypeId = @WorksheetTypeId) AND (@UninvoicedOnly = 0 OR w.InvoiceAvatarId IS NULL) AND ISNULL(w.Subject, '') LIKE @Reference AND (@ProjectId = 0 OR w.ProjectId = @ProjectId) AND w.VoucherNum LIKE @VoucherNum AND (@PropertyId = 0 OR ISNULL((SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = w.AvatarId AND ap.PropertyId = @PropertyId), '') LIKE @PropertyFilter) AND (@PartnerProductNameFilter = '%' OR EXISTS (SELECT 1 FROM dbo.WorksheetSubject s INNER JOIN dbo.WorksheetPartnerProduct pp ON pp.Id = s.WorksheetPartnerProductId WHERE s.WorksheetId = w.Id AND ISNULL(pp.Name, '') LIKE @PartnerProductNameFilter)) AND (@PartnerProductIdentifierFilter = '%' OR EXISTS (SELECT 1 FROM dbo.WorksheetSubject s INNER JOIN dbo.WorksheetPartnerProduct pp ON pp.Id = s.WorksheetPartnerProductId WHERE s.WorksheetId = w.Id AND ISNULL(pp.Identifier, '') LIKE @PartnerProductIdentifierFilter)) AND (@EventWorkerId = 0 OR EXISTS (SELECT 1 FROM dbo.WorksheetEvent e WHERE e.WorksheetId = w.Id AND e.WorksheetWorkerId = @EventWorkerId)) AND (@OperationId = 0 OR EXISTS (SELECT 1 FROM dbo.WorksheetEvent e WHERE e.WorksheetId = w.Id AND e.WorksheetOperationId = @OperationId)) AND (@UserId = 0 OR dbo.UserRightOnWorksheetFile(w.WorksheetFileId, @UserId) > 0) ORDER BY w.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MaxRows", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -6863,7 +6940,7 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT TOP (@CurrentTopCount) w.Id, w.[timestamp], w.Subject, va.Name AS PartnerName, w.TypeId, wt.Name AS TypeName, w.StatusId AS Status, ww.Name AS WorkerName, w.VoucherNum, w.AnnouncingDate, (SELECT SUM(i.BruttoAmount) FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id) AS SumAmount, (SELECT SUM(a.Amount) FROM dbo.WorksheetAcquittance a WHERE a.WorksheetId = w.Id) AS SumPaid, w.WorksheetFileId, w.WorksheetLetterParamId, (SELECT TOP (1) c.Value FROM dbo.VoucherAddressChannel c WHERE c.VoucherAddressId = va.Id AND c.ChannelId = (SELECT TOP (1) WorksheetEmailChannelId FROM dbo.SystemDefault)) AS Email, w.InvoiceVoucherNum, w.AvatarId, w.InvoiceAvatarId, w.OrdinalNumber, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id AND i.IsToBill = 1) THEN 1 ELSE 0 END AS bit) AS IsToBill, va.PartnerId, w.PlannedStartsAt AS FromDeadLine, w.PlannedEndsAt AS ToDeadLine, ww.Email AS WorkSheetWorkerEmail, w.RemotePrint, (SELECT TOP (1) rp.State FROM dbo.AvatarRemotePrint rp WHERE rp.AvatarId = w.AvatarId) AS RemotePrintState, (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = w.AvatarId AND ap.PropertyId = @IPropertyTypeId) AS PropertyValue, w.Subject AS Reference, w.Locked, au.Name AS APIUserName, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.Attachment at INNER JOIN dbo.FileStore fs ON fs.Id = at.ToFileStoreId WHERE at.FromAvatarId = w.AvatarId AND fs.IsSigned = 1) THEN 1 ELSE 0 END AS bit) AS IsSigned, w.ProjectId, p.Name AS ProjectName, w.StatusId, w.WorkRequestId, wr.OnlineGenerated, wr.StatusId AS WorkRequestStatusId, CAST(CASE WHEN w.InvoiceAvatarId IS NULL THEN 0 ELSE 1 END AS bit) AS IsInvoiced FROM dbo.Worksheet w INNER JOIN dbo.WorksheetFile f ON f.Id = w.WorksheetFileId LEFT JOIN dbo.VoucherAddress va ON va.SrcAvatarId = w.AvatarId AND va.TypeId = 0 LEFT JOIN dbo.WorksheetType wt ON wt.Id = w.WorksheetTypeId LEFT JOIN dbo.WorksheetWorker ww ON ww.Id = w.WorksheetWorkerId LEFT JOIN dbo.Project p ON p.Id = w.ProjectId LEFT JOIN dbo.WorkRequest wr ON wr.Id = w.WorkRequestId LEFT JOIN dbo.APIUser au ON au.Id = w.LockingAPIUserId WHERE w.TypeId = @IRowState AND (@WorksheetFileId = 0 OR w.WorksheetFileId = @WorksheetFileId) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND ISNULL(w.Description, '') LIKE @DescriptionFilter AND (@WorkerId = 0 OR w.WorksheetWorkerId = @WorkerId) AND ISNULL(va.Name, '') LIKE @PartnerFilter AND (@FromDate IS NULL OR w.AnnouncingDate >= @FromDate) AND (@ToDate IS NULL OR w.AnnouncingDate <= @ToDate) AND (@FromDeadLine IS NULL OR w.PlannedStartsAt >= @FromDeadLine) AND (@ToDeadLine IS NULL OR w.PlannedEndsAt <= @ToDeadLine) AND (@Checked = 0 OR w.InvoiceAvatarId IS NULL) AND ISNULL(w.Subject, '') LIKE @RefFilter AND (@ProjectId = 0 OR w.ProjectId = @ProjectId) AND w.VoucherNum LIKE @VoucherFilter AND (@IPropertyTypeId = 0 OR ISNULL((SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = w.AvatarId AND ap.PropertyId = @IPropertyTypeId), '') LIKE @PropertyFilter) ORDER BY w.Id DESC";
+            this._commandCollection[1].CommandText = "SELECT TOP (@CurrentTopCount) w.Id, w.[timestamp], w.Subject, w.Description, va.Name AS PartnerName, w.TypeId, wt.Name AS TypeName, w.StatusId AS Status, ww.Name AS WorkerName, w.VoucherNum, w.AnnouncingDate, (SELECT SUM(i.BruttoAmount) FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id) AS SumAmount, (SELECT SUM(a.Amount) FROM dbo.WorksheetAcquittance a WHERE a.WorksheetId = w.Id) AS SumPaid, w.WorksheetFileId, w.WorksheetLetterParamId, (SELECT TOP (1) c.Value FROM dbo.VoucherAddressChannel c WHERE c.VoucherAddressId = va.Id AND c.ChannelId = (SELECT TOP (1) WorksheetEmailChannelId FROM dbo.SystemDefault)) AS Email, w.InvoiceVoucherNum, w.AvatarId, w.InvoiceAvatarId, w.OrdinalNumber, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.WorksheetItem i WHERE i.WorksheetId = w.Id AND i.IsToBill = 1) THEN 1 ELSE 0 END AS bit) AS IsToBill, va.PartnerId, w.PlannedStartsAt AS FromDeadLine, w.PlannedEndsAt AS ToDeadLine, ww.Email AS WorkSheetWorkerEmail, w.RemotePrint, (SELECT TOP (1) rp.State FROM dbo.AvatarRemotePrint rp WHERE rp.AvatarId = w.AvatarId) AS RemotePrintState, (SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = w.AvatarId AND ap.PropertyId = @IPropertyTypeId) AS PropertyValue, w.Subject AS Reference, w.Locked, au.Name AS APIUserName, CAST(CASE WHEN EXISTS (SELECT 1 FROM dbo.Attachment at INNER JOIN dbo.FileStore fs ON fs.Id = at.ToFileStoreId WHERE at.FromAvatarId = w.AvatarId AND fs.IsSigned = 1) THEN 1 ELSE 0 END AS bit) AS IsSigned, w.ProjectId, p.Name AS ProjectName, w.StatusId, w.WorkRequestId, wr.OnlineGenerated, wr.StatusId AS WorkRequestStatusId, CAST(CASE WHEN w.InvoiceAvatarId IS NULL THEN 0 ELSE 1 END AS bit) AS IsInvoiced FROM dbo.Worksheet w INNER JOIN dbo.WorksheetFile f ON f.Id = w.WorksheetFileId LEFT JOIN dbo.VoucherAddress va ON va.SrcAvatarId = w.AvatarId AND va.TypeId = 0 LEFT JOIN dbo.WorksheetType wt ON wt.Id = w.WorksheetTypeId LEFT JOIN dbo.WorksheetWorker ww ON ww.Id = w.WorksheetWorkerId LEFT JOIN dbo.Project p ON p.Id = w.ProjectId LEFT JOIN dbo.WorkRequest wr ON wr.Id = w.WorkRequestId LEFT JOIN dbo.APIUser au ON au.Id = w.LockingAPIUserId WHERE w.TypeId = @IRowState AND (@WorksheetFileId = 0 OR w.WorksheetFileId = @WorksheetFileId) AND (@TaxYearId = 0 OR f.TaxYearId = @TaxYearId) AND ISNULL(w.Description, '') LIKE @DescriptionFilter AND (@WorkerId = 0 OR w.WorksheetWorkerId = @WorkerId) AND ISNULL(va.Name, '') LIKE @PartnerFilter AND (@FromDate IS NULL OR w.AnnouncingDate >= @FromDate) AND (@ToDate IS NULL OR w.AnnouncingDate <= @ToDate) AND (@FromDeadLine IS NULL OR w.PlannedStartsAt >= @FromDeadLine) AND (@ToDeadLine IS NULL OR w.PlannedEndsAt <= @ToDeadLine) AND (@Checked = 0 OR w.InvoiceAvatarId IS NULL) AND ISNULL(w.Subject, '') LIKE @RefFilter AND (@ProjectId = 0 OR w.ProjectId = @ProjectId) AND w.VoucherNum LIKE @VoucherFilter AND (@IPropertyTypeId = 0 OR ISNULL((SELECT TOP (1) ap.Value FROM dbo.AvatarProperty ap WHERE ap.AvatarId = w.AvatarId AND ap.PropertyId = @IPropertyTypeId), '') LIKE @PropertyFilter) ORDER BY w.Id DESC";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IPropertyTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -7743,6 +7820,7 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("WorksheetId", "WorksheetId");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("NickName", "NickName");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -7774,12 +7852,12 @@ namespace RalbeRio.Worksheet.WorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WorksheetId, Name FROM dbo.WorksheetWorker WHERE WorksheetId = @WorksheetId";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetId, Name, NickName FROM dbo.WorksheetWorker WHERE WorksheetId = @WorksheetId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, WorksheetId, Name FROM dbo.WorksheetWorker";
+            this._commandCollection[1].CommandText = "SELECT Id, WorksheetId, Name, NickName FROM dbo.WorksheetWorker";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -1377,6 +1377,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnDefaultIsToBill;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetAccountTypeDataTable() {
                 this.TableName = "WorksheetAccountType";
@@ -1429,6 +1431,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1457,12 +1466,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorksheetAccountTypeRow AddWorksheetAccountTypeRow(decimal DefaultPercent, bool DefaultIsToBill) {
+            public WorksheetAccountTypeRow AddWorksheetAccountTypeRow(decimal DefaultPercent, bool DefaultIsToBill, string Name) {
                 WorksheetAccountTypeRow rowWorksheetAccountTypeRow = ((WorksheetAccountTypeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
                         DefaultPercent,
-                        DefaultIsToBill};
+                        DefaultIsToBill,
+                        Name};
                 rowWorksheetAccountTypeRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWorksheetAccountTypeRow);
                 return rowWorksheetAccountTypeRow;
@@ -1491,6 +1501,7 @@ namespace RalbeRio.Worksheet {
                 this.columnId = base.Columns["Id"];
                 this.columnDefaultPercent = base.Columns["DefaultPercent"];
                 this.columnDefaultIsToBill = base.Columns["DefaultIsToBill"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1501,6 +1512,8 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnDefaultPercent);
                 this.columnDefaultIsToBill = new global::System.Data.DataColumn("DefaultIsToBill", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDefaultIsToBill);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1573,6 +1586,12 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnWorksheetId;
             
+            private global::System.Data.DataColumn columnAmount;
+            
+            private global::System.Data.DataColumn columnFileName;
+            
+            private global::System.Data.DataColumn columnPaymentDate;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetAcquittanceDataTable() {
                 this.TableName = "WorksheetAcquittance";
@@ -1618,6 +1637,27 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmountColumn {
+                get {
+                    return this.columnAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FileNameColumn {
+                get {
+                    return this.columnFileName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PaymentDateColumn {
+                get {
+                    return this.columnPaymentDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1646,11 +1686,14 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorksheetAcquittanceRow AddWorksheetAcquittanceRow(int WorksheetId) {
+            public WorksheetAcquittanceRow AddWorksheetAcquittanceRow(int WorksheetId, decimal Amount, string FileName, global::System.DateTime PaymentDate) {
                 WorksheetAcquittanceRow rowWorksheetAcquittanceRow = ((WorksheetAcquittanceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
-                        WorksheetId};
+                        WorksheetId,
+                        Amount,
+                        FileName,
+                        PaymentDate};
                 rowWorksheetAcquittanceRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWorksheetAcquittanceRow);
                 return rowWorksheetAcquittanceRow;
@@ -1678,6 +1721,9 @@ namespace RalbeRio.Worksheet {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnWorksheetId = base.Columns["WorksheetId"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnFileName = base.Columns["FileName"];
+                this.columnPaymentDate = base.Columns["PaymentDate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1686,6 +1732,12 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnId);
                 this.columnWorksheetId = new global::System.Data.DataColumn("WorksheetId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWorksheetId);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+                this.columnFileName = new global::System.Data.DataColumn("FileName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFileName);
+                this.columnPaymentDate = new global::System.Data.DataColumn("PaymentDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1756,6 +1808,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetTypeDataTable() {
                 this.TableName = "WorksheetType";
@@ -1790,6 +1844,13 @@ namespace RalbeRio.Worksheet {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -1852,12 +1913,15 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2167,6 +2231,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnWorksheetId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetWorkerDataTable() {
                 this.TableName = "WorksheetWorker";
@@ -2212,6 +2278,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2240,11 +2313,12 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorksheetWorkerRow AddWorksheetWorkerRow(int WorksheetId) {
+            public WorksheetWorkerRow AddWorksheetWorkerRow(int WorksheetId, string Name) {
                 WorksheetWorkerRow rowWorksheetWorkerRow = ((WorksheetWorkerRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
-                        WorksheetId};
+                        WorksheetId,
+                        Name};
                 rowWorksheetWorkerRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWorksheetWorkerRow);
                 return rowWorksheetWorkerRow;
@@ -2272,6 +2346,7 @@ namespace RalbeRio.Worksheet {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnWorksheetId = base.Columns["WorksheetId"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2280,6 +2355,8 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnId);
                 this.columnWorksheetId = new global::System.Data.DataColumn("WorksheetId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWorksheetId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2771,6 +2848,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnRate;
             
+            private global::System.Data.DataColumn columnShortName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxDataTable() {
                 this.TableName = "Tax";
@@ -2816,6 +2895,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShortNameColumn {
+                get {
+                    return this.columnShortName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2844,11 +2930,12 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxRow AddTaxRow(decimal Rate) {
+            public TaxRow AddTaxRow(decimal Rate, string ShortName) {
                 TaxRow rowTaxRow = ((TaxRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
-                        Rate};
+                        Rate,
+                        ShortName};
                 rowTaxRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowTaxRow);
                 return rowTaxRow;
@@ -2876,6 +2963,7 @@ namespace RalbeRio.Worksheet {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnRate = base.Columns["Rate"];
+                this.columnShortName = base.Columns["ShortName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2884,6 +2972,8 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnId);
                 this.columnRate = new global::System.Data.DataColumn("Rate", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRate);
+                this.columnShortName = new global::System.Data.DataColumn("ShortName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShortName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3480,6 +3570,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetLetterParamDataTable() {
                 this.TableName = "WorksheetLetterParam";
@@ -3514,6 +3606,13 @@ namespace RalbeRio.Worksheet {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -3576,12 +3675,15 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5100,6 +5202,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CountryDataTable() {
                 this.TableName = "Country";
@@ -5138,6 +5242,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5166,10 +5277,11 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CountryRow AddCountryRow(string Id) {
+            public CountryRow AddCountryRow(string Id, string Name) {
                 CountryRow rowCountryRow = ((CountryRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        Id};
+                        Id,
+                        Name};
                 rowCountryRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowCountryRow);
                 return rowCountryRow;
@@ -5196,12 +5308,15 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -5480,6 +5595,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PropertyDataTable() {
                 this.TableName = "Property";
@@ -5514,6 +5631,13 @@ namespace RalbeRio.Worksheet {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -5576,12 +5700,15 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5654,6 +5781,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnWorksheetFileId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockDataTable() {
                 this.TableName = "Stock";
@@ -5699,6 +5828,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5727,11 +5863,12 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockRow AddStockRow(int WorksheetFileId) {
+            public StockRow AddStockRow(int WorksheetFileId, string Name) {
                 StockRow rowStockRow = ((StockRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
-                        WorksheetFileId};
+                        WorksheetFileId,
+                        Name};
                 rowStockRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowStockRow);
                 return rowStockRow;
@@ -5759,6 +5896,7 @@ namespace RalbeRio.Worksheet {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnWorksheetFileId = base.Columns["WorksheetFileId"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5767,6 +5905,8 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnId);
                 this.columnWorksheetFileId = new global::System.Data.DataColumn("WorksheetFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWorksheetFileId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -7036,6 +7176,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ChannelDataTable() {
                 this.TableName = "Channel";
@@ -7070,6 +7212,13 @@ namespace RalbeRio.Worksheet {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -7132,12 +7281,15 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -8996,6 +9148,21 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorksheetAccountType.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'WorksheetAccountType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetAccountType.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDefaultPercentNull() {
                 return this.IsNull(this.tableWorksheetAccountType.DefaultPercentColumn);
             }
@@ -9013,6 +9180,16 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDefaultIsToBillNull() {
                 this[this.tableWorksheetAccountType.DefaultIsToBillColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableWorksheetAccountType.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableWorksheetAccountType.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -9056,6 +9233,51 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableWorksheetAcquittance.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'WorksheetAcquittance\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetAcquittance.AmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FileName {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorksheetAcquittance.FileNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FileName\' in table \'WorksheetAcquittance\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetAcquittance.FileNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime PaymentDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableWorksheetAcquittance.PaymentDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PaymentDate\' in table \'WorksheetAcquittance\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetAcquittance.PaymentDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWorksheetIdNull() {
                 return this.IsNull(this.tableWorksheetAcquittance.WorksheetIdColumn);
             }
@@ -9063,6 +9285,36 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWorksheetIdNull() {
                 this[this.tableWorksheetAcquittance.WorksheetIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableWorksheetAcquittance.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableWorksheetAcquittance.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFileNameNull() {
+                return this.IsNull(this.tableWorksheetAcquittance.FileNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFileNameNull() {
+                this[this.tableWorksheetAcquittance.FileNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPaymentDateNull() {
+                return this.IsNull(this.tableWorksheetAcquittance.PaymentDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPaymentDateNull() {
+                this[this.tableWorksheetAcquittance.PaymentDateColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -9088,6 +9340,31 @@ namespace RalbeRio.Worksheet {
                 set {
                     this[this.tableWorksheetType.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorksheetType.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'WorksheetType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetType.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableWorksheetType.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableWorksheetType.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -9301,6 +9578,21 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorksheetWorker.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'WorksheetWorker\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetWorker.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWorksheetIdNull() {
                 return this.IsNull(this.tableWorksheetWorker.WorksheetIdColumn);
             }
@@ -9308,6 +9600,16 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWorksheetIdNull() {
                 this[this.tableWorksheetWorker.WorksheetIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableWorksheetWorker.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableWorksheetWorker.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -9851,6 +10153,21 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShortName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTax.ShortNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShortName\' in table \'Tax\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTax.ShortNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRateNull() {
                 return this.IsNull(this.tableTax.RateColumn);
             }
@@ -9858,6 +10175,16 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRateNull() {
                 this[this.tableTax.RateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsShortNameNull() {
+                return this.IsNull(this.tableTax.ShortNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetShortNameNull() {
+                this[this.tableTax.ShortNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -10293,6 +10620,31 @@ namespace RalbeRio.Worksheet {
                 set {
                     this[this.tableWorksheetLetterParam.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorksheetLetterParam.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'WorksheetLetterParam\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetLetterParam.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableWorksheetLetterParam.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableWorksheetLetterParam.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -11311,6 +11663,31 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCountry.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Country\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCountry.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCountry.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCountry.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PublicPlaceKindRow[] GetPublicPlaceKindRows() {
                 if ((this.Table.ChildRelations["fPublicPlaceKindCountry"] == null)) {
                     return new PublicPlaceKindRow[0];
@@ -11455,6 +11832,31 @@ namespace RalbeRio.Worksheet {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableProperty.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Property\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProperty.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableProperty.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableProperty.NameColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -11496,6 +11898,21 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableStock.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Stock\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStock.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWorksheetFileIdNull() {
                 return this.IsNull(this.tableStock.WorksheetFileIdColumn);
             }
@@ -11503,6 +11920,16 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWorksheetFileIdNull() {
                 this[this.tableStock.WorksheetFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableStock.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableStock.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -12323,6 +12750,31 @@ namespace RalbeRio.Worksheet {
                 set {
                     this[this.tableChannel.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableChannel.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Channel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableChannel.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableChannel.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableChannel.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -14323,7 +14775,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.SystemDefault";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetEmailChannelId, WorksheetPhoneChannelId FROM dbo.SystemDefault";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -16748,6 +17200,9 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "WorksheetAcquittance";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("WorksheetId", "WorksheetId");
+            tableMapping.ColumnMappings.Add("Amount", "Amount");
+            tableMapping.ColumnMappings.Add("FileName", "FileName");
+            tableMapping.ColumnMappings.Add("PaymentDate", "PaymentDate");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -16777,7 +17232,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WorksheetId FROM dbo.WorksheetAcquittance WHERE WorksheetId = @WorkSheetId";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetId, Amount, FileName, PaymentDate FROM dbo.WorksheetAcquittance WHERE WorksheetId = @WorkSheetId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorkSheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -16937,6 +17392,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "WorksheetWorker";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("WorksheetId", "WorksheetId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -16966,7 +17422,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WorksheetId FROM dbo.WorksheetWorker WHERE WorksheetId = @WorkSheetId";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetId, Name FROM dbo.WorksheetWorker WHERE WorksheetId = @WorkSheetId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorkSheetId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -17125,6 +17581,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "WorksheetType";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -17138,7 +17595,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetType";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.WorksheetType ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -17275,6 +17732,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("DefaultPercent", "DefaultPercent");
             tableMapping.ColumnMappings.Add("DefaultIsToBill", "DefaultIsToBill");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -17306,7 +17764,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, DefaultPercent, DefaultIsToBill FROM dbo.WorksheetAccountType";
+            this._commandCollection[0].CommandText = "SELECT Id, DefaultPercent, DefaultIsToBill, Name FROM dbo.WorksheetAccountType";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -17463,6 +17921,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "Tax";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Rate", "Rate");
+            tableMapping.ColumnMappings.Add("ShortName", "ShortName");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -17492,7 +17951,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Rate FROM dbo.Tax";
+            this._commandCollection[0].CommandText = "SELECT Id, Rate, ShortName FROM dbo.Tax";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -17648,6 +18107,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "WorksheetLetterParam";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -17661,7 +18121,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.WorksheetLetterParam";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.WorksheetLetterParam ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -18136,6 +18596,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Country";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -18149,7 +18610,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Country";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Country ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -18470,6 +18931,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Property";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -18483,7 +18945,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Property";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Property ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -18619,6 +19081,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "Stock";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("WorksheetFileId", "WorksheetFileId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -18648,7 +19111,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, WorksheetFileId FROM dbo.Stock WHERE (@WorksheetFileId = 0 OR WorksheetFileId = @WorksheetFileId)";
+            this._commandCollection[0].CommandText = "SELECT Id, WorksheetFileId, Name FROM dbo.Stock WHERE (@WorksheetFileId = 0 OR WorksheetFileId = @WorksheetFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19013,6 +19476,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Channel";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -19026,7 +19490,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Channel";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Channel ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

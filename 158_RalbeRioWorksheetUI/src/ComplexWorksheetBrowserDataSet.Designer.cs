@@ -1144,6 +1144,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnNickName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorksheetWorkerDataTable() {
                 this.TableName = "WorksheetWorker";
@@ -1189,6 +1191,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NickNameColumn {
+                get {
+                    return this.columnNickName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1217,11 +1226,12 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorksheetWorkerRow AddWorksheetWorkerRow(string Name) {
+            public WorksheetWorkerRow AddWorksheetWorkerRow(string Name, string NickName) {
                 WorksheetWorkerRow rowWorksheetWorkerRow = ((WorksheetWorkerRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
-                        Name};
+                        Name,
+                        NickName};
                 rowWorksheetWorkerRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWorksheetWorkerRow);
                 return rowWorksheetWorkerRow;
@@ -1249,6 +1259,7 @@ namespace RalbeRio.Worksheet {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
+                this.columnNickName = base.Columns["NickName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1257,6 +1268,8 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnNickName = new global::System.Data.DataColumn("NickName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNickName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4032,6 +4045,21 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NickName {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorksheetWorker.NickNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NickName\' in table \'WorksheetWorker\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorksheetWorker.NickNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableWorksheetWorker.NameColumn);
             }
@@ -4039,6 +4067,16 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableWorksheetWorker.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNickNameNull() {
+                return this.IsNull(this.tableWorksheetWorker.NickNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNickNameNull() {
+                this[this.tableWorksheetWorker.NickNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5939,6 +5977,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "WorksheetWorker";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("NickName", "NickName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -5952,7 +5991,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.WorksheetWorker";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, NickName FROM dbo.WorksheetWorker";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -15998,6 +15998,7 @@ CREATE TABLE [dbo].[WorkRequest] (
 	[LatestEndDate] datetime NULL,
 	[OnlineGenerated] bit NULL,
 	[OnlineSrc] int NULL,
+	[OnlineTransactionId] nvarchar(max) NULL,
 	[PartnerId] int NULL,
 	[PreferedWorkerName] nvarchar(max) NULL,
 	[RejectionReason] nvarchar(max) NULL,
@@ -16020,6 +16021,9 @@ CREATE TABLE [dbo].[WorkRequestSetting] (
 	[EventLogTypeId] int NULL,
 	[FileUserSign] nvarchar(max) NULL,
 	[MakeOfflineEvent] bit NULL,
+	[MakeOfflineTask] bit NULL,
+	[MakeOnlineEvent] bit NULL,
+	[MakeOnlineTask] bit NULL,
 	[ReceiveOnlineRequest] bit NULL,
 	[SendOnlineResponse] bit NULL,
 	[TaskGroupId] int NULL,
@@ -16113,6 +16117,8 @@ GO
 
 CREATE TABLE [dbo].[WorksheetAdditionalItem] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
+	[Value] nvarchar(max) NULL,
+	[WorksheetAdditionalDataId] int NULL,
 	[WorksheetId] int NULL,
 	CONSTRAINT [PK_WorksheetAdditionalItem] PRIMARY KEY ([Id])
 );
@@ -16264,12 +16270,6 @@ CREATE TABLE [dbo].[WorksheetLetterParam] (
 	[Name] nvarchar(max) NULL,
 	[WorksheetLetterParamId] int NULL,
 	CONSTRAINT [PK_WorksheetLetterParam] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[WorksheetLetterParamLookup] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	CONSTRAINT [PK_WorksheetLetterParamLookup] PRIMARY KEY ([Id])
 );
 GO
 

@@ -112,6 +112,12 @@ namespace RalbeRio.Worksheet.Requests {
             
             private global::System.Data.DataColumn columnReceiveOnlineRequest;
             
+            private global::System.Data.DataColumn columnMakeOnlineEvent;
+            
+            private global::System.Data.DataColumn columnMakeOnlineTask;
+            
+            private global::System.Data.DataColumn columnMakeOfflineTask;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorkRequestSettingDataTable() {
                 this.TableName = "WorkRequestSetting";
@@ -220,6 +226,27 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MakeOnlineEventColumn {
+                get {
+                    return this.columnMakeOnlineEvent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MakeOnlineTaskColumn {
+                get {
+                    return this.columnMakeOnlineTask;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MakeOfflineTaskColumn {
+                get {
+                    return this.columnMakeOfflineTask;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -248,7 +275,7 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorkRequestSettingRow AddWorkRequestSettingRow(bool SendOnlineResponse, string APIBaseUrl, string TenantRegistrationNr, string APIKey, int EmailChannelId, string FileUserSign, bool MakeOfflineEvent, int EventLogTypeId, bool ReceiveOnlineRequest) {
+            public WorkRequestSettingRow AddWorkRequestSettingRow(bool SendOnlineResponse, string APIBaseUrl, string TenantRegistrationNr, string APIKey, int EmailChannelId, string FileUserSign, bool MakeOfflineEvent, int EventLogTypeId, bool ReceiveOnlineRequest, bool MakeOnlineEvent, bool MakeOnlineTask, bool MakeOfflineTask) {
                 WorkRequestSettingRow rowWorkRequestSettingRow = ((WorkRequestSettingRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -260,7 +287,10 @@ namespace RalbeRio.Worksheet.Requests {
                         FileUserSign,
                         MakeOfflineEvent,
                         EventLogTypeId,
-                        ReceiveOnlineRequest};
+                        ReceiveOnlineRequest,
+                        MakeOnlineEvent,
+                        MakeOnlineTask,
+                        MakeOfflineTask};
                 rowWorkRequestSettingRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWorkRequestSettingRow);
                 return rowWorkRequestSettingRow;
@@ -297,6 +327,9 @@ namespace RalbeRio.Worksheet.Requests {
                 this.columnEventLogTypeId = base.Columns["EventLogTypeId"];
                 this.columnTaskGroupId = base.Columns["TaskGroupId"];
                 this.columnReceiveOnlineRequest = base.Columns["ReceiveOnlineRequest"];
+                this.columnMakeOnlineEvent = base.Columns["MakeOnlineEvent"];
+                this.columnMakeOnlineTask = base.Columns["MakeOnlineTask"];
+                this.columnMakeOfflineTask = base.Columns["MakeOfflineTask"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -323,6 +356,12 @@ namespace RalbeRio.Worksheet.Requests {
                 base.Columns.Add(this.columnTaskGroupId);
                 this.columnReceiveOnlineRequest = new global::System.Data.DataColumn("ReceiveOnlineRequest", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReceiveOnlineRequest);
+                this.columnMakeOnlineEvent = new global::System.Data.DataColumn("MakeOnlineEvent", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMakeOnlineEvent);
+                this.columnMakeOnlineTask = new global::System.Data.DataColumn("MakeOnlineTask", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMakeOnlineTask);
+                this.columnMakeOfflineTask = new global::System.Data.DataColumn("MakeOfflineTask", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMakeOfflineTask);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -426,6 +465,8 @@ namespace RalbeRio.Worksheet.Requests {
             private global::System.Data.DataColumn columnDepartmentId;
             
             private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnOnlineTransactionId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WorkRequestDataTable() {
@@ -598,6 +639,13 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OnlineTransactionIdColumn {
+                get {
+                    return this.columnOnlineTransactionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -626,7 +674,7 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public WorkRequestRow AddWorkRequestRow(int ExternalId, string RejectionReason, int StatusId, bool OnlineGenerated, int RemoteStatusId, string CustomerName, string RequestorId, string RequestorName, global::System.DateTime CreatedDate, string Subject, string Description, int OnlineSrc, int PartnerId, int DepartmentId, int AvatarId) {
+            public WorkRequestRow AddWorkRequestRow(int ExternalId, string RejectionReason, int StatusId, bool OnlineGenerated, int RemoteStatusId, string CustomerName, string RequestorId, string RequestorName, global::System.DateTime CreatedDate, string Subject, string Description, int OnlineSrc, int PartnerId, int DepartmentId, int AvatarId, string OnlineTransactionId) {
                 WorkRequestRow rowWorkRequestRow = ((WorkRequestRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -644,7 +692,8 @@ namespace RalbeRio.Worksheet.Requests {
                         OnlineSrc,
                         PartnerId,
                         DepartmentId,
-                        AvatarId};
+                        AvatarId,
+                        OnlineTransactionId};
                 rowWorkRequestRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowWorkRequestRow);
                 return rowWorkRequestRow;
@@ -690,6 +739,7 @@ namespace RalbeRio.Worksheet.Requests {
                 this.columnPartnerId = base.Columns["PartnerId"];
                 this.columnDepartmentId = base.Columns["DepartmentId"];
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnOnlineTransactionId = base.Columns["OnlineTransactionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -734,6 +784,8 @@ namespace RalbeRio.Worksheet.Requests {
                 base.Columns.Add(this.columnDepartmentId);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnOnlineTransactionId = new global::System.Data.DataColumn("OnlineTransactionId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOnlineTransactionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -970,6 +1022,51 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool MakeOnlineEvent {
+                get {
+                    try {
+                        return ((bool)(this[this.tableWorkRequestSetting.MakeOnlineEventColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MakeOnlineEvent\' in table \'WorkRequestSetting\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorkRequestSetting.MakeOnlineEventColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool MakeOnlineTask {
+                get {
+                    try {
+                        return ((bool)(this[this.tableWorkRequestSetting.MakeOnlineTaskColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MakeOnlineTask\' in table \'WorkRequestSetting\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorkRequestSetting.MakeOnlineTaskColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool MakeOfflineTask {
+                get {
+                    try {
+                        return ((bool)(this[this.tableWorkRequestSetting.MakeOfflineTaskColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MakeOfflineTask\' in table \'WorkRequestSetting\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorkRequestSetting.MakeOfflineTaskColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSendOnlineResponseNull() {
                 return this.IsNull(this.tableWorkRequestSetting.SendOnlineResponseColumn);
             }
@@ -1067,6 +1164,36 @@ namespace RalbeRio.Worksheet.Requests {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetReceiveOnlineRequestNull() {
                 this[this.tableWorkRequestSetting.ReceiveOnlineRequestColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMakeOnlineEventNull() {
+                return this.IsNull(this.tableWorkRequestSetting.MakeOnlineEventColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMakeOnlineEventNull() {
+                this[this.tableWorkRequestSetting.MakeOnlineEventColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMakeOnlineTaskNull() {
+                return this.IsNull(this.tableWorkRequestSetting.MakeOnlineTaskColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMakeOnlineTaskNull() {
+                this[this.tableWorkRequestSetting.MakeOnlineTaskColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMakeOfflineTaskNull() {
+                return this.IsNull(this.tableWorkRequestSetting.MakeOfflineTaskColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMakeOfflineTaskNull() {
+                this[this.tableWorkRequestSetting.MakeOfflineTaskColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1380,6 +1507,21 @@ namespace RalbeRio.Worksheet.Requests {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OnlineTransactionId {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorkRequest.OnlineTransactionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OnlineTransactionId\' in table \'WorkRequest\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorkRequest.OnlineTransactionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsExternalIdNull() {
                 return this.IsNull(this.tableWorkRequest.ExternalIdColumn);
             }
@@ -1567,6 +1709,16 @@ namespace RalbeRio.Worksheet.Requests {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAvatarIdNull() {
                 this[this.tableWorkRequest.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOnlineTransactionIdNull() {
+                return this.IsNull(this.tableWorkRequest.OnlineTransactionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOnlineTransactionIdNull() {
+                this[this.tableWorkRequest.OnlineTransactionIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1759,6 +1911,9 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("EventLogTypeId", "EventLogTypeId");
             tableMapping.ColumnMappings.Add("TaskGroupId", "TaskGroupId");
             tableMapping.ColumnMappings.Add("ReceiveOnlineRequest", "ReceiveOnlineRequest");
+            tableMapping.ColumnMappings.Add("MakeOnlineEvent", "MakeOnlineEvent");
+            tableMapping.ColumnMappings.Add("MakeOnlineTask", "MakeOnlineTask");
+            tableMapping.ColumnMappings.Add("MakeOfflineTask", "MakeOfflineTask");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -1767,7 +1922,7 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorkRequestSetting] ([SendOnlineResponse], [APIBaseUrl], [TenantRegistrationNr], [APIKey], [EmailChannelId], [FileUserSign], [MakeOfflineEvent], [EventLogTypeId], [TaskGroupId], [ReceiveOnlineRequest]) VALUES (@SendOnlineResponse, @APIBaseUrl, @TenantRegistrationNr, @APIKey, @EmailChannelId, @FileUserSign, @MakeOfflineEvent, @EventLogTypeId, @TaskGroupId, @ReceiveOnlineRequest); SELECT Id, SendOnlineResponse, APIBaseUrl, TenantRegistrationNr, APIKey, EmailChannelId, FileUserSign, MakeOfflineEvent, EventLogTypeId, TaskGroupId, ReceiveOnlineRequest FROM dbo.WorkRequestSetting WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[WorkRequestSetting] ([SendOnlineResponse], [APIBaseUrl], [TenantRegistrationNr], [APIKey], [EmailChannelId], [FileUserSign], [MakeOfflineEvent], [EventLogTypeId], [TaskGroupId], [ReceiveOnlineRequest], [MakeOnlineEvent], [MakeOnlineTask], [MakeOfflineTask]) VALUES (@SendOnlineResponse, @APIBaseUrl, @TenantRegistrationNr, @APIKey, @EmailChannelId, @FileUserSign, @MakeOfflineEvent, @EventLogTypeId, @TaskGroupId, @ReceiveOnlineRequest, @MakeOnlineEvent, @MakeOnlineTask, @MakeOfflineTask); SELECT Id, SendOnlineResponse, APIBaseUrl, TenantRegistrationNr, APIKey, EmailChannelId, FileUserSign, MakeOfflineEvent, EventLogTypeId, TaskGroupId, ReceiveOnlineRequest, MakeOnlineEvent, MakeOnlineTask, MakeOfflineTask FROM dbo.WorkRequestSetting WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SendOnlineResponse", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SendOnlineResponse", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@APIBaseUrl", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "APIBaseUrl", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1779,9 +1934,12 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaskGroupId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaskGroupId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReceiveOnlineRequest", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReceiveOnlineRequest", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MakeOnlineEvent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MakeOnlineEvent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MakeOnlineTask", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MakeOnlineTask", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MakeOfflineTask", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MakeOfflineTask", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorkRequestSetting] SET [SendOnlineResponse] = @SendOnlineResponse, [APIBaseUrl] = @APIBaseUrl, [TenantRegistrationNr] = @TenantRegistrationNr, [APIKey] = @APIKey, [EmailChannelId] = @EmailChannelId, [FileUserSign] = @FileUserSign, [MakeOfflineEvent] = @MakeOfflineEvent, [EventLogTypeId] = @EventLogTypeId, [TaskGroupId] = @TaskGroupId, [ReceiveOnlineRequest] = @ReceiveOnlineRequest WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[WorkRequestSetting] SET [SendOnlineResponse] = @SendOnlineResponse, [APIBaseUrl] = @APIBaseUrl, [TenantRegistrationNr] = @TenantRegistrationNr, [APIKey] = @APIKey, [EmailChannelId] = @EmailChannelId, [FileUserSign] = @FileUserSign, [MakeOfflineEvent] = @MakeOfflineEvent, [EventLogTypeId] = @EventLogTypeId, [TaskGroupId] = @TaskGroupId, [ReceiveOnlineRequest] = @ReceiveOnlineRequest, [MakeOnlineEvent] = @MakeOnlineEvent, [MakeOnlineTask] = @MakeOnlineTask, [MakeOfflineTask] = @MakeOfflineTask WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SendOnlineResponse", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SendOnlineResponse", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@APIBaseUrl", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "APIBaseUrl", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1793,6 +1951,9 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaskGroupId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaskGroupId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReceiveOnlineRequest", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ReceiveOnlineRequest", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MakeOnlineEvent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MakeOnlineEvent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MakeOnlineTask", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MakeOnlineTask", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MakeOfflineTask", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MakeOfflineTask", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -1806,7 +1967,7 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, SendOnlineResponse, APIBaseUrl, TenantRegistrationNr, APIKey, EmailChannelId, FileUserSign, MakeOfflineEvent, EventLogTypeId, TaskGroupId, ReceiveOnlineRequest FROM dbo.WorkRequestSetting";
+            this._commandCollection[0].CommandText = "SELECT Id, SendOnlineResponse, APIBaseUrl, TenantRegistrationNr, APIKey, EmailChannelId, FileUserSign, MakeOfflineEvent, EventLogTypeId, TaskGroupId, ReceiveOnlineRequest, MakeOnlineEvent, MakeOnlineTask, MakeOfflineTask FROM dbo.WorkRequestSetting";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -1981,6 +2142,7 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
             tableMapping.ColumnMappings.Add("DepartmentId", "DepartmentId");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("OnlineTransactionId", "OnlineTransactionId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -2046,12 +2208,12 @@ namespace RalbeRio.Worksheet.Requests.WorkRequestDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, ExternalId, RejectionReason, PreferedWorkerName, TenantRegistrationNr, StatusId, OnlineGenerated, RemoteStatusId, CustomerName, RequestorId, RequestorName, CreatedDate, LatestEndDate, EarliestStartDate, Subject, Description, OnlineSrc, PartnerId, DepartmentId, AvatarId FROM dbo.WorkRequest WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, ExternalId, RejectionReason, PreferedWorkerName, TenantRegistrationNr, StatusId, OnlineGenerated, RemoteStatusId, CustomerName, RequestorId, RequestorName, CreatedDate, LatestEndDate, EarliestStartDate, Subject, Description, OnlineSrc, PartnerId, DepartmentId, AvatarId, OnlineTransactionId FROM dbo.WorkRequest WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, ExternalId, RejectionReason, PreferedWorkerName, TenantRegistrationNr, StatusId, OnlineGenerated, RemoteStatusId, CustomerName, RequestorId, RequestorName, CreatedDate, LatestEndDate, EarliestStartDate, Subject, Description, OnlineSrc, PartnerId, DepartmentId, AvatarId FROM dbo.WorkRequest WHERE (@FromCreateDate IS NULL OR CreatedDate >= @FromCreateDate) AND (@ToCreateDate IS NULL OR CreatedDate < DATEADD(day, 1, @ToCreateDate)) AND (@Statuses IS NULL OR ',' + @Statuses + ',' LIKE '%,' + CAST(StatusId AS nvarchar(10)) + ',%') AND (@OnlineOnly = 0 OR OnlineGenerated = 1) ORDER BY Id DESC";
+            this._commandCollection[1].CommandText = "SELECT Id, ExternalId, RejectionReason, PreferedWorkerName, TenantRegistrationNr, StatusId, OnlineGenerated, RemoteStatusId, CustomerName, RequestorId, RequestorName, CreatedDate, LatestEndDate, EarliestStartDate, Subject, Description, OnlineSrc, PartnerId, DepartmentId, AvatarId, OnlineTransactionId FROM dbo.WorkRequest WHERE (@FromCreateDate IS NULL OR CreatedDate >= @FromCreateDate) AND (@ToCreateDate IS NULL OR CreatedDate < DATEADD(day, 1, @ToCreateDate)) AND (@Statuses IS NULL OR ',' + @Statuses + ',' LIKE '%,' + CAST(StatusId AS nvarchar(10)) + ',%') AND (@OnlineOnly = 0 OR OnlineGenerated = 1) ORDER BY Id DESC";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromCreateDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToCreateDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
