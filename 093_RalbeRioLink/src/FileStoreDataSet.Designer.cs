@@ -103,6 +103,14 @@ namespace RalbeRio.Link {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnHashValue;
+            
+            private global::System.Data.DataColumn columnHashType;
+            
+            private global::System.Data.DataColumn columnIsObsolate;
+            
+            private global::System.Data.DataColumn columnIsVoucher;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FileStoreDataTable() {
                 this.TableName = "FileStore";
@@ -240,6 +248,34 @@ namespace RalbeRio.Link {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HashValueColumn {
+                get {
+                    return this.columnHashValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HashTypeColumn {
+                get {
+                    return this.columnHashType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsObsolateColumn {
+                get {
+                    return this.columnIsObsolate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsVoucherColumn {
+                get {
+                    return this.columnIsVoucher;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -268,7 +304,7 @@ namespace RalbeRio.Link {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FileStoreRow AddFileStoreRow(int SrcAvatarId, global::System.Guid GUID, global::System.DateTime CreateDate, int AccessLevelId, bool IsGenerated, bool IsArchiveable, bool IsArchived, string Name, string OriginalName, global::System.DateTime OriginalDate, string FileExtension, string Keywords, string ODMAID, bool IsSigned, byte[] timestamp) {
+            public FileStoreRow AddFileStoreRow(int SrcAvatarId, global::System.Guid GUID, global::System.DateTime CreateDate, int AccessLevelId, bool IsGenerated, bool IsArchiveable, bool IsArchived, string Name, string OriginalName, global::System.DateTime OriginalDate, string FileExtension, string Keywords, string ODMAID, bool IsSigned, byte[] timestamp, string HashValue, int HashType, bool IsObsolate, bool IsVoucher) {
                 FileStoreRow rowFileStoreRow = ((FileStoreRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -286,7 +322,11 @@ namespace RalbeRio.Link {
                         Keywords,
                         ODMAID,
                         IsSigned,
-                        timestamp};
+                        timestamp,
+                        HashValue,
+                        HashType,
+                        IsObsolate,
+                        IsVoucher};
                 rowFileStoreRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowFileStoreRow);
                 return rowFileStoreRow;
@@ -328,6 +368,10 @@ namespace RalbeRio.Link {
                 this.columnODMAID = base.Columns["ODMAID"];
                 this.columnIsSigned = base.Columns["IsSigned"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnHashValue = base.Columns["HashValue"];
+                this.columnHashType = base.Columns["HashType"];
+                this.columnIsObsolate = base.Columns["IsObsolate"];
+                this.columnIsVoucher = base.Columns["IsVoucher"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -364,6 +408,14 @@ namespace RalbeRio.Link {
                 base.Columns.Add(this.columnIsSigned);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnHashValue = new global::System.Data.DataColumn("HashValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHashValue);
+                this.columnHashType = new global::System.Data.DataColumn("HashType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHashType);
+                this.columnIsObsolate = new global::System.Data.DataColumn("IsObsolate", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsObsolate);
+                this.columnIsVoucher = new global::System.Data.DataColumn("IsVoucher", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsVoucher);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -646,6 +698,66 @@ namespace RalbeRio.Link {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HashValue {
+                get {
+                    try {
+                        return ((string)(this[this.tableFileStore.HashValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HashValue\' in table \'FileStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFileStore.HashValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int HashType {
+                get {
+                    try {
+                        return ((int)(this[this.tableFileStore.HashTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HashType\' in table \'FileStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFileStore.HashTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsObsolate {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFileStore.IsObsolateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsObsolate\' in table \'FileStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFileStore.IsObsolateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucher {
+                get {
+                    try {
+                        return ((bool)(this[this.tableFileStore.IsVoucherColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsVoucher\' in table \'FileStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFileStore.IsVoucherColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSrcAvatarIdNull() {
                 return this.IsNull(this.tableFileStore.SrcAvatarIdColumn);
             }
@@ -713,6 +825,46 @@ namespace RalbeRio.Link {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableFileStore.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHashValueNull() {
+                return this.IsNull(this.tableFileStore.HashValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHashValueNull() {
+                this[this.tableFileStore.HashValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHashTypeNull() {
+                return this.IsNull(this.tableFileStore.HashTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHashTypeNull() {
+                this[this.tableFileStore.HashTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsObsolateNull() {
+                return this.IsNull(this.tableFileStore.IsObsolateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsObsolateNull() {
+                this[this.tableFileStore.IsObsolateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsVoucherNull() {
+                return this.IsNull(this.tableFileStore.IsVoucherColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsVoucherNull() {
+                this[this.tableFileStore.IsVoucherColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -879,6 +1031,10 @@ namespace RalbeRio.Link.FileStoreDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ODMAID", "ODMAID");
             tableMapping.ColumnMappings.Add("IsSigned", "IsSigned");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("HashValue", "HashValue");
+            tableMapping.ColumnMappings.Add("HashType", "HashType");
+            tableMapping.ColumnMappings.Add("IsObsolate", "IsObsolate");
+            tableMapping.ColumnMappings.Add("IsVoucher", "IsVoucher");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -888,7 +1044,7 @@ namespace RalbeRio.Link.FileStoreDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_timestamp", global::System.Data.SqlDbType.VarBinary, 0, global::System.Data.ParameterDirection.Input, 0, 0, "timestamp", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FileStore (SrcAvatarId, GUID, CreateDate, AccessLevelId, IsGenerated, IsArchiveable, IsArchived, Name, OriginalName, OriginalDate, FileExtension, Keywords, ODMAID, IsSigned) VALUES (@SrcAvatarId, @GUID, @CreateDate, @AccessLevelId, @IsGenerated, @IsArchiveable, @IsArchived, @Name, @OriginalName, @OriginalDate, @FileExtension, @Keywords, @ODMAID, @IsSigned); SELECT Id, SrcAvatarId, GUID, CreateDate, AccessLevelId, IsGenerated, IsArchiveable, IsArchived, Name, OriginalName, OriginalDate, FileExtension, Keywords, ODMAID, IsSigned, [timestamp] FROM dbo.FileStore WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FileStore (SrcAvatarId, GUID, CreateDate, AccessLevelId, IsGenerated, IsArchiveable, IsArchived, Name, OriginalName, OriginalDate, FileExtension, Keywords, ODMAID, IsSigned, IsObsolate, IsVoucher) VALUES (@SrcAvatarId, @GUID, @CreateDate, @AccessLevelId, @IsGenerated, @IsArchiveable, @IsArchived, @Name, @OriginalName, @OriginalDate, @FileExtension, @Keywords, @ODMAID, @IsSigned, @IsObsolate, @IsVoucher); SELECT Id, SrcAvatarId, GUID, CreateDate, AccessLevelId, IsGenerated, IsArchiveable, IsArchived, Name, OriginalName, OriginalDate, FileExtension, Keywords, ODMAID, IsSigned, [timestamp], IsObsolate, IsVoucher FROM dbo.FileStore WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GUID", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GUID", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -904,9 +1060,11 @@ namespace RalbeRio.Link.FileStoreDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keywords", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Keywords", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ODMAID", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ODMAID", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsSigned", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsSigned", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsObsolate", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsObsolate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsVoucher", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsVoucher", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FileStore SET SrcAvatarId = @SrcAvatarId, GUID = @GUID, CreateDate = @CreateDate, AccessLevelId = @AccessLevelId, IsGenerated = @IsGenerated, IsArchiveable = @IsArchiveable, IsArchived = @IsArchived, Name = @Name, OriginalName = @OriginalName, OriginalDate = @OriginalDate, FileExtension = @FileExtension, Keywords = @Keywords, ODMAID = @ODMAID, IsSigned = @IsSigned WHERE (Id = @Original_Id) AND ([timestamp] = @Original_timestamp); SELECT Id, SrcAvatarId, GUID, CreateDate, AccessLevelId, IsGenerated, IsArchiveable, IsArchived, Name, OriginalName, OriginalDate, FileExtension, Keywords, ODMAID, IsSigned, [timestamp] FROM dbo.FileStore WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FileStore SET SrcAvatarId = @SrcAvatarId, GUID = @GUID, CreateDate = @CreateDate, AccessLevelId = @AccessLevelId, IsGenerated = @IsGenerated, IsArchiveable = @IsArchiveable, IsArchived = @IsArchived, Name = @Name, OriginalName = @OriginalName, OriginalDate = @OriginalDate, FileExtension = @FileExtension, Keywords = @Keywords, ODMAID = @ODMAID, IsSigned = @IsSigned, IsObsolate = @IsObsolate, IsVoucher = @IsVoucher WHERE (Id = @Original_Id) AND ([timestamp] = @Original_timestamp); SELECT Id, SrcAvatarId, GUID, CreateDate, AccessLevelId, IsGenerated, IsArchiveable, IsArchived, Name, OriginalName, OriginalDate, FileExtension, Keywords, ODMAID, IsSigned, [timestamp], IsObsolate, IsVoucher FROM dbo.FileStore WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GUID", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GUID", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -922,6 +1080,8 @@ namespace RalbeRio.Link.FileStoreDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Keywords", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Keywords", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ODMAID", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ODMAID", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsSigned", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsSigned", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsObsolate", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsObsolate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsVoucher", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsVoucher", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_timestamp", global::System.Data.SqlDbType.VarBinary, 0, global::System.Data.ParameterDirection.Input, 0, 0, "timestamp", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -936,7 +1096,7 @@ namespace RalbeRio.Link.FileStoreDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, SrcAvatarId, GUID, CreateDate, AccessLevelId, IsGenerated, IsArchiveable, IsArchived, Name, OriginalName, OriginalDate, FileExtension, Keywords, ODMAID, IsSigned, [timestamp] FROM dbo.FileStore WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, SrcAvatarId, GUID, CreateDate, AccessLevelId, IsGenerated, IsArchiveable, IsArchived, Name, OriginalName, OriginalDate, FileExtension, Keywords, ODMAID, IsSigned, [timestamp], HashValue, HashType, IsObsolate, IsVoucher FROM dbo.FileStore WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

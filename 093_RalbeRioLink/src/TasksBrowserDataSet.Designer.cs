@@ -156,6 +156,8 @@ namespace RalbeRio.Link {
             
             private global::System.Data.DataColumn columnNote;
             
+            private global::System.Data.DataColumn columnCreatedDate;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaskBrowserDataTable() {
                 this.TableName = "TaskBrowser";
@@ -258,6 +260,13 @@ namespace RalbeRio.Link {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedDateColumn {
+                get {
+                    return this.columnCreatedDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -286,7 +295,7 @@ namespace RalbeRio.Link {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaskBrowserRow AddTaskBrowserRow(int Id, string Name, int SrcAvatarId, int ContoUserId, int ResponsibleContoUserId, int ResponsibleWorkGroupId, int TaskStateId, string TaskStateName, global::System.DateTime PlannedEndDate, global::System.DateTime RealEndDate, string Note) {
+            public TaskBrowserRow AddTaskBrowserRow(int Id, string Name, int SrcAvatarId, int ContoUserId, int ResponsibleContoUserId, int ResponsibleWorkGroupId, int TaskStateId, string TaskStateName, global::System.DateTime PlannedEndDate, global::System.DateTime RealEndDate, string Note, global::System.DateTime CreatedDate) {
                 TaskBrowserRow rowTaskBrowserRow = ((TaskBrowserRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
@@ -299,7 +308,8 @@ namespace RalbeRio.Link {
                         TaskStateName,
                         PlannedEndDate,
                         RealEndDate,
-                        Note};
+                        Note,
+                        CreatedDate};
                 rowTaskBrowserRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowTaskBrowserRow);
                 return rowTaskBrowserRow;
@@ -336,6 +346,7 @@ namespace RalbeRio.Link {
                 this.columnPlannedEndDate = base.Columns["PlannedEndDate"];
                 this.columnRealEndDate = base.Columns["RealEndDate"];
                 this.columnNote = base.Columns["Note"];
+                this.columnCreatedDate = base.Columns["CreatedDate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -362,6 +373,8 @@ namespace RalbeRio.Link {
                 base.Columns.Add(this.columnRealEndDate);
                 this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNote);
+                this.columnCreatedDate = new global::System.Data.DataColumn("CreatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -587,6 +600,21 @@ namespace RalbeRio.Link {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime CreatedDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableTaskBrowser.CreatedDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CreatedDate\' in table \'TaskBrowser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaskBrowser.CreatedDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSrcAvatarIdNull() {
                 return this.IsNull(this.tableTaskBrowser.SrcAvatarIdColumn);
             }
@@ -664,6 +692,16 @@ namespace RalbeRio.Link {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNoteNull() {
                 this[this.tableTaskBrowser.NoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreatedDateNull() {
+                return this.IsNull(this.tableTaskBrowser.CreatedDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreatedDateNull() {
+                this[this.tableTaskBrowser.CreatedDateColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1593,6 +1631,7 @@ namespace RalbeRio.Link.TasksBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PlannedEndDate", "PlannedEndDate");
             tableMapping.ColumnMappings.Add("RealEndDate", "RealEndDate");
             tableMapping.ColumnMappings.Add("Note", "Note");
+            tableMapping.ColumnMappings.Add("CreatedDate", "CreatedDate");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1606,7 +1645,7 @@ namespace RalbeRio.Link.TasksBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Task.Id, Task.Name, Task.SrcAvatarId, Task.ContoUserId, Task.ResponsibleContoUserId, Task.ResponsibleWorkGroupId, Task.TaskStateId, TaskState.Name AS TaskStateName, Task.PlannedEndDate, Task.RealEndDate, Task.Note FROM dbo.Task INNER JOIN dbo.TaskState ON TaskState.Id = Task.TaskStateId WHERE ((@OnlyOpen = 1 AND Task.TaskStateFlag <= @TaskStateFlag) OR (@OnlyOpen = 0 AND (@TaskStateFlag IS NULL OR Task.TaskStateFlag = @TaskStateFlag))) AND (@PlannedEndDate IS NULL OR Task.PlannedEndDate < @PlannedEndDate) AND ((Task.ResponsibleContoUserId = @ContoUserId) OR EXISTS (SELECT * FROM dbo.TaskOperator WHERE TaskOperator.TaskId = Task.Id AND TaskOperator.ContoUserId = @ContoUserId) OR EXISTS (SELECT * FROM dbo.WorkGroupOperator WHERE WorkGroupOperator.ContoUserId = @ContoUserId AND (WorkGroupOperator.WorkGroupId = Task.ResponsibleWorkGroupId OR WorkGroupOperator.WorkGroupId IN (SELECT WorkGroupId FROM dbo.TaskWorkgroupOperator WHERE TaskWorkgroupOperator.TaskId = Task.Id)))) ORDER BY Task.PlannedEndDate";
+            this._commandCollection[0].CommandText = "SELECT Task.Id, Task.Name, Task.SrcAvatarId, Task.ContoUserId, Task.ResponsibleContoUserId, Task.ResponsibleWorkGroupId, Task.TaskStateId, TaskState.Name AS TaskStateName, Task.PlannedEndDate, Task.RealEndDate, Task.Note, Task.CreatedDate FROM dbo.Task INNER JOIN dbo.TaskState ON TaskState.Id = Task.TaskStateId WHERE ((@OnlyOpen = 1 AND Task.TaskStateFlag <= @TaskStateFlag) OR (@OnlyOpen = 0 AND (@TaskStateFlag IS NULL OR Task.TaskStateFlag = @TaskStateFlag))) AND (@PlannedEndDate IS NULL OR Task.PlannedEndDate < @PlannedEndDate) AND ((Task.ResponsibleContoUserId = @ContoUserId) OR EXISTS (SELECT * FROM dbo.TaskOperator WHERE TaskOperator.TaskId = Task.Id AND TaskOperator.ContoUserId = @ContoUserId) OR EXISTS (SELECT * FROM dbo.WorkGroupOperator WHERE WorkGroupOperator.ContoUserId = @ContoUserId AND (WorkGroupOperator.WorkGroupId = Task.ResponsibleWorkGroupId OR WorkGroupOperator.WorkGroupId IN (SELECT WorkGroupId FROM dbo.TaskWorkgroupOperator WHERE TaskWorkgroupOperator.TaskId = Task.Id)))) ORDER BY Task.PlannedEndDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlyOpen", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaskStateFlag", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1614,7 +1653,7 @@ namespace RalbeRio.Link.TasksBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Task.Id, Task.Name, Task.SrcAvatarId, Task.ContoUserId, Task.ResponsibleContoUserId, Task.ResponsibleWorkGroupId, Task.TaskStateId, TaskState.Name AS TaskStateName, Task.PlannedEndDate, Task.RealEndDate, Task.Note FROM dbo.Task INNER JOIN dbo.TaskState ON TaskState.Id = Task.TaskStateId WHERE ((@OnlyOpen = 1 AND Task.TaskStateFlag <= @TaskStateFlag) OR (@OnlyOpen = 0 AND (@TaskStateFlag IS NULL OR Task.TaskStateFlag = @TaskStateFlag))) AND (@PlannedEndDate IS NULL OR Task.PlannedEndDate < @PlannedEndDate) AND ((Task.ResponsibleContoUserId = @ContoUserId) OR EXISTS (SELECT * FROM dbo.TaskOperator WHERE TaskOperator.TaskId = Task.Id AND TaskOperator.ContoUserId = @ContoUserId) OR EXISTS (SELECT * FROM dbo.WorkGroupOperator WHERE WorkGroupOperator.ContoUserId = @ContoUserId AND (WorkGroupOperator.WorkGroupId = Task.ResponsibleWorkGroupId OR WorkGroupOperator.WorkGroupId IN (SELECT WorkGroupId FROM dbo.TaskWorkgroupOperator WHERE TaskWorkgroupOperator.TaskId = Task.Id)))) AND ((@CreatorContoUserId = 0) OR (Task.ContoUserId = @CreatorContoUserId)) ORDER BY Task.PlannedEndDate";
+            this._commandCollection[1].CommandText = "SELECT Task.Id, Task.Name, Task.SrcAvatarId, Task.ContoUserId, Task.ResponsibleContoUserId, Task.ResponsibleWorkGroupId, Task.TaskStateId, TaskState.Name AS TaskStateName, Task.PlannedEndDate, Task.RealEndDate, Task.Note, Task.CreatedDate FROM dbo.Task INNER JOIN dbo.TaskState ON TaskState.Id = Task.TaskStateId WHERE ((@OnlyOpen = 1 AND Task.TaskStateFlag <= @TaskStateFlag) OR (@OnlyOpen = 0 AND (@TaskStateFlag IS NULL OR Task.TaskStateFlag = @TaskStateFlag))) AND (@PlannedEndDate IS NULL OR Task.PlannedEndDate < @PlannedEndDate) AND ((Task.ResponsibleContoUserId = @ContoUserId) OR EXISTS (SELECT * FROM dbo.TaskOperator WHERE TaskOperator.TaskId = Task.Id AND TaskOperator.ContoUserId = @ContoUserId) OR EXISTS (SELECT * FROM dbo.WorkGroupOperator WHERE WorkGroupOperator.ContoUserId = @ContoUserId AND (WorkGroupOperator.WorkGroupId = Task.ResponsibleWorkGroupId OR WorkGroupOperator.WorkGroupId IN (SELECT WorkGroupId FROM dbo.TaskWorkgroupOperator WHERE TaskWorkgroupOperator.TaskId = Task.Id)))) AND ((@CreatorContoUserId = 0) OR (Task.ContoUserId = @CreatorContoUserId)) ORDER BY Task.PlannedEndDate";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OnlyOpen", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaskStateFlag", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
