@@ -368,6 +368,8 @@ namespace Jalsanex.Eldavo {
             
             private global::System.Data.DataColumn columnIdentifier;
             
+            private global::System.Data.DataColumn columnNote;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductionDemandDataTable() {
                 this.TableName = "ProductionDemand";
@@ -638,6 +640,13 @@ namespace Jalsanex.Eldavo {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoteColumn {
+                get {
+                    return this.columnNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -720,6 +729,7 @@ namespace Jalsanex.Eldavo {
                 this.columnTargetStockId = base.Columns["TargetStockId"];
                 this.columnTargetStockMoveBookingTypeId = base.Columns["TargetStockMoveBookingTypeId"];
                 this.columnIdentifier = base.Columns["Identifier"];
+                this.columnNote = base.Columns["Note"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -794,6 +804,8 @@ namespace Jalsanex.Eldavo {
                 base.Columns.Add(this.columnTargetStockMoveBookingTypeId);
                 this.columnIdentifier = new global::System.Data.DataColumn("Identifier", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIdentifier);
+                this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNote);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2860,6 +2872,10 @@ namespace Jalsanex.Eldavo {
             
             private global::System.Data.DataColumn columnMode;
             
+            private global::System.Data.DataColumn columnFromVoucherNum;
+            
+            private global::System.Data.DataColumn columnToVoucherNum;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductionReportLinkViewDataTable() {
                 this.TableName = "ProductionReportLinkView";
@@ -2920,6 +2936,20 @@ namespace Jalsanex.Eldavo {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FromVoucherNumColumn {
+                get {
+                    return this.columnFromVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ToVoucherNumColumn {
+                get {
+                    return this.columnToVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2966,6 +2996,8 @@ namespace Jalsanex.Eldavo {
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columnMoveDate = base.Columns["MoveDate"];
                 this.columnMode = base.Columns["Mode"];
+                this.columnFromVoucherNum = base.Columns["FromVoucherNum"];
+                this.columnToVoucherNum = base.Columns["ToVoucherNum"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2980,6 +3012,10 @@ namespace Jalsanex.Eldavo {
                 base.Columns.Add(this.columnMoveDate);
                 this.columnMode = new global::System.Data.DataColumn("Mode", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMode);
+                this.columnFromVoucherNum = new global::System.Data.DataColumn("FromVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFromVoucherNum);
+                this.columnToVoucherNum = new global::System.Data.DataColumn("ToVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnToVoucherNum);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3050,6 +3086,8 @@ namespace Jalsanex.Eldavo {
             
             private global::System.Data.DataColumn columnVoucherDate;
             
+            private global::System.Data.DataColumn columnCreated;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FromAvatarRelationDataTable() {
                 this.TableName = "FromAvatarRelation";
@@ -3103,6 +3141,13 @@ namespace Jalsanex.Eldavo {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedColumn {
+                get {
+                    return this.columnCreated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3148,6 +3193,7 @@ namespace Jalsanex.Eldavo {
                 this.columnName = base.Columns["Name"];
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columnVoucherDate = base.Columns["VoucherDate"];
+                this.columnCreated = base.Columns["Created"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3160,6 +3206,8 @@ namespace Jalsanex.Eldavo {
                 base.Columns.Add(this.columnVoucherNum);
                 this.columnVoucherDate = new global::System.Data.DataColumn("VoucherDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherDate);
+                this.columnCreated = new global::System.Data.DataColumn("Created", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreated);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3699,6 +3747,21 @@ namespace Jalsanex.Eldavo {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Note {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductionDemand.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Note\' in table \'ProductionDemand\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductionDemand.NoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableProductionDemand.timestampColumn);
             }
@@ -3936,6 +3999,16 @@ namespace Jalsanex.Eldavo {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIdentifierNull() {
                 this[this.tableProductionDemand.IdentifierColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteNull() {
+                return this.IsNull(this.tableProductionDemand.NoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteNull() {
+                this[this.tableProductionDemand.NoteColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5129,6 +5202,36 @@ namespace Jalsanex.Eldavo {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FromVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductionReportLinkView.FromVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FromVoucherNum\' in table \'ProductionReportLinkView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductionReportLinkView.FromVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ToVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductionReportLinkView.ToVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ToVoucherNum\' in table \'ProductionReportLinkView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductionReportLinkView.ToVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVoucherNumNull() {
                 return this.IsNull(this.tableProductionReportLinkView.VoucherNumColumn);
             }
@@ -5136,6 +5239,26 @@ namespace Jalsanex.Eldavo {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVoucherNumNull() {
                 this[this.tableProductionReportLinkView.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFromVoucherNumNull() {
+                return this.IsNull(this.tableProductionReportLinkView.FromVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFromVoucherNumNull() {
+                this[this.tableProductionReportLinkView.FromVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsToVoucherNumNull() {
+                return this.IsNull(this.tableProductionReportLinkView.ToVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetToVoucherNumNull() {
+                this[this.tableProductionReportLinkView.ToVoucherNumColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5209,6 +5332,21 @@ namespace Jalsanex.Eldavo {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime Created {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFromAvatarRelation.CreatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Created\' in table \'FromAvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFromAvatarRelation.CreatedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableFromAvatarRelation.NameColumn);
             }
@@ -5236,6 +5374,16 @@ namespace Jalsanex.Eldavo {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVoucherDateNull() {
                 this[this.tableFromAvatarRelation.VoucherDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreatedNull() {
+                return this.IsNull(this.tableFromAvatarRelation.CreatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreatedNull() {
+                this[this.tableFromAvatarRelation.CreatedColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5751,6 +5899,7 @@ namespace Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TargetStockId", "TargetStockId");
             tableMapping.ColumnMappings.Add("TargetStockMoveBookingTypeId", "TargetStockMoveBookingTypeId");
             tableMapping.ColumnMappings.Add("Identifier", "Identifier");
+            tableMapping.ColumnMappings.Add("Note", "Note");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -5759,7 +5908,7 @@ namespace Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [ProductionDemand] ([ProductionDemandVoucherFileId], [TypeId], [StateId], [MoveDate], [DueDate], [CancellationState], [IsGenerated], [OrdinalNumber], [ProductId], [Quantity], [Reference], [PartnerId], [ProductionUnitId], [HeadNote], [FootNote], [AvatarId], [VoucherDate], [VoucherNum], [ImageFileStoreId], [Valid], [SourceName], [SourceIdentifier], [SourceProductId], [SourceQuantity], [SourceSecondaryQuantity], [SourceStockId], [SourceStockMoveBookingTypeId], [SourceUnitPrice], [TargetName], [TargetMoveId], [TargetStockId], [TargetStockMoveBookingTypeId], [Identifier]) VALUES (@ProductionDemandVoucherFileId, @TypeId, @StateId, @MoveDate, @DueDate, @CancellationState, @IsGenerated, @OrdinalNumber, @ProductId, @Quantity, @Reference, @PartnerId, @ProductionUnitId, @HeadNote, @FootNote, @AvatarId, @VoucherDate, @VoucherNum, @ImageFileStoreId, @Valid, @SourceName, @SourceIdentifier, @SourceProductId, @SourceQuantity, @SourceSecondaryQuantity, @SourceStockId, @SourceStockMoveBookingTypeId, @SourceUnitPrice, @TargetName, @TargetMoveId, @TargetStockId, @TargetStockMoveBookingTypeId, @Identifier);\r\nSELECT [Id], [timestamp], [ProductionDemandVoucherFileId], [TypeId], [StateId], [MoveDate], [DueDate], [CancellationState], [IsGenerated], [OrdinalNumber], [ProductId], [Quantity], [Reference], [PartnerId], [ProductionUnitId], [HeadNote], [FootNote], [AvatarId], [VoucherDate], [VoucherNum], [ImageFileStoreId], [Valid], [SourceName], [SourceIdentifier], [SourceProductId], [SourceQuantity], [SourceSecondaryQuantity], [SourceStockId], [SourceStockMoveBookingTypeId], [SourceUnitPrice], [TargetName], [TargetMoveId], [TargetStockId], [TargetStockMoveBookingTypeId], [Identifier] FROM [ProductionDemand] WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [ProductionDemand] ([ProductionDemandVoucherFileId], [TypeId], [StateId], [MoveDate], [DueDate], [CancellationState], [IsGenerated], [OrdinalNumber], [ProductId], [Quantity], [Reference], [PartnerId], [ProductionUnitId], [HeadNote], [FootNote], [AvatarId], [VoucherDate], [VoucherNum], [ImageFileStoreId], [Valid], [SourceName], [SourceIdentifier], [SourceProductId], [SourceQuantity], [SourceSecondaryQuantity], [SourceStockId], [SourceStockMoveBookingTypeId], [SourceUnitPrice], [TargetName], [TargetMoveId], [TargetStockId], [TargetStockMoveBookingTypeId], [Identifier], [Note]) VALUES (@ProductionDemandVoucherFileId, @TypeId, @StateId, @MoveDate, @DueDate, @CancellationState, @IsGenerated, @OrdinalNumber, @ProductId, @Quantity, @Reference, @PartnerId, @ProductionUnitId, @HeadNote, @FootNote, @AvatarId, @VoucherDate, @VoucherNum, @ImageFileStoreId, @Valid, @SourceName, @SourceIdentifier, @SourceProductId, @SourceQuantity, @SourceSecondaryQuantity, @SourceStockId, @SourceStockMoveBookingTypeId, @SourceUnitPrice, @TargetName, @TargetMoveId, @TargetStockId, @TargetStockMoveBookingTypeId, @Identifier, @Note);\r\nSELECT [Id], [timestamp], [ProductionDemandVoucherFileId], [TypeId], [StateId], [MoveDate], [DueDate], [CancellationState], [IsGenerated], [OrdinalNumber], [ProductId], [Quantity], [Reference], [PartnerId], [ProductionUnitId], [HeadNote], [FootNote], [AvatarId], [VoucherDate], [VoucherNum], [ImageFileStoreId], [Valid], [SourceName], [SourceIdentifier], [SourceProductId], [SourceQuantity], [SourceSecondaryQuantity], [SourceStockId], [SourceStockMoveBookingTypeId], [SourceUnitPrice], [TargetName], [TargetMoveId], [TargetStockId], [TargetStockMoveBookingTypeId], [Identifier], [Note] FROM [ProductionDemand] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductionDemandVoucherFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductionDemandVoucherFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5794,9 +5943,10 @@ namespace Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TargetStockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TargetStockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TargetStockMoveBookingTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TargetStockMoveBookingTypeId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Identifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Identifier", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [ProductionDemand] SET [ProductionDemandVoucherFileId] = @ProductionDemandVoucherFileId, [TypeId] = @TypeId, [StateId] = @StateId, [MoveDate] = @MoveDate, [DueDate] = @DueDate, [CancellationState] = @CancellationState, [IsGenerated] = @IsGenerated, [OrdinalNumber] = @OrdinalNumber, [ProductId] = @ProductId, [Quantity] = @Quantity, [Reference] = @Reference, [PartnerId] = @PartnerId, [ProductionUnitId] = @ProductionUnitId, [HeadNote] = @HeadNote, [FootNote] = @FootNote, [AvatarId] = @AvatarId, [VoucherDate] = @VoucherDate, [VoucherNum] = @VoucherNum, [ImageFileStoreId] = @ImageFileStoreId, [Valid] = @Valid, [SourceName] = @SourceName, [SourceIdentifier] = @SourceIdentifier, [SourceProductId] = @SourceProductId, [SourceQuantity] = @SourceQuantity, [SourceSecondaryQuantity] = @SourceSecondaryQuantity, [SourceStockId] = @SourceStockId, [SourceStockMoveBookingTypeId] = @SourceStockMoveBookingTypeId, [SourceUnitPrice] = @SourceUnitPrice, [TargetName] = @TargetName, [TargetMoveId] = @TargetMoveId, [TargetStockId] = @TargetStockId, [TargetStockMoveBookingTypeId] = @TargetStockMoveBookingTypeId, [Identifier] = @Identifier WHERE ([Id] = @Original_Id);\r\nSELECT [Id], [timestamp], [ProductionDemandVoucherFileId], [TypeId], [StateId], [MoveDate], [DueDate], [CancellationState], [IsGenerated], [OrdinalNumber], [ProductId], [Quantity], [Reference], [PartnerId], [ProductionUnitId], [HeadNote], [FootNote], [AvatarId], [VoucherDate], [VoucherNum], [ImageFileStoreId], [Valid], [SourceName], [SourceIdentifier], [SourceProductId], [SourceQuantity], [SourceSecondaryQuantity], [SourceStockId], [SourceStockMoveBookingTypeId], [SourceUnitPrice], [TargetName], [TargetMoveId], [TargetStockId], [TargetStockMoveBookingTypeId], [Identifier] FROM [ProductionDemand] WHERE ([Id] = @Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [ProductionDemand] SET [ProductionDemandVoucherFileId] = @ProductionDemandVoucherFileId, [TypeId] = @TypeId, [StateId] = @StateId, [MoveDate] = @MoveDate, [DueDate] = @DueDate, [CancellationState] = @CancellationState, [IsGenerated] = @IsGenerated, [OrdinalNumber] = @OrdinalNumber, [ProductId] = @ProductId, [Quantity] = @Quantity, [Reference] = @Reference, [PartnerId] = @PartnerId, [ProductionUnitId] = @ProductionUnitId, [HeadNote] = @HeadNote, [FootNote] = @FootNote, [AvatarId] = @AvatarId, [VoucherDate] = @VoucherDate, [VoucherNum] = @VoucherNum, [ImageFileStoreId] = @ImageFileStoreId, [Valid] = @Valid, [SourceName] = @SourceName, [SourceIdentifier] = @SourceIdentifier, [SourceProductId] = @SourceProductId, [SourceQuantity] = @SourceQuantity, [SourceSecondaryQuantity] = @SourceSecondaryQuantity, [SourceStockId] = @SourceStockId, [SourceStockMoveBookingTypeId] = @SourceStockMoveBookingTypeId, [SourceUnitPrice] = @SourceUnitPrice, [TargetName] = @TargetName, [TargetMoveId] = @TargetMoveId, [TargetStockId] = @TargetStockId, [TargetStockMoveBookingTypeId] = @TargetStockMoveBookingTypeId, [Identifier] = @Identifier, [Note] = @Note WHERE ([Id] = @Original_Id);\r\nSELECT [Id], [timestamp], [ProductionDemandVoucherFileId], [TypeId], [StateId], [MoveDate], [DueDate], [CancellationState], [IsGenerated], [OrdinalNumber], [ProductId], [Quantity], [Reference], [PartnerId], [ProductionUnitId], [HeadNote], [FootNote], [AvatarId], [VoucherDate], [VoucherNum], [ImageFileStoreId], [Valid], [SourceName], [SourceIdentifier], [SourceProductId], [SourceQuantity], [SourceSecondaryQuantity], [SourceStockId], [SourceStockMoveBookingTypeId], [SourceUnitPrice], [TargetName], [TargetMoveId], [TargetStockId], [TargetStockMoveBookingTypeId], [Identifier], [Note] FROM [ProductionDemand] WHERE ([Id] = @Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductionDemandVoucherFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductionDemandVoucherFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5831,6 +5981,7 @@ namespace Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TargetStockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TargetStockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TargetStockMoveBookingTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TargetStockMoveBookingTypeId", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Identifier", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Identifier", global::System.Data.DataRowVersion.Current, true, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5845,7 +5996,7 @@ namespace Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [timestamp], [ProductionDemandVoucherFileId], [TypeId], [StateId], [MoveDate], [DueDate], [CancellationState], [IsGenerated], [OrdinalNumber], [ProductId], [Quantity], [Reference], [PartnerId], [ProductionUnitId], [HeadNote], [FootNote], [AvatarId], [VoucherDate], [VoucherNum], [ImageFileStoreId], [Valid], [SourceName], [SourceIdentifier], [SourceProductId], [SourceQuantity], [SourceSecondaryQuantity], [SourceStockId], [SourceStockMoveBookingTypeId], [SourceUnitPrice], [TargetName], [TargetMoveId], [TargetStockId], [TargetStockMoveBookingTypeId], [Identifier] FROM dbo.ProductionDemand WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [timestamp], [ProductionDemandVoucherFileId], [TypeId], [StateId], [MoveDate], [DueDate], [CancellationState], [IsGenerated], [OrdinalNumber], [ProductId], [Quantity], [Reference], [PartnerId], [ProductionUnitId], [HeadNote], [FootNote], [AvatarId], [VoucherDate], [VoucherNum], [ImageFileStoreId], [Valid], [SourceName], [SourceIdentifier], [SourceProductId], [SourceQuantity], [SourceSecondaryQuantity], [SourceStockId], [SourceStockMoveBookingTypeId], [SourceUnitPrice], [TargetName], [TargetMoveId], [TargetStockId], [TargetStockMoveBookingTypeId], [Identifier], [Note] FROM dbo.ProductionDemand WHERE ([Id] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7363,6 +7514,8 @@ namespace Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("MoveDate", "MoveDate");
             tableMapping.ColumnMappings.Add("Mode", "Mode");
+            tableMapping.ColumnMappings.Add("FromVoucherNum", "FromVoucherNum");
+            tableMapping.ColumnMappings.Add("ToVoucherNum", "ToVoucherNum");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -7376,7 +7529,7 @@ namespace Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT l.ToProductionReportId AS ProductionReportId, pr.AvatarId, pr.VoucherNum, pr.MoveDate, l.Mode FROM dbo.ProductionDemandLinkProductionReport AS l INNER JOIN dbo.ProductionReport AS pr ON pr.Id = l.ToProductionReportId WHERE (l.FromProductionDemandId = @ProductionDemandId)";
+            this._commandCollection[0].CommandText = "SELECT l.ToProductionReportId AS ProductionReportId, pr.AvatarId, pr.VoucherNum, pr.MoveDate, l.Mode, d.VoucherNum AS FromVoucherNum, pr.VoucherNum AS ToVoucherNum FROM dbo.ProductionDemandLinkProductionReport AS l INNER JOIN dbo.ProductionReport AS pr ON pr.Id = l.ToProductionReportId INNER JOIN dbo.ProductionDemand AS d ON d.Id = l.FromProductionDemandId WHERE (l.FromProductionDemandId = @ProductionDemandId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductionDemandId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7510,6 +7663,7 @@ namespace Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("VoucherDate", "VoucherDate");
+            tableMapping.ColumnMappings.Add("Created", "Created");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -7523,7 +7677,7 @@ namespace Jalsanex.Eldavo.EldavoProductionDemandDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT r.FromAvatarId AS AvatarId, a.Name, a.VoucherNum, a.VoucherDate FROM dbo.AvatarRelation AS r INNER JOIN dbo.ProductionDemand AS d ON d.AvatarId = r.ToAvatarId INNER JOIN dbo.AvatarView AS a ON a.AvatarId = r.FromAvatarId WHERE (d.Id = @ProductionDemandId)";
+            this._commandCollection[0].CommandText = "SELECT r.FromAvatarId AS AvatarId, a.Name, a.VoucherNum, a.VoucherDate, r.Created FROM dbo.AvatarRelation AS r INNER JOIN dbo.ProductionDemand AS d ON d.AvatarId = r.ToAvatarId INNER JOIN dbo.AvatarView AS a ON a.AvatarId = r.FromAvatarId WHERE (d.Id = @ProductionDemandId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductionDemandId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -2468,6 +2468,10 @@ namespace Jalsanex.Eldavo {
             
             private global::System.Data.DataColumn columnMode;
             
+            private global::System.Data.DataColumn columnFromVoucherNum;
+            
+            private global::System.Data.DataColumn columnToVoucherNum;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductionReportLinkViewDataTable() {
                 this.TableName = "ProductionReportLinkView";
@@ -2528,6 +2532,20 @@ namespace Jalsanex.Eldavo {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FromVoucherNumColumn {
+                get {
+                    return this.columnFromVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ToVoucherNumColumn {
+                get {
+                    return this.columnToVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2574,6 +2592,8 @@ namespace Jalsanex.Eldavo {
                 this.columnVoucherNum = base.Columns["VoucherNum"];
                 this.columnMoveDate = base.Columns["MoveDate"];
                 this.columnMode = base.Columns["Mode"];
+                this.columnFromVoucherNum = base.Columns["FromVoucherNum"];
+                this.columnToVoucherNum = base.Columns["ToVoucherNum"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2588,6 +2608,10 @@ namespace Jalsanex.Eldavo {
                 base.Columns.Add(this.columnMoveDate);
                 this.columnMode = new global::System.Data.DataColumn("Mode", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMode);
+                this.columnFromVoucherNum = new global::System.Data.DataColumn("FromVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFromVoucherNum);
+                this.columnToVoucherNum = new global::System.Data.DataColumn("ToVoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnToVoucherNum);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2834,6 +2858,10 @@ namespace Jalsanex.Eldavo {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnVoucherNum;
+            
+            private global::System.Data.DataColumn columnCreated;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FromAvatarRelationLookupDataTable() {
                 this.TableName = "FromAvatarRelationLookup";
@@ -2869,6 +2897,20 @@ namespace Jalsanex.Eldavo {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherNumColumn {
+                get {
+                    return this.columnVoucherNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedColumn {
+                get {
+                    return this.columnCreated;
                 }
             }
             
@@ -2916,6 +2958,8 @@ namespace Jalsanex.Eldavo {
             internal void InitVars() {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnName = base.Columns["Name"];
+                this.columnVoucherNum = base.Columns["VoucherNum"];
+                this.columnCreated = base.Columns["Created"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2924,6 +2968,10 @@ namespace Jalsanex.Eldavo {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnVoucherNum = new global::System.Data.DataColumn("VoucherNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherNum);
+                this.columnCreated = new global::System.Data.DataColumn("Created", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreated);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5423,6 +5471,36 @@ namespace Jalsanex.Eldavo {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FromVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductionReportLinkView.FromVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FromVoucherNum\' in table \'ProductionReportLinkView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductionReportLinkView.FromVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ToVoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductionReportLinkView.ToVoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ToVoucherNum\' in table \'ProductionReportLinkView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductionReportLinkView.ToVoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVoucherNumNull() {
                 return this.IsNull(this.tableProductionReportLinkView.VoucherNumColumn);
             }
@@ -5430,6 +5508,26 @@ namespace Jalsanex.Eldavo {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVoucherNumNull() {
                 this[this.tableProductionReportLinkView.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFromVoucherNumNull() {
+                return this.IsNull(this.tableProductionReportLinkView.FromVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFromVoucherNumNull() {
+                this[this.tableProductionReportLinkView.FromVoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsToVoucherNumNull() {
+                return this.IsNull(this.tableProductionReportLinkView.ToVoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetToVoucherNumNull() {
+                this[this.tableProductionReportLinkView.ToVoucherNumColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5573,6 +5671,36 @@ namespace Jalsanex.Eldavo {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VoucherNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableFromAvatarRelationLookup.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'FromAvatarRelationLookup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFromAvatarRelationLookup.VoucherNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime Created {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFromAvatarRelationLookup.CreatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Created\' in table \'FromAvatarRelationLookup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFromAvatarRelationLookup.CreatedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableFromAvatarRelationLookup.NameColumn);
             }
@@ -5580,6 +5708,26 @@ namespace Jalsanex.Eldavo {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableFromAvatarRelationLookup.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableFromAvatarRelationLookup.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableFromAvatarRelationLookup.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreatedNull() {
+                return this.IsNull(this.tableFromAvatarRelationLookup.CreatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreatedNull() {
+                this[this.tableFromAvatarRelationLookup.CreatedColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -7400,6 +7548,8 @@ namespace Jalsanex.Eldavo.EldavoProductionReportDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
             tableMapping.ColumnMappings.Add("MoveDate", "MoveDate");
             tableMapping.ColumnMappings.Add("Mode", "Mode");
+            tableMapping.ColumnMappings.Add("FromVoucherNum", "FromVoucherNum");
+            tableMapping.ColumnMappings.Add("ToVoucherNum", "ToVoucherNum");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -7413,7 +7563,7 @@ namespace Jalsanex.Eldavo.EldavoProductionReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT l.ToProductionReportId AS ProductionReportId, pr.AvatarId, pr.VoucherNum, pr.MoveDate, l.Mode FROM dbo.ProductionReportLinkProductionReport AS l INNER JOIN dbo.ProductionReport AS pr ON pr.Id = l.ToProductionReportId WHERE (l.FromProductionReportId = @ProductionReportId)";
+            this._commandCollection[0].CommandText = "SELECT l.ToProductionReportId AS ProductionReportId, pr.AvatarId, pr.VoucherNum, pr.MoveDate, l.Mode, fr.VoucherNum AS FromVoucherNum, pr.VoucherNum AS ToVoucherNum FROM dbo.ProductionReportLinkProductionReport AS l INNER JOIN dbo.ProductionReport AS pr ON pr.Id = l.ToProductionReportId INNER JOIN dbo.ProductionReport AS fr ON fr.Id = l.FromProductionReportId WHERE (l.FromProductionReportId = @ProductionReportId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductionReportId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7692,6 +7842,8 @@ namespace Jalsanex.Eldavo.EldavoProductionReportDataSetTableAdapters {
             tableMapping.DataSetTable = "FromAvatarRelationLookup";
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("VoucherNum", "VoucherNum");
+            tableMapping.ColumnMappings.Add("Created", "Created");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -7705,7 +7857,7 @@ namespace Jalsanex.Eldavo.EldavoProductionReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT r.FromAvatarId AS AvatarId, a.Name FROM dbo.AvatarRelation AS r INNER JOIN dbo.ProductionReport AS pr ON pr.AvatarId = r.ToAvatarId INNER JOIN dbo.AvatarView AS a ON a.AvatarId = r.FromAvatarId WHERE (pr.Id = @ProductionReportId)";
+            this._commandCollection[0].CommandText = "SELECT r.FromAvatarId AS AvatarId, a.Name, a.VoucherNum, r.Created FROM dbo.AvatarRelation AS r INNER JOIN dbo.ProductionReport AS pr ON pr.AvatarId = r.ToAvatarId INNER JOIN dbo.AvatarView AS a ON a.AvatarId = r.FromAvatarId WHERE (pr.Id = @ProductionReportId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductionReportId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

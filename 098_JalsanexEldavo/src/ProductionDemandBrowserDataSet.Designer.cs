@@ -758,7 +758,7 @@ namespace Jalsanex.Eldavo {
             
             private global::System.Data.DataColumn columnYearNum;
             
-            private global::System.Data.DataColumn columnYearName;
+            private global::System.Data.DataColumn columnName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
@@ -799,9 +799,9 @@ namespace Jalsanex.Eldavo {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn YearNameColumn {
+            public global::System.Data.DataColumn NameColumn {
                 get {
-                    return this.columnYearName;
+                    return this.columnName;
                 }
             }
             
@@ -855,7 +855,7 @@ namespace Jalsanex.Eldavo {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnYearNum = base.Columns["YearNum"];
-                this.columnYearName = base.Columns["YearName"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -864,8 +864,8 @@ namespace Jalsanex.Eldavo {
                 base.Columns.Add(this.columnId);
                 this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYearNum);
-                this.columnYearName = new global::System.Data.DataColumn("YearName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnYearName);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1958,28 +1958,28 @@ namespace Jalsanex.Eldavo {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string YearName {
+            public string Name {
                 get {
                     try {
-                        return ((string)(this[this.tableTaxYear.YearNameColumn]));
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'YearName\' in table \'TaxYear\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableTaxYear.YearNameColumn] = value;
+                    this[this.tableTaxYear.NameColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsYearNameNull() {
-                return this.IsNull(this.tableTaxYear.YearNameColumn);
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetYearNameNull() {
-                this[this.tableTaxYear.YearNameColumn] = global::System.Convert.DBNull;
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2836,7 +2836,7 @@ namespace Jalsanex.Eldavo.ProductionDemandBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "TaxYear";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("YearNum", "YearNum");
-            tableMapping.ColumnMappings.Add("YearName", "YearName");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2850,7 +2850,7 @@ namespace Jalsanex.Eldavo.ProductionDemandBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, YearNum, YearName FROM dbo.TaxYear ORDER BY YearNum DESC";
+            this._commandCollection[0].CommandText = "SELECT Id, YearNum, Name FROM dbo.TaxYear ORDER BY YearNum DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
