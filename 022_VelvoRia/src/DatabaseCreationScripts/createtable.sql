@@ -568,9 +568,7 @@ CREATE TABLE [dbo].[AutoAccount] (
 	[AccountId] int NULL,
 	[CollectorId] int NULL,
 	[EventTypeId] int NULL,
-	[LanguageId] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
-	[TaxYearFilter] nvarchar(max) NULL,
 	[TaxYearId] int NULL,
 	[timestamp] rowversion NULL,
 	CONSTRAINT [PK_AutoAccount] PRIMARY KEY ([Id])
@@ -3667,12 +3665,6 @@ CREATE TABLE [dbo].[EventLogType] (
 	[Name] nvarchar(max) NULL,
 	[UtilizationType] int NULL,
 	CONSTRAINT [PK_EventLogType] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[EventTypes] (
-	[EventTypeId] int NULL,
-	[TaxYearId] int NULL
 );
 GO
 

@@ -546,6 +546,8 @@ namespace RalbeRio.Firm.Browsers {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -581,6 +583,13 @@ namespace RalbeRio.Firm.Browsers {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -645,6 +654,7 @@ namespace RalbeRio.Firm.Browsers {
             internal void InitVars() {
                 this.columnGroupTaxMembership = base.Columns["GroupTaxMembership"];
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -653,6 +663,8 @@ namespace RalbeRio.Firm.Browsers {
                 base.Columns.Add(this.columnGroupTaxMembership);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -754,6 +766,21 @@ namespace RalbeRio.Firm.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxYear.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxYear\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxYear.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsGroupTaxMembershipNull() {
                 return this.IsNull(this.tableTaxYear.GroupTaxMembershipColumn);
             }
@@ -761,6 +788,16 @@ namespace RalbeRio.Firm.Browsers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetGroupTaxMembershipNull() {
                 this[this.tableTaxYear.GroupTaxMembershipColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxYear.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxYear.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1065,6 +1102,7 @@ namespace RalbeRio.Firm.Browsers.TaxTypeBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "TaxYear";
             tableMapping.ColumnMappings.Add("GroupTaxMembership", "GroupTaxMembership");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1078,7 +1116,7 @@ namespace RalbeRio.Firm.Browsers.TaxTypeBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT GroupTaxMembership, Id FROM dbo.TaxYear";
+            this._commandCollection[0].CommandText = "SELECT GroupTaxMembership, Id, Name FROM dbo.TaxYear ORDER BY Name DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
