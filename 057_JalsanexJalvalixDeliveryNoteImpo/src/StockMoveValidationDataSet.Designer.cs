@@ -155,9 +155,9 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport {
             base.Tables.Add(this.tableProductLookup);
             this.tableStockProduct = new StockProductDataTable();
             base.Tables.Add(this.tableStockProduct);
-            this.tableInputMove = new InputMoveDataTable();
+            this.tableInputMove = new InputMoveDataTable(true);
             base.Tables.Add(this.tableInputMove);
-            this.tableOutputMove = new OutputMoveDataTable();
+            this.tableOutputMove = new OutputMoveDataTable(true);
             base.Tables.Add(this.tableOutputMove);
         }
         
@@ -992,11 +992,24 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport {
             
             private global::System.Data.DataColumn columnQuantity;
             
+            private global::System.Data.DataColumn columnMoveId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InputMoveDataTable() {
                 this.TableName = "InputMove";
                 this.BeginInit();
                 this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public InputMoveDataTable(bool initExpressions) {
+                this.TableName = "InputMove";
+                this.BeginInit();
+                this.InitClass();
+                if ((initExpressions == true)) {
+                    this.InitExpressions();
+                }
                 this.EndInit();
             }
             
@@ -1052,6 +1065,13 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoveIdColumn {
+                get {
+                    return this.columnMoveId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1087,7 +1107,8 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport {
                         ProductId,
                         ProductName,
                         ProductPartNo,
-                        Quantity};
+                        Quantity,
+                        null};
                 rowInputMoveRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowInputMoveRow);
                 return rowInputMoveRow;
@@ -1112,6 +1133,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport {
                 this.columnProductName = base.Columns["ProductName"];
                 this.columnProductPartNo = base.Columns["ProductPartNo"];
                 this.columnQuantity = base.Columns["Quantity"];
+                this.columnMoveId = base.Columns["MoveId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1126,6 +1148,14 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport {
                 base.Columns.Add(this.columnProductPartNo);
                 this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnQuantity);
+                this.columnMoveId = new global::System.Data.DataColumn("MoveId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMoveId);
+                this.columnMoveId.ReadOnly = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitExpressions() {
+                this.MoveIdColumn.Expression = "MoveOutId";
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1206,11 +1236,24 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport {
             
             private global::System.Data.DataColumn columnNote;
             
+            private global::System.Data.DataColumn columnMoveId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OutputMoveDataTable() {
                 this.TableName = "OutputMove";
                 this.BeginInit();
                 this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OutputMoveDataTable(bool initExpressions) {
+                this.TableName = "OutputMove";
+                this.BeginInit();
+                this.InitClass();
+                if ((initExpressions == true)) {
+                    this.InitExpressions();
+                }
                 this.EndInit();
             }
             
@@ -1294,6 +1337,13 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoveIdColumn {
+                get {
+                    return this.columnMoveId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1333,7 +1383,8 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport {
                         ProductIdentifier,
                         ProductValidity,
                         Quantity,
-                        Note};
+                        Note,
+                        null};
                 rowOutputMoveRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowOutputMoveRow);
                 return rowOutputMoveRow;
@@ -1362,6 +1413,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport {
                 this.columnProductValidity = base.Columns["ProductValidity"];
                 this.columnQuantity = base.Columns["Quantity"];
                 this.columnNote = base.Columns["Note"];
+                this.columnMoveId = base.Columns["MoveId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1384,6 +1436,14 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport {
                 base.Columns.Add(this.columnQuantity);
                 this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNote);
+                this.columnMoveId = new global::System.Data.DataColumn("MoveId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMoveId);
+                this.columnMoveId.ReadOnly = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitExpressions() {
+                this.MoveIdColumn.Expression = "MoveOutId";
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1943,6 +2003,21 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MoveId {
+                get {
+                    try {
+                        return ((int)(this[this.tableInputMove.MoveIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MoveId\' in table \'InputMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInputMove.MoveIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMoveOutIdNull() {
                 return this.IsNull(this.tableInputMove.MoveOutIdColumn);
             }
@@ -1990,6 +2065,16 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuantityNull() {
                 this[this.tableInputMove.QuantityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMoveIdNull() {
+                return this.IsNull(this.tableInputMove.MoveIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMoveIdNull() {
+                this[this.tableInputMove.MoveIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2143,6 +2228,21 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MoveId {
+                get {
+                    try {
+                        return ((int)(this[this.tableOutputMove.MoveIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MoveId\' in table \'OutputMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOutputMove.MoveIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMoveOutIdNull() {
                 return this.IsNull(this.tableOutputMove.MoveOutIdColumn);
             }
@@ -2230,6 +2330,16 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNoteNull() {
                 this[this.tableOutputMove.NoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMoveIdNull() {
+                return this.IsNull(this.tableOutputMove.MoveIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMoveIdNull() {
+                this[this.tableOutputMove.MoveIdColumn] = global::System.Convert.DBNull;
             }
             
         }

@@ -719,6 +719,10 @@ namespace RalbeRio.Report {
             
             private global::System.Data.DataColumn columnIsEnabled;
             
+            private global::System.Data.DataColumn columnIsMandatory;
+            
+            private global::System.Data.DataColumn columnLocalIsEnabled;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ReportUpdateListDataTable() {
                 this.TableName = "ReportUpdateList";
@@ -863,6 +867,20 @@ namespace RalbeRio.Report {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsMandatoryColumn {
+                get {
+                    return this.columnIsMandatory;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LocalIsEnabledColumn {
+                get {
+                    return this.columnLocalIsEnabled;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -891,7 +909,7 @@ namespace RalbeRio.Report {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ReportUpdateListRow AddReportUpdateListRow(bool IsSelected, int State, int ReportId, string Name, int TelleTecde, int Version, string OriginalName, string ReportTypeName, string ReportKindName, global::System.DateTime UploadDate, bool IsBilingual, int ReportTypeId, int Kind, int LocalId, int LocalVersion, bool LocalIsLocalized, bool IsEnabled) {
+            public ReportUpdateListRow AddReportUpdateListRow(bool IsSelected, int State, int ReportId, string Name, int TelleTecde, int Version, string OriginalName, string ReportTypeName, string ReportKindName, global::System.DateTime UploadDate, bool IsBilingual, int ReportTypeId, int Kind, int LocalId, int LocalVersion, bool LocalIsLocalized, bool IsEnabled, bool IsMandatory, bool LocalIsEnabled) {
                 ReportUpdateListRow rowReportUpdateListRow = ((ReportUpdateListRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         IsSelected,
@@ -910,7 +928,9 @@ namespace RalbeRio.Report {
                         LocalId,
                         LocalVersion,
                         LocalIsLocalized,
-                        IsEnabled};
+                        IsEnabled,
+                        IsMandatory,
+                        LocalIsEnabled};
                 rowReportUpdateListRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowReportUpdateListRow);
                 return rowReportUpdateListRow;
@@ -947,6 +967,8 @@ namespace RalbeRio.Report {
                 this.columnLocalVersion = base.Columns["LocalVersion"];
                 this.columnLocalIsLocalized = base.Columns["LocalIsLocalized"];
                 this.columnIsEnabled = base.Columns["IsEnabled"];
+                this.columnIsMandatory = base.Columns["IsMandatory"];
+                this.columnLocalIsEnabled = base.Columns["LocalIsEnabled"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -985,6 +1007,10 @@ namespace RalbeRio.Report {
                 base.Columns.Add(this.columnLocalIsLocalized);
                 this.columnIsEnabled = new global::System.Data.DataColumn("IsEnabled", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsEnabled);
+                this.columnIsMandatory = new global::System.Data.DataColumn("IsMandatory", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsMandatory);
+                this.columnLocalIsEnabled = new global::System.Data.DataColumn("LocalIsEnabled", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLocalIsEnabled);
                 this.columnIsSelected.AllowDBNull = false;
                 this.columnReportId.AllowDBNull = false;
                 this.columnName.AllowDBNull = false;
@@ -1277,6 +1303,36 @@ namespace RalbeRio.Report {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMandatory {
+                get {
+                    try {
+                        return ((bool)(this[this.tableReportUpdateList.IsMandatoryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsMandatory\' in table \'ReportUpdateList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableReportUpdateList.IsMandatoryColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool LocalIsEnabled {
+                get {
+                    try {
+                        return ((bool)(this[this.tableReportUpdateList.LocalIsEnabledColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LocalIsEnabled\' in table \'ReportUpdateList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableReportUpdateList.LocalIsEnabledColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStateNull() {
                 return this.IsNull(this.tableReportUpdateList.StateColumn);
             }
@@ -1364,6 +1420,26 @@ namespace RalbeRio.Report {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsEnabledNull() {
                 this[this.tableReportUpdateList.IsEnabledColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsMandatoryNull() {
+                return this.IsNull(this.tableReportUpdateList.IsMandatoryColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsMandatoryNull() {
+                this[this.tableReportUpdateList.IsMandatoryColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLocalIsEnabledNull() {
+                return this.IsNull(this.tableReportUpdateList.LocalIsEnabledColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLocalIsEnabledNull() {
+                this[this.tableReportUpdateList.LocalIsEnabledColumn] = global::System.Convert.DBNull;
             }
             
         }

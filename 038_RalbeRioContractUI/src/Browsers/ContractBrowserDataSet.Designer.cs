@@ -5885,7 +5885,7 @@ namespace RalbeRio.Contract.Browsers {
             
             private global::System.Data.DataColumn columnId;
             
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnTaxYearName;
             
             private global::System.Data.DataColumn columnTaxYearId;
             
@@ -5921,9 +5921,9 @@ namespace RalbeRio.Contract.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn TaxYearNameColumn {
                 get {
-                    return this.columnName;
+                    return this.columnTaxYearName;
                 }
             }
             
@@ -5963,11 +5963,11 @@ namespace RalbeRio.Contract.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ContractVoucherFileRow AddContractVoucherFileRow(int Id, string Name, int TaxYearId) {
+            public ContractVoucherFileRow AddContractVoucherFileRow(int Id, string TaxYearName, int TaxYearId) {
                 ContractVoucherFileRow rowContractVoucherFileRow = ((ContractVoucherFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
-                        Name,
+                        TaxYearName,
                         TaxYearId};
                 rowContractVoucherFileRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowContractVoucherFileRow);
@@ -5995,7 +5995,7 @@ namespace RalbeRio.Contract.Browsers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
-                this.columnName = base.Columns["Name"];
+                this.columnTaxYearName = base.Columns["TaxYearName"];
                 this.columnTaxYearId = base.Columns["TaxYearId"];
             }
             
@@ -6003,8 +6003,8 @@ namespace RalbeRio.Contract.Browsers {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
+                this.columnTaxYearName = new global::System.Data.DataColumn("TaxYearName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxYearName);
                 this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxYearId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -6091,17 +6091,17 @@ namespace RalbeRio.Contract.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
+            public string TaxYearName {
                 get {
                     try {
-                        return ((string)(this[this.tableContractVoucherFile.NameColumn]));
+                        return ((string)(this[this.tableContractVoucherFile.TaxYearNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'ContractVoucherFile\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearName\' in table \'ContractVoucherFile\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableContractVoucherFile.NameColumn] = value;
+                    this[this.tableContractVoucherFile.TaxYearNameColumn] = value;
                 }
             }
             
@@ -6116,13 +6116,13 @@ namespace RalbeRio.Contract.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableContractVoucherFile.NameColumn);
+            public bool IsTaxYearNameNull() {
+                return this.IsNull(this.tableContractVoucherFile.TaxYearNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableContractVoucherFile.NameColumn] = global::System.Convert.DBNull;
+            public void SetTaxYearNameNull() {
+                this[this.tableContractVoucherFile.TaxYearNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -8367,7 +8367,7 @@ namespace RalbeRio.Contract.Browsers.ContractBrowserDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ContractVoucherFile";
             tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("TaxYearName", "TaxYearName");
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             this._adapter.TableMappings.Add(tableMapping);
         }
@@ -8382,7 +8382,7 @@ namespace RalbeRio.Contract.Browsers.ContractBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT vf.Id, ty.Name, vf.TaxYearId FROM dbo.ContractVoucherFile vf INNER JOIN dbo.TaxYear ty ON ty.Id = vf.TaxYearId WHERE (vf.ContractFileId = @ContractFileId) ORDER BY ty.Name DESC";
+            this._commandCollection[0].CommandText = "SELECT vf.Id, ty.Name AS TaxYearName, vf.TaxYearId FROM dbo.ContractVoucherFile vf INNER JOIN dbo.TaxYear ty ON ty.Id = vf.TaxYearId WHERE (vf.ContractFileId = @ContractFileId) ORDER BY ty.Name DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContractFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
