@@ -194,8 +194,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		#region Loading and updating
 
-		public virtual void BeginInit() { }
-		public virtual void EndInit() { }
+		private int initCount;
+
+		/// <summary>Between the designer's BeginInit and EndInit the view shows nothing yet; EndInit shows its settings.</summary>
+		protected bool IsInitializing { get { return initCount > 0; } }
+
+		public virtual void BeginInit() { initCount++; }
+		public virtual void EndInit() { if (initCount > 0) initCount--; }
 
 		public virtual void BeginUpdate()
 		{

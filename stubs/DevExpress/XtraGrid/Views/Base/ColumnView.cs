@@ -214,6 +214,12 @@ namespace DevExpress.XtraGrid.Views.Base
 			CheckRowCount();
 		}
 
+		public override void EndInit()
+		{
+			base.EndInit();
+			if (!IsInitializing && !IsLockUpdate) RefreshDisplay();
+		}
+
 		/// <summary>Shows the columns and rows again (in the hosted display).</summary>
 		protected virtual void RefreshDisplay()
 		{

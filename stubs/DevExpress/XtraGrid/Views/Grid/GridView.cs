@@ -348,7 +348,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		/// <summary>Binds the display to the data source and gives it a column for each visible GridColumn.</summary>
 		protected override void RefreshDisplay()
 		{
-			if (display == null || IsLockUpdate) return;
+			if (display == null || IsLockUpdate || IsInitializing) return;
 			syncing = true;
 			try
 			{
