@@ -144,7 +144,7 @@ namespace RalbeRio.Invoice
             // MainPanel
             // 
             this.MainPanel.Size = new System.Drawing.Size(407, 110);
-            this.MainPanel.Controls.SetChildIndex(this.FunctionSeparatorPanel, 0);
+            this.FunctionPanel.Controls.SetChildIndex(this.FunctionSeparatorPanel, 0);
             this.MainPanel.Controls.SetChildIndex(this.FunctionPanel, 0);
             this.MainPanel.Controls.SetChildIndex(this.DataPanel, 0);
             // 

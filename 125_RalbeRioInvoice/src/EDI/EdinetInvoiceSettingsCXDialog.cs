@@ -418,7 +418,6 @@ namespace RalbeRio.Invoice.EDI
             this.packageTypeBindingSource.DataMember = "Property";
             this.packageTypeBindingSource.DataSource = this.edinetInvoiceSettingLookupDataSet;
             this.packageTypeBindingSource.Filter = "(DataType = 5) AND (TableTypeId IS NULL)";
-            this.packageTypeBindingSource.Sort = "Name";
             // 
             // edinetInvoiceSettingLookupDataSet
             // 
@@ -447,7 +446,6 @@ namespace RalbeRio.Invoice.EDI
             this.productIdentifierExtBindingSource.DataMember = "Property";
             this.productIdentifierExtBindingSource.DataSource = this.edinetInvoiceSettingLookupDataSet;
             this.productIdentifierExtBindingSource.Filter = "(DataType = 5) AND (TableTypeId IS NULL)";
-            this.productIdentifierExtBindingSource.Sort = "Name";
             // 
             // eanPartNoIdLookUpEdit
             // 
@@ -578,7 +576,6 @@ namespace RalbeRio.Invoice.EDI
             this.deliveryDocumentDateBindingSource.DataMember = "Property";
             this.deliveryDocumentDateBindingSource.DataSource = this.edinetInvoiceSettingLookupDataSet;
             this.deliveryDocumentDateBindingSource.Filter = "(DataType = 3) AND (TableTypeId = 8)";
-            this.deliveryDocumentDateBindingSource.Sort = "Name";
             // 
             // deliveryDocumentNumberEdit
             // 
@@ -602,7 +599,6 @@ namespace RalbeRio.Invoice.EDI
             this.deliveryDocumentNumberBindingSource.DataMember = "Property";
             this.deliveryDocumentNumberBindingSource.DataSource = this.edinetInvoiceSettingLookupDataSet;
             this.deliveryDocumentNumberBindingSource.Filter = "(DataType = 1) AND (TableTypeId = 8)";
-            this.deliveryDocumentNumberBindingSource.Sort = "Name";
             // 
             // deliveryDateEdit
             // 
@@ -626,7 +622,6 @@ namespace RalbeRio.Invoice.EDI
             this.deliveryDateBindingSource.DataMember = "Property";
             this.deliveryDateBindingSource.DataSource = this.edinetInvoiceSettingLookupDataSet;
             this.deliveryDateBindingSource.Filter = "(DataType = 3) AND (TableTypeId = 8)";
-            this.deliveryDateBindingSource.Sort = "Name";
             // 
             // buyerOrderDateEdit
             // 
@@ -650,7 +645,6 @@ namespace RalbeRio.Invoice.EDI
             this.buyerOrderDateBindingSource.DataMember = "Property";
             this.buyerOrderDateBindingSource.DataSource = this.edinetInvoiceSettingLookupDataSet;
             this.buyerOrderDateBindingSource.Filter = "(DataType = 3) AND (TableTypeId = 8)";
-            this.buyerOrderDateBindingSource.Sort = "Name";
             // 
             // buyerOrderNumberEdit
             // 
@@ -674,7 +668,6 @@ namespace RalbeRio.Invoice.EDI
             this.buyerOrderNumberBindingSource.DataMember = "Property";
             this.buyerOrderNumberBindingSource.DataSource = this.edinetInvoiceSettingLookupDataSet;
             this.buyerOrderNumberBindingSource.Filter = "(DataType = 1) AND (TableTypeId = 8)";
-            this.buyerOrderNumberBindingSource.Sort = "Name";
             // 
             // Root
             // 
@@ -886,6 +879,14 @@ namespace RalbeRio.Invoice.EDI
             ((System.ComponentModel.ISupportInitialize)(this.buyerOrderDateBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.buyerOrderNumberEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.buyerOrderNumberBindingSource)).EndInit();
+            // Set once the binding sources have their lists: Mono's BindingSource refuses a sort while it is initializing.
+            this.packageTypeBindingSource.Sort = "Name";
+            this.productIdentifierExtBindingSource.Sort = "Name";
+            this.deliveryDocumentDateBindingSource.Sort = "Name";
+            this.deliveryDocumentNumberBindingSource.Sort = "Name";
+            this.deliveryDateBindingSource.Sort = "Name";
+            this.buyerOrderDateBindingSource.Sort = "Name";
+            this.buyerOrderNumberBindingSource.Sort = "Name";
             ((System.ComponentModel.ISupportInitialize)(this.Root)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.buyerSellerIdLayoutItem)).EndInit();

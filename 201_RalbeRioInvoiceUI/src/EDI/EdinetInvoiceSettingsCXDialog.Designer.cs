@@ -401,7 +401,6 @@ namespace RalbeRio.Invoice.UI.EDI
 			this.packageTypeBindingSource.DataMember = "Property";
 			this.packageTypeBindingSource.DataSource = this.edinetInvoiceSettingLookupDataSet;
 			this.packageTypeBindingSource.Filter = "(DataType = 5) AND (TableTypeId IS NULL)";
-			this.packageTypeBindingSource.Sort = "Name";
 			// 
 			// edinetInvoiceSettingLookupDataSet
 			// 
@@ -429,7 +428,6 @@ namespace RalbeRio.Invoice.UI.EDI
 			this.productIdentifierExtBindingSource.DataMember = "Property";
 			this.productIdentifierExtBindingSource.DataSource = this.edinetInvoiceSettingLookupDataSet;
 			this.productIdentifierExtBindingSource.Filter = "(DataType = 5) AND (TableTypeId IS NULL)";
-			this.productIdentifierExtBindingSource.Sort = "Name";
 			// 
 			// eanPartNoIdLookUpEdit
 			// 
@@ -566,7 +564,6 @@ namespace RalbeRio.Invoice.UI.EDI
 			this.deliveryDocumentDateBindingSource.DataMember = "Property";
 			this.deliveryDocumentDateBindingSource.DataSource = this.edinetInvoiceSettingLookupDataSet;
 			this.deliveryDocumentDateBindingSource.Filter = "(DataType = 3) AND (TableTypeId = 8)";
-			this.deliveryDocumentDateBindingSource.Sort = "Name";
 			// 
 			// deliveryDocumentNumberEdit
 			// 
@@ -589,7 +586,6 @@ namespace RalbeRio.Invoice.UI.EDI
 			this.deliveryDocumentNumberBindingSource.DataMember = "Property";
 			this.deliveryDocumentNumberBindingSource.DataSource = this.edinetInvoiceSettingLookupDataSet;
 			this.deliveryDocumentNumberBindingSource.Filter = "(DataType = 1) AND (TableTypeId = 8)";
-			this.deliveryDocumentNumberBindingSource.Sort = "Name";
 			// 
 			// deliveryDateEdit
 			// 
@@ -612,7 +608,6 @@ namespace RalbeRio.Invoice.UI.EDI
 			this.deliveryDateBindingSource.DataMember = "Property";
 			this.deliveryDateBindingSource.DataSource = this.edinetInvoiceSettingLookupDataSet;
 			this.deliveryDateBindingSource.Filter = "(DataType = 3) AND (TableTypeId = 8)";
-			this.deliveryDateBindingSource.Sort = "Name";
 			// 
 			// buyerOrderDateEdit
 			// 
@@ -635,7 +630,6 @@ namespace RalbeRio.Invoice.UI.EDI
 			this.buyerOrderDateBindingSource.DataMember = "Property";
 			this.buyerOrderDateBindingSource.DataSource = this.edinetInvoiceSettingLookupDataSet;
 			this.buyerOrderDateBindingSource.Filter = "(DataType = 3) AND (TableTypeId = 8)";
-			this.buyerOrderDateBindingSource.Sort = "Name";
 			// 
 			// buyerOrderNumberEdit
 			// 
@@ -658,7 +652,6 @@ namespace RalbeRio.Invoice.UI.EDI
 			this.buyerOrderNumberBindingSource.DataMember = "Property";
 			this.buyerOrderNumberBindingSource.DataSource = this.edinetInvoiceSettingLookupDataSet;
 			this.buyerOrderNumberBindingSource.Filter = "(DataType = 1) AND (TableTypeId = 8)";
-			this.buyerOrderNumberBindingSource.Sort = "Name";
 			// 
 			// Root
 			// 
@@ -897,6 +890,14 @@ namespace RalbeRio.Invoice.UI.EDI
 			((System.ComponentModel.ISupportInitialize)(this.buyerOrderDateBindingSource)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.buyerOrderNumberEdit.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.buyerOrderNumberBindingSource)).EndInit();
+			// Set once the binding sources have their lists: Mono's BindingSource refuses a sort while it is initializing.
+			this.packageTypeBindingSource.Sort = "Name";
+			this.productIdentifierExtBindingSource.Sort = "Name";
+			this.deliveryDocumentDateBindingSource.Sort = "Name";
+			this.deliveryDocumentNumberBindingSource.Sort = "Name";
+			this.deliveryDateBindingSource.Sort = "Name";
+			this.buyerOrderDateBindingSource.Sort = "Name";
+			this.buyerOrderNumberBindingSource.Sort = "Name";
 			((System.ComponentModel.ISupportInitialize)(this.Root)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.buyerSellerIdLayoutItem)).EndInit();
