@@ -224,6 +224,8 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnDefaultExpectedCollectorId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AccountDataTable() {
                 this.TableName = "Account";
@@ -368,6 +370,13 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultExpectedCollectorIdColumn {
+                get {
+                    return this.columnDefaultExpectedCollectorId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -458,6 +467,7 @@ namespace RalbeRio.Firm {
                 this.columnTreasuryAccountId = base.Columns["TreasuryAccountId"];
                 this.columnTypeId = base.Columns["TypeId"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnDefaultExpectedCollectorId = base.Columns["DefaultExpectedCollectorId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -496,6 +506,8 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnTypeId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnDefaultExpectedCollectorId = new global::System.Data.DataColumn("DefaultExpectedCollectorId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultExpectedCollectorId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -822,6 +834,21 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DefaultExpectedCollectorId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAccount.DefaultExpectedCollectorIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultExpectedCollectorId\' in table \'Account\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAccount.DefaultExpectedCollectorIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAncestorAccountIdNull() {
                 return this.IsNull(this.tableAccount.AncestorAccountIdColumn);
             }
@@ -979,6 +1006,16 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableAccount.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultExpectedCollectorIdNull() {
+                return this.IsNull(this.tableAccount.DefaultExpectedCollectorIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultExpectedCollectorIdNull() {
+                this[this.tableAccount.DefaultExpectedCollectorIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2651,6 +2688,7 @@ namespace RalbeRio.Firm.AccountDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TreasuryAccountId", "TreasuryAccountId");
             tableMapping.ColumnMappings.Add("TypeId", "TypeId");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("DefaultExpectedCollectorId", "DefaultExpectedCollectorId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -2659,7 +2697,7 @@ namespace RalbeRio.Firm.AccountDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Account (AncestorAccountId, AvatarID, Code, Hidden, IsCollectorExpected, IsPartnerExpected, LayerId, ParallelAccountId, ParentAccountId, Placeholder, TaxRelated, TaxYearId, TransactionAccountId, TreasuryAccountId, TypeId) VALUES (@AncestorAccountId, @AvatarID, @Code, @Hidden, @IsCollectorExpected, @IsPartnerExpected, @LayerId, @ParallelAccountId, @ParentAccountId, @Placeholder, @TaxRelated, @TaxYearId, @TransactionAccountId, @TreasuryAccountId, @TypeId); SELECT AncestorAccountId, AvatarID, Code, Hidden, Id, IsCollectorExpected, IsPartnerExpected, LayerId, ParallelAccountId, ParentAccountId, Placeholder, TaxRelated, TaxYearId, TransactionAccountId, TreasuryAccountId, TypeId, timestamp FROM dbo.Account WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Account (AncestorAccountId, AvatarID, Code, Hidden, IsCollectorExpected, IsPartnerExpected, LayerId, ParallelAccountId, ParentAccountId, Placeholder, TaxRelated, TaxYearId, TransactionAccountId, TreasuryAccountId, TypeId, DefaultExpectedCollectorId) VALUES (@AncestorAccountId, @AvatarID, @Code, @Hidden, @IsCollectorExpected, @IsPartnerExpected, @LayerId, @ParallelAccountId, @ParentAccountId, @Placeholder, @TaxRelated, @TaxYearId, @TransactionAccountId, @TreasuryAccountId, @TypeId, @DefaultExpectedCollectorId); SELECT AncestorAccountId, AvatarID, Code, Hidden, Id, IsCollectorExpected, IsPartnerExpected, LayerId, ParallelAccountId, ParentAccountId, Placeholder, TaxRelated, TaxYearId, TransactionAccountId, TreasuryAccountId, TypeId, timestamp, DefaultExpectedCollectorId FROM dbo.Account WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AncestorAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AncestorAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarID", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2676,9 +2714,10 @@ namespace RalbeRio.Firm.AccountDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransactionAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TreasuryAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TreasuryAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultExpectedCollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultExpectedCollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Account SET AncestorAccountId = @AncestorAccountId, AvatarID = @AvatarID, Code = @Code, Hidden = @Hidden, IsCollectorExpected = @IsCollectorExpected, IsPartnerExpected = @IsPartnerExpected, LayerId = @LayerId, ParallelAccountId = @ParallelAccountId, ParentAccountId = @ParentAccountId, Placeholder = @Placeholder, TaxRelated = @TaxRelated, TaxYearId = @TaxYearId, TransactionAccountId = @TransactionAccountId, TreasuryAccountId = @TreasuryAccountId, TypeId = @TypeId WHERE (Id = @Original_Id); SELECT AncestorAccountId, AvatarID, Code, Hidden, Id, IsCollectorExpected, IsPartnerExpected, LayerId, ParallelAccountId, ParentAccountId, Placeholder, TaxRelated, TaxYearId, TransactionAccountId, TreasuryAccountId, TypeId, timestamp FROM dbo.Account WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Account SET AncestorAccountId = @AncestorAccountId, AvatarID = @AvatarID, Code = @Code, Hidden = @Hidden, IsCollectorExpected = @IsCollectorExpected, IsPartnerExpected = @IsPartnerExpected, LayerId = @LayerId, ParallelAccountId = @ParallelAccountId, ParentAccountId = @ParentAccountId, Placeholder = @Placeholder, TaxRelated = @TaxRelated, TaxYearId = @TaxYearId, TransactionAccountId = @TransactionAccountId, TreasuryAccountId = @TreasuryAccountId, TypeId = @TypeId, DefaultExpectedCollectorId = @DefaultExpectedCollectorId WHERE (Id = @Original_Id); SELECT AncestorAccountId, AvatarID, Code, Hidden, Id, IsCollectorExpected, IsPartnerExpected, LayerId, ParallelAccountId, ParentAccountId, Placeholder, TaxRelated, TaxYearId, TransactionAccountId, TreasuryAccountId, TypeId, timestamp, DefaultExpectedCollectorId FROM dbo.Account WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AncestorAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AncestorAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarID", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2695,6 +2734,7 @@ namespace RalbeRio.Firm.AccountDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransactionAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TreasuryAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TreasuryAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultExpectedCollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultExpectedCollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -2708,7 +2748,7 @@ namespace RalbeRio.Firm.AccountDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AncestorAccountId, AvatarID, Code, Hidden, Id, IsCollectorExpected, IsPartnerExpected, LayerId, ParallelAccountId, ParentAccountId, Placeholder, TaxRelated, TaxYearId, TransactionAccountId, TreasuryAccountId, TypeId, timestamp FROM dbo.Account WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT AncestorAccountId, AvatarID, Code, Hidden, Id, IsCollectorExpected, IsPartnerExpected, LayerId, ParallelAccountId, ParentAccountId, Placeholder, TaxRelated, TaxYearId, TransactionAccountId, TreasuryAccountId, TypeId, timestamp, DefaultExpectedCollectorId FROM dbo.Account WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -102,6 +102,10 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnNote;
             
+            private global::System.Data.DataColumn columnParallelAccountCode;
+            
+            private global::System.Data.DataColumn columnParallelAccountId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ImportTableDataTable() {
                 this.TableName = "ImportTable";
@@ -158,6 +162,20 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn NoteColumn {
                 get {
                     return this.columnNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ParallelAccountCodeColumn {
+                get {
+                    return this.columnParallelAccountCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ParallelAccountIdColumn {
+                get {
+                    return this.columnParallelAccountId;
                 }
             }
             
@@ -222,6 +240,8 @@ namespace RalbeRio.Firm {
                 this.columnExsists = base.Columns["Exsists"];
                 this.columnName = base.Columns["Name"];
                 this.columnNote = base.Columns["Note"];
+                this.columnParallelAccountCode = base.Columns["ParallelAccountCode"];
+                this.columnParallelAccountId = base.Columns["ParallelAccountId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -236,6 +256,10 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnName);
                 this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNote);
+                this.columnParallelAccountCode = new global::System.Data.DataColumn("ParallelAccountCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnParallelAccountCode);
+                this.columnParallelAccountId = new global::System.Data.DataColumn("ParallelAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnParallelAccountId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -380,6 +404,36 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ParallelAccountCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableImportTable.ParallelAccountCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ParallelAccountCode\' in table \'ImportTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableImportTable.ParallelAccountCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ParallelAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableImportTable.ParallelAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ParallelAccountId\' in table \'ImportTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableImportTable.ParallelAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccountCodeNull() {
                 return this.IsNull(this.tableImportTable.AccountCodeColumn);
             }
@@ -427,6 +481,26 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNoteNull() {
                 this[this.tableImportTable.NoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsParallelAccountCodeNull() {
+                return this.IsNull(this.tableImportTable.ParallelAccountCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetParallelAccountCodeNull() {
+                this[this.tableImportTable.ParallelAccountCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsParallelAccountIdNull() {
+                return this.IsNull(this.tableImportTable.ParallelAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetParallelAccountIdNull() {
+                this[this.tableImportTable.ParallelAccountIdColumn] = global::System.Convert.DBNull;
             }
             
         }

@@ -104,6 +104,8 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnRelatedExists;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ImportTableDataTable() {
                 this.TableName = "ImportTable";
@@ -171,6 +173,13 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -233,6 +242,7 @@ namespace RalbeRio.Firm {
                 this.columnRelatedAccountCode = base.Columns["RelatedAccountCode"];
                 this.columnRelatedAccountId = base.Columns["RelatedAccountId"];
                 this.columnRelatedExists = base.Columns["RelatedExists"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -249,6 +259,8 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnRelatedAccountId);
                 this.columnRelatedExists = new global::System.Data.DataColumn("RelatedExists", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRelatedExists);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -408,6 +420,21 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableImportTable.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'ImportTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableImportTable.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccountCodeNull() {
                 return this.IsNull(this.tableImportTable.AccountCodeColumn);
             }
@@ -465,6 +492,16 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRelatedExistsNull() {
                 this[this.tableImportTable.RelatedExistsColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableImportTable.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableImportTable.NameColumn] = global::System.Convert.DBNull;
             }
             
         }

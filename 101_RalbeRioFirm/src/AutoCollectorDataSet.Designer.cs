@@ -556,6 +556,8 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnTableTypeId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CategoryDataTable() {
                 this.TableName = "Category";
@@ -591,6 +593,13 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn TableTypeIdColumn {
                 get {
                     return this.columnTableTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -655,6 +664,7 @@ namespace RalbeRio.Firm {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnTableTypeId = base.Columns["TableTypeId"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -663,6 +673,8 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnId);
                 this.columnTableTypeId = new global::System.Data.DataColumn("TableTypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTableTypeId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -764,6 +776,21 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCategory.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Category\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCategory.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTableTypeIdNull() {
                 return this.IsNull(this.tableCategory.TableTypeIdColumn);
             }
@@ -771,6 +798,16 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTableTypeIdNull() {
                 this[this.tableCategory.TableTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCategory.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCategory.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1125,6 +1162,7 @@ namespace RalbeRio.Firm.AutoCollectorDataSetTableAdapters {
             tableMapping.DataSetTable = "Category";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("TableTypeId", "TableTypeId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1138,7 +1176,7 @@ namespace RalbeRio.Firm.AutoCollectorDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TableTypeId FROM dbo.Category WHERE (TableTypeId = @TableTypeId)";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, TableTypeId FROM dbo.Category WHERE (TableTypeId = @TableTypeId) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TableTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

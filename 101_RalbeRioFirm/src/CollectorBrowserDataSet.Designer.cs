@@ -117,6 +117,8 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnTableTypeId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CategoryDataTable() {
                 this.TableName = "Category";
@@ -152,6 +154,13 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn TableTypeIdColumn {
                 get {
                     return this.columnTableTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -216,6 +225,7 @@ namespace RalbeRio.Firm {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnTableTypeId = base.Columns["TableTypeId"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -224,6 +234,8 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnId);
                 this.columnTableTypeId = new global::System.Data.DataColumn("TableTypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTableTypeId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -325,6 +337,21 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableCategory.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Category\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCategory.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTableTypeIdNull() {
                 return this.IsNull(this.tableCategory.TableTypeIdColumn);
             }
@@ -332,6 +359,16 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTableTypeIdNull() {
                 this[this.tableCategory.TableTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCategory.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCategory.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -377,6 +414,22 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnDefaultCategoryId;
+            
+            private global::System.Data.DataColumn columnGatherCode;
+            
+            private global::System.Data.DataColumn columnValidFrom;
+            
+            private global::System.Data.DataColumn columnValidUntil;
+            
+            private global::System.Data.DataColumn columnLedgerRelated;
+            
+            private global::System.Data.DataColumn columnStockRelated;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CollectorBrowserViewDataTable() {
                 this.TableName = "CollectorBrowserView";
@@ -412,6 +465,62 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn timestampColumn {
                 get {
                     return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultCategoryIdColumn {
+                get {
+                    return this.columnDefaultCategoryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GatherCodeColumn {
+                get {
+                    return this.columnGatherCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidFromColumn {
+                get {
+                    return this.columnValidFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidUntilColumn {
+                get {
+                    return this.columnValidUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LedgerRelatedColumn {
+                get {
+                    return this.columnLedgerRelated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockRelatedColumn {
+                get {
+                    return this.columnStockRelated;
                 }
             }
             
@@ -476,6 +585,14 @@ namespace RalbeRio.Firm {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnValue = base.Columns["Value"];
+                this.columnDefaultCategoryId = base.Columns["DefaultCategoryId"];
+                this.columnGatherCode = base.Columns["GatherCode"];
+                this.columnValidFrom = base.Columns["ValidFrom"];
+                this.columnValidUntil = base.Columns["ValidUntil"];
+                this.columnLedgerRelated = base.Columns["LedgerRelated"];
+                this.columnStockRelated = base.Columns["StockRelated"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -484,6 +601,22 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnId);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+                this.columnDefaultCategoryId = new global::System.Data.DataColumn("DefaultCategoryId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultCategoryId);
+                this.columnGatherCode = new global::System.Data.DataColumn("GatherCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGatherCode);
+                this.columnValidFrom = new global::System.Data.DataColumn("ValidFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidFrom);
+                this.columnValidUntil = new global::System.Data.DataColumn("ValidUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidUntil);
+                this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLedgerRelated);
+                this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockRelated);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -585,6 +718,126 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCollectorBrowserView.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'CollectorBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCollectorBrowserView.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Value {
+                get {
+                    try {
+                        return ((string)(this[this.tableCollectorBrowserView.ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Value\' in table \'CollectorBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCollectorBrowserView.ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DefaultCategoryId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCollectorBrowserView.DefaultCategoryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultCategoryId\' in table \'CollectorBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCollectorBrowserView.DefaultCategoryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string GatherCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableCollectorBrowserView.GatherCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GatherCode\' in table \'CollectorBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCollectorBrowserView.GatherCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ValidFrom {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableCollectorBrowserView.ValidFromColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ValidFrom\' in table \'CollectorBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCollectorBrowserView.ValidFromColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ValidUntil {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableCollectorBrowserView.ValidUntilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ValidUntil\' in table \'CollectorBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCollectorBrowserView.ValidUntilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool LedgerRelated {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCollectorBrowserView.LedgerRelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerRelated\' in table \'CollectorBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCollectorBrowserView.LedgerRelatedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool StockRelated {
+                get {
+                    try {
+                        return ((bool)(this[this.tableCollectorBrowserView.StockRelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockRelated\' in table \'CollectorBrowserView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCollectorBrowserView.StockRelatedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
                 return this.IsNull(this.tableCollectorBrowserView.timestampColumn);
             }
@@ -592,6 +845,86 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableCollectorBrowserView.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableCollectorBrowserView.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableCollectorBrowserView.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueNull() {
+                return this.IsNull(this.tableCollectorBrowserView.ValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueNull() {
+                this[this.tableCollectorBrowserView.ValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultCategoryIdNull() {
+                return this.IsNull(this.tableCollectorBrowserView.DefaultCategoryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultCategoryIdNull() {
+                this[this.tableCollectorBrowserView.DefaultCategoryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGatherCodeNull() {
+                return this.IsNull(this.tableCollectorBrowserView.GatherCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGatherCodeNull() {
+                this[this.tableCollectorBrowserView.GatherCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValidFromNull() {
+                return this.IsNull(this.tableCollectorBrowserView.ValidFromColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValidFromNull() {
+                this[this.tableCollectorBrowserView.ValidFromColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValidUntilNull() {
+                return this.IsNull(this.tableCollectorBrowserView.ValidUntilColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValidUntilNull() {
+                this[this.tableCollectorBrowserView.ValidUntilColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerRelatedNull() {
+                return this.IsNull(this.tableCollectorBrowserView.LedgerRelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerRelatedNull() {
+                this[this.tableCollectorBrowserView.LedgerRelatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockRelatedNull() {
+                return this.IsNull(this.tableCollectorBrowserView.StockRelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockRelatedNull() {
+                this[this.tableCollectorBrowserView.StockRelatedColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -637,6 +970,8 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnIsDefault;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GatherNoDataTable() {
                 this.TableName = "GatherNo";
@@ -672,6 +1007,13 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn IsDefaultColumn {
                 get {
                     return this.columnIsDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -736,6 +1078,7 @@ namespace RalbeRio.Firm {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnIsDefault = base.Columns["IsDefault"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -744,6 +1087,8 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnId);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -845,6 +1190,21 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableGatherNo.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'GatherNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGatherNo.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsDefaultNull() {
                 return this.IsNull(this.tableGatherNo.IsDefaultColumn);
             }
@@ -852,6 +1212,16 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsDefaultNull() {
                 this[this.tableGatherNo.IsDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableGatherNo.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableGatherNo.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1004,6 +1374,7 @@ namespace RalbeRio.Firm.CollectorBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "Category";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("TableTypeId", "TableTypeId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1017,7 +1388,7 @@ namespace RalbeRio.Firm.CollectorBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TableTypeId FROM dbo.Category WHERE (TableTypeId = @TableTypeId)";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, TableTypeId FROM dbo.Category WHERE (TableTypeId = @TableTypeId) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TableTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1149,6 +1520,14 @@ namespace RalbeRio.Firm.CollectorBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "CollectorBrowserView";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("DefaultCategoryId", "DefaultCategoryId");
+            tableMapping.ColumnMappings.Add("GatherCode", "GatherCode");
+            tableMapping.ColumnMappings.Add("ValidFrom", "ValidFrom");
+            tableMapping.ColumnMappings.Add("ValidUntil", "ValidUntil");
+            tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
+            tableMapping.ColumnMappings.Add("StockRelated", "StockRelated");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1162,7 +1541,7 @@ namespace RalbeRio.Firm.CollectorBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, timestamp FROM dbo.CollectorBrowserView WHERE (CurrentTopCount = @CurrentTopCount) AND (SelecteGatherNoId = @SelecteGatherNoId) AND (SelectedCategoryId = @SelectedCategoryId) AND (UiLanguage = @UiLanguage) AND (DataLanguage = @DataLanguage) AND (NameFilter = @NameFilter) AND (ReferenceDate = @ReferenceDate)";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) C.Id, C.AvatarId, ISNULL(CN.Value, CNU.Value) AS Value, C.DefaultCategoryId, CGN.Value AS GatherCode, C.ValidFrom, C.ValidUntil, C.LedgerRelated, C.StockRelated, C.[timestamp] FROM dbo.Collector C LEFT OUTER JOIN dbo.CollectorName CN ON CN.CollectorId = C.Id AND CN.LanguageId = @DataLanguage LEFT OUTER JOIN dbo.CollectorName CNU ON CNU.CollectorId = C.Id AND CNU.LanguageId = @UiLanguage LEFT OUTER JOIN dbo.CollectorGatherNo CGN ON CGN.CollectorId = C.Id AND CGN.GatherNoId = @SelecteGatherNoId WHERE ((@SelectedCategoryId IS NULL) OR (C.DefaultCategoryId = @SelectedCategoryId)) AND ((@NameFilter = '%') OR (ISNULL(CN.Value, CNU.Value) LIKE @NameFilter)) AND ((@ReferenceDate IS NULL) OR (((C.ValidFrom IS NULL) OR (C.ValidFrom <= @ReferenceDate)) AND ((C.ValidUntil IS NULL) OR (C.ValidUntil >= @ReferenceDate)))) ORDER BY Value";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelecteGatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1173,7 +1552,7 @@ namespace RalbeRio.Firm.CollectorBrowserDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReferenceDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, timestamp FROM dbo.CollectorBrowserView WHERE (CurrentTopCount = @CurrentTopCount) AND (SelecteGatherNoId = @SelecteGatherNoId) AND (SelectedCategoryId = @SelectedCategoryId) AND (UiLanguage = @UiLanguage) AND (DataLanguage = @DataLanguage) AND (NameFilter = @NameFilter) AND (ReferenceDate = @ReferenceDate) AND (GatherFilter = @GatherFilter)";
+            this._commandCollection[1].CommandText = "SELECT TOP (@CurrentTopCount) C.Id, C.AvatarId, ISNULL(CN.Value, CNU.Value) AS Value, C.DefaultCategoryId, CGN.Value AS GatherCode, C.ValidFrom, C.ValidUntil, C.LedgerRelated, C.StockRelated, C.[timestamp] FROM dbo.Collector C LEFT OUTER JOIN dbo.CollectorName CN ON CN.CollectorId = C.Id AND CN.LanguageId = @DataLanguage LEFT OUTER JOIN dbo.CollectorName CNU ON CNU.CollectorId = C.Id AND CNU.LanguageId = @UiLanguage LEFT OUTER JOIN dbo.CollectorGatherNo CGN ON CGN.CollectorId = C.Id AND CGN.GatherNoId = @SelecteGatherNoId WHERE ((@SelectedCategoryId IS NULL) OR (C.DefaultCategoryId = @SelectedCategoryId)) AND ((@NameFilter = '%') OR (ISNULL(CN.Value, CNU.Value) LIKE @NameFilter)) AND ((@ReferenceDate IS NULL) OR (((C.ValidFrom IS NULL) OR (C.ValidFrom <= @ReferenceDate)) AND ((C.ValidUntil IS NULL) OR (C.ValidUntil >= @ReferenceDate)))) AND (CGN.Value LIKE @GatherFilter) ORDER BY Value";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelecteGatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1402,6 +1781,7 @@ namespace RalbeRio.Firm.CollectorBrowserDataSetTableAdapters {
             tableMapping.DataSetTable = "GatherNo";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1415,7 +1795,7 @@ namespace RalbeRio.Firm.CollectorBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, IsDefault FROM dbo.GatherNo";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, IsDefault FROM dbo.GatherNo ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

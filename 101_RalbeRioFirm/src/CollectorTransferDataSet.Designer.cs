@@ -2156,7 +2156,7 @@ namespace RalbeRio.Firm.CollectorTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT DefaultCategoryName, GlobalId, Id, LedgerRelated, StockRelated, ValidFrom, ValidUntil FROM dbo.Collector WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT CAT.Name AS DefaultCategoryName, C.GlobalId, C.Id, C.LedgerRelated, C.StockRelated, C.ValidFrom, C.ValidUntil FROM dbo.Collector C LEFT OUTER JOIN dbo.Category CAT ON CAT.Id = C.DefaultCategoryId WHERE (C.Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2433,7 +2433,7 @@ namespace RalbeRio.Firm.CollectorTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT GatherNoName, Id, Value FROM dbo.CollectorGatherNo WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT G.Name AS GatherNoName, CGN.Id, CGN.Value FROM dbo.CollectorGatherNo CGN INNER JOIN dbo.GatherNo G ON G.Id = CGN.GatherNoId WHERE (CGN.CollectorId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2580,7 +2580,7 @@ namespace RalbeRio.Firm.CollectorTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, LanguageId, Note, Value FROM dbo.CollectorName WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, LanguageId, Note, Value FROM dbo.CollectorName WHERE (CollectorId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -87,6 +87,8 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columntimestamp;
             
+            private global::System.Data.DataColumn columnIsActive;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EmployeeDataTable() {
                 this.TableName = "Employee";
@@ -168,6 +170,13 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsActiveColumn {
+                get {
+                    return this.columnIsActive;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -240,6 +249,7 @@ namespace RalbeRio.Firm {
                 this.columnLoginName = base.Columns["LoginName"];
                 this.columnShortName = base.Columns["ShortName"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnIsActive = base.Columns["IsActive"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -260,6 +270,8 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnShortName);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnIsActive = new global::System.Data.DataColumn("IsActive", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsActive);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -451,6 +463,21 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsActive {
+                get {
+                    try {
+                        return ((bool)(this[this.tableEmployee.IsActiveColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsActive\' in table \'Employee\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEmployee.IsActiveColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAnonymizedNull() {
                 return this.IsNull(this.tableEmployee.AnonymizedColumn);
             }
@@ -518,6 +545,16 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableEmployee.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsActiveNull() {
+                return this.IsNull(this.tableEmployee.IsActiveColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsActiveNull() {
+                this[this.tableEmployee.IsActiveColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -676,6 +713,7 @@ namespace RalbeRio.Firm.EmployeeBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("LoginName", "LoginName");
             tableMapping.ColumnMappings.Add("ShortName", "ShortName");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("IsActive", "IsActive");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -689,14 +727,14 @@ namespace RalbeRio.Firm.EmployeeBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) Employee.Id, Employee.FullName, Employee.ShortName, Employee.Anonymized, Employee.BirthDate, Employee.BirthLocation, ContoUser.LoginName, Employee.timestamp FROM dbo.Employee LEFT OUTER JOIN dbo.ContoUser ON ContoUser.Id = Employee.ContoUserId WHERE (Employee.FullName LIKE @FullNameFilter) AND ((@Anonymized = 1) OR (Employee.Anonymized = 0)) ORDER BY Employee.FullName";
+            this._commandCollection[0].CommandText = "SELECT TOP (@CurrentTopCount) Employee.Id, Employee.FullName, Employee.ShortName, Employee.Anonymized, Employee.BirthDate, Employee.BirthLocation, ContoUser.LoginName, Employee.IsActive, Employee.timestamp FROM dbo.Employee LEFT OUTER JOIN dbo.ContoUser ON ContoUser.Id = Employee.ContoUserId WHERE (Employee.FullName LIKE @FullNameFilter) AND ((@Anonymized = 1) OR (Employee.Anonymized = 0)) ORDER BY Employee.FullName";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FullNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Anonymized", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT TOP (@CurrentTopCount) Employee.Id, Employee.FullName, Employee.ShortName, Employee.Anonymized, Employee.BirthDate, Employee.BirthLocation, ContoUser.LoginName, Employee.timestamp FROM dbo.Employee LEFT OUTER JOIN dbo.ContoUser ON ContoUser.Id = Employee.ContoUserId WHERE (Employee.FullName LIKE @FullNameFilter) ORDER BY Employee.FullName";
+            this._commandCollection[1].CommandText = "SELECT TOP (@CurrentTopCount) Employee.Id, Employee.FullName, Employee.ShortName, Employee.Anonymized, Employee.BirthDate, Employee.BirthLocation, ContoUser.LoginName, Employee.IsActive, Employee.timestamp FROM dbo.Employee LEFT OUTER JOIN dbo.ContoUser ON ContoUser.Id = Employee.ContoUserId WHERE (Employee.FullName LIKE @FullNameFilter) ORDER BY Employee.FullName";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentTopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FullNameFilter", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

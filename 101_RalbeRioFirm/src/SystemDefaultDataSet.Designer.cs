@@ -1554,6 +1554,26 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnid;
             
+            private global::System.Data.DataColumn columnDefaultTaskOperatorEmailNotice;
+            
+            private global::System.Data.DataColumn columnDefaultTaskOperatorEmailTemplateId;
+            
+            private global::System.Data.DataColumn columnEKAERClientNoId;
+            
+            private global::System.Data.DataColumn columnEmailSentEventLogTypeId;
+            
+            private global::System.Data.DataColumn columnPANDelaySanctionEventLogTypeId;
+            
+            private global::System.Data.DataColumn columnPANEventLogTypeId;
+            
+            private global::System.Data.DataColumn columnStateChangedEventLogTypeId;
+            
+            private global::System.Data.DataColumn columnTaskApprovalEventLogTypeId;
+            
+            private global::System.Data.DataColumn columnTaskRejectionEventLogTypeId;
+            
+            private global::System.Data.DataColumn columnVoucherPrintedEventLogTypeId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SystemDefaultDataTable() {
                 this.TableName = "SystemDefault";
@@ -1719,6 +1739,76 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultTaskOperatorEmailNoticeColumn {
+                get {
+                    return this.columnDefaultTaskOperatorEmailNotice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultTaskOperatorEmailTemplateIdColumn {
+                get {
+                    return this.columnDefaultTaskOperatorEmailTemplateId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EKAERClientNoIdColumn {
+                get {
+                    return this.columnEKAERClientNoId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmailSentEventLogTypeIdColumn {
+                get {
+                    return this.columnEmailSentEventLogTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PANDelaySanctionEventLogTypeIdColumn {
+                get {
+                    return this.columnPANDelaySanctionEventLogTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PANEventLogTypeIdColumn {
+                get {
+                    return this.columnPANEventLogTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StateChangedEventLogTypeIdColumn {
+                get {
+                    return this.columnStateChangedEventLogTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaskApprovalEventLogTypeIdColumn {
+                get {
+                    return this.columnTaskApprovalEventLogTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaskRejectionEventLogTypeIdColumn {
+                get {
+                    return this.columnTaskRejectionEventLogTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoucherPrintedEventLogTypeIdColumn {
+                get {
+                    return this.columnVoucherPrintedEventLogTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1809,6 +1899,16 @@ namespace RalbeRio.Firm {
                 this.columnStockPartNoId = base.Columns["StockPartNoId"];
                 this.columnVATNrClientNoId = base.Columns["VATNrClientNoId"];
                 this.columnid = base.Columns["id"];
+                this.columnDefaultTaskOperatorEmailNotice = base.Columns["DefaultTaskOperatorEmailNotice"];
+                this.columnDefaultTaskOperatorEmailTemplateId = base.Columns["DefaultTaskOperatorEmailTemplateId"];
+                this.columnEKAERClientNoId = base.Columns["EKAERClientNoId"];
+                this.columnEmailSentEventLogTypeId = base.Columns["EmailSentEventLogTypeId"];
+                this.columnPANDelaySanctionEventLogTypeId = base.Columns["PANDelaySanctionEventLogTypeId"];
+                this.columnPANEventLogTypeId = base.Columns["PANEventLogTypeId"];
+                this.columnStateChangedEventLogTypeId = base.Columns["StateChangedEventLogTypeId"];
+                this.columnTaskApprovalEventLogTypeId = base.Columns["TaskApprovalEventLogTypeId"];
+                this.columnTaskRejectionEventLogTypeId = base.Columns["TaskRejectionEventLogTypeId"];
+                this.columnVoucherPrintedEventLogTypeId = base.Columns["VoucherPrintedEventLogTypeId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1853,6 +1953,26 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnVATNrClientNoId);
                 this.columnid = new global::System.Data.DataColumn("id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnid);
+                this.columnDefaultTaskOperatorEmailNotice = new global::System.Data.DataColumn("DefaultTaskOperatorEmailNotice", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultTaskOperatorEmailNotice);
+                this.columnDefaultTaskOperatorEmailTemplateId = new global::System.Data.DataColumn("DefaultTaskOperatorEmailTemplateId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultTaskOperatorEmailTemplateId);
+                this.columnEKAERClientNoId = new global::System.Data.DataColumn("EKAERClientNoId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEKAERClientNoId);
+                this.columnEmailSentEventLogTypeId = new global::System.Data.DataColumn("EmailSentEventLogTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmailSentEventLogTypeId);
+                this.columnPANDelaySanctionEventLogTypeId = new global::System.Data.DataColumn("PANDelaySanctionEventLogTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPANDelaySanctionEventLogTypeId);
+                this.columnPANEventLogTypeId = new global::System.Data.DataColumn("PANEventLogTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPANEventLogTypeId);
+                this.columnStateChangedEventLogTypeId = new global::System.Data.DataColumn("StateChangedEventLogTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStateChangedEventLogTypeId);
+                this.columnTaskApprovalEventLogTypeId = new global::System.Data.DataColumn("TaskApprovalEventLogTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaskApprovalEventLogTypeId);
+                this.columnTaskRejectionEventLogTypeId = new global::System.Data.DataColumn("TaskRejectionEventLogTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaskRejectionEventLogTypeId);
+                this.columnVoucherPrintedEventLogTypeId = new global::System.Data.DataColumn("VoucherPrintedEventLogTypeId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoucherPrintedEventLogTypeId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2222,6 +2342,156 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool DefaultTaskOperatorEmailNotice {
+                get {
+                    try {
+                        return ((bool)(this[this.tableSystemDefault.DefaultTaskOperatorEmailNoticeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultTaskOperatorEmailNotice\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.DefaultTaskOperatorEmailNoticeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DefaultTaskOperatorEmailTemplateId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.DefaultTaskOperatorEmailTemplateIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultTaskOperatorEmailTemplateId\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.DefaultTaskOperatorEmailTemplateIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int EKAERClientNoId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.EKAERClientNoIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EKAERClientNoId\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.EKAERClientNoIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int EmailSentEventLogTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.EmailSentEventLogTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EmailSentEventLogTypeId\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.EmailSentEventLogTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PANDelaySanctionEventLogTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.PANDelaySanctionEventLogTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PANDelaySanctionEventLogTypeId\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.PANDelaySanctionEventLogTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PANEventLogTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.PANEventLogTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PANEventLogTypeId\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.PANEventLogTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StateChangedEventLogTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.StateChangedEventLogTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StateChangedEventLogTypeId\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.StateChangedEventLogTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaskApprovalEventLogTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.TaskApprovalEventLogTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaskApprovalEventLogTypeId\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.TaskApprovalEventLogTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaskRejectionEventLogTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.TaskRejectionEventLogTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaskRejectionEventLogTypeId\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.TaskRejectionEventLogTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int VoucherPrintedEventLogTypeId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSystemDefault.VoucherPrintedEventLogTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherPrintedEventLogTypeId\' in table \'SystemDefault\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSystemDefault.VoucherPrintedEventLogTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCostPriceCalcModeNull() {
                 return this.IsNull(this.tableSystemDefault.CostPriceCalcModeColumn);
             }
@@ -2419,6 +2689,106 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetidNull() {
                 this[this.tableSystemDefault.idColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultTaskOperatorEmailNoticeNull() {
+                return this.IsNull(this.tableSystemDefault.DefaultTaskOperatorEmailNoticeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultTaskOperatorEmailNoticeNull() {
+                this[this.tableSystemDefault.DefaultTaskOperatorEmailNoticeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultTaskOperatorEmailTemplateIdNull() {
+                return this.IsNull(this.tableSystemDefault.DefaultTaskOperatorEmailTemplateIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultTaskOperatorEmailTemplateIdNull() {
+                this[this.tableSystemDefault.DefaultTaskOperatorEmailTemplateIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEKAERClientNoIdNull() {
+                return this.IsNull(this.tableSystemDefault.EKAERClientNoIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEKAERClientNoIdNull() {
+                this[this.tableSystemDefault.EKAERClientNoIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEmailSentEventLogTypeIdNull() {
+                return this.IsNull(this.tableSystemDefault.EmailSentEventLogTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEmailSentEventLogTypeIdNull() {
+                this[this.tableSystemDefault.EmailSentEventLogTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPANDelaySanctionEventLogTypeIdNull() {
+                return this.IsNull(this.tableSystemDefault.PANDelaySanctionEventLogTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPANDelaySanctionEventLogTypeIdNull() {
+                this[this.tableSystemDefault.PANDelaySanctionEventLogTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPANEventLogTypeIdNull() {
+                return this.IsNull(this.tableSystemDefault.PANEventLogTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPANEventLogTypeIdNull() {
+                this[this.tableSystemDefault.PANEventLogTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStateChangedEventLogTypeIdNull() {
+                return this.IsNull(this.tableSystemDefault.StateChangedEventLogTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStateChangedEventLogTypeIdNull() {
+                this[this.tableSystemDefault.StateChangedEventLogTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaskApprovalEventLogTypeIdNull() {
+                return this.IsNull(this.tableSystemDefault.TaskApprovalEventLogTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaskApprovalEventLogTypeIdNull() {
+                this[this.tableSystemDefault.TaskApprovalEventLogTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaskRejectionEventLogTypeIdNull() {
+                return this.IsNull(this.tableSystemDefault.TaskRejectionEventLogTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaskRejectionEventLogTypeIdNull() {
+                this[this.tableSystemDefault.TaskRejectionEventLogTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherPrintedEventLogTypeIdNull() {
+                return this.IsNull(this.tableSystemDefault.VoucherPrintedEventLogTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherPrintedEventLogTypeIdNull() {
+                this[this.tableSystemDefault.VoucherPrintedEventLogTypeIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3307,15 +3677,25 @@ namespace RalbeRio.Firm.SystemDefaultDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("StockPartNoId", "StockPartNoId");
             tableMapping.ColumnMappings.Add("VATNrClientNoId", "VATNrClientNoId");
             tableMapping.ColumnMappings.Add("id", "id");
+            tableMapping.ColumnMappings.Add("DefaultTaskOperatorEmailNotice", "DefaultTaskOperatorEmailNotice");
+            tableMapping.ColumnMappings.Add("DefaultTaskOperatorEmailTemplateId", "DefaultTaskOperatorEmailTemplateId");
+            tableMapping.ColumnMappings.Add("EKAERClientNoId", "EKAERClientNoId");
+            tableMapping.ColumnMappings.Add("EmailSentEventLogTypeId", "EmailSentEventLogTypeId");
+            tableMapping.ColumnMappings.Add("PANDelaySanctionEventLogTypeId", "PANDelaySanctionEventLogTypeId");
+            tableMapping.ColumnMappings.Add("PANEventLogTypeId", "PANEventLogTypeId");
+            tableMapping.ColumnMappings.Add("StateChangedEventLogTypeId", "StateChangedEventLogTypeId");
+            tableMapping.ColumnMappings.Add("TaskApprovalEventLogTypeId", "TaskApprovalEventLogTypeId");
+            tableMapping.ColumnMappings.Add("TaskRejectionEventLogTypeId", "TaskRejectionEventLogTypeId");
+            tableMapping.ColumnMappings.Add("VoucherPrintedEventLogTypeId", "VoucherPrintedEventLogTypeId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.SystemDefault WHERE (CostPriceCalcMode = @Original_CostPriceCalcMode)";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.SystemDefault WHERE (id = @Original_id)";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CostPriceCalcMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostPriceCalcMode", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SystemDefault (CostPriceCalcMode, CostPriceCheckMode, CostPriceRate, DefaultEcoTaxCode, DefaultTaskEmailNotice, DefaultTaskOwnerEmailTemplateId, DefaultTaskResponsibleEmailNotice, DefaultTaskResponsibleEmailNoticeUnit, DefaultTaskResponsibleEmailNoticeValue, DefaultTaskResponsibleEmailTemplateId, EUVATNrClientNoId, FELIRClientNoId, GroupVATNrClientNoId, InvoicePartNoId, OfficialEmployeeEmailChannelId, PurchasePartNoId, SalesPartNoId, StockPartNoId, VATNrClientNoId, id) VALUES (@CostPriceCalcMode, @CostPriceCheckMode, @CostPriceRate, @DefaultEcoTaxCode, @DefaultTaskEmailNotice, @DefaultTaskOwnerEmailTemplateId, @DefaultTaskResponsibleEmailNotice, @DefaultTaskResponsibleEmailNoticeUnit, @DefaultTaskResponsibleEmailNoticeValue, @DefaultTaskResponsibleEmailTemplateId, @EUVATNrClientNoId, @FELIRClientNoId, @GroupVATNrClientNoId, @InvoicePartNoId, @OfficialEmployeeEmailChannelId, @PurchasePartNoId, @SalesPartNoId, @StockPartNoId, @VATNrClientNoId, @id); SELECT CostPriceCalcMode, CostPriceCheckMode, CostPriceRate, DefaultEcoTaxCode, DefaultTaskEmailNotice, DefaultTaskOwnerEmailTemplateId, DefaultTaskResponsibleEmailNotice, DefaultTaskResponsibleEmailNoticeUnit, DefaultTaskResponsibleEmailNoticeValue, DefaultTaskResponsibleEmailTemplateId, EUVATNrClientNoId, FELIRClientNoId, GroupVATNrClientNoId, InvoicePartNoId, OfficialEmployeeEmailChannelId, PurchasePartNoId, SalesPartNoId, StockPartNoId, VATNrClientNoId, id FROM dbo.SystemDefault WHERE (CostPriceCalcMode = @CostPriceCalcMode)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SystemDefault (CostPriceCalcMode, CostPriceCheckMode, CostPriceRate, DefaultEcoTaxCode, DefaultTaskEmailNotice, DefaultTaskOwnerEmailTemplateId, DefaultTaskResponsibleEmailNotice, DefaultTaskResponsibleEmailNoticeUnit, DefaultTaskResponsibleEmailNoticeValue, DefaultTaskResponsibleEmailTemplateId, EUVATNrClientNoId, FELIRClientNoId, GroupVATNrClientNoId, InvoicePartNoId, OfficialEmployeeEmailChannelId, PurchasePartNoId, SalesPartNoId, StockPartNoId, VATNrClientNoId, id, DefaultTaskOperatorEmailNotice, DefaultTaskOperatorEmailTemplateId, EKAERClientNoId, EmailSentEventLogTypeId, PANDelaySanctionEventLogTypeId, PANEventLogTypeId, StateChangedEventLogTypeId, TaskApprovalEventLogTypeId, TaskRejectionEventLogTypeId, VoucherPrintedEventLogTypeId) VALUES (@CostPriceCalcMode, @CostPriceCheckMode, @CostPriceRate, @DefaultEcoTaxCode, @DefaultTaskEmailNotice, @DefaultTaskOwnerEmailTemplateId, @DefaultTaskResponsibleEmailNotice, @DefaultTaskResponsibleEmailNoticeUnit, @DefaultTaskResponsibleEmailNoticeValue, @DefaultTaskResponsibleEmailTemplateId, @EUVATNrClientNoId, @FELIRClientNoId, @GroupVATNrClientNoId, @InvoicePartNoId, @OfficialEmployeeEmailChannelId, @PurchasePartNoId, @SalesPartNoId, @StockPartNoId, @VATNrClientNoId, @id, @DefaultTaskOperatorEmailNotice, @DefaultTaskOperatorEmailTemplateId, @EKAERClientNoId, @EmailSentEventLogTypeId, @PANDelaySanctionEventLogTypeId, @PANEventLogTypeId, @StateChangedEventLogTypeId, @TaskApprovalEventLogTypeId, @TaskRejectionEventLogTypeId, @VoucherPrintedEventLogTypeId); SELECT CostPriceCalcMode, CostPriceCheckMode, CostPriceRate, DefaultEcoTaxCode, DefaultTaskEmailNotice, DefaultTaskOwnerEmailTemplateId, DefaultTaskResponsibleEmailNotice, DefaultTaskResponsibleEmailNoticeUnit, DefaultTaskResponsibleEmailNoticeValue, DefaultTaskResponsibleEmailTemplateId, EUVATNrClientNoId, FELIRClientNoId, GroupVATNrClientNoId, InvoicePartNoId, OfficialEmployeeEmailChannelId, PurchasePartNoId, SalesPartNoId, StockPartNoId, VATNrClientNoId, id, DefaultTaskOperatorEmailNotice, DefaultTaskOperatorEmailTemplateId, EKAERClientNoId, EmailSentEventLogTypeId, PANDelaySanctionEventLogTypeId, PANEventLogTypeId, StateChangedEventLogTypeId, TaskApprovalEventLogTypeId, TaskRejectionEventLogTypeId, VoucherPrintedEventLogTypeId FROM dbo.SystemDefault WHERE (id = @id)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CostPriceCalcMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostPriceCalcMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CostPriceCheckMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostPriceCheckMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3336,10 +3716,20 @@ namespace RalbeRio.Firm.SystemDefaultDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesPartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SalesPartNoId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockPartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockPartNoId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VATNrClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VATNrClientNoId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultTaskOperatorEmailNotice", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultTaskOperatorEmailNotice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EKAERClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EKAERClientNoId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultTaskOperatorEmailTemplateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultTaskOperatorEmailTemplateId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PANDelaySanctionEventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PANDelaySanctionEventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailSentEventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailSentEventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StateChangedEventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StateChangedEventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PANEventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PANEventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaskRejectionEventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaskRejectionEventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaskApprovalEventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaskApprovalEventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherPrintedEventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherPrintedEventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SystemDefault SET CostPriceCalcMode = @CostPriceCalcMode, CostPriceCheckMode = @CostPriceCheckMode, CostPriceRate = @CostPriceRate, DefaultEcoTaxCode = @DefaultEcoTaxCode, DefaultTaskEmailNotice = @DefaultTaskEmailNotice, DefaultTaskOwnerEmailTemplateId = @DefaultTaskOwnerEmailTemplateId, DefaultTaskResponsibleEmailNotice = @DefaultTaskResponsibleEmailNotice, DefaultTaskResponsibleEmailNoticeUnit = @DefaultTaskResponsibleEmailNoticeUnit, DefaultTaskResponsibleEmailNoticeValue = @DefaultTaskResponsibleEmailNoticeValue, DefaultTaskResponsibleEmailTemplateId = @DefaultTaskResponsibleEmailTemplateId, EUVATNrClientNoId = @EUVATNrClientNoId, FELIRClientNoId = @FELIRClientNoId, GroupVATNrClientNoId = @GroupVATNrClientNoId, InvoicePartNoId = @InvoicePartNoId, OfficialEmployeeEmailChannelId = @OfficialEmployeeEmailChannelId, PurchasePartNoId = @PurchasePartNoId, SalesPartNoId = @SalesPartNoId, StockPartNoId = @StockPartNoId, VATNrClientNoId = @VATNrClientNoId, id = @id WHERE (CostPriceCalcMode = @Original_CostPriceCalcMode); SELECT CostPriceCalcMode, CostPriceCheckMode, CostPriceRate, DefaultEcoTaxCode, DefaultTaskEmailNotice, DefaultTaskOwnerEmailTemplateId, DefaultTaskResponsibleEmailNotice, DefaultTaskResponsibleEmailNoticeUnit, DefaultTaskResponsibleEmailNoticeValue, DefaultTaskResponsibleEmailTemplateId, EUVATNrClientNoId, FELIRClientNoId, GroupVATNrClientNoId, InvoicePartNoId, OfficialEmployeeEmailChannelId, PurchasePartNoId, SalesPartNoId, StockPartNoId, VATNrClientNoId, id FROM dbo.SystemDefault WHERE (CostPriceCalcMode = @CostPriceCalcMode)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SystemDefault SET CostPriceCalcMode = @CostPriceCalcMode, CostPriceCheckMode = @CostPriceCheckMode, CostPriceRate = @CostPriceRate, DefaultEcoTaxCode = @DefaultEcoTaxCode, DefaultTaskEmailNotice = @DefaultTaskEmailNotice, DefaultTaskOwnerEmailTemplateId = @DefaultTaskOwnerEmailTemplateId, DefaultTaskResponsibleEmailNotice = @DefaultTaskResponsibleEmailNotice, DefaultTaskResponsibleEmailNoticeUnit = @DefaultTaskResponsibleEmailNoticeUnit, DefaultTaskResponsibleEmailNoticeValue = @DefaultTaskResponsibleEmailNoticeValue, DefaultTaskResponsibleEmailTemplateId = @DefaultTaskResponsibleEmailTemplateId, EUVATNrClientNoId = @EUVATNrClientNoId, FELIRClientNoId = @FELIRClientNoId, GroupVATNrClientNoId = @GroupVATNrClientNoId, InvoicePartNoId = @InvoicePartNoId, OfficialEmployeeEmailChannelId = @OfficialEmployeeEmailChannelId, PurchasePartNoId = @PurchasePartNoId, SalesPartNoId = @SalesPartNoId, StockPartNoId = @StockPartNoId, VATNrClientNoId = @VATNrClientNoId, id = @id, DefaultTaskOperatorEmailNotice = @DefaultTaskOperatorEmailNotice, DefaultTaskOperatorEmailTemplateId = @DefaultTaskOperatorEmailTemplateId, EKAERClientNoId = @EKAERClientNoId, EmailSentEventLogTypeId = @EmailSentEventLogTypeId, PANDelaySanctionEventLogTypeId = @PANDelaySanctionEventLogTypeId, PANEventLogTypeId = @PANEventLogTypeId, StateChangedEventLogTypeId = @StateChangedEventLogTypeId, TaskApprovalEventLogTypeId = @TaskApprovalEventLogTypeId, TaskRejectionEventLogTypeId = @TaskRejectionEventLogTypeId, VoucherPrintedEventLogTypeId = @VoucherPrintedEventLogTypeId WHERE (id = @Original_id); SELECT CostPriceCalcMode, CostPriceCheckMode, CostPriceRate, DefaultEcoTaxCode, DefaultTaskEmailNotice, DefaultTaskOwnerEmailTemplateId, DefaultTaskResponsibleEmailNotice, DefaultTaskResponsibleEmailNoticeUnit, DefaultTaskResponsibleEmailNoticeValue, DefaultTaskResponsibleEmailTemplateId, EUVATNrClientNoId, FELIRClientNoId, GroupVATNrClientNoId, InvoicePartNoId, OfficialEmployeeEmailChannelId, PurchasePartNoId, SalesPartNoId, StockPartNoId, VATNrClientNoId, id, DefaultTaskOperatorEmailNotice, DefaultTaskOperatorEmailTemplateId, EKAERClientNoId, EmailSentEventLogTypeId, PANDelaySanctionEventLogTypeId, PANEventLogTypeId, StateChangedEventLogTypeId, TaskApprovalEventLogTypeId, TaskRejectionEventLogTypeId, VoucherPrintedEventLogTypeId FROM dbo.SystemDefault WHERE (id = @id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CostPriceCalcMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostPriceCalcMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CostPriceCheckMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostPriceCheckMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3360,8 +3750,18 @@ namespace RalbeRio.Firm.SystemDefaultDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesPartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SalesPartNoId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockPartNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockPartNoId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VATNrClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VATNrClientNoId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultTaskOperatorEmailNotice", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultTaskOperatorEmailNotice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CostPriceCalcMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostPriceCalcMode", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EKAERClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EKAERClientNoId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultTaskOperatorEmailTemplateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultTaskOperatorEmailTemplateId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PANDelaySanctionEventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PANDelaySanctionEventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailSentEventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailSentEventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StateChangedEventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StateChangedEventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PANEventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PANEventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaskRejectionEventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaskRejectionEventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaskApprovalEventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaskApprovalEventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherPrintedEventLogTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherPrintedEventLogTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3374,7 +3774,7 @@ namespace RalbeRio.Firm.SystemDefaultDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CostPriceCalcMode, CostPriceCheckMode, CostPriceRate, DefaultEcoTaxCode, DefaultTaskEmailNotice, DefaultTaskOwnerEmailTemplateId, DefaultTaskResponsibleEmailNotice, DefaultTaskResponsibleEmailNoticeUnit, DefaultTaskResponsibleEmailNoticeValue, DefaultTaskResponsibleEmailTemplateId, EUVATNrClientNoId, FELIRClientNoId, GroupVATNrClientNoId, InvoicePartNoId, OfficialEmployeeEmailChannelId, PurchasePartNoId, SalesPartNoId, StockPartNoId, VATNrClientNoId, id FROM dbo.SystemDefault";
+            this._commandCollection[0].CommandText = "SELECT CostPriceCalcMode, CostPriceCheckMode, CostPriceRate, DefaultEcoTaxCode, DefaultTaskEmailNotice, DefaultTaskOwnerEmailTemplateId, DefaultTaskResponsibleEmailNotice, DefaultTaskResponsibleEmailNoticeUnit, DefaultTaskResponsibleEmailNoticeValue, DefaultTaskResponsibleEmailTemplateId, EUVATNrClientNoId, FELIRClientNoId, GroupVATNrClientNoId, InvoicePartNoId, OfficialEmployeeEmailChannelId, PurchasePartNoId, SalesPartNoId, StockPartNoId, VATNrClientNoId, id, DefaultTaskOperatorEmailNotice, DefaultTaskOperatorEmailTemplateId, EKAERClientNoId, EmailSentEventLogTypeId, PANDelaySanctionEventLogTypeId, PANEventLogTypeId, StateChangedEventLogTypeId, TaskApprovalEventLogTypeId, TaskRejectionEventLogTypeId, VoucherPrintedEventLogTypeId FROM dbo.SystemDefault";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

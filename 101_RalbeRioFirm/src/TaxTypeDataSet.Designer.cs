@@ -22,6 +22,8 @@ namespace RalbeRio.Firm {
         
         private TaxYearDataTable tableTaxYear;
         
+        private global::System.Data.DataRelation relationfTaxExportTaxType;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public TaxTypeDataSet() {
             this.BeginInit();
@@ -118,6 +120,7 @@ namespace RalbeRio.Firm {
                     this.tableTaxYear.InitVars();
                 }
             }
+            this.relationfTaxExportTaxType = this.Relations["fTaxExportTaxType"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -136,6 +139,10 @@ namespace RalbeRio.Firm {
             base.Tables.Add(this.tableTaxType);
             this.tableTaxYear = new TaxYearDataTable();
             base.Tables.Add(this.tableTaxYear);
+            this.relationfTaxExportTaxType = new global::System.Data.DataRelation("fTaxExportTaxType", new global::System.Data.DataColumn[] {
+                        this.tableTaxType.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableTaxExport.TaxTypeIdColumn}, false);
+            this.Relations.Add(this.relationfTaxExportTaxType);
         }
         
         public delegate void TaxRowChangeEventHandler(object sender, TaxRowChangeEvent e);
@@ -158,6 +165,10 @@ namespace RalbeRio.Firm {
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnIsExtraChargeRate;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnShortName;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxDataTable() {
@@ -194,6 +205,20 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn IsExtraChargeRateColumn {
                 get {
                     return this.columnIsExtraChargeRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShortNameColumn {
+                get {
+                    return this.columnShortName;
                 }
             }
             
@@ -258,6 +283,8 @@ namespace RalbeRio.Firm {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnIsExtraChargeRate = base.Columns["IsExtraChargeRate"];
+                this.columnName = base.Columns["Name"];
+                this.columnShortName = base.Columns["ShortName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -266,6 +293,10 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnId);
                 this.columnIsExtraChargeRate = new global::System.Data.DataColumn("IsExtraChargeRate", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsExtraChargeRate);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnShortName = new global::System.Data.DataColumn("ShortName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShortName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -367,6 +398,36 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTax.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Tax\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTax.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShortName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTax.ShortNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShortName\' in table \'Tax\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTax.ShortNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsExtraChargeRateNull() {
                 return this.IsNull(this.tableTax.IsExtraChargeRateColumn);
             }
@@ -374,6 +435,26 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsExtraChargeRateNull() {
                 this[this.tableTax.IsExtraChargeRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTax.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTax.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsShortNameNull() {
+                return this.IsNull(this.tableTax.ShortNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetShortNameNull() {
+                this[this.tableTax.ShortNameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -424,6 +505,14 @@ namespace RalbeRio.Firm {
             private global::System.Data.DataColumn columnTaxColumn2;
             
             private global::System.Data.DataColumn columnTaxTypeId;
+            
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnRowNumber;
+            
+            private global::System.Data.DataColumn columnRowNumberForNegatives;
+            
+            private global::System.Data.DataColumn columnTaxId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxExportDataTable() {
@@ -481,6 +570,34 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn TaxTypeIdColumn {
                 get {
                     return this.columnTaxTypeId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RowNumberColumn {
+                get {
+                    return this.columnRowNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RowNumberForNegativesColumn {
+                get {
+                    return this.columnRowNumberForNegatives;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxIdColumn {
+                get {
+                    return this.columnTaxId;
                 }
             }
             
@@ -545,6 +662,10 @@ namespace RalbeRio.Firm {
                 this.columnTaxColumn = base.Columns["TaxColumn"];
                 this.columnTaxColumn2 = base.Columns["TaxColumn2"];
                 this.columnTaxTypeId = base.Columns["TaxTypeId"];
+                this.columnId = base.Columns["Id"];
+                this.columnRowNumber = base.Columns["RowNumber"];
+                this.columnRowNumberForNegatives = base.Columns["RowNumberForNegatives"];
+                this.columnTaxId = base.Columns["TaxId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -559,6 +680,21 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnTaxColumn2);
                 this.columnTaxTypeId = new global::System.Data.DataColumn("TaxTypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTaxTypeId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnRowNumber = new global::System.Data.DataColumn("RowNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRowNumber);
+                this.columnRowNumberForNegatives = new global::System.Data.DataColumn("RowNumberForNegatives", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRowNumberForNegatives);
+                this.columnTaxId = new global::System.Data.DataColumn("TaxId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaxId);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -703,6 +839,61 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableTaxExport.IdColumn]));
+                }
+                set {
+                    this[this.tableTaxExport.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int RowNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxExport.RowNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RowNumber\' in table \'TaxExport\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxExport.RowNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RowNumberForNegatives {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxExport.RowNumberForNegativesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RowNumberForNegatives\' in table \'TaxExport\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxExport.RowNumberForNegativesColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TaxId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxExport.TaxIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxId\' in table \'TaxExport\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxExport.TaxIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAmountColumnNull() {
                 return this.IsNull(this.tableTaxExport.AmountColumnColumn);
             }
@@ -752,6 +943,36 @@ namespace RalbeRio.Firm {
                 this[this.tableTaxExport.TaxTypeIdColumn] = global::System.Convert.DBNull;
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRowNumberNull() {
+                return this.IsNull(this.tableTaxExport.RowNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRowNumberNull() {
+                this[this.tableTaxExport.RowNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRowNumberForNegativesNull() {
+                return this.IsNull(this.tableTaxExport.RowNumberForNegativesColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRowNumberForNegativesNull() {
+                this[this.tableTaxExport.RowNumberForNegativesColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxIdNull() {
+                return this.IsNull(this.tableTaxExport.TaxIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxIdNull() {
+                this[this.tableTaxExport.TaxIdColumn] = global::System.Convert.DBNull;
+            }
+            
         }
         
         /// <summary>
@@ -793,6 +1014,8 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxLookupDataTable() {
                 this.TableName = "TaxLookup";
@@ -821,6 +1044,13 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
                 }
             }
             
@@ -873,12 +1103,15 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -962,6 +1195,31 @@ namespace RalbeRio.Firm {
                 set {
                     this[this.tableTaxLookup.IdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTaxLookup.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'TaxLookup\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxLookup.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableTaxLookup.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableTaxLookup.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1050,6 +1308,24 @@ namespace RalbeRio.Firm {
             private global::System.Data.DataColumn columnValidFrom;
             
             private global::System.Data.DataColumn columntimestamp;
+            
+            private global::System.Data.DataColumn columnInputAccountId;
+            
+            private global::System.Data.DataColumn columnInputCollectorId;
+            
+            private global::System.Data.DataColumn columnInputSecondaryAccountId;
+            
+            private global::System.Data.DataColumn columnInputTransferAccountId;
+            
+            private global::System.Data.DataColumn columnOutputAccountId;
+            
+            private global::System.Data.DataColumn columnOutputCollectorId;
+            
+            private global::System.Data.DataColumn columnOutputSecondaryAccountId;
+            
+            private global::System.Data.DataColumn columnOutputTransferAccountId;
+            
+            private global::System.Data.DataColumn columnValidUntil;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxTypeDataTable() {
@@ -1244,6 +1520,69 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InputAccountIdColumn {
+                get {
+                    return this.columnInputAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InputCollectorIdColumn {
+                get {
+                    return this.columnInputCollectorId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InputSecondaryAccountIdColumn {
+                get {
+                    return this.columnInputSecondaryAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InputTransferAccountIdColumn {
+                get {
+                    return this.columnInputTransferAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutputAccountIdColumn {
+                get {
+                    return this.columnOutputAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutputCollectorIdColumn {
+                get {
+                    return this.columnOutputCollectorId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutputSecondaryAccountIdColumn {
+                get {
+                    return this.columnOutputSecondaryAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutputTransferAccountIdColumn {
+                get {
+                    return this.columnOutputTransferAccountId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidUntilColumn {
+                get {
+                    return this.columnValidUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1272,7 +1611,7 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxTypeRow AddTaxTypeRow(int DefaultDomesticTaxId, int DefaultEUTaxId, int DefaultOtherTaxId, bool DeferredInput, int EUTaxKind, string GroupTaxCode, string InputAccountId2, bool InputAccountId2Inherited, decimal InputRate, bool IsDomesticTax, bool IsEUTax, bool IsExtraChargeType, bool IsGroupTaxMember, bool IsIncomingTax, bool IsOtherTax, bool IsOutgoingTax, string Name, string OutputAccountId2, bool OutputAccountId2Inherited, decimal OutputRate, int TaxYearId, global::System.DateTime ValidFrom, byte[] timestamp) {
+            public TaxTypeRow AddTaxTypeRow(int DefaultDomesticTaxId, int DefaultEUTaxId, int DefaultOtherTaxId, bool DeferredInput, int EUTaxKind, string GroupTaxCode, int InputAccountId2, bool InputAccountId2Inherited, decimal InputRate, bool IsDomesticTax, bool IsEUTax, bool IsExtraChargeType, bool IsGroupTaxMember, bool IsIncomingTax, bool IsOtherTax, bool IsOutgoingTax, string Name, int OutputAccountId2, bool OutputAccountId2Inherited, decimal OutputRate, int TaxYearId, global::System.DateTime ValidFrom, byte[] timestamp) {
                 TaxTypeRow rowTaxTypeRow = ((TaxTypeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         DefaultDomesticTaxId,
@@ -1348,6 +1687,15 @@ namespace RalbeRio.Firm {
                 this.columnTaxYearId = base.Columns["TaxYearId"];
                 this.columnValidFrom = base.Columns["ValidFrom"];
                 this.columntimestamp = base.Columns["timestamp"];
+                this.columnInputAccountId = base.Columns["InputAccountId"];
+                this.columnInputCollectorId = base.Columns["InputCollectorId"];
+                this.columnInputSecondaryAccountId = base.Columns["InputSecondaryAccountId"];
+                this.columnInputTransferAccountId = base.Columns["InputTransferAccountId"];
+                this.columnOutputAccountId = base.Columns["OutputAccountId"];
+                this.columnOutputCollectorId = base.Columns["OutputCollectorId"];
+                this.columnOutputSecondaryAccountId = base.Columns["OutputSecondaryAccountId"];
+                this.columnOutputTransferAccountId = base.Columns["OutputTransferAccountId"];
+                this.columnValidUntil = base.Columns["ValidUntil"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1366,7 +1714,7 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnGroupTaxCode);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnInputAccountId2 = new global::System.Data.DataColumn("InputAccountId2", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnInputAccountId2 = new global::System.Data.DataColumn("InputAccountId2", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInputAccountId2);
                 this.columnInputAccountId2Inherited = new global::System.Data.DataColumn("InputAccountId2Inherited", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInputAccountId2Inherited);
@@ -1388,7 +1736,7 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnIsOutgoingTax);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
-                this.columnOutputAccountId2 = new global::System.Data.DataColumn("OutputAccountId2", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnOutputAccountId2 = new global::System.Data.DataColumn("OutputAccountId2", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOutputAccountId2);
                 this.columnOutputAccountId2Inherited = new global::System.Data.DataColumn("OutputAccountId2Inherited", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOutputAccountId2Inherited);
@@ -1400,6 +1748,24 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnValidFrom);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
+                this.columnInputAccountId = new global::System.Data.DataColumn("InputAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInputAccountId);
+                this.columnInputCollectorId = new global::System.Data.DataColumn("InputCollectorId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInputCollectorId);
+                this.columnInputSecondaryAccountId = new global::System.Data.DataColumn("InputSecondaryAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInputSecondaryAccountId);
+                this.columnInputTransferAccountId = new global::System.Data.DataColumn("InputTransferAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInputTransferAccountId);
+                this.columnOutputAccountId = new global::System.Data.DataColumn("OutputAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOutputAccountId);
+                this.columnOutputCollectorId = new global::System.Data.DataColumn("OutputCollectorId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOutputCollectorId);
+                this.columnOutputSecondaryAccountId = new global::System.Data.DataColumn("OutputSecondaryAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOutputSecondaryAccountId);
+                this.columnOutputTransferAccountId = new global::System.Data.DataColumn("OutputTransferAccountId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOutputTransferAccountId);
+                this.columnValidUntil = new global::System.Data.DataColumn("ValidUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidUntil);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1576,10 +1942,10 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string InputAccountId2 {
+            public int InputAccountId2 {
                 get {
                     try {
-                        return ((string)(this[this.tableTaxType.InputAccountId2Column]));
+                        return ((int)(this[this.tableTaxType.InputAccountId2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'InputAccountId2\' in table \'TaxType\' is DBNull.", e);
@@ -1741,10 +2107,10 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string OutputAccountId2 {
+            public int OutputAccountId2 {
                 get {
                     try {
-                        return ((string)(this[this.tableTaxType.OutputAccountId2Column]));
+                        return ((int)(this[this.tableTaxType.OutputAccountId2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'OutputAccountId2\' in table \'TaxType\' is DBNull.", e);
@@ -1827,6 +2193,141 @@ namespace RalbeRio.Firm {
                 }
                 set {
                     this[this.tableTaxType.timestampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InputAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxType.InputAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InputAccountId\' in table \'TaxType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxType.InputAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InputCollectorId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxType.InputCollectorIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InputCollectorId\' in table \'TaxType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxType.InputCollectorIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InputSecondaryAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxType.InputSecondaryAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InputSecondaryAccountId\' in table \'TaxType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxType.InputSecondaryAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InputTransferAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxType.InputTransferAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InputTransferAccountId\' in table \'TaxType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxType.InputTransferAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OutputAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxType.OutputAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OutputAccountId\' in table \'TaxType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxType.OutputAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OutputCollectorId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxType.OutputCollectorIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OutputCollectorId\' in table \'TaxType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxType.OutputCollectorIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OutputSecondaryAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxType.OutputSecondaryAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OutputSecondaryAccountId\' in table \'TaxType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxType.OutputSecondaryAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OutputTransferAccountId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTaxType.OutputTransferAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OutputTransferAccountId\' in table \'TaxType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxType.OutputTransferAccountIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ValidUntil {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableTaxType.ValidUntilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ValidUntil\' in table \'TaxType\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTaxType.ValidUntilColumn] = value;
                 }
             }
             
@@ -2058,6 +2559,96 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableTaxType.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInputAccountIdNull() {
+                return this.IsNull(this.tableTaxType.InputAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInputAccountIdNull() {
+                this[this.tableTaxType.InputAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInputCollectorIdNull() {
+                return this.IsNull(this.tableTaxType.InputCollectorIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInputCollectorIdNull() {
+                this[this.tableTaxType.InputCollectorIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInputSecondaryAccountIdNull() {
+                return this.IsNull(this.tableTaxType.InputSecondaryAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInputSecondaryAccountIdNull() {
+                this[this.tableTaxType.InputSecondaryAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInputTransferAccountIdNull() {
+                return this.IsNull(this.tableTaxType.InputTransferAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInputTransferAccountIdNull() {
+                this[this.tableTaxType.InputTransferAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOutputAccountIdNull() {
+                return this.IsNull(this.tableTaxType.OutputAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOutputAccountIdNull() {
+                this[this.tableTaxType.OutputAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOutputCollectorIdNull() {
+                return this.IsNull(this.tableTaxType.OutputCollectorIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOutputCollectorIdNull() {
+                this[this.tableTaxType.OutputCollectorIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOutputSecondaryAccountIdNull() {
+                return this.IsNull(this.tableTaxType.OutputSecondaryAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOutputSecondaryAccountIdNull() {
+                this[this.tableTaxType.OutputSecondaryAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOutputTransferAccountIdNull() {
+                return this.IsNull(this.tableTaxType.OutputTransferAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOutputTransferAccountIdNull() {
+                this[this.tableTaxType.OutputTransferAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValidUntilNull() {
+                return this.IsNull(this.tableTaxType.ValidUntilColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValidUntilNull() {
+                this[this.tableTaxType.ValidUntilColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2508,6 +3099,8 @@ namespace RalbeRio.Firm.TaxTypeDataSetTableAdapters {
             tableMapping.DataSetTable = "Tax";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("IsExtraChargeRate", "IsExtraChargeRate");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("ShortName", "ShortName");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2521,12 +3114,12 @@ namespace RalbeRio.Firm.TaxTypeDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, IsExtraChargeRate FROM dbo.Tax WHERE (IsExtraChargeRate = @IsExtraChargeRate)";
+            this._commandCollection[0].CommandText = "SELECT Id, IsExtraChargeRate, Name, ShortName FROM dbo.Tax WHERE (IsExtraChargeRate = @IsExtraChargeRate) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsExtraChargeRate", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, IsExtraChargeRate FROM dbo.Tax";
+            this._commandCollection[1].CommandText = "SELECT Id, IsExtraChargeRate, Name, ShortName FROM dbo.Tax ORDER BY Name";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2671,31 +3264,41 @@ namespace RalbeRio.Firm.TaxTypeDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TaxColumn", "TaxColumn");
             tableMapping.ColumnMappings.Add("TaxColumn2", "TaxColumn2");
             tableMapping.ColumnMappings.Add("TaxTypeId", "TaxTypeId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("RowNumber", "RowNumber");
+            tableMapping.ColumnMappings.Add("RowNumberForNegatives", "RowNumberForNegatives");
+            tableMapping.ColumnMappings.Add("TaxId", "TaxId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.TaxExport WHERE (AmountColumn = @Original_AmountColumn)";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.TaxExport WHERE (Id = @Original_Id)";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_AmountColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmountColumn", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.TaxExport (AmountColumn, Side, TaxColumn, TaxColumn2, TaxTypeId) VALUES (@AmountColumn, @Side, @TaxColumn, @TaxColumn2, @TaxTypeId); SELECT AmountColumn, Side, TaxColumn, TaxColumn2, TaxTypeId FROM dbo.TaxExport WHERE (AmountColumn = @AmountColumn)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.TaxExport (AmountColumn, RowNumber, RowNumberForNegatives, Side, TaxColumn, TaxColumn2, TaxId, TaxTypeId) VALUES (@AmountColumn, @RowNumber, @RowNumberForNegatives, @Side, @TaxColumn, @TaxColumn2, @TaxId, @TaxTypeId); SELECT Id, AmountColumn, RowNumber, RowNumberForNegatives, Side, TaxColumn, TaxColumn2, TaxId, TaxTypeId FROM dbo.TaxExport WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmountColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmountColumn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RowNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RowNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RowNumberForNegatives", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RowNumberForNegatives", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxColumn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxColumn2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxColumn2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.TaxExport SET AmountColumn = @AmountColumn, Side = @Side, TaxColumn = @TaxColumn, TaxColumn2 = @TaxColumn2, TaxTypeId = @TaxTypeId WHERE (AmountColumn = @Original_AmountColumn); SELECT AmountColumn, Side, TaxColumn, TaxColumn2, TaxTypeId FROM dbo.TaxExport WHERE (AmountColumn = @AmountColumn)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.TaxExport SET AmountColumn = @AmountColumn, RowNumber = @RowNumber, RowNumberForNegatives = @RowNumberForNegatives, Side = @Side, TaxColumn = @TaxColumn, TaxColumn2 = @TaxColumn2, TaxId = @TaxId, TaxTypeId = @TaxTypeId WHERE (Id = @Original_Id); SELECT Id, AmountColumn, RowNumber, RowNumberForNegatives, Side, TaxColumn, TaxColumn2, TaxId, TaxTypeId FROM dbo.TaxExport WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AmountColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmountColumn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RowNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RowNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RowNumberForNegatives", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RowNumberForNegatives", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxColumn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxColumn2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxColumn2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_AmountColumn", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AmountColumn", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2708,7 +3311,7 @@ namespace RalbeRio.Firm.TaxTypeDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AmountColumn, Side, TaxColumn, TaxColumn2, TaxTypeId FROM dbo.TaxExport WHERE (TaxTypeId = @TaxTypeId)";
+            this._commandCollection[0].CommandText = "SELECT Id, AmountColumn, RowNumber, RowNumberForNegatives, Side, TaxColumn, TaxColumn2, TaxId, TaxTypeId FROM dbo.TaxExport WHERE (TaxTypeId = @TaxTypeId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2860,6 +3463,7 @@ namespace RalbeRio.Firm.TaxTypeDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxLookup";
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2873,7 +3477,7 @@ namespace RalbeRio.Firm.TaxTypeDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.TaxLookup";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Tax ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -3025,6 +3629,15 @@ namespace RalbeRio.Firm.TaxTypeDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             tableMapping.ColumnMappings.Add("ValidFrom", "ValidFrom");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
+            tableMapping.ColumnMappings.Add("InputAccountId", "InputAccountId");
+            tableMapping.ColumnMappings.Add("InputCollectorId", "InputCollectorId");
+            tableMapping.ColumnMappings.Add("InputSecondaryAccountId", "InputSecondaryAccountId");
+            tableMapping.ColumnMappings.Add("InputTransferAccountId", "InputTransferAccountId");
+            tableMapping.ColumnMappings.Add("OutputAccountId", "OutputAccountId");
+            tableMapping.ColumnMappings.Add("OutputCollectorId", "OutputCollectorId");
+            tableMapping.ColumnMappings.Add("OutputSecondaryAccountId", "OutputSecondaryAccountId");
+            tableMapping.ColumnMappings.Add("OutputTransferAccountId", "OutputTransferAccountId");
+            tableMapping.ColumnMappings.Add("ValidUntil", "ValidUntil");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -3033,7 +3646,7 @@ namespace RalbeRio.Firm.TaxTypeDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.TaxType (DefaultDomesticTaxId, DefaultEUTaxId, DefaultOtherTaxId, DeferredInput, EUTaxKind, GroupTaxCode, InputAccountId2, InputAccountId2Inherited, InputRate, IsDomesticTax, IsEUTax, IsExtraChargeType, IsGroupTaxMember, IsIncomingTax, IsOtherTax, IsOutgoingTax, Name, OutputAccountId2, OutputAccountId2Inherited, OutputRate, TaxYearId, ValidFrom) VALUES (@DefaultDomesticTaxId, @DefaultEUTaxId, @DefaultOtherTaxId, @DeferredInput, @EUTaxKind, @GroupTaxCode, @InputAccountId2, @InputAccountId2Inherited, @InputRate, @IsDomesticTax, @IsEUTax, @IsExtraChargeType, @IsGroupTaxMember, @IsIncomingTax, @IsOtherTax, @IsOutgoingTax, @Name, @OutputAccountId2, @OutputAccountId2Inherited, @OutputRate, @TaxYearId, @ValidFrom); SELECT DefaultDomesticTaxId, DefaultEUTaxId, DefaultOtherTaxId, DeferredInput, EUTaxKind, GroupTaxCode, Id, InputAccountId2, InputAccountId2Inherited, InputRate, IsDomesticTax, IsEUTax, IsExtraChargeType, IsGroupTaxMember, IsIncomingTax, IsOtherTax, IsOutgoingTax, Name, OutputAccountId2, OutputAccountId2Inherited, OutputRate, TaxYearId, ValidFrom, timestamp FROM dbo.TaxType WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.TaxType (DefaultDomesticTaxId, DefaultEUTaxId, DefaultOtherTaxId, DeferredInput, EUTaxKind, GroupTaxCode, InputAccountId2, InputAccountId2Inherited, InputRate, IsDomesticTax, IsEUTax, IsExtraChargeType, IsGroupTaxMember, IsIncomingTax, IsOtherTax, IsOutgoingTax, Name, OutputAccountId2, OutputAccountId2Inherited, OutputRate, TaxYearId, ValidFrom, InputAccountId, InputCollectorId, InputSecondaryAccountId, InputTransferAccountId, OutputAccountId, OutputCollectorId, OutputSecondaryAccountId, OutputTransferAccountId, ValidUntil) VALUES (@DefaultDomesticTaxId, @DefaultEUTaxId, @DefaultOtherTaxId, @DeferredInput, @EUTaxKind, @GroupTaxCode, @InputAccountId2, @InputAccountId2Inherited, @InputRate, @IsDomesticTax, @IsEUTax, @IsExtraChargeType, @IsGroupTaxMember, @IsIncomingTax, @IsOtherTax, @IsOutgoingTax, @Name, @OutputAccountId2, @OutputAccountId2Inherited, @OutputRate, @TaxYearId, @ValidFrom, @InputAccountId, @InputCollectorId, @InputSecondaryAccountId, @InputTransferAccountId, @OutputAccountId, @OutputCollectorId, @OutputSecondaryAccountId, @OutputTransferAccountId, @ValidUntil); SELECT DefaultDomesticTaxId, DefaultEUTaxId, DefaultOtherTaxId, DeferredInput, EUTaxKind, GroupTaxCode, Id, InputAccountId2, InputAccountId2Inherited, InputRate, IsDomesticTax, IsEUTax, IsExtraChargeType, IsGroupTaxMember, IsIncomingTax, IsOtherTax, IsOutgoingTax, Name, OutputAccountId2, OutputAccountId2Inherited, OutputRate, TaxYearId, ValidFrom, timestamp, InputAccountId, InputCollectorId, InputSecondaryAccountId, InputTransferAccountId, OutputAccountId, OutputCollectorId, OutputSecondaryAccountId, OutputTransferAccountId, ValidUntil FROM dbo.TaxType WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultDomesticTaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultDomesticTaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultEUTaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultEUTaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3041,7 +3654,7 @@ namespace RalbeRio.Firm.TaxTypeDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeferredInput", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DeferredInput", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EUTaxKind", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EUTaxKind", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GroupTaxCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GroupTaxCode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputAccountId2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputAccountId2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputAccountId2", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputAccountId2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputAccountId2Inherited", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputAccountId2Inherited", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDomesticTax", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDomesticTax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3052,14 +3665,23 @@ namespace RalbeRio.Firm.TaxTypeDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsOtherTax", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsOtherTax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsOutgoingTax", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsOutgoingTax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputAccountId2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputAccountId2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputAccountId2", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputAccountId2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputAccountId2Inherited", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputAccountId2Inherited", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputSecondaryAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputSecondaryAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputCollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputCollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputTransferAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputTransferAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputSecondaryAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputSecondaryAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputCollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputCollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputTransferAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputTransferAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.TaxType SET DefaultDomesticTaxId = @DefaultDomesticTaxId, DefaultEUTaxId = @DefaultEUTaxId, DefaultOtherTaxId = @DefaultOtherTaxId, DeferredInput = @DeferredInput, EUTaxKind = @EUTaxKind, GroupTaxCode = @GroupTaxCode, InputAccountId2 = @InputAccountId2, InputAccountId2Inherited = @InputAccountId2Inherited, InputRate = @InputRate, IsDomesticTax = @IsDomesticTax, IsEUTax = @IsEUTax, IsExtraChargeType = @IsExtraChargeType, IsGroupTaxMember = @IsGroupTaxMember, IsIncomingTax = @IsIncomingTax, IsOtherTax = @IsOtherTax, IsOutgoingTax = @IsOutgoingTax, Name = @Name, OutputAccountId2 = @OutputAccountId2, OutputAccountId2Inherited = @OutputAccountId2Inherited, OutputRate = @OutputRate, TaxYearId = @TaxYearId, ValidFrom = @ValidFrom WHERE (Id = @Original_Id); SELECT DefaultDomesticTaxId, DefaultEUTaxId, DefaultOtherTaxId, DeferredInput, EUTaxKind, GroupTaxCode, Id, InputAccountId2, InputAccountId2Inherited, InputRate, IsDomesticTax, IsEUTax, IsExtraChargeType, IsGroupTaxMember, IsIncomingTax, IsOtherTax, IsOutgoingTax, Name, OutputAccountId2, OutputAccountId2Inherited, OutputRate, TaxYearId, ValidFrom, timestamp FROM dbo.TaxType WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.TaxType SET DefaultDomesticTaxId = @DefaultDomesticTaxId, DefaultEUTaxId = @DefaultEUTaxId, DefaultOtherTaxId = @DefaultOtherTaxId, DeferredInput = @DeferredInput, EUTaxKind = @EUTaxKind, GroupTaxCode = @GroupTaxCode, InputAccountId2 = @InputAccountId2, InputAccountId2Inherited = @InputAccountId2Inherited, InputRate = @InputRate, IsDomesticTax = @IsDomesticTax, IsEUTax = @IsEUTax, IsExtraChargeType = @IsExtraChargeType, IsGroupTaxMember = @IsGroupTaxMember, IsIncomingTax = @IsIncomingTax, IsOtherTax = @IsOtherTax, IsOutgoingTax = @IsOutgoingTax, Name = @Name, OutputAccountId2 = @OutputAccountId2, OutputAccountId2Inherited = @OutputAccountId2Inherited, OutputRate = @OutputRate, TaxYearId = @TaxYearId, ValidFrom = @ValidFrom, InputAccountId = @InputAccountId, InputCollectorId = @InputCollectorId, InputSecondaryAccountId = @InputSecondaryAccountId, InputTransferAccountId = @InputTransferAccountId, OutputAccountId = @OutputAccountId, OutputCollectorId = @OutputCollectorId, OutputSecondaryAccountId = @OutputSecondaryAccountId, OutputTransferAccountId = @OutputTransferAccountId, ValidUntil = @ValidUntil WHERE (Id = @Original_Id); SELECT DefaultDomesticTaxId, DefaultEUTaxId, DefaultOtherTaxId, DeferredInput, EUTaxKind, GroupTaxCode, Id, InputAccountId2, InputAccountId2Inherited, InputRate, IsDomesticTax, IsEUTax, IsExtraChargeType, IsGroupTaxMember, IsIncomingTax, IsOtherTax, IsOutgoingTax, Name, OutputAccountId2, OutputAccountId2Inherited, OutputRate, TaxYearId, ValidFrom, timestamp, InputAccountId, InputCollectorId, InputSecondaryAccountId, InputTransferAccountId, OutputAccountId, OutputCollectorId, OutputSecondaryAccountId, OutputTransferAccountId, ValidUntil FROM dbo.TaxType WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultDomesticTaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultDomesticTaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultEUTaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultEUTaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3067,7 +3689,7 @@ namespace RalbeRio.Firm.TaxTypeDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeferredInput", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DeferredInput", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EUTaxKind", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EUTaxKind", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GroupTaxCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GroupTaxCode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputAccountId2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputAccountId2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputAccountId2", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputAccountId2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputAccountId2Inherited", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputAccountId2Inherited", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDomesticTax", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDomesticTax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3078,11 +3700,20 @@ namespace RalbeRio.Firm.TaxTypeDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsOtherTax", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsOtherTax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsOutgoingTax", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsOutgoingTax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputAccountId2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputAccountId2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputAccountId2", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputAccountId2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputAccountId2Inherited", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputAccountId2Inherited", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidFrom", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidFrom", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputSecondaryAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputSecondaryAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputCollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputCollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputTransferAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputTransferAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputSecondaryAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputSecondaryAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputCollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputCollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValidUntil", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValidUntil", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputTransferAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputTransferAccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -3096,7 +3727,7 @@ namespace RalbeRio.Firm.TaxTypeDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT DefaultDomesticTaxId, DefaultEUTaxId, DefaultOtherTaxId, DeferredInput, EUTaxKind, GroupTaxCode, Id, InputAccountId2, InputAccountId2Inherited, InputRate, IsDomesticTax, IsEUTax, IsExtraChargeType, IsGroupTaxMember, IsIncomingTax, IsOtherTax, IsOutgoingTax, Name, OutputAccountId2, OutputAccountId2Inherited, OutputRate, TaxYearId, ValidFrom, timestamp FROM dbo.TaxType WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT DefaultDomesticTaxId, DefaultEUTaxId, DefaultOtherTaxId, DeferredInput, EUTaxKind, GroupTaxCode, Id, InputAccountId2, InputAccountId2Inherited, InputRate, IsDomesticTax, IsEUTax, IsExtraChargeType, IsGroupTaxMember, IsIncomingTax, IsOtherTax, IsOutgoingTax, Name, OutputAccountId2, OutputAccountId2Inherited, OutputRate, TaxYearId, ValidFrom, timestamp, InputAccountId, InputCollectorId, InputSecondaryAccountId, InputTransferAccountId, OutputAccountId, OutputCollectorId, OutputSecondaryAccountId, OutputTransferAccountId, ValidUntil FROM dbo.TaxType WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

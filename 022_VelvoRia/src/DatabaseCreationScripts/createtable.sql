@@ -27,6 +27,7 @@ CREATE TABLE [dbo].[Account] (
 	[AncestorAccountTaxYear] nvarchar(max) NULL,
 	[AvatarID] int NULL,
 	[Code] nvarchar(max) NULL,
+	[DefaultExpectedCollectorId] int NULL,
 	[GlobalId] uniqueidentifier NULL,
 	[Hidden] bit NULL,
 	[IsCollectorExpected] bit NULL,
@@ -1287,7 +1288,6 @@ CREATE TABLE [dbo].[Collector] (
 	[Code] nvarchar(max) NULL,
 	[CollectorCategoryId] int NULL,
 	[DefaultCategoryId] int NULL,
-	[DefaultCategoryName] nvarchar(max) NULL,
 	[GlobalId] uniqueidentifier NULL,
 	[LedgerRelated] bit NULL,
 	[Name] nvarchar(max) NULL,
@@ -1318,21 +1318,6 @@ CREATE TABLE [dbo].[CollectorBase] (
 	[ValidUntil] datetime NULL,
 	[Value] nvarchar(max) NULL,
 	CONSTRAINT [PK_CollectorBase] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[CollectorBrowserView] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[CurrentTopCount] int NULL,
-	[DataLanguage] nvarchar(max) NULL,
-	[GatherFilter] nvarchar(max) NULL,
-	[NameFilter] nvarchar(max) NULL,
-	[ReferenceDate] nvarchar(max) NULL,
-	[SelectedCategoryId] int NULL,
-	[SelecteGatherNoId] int NULL,
-	[timestamp] rowversion NULL,
-	[UiLanguage] nvarchar(max) NULL,
-	CONSTRAINT [PK_CollectorBrowserView] PRIMARY KEY ([Id])
 );
 GO
 
@@ -1381,7 +1366,6 @@ CREATE TABLE [dbo].[CollectorGatherNo] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[CollectorId] int NULL,
 	[GatherNoId] int NULL,
-	[GatherNoName] nvarchar(max) NULL,
 	[Value] nvarchar(max) NULL,
 	CONSTRAINT [PK_CollectorGatherNo] PRIMARY KEY ([Id])
 );
@@ -2023,10 +2007,14 @@ CREATE TABLE [dbo].[ContractMilestone] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
 	[Completed] bit NULL,
+	[CompletionDate] datetime NULL,
 	[ContractId] int NULL,
 	[DueDate] datetime NULL,
+	[DueTaskDate] datetime NULL,
 	[GlobalRowId] uniqueidentifier NULL,
 	[Name] nvarchar(max) NULL,
+	[Note] nvarchar(max) NULL,
+	[WorkGroupId] int NULL,
 	CONSTRAINT [PK_ContractMilestone] PRIMARY KEY ([Id])
 );
 GO
@@ -14681,6 +14669,8 @@ CREATE TABLE [dbo].[SystemDefault] (
 	[DefaultPartnerAccountNotificationSettingId] int NULL,
 	[DefaultPartNoId] int NULL,
 	[DefaultTaskEmailNotice] bit NULL,
+	[DefaultTaskOperatorEmailNotice] bit NULL,
+	[DefaultTaskOperatorEmailTemplateId] int NULL,
 	[DefaultTaskOwnerEmailTemplateId] int NULL,
 	[DefaultTaskResponsibleEmailNotice] bit NULL,
 	[DefaultTaskResponsibleEmailNoticeUnit] int NULL,
@@ -14689,6 +14679,7 @@ CREATE TABLE [dbo].[SystemDefault] (
 	[District] nvarchar(max) NULL,
 	[DoorNumber] nvarchar(max) NULL,
 	[EKAERClientNoId] int NULL,
+	[EmailSentEventLogTypeId] int NULL,
 	[EUVATNrClientNoId] int NULL,
 	[FELIRClientNoId] int NULL,
 	[FinanceBankClosingBalanceCalculation] bit NULL,
@@ -14730,6 +14721,7 @@ CREATE TABLE [dbo].[SystemDefault] (
 	[SalesOutStockMoveBookingTypeId] int NULL,
 	[SalesPartNoId] int NULL,
 	[StairWay] nvarchar(max) NULL,
+	[StateChangedEventLogTypeId] int NULL,
 	[StockHandoverFinalizeInput] bit NULL,
 	[StockHandoverInBookingType] int NULL,
 	[StockHandoverInDefReportId] int NULL,
@@ -14744,8 +14736,11 @@ CREATE TABLE [dbo].[SystemDefault] (
 	[StockToAssetStockMoveBookingTypeId] int NULL,
 	[Storey] nvarchar(max) NULL,
 	[Street] nvarchar(max) NULL,
+	[TaskApprovalEventLogTypeId] int NULL,
+	[TaskRejectionEventLogTypeId] int NULL,
 	[TaxId] int NULL,
 	[VATNrClientNoId] int NULL,
+	[VoucherPrintedEventLogTypeId] int NULL,
 	[WorksheetEmailChannelId] int NULL,
 	[WorksheetPhoneChannelId] int NULL,
 	CONSTRAINT [PK_SystemDefault] PRIMARY KEY ([Id])
@@ -15132,12 +15127,6 @@ CREATE TABLE [dbo].[TaxExportImport] (
 	[TaxColumn2] nvarchar(max) NULL,
 	[TaxId] int NULL,
 	[TaxTypeId] int NULL
-);
-GO
-
-CREATE TABLE [dbo].[TaxLookup] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	CONSTRAINT [PK_TaxLookup] PRIMARY KEY ([Id])
 );
 GO
 
