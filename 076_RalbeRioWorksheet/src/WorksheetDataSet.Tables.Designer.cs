@@ -5019,6 +5019,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnCountryId;
             
+            private global::System.Data.DataColumn columnName;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PublicPlaceKindDataTable() {
                 this.TableName = "PublicPlaceKind";
@@ -5064,6 +5066,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5092,11 +5101,12 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PublicPlaceKindRow AddPublicPlaceKindRow(string CountryId) {
+            public PublicPlaceKindRow AddPublicPlaceKindRow(string CountryId, string Name) {
                 PublicPlaceKindRow rowPublicPlaceKindRow = ((PublicPlaceKindRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
-                        CountryId};
+                        CountryId,
+                        Name};
                 rowPublicPlaceKindRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPublicPlaceKindRow);
                 return rowPublicPlaceKindRow;
@@ -5124,6 +5134,7 @@ namespace RalbeRio.Worksheet {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnCountryId = base.Columns["CountryId"];
+                this.columnName = base.Columns["Name"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5132,6 +5143,8 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnId);
                 this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCountryId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -11628,6 +11641,21 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablePublicPlaceKind.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'PublicPlaceKind\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePublicPlaceKind.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCountryIdNull() {
                 return this.IsNull(this.tablePublicPlaceKind.CountryIdColumn);
             }
@@ -11635,6 +11663,16 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCountryIdNull() {
                 this[this.tablePublicPlaceKind.CountryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tablePublicPlaceKind.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tablePublicPlaceKind.NameColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -18746,6 +18784,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             tableMapping.DataSetTable = "PublicPlaceKind";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("CountryId", "CountryId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -18775,7 +18814,7 @@ namespace RalbeRio.Worksheet.WorksheetDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, CountryId FROM dbo.PublicPlaceKind";
+            this._commandCollection[0].CommandText = "SELECT Id, CountryId, Name FROM dbo.PublicPlaceKind";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -2513,6 +2513,14 @@ namespace RalbeRio.Contract {
             
             private global::System.Data.DataColumn columnCompleted;
             
+            private global::System.Data.DataColumn columnDueTaskDate;
+            
+            private global::System.Data.DataColumn columnNote;
+            
+            private global::System.Data.DataColumn columnCompletionDate;
+            
+            private global::System.Data.DataColumn columnWorkGroupId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContractMilestoneDataTable() {
                 this.TableName = "ContractMilestone";
@@ -2587,6 +2595,34 @@ namespace RalbeRio.Contract {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DueTaskDateColumn {
+                get {
+                    return this.columnDueTaskDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoteColumn {
+                get {
+                    return this.columnNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionDateColumn {
+                get {
+                    return this.columnCompletionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WorkGroupIdColumn {
+                get {
+                    return this.columnWorkGroupId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2615,7 +2651,7 @@ namespace RalbeRio.Contract {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ContractMilestoneRow AddContractMilestoneRow(ContractRow parentContractByfContractMilestoneContract, global::System.Guid GlobalRowId, string Name, global::System.DateTime DueDate, decimal Amount, bool Completed) {
+            public ContractMilestoneRow AddContractMilestoneRow(ContractRow parentContractByfContractMilestoneContract, global::System.Guid GlobalRowId, string Name, global::System.DateTime DueDate, decimal Amount, bool Completed, global::System.DateTime DueTaskDate, string Note, global::System.DateTime CompletionDate, int WorkGroupId) {
                 ContractMilestoneRow rowContractMilestoneRow = ((ContractMilestoneRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -2624,7 +2660,11 @@ namespace RalbeRio.Contract {
                         Name,
                         DueDate,
                         Amount,
-                        Completed};
+                        Completed,
+                        DueTaskDate,
+                        Note,
+                        CompletionDate,
+                        WorkGroupId};
                 if ((parentContractByfContractMilestoneContract != null)) {
                     columnValuesArray[1] = parentContractByfContractMilestoneContract[0];
                 }
@@ -2660,6 +2700,10 @@ namespace RalbeRio.Contract {
                 this.columnDueDate = base.Columns["DueDate"];
                 this.columnAmount = base.Columns["Amount"];
                 this.columnCompleted = base.Columns["Completed"];
+                this.columnDueTaskDate = base.Columns["DueTaskDate"];
+                this.columnNote = base.Columns["Note"];
+                this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnWorkGroupId = base.Columns["WorkGroupId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2678,6 +2722,14 @@ namespace RalbeRio.Contract {
                 base.Columns.Add(this.columnAmount);
                 this.columnCompleted = new global::System.Data.DataColumn("Completed", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompleted);
+                this.columnDueTaskDate = new global::System.Data.DataColumn("DueTaskDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDueTaskDate);
+                this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNote);
+                this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionDate);
+                this.columnWorkGroupId = new global::System.Data.DataColumn("WorkGroupId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWorkGroupId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -2858,6 +2910,66 @@ namespace RalbeRio.Contract {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DueTaskDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableContractMilestone.DueTaskDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DueTaskDate\' in table \'ContractMilestone\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContractMilestone.DueTaskDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Note {
+                get {
+                    try {
+                        return ((string)(this[this.tableContractMilestone.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Note\' in table \'ContractMilestone\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContractMilestone.NoteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime CompletionDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableContractMilestone.CompletionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionDate\' in table \'ContractMilestone\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContractMilestone.CompletionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int WorkGroupId {
+                get {
+                    try {
+                        return ((int)(this[this.tableContractMilestone.WorkGroupIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WorkGroupId\' in table \'ContractMilestone\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContractMilestone.WorkGroupIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsGlobalRowIdNull() {
                 return this.IsNull(this.tableContractMilestone.GlobalRowIdColumn);
             }
@@ -2895,6 +3007,46 @@ namespace RalbeRio.Contract {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAmountNull() {
                 this[this.tableContractMilestone.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDueTaskDateNull() {
+                return this.IsNull(this.tableContractMilestone.DueTaskDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDueTaskDateNull() {
+                this[this.tableContractMilestone.DueTaskDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteNull() {
+                return this.IsNull(this.tableContractMilestone.NoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteNull() {
+                this[this.tableContractMilestone.NoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionDateNull() {
+                return this.IsNull(this.tableContractMilestone.CompletionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionDateNull() {
+                this[this.tableContractMilestone.CompletionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWorkGroupIdNull() {
+                return this.IsNull(this.tableContractMilestone.WorkGroupIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWorkGroupIdNull() {
+                this[this.tableContractMilestone.WorkGroupIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8988,6 +9140,10 @@ namespace RalbeRio.Contract.ContractDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("DueDate", "DueDate");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("Completed", "Completed");
+            tableMapping.ColumnMappings.Add("DueTaskDate", "DueTaskDate");
+            tableMapping.ColumnMappings.Add("Note", "Note");
+            tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
+            tableMapping.ColumnMappings.Add("WorkGroupId", "WorkGroupId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -8996,7 +9152,7 @@ namespace RalbeRio.Contract.ContractDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.[ContractMilestone] ([ContractId], [GlobalRowId], [Name], [DueDate], [Amount], [Completed]) VALUES (@ContractId, @GlobalRowId, @Name, @DueDate, @Amount, @Completed);\r\nSELECT [Id], [ContractId], [GlobalRowId], [Name], [DueDate], [Amount], [Completed] FROM dbo.[ContractMilestone] WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.[ContractMilestone] ([ContractId], [GlobalRowId], [Name], [DueDate], [Amount], [Completed], [DueTaskDate], [Note], [CompletionDate], [WorkGroupId]) VALUES (@ContractId, @GlobalRowId, @Name, @DueDate, @Amount, @Completed, @DueTaskDate, @Note, @CompletionDate, @WorkGroupId);\r\nSELECT [Id], [ContractId], [GlobalRowId], [Name], [DueDate], [Amount], [Completed], [DueTaskDate], [Note], [CompletionDate], [WorkGroupId] FROM dbo.[ContractMilestone] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContractId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContractId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GlobalRowId", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GlobalRowId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9004,9 +9160,13 @@ namespace RalbeRio.Contract.ContractDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Completed", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Completed", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueTaskDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueTaskDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorkGroupId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorkGroupId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.[ContractMilestone] SET [ContractId] = @ContractId, [GlobalRowId] = @GlobalRowId, [Name] = @Name, [DueDate] = @DueDate, [Amount] = @Amount, [Completed] = @Completed WHERE ([Id] = @Original_Id);\r\nSELECT [Id], [ContractId], [GlobalRowId], [Name], [DueDate], [Amount], [Completed] FROM dbo.[ContractMilestone] WHERE ([Id] = @Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.[ContractMilestone] SET [ContractId] = @ContractId, [GlobalRowId] = @GlobalRowId, [Name] = @Name, [DueDate] = @DueDate, [Amount] = @Amount, [Completed] = @Completed, [DueTaskDate] = @DueTaskDate, [Note] = @Note, [CompletionDate] = @CompletionDate, [WorkGroupId] = @WorkGroupId WHERE ([Id] = @Original_Id);\r\nSELECT [Id], [ContractId], [GlobalRowId], [Name], [DueDate], [Amount], [Completed], [DueTaskDate], [Note], [CompletionDate], [WorkGroupId] FROM dbo.[ContractMilestone] WHERE ([Id] = @Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContractId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContractId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GlobalRowId", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GlobalRowId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9014,6 +9174,10 @@ namespace RalbeRio.Contract.ContractDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Completed", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Completed", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueTaskDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueTaskDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorkGroupId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorkGroupId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -9028,7 +9192,7 @@ namespace RalbeRio.Contract.ContractDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ContractId], [GlobalRowId], [Name], [DueDate], [Amount], [Completed] FROM dbo.[ContractMilestone] WHERE [ContractId] = @ContractId";
+            this._commandCollection[0].CommandText = "SELECT [Id], [ContractId], [GlobalRowId], [Name], [DueDate], [Amount], [Completed], [DueTaskDate], [Note], [CompletionDate], [WorkGroupId] FROM dbo.[ContractMilestone] WHERE [ContractId] = @ContractId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContractId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
