@@ -22,6 +22,10 @@ namespace RalbeRio.Product {
         
         private CurrencyDataTable tableCurrency;
         
+        private global::System.Data.DataRelation relationfProductOperationByProductMainProduct;
+        
+        private global::System.Data.DataRelation relationfProductOperationInputProductMainProduct;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ProductOperationDataSet() {
             this.BeginInit();
@@ -118,6 +122,8 @@ namespace RalbeRio.Product {
                     this.tableCurrency.InitVars();
                 }
             }
+            this.relationfProductOperationByProductMainProduct = this.Relations["fProductOperationByProductMainProduct"];
+            this.relationfProductOperationInputProductMainProduct = this.Relations["fProductOperationInputProductMainProduct"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -136,6 +142,14 @@ namespace RalbeRio.Product {
             base.Tables.Add(this.tableProduct);
             this.tableCurrency = new CurrencyDataTable();
             base.Tables.Add(this.tableCurrency);
+            this.relationfProductOperationByProductMainProduct = new global::System.Data.DataRelation("fProductOperationByProductMainProduct", new global::System.Data.DataColumn[] {
+                        this.tableProductOperation.ProductIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductOperationByProduct.MainProductIdColumn}, false);
+            this.Relations.Add(this.relationfProductOperationByProductMainProduct);
+            this.relationfProductOperationInputProductMainProduct = new global::System.Data.DataRelation("fProductOperationInputProductMainProduct", new global::System.Data.DataColumn[] {
+                        this.tableProductOperation.ProductIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductOperationInputProduct.MainProductIdColumn}, false);
+            this.Relations.Add(this.relationfProductOperationInputProductMainProduct);
         }
         
         public delegate void ProductOperationRowChangeEventHandler(object sender, ProductOperationRowChangeEvent e);
@@ -160,8 +174,6 @@ namespace RalbeRio.Product {
             private global::System.Data.DataColumn columnName;
             
             private global::System.Data.DataColumn columnProductId;
-            
-            private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnWage;
             
@@ -211,13 +223,6 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WageColumn {
                 get {
                     return this.columnWage;
@@ -253,13 +258,12 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductOperationRow AddProductOperationRow(string CurrencyId, string Name, int ProductId, int Id, decimal Wage) {
+            public ProductOperationRow AddProductOperationRow(string CurrencyId, string Name, int ProductId, decimal Wage) {
                 ProductOperationRow rowProductOperationRow = ((ProductOperationRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         CurrencyId,
                         Name,
                         ProductId,
-                        Id,
                         Wage};
                 rowProductOperationRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProductOperationRow);
@@ -267,9 +271,9 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductOperationRow FindById(int Id) {
+            public ProductOperationRow FindByProductId(int ProductId) {
                 return ((ProductOperationRow)(this.Rows.Find(new object[] {
-                            Id})));
+                            ProductId})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -289,7 +293,6 @@ namespace RalbeRio.Product {
                 this.columnCurrencyId = base.Columns["CurrencyId"];
                 this.columnName = base.Columns["Name"];
                 this.columnProductId = base.Columns["ProductId"];
-                this.columnId = base.Columns["Id"];
                 this.columnWage = base.Columns["Wage"];
             }
             
@@ -301,14 +304,12 @@ namespace RalbeRio.Product {
                 base.Columns.Add(this.columnName);
                 this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductId);
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
                 this.columnWage = new global::System.Data.DataColumn("Wage", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWage);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                                this.columnProductId}, true));
+                this.columnProductId.AllowDBNull = false;
+                this.columnProductId.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -423,16 +424,6 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableProductOperation.IdColumn]));
-                }
-                set {
-                    this[this.tableProductOperation.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Wage {
                 get {
                     try {
@@ -526,9 +517,13 @@ namespace RalbeRio.Product {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ProductOperationByProductDataTable : global::System.Data.TypedTableBase<ProductOperationByProductRow> {
             
-            private global::System.Data.DataColumn columnProductOperationId;
-            
             private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnByProductId;
+            
+            private global::System.Data.DataColumn columnMainProductId;
+            
+            private global::System.Data.DataColumn columnQuantity;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductOperationByProductDataTable() {
@@ -555,16 +550,30 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ProductOperationIdColumn {
+            public global::System.Data.DataColumn IdColumn {
                 get {
-                    return this.columnProductOperationId;
+                    return this.columnId;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
+            public global::System.Data.DataColumn ByProductIdColumn {
                 get {
-                    return this.columnId;
+                    return this.columnByProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MainProductIdColumn {
+                get {
+                    return this.columnMainProductId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
                 }
             }
             
@@ -597,10 +606,9 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductOperationByProductRow AddProductOperationByProductRow(int ProductOperationId) {
+            public ProductOperationByProductRow AddProductOperationByProductRow() {
                 ProductOperationByProductRow rowProductOperationByProductRow = ((ProductOperationByProductRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        ProductOperationId,
                         null};
                 rowProductOperationByProductRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProductOperationByProductRow);
@@ -627,16 +635,22 @@ namespace RalbeRio.Product {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnProductOperationId = base.Columns["ProductOperationId"];
                 this.columnId = base.Columns["Id"];
+                this.columnByProductId = base.Columns["ByProductId"];
+                this.columnMainProductId = base.Columns["MainProductId"];
+                this.columnQuantity = base.Columns["Quantity"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnProductOperationId = new global::System.Data.DataColumn("ProductOperationId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnProductOperationId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnByProductId = new global::System.Data.DataColumn("ByProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnByProductId);
+                this.columnMainProductId = new global::System.Data.DataColumn("MainProductId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMainProductId);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -714,21 +728,6 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ProductOperationId {
-                get {
-                    try {
-                        return ((int)(this[this.tableProductOperationByProduct.ProductOperationIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ProductOperationId\' in table \'ProductOperationByProduct\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProductOperationByProduct.ProductOperationIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableProductOperationByProduct.IdColumn]));
@@ -739,13 +738,78 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsProductOperationIdNull() {
-                return this.IsNull(this.tableProductOperationByProduct.ProductOperationIdColumn);
+            public int ByProductId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductOperationByProduct.ByProductIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ByProductId\' in table \'ProductOperationByProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductOperationByProduct.ByProductIdColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetProductOperationIdNull() {
-                this[this.tableProductOperationByProduct.ProductOperationIdColumn] = global::System.Convert.DBNull;
+            public int MainProductId {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductOperationByProduct.MainProductIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MainProductId\' in table \'ProductOperationByProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductOperationByProduct.MainProductIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Quantity {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableProductOperationByProduct.QuantityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Quantity\' in table \'ProductOperationByProduct\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductOperationByProduct.QuantityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsByProductIdNull() {
+                return this.IsNull(this.tableProductOperationByProduct.ByProductIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetByProductIdNull() {
+                this[this.tableProductOperationByProduct.ByProductIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMainProductIdNull() {
+                return this.IsNull(this.tableProductOperationByProduct.MainProductIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMainProductIdNull() {
+                this[this.tableProductOperationByProduct.MainProductIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQuantityNull() {
+                return this.IsNull(this.tableProductOperationByProduct.QuantityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQuantityNull() {
+                this[this.tableProductOperationByProduct.QuantityColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -786,8 +850,6 @@ namespace RalbeRio.Product {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ProductOperationInputProductDataTable : global::System.Data.TypedTableBase<ProductOperationInputProductRow> {
-            
-            private global::System.Data.DataColumn columnProductOperationId;
             private global::System.Data.DataColumn columnQuantity;
             private global::System.Data.DataColumn columnInputProductId;
             private global::System.Data.DataColumn columnMainProductId;
@@ -840,13 +902,6 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ProductOperationIdColumn {
-                get {
-                    return this.columnProductOperationId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -882,10 +937,9 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductOperationInputProductRow AddProductOperationInputProductRow(int ProductOperationId) {
+            public ProductOperationInputProductRow AddProductOperationInputProductRow() {
                 ProductOperationInputProductRow rowProductOperationInputProductRow = ((ProductOperationInputProductRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        ProductOperationId,
                         null};
                 rowProductOperationInputProductRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProductOperationInputProductRow);
@@ -915,7 +969,6 @@ namespace RalbeRio.Product {
                 this.columnQuantity = base.Columns["Quantity"];
                 this.columnInputProductId = base.Columns["InputProductId"];
                 this.columnMainProductId = base.Columns["MainProductId"];
-                this.columnProductOperationId = base.Columns["ProductOperationId"];
                 this.columnId = base.Columns["Id"];
             }
             
@@ -927,8 +980,6 @@ namespace RalbeRio.Product {
                 base.Columns.Add(this.columnInputProductId);
                 this.columnMainProductId = new global::System.Data.DataColumn("MainProductId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMainProductId);
-                this.columnProductOperationId = new global::System.Data.DataColumn("ProductOperationId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnProductOperationId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -1038,21 +1089,6 @@ namespace RalbeRio.Product {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ProductOperationId {
-                get {
-                    try {
-                        return ((int)(this[this.tableProductOperationInputProduct.ProductOperationIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ProductOperationId\' in table \'ProductOperationInputProduct\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProductOperationInputProduct.ProductOperationIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableProductOperationInputProduct.IdColumn]));
@@ -1060,16 +1096,6 @@ namespace RalbeRio.Product {
                 set {
                     this[this.tableProductOperationInputProduct.IdColumn] = value;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsProductOperationIdNull() {
-                return this.IsNull(this.tableProductOperationInputProduct.ProductOperationIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetProductOperationIdNull() {
-                this[this.tableProductOperationInputProduct.ProductOperationIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1773,8 +1799,10 @@ namespace RalbeRio.Product.ProductOperationDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ProductOperationByProduct";
-            tableMapping.ColumnMappings.Add("ProductOperationId", "ProductOperationId");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("ByProductId", "ByProductId");
+            tableMapping.ColumnMappings.Add("MainProductId", "MainProductId");
+            tableMapping.ColumnMappings.Add("Quantity", "Quantity");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -1783,14 +1811,18 @@ namespace RalbeRio.Product.ProductOperationDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductOperationByProduct (ProductOperationId) VALUES (@ProductOperationId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductOperationByProduct (MainProductId, ByProductId, Quantity) VALUES (@MainProductId, @ByProductId, @Quantity); SELECT Id, MainProductId, ByProductId, Quantity FROM dbo.ProductOperationByProduct WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductOperationId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductOperationId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MainProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MainProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ByProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ByProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProductOperationByProduct SET ProductOperationId = @ProductOperationId WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProductOperationByProduct SET MainProductId = @MainProductId, ByProductId = @ByProductId, Quantity = @Quantity WHERE (Id = @Original_Id); SELECT Id, MainProductId, ByProductId, Quantity FROM dbo.ProductOperationByProduct WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductOperationId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductOperationId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MainProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MainProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ByProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ByProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -1804,16 +1836,16 @@ namespace RalbeRio.Product.ProductOperationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ProductOperationId, Id FROM dbo.ProductOperationByProduct WHERE ProductOperationId = @ProductOperationId";
+            this._commandCollection[0].CommandText = "SELECT Id, MainProductId, ByProductId, Quantity FROM dbo.ProductOperationByProduct WHERE (MainProductId = @MainProductId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductOperationId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MainProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductOperationDataSet.ProductOperationByProductDataTable dataTable, int ProductOperationId) {
+        public virtual int Fill(ProductOperationDataSet.ProductOperationByProductDataTable dataTable, int MainProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductOperationId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MainProductId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1823,9 +1855,9 @@ namespace RalbeRio.Product.ProductOperationDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual ProductOperationDataSet.ProductOperationByProductDataTable GetData(int ProductOperationId) {
+        public virtual ProductOperationDataSet.ProductOperationByProductDataTable GetData(int MainProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductOperationId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MainProductId));
             ProductOperationDataSet.ProductOperationByProductDataTable dataTable = new ProductOperationDataSet.ProductOperationByProductDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -1965,8 +1997,10 @@ namespace RalbeRio.Product.ProductOperationDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ProductOperationInputProduct";
-            tableMapping.ColumnMappings.Add("ProductOperationId", "ProductOperationId");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Quantity", "Quantity");
+            tableMapping.ColumnMappings.Add("InputProductId", "InputProductId");
+            tableMapping.ColumnMappings.Add("MainProductId", "MainProductId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -1975,14 +2009,18 @@ namespace RalbeRio.Product.ProductOperationDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductOperationInputProduct (ProductOperationId) VALUES (@ProductOperationId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductOperationInputProduct (MainProductId, InputProductId, Quantity) VALUES (@MainProductId, @InputProductId, @Quantity); SELECT Id, MainProductId, InputProductId, Quantity FROM dbo.ProductOperationInputProduct WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductOperationId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductOperationId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MainProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MainProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProductOperationInputProduct SET ProductOperationId = @ProductOperationId WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProductOperationInputProduct SET MainProductId = @MainProductId, InputProductId = @InputProductId, Quantity = @Quantity WHERE (Id = @Original_Id); SELECT Id, MainProductId, InputProductId, Quantity FROM dbo.ProductOperationInputProduct WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductOperationId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductOperationId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MainProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MainProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -1996,16 +2034,16 @@ namespace RalbeRio.Product.ProductOperationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ProductOperationId, Id FROM dbo.ProductOperationInputProduct WHERE ProductOperationId = @ProductOperationId";
+            this._commandCollection[0].CommandText = "SELECT Id, MainProductId, InputProductId, Quantity FROM dbo.ProductOperationInputProduct WHERE (MainProductId = @MainProductId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductOperationId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MainProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProductOperationDataSet.ProductOperationInputProductDataTable dataTable, int ProductOperationId) {
+        public virtual int Fill(ProductOperationDataSet.ProductOperationInputProductDataTable dataTable, int MainProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductOperationId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MainProductId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -2015,9 +2053,9 @@ namespace RalbeRio.Product.ProductOperationDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual ProductOperationDataSet.ProductOperationInputProductDataTable GetData(int ProductOperationId) {
+        public virtual ProductOperationDataSet.ProductOperationInputProductDataTable GetData(int MainProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductOperationId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(MainProductId));
             ProductOperationDataSet.ProductOperationInputProductDataTable dataTable = new ProductOperationDataSet.ProductOperationInputProductDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -2160,32 +2198,30 @@ namespace RalbeRio.Product.ProductOperationDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("ProductId", "ProductId");
-            tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Wage", "Wage");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.ProductOperation WHERE Id = @Original_Id";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.ProductOperation WHERE (ProductId = @Original_ProductId)";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductOperation (CurrencyId, Name, ProductId, Id, Wage) VALUES (@CurrencyId, @Name, @ProductId, @Id, @Wage)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductOperation (CurrencyId, Name, ProductId, Wage) VALUES (@CurrencyId, @Name, @ProductId, @Wage); SELECT CurrencyId, Name, ProductId, Wage FROM dbo.ProductOperation WHERE (ProductId = @ProductId)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Wage", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Wage", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProductOperation SET CurrencyId = @CurrencyId, Name = @Name, ProductId = @ProductId, Wage = @Wage WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProductOperation SET CurrencyId = @CurrencyId, Name = @Name, ProductId = @ProductId, Wage = @Wage WHERE (ProductId = @Original_ProductId); SELECT CurrencyId, Name, ProductId, Wage FROM dbo.ProductOperation WHERE (ProductId = @ProductId)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Wage", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Wage", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2198,9 +2234,9 @@ namespace RalbeRio.Product.ProductOperationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CurrencyId, Name, ProductId, Id, Wage FROM dbo.ProductOperation WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT CurrencyId, Name, ProductId, Wage FROM dbo.ProductOperation WHERE (ProductId = @ProductId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1762,7 +1762,7 @@ namespace RalbeRio.Firm.EmailTemplateLocalizationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Language ORDER BY CASE WHEN Id IN (SELECT LanguageId FROM dbo.EmailTemplateLocalization WHERE (EmailTemplateId = @EmailTemplateId)) THEN 1 ELSE 0 END, Id";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Language ORDER BY CASE WHEN Id IN (SELECT LanguageId FROM dbo.EmailTemplateLocalization WHERE (EmailTemplateId = @EmailTemplateId)) THEN 1 ELSE 0 END, Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailTemplateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

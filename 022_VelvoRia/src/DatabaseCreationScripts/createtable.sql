@@ -3007,16 +3007,6 @@ CREATE TABLE [dbo].[EmailAttachment] (
 );
 GO
 
-CREATE TABLE [dbo].[EmailState] (
-	[DueDate] datetime NULL,
-	[EmailTemplateTypeId] int NULL,
-	[SentDate] datetime NULL,
-	[Subject] nvarchar(max) NULL,
-	[To] nvarchar(max) NULL,
-	[TypeId] int NULL
-);
-GO
-
 CREATE TABLE [dbo].[EmailTemplate] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
@@ -11306,12 +11296,11 @@ CREATE TABLE [dbo].[ProductName] (
 GO
 
 CREATE TABLE [dbo].[ProductOperation] (
-	[Id] int NOT NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
-	[ProductId] int NULL,
+	[ProductId] int NOT NULL,
 	[Wage] decimal(19, 4) NULL,
-	CONSTRAINT [PK_ProductOperation] PRIMARY KEY ([Id])
+	CONSTRAINT [PK_ProductOperation] PRIMARY KEY ([ProductId])
 );
 GO
 
@@ -11319,7 +11308,6 @@ CREATE TABLE [dbo].[ProductOperationByProduct] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[ByProductId] int NULL,
 	[MainProductId] int NULL,
-	[ProductOperationId] int NULL,
 	[Quantity] decimal(19, 4) NULL,
 	CONSTRAINT [PK_ProductOperationByProduct] PRIMARY KEY ([Id])
 );
@@ -11329,7 +11317,6 @@ CREATE TABLE [dbo].[ProductOperationInputProduct] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[InputProductId] int NULL,
 	[MainProductId] int NULL,
-	[ProductOperationId] int NULL,
 	[Quantity] decimal(19, 4) NULL,
 	CONSTRAINT [PK_ProductOperationInputProduct] PRIMARY KEY ([Id])
 );
