@@ -194,6 +194,7 @@ namespace RalbeRio.Manufacturing {
             private global::System.Data.DataColumn columnOrdinalNumber;
             
             private global::System.Data.DataColumn columnPartnerName;
+            private global::System.Data.DataColumn columnIdentifier;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductionReportDataTable() {
@@ -358,6 +359,12 @@ namespace RalbeRio.Manufacturing {
                     return this.columnPartnerName;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdentifierColumn {
+                get {
+                    return this.columnIdentifier;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -456,6 +463,7 @@ namespace RalbeRio.Manufacturing {
                 this.columnImageFileStoreId = base.Columns["ImageFileStoreId"];
                 this.columnOrdinalNumber = base.Columns["OrdinalNumber"];
                 this.columnPartnerName = base.Columns["PartnerName"];
+                this.columnIdentifier = base.Columns["Identifier"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -500,6 +508,8 @@ namespace RalbeRio.Manufacturing {
                 base.Columns.Add(this.columnOrdinalNumber);
                 this.columnPartnerName = new global::System.Data.DataColumn("PartnerName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartnerName);
+                this.columnIdentifier = new global::System.Data.DataColumn("Identifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentifier);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -835,6 +845,20 @@ namespace RalbeRio.Manufacturing {
                     this[this.tableProductionReport.PartnerNameColumn] = value;
                 }
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Identifier {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductionReport.IdentifierColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Identifier\' in table \'ProductionReport\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductionReport.IdentifierColumn] = value;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstimestampNull() {
@@ -930,10 +954,18 @@ namespace RalbeRio.Manufacturing {
             public bool IsPartnerNameNull() {
                 return this.IsNull(this.tableProductionReport.PartnerNameColumn);
             }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdentifierNull() {
+                return this.IsNull(this.tableProductionReport.IdentifierColumn);
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPartnerNameNull() {
                 this[this.tableProductionReport.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdentifierNull() {
+                this[this.tableProductionReport.IdentifierColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2238,6 +2270,7 @@ namespace RalbeRio.Manufacturing.ProductionReportDraftBrowserDataSetTableAdapter
             tableMapping.ColumnMappings.Add("ImageFileStoreId", "ImageFileStoreId");
             tableMapping.ColumnMappings.Add("OrdinalNumber", "OrdinalNumber");
             tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
+            tableMapping.ColumnMappings.Add("Identifier", "Identifier");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2251,7 +2284,7 @@ namespace RalbeRio.Manufacturing.ProductionReportDraftBrowserDataSetTableAdapter
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) pr.Id, pr.[timestamp], pr.AvatarId, pr.IsGenerated, pr.Reference, pr.MoveDate, CASE @NameType WHEN 1 THEN pr.TargetName WHEN 2 THEN pr.SourceName WHEN 3 THEN pr.DisposalName END AS Name, pr.ProductId, pr.Quantity, pr.Waste, pr.Valid, ISNULL(pn.Value, @Noname) AS ProductName, ppn.Value AS PartNo, ap.Value AS PropertyValue, pr.CancellationState, pr.CancellationState AS ProductionReportState, pr.VoucherNum, pr.ImageFileStoreId, pr.OrdinalNumber, p.Name AS PartnerName FROM dbo.ProductionReport AS pr INNER JOIN dbo.ProductionUnitVoucherFile AS f ON f.Id = pr.ProductionUnitVoucherFileId LEFT OUTER JOIN dbo.ProductName AS pn ON pn.ProductId = pr.ProductId AND pn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.ProductPartNo AS ppn ON ppn.ProductId = pr.ProductId AND ppn.PartNoId = @PartNoId LEFT OUTER JOIN dbo.AvatarProperty AS ap ON ap.AvatarId = pr.AvatarId AND ap.PropertyId = @PropertyId LEFT OUTER JOIN dbo.Partner AS p ON p.Id = pr.PartnerId WHERE (pr.TypeId = 2) AND (@ContoUserId > 0) AND (@ProductionUnitId < 1 OR f.ProductionUnitId = @ProductionUnitId) AND (@ProductionUnitVoucherFileId < 1 OR pr.ProductionUnitVoucherFileId = @ProductionUnitVoucherFileId) AND (@FromDate IS NULL OR pr.MoveDate >= @FromDate) AND (@ToDate IS NULL OR pr.MoveDate <= @ToDate) AND (@ProductFilter = '%' OR pn.Value LIKE @ProductFilter) AND (@PartNoFilter = '%' OR ppn.Value LIKE @PartNoFilter) AND (@ReferenceFilter = '%' OR pr.Reference LIKE @ReferenceFilter) AND (@NameFilter = '%' OR (CASE @NameType WHEN 1 THEN pr.TargetName WHEN 2 THEN pr.SourceName WHEN 3 THEN pr.DisposalName END) LIKE @NameFilter) AND (@PropertyFilter = '%' OR ap.Value LIKE @PropertyFilter) AND (@PartnerNameFilter = '%' OR p.Name LIKE @PartnerNameFilter) ORDER BY pr.MoveDate DESC, pr.Id DESC";
+            this._commandCollection[0].CommandText = "SELECT TOP (@TopCount) pr.Id, pr.[timestamp], pr.AvatarId, pr.IsGenerated, pr.Reference, pr.MoveDate, CASE @NameType WHEN 1 THEN pr.TargetName WHEN 2 THEN pr.SourceName WHEN 3 THEN pr.DisposalName END AS Name, pr.ProductId, pr.Quantity, pr.Waste, pr.Valid, pr.Identifier, ISNULL(pn.Value, @Noname) AS ProductName, ppn.Value AS PartNo, ap.Value AS PropertyValue, pr.CancellationState, pr.CancellationState AS ProductionReportState, pr.VoucherNum, pr.ImageFileStoreId, pr.OrdinalNumber, p.Name AS PartnerName FROM dbo.ProductionReport AS pr INNER JOIN dbo.ProductionUnitVoucherFile AS f ON f.Id = pr.ProductionUnitVoucherFileId LEFT OUTER JOIN dbo.ProductName AS pn ON pn.ProductId = pr.ProductId AND pn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.ProductPartNo AS ppn ON ppn.ProductId = pr.ProductId AND ppn.PartNoId = @PartNoId LEFT OUTER JOIN dbo.AvatarProperty AS ap ON ap.AvatarId = pr.AvatarId AND ap.PropertyId = @PropertyId LEFT OUTER JOIN dbo.Partner AS p ON p.Id = pr.PartnerId WHERE (pr.TypeId = 2) AND (@ContoUserId > 0) AND (@ProductionUnitId < 1 OR f.ProductionUnitId = @ProductionUnitId) AND (@ProductionUnitVoucherFileId < 1 OR pr.ProductionUnitVoucherFileId = @ProductionUnitVoucherFileId) AND (@FromDate IS NULL OR pr.MoveDate >= @FromDate) AND (@ToDate IS NULL OR pr.MoveDate <= @ToDate) AND (@ProductFilter = '%' OR pn.Value LIKE @ProductFilter) AND (@PartNoFilter = '%' OR ppn.Value LIKE @PartNoFilter) AND (@ReferenceFilter = '%' OR pr.Reference LIKE @ReferenceFilter) AND (@NameFilter = '%' OR (CASE @NameType WHEN 1 THEN pr.TargetName WHEN 2 THEN pr.SourceName WHEN 3 THEN pr.DisposalName END) LIKE @NameFilter) AND (@PropertyFilter = '%' OR ap.Value LIKE @PropertyFilter) AND (@PartnerNameFilter = '%' OR p.Name LIKE @PartnerNameFilter) ORDER BY pr.MoveDate DESC, pr.Id DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Noname", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2272,7 +2305,7 @@ namespace RalbeRio.Manufacturing.ProductionReportDraftBrowserDataSetTableAdapter
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductionUnitId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT TOP (@TopCount) pr.Id, pr.[timestamp], pr.AvatarId, pr.IsGenerated, pr.Reference, pr.MoveDate, CASE @NameType WHEN 1 THEN pr.TargetName WHEN 2 THEN pr.SourceName WHEN 3 THEN pr.DisposalName END AS Name, pr.ProductId, pr.Quantity, pr.Waste, pr.Valid, ISNULL(pn.Value, @Noname) AS ProductName, ppn.Value AS PartNo, ap.Value AS PropertyValue, pr.CancellationState, pr.CancellationState AS ProductionReportState, pr.VoucherNum, pr.ImageFileStoreId, pr.OrdinalNumber, p.Name AS PartnerName FROM dbo.ProductionReport AS pr INNER JOIN dbo.ProductionUnitVoucherFile AS f ON f.Id = pr.ProductionUnitVoucherFileId LEFT OUTER JOIN dbo.ProductName AS pn ON pn.ProductId = pr.ProductId AND pn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.ProductPartNo AS ppn ON ppn.ProductId = pr.ProductId AND ppn.PartNoId = @PartNoId LEFT OUTER JOIN dbo.AvatarProperty AS ap ON ap.AvatarId = pr.AvatarId AND ap.PropertyId = 0 LEFT OUTER JOIN dbo.Partner AS p ON p.Id = pr.PartnerId WHERE (pr.TypeId = 2) AND (@ContoUserId > 0) AND (@ProductionUnitId < 1 OR f.ProductionUnitId = @ProductionUnitId) AND (@ProductionUnitVoucherFileId < 1 OR pr.ProductionUnitVoucherFileId = @ProductionUnitVoucherFileId) AND (@FromDate IS NULL OR pr.MoveDate >= @FromDate) AND (@ToDate IS NULL OR pr.MoveDate <= @ToDate) AND (@ProductFilter = '%' OR pn.Value LIKE @ProductFilter) AND (@PartNoFilter = '%' OR ppn.Value LIKE @PartNoFilter) AND (@ReferenceFilter = '%' OR pr.Reference LIKE @ReferenceFilter) AND (@NameFilter = '%' OR (CASE @NameType WHEN 1 THEN pr.TargetName WHEN 2 THEN pr.SourceName WHEN 3 THEN pr.DisposalName END) LIKE @NameFilter) ORDER BY pr.MoveDate DESC, pr.Id DESC";
+            this._commandCollection[1].CommandText = "SELECT TOP (@TopCount) pr.Id, pr.[timestamp], pr.AvatarId, pr.IsGenerated, pr.Reference, pr.MoveDate, CASE @NameType WHEN 1 THEN pr.TargetName WHEN 2 THEN pr.SourceName WHEN 3 THEN pr.DisposalName END AS Name, pr.ProductId, pr.Quantity, pr.Waste, pr.Valid, pr.Identifier, ISNULL(pn.Value, @Noname) AS ProductName, ppn.Value AS PartNo, ap.Value AS PropertyValue, pr.CancellationState, pr.CancellationState AS ProductionReportState, pr.VoucherNum, pr.ImageFileStoreId, pr.OrdinalNumber, p.Name AS PartnerName FROM dbo.ProductionReport AS pr INNER JOIN dbo.ProductionUnitVoucherFile AS f ON f.Id = pr.ProductionUnitVoucherFileId LEFT OUTER JOIN dbo.ProductName AS pn ON pn.ProductId = pr.ProductId AND pn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.ProductPartNo AS ppn ON ppn.ProductId = pr.ProductId AND ppn.PartNoId = @PartNoId LEFT OUTER JOIN dbo.AvatarProperty AS ap ON ap.AvatarId = pr.AvatarId AND ap.PropertyId = 0 LEFT OUTER JOIN dbo.Partner AS p ON p.Id = pr.PartnerId WHERE (pr.TypeId = 2) AND (@ContoUserId > 0) AND (@ProductionUnitId < 1 OR f.ProductionUnitId = @ProductionUnitId) AND (@ProductionUnitVoucherFileId < 1 OR pr.ProductionUnitVoucherFileId = @ProductionUnitVoucherFileId) AND (@FromDate IS NULL OR pr.MoveDate >= @FromDate) AND (@ToDate IS NULL OR pr.MoveDate <= @ToDate) AND (@ProductFilter = '%' OR pn.Value LIKE @ProductFilter) AND (@PartNoFilter = '%' OR ppn.Value LIKE @PartNoFilter) AND (@ReferenceFilter = '%' OR pr.Reference LIKE @ReferenceFilter) AND (@NameFilter = '%' OR (CASE @NameType WHEN 1 THEN pr.TargetName WHEN 2 THEN pr.SourceName WHEN 3 THEN pr.DisposalName END) LIKE @NameFilter) ORDER BY pr.MoveDate DESC, pr.Id DESC";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TopCount", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Noname", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
