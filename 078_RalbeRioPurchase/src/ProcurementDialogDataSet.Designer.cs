@@ -10544,7 +10544,7 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT SrcAvatarId, CollectorId, CollectorName, CategoryName, Amount, [Percent], IsPercent, CategoryId, LedgerRelated, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast FROM dbo.AvatarCollector WHERE ProcurementId = @ProcurementId AND LanguageId = @LanguageId AND [Default] = @Default";
+            this._commandCollection[0].CommandText = "SELECT SrcAvatarId, CollectorId, CollectorName, CategoryName, Amount, [Percent], IsPercent, CategoryId, LedgerRelated, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast FROM dbo.AvatarCollector WHERE ProcurementId = @ProcurementId AND LanguageId = ISNULL(NULLIF(@LanguageId, N''), @Default)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10778,7 +10778,7 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT SrcAvatarId, CollectorId, Amount, [Percent], IsPercent, CategoryId, LedgerRelated, CategoryName, CollectorName, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast FROM dbo.AutoCollector WHERE ProcurementId = @ProcurementId AND LanguageId = @LanguageId AND [Default] = @Default";
+            this._commandCollection[0].CommandText = "SELECT SrcAvatarId, CollectorId, Amount, [Percent], IsPercent, CategoryId, LedgerRelated, CategoryName, CollectorName, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast FROM dbo.AutoCollector WHERE ProcurementId = @ProcurementId AND LanguageId = ISNULL(NULLIF(@LanguageId, N''), @Default)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -11424,7 +11424,7 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ProcurementItemId, CollectorId, Amount, [Percent], IsPercent, StockRelated, CategoryId, CategoryName, LedgerRelated, CollectorName, Id FROM dbo.ProcurementItemCollectorView WHERE ProcurementId = @ProcurementId AND LanguageId = @LanguageId AND [Default] = @Default";
+            this._commandCollection[0].CommandText = "SELECT ProcurementItemId, CollectorId, Amount, [Percent], IsPercent, StockRelated, CategoryId, CategoryName, LedgerRelated, CollectorName, Id FROM dbo.ProcurementItemCollectorView WHERE ProcurementId = @ProcurementId AND LanguageId = ISNULL(NULLIF(@LanguageId, N''), @Default)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -3184,7 +3184,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, CurrentCounter, InventoryIncreaseMode, DisContinued, Name, AvatarId, StockId, CollectorId, CollectorName, CategoryName, PlacementOnVoucher, [Percent], SrcAvatarId FROM dbo.AvatarFileDefaultCollector WHERE LanguageId = @LanguageId AND [Default] = @Default AND Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, CurrentCounter, InventoryIncreaseMode, DisContinued, Name, AvatarId, StockId, CollectorId, CollectorName, CategoryName, PlacementOnVoucher, [Percent], SrcAvatarId FROM dbo.AvatarFileDefaultCollector WHERE LanguageId = ISNULL(NULLIF(@LanguageId, N''), @Default) AND Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Default", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

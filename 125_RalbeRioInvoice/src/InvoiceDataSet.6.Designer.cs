@@ -34556,7 +34556,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [N\u00e9v], [K\u00f3d] FROM Country";
+            this._commandCollection[0].CommandText = "SELECT Name AS [N\u00e9v], Id AS [K\u00f3d] FROM dbo.Country ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -179,6 +179,94 @@ namespace Tests.AdminProgram
 			Assert.All(LeftOut.Keys, name => Assert.DoesNotContain(name, created));
 		}
 
+		[Fact]
+		public void DataSetCommands_NameOnlyColumnsThatCreateTableMakes()
+		{
+			var tables = All<CreateTableStatement>(ParsedScripts()["createtable"]).ToDictionary(t => t.SchemaObjectName.BaseIdentifier.Value,
+				t => new HashSet<string>(t.Definition.ColumnDefinitions.Select(c => c.ColumnIdentifier.Value), StringComparer.OrdinalIgnoreCase), StringComparer.OrdinalIgnoreCase);
+			var unknown = new SortedSet<string>();
+			int commands = 0;
+			foreach (var (source, sql) in CompiledSql().Where(s => Regex.IsMatch(s.Item1, @"TableAdapters\.\w+$")))
+			{
+				TSqlFragment tree = new TSql160Parser(true).Parse(new StringReader(sql), out IList<ParseError> errors);
+				if (errors.Count > 0)
+					continue;
+				commands++;
+				foreach (string column in UnknownColumns(tree, tables))
+					unknown.Add(source + ": " + column);
+			}
+			Assert.True(commands > 1000, "commands read: " + commands);
+			Assert.True(unknown.Count == 0, unknown.Count + " columns:\n" + string.Join("\n", unknown));
+		}
+
+		/// <summary>
+		/// The columns of one parsed command that no table it names holds: a column qualified by a table or its alias is
+		/// looked up in that table, a bare one in the tables of the command; what a function, derived table, common table
+		/// expression or temporary table returns is not followed.
+		/// </summary>
+		private static IEnumerable<string> UnknownColumns(TSqlFragment tree, Dictionary<string, HashSet<string>> tables)
+		{
+			var sources = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
+			void Add(string name, string table)
+			{
+				if (!sources.TryGetValue(name, out HashSet<string> set))
+					sources[name] = set = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+				set.Add(table);
+			}
+			bool opaque = All<TableReference>(new[] { tree }).Any(t => !(t is NamedTableReference || t is JoinTableReference || t is JoinParenthesisTableReference))
+				|| All<CommonTableExpression>(new[] { tree }).Any();
+			var named = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+			foreach (NamedTableReference reference in All<NamedTableReference>(new[] { tree }))
+			{
+				string table = reference.SchemaObject.BaseIdentifier.Value;
+				if (reference.SchemaObject.DatabaseIdentifier != null || !tables.ContainsKey(table)
+					|| reference.SchemaObject.SchemaIdentifier != null && !reference.SchemaObject.SchemaIdentifier.Value.Equals("dbo", StringComparison.OrdinalIgnoreCase))
+				{
+					opaque = true;
+					if (reference.Alias != null)
+						Add(reference.Alias.Value, null);
+					continue;
+				}
+				named.Add(table);
+				Add(reference.Alias?.Value ?? table, table);
+				Add(table, table);
+			}
+			foreach (DataModificationSpecification change in All<DataModificationSpecification>(new[] { tree }))
+			{
+				TableReference target = change is InsertSpecification insert ? insert.Target : change is UpdateSpecification update ? update.Target
+					: change is DeleteSpecification delete ? delete.Target : null;
+				if (target is NamedTableReference reference && sources.TryGetValue(reference.SchemaObject.BaseIdentifier.Value, out HashSet<string> set))
+					foreach (string table in set.ToList())
+					{
+						Add("inserted", table);
+						Add("deleted", table);
+					}
+			}
+			var aliases = new HashSet<string>(All<SelectScalarExpression>(new[] { tree }).Where(s => s.ColumnName != null).Select(s => s.ColumnName.Value), StringComparer.OrdinalIgnoreCase);
+			foreach (ColumnReferenceExpression reference in All<ColumnReferenceExpression>(new[] { tree }))
+			{
+				if (reference.ColumnType != ColumnType.Regular || reference.MultiPartIdentifier == null)
+					continue;
+				IList<Identifier> parts = reference.MultiPartIdentifier.Identifiers;
+				string column = parts.Last().Value;
+				IEnumerable<string> candidates;
+				if (parts.Count > 1)
+				{
+					if (!sources.TryGetValue(parts[parts.Count - 2].Value, out HashSet<string> set) || set.Contains(null))
+						continue;
+					candidates = set;
+				}
+				else
+				{
+					if (opaque || aliases.Contains(column) || named.Count == 0)
+						continue;
+					candidates = named;
+				}
+				if (!candidates.Any(t => tables[t].Contains(column)))
+					yield return string.Join("/", candidates) + "." + column;
+			}
+		}
+
 		private static readonly Regex SqlText = new Regex(@"\b(SELECT|INSERT|UPDATE|DELETE|EXEC|EXECUTE|MERGE)\b|(?i:\bdbo\s*\.)");
 
 		/// <summary>A dbo object named in SQL that does not parse on its own (a piece of a longer text), or a bare name.</summary>
