@@ -8,7 +8,7 @@ namespace Tests.RalbeRioLedgerUI
 {
     /// <summary>
     /// The ledger extract viewer of part 212 opens from its own resources and keeps its filters in the user's form
-    /// settings (written as XML, read back into a new viewer).
+    /// settings (written as XML, read back into a new viewer); the extract's pivot view opens with its chart.
     /// </summary>
     public class LedgerScreenTests
     {
@@ -17,6 +17,15 @@ namespace Tests.RalbeRioLedgerUI
             // The screens read the user's language, which the login sets.
             if (Jalsanex.Profile.ClientProfile.UILanguageId.Length < 2)
                 Jalsanex.Profile.ClientProfile.UILanguageId = "en-US";
+        }
+
+        [Fact]
+        public void PivotViewOpensWithItsChart()
+        {
+            using (var view = new LedgerExtractPivotViewCX())
+            {
+                Assert.Single(view.Controls.Find("chartControl", true));
+            }
         }
 
         [Fact]
