@@ -829,13 +829,6 @@ CREATE TABLE [dbo].[AvatarRemotePrint] (
 );
 GO
 
-CREATE TABLE [dbo].[AvatarType] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Name] nvarchar(max) NULL,
-	CONSTRAINT [PK_AvatarType] PRIMARY KEY ([Id])
-);
-GO
-
 CREATE TABLE [dbo].[AvatarVehicle] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
@@ -1204,21 +1197,6 @@ CREATE TABLE [dbo].[CheckInvoiceRecords] (
 );
 GO
 
-CREATE TABLE [dbo].[CheckProcurement] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[NegativeOrPositiveBalance] nvarchar(max) NULL,
-	[ProductId] int NULL,
-	CONSTRAINT [PK_CheckProcurement] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[CheckProcurementItem] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[ProductNameFilter] nvarchar(max) NULL,
-	CONSTRAINT [PK_CheckProcurementItem] PRIMARY KEY ([Id])
-);
-GO
-
 CREATE TABLE [dbo].[CheckProductIdentification] (
 	[Identification] nvarchar(max) NULL,
 	[ProductId] int NULL
@@ -1412,13 +1390,6 @@ CREATE TABLE [dbo].[ComplationItems] (
 	[RemainQuantity] decimal(19, 4) NULL,
 	[UnitPrice] decimal(19, 4) NULL,
 	CONSTRAINT [PK_ComplationItems] PRIMARY KEY ([PurchaseOrderItemId])
-);
-GO
-
-CREATE TABLE [dbo].[CompletedItems] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[OrderId] int NULL,
-	CONSTRAINT [PK_CompletedItems] PRIMARY KEY ([Id])
 );
 GO
 
@@ -1828,13 +1799,6 @@ CREATE TABLE [dbo].[ContoUserCommunicationSettings] (
 	[Settings] nvarchar(max) NULL,
 	[TypeId] int NULL,
 	CONSTRAINT [PK_ContoUserCommunicationSettings] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[ContoUserEmail] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[ChannelId] int NULL,
-	CONSTRAINT [PK_ContoUserEmail] PRIMARY KEY ([Id])
 );
 GO
 
@@ -9210,13 +9174,6 @@ CREATE TABLE [dbo].[OrderItemCore] (
 );
 GO
 
-CREATE TABLE [dbo].[OrderItemNote] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[OrderItemId] int NULL,
-	CONSTRAINT [PK_OrderItemNote] PRIMARY KEY ([Id])
-);
-GO
-
 CREATE TABLE [dbo].[OrderItemPacking] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Measure] nvarchar(max) NULL,
@@ -9323,13 +9280,6 @@ CREATE TABLE [dbo].[OrderMass] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[OrderId] int NULL,
 	CONSTRAINT [PK_OrderMass] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[OrderNote] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[OrderId] int NULL,
-	CONSTRAINT [PK_OrderNote] PRIMARY KEY ([Id])
 );
 GO
 
@@ -9702,12 +9652,6 @@ CREATE TABLE [dbo].[PartnerCategory] (
 );
 GO
 
-CREATE TABLE [dbo].[PartnerCategoryLink] (
-	[CategoryId] int NULL,
-	[PartnerId] int NULL
-);
-GO
-
 CREATE TABLE [dbo].[PartnerChannel] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Channel] nvarchar(max) NULL,
@@ -9747,13 +9691,6 @@ CREATE TABLE [dbo].[PartnerContact] (
 	[Name] nvarchar(max) NULL,
 	[PartnerId] int NULL,
 	CONSTRAINT [PK_PartnerContact] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[PartnerCreditCategory] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Name] nvarchar(max) NULL,
-	CONSTRAINT [PK_PartnerCreditCategory] PRIMARY KEY ([Id])
 );
 GO
 
@@ -9798,14 +9735,6 @@ CREATE TABLE [dbo].[PartnerDepartment] (
 	[Street] nvarchar(max) NULL,
 	[Zip] nvarchar(max) NULL,
 	CONSTRAINT [PK_PartnerDepartment] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[PartnerDepartmentChannel] (
-	[ChannelId] int NULL,
-	[DepartmentId] int NULL,
-	[PartnerId] int NULL,
-	[Value] nvarchar(max) NULL
 );
 GO
 
@@ -9879,13 +9808,6 @@ CREATE TABLE [dbo].[PartnerInfo] (
 	[PartnerId] int NULL,
 	[PartnerName] nvarchar(max) NULL,
 	CONSTRAINT [PK_PartnerInfo] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[PartnerLanguage] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Name] nvarchar(max) NULL,
-	CONSTRAINT [PK_PartnerLanguage] PRIMARY KEY ([Id])
 );
 GO
 
@@ -10639,20 +10561,6 @@ CREATE TABLE [dbo].[ProcurementItemProperty] (
 	[Title] nvarchar(max) NULL,
 	[Value] nvarchar(max) NULL,
 	CONSTRAINT [PK_ProcurementItemProperty] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[ProcurementTemplate] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[CurrentTopCount] int NULL,
-	[P1] nvarchar(max) NULL,
-	[ProcurementFileFilter] nvarchar(max) NULL,
-	[ProcurementFileId] int NULL,
-	[TaxYearFilter] nvarchar(max) NULL,
-	[TemplateNameFilterValue] nvarchar(max) NULL,
-	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_ProcurementTemplate] PRIMARY KEY ([Id])
 );
 GO
 
@@ -11710,16 +11618,6 @@ CREATE TABLE [dbo].[PublicPlaceKind] (
 );
 GO
 
-CREATE TABLE [dbo].[PurchaseComletionFile] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[CurrentTopCount] int NULL,
-	[TaxYearFilter] nvarchar(max) NULL,
-	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_PurchaseComletionFile] PRIMARY KEY ([Id])
-);
-GO
-
 CREATE TABLE [dbo].[PurchaseCompletion] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Accrual] bit NULL,
@@ -11950,15 +11848,6 @@ CREATE TABLE [dbo].[PurchaseContractLOTInvoice] (
 	[InvoiceUnitPrice] decimal(19, 4) NULL,
 	[PurchaseContractLOTId] int NULL,
 	CONSTRAINT [PK_PurchaseContractLOTInvoice] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[PurchaseFile] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[PurchaseOrderFileId] int NULL,
-	[TableTypeId] int NULL,
-	[TaxYearId] int NULL,
-	CONSTRAINT [PK_PurchaseFile] PRIMARY KEY ([Id])
 );
 GO
 
@@ -12375,28 +12264,6 @@ CREATE TABLE [dbo].[PurchaseOrderItemProperty] (
 );
 GO
 
-CREATE TABLE [dbo].[PurchaseOrderItems] (
-	[EndDate] datetime NULL,
-	[PartnerIdFilter] nvarchar(max) NULL,
-	[PurchaseOrderFileIdFilter] nvarchar(max) NULL,
-	[PurchaseOrderId] int NULL,
-	[PurchaseOrderItemId] int NULL,
-	[StartDate] datetime NULL,
-	[TargetCompletionFileId] int NULL,
-	[TaxYearIdFilter] nvarchar(max) NULL
-);
-GO
-
-CREATE TABLE [dbo].[PurchaseOrderItemSelect] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[CurrentTopCount] int NULL,
-	[DefLanguage] nvarchar(max) NULL,
-	[P2] nvarchar(max) NULL,
-	[PartnerEdit] nvarchar(max) NULL,
-	CONSTRAINT [PK_PurchaseOrderItemSelect] PRIMARY KEY ([Id])
-);
-GO
-
 CREATE TABLE [dbo].[PurchaseOrderList] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	CONSTRAINT [PK_PurchaseOrderList] PRIMARY KEY ([Id])
@@ -12411,20 +12278,6 @@ CREATE TABLE [dbo].[PurchaseOrderProperty] (
 	[StockId] int NULL,
 	[Value] nvarchar(max) NULL,
 	CONSTRAINT [PK_PurchaseOrderProperty] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[PurchaseOrderTemplate] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AvatarId] int NULL,
-	[CurrentTopCount] int NULL,
-	[P1] nvarchar(max) NULL,
-	[PurchaseOrderFileFilter] nvarchar(max) NULL,
-	[PurchaseOrderFileId] int NULL,
-	[SqlFilter] nvarchar(max) NULL,
-	[TaxYearFilter] nvarchar(max) NULL,
-	[timestamp] rowversion NULL,
-	CONSTRAINT [PK_PurchaseOrderTemplate] PRIMARY KEY ([Id])
 );
 GO
 
@@ -13512,13 +13365,6 @@ CREATE TABLE [dbo].[ReportXItemLocalization] (
 	[ReportName] nvarchar(150) NOT NULL,
 	[Value] nvarchar(max) NULL,
 	CONSTRAINT [PK_ReportXItemLocalization] PRIMARY KEY ([ReportName], [ItemName], [LanguageId])
-);
-GO
-
-CREATE TABLE [dbo].[ReservedItems] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[OrderId] int NULL,
-	CONSTRAINT [PK_ReservedItems] PRIMARY KEY ([Id])
 );
 GO
 
@@ -16341,18 +16187,6 @@ CREATE TABLE [dbo].[Zip] (
 	[PostRegionId] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
 	[ZipCode] nvarchar(max) NULL
-);
-GO
-
-CREATE TABLE [dbo].[ZipByCity] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	CONSTRAINT [PK_ZipByCity] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[ZipByCode] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	CONSTRAINT [PK_ZipByCode] PRIMARY KEY ([Id])
 );
 GO
 
