@@ -214,7 +214,7 @@ namespace WelnoLix.Mixed
         }
         private void SetupBindingSources()
         {
-            this.financeMixedFileBindingSource.DataMember = "FianceMixedFile";
+            this.financeMixedFileBindingSource.DataMember = "FinanceMixedFile";
             this.financeMixedFileBindingSource.DataSource = this.FinanceMixedFileDataSet;
         }
 

@@ -154,7 +154,7 @@ namespace WelnoLix.Prepayment
 
         private void SetupBindingSources()
         {
-            this.prepaymentFileBindingSource.DataMember = "FianceMixedFile";
+            this.prepaymentFileBindingSource.DataMember = "PrepaymentFile";
             this.prepaymentFileBindingSource.DataSource = this.PrepaymentFileDataSet;
         }
 

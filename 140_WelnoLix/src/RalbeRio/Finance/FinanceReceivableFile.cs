@@ -228,7 +228,7 @@ namespace RalbeRio.Finance
 
     private void SetupBindingSources()
     {
-      this.financeReceivableFileBindingSource.DataMember = "FianceReceivableFile";
+      this.financeReceivableFileBindingSource.DataMember = "FinanceReceivableFile";
       this.financeReceivableFileBindingSource.DataSource = this.FinanceReceivableFileDataSet;
     }
     /// <summary>
