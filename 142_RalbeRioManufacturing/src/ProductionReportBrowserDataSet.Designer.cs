@@ -194,6 +194,7 @@ namespace RalbeRio.Manufacturing {
             private global::System.Data.DataColumn columnOrdinalNumber;
             
             private global::System.Data.DataColumn columnPartnerName;
+            
             private global::System.Data.DataColumn columnIdentifier;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -359,6 +360,7 @@ namespace RalbeRio.Manufacturing {
                     return this.columnPartnerName;
                 }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdentifierColumn {
                 get {
@@ -845,6 +847,7 @@ namespace RalbeRio.Manufacturing {
                     this[this.tableProductionReport.PartnerNameColumn] = value;
                 }
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Identifier {
                 get {
@@ -954,6 +957,7 @@ namespace RalbeRio.Manufacturing {
             public bool IsPartnerNameNull() {
                 return this.IsNull(this.tableProductionReport.PartnerNameColumn);
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIdentifierNull() {
                 return this.IsNull(this.tableProductionReport.IdentifierColumn);
@@ -963,6 +967,7 @@ namespace RalbeRio.Manufacturing {
             public void SetPartnerNameNull() {
                 this[this.tableProductionReport.PartnerNameColumn] = global::System.Convert.DBNull;
             }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIdentifierNull() {
                 this[this.tableProductionReport.IdentifierColumn] = global::System.Convert.DBNull;
