@@ -6557,6 +6557,7 @@ CREATE TABLE [dbo].[InventorySheetItem] (
 	[MeasureSign] nvarchar(max) NULL,
 	[ProductId] int NULL,
 	[Quantity] decimal(19, 4) NULL,
+	[Valid] datetime NULL,
 	CONSTRAINT [PK_InventorySheetItem] PRIMARY KEY ([Id])
 );
 GO
@@ -9698,8 +9699,8 @@ CREATE TABLE [dbo].[PartnerCreditLimit] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[PartnerId] int NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
+	[ValidFrom] datetime NULL,
+	[ValidUntil] datetime NULL,
 	[Value] decimal(19, 4) NULL,
 	CONSTRAINT [PK_PartnerCreditLimit] PRIMARY KEY ([Id])
 );
