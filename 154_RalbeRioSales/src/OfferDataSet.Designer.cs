@@ -733,6 +733,56 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tableVoucherAddressChannel);
             this.tableVoucherAddressClientNo = new VoucherAddressClientNoDataTable();
             base.Tables.Add(this.tableVoucherAddressClientNo);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOfferItemOfferVersionGroup", new global::System.Data.DataColumn[] {
+                        this.tableOfferVersionGroup.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.OfferVersionGroupIdColumn});
+            this.tableOfferItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOfferVersionOffer", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferVersion.OfferIdColumn});
+            this.tableOfferVersion.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOfferVersionGroupOfferVersion", new global::System.Data.DataColumn[] {
+                        this.tableOfferVersion.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferVersionGroup.OfferVersionIdColumn});
+            this.tableOfferVersionGroup.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOfferItemCollectorOfferItem", new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItemCollector.OfferItemIdColumn});
+            this.tableOfferItemCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOfferItemScheduleOfferItem", new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItemSchedule.OfferItemIdColumn});
+            this.tableOfferItemSchedule.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOfferItemPropertyOfferItem", new global::System.Data.DataColumn[] {
+                        this.tableOfferItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferItemProperty.OfferItemIdColumn});
+            this.tableOfferItemProperty.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOfferTemplateNameOffer", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferTemplateName.OfferIdColumn});
+            this.tableOfferTemplateName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfOfferItemOfferVersionGroup = new global::System.Data.DataRelation("fOfferItemOfferVersionGroup", new global::System.Data.DataColumn[] {
                         this.tableOfferVersionGroup.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableOfferItem.OfferVersionGroupIdColumn}, false);
@@ -18819,7 +18869,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [Offer] ([AgentPartnerId], [AvatarId], [BruttoCalcMode], [CancellationState], [ContractRelated], [ExternalMaintained], [FootNote], [HeadNote], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [LanguageId], [MarketingChannelId], [Name], [OfferFileId], [OfferVersionId], [OrdinalNumber], [OutputFormat], [RemotePrint], [ResponsibleEmployeeId], [SrcProjectId], [TransactionTypeId], [TransportModeId], [TypeId], [VoucherNum]) VALUES (@AgentPartnerId, @AvatarId, @BruttoCalcMode, @CancellationState, @ContractRelated, @ExternalMaintained, @FootNote, @HeadNote, @InCoTermDocNr, @InCoTermDst, @InCoTermId, @InCoTermSrc, @InputFormat, @LanguageId, @MarketingChannelId, @Name, @OfferFileId, @OfferVersionId, @OrdinalNumber, @OutputFormat, @RemotePrint, @ResponsibleEmployeeId, @SrcProjectId, @TransactionTypeId, @TransportModeId, @TypeId, @VoucherNum)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [Offer] ([AgentPartnerId], [AvatarId], [BruttoCalcMode], [CancellationState], [ContractRelated], [ExternalMaintained], [FootNote], [HeadNote], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [LanguageId], [MarketingChannelId], [Name], [OfferFileId], [OfferVersionId], [OrdinalNumber], [OutputFormat], [RemotePrint], [ResponsibleEmployeeId], [SrcProjectId], [TransactionTypeId], [TransportModeId], [TypeId], [VoucherNum]) VALUES (@AgentPartnerId, @AvatarId, @BruttoCalcMode, @CancellationState, @ContractRelated, @ExternalMaintained, @FootNote, @HeadNote, @InCoTermDocNr, @InCoTermDst, @InCoTermId, @InCoTermSrc, @InputFormat, @LanguageId, @MarketingChannelId, @Name, @OfferFileId, @OfferVersionId, @OrdinalNumber, @OutputFormat, @RemotePrint, @ResponsibleEmployeeId, @SrcProjectId, @TransactionTypeId, @TransportModeId, @TypeId, @VoucherNum);\r\nSELECT [AgentPartnerId], [AvatarId], [BruttoCalcMode], [CancellationState], [ContractRelated], [ExternalMaintained], [FootNote], [HeadNote], [Id], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [LanguageId], [MarketingChannelId], [Name], [OfferFileId], [OfferVersionId], [OrdinalNumber], [OutputFormat], [RemotePrint], [ResponsibleEmployeeId], [SrcProjectId], [TransactionTypeId], [TransportModeId], [TypeId], [VoucherNum], [timestamp] FROM [Offer] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AgentPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AgentPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19546,7 +19596,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [OfferItem] ([Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [ClientPartNo], [DeliveryTimeUnit], [DeliveryTimeValue], [DiscountPercent], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [IsOption], [Measure], [Name], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [OfferVersionGroupId], [OrdinalNumber], [ProductBundleId], [ProductId], [PropertyId], [Quantity], [ReferencePartNo], [Tax], [TaxId], [Total], [UnitPrice], [Value]) VALUES (@Amount, @BaseAmount, @BaseTax, @BaseTotal, @BaseUnitPrice, @ClientPartNo, @DeliveryTimeUnit, @DeliveryTimeValue, @DiscountPercent, @InterestAmount, @InterestTax, @InterestTotal, @InterestUnitPrice, @IsDiscountPercent, @IsOption, @Measure, @Name, @Note, @OffAmount, @OffTax, @OffTotal, @OffUnitPrice, @OfferVersionGroupId, @OrdinalNumber, @ProductBundleId, @ProductId, @PropertyId, @Quantity, @ReferencePartNo, @Tax, @TaxId, @Total, @UnitPrice, @Value)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [OfferItem] ([Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [ClientPartNo], [DeliveryTimeUnit], [DeliveryTimeValue], [DiscountPercent], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [IsOption], [Measure], [Name], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [OfferVersionGroupId], [OrdinalNumber], [ProductBundleId], [ProductId], [PropertyId], [Quantity], [ReferencePartNo], [Tax], [TaxId], [Total], [UnitPrice], [Value]) VALUES (@Amount, @BaseAmount, @BaseTax, @BaseTotal, @BaseUnitPrice, @ClientPartNo, @DeliveryTimeUnit, @DeliveryTimeValue, @DiscountPercent, @InterestAmount, @InterestTax, @InterestTotal, @InterestUnitPrice, @IsDiscountPercent, @IsOption, @Measure, @Name, @Note, @OffAmount, @OffTax, @OffTotal, @OffUnitPrice, @OfferVersionGroupId, @OrdinalNumber, @ProductBundleId, @ProductId, @PropertyId, @Quantity, @ReferencePartNo, @Tax, @TaxId, @Total, @UnitPrice, @Value);\r\nSELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [ClientPartNo], [DeliveryTimeUnit], [DeliveryTimeValue], [DiscountPercent], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [IsOption], [Measure], [Name], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [OfferVersionGroupId], [OrdinalNumber], [ProductBundleId], [ProductId], [PropertyId], [Quantity], [ReferencePartNo], [Tax], [TaxId], [Total], [UnitPrice], [Value] FROM [OfferItem] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BaseAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BaseAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -20572,7 +20622,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [OfferVersion] ([DefaultDiscountPercent], [DueDate], [ImageFileStoreId], [InterestPercent], [IssueDate], [OfferId], [PaymentId], [PriceTypeId], [StatusId], [Value], [Version], [VersionDate]) VALUES (@DefaultDiscountPercent, @DueDate, @ImageFileStoreId, @InterestPercent, @IssueDate, @OfferId, @PaymentId, @PriceTypeId, @StatusId, @Value, @Version, @VersionDate)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [OfferVersion] ([DefaultDiscountPercent], [DueDate], [ImageFileStoreId], [InterestPercent], [IssueDate], [OfferId], [PaymentId], [PriceTypeId], [StatusId], [Value], [Version], [VersionDate]) VALUES (@DefaultDiscountPercent, @DueDate, @ImageFileStoreId, @InterestPercent, @IssueDate, @OfferId, @PaymentId, @PriceTypeId, @StatusId, @Value, @Version, @VersionDate);\r\nSELECT [DefaultDiscountPercent], [DueDate], [Id], [ImageFileStoreId], [InterestPercent], [IssueDate], [OfferId], [PaymentId], [PriceTypeId], [StatusId], [Value], [Version], [VersionDate] FROM [OfferVersion] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultDiscountPercent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultDiscountPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -20800,7 +20850,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [OfferVersionGroup] ([Amount], [BaseAmount], [BaseTax], [BaseTotal], [ContentDocumentTemplateId], [CurrencyId], [FootNote], [HeadNote], [InvoiceCurrencyId], [IsDefault], [Name], [OffAmount], [OffTax], [OffTotal], [OfferVersionId], [PrepaymentAmount], [PrepaymentId], [PrepaymentIsPercent], [PrepaymentNeeded], [PrepaymentPercent], [Tax], [Total], [Content]) VALUES (@Amount, @BaseAmount, @BaseTax, @BaseTotal, @ContentDocumentTemplateId, @CurrencyId, @FootNote, @HeadNote, @InvoiceCurrencyId, @IsDefault, @Name, @OffAmount, @OffTax, @OffTotal, @OfferVersionId, @PrepaymentAmount, @PrepaymentId, @PrepaymentIsPercent, @PrepaymentNeeded, @PrepaymentPercent, @Tax, @Total, @Content)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [OfferVersionGroup] ([Amount], [BaseAmount], [BaseTax], [BaseTotal], [ContentDocumentTemplateId], [CurrencyId], [FootNote], [HeadNote], [InvoiceCurrencyId], [IsDefault], [Name], [OffAmount], [OffTax], [OffTotal], [OfferVersionId], [PrepaymentAmount], [PrepaymentId], [PrepaymentIsPercent], [PrepaymentNeeded], [PrepaymentPercent], [Tax], [Total], [Content]) VALUES (@Amount, @BaseAmount, @BaseTax, @BaseTotal, @ContentDocumentTemplateId, @CurrencyId, @FootNote, @HeadNote, @InvoiceCurrencyId, @IsDefault, @Name, @OffAmount, @OffTax, @OffTotal, @OfferVersionId, @PrepaymentAmount, @PrepaymentId, @PrepaymentIsPercent, @PrepaymentNeeded, @PrepaymentPercent, @Tax, @Total, @Content);\r\nSELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [ContentDocumentTemplateId], [CurrencyId], [FootNote], [HeadNote], [Id], [InvoiceCurrencyId], [IsDefault], [Name], [OffAmount], [OffTax], [OffTotal], [OfferVersionId], [PrepaymentAmount], [PrepaymentId], [PrepaymentIsPercent], [PrepaymentNeeded], [PrepaymentPercent], [Tax], [Total], [Content] FROM [OfferVersionGroup] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BaseAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BaseAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
