@@ -3603,6 +3603,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnVehicleType;
             
+            private global::System.Data.DataColumn columnVehicleId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarVehicleDataTable() {
                 this.TableName = "AvatarVehicle";
@@ -3698,6 +3700,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VehicleIdColumn {
+                get {
+                    return this.columnVehicleId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3729,9 +3738,17 @@ namespace RalbeRio.Sales {
             public AvatarVehicleRow AddAvatarVehicleRow(int AvatarId, int VehicleType) {
                 AvatarVehicleRow rowAvatarVehicleRow = ((AvatarVehicleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
+                        null,
+                        null,
+                        null,
+                        null,
+                        null,
+                        null,
+                        null,
                         AvatarId,
                         null,
-                        VehicleType};
+                        VehicleType,
+                        null};
                 rowAvatarVehicleRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowAvatarVehicleRow);
                 return rowAvatarVehicleRow;
@@ -3767,6 +3784,7 @@ namespace RalbeRio.Sales {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnId = base.Columns["Id"];
                 this.columnVehicleType = base.Columns["VehicleType"];
+                this.columnVehicleId = base.Columns["VehicleId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3791,6 +3809,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnId);
                 this.columnVehicleType = new global::System.Data.DataColumn("VehicleType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVehicleType);
+                this.columnVehicleId = new global::System.Data.DataColumn("VehicleId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVehicleId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4101,6 +4121,31 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMeasuredByEmployeeIdNull() {
                 this[this.tableAvatarVehicle.MeasuredByEmployeeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int VehicleId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarVehicle.VehicleIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VehicleId\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.VehicleIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVehicleIdNull() {
+                return this.IsNull(this.tableAvatarVehicle.VehicleIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVehicleIdNull() {
+                this[this.tableAvatarVehicle.VehicleIdColumn] = global::System.Convert.DBNull;
             }
         }
         
@@ -18984,6 +19029,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("LadenMass", "LadenMass");
             tableMapping.ColumnMappings.Add("ForwarderPartnerId", "ForwarderPartnerId");
             tableMapping.ColumnMappings.Add("MeasuredByEmployeeId", "MeasuredByEmployeeId");
+            tableMapping.ColumnMappings.Add("VehicleId", "VehicleId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -18992,16 +19038,28 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [AvatarVehicle] ([AvatarId], [VehicleType]) VALUES (@AvatarId, @VehicleType)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [AvatarVehicle] ([AvatarId], [VehicleType], [Country], [PlateNumber], [UnladenMass], [LadenMass], [ForwarderPartnerId], [VehicleId]) VALUES (@AvatarId, @VehicleType, @Country, @PlateNumber, @UnladenMass, @LadenMass, @ForwarderPartnerId, @VehicleId)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VehicleType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VehicleType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Country", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Country", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PlateNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PlateNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnladenMass", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UnladenMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LadenMass", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LadenMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ForwarderPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ForwarderPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VehicleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VehicleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [AvatarVehicle] SET [AvatarId] = @AvatarId, [VehicleType] = @VehicleType WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [AvatarVehicle] SET [AvatarId] = @AvatarId, [VehicleType] = @VehicleType, [Country] = @Country, [PlateNumber] = @PlateNumber, [UnladenMass] = @UnladenMass, [LadenMass] = @LadenMass, [ForwarderPartnerId] = @ForwarderPartnerId, [VehicleId] = @VehicleId WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VehicleType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VehicleType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Country", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Country", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PlateNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PlateNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnladenMass", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UnladenMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LadenMass", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LadenMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ForwarderPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ForwarderPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VehicleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VehicleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -19015,7 +19073,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [VehicleType], [Country], [PlateNumber], [MeasuredAt], [UnladenMass], [LadenMass], [ForwarderPartnerId], [MeasuredByEmployeeId] FROM [AvatarVehicle] WHERE [AvatarId] = @AvatarId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [VehicleType], [Country], [PlateNumber], [MeasuredAt], [UnladenMass], [LadenMass], [ForwarderPartnerId], [MeasuredByEmployeeId], [VehicleId] FROM [AvatarVehicle] WHERE [AvatarId] = @AvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

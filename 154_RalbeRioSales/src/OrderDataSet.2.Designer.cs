@@ -3429,6 +3429,20 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnCountry;
+            
+            private global::System.Data.DataColumn columnPlateNumber;
+            
+            private global::System.Data.DataColumn columnVehicleId;
+            
+            private global::System.Data.DataColumn columnVehicleType;
+            
+            private global::System.Data.DataColumn columnUnladenMass;
+            
+            private global::System.Data.DataColumn columnLadenMass;
+            
+            private global::System.Data.DataColumn columnForwarderPartnerId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarVehicleDataTable() {
                 this.TableName = "AvatarVehicle";
@@ -3468,6 +3482,55 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryColumn {
+                get {
+                    return this.columnCountry;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateNumberColumn {
+                get {
+                    return this.columnPlateNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VehicleIdColumn {
+                get {
+                    return this.columnVehicleId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VehicleTypeColumn {
+                get {
+                    return this.columnVehicleType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnladenMassColumn {
+                get {
+                    return this.columnUnladenMass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LadenMassColumn {
+                get {
+                    return this.columnLadenMass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ForwarderPartnerIdColumn {
+                get {
+                    return this.columnForwarderPartnerId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3496,11 +3559,18 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AvatarVehicleRow AddAvatarVehicleRow(int AvatarId) {
+            public AvatarVehicleRow AddAvatarVehicleRow(int AvatarId, string Country, string PlateNumber, int VehicleId, int VehicleType, decimal UnladenMass, decimal LadenMass, int ForwarderPartnerId) {
                 AvatarVehicleRow rowAvatarVehicleRow = ((AvatarVehicleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
-                        null};
+                        null,
+                        Country,
+                        PlateNumber,
+                        VehicleId,
+                        VehicleType,
+                        UnladenMass,
+                        LadenMass,
+                        ForwarderPartnerId};
                 rowAvatarVehicleRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowAvatarVehicleRow);
                 return rowAvatarVehicleRow;
@@ -3528,6 +3598,13 @@ namespace RalbeRio.Sales {
             internal void InitVars() {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnId = base.Columns["Id"];
+                this.columnCountry = base.Columns["Country"];
+                this.columnPlateNumber = base.Columns["PlateNumber"];
+                this.columnVehicleId = base.Columns["VehicleId"];
+                this.columnVehicleType = base.Columns["VehicleType"];
+                this.columnUnladenMass = base.Columns["UnladenMass"];
+                this.columnLadenMass = base.Columns["LadenMass"];
+                this.columnForwarderPartnerId = base.Columns["ForwarderPartnerId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3536,6 +3613,20 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnCountry = new global::System.Data.DataColumn("Country", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountry);
+                this.columnPlateNumber = new global::System.Data.DataColumn("PlateNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlateNumber);
+                this.columnVehicleId = new global::System.Data.DataColumn("VehicleId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVehicleId);
+                this.columnVehicleType = new global::System.Data.DataColumn("VehicleType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVehicleType);
+                this.columnUnladenMass = new global::System.Data.DataColumn("UnladenMass", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnladenMass);
+                this.columnLadenMass = new global::System.Data.DataColumn("LadenMass", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLadenMass);
+                this.columnForwarderPartnerId = new global::System.Data.DataColumn("ForwarderPartnerId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnForwarderPartnerId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3638,6 +3729,111 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Country {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarVehicle.CountryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Country\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.CountryColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PlateNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarVehicle.PlateNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PlateNumber\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.PlateNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int VehicleId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarVehicle.VehicleIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VehicleId\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.VehicleIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int VehicleType {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarVehicle.VehicleTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VehicleType\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.VehicleTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal UnladenMass {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAvatarVehicle.UnladenMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UnladenMass\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.UnladenMassColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal LadenMass {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableAvatarVehicle.LadenMassColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LadenMass\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.LadenMassColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ForwarderPartnerId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarVehicle.ForwarderPartnerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ForwarderPartnerId\' in table \'AvatarVehicle\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarVehicle.ForwarderPartnerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableAvatarVehicle.AvatarIdColumn);
             }
@@ -3645,6 +3841,76 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAvatarIdNull() {
                 this[this.tableAvatarVehicle.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryNull() {
+                return this.IsNull(this.tableAvatarVehicle.CountryColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryNull() {
+                this[this.tableAvatarVehicle.CountryColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlateNumberNull() {
+                return this.IsNull(this.tableAvatarVehicle.PlateNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlateNumberNull() {
+                this[this.tableAvatarVehicle.PlateNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVehicleIdNull() {
+                return this.IsNull(this.tableAvatarVehicle.VehicleIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVehicleIdNull() {
+                this[this.tableAvatarVehicle.VehicleIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVehicleTypeNull() {
+                return this.IsNull(this.tableAvatarVehicle.VehicleTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVehicleTypeNull() {
+                this[this.tableAvatarVehicle.VehicleTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUnladenMassNull() {
+                return this.IsNull(this.tableAvatarVehicle.UnladenMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUnladenMassNull() {
+                this[this.tableAvatarVehicle.UnladenMassColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLadenMassNull() {
+                return this.IsNull(this.tableAvatarVehicle.LadenMassColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLadenMassNull() {
+                this[this.tableAvatarVehicle.LadenMassColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsForwarderPartnerIdNull() {
+                return this.IsNull(this.tableAvatarVehicle.ForwarderPartnerIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetForwarderPartnerIdNull() {
+                this[this.tableAvatarVehicle.ForwarderPartnerIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -20108,6 +20374,13 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             tableMapping.DataSetTable = "AvatarVehicle";
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Country", "Country");
+            tableMapping.ColumnMappings.Add("PlateNumber", "PlateNumber");
+            tableMapping.ColumnMappings.Add("VehicleId", "VehicleId");
+            tableMapping.ColumnMappings.Add("VehicleType", "VehicleType");
+            tableMapping.ColumnMappings.Add("UnladenMass", "UnladenMass");
+            tableMapping.ColumnMappings.Add("LadenMass", "LadenMass");
+            tableMapping.ColumnMappings.Add("ForwarderPartnerId", "ForwarderPartnerId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -20116,14 +20389,28 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [AvatarVehicle] ([AvatarId]) VALUES (@AvatarId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [AvatarVehicle] ([AvatarId], [Country], [PlateNumber], [VehicleId], [VehicleType], [UnladenMass], [LadenMass], [ForwarderPartnerId]) VALUES (@AvatarId, @Country, @PlateNumber, @VehicleId, @VehicleType, @UnladenMass, @LadenMass, @ForwarderPartnerId)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Country", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Country", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PlateNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PlateNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VehicleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VehicleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VehicleType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VehicleType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnladenMass", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UnladenMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LadenMass", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LadenMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ForwarderPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ForwarderPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [AvatarVehicle] SET [AvatarId] = @AvatarId WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [AvatarVehicle] SET [AvatarId] = @AvatarId, [Country] = @Country, [PlateNumber] = @PlateNumber, [VehicleId] = @VehicleId, [VehicleType] = @VehicleType, [UnladenMass] = @UnladenMass, [LadenMass] = @LadenMass, [ForwarderPartnerId] = @ForwarderPartnerId WHERE [Id] = @Original_Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Country", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Country", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PlateNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PlateNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VehicleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VehicleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VehicleType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VehicleType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnladenMass", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UnladenMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LadenMass", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LadenMass", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ForwarderPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ForwarderPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -20137,7 +20424,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id] FROM [AvatarVehicle] WHERE [AvatarId] = @AvatarId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [Country], [PlateNumber], [VehicleId], [VehicleType], [UnladenMass], [LadenMass], [ForwarderPartnerId] FROM [AvatarVehicle] WHERE [AvatarId] = @AvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
