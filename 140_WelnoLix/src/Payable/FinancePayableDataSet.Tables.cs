@@ -91,6 +91,70 @@ namespace WelnoLix.Payable {
             base.Tables.Add(this.tableAutoCollector);
             this.tableTaxYearCurrencyRevaluationSchedule = new TaxYearCurrencyRevaluationScheduleDataTable();
             base.Tables.Add(this.tableTaxYearCurrencyRevaluationSchedule);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinancePayableItemFinancePayable", new global::System.Data.DataColumn[] {
+                        this.tableFinancePayable.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableItem.FinancePayableIdColumn});
+            this.tableFinancePayableItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceItemCollectorFinancePayableItem", new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceItemCollector.SrcFinanceLinkIdColumn});
+            this.tableFinanceItemCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinancePayableScheduleFinancePayable", new global::System.Data.DataColumn[] {
+                        this.tableFinancePayable.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableSchedule.FinancePayableIdColumn});
+            this.tableFinancePayableSchedule.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinancePayableTemplateNameFinancePayable", new global::System.Data.DataColumn[] {
+                        this.tableFinancePayable.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableTemplateName.FinancePayableIdColumn});
+            this.tableFinancePayableTemplateName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinancePayableItemFinanceTaxRest", new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceTaxRest.SrcFinanceLinkIdColumn});
+            this.tableFinanceTaxRest.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinancePayableItemPurchaseCompletionItemFinancePayableItem", new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableItemPurchaseCompletionItem.FinancePayableItemIdColumn});
+            this.tableFinancePayableItemPurchaseCompletionItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinancePayableWithholdingItemFinancePayable", new global::System.Data.DataColumn[] {
+                        this.tableFinancePayable.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableWithholdingItem.FinancePayableIdColumn});
+            this.tableFinancePayableWithholdingItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinancePayableCurrencyRevaluationFinancePayable", new global::System.Data.DataColumn[] {
+                        this.tableFinancePayable.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableCurrencyRevaluation.FinancePayableIdColumn});
+            this.tableFinancePayableCurrencyRevaluation.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinancePayableLinkFromFinancePayable", new global::System.Data.DataColumn[] {
+                        this.tableFinancePayable.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableLink.FromFinancePayableIdColumn});
+            this.tableFinancePayableLink.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfFinancePayableItemFinancePayable = new global::System.Data.DataRelation("fFinancePayableItemFinancePayable", new global::System.Data.DataColumn[] {
                         this.tableFinancePayable.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableFinancePayableItem.FinancePayableIdColumn}, false);
@@ -1189,8 +1253,14 @@ namespace WelnoLix.Payable {
                 this.columnTax = new global::System.Data.DataColumn("Tax", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTax);
                 this.columnFinancePayableId.AllowDBNull = false;
+                this.columnFinanceLinkId.AutoIncrement = true;
+                this.columnFinanceLinkId.AutoIncrementSeed = -1;
+                this.columnFinanceLinkId.AutoIncrementStep = -1;
                 this.columnFinanceLinkId.AllowDBNull = false;
                 this.columnFinanceReceivableId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnCollectorId.AllowDBNull = false;
                 this.columnLedgerRelated.AllowDBNull = false;
@@ -2577,6 +2647,8 @@ namespace WelnoLix.Payable {
             
             private global::System.Data.DataColumn columnFinancePayableId;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceItemCollectorDataTable() {
                 this.TableName = "FinanceItemCollector";
@@ -2686,6 +2758,13 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2763,6 +2842,7 @@ namespace WelnoLix.Payable {
                 this.columnAccountId = base.Columns["AccountId"];
                 this.columnName = base.Columns["Name"];
                 this.columnFinancePayableId = base.Columns["FinancePayableId"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2791,6 +2871,8 @@ namespace WelnoLix.Payable {
                 base.Columns.Add(this.columnName);
                 this.columnFinancePayableId = new global::System.Data.DataColumn("FinancePayableId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinancePayableId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnSrcFinanceLinkId.AllowDBNull = false;
                 this.columnCollectorId.AllowDBNull = false;
                 this.columnLedgerRelated.AllowDBNull = false;
@@ -3004,6 +3086,21 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceItemCollector.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinanceItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceItemCollector.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableItemRow FinancePayableItemRow {
                 get {
                     return ((FinancePayableItemRow)(this.GetParentRow(this.Table.ParentRelations["fFinanceItemCollectorFinancePayableItem"])));
@@ -3041,6 +3138,16 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccountIdNull() {
                 this[this.tableFinanceItemCollector.AccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinanceItemCollector.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinanceItemCollector.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3097,6 +3204,8 @@ namespace WelnoLix.Payable {
             private global::System.Data.DataColumn columnCategoryId;
             
             private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarCollectorDataTable() {
@@ -3179,6 +3288,13 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3245,6 +3361,7 @@ namespace WelnoLix.Payable {
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
                 this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3265,6 +3382,8 @@ namespace WelnoLix.Payable {
                 base.Columns.Add(this.columnCategoryId);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnAmount.AllowDBNull = false;
                 this.columnCollectorId.AllowDBNull = false;
                 this.columnIsPercent.AllowDBNull = false;
@@ -3426,6 +3545,21 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarCollector.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'AvatarCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarCollector.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCategoryIdNull() {
                 return this.IsNull(this.tableAvatarCollector.CategoryIdColumn);
             }
@@ -3433,6 +3567,16 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCategoryIdNull() {
                 this[this.tableAvatarCollector.CategoryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableAvatarCollector.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableAvatarCollector.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3860,6 +4004,8 @@ namespace WelnoLix.Payable {
             
             private global::System.Data.DataColumn columnGALREFENTransactionId;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceTaxVoucherInfoDataTable() {
                 this.TableName = "FinanceTaxVoucherInfo";
@@ -4200,6 +4346,13 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4340,6 +4493,7 @@ namespace WelnoLix.Payable {
                 this.columnVoucherTypeId = base.Columns["VoucherTypeId"];
                 this.columnPartnerId = base.Columns["PartnerId"];
                 this.columnGALREFENTransactionId = base.Columns["GALREFENTransactionId"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4434,6 +4588,8 @@ namespace WelnoLix.Payable {
                 base.Columns.Add(this.columnPartnerId);
                 this.columnGALREFENTransactionId = new global::System.Data.DataColumn("GALREFENTransactionId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGALREFENTransactionId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnVoucherNum.AllowDBNull = false;
                 this.columnSrcAvatarId.AllowDBNull = false;
                 this.columnTransactionTypeId.AllowDBNull = false;
@@ -5026,6 +5182,21 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceTaxVoucherInfo.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVATRegNoNull() {
                 return this.IsNull(this.tableFinanceTaxVoucherInfo.VATRegNoColumn);
             }
@@ -5093,6 +5264,16 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetGALREFENTransactionIdNull() {
                 this[this.tableFinanceTaxVoucherInfo.GALREFENTransactionIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5163,6 +5344,8 @@ namespace WelnoLix.Payable {
             private global::System.Data.DataColumn columnFinanceLinkId;
             
             private global::System.Data.DataColumn columnDueDate;
+            
+            private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableScheduleDataTable() {
@@ -5294,6 +5477,13 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5377,6 +5567,7 @@ namespace WelnoLix.Payable {
                 this.columnItemTaxCurrencyRate = base.Columns["ItemTaxCurrencyRate"];
                 this.columnFinanceLinkId = base.Columns["FinanceLinkId"];
                 this.columnDueDate = base.Columns["DueDate"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5411,6 +5602,8 @@ namespace WelnoLix.Payable {
                 base.Columns.Add(this.columnFinanceLinkId);
                 this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDueDate);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnFinancePayableId.AllowDBNull = false;
                 this.columnAccountId.AllowDBNull = false;
                 this.columnSecondaryAccountId.AllowDBNull = false;
@@ -5653,6 +5846,21 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinancePayableSchedule.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinancePayableSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayableSchedule.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableRow FinancePayableRow {
                 get {
                     return ((FinancePayableRow)(this.GetParentRow(this.Table.ParentRelations["fFinancePayableScheduleFinancePayable"])));
@@ -5680,6 +5888,16 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxIdNull() {
                 this[this.tableFinancePayableSchedule.TaxIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinancePayableSchedule.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinancePayableSchedule.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -5750,6 +5968,8 @@ namespace WelnoLix.Payable {
             private global::System.Data.DataColumn columnFinancePayableId;
             
             private global::System.Data.DataColumn columnMode;
+            
+            private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableLinkDataTable() {
@@ -5881,6 +6101,13 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5964,6 +6191,7 @@ namespace WelnoLix.Payable {
                 this.columnFromFinancePayableId = base.Columns["FromFinancePayableId"];
                 this.columnFinancePayableId = base.Columns["FinancePayableId"];
                 this.columnMode = base.Columns["Mode"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5998,6 +6226,8 @@ namespace WelnoLix.Payable {
                 base.Columns.Add(this.columnFinancePayableId);
                 this.columnMode = new global::System.Data.DataColumn("Mode", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMode);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnToFinancePayableId.AllowDBNull = false;
                 this.columnCBID.AllowDBNull = false;
                 this.columnCBTypeId.AllowDBNull = false;
@@ -6232,6 +6462,21 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinancePayableLink.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinancePayableLink\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayableLink.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableRow FinancePayableRow {
                 get {
                     return ((FinancePayableRow)(this.GetParentRow(this.Table.ParentRelations["fFinancePayableLinkFromFinancePayable"])));
@@ -6239,6 +6484,16 @@ namespace WelnoLix.Payable {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["fFinancePayableLinkFromFinancePayable"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinancePayableLink.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinancePayableLink.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -7071,6 +7326,9 @@ namespace WelnoLix.Payable {
                 this.columnTypeId.AllowDBNull = false;
                 this.columnCashAccounting.AllowDBNull = false;
                 this.columnTransactionTypeId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnFinanceItemTaxOut.AllowDBNull = false;
                 this.columnFinanceItemTaxIn.AllowDBNull = false;
@@ -8395,10 +8653,13 @@ namespace WelnoLix.Payable {
                 this.columnCancellationState.AllowDBNull = false;
                 this.columnTypeId.AllowDBNull = false;
                 this.columnOrdinalNumber.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnFinancePayableFileId.AllowDBNull = false;
                 this.columnCurrencyId.AllowDBNull = false;
-                this.columntimestamp.AllowDBNull = false;
+                this.columntimestamp.ReadOnly = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9686,6 +9947,8 @@ namespace WelnoLix.Payable {
             
             private global::System.Data.DataColumn columnCurrencyId;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableItemPurchaseCompletionItemDataTable() {
                 this.TableName = "FinancePayableItemPurchaseCompletionItem";
@@ -9781,6 +10044,13 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -9854,6 +10124,7 @@ namespace WelnoLix.Payable {
                 this.columnFinancePayableId = base.Columns["FinancePayableId"];
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnCurrencyId = base.Columns["CurrencyId"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9878,6 +10149,8 @@ namespace WelnoLix.Payable {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnCurrencyId = new global::System.Data.DataColumn("CurrencyId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnVoucherNum.AllowDBNull = false;
                 this.columnName.AllowDBNull = false;
                 this.columnQuantity.AllowDBNull = false;
@@ -10061,6 +10334,21 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinancePayableItemPurchaseCompletionItem.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinancePayableItemPurchaseCompletionItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayableItemPurchaseCompletionItem.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableItemRow FinancePayableItemRow {
                 get {
                     return ((FinancePayableItemRow)(this.GetParentRow(this.Table.ParentRelations["fFinancePayableItemPurchaseCompletionItemFinancePayableItem"])));
@@ -10078,6 +10366,16 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUnitPriceNull() {
                 this[this.tableFinancePayableItemPurchaseCompletionItem.UnitPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinancePayableItemPurchaseCompletionItem.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinancePayableItemPurchaseCompletionItem.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -10987,6 +11285,8 @@ namespace WelnoLix.Payable {
             
             private global::System.Data.DataColumn columnTax;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceTaxRestDataTable() {
                 this.TableName = "FinanceTaxRest";
@@ -11180,6 +11480,13 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -11281,6 +11588,7 @@ namespace WelnoLix.Payable {
                 this.columnTransactionTypeId = base.Columns["TransactionTypeId"];
                 this.columnFinancePayableId = base.Columns["FinancePayableId"];
                 this.columnTax = base.Columns["Tax"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11333,6 +11641,8 @@ namespace WelnoLix.Payable {
                 base.Columns.Add(this.columnFinancePayableId);
                 this.columnTax = new global::System.Data.DataColumn("Tax", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTax);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnSrcFinanceLinkId.AllowDBNull = false;
                 this.columnSide.AllowDBNull = false;
                 this.columnAmountRate.AllowDBNull = false;
@@ -11678,6 +11988,21 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceTaxRest.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableItemRow FinancePayableItemRow {
                 get {
                     return ((FinancePayableItemRow)(this.GetParentRow(this.Table.ParentRelations["fFinancePayableItemFinanceTaxRest"])));
@@ -11715,6 +12040,16 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCollectorIdNull() {
                 this[this.tableFinanceTaxRest.CollectorIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinanceTaxRest.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -12168,6 +12503,9 @@ namespace WelnoLix.Payable {
                 this.columnRate.AllowDBNull = false;
                 this.columnAmount.AllowDBNull = false;
                 this.columnDueTo.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnFinancePayableId.AllowDBNull = false;
             }
@@ -12845,6 +13183,8 @@ namespace WelnoLix.Payable {
             
             private global::System.Data.DataColumn columnIsGroupTaxMember;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableTemplateNameDataTable() {
                 this.TableName = "FinancePayableTemplateName";
@@ -12940,6 +13280,13 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -13013,6 +13360,7 @@ namespace WelnoLix.Payable {
                 this.columnLTSSProducer = base.Columns["LTSSProducer"];
                 this.columnDeposit = base.Columns["Deposit"];
                 this.columnIsGroupTaxMember = base.Columns["IsGroupTaxMember"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13037,6 +13385,8 @@ namespace WelnoLix.Payable {
                 base.Columns.Add(this.columnDeposit);
                 this.columnIsGroupTaxMember = new global::System.Data.DataColumn("IsGroupTaxMember", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsGroupTaxMember);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnName.AllowDBNull = false;
                 this.columnFinancePayableId.AllowDBNull = false;
                 this.columnVoucherNum.AllowDBNull = false;
@@ -13216,6 +13566,21 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinancePayableTemplateName.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinancePayableTemplateName\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayableTemplateName.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableRow FinancePayableRow {
                 get {
                     return ((FinancePayableRow)(this.GetParentRow(this.Table.ParentRelations["fFinancePayableTemplateNameFinancePayable"])));
@@ -13223,6 +13588,16 @@ namespace WelnoLix.Payable {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["fFinancePayableTemplateNameFinancePayable"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinancePayableTemplateName.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinancePayableTemplateName.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -14780,6 +15155,8 @@ namespace WelnoLix.Payable {
             
             private global::System.Data.DataColumn columnFinancePayableId;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableCurrencyRevaluationDataTable() {
                 this.TableName = "FinancePayableCurrencyRevaluation";
@@ -14861,6 +15238,13 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -14930,6 +15314,7 @@ namespace WelnoLix.Payable {
                 this.columnOpenInOriginalAmount = base.Columns["OpenInOriginalAmount"];
                 this.columnRateDifferenceInBookingAmount = base.Columns["RateDifferenceInBookingAmount"];
                 this.columnFinancePayableId = base.Columns["FinancePayableId"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -14950,6 +15335,8 @@ namespace WelnoLix.Payable {
                 base.Columns.Add(this.columnRateDifferenceInBookingAmount);
                 this.columnFinancePayableId = new global::System.Data.DataColumn("FinancePayableId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinancePayableId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnTaxYearCurrencyRevaluationScheduleId.AllowDBNull = false;
                 this.columnFinanceMixedId.AllowDBNull = false;
                 this.columnFromRate.AllowDBNull = false;
@@ -15107,6 +15494,21 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinancePayableCurrencyRevaluation.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinancePayableCurrencyRevaluation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayableCurrencyRevaluation.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableRow FinancePayableRow {
                 get {
                     return ((FinancePayableRow)(this.GetParentRow(this.Table.ParentRelations["fFinancePayableCurrencyRevaluationFinancePayable"])));
@@ -15114,6 +15516,16 @@ namespace WelnoLix.Payable {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["fFinancePayableCurrencyRevaluationFinancePayable"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinancePayableCurrencyRevaluation.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinancePayableCurrencyRevaluation.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -16082,6 +16494,8 @@ namespace WelnoLix.Payable {
             
             private global::System.Data.DataColumn columnAvatarId;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CashBookRegisterDataTable() {
                 this.TableName = "CashBookRegister";
@@ -16138,6 +16552,13 @@ namespace WelnoLix.Payable {
             public global::System.Data.DataColumn AvatarIdColumn {
                 get {
                     return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -16202,6 +16623,7 @@ namespace WelnoLix.Payable {
                 this.columnLastSyncDate = base.Columns["LastSyncDate"];
                 this.columnCashBookOriginated = base.Columns["CashBookOriginated"];
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16216,6 +16638,8 @@ namespace WelnoLix.Payable {
                 base.Columns.Add(this.columnCashBookOriginated);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnCBID.AllowDBNull = false;
                 this.columnCBTypeId.AllowDBNull = false;
                 this.columnLastSyncDate.AllowDBNull = false;
@@ -16344,6 +16768,21 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableCashBookRegister.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'CashBookRegister\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCashBookRegister.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableCashBookRegister.AvatarIdColumn);
             }
@@ -16351,6 +16790,16 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAvatarIdNull() {
                 this[this.tableCashBookRegister.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableCashBookRegister.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableCashBookRegister.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -16919,7 +17368,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinancePayable (Note, WithholdingType, PartnerBankAccountNumber, PartnerBankId, ODMAID, OriginalRate, ParallelAccountId, AgentPartnerId, LedgerItemName, Electronic, CashAccounting, ContinuousFulfilment, AccountId, TransactionTypeId, TaxRate, CurrentRate, VoucherNum, PaymentMode, FulfilmentMPageDate, ScontoDays, ScontoRate, YearOpeningEntry, Deposit, KATA, ProjectId, LTSSProducer, ExpectedPayementDate, VoucherType, Total, CancellationState, TypeId, OrdinalNumber, FinanceMixedId_2, FinanceMixedId_3, FinanceMixedId_4, FinancePayableId, SrcAvatarId, Amount) VALUES (@Note, @WithholdingType, @PartnerBankAccountNumber, @PartnerBankId, @ODMAID, @OriginalRate, @ParallelAccountId, @AgentPartnerId, @LedgerItemName, @Electronic, @CashAccounting, @ContinuousFulfilment, @AccountId, @TransactionTypeId, @TaxRate, @CurrentRate, @VoucherNum, @PaymentMode, @FulfilmentMPageDate, @ScontoDays, @ScontoRate, @YearOpeningEntry, @Deposit, @KATA, @ProjectId, @LTSSProducer, @ExpectedPayementDate, @VoucherType, @Total, @CancellationState, @TypeId, @OrdinalNumber, @FinanceMixedId_2, @FinanceMixedId_3, @FinanceMixedId_4, @FinancePayableId, @SrcAvatarId, @Amount)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinancePayable (Note, WithholdingType, PartnerBankAccountNumber, PartnerBankId, ODMAID, OriginalRate, ParallelAccountId, AgentPartnerId, LedgerItemName, Electronic, CashAccounting, ContinuousFulfilment, AccountId, TransactionTypeId, TaxRate, CurrentRate, VoucherNum, PaymentMode, FulfilmentMPageDate, ScontoDays, ScontoRate, YearOpeningEntry, Deposit, KATA, ProjectId, LTSSProducer, ExpectedPayementDate, VoucherType, Total, CancellationState, TypeId, OrdinalNumber, FinanceMixedId_2, FinanceMixedId_3, FinanceMixedId_4, FinancePayableId, SrcAvatarId, Amount, PartnerId, DepartmentId, FinancePayableFileId, CurrencyId, VoucherDate, BookingDate, DueDate, CompletionDate, FulfilmentDate, Tax, Paid, WithholdingFinanceMixedId, WithholdingFinancePayableId, OutputFormat, InputFormat) VALUES (@Note, @WithholdingType, @PartnerBankAccountNumber, @PartnerBankId, @ODMAID, @OriginalRate, @ParallelAccountId, @AgentPartnerId, @LedgerItemName, @Electronic, @CashAccounting, @ContinuousFulfilment, @AccountId, @TransactionTypeId, @TaxRate, @CurrentRate, @VoucherNum, @PaymentMode, @FulfilmentMPageDate, @ScontoDays, @ScontoRate, @YearOpeningEntry, @Deposit, @KATA, @ProjectId, @LTSSProducer, @ExpectedPayementDate, @VoucherType, @Total, @CancellationState, @TypeId, @OrdinalNumber, @FinanceMixedId_2, @FinanceMixedId_3, @FinanceMixedId_4, @FinancePayableId, @SrcAvatarId, @Amount, @PartnerId, @DepartmentId, @FinancePayableFileId, @CurrencyId, @VoucherDate, @BookingDate, @DueDate, @CompletionDate, @FulfilmentDate, @Tax, @Paid, @WithholdingFinanceMixedId, @WithholdingFinancePayableId, @OutputFormat, @InputFormat); SELECT Note, WithholdingType, PartnerBankAccountNumber, PartnerBankId, ODMAID, OriginalRate, ParallelAccountId, AgentPartnerId, LedgerItemName, Electronic, CashAccounting, ContinuousFulfilment, AccountId, TransactionTypeId, TaxRate, CurrentRate, VoucherNum, PaymentMode, FulfilmentMPageDate, ScontoDays, ScontoRate, YearOpeningEntry, Deposit, KATA, ProjectId, LTSSProducer, ExpectedPayementDate, VoucherType, Total, CancellationState, TypeId, OrdinalNumber, Id, FinanceMixedId_2, FinanceMixedId_3, FinanceMixedId_4, FinancePayableId, SrcAvatarId, Amount, PartnerId, DepartmentId, FinancePayableFileId, CurrencyId, VoucherDate, BookingDate, DueDate, CompletionDate, FulfilmentDate, Tax, Paid, WithholdingFinanceMixedId, WithholdingFinancePayableId, OutputFormat, InputFormat, AvatarId, timestamp FROM dbo.FinancePayable WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -16959,9 +17408,24 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinancePayableId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinancePayableFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FulfilmentDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FulfilmentDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Paid", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Paid", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingFinanceMixedId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingFinanceMixedId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingFinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingFinancePayableId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputFormat", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputFormat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputFormat", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputFormat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinancePayable SET Note = @Note, WithholdingType = @WithholdingType, PartnerBankAccountNumber = @PartnerBankAccountNumber, PartnerBankId = @PartnerBankId, ODMAID = @ODMAID, OriginalRate = @OriginalRate, ParallelAccountId = @ParallelAccountId, AgentPartnerId = @AgentPartnerId, LedgerItemName = @LedgerItemName, Electronic = @Electronic, CashAccounting = @CashAccounting, ContinuousFulfilment = @ContinuousFulfilment, AccountId = @AccountId, TransactionTypeId = @TransactionTypeId, TaxRate = @TaxRate, CurrentRate = @CurrentRate, VoucherNum = @VoucherNum, PaymentMode = @PaymentMode, FulfilmentMPageDate = @FulfilmentMPageDate, ScontoDays = @ScontoDays, ScontoRate = @ScontoRate, YearOpeningEntry = @YearOpeningEntry, Deposit = @Deposit, KATA = @KATA, ProjectId = @ProjectId, LTSSProducer = @LTSSProducer, ExpectedPayementDate = @ExpectedPayementDate, VoucherType = @VoucherType, Total = @Total, CancellationState = @CancellationState, TypeId = @TypeId, OrdinalNumber = @OrdinalNumber, FinanceMixedId_2 = @FinanceMixedId_2, FinanceMixedId_3 = @FinanceMixedId_3, FinanceMixedId_4 = @FinanceMixedId_4, FinancePayableId = @FinancePayableId, SrcAvatarId = @SrcAvatarId, Amount = @Amount WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinancePayable SET Note = @Note, WithholdingType = @WithholdingType, PartnerBankAccountNumber = @PartnerBankAccountNumber, PartnerBankId = @PartnerBankId, ODMAID = @ODMAID, OriginalRate = @OriginalRate, ParallelAccountId = @ParallelAccountId, AgentPartnerId = @AgentPartnerId, LedgerItemName = @LedgerItemName, Electronic = @Electronic, CashAccounting = @CashAccounting, ContinuousFulfilment = @ContinuousFulfilment, AccountId = @AccountId, TransactionTypeId = @TransactionTypeId, TaxRate = @TaxRate, CurrentRate = @CurrentRate, VoucherNum = @VoucherNum, PaymentMode = @PaymentMode, FulfilmentMPageDate = @FulfilmentMPageDate, ScontoDays = @ScontoDays, ScontoRate = @ScontoRate, YearOpeningEntry = @YearOpeningEntry, Deposit = @Deposit, KATA = @KATA, ProjectId = @ProjectId, LTSSProducer = @LTSSProducer, ExpectedPayementDate = @ExpectedPayementDate, VoucherType = @VoucherType, Total = @Total, CancellationState = @CancellationState, TypeId = @TypeId, OrdinalNumber = @OrdinalNumber, FinanceMixedId_2 = @FinanceMixedId_2, FinanceMixedId_3 = @FinanceMixedId_3, FinanceMixedId_4 = @FinanceMixedId_4, FinancePayableId = @FinancePayableId, SrcAvatarId = @SrcAvatarId, Amount = @Amount, PartnerId = @PartnerId, DepartmentId = @DepartmentId, FinancePayableFileId = @FinancePayableFileId, CurrencyId = @CurrencyId, VoucherDate = @VoucherDate, BookingDate = @BookingDate, DueDate = @DueDate, CompletionDate = @CompletionDate, FulfilmentDate = @FulfilmentDate, Tax = @Tax, Paid = @Paid, WithholdingFinanceMixedId = @WithholdingFinanceMixedId, WithholdingFinancePayableId = @WithholdingFinancePayableId, OutputFormat = @OutputFormat, InputFormat = @InputFormat WHERE (Id = @Original_Id); SELECT Note, WithholdingType, PartnerBankAccountNumber, PartnerBankId, ODMAID, OriginalRate, ParallelAccountId, AgentPartnerId, LedgerItemName, Electronic, CashAccounting, ContinuousFulfilment, AccountId, TransactionTypeId, TaxRate, CurrentRate, VoucherNum, PaymentMode, FulfilmentMPageDate, ScontoDays, ScontoRate, YearOpeningEntry, Deposit, KATA, ProjectId, LTSSProducer, ExpectedPayementDate, VoucherType, Total, CancellationState, TypeId, OrdinalNumber, Id, FinanceMixedId_2, FinanceMixedId_3, FinanceMixedId_4, FinancePayableId, SrcAvatarId, Amount, PartnerId, DepartmentId, FinancePayableFileId, CurrencyId, VoucherDate, BookingDate, DueDate, CompletionDate, FulfilmentDate, Tax, Paid, WithholdingFinanceMixedId, WithholdingFinancePayableId, OutputFormat, InputFormat, AvatarId, timestamp FROM dbo.FinancePayable WHERE (Id = @Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -17001,7 +17465,23 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinancePayableId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinancePayableFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FulfilmentDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FulfilmentDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Paid", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Paid", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingFinanceMixedId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingFinanceMixedId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingFinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingFinancePayableId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OutputFormat", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OutputFormat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InputFormat", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InputFormat", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17014,7 +17494,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Note, WithholdingType, PartnerBankAccountNumber, PartnerBankId, ODMAID, OriginalRate, ParallelAccountId, AgentPartnerId, LedgerItemName, Electronic, CashAccounting, ContinuousFulfilment, AccountId, TransactionTypeId, TaxRate, CurrentRate, VoucherNum, PaymentMode, FulfilmentMPageDate, ScontoDays, ScontoRate, YearOpeningEntry, Deposit, KATA, ProjectId, LTSSProducer, ExpectedPayementDate, VoucherType, Total, CancellationState, TypeId, OrdinalNumber, Id, FinanceMixedId_2, FinanceMixedId_3, FinanceMixedId_4, FinancePayableId, SrcAvatarId, Amount FROM dbo.FinancePayable WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Note, WithholdingType, PartnerBankAccountNumber, PartnerBankId, ODMAID, OriginalRate, ParallelAccountId, AgentPartnerId, LedgerItemName, Electronic, CashAccounting, ContinuousFulfilment, AccountId, TransactionTypeId, TaxRate, CurrentRate, VoucherNum, PaymentMode, FulfilmentMPageDate, ScontoDays, ScontoRate, YearOpeningEntry, Deposit, KATA, ProjectId, LTSSProducer, ExpectedPayementDate, VoucherType, Total, CancellationState, TypeId, OrdinalNumber, Id, FinanceMixedId_2, FinanceMixedId_3, FinanceMixedId_4, FinancePayableId, SrcAvatarId, Amount, PartnerId, DepartmentId, FinancePayableFileId, CurrencyId, VoucherDate, BookingDate, DueDate, CompletionDate, FulfilmentDate, Tax, Paid, WithholdingFinanceMixedId, WithholdingFinancePayableId, OutputFormat, InputFormat, AvatarId, timestamp FROM dbo.FinancePayable WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -17173,6 +17653,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("OpenInOriginalAmount", "OpenInOriginalAmount");
             tableMapping.ColumnMappings.Add("RateDifferenceInBookingAmount", "RateDifferenceInBookingAmount");
             tableMapping.ColumnMappings.Add("FinancePayableId", "FinancePayableId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -17216,7 +17697,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TaxYearCurrencyRevaluationScheduleId, FinanceMixedId, FromRate, ToRate, Side, OpenInOriginalAmount, RateDifferenceInBookingAmount, FinancePayableId FROM dbo.FinancePayableCurrencyRevaluation WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT TaxYearCurrencyRevaluationScheduleId, FinanceMixedId, FromRate, ToRate, Side, OpenInOriginalAmount, RateDifferenceInBookingAmount, FinancePayableId, Id FROM dbo.FinancePayableCurrencyRevaluation WHERE (FinancePayableId = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -17528,6 +18009,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ItemTaxCurrencyRate", "ItemTaxCurrencyRate");
             tableMapping.ColumnMappings.Add("FinanceLinkId", "FinanceLinkId");
             tableMapping.ColumnMappings.Add("DueDate", "DueDate");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -17536,7 +18018,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinancePayableSchedule (Amount, FinancePayableId, AccountId, SecondaryAccountId, TaxTypeId, TaxId, Name, Note, ParallelAccountId, AutoAccountEventId, ItemCompletionDate, ItemCurrencyRate, ItemTaxCurrencyRate, FinanceLinkId) VALUES (@Amount, @FinancePayableId, @AccountId, @SecondaryAccountId, @TaxTypeId, @TaxId, @Name, @Note, @ParallelAccountId, @AutoAccountEventId, @ItemCompletionDate, @ItemCurrencyRate, @ItemTaxCurrencyRate, @FinanceLinkId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinancePayableSchedule (Amount, FinancePayableId, AccountId, SecondaryAccountId, TaxTypeId, TaxId, Name, Note, ParallelAccountId, AutoAccountEventId, ItemCompletionDate, ItemCurrencyRate, ItemTaxCurrencyRate, FinanceLinkId, DueDate) VALUES (@Amount, @FinancePayableId, @AccountId, @SecondaryAccountId, @TaxTypeId, @TaxId, @Name, @Note, @ParallelAccountId, @AutoAccountEventId, @ItemCompletionDate, @ItemCurrencyRate, @ItemTaxCurrencyRate, @FinanceLinkId, @DueDate)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinancePayableId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -17552,9 +18034,10 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ItemCurrencyRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ItemCurrencyRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ItemTaxCurrencyRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ItemTaxCurrencyRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceLinkId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinancePayableSchedule SET Amount = @Amount, FinancePayableId = @FinancePayableId, AccountId = @AccountId, SecondaryAccountId = @SecondaryAccountId, TaxTypeId = @TaxTypeId, TaxId = @TaxId, Name = @Name, Note = @Note, ParallelAccountId = @ParallelAccountId, AutoAccountEventId = @AutoAccountEventId, ItemCompletionDate = @ItemCompletionDate, ItemCurrencyRate = @ItemCurrencyRate, ItemTaxCurrencyRate = @ItemTaxCurrencyRate, FinanceLinkId = @FinanceLinkId WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinancePayableSchedule SET Amount = @Amount, FinancePayableId = @FinancePayableId, AccountId = @AccountId, SecondaryAccountId = @SecondaryAccountId, TaxTypeId = @TaxTypeId, TaxId = @TaxId, Name = @Name, Note = @Note, ParallelAccountId = @ParallelAccountId, AutoAccountEventId = @AutoAccountEventId, ItemCompletionDate = @ItemCompletionDate, ItemCurrencyRate = @ItemCurrencyRate, ItemTaxCurrencyRate = @ItemTaxCurrencyRate, FinanceLinkId = @FinanceLinkId, DueDate = @DueDate WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinancePayableId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -17570,6 +18053,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ItemCurrencyRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ItemCurrencyRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ItemTaxCurrencyRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ItemTaxCurrencyRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceLinkId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -17583,7 +18067,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, FinancePayableId, AccountId, SecondaryAccountId, TaxTypeId, TaxId, Name, Note, ParallelAccountId, AutoAccountEventId, ItemCompletionDate, ItemCurrencyRate, ItemTaxCurrencyRate, FinanceLinkId FROM dbo.FinancePayableSchedule WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT Amount, FinancePayableId, AccountId, SecondaryAccountId, TaxTypeId, TaxId, Name, Note, ParallelAccountId, AutoAccountEventId, ItemCompletionDate, ItemCurrencyRate, ItemTaxCurrencyRate, FinanceLinkId, DueDate, Id FROM dbo.FinancePayableSchedule WHERE (FinancePayableId = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -17749,6 +18233,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("FromFinancePayableId", "FromFinancePayableId");
             tableMapping.ColumnMappings.Add("FinancePayableId", "FinancePayableId");
             tableMapping.ColumnMappings.Add("Mode", "Mode");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -17757,7 +18242,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinancePayableLink (ToFinancePayableId, CBID, CBTypeId, CashBookOriginated, LastSyncDate, SrcAvatarId, CollectorId, CategoryId, Amount, IsPercent, [Percent], LedgerRelated) VALUES (@ToFinancePayableId, @CBID, @CBTypeId, @CashBookOriginated, @LastSyncDate, @SrcAvatarId, @CollectorId, @CategoryId, @Amount, @IsPercent, @Percent, @LedgerRelated)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinancePayableLink (ToFinancePayableId, CBID, CBTypeId, CashBookOriginated, LastSyncDate, SrcAvatarId, CollectorId, CategoryId, Amount, IsPercent, [Percent], LedgerRelated, FromFinancePayableId, Mode) VALUES (@ToFinancePayableId, @CBID, @CBTypeId, @CashBookOriginated, @LastSyncDate, @SrcAvatarId, @CollectorId, @CategoryId, @Amount, @IsPercent, @Percent, @LedgerRelated, @FromFinancePayableId, @Mode)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToFinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToFinancePayableId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CBID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CBID", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -17771,9 +18256,11 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromFinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FromFinancePayableId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Mode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Mode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinancePayableLink SET ToFinancePayableId = @ToFinancePayableId, CBID = @CBID, CBTypeId = @CBTypeId, CashBookOriginated = @CashBookOriginated, LastSyncDate = @LastSyncDate, SrcAvatarId = @SrcAvatarId, CollectorId = @CollectorId, CategoryId = @CategoryId, Amount = @Amount, IsPercent = @IsPercent, [Percent] = @Percent, LedgerRelated = @LedgerRelated WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinancePayableLink SET ToFinancePayableId = @ToFinancePayableId, CBID = @CBID, CBTypeId = @CBTypeId, CashBookOriginated = @CashBookOriginated, LastSyncDate = @LastSyncDate, SrcAvatarId = @SrcAvatarId, CollectorId = @CollectorId, CategoryId = @CategoryId, Amount = @Amount, IsPercent = @IsPercent, [Percent] = @Percent, LedgerRelated = @LedgerRelated, FromFinancePayableId = @FromFinancePayableId, Mode = @Mode WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToFinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToFinancePayableId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CBID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CBID", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -17787,6 +18274,8 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromFinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FromFinancePayableId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Mode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Mode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -17800,7 +18289,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ToFinancePayableId, CBID, CBTypeId, CashBookOriginated, LastSyncDate, SrcAvatarId, CollectorId, CategoryId, Amount, IsPercent, [Percent], LedgerRelated, FromFinancePayableId FROM dbo.FinancePayableLink WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT ToFinancePayableId, CBID, CBTypeId, CashBookOriginated, LastSyncDate, SrcAvatarId, CollectorId, CategoryId, Amount, IsPercent, [Percent], LedgerRelated, FromFinancePayableId, Mode, Id FROM dbo.FinancePayableLink WHERE (FromFinancePayableId = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -18029,7 +18518,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinancePayableItem (FinancePayableId, Amount, AccountId, SecondaryAccountId, Name, TaxTypeId, TaxId, Note, FinanceLinkId, FinanceReceivableId, ParallelAccountId, SecondaryParallelAccountId, CollectorId, [Percent], LedgerRelated, CategoryId, ItemCompletionDate, CN, Mass, ItemTypeId, ItemCurrencyRate, ItemTaxCurrencyRate, AutoAccountEventId, BAFRate, IsBAFRate, Rate, ShortName, ValidFrom, ValidUntil, TaxYearId, IsOutgoingTax, OutputAccountId2Inherited, IsIncomingTax, InputAccountId2Inherited, InputRate, OutputRate, InputAccountId2, InputSecondaryAccountId, InputCollectorId, InputAccountId, OutputAccountId2, OutputAccountId, OutputSecondaryAccountId, OutputCollectorId, DeferredInput, OutputTransferAccountId, InputTransferAccountId, SrcAvatarId, VoucherNum, Side, Calculated, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, NetAmount, ItemNr, lineNetAmountData, lineVatData, FinanceCashId, OrdinalNumber, TypeId, CurrentRate, FinanceBankTransactionId, ValueDate) VALUES (@FinancePayableId, @Amount, @AccountId, @SecondaryAccountId, @Name, @TaxTypeId, @TaxId, @Note, @FinanceLinkId, @FinanceReceivableId, @ParallelAccountId, @SecondaryParallelAccountId, @CollectorId, @Percent, @LedgerRelated, @CategoryId, @ItemCompletionDate, @CN, @Mass, @ItemTypeId, @ItemCurrencyRate, @ItemTaxCurrencyRate, @AutoAccountEventId, @BAFRate, @IsBAFRate, @Rate, @ShortName, @ValidFrom, @ValidUntil, @TaxYearId, @IsOutgoingTax, @OutputAccountId2Inherited, @IsIncomingTax, @InputAccountId2Inherited, @InputRate, @OutputRate, @InputAccountId2, @InputSecondaryAccountId, @InputCollectorId, @InputAccountId, @OutputAccountId2, @OutputAccountId, @OutputSecondaryAccountId, @OutputCollectorId, @DeferredInput, @OutputTransferAccountId, @InputTransferAccountId, @SrcAvatarId, @VoucherNum, @Side, @Calculated, @AmountRate, @TaxRate, @VoucherAmount, @VoucherTax, @ReturnAmount, @ReturnTax, @Deferred, @NetAmount, @ItemNr, @lineNetAmountData, @lineVatData, @FinanceCashId, @OrdinalNumber, @TypeId, @CurrentRate, @FinanceBankTransactionId, @ValueDate)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinancePayableItem (FinancePayableId, Amount, AccountId, SecondaryAccountId, Name, TaxTypeId, TaxId, Note, FinanceLinkId, FinanceReceivableId, ParallelAccountId, SecondaryParallelAccountId, CollectorId, [Percent], LedgerRelated, CategoryId, ItemCompletionDate, CN, Mass, ItemTypeId, ItemCurrencyRate, ItemTaxCurrencyRate, AutoAccountEventId, BAFRate, IsBAFRate, Rate, ShortName, ValidFrom, ValidUntil, TaxYearId, IsOutgoingTax, OutputAccountId2Inherited, IsIncomingTax, InputAccountId2Inherited, InputRate, OutputRate, InputAccountId2, InputSecondaryAccountId, InputCollectorId, InputAccountId, OutputAccountId2, OutputAccountId, OutputSecondaryAccountId, OutputCollectorId, DeferredInput, OutputTransferAccountId, InputTransferAccountId, SrcAvatarId, VoucherNum, Side, Calculated, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, NetAmount, ItemNr, lineNetAmountData, lineVatData, FinanceCashId, OrdinalNumber, TypeId, CurrentRate, FinanceBankTransactionId, ValueDate, Tax) VALUES (@FinancePayableId, @Amount, @AccountId, @SecondaryAccountId, @Name, @TaxTypeId, @TaxId, @Note, @FinanceLinkId, @FinanceReceivableId, @ParallelAccountId, @SecondaryParallelAccountId, @CollectorId, @Percent, @LedgerRelated, @CategoryId, @ItemCompletionDate, @CN, @Mass, @ItemTypeId, @ItemCurrencyRate, @ItemTaxCurrencyRate, @AutoAccountEventId, @BAFRate, @IsBAFRate, @Rate, @ShortName, @ValidFrom, @ValidUntil, @TaxYearId, @IsOutgoingTax, @OutputAccountId2Inherited, @IsIncomingTax, @InputAccountId2Inherited, @InputRate, @OutputRate, @InputAccountId2, @InputSecondaryAccountId, @InputCollectorId, @InputAccountId, @OutputAccountId2, @OutputAccountId, @OutputSecondaryAccountId, @OutputCollectorId, @DeferredInput, @OutputTransferAccountId, @InputTransferAccountId, @SrcAvatarId, @VoucherNum, @Side, @Calculated, @AmountRate, @TaxRate, @VoucherAmount, @VoucherTax, @ReturnAmount, @ReturnTax, @Deferred, @NetAmount, @ItemNr, @lineNetAmountData, @lineVatData, @FinanceCashId, @OrdinalNumber, @TypeId, @CurrentRate, @FinanceBankTransactionId, @ValueDate, @Tax); SELECT FinancePayableId, Amount, AccountId, SecondaryAccountId, Name, TaxTypeId, TaxId, Note, FinanceLinkId, FinanceReceivableId, ParallelAccountId, SecondaryParallelAccountId, Id, CollectorId, [Percent], LedgerRelated, CategoryId, ItemCompletionDate, CN, Mass, ItemTypeId, ItemCurrencyRate, ItemTaxCurrencyRate, AutoAccountEventId, BAFRate, IsBAFRate, Rate, ShortName, ValidFrom, ValidUntil, TaxYearId, IsOutgoingTax, OutputAccountId2Inherited, IsIncomingTax, InputAccountId2Inherited, InputRate, OutputRate, InputAccountId2, InputSecondaryAccountId, InputCollectorId, InputAccountId, OutputAccountId2, OutputAccountId, OutputSecondaryAccountId, OutputCollectorId, DeferredInput, OutputTransferAccountId, InputTransferAccountId, SrcAvatarId, VoucherNum, Side, Calculated, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, NetAmount, ItemNr, lineNetAmountData, lineVatData, FinanceCashId, OrdinalNumber, TypeId, CurrentRate, FinanceBankTransactionId, ValueDate, Tax FROM dbo.FinancePayableItem WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinancePayableId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -18099,9 +18588,10 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankTransactionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceBankTransactionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinancePayableItem SET FinancePayableId = @FinancePayableId, Amount = @Amount, AccountId = @AccountId, SecondaryAccountId = @SecondaryAccountId, Name = @Name, TaxTypeId = @TaxTypeId, TaxId = @TaxId, Note = @Note, FinanceLinkId = @FinanceLinkId, FinanceReceivableId = @FinanceReceivableId, ParallelAccountId = @ParallelAccountId, SecondaryParallelAccountId = @SecondaryParallelAccountId, CollectorId = @CollectorId, [Percent] = @Percent, LedgerRelated = @LedgerRelated, CategoryId = @CategoryId, ItemCompletionDate = @ItemCompletionDate, CN = @CN, Mass = @Mass, ItemTypeId = @ItemTypeId, ItemCurrencyRate = @ItemCurrencyRate, ItemTaxCurrencyRate = @ItemTaxCurrencyRate, AutoAccountEventId = @AutoAccountEventId, BAFRate = @BAFRate, IsBAFRate = @IsBAFRate, Rate = @Rate, ShortName = @ShortName, ValidFrom = @ValidFrom, ValidUntil = @ValidUntil, TaxYearId = @TaxYearId, IsOutgoingTax = @IsOutgoingTax, OutputAccountId2Inherited = @OutputAccountId2Inherited, IsIncomingTax = @IsIncomingTax, InputAccountId2Inherited = @InputAccountId2Inherited, InputRate = @InputRate, OutputRate = @OutputRate, InputAccountId2 = @InputAccountId2, InputSecondaryAccountId = @InputSecondaryAccountId, InputCollectorId = @InputCollectorId, InputAccountId = @InputAccountId, OutputAccountId2 = @OutputAccountId2, OutputAccountId = @OutputAccountId, OutputSecondaryAccountId = @OutputSecondaryAccountId, OutputCollectorId = @OutputCollectorId, DeferredInput = @DeferredInput, OutputTransferAccountId = @OutputTransferAccountId, InputTransferAccountId = @InputTransferAccountId, SrcAvatarId = @SrcAvatarId, VoucherNum = @VoucherNum, Side = @Side, Calculated = @Calculated, AmountRate = @AmountRate, TaxRate = @TaxRate, VoucherAmount = @VoucherAmount, VoucherTax = @VoucherTax, ReturnAmount = @ReturnAmount, ReturnTax = @ReturnTax, Deferred = @Deferred, NetAmount = @NetAmount, ItemNr = @ItemNr, lineNetAmountData = @lineNetAmountData, lineVatData = @lineVatData, FinanceCashId = @FinanceCashId, OrdinalNumber = @OrdinalNumber, TypeId = @TypeId, CurrentRate = @CurrentRate, FinanceBankTransactionId = @FinanceBankTransactionId, ValueDate = @ValueDate WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinancePayableItem SET FinancePayableId = @FinancePayableId, Amount = @Amount, AccountId = @AccountId, SecondaryAccountId = @SecondaryAccountId, Name = @Name, TaxTypeId = @TaxTypeId, TaxId = @TaxId, Note = @Note, FinanceLinkId = @FinanceLinkId, FinanceReceivableId = @FinanceReceivableId, ParallelAccountId = @ParallelAccountId, SecondaryParallelAccountId = @SecondaryParallelAccountId, CollectorId = @CollectorId, [Percent] = @Percent, LedgerRelated = @LedgerRelated, CategoryId = @CategoryId, ItemCompletionDate = @ItemCompletionDate, CN = @CN, Mass = @Mass, ItemTypeId = @ItemTypeId, ItemCurrencyRate = @ItemCurrencyRate, ItemTaxCurrencyRate = @ItemTaxCurrencyRate, AutoAccountEventId = @AutoAccountEventId, BAFRate = @BAFRate, IsBAFRate = @IsBAFRate, Rate = @Rate, ShortName = @ShortName, ValidFrom = @ValidFrom, ValidUntil = @ValidUntil, TaxYearId = @TaxYearId, IsOutgoingTax = @IsOutgoingTax, OutputAccountId2Inherited = @OutputAccountId2Inherited, IsIncomingTax = @IsIncomingTax, InputAccountId2Inherited = @InputAccountId2Inherited, InputRate = @InputRate, OutputRate = @OutputRate, InputAccountId2 = @InputAccountId2, InputSecondaryAccountId = @InputSecondaryAccountId, InputCollectorId = @InputCollectorId, InputAccountId = @InputAccountId, OutputAccountId2 = @OutputAccountId2, OutputAccountId = @OutputAccountId, OutputSecondaryAccountId = @OutputSecondaryAccountId, OutputCollectorId = @OutputCollectorId, DeferredInput = @DeferredInput, OutputTransferAccountId = @OutputTransferAccountId, InputTransferAccountId = @InputTransferAccountId, SrcAvatarId = @SrcAvatarId, VoucherNum = @VoucherNum, Side = @Side, Calculated = @Calculated, AmountRate = @AmountRate, TaxRate = @TaxRate, VoucherAmount = @VoucherAmount, VoucherTax = @VoucherTax, ReturnAmount = @ReturnAmount, ReturnTax = @ReturnTax, Deferred = @Deferred, NetAmount = @NetAmount, ItemNr = @ItemNr, lineNetAmountData = @lineNetAmountData, lineVatData = @lineVatData, FinanceCashId = @FinanceCashId, OrdinalNumber = @OrdinalNumber, TypeId = @TypeId, CurrentRate = @CurrentRate, FinanceBankTransactionId = @FinanceBankTransactionId, ValueDate = @ValueDate, Tax = @Tax WHERE (Id = @Original_Id); SELECT FinancePayableId, Amount, AccountId, SecondaryAccountId, Name, TaxTypeId, TaxId, Note, FinanceLinkId, FinanceReceivableId, ParallelAccountId, SecondaryParallelAccountId, Id, CollectorId, [Percent], LedgerRelated, CategoryId, ItemCompletionDate, CN, Mass, ItemTypeId, ItemCurrencyRate, ItemTaxCurrencyRate, AutoAccountEventId, BAFRate, IsBAFRate, Rate, ShortName, ValidFrom, ValidUntil, TaxYearId, IsOutgoingTax, OutputAccountId2Inherited, IsIncomingTax, InputAccountId2Inherited, InputRate, OutputRate, InputAccountId2, InputSecondaryAccountId, InputCollectorId, InputAccountId, OutputAccountId2, OutputAccountId, OutputSecondaryAccountId, OutputCollectorId, DeferredInput, OutputTransferAccountId, InputTransferAccountId, SrcAvatarId, VoucherNum, Side, Calculated, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, NetAmount, ItemNr, lineNetAmountData, lineVatData, FinanceCashId, OrdinalNumber, TypeId, CurrentRate, FinanceBankTransactionId, ValueDate, Tax FROM dbo.FinancePayableItem WHERE (Id = @Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinancePayableId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -18171,7 +18661,9 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentRate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentRate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankTransactionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceBankTransactionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -18184,7 +18676,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT FinancePayableId, Amount, AccountId, SecondaryAccountId, Name, TaxTypeId, TaxId, Note, FinanceLinkId, FinanceReceivableId, ParallelAccountId, SecondaryParallelAccountId, Id, CollectorId, [Percent], LedgerRelated, CategoryId, ItemCompletionDate, CN, Mass, ItemTypeId, ItemCurrencyRate, ItemTaxCurrencyRate, AutoAccountEventId, BAFRate, IsBAFRate, Rate, ShortName, ValidFrom, ValidUntil, TaxYearId, IsOutgoingTax, OutputAccountId2Inherited, IsIncomingTax, InputAccountId2Inherited, InputRate, OutputRate, InputAccountId2, InputSecondaryAccountId, InputCollectorId, InputAccountId, OutputAccountId2, OutputAccountId, OutputSecondaryAccountId, OutputCollectorId, DeferredInput, OutputTransferAccountId, InputTransferAccountId, SrcAvatarId, VoucherNum, Side, Calculated, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, NetAmount, ItemNr, lineNetAmountData, lineVatData, FinanceCashId, OrdinalNumber, TypeId, CurrentRate, FinanceBankTransactionId, ValueDate FROM dbo.FinancePayableItem WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT FinancePayableId, Amount, AccountId, SecondaryAccountId, Name, TaxTypeId, TaxId, Note, FinanceLinkId, FinanceReceivableId, ParallelAccountId, SecondaryParallelAccountId, Id, CollectorId, [Percent], LedgerRelated, CategoryId, ItemCompletionDate, CN, Mass, ItemTypeId, ItemCurrencyRate, ItemTaxCurrencyRate, AutoAccountEventId, BAFRate, IsBAFRate, Rate, ShortName, ValidFrom, ValidUntil, TaxYearId, IsOutgoingTax, OutputAccountId2Inherited, IsIncomingTax, InputAccountId2Inherited, InputRate, OutputRate, InputAccountId2, InputSecondaryAccountId, InputCollectorId, InputAccountId, OutputAccountId2, OutputAccountId, OutputSecondaryAccountId, OutputCollectorId, DeferredInput, OutputTransferAccountId, InputTransferAccountId, SrcAvatarId, VoucherNum, Side, Calculated, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, NetAmount, ItemNr, lineNetAmountData, lineVatData, FinanceCashId, OrdinalNumber, TypeId, CurrentRate, FinanceBankTransactionId, ValueDate, Tax FROM dbo.FinancePayableItem WHERE (FinancePayableId = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -18650,6 +19142,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("AccountId", "AccountId");
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("FinancePayableId", "FinancePayableId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -18699,7 +19192,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, CollectorId, LedgerRelated, Amount, IsPercent, [Percent], CategoryId, SrcAvatarId, Sum, AccountId, Name FROM dbo.FinanceItemCollector WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, CollectorId, LedgerRelated, Amount, IsPercent, [Percent], CategoryId, SrcAvatarId, Sum, AccountId, Name, Id FROM dbo.FinanceItemCollector WHERE (FinancePayableId = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19059,6 +19552,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("LTSSProducer", "LTSSProducer");
             tableMapping.ColumnMappings.Add("Deposit", "Deposit");
             tableMapping.ColumnMappings.Add("IsGroupTaxMember", "IsGroupTaxMember");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -19106,7 +19600,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Name, FinancePayableId, VoucherNum, SrcAvatarId, TransactionTypeId, CashAccounting, KATA, LTSSProducer, Deposit, IsGroupTaxMember FROM dbo.FinancePayableTemplateName WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT Name, FinancePayableId, VoucherNum, SrcAvatarId, TransactionTypeId, CashAccounting, KATA, LTSSProducer, Deposit, IsGroupTaxMember, Id FROM dbo.FinancePayableTemplateName WHERE (FinancePayableId = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19292,7 +19786,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceTax (TaxTypeId, TaxId, SrcAvatarId, VoucherNum, Side, Calculated, Deferred, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, AccountId, ParallelAccountId, Amount, TypeId, NetAmount, CashAccounting, TransactionTypeId, PartnerName, VATRegNo, FinanceItemTaxOut, FinanceItemTaxIn) VALUES (@TaxTypeId, @TaxId, @SrcAvatarId, @VoucherNum, @Side, @Calculated, @Deferred, @AmountRate, @TaxRate, @VoucherAmount, @VoucherTax, @ReturnAmount, @ReturnTax, @AccountId, @ParallelAccountId, @Amount, @TypeId, @NetAmount, @CashAccounting, @TransactionTypeId, @PartnerName, @VATRegNo, @FinanceItemTaxOut, @FinanceItemTaxIn)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceTax (TaxTypeId, TaxId, SrcAvatarId, VoucherNum, Side, Calculated, Deferred, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, AccountId, ParallelAccountId, Amount, TypeId, NetAmount, CashAccounting, TransactionTypeId, PartnerName, VATRegNo, FinanceItemTaxOut, FinanceItemTaxIn, FulfilmentDate) VALUES (@TaxTypeId, @TaxId, @SrcAvatarId, @VoucherNum, @Side, @Calculated, @Deferred, @AmountRate, @TaxRate, @VoucherAmount, @VoucherTax, @ReturnAmount, @ReturnTax, @AccountId, @ParallelAccountId, @Amount, @TypeId, @NetAmount, @CashAccounting, @TransactionTypeId, @PartnerName, @VATRegNo, @FinanceItemTaxOut, @FinanceItemTaxIn, @FulfilmentDate)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19318,9 +19812,10 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VATRegNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VATRegNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceItemTaxOut", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceItemTaxOut", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceItemTaxIn", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceItemTaxIn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FulfilmentDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FulfilmentDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceTax SET TaxTypeId = @TaxTypeId, TaxId = @TaxId, SrcAvatarId = @SrcAvatarId, VoucherNum = @VoucherNum, Side = @Side, Calculated = @Calculated, Deferred = @Deferred, AmountRate = @AmountRate, TaxRate = @TaxRate, VoucherAmount = @VoucherAmount, VoucherTax = @VoucherTax, ReturnAmount = @ReturnAmount, ReturnTax = @ReturnTax, AccountId = @AccountId, ParallelAccountId = @ParallelAccountId, Amount = @Amount, TypeId = @TypeId, NetAmount = @NetAmount, CashAccounting = @CashAccounting, TransactionTypeId = @TransactionTypeId, PartnerName = @PartnerName, VATRegNo = @VATRegNo, FinanceItemTaxOut = @FinanceItemTaxOut, FinanceItemTaxIn = @FinanceItemTaxIn WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceTax SET TaxTypeId = @TaxTypeId, TaxId = @TaxId, SrcAvatarId = @SrcAvatarId, VoucherNum = @VoucherNum, Side = @Side, Calculated = @Calculated, Deferred = @Deferred, AmountRate = @AmountRate, TaxRate = @TaxRate, VoucherAmount = @VoucherAmount, VoucherTax = @VoucherTax, ReturnAmount = @ReturnAmount, ReturnTax = @ReturnTax, AccountId = @AccountId, ParallelAccountId = @ParallelAccountId, Amount = @Amount, TypeId = @TypeId, NetAmount = @NetAmount, CashAccounting = @CashAccounting, TransactionTypeId = @TransactionTypeId, PartnerName = @PartnerName, VATRegNo = @VATRegNo, FinanceItemTaxOut = @FinanceItemTaxOut, FinanceItemTaxIn = @FinanceItemTaxIn, FulfilmentDate = @FulfilmentDate WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19346,6 +19841,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VATRegNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VATRegNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceItemTaxOut", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceItemTaxOut", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceItemTaxIn", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceItemTaxIn", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FulfilmentDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FulfilmentDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -19359,7 +19855,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TaxTypeId, TaxId, SrcAvatarId, VoucherNum, Side, Calculated, Deferred, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, AccountId, ParallelAccountId, Amount, TypeId, NetAmount, CashAccounting, TransactionTypeId, PartnerName, VATRegNo, Id, FinanceItemTaxOut, FinanceItemTaxIn FROM dbo.FinanceTax WHERE (AvatarId = @AvatarId)";
+            this._commandCollection[0].CommandText = "SELECT TaxTypeId, TaxId, SrcAvatarId, VoucherNum, Side, Calculated, Deferred, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, AccountId, ParallelAccountId, Amount, TypeId, NetAmount, CashAccounting, TransactionTypeId, PartnerName, VATRegNo, Id, FinanceItemTaxOut, FinanceItemTaxIn, FulfilmentDate FROM dbo.FinanceTax WHERE (AvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19534,6 +20030,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TransactionTypeId", "TransactionTypeId");
             tableMapping.ColumnMappings.Add("FinancePayableId", "FinancePayableId");
             tableMapping.ColumnMappings.Add("Tax", "Tax");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -19542,7 +20039,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceTaxRest (SrcFinanceLinkId, Side, AmountRate, TaxRate, Amount, AccountId, ParallelAccountId, SrcAvatarId, TaxTypeId, TaxId, Calculated, VoucherNum, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, SecondaryAccountId, ParallelSecondaryAccountId, CollectorId, CashAccounting, TransactionTypeId) VALUES (@SrcFinanceLinkId, @Side, @AmountRate, @TaxRate, @Amount, @AccountId, @ParallelAccountId, @SrcAvatarId, @TaxTypeId, @TaxId, @Calculated, @VoucherNum, @VoucherAmount, @VoucherTax, @ReturnAmount, @ReturnTax, @Deferred, @SecondaryAccountId, @ParallelSecondaryAccountId, @CollectorId, @CashAccounting, @TransactionTypeId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceTaxRest (SrcFinanceLinkId, Side, AmountRate, TaxRate, Amount, AccountId, ParallelAccountId, SrcAvatarId, TaxTypeId, TaxId, Calculated, VoucherNum, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, SecondaryAccountId, ParallelSecondaryAccountId, CollectorId, CashAccounting, TransactionTypeId, Tax) VALUES (@SrcFinanceLinkId, @Side, @AmountRate, @TaxRate, @Amount, @AccountId, @ParallelAccountId, @SrcAvatarId, @TaxTypeId, @TaxId, @Calculated, @VoucherNum, @VoucherAmount, @VoucherTax, @ReturnAmount, @ReturnTax, @Deferred, @SecondaryAccountId, @ParallelSecondaryAccountId, @CollectorId, @CashAccounting, @TransactionTypeId, @Tax)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcFinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcFinanceLinkId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19566,9 +20063,10 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CashAccounting", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CashAccounting", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransactionTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceTaxRest SET SrcFinanceLinkId = @SrcFinanceLinkId, Side = @Side, AmountRate = @AmountRate, TaxRate = @TaxRate, Amount = @Amount, AccountId = @AccountId, ParallelAccountId = @ParallelAccountId, SrcAvatarId = @SrcAvatarId, TaxTypeId = @TaxTypeId, TaxId = @TaxId, Calculated = @Calculated, VoucherNum = @VoucherNum, VoucherAmount = @VoucherAmount, VoucherTax = @VoucherTax, ReturnAmount = @ReturnAmount, ReturnTax = @ReturnTax, Deferred = @Deferred, SecondaryAccountId = @SecondaryAccountId, ParallelSecondaryAccountId = @ParallelSecondaryAccountId, CollectorId = @CollectorId, CashAccounting = @CashAccounting, TransactionTypeId = @TransactionTypeId WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceTaxRest SET SrcFinanceLinkId = @SrcFinanceLinkId, Side = @Side, AmountRate = @AmountRate, TaxRate = @TaxRate, Amount = @Amount, AccountId = @AccountId, ParallelAccountId = @ParallelAccountId, SrcAvatarId = @SrcAvatarId, TaxTypeId = @TaxTypeId, TaxId = @TaxId, Calculated = @Calculated, VoucherNum = @VoucherNum, VoucherAmount = @VoucherAmount, VoucherTax = @VoucherTax, ReturnAmount = @ReturnAmount, ReturnTax = @ReturnTax, Deferred = @Deferred, SecondaryAccountId = @SecondaryAccountId, ParallelSecondaryAccountId = @ParallelSecondaryAccountId, CollectorId = @CollectorId, CashAccounting = @CashAccounting, TransactionTypeId = @TransactionTypeId, Tax = @Tax WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcFinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcFinanceLinkId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19592,6 +20090,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CashAccounting", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CashAccounting", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransactionTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -19605,7 +20104,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, Side, AmountRate, TaxRate, Amount, AccountId, ParallelAccountId, SrcAvatarId, TaxTypeId, TaxId, Calculated, VoucherNum, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, SecondaryAccountId, ParallelSecondaryAccountId, CollectorId, CashAccounting, TransactionTypeId FROM dbo.FinanceTaxRest WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, Side, AmountRate, TaxRate, Amount, AccountId, ParallelAccountId, SrcAvatarId, TaxTypeId, TaxId, Calculated, VoucherNum, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, SecondaryAccountId, ParallelSecondaryAccountId, CollectorId, CashAccounting, TransactionTypeId, Tax, Id FROM dbo.FinanceTaxRest WHERE (FinancePayableId = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19801,6 +20300,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("VoucherTypeId", "VoucherTypeId");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
             tableMapping.ColumnMappings.Add("GALREFENTransactionId", "GALREFENTransactionId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -19809,7 +20309,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceTaxVoucherInfo (VATRegNo, VoucherNum, SrcAvatarId, TransactionTypeId, CashAccounting, KATA, LTSSProducer, Deposit, IsGroupTaxMember, Number, BankId, YearOpeningEntry, AccountId, CancellationState, TypeId, OrdinalNumber, OriginalRate, CurrentRate, TaxRate, ContinuousFulfilment, Electronic, WithholdingType, PartnerName, FinancePayableId, SecondaryAccountId, TaxTypeId, TaxId, Name, Amount, Note, ParallelAccountId, AutoAccountEventId, ItemCompletionDate, ItemCurrencyRate, ItemTaxCurrencyRate, FinanceLinkId, CategoryId, CollectorId, [Percent], IsPercent, LedgerRelated) VALUES (@VATRegNo, @VoucherNum, @SrcAvatarId, @TransactionTypeId, @CashAccounting, @KATA, @LTSSProducer, @Deposit, @IsGroupTaxMember, @Number, @BankId, @YearOpeningEntry, @AccountId, @CancellationState, @TypeId, @OrdinalNumber, @OriginalRate, @CurrentRate, @TaxRate, @ContinuousFulfilment, @Electronic, @WithholdingType, @PartnerName, @FinancePayableId, @SecondaryAccountId, @TaxTypeId, @TaxId, @Name, @Amount, @Note, @ParallelAccountId, @AutoAccountEventId, @ItemCompletionDate, @ItemCurrencyRate, @ItemTaxCurrencyRate, @FinanceLinkId, @CategoryId, @CollectorId, @Percent, @IsPercent, @LedgerRelated)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceTaxVoucherInfo (VATRegNo, VoucherNum, SrcAvatarId, TransactionTypeId, CashAccounting, KATA, LTSSProducer, Deposit, IsGroupTaxMember, Number, BankId, YearOpeningEntry, AccountId, CancellationState, TypeId, OrdinalNumber, OriginalRate, CurrentRate, TaxRate, ContinuousFulfilment, Electronic, WithholdingType, PartnerName, FinancePayableId, SecondaryAccountId, TaxTypeId, TaxId, Name, Amount, Note, ParallelAccountId, AutoAccountEventId, ItemCompletionDate, ItemCurrencyRate, ItemTaxCurrencyRate, FinanceLinkId, CategoryId, CollectorId, [Percent], IsPercent, LedgerRelated, VoucherTypeId, PartnerId) VALUES (@VATRegNo, @VoucherNum, @SrcAvatarId, @TransactionTypeId, @CashAccounting, @KATA, @LTSSProducer, @Deposit, @IsGroupTaxMember, @Number, @BankId, @YearOpeningEntry, @AccountId, @CancellationState, @TypeId, @OrdinalNumber, @OriginalRate, @CurrentRate, @TaxRate, @ContinuousFulfilment, @Electronic, @WithholdingType, @PartnerName, @FinancePayableId, @SecondaryAccountId, @TaxTypeId, @TaxId, @Name, @Amount, @Note, @ParallelAccountId, @AutoAccountEventId, @ItemCompletionDate, @ItemCurrencyRate, @ItemTaxCurrencyRate, @FinanceLinkId, @CategoryId, @CollectorId, @Percent, @IsPercent, @LedgerRelated, @VoucherTypeId, @PartnerId)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VATRegNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VATRegNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19852,9 +20352,11 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceTaxVoucherInfo SET VATRegNo = @VATRegNo, VoucherNum = @VoucherNum, SrcAvatarId = @SrcAvatarId, TransactionTypeId = @TransactionTypeId, CashAccounting = @CashAccounting, KATA = @KATA, LTSSProducer = @LTSSProducer, Deposit = @Deposit, IsGroupTaxMember = @IsGroupTaxMember, Number = @Number, BankId = @BankId, YearOpeningEntry = @YearOpeningEntry, AccountId = @AccountId, CancellationState = @CancellationState, TypeId = @TypeId, OrdinalNumber = @OrdinalNumber, OriginalRate = @OriginalRate, CurrentRate = @CurrentRate, TaxRate = @TaxRate, ContinuousFulfilment = @ContinuousFulfilment, Electronic = @Electronic, WithholdingType = @WithholdingType, PartnerName = @PartnerName, FinancePayableId = @FinancePayableId, SecondaryAccountId = @SecondaryAccountId, TaxTypeId = @TaxTypeId, TaxId = @TaxId, Name = @Name, Amount = @Amount, Note = @Note, ParallelAccountId = @ParallelAccountId, AutoAccountEventId = @AutoAccountEventId, ItemCompletionDate = @ItemCompletionDate, ItemCurrencyRate = @ItemCurrencyRate, ItemTaxCurrencyRate = @ItemTaxCurrencyRate, FinanceLinkId = @FinanceLinkId, CategoryId = @CategoryId, CollectorId = @CollectorId, [Percent] = @Percent, IsPercent = @IsPercent, LedgerRelated = @LedgerRelated WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceTaxVoucherInfo SET VATRegNo = @VATRegNo, VoucherNum = @VoucherNum, SrcAvatarId = @SrcAvatarId, TransactionTypeId = @TransactionTypeId, CashAccounting = @CashAccounting, KATA = @KATA, LTSSProducer = @LTSSProducer, Deposit = @Deposit, IsGroupTaxMember = @IsGroupTaxMember, Number = @Number, BankId = @BankId, YearOpeningEntry = @YearOpeningEntry, AccountId = @AccountId, CancellationState = @CancellationState, TypeId = @TypeId, OrdinalNumber = @OrdinalNumber, OriginalRate = @OriginalRate, CurrentRate = @CurrentRate, TaxRate = @TaxRate, ContinuousFulfilment = @ContinuousFulfilment, Electronic = @Electronic, WithholdingType = @WithholdingType, PartnerName = @PartnerName, FinancePayableId = @FinancePayableId, SecondaryAccountId = @SecondaryAccountId, TaxTypeId = @TaxTypeId, TaxId = @TaxId, Name = @Name, Amount = @Amount, Note = @Note, ParallelAccountId = @ParallelAccountId, AutoAccountEventId = @AutoAccountEventId, ItemCompletionDate = @ItemCompletionDate, ItemCurrencyRate = @ItemCurrencyRate, ItemTaxCurrencyRate = @ItemTaxCurrencyRate, FinanceLinkId = @FinanceLinkId, CategoryId = @CategoryId, CollectorId = @CollectorId, [Percent] = @Percent, IsPercent = @IsPercent, LedgerRelated = @LedgerRelated, VoucherTypeId = @VoucherTypeId, PartnerId = @PartnerId WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VATRegNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VATRegNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -19897,6 +20399,8 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -19910,7 +20414,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT VATRegNo, VoucherNum, SrcAvatarId, TransactionTypeId, CashAccounting, KATA, LTSSProducer, Deposit, IsGroupTaxMember, Number, BankId, YearOpeningEntry, AccountId, CancellationState, TypeId, OrdinalNumber, OriginalRate, CurrentRate, TaxRate, ContinuousFulfilment, Electronic, WithholdingType, PartnerName, FinancePayableId, SecondaryAccountId, TaxTypeId, TaxId, Name, Amount, Note, ParallelAccountId, AutoAccountEventId, ItemCompletionDate, ItemCurrencyRate, ItemTaxCurrencyRate, FinanceLinkId, CategoryId, CollectorId, [Percent], IsPercent, LedgerRelated FROM dbo.FinanceTaxVoucherInfo WHERE (AvatarId = @AvatarId)";
+            this._commandCollection[0].CommandText = "SELECT VATRegNo, VoucherNum, SrcAvatarId, TransactionTypeId, CashAccounting, KATA, LTSSProducer, Deposit, IsGroupTaxMember, Number, BankId, YearOpeningEntry, AccountId, CancellationState, TypeId, OrdinalNumber, OriginalRate, CurrentRate, TaxRate, ContinuousFulfilment, Electronic, WithholdingType, PartnerName, FinancePayableId, SecondaryAccountId, TaxTypeId, TaxId, Name, Amount, Note, ParallelAccountId, AutoAccountEventId, ItemCompletionDate, ItemCurrencyRate, ItemTaxCurrencyRate, FinanceLinkId, CategoryId, CollectorId, [Percent], IsPercent, LedgerRelated, VoucherTypeId, PartnerId, Id FROM dbo.FinanceTaxVoucherInfo WHERE (AvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -20203,6 +20707,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("FinancePayableId", "FinancePayableId");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("CurrencyId", "CurrencyId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -20244,7 +20749,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT VoucherNum, Name, Quantity, UnitPrice, Amount, FinancePayableItemId, PurchaseCompletionItemId FROM dbo.FinancePayableItemPurchaseCompletionItem WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT VoucherNum, Name, Quantity, UnitPrice, Amount, FinancePayableItemId, PurchaseCompletionItemId, Id FROM dbo.FinancePayableItemPurchaseCompletionItem WHERE (FinancePayableId = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -21696,6 +22201,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -21737,7 +22243,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, IsPercent, LedgerRelated, [Percent], SrcAvatarId, CategoryId FROM dbo.AvatarCollector WHERE (AvatarId = @AvatarId)";
+            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, IsPercent, LedgerRelated, [Percent], SrcAvatarId, CategoryId, Id FROM dbo.AvatarCollector WHERE (AvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -21893,6 +22399,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("LastSyncDate", "LastSyncDate");
             tableMapping.ColumnMappings.Add("CashBookOriginated", "CashBookOriginated");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -21901,20 +22408,22 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.CashBookRegister (CBID, CBTypeId, LastSyncDate, CashBookOriginated) VALUES (@CBID, @CBTypeId, @LastSyncDate, @CashBookOriginated)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.CashBookRegister (CBID, CBTypeId, LastSyncDate, CashBookOriginated, AvatarId) VALUES (@CBID, @CBTypeId, @LastSyncDate, @CashBookOriginated, @AvatarId)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CBID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CBID", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CBTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CBTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastSyncDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LastSyncDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CashBookOriginated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CashBookOriginated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.CashBookRegister SET CBID = @CBID, CBTypeId = @CBTypeId, LastSyncDate = @LastSyncDate, CashBookOriginated = @CashBookOriginated WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.CashBookRegister SET CBID = @CBID, CBTypeId = @CBTypeId, LastSyncDate = @LastSyncDate, CashBookOriginated = @CashBookOriginated, AvatarId = @AvatarId WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CBID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CBID", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CBTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CBTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastSyncDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LastSyncDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CashBookOriginated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CashBookOriginated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -21928,7 +22437,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CBID, CBTypeId, LastSyncDate, CashBookOriginated FROM dbo.CashBookRegister WHERE (AvatarId = @AvatarId)";
+            this._commandCollection[0].CommandText = "SELECT CBID, CBTypeId, LastSyncDate, CashBookOriginated, AvatarId, Id FROM dbo.CashBookRegister WHERE (AvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
