@@ -4,15 +4,16 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Jalsanex.Base;
+using Jalsanex.Util;
 using RalbeRio.Partner.UI.Vehicle.AvatarVehicleLookupDataSetTableAdapters;
 
 namespace RalbeRio.Partner.UI.Vehicle
 {
 	/// <summary>
 	/// Input of one vehicle of a voucher (a row of its AvatarVehicle table): country, plate number, the registered vehicle
-	/// it stands for and its masses. Choosing a registered vehicle (dbo.Vehicle) copies its country, plate number, type and
-	/// unladen mass. The dialog edits the caller's copy of the data set; OK leaves the row there, Cancel leaves the copy as
-	/// it came.
+	/// it stands for, its kind and its masses. Choosing a registered vehicle (dbo.Vehicle) copies its country, plate number,
+	/// kind and unladen mass; a vehicle typed in gets its kind here (the weighbridge and the previews read it). The dialog
+	/// edits the caller's copy of the data set; OK leaves the row there, Cancel leaves the copy as it came.
 	/// </summary>
 	internal class AvatarVehicleInputCX : CXDialogBase
 	{
@@ -28,6 +29,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 		private readonly ComboBox vehicleCombo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Fill };
 		private readonly TextBox countryEdit = new TextBox { Dock = DockStyle.Fill, MaxLength = 3 };
 		private readonly TextBox plateNumberEdit = new TextBox { Dock = DockStyle.Fill };
+		private readonly ComboBox vehicleTypeCombo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Fill };
 		private readonly NumericUpDown unladenMassEdit = new NumericUpDown { Dock = DockStyle.Fill, Maximum = 1000000, DecimalPlaces = 0 };
 		private readonly NumericUpDown ladenMassEdit = new NumericUpDown { Dock = DockStyle.Fill, Maximum = 1000000, DecimalPlaces = 0 };
 
@@ -44,15 +46,16 @@ namespace RalbeRio.Partner.UI.Vehicle
 
 			Text = "Jármű";
 			Width = 460;
-			Height = 280;
-			var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, RowCount = 6, Padding = new Padding(8) };
+			Height = 310;
+			var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, RowCount = 7, Padding = new Padding(8) };
 			layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 120));
 			layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
 			AddRow(layout, 0, "Nyilvántartott jármű", vehicleCombo);
 			AddRow(layout, 1, "Ország", countryEdit);
 			AddRow(layout, 2, "Rendszám", plateNumberEdit);
-			AddRow(layout, 3, "Nettó [kg]", unladenMassEdit);
-			AddRow(layout, 4, "Bruttó [kg]", ladenMassEdit);
+			AddRow(layout, 3, "Típus", vehicleTypeCombo);
+			AddRow(layout, 4, "Nettó [kg]", unladenMassEdit);
+			AddRow(layout, 5, "Bruttó [kg]", ladenMassEdit);
 			Controls.Add(layout);
 			layout.BringToFront();
 			vehicleCombo.SelectionChangeCommitted += VehicleCombo_SelectionChangeCommitted;
@@ -98,6 +101,9 @@ namespace RalbeRio.Partner.UI.Vehicle
 			vehicleCombo.ValueMember = "Id";
 			vehicleCombo.DataSource = new[] { new { Id = 0, Text = string.Empty } }
 				.Concat(mLookupDataSet.Vehicle.Select(v => new { Id = v.Id, Text = v.Country + " " + v.PlateNumber })).ToList();
+			vehicleTypeCombo.DisplayMember = EnumDataSource.NameMember;
+			vehicleTypeCombo.ValueMember = EnumDataSource.IdIntMember;
+			vehicleTypeCombo.DataSource = VehicleType.Instance.Names.Where(n => n.IdInt != (int)VehicleType.Value.None).ToList();
 
 			if (mPlateNumber != null)
 			{
@@ -110,6 +116,8 @@ namespace RalbeRio.Partner.UI.Vehicle
 				plateNumberEdit.Text = mRow["PlateNumber"] as string ?? string.Empty;
 				if (Table.Columns.Contains("VehicleId") && mRow["VehicleId"] is int vehicleId)
 					vehicleCombo.SelectedValue = vehicleId;
+				if (Table.Columns.Contains("VehicleType") && mRow["VehicleType"] is int vehicleType)
+					vehicleTypeCombo.SelectedValue = vehicleType;
 				unladenMassEdit.Value = ToDecimal(mRow, "UnladenMass");
 				ladenMassEdit.Value = ToDecimal(mRow, "LadenMass");
 			}
@@ -118,7 +126,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 				countryEdit.Text = mCountry ?? "H";
 			}
 			countryEdit.ReadOnly = plateNumberEdit.ReadOnly = ReadOnly;
-			vehicleCombo.Enabled = unladenMassEdit.Enabled = ladenMassEdit.Enabled = !ReadOnly;
+			vehicleCombo.Enabled = vehicleTypeCombo.Enabled = unladenMassEdit.Enabled = ladenMassEdit.Enabled = !ReadOnly;
 		}
 
 		private decimal ToDecimal(DataRow row, string column)
@@ -133,6 +141,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 				return;
 			countryEdit.Text = vehicle.Country;
 			plateNumberEdit.Text = vehicle.PlateNumber;
+			vehicleTypeCombo.SelectedValue = vehicle.VehicleType;
 			if (!vehicle.IsUnladenMassNull())
 				unladenMassEdit.Value = vehicle.UnladenMass;
 		}
@@ -167,9 +176,8 @@ namespace RalbeRio.Partner.UI.Vehicle
 			row["PlateNumber"] = plateNumberEdit.Text.Trim();
 			if (Table.Columns.Contains("VehicleId"))
 				row["VehicleId"] = vehicleCombo.SelectedValue is int id && id > 0 ? (object)id : DBNull.Value;
-			AvatarVehicleLookupDataSet.VehicleRow vehicle = vehicleCombo.SelectedValue is int vid ? mLookupDataSet.Vehicle.FindById(vid) : null;
-			if (Table.Columns.Contains("VehicleType") && vehicle != null)
-				row["VehicleType"] = vehicle.VehicleType;
+			if (Table.Columns.Contains("VehicleType") && vehicleTypeCombo.SelectedValue is int vehicleType)
+				row["VehicleType"] = vehicleType;
 			if (Table.Columns.Contains("UnladenMass"))
 				row["UnladenMass"] = unladenMassEdit.Value;
 			if (Table.Columns.Contains("LadenMass"))
