@@ -1257,45 +1257,10 @@ namespace WelnoLix.Payable {
                 this.columnFinanceLinkId.AutoIncrementSeed = -1;
                 this.columnFinanceLinkId.AutoIncrementStep = -1;
                 this.columnFinanceLinkId.AllowDBNull = false;
-                this.columnFinanceReceivableId.AllowDBNull = false;
                 this.columnId.AutoIncrement = true;
                 this.columnId.AutoIncrementSeed = -1;
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
-                this.columnCollectorId.AllowDBNull = false;
-                this.columnLedgerRelated.AllowDBNull = false;
-                this.columnItemTypeId.AllowDBNull = false;
-                this.columnBAFRate.AllowDBNull = false;
-                this.columnIsBAFRate.AllowDBNull = false;
-                this.columnRate.AllowDBNull = false;
-                this.columnShortName.AllowDBNull = false;
-                this.columnValidFrom.AllowDBNull = false;
-                this.columnTaxYearId.AllowDBNull = false;
-                this.columnIsOutgoingTax.AllowDBNull = false;
-                this.columnOutputAccountId2Inherited.AllowDBNull = false;
-                this.columnIsIncomingTax.AllowDBNull = false;
-                this.columnInputAccountId2Inherited.AllowDBNull = false;
-                this.columnInputRate.AllowDBNull = false;
-                this.columnOutputRate.AllowDBNull = false;
-                this.columnDeferredInput.AllowDBNull = false;
-                this.columnSrcAvatarId.AllowDBNull = false;
-                this.columnSide.AllowDBNull = false;
-                this.columnCalculated.AllowDBNull = false;
-                this.columnAmountRate.AllowDBNull = false;
-                this.columnTaxRate.AllowDBNull = false;
-                this.columnVoucherAmount.AllowDBNull = false;
-                this.columnVoucherTax.AllowDBNull = false;
-                this.columnReturnAmount.AllowDBNull = false;
-                this.columnReturnTax.AllowDBNull = false;
-                this.columnDeferred.AllowDBNull = false;
-                this.columnlineNetAmountData.AllowDBNull = false;
-                this.columnlineVatData.AllowDBNull = false;
-                this.columnFinanceCashId.AllowDBNull = false;
-                this.columnOrdinalNumber.AllowDBNull = false;
-                this.columnTypeId.AllowDBNull = false;
-                this.columnCurrentRate.AllowDBNull = false;
-                this.columnFinanceBankTransactionId.AllowDBNull = false;
-                this.columnValueDate.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1492,7 +1457,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinanceReceivableId {
                 get {
-                    return ((int)(this[this.tableFinancePayableItem.FinanceReceivableIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableItem.FinanceReceivableIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceReceivableId\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.FinanceReceivableIdColumn] = value;
@@ -1542,7 +1512,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CollectorId {
                 get {
-                    return ((int)(this[this.tableFinancePayableItem.CollectorIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableItem.CollectorIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CollectorId\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.CollectorIdColumn] = value;
@@ -1567,7 +1542,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool LedgerRelated {
                 get {
-                    return ((bool)(this[this.tableFinancePayableItem.LedgerRelatedColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinancePayableItem.LedgerRelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerRelated\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.LedgerRelatedColumn] = value;
@@ -1637,7 +1617,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ItemTypeId {
                 get {
-                    return ((int)(this[this.tableFinancePayableItem.ItemTypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableItem.ItemTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemTypeId\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.ItemTypeIdColumn] = value;
@@ -1692,7 +1677,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal BAFRate {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableItem.BAFRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableItem.BAFRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BAFRate\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.BAFRateColumn] = value;
@@ -1702,7 +1692,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBAFRate {
                 get {
-                    return ((bool)(this[this.tableFinancePayableItem.IsBAFRateColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinancePayableItem.IsBAFRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsBAFRate\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.IsBAFRateColumn] = value;
@@ -1712,7 +1707,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Rate {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableItem.RateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableItem.RateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Rate\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.RateColumn] = value;
@@ -1722,7 +1722,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ShortName {
                 get {
-                    return ((string)(this[this.tableFinancePayableItem.ShortNameColumn]));
+                    try {
+                        return ((string)(this[this.tableFinancePayableItem.ShortNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShortName\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.ShortNameColumn] = value;
@@ -1732,7 +1737,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ValidFrom {
                 get {
-                    return ((string)(this[this.tableFinancePayableItem.ValidFromColumn]));
+                    try {
+                        return ((string)(this[this.tableFinancePayableItem.ValidFromColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ValidFrom\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.ValidFromColumn] = value;
@@ -1757,7 +1767,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TaxYearId {
                 get {
-                    return ((int)(this[this.tableFinancePayableItem.TaxYearIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableItem.TaxYearIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearId\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.TaxYearIdColumn] = value;
@@ -1767,7 +1782,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOutgoingTax {
                 get {
-                    return ((bool)(this[this.tableFinancePayableItem.IsOutgoingTaxColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinancePayableItem.IsOutgoingTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsOutgoingTax\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.IsOutgoingTaxColumn] = value;
@@ -1777,7 +1797,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OutputAccountId2Inherited {
                 get {
-                    return ((string)(this[this.tableFinancePayableItem.OutputAccountId2InheritedColumn]));
+                    try {
+                        return ((string)(this[this.tableFinancePayableItem.OutputAccountId2InheritedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OutputAccountId2Inherited\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.OutputAccountId2InheritedColumn] = value;
@@ -1787,7 +1812,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIncomingTax {
                 get {
-                    return ((bool)(this[this.tableFinancePayableItem.IsIncomingTaxColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinancePayableItem.IsIncomingTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsIncomingTax\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.IsIncomingTaxColumn] = value;
@@ -1797,7 +1827,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string InputAccountId2Inherited {
                 get {
-                    return ((string)(this[this.tableFinancePayableItem.InputAccountId2InheritedColumn]));
+                    try {
+                        return ((string)(this[this.tableFinancePayableItem.InputAccountId2InheritedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InputAccountId2Inherited\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.InputAccountId2InheritedColumn] = value;
@@ -1807,7 +1842,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal InputRate {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableItem.InputRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableItem.InputRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InputRate\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.InputRateColumn] = value;
@@ -1817,7 +1857,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal OutputRate {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableItem.OutputRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableItem.OutputRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OutputRate\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.OutputRateColumn] = value;
@@ -1947,7 +1992,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string DeferredInput {
                 get {
-                    return ((string)(this[this.tableFinancePayableItem.DeferredInputColumn]));
+                    try {
+                        return ((string)(this[this.tableFinancePayableItem.DeferredInputColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeferredInput\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.DeferredInputColumn] = value;
@@ -1987,7 +2037,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SrcAvatarId {
                 get {
-                    return ((int)(this[this.tableFinancePayableItem.SrcAvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableItem.SrcAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcAvatarId\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.SrcAvatarIdColumn] = value;
@@ -2012,7 +2067,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Side {
                 get {
-                    return ((int)(this[this.tableFinancePayableItem.SideColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableItem.SideColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Side\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.SideColumn] = value;
@@ -2022,7 +2082,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Calculated {
                 get {
-                    return ((bool)(this[this.tableFinancePayableItem.CalculatedColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinancePayableItem.CalculatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Calculated\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.CalculatedColumn] = value;
@@ -2032,7 +2097,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal AmountRate {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableItem.AmountRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableItem.AmountRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AmountRate\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.AmountRateColumn] = value;
@@ -2042,7 +2112,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal TaxRate {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableItem.TaxRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableItem.TaxRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxRate\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.TaxRateColumn] = value;
@@ -2052,7 +2127,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal VoucherAmount {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableItem.VoucherAmountColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableItem.VoucherAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherAmount\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.VoucherAmountColumn] = value;
@@ -2062,7 +2142,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal VoucherTax {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableItem.VoucherTaxColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableItem.VoucherTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherTax\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.VoucherTaxColumn] = value;
@@ -2072,7 +2157,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ReturnAmount {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableItem.ReturnAmountColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableItem.ReturnAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReturnAmount\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.ReturnAmountColumn] = value;
@@ -2082,7 +2172,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ReturnTax {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableItem.ReturnTaxColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableItem.ReturnTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReturnTax\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.ReturnTaxColumn] = value;
@@ -2092,7 +2187,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Deferred {
                 get {
-                    return ((bool)(this[this.tableFinancePayableItem.DeferredColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinancePayableItem.DeferredColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Deferred\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.DeferredColumn] = value;
@@ -2132,7 +2232,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal lineNetAmountData {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableItem.lineNetAmountDataColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableItem.lineNetAmountDataColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'lineNetAmountData\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.lineNetAmountDataColumn] = value;
@@ -2142,7 +2247,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal lineVatData {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableItem.lineVatDataColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableItem.lineVatDataColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'lineVatData\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.lineVatDataColumn] = value;
@@ -2152,7 +2262,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinanceCashId {
                 get {
-                    return ((int)(this[this.tableFinancePayableItem.FinanceCashIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableItem.FinanceCashIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceCashId\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.FinanceCashIdColumn] = value;
@@ -2162,7 +2277,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrdinalNumber {
                 get {
-                    return ((int)(this[this.tableFinancePayableItem.OrdinalNumberColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableItem.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.OrdinalNumberColumn] = value;
@@ -2172,7 +2292,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TypeId {
                 get {
-                    return ((int)(this[this.tableFinancePayableItem.TypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableItem.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.TypeIdColumn] = value;
@@ -2182,7 +2307,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal CurrentRate {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableItem.CurrentRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableItem.CurrentRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrentRate\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.CurrentRateColumn] = value;
@@ -2192,7 +2322,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinanceBankTransactionId {
                 get {
-                    return ((int)(this[this.tableFinancePayableItem.FinanceBankTransactionIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableItem.FinanceBankTransactionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceBankTransactionId\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.FinanceBankTransactionIdColumn] = value;
@@ -2202,7 +2337,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ValueDate {
                 get {
-                    return ((global::System.DateTime)(this[this.tableFinancePayableItem.ValueDateColumn]));
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFinancePayableItem.ValueDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ValueDate\' in table \'FinancePayableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItem.ValueDateColumn] = value;
@@ -2305,6 +2445,16 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceReceivableIdNull() {
+                return this.IsNull(this.tableFinancePayableItem.FinanceReceivableIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceReceivableIdNull() {
+                this[this.tableFinancePayableItem.FinanceReceivableIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParallelAccountIdNull() {
                 return this.IsNull(this.tableFinancePayableItem.ParallelAccountIdColumn);
             }
@@ -2325,6 +2475,16 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCollectorIdNull() {
+                return this.IsNull(this.tableFinancePayableItem.CollectorIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCollectorIdNull() {
+                this[this.tableFinancePayableItem.CollectorIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPercentNull() {
                 return this.IsNull(this.tableFinancePayableItem.PercentColumn);
             }
@@ -2332,6 +2492,16 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPercentNull() {
                 this[this.tableFinancePayableItem.PercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerRelatedNull() {
+                return this.IsNull(this.tableFinancePayableItem.LedgerRelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerRelatedNull() {
+                this[this.tableFinancePayableItem.LedgerRelatedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2375,6 +2545,16 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemTypeIdNull() {
+                return this.IsNull(this.tableFinancePayableItem.ItemTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetItemTypeIdNull() {
+                this[this.tableFinancePayableItem.ItemTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsItemCurrencyRateNull() {
                 return this.IsNull(this.tableFinancePayableItem.ItemCurrencyRateColumn);
             }
@@ -2405,6 +2585,56 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBAFRateNull() {
+                return this.IsNull(this.tableFinancePayableItem.BAFRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBAFRateNull() {
+                this[this.tableFinancePayableItem.BAFRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsBAFRateNull() {
+                return this.IsNull(this.tableFinancePayableItem.IsBAFRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsBAFRateNull() {
+                this[this.tableFinancePayableItem.IsBAFRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRateNull() {
+                return this.IsNull(this.tableFinancePayableItem.RateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRateNull() {
+                this[this.tableFinancePayableItem.RateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsShortNameNull() {
+                return this.IsNull(this.tableFinancePayableItem.ShortNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetShortNameNull() {
+                this[this.tableFinancePayableItem.ShortNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValidFromNull() {
+                return this.IsNull(this.tableFinancePayableItem.ValidFromColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValidFromNull() {
+                this[this.tableFinancePayableItem.ValidFromColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValidUntilNull() {
                 return this.IsNull(this.tableFinancePayableItem.ValidUntilColumn);
             }
@@ -2412,6 +2642,76 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValidUntilNull() {
                 this[this.tableFinancePayableItem.ValidUntilColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearIdNull() {
+                return this.IsNull(this.tableFinancePayableItem.TaxYearIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearIdNull() {
+                this[this.tableFinancePayableItem.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsOutgoingTaxNull() {
+                return this.IsNull(this.tableFinancePayableItem.IsOutgoingTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsOutgoingTaxNull() {
+                this[this.tableFinancePayableItem.IsOutgoingTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOutputAccountId2InheritedNull() {
+                return this.IsNull(this.tableFinancePayableItem.OutputAccountId2InheritedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOutputAccountId2InheritedNull() {
+                this[this.tableFinancePayableItem.OutputAccountId2InheritedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsIncomingTaxNull() {
+                return this.IsNull(this.tableFinancePayableItem.IsIncomingTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsIncomingTaxNull() {
+                this[this.tableFinancePayableItem.IsIncomingTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInputAccountId2InheritedNull() {
+                return this.IsNull(this.tableFinancePayableItem.InputAccountId2InheritedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInputAccountId2InheritedNull() {
+                this[this.tableFinancePayableItem.InputAccountId2InheritedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInputRateNull() {
+                return this.IsNull(this.tableFinancePayableItem.InputRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInputRateNull() {
+                this[this.tableFinancePayableItem.InputRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOutputRateNull() {
+                return this.IsNull(this.tableFinancePayableItem.OutputRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOutputRateNull() {
+                this[this.tableFinancePayableItem.OutputRateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2495,6 +2795,16 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeferredInputNull() {
+                return this.IsNull(this.tableFinancePayableItem.DeferredInputColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeferredInputNull() {
+                this[this.tableFinancePayableItem.DeferredInputColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOutputTransferAccountIdNull() {
                 return this.IsNull(this.tableFinancePayableItem.OutputTransferAccountIdColumn);
             }
@@ -2515,6 +2825,16 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcAvatarIdNull() {
+                return this.IsNull(this.tableFinancePayableItem.SrcAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcAvatarIdNull() {
+                this[this.tableFinancePayableItem.SrcAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVoucherNumNull() {
                 return this.IsNull(this.tableFinancePayableItem.VoucherNumColumn);
             }
@@ -2522,6 +2842,96 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVoucherNumNull() {
                 this[this.tableFinancePayableItem.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSideNull() {
+                return this.IsNull(this.tableFinancePayableItem.SideColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSideNull() {
+                this[this.tableFinancePayableItem.SideColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCalculatedNull() {
+                return this.IsNull(this.tableFinancePayableItem.CalculatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCalculatedNull() {
+                this[this.tableFinancePayableItem.CalculatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountRateNull() {
+                return this.IsNull(this.tableFinancePayableItem.AmountRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountRateNull() {
+                this[this.tableFinancePayableItem.AmountRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxRateNull() {
+                return this.IsNull(this.tableFinancePayableItem.TaxRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxRateNull() {
+                this[this.tableFinancePayableItem.TaxRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherAmountNull() {
+                return this.IsNull(this.tableFinancePayableItem.VoucherAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherAmountNull() {
+                this[this.tableFinancePayableItem.VoucherAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherTaxNull() {
+                return this.IsNull(this.tableFinancePayableItem.VoucherTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherTaxNull() {
+                this[this.tableFinancePayableItem.VoucherTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReturnAmountNull() {
+                return this.IsNull(this.tableFinancePayableItem.ReturnAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReturnAmountNull() {
+                this[this.tableFinancePayableItem.ReturnAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReturnTaxNull() {
+                return this.IsNull(this.tableFinancePayableItem.ReturnTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReturnTaxNull() {
+                this[this.tableFinancePayableItem.ReturnTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeferredNull() {
+                return this.IsNull(this.tableFinancePayableItem.DeferredColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeferredNull() {
+                this[this.tableFinancePayableItem.DeferredColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2542,6 +2952,86 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetItemNrNull() {
                 this[this.tableFinancePayableItem.ItemNrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IslineNetAmountDataNull() {
+                return this.IsNull(this.tableFinancePayableItem.lineNetAmountDataColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetlineNetAmountDataNull() {
+                this[this.tableFinancePayableItem.lineNetAmountDataColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IslineVatDataNull() {
+                return this.IsNull(this.tableFinancePayableItem.lineVatDataColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetlineVatDataNull() {
+                this[this.tableFinancePayableItem.lineVatDataColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceCashIdNull() {
+                return this.IsNull(this.tableFinancePayableItem.FinanceCashIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceCashIdNull() {
+                this[this.tableFinancePayableItem.FinanceCashIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableFinancePayableItem.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableFinancePayableItem.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableFinancePayableItem.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableFinancePayableItem.TypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrentRateNull() {
+                return this.IsNull(this.tableFinancePayableItem.CurrentRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrentRateNull() {
+                this[this.tableFinancePayableItem.CurrentRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceBankTransactionIdNull() {
+                return this.IsNull(this.tableFinancePayableItem.FinanceBankTransactionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceBankTransactionIdNull() {
+                this[this.tableFinancePayableItem.FinanceBankTransactionIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueDateNull() {
+                return this.IsNull(this.tableFinancePayableItem.ValueDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueDateNull() {
+                this[this.tableFinancePayableItem.ValueDateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2877,11 +3367,6 @@ namespace WelnoLix.Payable {
                 this.columnCollectorId.AllowDBNull = false;
                 this.columnLedgerRelated.AllowDBNull = false;
                 this.columnIsPercent.AllowDBNull = false;
-                this.columnPercent.AllowDBNull = false;
-                this.columnSrcAvatarId.AllowDBNull = false;
-                this.columnSum.AllowDBNull = false;
-                this.columnName.AllowDBNull = false;
-                this.columnFinancePayableId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3008,7 +3493,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Percent {
                 get {
-                    return ((decimal)(this[this.tableFinanceItemCollector.PercentColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceItemCollector.PercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Percent\' in table \'FinanceItemCollector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceItemCollector.PercentColumn] = value;
@@ -3033,7 +3523,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SrcAvatarId {
                 get {
-                    return ((int)(this[this.tableFinanceItemCollector.SrcAvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceItemCollector.SrcAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcAvatarId\' in table \'FinanceItemCollector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceItemCollector.SrcAvatarIdColumn] = value;
@@ -3043,7 +3538,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Sum {
                 get {
-                    return ((decimal)(this[this.tableFinanceItemCollector.SumColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceItemCollector.SumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Sum\' in table \'FinanceItemCollector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceItemCollector.SumColumn] = value;
@@ -3068,7 +3568,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
-                    return ((string)(this[this.tableFinanceItemCollector.NameColumn]));
+                    try {
+                        return ((string)(this[this.tableFinanceItemCollector.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'FinanceItemCollector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceItemCollector.NameColumn] = value;
@@ -3078,7 +3583,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinancePayableId {
                 get {
-                    return ((int)(this[this.tableFinanceItemCollector.FinancePayableIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceItemCollector.FinancePayableIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinancePayableId\' in table \'FinanceItemCollector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceItemCollector.FinancePayableIdColumn] = value;
@@ -3121,6 +3631,16 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPercentNull() {
+                return this.IsNull(this.tableFinanceItemCollector.PercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPercentNull() {
+                this[this.tableFinanceItemCollector.PercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCategoryIdNull() {
                 return this.IsNull(this.tableFinanceItemCollector.CategoryIdColumn);
             }
@@ -3131,6 +3651,26 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcAvatarIdNull() {
+                return this.IsNull(this.tableFinanceItemCollector.SrcAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcAvatarIdNull() {
+                this[this.tableFinanceItemCollector.SrcAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSumNull() {
+                return this.IsNull(this.tableFinanceItemCollector.SumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSumNull() {
+                this[this.tableFinanceItemCollector.SumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccountIdNull() {
                 return this.IsNull(this.tableFinanceItemCollector.AccountIdColumn);
             }
@@ -3138,6 +3678,26 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccountIdNull() {
                 this[this.tableFinanceItemCollector.AccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableFinanceItemCollector.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableFinanceItemCollector.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinancePayableIdNull() {
+                return this.IsNull(this.tableFinanceItemCollector.FinancePayableIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinancePayableIdNull() {
+                this[this.tableFinanceItemCollector.FinancePayableIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3390,7 +3950,6 @@ namespace WelnoLix.Payable {
                 this.columnLedgerRelated.AllowDBNull = false;
                 this.columnPercent.AllowDBNull = false;
                 this.columnSrcAvatarId.AllowDBNull = false;
-                this.columnAvatarId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3537,7 +4096,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
-                    return ((int)(this[this.tableAvatarCollector.AvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableAvatarCollector.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'AvatarCollector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableAvatarCollector.AvatarIdColumn] = value;
@@ -3567,6 +4131,16 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCategoryIdNull() {
                 this[this.tableAvatarCollector.CategoryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableAvatarCollector.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableAvatarCollector.AvatarIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4595,39 +5169,7 @@ namespace WelnoLix.Payable {
                 this.columnTransactionTypeId.AllowDBNull = false;
                 this.columnCashAccounting.AllowDBNull = false;
                 this.columnKATA.AllowDBNull = false;
-                this.columnLTSSProducer.AllowDBNull = false;
-                this.columnDeposit.AllowDBNull = false;
                 this.columnIsGroupTaxMember.AllowDBNull = false;
-                this.columnNumber.AllowDBNull = false;
-                this.columnYearOpeningEntry.AllowDBNull = false;
-                this.columnAccountId.AllowDBNull = false;
-                this.columnCancellationState.AllowDBNull = false;
-                this.columnTypeId.AllowDBNull = false;
-                this.columnOrdinalNumber.AllowDBNull = false;
-                this.columnOriginalRate.AllowDBNull = false;
-                this.columnCurrentRate.AllowDBNull = false;
-                this.columnTaxRate.AllowDBNull = false;
-                this.columnContinuousFulfilment.AllowDBNull = false;
-                this.columnElectronic.AllowDBNull = false;
-                this.columnWithholdingType.AllowDBNull = false;
-                this.columnFinancePayableId.AllowDBNull = false;
-                this.columnSecondaryAccountId.AllowDBNull = false;
-                this.columnTaxTypeId.AllowDBNull = false;
-                this.columnName.AllowDBNull = false;
-                this.columnNote.AllowDBNull = false;
-                this.columnParallelAccountId.AllowDBNull = false;
-                this.columnAutoAccountEventId.AllowDBNull = false;
-                this.columnItemCompletionDate.AllowDBNull = false;
-                this.columnItemCurrencyRate.AllowDBNull = false;
-                this.columnItemTaxCurrencyRate.AllowDBNull = false;
-                this.columnFinanceLinkId.AllowDBNull = false;
-                this.columnCategoryId.AllowDBNull = false;
-                this.columnCollectorId.AllowDBNull = false;
-                this.columnPercent.AllowDBNull = false;
-                this.columnIsPercent.AllowDBNull = false;
-                this.columnLedgerRelated.AllowDBNull = false;
-                this.columnAvatarId.AllowDBNull = false;
-                this.columnVoucherTypeId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4764,7 +5306,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool LTSSProducer {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxVoucherInfo.LTSSProducerColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxVoucherInfo.LTSSProducerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LTSSProducer\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.LTSSProducerColumn] = value;
@@ -4774,7 +5321,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Deposit {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.DepositColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.DepositColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Deposit\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.DepositColumn] = value;
@@ -4794,7 +5346,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Number {
                 get {
-                    return ((string)(this[this.tableFinanceTaxVoucherInfo.NumberColumn]));
+                    try {
+                        return ((string)(this[this.tableFinanceTaxVoucherInfo.NumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Number\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.NumberColumn] = value;
@@ -4819,7 +5376,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool YearOpeningEntry {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxVoucherInfo.YearOpeningEntryColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxVoucherInfo.YearOpeningEntryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearOpeningEntry\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.YearOpeningEntryColumn] = value;
@@ -4829,7 +5391,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AccountId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.AccountIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.AccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.AccountIdColumn] = value;
@@ -4839,7 +5406,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CancellationState {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.CancellationStateColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.CancellationStateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CancellationState\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.CancellationStateColumn] = value;
@@ -4849,7 +5421,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TypeId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.TypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.TypeIdColumn] = value;
@@ -4859,7 +5436,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrdinalNumber {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.OrdinalNumberColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.OrdinalNumberColumn] = value;
@@ -4869,7 +5451,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal OriginalRate {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxVoucherInfo.OriginalRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxVoucherInfo.OriginalRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OriginalRate\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.OriginalRateColumn] = value;
@@ -4879,7 +5466,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal CurrentRate {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxVoucherInfo.CurrentRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxVoucherInfo.CurrentRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrentRate\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.CurrentRateColumn] = value;
@@ -4889,7 +5481,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal TaxRate {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxVoucherInfo.TaxRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxVoucherInfo.TaxRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxRate\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.TaxRateColumn] = value;
@@ -4899,7 +5496,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool ContinuousFulfilment {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxVoucherInfo.ContinuousFulfilmentColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxVoucherInfo.ContinuousFulfilmentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContinuousFulfilment\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.ContinuousFulfilmentColumn] = value;
@@ -4909,7 +5511,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Electronic {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxVoucherInfo.ElectronicColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxVoucherInfo.ElectronicColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Electronic\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.ElectronicColumn] = value;
@@ -4919,7 +5526,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int WithholdingType {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.WithholdingTypeColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.WithholdingTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WithholdingType\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.WithholdingTypeColumn] = value;
@@ -4944,7 +5556,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinancePayableId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.FinancePayableIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.FinancePayableIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinancePayableId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.FinancePayableIdColumn] = value;
@@ -4954,7 +5571,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SecondaryAccountId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.SecondaryAccountIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.SecondaryAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SecondaryAccountId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.SecondaryAccountIdColumn] = value;
@@ -4964,7 +5586,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TaxTypeId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.TaxTypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.TaxTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxTypeId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.TaxTypeIdColumn] = value;
@@ -4989,7 +5616,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
-                    return ((string)(this[this.tableFinanceTaxVoucherInfo.NameColumn]));
+                    try {
+                        return ((string)(this[this.tableFinanceTaxVoucherInfo.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.NameColumn] = value;
@@ -5014,7 +5646,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Note {
                 get {
-                    return ((string)(this[this.tableFinanceTaxVoucherInfo.NoteColumn]));
+                    try {
+                        return ((string)(this[this.tableFinanceTaxVoucherInfo.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Note\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.NoteColumn] = value;
@@ -5024,7 +5661,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ParallelAccountId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.ParallelAccountIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.ParallelAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ParallelAccountId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.ParallelAccountIdColumn] = value;
@@ -5034,7 +5676,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AutoAccountEventId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.AutoAccountEventIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.AutoAccountEventIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AutoAccountEventId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.AutoAccountEventIdColumn] = value;
@@ -5044,7 +5691,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ItemCompletionDate {
                 get {
-                    return ((global::System.DateTime)(this[this.tableFinanceTaxVoucherInfo.ItemCompletionDateColumn]));
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFinanceTaxVoucherInfo.ItemCompletionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemCompletionDate\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.ItemCompletionDateColumn] = value;
@@ -5054,7 +5706,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ItemCurrencyRate {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxVoucherInfo.ItemCurrencyRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxVoucherInfo.ItemCurrencyRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemCurrencyRate\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.ItemCurrencyRateColumn] = value;
@@ -5064,7 +5721,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ItemTaxCurrencyRate {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxVoucherInfo.ItemTaxCurrencyRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxVoucherInfo.ItemTaxCurrencyRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemTaxCurrencyRate\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.ItemTaxCurrencyRateColumn] = value;
@@ -5074,7 +5736,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinanceLinkId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.FinanceLinkIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.FinanceLinkIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceLinkId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.FinanceLinkIdColumn] = value;
@@ -5084,7 +5751,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CategoryId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.CategoryIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.CategoryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.CategoryIdColumn] = value;
@@ -5094,7 +5766,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CollectorId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.CollectorIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.CollectorIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CollectorId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.CollectorIdColumn] = value;
@@ -5104,7 +5781,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Percent {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxVoucherInfo.PercentColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxVoucherInfo.PercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Percent\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.PercentColumn] = value;
@@ -5114,7 +5796,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPercent {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxVoucherInfo.IsPercentColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxVoucherInfo.IsPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsPercent\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.IsPercentColumn] = value;
@@ -5124,7 +5811,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool LedgerRelated {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxVoucherInfo.LedgerRelatedColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxVoucherInfo.LedgerRelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerRelated\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.LedgerRelatedColumn] = value;
@@ -5134,7 +5826,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.AvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.AvatarIdColumn] = value;
@@ -5144,7 +5841,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int VoucherTypeId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.VoucherTypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.VoucherTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherTypeId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.VoucherTypeIdColumn] = value;
@@ -5207,6 +5909,36 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLTSSProducerNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.LTSSProducerColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLTSSProducerNull() {
+                this[this.tableFinanceTaxVoucherInfo.LTSSProducerColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepositNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.DepositColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepositNull() {
+                this[this.tableFinanceTaxVoucherInfo.DepositColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNumberNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.NumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNumberNull() {
+                this[this.tableFinanceTaxVoucherInfo.NumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBankIdNull() {
                 return this.IsNull(this.tableFinanceTaxVoucherInfo.BankIdColumn);
             }
@@ -5214,6 +5946,116 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBankIdNull() {
                 this[this.tableFinanceTaxVoucherInfo.BankIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearOpeningEntryNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.YearOpeningEntryColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearOpeningEntryNull() {
+                this[this.tableFinanceTaxVoucherInfo.YearOpeningEntryColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccountIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.AccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.AccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCancellationStateNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.CancellationStateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCancellationStateNull() {
+                this[this.tableFinanceTaxVoucherInfo.CancellationStateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.TypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableFinanceTaxVoucherInfo.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOriginalRateNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.OriginalRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOriginalRateNull() {
+                this[this.tableFinanceTaxVoucherInfo.OriginalRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrentRateNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.CurrentRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrentRateNull() {
+                this[this.tableFinanceTaxVoucherInfo.CurrentRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxRateNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.TaxRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxRateNull() {
+                this[this.tableFinanceTaxVoucherInfo.TaxRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContinuousFulfilmentNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.ContinuousFulfilmentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContinuousFulfilmentNull() {
+                this[this.tableFinanceTaxVoucherInfo.ContinuousFulfilmentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsElectronicNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.ElectronicColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetElectronicNull() {
+                this[this.tableFinanceTaxVoucherInfo.ElectronicColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWithholdingTypeNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.WithholdingTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWithholdingTypeNull() {
+                this[this.tableFinanceTaxVoucherInfo.WithholdingTypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5227,6 +6069,36 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinancePayableIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.FinancePayableIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinancePayableIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.FinancePayableIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSecondaryAccountIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.SecondaryAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSecondaryAccountIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.SecondaryAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxTypeIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.TaxTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxTypeIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.TaxTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxIdNull() {
                 return this.IsNull(this.tableFinanceTaxVoucherInfo.TaxIdColumn);
             }
@@ -5237,6 +6109,16 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableFinanceTaxVoucherInfo.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAmountNull() {
                 return this.IsNull(this.tableFinanceTaxVoucherInfo.AmountColumn);
             }
@@ -5244,6 +6126,146 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAmountNull() {
                 this[this.tableFinanceTaxVoucherInfo.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.NoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteNull() {
+                this[this.tableFinanceTaxVoucherInfo.NoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsParallelAccountIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.ParallelAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetParallelAccountIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.ParallelAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAutoAccountEventIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.AutoAccountEventIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAutoAccountEventIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.AutoAccountEventIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemCompletionDateNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.ItemCompletionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetItemCompletionDateNull() {
+                this[this.tableFinanceTaxVoucherInfo.ItemCompletionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemCurrencyRateNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.ItemCurrencyRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetItemCurrencyRateNull() {
+                this[this.tableFinanceTaxVoucherInfo.ItemCurrencyRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemTaxCurrencyRateNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.ItemTaxCurrencyRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetItemTaxCurrencyRateNull() {
+                this[this.tableFinanceTaxVoucherInfo.ItemTaxCurrencyRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceLinkIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.FinanceLinkIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceLinkIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.FinanceLinkIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCategoryIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.CategoryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCategoryIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.CategoryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCollectorIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.CollectorIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCollectorIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.CollectorIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPercentNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.PercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPercentNull() {
+                this[this.tableFinanceTaxVoucherInfo.PercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsPercentNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.IsPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsPercentNull() {
+                this[this.tableFinanceTaxVoucherInfo.IsPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerRelatedNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.LedgerRelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerRelatedNull() {
+                this[this.tableFinanceTaxVoucherInfo.LedgerRelatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherTypeIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.VoucherTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherTypeIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.VoucherTypeIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5605,17 +6627,6 @@ namespace WelnoLix.Payable {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnFinancePayableId.AllowDBNull = false;
-                this.columnAccountId.AllowDBNull = false;
-                this.columnSecondaryAccountId.AllowDBNull = false;
-                this.columnTaxTypeId.AllowDBNull = false;
-                this.columnName.AllowDBNull = false;
-                this.columnNote.AllowDBNull = false;
-                this.columnParallelAccountId.AllowDBNull = false;
-                this.columnAutoAccountEventId.AllowDBNull = false;
-                this.columnItemCompletionDate.AllowDBNull = false;
-                this.columnItemCurrencyRate.AllowDBNull = false;
-                this.columnItemTaxCurrencyRate.AllowDBNull = false;
-                this.columnFinanceLinkId.AllowDBNull = false;
                 this.columnDueDate.AllowDBNull = false;
             }
             
@@ -5713,7 +6724,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AccountId {
                 get {
-                    return ((int)(this[this.tableFinancePayableSchedule.AccountIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableSchedule.AccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountId\' in table \'FinancePayableSchedule\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableSchedule.AccountIdColumn] = value;
@@ -5723,7 +6739,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SecondaryAccountId {
                 get {
-                    return ((int)(this[this.tableFinancePayableSchedule.SecondaryAccountIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableSchedule.SecondaryAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SecondaryAccountId\' in table \'FinancePayableSchedule\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableSchedule.SecondaryAccountIdColumn] = value;
@@ -5733,7 +6754,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TaxTypeId {
                 get {
-                    return ((int)(this[this.tableFinancePayableSchedule.TaxTypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableSchedule.TaxTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxTypeId\' in table \'FinancePayableSchedule\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableSchedule.TaxTypeIdColumn] = value;
@@ -5758,7 +6784,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
-                    return ((string)(this[this.tableFinancePayableSchedule.NameColumn]));
+                    try {
+                        return ((string)(this[this.tableFinancePayableSchedule.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'FinancePayableSchedule\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableSchedule.NameColumn] = value;
@@ -5768,7 +6799,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Note {
                 get {
-                    return ((string)(this[this.tableFinancePayableSchedule.NoteColumn]));
+                    try {
+                        return ((string)(this[this.tableFinancePayableSchedule.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Note\' in table \'FinancePayableSchedule\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableSchedule.NoteColumn] = value;
@@ -5778,7 +6814,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ParallelAccountId {
                 get {
-                    return ((int)(this[this.tableFinancePayableSchedule.ParallelAccountIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableSchedule.ParallelAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ParallelAccountId\' in table \'FinancePayableSchedule\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableSchedule.ParallelAccountIdColumn] = value;
@@ -5788,7 +6829,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AutoAccountEventId {
                 get {
-                    return ((int)(this[this.tableFinancePayableSchedule.AutoAccountEventIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableSchedule.AutoAccountEventIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AutoAccountEventId\' in table \'FinancePayableSchedule\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableSchedule.AutoAccountEventIdColumn] = value;
@@ -5798,7 +6844,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ItemCompletionDate {
                 get {
-                    return ((global::System.DateTime)(this[this.tableFinancePayableSchedule.ItemCompletionDateColumn]));
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFinancePayableSchedule.ItemCompletionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemCompletionDate\' in table \'FinancePayableSchedule\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableSchedule.ItemCompletionDateColumn] = value;
@@ -5808,7 +6859,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ItemCurrencyRate {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableSchedule.ItemCurrencyRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableSchedule.ItemCurrencyRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemCurrencyRate\' in table \'FinancePayableSchedule\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableSchedule.ItemCurrencyRateColumn] = value;
@@ -5818,7 +6874,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ItemTaxCurrencyRate {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableSchedule.ItemTaxCurrencyRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableSchedule.ItemTaxCurrencyRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemTaxCurrencyRate\' in table \'FinancePayableSchedule\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableSchedule.ItemTaxCurrencyRateColumn] = value;
@@ -5828,7 +6889,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinanceLinkId {
                 get {
-                    return ((int)(this[this.tableFinancePayableSchedule.FinanceLinkIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableSchedule.FinanceLinkIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceLinkId\' in table \'FinancePayableSchedule\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableSchedule.FinanceLinkIdColumn] = value;
@@ -5881,6 +6947,36 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccountIdNull() {
+                return this.IsNull(this.tableFinancePayableSchedule.AccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountIdNull() {
+                this[this.tableFinancePayableSchedule.AccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSecondaryAccountIdNull() {
+                return this.IsNull(this.tableFinancePayableSchedule.SecondaryAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSecondaryAccountIdNull() {
+                this[this.tableFinancePayableSchedule.SecondaryAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxTypeIdNull() {
+                return this.IsNull(this.tableFinancePayableSchedule.TaxTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxTypeIdNull() {
+                this[this.tableFinancePayableSchedule.TaxTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxIdNull() {
                 return this.IsNull(this.tableFinancePayableSchedule.TaxIdColumn);
             }
@@ -5888,6 +6984,86 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxIdNull() {
                 this[this.tableFinancePayableSchedule.TaxIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableFinancePayableSchedule.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableFinancePayableSchedule.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteNull() {
+                return this.IsNull(this.tableFinancePayableSchedule.NoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteNull() {
+                this[this.tableFinancePayableSchedule.NoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsParallelAccountIdNull() {
+                return this.IsNull(this.tableFinancePayableSchedule.ParallelAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetParallelAccountIdNull() {
+                this[this.tableFinancePayableSchedule.ParallelAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAutoAccountEventIdNull() {
+                return this.IsNull(this.tableFinancePayableSchedule.AutoAccountEventIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAutoAccountEventIdNull() {
+                this[this.tableFinancePayableSchedule.AutoAccountEventIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemCompletionDateNull() {
+                return this.IsNull(this.tableFinancePayableSchedule.ItemCompletionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetItemCompletionDateNull() {
+                this[this.tableFinancePayableSchedule.ItemCompletionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemCurrencyRateNull() {
+                return this.IsNull(this.tableFinancePayableSchedule.ItemCurrencyRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetItemCurrencyRateNull() {
+                this[this.tableFinancePayableSchedule.ItemCurrencyRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemTaxCurrencyRateNull() {
+                return this.IsNull(this.tableFinancePayableSchedule.ItemTaxCurrencyRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetItemTaxCurrencyRateNull() {
+                this[this.tableFinancePayableSchedule.ItemTaxCurrencyRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceLinkIdNull() {
+                return this.IsNull(this.tableFinancePayableSchedule.FinanceLinkIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceLinkIdNull() {
+                this[this.tableFinancePayableSchedule.FinanceLinkIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6229,19 +7405,7 @@ namespace WelnoLix.Payable {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnToFinancePayableId.AllowDBNull = false;
-                this.columnCBID.AllowDBNull = false;
-                this.columnCBTypeId.AllowDBNull = false;
-                this.columnCashBookOriginated.AllowDBNull = false;
-                this.columnLastSyncDate.AllowDBNull = false;
-                this.columnSrcAvatarId.AllowDBNull = false;
-                this.columnCollectorId.AllowDBNull = false;
-                this.columnCategoryId.AllowDBNull = false;
-                this.columnAmount.AllowDBNull = false;
-                this.columnIsPercent.AllowDBNull = false;
-                this.columnPercent.AllowDBNull = false;
-                this.columnLedgerRelated.AllowDBNull = false;
                 this.columnFromFinancePayableId.AllowDBNull = false;
-                this.columnFinancePayableId.AllowDBNull = false;
                 this.columnMode.AllowDBNull = false;
             }
             
@@ -6324,7 +7488,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CBID {
                 get {
-                    return ((int)(this[this.tableFinancePayableLink.CBIDColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableLink.CBIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CBID\' in table \'FinancePayableLink\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableLink.CBIDColumn] = value;
@@ -6334,7 +7503,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CBTypeId {
                 get {
-                    return ((int)(this[this.tableFinancePayableLink.CBTypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableLink.CBTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CBTypeId\' in table \'FinancePayableLink\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableLink.CBTypeIdColumn] = value;
@@ -6344,7 +7518,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool CashBookOriginated {
                 get {
-                    return ((bool)(this[this.tableFinancePayableLink.CashBookOriginatedColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinancePayableLink.CashBookOriginatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CashBookOriginated\' in table \'FinancePayableLink\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableLink.CashBookOriginatedColumn] = value;
@@ -6354,7 +7533,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime LastSyncDate {
                 get {
-                    return ((global::System.DateTime)(this[this.tableFinancePayableLink.LastSyncDateColumn]));
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFinancePayableLink.LastSyncDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LastSyncDate\' in table \'FinancePayableLink\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableLink.LastSyncDateColumn] = value;
@@ -6364,7 +7548,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SrcAvatarId {
                 get {
-                    return ((int)(this[this.tableFinancePayableLink.SrcAvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableLink.SrcAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcAvatarId\' in table \'FinancePayableLink\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableLink.SrcAvatarIdColumn] = value;
@@ -6374,7 +7563,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CollectorId {
                 get {
-                    return ((int)(this[this.tableFinancePayableLink.CollectorIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableLink.CollectorIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CollectorId\' in table \'FinancePayableLink\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableLink.CollectorIdColumn] = value;
@@ -6384,7 +7578,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CategoryId {
                 get {
-                    return ((int)(this[this.tableFinancePayableLink.CategoryIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableLink.CategoryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryId\' in table \'FinancePayableLink\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableLink.CategoryIdColumn] = value;
@@ -6394,7 +7593,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Amount {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableLink.AmountColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableLink.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'FinancePayableLink\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableLink.AmountColumn] = value;
@@ -6404,7 +7608,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPercent {
                 get {
-                    return ((bool)(this[this.tableFinancePayableLink.IsPercentColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinancePayableLink.IsPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsPercent\' in table \'FinancePayableLink\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableLink.IsPercentColumn] = value;
@@ -6414,7 +7623,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Percent {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableLink.PercentColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableLink.PercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Percent\' in table \'FinancePayableLink\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableLink.PercentColumn] = value;
@@ -6424,7 +7638,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool LedgerRelated {
                 get {
-                    return ((bool)(this[this.tableFinancePayableLink.LedgerRelatedColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinancePayableLink.LedgerRelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerRelated\' in table \'FinancePayableLink\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableLink.LedgerRelatedColumn] = value;
@@ -6444,7 +7663,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinancePayableId {
                 get {
-                    return ((int)(this[this.tableFinancePayableLink.FinancePayableIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableLink.FinancePayableIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinancePayableId\' in table \'FinancePayableLink\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableLink.FinancePayableIdColumn] = value;
@@ -6484,6 +7708,126 @@ namespace WelnoLix.Payable {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["fFinancePayableLinkFromFinancePayable"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCBIDNull() {
+                return this.IsNull(this.tableFinancePayableLink.CBIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCBIDNull() {
+                this[this.tableFinancePayableLink.CBIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCBTypeIdNull() {
+                return this.IsNull(this.tableFinancePayableLink.CBTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCBTypeIdNull() {
+                this[this.tableFinancePayableLink.CBTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCashBookOriginatedNull() {
+                return this.IsNull(this.tableFinancePayableLink.CashBookOriginatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCashBookOriginatedNull() {
+                this[this.tableFinancePayableLink.CashBookOriginatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLastSyncDateNull() {
+                return this.IsNull(this.tableFinancePayableLink.LastSyncDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLastSyncDateNull() {
+                this[this.tableFinancePayableLink.LastSyncDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcAvatarIdNull() {
+                return this.IsNull(this.tableFinancePayableLink.SrcAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcAvatarIdNull() {
+                this[this.tableFinancePayableLink.SrcAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCollectorIdNull() {
+                return this.IsNull(this.tableFinancePayableLink.CollectorIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCollectorIdNull() {
+                this[this.tableFinancePayableLink.CollectorIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCategoryIdNull() {
+                return this.IsNull(this.tableFinancePayableLink.CategoryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCategoryIdNull() {
+                this[this.tableFinancePayableLink.CategoryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableFinancePayableLink.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableFinancePayableLink.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsPercentNull() {
+                return this.IsNull(this.tableFinancePayableLink.IsPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsPercentNull() {
+                this[this.tableFinancePayableLink.IsPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPercentNull() {
+                return this.IsNull(this.tableFinancePayableLink.PercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPercentNull() {
+                this[this.tableFinancePayableLink.PercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerRelatedNull() {
+                return this.IsNull(this.tableFinancePayableLink.LedgerRelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerRelatedNull() {
+                this[this.tableFinancePayableLink.LedgerRelatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinancePayableIdNull() {
+                return this.IsNull(this.tableFinancePayableLink.FinancePayableIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinancePayableIdNull() {
+                this[this.tableFinancePayableLink.FinancePayableIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7322,17 +8666,10 @@ namespace WelnoLix.Payable {
                 this.columnVoucherTax.AllowDBNull = false;
                 this.columnReturnAmount.AllowDBNull = false;
                 this.columnReturnTax.AllowDBNull = false;
-                this.columnAmount.AllowDBNull = false;
-                this.columnTypeId.AllowDBNull = false;
-                this.columnCashAccounting.AllowDBNull = false;
-                this.columnTransactionTypeId.AllowDBNull = false;
                 this.columnId.AutoIncrement = true;
                 this.columnId.AutoIncrementSeed = -1;
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
-                this.columnFinanceItemTaxOut.AllowDBNull = false;
-                this.columnFinanceItemTaxIn.AllowDBNull = false;
-                this.columnAvatarId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7574,7 +8911,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Amount {
                 get {
-                    return ((decimal)(this[this.tableFinanceTax.AmountColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTax.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'FinanceTax\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTax.AmountColumn] = value;
@@ -7584,7 +8926,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TypeId {
                 get {
-                    return ((int)(this[this.tableFinanceTax.TypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTax.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'FinanceTax\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTax.TypeIdColumn] = value;
@@ -7609,7 +8956,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool CashAccounting {
                 get {
-                    return ((bool)(this[this.tableFinanceTax.CashAccountingColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTax.CashAccountingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CashAccounting\' in table \'FinanceTax\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTax.CashAccountingColumn] = value;
@@ -7619,7 +8971,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TransactionTypeId {
                 get {
-                    return ((int)(this[this.tableFinanceTax.TransactionTypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTax.TransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransactionTypeId\' in table \'FinanceTax\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTax.TransactionTypeIdColumn] = value;
@@ -7669,7 +9026,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal FinanceItemTaxOut {
                 get {
-                    return ((decimal)(this[this.tableFinanceTax.FinanceItemTaxOutColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTax.FinanceItemTaxOutColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceItemTaxOut\' in table \'FinanceTax\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTax.FinanceItemTaxOutColumn] = value;
@@ -7679,7 +9041,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal FinanceItemTaxIn {
                 get {
-                    return ((decimal)(this[this.tableFinanceTax.FinanceItemTaxInColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTax.FinanceItemTaxInColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceItemTaxIn\' in table \'FinanceTax\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTax.FinanceItemTaxInColumn] = value;
@@ -7689,7 +9056,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
-                    return ((int)(this[this.tableFinanceTax.AvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTax.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'FinanceTax\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTax.AvatarIdColumn] = value;
@@ -7752,6 +9124,26 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableFinanceTax.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableFinanceTax.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableFinanceTax.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableFinanceTax.TypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNetAmountNull() {
                 return this.IsNull(this.tableFinanceTax.NetAmountColumn);
             }
@@ -7759,6 +9151,26 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNetAmountNull() {
                 this[this.tableFinanceTax.NetAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCashAccountingNull() {
+                return this.IsNull(this.tableFinanceTax.CashAccountingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCashAccountingNull() {
+                this[this.tableFinanceTax.CashAccountingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransactionTypeIdNull() {
+                return this.IsNull(this.tableFinanceTax.TransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransactionTypeIdNull() {
+                this[this.tableFinanceTax.TransactionTypeIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7779,6 +9191,36 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVATRegNoNull() {
                 this[this.tableFinanceTax.VATRegNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceItemTaxOutNull() {
+                return this.IsNull(this.tableFinanceTax.FinanceItemTaxOutColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceItemTaxOutNull() {
+                this[this.tableFinanceTax.FinanceItemTaxOutColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceItemTaxInNull() {
+                return this.IsNull(this.tableFinanceTax.FinanceItemTaxInColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceItemTaxInNull() {
+                this[this.tableFinanceTax.FinanceItemTaxInColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableFinanceTax.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableFinanceTax.AvatarIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8642,11 +10084,9 @@ namespace WelnoLix.Payable {
                 this.columnElectronic.AllowDBNull = false;
                 this.columnCashAccounting.AllowDBNull = false;
                 this.columnContinuousFulfilment.AllowDBNull = false;
-                this.columnTransactionTypeId.AllowDBNull = false;
                 this.columnTaxRate.AllowDBNull = false;
                 this.columnCurrentRate.AllowDBNull = false;
                 this.columnVoucherNum.AllowDBNull = false;
-                this.columnYearOpeningEntry.AllowDBNull = false;
                 this.columnDeposit.AllowDBNull = false;
                 this.columnKATA.AllowDBNull = false;
                 this.columnLTSSProducer.AllowDBNull = false;
@@ -8901,7 +10341,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TransactionTypeId {
                 get {
-                    return ((int)(this[this.tableFinancePayable.TransactionTypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayable.TransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransactionTypeId\' in table \'FinancePayable\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayable.TransactionTypeIdColumn] = value;
@@ -9001,7 +10446,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool YearOpeningEntry {
                 get {
-                    return ((bool)(this[this.tableFinancePayable.YearOpeningEntryColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinancePayable.YearOpeningEntryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearOpeningEntry\' in table \'FinancePayable\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayable.YearOpeningEntryColumn] = value;
@@ -9549,6 +10999,16 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransactionTypeIdNull() {
+                return this.IsNull(this.tableFinancePayable.TransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransactionTypeIdNull() {
+                this[this.tableFinancePayable.TransactionTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPaymentModeNull() {
                 return this.IsNull(this.tableFinancePayable.PaymentModeColumn);
             }
@@ -9576,6 +11036,16 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetScontoRateNull() {
                 this[this.tableFinancePayable.ScontoRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearOpeningEntryNull() {
+                return this.IsNull(this.tableFinancePayable.YearOpeningEntryColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearOpeningEntryNull() {
+                this[this.tableFinancePayable.YearOpeningEntryColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10152,14 +11622,9 @@ namespace WelnoLix.Payable {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnVoucherNum.AllowDBNull = false;
-                this.columnName.AllowDBNull = false;
                 this.columnQuantity.AllowDBNull = false;
-                this.columnAmount.AllowDBNull = false;
                 this.columnFinancePayableItemId.AllowDBNull = false;
                 this.columnPurchaseCompletionItemId.AllowDBNull = false;
-                this.columnFinancePayableId.AllowDBNull = false;
-                this.columnAvatarId.AllowDBNull = false;
-                this.columnCurrencyId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10241,7 +11706,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
-                    return ((string)(this[this.tableFinancePayableItemPurchaseCompletionItem.NameColumn]));
+                    try {
+                        return ((string)(this[this.tableFinancePayableItemPurchaseCompletionItem.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'FinancePayableItemPurchaseCompletionItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItemPurchaseCompletionItem.NameColumn] = value;
@@ -10276,7 +11746,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Amount {
                 get {
-                    return ((decimal)(this[this.tableFinancePayableItemPurchaseCompletionItem.AmountColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinancePayableItemPurchaseCompletionItem.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'FinancePayableItemPurchaseCompletionItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItemPurchaseCompletionItem.AmountColumn] = value;
@@ -10306,7 +11781,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinancePayableId {
                 get {
-                    return ((int)(this[this.tableFinancePayableItemPurchaseCompletionItem.FinancePayableIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableItemPurchaseCompletionItem.FinancePayableIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinancePayableId\' in table \'FinancePayableItemPurchaseCompletionItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItemPurchaseCompletionItem.FinancePayableIdColumn] = value;
@@ -10316,7 +11796,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
-                    return ((int)(this[this.tableFinancePayableItemPurchaseCompletionItem.AvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableItemPurchaseCompletionItem.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'FinancePayableItemPurchaseCompletionItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItemPurchaseCompletionItem.AvatarIdColumn] = value;
@@ -10326,7 +11811,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CurrencyId {
                 get {
-                    return ((string)(this[this.tableFinancePayableItemPurchaseCompletionItem.CurrencyIdColumn]));
+                    try {
+                        return ((string)(this[this.tableFinancePayableItemPurchaseCompletionItem.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'FinancePayableItemPurchaseCompletionItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableItemPurchaseCompletionItem.CurrencyIdColumn] = value;
@@ -10359,6 +11849,16 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableFinancePayableItemPurchaseCompletionItem.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableFinancePayableItemPurchaseCompletionItem.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUnitPriceNull() {
                 return this.IsNull(this.tableFinancePayableItemPurchaseCompletionItem.UnitPriceColumn);
             }
@@ -10366,6 +11866,46 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUnitPriceNull() {
                 this[this.tableFinancePayableItemPurchaseCompletionItem.UnitPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableFinancePayableItemPurchaseCompletionItem.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableFinancePayableItemPurchaseCompletionItem.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinancePayableIdNull() {
+                return this.IsNull(this.tableFinancePayableItemPurchaseCompletionItem.FinancePayableIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinancePayableIdNull() {
+                this[this.tableFinancePayableItemPurchaseCompletionItem.FinancePayableIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableFinancePayableItemPurchaseCompletionItem.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableFinancePayableItemPurchaseCompletionItem.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableFinancePayableItemPurchaseCompletionItem.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableFinancePayableItemPurchaseCompletionItem.CurrencyIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11648,21 +13188,6 @@ namespace WelnoLix.Payable {
                 this.columnAmountRate.AllowDBNull = false;
                 this.columnTaxRate.AllowDBNull = false;
                 this.columnAmount.AllowDBNull = false;
-                this.columnAccountId.AllowDBNull = false;
-                this.columnSrcAvatarId.AllowDBNull = false;
-                this.columnTaxTypeId.AllowDBNull = false;
-                this.columnTaxId.AllowDBNull = false;
-                this.columnCalculated.AllowDBNull = false;
-                this.columnVoucherNum.AllowDBNull = false;
-                this.columnVoucherAmount.AllowDBNull = false;
-                this.columnVoucherTax.AllowDBNull = false;
-                this.columnReturnAmount.AllowDBNull = false;
-                this.columnReturnTax.AllowDBNull = false;
-                this.columnDeferred.AllowDBNull = false;
-                this.columnSecondaryAccountId.AllowDBNull = false;
-                this.columnCashAccounting.AllowDBNull = false;
-                this.columnTransactionTypeId.AllowDBNull = false;
-                this.columnFinancePayableId.AllowDBNull = false;
                 this.columnTax.AllowDBNull = false;
             }
             
@@ -11785,7 +13310,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AccountId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxRest.AccountIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.AccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountId\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.AccountIdColumn] = value;
@@ -11810,7 +13340,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SrcAvatarId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxRest.SrcAvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.SrcAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcAvatarId\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.SrcAvatarIdColumn] = value;
@@ -11820,7 +13355,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TaxTypeId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxRest.TaxTypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.TaxTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxTypeId\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.TaxTypeIdColumn] = value;
@@ -11830,7 +13370,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TaxId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxRest.TaxIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.TaxIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxId\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.TaxIdColumn] = value;
@@ -11840,7 +13385,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Calculated {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxRest.CalculatedColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxRest.CalculatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Calculated\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.CalculatedColumn] = value;
@@ -11850,7 +13400,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string VoucherNum {
                 get {
-                    return ((string)(this[this.tableFinanceTaxRest.VoucherNumColumn]));
+                    try {
+                        return ((string)(this[this.tableFinanceTaxRest.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.VoucherNumColumn] = value;
@@ -11860,7 +13415,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal VoucherAmount {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxRest.VoucherAmountColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxRest.VoucherAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherAmount\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.VoucherAmountColumn] = value;
@@ -11870,7 +13430,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal VoucherTax {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxRest.VoucherTaxColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxRest.VoucherTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherTax\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.VoucherTaxColumn] = value;
@@ -11880,7 +13445,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ReturnAmount {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxRest.ReturnAmountColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxRest.ReturnAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReturnAmount\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.ReturnAmountColumn] = value;
@@ -11890,7 +13460,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ReturnTax {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxRest.ReturnTaxColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxRest.ReturnTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReturnTax\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.ReturnTaxColumn] = value;
@@ -11900,7 +13475,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Deferred {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxRest.DeferredColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxRest.DeferredColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Deferred\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.DeferredColumn] = value;
@@ -11910,7 +13490,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SecondaryAccountId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxRest.SecondaryAccountIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.SecondaryAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SecondaryAccountId\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.SecondaryAccountIdColumn] = value;
@@ -11950,7 +13535,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool CashAccounting {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxRest.CashAccountingColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxRest.CashAccountingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CashAccounting\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.CashAccountingColumn] = value;
@@ -11960,7 +13550,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TransactionTypeId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxRest.TransactionTypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.TransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransactionTypeId\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.TransactionTypeIdColumn] = value;
@@ -11970,7 +13565,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinancePayableId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxRest.FinancePayableIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.FinancePayableIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinancePayableId\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.FinancePayableIdColumn] = value;
@@ -12013,6 +13613,16 @@ namespace WelnoLix.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccountIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.AccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountIdNull() {
+                this[this.tableFinanceTaxRest.AccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParallelAccountIdNull() {
                 return this.IsNull(this.tableFinanceTaxRest.ParallelAccountIdColumn);
             }
@@ -12020,6 +13630,116 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParallelAccountIdNull() {
                 this[this.tableFinanceTaxRest.ParallelAccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcAvatarIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.SrcAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcAvatarIdNull() {
+                this[this.tableFinanceTaxRest.SrcAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxTypeIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.TaxTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxTypeIdNull() {
+                this[this.tableFinanceTaxRest.TaxTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.TaxIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxIdNull() {
+                this[this.tableFinanceTaxRest.TaxIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCalculatedNull() {
+                return this.IsNull(this.tableFinanceTaxRest.CalculatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCalculatedNull() {
+                this[this.tableFinanceTaxRest.CalculatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableFinanceTaxRest.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableFinanceTaxRest.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherAmountNull() {
+                return this.IsNull(this.tableFinanceTaxRest.VoucherAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherAmountNull() {
+                this[this.tableFinanceTaxRest.VoucherAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherTaxNull() {
+                return this.IsNull(this.tableFinanceTaxRest.VoucherTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherTaxNull() {
+                this[this.tableFinanceTaxRest.VoucherTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReturnAmountNull() {
+                return this.IsNull(this.tableFinanceTaxRest.ReturnAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReturnAmountNull() {
+                this[this.tableFinanceTaxRest.ReturnAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReturnTaxNull() {
+                return this.IsNull(this.tableFinanceTaxRest.ReturnTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReturnTaxNull() {
+                this[this.tableFinanceTaxRest.ReturnTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeferredNull() {
+                return this.IsNull(this.tableFinanceTaxRest.DeferredColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeferredNull() {
+                this[this.tableFinanceTaxRest.DeferredColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSecondaryAccountIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.SecondaryAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSecondaryAccountIdNull() {
+                this[this.tableFinanceTaxRest.SecondaryAccountIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12040,6 +13760,36 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCollectorIdNull() {
                 this[this.tableFinanceTaxRest.CollectorIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCashAccountingNull() {
+                return this.IsNull(this.tableFinanceTaxRest.CashAccountingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCashAccountingNull() {
+                this[this.tableFinanceTaxRest.CashAccountingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransactionTypeIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.TransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransactionTypeIdNull() {
+                this[this.tableFinanceTaxRest.TransactionTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinancePayableIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.FinancePayableIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinancePayableIdNull() {
+                this[this.tableFinanceTaxRest.FinancePayableIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13389,14 +15139,6 @@ namespace WelnoLix.Payable {
                 base.Columns.Add(this.columnId);
                 this.columnName.AllowDBNull = false;
                 this.columnFinancePayableId.AllowDBNull = false;
-                this.columnVoucherNum.AllowDBNull = false;
-                this.columnSrcAvatarId.AllowDBNull = false;
-                this.columnTransactionTypeId.AllowDBNull = false;
-                this.columnCashAccounting.AllowDBNull = false;
-                this.columnKATA.AllowDBNull = false;
-                this.columnLTSSProducer.AllowDBNull = false;
-                this.columnDeposit.AllowDBNull = false;
-                this.columnIsGroupTaxMember.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13488,7 +15230,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string VoucherNum {
                 get {
-                    return ((string)(this[this.tableFinancePayableTemplateName.VoucherNumColumn]));
+                    try {
+                        return ((string)(this[this.tableFinancePayableTemplateName.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'FinancePayableTemplateName\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableTemplateName.VoucherNumColumn] = value;
@@ -13498,7 +15245,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SrcAvatarId {
                 get {
-                    return ((int)(this[this.tableFinancePayableTemplateName.SrcAvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableTemplateName.SrcAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcAvatarId\' in table \'FinancePayableTemplateName\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableTemplateName.SrcAvatarIdColumn] = value;
@@ -13508,7 +15260,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TransactionTypeId {
                 get {
-                    return ((int)(this[this.tableFinancePayableTemplateName.TransactionTypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableTemplateName.TransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransactionTypeId\' in table \'FinancePayableTemplateName\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableTemplateName.TransactionTypeIdColumn] = value;
@@ -13518,7 +15275,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool CashAccounting {
                 get {
-                    return ((bool)(this[this.tableFinancePayableTemplateName.CashAccountingColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinancePayableTemplateName.CashAccountingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CashAccounting\' in table \'FinancePayableTemplateName\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableTemplateName.CashAccountingColumn] = value;
@@ -13528,7 +15290,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool KATA {
                 get {
-                    return ((bool)(this[this.tableFinancePayableTemplateName.KATAColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinancePayableTemplateName.KATAColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'KATA\' in table \'FinancePayableTemplateName\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableTemplateName.KATAColumn] = value;
@@ -13538,7 +15305,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool LTSSProducer {
                 get {
-                    return ((bool)(this[this.tableFinancePayableTemplateName.LTSSProducerColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinancePayableTemplateName.LTSSProducerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LTSSProducer\' in table \'FinancePayableTemplateName\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableTemplateName.LTSSProducerColumn] = value;
@@ -13548,7 +15320,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Deposit {
                 get {
-                    return ((bool)(this[this.tableFinancePayableTemplateName.DepositColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinancePayableTemplateName.DepositColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Deposit\' in table \'FinancePayableTemplateName\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableTemplateName.DepositColumn] = value;
@@ -13558,7 +15335,12 @@ namespace WelnoLix.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsGroupTaxMember {
                 get {
-                    return ((bool)(this[this.tableFinancePayableTemplateName.IsGroupTaxMemberColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinancePayableTemplateName.IsGroupTaxMemberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsGroupTaxMember\' in table \'FinancePayableTemplateName\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableTemplateName.IsGroupTaxMemberColumn] = value;
@@ -13588,6 +15370,86 @@ namespace WelnoLix.Payable {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["fFinancePayableTemplateNameFinancePayable"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableFinancePayableTemplateName.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableFinancePayableTemplateName.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcAvatarIdNull() {
+                return this.IsNull(this.tableFinancePayableTemplateName.SrcAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcAvatarIdNull() {
+                this[this.tableFinancePayableTemplateName.SrcAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransactionTypeIdNull() {
+                return this.IsNull(this.tableFinancePayableTemplateName.TransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransactionTypeIdNull() {
+                this[this.tableFinancePayableTemplateName.TransactionTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCashAccountingNull() {
+                return this.IsNull(this.tableFinancePayableTemplateName.CashAccountingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCashAccountingNull() {
+                this[this.tableFinancePayableTemplateName.CashAccountingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsKATANull() {
+                return this.IsNull(this.tableFinancePayableTemplateName.KATAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetKATANull() {
+                this[this.tableFinancePayableTemplateName.KATAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLTSSProducerNull() {
+                return this.IsNull(this.tableFinancePayableTemplateName.LTSSProducerColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLTSSProducerNull() {
+                this[this.tableFinancePayableTemplateName.LTSSProducerColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepositNull() {
+                return this.IsNull(this.tableFinancePayableTemplateName.DepositColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepositNull() {
+                this[this.tableFinancePayableTemplateName.DepositColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsGroupTaxMemberNull() {
+                return this.IsNull(this.tableFinancePayableTemplateName.IsGroupTaxMemberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsGroupTaxMemberNull() {
+                this[this.tableFinancePayableTemplateName.IsGroupTaxMemberColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
