@@ -139,6 +139,14 @@ namespace WelnoLix {
             base.Tables.Add(this.tableCategory);
             this.tableTaxType = new TaxTypeDataTable();
             base.Tables.Add(this.tableTaxType);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceItemTemplateFinanceItemTemplateCollector", new global::System.Data.DataColumn[] {
+                        this.tableFinanceItemTemplate.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceItemTemplateCollector.FinanceItemTemplateIdColumn});
+            this.tableFinanceItemTemplateCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfFinanceItemTemplateFinanceItemTemplateCollector = new global::System.Data.DataRelation("fFinanceItemTemplateFinanceItemTemplateCollector", new global::System.Data.DataColumn[] {
                         this.tableFinanceItemTemplate.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableFinanceItemTemplateCollector.FinanceItemTemplateIdColumn}, false);
@@ -335,6 +343,7 @@ namespace WelnoLix {
                 base.Columns.Add(this.columnPercent);
                 this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLedgerRelated);
+                this.columnLedgerRelated.DefaultValue = ((bool)(false));
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryId);
                 this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -349,7 +358,6 @@ namespace WelnoLix {
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
                 this.columnCollectorId.AllowDBNull = false;
-                this.columnLedgerRelated.AllowDBNull = false;
                 this.columnFinanceItemTemplateId.AllowDBNull = false;
             }
             
@@ -457,7 +465,12 @@ namespace WelnoLix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool LedgerRelated {
                 get {
-                    return ((bool)(this[this.tableFinanceItemTemplateCollector.LedgerRelatedColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceItemTemplateCollector.LedgerRelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerRelated\' in table \'FinanceItemTemplateCollector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceItemTemplateCollector.LedgerRelatedColumn] = value;
@@ -522,6 +535,16 @@ namespace WelnoLix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPercentNull() {
                 this[this.tableFinanceItemTemplateCollector.PercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerRelatedNull() {
+                return this.IsNull(this.tableFinanceItemTemplateCollector.LedgerRelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerRelatedNull() {
+                this[this.tableFinanceItemTemplateCollector.LedgerRelatedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -886,9 +909,6 @@ namespace WelnoLix {
                 this.columnSide.AllowDBNull = false;
                 this.columnName.AllowDBNull = false;
                 this.columnTaxYearId.AllowDBNull = false;
-                this.columnCollectorId.AllowDBNull = false;
-                this.columnNote.AllowDBNull = false;
-                this.columnDetail.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1030,7 +1050,12 @@ namespace WelnoLix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CollectorId {
                 get {
-                    return ((int)(this[this.tableFinanceItemTemplate.CollectorIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceItemTemplate.CollectorIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CollectorId\' in table \'FinanceItemTemplate\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceItemTemplate.CollectorIdColumn] = value;
@@ -1070,7 +1095,12 @@ namespace WelnoLix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Note {
                 get {
-                    return ((string)(this[this.tableFinanceItemTemplate.NoteColumn]));
+                    try {
+                        return ((string)(this[this.tableFinanceItemTemplate.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Note\' in table \'FinanceItemTemplate\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceItemTemplate.NoteColumn] = value;
@@ -1095,7 +1125,12 @@ namespace WelnoLix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Detail {
                 get {
-                    return ((string)(this[this.tableFinanceItemTemplate.DetailColumn]));
+                    try {
+                        return ((string)(this[this.tableFinanceItemTemplate.DetailColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Detail\' in table \'FinanceItemTemplate\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceItemTemplate.DetailColumn] = value;
@@ -1183,6 +1218,16 @@ namespace WelnoLix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCollectorIdNull() {
+                return this.IsNull(this.tableFinanceItemTemplate.CollectorIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCollectorIdNull() {
+                this[this.tableFinanceItemTemplate.CollectorIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAmountNull() {
                 return this.IsNull(this.tableFinanceItemTemplate.AmountColumn);
             }
@@ -1203,6 +1248,16 @@ namespace WelnoLix {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteNull() {
+                return this.IsNull(this.tableFinanceItemTemplate.NoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteNull() {
+                this[this.tableFinanceItemTemplate.NoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPartnerIdNull() {
                 return this.IsNull(this.tableFinanceItemTemplate.PartnerIdColumn);
             }
@@ -1210,6 +1265,16 @@ namespace WelnoLix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPartnerIdNull() {
                 this[this.tableFinanceItemTemplate.PartnerIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDetailNull() {
+                return this.IsNull(this.tableFinanceItemTemplate.DetailColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDetailNull() {
+                this[this.tableFinanceItemTemplate.DetailColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2172,7 +2237,7 @@ namespace WelnoLix.FinanceItemTemplateDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceItemTemplate (AvatarId, Side, AccountId, Name, TaxYearId, CollectorId, Amount, SecondaryAccountId, Note, PartnerId, Detail, TaxTypeId, CN, TaxId, InheritorFinanceItemTemplateId) VALUES (@AvatarId, @Side, @AccountId, @Name, @TaxYearId, @CollectorId, @Amount, @SecondaryAccountId, @Note, @PartnerId, @Detail, @TaxTypeId, @CN, @TaxId, @InheritorFinanceItemTemplateId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceItemTemplate (AvatarId, Side, AccountId, Name, TaxYearId, CollectorId, Amount, SecondaryAccountId, Note, PartnerId, Detail, TaxTypeId, CN, TaxId, InheritorFinanceItemTemplateId) VALUES (@AvatarId, @Side, @AccountId, @Name, @TaxYearId, @CollectorId, @Amount, @SecondaryAccountId, @Note, @PartnerId, @Detail, @TaxTypeId, @CN, @TaxId, @InheritorFinanceItemTemplateId); SELECT Id, AvatarId, Side, AccountId, Name, TaxYearId, CollectorId, Amount, SecondaryAccountId, Note, PartnerId, Detail, TaxTypeId, CN, TaxId, InheritorFinanceItemTemplateId FROM dbo.FinanceItemTemplate WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -120,6 +120,14 @@ namespace WelnoLix.Bank {
             base.Tables.Add(this.tableTreasuryAccount);
             this.tableCategory = new CategoryDataTable();
             base.Tables.Add(this.tableCategory);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fBankItemTemplateCollectorBankItemTemplate", new global::System.Data.DataColumn[] {
+                        this.tableBankItemTemplate.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableBankItemTemplateCollector.BankItemTemplateIdColumn});
+            this.tableBankItemTemplateCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfBankItemTemplateCollectorBankItemTemplate = new global::System.Data.DataRelation("fBankItemTemplateCollectorBankItemTemplate", new global::System.Data.DataColumn[] {
                         this.tableBankItemTemplate.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableBankItemTemplateCollector.BankItemTemplateIdColumn}, false);
@@ -291,6 +299,7 @@ namespace WelnoLix.Bank {
                 base.Columns.Add(this.columnPercent);
                 this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLedgerRelated);
+                this.columnLedgerRelated.DefaultValue = ((bool)(false));
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryId);
                 this.columnBankItemTemplateId = new global::System.Data.DataColumn("BankItemTemplateId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -299,7 +308,6 @@ namespace WelnoLix.Bank {
                                 this.columnBankItemTemplateId,
                                 this.columnCollectorId}, true));
                 this.columnCollectorId.AllowDBNull = false;
-                this.columnLedgerRelated.AllowDBNull = false;
                 this.columnBankItemTemplateId.AllowDBNull = false;
             }
             
@@ -397,7 +405,12 @@ namespace WelnoLix.Bank {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool LedgerRelated {
                 get {
-                    return ((bool)(this[this.tableBankItemTemplateCollector.LedgerRelatedColumn]));
+                    try {
+                        return ((bool)(this[this.tableBankItemTemplateCollector.LedgerRelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerRelated\' in table \'BankItemTemplateCollector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableBankItemTemplateCollector.LedgerRelatedColumn] = value;
@@ -447,6 +460,16 @@ namespace WelnoLix.Bank {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPercentNull() {
                 this[this.tableBankItemTemplateCollector.PercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerRelatedNull() {
+                return this.IsNull(this.tableBankItemTemplateCollector.LedgerRelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerRelatedNull() {
+                this[this.tableBankItemTemplateCollector.LedgerRelatedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -785,14 +808,11 @@ namespace WelnoLix.Bank {
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
-                this.columnIsTreasuryAccountRelated.AllowDBNull = false;
                 this.columnSide.AllowDBNull = false;
                 this.columnTypeId.AllowDBNull = false;
                 this.columnAccountId.AllowDBNull = false;
                 this.columnName.AllowDBNull = false;
                 this.columnTaxYearId.AllowDBNull = false;
-                this.columnNote.AllowDBNull = false;
-                this.columnDetail.AllowDBNull = false;
                 this.columntimestamp.ReadOnly = true;
             }
             
@@ -890,7 +910,12 @@ namespace WelnoLix.Bank {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTreasuryAccountRelated {
                 get {
-                    return ((bool)(this[this.tableBankItemTemplate.IsTreasuryAccountRelatedColumn]));
+                    try {
+                        return ((bool)(this[this.tableBankItemTemplate.IsTreasuryAccountRelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsTreasuryAccountRelated\' in table \'BankItemTemplate\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableBankItemTemplate.IsTreasuryAccountRelatedColumn] = value;
@@ -980,7 +1005,12 @@ namespace WelnoLix.Bank {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Note {
                 get {
-                    return ((string)(this[this.tableBankItemTemplate.NoteColumn]));
+                    try {
+                        return ((string)(this[this.tableBankItemTemplate.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Note\' in table \'BankItemTemplate\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableBankItemTemplate.NoteColumn] = value;
@@ -1005,7 +1035,12 @@ namespace WelnoLix.Bank {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Detail {
                 get {
-                    return ((string)(this[this.tableBankItemTemplate.DetailColumn]));
+                    try {
+                        return ((string)(this[this.tableBankItemTemplate.DetailColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Detail\' in table \'BankItemTemplate\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableBankItemTemplate.DetailColumn] = value;
@@ -1053,6 +1088,16 @@ namespace WelnoLix.Bank {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsTreasuryAccountRelatedNull() {
+                return this.IsNull(this.tableBankItemTemplate.IsTreasuryAccountRelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsTreasuryAccountRelatedNull() {
+                this[this.tableBankItemTemplate.IsTreasuryAccountRelatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTreasuryAccountIdNull() {
                 return this.IsNull(this.tableBankItemTemplate.TreasuryAccountIdColumn);
             }
@@ -1073,6 +1118,16 @@ namespace WelnoLix.Bank {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteNull() {
+                return this.IsNull(this.tableBankItemTemplate.NoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteNull() {
+                this[this.tableBankItemTemplate.NoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPartnerIdNull() {
                 return this.IsNull(this.tableBankItemTemplate.PartnerIdColumn);
             }
@@ -1080,6 +1135,16 @@ namespace WelnoLix.Bank {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPartnerIdNull() {
                 this[this.tableBankItemTemplate.PartnerIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDetailNull() {
+                return this.IsNull(this.tableBankItemTemplate.DetailColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDetailNull() {
+                this[this.tableBankItemTemplate.DetailColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1799,7 +1864,7 @@ namespace WelnoLix.Bank.BankItemTemplateDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.BankItemTemplate (AvatarId, IsTreasuryAccountRelated, Side, TypeId, AccountId, Name, TaxYearId, TreasuryAccountId, SecondaryAccountId, Note, PartnerId, Detail, InheritorBankItemTemplateId) VALUES (@AvatarId, @IsTreasuryAccountRelated, @Side, @TypeId, @AccountId, @Name, @TaxYearId, @TreasuryAccountId, @SecondaryAccountId, @Note, @PartnerId, @Detail, @InheritorBankItemTemplateId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.BankItemTemplate (AvatarId, IsTreasuryAccountRelated, Side, TypeId, AccountId, Name, TaxYearId, TreasuryAccountId, SecondaryAccountId, Note, PartnerId, Detail, InheritorBankItemTemplateId) VALUES (@AvatarId, @IsTreasuryAccountRelated, @Side, @TypeId, @AccountId, @Name, @TaxYearId, @TreasuryAccountId, @SecondaryAccountId, @Note, @PartnerId, @Detail, @InheritorBankItemTemplateId); SELECT Id, AvatarId, IsTreasuryAccountRelated, Side, TypeId, AccountId, Name, TaxYearId, TreasuryAccountId, SecondaryAccountId, Note, PartnerId, Detail, timestamp, InheritorBankItemTemplateId FROM dbo.BankItemTemplate WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsTreasuryAccountRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsTreasuryAccountRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -23,7 +23,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters
         public virtual int Fill(FinanceReceivableDataSet.FinanceReceivableWithholdingItemDataTable dataTable, int FinanceReceivableId)
         {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand(
-                "SELECT WithholdingTitleId, TypeId, Rate, Amount, DueTo, FinanceReceivableId FROM dbo.FinanceReceivableWithholdingItem WHERE (FinanceReceivableId = @FinanceReceivableId)",
+                "SELECT WithholdingTitleId, TypeId, Rate, Amount, DueTo, FinanceReceivableId, Id FROM dbo.FinanceReceivableWithholdingItem WHERE (FinanceReceivableId = @FinanceReceivableId)",
                 this.Connection, this.Transaction);
             command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 4)).Value = FinanceReceivableId;
             this.Adapter.SelectCommand = command;

@@ -1373,44 +1373,15 @@ namespace WelnoLix.Receivable {
                 base.Columns.Add(this.columnValueDate);
                 this.columnTax = new global::System.Data.DataColumn("Tax", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTax);
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
-                this.columnFinanceCashId.AllowDBNull = false;
-                this.columnOrdinalNumber.AllowDBNull = false;
-                this.columnCurrentRate.AllowDBNull = false;
-                this.columnAverageRate.AllowDBNull = false;
-                this.columnTypeId.AllowDBNull = false;
+                this.columnFinanceLinkId.AutoIncrement = true;
+                this.columnFinanceLinkId.AutoIncrementSeed = -1;
+                this.columnFinanceLinkId.AutoIncrementStep = -1;
                 this.columnFinanceLinkId.AllowDBNull = false;
                 this.columnFinanceReceivableId.AllowDBNull = false;
-                this.columnFinancePayableId.AllowDBNull = false;
-                this.columnDepositCrediting.AllowDBNull = false;
-                this.columnItemTypeId.AllowDBNull = false;
-                this.columnBAFRate.AllowDBNull = false;
-                this.columnIsBAFRate.AllowDBNull = false;
-                this.columnRate.AllowDBNull = false;
-                this.columnShortName.AllowDBNull = false;
-                this.columnValidFrom.AllowDBNull = false;
-                this.columnTaxYearId.AllowDBNull = false;
-                this.columnIsOutgoingTax.AllowDBNull = false;
-                this.columnOutputAccountId2Inherited.AllowDBNull = false;
-                this.columnIsIncomingTax.AllowDBNull = false;
-                this.columnInputAccountId2Inherited.AllowDBNull = false;
-                this.columnInputRate.AllowDBNull = false;
-                this.columnOutputRate.AllowDBNull = false;
-                this.columnDeferredInput.AllowDBNull = false;
-                this.columnSrcAvatarId.AllowDBNull = false;
-                this.columnSide.AllowDBNull = false;
-                this.columnCalculated.AllowDBNull = false;
-                this.columnAmountRate.AllowDBNull = false;
-                this.columnTaxRate.AllowDBNull = false;
-                this.columnVoucherAmount.AllowDBNull = false;
-                this.columnVoucherTax.AllowDBNull = false;
-                this.columnReturnAmount.AllowDBNull = false;
-                this.columnReturnTax.AllowDBNull = false;
-                this.columnDeferred.AllowDBNull = false;
-                this.columnlineNetAmountData.AllowDBNull = false;
-                this.columnlineVatData.AllowDBNull = false;
-                this.columnFinanceBankTransactionId.AllowDBNull = false;
-                this.columnValueDate.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1492,7 +1463,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinanceCashId {
                 get {
-                    return ((int)(this[this.tableFinanceReceivableItem.FinanceCashIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceReceivableItem.FinanceCashIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceCashId\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.FinanceCashIdColumn] = value;
@@ -1502,7 +1478,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrdinalNumber {
                 get {
-                    return ((int)(this[this.tableFinanceReceivableItem.OrdinalNumberColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceReceivableItem.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.OrdinalNumberColumn] = value;
@@ -1542,7 +1523,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal CurrentRate {
                 get {
-                    return ((decimal)(this[this.tableFinanceReceivableItem.CurrentRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivableItem.CurrentRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrentRate\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.CurrentRateColumn] = value;
@@ -1552,7 +1538,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal AverageRate {
                 get {
-                    return ((decimal)(this[this.tableFinanceReceivableItem.AverageRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivableItem.AverageRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AverageRate\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.AverageRateColumn] = value;
@@ -1637,7 +1628,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TypeId {
                 get {
-                    return ((int)(this[this.tableFinanceReceivableItem.TypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceReceivableItem.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.TypeIdColumn] = value;
@@ -1712,7 +1708,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinancePayableId {
                 get {
-                    return ((int)(this[this.tableFinanceReceivableItem.FinancePayableIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceReceivableItem.FinancePayableIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinancePayableId\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.FinancePayableIdColumn] = value;
@@ -1767,7 +1768,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool DepositCrediting {
                 get {
-                    return ((bool)(this[this.tableFinanceReceivableItem.DepositCreditingColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceReceivableItem.DepositCreditingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DepositCrediting\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.DepositCreditingColumn] = value;
@@ -1822,7 +1828,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ItemTypeId {
                 get {
-                    return ((int)(this[this.tableFinanceReceivableItem.ItemTypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceReceivableItem.ItemTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemTypeId\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.ItemTypeIdColumn] = value;
@@ -1862,7 +1873,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal BAFRate {
                 get {
-                    return ((decimal)(this[this.tableFinanceReceivableItem.BAFRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivableItem.BAFRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BAFRate\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.BAFRateColumn] = value;
@@ -1872,7 +1888,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBAFRate {
                 get {
-                    return ((bool)(this[this.tableFinanceReceivableItem.IsBAFRateColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceReceivableItem.IsBAFRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsBAFRate\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.IsBAFRateColumn] = value;
@@ -1882,7 +1903,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Rate {
                 get {
-                    return ((decimal)(this[this.tableFinanceReceivableItem.RateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivableItem.RateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Rate\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.RateColumn] = value;
@@ -1892,7 +1918,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ShortName {
                 get {
-                    return ((string)(this[this.tableFinanceReceivableItem.ShortNameColumn]));
+                    try {
+                        return ((string)(this[this.tableFinanceReceivableItem.ShortNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShortName\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.ShortNameColumn] = value;
@@ -1902,7 +1933,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ValidFrom {
                 get {
-                    return ((string)(this[this.tableFinanceReceivableItem.ValidFromColumn]));
+                    try {
+                        return ((string)(this[this.tableFinanceReceivableItem.ValidFromColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ValidFrom\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.ValidFromColumn] = value;
@@ -1927,7 +1963,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TaxYearId {
                 get {
-                    return ((int)(this[this.tableFinanceReceivableItem.TaxYearIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceReceivableItem.TaxYearIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearId\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.TaxYearIdColumn] = value;
@@ -1937,7 +1978,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOutgoingTax {
                 get {
-                    return ((bool)(this[this.tableFinanceReceivableItem.IsOutgoingTaxColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceReceivableItem.IsOutgoingTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsOutgoingTax\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.IsOutgoingTaxColumn] = value;
@@ -1947,7 +1993,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OutputAccountId2Inherited {
                 get {
-                    return ((string)(this[this.tableFinanceReceivableItem.OutputAccountId2InheritedColumn]));
+                    try {
+                        return ((string)(this[this.tableFinanceReceivableItem.OutputAccountId2InheritedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OutputAccountId2Inherited\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.OutputAccountId2InheritedColumn] = value;
@@ -1957,7 +2008,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIncomingTax {
                 get {
-                    return ((bool)(this[this.tableFinanceReceivableItem.IsIncomingTaxColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceReceivableItem.IsIncomingTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsIncomingTax\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.IsIncomingTaxColumn] = value;
@@ -1967,7 +2023,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string InputAccountId2Inherited {
                 get {
-                    return ((string)(this[this.tableFinanceReceivableItem.InputAccountId2InheritedColumn]));
+                    try {
+                        return ((string)(this[this.tableFinanceReceivableItem.InputAccountId2InheritedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InputAccountId2Inherited\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.InputAccountId2InheritedColumn] = value;
@@ -1977,7 +2038,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal InputRate {
                 get {
-                    return ((decimal)(this[this.tableFinanceReceivableItem.InputRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivableItem.InputRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InputRate\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.InputRateColumn] = value;
@@ -1987,7 +2053,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal OutputRate {
                 get {
-                    return ((decimal)(this[this.tableFinanceReceivableItem.OutputRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivableItem.OutputRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OutputRate\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.OutputRateColumn] = value;
@@ -2117,7 +2188,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string DeferredInput {
                 get {
-                    return ((string)(this[this.tableFinanceReceivableItem.DeferredInputColumn]));
+                    try {
+                        return ((string)(this[this.tableFinanceReceivableItem.DeferredInputColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeferredInput\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.DeferredInputColumn] = value;
@@ -2157,7 +2233,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SrcAvatarId {
                 get {
-                    return ((int)(this[this.tableFinanceReceivableItem.SrcAvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceReceivableItem.SrcAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcAvatarId\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.SrcAvatarIdColumn] = value;
@@ -2167,7 +2248,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Side {
                 get {
-                    return ((int)(this[this.tableFinanceReceivableItem.SideColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceReceivableItem.SideColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Side\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.SideColumn] = value;
@@ -2177,7 +2263,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Calculated {
                 get {
-                    return ((bool)(this[this.tableFinanceReceivableItem.CalculatedColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceReceivableItem.CalculatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Calculated\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.CalculatedColumn] = value;
@@ -2202,7 +2293,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal AmountRate {
                 get {
-                    return ((decimal)(this[this.tableFinanceReceivableItem.AmountRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivableItem.AmountRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AmountRate\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.AmountRateColumn] = value;
@@ -2212,7 +2308,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal TaxRate {
                 get {
-                    return ((decimal)(this[this.tableFinanceReceivableItem.TaxRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivableItem.TaxRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxRate\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.TaxRateColumn] = value;
@@ -2222,7 +2323,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal VoucherAmount {
                 get {
-                    return ((decimal)(this[this.tableFinanceReceivableItem.VoucherAmountColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivableItem.VoucherAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherAmount\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.VoucherAmountColumn] = value;
@@ -2232,7 +2338,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal VoucherTax {
                 get {
-                    return ((decimal)(this[this.tableFinanceReceivableItem.VoucherTaxColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivableItem.VoucherTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherTax\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.VoucherTaxColumn] = value;
@@ -2242,7 +2353,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ReturnAmount {
                 get {
-                    return ((decimal)(this[this.tableFinanceReceivableItem.ReturnAmountColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivableItem.ReturnAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReturnAmount\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.ReturnAmountColumn] = value;
@@ -2252,7 +2368,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ReturnTax {
                 get {
-                    return ((decimal)(this[this.tableFinanceReceivableItem.ReturnTaxColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivableItem.ReturnTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReturnTax\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.ReturnTaxColumn] = value;
@@ -2262,7 +2383,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Deferred {
                 get {
-                    return ((bool)(this[this.tableFinanceReceivableItem.DeferredColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceReceivableItem.DeferredColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Deferred\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.DeferredColumn] = value;
@@ -2272,7 +2398,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal lineNetAmountData {
                 get {
-                    return ((decimal)(this[this.tableFinanceReceivableItem.lineNetAmountDataColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivableItem.lineNetAmountDataColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'lineNetAmountData\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.lineNetAmountDataColumn] = value;
@@ -2282,7 +2413,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal lineVatData {
                 get {
-                    return ((decimal)(this[this.tableFinanceReceivableItem.lineVatDataColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceReceivableItem.lineVatDataColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'lineVatData\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.lineVatDataColumn] = value;
@@ -2292,7 +2428,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinanceBankTransactionId {
                 get {
-                    return ((int)(this[this.tableFinanceReceivableItem.FinanceBankTransactionIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceReceivableItem.FinanceBankTransactionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceBankTransactionId\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.FinanceBankTransactionIdColumn] = value;
@@ -2302,7 +2443,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ValueDate {
                 get {
-                    return ((global::System.DateTime)(this[this.tableFinanceReceivableItem.ValueDateColumn]));
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFinanceReceivableItem.ValueDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ValueDate\' in table \'FinanceReceivableItem\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableItem.ValueDateColumn] = value;
@@ -2335,6 +2481,26 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceCashIdNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.FinanceCashIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceCashIdNull() {
+                this[this.tableFinanceReceivableItem.FinanceCashIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableFinanceReceivableItem.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAmountNull() {
                 return this.IsNull(this.tableFinanceReceivableItem.AmountColumn);
             }
@@ -2352,6 +2518,26 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNetAmountNull() {
                 this[this.tableFinanceReceivableItem.NetAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrentRateNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.CurrentRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrentRateNull() {
+                this[this.tableFinanceReceivableItem.CurrentRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAverageRateNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.AverageRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAverageRateNull() {
+                this[this.tableFinanceReceivableItem.AverageRateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2405,6 +2591,16 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableFinanceReceivableItem.TypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNoteNull() {
                 return this.IsNull(this.tableFinanceReceivableItem.NoteColumn);
             }
@@ -2432,6 +2628,16 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPartnerIdNull() {
                 this[this.tableFinanceReceivableItem.PartnerIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinancePayableIdNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.FinancePayableIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinancePayableIdNull() {
+                this[this.tableFinanceReceivableItem.FinancePayableIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2465,6 +2671,16 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepositCreditingNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.DepositCreditingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepositCreditingNull() {
+                this[this.tableFinanceReceivableItem.DepositCreditingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParallelAccountIdNull() {
                 return this.IsNull(this.tableFinanceReceivableItem.ParallelAccountIdColumn);
             }
@@ -2495,6 +2711,16 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsItemTypeIdNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.ItemTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetItemTypeIdNull() {
+                this[this.tableFinanceReceivableItem.ItemTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAutoAccountEventIdNull() {
                 return this.IsNull(this.tableFinanceReceivableItem.AutoAccountEventIdColumn);
             }
@@ -2515,6 +2741,56 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBAFRateNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.BAFRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBAFRateNull() {
+                this[this.tableFinanceReceivableItem.BAFRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsBAFRateNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.IsBAFRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsBAFRateNull() {
+                this[this.tableFinanceReceivableItem.IsBAFRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRateNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.RateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRateNull() {
+                this[this.tableFinanceReceivableItem.RateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsShortNameNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.ShortNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetShortNameNull() {
+                this[this.tableFinanceReceivableItem.ShortNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValidFromNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.ValidFromColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValidFromNull() {
+                this[this.tableFinanceReceivableItem.ValidFromColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValidUntilNull() {
                 return this.IsNull(this.tableFinanceReceivableItem.ValidUntilColumn);
             }
@@ -2522,6 +2798,76 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValidUntilNull() {
                 this[this.tableFinanceReceivableItem.ValidUntilColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearIdNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.TaxYearIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearIdNull() {
+                this[this.tableFinanceReceivableItem.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsOutgoingTaxNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.IsOutgoingTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsOutgoingTaxNull() {
+                this[this.tableFinanceReceivableItem.IsOutgoingTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOutputAccountId2InheritedNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.OutputAccountId2InheritedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOutputAccountId2InheritedNull() {
+                this[this.tableFinanceReceivableItem.OutputAccountId2InheritedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsIncomingTaxNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.IsIncomingTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsIncomingTaxNull() {
+                this[this.tableFinanceReceivableItem.IsIncomingTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInputAccountId2InheritedNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.InputAccountId2InheritedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInputAccountId2InheritedNull() {
+                this[this.tableFinanceReceivableItem.InputAccountId2InheritedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInputRateNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.InputRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInputRateNull() {
+                this[this.tableFinanceReceivableItem.InputRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOutputRateNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.OutputRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOutputRateNull() {
+                this[this.tableFinanceReceivableItem.OutputRateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2605,6 +2951,16 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeferredInputNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.DeferredInputColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeferredInputNull() {
+                this[this.tableFinanceReceivableItem.DeferredInputColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOutputTransferAccountIdNull() {
                 return this.IsNull(this.tableFinanceReceivableItem.OutputTransferAccountIdColumn);
             }
@@ -2625,6 +2981,36 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcAvatarIdNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.SrcAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcAvatarIdNull() {
+                this[this.tableFinanceReceivableItem.SrcAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSideNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.SideColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSideNull() {
+                this[this.tableFinanceReceivableItem.SideColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCalculatedNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.CalculatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCalculatedNull() {
+                this[this.tableFinanceReceivableItem.CalculatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFulfilmentDateNull() {
                 return this.IsNull(this.tableFinanceReceivableItem.FulfilmentDateColumn);
             }
@@ -2632,6 +3018,116 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFulfilmentDateNull() {
                 this[this.tableFinanceReceivableItem.FulfilmentDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountRateNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.AmountRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountRateNull() {
+                this[this.tableFinanceReceivableItem.AmountRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxRateNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.TaxRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxRateNull() {
+                this[this.tableFinanceReceivableItem.TaxRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherAmountNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.VoucherAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherAmountNull() {
+                this[this.tableFinanceReceivableItem.VoucherAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherTaxNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.VoucherTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherTaxNull() {
+                this[this.tableFinanceReceivableItem.VoucherTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReturnAmountNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.ReturnAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReturnAmountNull() {
+                this[this.tableFinanceReceivableItem.ReturnAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReturnTaxNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.ReturnTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReturnTaxNull() {
+                this[this.tableFinanceReceivableItem.ReturnTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeferredNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.DeferredColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeferredNull() {
+                this[this.tableFinanceReceivableItem.DeferredColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IslineNetAmountDataNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.lineNetAmountDataColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetlineNetAmountDataNull() {
+                this[this.tableFinanceReceivableItem.lineNetAmountDataColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IslineVatDataNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.lineVatDataColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetlineVatDataNull() {
+                this[this.tableFinanceReceivableItem.lineVatDataColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceBankTransactionIdNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.FinanceBankTransactionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceBankTransactionIdNull() {
+                this[this.tableFinanceReceivableItem.FinanceBankTransactionIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValueDateNull() {
+                return this.IsNull(this.tableFinanceReceivableItem.ValueDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValueDateNull() {
+                this[this.tableFinanceReceivableItem.ValueDateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2721,6 +3217,8 @@ namespace WelnoLix.Receivable {
             
             private global::System.Data.DataColumn columnFinanceReceivableId;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceItemCollectorDataTable() {
                 this.TableName = "FinanceItemCollector";
@@ -2809,6 +3307,13 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2880,6 +3385,7 @@ namespace WelnoLix.Receivable {
                 this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
                 this.columnFinanceReceivableId = base.Columns["FinanceReceivableId"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2902,14 +3408,14 @@ namespace WelnoLix.Receivable {
                 base.Columns.Add(this.columnSrcAvatarId);
                 this.columnFinanceReceivableId = new global::System.Data.DataColumn("FinanceReceivableId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinanceReceivableId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnSrcFinanceLinkId.AllowDBNull = false;
                 this.columnCollectorId.AllowDBNull = false;
                 this.columnLedgerRelated.AllowDBNull = false;
                 this.columnAmount.AllowDBNull = false;
                 this.columnIsPercent.AllowDBNull = false;
                 this.columnPercent.AllowDBNull = false;
-                this.columnSrcAvatarId.AllowDBNull = false;
-                this.columnFinanceReceivableId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3056,7 +3562,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SrcAvatarId {
                 get {
-                    return ((int)(this[this.tableFinanceItemCollector.SrcAvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceItemCollector.SrcAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcAvatarId\' in table \'FinanceItemCollector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceItemCollector.SrcAvatarIdColumn] = value;
@@ -3066,10 +3577,30 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinanceReceivableId {
                 get {
-                    return ((int)(this[this.tableFinanceItemCollector.FinanceReceivableIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceItemCollector.FinanceReceivableIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceReceivableId\' in table \'FinanceItemCollector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceItemCollector.FinanceReceivableIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceItemCollector.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinanceItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceItemCollector.IdColumn] = value;
                 }
             }
             
@@ -3091,6 +3622,36 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCategoryIdNull() {
                 this[this.tableFinanceItemCollector.CategoryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcAvatarIdNull() {
+                return this.IsNull(this.tableFinanceItemCollector.SrcAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcAvatarIdNull() {
+                this[this.tableFinanceItemCollector.SrcAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceReceivableIdNull() {
+                return this.IsNull(this.tableFinanceItemCollector.FinanceReceivableIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceReceivableIdNull() {
+                this[this.tableFinanceItemCollector.FinanceReceivableIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinanceItemCollector.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinanceItemCollector.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -3453,6 +4014,8 @@ namespace WelnoLix.Receivable {
             
             private global::System.Data.DataColumn columnFinanceReceivableId;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceReceivableScheduleDataTable() {
                 this.TableName = "FinanceReceivableSchedule";
@@ -3495,6 +4058,13 @@ namespace WelnoLix.Receivable {
             public global::System.Data.DataColumn FinanceReceivableIdColumn {
                 get {
                     return this.columnFinanceReceivableId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -3558,6 +4128,7 @@ namespace WelnoLix.Receivable {
                 this.columnDueDate = base.Columns["DueDate"];
                 this.columnAmount = base.Columns["Amount"];
                 this.columnFinanceReceivableId = base.Columns["FinanceReceivableId"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3568,6 +4139,8 @@ namespace WelnoLix.Receivable {
                 base.Columns.Add(this.columnAmount);
                 this.columnFinanceReceivableId = new global::System.Data.DataColumn("FinanceReceivableId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinanceReceivableId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnDueDate.AllowDBNull = false;
                 this.columnAmount.AllowDBNull = false;
                 this.columnFinanceReceivableId.AllowDBNull = false;
@@ -3670,6 +4243,21 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceReceivableSchedule.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinanceReceivableSchedule\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivableSchedule.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceReceivableRow FinanceReceivableRow {
                 get {
                     return ((FinanceReceivableRow)(this.GetParentRow(this.Table.ParentRelations["fFinanceReceivableScheduleFinanceReceivable"])));
@@ -3677,6 +4265,16 @@ namespace WelnoLix.Receivable {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["fFinanceReceivableScheduleFinanceReceivable"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinanceReceivableSchedule.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinanceReceivableSchedule.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -4900,7 +5498,6 @@ namespace WelnoLix.Receivable {
                 base.Columns.Add(this.columnTax);
                 this.columnRoundingValue = new global::System.Data.DataColumn("RoundingValue", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoundingValue);
-                this.columnPartnerAccountNotification.AllowDBNull = false;
                 this.columnWithholdingType.AllowDBNull = false;
                 this.columnOriginalRate.AllowDBNull = false;
                 this.columnElectronic.AllowDBNull = false;
@@ -4911,14 +5508,14 @@ namespace WelnoLix.Receivable {
                 this.columnCurrentRate.AllowDBNull = false;
                 this.columnCurrencyId.AllowDBNull = false;
                 this.columnVoucherNum.AllowDBNull = false;
-                this.columnYearOpeningEntry.AllowDBNull = false;
                 this.columnDeposit.AllowDBNull = false;
                 this.columnTypeId.AllowDBNull = false;
                 this.columnFinanceReceivableFileId.AllowDBNull = false;
-                this.columnFinanceMixedID.AllowDBNull = false;
-                this.columntimestamp.AllowDBNull = false;
                 this.columnOrdinalNumber.AllowDBNull = false;
                 this.columnCancellationState.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
             }
             
@@ -5021,7 +5618,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool PartnerAccountNotification {
                 get {
-                    return ((bool)(this[this.tableFinanceReceivable.PartnerAccountNotificationColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceReceivable.PartnerAccountNotificationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerAccountNotification\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivable.PartnerAccountNotificationColumn] = value;
@@ -5371,7 +5973,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool YearOpeningEntry {
                 get {
-                    return ((bool)(this[this.tableFinanceReceivable.YearOpeningEntryColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceReceivable.YearOpeningEntryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearOpeningEntry\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivable.YearOpeningEntryColumn] = value;
@@ -5441,7 +6048,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinanceMixedID {
                 get {
-                    return ((int)(this[this.tableFinanceReceivable.FinanceMixedIDColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceReceivable.FinanceMixedIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceMixedID\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivable.FinanceMixedIDColumn] = value;
@@ -5556,7 +6168,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public byte[] timestamp {
                 get {
-                    return ((byte[])(this[this.tableFinanceReceivable.timestampColumn]));
+                    try {
+                        return ((byte[])(this[this.tableFinanceReceivable.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'FinanceReceivable\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivable.timestampColumn] = value;
@@ -5789,6 +6406,16 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerAccountNotificationNull() {
+                return this.IsNull(this.tableFinanceReceivable.PartnerAccountNotificationColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerAccountNotificationNull() {
+                this[this.tableFinanceReceivable.PartnerAccountNotificationColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNoteNull() {
                 return this.IsNull(this.tableFinanceReceivable.NoteColumn);
             }
@@ -5949,6 +6576,16 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearOpeningEntryNull() {
+                return this.IsNull(this.tableFinanceReceivable.YearOpeningEntryColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearOpeningEntryNull() {
+                this[this.tableFinanceReceivable.YearOpeningEntryColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableFinanceReceivable.ProjectIdColumn);
             }
@@ -5966,6 +6603,16 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetExpectedPayementDateNull() {
                 this[this.tableFinanceReceivable.ExpectedPayementDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceMixedIDNull() {
+                return this.IsNull(this.tableFinanceReceivable.FinanceMixedIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceMixedIDNull() {
+                this[this.tableFinanceReceivable.FinanceMixedIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6036,6 +6683,16 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinanceMixedId_4Null() {
                 this[this.tableFinanceReceivable.FinanceMixedId_4Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstimestampNull() {
+                return this.IsNull(this.tableFinanceReceivable.timestampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettimestampNull() {
+                this[this.tableFinanceReceivable.timestampColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7271,6 +7928,8 @@ namespace WelnoLix.Receivable {
             
             private global::System.Data.DataColumn columnRateDifferenceInBookingAmount;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceReceivableCurrencyRevaluationDataTable() {
                 this.TableName = "FinanceReceivableCurrencyRevaluation";
@@ -7352,6 +8011,13 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -7421,6 +8087,7 @@ namespace WelnoLix.Receivable {
                 this.columnTaxYearCurrencyRevaluationScheduleId = base.Columns["TaxYearCurrencyRevaluationScheduleId"];
                 this.columnOpenInOriginalAmount = base.Columns["OpenInOriginalAmount"];
                 this.columnRateDifferenceInBookingAmount = base.Columns["RateDifferenceInBookingAmount"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7441,6 +8108,8 @@ namespace WelnoLix.Receivable {
                 base.Columns.Add(this.columnOpenInOriginalAmount);
                 this.columnRateDifferenceInBookingAmount = new global::System.Data.DataColumn("RateDifferenceInBookingAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRateDifferenceInBookingAmount);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnFinanceReceivableId.AllowDBNull = false;
                 this.columnFinanceMixedId.AllowDBNull = false;
                 this.columnFromRate.AllowDBNull = false;
@@ -7598,6 +8267,21 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceReceivableCurrencyRevaluation.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinanceReceivableCurrencyRevaluation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivableCurrencyRevaluation.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceReceivableRow FinanceReceivableRow {
                 get {
                     return ((FinanceReceivableRow)(this.GetParentRow(this.Table.ParentRelations["fFinanceReceivableCurrencyRevaluationFinanceReceivable"])));
@@ -7605,6 +8289,16 @@ namespace WelnoLix.Receivable {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["fFinanceReceivableCurrencyRevaluationFinanceReceivable"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinanceReceivableCurrencyRevaluation.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinanceReceivableCurrencyRevaluation.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -7667,6 +8361,8 @@ namespace WelnoLix.Receivable {
             private global::System.Data.DataColumn columnFinanceReceivableId;
             
             private global::System.Data.DataColumn columnInvoiceId;
+            
+            private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarCollectorDataTable() {
@@ -7770,6 +8466,13 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -7842,6 +8545,7 @@ namespace WelnoLix.Receivable {
                 this.columnToAvatarId = base.Columns["ToAvatarId"];
                 this.columnFinanceReceivableId = base.Columns["FinanceReceivableId"];
                 this.columnInvoiceId = base.Columns["InvoiceId"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7868,16 +8572,14 @@ namespace WelnoLix.Receivable {
                 base.Columns.Add(this.columnFinanceReceivableId);
                 this.columnInvoiceId = new global::System.Data.DataColumn("InvoiceId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnAmount.AllowDBNull = false;
                 this.columnCollectorId.AllowDBNull = false;
                 this.columnIsPercent.AllowDBNull = false;
                 this.columnLedgerRelated.AllowDBNull = false;
                 this.columnPercent.AllowDBNull = false;
                 this.columnSrcAvatarId.AllowDBNull = false;
-                this.columnFromAvatarId.AllowDBNull = false;
-                this.columnToAvatarId.AllowDBNull = false;
-                this.columnFinanceReceivableId.AllowDBNull = false;
-                this.columnInvoiceId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8024,7 +8726,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FromAvatarId {
                 get {
-                    return ((int)(this[this.tableAvatarCollector.FromAvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableAvatarCollector.FromAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FromAvatarId\' in table \'AvatarCollector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableAvatarCollector.FromAvatarIdColumn] = value;
@@ -8034,7 +8741,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ToAvatarId {
                 get {
-                    return ((int)(this[this.tableAvatarCollector.ToAvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableAvatarCollector.ToAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ToAvatarId\' in table \'AvatarCollector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableAvatarCollector.ToAvatarIdColumn] = value;
@@ -8044,7 +8756,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinanceReceivableId {
                 get {
-                    return ((int)(this[this.tableAvatarCollector.FinanceReceivableIdColumn]));
+                    try {
+                        return ((int)(this[this.tableAvatarCollector.FinanceReceivableIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceReceivableId\' in table \'AvatarCollector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableAvatarCollector.FinanceReceivableIdColumn] = value;
@@ -8054,10 +8771,30 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int InvoiceId {
                 get {
-                    return ((int)(this[this.tableAvatarCollector.InvoiceIdColumn]));
+                    try {
+                        return ((int)(this[this.tableAvatarCollector.InvoiceIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceId\' in table \'AvatarCollector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableAvatarCollector.InvoiceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarCollector.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'AvatarCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarCollector.IdColumn] = value;
                 }
             }
             
@@ -8069,6 +8806,56 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCategoryIdNull() {
                 this[this.tableAvatarCollector.CategoryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFromAvatarIdNull() {
+                return this.IsNull(this.tableAvatarCollector.FromAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFromAvatarIdNull() {
+                this[this.tableAvatarCollector.FromAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsToAvatarIdNull() {
+                return this.IsNull(this.tableAvatarCollector.ToAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetToAvatarIdNull() {
+                this[this.tableAvatarCollector.ToAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceReceivableIdNull() {
+                return this.IsNull(this.tableAvatarCollector.FinanceReceivableIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceReceivableIdNull() {
+                this[this.tableAvatarCollector.FinanceReceivableIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceIdNull() {
+                return this.IsNull(this.tableAvatarCollector.InvoiceIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceIdNull() {
+                this[this.tableAvatarCollector.InvoiceIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableAvatarCollector.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableAvatarCollector.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -8175,6 +8962,8 @@ namespace WelnoLix.Receivable {
             private global::System.Data.DataColumn columnPartnerName;
             
             private global::System.Data.DataColumn columnAvatarId;
+            
+            private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceTaxVoucherInfoDataTable() {
@@ -8432,6 +9221,13 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -8548,6 +9344,7 @@ namespace WelnoLix.Receivable {
                 this.columnPartnerAccountNotification = base.Columns["PartnerAccountNotification"];
                 this.columnPartnerName = base.Columns["PartnerName"];
                 this.columnAvatarId = base.Columns["AvatarId"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8618,31 +9415,16 @@ namespace WelnoLix.Receivable {
                 base.Columns.Add(this.columnPartnerName);
                 this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAvatarId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnVoucherNum.AllowDBNull = false;
                 this.columnSrcAvatarId.AllowDBNull = false;
                 this.columnTransactionTypeId.AllowDBNull = false;
                 this.columnCashAccounting.AllowDBNull = false;
                 this.columnKATA.AllowDBNull = false;
-                this.columnLTSSProducer.AllowDBNull = false;
                 this.columnDeposit.AllowDBNull = false;
                 this.columnVoucherTypeId.AllowDBNull = false;
                 this.columnIsGroupTaxMember.AllowDBNull = false;
-                this.columnFinanceReceivableFileId.AllowDBNull = false;
-                this.columnCurrencyId.AllowDBNull = false;
-                this.columnYearOpeningEntry.AllowDBNull = false;
-                this.columnAccountId.AllowDBNull = false;
-                this.columnCancellationState.AllowDBNull = false;
-                this.columnTypeId.AllowDBNull = false;
-                this.columnOrdinalNumber.AllowDBNull = false;
-                this.columnBookingDate.AllowDBNull = false;
-                this.columnOriginalRate.AllowDBNull = false;
-                this.columnCurrentRate.AllowDBNull = false;
-                this.columnTaxRate.AllowDBNull = false;
-                this.columnContinuousFulfilment.AllowDBNull = false;
-                this.columnElectronic.AllowDBNull = false;
-                this.columnWithholdingType.AllowDBNull = false;
-                this.columnPartnerAccountNotification.AllowDBNull = false;
-                this.columnAvatarId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8794,7 +9576,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool LTSSProducer {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxVoucherInfo.LTSSProducerColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxVoucherInfo.LTSSProducerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LTSSProducer\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.LTSSProducerColumn] = value;
@@ -8849,7 +9636,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinanceReceivableFileId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.FinanceReceivableFileIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.FinanceReceivableFileIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceReceivableFileId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.FinanceReceivableFileIdColumn] = value;
@@ -8859,7 +9651,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CurrencyId {
                 get {
-                    return ((string)(this[this.tableFinanceTaxVoucherInfo.CurrencyIdColumn]));
+                    try {
+                        return ((string)(this[this.tableFinanceTaxVoucherInfo.CurrencyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrencyId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.CurrencyIdColumn] = value;
@@ -8869,7 +9666,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool YearOpeningEntry {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxVoucherInfo.YearOpeningEntryColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxVoucherInfo.YearOpeningEntryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YearOpeningEntry\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.YearOpeningEntryColumn] = value;
@@ -8879,7 +9681,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AccountId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.AccountIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.AccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.AccountIdColumn] = value;
@@ -8889,7 +9696,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CancellationState {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.CancellationStateColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.CancellationStateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CancellationState\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.CancellationStateColumn] = value;
@@ -8899,7 +9711,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TypeId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.TypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.TypeIdColumn] = value;
@@ -8909,7 +9726,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrdinalNumber {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.OrdinalNumberColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.OrdinalNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrdinalNumber\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.OrdinalNumberColumn] = value;
@@ -8934,7 +9756,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime BookingDate {
                 get {
-                    return ((global::System.DateTime)(this[this.tableFinanceTaxVoucherInfo.BookingDateColumn]));
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFinanceTaxVoucherInfo.BookingDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BookingDate\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.BookingDateColumn] = value;
@@ -8989,7 +9816,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal OriginalRate {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxVoucherInfo.OriginalRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxVoucherInfo.OriginalRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OriginalRate\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.OriginalRateColumn] = value;
@@ -8999,7 +9831,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal CurrentRate {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxVoucherInfo.CurrentRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxVoucherInfo.CurrentRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrentRate\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.CurrentRateColumn] = value;
@@ -9009,7 +9846,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal TaxRate {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxVoucherInfo.TaxRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxVoucherInfo.TaxRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxRate\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.TaxRateColumn] = value;
@@ -9019,7 +9861,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool ContinuousFulfilment {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxVoucherInfo.ContinuousFulfilmentColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxVoucherInfo.ContinuousFulfilmentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContinuousFulfilment\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.ContinuousFulfilmentColumn] = value;
@@ -9029,7 +9876,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Electronic {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxVoucherInfo.ElectronicColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxVoucherInfo.ElectronicColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Electronic\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.ElectronicColumn] = value;
@@ -9039,7 +9891,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int WithholdingType {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.WithholdingTypeColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.WithholdingTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WithholdingType\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.WithholdingTypeColumn] = value;
@@ -9049,7 +9906,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool PartnerAccountNotification {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxVoucherInfo.PartnerAccountNotificationColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxVoucherInfo.PartnerAccountNotificationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerAccountNotification\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.PartnerAccountNotificationColumn] = value;
@@ -9074,10 +9936,30 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxVoucherInfo.AvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxVoucherInfo.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceTaxVoucherInfo.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinanceTaxVoucherInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceTaxVoucherInfo.IdColumn] = value;
                 }
             }
             
@@ -9102,6 +9984,16 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLTSSProducerNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.LTSSProducerColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLTSSProducerNull() {
+                this[this.tableFinanceTaxVoucherInfo.LTSSProducerColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAmountNull() {
                 return this.IsNull(this.tableFinanceTaxVoucherInfo.AmountColumn);
             }
@@ -9112,6 +10004,76 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceReceivableFileIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.FinanceReceivableFileIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceReceivableFileIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.FinanceReceivableFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrencyIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.CurrencyIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrencyIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.CurrencyIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYearOpeningEntryNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.YearOpeningEntryColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYearOpeningEntryNull() {
+                this[this.tableFinanceTaxVoucherInfo.YearOpeningEntryColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccountIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.AccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.AccountIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCancellationStateNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.CancellationStateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCancellationStateNull() {
+                this[this.tableFinanceTaxVoucherInfo.CancellationStateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.TypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrdinalNumberNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.OrdinalNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrdinalNumberNull() {
+                this[this.tableFinanceTaxVoucherInfo.OrdinalNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVoucherDateNull() {
                 return this.IsNull(this.tableFinanceTaxVoucherInfo.VoucherDateColumn);
             }
@@ -9119,6 +10081,16 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVoucherDateNull() {
                 this[this.tableFinanceTaxVoucherInfo.VoucherDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBookingDateNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.BookingDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBookingDateNull() {
+                this[this.tableFinanceTaxVoucherInfo.BookingDateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9152,6 +10124,76 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOriginalRateNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.OriginalRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOriginalRateNull() {
+                this[this.tableFinanceTaxVoucherInfo.OriginalRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrentRateNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.CurrentRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrentRateNull() {
+                this[this.tableFinanceTaxVoucherInfo.CurrentRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxRateNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.TaxRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxRateNull() {
+                this[this.tableFinanceTaxVoucherInfo.TaxRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContinuousFulfilmentNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.ContinuousFulfilmentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContinuousFulfilmentNull() {
+                this[this.tableFinanceTaxVoucherInfo.ContinuousFulfilmentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsElectronicNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.ElectronicColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetElectronicNull() {
+                this[this.tableFinanceTaxVoucherInfo.ElectronicColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWithholdingTypeNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.WithholdingTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWithholdingTypeNull() {
+                this[this.tableFinanceTaxVoucherInfo.WithholdingTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerAccountNotificationNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.PartnerAccountNotificationColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerAccountNotificationNull() {
+                this[this.tableFinanceTaxVoucherInfo.PartnerAccountNotificationColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPartnerNameNull() {
                 return this.IsNull(this.tableFinanceTaxVoucherInfo.PartnerNameColumn);
             }
@@ -9159,6 +10201,26 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPartnerNameNull() {
                 this[this.tableFinanceTaxVoucherInfo.PartnerNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinanceTaxVoucherInfo.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinanceTaxVoucherInfo.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -9204,6 +10266,8 @@ namespace WelnoLix.Receivable {
             
             private global::System.Data.DataColumn columnName;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceReceivableTemplateNameDataTable() {
                 this.TableName = "FinanceReceivableTemplateName";
@@ -9239,6 +10303,13 @@ namespace WelnoLix.Receivable {
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -9300,6 +10371,7 @@ namespace WelnoLix.Receivable {
             internal void InitVars() {
                 this.columnFinanceReceivableId = base.Columns["FinanceReceivableId"];
                 this.columnName = base.Columns["Name"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9308,6 +10380,8 @@ namespace WelnoLix.Receivable {
                 base.Columns.Add(this.columnFinanceReceivableId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnFinanceReceivableId.AllowDBNull = false;
                 this.columnName.AllowDBNull = false;
             }
@@ -9399,6 +10473,21 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceReceivableTemplateName.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinanceReceivableTemplateName\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivableTemplateName.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceReceivableRow FinanceReceivableRow {
                 get {
                     return ((FinanceReceivableRow)(this.GetParentRow(this.Table.ParentRelations["fFinanceReceivableTemplateNameFinanceReceivable"])));
@@ -9406,6 +10495,16 @@ namespace WelnoLix.Receivable {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["fFinanceReceivableTemplateNameFinanceReceivable"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinanceReceivableTemplateName.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinanceReceivableTemplateName.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -9856,6 +10955,8 @@ namespace WelnoLix.Receivable {
             
             private global::System.Data.DataColumn columnCompletionDate;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceTaxDataTable() {
                 this.TableName = "FinanceTax";
@@ -10077,6 +11178,13 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -10183,6 +11291,7 @@ namespace WelnoLix.Receivable {
                 this.columnFinanceItemTaxOut = base.Columns["FinanceItemTaxOut"];
                 this.columnFinanceItemTaxIn = base.Columns["FinanceItemTaxIn"];
                 this.columnCompletionDate = base.Columns["CompletionDate"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10243,6 +11352,8 @@ namespace WelnoLix.Receivable {
                 base.Columns.Add(this.columnFinanceItemTaxIn);
                 this.columnCompletionDate = new global::System.Data.DataColumn("CompletionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompletionDate);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnSrcAvatarId.AllowDBNull = false;
                 this.columnVoucherNum.AllowDBNull = false;
                 this.columnSide.AllowDBNull = false;
@@ -10254,13 +11365,6 @@ namespace WelnoLix.Receivable {
                 this.columnReturnAmount.AllowDBNull = false;
                 this.columnReturnTax.AllowDBNull = false;
                 this.columnDeferred.AllowDBNull = false;
-                this.columnAmount.AllowDBNull = false;
-                this.columnTypeId.AllowDBNull = false;
-                this.columnCashAccounting.AllowDBNull = false;
-                this.columnTransactionTypeId.AllowDBNull = false;
-                this.columnFinanceItemTaxOut.AllowDBNull = false;
-                this.columnFinanceItemTaxIn.AllowDBNull = false;
-                this.columnCompletionDate.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10517,7 +11621,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Amount {
                 get {
-                    return ((decimal)(this[this.tableFinanceTax.AmountColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTax.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'FinanceTax\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTax.AmountColumn] = value;
@@ -10527,7 +11636,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TypeId {
                 get {
-                    return ((int)(this[this.tableFinanceTax.TypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTax.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'FinanceTax\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTax.TypeIdColumn] = value;
@@ -10552,7 +11666,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool CashAccounting {
                 get {
-                    return ((bool)(this[this.tableFinanceTax.CashAccountingColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTax.CashAccountingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CashAccounting\' in table \'FinanceTax\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTax.CashAccountingColumn] = value;
@@ -10562,7 +11681,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TransactionTypeId {
                 get {
-                    return ((int)(this[this.tableFinanceTax.TransactionTypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTax.TransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransactionTypeId\' in table \'FinanceTax\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTax.TransactionTypeIdColumn] = value;
@@ -10632,7 +11756,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal FinanceItemTaxOut {
                 get {
-                    return ((decimal)(this[this.tableFinanceTax.FinanceItemTaxOutColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTax.FinanceItemTaxOutColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceItemTaxOut\' in table \'FinanceTax\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTax.FinanceItemTaxOutColumn] = value;
@@ -10642,7 +11771,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal FinanceItemTaxIn {
                 get {
-                    return ((decimal)(this[this.tableFinanceTax.FinanceItemTaxInColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTax.FinanceItemTaxInColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceItemTaxIn\' in table \'FinanceTax\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTax.FinanceItemTaxInColumn] = value;
@@ -10652,10 +11786,30 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CompletionDate {
                 get {
-                    return ((global::System.DateTime)(this[this.tableFinanceTax.CompletionDateColumn]));
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFinanceTax.CompletionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionDate\' in table \'FinanceTax\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTax.CompletionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceTax.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinanceTax\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceTax.IdColumn] = value;
                 }
             }
             
@@ -10710,6 +11864,26 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableFinanceTax.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableFinanceTax.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableFinanceTax.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableFinanceTax.TypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNetAmountNull() {
                 return this.IsNull(this.tableFinanceTax.NetAmountColumn);
             }
@@ -10717,6 +11891,26 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNetAmountNull() {
                 this[this.tableFinanceTax.NetAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCashAccountingNull() {
+                return this.IsNull(this.tableFinanceTax.CashAccountingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCashAccountingNull() {
+                this[this.tableFinanceTax.CashAccountingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransactionTypeIdNull() {
+                return this.IsNull(this.tableFinanceTax.TransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransactionTypeIdNull() {
+                this[this.tableFinanceTax.TransactionTypeIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10757,6 +11951,46 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAvatarIdNull() {
                 this[this.tableFinanceTax.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceItemTaxOutNull() {
+                return this.IsNull(this.tableFinanceTax.FinanceItemTaxOutColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceItemTaxOutNull() {
+                this[this.tableFinanceTax.FinanceItemTaxOutColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceItemTaxInNull() {
+                return this.IsNull(this.tableFinanceTax.FinanceItemTaxInColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceItemTaxInNull() {
+                this[this.tableFinanceTax.FinanceItemTaxInColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionDateNull() {
+                return this.IsNull(this.tableFinanceTax.CompletionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionDateNull() {
+                this[this.tableFinanceTax.CompletionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinanceTax.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinanceTax.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -10851,6 +12085,8 @@ namespace WelnoLix.Receivable {
             private global::System.Data.DataColumn columnFinanceReceivableId;
             
             private global::System.Data.DataColumn columnTax;
+            
+            private global::System.Data.DataColumn columnId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceTaxRestDataTable() {
@@ -11066,6 +12302,13 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -11173,6 +12416,7 @@ namespace WelnoLix.Receivable {
                 this.columnCompletionDate = base.Columns["CompletionDate"];
                 this.columnFinanceReceivableId = base.Columns["FinanceReceivableId"];
                 this.columnTax = base.Columns["Tax"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11231,28 +12475,13 @@ namespace WelnoLix.Receivable {
                 base.Columns.Add(this.columnFinanceReceivableId);
                 this.columnTax = new global::System.Data.DataColumn("Tax", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTax);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnSrcFinanceLinkId.AllowDBNull = false;
                 this.columnSide.AllowDBNull = false;
                 this.columnAmountRate.AllowDBNull = false;
                 this.columnTaxRate.AllowDBNull = false;
                 this.columnAmount.AllowDBNull = false;
-                this.columnAccountId.AllowDBNull = false;
-                this.columnSrcAvatarId.AllowDBNull = false;
-                this.columnTaxTypeId.AllowDBNull = false;
-                this.columnTaxId.AllowDBNull = false;
-                this.columnCalculated.AllowDBNull = false;
-                this.columnVoucherNum.AllowDBNull = false;
-                this.columnVoucherAmount.AllowDBNull = false;
-                this.columnVoucherTax.AllowDBNull = false;
-                this.columnReturnAmount.AllowDBNull = false;
-                this.columnReturnTax.AllowDBNull = false;
-                this.columnDeferred.AllowDBNull = false;
-                this.columnSecondaryAccountId.AllowDBNull = false;
-                this.columnCashAccounting.AllowDBNull = false;
-                this.columnTransactionTypeId.AllowDBNull = false;
-                this.columnPartnerId.AllowDBNull = false;
-                this.columnCompletionDate.AllowDBNull = false;
-                this.columnFinanceReceivableId.AllowDBNull = false;
                 this.columnTax.AllowDBNull = false;
             }
             
@@ -11375,7 +12604,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AccountId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxRest.AccountIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.AccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountId\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.AccountIdColumn] = value;
@@ -11400,7 +12634,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SrcAvatarId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxRest.SrcAvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.SrcAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcAvatarId\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.SrcAvatarIdColumn] = value;
@@ -11410,7 +12649,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TaxTypeId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxRest.TaxTypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.TaxTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxTypeId\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.TaxTypeIdColumn] = value;
@@ -11420,7 +12664,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TaxId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxRest.TaxIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.TaxIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxId\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.TaxIdColumn] = value;
@@ -11430,7 +12679,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Calculated {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxRest.CalculatedColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxRest.CalculatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Calculated\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.CalculatedColumn] = value;
@@ -11440,7 +12694,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string VoucherNum {
                 get {
-                    return ((string)(this[this.tableFinanceTaxRest.VoucherNumColumn]));
+                    try {
+                        return ((string)(this[this.tableFinanceTaxRest.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.VoucherNumColumn] = value;
@@ -11450,7 +12709,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal VoucherAmount {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxRest.VoucherAmountColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxRest.VoucherAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherAmount\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.VoucherAmountColumn] = value;
@@ -11460,7 +12724,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal VoucherTax {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxRest.VoucherTaxColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxRest.VoucherTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherTax\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.VoucherTaxColumn] = value;
@@ -11470,7 +12739,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ReturnAmount {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxRest.ReturnAmountColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxRest.ReturnAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReturnAmount\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.ReturnAmountColumn] = value;
@@ -11480,7 +12754,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ReturnTax {
                 get {
-                    return ((decimal)(this[this.tableFinanceTaxRest.ReturnTaxColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceTaxRest.ReturnTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReturnTax\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.ReturnTaxColumn] = value;
@@ -11505,7 +12784,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Deferred {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxRest.DeferredColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxRest.DeferredColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Deferred\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.DeferredColumn] = value;
@@ -11515,7 +12799,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SecondaryAccountId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxRest.SecondaryAccountIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.SecondaryAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SecondaryAccountId\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.SecondaryAccountIdColumn] = value;
@@ -11555,7 +12844,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool CashAccounting {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxRest.CashAccountingColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxRest.CashAccountingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CashAccounting\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.CashAccountingColumn] = value;
@@ -11565,7 +12859,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TransactionTypeId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxRest.TransactionTypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.TransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TransactionTypeId\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.TransactionTypeIdColumn] = value;
@@ -11575,7 +12874,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PartnerId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxRest.PartnerIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.PartnerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerId\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.PartnerIdColumn] = value;
@@ -11585,7 +12889,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CompletionDate {
                 get {
-                    return ((global::System.DateTime)(this[this.tableFinanceTaxRest.CompletionDateColumn]));
+                    try {
+                        return ((global::System.DateTime)(this[this.tableFinanceTaxRest.CompletionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionDate\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.CompletionDateColumn] = value;
@@ -11595,7 +12904,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinanceReceivableId {
                 get {
-                    return ((int)(this[this.tableFinanceTaxRest.FinanceReceivableIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.FinanceReceivableIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceReceivableId\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxRest.FinanceReceivableIdColumn] = value;
@@ -11613,6 +12927,21 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceTaxRest.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinanceTaxRest\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceTaxRest.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceReceivableItemRow FinanceReceivableItemRow {
                 get {
                     return ((FinanceReceivableItemRow)(this.GetParentRow(this.Table.ParentRelations["fFinanceReceivableItemFinanceTaxRest"])));
@@ -11620,6 +12949,16 @@ namespace WelnoLix.Receivable {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["fFinanceReceivableItemFinanceTaxRest"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccountIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.AccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccountIdNull() {
+                this[this.tableFinanceTaxRest.AccountIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11633,6 +12972,96 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcAvatarIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.SrcAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcAvatarIdNull() {
+                this[this.tableFinanceTaxRest.SrcAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxTypeIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.TaxTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxTypeIdNull() {
+                this[this.tableFinanceTaxRest.TaxTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.TaxIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxIdNull() {
+                this[this.tableFinanceTaxRest.TaxIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCalculatedNull() {
+                return this.IsNull(this.tableFinanceTaxRest.CalculatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCalculatedNull() {
+                this[this.tableFinanceTaxRest.CalculatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableFinanceTaxRest.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableFinanceTaxRest.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherAmountNull() {
+                return this.IsNull(this.tableFinanceTaxRest.VoucherAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherAmountNull() {
+                this[this.tableFinanceTaxRest.VoucherAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherTaxNull() {
+                return this.IsNull(this.tableFinanceTaxRest.VoucherTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherTaxNull() {
+                this[this.tableFinanceTaxRest.VoucherTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReturnAmountNull() {
+                return this.IsNull(this.tableFinanceTaxRest.ReturnAmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReturnAmountNull() {
+                this[this.tableFinanceTaxRest.ReturnAmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReturnTaxNull() {
+                return this.IsNull(this.tableFinanceTaxRest.ReturnTaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReturnTaxNull() {
+                this[this.tableFinanceTaxRest.ReturnTaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFulfilmentDateNull() {
                 return this.IsNull(this.tableFinanceTaxRest.FulfilmentDateColumn);
             }
@@ -11640,6 +13069,26 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFulfilmentDateNull() {
                 this[this.tableFinanceTaxRest.FulfilmentDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeferredNull() {
+                return this.IsNull(this.tableFinanceTaxRest.DeferredColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeferredNull() {
+                this[this.tableFinanceTaxRest.DeferredColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSecondaryAccountIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.SecondaryAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSecondaryAccountIdNull() {
+                this[this.tableFinanceTaxRest.SecondaryAccountIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11660,6 +13109,66 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCollectorIdNull() {
                 this[this.tableFinanceTaxRest.CollectorIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCashAccountingNull() {
+                return this.IsNull(this.tableFinanceTaxRest.CashAccountingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCashAccountingNull() {
+                this[this.tableFinanceTaxRest.CashAccountingColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransactionTypeIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.TransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransactionTypeIdNull() {
+                this[this.tableFinanceTaxRest.TransactionTypeIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.PartnerIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerIdNull() {
+                this[this.tableFinanceTaxRest.PartnerIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionDateNull() {
+                return this.IsNull(this.tableFinanceTaxRest.CompletionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionDateNull() {
+                this[this.tableFinanceTaxRest.CompletionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceReceivableIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.FinanceReceivableIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceReceivableIdNull() {
+                this[this.tableFinanceTaxRest.FinanceReceivableIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinanceTaxRest.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinanceTaxRest.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -11947,6 +13456,8 @@ namespace WelnoLix.Receivable {
             
             private global::System.Data.DataColumn columnFinanceReceivableId;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceReceivableWithholdingItemDataTable() {
                 this.TableName = "FinanceReceivableWithholdingItem";
@@ -12010,6 +13521,13 @@ namespace WelnoLix.Receivable {
             public global::System.Data.DataColumn FinanceReceivableIdColumn {
                 get {
                     return this.columnFinanceReceivableId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -12079,6 +13597,7 @@ namespace WelnoLix.Receivable {
                 this.columnAmount = base.Columns["Amount"];
                 this.columnDueTo = base.Columns["DueTo"];
                 this.columnFinanceReceivableId = base.Columns["FinanceReceivableId"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12095,6 +13614,8 @@ namespace WelnoLix.Receivable {
                 base.Columns.Add(this.columnDueTo);
                 this.columnFinanceReceivableId = new global::System.Data.DataColumn("FinanceReceivableId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinanceReceivableId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnWithholdingTitleId.AllowDBNull = false;
                 this.columnTypeId.AllowDBNull = false;
                 this.columnRate.AllowDBNull = false;
@@ -12230,6 +13751,21 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinanceReceivableWithholdingItem.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'FinanceReceivableWithholdingItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinanceReceivableWithholdingItem.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinanceReceivableRow FinanceReceivableRow {
                 get {
                     return ((FinanceReceivableRow)(this.GetParentRow(this.Table.ParentRelations["fFinanceReceivableWithholdingItemFinanceReceivable"])));
@@ -12237,6 +13773,16 @@ namespace WelnoLix.Receivable {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["fFinanceReceivableWithholdingItemFinanceReceivable"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableFinanceReceivableWithholdingItem.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableFinanceReceivableWithholdingItem.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -12499,6 +14045,8 @@ namespace WelnoLix.Receivable {
             
             private global::System.Data.DataColumn columnDueToDays;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarRelationDataTable() {
                 this.TableName = "AvatarRelation";
@@ -12587,6 +14135,13 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -12655,6 +14210,7 @@ namespace WelnoLix.Receivable {
                 this.columnWithholdingTitleId = base.Columns["WithholdingTitleId"];
                 this.columnRate = base.Columns["Rate"];
                 this.columnDueToDays = base.Columns["DueToDays"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12677,15 +14233,14 @@ namespace WelnoLix.Receivable {
                 base.Columns.Add(this.columnRate);
                 this.columnDueToDays = new global::System.Data.DataColumn("DueToDays", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDueToDays);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnToAvatarId.AllowDBNull = false;
                 this.columnName.AllowDBNull = false;
                 this.columnCreated.AllowDBNull = false;
                 this.columnFromAvatarId.AllowDBNull = false;
                 this.columnTypeId.AllowDBNull = false;
                 this.columnIsDefault.AllowDBNull = false;
-                this.columnWithholdingTitleId.AllowDBNull = false;
-                this.columnRate.AllowDBNull = false;
-                this.columnDueToDays.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12817,7 +14372,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int WithholdingTitleId {
                 get {
-                    return ((int)(this[this.tableAvatarRelation.WithholdingTitleIdColumn]));
+                    try {
+                        return ((int)(this[this.tableAvatarRelation.WithholdingTitleIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WithholdingTitleId\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableAvatarRelation.WithholdingTitleIdColumn] = value;
@@ -12827,7 +14387,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Rate {
                 get {
-                    return ((decimal)(this[this.tableAvatarRelation.RateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableAvatarRelation.RateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Rate\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableAvatarRelation.RateColumn] = value;
@@ -12837,11 +14402,71 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int DueToDays {
                 get {
-                    return ((int)(this[this.tableAvatarRelation.DueToDaysColumn]));
+                    try {
+                        return ((int)(this[this.tableAvatarRelation.DueToDaysColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DueToDays\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableAvatarRelation.DueToDaysColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarRelation.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'AvatarRelation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarRelation.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWithholdingTitleIdNull() {
+                return this.IsNull(this.tableAvatarRelation.WithholdingTitleIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWithholdingTitleIdNull() {
+                this[this.tableAvatarRelation.WithholdingTitleIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRateNull() {
+                return this.IsNull(this.tableAvatarRelation.RateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRateNull() {
+                this[this.tableAvatarRelation.RateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDueToDaysNull() {
+                return this.IsNull(this.tableAvatarRelation.DueToDaysColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDueToDaysNull() {
+                this[this.tableAvatarRelation.DueToDaysColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableAvatarRelation.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableAvatarRelation.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -13413,6 +15038,8 @@ namespace WelnoLix.Receivable {
             
             private global::System.Data.DataColumn columnOriginalDate;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CashBookRegisterDataTable() {
                 this.TableName = "CashBookRegister";
@@ -13571,6 +15198,13 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -13659,6 +15293,7 @@ namespace WelnoLix.Receivable {
                 this.columnName = base.Columns["Name"];
                 this.columnFileExtension = base.Columns["FileExtension"];
                 this.columnOriginalDate = base.Columns["OriginalDate"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13701,21 +15336,12 @@ namespace WelnoLix.Receivable {
                 base.Columns.Add(this.columnFileExtension);
                 this.columnOriginalDate = new global::System.Data.DataColumn("OriginalDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOriginalDate);
-                this.columnOriginalRate.AllowDBNull = false;
-                this.columnCurrentRate.AllowDBNull = false;
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
                 this.columnCBID.AllowDBNull = false;
                 this.columnCBTypeId.AllowDBNull = false;
                 this.columnCashBookOriginated.AllowDBNull = false;
                 this.columnLastSyncDate.AllowDBNull = false;
-                this.columnSrcAvatarId.AllowDBNull = false;
-                this.columnCollectorId.AllowDBNull = false;
-                this.columnCategoryId.AllowDBNull = false;
-                this.columnAmount.AllowDBNull = false;
-                this.columnIsPercent.AllowDBNull = false;
-                this.columnPercent.AllowDBNull = false;
-                this.columnLedgerRelated.AllowDBNull = false;
-                this.columnName.AllowDBNull = false;
-                this.columnFileExtension.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13817,7 +15443,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal OriginalRate {
                 get {
-                    return ((decimal)(this[this.tableCashBookRegister.OriginalRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableCashBookRegister.OriginalRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OriginalRate\' in table \'CashBookRegister\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableCashBookRegister.OriginalRateColumn] = value;
@@ -13827,7 +15458,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal CurrentRate {
                 get {
-                    return ((decimal)(this[this.tableCashBookRegister.CurrentRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableCashBookRegister.CurrentRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrentRate\' in table \'CashBookRegister\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableCashBookRegister.CurrentRateColumn] = value;
@@ -13892,7 +15528,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SrcAvatarId {
                 get {
-                    return ((int)(this[this.tableCashBookRegister.SrcAvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableCashBookRegister.SrcAvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcAvatarId\' in table \'CashBookRegister\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableCashBookRegister.SrcAvatarIdColumn] = value;
@@ -13902,7 +15543,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CollectorId {
                 get {
-                    return ((int)(this[this.tableCashBookRegister.CollectorIdColumn]));
+                    try {
+                        return ((int)(this[this.tableCashBookRegister.CollectorIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CollectorId\' in table \'CashBookRegister\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableCashBookRegister.CollectorIdColumn] = value;
@@ -13912,7 +15558,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CategoryId {
                 get {
-                    return ((int)(this[this.tableCashBookRegister.CategoryIdColumn]));
+                    try {
+                        return ((int)(this[this.tableCashBookRegister.CategoryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryId\' in table \'CashBookRegister\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableCashBookRegister.CategoryIdColumn] = value;
@@ -13922,7 +15573,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Amount {
                 get {
-                    return ((decimal)(this[this.tableCashBookRegister.AmountColumn]));
+                    try {
+                        return ((decimal)(this[this.tableCashBookRegister.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'CashBookRegister\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableCashBookRegister.AmountColumn] = value;
@@ -13932,7 +15588,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPercent {
                 get {
-                    return ((bool)(this[this.tableCashBookRegister.IsPercentColumn]));
+                    try {
+                        return ((bool)(this[this.tableCashBookRegister.IsPercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsPercent\' in table \'CashBookRegister\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableCashBookRegister.IsPercentColumn] = value;
@@ -13942,7 +15603,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Percent {
                 get {
-                    return ((decimal)(this[this.tableCashBookRegister.PercentColumn]));
+                    try {
+                        return ((decimal)(this[this.tableCashBookRegister.PercentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Percent\' in table \'CashBookRegister\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableCashBookRegister.PercentColumn] = value;
@@ -13952,7 +15618,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool LedgerRelated {
                 get {
-                    return ((bool)(this[this.tableCashBookRegister.LedgerRelatedColumn]));
+                    try {
+                        return ((bool)(this[this.tableCashBookRegister.LedgerRelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerRelated\' in table \'CashBookRegister\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableCashBookRegister.LedgerRelatedColumn] = value;
@@ -13962,7 +15633,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
-                    return ((string)(this[this.tableCashBookRegister.NameColumn]));
+                    try {
+                        return ((string)(this[this.tableCashBookRegister.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'CashBookRegister\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableCashBookRegister.NameColumn] = value;
@@ -13972,7 +15648,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FileExtension {
                 get {
-                    return ((string)(this[this.tableCashBookRegister.FileExtensionColumn]));
+                    try {
+                        return ((string)(this[this.tableCashBookRegister.FileExtensionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FileExtension\' in table \'CashBookRegister\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableCashBookRegister.FileExtensionColumn] = value;
@@ -13991,6 +15672,21 @@ namespace WelnoLix.Receivable {
                 }
                 set {
                     this[this.tableCashBookRegister.OriginalDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableCashBookRegister.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'CashBookRegister\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCashBookRegister.IdColumn] = value;
                 }
             }
             
@@ -14015,6 +15711,26 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOriginalRateNull() {
+                return this.IsNull(this.tableCashBookRegister.OriginalRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOriginalRateNull() {
+                this[this.tableCashBookRegister.OriginalRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrentRateNull() {
+                return this.IsNull(this.tableCashBookRegister.CurrentRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrentRateNull() {
+                this[this.tableCashBookRegister.CurrentRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableCashBookRegister.AvatarIdColumn);
             }
@@ -14025,6 +15741,96 @@ namespace WelnoLix.Receivable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcAvatarIdNull() {
+                return this.IsNull(this.tableCashBookRegister.SrcAvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcAvatarIdNull() {
+                this[this.tableCashBookRegister.SrcAvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCollectorIdNull() {
+                return this.IsNull(this.tableCashBookRegister.CollectorIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCollectorIdNull() {
+                this[this.tableCashBookRegister.CollectorIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCategoryIdNull() {
+                return this.IsNull(this.tableCashBookRegister.CategoryIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCategoryIdNull() {
+                this[this.tableCashBookRegister.CategoryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableCashBookRegister.AmountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableCashBookRegister.AmountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsPercentNull() {
+                return this.IsNull(this.tableCashBookRegister.IsPercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsPercentNull() {
+                this[this.tableCashBookRegister.IsPercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPercentNull() {
+                return this.IsNull(this.tableCashBookRegister.PercentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPercentNull() {
+                this[this.tableCashBookRegister.PercentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerRelatedNull() {
+                return this.IsNull(this.tableCashBookRegister.LedgerRelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerRelatedNull() {
+                this[this.tableCashBookRegister.LedgerRelatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableCashBookRegister.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableCashBookRegister.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFileExtensionNull() {
+                return this.IsNull(this.tableCashBookRegister.FileExtensionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFileExtensionNull() {
+                this[this.tableCashBookRegister.FileExtensionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOriginalDateNull() {
                 return this.IsNull(this.tableCashBookRegister.OriginalDateColumn);
             }
@@ -14032,6 +15838,16 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOriginalDateNull() {
                 this[this.tableCashBookRegister.OriginalDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tableCashBookRegister.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tableCashBookRegister.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -14208,7 +16024,6 @@ namespace WelnoLix.Receivable {
                 this.columnMode = new global::System.Data.DataColumn("Mode", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMode);
                 this.columnFromFinanceReceivableId.AllowDBNull = false;
-                this.columnFinanceReceivableId.AllowDBNull = false;
                 this.columnToFinanceReceivableId.AllowDBNull = false;
                 this.columnMode.AllowDBNull = false;
             }
@@ -14292,7 +16107,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FinanceReceivableId {
                 get {
-                    return ((int)(this[this.tableFinanceReceivableLink.FinanceReceivableIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceReceivableLink.FinanceReceivableIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FinanceReceivableId\' in table \'FinanceReceivableLink\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableLink.FinanceReceivableIdColumn] = value;
@@ -14327,6 +16147,16 @@ namespace WelnoLix.Receivable {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["fFinanceReceivableLinkFromFinanceReceivable"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFinanceReceivableIdNull() {
+                return this.IsNull(this.tableFinanceReceivableLink.FinanceReceivableIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFinanceReceivableIdNull() {
+                this[this.tableFinanceReceivableLink.FinanceReceivableIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -15294,7 +17124,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceReceivable (BookingDate, PANBanReason, PartnerAccountNotification, Note, WithholdingType, PartnerDirectDebitId, ODMAID, OriginalRate, ParallelAccountId, AgentPartnerId, LedgerItemName, Electronic, CashAccounting, AccountId, TransactionTypeId, ContinuousFulfilment, DepartmentId, PartnerId, TaxRate, CurrentRate, CurrencyId, VoucherNum, VoucherDate, CompletionDate, FulfilmentDate, DueDate, PaymentMode, ScontoDays, ScontoRate, YearOpeningEntry, Deposit, ProjectId, ExpectedPayementDate, TypeId, FinanceReceivableFileId, FinanceMixedID, AvatarId, Amount, Total, Paid, DepositFinanceMixedId, FinanceMixedId_3, FinanceMixedId_4, InvoiceId, FinanceMixedId_2, FinanceReceivableId, OrdinalNumber, CancellationState, OutputFormat, InputFormat, WithholdingFinanceMixedId, WithholdingFinanceReceivableId, EDRMixedId, VoucherType) VALUES (@BookingDate, @PANBanReason, @PartnerAccountNotification, @Note, @WithholdingType, @PartnerDirectDebitId, @ODMAID, @OriginalRate, @ParallelAccountId, @AgentPartnerId, @LedgerItemName, @Electronic, @CashAccounting, @AccountId, @TransactionTypeId, @ContinuousFulfilment, @DepartmentId, @PartnerId, @TaxRate, @CurrentRate, @CurrencyId, @VoucherNum, @VoucherDate, @CompletionDate, @FulfilmentDate, @DueDate, @PaymentMode, @ScontoDays, @ScontoRate, @YearOpeningEntry, @Deposit, @ProjectId, @ExpectedPayementDate, @TypeId, @FinanceReceivableFileId, @FinanceMixedID, @AvatarId, @Amount, @Total, @Paid, @DepositFinanceMixedId, @FinanceMixedId_3, @FinanceMixedId_4, @InvoiceId, @FinanceMixedId_2, @FinanceReceivableId, @OrdinalNumber, @CancellationState, @OutputFormat, @InputFormat, @WithholdingFinanceMixedId, @WithholdingFinanceReceivableId, @EDRMixedId, @VoucherType)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceReceivable (BookingDate, PANBanReason, PartnerAccountNotification, Note, WithholdingType, PartnerDirectDebitId, ODMAID, OriginalRate, ParallelAccountId, AgentPartnerId, LedgerItemName, Electronic, CashAccounting, AccountId, TransactionTypeId, ContinuousFulfilment, DepartmentId, PartnerId, TaxRate, CurrentRate, CurrencyId, VoucherNum, VoucherDate, CompletionDate, FulfilmentDate, DueDate, PaymentMode, ScontoDays, ScontoRate, YearOpeningEntry, Deposit, ProjectId, ExpectedPayementDate, TypeId, FinanceReceivableFileId, FinanceMixedID, AvatarId, Amount, Total, Paid, DepositFinanceMixedId, FinanceMixedId_3, FinanceMixedId_4, InvoiceId, FinanceMixedId_2, FinanceReceivableId, OrdinalNumber, CancellationState, OutputFormat, InputFormat, WithholdingFinanceMixedId, WithholdingFinanceReceivableId, EDRMixedId, VoucherType, Tax, RoundingValue) VALUES (@BookingDate, @PANBanReason, @PartnerAccountNotification, @Note, @WithholdingType, @PartnerDirectDebitId, @ODMAID, @OriginalRate, @ParallelAccountId, @AgentPartnerId, @LedgerItemName, @Electronic, @CashAccounting, @AccountId, @TransactionTypeId, @ContinuousFulfilment, @DepartmentId, @PartnerId, @TaxRate, @CurrentRate, @CurrencyId, @VoucherNum, @VoucherDate, @CompletionDate, @FulfilmentDate, @DueDate, @PaymentMode, @ScontoDays, @ScontoRate, @YearOpeningEntry, @Deposit, @ProjectId, @ExpectedPayementDate, @TypeId, @FinanceReceivableFileId, @FinanceMixedID, @AvatarId, @Amount, @Total, @Paid, @DepositFinanceMixedId, @FinanceMixedId_3, @FinanceMixedId_4, @InvoiceId, @FinanceMixedId_2, @FinanceReceivableId, @OrdinalNumber, @CancellationState, @OutputFormat, @InputFormat, @WithholdingFinanceMixedId, @WithholdingFinanceReceivableId, @EDRMixedId, @VoucherType, @Tax, @RoundingValue); SELECT BookingDate, PANBanReason, PartnerAccountNotification, Note, WithholdingType, PartnerDirectDebitId, ODMAID, OriginalRate, ParallelAccountId, AgentPartnerId, LedgerItemName, Electronic, CashAccounting, AccountId, TransactionTypeId, ContinuousFulfilment, DepartmentId, PartnerId, TaxRate, CurrentRate, CurrencyId, VoucherNum, VoucherDate, CompletionDate, FulfilmentDate, DueDate, PaymentMode, ScontoDays, ScontoRate, YearOpeningEntry, Deposit, ProjectId, ExpectedPayementDate, TypeId, FinanceReceivableFileId, FinanceMixedID, AvatarId, Amount, Total, Paid, DepositFinanceMixedId, FinanceMixedId_3, FinanceMixedId_4, timestamp, InvoiceId, FinanceMixedId_2, FinanceReceivableId, OrdinalNumber, CancellationState, OutputFormat, InputFormat, WithholdingFinanceMixedId, WithholdingFinanceReceivableId, EDRMixedId, VoucherType, Id, Tax, RoundingValue FROM dbo.FinanceReceivable WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PANBanReason", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PANBanReason", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -15350,9 +17180,11 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingFinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingFinanceReceivableId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EDRMixedId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EDRMixedId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundingValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundingValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceReceivable SET BookingDate = @BookingDate, PANBanReason = @PANBanReason, PartnerAccountNotification = @PartnerAccountNotification, Note = @Note, WithholdingType = @WithholdingType, PartnerDirectDebitId = @PartnerDirectDebitId, ODMAID = @ODMAID, OriginalRate = @OriginalRate, ParallelAccountId = @ParallelAccountId, AgentPartnerId = @AgentPartnerId, LedgerItemName = @LedgerItemName, Electronic = @Electronic, CashAccounting = @CashAccounting, AccountId = @AccountId, TransactionTypeId = @TransactionTypeId, ContinuousFulfilment = @ContinuousFulfilment, DepartmentId = @DepartmentId, PartnerId = @PartnerId, TaxRate = @TaxRate, CurrentRate = @CurrentRate, CurrencyId = @CurrencyId, VoucherNum = @VoucherNum, VoucherDate = @VoucherDate, CompletionDate = @CompletionDate, FulfilmentDate = @FulfilmentDate, DueDate = @DueDate, PaymentMode = @PaymentMode, ScontoDays = @ScontoDays, ScontoRate = @ScontoRate, YearOpeningEntry = @YearOpeningEntry, Deposit = @Deposit, ProjectId = @ProjectId, ExpectedPayementDate = @ExpectedPayementDate, TypeId = @TypeId, FinanceReceivableFileId = @FinanceReceivableFileId, FinanceMixedID = @FinanceMixedID, AvatarId = @AvatarId, Amount = @Amount, Total = @Total, Paid = @Paid, DepositFinanceMixedId = @DepositFinanceMixedId, FinanceMixedId_3 = @FinanceMixedId_3, FinanceMixedId_4 = @FinanceMixedId_4, InvoiceId = @InvoiceId, FinanceMixedId_2 = @FinanceMixedId_2, FinanceReceivableId = @FinanceReceivableId, OrdinalNumber = @OrdinalNumber, CancellationState = @CancellationState, OutputFormat = @OutputFormat, InputFormat = @InputFormat, WithholdingFinanceMixedId = @WithholdingFinanceMixedId, WithholdingFinanceReceivableId = @WithholdingFinanceReceivableId, EDRMixedId = @EDRMixedId, VoucherType = @VoucherType WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceReceivable SET BookingDate = @BookingDate, PANBanReason = @PANBanReason, PartnerAccountNotification = @PartnerAccountNotification, Note = @Note, WithholdingType = @WithholdingType, PartnerDirectDebitId = @PartnerDirectDebitId, ODMAID = @ODMAID, OriginalRate = @OriginalRate, ParallelAccountId = @ParallelAccountId, AgentPartnerId = @AgentPartnerId, LedgerItemName = @LedgerItemName, Electronic = @Electronic, CashAccounting = @CashAccounting, AccountId = @AccountId, TransactionTypeId = @TransactionTypeId, ContinuousFulfilment = @ContinuousFulfilment, DepartmentId = @DepartmentId, PartnerId = @PartnerId, TaxRate = @TaxRate, CurrentRate = @CurrentRate, CurrencyId = @CurrencyId, VoucherNum = @VoucherNum, VoucherDate = @VoucherDate, CompletionDate = @CompletionDate, FulfilmentDate = @FulfilmentDate, DueDate = @DueDate, PaymentMode = @PaymentMode, ScontoDays = @ScontoDays, ScontoRate = @ScontoRate, YearOpeningEntry = @YearOpeningEntry, Deposit = @Deposit, ProjectId = @ProjectId, ExpectedPayementDate = @ExpectedPayementDate, TypeId = @TypeId, FinanceReceivableFileId = @FinanceReceivableFileId, FinanceMixedID = @FinanceMixedID, AvatarId = @AvatarId, Amount = @Amount, Total = @Total, Paid = @Paid, DepositFinanceMixedId = @DepositFinanceMixedId, FinanceMixedId_3 = @FinanceMixedId_3, FinanceMixedId_4 = @FinanceMixedId_4, InvoiceId = @InvoiceId, FinanceMixedId_2 = @FinanceMixedId_2, FinanceReceivableId = @FinanceReceivableId, OrdinalNumber = @OrdinalNumber, CancellationState = @CancellationState, OutputFormat = @OutputFormat, InputFormat = @InputFormat, WithholdingFinanceMixedId = @WithholdingFinanceMixedId, WithholdingFinanceReceivableId = @WithholdingFinanceReceivableId, EDRMixedId = @EDRMixedId, VoucherType = @VoucherType, Tax = @Tax, RoundingValue = @RoundingValue WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BookingDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PANBanReason", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PANBanReason", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -15408,6 +17240,8 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingFinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingFinanceReceivableId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EDRMixedId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EDRMixedId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherType", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RoundingValue", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RoundingValue", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -15421,7 +17255,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT BookingDate, PANBanReason, PartnerAccountNotification, Note, WithholdingType, PartnerDirectDebitId, ODMAID, OriginalRate, ParallelAccountId, AgentPartnerId, LedgerItemName, Electronic, CashAccounting, AccountId, TransactionTypeId, ContinuousFulfilment, DepartmentId, PartnerId, TaxRate, CurrentRate, CurrencyId, VoucherNum, VoucherDate, CompletionDate, FulfilmentDate, DueDate, PaymentMode, ScontoDays, ScontoRate, YearOpeningEntry, Deposit, ProjectId, ExpectedPayementDate, TypeId, FinanceReceivableFileId, FinanceMixedID, AvatarId, Amount, Total, Paid, DepositFinanceMixedId, FinanceMixedId_3, FinanceMixedId_4, timestamp, InvoiceId, FinanceMixedId_2, FinanceReceivableId, OrdinalNumber, CancellationState, OutputFormat, InputFormat, WithholdingFinanceMixedId, WithholdingFinanceReceivableId, EDRMixedId, VoucherType, Id FROM dbo.FinanceReceivable WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT BookingDate, PANBanReason, PartnerAccountNotification, Note, WithholdingType, PartnerDirectDebitId, ODMAID, OriginalRate, ParallelAccountId, AgentPartnerId, LedgerItemName, Electronic, CashAccounting, AccountId, TransactionTypeId, ContinuousFulfilment, DepartmentId, PartnerId, TaxRate, CurrentRate, CurrencyId, VoucherNum, VoucherDate, CompletionDate, FulfilmentDate, DueDate, PaymentMode, ScontoDays, ScontoRate, YearOpeningEntry, Deposit, ProjectId, ExpectedPayementDate, TypeId, FinanceReceivableFileId, FinanceMixedID, AvatarId, Amount, Total, Paid, DepositFinanceMixedId, FinanceMixedId_3, FinanceMixedId_4, timestamp, InvoiceId, FinanceMixedId_2, FinanceReceivableId, OrdinalNumber, CancellationState, OutputFormat, InputFormat, WithholdingFinanceMixedId, WithholdingFinanceReceivableId, EDRMixedId, VoucherType, Id, Tax, RoundingValue FROM dbo.FinanceReceivable WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15580,6 +17414,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TaxYearCurrencyRevaluationScheduleId", "TaxYearCurrencyRevaluationScheduleId");
             tableMapping.ColumnMappings.Add("OpenInOriginalAmount", "OpenInOriginalAmount");
             tableMapping.ColumnMappings.Add("RateDifferenceInBookingAmount", "RateDifferenceInBookingAmount");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -15623,7 +17458,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT FinanceReceivableId, FinanceMixedId, FromRate, ToRate, Side, TaxYearCurrencyRevaluationScheduleId, OpenInOriginalAmount, RateDifferenceInBookingAmount FROM dbo.FinanceReceivableCurrencyRevaluation WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT FinanceReceivableId, FinanceMixedId, FromRate, ToRate, Side, TaxYearCurrencyRevaluationScheduleId, OpenInOriginalAmount, RateDifferenceInBookingAmount, Id FROM dbo.FinanceReceivableCurrencyRevaluation WHERE (FinanceReceivableId = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -15908,6 +17743,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("DueDate", "DueDate");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("FinanceReceivableId", "FinanceReceivableId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -15941,7 +17777,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT DueDate, Amount, FinanceReceivableId FROM dbo.FinanceReceivableSchedule WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT DueDate, Amount, FinanceReceivableId, Id FROM dbo.FinanceReceivableSchedule WHERE (FinanceReceivableId = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -16169,7 +18005,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceReceivableItem (FinanceCashId, OrdinalNumber, Amount, NetAmount, CurrentRate, AverageRate, AccountId, SecondaryAccountId, Name, TaxTypeId, TaxId, TypeId, Note, VoucherNum, PartnerId, FinanceLinkId, FinanceReceivableId, FinancePayableId, ItemCompletionDate, ItemCurrencyRate, ItemTaxCurrencyRate, DepositCrediting, ParallelAccountId, CN, Mass, ItemTypeId, AutoAccountEventId, ItemNr, BAFRate, IsBAFRate, Rate, ShortName, ValidFrom, ValidUntil, TaxYearId, IsOutgoingTax, OutputAccountId2Inherited, IsIncomingTax, InputAccountId2Inherited, InputRate, OutputRate, InputAccountId2, InputSecondaryAccountId, InputCollectorId, InputAccountId, OutputAccountId2, OutputAccountId, OutputSecondaryAccountId, OutputCollectorId, DeferredInput, OutputTransferAccountId, InputTransferAccountId, SrcAvatarId, Side, Calculated, FulfilmentDate, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, lineNetAmountData, lineVatData, FinanceBankTransactionId, ValueDate) VALUES (@FinanceCashId, @OrdinalNumber, @Amount, @NetAmount, @CurrentRate, @AverageRate, @AccountId, @SecondaryAccountId, @Name, @TaxTypeId, @TaxId, @TypeId, @Note, @VoucherNum, @PartnerId, @FinanceLinkId, @FinanceReceivableId, @FinancePayableId, @ItemCompletionDate, @ItemCurrencyRate, @ItemTaxCurrencyRate, @DepositCrediting, @ParallelAccountId, @CN, @Mass, @ItemTypeId, @AutoAccountEventId, @ItemNr, @BAFRate, @IsBAFRate, @Rate, @ShortName, @ValidFrom, @ValidUntil, @TaxYearId, @IsOutgoingTax, @OutputAccountId2Inherited, @IsIncomingTax, @InputAccountId2Inherited, @InputRate, @OutputRate, @InputAccountId2, @InputSecondaryAccountId, @InputCollectorId, @InputAccountId, @OutputAccountId2, @OutputAccountId, @OutputSecondaryAccountId, @OutputCollectorId, @DeferredInput, @OutputTransferAccountId, @InputTransferAccountId, @SrcAvatarId, @Side, @Calculated, @FulfilmentDate, @AmountRate, @TaxRate, @VoucherAmount, @VoucherTax, @ReturnAmount, @ReturnTax, @Deferred, @lineNetAmountData, @lineVatData, @FinanceBankTransactionId, @ValueDate)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceReceivableItem (FinanceCashId, OrdinalNumber, Amount, NetAmount, CurrentRate, AverageRate, AccountId, SecondaryAccountId, Name, TaxTypeId, TaxId, TypeId, Note, VoucherNum, PartnerId, FinanceLinkId, FinanceReceivableId, FinancePayableId, ItemCompletionDate, ItemCurrencyRate, ItemTaxCurrencyRate, DepositCrediting, ParallelAccountId, CN, Mass, ItemTypeId, AutoAccountEventId, ItemNr, BAFRate, IsBAFRate, Rate, ShortName, ValidFrom, ValidUntil, TaxYearId, IsOutgoingTax, OutputAccountId2Inherited, IsIncomingTax, InputAccountId2Inherited, InputRate, OutputRate, InputAccountId2, InputSecondaryAccountId, InputCollectorId, InputAccountId, OutputAccountId2, OutputAccountId, OutputSecondaryAccountId, OutputCollectorId, DeferredInput, OutputTransferAccountId, InputTransferAccountId, SrcAvatarId, Side, Calculated, FulfilmentDate, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, lineNetAmountData, lineVatData, FinanceBankTransactionId, ValueDate, Tax) VALUES (@FinanceCashId, @OrdinalNumber, @Amount, @NetAmount, @CurrentRate, @AverageRate, @AccountId, @SecondaryAccountId, @Name, @TaxTypeId, @TaxId, @TypeId, @Note, @VoucherNum, @PartnerId, @FinanceLinkId, @FinanceReceivableId, @FinancePayableId, @ItemCompletionDate, @ItemCurrencyRate, @ItemTaxCurrencyRate, @DepositCrediting, @ParallelAccountId, @CN, @Mass, @ItemTypeId, @AutoAccountEventId, @ItemNr, @BAFRate, @IsBAFRate, @Rate, @ShortName, @ValidFrom, @ValidUntil, @TaxYearId, @IsOutgoingTax, @OutputAccountId2Inherited, @IsIncomingTax, @InputAccountId2Inherited, @InputRate, @OutputRate, @InputAccountId2, @InputSecondaryAccountId, @InputCollectorId, @InputAccountId, @OutputAccountId2, @OutputAccountId, @OutputSecondaryAccountId, @OutputCollectorId, @DeferredInput, @OutputTransferAccountId, @InputTransferAccountId, @SrcAvatarId, @Side, @Calculated, @FulfilmentDate, @AmountRate, @TaxRate, @VoucherAmount, @VoucherTax, @ReturnAmount, @ReturnTax, @Deferred, @lineNetAmountData, @lineVatData, @FinanceBankTransactionId, @ValueDate, @Tax); SELECT Id, FinanceCashId, OrdinalNumber, Amount, NetAmount, CurrentRate, AverageRate, AccountId, SecondaryAccountId, Name, TaxTypeId, TaxId, TypeId, Note, VoucherNum, PartnerId, FinanceLinkId, FinanceReceivableId, FinancePayableId, ItemCompletionDate, ItemCurrencyRate, ItemTaxCurrencyRate, DepositCrediting, ParallelAccountId, CN, Mass, ItemTypeId, AutoAccountEventId, ItemNr, BAFRate, IsBAFRate, Rate, ShortName, ValidFrom, ValidUntil, TaxYearId, IsOutgoingTax, OutputAccountId2Inherited, IsIncomingTax, InputAccountId2Inherited, InputRate, OutputRate, InputAccountId2, InputSecondaryAccountId, InputCollectorId, InputAccountId, OutputAccountId2, OutputAccountId, OutputSecondaryAccountId, OutputCollectorId, DeferredInput, OutputTransferAccountId, InputTransferAccountId, SrcAvatarId, Side, Calculated, FulfilmentDate, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, lineNetAmountData, lineVatData, FinanceBankTransactionId, ValueDate, Tax FROM dbo.FinanceReceivableItem WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceCashId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceCashId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -16238,9 +18074,10 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@lineVatData", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "lineVatData", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankTransactionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceBankTransactionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceReceivableItem SET FinanceCashId = @FinanceCashId, OrdinalNumber = @OrdinalNumber, Amount = @Amount, NetAmount = @NetAmount, CurrentRate = @CurrentRate, AverageRate = @AverageRate, AccountId = @AccountId, SecondaryAccountId = @SecondaryAccountId, Name = @Name, TaxTypeId = @TaxTypeId, TaxId = @TaxId, TypeId = @TypeId, Note = @Note, VoucherNum = @VoucherNum, PartnerId = @PartnerId, FinanceLinkId = @FinanceLinkId, FinanceReceivableId = @FinanceReceivableId, FinancePayableId = @FinancePayableId, ItemCompletionDate = @ItemCompletionDate, ItemCurrencyRate = @ItemCurrencyRate, ItemTaxCurrencyRate = @ItemTaxCurrencyRate, DepositCrediting = @DepositCrediting, ParallelAccountId = @ParallelAccountId, CN = @CN, Mass = @Mass, ItemTypeId = @ItemTypeId, AutoAccountEventId = @AutoAccountEventId, ItemNr = @ItemNr, BAFRate = @BAFRate, IsBAFRate = @IsBAFRate, Rate = @Rate, ShortName = @ShortName, ValidFrom = @ValidFrom, ValidUntil = @ValidUntil, TaxYearId = @TaxYearId, IsOutgoingTax = @IsOutgoingTax, OutputAccountId2Inherited = @OutputAccountId2Inherited, IsIncomingTax = @IsIncomingTax, InputAccountId2Inherited = @InputAccountId2Inherited, InputRate = @InputRate, OutputRate = @OutputRate, InputAccountId2 = @InputAccountId2, InputSecondaryAccountId = @InputSecondaryAccountId, InputCollectorId = @InputCollectorId, InputAccountId = @InputAccountId, OutputAccountId2 = @OutputAccountId2, OutputAccountId = @OutputAccountId, OutputSecondaryAccountId = @OutputSecondaryAccountId, OutputCollectorId = @OutputCollectorId, DeferredInput = @DeferredInput, OutputTransferAccountId = @OutputTransferAccountId, InputTransferAccountId = @InputTransferAccountId, SrcAvatarId = @SrcAvatarId, Side = @Side, Calculated = @Calculated, FulfilmentDate = @FulfilmentDate, AmountRate = @AmountRate, TaxRate = @TaxRate, VoucherAmount = @VoucherAmount, VoucherTax = @VoucherTax, ReturnAmount = @ReturnAmount, ReturnTax = @ReturnTax, Deferred = @Deferred, lineNetAmountData = @lineNetAmountData, lineVatData = @lineVatData, FinanceBankTransactionId = @FinanceBankTransactionId, ValueDate = @ValueDate WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceReceivableItem SET FinanceCashId = @FinanceCashId, OrdinalNumber = @OrdinalNumber, Amount = @Amount, NetAmount = @NetAmount, CurrentRate = @CurrentRate, AverageRate = @AverageRate, AccountId = @AccountId, SecondaryAccountId = @SecondaryAccountId, Name = @Name, TaxTypeId = @TaxTypeId, TaxId = @TaxId, TypeId = @TypeId, Note = @Note, VoucherNum = @VoucherNum, PartnerId = @PartnerId, FinanceLinkId = @FinanceLinkId, FinanceReceivableId = @FinanceReceivableId, FinancePayableId = @FinancePayableId, ItemCompletionDate = @ItemCompletionDate, ItemCurrencyRate = @ItemCurrencyRate, ItemTaxCurrencyRate = @ItemTaxCurrencyRate, DepositCrediting = @DepositCrediting, ParallelAccountId = @ParallelAccountId, CN = @CN, Mass = @Mass, ItemTypeId = @ItemTypeId, AutoAccountEventId = @AutoAccountEventId, ItemNr = @ItemNr, BAFRate = @BAFRate, IsBAFRate = @IsBAFRate, Rate = @Rate, ShortName = @ShortName, ValidFrom = @ValidFrom, ValidUntil = @ValidUntil, TaxYearId = @TaxYearId, IsOutgoingTax = @IsOutgoingTax, OutputAccountId2Inherited = @OutputAccountId2Inherited, IsIncomingTax = @IsIncomingTax, InputAccountId2Inherited = @InputAccountId2Inherited, InputRate = @InputRate, OutputRate = @OutputRate, InputAccountId2 = @InputAccountId2, InputSecondaryAccountId = @InputSecondaryAccountId, InputCollectorId = @InputCollectorId, InputAccountId = @InputAccountId, OutputAccountId2 = @OutputAccountId2, OutputAccountId = @OutputAccountId, OutputSecondaryAccountId = @OutputSecondaryAccountId, OutputCollectorId = @OutputCollectorId, DeferredInput = @DeferredInput, OutputTransferAccountId = @OutputTransferAccountId, InputTransferAccountId = @InputTransferAccountId, SrcAvatarId = @SrcAvatarId, Side = @Side, Calculated = @Calculated, FulfilmentDate = @FulfilmentDate, AmountRate = @AmountRate, TaxRate = @TaxRate, VoucherAmount = @VoucherAmount, VoucherTax = @VoucherTax, ReturnAmount = @ReturnAmount, ReturnTax = @ReturnTax, Deferred = @Deferred, lineNetAmountData = @lineNetAmountData, lineVatData = @lineVatData, FinanceBankTransactionId = @FinanceBankTransactionId, ValueDate = @ValueDate, Tax = @Tax WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceCashId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceCashId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -16309,6 +18146,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@lineVatData", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "lineVatData", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBankTransactionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceBankTransactionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -16322,7 +18160,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FinanceCashId, OrdinalNumber, Amount, NetAmount, CurrentRate, AverageRate, AccountId, SecondaryAccountId, Name, TaxTypeId, TaxId, TypeId, Note, VoucherNum, PartnerId, FinanceLinkId, FinanceReceivableId, FinancePayableId, ItemCompletionDate, ItemCurrencyRate, ItemTaxCurrencyRate, DepositCrediting, ParallelAccountId, CN, Mass, ItemTypeId, AutoAccountEventId, ItemNr, BAFRate, IsBAFRate, Rate, ShortName, ValidFrom, ValidUntil, TaxYearId, IsOutgoingTax, OutputAccountId2Inherited, IsIncomingTax, InputAccountId2Inherited, InputRate, OutputRate, InputAccountId2, InputSecondaryAccountId, InputCollectorId, InputAccountId, OutputAccountId2, OutputAccountId, OutputSecondaryAccountId, OutputCollectorId, DeferredInput, OutputTransferAccountId, InputTransferAccountId, SrcAvatarId, Side, Calculated, FulfilmentDate, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, lineNetAmountData, lineVatData, FinanceBankTransactionId, ValueDate FROM dbo.FinanceReceivableItem WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT Id, FinanceCashId, OrdinalNumber, Amount, NetAmount, CurrentRate, AverageRate, AccountId, SecondaryAccountId, Name, TaxTypeId, TaxId, TypeId, Note, VoucherNum, PartnerId, FinanceLinkId, FinanceReceivableId, FinancePayableId, ItemCompletionDate, ItemCurrencyRate, ItemTaxCurrencyRate, DepositCrediting, ParallelAccountId, CN, Mass, ItemTypeId, AutoAccountEventId, ItemNr, BAFRate, IsBAFRate, Rate, ShortName, ValidFrom, ValidUntil, TaxYearId, IsOutgoingTax, OutputAccountId2Inherited, IsIncomingTax, InputAccountId2Inherited, InputRate, OutputRate, InputAccountId2, InputSecondaryAccountId, InputCollectorId, InputAccountId, OutputAccountId2, OutputAccountId, OutputSecondaryAccountId, OutputCollectorId, DeferredInput, OutputTransferAccountId, InputTransferAccountId, SrcAvatarId, Side, Calculated, FulfilmentDate, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, lineNetAmountData, lineVatData, FinanceBankTransactionId, ValueDate, Tax FROM dbo.FinanceReceivableItem WHERE (FinanceReceivableId = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -16781,6 +18619,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
             tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             tableMapping.ColumnMappings.Add("FinanceReceivableId", "FinanceReceivableId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -16824,7 +18663,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, CollectorId, LedgerRelated, Amount, IsPercent, [Percent], CategoryId, SrcAvatarId FROM dbo.FinanceItemCollector WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, CollectorId, LedgerRelated, Amount, IsPercent, [Percent], CategoryId, SrcAvatarId, Id FROM dbo.FinanceItemCollector WHERE (FinanceReceivableId = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -17176,6 +19015,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             tableMapping.DataSetTable = "FinanceReceivableTemplateName";
             tableMapping.ColumnMappings.Add("FinanceReceivableId", "FinanceReceivableId");
             tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -17207,7 +19047,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT FinanceReceivableId, Name FROM dbo.FinanceReceivableTemplateName WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT FinanceReceivableId, Name, Id FROM dbo.FinanceReceivableTemplateName WHERE (FinanceReceivableId = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -17389,7 +19229,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT FromFinanceReceivableId FROM dbo.FinanceReceivableLink WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT FromFinanceReceivableId, ToFinanceReceivableId, Mode FROM dbo.FinanceReceivableLink WHERE (FromFinanceReceivableId = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -17568,6 +19408,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("FinanceItemTaxOut", "FinanceItemTaxOut");
             tableMapping.ColumnMappings.Add("FinanceItemTaxIn", "FinanceItemTaxIn");
             tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -17651,7 +19492,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TaxTypeId, TaxId, SrcAvatarId, VoucherNum, Side, Calculated, FulfilmentDate, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, AccountId, ParallelAccountId, Deferred, Amount, TypeId, NetAmount, CashAccounting, TransactionTypeId, PartnerId, PartnerName, VATRegNo, AvatarId, FinanceItemTaxOut, FinanceItemTaxIn, CompletionDate FROM dbo.FinanceTax WHERE (AvatarId = @AvatarId)";
+            this._commandCollection[0].CommandText = "SELECT TaxTypeId, TaxId, SrcAvatarId, VoucherNum, Side, Calculated, FulfilmentDate, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, AccountId, ParallelAccountId, Deferred, Amount, TypeId, NetAmount, CashAccounting, TransactionTypeId, PartnerId, PartnerName, VATRegNo, AvatarId, FinanceItemTaxOut, FinanceItemTaxIn, CompletionDate, Id FROM dbo.FinanceTax WHERE (AvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -17829,6 +19670,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CompletionDate", "CompletionDate");
             tableMapping.ColumnMappings.Add("FinanceReceivableId", "FinanceReceivableId");
             tableMapping.ColumnMappings.Add("Tax", "Tax");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -17837,7 +19679,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceTaxRest (SrcFinanceLinkId, Side, AmountRate, TaxRate, Amount, AccountId, ParallelAccountId, SrcAvatarId, TaxTypeId, TaxId, Calculated, VoucherNum, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, FulfilmentDate, Deferred, SecondaryAccountId, ParallelSecondaryAccountId, CollectorId, CashAccounting, TransactionTypeId, PartnerId, CompletionDate) VALUES (@SrcFinanceLinkId, @Side, @AmountRate, @TaxRate, @Amount, @AccountId, @ParallelAccountId, @SrcAvatarId, @TaxTypeId, @TaxId, @Calculated, @VoucherNum, @VoucherAmount, @VoucherTax, @ReturnAmount, @ReturnTax, @FulfilmentDate, @Deferred, @SecondaryAccountId, @ParallelSecondaryAccountId, @CollectorId, @CashAccounting, @TransactionTypeId, @PartnerId, @CompletionDate)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceTaxRest (SrcFinanceLinkId, Side, AmountRate, TaxRate, Amount, AccountId, ParallelAccountId, SrcAvatarId, TaxTypeId, TaxId, Calculated, VoucherNum, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, FulfilmentDate, Deferred, SecondaryAccountId, ParallelSecondaryAccountId, CollectorId, CashAccounting, TransactionTypeId, PartnerId, CompletionDate, Tax) VALUES (@SrcFinanceLinkId, @Side, @AmountRate, @TaxRate, @Amount, @AccountId, @ParallelAccountId, @SrcAvatarId, @TaxTypeId, @TaxId, @Calculated, @VoucherNum, @VoucherAmount, @VoucherTax, @ReturnAmount, @ReturnTax, @FulfilmentDate, @Deferred, @SecondaryAccountId, @ParallelSecondaryAccountId, @CollectorId, @CashAccounting, @TransactionTypeId, @PartnerId, @CompletionDate, @Tax)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcFinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcFinanceLinkId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -17864,9 +19706,10 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransactionTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceTaxRest SET SrcFinanceLinkId = @SrcFinanceLinkId, Side = @Side, AmountRate = @AmountRate, TaxRate = @TaxRate, Amount = @Amount, AccountId = @AccountId, ParallelAccountId = @ParallelAccountId, SrcAvatarId = @SrcAvatarId, TaxTypeId = @TaxTypeId, TaxId = @TaxId, Calculated = @Calculated, VoucherNum = @VoucherNum, VoucherAmount = @VoucherAmount, VoucherTax = @VoucherTax, ReturnAmount = @ReturnAmount, ReturnTax = @ReturnTax, FulfilmentDate = @FulfilmentDate, Deferred = @Deferred, SecondaryAccountId = @SecondaryAccountId, ParallelSecondaryAccountId = @ParallelSecondaryAccountId, CollectorId = @CollectorId, CashAccounting = @CashAccounting, TransactionTypeId = @TransactionTypeId, PartnerId = @PartnerId, CompletionDate = @CompletionDate WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.FinanceTaxRest SET SrcFinanceLinkId = @SrcFinanceLinkId, Side = @Side, AmountRate = @AmountRate, TaxRate = @TaxRate, Amount = @Amount, AccountId = @AccountId, ParallelAccountId = @ParallelAccountId, SrcAvatarId = @SrcAvatarId, TaxTypeId = @TaxTypeId, TaxId = @TaxId, Calculated = @Calculated, VoucherNum = @VoucherNum, VoucherAmount = @VoucherAmount, VoucherTax = @VoucherTax, ReturnAmount = @ReturnAmount, ReturnTax = @ReturnTax, FulfilmentDate = @FulfilmentDate, Deferred = @Deferred, SecondaryAccountId = @SecondaryAccountId, ParallelSecondaryAccountId = @ParallelSecondaryAccountId, CollectorId = @CollectorId, CashAccounting = @CashAccounting, TransactionTypeId = @TransactionTypeId, PartnerId = @PartnerId, CompletionDate = @CompletionDate, Tax = @Tax WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcFinanceLinkId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcFinanceLinkId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Side", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Side", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -17893,6 +19736,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TransactionTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TransactionTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompletionDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
@@ -17906,7 +19750,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, Side, AmountRate, TaxRate, Amount, AccountId, ParallelAccountId, SrcAvatarId, TaxTypeId, TaxId, Calculated, VoucherNum, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, FulfilmentDate, Deferred, SecondaryAccountId, ParallelSecondaryAccountId, CollectorId, CashAccounting, TransactionTypeId, PartnerId, CompletionDate FROM dbo.FinanceTaxRest WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, Side, AmountRate, TaxRate, Amount, AccountId, ParallelAccountId, SrcAvatarId, TaxTypeId, TaxId, Calculated, VoucherNum, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, FulfilmentDate, Deferred, SecondaryAccountId, ParallelSecondaryAccountId, CollectorId, CashAccounting, TransactionTypeId, PartnerId, CompletionDate, Tax, Id FROM dbo.FinanceTaxRest WHERE (FinanceReceivableId = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -18090,6 +19934,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PartnerAccountNotification", "PartnerAccountNotification");
             tableMapping.ColumnMappings.Add("PartnerName", "PartnerName");
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -18181,7 +20026,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT VATRegNo, VoucherNum, SrcAvatarId, TransactionTypeId, CashAccounting, PartnerId, KATA, LTSSProducer, Deposit, VoucherTypeId, IsGroupTaxMember, Amount, FinanceReceivableFileId, CurrencyId, YearOpeningEntry, AccountId, CancellationState, TypeId, OrdinalNumber, VoucherDate, BookingDate, DueDate, CompletionDate, FulfilmentDate, OriginalRate, CurrentRate, TaxRate, ContinuousFulfilment, Electronic, WithholdingType, PartnerAccountNotification, PartnerName FROM dbo.FinanceTaxVoucherInfo WHERE (AvatarId = @AvatarId)";
+            this._commandCollection[0].CommandText = "SELECT VATRegNo, VoucherNum, SrcAvatarId, TransactionTypeId, CashAccounting, PartnerId, KATA, LTSSProducer, Deposit, VoucherTypeId, IsGroupTaxMember, Amount, FinanceReceivableFileId, CurrencyId, YearOpeningEntry, AccountId, CancellationState, TypeId, OrdinalNumber, VoucherDate, BookingDate, DueDate, CompletionDate, FulfilmentDate, OriginalRate, CurrentRate, TaxRate, ContinuousFulfilment, Electronic, WithholdingType, PartnerAccountNotification, PartnerName, Id FROM dbo.FinanceTaxVoucherInfo WHERE (AvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -18338,6 +20183,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("DueTo", "DueTo");
             tableMapping.ColumnMappings.Add("FinanceReceivableId", "FinanceReceivableId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -18377,7 +20223,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT WithholdingTitleId, TypeId, Rate, Amount, DueTo, FinanceReceivableId FROM dbo.FinanceReceivableWithholdingItem";
+            this._commandCollection[0].CommandText = "SELECT WithholdingTitleId, TypeId, Rate, Amount, DueTo, FinanceReceivableId, Id FROM dbo.FinanceReceivableWithholdingItem";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -18955,6 +20801,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("WithholdingTitleId", "WithholdingTitleId");
             tableMapping.ColumnMappings.Add("Rate", "Rate");
             tableMapping.ColumnMappings.Add("DueToDays", "DueToDays");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -19000,7 +20847,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ToAvatarId, Name, Created, FromAvatarId, TypeId, IsDefault, WithholdingTitleId, Rate, DueToDays FROM dbo.AvatarRelation";
+            this._commandCollection[0].CommandText = "SELECT ToAvatarId, Name, Created, FromAvatarId, TypeId, IsDefault, WithholdingTitleId, Rate, DueToDays, Id FROM dbo.AvatarRelation";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -19149,6 +20996,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ToAvatarId", "ToAvatarId");
             tableMapping.ColumnMappings.Add("FinanceReceivableId", "FinanceReceivableId");
             tableMapping.ColumnMappings.Add("InvoiceId", "InvoiceId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -19194,7 +21042,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, IsPercent, LedgerRelated, [Percent], SrcAvatarId, CategoryId, FromAvatarId, ToAvatarId FROM dbo.AvatarCollector WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, IsPercent, LedgerRelated, [Percent], SrcAvatarId, CategoryId, FromAvatarId, ToAvatarId, Id FROM dbo.AvatarCollector WHERE (FinanceReceivableId = @FinanceReceivableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
@@ -19391,6 +21239,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Name", "Name");
             tableMapping.ColumnMappings.Add("FileExtension", "FileExtension");
             tableMapping.ColumnMappings.Add("OriginalDate", "OriginalDate");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -19456,7 +21305,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AccountId, VoucherType, OriginalRate, CurrentRate, CBID, CBTypeId, CashBookOriginated, AvatarId, LastSyncDate, SrcAvatarId, CollectorId, CategoryId, Amount, IsPercent, [Percent], LedgerRelated, Name, FileExtension, OriginalDate FROM dbo.CashBookRegister WHERE (AvatarId = @AvatarId)";
+            this._commandCollection[0].CommandText = "SELECT AccountId, VoucherType, OriginalRate, CurrentRate, CBID, CBTypeId, CashBookOriginated, AvatarId, LastSyncDate, SrcAvatarId, CollectorId, CategoryId, Amount, IsPercent, [Percent], LedgerRelated, Name, FileExtension, OriginalDate, Id FROM dbo.CashBookRegister WHERE (AvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
