@@ -759,6 +759,56 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tableVoucherAddressChannel);
             this.tableVoucherAddressClientNo = new VoucherAddressClientNoDataTable();
             base.Tables.Add(this.tableVoucherAddressClientNo);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fCompletionItemCompletion", new global::System.Data.DataColumn[] {
+                        this.tableCompletion.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCompletionItem.CompletionIdColumn});
+            this.tableCompletionItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fCompletionItemIdentifierCompletionItem", new global::System.Data.DataColumn[] {
+                        this.tableCompletionItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCompletionItemIdentifier.CompletionItemIdColumn});
+            this.tableCompletionItemIdentifier.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fCompletionItemPropertyCompletionItem", new global::System.Data.DataColumn[] {
+                        this.tableCompletionItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCompletionItemProperty.CompletionItemIdColumn});
+            this.tableCompletionItemProperty.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fCompletionItemCollectorCompletionItem", new global::System.Data.DataColumn[] {
+                        this.tableCompletionItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCompletionItemCollector.CompletionItemIdColumn});
+            this.tableCompletionItemCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOrderItemScheduleCompletionItemCompletionItem", new global::System.Data.DataColumn[] {
+                        this.tableCompletionItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderItemScheduleCompletionItem.CompletionItemIdColumn});
+            this.tableOrderItemScheduleCompletionItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fCompletionItemProjectPriceCompletionItem", new global::System.Data.DataColumn[] {
+                        this.tableCompletionItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCompletionItemProjectPrice.CompletionItemIdColumn});
+            this.tableCompletionItemProjectPrice.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fCompletionTemplateNameCompletion", new global::System.Data.DataColumn[] {
+                        this.tableCompletion.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCompletionTemplateName.CompletionIdColumn});
+            this.tableCompletionTemplateName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfCompletionItemCompletion = new global::System.Data.DataRelation("fCompletionItemCompletion", new global::System.Data.DataColumn[] {
                         this.tableCompletion.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableCompletionItem.CompletionIdColumn}, false);
@@ -19277,7 +19327,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [Completion] ([AgentPartnerId], [Amount], [AvatarId], [BruttoCalcMode], [CancellationState], [CompletionDate], [CompletionFileId], [ConfirmationDate], [CurrencyId], [DefaultDiscountPercent], [DeliveryMethod], [EmployeeId], [ExternalMaintained], [FinalizedAt], [FootNote], [HeadNote], [ImageFileStoreId], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [InterestPercent], [InvoiceCurrencyId], [InvoiceCurrencyRate], [LanguageId], [Name], [OrdinalNumber], [OutputFormat], [PaymentId], [PriceTypeId], [ProjectPriceId], [Rate], [Reference], [SrcProjectId], [StateId], [Tax], [Total], [TransactionTypeId], [TransportModeId], [TypeId], [Unbillable], [VoucherNum]) VALUES (@AgentPartnerId, @Amount, @AvatarId, @BruttoCalcMode, @CancellationState, @CompletionDate, @CompletionFileId, @ConfirmationDate, @CurrencyId, @DefaultDiscountPercent, @DeliveryMethod, @EmployeeId, @ExternalMaintained, @FinalizedAt, @FootNote, @HeadNote, @ImageFileStoreId, @InCoTermDocNr, @InCoTermDst, @InCoTermId, @InCoTermSrc, @InputFormat, @InterestPercent, @InvoiceCurrencyId, @InvoiceCurrencyRate, @LanguageId, @Name, @OrdinalNumber, @OutputFormat, @PaymentId, @PriceTypeId, @ProjectPriceId, @Rate, @Reference, @SrcProjectId, @StateId, @Tax, @Total, @TransactionTypeId, @TransportModeId, @TypeId, @Unbillable, @VoucherNum)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [Completion] ([AgentPartnerId], [Amount], [AvatarId], [BruttoCalcMode], [CancellationState], [CompletionDate], [CompletionFileId], [ConfirmationDate], [CurrencyId], [DefaultDiscountPercent], [DeliveryMethod], [EmployeeId], [ExternalMaintained], [FinalizedAt], [FootNote], [HeadNote], [ImageFileStoreId], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [InterestPercent], [InvoiceCurrencyId], [InvoiceCurrencyRate], [LanguageId], [Name], [OrdinalNumber], [OutputFormat], [PaymentId], [PriceTypeId], [ProjectPriceId], [Rate], [Reference], [SrcProjectId], [StateId], [Tax], [Total], [TransactionTypeId], [TransportModeId], [TypeId], [Unbillable], [VoucherNum]) VALUES (@AgentPartnerId, @Amount, @AvatarId, @BruttoCalcMode, @CancellationState, @CompletionDate, @CompletionFileId, @ConfirmationDate, @CurrencyId, @DefaultDiscountPercent, @DeliveryMethod, @EmployeeId, @ExternalMaintained, @FinalizedAt, @FootNote, @HeadNote, @ImageFileStoreId, @InCoTermDocNr, @InCoTermDst, @InCoTermId, @InCoTermSrc, @InputFormat, @InterestPercent, @InvoiceCurrencyId, @InvoiceCurrencyRate, @LanguageId, @Name, @OrdinalNumber, @OutputFormat, @PaymentId, @PriceTypeId, @ProjectPriceId, @Rate, @Reference, @SrcProjectId, @StateId, @Tax, @Total, @TransactionTypeId, @TransportModeId, @TypeId, @Unbillable, @VoucherNum);\r\nSELECT [AgentPartnerId], [Amount], [AvatarId], [BruttoCalcMode], [CancellationState], [CompletionDate], [CompletionFileId], [ConfirmationDate], [CurrencyId], [DefaultDiscountPercent], [DeliveryMethod], [EmployeeId], [ExternalMaintained], [FinalizedAt], [FootNote], [HeadNote], [Id], [ImageFileStoreId], [InCoTermDocNr], [InCoTermDst], [InCoTermId], [InCoTermSrc], [InputFormat], [InterestPercent], [InvoiceCurrencyId], [InvoiceCurrencyRate], [LanguageId], [Name], [OrdinalNumber], [OutputFormat], [PaymentId], [PriceTypeId], [ProjectPriceId], [Rate], [Reference], [SrcProjectId], [StateId], [Tax], [Total], [TransactionTypeId], [TransportModeId], [TypeId], [Unbillable], [VoucherNum], [timestamp] FROM [Completion] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AgentPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AgentPartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -20042,7 +20092,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompletionItem] ([Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [CompletionId], [DRSType], [DiscountPercent], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice], [DRSValue]) VALUES (@Amount, @BaseAmount, @BaseTax, @BaseTotal, @BaseUnitPrice, @BrtMass, @ClientPartNo, @CompletionId, @DRSType, @DiscountPercent, @InterestAmount, @InterestTax, @InterestTotal, @InterestUnitPrice, @IsDiscountPercent, @ItemNr, @MarginMoveId, @Measure, @Measured, @MoveId, @Name, @NetMass, @Note, @OffAmount, @OffTax, @OffTotal, @OffUnitPrice, @PlannedMoveId, @PlannedQuantity, @ProductBundleId, @ProductId, @RealQuantity, @ReferenceId, @ReferencePartNo, @StockId, @Tax, @TaxId, @Total, @UnitPrice, @DRSValue)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [CompletionItem] ([Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [CompletionId], [DRSType], [DiscountPercent], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice], [DRSValue]) VALUES (@Amount, @BaseAmount, @BaseTax, @BaseTotal, @BaseUnitPrice, @BrtMass, @ClientPartNo, @CompletionId, @DRSType, @DiscountPercent, @InterestAmount, @InterestTax, @InterestTotal, @InterestUnitPrice, @IsDiscountPercent, @ItemNr, @MarginMoveId, @Measure, @Measured, @MoveId, @Name, @NetMass, @Note, @OffAmount, @OffTax, @OffTotal, @OffUnitPrice, @PlannedMoveId, @PlannedQuantity, @ProductBundleId, @ProductId, @RealQuantity, @ReferenceId, @ReferencePartNo, @StockId, @Tax, @TaxId, @Total, @UnitPrice, @DRSValue);\r\nSELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [CompletionId], [DRSType], [DiscountPercent], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice], [DRSValue] FROM [CompletionItem] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BaseAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BaseAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -797,6 +797,42 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tableVoucherAddressChannel);
             this.tableVoucherAddressClientNo = new VoucherAddressClientNoDataTable();
             base.Tables.Add(this.tableVoucherAddressClientNo);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOrderItemOrder", new global::System.Data.DataColumn[] {
+                        this.tableOrder.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderItem.OrderIdColumn});
+            this.tableOrderItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOrderItemScheduleOrderItem", new global::System.Data.DataColumn[] {
+                        this.tableOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderItemSchedule.OrderItemIdColumn});
+            this.tableOrderItemSchedule.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOrderItemPropertyOrderItem", new global::System.Data.DataColumn[] {
+                        this.tableOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderItemProperty.OrderItemIdColumn});
+            this.tableOrderItemProperty.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOrderItemCollectorOrderItem", new global::System.Data.DataColumn[] {
+                        this.tableOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderItemCollector.OrderItemIdColumn});
+            this.tableOrderItemCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOrderTemplateNameOrder", new global::System.Data.DataColumn[] {
+                        this.tableOrder.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderTemplateName.OrderIdColumn});
+            this.tableOrderTemplateName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfOrderItemOrder = new global::System.Data.DataRelation("fOrderItemOrder", new global::System.Data.DataColumn[] {
                         this.tableOrder.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableOrderItem.OrderIdColumn}, false);
@@ -20596,7 +20632,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT DISTINCT ci.[Id], s.[OrderId], ci.[Name], ci.[Measure], ci.[PlannedQuantity], ci.[RealQuantity], ci.[ReferencePartNo], ci.[UnitPrice] FROM [CompletionItem] ci INNER JOIN [OrderItemScheduleCompletionItem] sc ON sc.[CompletionItemId] = ci.[Id] INNER JOIN [OrderItemSchedule] s ON s.[Id] = sc.[OrderItemScheduleId] WHERE s.[OrderId] = @Id";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT ci.[Id], oi.[OrderId], ci.[Name], ci.[Measure], ci.[PlannedQuantity], ci.[RealQuantity], ci.[ReferencePartNo], ci.[UnitPrice] FROM [CompletionItem] ci INNER JOIN [OrderItemScheduleCompletionItem] sc ON sc.[CompletionItemId] = ci.[Id] INNER JOIN [OrderItemSchedule] s ON s.[Id] = sc.[OrderItemScheduleId] INNER JOIN [OrderItem] oi ON oi.[Id] = s.[OrderItemId] WHERE oi.[OrderId] = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -20750,7 +20786,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT s.[Id], s.[OrderId], s.[OrderItemName] AS [Name], s.[Identifier], s.[Measure], s.[DeliveryDate], s.[ReferencePartNo], s.[ReservationMoveId], s.[Quantity] AS [OrderedQuantity], m.[Quantity] AS [ReservedQuantity], (SELECT SUM(mm.[Quantity]) FROM [OrderItemScheduleCompletionItem] sc INNER JOIN [CompletionItem] ci ON sc.[CompletionItemId] = ci.[Id] INNER JOIN [Completion] c ON ci.[CompletionId] = c.[Id] INNER JOIN [Move] mm ON ci.[PlannedMoveId] = mm.[Id] INNER JOIN [StockMove] sm ON mm.[StockMoveId] = sm.[Id] WHERE sc.[OrderItemScheduleId] = s.[Id] AND c.[TypeId] = 1 AND sm.[TypeId] = 1 AND sm.[CancellationState] = 0) AS [MovedQuantity] FROM [OrderItemSchedule] s INNER JOIN [Move] m ON m.[Id] = s.[ReservationMoveId] WHERE s.[OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "SELECT s.[Id], oi.[OrderId], s.[OrderItemName] AS [Name], s.[Identifier], s.[Measure], s.[DeliveryDate], s.[ReferencePartNo], s.[ReservationMoveId], s.[Quantity] AS [OrderedQuantity], m.[Quantity] AS [ReservedQuantity], (SELECT SUM(mm.[Quantity]) FROM [OrderItemScheduleCompletionItem] sc INNER JOIN [CompletionItem] ci ON sc.[CompletionItemId] = ci.[Id] INNER JOIN [Completion] c ON ci.[CompletionId] = c.[Id] INNER JOIN [Move] mm ON ci.[PlannedMoveId] = mm.[Id] INNER JOIN [StockMove] sm ON mm.[StockMoveId] = sm.[Id] WHERE sc.[OrderItemScheduleId] = s.[Id] AND c.[TypeId] = 1 AND sm.[TypeId] = 1 AND sm.[CancellationState] = 0) AS [MovedQuantity] FROM [OrderItemSchedule] s INNER JOIN [OrderItem] oi ON oi.[Id] = s.[OrderItemId] INNER JOIN [Move] m ON m.[Id] = s.[ReservationMoveId] WHERE oi.[OrderId] = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -22128,7 +22164,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [OrderItem] ([Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [ClientPartNo], [Completable], [DiscountPercent], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [Measure], [Name], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [OfferItemId], [OrderId], [ProductBundleId], [ProductId], [Quantity], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice]) VALUES (@Amount, @BaseAmount, @BaseTax, @BaseTotal, @BaseUnitPrice, @ClientPartNo, @Completable, @DiscountPercent, @InterestAmount, @InterestTax, @InterestTotal, @InterestUnitPrice, @IsDiscountPercent, @ItemNr, @Measure, @Name, @Note, @OffAmount, @OffTax, @OffTotal, @OffUnitPrice, @OfferItemId, @OrderId, @ProductBundleId, @ProductId, @Quantity, @ReferencePartNo, @StockId, @Tax, @TaxId, @Total, @UnitPrice)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [OrderItem] ([Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [ClientPartNo], [Completable], [DiscountPercent], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [Measure], [Name], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [OfferItemId], [OrderId], [ProductBundleId], [ProductId], [Quantity], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice]) VALUES (@Amount, @BaseAmount, @BaseTax, @BaseTotal, @BaseUnitPrice, @ClientPartNo, @Completable, @DiscountPercent, @InterestAmount, @InterestTax, @InterestTotal, @InterestUnitPrice, @IsDiscountPercent, @ItemNr, @Measure, @Name, @Note, @OffAmount, @OffTax, @OffTotal, @OffUnitPrice, @OfferItemId, @OrderId, @ProductBundleId, @ProductId, @Quantity, @ReferencePartNo, @StockId, @Tax, @TaxId, @Total, @UnitPrice);\r\nSELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [ClientPartNo], [Completable], [DiscountPercent], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [Measure], [Name], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [OfferItemId], [OrderId], [ProductBundleId], [ProductId], [Quantity], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice] FROM [OrderItem] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BaseAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BaseAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22164,7 +22200,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnitPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UnitPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [OrderItem] SET [Amount] = @Amount, [BaseAmount] = @BaseAmount, [BaseTax] = @BaseTax, [BaseTotal] = @BaseTotal, [BaseUnitPrice] = @BaseUnitPrice, [ClientPartNo] = @ClientPartNo, [Completable] = @Completable, [DiscountPercent] = @DiscountPercent, [InterestAmount] = @InterestAmount, [InterestTax] = @InterestTax, [InterestTotal] = @InterestTotal, [InterestUnitPrice] = @InterestUnitPrice, [IsDiscountPercent] = @IsDiscountPercent, [ItemNr] = @ItemNr, [Measure] = @Measure, [Name] = @Name, [Note] = @Note, [OffAmount] = @OffAmount, [OffTax] = @OffTax, [OffTotal] = @OffTotal, [OffUnitPrice] = @OffUnitPrice, [OfferItemId] = @OfferItemId, [OrderId] = @OrderId, [ProductBundleId] = @ProductBundleId, [ProductId] = @ProductId, [Quantity] = @Quantity, [ReferencePartNo] = @ReferencePartNo, [StockId] = @StockId, [Tax] = @Tax, [TaxId] = @TaxId, [Total] = @Total, [UnitPrice] = @UnitPrice WHERE [Id] = @Original_Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [OrderItem] SET [Amount] = @Amount, [BaseAmount] = @BaseAmount, [BaseTax] = @BaseTax, [BaseTotal] = @BaseTotal, [BaseUnitPrice] = @BaseUnitPrice, [ClientPartNo] = @ClientPartNo, [Completable] = @Completable, [DiscountPercent] = @DiscountPercent, [InterestAmount] = @InterestAmount, [InterestTax] = @InterestTax, [InterestTotal] = @InterestTotal, [InterestUnitPrice] = @InterestUnitPrice, [IsDiscountPercent] = @IsDiscountPercent, [ItemNr] = @ItemNr, [Measure] = @Measure, [Name] = @Name, [Note] = @Note, [OffAmount] = @OffAmount, [OffTax] = @OffTax, [OffTotal] = @OffTotal, [OffUnitPrice] = @OffUnitPrice, [OfferItemId] = @OfferItemId, [OrderId] = @OrderId, [ProductBundleId] = @ProductBundleId, [ProductId] = @ProductId, [Quantity] = @Quantity, [ReferencePartNo] = @ReferencePartNo, [StockId] = @StockId, [Tax] = @Tax, [TaxId] = @TaxId, [Total] = @Total, [UnitPrice] = @UnitPrice WHERE [Id] = @Original_Id;\r\nSELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [ClientPartNo], [Completable], [DiscountPercent], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [Measure], [Name], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [OfferItemId], [OrderId], [ProductBundleId], [ProductId], [Quantity], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice] FROM [OrderItem] WHERE ([Id] = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BaseAmount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BaseAmount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22844,7 +22880,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [BaseUnitPrice], [ClientPartNo], [DeliveryDate], [DiscountPercent], [Id], [Identifier], [IsDiscountPercent], [ItemNr], [Measure], [OffUnitPrice], [OrderId], [OrderItemId], [OrderItemName], [OrderItemScheduleId], [OrderItemTaxId], [ProductId], [Quantity], [ReferencePartNo], [RemainingQuantity], [ReservationMoveId], [StockId], [UnitPrice] FROM [OrderItemSchedule] WHERE [OrderId] = @Id";
+            this._commandCollection[0].CommandText = "SELECT [BaseUnitPrice], [ClientPartNo], [DeliveryDate], [DiscountPercent], [Id], [Identifier], [IsDiscountPercent], [ItemNr], [Measure], [OffUnitPrice], [OrderId], [OrderItemId], [OrderItemName], [OrderItemScheduleId], [OrderItemTaxId], [ProductId], [Quantity], [ReferencePartNo], [RemainingQuantity], [ReservationMoveId], [StockId], [UnitPrice] FROM [OrderItemSchedule] WHERE [OrderItemId] IN (SELECT [Id] FROM [OrderItem] WHERE [OrderId] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
