@@ -67,7 +67,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.OrderItemScheduleDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[BaseUnitPrice], x.[ClientPartNo], x.[DeliveryDate], x.[DiscountPercent], x.[Id], x.[IsDiscountPercent], x.[ItemNr], x.[Measure], x.[OffUnitPrice], x.[OrderId], x.[OrderItemId], x.[OrderItemName], x.[OrderItemScheduleId], x.[OrderItemTaxId], x.[ProductId], x.[Quantity], x.[ReferencePartNo], x.[RemainingQuantity], x.[ReservationMoveId], x.[StockId], x.[UnitPrice], x.[Identifier] FROM dbo.OrderItemSchedule x WHERE (x.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[BaseUnitPrice], x.[ClientPartNo], x.[DeliveryDate], x.[DiscountPercent], x.[Id], x.[IsDiscountPercent], x.[ItemNr], x.[Measure], x.[OffUnitPrice], oi.[OrderId], x.[OrderItemId], x.[OrderItemName], x.[OrderItemScheduleId], x.[OrderItemTaxId], x.[ProductId], x.[Quantity], x.[ReferencePartNo], x.[RemainingQuantity], x.[ReservationMoveId], x.[StockId], x.[UnitPrice], x.[Identifier] FROM dbo.OrderItemSchedule x INNER JOIN dbo.OrderItem oi ON oi.Id = x.OrderItemId WHERE (oi.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
