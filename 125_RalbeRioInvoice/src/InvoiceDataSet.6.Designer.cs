@@ -114,19 +114,11 @@ namespace RalbeRio.Invoice {
         
         private global::System.Data.DataRelation relationFK_InvoiceItem_InvoiceItemCollector;
         
-        private global::System.Data.DataRelation relationFK_InvoiceItem_InvoiceItemIdentifier;
-        
         private global::System.Data.DataRelation relationfInvoiceAddressClientNoInvoiceAddress;
         
         private global::System.Data.DataRelation relationfInvoiceAddressInvoice;
         
-        private global::System.Data.DataRelation relationfInvoiceAddressInvoiceAddressClientNo;
-        
         private global::System.Data.DataRelation relationfInvoiceAvatarRelation;
-        
-        private global::System.Data.DataRelation relationfInvoiceInvoiceAddress;
-        
-        private global::System.Data.DataRelation relationfInvoiceInvoiceItem;
         
         private global::System.Data.DataRelation relationfInvoiceItemEcoTaxInvoiceItem;
         
@@ -134,13 +126,21 @@ namespace RalbeRio.Invoice {
         
         private global::System.Data.DataRelation relationfInvoiceItemInvoice;
         
-        private global::System.Data.DataRelation relationfInvoiceItemInvoiceItemEcoTax;
-        
         private global::System.Data.DataRelation relationfInvoiceItemInvoiceItemProperty;
         
         private global::System.Data.DataRelation relationfInvoicePostalAddressInvoice;
         
         private global::System.Data.DataRelation relationfInvoiceTemplateNameInvoice;
+        
+        private global::System.Data.DataRelation relationfInvoiceAddressClientNoInvoice;
+        
+        private global::System.Data.DataRelation relationfInvoiceDeliveryAddressInvoice;
+        
+        private global::System.Data.DataRelation relationfInvoiceIssuerAddressInvoice;
+        
+        private global::System.Data.DataRelation relationfInvoiceItemProjectPriceInvoiceItem;
+        
+        private global::System.Data.DataRelation relationfInvoiceTaxInvoice;
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
@@ -912,20 +912,20 @@ namespace RalbeRio.Invoice {
                 }
             }
             this.relationFK_InvoiceItem_InvoiceItemCollector = this.Relations["FK_InvoiceItem_InvoiceItemCollector"];
-            this.relationFK_InvoiceItem_InvoiceItemIdentifier = this.Relations["FK_InvoiceItem_InvoiceItemIdentifier"];
             this.relationfInvoiceAddressClientNoInvoiceAddress = this.Relations["fInvoiceAddressClientNoInvoiceAddress"];
             this.relationfInvoiceAddressInvoice = this.Relations["fInvoiceAddressInvoice"];
-            this.relationfInvoiceAddressInvoiceAddressClientNo = this.Relations["fInvoiceAddressInvoiceAddressClientNo"];
             this.relationfInvoiceAvatarRelation = this.Relations["fInvoiceAvatarRelation"];
-            this.relationfInvoiceInvoiceAddress = this.Relations["fInvoiceInvoiceAddress"];
-            this.relationfInvoiceInvoiceItem = this.Relations["fInvoiceInvoiceItem"];
             this.relationfInvoiceItemEcoTaxInvoiceItem = this.Relations["fInvoiceItemEcoTaxInvoiceItem"];
             this.relationfInvoiceItemIdentifierInvoiceItem = this.Relations["fInvoiceItemIdentifierInvoiceItem"];
             this.relationfInvoiceItemInvoice = this.Relations["fInvoiceItemInvoice"];
-            this.relationfInvoiceItemInvoiceItemEcoTax = this.Relations["fInvoiceItemInvoiceItemEcoTax"];
             this.relationfInvoiceItemInvoiceItemProperty = this.Relations["fInvoiceItemInvoiceItemProperty"];
             this.relationfInvoicePostalAddressInvoice = this.Relations["fInvoicePostalAddressInvoice"];
             this.relationfInvoiceTemplateNameInvoice = this.Relations["fInvoiceTemplateNameInvoice"];
+            this.relationfInvoiceAddressClientNoInvoice = this.Relations["fInvoiceAddressClientNoInvoice"];
+            this.relationfInvoiceDeliveryAddressInvoice = this.Relations["fInvoiceDeliveryAddressInvoice"];
+            this.relationfInvoiceIssuerAddressInvoice = this.Relations["fInvoiceIssuerAddressInvoice"];
+            this.relationfInvoiceItemProjectPriceInvoiceItem = this.Relations["fInvoiceItemProjectPriceInvoiceItem"];
+            this.relationfInvoiceTaxInvoice = this.Relations["fInvoiceTaxInvoice"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1034,66 +1034,165 @@ namespace RalbeRio.Invoice {
             base.Tables.Add(this.tableWithholdingTitle);
             this.tablePostRegion = new PostRegionDataTable();
             base.Tables.Add(this.tablePostRegion);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceItemInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceItem.InvoiceIdColumn});
+            this.tableInvoiceItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceAddressInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceAddress.InvoiceIdColumn});
+            this.tableInvoiceAddress.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceAddressClientNoInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceAddressClientNo.InvoiceIdColumn});
+            this.tableInvoiceAddressClientNo.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceAddressClientNoInvoiceAddress", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceAddress.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceAddressClientNo.InvoiceAddressIdColumn});
+            this.tableInvoiceAddressClientNo.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoicePostalAddressInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoicePostalAddress.InvoiceIdColumn});
+            this.tableInvoicePostalAddress.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceDeliveryAddressInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceDeliveryAddress.InvoiceIdColumn});
+            this.tableInvoiceDeliveryAddress.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceIssuerAddressInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceIssuerAddress.InvoiceIdColumn});
+            this.tableInvoiceIssuerAddress.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceTemplateNameInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceTemplateName.InvoiceIdColumn});
+            this.tableInvoiceTemplateName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceTaxInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceTax.InvoiceIdColumn});
+            this.tableInvoiceTax.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_InvoiceItem_InvoiceItemCollector", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceItemCollector.InvoiceItemIdColumn});
+            this.tableInvoiceItemCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceItemIdentifierInvoiceItem", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceItemIdentifier.InvoiceItemIdColumn});
+            this.tableInvoiceItemIdentifier.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceItemInvoiceItemProperty", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceItemProperty.InvoiceItemIdColumn});
+            this.tableInvoiceItemProperty.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceItemProjectPriceInvoiceItem", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceItemProjectPrice.InvoiceItemIdColumn});
+            this.tableInvoiceItemProjectPrice.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceItemEcoTaxInvoiceItem", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceItemEcoTax.InvoiceItemIdColumn});
+            this.tableInvoiceItemEcoTax.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationFK_InvoiceItem_InvoiceItemCollector = new global::System.Data.DataRelation("FK_InvoiceItem_InvoiceItemCollector", new global::System.Data.DataColumn[] {
                         this.tableInvoiceItem.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableInvoiceItemCollector.InvoiceItemIdColumn}, false);
             this.Relations.Add(this.relationFK_InvoiceItem_InvoiceItemCollector);
-            this.relationFK_InvoiceItem_InvoiceItemIdentifier = new global::System.Data.DataRelation("FK_InvoiceItem_InvoiceItemIdentifier", new global::System.Data.DataColumn[] {
-                        this.tableInvoiceItem.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableInvoiceItemIdentifier.InvoiceItemIdColumn}, false);
-            this.Relations.Add(this.relationFK_InvoiceItem_InvoiceItemIdentifier);
             this.relationfInvoiceAddressClientNoInvoiceAddress = new global::System.Data.DataRelation("fInvoiceAddressClientNoInvoiceAddress", new global::System.Data.DataColumn[] {
-                        this.tableInvoiceAddressClientNo.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableInvoiceAddress.InvoiceAddressClientNoIdColumn}, false);
-            this.Relations.Add(this.relationfInvoiceAddressClientNoInvoiceAddress);
-            this.relationfInvoiceAddressInvoice = new global::System.Data.DataRelation("fInvoiceAddressInvoice", new global::System.Data.DataColumn[] {
-                        this.tableInvoiceAddress.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableInvoice.InvoiceAddressIdColumn}, false);
-            this.Relations.Add(this.relationfInvoiceAddressInvoice);
-            this.relationfInvoiceAddressInvoiceAddressClientNo = new global::System.Data.DataRelation("fInvoiceAddressInvoiceAddressClientNo", new global::System.Data.DataColumn[] {
                         this.tableInvoiceAddress.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableInvoiceAddressClientNo.InvoiceAddressIdColumn}, false);
-            this.Relations.Add(this.relationfInvoiceAddressInvoiceAddressClientNo);
+            this.Relations.Add(this.relationfInvoiceAddressClientNoInvoiceAddress);
+            this.relationfInvoiceAddressInvoice = new global::System.Data.DataRelation("fInvoiceAddressInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceAddress.InvoiceIdColumn}, false);
+            this.Relations.Add(this.relationfInvoiceAddressInvoice);
             this.relationfInvoiceAvatarRelation = new global::System.Data.DataRelation("fInvoiceAvatarRelation", new global::System.Data.DataColumn[] {
                         this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableAvatarRelation.InvoiceIdColumn}, false);
             this.Relations.Add(this.relationfInvoiceAvatarRelation);
-            this.relationfInvoiceInvoiceAddress = new global::System.Data.DataRelation("fInvoiceInvoiceAddress", new global::System.Data.DataColumn[] {
-                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableInvoiceAddress.InvoiceIdColumn}, false);
-            this.Relations.Add(this.relationfInvoiceInvoiceAddress);
-            this.relationfInvoiceInvoiceItem = new global::System.Data.DataRelation("fInvoiceInvoiceItem", new global::System.Data.DataColumn[] {
-                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableInvoiceItem.InvoiceIdColumn}, false);
-            this.Relations.Add(this.relationfInvoiceInvoiceItem);
             this.relationfInvoiceItemEcoTaxInvoiceItem = new global::System.Data.DataRelation("fInvoiceItemEcoTaxInvoiceItem", new global::System.Data.DataColumn[] {
-                        this.tableInvoiceItemEcoTax.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableInvoiceItem.InvoiceItemEcoTaxIdColumn}, false);
-            this.Relations.Add(this.relationfInvoiceItemEcoTaxInvoiceItem);
-            this.relationfInvoiceItemIdentifierInvoiceItem = new global::System.Data.DataRelation("fInvoiceItemIdentifierInvoiceItem", new global::System.Data.DataColumn[] {
-                        this.tableInvoiceItemIdentifier.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableInvoiceItem.InvoiceItemIdentifierIdColumn}, false);
-            this.Relations.Add(this.relationfInvoiceItemIdentifierInvoiceItem);
-            this.relationfInvoiceItemInvoice = new global::System.Data.DataRelation("fInvoiceItemInvoice", new global::System.Data.DataColumn[] {
-                        this.tableInvoiceItem.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableInvoice.InvoiceItemIdColumn}, false);
-            this.Relations.Add(this.relationfInvoiceItemInvoice);
-            this.relationfInvoiceItemInvoiceItemEcoTax = new global::System.Data.DataRelation("fInvoiceItemInvoiceItemEcoTax", new global::System.Data.DataColumn[] {
                         this.tableInvoiceItem.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableInvoiceItemEcoTax.InvoiceItemIdColumn}, false);
-            this.Relations.Add(this.relationfInvoiceItemInvoiceItemEcoTax);
+            this.Relations.Add(this.relationfInvoiceItemEcoTaxInvoiceItem);
+            this.relationfInvoiceItemIdentifierInvoiceItem = new global::System.Data.DataRelation("fInvoiceItemIdentifierInvoiceItem", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceItemIdentifier.InvoiceItemIdColumn}, false);
+            this.Relations.Add(this.relationfInvoiceItemIdentifierInvoiceItem);
+            this.relationfInvoiceItemInvoice = new global::System.Data.DataRelation("fInvoiceItemInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceItem.InvoiceIdColumn}, false);
+            this.Relations.Add(this.relationfInvoiceItemInvoice);
             this.relationfInvoiceItemInvoiceItemProperty = new global::System.Data.DataRelation("fInvoiceItemInvoiceItemProperty", new global::System.Data.DataColumn[] {
                         this.tableInvoiceItem.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableInvoiceItemProperty.InvoiceItemIdColumn}, false);
             this.Relations.Add(this.relationfInvoiceItemInvoiceItemProperty);
             this.relationfInvoicePostalAddressInvoice = new global::System.Data.DataRelation("fInvoicePostalAddressInvoice", new global::System.Data.DataColumn[] {
-                        this.tableInvoicePostalAddress.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableInvoice.InvoicePostalAddressIdColumn}, false);
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoicePostalAddress.InvoiceIdColumn}, false);
             this.Relations.Add(this.relationfInvoicePostalAddressInvoice);
             this.relationfInvoiceTemplateNameInvoice = new global::System.Data.DataRelation("fInvoiceTemplateNameInvoice", new global::System.Data.DataColumn[] {
-                        this.tableInvoiceTemplateName.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableInvoice.InvoiceTemplateNameIdColumn}, false);
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceTemplateName.InvoiceIdColumn}, false);
             this.Relations.Add(this.relationfInvoiceTemplateNameInvoice);
+            this.relationfInvoiceAddressClientNoInvoice = new global::System.Data.DataRelation("fInvoiceAddressClientNoInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceAddressClientNo.InvoiceIdColumn}, false);
+            this.Relations.Add(this.relationfInvoiceAddressClientNoInvoice);
+            this.relationfInvoiceDeliveryAddressInvoice = new global::System.Data.DataRelation("fInvoiceDeliveryAddressInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceDeliveryAddress.InvoiceIdColumn}, false);
+            this.Relations.Add(this.relationfInvoiceDeliveryAddressInvoice);
+            this.relationfInvoiceIssuerAddressInvoice = new global::System.Data.DataRelation("fInvoiceIssuerAddressInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceIssuerAddress.InvoiceIdColumn}, false);
+            this.Relations.Add(this.relationfInvoiceIssuerAddressInvoice);
+            this.relationfInvoiceItemProjectPriceInvoiceItem = new global::System.Data.DataRelation("fInvoiceItemProjectPriceInvoiceItem", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceItemProjectPrice.InvoiceItemIdColumn}, false);
+            this.Relations.Add(this.relationfInvoiceItemProjectPriceInvoiceItem);
+            this.relationfInvoiceTaxInvoice = new global::System.Data.DataRelation("fInvoiceTaxInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceTax.InvoiceIdColumn}, false);
+            this.Relations.Add(this.relationfInvoiceTaxInvoice);
         }
         
         public delegate void InvoiceItemRowChangeEventHandler(object sender, InvoiceItemRowChangeEvent e);
@@ -4235,30 +4334,10 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceRow InvoiceRow {
                 get {
-                    return ((InvoiceRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceInvoiceItem"])));
+                    return ((InvoiceRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceItemInvoice"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceInvoiceItem"]);
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemEcoTaxRow InvoiceItemEcoTaxRow {
-                get {
-                    return ((InvoiceItemEcoTaxRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceItemEcoTaxInvoiceItem"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceItemEcoTaxInvoiceItem"]);
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemIdentifierRow InvoiceItemIdentifierRow {
-                get {
-                    return ((InvoiceItemIdentifierRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceItemIdentifierInvoiceItem"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceItemIdentifierInvoiceItem"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceItemInvoice"]);
                 }
             }
             
@@ -5294,31 +5373,21 @@ namespace RalbeRio.Invoice {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceItemIdentifierRow[] GetInvoiceItemIdentifierRows() {
-                if ((this.Table.ChildRelations["FK_InvoiceItem_InvoiceItemIdentifier"] == null)) {
+                if ((this.Table.ChildRelations["fInvoiceItemIdentifierInvoiceItem"] == null)) {
                     return new InvoiceItemIdentifierRow[0];
                 }
                 else {
-                    return ((InvoiceItemIdentifierRow[])(base.GetChildRows(this.Table.ChildRelations["FK_InvoiceItem_InvoiceItemIdentifier"])));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceRow[] GetInvoiceRows() {
-                if ((this.Table.ChildRelations["fInvoiceItemInvoice"] == null)) {
-                    return new InvoiceRow[0];
-                }
-                else {
-                    return ((InvoiceRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceItemInvoice"])));
+                    return ((InvoiceItemIdentifierRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceItemIdentifierInvoiceItem"])));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceItemEcoTaxRow[] GetInvoiceItemEcoTaxRows() {
-                if ((this.Table.ChildRelations["fInvoiceItemInvoiceItemEcoTax"] == null)) {
+                if ((this.Table.ChildRelations["fInvoiceItemEcoTaxInvoiceItem"] == null)) {
                     return new InvoiceItemEcoTaxRow[0];
                 }
                 else {
-                    return ((InvoiceItemEcoTaxRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceItemInvoiceItemEcoTax"])));
+                    return ((InvoiceItemEcoTaxRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceItemEcoTaxInvoiceItem"])));
                 }
             }
             
@@ -7792,42 +7861,22 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceAddressRow InvoiceAddressRow {
-                get {
-                    return ((InvoiceAddressRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceAddressInvoice"])));
+            public InvoicePostalAddressRow[] GetInvoicePostalAddressRows() {
+                if ((this.Table.ChildRelations["fInvoicePostalAddressInvoice"] == null)) {
+                    return new InvoicePostalAddressRow[0];
                 }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceAddressInvoice"]);
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemRow InvoiceItemRow {
-                get {
-                    return ((InvoiceItemRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceItemInvoice"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceItemInvoice"]);
+                else {
+                    return ((InvoicePostalAddressRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoicePostalAddressInvoice"])));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoicePostalAddressRow InvoicePostalAddressRow {
-                get {
-                    return ((InvoicePostalAddressRow)(this.GetParentRow(this.Table.ParentRelations["fInvoicePostalAddressInvoice"])));
+            public InvoiceTemplateNameRow[] GetInvoiceTemplateNameRows() {
+                if ((this.Table.ChildRelations["fInvoiceTemplateNameInvoice"] == null)) {
+                    return new InvoiceTemplateNameRow[0];
                 }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["fInvoicePostalAddressInvoice"]);
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceTemplateNameRow InvoiceTemplateNameRow {
-                get {
-                    return ((InvoiceTemplateNameRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceTemplateNameInvoice"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceTemplateNameInvoice"]);
+                else {
+                    return ((InvoiceTemplateNameRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceTemplateNameInvoice"])));
                 }
             }
             
@@ -8943,21 +8992,21 @@ namespace RalbeRio.Invoice {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceAddressRow[] GetInvoiceAddressRows() {
-                if ((this.Table.ChildRelations["fInvoiceInvoiceAddress"] == null)) {
+                if ((this.Table.ChildRelations["fInvoiceAddressInvoice"] == null)) {
                     return new InvoiceAddressRow[0];
                 }
                 else {
-                    return ((InvoiceAddressRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceInvoiceAddress"])));
+                    return ((InvoiceAddressRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceAddressInvoice"])));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceItemRow[] GetInvoiceItemRows() {
-                if ((this.Table.ChildRelations["fInvoiceInvoiceItem"] == null)) {
+                if ((this.Table.ChildRelations["fInvoiceItemInvoice"] == null)) {
                     return new InvoiceItemRow[0];
                 }
                 else {
-                    return ((InvoiceItemRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceInvoiceItem"])));
+                    return ((InvoiceItemRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceItemInvoice"])));
                 }
             }
             
@@ -11513,22 +11562,12 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceAddressClientNoRow InvoiceAddressClientNoRow {
-                get {
-                    return ((InvoiceAddressClientNoRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceAddressClientNoInvoiceAddress"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceAddressClientNoInvoiceAddress"]);
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceRow InvoiceRow {
                 get {
-                    return ((InvoiceRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceInvoiceAddress"])));
+                    return ((InvoiceRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceAddressInvoice"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceInvoiceAddress"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceAddressInvoice"]);
                 }
             }
             
@@ -11823,22 +11862,12 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceRow[] GetInvoiceRows() {
-                if ((this.Table.ChildRelations["fInvoiceAddressInvoice"] == null)) {
-                    return new InvoiceRow[0];
-                }
-                else {
-                    return ((InvoiceRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceAddressInvoice"])));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceAddressClientNoRow[] GetInvoiceAddressClientNoRows() {
-                if ((this.Table.ChildRelations["fInvoiceAddressInvoiceAddressClientNo"] == null)) {
+                if ((this.Table.ChildRelations["fInvoiceAddressClientNoInvoiceAddress"] == null)) {
                     return new InvoiceAddressClientNoRow[0];
                 }
                 else {
-                    return ((InvoiceAddressClientNoRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceAddressInvoiceAddressClientNo"])));
+                    return ((InvoiceAddressClientNoRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceAddressClientNoInvoiceAddress"])));
                 }
             }
             
@@ -14540,10 +14569,10 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceItemRow InvoiceItemRow {
                 get {
-                    return ((InvoiceItemRow)(this.GetParentRow(this.Table.ParentRelations["FK_InvoiceItem_InvoiceItemIdentifier"])));
+                    return ((InvoiceItemRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceItemIdentifierInvoiceItem"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["FK_InvoiceItem_InvoiceItemIdentifier"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceItemIdentifierInvoiceItem"]);
                 }
             }
             
@@ -14595,16 +14624,6 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValidNull() {
                 this[this.tableInvoiceItemIdentifier.ValidColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemRow[] GetInvoiceItemRows() {
-                if ((this.Table.ChildRelations["fInvoiceItemIdentifierInvoiceItem"] == null)) {
-                    return new InvoiceItemRow[0];
-                }
-                else {
-                    return ((InvoiceItemRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceItemIdentifierInvoiceItem"])));
-                }
             }
             
         }
@@ -16531,12 +16550,12 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceRow[] GetInvoiceRows() {
-                if ((this.Table.ChildRelations["fInvoicePostalAddressInvoice"] == null)) {
-                    return new InvoiceRow[0];
+            public InvoiceRow InvoiceRow {
+                get {
+                    return ((InvoiceRow)(this.GetParentRow(this.Table.ParentRelations["fInvoicePostalAddressInvoice"])));
                 }
-                else {
-                    return ((InvoiceRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoicePostalAddressInvoice"])));
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["fInvoicePostalAddressInvoice"]);
                 }
             }
             
@@ -19115,12 +19134,12 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceRow[] GetInvoiceRows() {
-                if ((this.Table.ChildRelations["fInvoiceTemplateNameInvoice"] == null)) {
-                    return new InvoiceRow[0];
+            public InvoiceRow InvoiceRow {
+                get {
+                    return ((InvoiceRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceTemplateNameInvoice"])));
                 }
-                else {
-                    return ((InvoiceRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceTemplateNameInvoice"])));
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceTemplateNameInvoice"]);
                 }
             }
             
@@ -19721,10 +19740,10 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceAddressRow InvoiceAddressRow {
                 get {
-                    return ((InvoiceAddressRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceAddressInvoiceAddressClientNo"])));
+                    return ((InvoiceAddressRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceAddressClientNoInvoiceAddress"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceAddressInvoiceAddressClientNo"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceAddressClientNoInvoiceAddress"]);
                 }
             }
             
@@ -19846,16 +19865,6 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInvoiceAddressIdNull() {
                 this[this.tableInvoiceAddressClientNo.InvoiceAddressIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceAddressRow[] GetInvoiceAddressRows() {
-                if ((this.Table.ChildRelations["fInvoiceAddressClientNoInvoiceAddress"] == null)) {
-                    return new InvoiceAddressRow[0];
-                }
-                else {
-                    return ((InvoiceAddressRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceAddressClientNoInvoiceAddress"])));
-                }
             }
             
         }
@@ -21863,10 +21872,10 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceItemRow InvoiceItemRow {
                 get {
-                    return ((InvoiceItemRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceItemInvoiceItemEcoTax"])));
+                    return ((InvoiceItemRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceItemEcoTaxInvoiceItem"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceItemInvoiceItemEcoTax"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceItemEcoTaxInvoiceItem"]);
                 }
             }
             
@@ -22028,16 +22037,6 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetItemNrNull() {
                 this[this.tableInvoiceItemEcoTax.ItemNrColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceItemRow[] GetInvoiceItemRows() {
-                if ((this.Table.ChildRelations["fInvoiceItemEcoTaxInvoiceItem"] == null)) {
-                    return new InvoiceItemRow[0];
-                }
-                else {
-                    return ((InvoiceItemRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceItemEcoTaxInvoiceItem"])));
-                }
             }
             
         }
@@ -33554,7 +33553,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [Invoice] ([PriceTypeId], [CurrencyId], [LanguageId], [CompletionDate], [TransactionTypeId], [OrdinalNumber], [InvoiceFileId], [IsAggregate], [BruttoCalcMode], [InvoiceDate], [FulfilmentDate], [BankAccountId], [CurrencyRate], [TaxCurrencyRate], [TypeId], [Deposit], [Electronic], [RemotePrint], [VoucherNum], [RoundingValue], [WithholdingType], [EDIManagerId], [CashAccounting], [CancellationState], [ContinousFulfilment], [IsContinousFulfilmentPreBilled], [NoFinancialSettlementRequired], [HeadNoteDefault], [FootNoteDefault], [AvatarId], [InputFormat], [DefaultDiscountPercent], [AccountId], [PaymentId], [DueDate], [Period], [HeadNoteForeign], [FootNoteForeign], [InterestPercent], [InCoTermSrc], [InCoTermDst], [InCoTermDocNr], [InCoTermId], [TransportModeId], [ScontoDays], [ScontoRate], [Total], [ImageFileStoreId], [OnlineTransactionId], [Amount], [Tax], [ChainRootId], [ChainIndex], [FinalizedAt], [ProjectId], [StockMoveDate], [OutputFormat], [AgentPartnerId], [ParallelAccountId], [FinanceCompletionDate], [FinanceFulfilmentDate], [FinanceBookingDate], [FinanceNote], [PartnerDirectDebitId]) VALUES (@PriceTypeId, @CurrencyId, @LanguageId, @CompletionDate, @TransactionTypeId, @OrdinalNumber, @InvoiceFileId, @IsAggregate, @BruttoCalcMode, @InvoiceDate, @FulfilmentDate, @BankAccountId, @CurrencyRate, @TaxCurrencyRate, @TypeId, @Deposit, @Electronic, @RemotePrint, @VoucherNum, @RoundingValue, @WithholdingType, @EDIManagerId, @CashAccounting, @CancellationState, @ContinousFulfilment, @IsContinousFulfilmentPreBilled, @NoFinancialSettlementRequired, @HeadNoteDefault, @FootNoteDefault, @AvatarId, @InputFormat, @DefaultDiscountPercent, @AccountId, @PaymentId, @DueDate, @Period, @HeadNoteForeign, @FootNoteForeign, @InterestPercent, @InCoTermSrc, @InCoTermDst, @InCoTermDocNr, @InCoTermId, @TransportModeId, @ScontoDays, @ScontoRate, @Total, @ImageFileStoreId, @OnlineTransactionId, @Amount, @Tax, @ChainRootId, @ChainIndex, @FinalizedAt, @ProjectId, @StockMoveDate, @OutputFormat, @AgentPartnerId, @ParallelAccountId, @FinanceCompletionDate, @FinanceFulfilmentDate, @FinanceBookingDate, @FinanceNote, @PartnerDirectDebitId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [Invoice] ([PriceTypeId], [CurrencyId], [LanguageId], [CompletionDate], [TransactionTypeId], [OrdinalNumber], [InvoiceFileId], [IsAggregate], [BruttoCalcMode], [InvoiceDate], [FulfilmentDate], [BankAccountId], [CurrencyRate], [TaxCurrencyRate], [TypeId], [Deposit], [Electronic], [RemotePrint], [VoucherNum], [RoundingValue], [WithholdingType], [EDIManagerId], [CashAccounting], [CancellationState], [ContinousFulfilment], [IsContinousFulfilmentPreBilled], [NoFinancialSettlementRequired], [HeadNoteDefault], [FootNoteDefault], [AvatarId], [InputFormat], [DefaultDiscountPercent], [AccountId], [PaymentId], [DueDate], [Period], [HeadNoteForeign], [FootNoteForeign], [InterestPercent], [InCoTermSrc], [InCoTermDst], [InCoTermDocNr], [InCoTermId], [TransportModeId], [ScontoDays], [ScontoRate], [Total], [ImageFileStoreId], [OnlineTransactionId], [Amount], [Tax], [ChainRootId], [ChainIndex], [FinalizedAt], [ProjectId], [StockMoveDate], [OutputFormat], [AgentPartnerId], [ParallelAccountId], [FinanceCompletionDate], [FinanceFulfilmentDate], [FinanceBookingDate], [FinanceNote], [PartnerDirectDebitId], [MailTo]) VALUES (@PriceTypeId, @CurrencyId, @LanguageId, @CompletionDate, @TransactionTypeId, @OrdinalNumber, @InvoiceFileId, @IsAggregate, @BruttoCalcMode, @InvoiceDate, @FulfilmentDate, @BankAccountId, @CurrencyRate, @TaxCurrencyRate, @TypeId, @Deposit, @Electronic, @RemotePrint, @VoucherNum, @RoundingValue, @WithholdingType, @EDIManagerId, @CashAccounting, @CancellationState, @ContinousFulfilment, @IsContinousFulfilmentPreBilled, @NoFinancialSettlementRequired, @HeadNoteDefault, @FootNoteDefault, @AvatarId, @InputFormat, @DefaultDiscountPercent, @AccountId, @PaymentId, @DueDate, @Period, @HeadNoteForeign, @FootNoteForeign, @InterestPercent, @InCoTermSrc, @InCoTermDst, @InCoTermDocNr, @InCoTermId, @TransportModeId, @ScontoDays, @ScontoRate, @Total, @ImageFileStoreId, @OnlineTransactionId, @Amount, @Tax, @ChainRootId, @ChainIndex, @FinalizedAt, @ProjectId, @StockMoveDate, @OutputFormat, @AgentPartnerId, @ParallelAccountId, @FinanceCompletionDate, @FinanceFulfilmentDate, @FinanceBookingDate, @FinanceNote, @PartnerDirectDebitId, @MailTo);\nSELECT PriceTypeId, CurrencyId, LanguageId, CompletionDate, Id, TransactionTypeId, OrdinalNumber, InvoiceFileId, IsAggregate, BruttoCalcMode, InvoiceDate, FulfilmentDate, BankAccountId, CurrencyRate, TaxCurrencyRate, TypeId, Deposit, Electronic, RemotePrint, VoucherNum, RoundingValue, WithholdingType, EDIManagerId, CashAccounting, CancellationState, ContinousFulfilment, IsContinousFulfilmentPreBilled, NoFinancialSettlementRequired, HeadNoteDefault, FootNoteDefault, AvatarId, InputFormat, DefaultDiscountPercent, AccountId, PaymentId, DueDate, Period, HeadNoteForeign, FootNoteForeign, InterestPercent, InCoTermSrc, InCoTermDst, InCoTermDocNr, InCoTermId, TransportModeId, ScontoDays, ScontoRate, Total, ImageFileStoreId, OnlineTransactionId, Amount, Tax, ChainRootId, ChainIndex, FinalizedAt, ProjectId, StockMoveDate, OutputFormat, AgentPartnerId, ParallelAccountId, FinanceCompletionDate, FinanceFulfilmentDate, FinanceBookingDate, FinanceNote, PartnerDirectDebitId, MailTo, [timestamp] FROM Invoice WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -33620,9 +33619,10 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBookingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceBookingDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerDirectDebitId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerDirectDebitId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MailTo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MailTo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [Invoice] SET [PriceTypeId] = @PriceTypeId, [CurrencyId] = @CurrencyId, [LanguageId] = @LanguageId, [CompletionDate] = @CompletionDate, [TransactionTypeId] = @TransactionTypeId, [OrdinalNumber] = @OrdinalNumber, [InvoiceFileId] = @InvoiceFileId, [IsAggregate] = @IsAggregate, [BruttoCalcMode] = @BruttoCalcMode, [InvoiceDate] = @InvoiceDate, [FulfilmentDate] = @FulfilmentDate, [BankAccountId] = @BankAccountId, [CurrencyRate] = @CurrencyRate, [TaxCurrencyRate] = @TaxCurrencyRate, [TypeId] = @TypeId, [Deposit] = @Deposit, [Electronic] = @Electronic, [RemotePrint] = @RemotePrint, [VoucherNum] = @VoucherNum, [RoundingValue] = @RoundingValue, [WithholdingType] = @WithholdingType, [EDIManagerId] = @EDIManagerId, [CashAccounting] = @CashAccounting, [CancellationState] = @CancellationState, [ContinousFulfilment] = @ContinousFulfilment, [IsContinousFulfilmentPreBilled] = @IsContinousFulfilmentPreBilled, [NoFinancialSettlementRequired] = @NoFinancialSettlementRequired, [HeadNoteDefault] = @HeadNoteDefault, [FootNoteDefault] = @FootNoteDefault, [AvatarId] = @AvatarId, [InputFormat] = @InputFormat, [DefaultDiscountPercent] = @DefaultDiscountPercent, [AccountId] = @AccountId, [PaymentId] = @PaymentId, [DueDate] = @DueDate, [Period] = @Period, [HeadNoteForeign] = @HeadNoteForeign, [FootNoteForeign] = @FootNoteForeign, [InterestPercent] = @InterestPercent, [InCoTermSrc] = @InCoTermSrc, [InCoTermDst] = @InCoTermDst, [InCoTermDocNr] = @InCoTermDocNr, [InCoTermId] = @InCoTermId, [TransportModeId] = @TransportModeId, [ScontoDays] = @ScontoDays, [ScontoRate] = @ScontoRate, [Total] = @Total, [ImageFileStoreId] = @ImageFileStoreId, [OnlineTransactionId] = @OnlineTransactionId, [Amount] = @Amount, [Tax] = @Tax, [ChainRootId] = @ChainRootId, [ChainIndex] = @ChainIndex, [FinalizedAt] = @FinalizedAt, [ProjectId] = @ProjectId, [StockMoveDate] = @StockMoveDate, [OutputFormat] = @OutputFormat, [AgentPartnerId] = @AgentPartnerId, [ParallelAccountId] = @ParallelAccountId, [FinanceCompletionDate] = @FinanceCompletionDate, [FinanceFulfilmentDate] = @FinanceFulfilmentDate, [FinanceBookingDate] = @FinanceBookingDate, [FinanceNote] = @FinanceNote, [PartnerDirectDebitId] = @PartnerDirectDebitId WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [Invoice] SET [PriceTypeId] = @PriceTypeId, [CurrencyId] = @CurrencyId, [LanguageId] = @LanguageId, [CompletionDate] = @CompletionDate, [TransactionTypeId] = @TransactionTypeId, [OrdinalNumber] = @OrdinalNumber, [InvoiceFileId] = @InvoiceFileId, [IsAggregate] = @IsAggregate, [BruttoCalcMode] = @BruttoCalcMode, [InvoiceDate] = @InvoiceDate, [FulfilmentDate] = @FulfilmentDate, [BankAccountId] = @BankAccountId, [CurrencyRate] = @CurrencyRate, [TaxCurrencyRate] = @TaxCurrencyRate, [TypeId] = @TypeId, [Deposit] = @Deposit, [Electronic] = @Electronic, [RemotePrint] = @RemotePrint, [VoucherNum] = @VoucherNum, [RoundingValue] = @RoundingValue, [WithholdingType] = @WithholdingType, [EDIManagerId] = @EDIManagerId, [CashAccounting] = @CashAccounting, [CancellationState] = @CancellationState, [ContinousFulfilment] = @ContinousFulfilment, [IsContinousFulfilmentPreBilled] = @IsContinousFulfilmentPreBilled, [NoFinancialSettlementRequired] = @NoFinancialSettlementRequired, [HeadNoteDefault] = @HeadNoteDefault, [FootNoteDefault] = @FootNoteDefault, [AvatarId] = @AvatarId, [InputFormat] = @InputFormat, [DefaultDiscountPercent] = @DefaultDiscountPercent, [AccountId] = @AccountId, [PaymentId] = @PaymentId, [DueDate] = @DueDate, [Period] = @Period, [HeadNoteForeign] = @HeadNoteForeign, [FootNoteForeign] = @FootNoteForeign, [InterestPercent] = @InterestPercent, [InCoTermSrc] = @InCoTermSrc, [InCoTermDst] = @InCoTermDst, [InCoTermDocNr] = @InCoTermDocNr, [InCoTermId] = @InCoTermId, [TransportModeId] = @TransportModeId, [ScontoDays] = @ScontoDays, [ScontoRate] = @ScontoRate, [Total] = @Total, [ImageFileStoreId] = @ImageFileStoreId, [OnlineTransactionId] = @OnlineTransactionId, [Amount] = @Amount, [Tax] = @Tax, [ChainRootId] = @ChainRootId, [ChainIndex] = @ChainIndex, [FinalizedAt] = @FinalizedAt, [ProjectId] = @ProjectId, [StockMoveDate] = @StockMoveDate, [OutputFormat] = @OutputFormat, [AgentPartnerId] = @AgentPartnerId, [ParallelAccountId] = @ParallelAccountId, [FinanceCompletionDate] = @FinanceCompletionDate, [FinanceFulfilmentDate] = @FinanceFulfilmentDate, [FinanceBookingDate] = @FinanceBookingDate, [FinanceNote] = @FinanceNote, [PartnerDirectDebitId] = @PartnerDirectDebitId, [MailTo] = @MailTo WHERE ([Id] = @Original_Id);\nSELECT PriceTypeId, CurrencyId, LanguageId, CompletionDate, Id, TransactionTypeId, OrdinalNumber, InvoiceFileId, IsAggregate, BruttoCalcMode, InvoiceDate, FulfilmentDate, BankAccountId, CurrencyRate, TaxCurrencyRate, TypeId, Deposit, Electronic, RemotePrint, VoucherNum, RoundingValue, WithholdingType, EDIManagerId, CashAccounting, CancellationState, ContinousFulfilment, IsContinousFulfilmentPreBilled, NoFinancialSettlementRequired, HeadNoteDefault, FootNoteDefault, AvatarId, InputFormat, DefaultDiscountPercent, AccountId, PaymentId, DueDate, Period, HeadNoteForeign, FootNoteForeign, InterestPercent, InCoTermSrc, InCoTermDst, InCoTermDocNr, InCoTermId, TransportModeId, ScontoDays, ScontoRate, Total, ImageFileStoreId, OnlineTransactionId, Amount, Tax, ChainRootId, ChainIndex, FinalizedAt, ProjectId, StockMoveDate, OutputFormat, AgentPartnerId, ParallelAccountId, FinanceCompletionDate, FinanceFulfilmentDate, FinanceBookingDate, FinanceNote, PartnerDirectDebitId, MailTo, [timestamp] FROM Invoice WHERE (Id = @Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrencyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -33688,7 +33688,9 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceBookingDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceBookingDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceNote", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceNote", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerDirectDebitId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerDirectDebitId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MailTo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MailTo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -33701,7 +33703,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT i.PriceTypeId, i.CurrencyId, i.LanguageId, i.CompletionDate, i.Id, i.TransactionTypeId, i.OrdinalNumber, i.InvoiceFileId, i.IsAggregate, i.BruttoCalcMode, i.InvoiceDate, i.FulfilmentDate, i.BankAccountId, i.CurrencyRate, i.TaxCurrencyRate, i.TypeId, i.Deposit, i.Electronic, i.RemotePrint, i.VoucherNum, i.RoundingValue, i.WithholdingType, i.EDIManagerId, i.CashAccounting, i.CancellationState, i.ContinousFulfilment, i.IsContinousFulfilmentPreBilled, i.NoFinancialSettlementRequired, i.HeadNoteDefault, i.FootNoteDefault, i.AvatarId, i.InputFormat, i.DefaultDiscountPercent, i.AccountId, i.PaymentId, i.DueDate, i.Period, i.HeadNoteForeign, i.FootNoteForeign, i.InterestPercent, i.InCoTermSrc, i.InCoTermDst, i.InCoTermDocNr, i.InCoTermId, i.TransportModeId, i.ScontoDays, i.ScontoRate, i.Total, i.ImageFileStoreId, i.OnlineTransactionId, i.Amount, i.Tax, i.ChainRootId, i.ChainIndex, i.FinalizedAt, i.ProjectId, i.StockMoveDate, i.OutputFormat, i.AgentPartnerId, i.ParallelAccountId, i.FinanceCompletionDate, i.FinanceFulfilmentDate, i.FinanceBookingDate, i.FinanceNote, i.PartnerDirectDebitId, i.[timestamp],\r\n ca.Contact, ca.ContactId, ca.District, ca.DoorNumber, ca.Storey, ca.StairWay, ca.Building, ca.PublicPlaceNumber, ca.PublicPlaceKind, ca.PublicPlaceName, ca.Zip, ca.City, ca.Name, ca.Street, ca.CountryId, ca.Region, ca.VatRegistrated, ca.NaturalPerson,\r\n ca.Address AS AddressLine, ca.Name AS CustomerName, ca.Id AS InvoiceAddressId, pa.Id AS InvoicePostalAddressId, p.Name AS PartnerName, p.VoucherName AS PartnerVoucherName,\r\n cur.Name AS CurrencyName, pay.Name AS PaymentName, ba.Name AS BankAccountName, lng.Name AS LanguageName, arp.Email AS RemotePrintEmail, arp.Description AS RemotePrintDescription,\r\n (SELECT TOP 1 itn.Id FROM dbo.InvoiceTemplateName itn WHERE itn.InvoiceId = i.Id) AS InvoiceTemplateNameId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.InvoicePostalAddress pa ON pa.InvoiceId = i.Id\r\nLEFT OUTER JOIN dbo.[Partner] p ON p.Id = ca.PartnerId\r\nLEFT OUTER JOIN dbo.Currency cur ON cur.Id = i.CurrencyId\r\nLEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId\r\nLEFT OUTER JOIN dbo.BankAccount ba ON ba.Id = i.BankAccountId\r\nLEFT OUTER JOIN dbo.[Language] lng ON lng.Id = i.LanguageId\r\nLEFT OUTER JOIN dbo.AvatarRemotePrint arp ON arp.SrcAvatarId = i.AvatarId\r\nWHERE (i.Id = @Id) AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0)";
+            this._commandCollection[0].CommandText = "SELECT i.PriceTypeId, i.CurrencyId, i.LanguageId, i.CompletionDate, i.Id, i.TransactionTypeId, i.OrdinalNumber, i.InvoiceFileId, i.IsAggregate, i.BruttoCalcMode, i.InvoiceDate, i.FulfilmentDate, i.BankAccountId, i.CurrencyRate, i.TaxCurrencyRate, i.TypeId, i.Deposit, i.Electronic, i.RemotePrint, i.VoucherNum, i.RoundingValue, i.WithholdingType, i.EDIManagerId, i.CashAccounting, i.CancellationState, i.ContinousFulfilment, i.IsContinousFulfilmentPreBilled, i.NoFinancialSettlementRequired, i.HeadNoteDefault, i.FootNoteDefault, i.AvatarId, i.InputFormat, i.DefaultDiscountPercent, i.AccountId, i.PaymentId, i.DueDate, i.Period, i.HeadNoteForeign, i.FootNoteForeign, i.InterestPercent, i.InCoTermSrc, i.InCoTermDst, i.InCoTermDocNr, i.InCoTermId, i.TransportModeId, i.ScontoDays, i.ScontoRate, i.Total, i.ImageFileStoreId, i.OnlineTransactionId, i.Amount, i.Tax, i.ChainRootId, i.ChainIndex, i.FinalizedAt, i.ProjectId, i.StockMoveDate, i.OutputFormat, i.AgentPartnerId, i.ParallelAccountId, i.FinanceCompletionDate, i.FinanceFulfilmentDate, i.FinanceBookingDate, i.FinanceNote, i.PartnerDirectDebitId, i.MailTo, i.[timestamp],\r\n ca.Contact, ca.ContactId, ca.District, ca.DoorNumber, ca.Storey, ca.StairWay, ca.Building, ca.PublicPlaceNumber, ca.PublicPlaceKind, ca.PublicPlaceName, ca.Zip, ca.City, ca.Name, ca.Street, ca.CountryId, ca.Region, ca.VatRegistrated, ca.NaturalPerson,\r\n ca.Address AS AddressLine, ca.Name AS CustomerName, ca.Id AS InvoiceAddressId, pa.Id AS InvoicePostalAddressId, p.Name AS PartnerName, p.VoucherName AS PartnerVoucherName,\r\n cur.Name AS CurrencyName, pay.Name AS PaymentName, ba.Name AS BankAccountName, lng.Name AS LanguageName, arp.Email AS RemotePrintEmail, arp.Description AS RemotePrintDescription,\r\n (SELECT TOP 1 itn.Id FROM dbo.InvoiceTemplateName itn WHERE itn.InvoiceId = i.Id) AS InvoiceTemplateNameId\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId\r\nLEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1\r\nLEFT OUTER JOIN dbo.InvoicePostalAddress pa ON pa.InvoiceId = i.Id\r\nLEFT OUTER JOIN dbo.[Partner] p ON p.Id = ca.PartnerId\r\nLEFT OUTER JOIN dbo.Currency cur ON cur.Id = i.CurrencyId\r\nLEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId\r\nLEFT OUTER JOIN dbo.BankAccount ba ON ba.Id = i.BankAccountId\r\nLEFT OUTER JOIN dbo.[Language] lng ON lng.Id = i.LanguageId\r\nLEFT OUTER JOIN dbo.AvatarRemotePrint arp ON arp.SrcAvatarId = i.AvatarId\r\nWHERE (i.Id = @Id) AND (dbo.UserRightOnInvoiceFile(f.Id, @ContoUser) > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContoUser", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -34207,7 +34209,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [CompletionItemId], [Quantity], [ProductId], [Amount], [DescriptionDefault], [InvoiceId], [ItemNr], [BaseUnitPrice], [DescriptionForeign], [CN], [MeasureDefault], [MeasureForeign], [IsDiscountPercent], [DiscountPercent], [NoteDefault], [NoteForeign], [StockId], [ReferencePartNo], [ClientPartNo], [AccountId], [TaxId], [Id], [MoveId], [UnitPrice], [TaxTypeId], [Tax], [Total], [ItemTypeId], [GrossUnitPrice], [DRSType], [DRSValue], [BaseAmount], [BaseTax], [BaseTotal], [OffAmount], [OffTax], [OffTotal], [InterestAmount], [InterestTax], [InterestTotal], [ItemCompletionDate], [ParallelAccountId], [EcoTaxCode], [EcoTaxValue], [OffUnitPrice], [MediatedService], [InvoiceItemId], [ItemCurrencyRate], [ItemTaxCurrencyRate], [Measured], [InterestUnitPrice], [AddressType], [NaturalPerson], [VatRegistrated], [GroupTaxMember], [SrcAvatarId], [JalsanexStatus], [JalsanexStatusTime], [ServerStatus], [ServerStatusTime], [State], [Locked], [DefaultCurrencyId], [Name], [GlobalId], [Plugin], [Copies], [OriginalCopies], [IsDefault], [InvoiceFileId], [StartDate], [EndDate], [OrigalHash], [ReportHash], [TaxCurrencyUnitPrice], [TaxCurrencyAmount], [TaxCurrencyTax], [TaxCurrencyTotal], [ProductBundleId], [NetMass], [BrtMass], [ItemProjectPriceId], [DefaultName], [DefaultSign], [ProductDiscountPercent], [ForeignName], [ForeignSign], [DefaultNote], [ForeignNote], [EcoTaxContainer], [EcoTaxMidCode], [InvoiceItemIdentifiers], [InvoiceItemCollectors], [InvoiceItemProperties], [InvoiceItemEcoTaxes], [ClientNoId], [Value], [RoundItem], [RoundVat], [RoundTotal], [Length], [InvoiceItemEcoTaxId], [InvoiceItemIdentifierId] FROM InvoiceItem WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [CompletionItemId], [Quantity], [ProductId], [Amount], [DescriptionDefault], [InvoiceId], [ItemNr], [BaseUnitPrice], [DescriptionForeign], [CN], [MeasureDefault], [MeasureForeign], [IsDiscountPercent], [DiscountPercent], [NoteDefault], [NoteForeign], [StockId], [ReferencePartNo], [ClientPartNo], [AccountId], [TaxId], [Id], [MoveId], [UnitPrice], [TaxTypeId], [Tax], [Total], [ItemTypeId], [GrossUnitPrice], [DRSType], [DRSValue], [BaseAmount], [BaseTax], [BaseTotal], [OffAmount], [OffTax], [OffTotal], [InterestAmount], [InterestTax], [InterestTotal], [ItemCompletionDate], [ParallelAccountId], [EcoTaxCode], [EcoTaxValue], [OffUnitPrice], [MediatedService], [InvoiceItemId], [ItemCurrencyRate], [ItemTaxCurrencyRate], [Measured], [InterestUnitPrice], [AddressType], [NaturalPerson], [VatRegistrated], [GroupTaxMember], [SrcAvatarId], [JalsanexStatus], [JalsanexStatusTime], [ServerStatus], [ServerStatusTime], [State], [Locked], [DefaultCurrencyId], [Name], [GlobalId], [Plugin], [Copies], [OriginalCopies], [IsDefault], [InvoiceFileId], [StartDate], [EndDate], [OrigalHash], [ReportHash], [TaxCurrencyUnitPrice], [TaxCurrencyAmount], [TaxCurrencyTax], [TaxCurrencyTotal], [ProductBundleId], [NetMass], [BrtMass], [ItemProjectPriceId], [DefaultName], [DefaultSign], [ProductDiscountPercent], [ForeignName], [ForeignSign], [DefaultNote], [ForeignNote], [EcoTaxContainer], [EcoTaxMidCode], [InvoiceItemIdentifiers], [InvoiceItemCollectors], [InvoiceItemProperties], [InvoiceItemEcoTaxes], [ClientNoId], [Value], [RoundItem], [RoundVat], [RoundTotal], [Length], [InvoiceItemEcoTaxId], [InvoiceItemIdentifierId] FROM InvoiceItem WHERE ([InvoiceId] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -35731,7 +35733,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Value], [InvoiceId], [ClientNoId], [AddressType], [InvoiceFileId], [TypeId], [Total], [CurrencyId], [VoucherNum], [TaxId], [Amount], [Tax], [InvoiceAddressId] FROM InvoiceAddressClientNo WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Value], [InvoiceId], [ClientNoId], [AddressType], [InvoiceFileId], [TypeId], [Total], [CurrencyId], [VoucherNum], [TaxId], [Amount], [Tax], [InvoiceAddressId] FROM InvoiceAddressClientNo WHERE ([InvoiceId] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -35930,7 +35932,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceAddress] ([PartnerId], [Address], [DepartmentId], [ContactId], [CountryId], [Name], [Street], [City], [Region], [Zip], [Contact], [AddressType], [NaturalPerson], [VatRegistrated], [GLN], [ExciseAuthorisationNumber], [District], [PublicPlaceName], [PublicPlaceKind], [PublicPlaceNumber], [Building], [StairWay], [Storey], [DoorNumber], [InvoiceId], [TaxId], [Amount], [Tax], [InvoiceAddressClientNoId]) VALUES (@PartnerId, @Address, @DepartmentId, @ContactId, @CountryId, @Name, @Street, @City, @Region, @Zip, @Contact, @AddressType, @NaturalPerson, @VatRegistrated, @GLN, @ExciseAuthorisationNumber, @District, @PublicPlaceName, @PublicPlaceKind, @PublicPlaceNumber, @Building, @StairWay, @Storey, @DoorNumber, @InvoiceId, @TaxId, @Amount, @Tax, @InvoiceAddressClientNoId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceAddress] ([PartnerId], [Address], [DepartmentId], [ContactId], [CountryId], [Name], [Street], [City], [Region], [Zip], [Contact], [AddressType], [NaturalPerson], [VatRegistrated], [GLN], [ExciseAuthorisationNumber], [District], [PublicPlaceName], [PublicPlaceKind], [PublicPlaceNumber], [Building], [StairWay], [Storey], [DoorNumber], [InvoiceId], [TaxId], [Amount], [Tax], [InvoiceAddressClientNoId]) VALUES (@PartnerId, @Address, @DepartmentId, @ContactId, @CountryId, @Name, @Street, @City, @Region, @Zip, @Contact, @AddressType, @NaturalPerson, @VatRegistrated, @GLN, @ExciseAuthorisationNumber, @District, @PublicPlaceName, @PublicPlaceKind, @PublicPlaceNumber, @Building, @StairWay, @Storey, @DoorNumber, @InvoiceId, @TaxId, @Amount, @Tax, @InvoiceAddressClientNoId);\nSELECT [Id], [PartnerId], [Address], [DepartmentId], [ContactId], [CountryId], [Name], [Street], [City], [Region], [Zip], [Contact], [AddressType], [NaturalPerson], [VatRegistrated], [GLN], [ExciseAuthorisationNumber], [District], [PublicPlaceName], [PublicPlaceKind], [PublicPlaceNumber], [Building], [StairWay], [Storey], [DoorNumber], [InvoiceId], [TaxId], [Amount], [Tax], [InvoiceAddressClientNoId] FROM InvoiceAddress WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Address", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Address", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -35963,7 +35965,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceAddressClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceAddressClientNoId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [InvoiceAddress] SET [PartnerId] = @PartnerId, [Address] = @Address, [DepartmentId] = @DepartmentId, [ContactId] = @ContactId, [CountryId] = @CountryId, [Name] = @Name, [Street] = @Street, [City] = @City, [Region] = @Region, [Zip] = @Zip, [Contact] = @Contact, [AddressType] = @AddressType, [NaturalPerson] = @NaturalPerson, [VatRegistrated] = @VatRegistrated, [GLN] = @GLN, [ExciseAuthorisationNumber] = @ExciseAuthorisationNumber, [District] = @District, [PublicPlaceName] = @PublicPlaceName, [PublicPlaceKind] = @PublicPlaceKind, [PublicPlaceNumber] = @PublicPlaceNumber, [Building] = @Building, [StairWay] = @StairWay, [Storey] = @Storey, [DoorNumber] = @DoorNumber, [InvoiceId] = @InvoiceId, [TaxId] = @TaxId, [Amount] = @Amount, [Tax] = @Tax, [InvoiceAddressClientNoId] = @InvoiceAddressClientNoId WHERE ([Id] = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [InvoiceAddress] SET [PartnerId] = @PartnerId, [Address] = @Address, [DepartmentId] = @DepartmentId, [ContactId] = @ContactId, [CountryId] = @CountryId, [Name] = @Name, [Street] = @Street, [City] = @City, [Region] = @Region, [Zip] = @Zip, [Contact] = @Contact, [AddressType] = @AddressType, [NaturalPerson] = @NaturalPerson, [VatRegistrated] = @VatRegistrated, [GLN] = @GLN, [ExciseAuthorisationNumber] = @ExciseAuthorisationNumber, [District] = @District, [PublicPlaceName] = @PublicPlaceName, [PublicPlaceKind] = @PublicPlaceKind, [PublicPlaceNumber] = @PublicPlaceNumber, [Building] = @Building, [StairWay] = @StairWay, [Storey] = @Storey, [DoorNumber] = @DoorNumber, [InvoiceId] = @InvoiceId, [TaxId] = @TaxId, [Amount] = @Amount, [Tax] = @Tax, [InvoiceAddressClientNoId] = @InvoiceAddressClientNoId WHERE ([Id] = @Original_Id);\nSELECT [Id], [PartnerId], [Address], [DepartmentId], [ContactId], [CountryId], [Name], [Street], [City], [Region], [Zip], [Contact], [AddressType], [NaturalPerson], [VatRegistrated], [GLN], [ExciseAuthorisationNumber], [District], [PublicPlaceName], [PublicPlaceKind], [PublicPlaceNumber], [Building], [StairWay], [Storey], [DoorNumber], [InvoiceId], [TaxId], [Amount], [Tax], [InvoiceAddressClientNoId] FROM InvoiceAddress WHERE (Id = @Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Address", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Address", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -35995,6 +35997,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Tax", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Tax", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceAddressClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceAddressClientNoId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -36007,7 +36010,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [PartnerId], [Address], [DepartmentId], [ContactId], [CountryId], [Name], [Street], [City], [Region], [Zip], [Contact], [AddressType], [NaturalPerson], [VatRegistrated], [GLN], [ExciseAuthorisationNumber], [District], [PublicPlaceName], [PublicPlaceKind], [PublicPlaceNumber], [Building], [StairWay], [Storey], [DoorNumber], [InvoiceId], [TaxId], [Amount], [Tax], [InvoiceAddressClientNoId] FROM InvoiceAddress WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [PartnerId], [Address], [DepartmentId], [ContactId], [CountryId], [Name], [Street], [City], [Region], [Zip], [Contact], [AddressType], [NaturalPerson], [VatRegistrated], [GLN], [ExciseAuthorisationNumber], [District], [PublicPlaceName], [PublicPlaceKind], [PublicPlaceNumber], [Building], [StairWay], [Storey], [DoorNumber], [InvoiceId], [TaxId], [Amount], [Tax], [InvoiceAddressClientNoId] FROM InvoiceAddress WHERE ([InvoiceId] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -36399,7 +36402,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [PartnerId], [DepartmentId], [ContactId], [Name], [CountryId], [Street], [City], [Region], [Zip], [Contact], [Address], [NaturalPerson], [VatRegistrated], [AddressType], [InvoiceId], [GLN], [ExciseAuthorisationNumber] FROM InvoicePostalAddress WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [PartnerId], [DepartmentId], [ContactId], [Name], [CountryId], [Street], [City], [Region], [Zip], [Contact], [Address], [NaturalPerson], [VatRegistrated], [AddressType], [InvoiceId], [GLN], [ExciseAuthorisationNumber] FROM InvoicePostalAddress WHERE ([InvoiceId] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -36848,7 +36851,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [BruttoCalcMode], [InvoiceFileId], [BankAccountId], [InvoiceDate], [DueDate], [FulfilmentDate], [CompletionDate], [CurrencyId], [CurrencyRate], [TaxCurrencyRate], [LanguageId], [TypeId], [Deposit], [Electronic], [RemotePrint], [VoucherNum], [PaymentId], [RoundingValue], [CashAccounting], [CancellationState], [ContinousFulfilment], [IsAggregate], [HeadNoteDefault], [FootNoteDefault], [PriceTypeId], [WithholdingType], [EDIManagerId], [AddressType], [InvoiceId], [NaturalPerson], [VatRegistrated], [GroupTaxMember], [Name], [IsDefault], [IsPrivate] FROM InvoiceTemplateName WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [BruttoCalcMode], [InvoiceFileId], [BankAccountId], [InvoiceDate], [DueDate], [FulfilmentDate], [CompletionDate], [CurrencyId], [CurrencyRate], [TaxCurrencyRate], [LanguageId], [TypeId], [Deposit], [Electronic], [RemotePrint], [VoucherNum], [PaymentId], [RoundingValue], [CashAccounting], [CancellationState], [ContinousFulfilment], [IsAggregate], [HeadNoteDefault], [FootNoteDefault], [PriceTypeId], [WithholdingType], [EDIManagerId], [AddressType], [InvoiceId], [NaturalPerson], [VatRegistrated], [GroupTaxMember], [Name], [IsDefault], [IsPrivate] FROM InvoiceTemplateName WHERE ([InvoiceId] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -38048,7 +38051,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Quantity], [StockId], [Identifier], [InvoiceItemId], [Valid] FROM InvoiceItemIdentifier WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT iid.Id, iid.Quantity, iid.StockId, iid.Identifier, iid.InvoiceItemId, iid.Valid\r\nFROM dbo.InvoiceItemIdentifier iid\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = iid.InvoiceItemId\r\nWHERE (ii.InvoiceId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -38285,7 +38288,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [FirstCode], [LastCode], [AdditionalValue], [EcoTaxCategoryId], [TypeId], [EcoTaxCode], [Mass], [UnitMass], [TaxValue], [UnitTaxValue], [Report], [ComponentName], [LegalNotation], [InvoiceItemId], [ProductId], [ItemNr], [Id] FROM InvoiceItemEcoTax WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT e.FirstCode, e.LastCode, e.AdditionalValue, e.EcoTaxCategoryId, e.TypeId, e.EcoTaxCode, e.Mass, e.UnitMass, e.TaxValue, e.UnitTaxValue, e.Report, e.ComponentName, e.LegalNotation, e.InvoiceItemId, e.ProductId, e.ItemNr, e.Id\r\nFROM dbo.InvoiceItemEcoTax e\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = e.InvoiceItemId\r\nWHERE (ii.InvoiceId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -39379,7 +39382,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM Withholding WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id] FROM Withholding WHERE ([InvoiceId] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -39534,7 +39537,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [WithholdingId], [Id] FROM WithholdingSchedule WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [WithholdingId], [Id] FROM WithholdingSchedule WHERE ([InvoiceId] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -40134,7 +40137,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [FromAvatarId], [ToAvatarId], [TypeId], [Created], [Name], [IsDefault], [Percent], [Amount], [InvoiceId], [Id] FROM AvatarRelation WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT ar.FromAvatarId, ar.ToAvatarId, ar.TypeId, ar.Created, ar.Name, ar.IsDefault, ar.[Percent], ar.Amount, ar.InvoiceId, ar.Id\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.AvatarRelation ar ON ar.FromAvatarId = i.AvatarId OR ar.ToAvatarId = i.AvatarId\r\nWHERE (i.Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -40672,7 +40675,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [InvoiceItemId], [PropertyId], [Value], [Id], [ProductId], [MeasureDefault], [MeasureForeign], [Quantity], [ProductGroup], [ProductSign], [Tax], [BaseAmount], [EcoTaxValue], [Total] FROM InvoiceItemProperty WHERE ([Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT iip.InvoiceItemId, iip.PropertyId, iip.Value, iip.Id, iip.ProductId, iip.MeasureDefault, iip.MeasureForeign, iip.Quantity, iip.ProductGroup, iip.ProductSign, iip.Tax, iip.BaseAmount, iip.EcoTaxValue, iip.Total\r\nFROM dbo.InvoiceItemProperty iip\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = iip.InvoiceItemId\r\nWHERE (ii.InvoiceId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
