@@ -141,6 +141,8 @@ namespace RalbeRio.Invoice {
         private global::System.Data.DataRelation relationfInvoiceItemProjectPriceInvoiceItem;
         
         private global::System.Data.DataRelation relationfInvoiceTaxInvoice;
+        
+        private global::System.Data.DataRelation relationfInvoiceWithholdingItemInvoice;
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
@@ -926,6 +928,7 @@ namespace RalbeRio.Invoice {
             this.relationfInvoiceIssuerAddressInvoice = this.Relations["fInvoiceIssuerAddressInvoice"];
             this.relationfInvoiceItemProjectPriceInvoiceItem = this.Relations["fInvoiceItemProjectPriceInvoiceItem"];
             this.relationfInvoiceTaxInvoice = this.Relations["fInvoiceTaxInvoice"];
+            this.relationfInvoiceWithholdingItemInvoice = this.Relations["fInvoiceWithholdingItemInvoice"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1098,6 +1101,13 @@ namespace RalbeRio.Invoice {
             fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
             fkc.DeleteRule = global::System.Data.Rule.Cascade;
             fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceWithholdingItemInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceWithholdingItem.InvoiceIdColumn});
+            this.tableInvoiceWithholdingItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             fkc = new global::System.Data.ForeignKeyConstraint("FK_InvoiceItem_InvoiceItemCollector", new global::System.Data.DataColumn[] {
                         this.tableInvoiceItem.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableInvoiceItemCollector.InvoiceItemIdColumn});
@@ -1193,6 +1203,10 @@ namespace RalbeRio.Invoice {
                         this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableInvoiceTax.InvoiceIdColumn}, false);
             this.Relations.Add(this.relationfInvoiceTaxInvoice);
+            this.relationfInvoiceWithholdingItemInvoice = new global::System.Data.DataRelation("fInvoiceWithholdingItemInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceWithholdingItem.InvoiceIdColumn}, false);
+            this.Relations.Add(this.relationfInvoiceWithholdingItemInvoice);
         }
         
         public delegate void InvoiceItemRowChangeEventHandler(object sender, InvoiceItemRowChangeEvent e);
@@ -9007,6 +9021,16 @@ namespace RalbeRio.Invoice {
                 }
                 else {
                     return ((InvoiceItemRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceItemInvoice"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public InvoiceWithholdingItemRow[] GetInvoiceWithholdingItemRows() {
+                if ((this.Table.ChildRelations["fInvoiceWithholdingItemInvoice"] == null)) {
+                    return new InvoiceWithholdingItemRow[0];
+                }
+                else {
+                    return ((InvoiceWithholdingItemRow[])(base.GetChildRows(this.Table.ChildRelations["fInvoiceWithholdingItemInvoice"])));
                 }
             }
             
@@ -30046,6 +30070,10 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnWithholdingTitleId;
             
+            private global::System.Data.DataColumn columnInvoiceId;
+            
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceWithholdingItemDataTable() {
                 this.TableName = "InvoiceWithholdingItem";
@@ -30106,6 +30134,20 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceIdColumn {
+                get {
+                    return this.columnInvoiceId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -30134,17 +30176,28 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceWithholdingItemRow AddInvoiceWithholdingItemRow(int TypeId, decimal Amount, global::System.DateTime DueTo, decimal Rate, int WithholdingTitleId) {
+            public InvoiceWithholdingItemRow AddInvoiceWithholdingItemRow(int TypeId, decimal Amount, global::System.DateTime DueTo, decimal Rate, int WithholdingTitleId, InvoiceRow parentInvoiceByfInvoiceWithholdingItemInvoice) {
                 InvoiceWithholdingItemRow rowInvoiceWithholdingItemRow = ((InvoiceWithholdingItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         TypeId,
                         Amount,
                         DueTo,
                         Rate,
-                        WithholdingTitleId};
+                        WithholdingTitleId,
+                        null,
+                        null};
+                if ((parentInvoiceByfInvoiceWithholdingItemInvoice != null)) {
+                    columnValuesArray[5] = parentInvoiceByfInvoiceWithholdingItemInvoice[4];
+                }
                 rowInvoiceWithholdingItemRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowInvoiceWithholdingItemRow);
                 return rowInvoiceWithholdingItemRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public InvoiceWithholdingItemRow FindById(int Id) {
+                return ((InvoiceWithholdingItemRow)(this.Rows.Find(new object[] {
+                            Id})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -30166,6 +30219,8 @@ namespace RalbeRio.Invoice {
                 this.columnDueTo = base.Columns["DueTo"];
                 this.columnRate = base.Columns["Rate"];
                 this.columnWithholdingTitleId = base.Columns["WithholdingTitleId"];
+                this.columnInvoiceId = base.Columns["InvoiceId"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -30180,6 +30235,17 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnRate);
                 this.columnWithholdingTitleId = new global::System.Data.DataColumn("WithholdingTitleId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWithholdingTitleId);
+                this.columnInvoiceId = new global::System.Data.DataColumn("InvoiceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -30324,6 +30390,41 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InvoiceId {
+                get {
+                    try {
+                        return ((int)(this[this.tableInvoiceWithholdingItem.InvoiceIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceId\' in table \'InvoiceWithholdingItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceWithholdingItem.InvoiceIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableInvoiceWithholdingItem.IdColumn]));
+                }
+                set {
+                    this[this.tableInvoiceWithholdingItem.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public InvoiceRow InvoiceRow {
+                get {
+                    return ((InvoiceRow)(this.GetParentRow(this.Table.ParentRelations["fInvoiceWithholdingItemInvoice"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["fInvoiceWithholdingItemInvoice"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTypeIdNull() {
                 return this.IsNull(this.tableInvoiceWithholdingItem.TypeIdColumn);
             }
@@ -30371,6 +30472,16 @@ namespace RalbeRio.Invoice {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWithholdingTitleIdNull() {
                 this[this.tableInvoiceWithholdingItem.WithholdingTitleIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceIdNull() {
+                return this.IsNull(this.tableInvoiceWithholdingItem.InvoiceIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceIdNull() {
+                this[this.tableInvoiceWithholdingItem.InvoiceIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -41647,16 +41758,36 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("DueTo", "DueTo");
             tableMapping.ColumnMappings.Add("Rate", "Rate");
             tableMapping.ColumnMappings.Add("WithholdingTitleId", "WithholdingTitleId");
+            tableMapping.ColumnMappings.Add("InvoiceId", "InvoiceId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [InvoiceWithholdingItem] WHERE ([Id] = @Original_Id)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceWithholdingItem] ([TypeId], [Amount], [DueTo], [Rate], [WithholdingTitleId]) VALUES (@TypeId, @Amount, @DueTo, @Rate, @WithholdingTitleId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceWithholdingItem] ([TypeId], [Amount], [DueTo], [Rate], [WithholdingTitleId], [InvoiceId]) VALUES (@TypeId, @Amount, @DueTo, @Rate, @WithholdingTitleId, @InvoiceId);\nSELECT [Id], [TypeId], [Amount], [DueTo], [Rate], [WithholdingTitleId], [InvoiceId] FROM InvoiceWithholdingItem WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueTo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Rate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingTitleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingTitleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE [InvoiceWithholdingItem] SET [TypeId] = @TypeId, [Amount] = @Amount, [DueTo] = @DueTo, [Rate] = @Rate, [WithholdingTitleId] = @WithholdingTitleId, [InvoiceId] = @InvoiceId WHERE ([Id] = @Original_Id);\nSELECT [Id], [TypeId], [Amount], [DueTo], [Rate], [WithholdingTitleId], [InvoiceId] FROM InvoiceWithholdingItem WHERE (Id = @Id)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueTo", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueTo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Rate", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingTitleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WithholdingTitleId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -41669,7 +41800,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TypeId, Amount, DueTo, Rate, WithholdingTitleId\r\nFROM dbo.InvoiceWithholdingItem\r\nWHERE (InvoiceId = @Id)";
+            this._commandCollection[0].CommandText = "SELECT TypeId, Amount, DueTo, Rate, WithholdingTitleId, InvoiceId, Id\r\nFROM dbo.InvoiceWithholdingItem\r\nWHERE (InvoiceId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

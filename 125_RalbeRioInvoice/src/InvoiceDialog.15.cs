@@ -536,8 +536,8 @@ namespace RalbeRio.Invoice
             this.ecoTaxCategoryBindingSource.DataMember = "EcoTaxCategory";
             this.publicPlaceKindBindingSource.DataSource = this.invoiceDataSet;
             this.publicPlaceKindBindingSource.DataMember = "PublicPlaceKind";
-            this.invoiceWithholdingItemBindingSource.DataSource = this.invoiceDataSet;
-            this.invoiceWithholdingItemBindingSource.DataMember = "InvoiceWithholdingItem";
+            this.invoiceWithholdingItemBindingSource.DataSource = this.invoiceBindingSource;
+            this.invoiceWithholdingItemBindingSource.DataMember = "fInvoiceWithholdingItemInvoice";
             this.withholdingTitleBindingSource.DataSource = this.invoiceDataSet;
             this.withholdingTitleBindingSource.DataMember = "WithholdingTitle";
             this.invoiceItemRateBindingSource.DataSource = this.invoiceDataSet;
@@ -612,8 +612,11 @@ namespace RalbeRio.Invoice
             this.invoiceWithholdingItemDueToColumn.DataPropertyName = "DueTo";
             this.invoiceWithholdingItemDueToColumn.Name = "invoiceWithholdingItemDueToColumn";
             this.invoiceWithholdingItemDueToColumn.HeaderText = "DueTo";
+            this.invoiceWithholdingItemIdColumn.DataPropertyName = "Id";
             this.invoiceWithholdingItemIdColumn.Name = "invoiceWithholdingItemIdColumn";
+            this.invoiceWithholdingItemIdColumn.ReadOnly = true;
             this.invoiceWithholdingItemIdColumn.HeaderText = "Id";
+            this.invoiceWithholdingItemInvoiceIdColumn.DataPropertyName = "InvoiceId";
             this.invoiceWithholdingItemInvoiceIdColumn.Name = "invoiceWithholdingItemInvoiceIdColumn";
             this.invoiceWithholdingItemInvoiceIdColumn.HeaderText = "InvoiceId";
             this.invoiceWithholdingItemDataGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.withholdingTitleIdDataGridViewTextBoxColumn, this.invoiceWithholdingItemTypeIdColumn, this.invoiceWithholdingItemRateColumn, this.invoiceWithholdingItemAmountColumn, this.invoiceWithholdingItemDueToColumn, this.invoiceWithholdingItemIdColumn, this.invoiceWithholdingItemInvoiceIdColumn });

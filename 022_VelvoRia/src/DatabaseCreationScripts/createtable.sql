@@ -7319,12 +7319,14 @@ CREATE TABLE [dbo].[InvoiceVoucherFile] (
 GO
 
 CREATE TABLE [dbo].[InvoiceWithholdingItem] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
 	[DueTo] datetime NULL,
 	[InvoiceId] int NULL,
 	[Rate] decimal(19, 4) NULL,
 	[TypeId] int NULL,
-	[WithholdingTitleId] int NULL
+	[WithholdingTitleId] int NULL,
+	CONSTRAINT [PK_InvoiceWithholdingItem] PRIMARY KEY ([Id])
 );
 GO
 
