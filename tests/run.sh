@@ -22,17 +22,27 @@ done
 export DISPLAY=:$(head -n 1 "$display")
 # Mono now and then hangs at exit after a run has finished (its timer thread is aborted while the domain unloads and
 # the process spins): a run that outlives its time limit counts as passed only when the results it wrote say so.
+# A run that hangs before it has written its results (killed, nothing written) is run once more.
 run() {
-  local xml rc=0
-  xml=$(mktemp)
-  ALSA_CONFIG_PATH=$PWD/tests/alsa-null.conf MONO_IOMAP=all timeout -s KILL 420 mono \
-    ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe tests/bin/Debug/Tests.dll -parallel none \
-    -xml "$xml" "$@" || rc=$?
-  if [ "$rc" -ne 0 ] && grep -q '<assembly ' "$xml" && ! grep -qE '<assembly [^>]*(failed|errors)="[1-9]' "$xml"; then
-    echo "(the run finished with no failures and then hung at exit; ended after its time limit)"
+  local xml rc=0 try
+  for try in 1 2; do
     rc=0
-  fi
-  rm -f "$xml"
+    xml=$(mktemp)
+    ALSA_CONFIG_PATH=$PWD/tests/alsa-null.conf MONO_IOMAP=all timeout -s KILL 420 mono \
+      ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe tests/bin/Debug/Tests.dll -parallel none \
+      -xml "$xml" "$@" || rc=$?
+    if [ "$rc" -ne 0 ] && grep -q '<assembly ' "$xml" && ! grep -qE '<assembly [^>]*(failed|errors)="[1-9]' "$xml"; then
+      echo "(the run finished with no failures and then hung at exit; ended after its time limit)"
+      rc=0
+    fi
+    if [ "$rc" -eq 137 ] && [ "$try" -eq 1 ] && ! grep -q '<assembly ' "$xml"; then
+      echo "(the run hung before it wrote its results; ended after its time limit and run again)"
+      rm -f "$xml"
+      continue
+    fi
+    rm -f "$xml"
+    break
+  done
   return $rc
 }
 own=(Tests.Frame.AliasChoiceTests Tests.Base.WaitTests Tests.Report.ReportLoaderTests Tests.QuaraTorFirm.LANDADORDownloadTests
