@@ -328,6 +328,56 @@ namespace RalbeRio.FinancePayableRegister {
             base.Tables.Add(this.tableCategory);
             this.tableFinancePayableFile = new FinancePayableFileDataTable();
             base.Tables.Add(this.tableFinancePayableFile);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinancePayableRegisterVoucherFileFinancePayableRegisterFile", new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableRegisterFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableRegisterVoucherFile.FinancePayableRegisterFileIdColumn});
+            this.tableFinancePayableRegisterVoucherFile.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinancePayableRegisterFileApprovalLevelFinancePayableRegisterFile", new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableRegisterFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableRegisterFileApprovalLevel.FinancePayableRegisterFileIdColumn});
+            this.tableFinancePayableRegisterFileApprovalLevel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinancePayableRegisterFileProfessionalApprovalLevelFinancePayableRegisterFile", new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableRegisterFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableRegisterFileProfessionalApprovalLevel.FinancePayableRegisterFileIdColumn});
+            this.tableFinancePayableRegisterFileProfessionalApprovalLevel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinancePayableRegisterFileCollectorCategoryFinancePayableRegisterFile", new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableRegisterFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableRegisterFileCollectorCategory.FinancePayableRegisterFileIdColumn});
+            this.tableFinancePayableRegisterFileCollectorCategory.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinancePayableRegisterFileDivisionFinancePayableRegisterFile", new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableRegisterFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableRegisterFileDivision.FinancePayableRegisterFileIdColumn});
+            this.tableFinancePayableRegisterFileDivision.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinancePayableRegisterFileTaskTemplateFinancePayableRegisterFile", new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableRegisterFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableRegisterFileTaskTemplate.FinancePayableRegisterFileIdColumn});
+            this.tableFinancePayableRegisterFileTaskTemplate.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinancePayableRegisterVoucherFileFinancePayableFileFinancePayableRegisterVoucherFile", new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableRegisterVoucherFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinancePayableRegisterVoucherFileFinancePayableFile.FinancePayableRegisterVoucherFileIdColumn});
+            this.tableFinancePayableRegisterVoucherFileFinancePayableFile.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfFinancePayableRegisterVoucherFileFinancePayableRegisterFile = new global::System.Data.DataRelation("fFinancePayableRegisterVoucherFileFinancePayableRegisterFile", new global::System.Data.DataColumn[] {
                         this.tableFinancePayableRegisterFile.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableFinancePayableRegisterVoucherFile.FinancePayableRegisterFileIdColumn}, false);
@@ -1060,7 +1110,6 @@ namespace RalbeRio.FinancePayableRegister {
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
-                this.columnAvatarId.AllowDBNull = false;
                 this.columnFinancePayableRegisterFileId.AllowDBNull = false;
                 this.columnTaxYearId.AllowDBNull = false;
                 this.columnInitialCounter.AllowDBNull = false;
@@ -1148,7 +1197,12 @@ namespace RalbeRio.FinancePayableRegister {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
-                    return ((int)(this[this.tableFinancePayableRegisterVoucherFile.AvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableRegisterVoucherFile.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'FinancePayableRegisterVoucherFile\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableRegisterVoucherFile.AvatarIdColumn] = value;
@@ -1253,6 +1307,16 @@ namespace RalbeRio.FinancePayableRegister {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["fFinancePayableRegisterVoucherFileFinancePayableRegisterFile"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableFinancePayableRegisterVoucherFile.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableFinancePayableRegisterVoucherFile.AvatarIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
