@@ -363,6 +363,27 @@ namespace WelnoLix.Bank {
             fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
             fkc.DeleteRule = global::System.Data.Rule.Cascade;
             fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceItemCollectorFinanceBankItem", new global::System.Data.DataColumn[] {
+                        this.tableFinanceBankItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceItemCollector.SrcFinanceLinkIdColumn});
+            this.tableFinanceItemCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceAcquittanceFinanceBankItem", new global::System.Data.DataColumn[] {
+                        this.tableFinanceBankItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceAcquittance.SrcFinanceLinkIdColumn});
+            this.tableFinanceAcquittance.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceBankItemFinanceTaxRest", new global::System.Data.DataColumn[] {
+                        this.tableFinanceBankItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceTaxRest.SrcFinanceLinkIdColumn});
+            this.tableFinanceTaxRest.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfFinanceBankTransactionFinanceBank = new global::System.Data.DataRelation("fFinanceBankTransactionFinanceBank", new global::System.Data.DataColumn[] {
                         this.tableFinanceBank.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableFinanceBankTransaction.FinanceBankIdColumn}, false);
@@ -2026,6 +2047,9 @@ namespace WelnoLix.Bank {
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
                 this.columnFinanceBankTransactionId.AllowDBNull = false;
+                this.columnFinanceLinkId.AutoIncrement = true;
+                this.columnFinanceLinkId.AutoIncrementSeed = -1;
+                this.columnFinanceLinkId.AutoIncrementStep = -1;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

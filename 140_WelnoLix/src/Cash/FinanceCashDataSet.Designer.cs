@@ -366,13 +366,63 @@ namespace WelnoLix.Cash {
             base.Tables.Add(this.tableTaxType);
             this.tableToFinanceCashLink = new ToFinanceCashLinkDataTable();
             base.Tables.Add(this.tableToFinanceCashLink);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceCashLinkFromFinanceCash", new global::System.Data.DataColumn[] {
+                        this.tableFinanceCash.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFromFinanceCashLink.FromFinanceCashIdColumn});
+            this.tableFromFinanceCashLink.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceAcquittanceFinanceCashItem", new global::System.Data.DataColumn[] {
+                        this.tableFinanceCashItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceAcquittance.SrcFinanceLinkIdColumn});
+            this.tableFinanceAcquittance.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceCashEmployeeFinanceCash", new global::System.Data.DataColumn[] {
+                        this.tableFinanceCash.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceCashEmployee.FinanceCashIdColumn});
+            this.tableFinanceCashEmployee.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceCashItemFinanceCash", new global::System.Data.DataColumn[] {
+                        this.tableFinanceCash.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceCashItem.FinanceCashIdColumn});
+            this.tableFinanceCashItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceCashItemFinanceTaxRest", new global::System.Data.DataColumn[] {
+                        this.tableFinanceCashItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceTaxRest.SrcFinanceLinkIdColumn});
+            this.tableFinanceTaxRest.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceCashTemplateNameFinanceCash", new global::System.Data.DataColumn[] {
+                        this.tableFinanceCash.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceCashTemplateName.FinanceCashIdColumn});
+            this.tableFinanceCashTemplateName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceItemCollectorFinanceCashItem", new global::System.Data.DataColumn[] {
+                        this.tableFinanceCashItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceItemCollector.SrcFinanceLinkIdColumn});
+            this.tableFinanceItemCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfFinanceCashLinkFromFinanceCash = new global::System.Data.DataRelation("fFinanceCashLinkFromFinanceCash", new global::System.Data.DataColumn[] {
                         this.tableFinanceCash.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableFromFinanceCashLink.FromFinanceCashIdColumn}, false);
             this.Relations.Add(this.relationfFinanceCashLinkFromFinanceCash);
             this.relationfFinanceAcquittanceFinanceCashItem = new global::System.Data.DataRelation("fFinanceAcquittanceFinanceCashItem", new global::System.Data.DataColumn[] {
-                        this.tableFinanceCashItem.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableFinanceAcquittance.FinanceCashItemIdColumn}, false);
+                        this.tableFinanceCashItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceAcquittance.SrcFinanceLinkIdColumn}, false);
             this.Relations.Add(this.relationfFinanceAcquittanceFinanceCashItem);
             this.relationfFinanceCashEmployeeFinanceCash = new global::System.Data.DataRelation("fFinanceCashEmployeeFinanceCash", new global::System.Data.DataColumn[] {
                         this.tableFinanceCash.IdColumn}, new global::System.Data.DataColumn[] {
@@ -383,16 +433,16 @@ namespace WelnoLix.Cash {
                         this.tableFinanceCashItem.FinanceCashIdColumn}, false);
             this.Relations.Add(this.relationfFinanceCashItemFinanceCash);
             this.relationfFinanceCashItemFinanceTaxRest = new global::System.Data.DataRelation("fFinanceCashItemFinanceTaxRest", new global::System.Data.DataColumn[] {
-                        this.tableFinanceCashItem.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableFinanceTaxRest.FinanceCashItemIdColumn}, false);
+                        this.tableFinanceCashItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceTaxRest.SrcFinanceLinkIdColumn}, false);
             this.Relations.Add(this.relationfFinanceCashItemFinanceTaxRest);
             this.relationfFinanceCashTemplateNameFinanceCash = new global::System.Data.DataRelation("fFinanceCashTemplateNameFinanceCash", new global::System.Data.DataColumn[] {
                         this.tableFinanceCash.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableFinanceCashTemplateName.FinanceCashIdColumn}, false);
             this.Relations.Add(this.relationfFinanceCashTemplateNameFinanceCash);
             this.relationfFinanceItemCollectorFinanceCashItem = new global::System.Data.DataRelation("fFinanceItemCollectorFinanceCashItem", new global::System.Data.DataColumn[] {
-                        this.tableFinanceCashItem.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableFinanceItemCollector.FinanceCashItemIdColumn}, false);
+                        this.tableFinanceCashItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceItemCollector.SrcFinanceLinkIdColumn}, false);
             this.Relations.Add(this.relationfFinanceItemCollectorFinanceCashItem);
         }
         
@@ -3979,6 +4029,9 @@ namespace WelnoLix.Cash {
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
+                this.columnFinanceLinkId.AutoIncrement = true;
+                this.columnFinanceLinkId.AutoIncrementSeed = -1;
+                this.columnFinanceLinkId.AutoIncrementStep = -1;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9109,7 +9162,7 @@ namespace WelnoLix.Cash.FinanceCashDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Amount, DueDate, IsGenerated, IsPlan, Kind, Rate, RateDifferenceAmount, Reference, SrcAvatarId, SrcFinanceLinkId, FinanceCashItemId FROM FinanceAcquittance WHERE (FinanceCashItemId IN (SELECT Id FROM FinanceCashItem WHERE (FinanceCashId = @FinanceCashId)))";
+            this._commandCollection[0].CommandText = "SELECT Id, Amount, DueDate, IsGenerated, IsPlan, Kind, Rate, RateDifferenceAmount, Reference, SrcAvatarId, SrcFinanceLinkId, FinanceCashItemId FROM FinanceAcquittance WHERE (SrcFinanceLinkId IN (SELECT FinanceLinkId FROM FinanceCashItem WHERE (FinanceCashId = @FinanceCashId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceCashId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10455,7 +10508,7 @@ namespace WelnoLix.Cash.FinanceCashDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO FinanceItemCollector (Amount, CategoryId, CollectorId, IsPercent, LedgerRelated, [Percent], SrcFinanceLinkId, FinanceCashItemId) VALUES (@Amount, @CategoryId, @CollectorId, @IsPercent, @LedgerRelated, @Percent, @SrcFinanceLinkId, @FinanceCashItemId); SELECT Amount, CategoryId, CollectorId, IsPercent, LedgerRelated, [Percent], SrcFinanceLinkId, FinanceCashItemId FROM FinanceItemCollector WHERE (SrcFinanceLinkId = @SrcFinanceLinkId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO FinanceItemCollector (Amount, CategoryId, CollectorId, IsPercent, LedgerRelated, [Percent], SrcFinanceLinkId, FinanceCashItemId) VALUES (@Amount, @CategoryId, @CollectorId, @IsPercent, @LedgerRelated, @Percent, @SrcFinanceLinkId, @FinanceCashItemId); SELECT Amount, CategoryId, CollectorId, IsPercent, LedgerRelated, [Percent], SrcFinanceLinkId, FinanceCashItemId FROM FinanceItemCollector WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10491,7 +10544,7 @@ namespace WelnoLix.Cash.FinanceCashDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CategoryId, CollectorId, IsPercent, LedgerRelated, [Percent], SrcFinanceLinkId, FinanceCashItemId FROM FinanceItemCollector WHERE (FinanceCashItemId IN (SELECT Id FROM FinanceCashItem WHERE (FinanceCashId = @FinanceCashId)))";
+            this._commandCollection[0].CommandText = "SELECT Amount, CategoryId, CollectorId, IsPercent, LedgerRelated, [Percent], SrcFinanceLinkId, FinanceCashItemId FROM FinanceItemCollector WHERE (SrcFinanceLinkId IN (SELECT FinanceLinkId FROM FinanceCashItem WHERE (FinanceCashId = @FinanceCashId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceCashId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10706,7 +10759,7 @@ namespace WelnoLix.Cash.FinanceCashDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AccountId, Amount, AmountRate, CollectorId, ParallelAccountId, ParallelSecondaryAccountId, SecondaryAccountId, Side, SrcFinanceLinkId, Tax, TaxRate, FinanceCashItemId FROM FinanceTaxRest WHERE (FinanceCashItemId IN (SELECT Id FROM FinanceCashItem WHERE (FinanceCashId = @FinanceCashId)))";
+            this._commandCollection[0].CommandText = "SELECT Id, AccountId, Amount, AmountRate, CollectorId, ParallelAccountId, ParallelSecondaryAccountId, SecondaryAccountId, Side, SrcFinanceLinkId, Tax, TaxRate, FinanceCashItemId FROM FinanceTaxRest WHERE (SrcFinanceLinkId IN (SELECT FinanceLinkId FROM FinanceCashItem WHERE (FinanceCashId = @FinanceCashId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceCashId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -227,6 +227,42 @@ namespace WelnoLix.Mixed {
             base.Tables.Add(this.tableFinanceMixedTemplateName);
             this.tableToFinanceMixedLink = new ToFinanceMixedLinkDataTable();
             base.Tables.Add(this.tableToFinanceMixedLink);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_FinanceMixed_FinanceMixedLink", new global::System.Data.DataColumn[] {
+                        this.tableFinanceMixed.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceMixedLink.FromFinanceMixedIdColumn});
+            this.tableFinanceMixedLink.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceMixedFinanceMixedTemplateName", new global::System.Data.DataColumn[] {
+                        this.tableFinanceMixed.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceMixedTemplateName.FinanceMixedIdColumn});
+            this.tableFinanceMixedTemplateName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceMixedItemFinanceAcquittance", new global::System.Data.DataColumn[] {
+                        this.tableFinanceMixedItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceAcquittance.SrcFinanceLinkIdColumn});
+            this.tableFinanceAcquittance.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceMixedItemFinanceItemCollector", new global::System.Data.DataColumn[] {
+                        this.tableFinanceMixedItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceItemCollector.SrcFinanceLinkIdColumn});
+            this.tableFinanceItemCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceMixedItemFinanceMixed", new global::System.Data.DataColumn[] {
+                        this.tableFinanceMixed.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceMixedItem.FinanceMixedIdColumn});
+            this.tableFinanceMixedItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationFK_FinanceMixed_FinanceMixedLink = new global::System.Data.DataRelation("FK_FinanceMixed_FinanceMixedLink", new global::System.Data.DataColumn[] {
                         this.tableFinanceMixed.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableFinanceMixedLink.FromFinanceMixedIdColumn}, false);
@@ -236,12 +272,12 @@ namespace WelnoLix.Mixed {
                         this.tableFinanceMixedTemplateName.FinanceMixedIdColumn}, false);
             this.Relations.Add(this.relationfFinanceMixedFinanceMixedTemplateName);
             this.relationfFinanceMixedItemFinanceAcquittance = new global::System.Data.DataRelation("fFinanceMixedItemFinanceAcquittance", new global::System.Data.DataColumn[] {
-                        this.tableFinanceMixedItem.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableFinanceAcquittance.FinanceMixedItemIdColumn}, false);
+                        this.tableFinanceMixedItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceAcquittance.SrcFinanceLinkIdColumn}, false);
             this.Relations.Add(this.relationfFinanceMixedItemFinanceAcquittance);
             this.relationfFinanceMixedItemFinanceItemCollector = new global::System.Data.DataRelation("fFinanceMixedItemFinanceItemCollector", new global::System.Data.DataColumn[] {
-                        this.tableFinanceMixedItem.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tableFinanceItemCollector.FinanceMixedItemIdColumn}, false);
+                        this.tableFinanceMixedItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceItemCollector.SrcFinanceLinkIdColumn}, false);
             this.Relations.Add(this.relationfFinanceMixedItemFinanceItemCollector);
             this.relationfFinanceMixedItemFinanceMixed = new global::System.Data.DataRelation("fFinanceMixedItemFinanceMixed", new global::System.Data.DataColumn[] {
                         this.tableFinanceMixed.IdColumn}, new global::System.Data.DataColumn[] {
@@ -3337,6 +3373,9 @@ namespace WelnoLix.Mixed {
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
+                this.columnFinanceLinkId.AutoIncrement = true;
+                this.columnFinanceLinkId.AutoIncrementSeed = -1;
+                this.columnFinanceLinkId.AutoIncrementStep = -1;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5077,7 +5116,7 @@ namespace WelnoLix.Mixed.FinanceMixedDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Amount, DueDate, IsGenerated, IsPlan, Kind, Rate, RateDifferenceAmount, Reference, SrcAvatarId, SrcFinanceLinkId, FinanceMixedItemId FROM FinanceAcquittance WHERE (FinanceMixedItemId IN (SELECT Id FROM FinanceMixedItem WHERE (FinanceMixedId = @FinanceMixedId)))";
+            this._commandCollection[0].CommandText = "SELECT Id, Amount, DueDate, IsGenerated, IsPlan, Kind, Rate, RateDifferenceAmount, Reference, SrcAvatarId, SrcFinanceLinkId, FinanceMixedItemId FROM FinanceAcquittance WHERE (SrcFinanceLinkId IN (SELECT FinanceLinkId FROM FinanceMixedItem WHERE (FinanceMixedId = @FinanceMixedId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceMixedId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -5245,7 +5284,7 @@ namespace WelnoLix.Mixed.FinanceMixedDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO FinanceItemCollector (Amount, CategoryId, CollectorId, IsPercent, LedgerRelated, [Percent], SrcFinanceLinkId, FinanceMixedItemId) VALUES (@Amount, @CategoryId, @CollectorId, @IsPercent, @LedgerRelated, @Percent, @SrcFinanceLinkId, @FinanceMixedItemId); SELECT Amount, CategoryId, CollectorId, IsPercent, LedgerRelated, [Percent], SrcFinanceLinkId, FinanceMixedItemId FROM FinanceItemCollector WHERE (SrcFinanceLinkId = @SrcFinanceLinkId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO FinanceItemCollector (Amount, CategoryId, CollectorId, IsPercent, LedgerRelated, [Percent], SrcFinanceLinkId, FinanceMixedItemId) VALUES (@Amount, @CategoryId, @CollectorId, @IsPercent, @LedgerRelated, @Percent, @SrcFinanceLinkId, @FinanceMixedItemId); SELECT Amount, CategoryId, CollectorId, IsPercent, LedgerRelated, [Percent], SrcFinanceLinkId, FinanceMixedItemId FROM FinanceItemCollector WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -5281,7 +5320,7 @@ namespace WelnoLix.Mixed.FinanceMixedDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CategoryId, CollectorId, IsPercent, LedgerRelated, [Percent], SrcFinanceLinkId, FinanceMixedItemId FROM FinanceItemCollector WHERE (FinanceMixedItemId IN (SELECT Id FROM FinanceMixedItem WHERE (FinanceMixedId = @FinanceMixedId)))";
+            this._commandCollection[0].CommandText = "SELECT Amount, CategoryId, CollectorId, IsPercent, LedgerRelated, [Percent], SrcFinanceLinkId, FinanceMixedItemId FROM FinanceItemCollector WHERE (SrcFinanceLinkId IN (SELECT FinanceLinkId FROM FinanceMixedItem WHERE (FinanceMixedId = @FinanceMixedId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceMixedId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
