@@ -743,6 +743,126 @@ namespace RalbeRio.Stock {
             base.Tables.Add(this.tableExchangeRateCache);
             this.tableIntrastatCtOfDispatch = new IntrastatCtOfDispatchDataTable();
             base.Tables.Add(this.tableIntrastatCtOfDispatch);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fStockVoucherStockMove", new global::System.Data.DataColumn[] {
+                        this.tableStockMove.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableStockVoucher.StockMoveIdColumn});
+            this.tableStockVoucher.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fMoveStockMove", new global::System.Data.DataColumn[] {
+                        this.tableStockMove.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMove.StockMoveIdColumn});
+            this.tableMove.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fMoveOutValueMoveOut", new global::System.Data.DataColumn[] {
+                        this.tableMove.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMoveOutValue.MoveOutIdColumn});
+            this.tableMoveOutValue.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fMoveOutQuantityMoveOut", new global::System.Data.DataColumn[] {
+                        this.tableMove.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMoveOutQuantity.MoveOutIdColumn});
+            this.tableMoveOutQuantity.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fDeliveryNoteStockMove", new global::System.Data.DataColumn[] {
+                        this.tableStockMove.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDeliveryNote.StockMoveIdColumn});
+            this.tableDeliveryNote.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fMoveOutValueMoveIn", new global::System.Data.DataColumn[] {
+                        this.tableMove.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMoveOutValueIn.MoveInIdColumn});
+            this.tableMoveOutValueIn.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fMoveCollectorMove", new global::System.Data.DataColumn[] {
+                        this.tableMove.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMoveCollector.MoveIdColumn});
+            this.tableMoveCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fStockMoveAffectedProductStockMove", new global::System.Data.DataColumn[] {
+                        this.tableStockMove.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableStockMoveAffectedProduct.StockMoveIdColumn});
+            this.tableStockMoveAffectedProduct.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fStockMoveLinkStockMoveFromStockMove", new global::System.Data.DataColumn[] {
+                        this.tableStockMove.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableStockMoveLinkStockMove.FromStockMoveIdColumn});
+            this.tableStockMoveLinkStockMove.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fMoveChargeMove", new global::System.Data.DataColumn[] {
+                        this.tableMove.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMoveCharge.MoveIdColumn});
+            this.tableMoveCharge.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fStockMoveChargeStockMove", new global::System.Data.DataColumn[] {
+                        this.tableStockMove.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableStockMoveCharge.StockMoveIdColumn});
+            this.tableStockMoveCharge.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fMoveOutIdentifierMoveOutQuantity", new global::System.Data.DataColumn[] {
+                        this.tableMoveOutQuantity.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMoveOutIdentifier.MoveOutQuantityIdColumn});
+            this.tableMoveOutIdentifier.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fMoveOutIdentifierInMoveIn", new global::System.Data.DataColumn[] {
+                        this.tableMove.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMoveOutIdentifierIn.MoveInIdColumn});
+            this.tableMoveOutIdentifierIn.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fMoveLinkMoveFromStockMove", new global::System.Data.DataColumn[] {
+                        this.tableStockMove.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMoveLinkMoveFrom.StockMoveIdColumn});
+            this.tableMoveLinkMoveFrom.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fMoveLinkMoveToStockMove", new global::System.Data.DataColumn[] {
+                        this.tableStockMove.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMoveLinkMoveTo.StockMoveIdColumn});
+            this.tableMoveLinkMoveTo.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fVoucherAddressClientNoVoucherAddress", new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddress.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddressClientNo.VoucherAddressIdColumn});
+            this.tableVoucherAddressClientNo.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fMovePropertyMove", new global::System.Data.DataColumn[] {
+                        this.tableMove.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMoveProperty.MoveIdColumn});
+            this.tableMoveProperty.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfStockVoucherStockMove = new global::System.Data.DataRelation("fStockVoucherStockMove", new global::System.Data.DataColumn[] {
                         this.tableStockMove.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableStockVoucher.StockMoveIdColumn}, false);
