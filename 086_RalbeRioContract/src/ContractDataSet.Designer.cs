@@ -419,6 +419,70 @@ namespace RalbeRio.Contract {
             base.Tables.Add(this.tableContractSignature);
             this.tableAttachment = new AttachmentDataTable();
             base.Tables.Add(this.tableAttachment);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fContractProjectContract", new global::System.Data.DataColumn[] {
+                        this.tableContract.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableContractProject.ContractIdColumn});
+            this.tableContractProject.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fContractMilestoneContract", new global::System.Data.DataColumn[] {
+                        this.tableContract.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableContractMilestone.ContractIdColumn});
+            this.tableContractMilestone.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fContractTaskTemplateContract", new global::System.Data.DataColumn[] {
+                        this.tableContract.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableContractTaskTemplate.ContractIdColumn});
+            this.tableContractTaskTemplate.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fContractRecurringInvoiceTemplateContract", new global::System.Data.DataColumn[] {
+                        this.tableContract.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableContractRecurringInvoiceTemplate.ContractIdColumn});
+            this.tableContractRecurringInvoiceTemplate.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fContractApprovalContract", new global::System.Data.DataColumn[] {
+                        this.tableContract.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableContractApproval.ContractIdColumn});
+            this.tableContractApproval.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fContractSignatureContract", new global::System.Data.DataColumn[] {
+                        this.tableContract.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableContractSignature.ContractIdColumn});
+            this.tableContractSignature.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fContractLinkContractContract", new global::System.Data.DataColumn[] {
+                        this.tableContract.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableContractLinkContract.FromContractIdColumn});
+            this.tableContractLinkContract.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fVoucherAddressClientNoVoucherAddress", new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddress.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddressClientNo.VoucherAddressIdColumn});
+            this.tableVoucherAddressClientNo.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fVoucherAddressChannelVoucherAddress", new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddress.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddressChannel.VoucherAddressIdColumn});
+            this.tableVoucherAddressChannel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfContractStateContract = new global::System.Data.DataRelation("fContractStateContract", new global::System.Data.DataColumn[] {
                         this.tableContract.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableContractState.ContractIdColumn}, false);
