@@ -192,6 +192,49 @@ namespace RalbeRio.Contract.UI.File {
             base.Tables.Add(this.tableContractFileInvoiceFile);
             this.tableContractFileTemplate = new ContractFileTemplateDataTable();
             base.Tables.Add(this.tableContractFileTemplate);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fContractVoucherFileContractFile", new global::System.Data.DataColumn[] {
+                        this.tableContractFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableContractVoucherFile.ContractFileIdColumn});
+            this.tableContractVoucherFile.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fContractApprovalLevelContractFile", new global::System.Data.DataColumn[] {
+                        this.tableContractFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableContractApprovalLevel.ContractFileIdColumn});
+            this.tableContractApprovalLevel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fContractSigningLevelContractFile", new global::System.Data.DataColumn[] {
+                        this.tableContractFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableContractSigningLevel.ContractFileIdColumn});
+            this.tableContractSigningLevel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fContractFileTaskTemplateContractFile", new global::System.Data.DataColumn[] {
+                        this.tableContractFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableContractFileTaskTemplate.ContractFileIdColumn});
+            this.tableContractFileTaskTemplate.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fContractFileInvoiceFileContractFile", new global::System.Data.DataColumn[] {
+                        this.tableContractFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableContractFileInvoiceFile.ContractFileIdColumn});
+            this.tableContractFileInvoiceFile.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fContractFileTemplateContractFile", new global::System.Data.DataColumn[] {
+                        this.tableContractFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableContractFileTemplate.ContractFileIdColumn});
+            this.tableContractFileTemplate.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfContractVoucherFileContractFile = new global::System.Data.DataRelation("fContractVoucherFileContractFile", new global::System.Data.DataColumn[] {
                         this.tableContractFile.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableContractVoucherFile.ContractFileIdColumn}, false);
