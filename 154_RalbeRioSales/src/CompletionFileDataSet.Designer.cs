@@ -294,6 +294,21 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tableReport);
             this.tableTaxYear = new TaxYearDataTable();
             base.Tables.Add(this.tableTaxYear);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fCompletionFileNoteCompletionFile", new global::System.Data.DataColumn[] {
+                        this.tableCompletionFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCompletionFileNote.CompletionFileIdColumn});
+            this.tableCompletionFileNote.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fCompletionFileCurrencyCompletionFile", new global::System.Data.DataColumn[] {
+                        this.tableCompletionFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCompletionFileCurrency.CompletionFileIdColumn});
+            this.tableCompletionFileCurrency.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfCompletionFileNoteCompletionFile = new global::System.Data.DataRelation("fCompletionFileNoteCompletionFile", new global::System.Data.DataColumn[] {
                         this.tableCompletionFile.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableCompletionFileNote.CompletionFileIdColumn}, false);

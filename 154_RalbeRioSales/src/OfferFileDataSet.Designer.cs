@@ -245,6 +245,21 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tableOrderFile);
             this.tableTaxYear = new TaxYearDataTable();
             base.Tables.Add(this.tableTaxYear);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOfferFileNoteOfferFile", new global::System.Data.DataColumn[] {
+                        this.tableOfferFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferFileNote.OfferFileIdColumn});
+            this.tableOfferFileNote.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOfferFileCurrencyOfferFile", new global::System.Data.DataColumn[] {
+                        this.tableOfferFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOfferFileCurrency.OfferFileIdColumn});
+            this.tableOfferFileCurrency.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfOfferFileNoteOfferFile = new global::System.Data.DataRelation("fOfferFileNoteOfferFile", new global::System.Data.DataColumn[] {
                         this.tableOfferFile.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableOfferFileNote.OfferFileIdColumn}, false);

@@ -259,6 +259,28 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tablePrepaymentFile);
             this.tableTaxYear = new TaxYearDataTable();
             base.Tables.Add(this.tableTaxYear);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOrderFileNoteOrderFile", new global::System.Data.DataColumn[] {
+                        this.tableOrderFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderFileNote.OrderFileIdColumn});
+            this.tableOrderFileNote.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOrderFileCurrencyOrderFile", new global::System.Data.DataColumn[] {
+                        this.tableOrderFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderFileCurrency.OrderFileIdColumn});
+            this.tableOrderFileCurrency.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fOrderFileContractFileOrderFile", new global::System.Data.DataColumn[] {
+                        this.tableOrderFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrderFileContractFile.OrderFileIdColumn});
+            this.tableOrderFileContractFile.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfOrderFileContractFileOrderFile = new global::System.Data.DataRelation("fOrderFileContractFileOrderFile", new global::System.Data.DataColumn[] {
                         this.tableOrderFile.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableOrderFileContractFile.OrderFileIdColumn}, false);
