@@ -272,6 +272,14 @@ namespace RalbeRio.ScheduledInvoice {
             base.Tables.Add(this.tableProductItem);
             this.tableScheduledInvoiceFileTaxYear = new ScheduledInvoiceFileTaxYearDataTable();
             base.Tables.Add(this.tableScheduledInvoiceFileTaxYear);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fScheduledInvoiceItemCollectorScheduledInvoiceItem", new global::System.Data.DataColumn[] {
+                        this.tableScheduledInvoiceItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableScheduledInvoiceItemCollector.ScheduledInvoiceItemIdColumn});
+            this.tableScheduledInvoiceItemCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfScheduledInvoiceItemCollectorScheduledInvoiceItem = new global::System.Data.DataRelation("fScheduledInvoiceItemCollectorScheduledInvoiceItem", new global::System.Data.DataColumn[] {
                         this.tableScheduledInvoiceItem.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableScheduledInvoiceItemCollector.ScheduledInvoiceItemIdColumn}, false);
