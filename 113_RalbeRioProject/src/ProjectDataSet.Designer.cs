@@ -1332,7 +1332,6 @@ namespace RalbeRio.Project {
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
-                this.columnInactive.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1474,11 +1473,26 @@ namespace RalbeRio.Project {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Inactive {
                 get {
-                    return ((bool)(this[this.tableProject.InactiveColumn]));
+                    try {
+                        return ((bool)(this[this.tableProject.InactiveColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Inactive\' in table \'Project\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableProject.InactiveColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInactiveNull() {
+                return this.IsNull(this.tableProject.InactiveColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInactiveNull() {
+                this[this.tableProject.InactiveColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
