@@ -2841,7 +2841,6 @@ namespace RalbeRio.Balance {
                 this.columnId.Unique = true;
                 this.columnLedgerBalanceItemId.AllowDBNull = false;
                 this.columnAccountId.AllowDBNull = false;
-                this.columnAsParent.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2943,11 +2942,26 @@ namespace RalbeRio.Balance {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool AsParent {
                 get {
-                    return ((bool)(this[this.tableLedgerBalanceItemAccount.AsParentColumn]));
+                    try {
+                        return ((bool)(this[this.tableLedgerBalanceItemAccount.AsParentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AsParent\' in table \'LedgerBalanceItemAccount\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableLedgerBalanceItemAccount.AsParentColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAsParentNull() {
+                return this.IsNull(this.tableLedgerBalanceItemAccount.AsParentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAsParentNull() {
+                this[this.tableLedgerBalanceItemAccount.AsParentColumn] = global::System.Convert.DBNull;
             }
             
         }
