@@ -181,6 +181,14 @@ namespace RalbeRio.Ledger {
             base.Tables.Add(this.tableDefaultExtract);
             this.tableParallelExtract = new ParallelExtractDataTable();
             base.Tables.Add(this.tableParallelExtract);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fLedgerClosingItemAccountLedgerClosingItem", new global::System.Data.DataColumn[] {
+                        this.tableLedgerClosingItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableLedgerClosingItemAccount.LedgerClosingItemIdColumn});
+            this.tableLedgerClosingItemAccount.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfLedgerClosingItemLedgerClosing = new global::System.Data.DataRelation("fLedgerClosingItemLedgerClosing", new global::System.Data.DataColumn[] {
                         this.tableLedgerClosing.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableLedgerClosingItem.LedgerClosingIdColumn}, false);

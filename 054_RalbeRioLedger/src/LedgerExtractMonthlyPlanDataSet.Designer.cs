@@ -574,8 +574,6 @@ namespace RalbeRio.Ledger {
                                 this.columnAccountId}, true));
                 this.columnAccountId.AllowDBNull = false;
                 this.columnAccountId.Unique = true;
-                this.columnTaxYearId.AllowDBNull = false;
-                this.columnLayerId.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -657,7 +655,12 @@ namespace RalbeRio.Ledger {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TaxYearId {
                 get {
-                    return ((int)(this[this.tableLedgerExtractMonthlyPlan.TaxYearIdColumn]));
+                    try {
+                        return ((int)(this[this.tableLedgerExtractMonthlyPlan.TaxYearIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearId\' in table \'LedgerExtractMonthlyPlan\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableLedgerExtractMonthlyPlan.TaxYearIdColumn] = value;
@@ -667,7 +670,12 @@ namespace RalbeRio.Ledger {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int LayerId {
                 get {
-                    return ((int)(this[this.tableLedgerExtractMonthlyPlan.LayerIdColumn]));
+                    try {
+                        return ((int)(this[this.tableLedgerExtractMonthlyPlan.LayerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LayerId\' in table \'LedgerExtractMonthlyPlan\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableLedgerExtractMonthlyPlan.LayerIdColumn] = value;
@@ -1032,6 +1040,26 @@ namespace RalbeRio.Ledger {
                 set {
                     this[this.tableLedgerExtractMonthlyPlan.December_CreditPlanColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaxYearIdNull() {
+                return this.IsNull(this.tableLedgerExtractMonthlyPlan.TaxYearIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaxYearIdNull() {
+                this[this.tableLedgerExtractMonthlyPlan.TaxYearIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLayerIdNull() {
+                return this.IsNull(this.tableLedgerExtractMonthlyPlan.LayerIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLayerIdNull() {
+                this[this.tableLedgerExtractMonthlyPlan.LayerIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

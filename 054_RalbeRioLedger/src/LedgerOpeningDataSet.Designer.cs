@@ -181,6 +181,14 @@ namespace RalbeRio.Ledger {
             base.Tables.Add(this.tableDefaultExtract);
             this.tableParallelExtract = new ParallelExtractDataTable();
             base.Tables.Add(this.tableParallelExtract);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fLedgerOpeningItemAccountLedgerOpeningItem", new global::System.Data.DataColumn[] {
+                        this.tableLedgerOpeningItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableLedgerOpeningItemAccount.LedgerOpeningItemIdColumn});
+            this.tableLedgerOpeningItemAccount.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfLedgerOpeningItemLedgerOpening = new global::System.Data.DataRelation("fLedgerOpeningItemLedgerOpening", new global::System.Data.DataColumn[] {
                         this.tableLedgerOpening.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableLedgerOpeningItem.LedgerOpeningIdColumn}, false);

@@ -120,6 +120,14 @@ namespace RalbeRio.Ledger {
             base.Tables.Add(this.tableTaxYear);
             this.tableFinanceMixedFile = new FinanceMixedFileDataTable();
             base.Tables.Add(this.tableFinanceMixedFile);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_StockMoveBooking_StockMoveBookingSchedule", new global::System.Data.DataColumn[] {
+                        this.tableStockMoveBooking.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableStockMoveBookingSchedule.StockMoveBookingIdColumn});
+            this.tableStockMoveBookingSchedule.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationFK_StockMoveBooking_StockMoveBookingSchedule = new global::System.Data.DataRelation("FK_StockMoveBooking_StockMoveBookingSchedule", new global::System.Data.DataColumn[] {
                         this.tableStockMoveBooking.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableStockMoveBookingSchedule.StockMoveBookingIdColumn}, false);
