@@ -104,6 +104,21 @@ namespace RalbeRio.Report {
             base.Tables.Add(this.tableReportLogo);
             this.tableReportObject = new ReportObjectDataTable();
             base.Tables.Add(this.tableReportObject);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fReportLogoReport", new global::System.Data.DataColumn[] {
+                        this.tableReport.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableReportLogo.ReportIdColumn});
+            this.tableReportLogo.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fReportObjectReport", new global::System.Data.DataColumn[] {
+                        this.tableReport.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableReportObject.ReportIdColumn});
+            this.tableReportObject.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfReportLogoReport = new global::System.Data.DataRelation("fReportLogoReport", new global::System.Data.DataColumn[] {
                         this.tableReport.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableReportLogo.ReportIdColumn}, false);
