@@ -516,6 +516,70 @@ namespace RalbeRio.Worksheet {
             base.Tables.Add(this.tableWorksheetAdditionalData);
             this.tableWorksheetAdditionalItem = new WorksheetAdditionalItemDataTable();
             base.Tables.Add(this.tableWorksheetAdditionalItem);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fWorksheetWorksheetEvent", new global::System.Data.DataColumn[] {
+                        this.tableWorksheet.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableWorksheetEvent.WorksheetIdColumn});
+            this.tableWorksheetEvent.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fWorksheetSubjectWorkSheet", new global::System.Data.DataColumn[] {
+                        this.tableWorksheet.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableWorksheetSubject.WorksheetIdColumn});
+            this.tableWorksheetSubject.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fWorksheetItemWorksheet", new global::System.Data.DataColumn[] {
+                        this.tableWorksheet.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableWorksheetItem.WorksheetIdColumn});
+            this.tableWorksheetItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fWorksheetSubjectWorksheetEvent", new global::System.Data.DataColumn[] {
+                        this.tableWorksheetSubject.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableWorksheetEvent.WorksheetSubjectIdColumn});
+            this.tableWorksheetEvent.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.SetNull;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fWorksheetItemWorkSheetEvent", new global::System.Data.DataColumn[] {
+                        this.tableWorksheetEvent.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableWorksheetItem.WorksheetEventIdColumn});
+            this.tableWorksheetItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.SetNull;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fWorksheetItemCollectorWorksheetItem", new global::System.Data.DataColumn[] {
+                        this.tableWorksheetItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableWorksheetItemCollector.WorksheetItemIdColumn});
+            this.tableWorksheetItemCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fWorkSheetItemPropertyWorkSheetItem", new global::System.Data.DataColumn[] {
+                        this.tableWorksheetItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableWorksheetItemProperty.WorksheetItemIdColumn});
+            this.tableWorksheetItemProperty.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fVoucherAddressClientNoVoucherAddress", new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddress.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddressClientNo.VoucherAddressIdColumn});
+            this.tableVoucherAddressClientNo.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fVoucherAddressChannelVoucherAddress", new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddress.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddressChannel.VoucherAddressIdColumn});
+            this.tableVoucherAddressChannel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfWorksheetItemWorkSheetEvent = new global::System.Data.DataRelation("fWorksheetItemWorkSheetEvent", new global::System.Data.DataColumn[] {
                         this.tableWorksheetEvent.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableWorksheetItem.WorksheetEventIdColumn}, false);
