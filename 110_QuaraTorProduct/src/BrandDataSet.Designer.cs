@@ -82,6 +82,14 @@ namespace QuaraTor.Product {
             base.Tables.Add(this.tableManufacturer);
             this.tableBrand = new BrandDataTable();
             base.Tables.Add(this.tableBrand);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_Manufacturer_Brand", new global::System.Data.DataColumn[] {
+                        this.tableManufacturer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableBrand.ManufacturerIdColumn});
+            this.tableBrand.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationFK_Manufacturer_Brand = new global::System.Data.DataRelation("FK_Manufacturer_Brand", new global::System.Data.DataColumn[] {
                         this.tableManufacturer.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableBrand.ManufacturerIdColumn}, false);

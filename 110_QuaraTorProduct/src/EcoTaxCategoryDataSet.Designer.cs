@@ -82,6 +82,14 @@ namespace QuaraTor.Product {
             base.Tables.Add(this.tableEcoTaxCategory);
             this.tableEcoTaxCategoryValue = new EcoTaxCategoryValueDataTable();
             base.Tables.Add(this.tableEcoTaxCategoryValue);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fEcoTaxCategoryValueEcoTaxCategory", new global::System.Data.DataColumn[] {
+                        this.tableEcoTaxCategory.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEcoTaxCategoryValue.EcoTaxCategoryIdColumn});
+            this.tableEcoTaxCategoryValue.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfEcoTaxCategoryValueEcoTaxCategory = new global::System.Data.DataRelation("fEcoTaxCategoryValueEcoTaxCategory", new global::System.Data.DataColumn[] {
                         this.tableEcoTaxCategory.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableEcoTaxCategoryValue.EcoTaxCategoryIdColumn}, false);

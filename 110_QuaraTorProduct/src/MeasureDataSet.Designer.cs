@@ -101,6 +101,14 @@ namespace QuaraTor.Product {
             base.Tables.Add(this.tableMeasureSign);
             this.tableLanguage = new LanguageDataTable();
             base.Tables.Add(this.tableLanguage);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fMeasureSignMeasure", new global::System.Data.DataColumn[] {
+                        this.tableMeasure.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMeasureSign.MeasureIdColumn});
+            this.tableMeasureSign.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfMeasureSignMeasure = new global::System.Data.DataRelation("fMeasureSignMeasure", new global::System.Data.DataColumn[] {
                         this.tableMeasure.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableMeasureSign.MeasureIdColumn}, false);

@@ -521,6 +521,63 @@ namespace QuaraTor.Product {
             base.Tables.Add(this.tableCategory);
             this.tableProductRevenuesGroup = new ProductRevenuesGroupDataTable();
             base.Tables.Add(this.tableProductRevenuesGroup);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProductNameProduct", new global::System.Data.DataColumn[] {
+                        this.tableProduct.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductName.ProductIdColumn});
+            this.tableProductName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProductTaxProduct", new global::System.Data.DataColumn[] {
+                        this.tableProduct.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductTax.ProductIdColumn});
+            this.tableProductTax.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProductCNCTNProduct", new global::System.Data.DataColumn[] {
+                        this.tableProduct.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductCNCTN.ProductIdColumn});
+            this.tableProductCNCTN.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProductPartNoProduct", new global::System.Data.DataColumn[] {
+                        this.tableProduct.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductPartNo.ProductIdColumn});
+            this.tableProductPartNo.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProductPropertyProduct", new global::System.Data.DataColumn[] {
+                        this.tableProduct.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductProperty.ProductIdColumn});
+            this.tableProductProperty.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProductPriceProduct", new global::System.Data.DataColumn[] {
+                        this.tableProduct.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductPrice.ProductIdColumn});
+            this.tableProductPrice.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fSpecialPriceProduct", new global::System.Data.DataColumn[] {
+                        this.tableProduct.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSpecialPrice.ProductIdColumn});
+            this.tableSpecialPrice.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fEcoTaxComponentProduct", new global::System.Data.DataColumn[] {
+                        this.tableProduct.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEcoTaxComponent.ProductIdColumn});
+            this.tableEcoTaxComponent.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfProductNameProduct = new global::System.Data.DataRelation("fProductNameProduct", new global::System.Data.DataColumn[] {
                         this.tableProduct.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableProductName.ProductIdColumn}, false);

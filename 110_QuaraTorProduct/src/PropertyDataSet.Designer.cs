@@ -101,6 +101,14 @@ namespace QuaraTor.Product {
             base.Tables.Add(this.tablePropertyPrintName);
             this.tableLanguage = new LanguageDataTable();
             base.Tables.Add(this.tableLanguage);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPropertyPrintNameProperty", new global::System.Data.DataColumn[] {
+                        this.tableProperty.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePropertyPrintName.PropertyIdColumn});
+            this.tablePropertyPrintName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfPropertyPrintNameProperty = new global::System.Data.DataRelation("fPropertyPrintNameProperty", new global::System.Data.DataColumn[] {
                         this.tableProperty.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePropertyPrintName.PropertyIdColumn}, false);
