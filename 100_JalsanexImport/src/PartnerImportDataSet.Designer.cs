@@ -3213,7 +3213,6 @@ namespace Jalsanex.Import {
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
-                this.columnAvatarId.AllowDBNull = false;
                 this.columnAvatarId.ReadOnly = true;
                 this.columnName.AllowDBNull = false;
                 this.columnPaymentId.AllowDBNull = false;
@@ -3301,7 +3300,12 @@ namespace Jalsanex.Import {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
-                    return ((int)(this[this.tablePartner.AvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tablePartner.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'Partner\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tablePartner.AvatarIdColumn] = value;
@@ -3358,6 +3362,15 @@ namespace Jalsanex.Import {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tablePartner.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tablePartner.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>

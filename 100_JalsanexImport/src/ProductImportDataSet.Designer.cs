@@ -458,6 +458,49 @@ namespace Jalsanex.Import {
             base.Tables.Add(this.tablePriceTypeLookup);
             this.tableTaxTypeLookup = new TaxTypeLookupDataTable();
             base.Tables.Add(this.tableTaxTypeLookup);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProductCNCTNProduct", new global::System.Data.DataColumn[] {
+                        this.tableProduct.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductCNCTN.ProductIdColumn});
+            this.tableProductCNCTN.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProductIntrastatCNProduct", new global::System.Data.DataColumn[] {
+                        this.tableProduct.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductIntrastatCN.ProductIdColumn});
+            this.tableProductIntrastatCN.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProductNameProduct", new global::System.Data.DataColumn[] {
+                        this.tableProduct.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductName.ProductIdColumn});
+            this.tableProductName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProductPartNoProduct", new global::System.Data.DataColumn[] {
+                        this.tableProduct.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductPartNo.ProductIdColumn});
+            this.tableProductPartNo.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProductPriceProduct", new global::System.Data.DataColumn[] {
+                        this.tableProduct.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductPrice.ProductIdColumn});
+            this.tableProductPrice.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProductTaxProduct", new global::System.Data.DataColumn[] {
+                        this.tableProduct.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductTax.ProductIdColumn});
+            this.tableProductTax.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfProductCNCTNProduct = new global::System.Data.DataRelation("fProductCNCTNProduct", new global::System.Data.DataColumn[] {
                         this.tableProduct.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableProductCNCTN.ProductIdColumn}, false);
@@ -821,14 +864,12 @@ namespace Jalsanex.Import {
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
-                this.columnAvatarId.AllowDBNull = false;
                 this.columnAvatarId.ReadOnly = true;
                 this.columnStockManagement.AllowDBNull = false;
                 this.columnMassQty.AllowDBNull = false;
                 this.columnPriceQty.AllowDBNull = false;
                 this.columnIdentification.AllowDBNull = false;
                 this.columnIdentOnOut.AllowDBNull = false;
-                this.columnExciseMonitoring.AllowDBNull = false;
                 this.columnEcoTaxContainer.AllowDBNull = false;
             }
             
@@ -911,7 +952,12 @@ namespace Jalsanex.Import {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
-                    return ((int)(this[this.tableProduct.AvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableProduct.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'Product\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableProduct.AvatarIdColumn] = value;
@@ -1001,7 +1047,12 @@ namespace Jalsanex.Import {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool ExciseMonitoring {
                 get {
-                    return ((bool)(this[this.tableProduct.ExciseMonitoringColumn]));
+                    try {
+                        return ((bool)(this[this.tableProduct.ExciseMonitoringColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExciseMonitoring\' in table \'Product\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableProduct.ExciseMonitoringColumn] = value;
@@ -1076,6 +1127,26 @@ namespace Jalsanex.Import {
                 set {
                     this[this.tableProduct.NoteColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExciseMonitoringNull() {
+                return this.IsNull(this.tableProduct.ExciseMonitoringColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExciseMonitoringNull() {
+                this[this.tableProduct.ExciseMonitoringColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableProduct.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableProduct.AvatarIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
