@@ -82,6 +82,14 @@ namespace QuaraTor.Import {
             base.Tables.Add(this.tableCategory);
             this.tableCategoryPrintName = new CategoryPrintNameDataTable();
             base.Tables.Add(this.tableCategoryPrintName);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_CategoryPrintName_Category", new global::System.Data.DataColumn[] {
+                        this.tableCategory.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCategoryPrintName.CategoryIdColumn});
+            this.tableCategoryPrintName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationFK_CategoryPrintName_Category = new global::System.Data.DataRelation("FK_CategoryPrintName_Category", new global::System.Data.DataColumn[] {
                         this.tableCategory.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableCategoryPrintName.CategoryIdColumn}, false);

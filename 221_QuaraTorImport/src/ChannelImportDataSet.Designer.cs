@@ -82,6 +82,14 @@ namespace QuaraTor.Import {
             base.Tables.Add(this.tableChannel);
             this.tableChannelPrintName = new ChannelPrintNameDataTable();
             base.Tables.Add(this.tableChannelPrintName);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_ChannelPrintName_Channel", new global::System.Data.DataColumn[] {
+                        this.tableChannel.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableChannelPrintName.ChannelIdColumn});
+            this.tableChannelPrintName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationFK_ChannelPrintName_Channel = new global::System.Data.DataRelation("FK_ChannelPrintName_Channel", new global::System.Data.DataColumn[] {
                         this.tableChannel.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableChannelPrintName.ChannelIdColumn}, false);

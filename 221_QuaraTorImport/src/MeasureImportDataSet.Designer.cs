@@ -82,6 +82,14 @@ namespace QuaraTor.Import {
             base.Tables.Add(this.tableMeasure);
             this.tableMeasureSign = new MeasureSignDataTable();
             base.Tables.Add(this.tableMeasureSign);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_MeasureSign_Measure", new global::System.Data.DataColumn[] {
+                        this.tableMeasure.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMeasureSign.MeasureIdColumn});
+            this.tableMeasureSign.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationFK_MeasureSign_Measure = new global::System.Data.DataRelation("FK_MeasureSign_Measure", new global::System.Data.DataColumn[] {
                         this.tableMeasure.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableMeasureSign.MeasureIdColumn}, false);

@@ -82,6 +82,14 @@ namespace QuaraTor.Import {
             base.Tables.Add(this.tablePayment);
             this.tablePaymentPrintName = new PaymentPrintNameDataTable();
             base.Tables.Add(this.tablePaymentPrintName);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_PaymentPrintName_Payment", new global::System.Data.DataColumn[] {
+                        this.tablePayment.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePaymentPrintName.PaymentIdColumn});
+            this.tablePaymentPrintName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationFK_PaymentPrintName_Payment = new global::System.Data.DataRelation("FK_PaymentPrintName_Payment", new global::System.Data.DataColumn[] {
                         this.tablePayment.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePaymentPrintName.PaymentIdColumn}, false);
