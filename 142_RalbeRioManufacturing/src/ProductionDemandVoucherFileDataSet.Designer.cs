@@ -442,7 +442,6 @@ namespace RalbeRio.Manufacturing {
                 this.columnDiscontinued.AllowDBNull = false;
                 this.columnInitialCounter.AllowDBNull = false;
                 this.columnCurrentCounter.AllowDBNull = false;
-                this.columnVoucherNumbering.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -644,7 +643,12 @@ namespace RalbeRio.Manufacturing {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int VoucherNumbering {
                 get {
-                    return ((int)(this[this.tableProductionDemandVoucherFile.VoucherNumberingColumn]));
+                    try {
+                        return ((int)(this[this.tableProductionDemandVoucherFile.VoucherNumberingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNumbering\' in table \'ProductionDemandVoucherFile\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableProductionDemandVoucherFile.VoucherNumberingColumn] = value;
@@ -709,6 +713,16 @@ namespace RalbeRio.Manufacturing {
                 set {
                     this[this.tableProductionDemandVoucherFile.StockMoveBookingTypeIdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumberingNull() {
+                return this.IsNull(this.tableProductionDemandVoucherFile.VoucherNumberingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumberingNull() {
+                this[this.tableProductionDemandVoucherFile.VoucherNumberingColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
