@@ -268,6 +268,14 @@ namespace Jalsanex.Eldavo {
             base.Tables.Add(this.tableProductionReportLinkView);
             this.tableFromAvatarRelation = new FromAvatarRelationDataTable();
             base.Tables.Add(this.tableFromAvatarRelation);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fEldavoProductionDemandProductEldavoProductionDemand", new global::System.Data.DataColumn[] {
+                        this.tableEldavoProductionDemand.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEldavoProductionDemandProduct.EldavoProductionDemandIdColumn});
+            this.tableEldavoProductionDemandProduct.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfEldavoProductionDemandProductEldavoProductionDemand = new global::System.Data.DataRelation("fEldavoProductionDemandProductEldavoProductionDemand", new global::System.Data.DataColumn[] {
                         this.tableEldavoProductionDemand.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableEldavoProductionDemandProduct.EldavoProductionDemandIdColumn}, false);

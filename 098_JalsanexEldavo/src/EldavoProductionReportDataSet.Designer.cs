@@ -275,6 +275,14 @@ namespace Jalsanex.Eldavo {
             base.Tables.Add(this.tableStock);
             this.tableStockMoveBookingType = new StockMoveBookingTypeDataTable();
             base.Tables.Add(this.tableStockMoveBookingType);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fEldavoProductionReportProductEldavoProductionReport", new global::System.Data.DataColumn[] {
+                        this.tableEldavoProductionReport.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEldavoProductionReportProduct.EldavoProductionReportIdColumn});
+            this.tableEldavoProductionReportProduct.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfProductionReportLinkProductionReportProductionReport = new global::System.Data.DataRelation("fProductionReportLinkProductionReportProductionReport", new global::System.Data.DataColumn[] {
                         this.tableProductionReport.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableProductionReportLinkProductionReport.FromProductionReportIdColumn}, false);
