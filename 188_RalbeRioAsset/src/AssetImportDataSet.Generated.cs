@@ -768,6 +768,9 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnExtraAccountCode);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -1404,6 +1407,9 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnIsScrapped);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -2261,6 +2267,9 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnUserValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -2677,6 +2686,9 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnNote);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -3426,6 +3438,9 @@ namespace RalbeRio.Asset {
                 base.Columns.Add(this.columnExtraAccountId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -7695,7 +7710,7 @@ namespace RalbeRio.Asset.AssetImportDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO Asset (Name, AssetFileId, LedgerModeId, AmortModeId, BruttoValue, NettoValue, AccountNetto, IsGrouped, BuyingDate, BuyingPrice, IsDisposed, IsAmorted, VoucherNum, SerialNr, AssetType, InventoryNr, RemainPercent, RemainValue, AmortPower, AccountBrutto, IsScrapped) VALUES (@Name, @AssetFileId, @LedgerModeId, @AmortModeId, @BruttoValue, @NettoValue, @AccountNetto, @IsGrouped, @BuyingDate, @BuyingPrice, @IsDisposed, @IsAmorted, @VoucherNum, @SerialNr, @AssetType, @InventoryNr, @RemainPercent, @RemainValue, @AmortPower, @AccountBrutto, @IsScrapped)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO Asset (Name, AssetFileId, LedgerModeId, AmortModeId, BruttoValue, NettoValue, AccountNetto, IsGrouped, BuyingDate, BuyingPrice, IsDisposed, IsAmorted, VoucherNum, SerialNr, AssetType, InventoryNr, RemainPercent, RemainValue, AmortPower, AccountBrutto, IsScrapped) VALUES (@Name, @AssetFileId, @LedgerModeId, @AmortModeId, @BruttoValue, @NettoValue, @AccountNetto, @IsGrouped, @BuyingDate, @BuyingPrice, @IsDisposed, @IsAmorted, @VoucherNum, @SerialNr, @AssetType, @InventoryNr, @RemainPercent, @RemainValue, @AmortPower, @AccountBrutto, @IsScrapped);\r\nSELECT Id, Name, AssetFileId, LedgerModeId, AmortModeId, BruttoValue, NettoValue, AccountNetto, IsGrouped, BuyingDate, BuyingPrice, IsDisposed, IsAmorted, VoucherNum, SerialNr, AssetType, InventoryNr, RemainPercent, RemainValue, AmortPower, AccountBrutto, IsScrapped FROM Asset WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AssetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AssetFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
