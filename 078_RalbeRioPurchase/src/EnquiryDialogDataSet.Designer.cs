@@ -455,6 +455,49 @@ namespace RalbeRio.Purchase {
             base.Tables.Add(this.tableProductCollector);
             this.tableProductProperty = new ProductPropertyDataTable();
             base.Tables.Add(this.tableProductProperty);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fEnquiryEnquiryItem", new global::System.Data.DataColumn[] {
+                        this.tableEnquiry.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEnquiryItem.EnquiryIdColumn});
+            this.tableEnquiryItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fEnquiryItemCollectorEnquiryItem", new global::System.Data.DataColumn[] {
+                        this.tableEnquiryItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEnquiryItemCollector.EnquiryItemIdColumn});
+            this.tableEnquiryItemCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fEnquiryItemPropertyEnquiryItem", new global::System.Data.DataColumn[] {
+                        this.tableEnquiryItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEnquiryItemProperty.EnquiryItemIdColumn});
+            this.tableEnquiryItemProperty.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fEnquiryPartnerEnquiry", new global::System.Data.DataColumn[] {
+                        this.tableEnquiry.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEnquiryPartner.EnquiryIdColumn});
+            this.tableEnquiryPartner.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fEnquiryPartnerOfferEnquiryItemId", new global::System.Data.DataColumn[] {
+                        this.tableEnquiryItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEnquiryPartnerOffer.EnquiryItemIdColumn});
+            this.tableEnquiryPartnerOffer.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fEnquiryItemProcurementItemEnquiryItem", new global::System.Data.DataColumn[] {
+                        this.tableEnquiryItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEnquiryItemProcurementItem.EnquiryItemIdColumn});
+            this.tableEnquiryItemProcurementItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfEnquiryEnquiryItem = new global::System.Data.DataRelation("fEnquiryEnquiryItem", new global::System.Data.DataColumn[] {
                         this.tableEnquiry.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableEnquiryItem.EnquiryIdColumn}, false);
@@ -1094,6 +1137,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnDueDate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -1849,6 +1895,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnNote);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -8120,6 +8169,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnNote);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -10033,7 +10085,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT OrdinalNumber, VoucherNum, TypeId, AvatarId, EnquiryDate, EnquiryFileId, Id, Name, StatusId, Note, DueDate FROM dbo.Enquiry WHERE EnquiryId = @EnquiryId";
+            this._commandCollection[0].CommandText = "SELECT OrdinalNumber, VoucherNum, TypeId, AvatarId, EnquiryDate, EnquiryFileId, Id, Name, StatusId, Note, DueDate FROM dbo.Enquiry WHERE Id = @EnquiryId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

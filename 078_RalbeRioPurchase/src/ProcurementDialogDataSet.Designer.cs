@@ -395,6 +395,35 @@ namespace RalbeRio.Purchase {
             base.Tables.Add(this.tableProductProperty);
             this.tableProduct = new ProductDataTable();
             base.Tables.Add(this.tableProduct);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProcurementItemProcurement", new global::System.Data.DataColumn[] {
+                        this.tableProcurement.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProcurementItem.ProcurementIdColumn});
+            this.tableProcurementItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProcurementItemPropertyProcurementItem", new global::System.Data.DataColumn[] {
+                        this.tableProcurementItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProcurementItemProperty.ProcurementItemIdColumn});
+            this.tableProcurementItemProperty.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProcurementItemCollectorProcurementItem", new global::System.Data.DataColumn[] {
+                        this.tableProcurementItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProcurementItemCollector.ProcurementItemIdColumn});
+            this.tableProcurementItemCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProcurementTemplateNameProcurement", new global::System.Data.DataColumn[] {
+                        this.tableProcurement.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProcurementTemplateName.ProcurementIdColumn});
+            this.tableProcurementTemplateName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfProcurementItemProcurement = new global::System.Data.DataRelation("fProcurementItemProcurement", new global::System.Data.DataColumn[] {
                         this.tableProcurement.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableProcurementItem.ProcurementIdColumn}, false);
@@ -1749,6 +1778,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnLedgerRelated);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -4203,6 +4235,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnNote);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -5718,6 +5753,9 @@ namespace RalbeRio.Purchase {
                                 this.columnCollectorId}, true));
                 this.columnProcurementItemId.AllowDBNull = false;
                 this.columnCollectorId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
             }
             
@@ -7235,6 +7273,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnValue);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -10324,7 +10365,7 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT OrdinalNumber, VoucherNum, TypeId, ProcurementFileId, Name, StatusId, Id, EstimatedValue, AvatarId, DueDate, ResponsibleEmployeeId, Note, CurrencyId, RequestingEmployeeId, ProcurementId, IsDefault, ProcurementItemId, CollectorId, Amount, [Percent], IsPercent, StockRelated, CategoryId, LedgerRelated FROM dbo.Procurement WHERE ProcurementId = @ProcurementId";
+            this._commandCollection[0].CommandText = "SELECT OrdinalNumber, VoucherNum, TypeId, ProcurementFileId, Name, StatusId, Id, EstimatedValue, AvatarId, DueDate, ResponsibleEmployeeId, Note, CurrencyId, RequestingEmployeeId, ProcurementId, IsDefault, ProcurementItemId, CollectorId, Amount, [Percent], IsPercent, StockRelated, CategoryId, LedgerRelated FROM dbo.Procurement WHERE Id = @ProcurementId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

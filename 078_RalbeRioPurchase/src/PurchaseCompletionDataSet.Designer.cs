@@ -487,6 +487,28 @@ namespace RalbeRio.Purchase {
             base.Tables.Add(this.tableStockMove);
             this.tableAvatarCollector = new AvatarCollectorDataTable();
             base.Tables.Add(this.tableAvatarCollector);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPurchaseCompletionItemPurchaseCompletion", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseCompletion.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseCompletionItem.PurchaseCompletionIdColumn});
+            this.tablePurchaseCompletionItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPurchaseCompletionItemPropertyPurchaseCompletionItem", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseCompletionItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseCompletionItemProperty.PurchaseCompletionItemIdColumn});
+            this.tablePurchaseCompletionItemProperty.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPurchaseCompletionItemCollectorPurchaseCompletionItem", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseCompletionItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseCompletionItemCollector.PurchaseCompletionItemIdColumn});
+            this.tablePurchaseCompletionItemCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfPurchaseCompletionItemPurchaseCompletion = new global::System.Data.DataRelation("fPurchaseCompletionItemPurchaseCompletion", new global::System.Data.DataColumn[] {
                         this.tablePurchaseCompletion.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePurchaseCompletionItem.PurchaseCompletionIdColumn}, false);
@@ -1252,6 +1274,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnPCLOTVoucherNum);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -4067,6 +4092,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnPurchaseInStockMoveBookingTypeId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -10684,7 +10712,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PurchaseCompletionItemId, PurchaseCompletionFileId, TaxYearId, VoucherNum, UserId, UserName, CompletionDate, Quantity, Deleted, MoveId, PurchaseOrderItemId, Inland, Unrelated, PurchaseCompletionId, ProductId, ProductName, Measure, IdentifierIn, UnitPrice, StockId, Id, ItemTotal, AccrualAccountId, ReferencePartNo, ClientPartNo, Valid, CompletionByAmount, RemainQuantity, RemainAmount, [Percent], CollectorId, LedgerRelated, StockRelated, DefaultCategoryId, PurchaseOrderFileId, CurrencyId, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum FROM dbo.PurchaseCompletionItem WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT PurchaseCompletionItemId, PurchaseCompletionFileId, TaxYearId, VoucherNum, UserId, UserName, CompletionDate, Quantity, Deleted, MoveId, PurchaseOrderItemId, Inland, Unrelated, PurchaseCompletionId, ProductId, ProductName, Measure, IdentifierIn, UnitPrice, StockId, Id, ItemTotal, AccrualAccountId, ReferencePartNo, ClientPartNo, Valid, CompletionByAmount, RemainQuantity, RemainAmount, [Percent], CollectorId, LedgerRelated, StockRelated, DefaultCategoryId, PurchaseOrderFileId, CurrencyId, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum FROM dbo.PurchaseCompletionItem WHERE PurchaseCompletionId = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10892,7 +10920,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PurchaseCompletionItemId, Amount, CollectorId, CategoryId, [Percent], IsPercent, LedgerRelated, StockRelated, Field, [Key] FROM dbo.PurchaseCompletionItemCollector WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT PurchaseCompletionItemId, Amount, CollectorId, CategoryId, [Percent], IsPercent, LedgerRelated, StockRelated, Field, [Key] FROM dbo.PurchaseCompletionItemCollector WHERE PurchaseCompletionItemId IN (SELECT Id FROM dbo.PurchaseCompletionItem WHERE PurchaseCompletionId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11066,7 +11094,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PurchaseCompletionItemId, PropertyId, Value FROM dbo.PurchaseCompletionItemProperty WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT PurchaseCompletionItemId, PropertyId, Value FROM dbo.PurchaseCompletionItemProperty WHERE PurchaseCompletionItemId IN (SELECT Id FROM dbo.PurchaseCompletionItem WHERE PurchaseCompletionId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

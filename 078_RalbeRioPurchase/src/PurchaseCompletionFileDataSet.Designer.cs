@@ -158,6 +158,14 @@ namespace RalbeRio.Purchase {
             base.Tables.Add(this.tableFinanceMixedFile);
             this.tableStock = new StockDataTable();
             base.Tables.Add(this.tableStock);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPurchaseCompletionFileStockPurchaseCompletionFile", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseCompletionFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseCompletionFileStock.PurchaseCompletionFileIdColumn});
+            this.tablePurchaseCompletionFileStock.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfPurchaseCompletionFileStockPurchaseCompletionFile = new global::System.Data.DataRelation("fPurchaseCompletionFileStockPurchaseCompletionFile", new global::System.Data.DataColumn[] {
                         this.tablePurchaseCompletionFile.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePurchaseCompletionFileStock.PurchaseCompletionFileIdColumn}, false);
@@ -413,6 +421,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columntimestamp);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -1053,6 +1064,9 @@ namespace RalbeRio.Purchase {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnSrcAvatarId,
                                 this.columnCollectorId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnCollectorId.AllowDBNull = false;
                 this.columnSrcAvatarId.AllowDBNull = false;
@@ -1697,6 +1711,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnPurchaseCompletionFileId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }

@@ -702,6 +702,49 @@ namespace RalbeRio.Purchase {
             base.Tables.Add(this.tablePurchaseOrderProperty);
             this.tablePurchaseOrderList = new PurchaseOrderListDataTable();
             base.Tables.Add(this.tablePurchaseOrderList);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPurchaseOrderItemCollectorPurchaseOrderItem", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderItemCollector.PurchaseOrderItemIdColumn});
+            this.tablePurchaseOrderItemCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_PurchaseOrderItemProcurementItem_PurchaseOrderItem", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderItemProcurementItem.PurchaseOrderItemIdColumn});
+            this.tablePurchaseOrderItemProcurementItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPurchaseOrderItemPropertyPurchaseOrderItem", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderItemProperty.PurchaseOrderItemIdColumn});
+            this.tablePurchaseOrderItemProperty.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPurchaseOrderItemPurchaseOrder", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrder.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderItem.PurchaseOrderIdColumn});
+            this.tablePurchaseOrderItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPurchaseOrderEmployeePurchaseOrder", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrder.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderEmployee.PurchaseOrderIdColumn});
+            this.tablePurchaseOrderEmployee.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPurchaseOrderTemplateNamePurchaseOrder", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrder.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderTemplateName.PurchaseOrderIdColumn});
+            this.tablePurchaseOrderTemplateName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationFK_PurchaseOrderItemCollector_PurchaseOrderItem = new global::System.Data.DataRelation("fPurchaseOrderItemCollectorPurchaseOrderItem", new global::System.Data.DataColumn[] {
                         this.tablePurchaseOrderItem.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePurchaseOrderItemCollector.PurchaseOrderItemIdColumn}, false);
@@ -5347,6 +5390,9 @@ namespace RalbeRio.Purchase {
                                 this.columnCollectorId}, true));
                 this.columnPurchaseOrderItemId.AllowDBNull = false;
                 this.columnCollectorId.AllowDBNull = false;
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
             }
             
@@ -6289,6 +6335,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnCategoryName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -8231,6 +8280,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnNote);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -11327,6 +11379,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnCurrencyId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -22260,9 +22315,9 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, OutputFormat, InputFormat, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE ISCCPropertyId = @ISCCPropertyId";
+            this._commandCollection[0].CommandText = "SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, OutputFormat, InputFormat, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ISCCPropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
             this._commandCollection[1].CommandText = "SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, OutputFormat, InputFormat, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE Id = @Id AND StockId = @StockId";
@@ -22273,9 +22328,9 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PurchaseOrderDataSet.PurchaseOrderDataTable dataTable, int ISCCPropertyId) {
+        public virtual int Fill(PurchaseOrderDataSet.PurchaseOrderDataTable dataTable, int Id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ISCCPropertyId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -22588,9 +22643,9 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT HookId, DueDate, PurchaseOrderItemId, ProductId, Name, Quantity, UnitPrice, PurchaseOrderId, Id, AvatarId, ReferencePartNo, Measure, PlannedQuantity, StockId, Completable, OrdinalNumber, CollectorId, [Percent], CategoryId, LedgerRelated, Amount, IsDefault, SrcAvatarId, IsPercent, EmployeeId, Title, Channel, Value, ClientPartNo, AccrualAccountId, Note, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, EnquiryItemId FROM dbo.PurchaseOrderItem WHERE HookPropertyId = @HookPropertyId";
+            this._commandCollection[0].CommandText = "SELECT HookId, DueDate, PurchaseOrderItemId, ProductId, Name, Quantity, UnitPrice, PurchaseOrderId, Id, AvatarId, ReferencePartNo, Measure, PlannedQuantity, StockId, Completable, OrdinalNumber, CollectorId, [Percent], CategoryId, LedgerRelated, Amount, IsDefault, SrcAvatarId, IsPercent, EmployeeId, Title, Channel, Value, ClientPartNo, AccrualAccountId, Note, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, EnquiryItemId FROM dbo.PurchaseOrderItem WHERE PurchaseOrderId = @PurchaseOrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HookPropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
             this._commandCollection[1].CommandText = "SELECT HookId, DueDate, PurchaseOrderItemId, ProductId, Name, Quantity, UnitPrice, PurchaseOrderId, Id, AvatarId, ReferencePartNo, Measure, PlannedQuantity, StockId, Completable, OrdinalNumber, CollectorId, [Percent], CategoryId, LedgerRelated, Amount, IsDefault, SrcAvatarId, IsPercent, EmployeeId, Title, Channel, Value, ClientPartNo, AccrualAccountId, Note, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, EnquiryItemId FROM dbo.PurchaseOrderItem WHERE Id = @Id AND StockId = @StockId";
@@ -22601,9 +22656,9 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(PurchaseOrderDataSet.PurchaseOrderItemDataTable dataTable, int HookPropertyId) {
+        public virtual int Fill(PurchaseOrderDataSet.PurchaseOrderItemDataTable dataTable, int PurchaseOrderId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(HookPropertyId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PurchaseOrderId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

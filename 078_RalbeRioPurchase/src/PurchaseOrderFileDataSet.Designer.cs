@@ -300,6 +300,28 @@ namespace RalbeRio.Purchase {
             base.Tables.Add(this.tablePurchaseCompletionFile);
             this.tableLanguage = new LanguageDataTable();
             base.Tables.Add(this.tableLanguage);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPurchaseOrderFileEmployeePurchaseOrderFile", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderFileEmployee.PurchaseOrderFileIdColumn});
+            this.tablePurchaseOrderFileEmployee.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPurchaseOrderFileNotePurchaseOrderFile", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderFileNote.PurchaseOrderFileIdColumn});
+            this.tablePurchaseOrderFileNote.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPurchaseOrderFilePurchaseOrderFilePurchaseCompletionFile", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseOrderFilePurchaseCompletionFile.PurchaseOrderFileIdColumn});
+            this.tablePurchaseOrderFilePurchaseCompletionFile.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfPurchaseOrderFileEmployeePurchaseOrderFile = new global::System.Data.DataRelation("fPurchaseOrderFileEmployeePurchaseOrderFile", new global::System.Data.DataColumn[] {
                         this.tablePurchaseOrderFile.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePurchaseOrderFileEmployee.PurchaseOrderFileIdColumn}, false);
@@ -1492,6 +1514,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnIsDefault);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
