@@ -1332,7 +1332,6 @@ namespace Jalsanex.Pelnolix {
                 this.columnPurchaseOrderItemId.AllowDBNull = false;
                 this.columnCollectorId.AllowDBNull = false;
                 this.columnCalculatedUnitPrice.AllowDBNull = false;
-                this.columnStockRelated.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1444,11 +1443,26 @@ namespace Jalsanex.Pelnolix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool StockRelated {
                 get {
-                    return ((bool)(this[this.tableCost.StockRelatedColumn]));
+                    try {
+                        return ((bool)(this[this.tableCost.StockRelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockRelated\' in table \'Cost\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableCost.StockRelatedColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockRelatedNull() {
+                return this.IsNull(this.tableCost.StockRelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockRelatedNull() {
+                this[this.tableCost.StockRelatedColumn] = global::System.Convert.DBNull;
             }
             
         }

@@ -395,8 +395,6 @@ namespace Jalsanex.Pelnolix {
                 this.columnQuantity.AllowDBNull = false;
                 this.columnDeleted.AllowDBNull = false;
                 this.columnLastUpdate.AllowDBNull = false;
-                this.columnInland.AllowDBNull = false;
-                this.columnUnrelated.AllowDBNull = false;
                 this.columnFinanciallyClosed.AllowDBNull = false;
             }
             
@@ -624,7 +622,12 @@ namespace Jalsanex.Pelnolix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Inland {
                 get {
-                    return ((bool)(this[this.tablePurchaseContractLOT.InlandColumn]));
+                    try {
+                        return ((bool)(this[this.tablePurchaseContractLOT.InlandColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Inland\' in table \'PurchaseContractLOT\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tablePurchaseContractLOT.InlandColumn] = value;
@@ -634,7 +637,12 @@ namespace Jalsanex.Pelnolix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Unrelated {
                 get {
-                    return ((bool)(this[this.tablePurchaseContractLOT.UnrelatedColumn]));
+                    try {
+                        return ((bool)(this[this.tablePurchaseContractLOT.UnrelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Unrelated\' in table \'PurchaseContractLOT\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tablePurchaseContractLOT.UnrelatedColumn] = value;
@@ -679,6 +687,26 @@ namespace Jalsanex.Pelnolix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMoveIdNull() {
                 this[this.tablePurchaseContractLOT.MoveIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInlandNull() {
+                return this.IsNull(this.tablePurchaseContractLOT.InlandColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInlandNull() {
+                this[this.tablePurchaseContractLOT.InlandColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUnrelatedNull() {
+                return this.IsNull(this.tablePurchaseContractLOT.UnrelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUnrelatedNull() {
+                this[this.tablePurchaseContractLOT.UnrelatedColumn] = global::System.Convert.DBNull;
             }
             
         }

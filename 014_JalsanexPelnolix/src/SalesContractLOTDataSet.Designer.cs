@@ -395,8 +395,6 @@ namespace Jalsanex.Pelnolix {
                 this.columnQuantity.AllowDBNull = false;
                 this.columnDeleted.AllowDBNull = false;
                 this.columnLastUpdate.AllowDBNull = false;
-                this.columnInland.AllowDBNull = false;
-                this.columnUnrelated.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -623,7 +621,12 @@ namespace Jalsanex.Pelnolix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Inland {
                 get {
-                    return ((bool)(this[this.tableSalesContractLOT.InlandColumn]));
+                    try {
+                        return ((bool)(this[this.tableSalesContractLOT.InlandColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Inland\' in table \'SalesContractLOT\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableSalesContractLOT.InlandColumn] = value;
@@ -633,7 +636,12 @@ namespace Jalsanex.Pelnolix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Unrelated {
                 get {
-                    return ((bool)(this[this.tableSalesContractLOT.UnrelatedColumn]));
+                    try {
+                        return ((bool)(this[this.tableSalesContractLOT.UnrelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Unrelated\' in table \'SalesContractLOT\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableSalesContractLOT.UnrelatedColumn] = value;
@@ -693,6 +701,26 @@ namespace Jalsanex.Pelnolix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPurchaseContractLOTIdNull() {
                 this[this.tableSalesContractLOT.PurchaseContractLOTIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInlandNull() {
+                return this.IsNull(this.tableSalesContractLOT.InlandColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInlandNull() {
+                this[this.tableSalesContractLOT.InlandColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUnrelatedNull() {
+                return this.IsNull(this.tableSalesContractLOT.UnrelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUnrelatedNull() {
+                this[this.tableSalesContractLOT.UnrelatedColumn] = global::System.Convert.DBNull;
             }
             
         }
