@@ -313,6 +313,21 @@ namespace RalbeRio.PurchaseTicket {
             base.Tables.Add(this.tablePurchaseTicketLinkPurchaseTicket);
             this.tableNaturalPerson = new NaturalPersonDataTable();
             base.Tables.Add(this.tableNaturalPerson);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPurchaseTicketItemPurchaseTicket", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseTicket.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseTicketItem.PurchaseTicketIdColumn});
+            this.tablePurchaseTicketItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPurchaseTicketLinkPurchaseTicketPurchaseTicket", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseTicket.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseTicketLinkPurchaseTicket.FromPurchaseTicketIdColumn});
+            this.tablePurchaseTicketLinkPurchaseTicket.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfPurchaseTicketItemPurchaseTicket = new global::System.Data.DataRelation("fPurchaseTicketItemPurchaseTicket", new global::System.Data.DataColumn[] {
                         this.tablePurchaseTicket.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePurchaseTicketItem.PurchaseTicketIdColumn}, false);

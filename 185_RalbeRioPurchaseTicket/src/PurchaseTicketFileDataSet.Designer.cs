@@ -218,6 +218,21 @@ namespace RalbeRio.PurchaseTicket {
             base.Tables.Add(this.tableTaxType);
             this.tableFinancePayableFile = new FinancePayableFileDataTable();
             base.Tables.Add(this.tableFinancePayableFile);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPurchaseTicketFileStockPurchaseTicketFile", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseTicketFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseTicketFileStock.PurchaseTicketFileIdColumn});
+            this.tablePurchaseTicketFileStock.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPurchaseTicketVoucherFilePurchaseTicketFile", new global::System.Data.DataColumn[] {
+                        this.tablePurchaseTicketFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePurchaseTicketVoucherFile.PurchaseTicketFileIdColumn});
+            this.tablePurchaseTicketVoucherFile.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfPurchaseTicketFileStockPurchaseTicketFile = new global::System.Data.DataRelation("fPurchaseTicketFileStockPurchaseTicketFile", new global::System.Data.DataColumn[] {
                         this.tablePurchaseTicketFile.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePurchaseTicketFileStock.PurchaseTicketFileIdColumn}, false);
