@@ -101,6 +101,14 @@ namespace RalbeRio.Link {
             base.Tables.Add(this.tableCategoryPrintName);
             this.tableLanguage = new LanguageDataTable();
             base.Tables.Add(this.tableLanguage);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fCategoryPrintNameCategory", new global::System.Data.DataColumn[] {
+                        this.tableCategory.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCategoryPrintName.CategoryIdColumn});
+            this.tableCategoryPrintName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfCategoryPrintNameCategory = new global::System.Data.DataRelation("fCategoryPrintNameCategory", new global::System.Data.DataColumn[] {
                         this.tableCategory.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableCategoryPrintName.CategoryIdColumn}, false);

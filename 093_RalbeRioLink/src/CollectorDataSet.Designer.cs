@@ -142,6 +142,21 @@ namespace RalbeRio.Link {
             base.Tables.Add(this.tableLanguage);
             this.tableGatherNo = new GatherNoDataTable();
             base.Tables.Add(this.tableGatherNo);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fCollectorNameCollector", new global::System.Data.DataColumn[] {
+                        this.tableCollector.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCollectorName.CollectorIdColumn});
+            this.tableCollectorName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fCollectorCollectorGatherNo", new global::System.Data.DataColumn[] {
+                        this.tableCollector.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCollectorGatherNo.CollectorIdColumn});
+            this.tableCollectorGatherNo.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfCollectorNameCollector = new global::System.Data.DataRelation("fCollectorNameCollector", new global::System.Data.DataColumn[] {
                         this.tableCollector.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableCollectorName.CollectorIdColumn}, false);
@@ -345,11 +360,11 @@ namespace RalbeRio.Link {
                 base.Columns.Add(this.columnValidUntil);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
-                this.columnAvatarId.AllowDBNull = false;
-                this.columnLedgerRelated.AllowDBNull = false;
-                this.columnStockRelated.AllowDBNull = false;
                 this.columnValidFrom.AllowDBNull = false;
             }
             
@@ -432,7 +447,12 @@ namespace RalbeRio.Link {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AvatarId {
                 get {
-                    return ((int)(this[this.tableCollector.AvatarIdColumn]));
+                    try {
+                        return ((int)(this[this.tableCollector.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'Collector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableCollector.AvatarIdColumn] = value;
@@ -442,7 +462,12 @@ namespace RalbeRio.Link {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool LedgerRelated {
                 get {
-                    return ((bool)(this[this.tableCollector.LedgerRelatedColumn]));
+                    try {
+                        return ((bool)(this[this.tableCollector.LedgerRelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LedgerRelated\' in table \'Collector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableCollector.LedgerRelatedColumn] = value;
@@ -452,7 +477,12 @@ namespace RalbeRio.Link {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool StockRelated {
                 get {
-                    return ((bool)(this[this.tableCollector.StockRelatedColumn]));
+                    try {
+                        return ((bool)(this[this.tableCollector.StockRelatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockRelated\' in table \'Collector\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableCollector.StockRelatedColumn] = value;
@@ -497,6 +527,36 @@ namespace RalbeRio.Link {
                 set {
                     this[this.tableCollector.ValidUntilColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableCollector.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableCollector.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLedgerRelatedNull() {
+                return this.IsNull(this.tableCollector.LedgerRelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLedgerRelatedNull() {
+                this[this.tableCollector.LedgerRelatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockRelatedNull() {
+                return this.IsNull(this.tableCollector.StockRelatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockRelatedNull() {
+                this[this.tableCollector.StockRelatedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -123,6 +123,21 @@ namespace RalbeRio.Link {
             base.Tables.Add(this.tablePropertyTableType);
             this.tableLanguage = new LanguageDataTable();
             base.Tables.Add(this.tableLanguage);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPropertyPrintNameProperty", new global::System.Data.DataColumn[] {
+                        this.tableProperty.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePropertyPrintName.PropertyIdColumn});
+            this.tablePropertyPrintName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPropertyTableTypeProperty", new global::System.Data.DataColumn[] {
+                        this.tableProperty.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePropertyTableType.PropertyIdColumn});
+            this.tablePropertyTableType.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfPropertyPrintNameProperty = new global::System.Data.DataRelation("fPropertyPrintNameProperty", new global::System.Data.DataColumn[] {
                         this.tableProperty.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePropertyPrintName.PropertyIdColumn}, false);
@@ -365,12 +380,12 @@ namespace RalbeRio.Link {
                 base.Columns.Add(this.columntimestamp);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
-                this.columnName.AllowDBNull = false;
                 this.columnName.MaxLength = 100;
-                this.columnDataType.AllowDBNull = false;
-                this.columnTypeId.AllowDBNull = false;
                 this.columnKind.AllowDBNull = false;
                 this.columnKind.DefaultValue = ((int)(1));
                 this.columntimestamp.ReadOnly = true;
@@ -455,7 +470,12 @@ namespace RalbeRio.Link {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
-                    return ((string)(this[this.tableProperty.NameColumn]));
+                    try {
+                        return ((string)(this[this.tableProperty.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Property\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableProperty.NameColumn] = value;
@@ -480,7 +500,12 @@ namespace RalbeRio.Link {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int DataType {
                 get {
-                    return ((int)(this[this.tableProperty.DataTypeColumn]));
+                    try {
+                        return ((int)(this[this.tableProperty.DataTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DataType\' in table \'Property\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableProperty.DataTypeColumn] = value;
@@ -490,7 +515,12 @@ namespace RalbeRio.Link {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TypeId {
                 get {
-                    return ((int)(this[this.tableProperty.TypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableProperty.TypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TypeId\' in table \'Property\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableProperty.TypeIdColumn] = value;
@@ -568,6 +598,16 @@ namespace RalbeRio.Link {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableProperty.NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableProperty.NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAvatarIdNull() {
                 return this.IsNull(this.tableProperty.AvatarIdColumn);
             }
@@ -575,6 +615,26 @@ namespace RalbeRio.Link {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAvatarIdNull() {
                 this[this.tableProperty.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDataTypeNull() {
+                return this.IsNull(this.tableProperty.DataTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDataTypeNull() {
+                this[this.tableProperty.DataTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTypeIdNull() {
+                return this.IsNull(this.tableProperty.TypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTypeIdNull() {
+                this[this.tableProperty.TypeIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

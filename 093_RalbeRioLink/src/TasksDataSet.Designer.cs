@@ -224,6 +224,35 @@ namespace RalbeRio.Link {
             base.Tables.Add(this.tableTaskController);
             this.tableTaskWorkGroupController = new TaskWorkGroupControllerDataTable();
             base.Tables.Add(this.tableTaskWorkGroupController);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fTaskOperatorTask", new global::System.Data.DataColumn[] {
+                        this.tableTask.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableTaskOperator.TaskIdColumn});
+            this.tableTaskOperator.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fTaskWorkGroupOperatorTask", new global::System.Data.DataColumn[] {
+                        this.tableTask.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableTaskWorkgroupOperator.TaskIdColumn});
+            this.tableTaskWorkgroupOperator.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fTaskControllerTask", new global::System.Data.DataColumn[] {
+                        this.tableTask.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableTaskController.TaskIdColumn});
+            this.tableTaskController.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fTaskWorkGroupControllerTask", new global::System.Data.DataColumn[] {
+                        this.tableTask.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableTaskWorkGroupController.TaskIdColumn});
+            this.tableTaskWorkGroupController.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfTaskOperatorTask = new global::System.Data.DataRelation("fTaskOperatorTask", new global::System.Data.DataColumn[] {
                         this.tableTask.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableTaskOperator.TaskIdColumn}, false);
