@@ -82,6 +82,14 @@ namespace RalbeRio.Notification {
             base.Tables.Add(this.tableNotificationAccount);
             this.tableNotificationAccountAttribute = new NotificationAccountAttributeDataTable();
             base.Tables.Add(this.tableNotificationAccountAttribute);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_NotificationAccount_NotificationAccountAttribute", new global::System.Data.DataColumn[] {
+                        this.tableNotificationAccount.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableNotificationAccountAttribute.NotificationAccountIdColumn});
+            this.tableNotificationAccountAttribute.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationFK_NotificationAccount_NotificationAccountAttribute = new global::System.Data.DataRelation("FK_NotificationAccount_NotificationAccountAttribute", new global::System.Data.DataColumn[] {
                         this.tableNotificationAccount.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableNotificationAccountAttribute.NotificationAccountIdColumn}, false);

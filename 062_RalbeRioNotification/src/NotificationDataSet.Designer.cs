@@ -123,6 +123,21 @@ namespace RalbeRio.Notification {
             base.Tables.Add(this.tableNotificationAttachment);
             this.tableNotificationTemplateLocalization = new NotificationTemplateLocalizationDataTable();
             base.Tables.Add(this.tableNotificationTemplateLocalization);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fNotificationRecipientNotification", new global::System.Data.DataColumn[] {
+                        this.tableNotification.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableNotificationRecipient.NotificationIdColumn});
+            this.tableNotificationRecipient.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fNotificationAttachmentNotification", new global::System.Data.DataColumn[] {
+                        this.tableNotification.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableNotificationAttachment.NotificationIdColumn});
+            this.tableNotificationAttachment.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfNotificationRecipientNotification = new global::System.Data.DataRelation("fNotificationRecipientNotification", new global::System.Data.DataColumn[] {
                         this.tableNotification.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableNotificationRecipient.NotificationIdColumn}, false);
