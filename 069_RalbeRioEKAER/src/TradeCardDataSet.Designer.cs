@@ -82,6 +82,14 @@ namespace RalbeRio.EKAER {
             base.Tables.Add(this.tableEKAERTradeCard);
             this.tableEKAERTradeCardLink = new EKAERTradeCardLinkDataTable();
             base.Tables.Add(this.tableEKAERTradeCardLink);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fEKAERTradeCardLinkTradeCard", new global::System.Data.DataColumn[] {
+                        this.tableEKAERTradeCard.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEKAERTradeCardLink.TradeCardIdColumn});
+            this.tableEKAERTradeCardLink.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfEKAERTradeCardLinkTradeCard = new global::System.Data.DataRelation("fEKAERTradeCardLinkTradeCard", new global::System.Data.DataColumn[] {
                         this.tableEKAERTradeCard.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableEKAERTradeCardLink.TradeCardIdColumn}, false);
