@@ -82,6 +82,14 @@ namespace RalbeRio.Query {
             base.Tables.Add(this.tableQuery);
             this.tableQueryMapping = new QueryMappingDataTable();
             base.Tables.Add(this.tableQueryMapping);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fQueryMappingQuery", new global::System.Data.DataColumn[] {
+                        this.tableQuery.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableQueryMapping.QueryIdColumn});
+            this.tableQueryMapping.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfQueryMappingQuery = new global::System.Data.DataRelation("fQueryMappingQuery", new global::System.Data.DataColumn[] {
                         this.tableQuery.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableQueryMapping.QueryIdColumn}, false);

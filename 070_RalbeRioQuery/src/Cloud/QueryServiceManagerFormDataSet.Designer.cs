@@ -120,6 +120,14 @@ namespace RalbeRio.Query.Cloud {
             base.Tables.Add(this.tableLocalQueryList);
             this.tableQueryUpdateList = new QueryUpdateListDataTable();
             base.Tables.Add(this.tableQueryUpdateList);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fQueryMappingQuery", new global::System.Data.DataColumn[] {
+                        this.tableQuery.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableQueryMapping.QueryIdColumn});
+            this.tableQueryMapping.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfQueryMappingQuery = new global::System.Data.DataRelation("fQueryMappingQuery", new global::System.Data.DataColumn[] {
                         this.tableQuery.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableQueryMapping.QueryIdColumn}, false);
