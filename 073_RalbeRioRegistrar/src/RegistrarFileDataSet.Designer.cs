@@ -459,7 +459,6 @@ namespace RalbeRio.Registrar {
                 this.columnIsPostable.AllowDBNull = false;
                 this.columnVoucherNumbering.AllowDBNull = false;
                 this.columntimestamp.ReadOnly = true;
-                this.columnIsVoucherDirection.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -701,7 +700,12 @@ namespace RalbeRio.Registrar {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVoucherDirection {
                 get {
-                    return ((bool)(this[this.tableRegistrarFile.IsVoucherDirectionColumn]));
+                    try {
+                        return ((bool)(this[this.tableRegistrarFile.IsVoucherDirectionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsVoucherDirection\' in table \'RegistrarFile\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableRegistrarFile.IsVoucherDirectionColumn] = value;
@@ -761,6 +765,16 @@ namespace RalbeRio.Registrar {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettimestampNull() {
                 this[this.tableRegistrarFile.timestampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsVoucherDirectionNull() {
+                return this.IsNull(this.tableRegistrarFile.IsVoucherDirectionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsVoucherDirectionNull() {
+                this[this.tableRegistrarFile.IsVoucherDirectionColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

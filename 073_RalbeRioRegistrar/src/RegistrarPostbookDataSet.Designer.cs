@@ -234,6 +234,14 @@ namespace RalbeRio.Registrar {
             base.Tables.Add(this.tablePostalFee);
             this.tablePayment = new PaymentDataTable();
             base.Tables.Add(this.tablePayment);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fRegistrarPostbookItemRegistrarPostbook", new global::System.Data.DataColumn[] {
+                        this.tableRegistrarPostbook.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableRegistrarPostbookItem.RegistrarPostbookIdColumn});
+            this.tableRegistrarPostbookItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfRegistrarPostbookItemRegistrarPostbook = new global::System.Data.DataRelation("fRegistrarPostbookItemRegistrarPostbook", new global::System.Data.DataColumn[] {
                         this.tableRegistrarPostbook.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableRegistrarPostbookItem.RegistrarPostbookIdColumn}, false);
