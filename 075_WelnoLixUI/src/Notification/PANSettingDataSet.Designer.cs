@@ -104,6 +104,21 @@ namespace WelnoLix.Notification {
             base.Tables.Add(this.tablePartnerAccountNotificationSettingLetter);
             this.tablePartnerAccountNotificationSettingForbiddenAction = new PartnerAccountNotificationSettingForbiddenActionDataTable();
             base.Tables.Add(this.tablePartnerAccountNotificationSettingForbiddenAction);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPANSettingLetterPANSetting", new global::System.Data.DataColumn[] {
+                        this.tablePartnerAccountNotificationSetting.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePartnerAccountNotificationSettingLetter.PANSettingIdColumn});
+            this.tablePartnerAccountNotificationSettingLetter.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPANSettingForbiddenActionPANSetting", new global::System.Data.DataColumn[] {
+                        this.tablePartnerAccountNotificationSetting.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePartnerAccountNotificationSettingForbiddenAction.PANSettingIdColumn});
+            this.tablePartnerAccountNotificationSettingForbiddenAction.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfPANSettingLetterPANSetting = new global::System.Data.DataRelation("fPANSettingLetterPANSetting", new global::System.Data.DataColumn[] {
                         this.tablePartnerAccountNotificationSetting.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePartnerAccountNotificationSettingLetter.PANSettingIdColumn}, false);
