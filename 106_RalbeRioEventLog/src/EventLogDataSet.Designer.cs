@@ -498,7 +498,6 @@ namespace RalbeRio.EventLog {
                 this.columnName.MaxLength = 200;
                 this.columnEventDate.AllowDBNull = false;
                 this.columnInitiator.AllowDBNull = false;
-                this.columnIsGenerated.AllowDBNull = false;
                 this.columntimestamp.ReadOnly = true;
             }
             
@@ -726,7 +725,12 @@ namespace RalbeRio.EventLog {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsGenerated {
                 get {
-                    return ((bool)(this[this.tableEventLog.IsGeneratedColumn]));
+                    try {
+                        return ((bool)(this[this.tableEventLog.IsGeneratedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsGenerated\' in table \'EventLog\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableEventLog.IsGeneratedColumn] = value;
@@ -816,6 +820,16 @@ namespace RalbeRio.EventLog {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactIdNull() {
                 this[this.tableEventLog.ContactIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsGeneratedNull() {
+                return this.IsNull(this.tableEventLog.IsGeneratedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsGeneratedNull() {
+                this[this.tableEventLog.IsGeneratedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
