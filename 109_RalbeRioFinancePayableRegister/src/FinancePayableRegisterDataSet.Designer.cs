@@ -2169,7 +2169,6 @@ namespace RalbeRio.FinancePayableRegister {
                 this.columnId.Unique = true;
                 this.columnFinancePayableRegisterStateId.AllowDBNull = false;
                 this.columnTaskId.AllowDBNull = false;
-                this.columnTaskStateFlag.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2316,7 +2315,12 @@ namespace RalbeRio.FinancePayableRegister {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TaskStateFlag {
                 get {
-                    return ((int)(this[this.tableFinancePayableRegisterStateTask.TaskStateFlagColumn]));
+                    try {
+                        return ((int)(this[this.tableFinancePayableRegisterStateTask.TaskStateFlagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TaskStateFlag\' in table \'FinancePayableRegisterStateTask\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinancePayableRegisterStateTask.TaskStateFlagColumn] = value;
@@ -2351,6 +2355,16 @@ namespace RalbeRio.FinancePayableRegister {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetClosedByContoUserIdNull() {
                 this[this.tableFinancePayableRegisterStateTask.ClosedByContoUserIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTaskStateFlagNull() {
+                return this.IsNull(this.tableFinancePayableRegisterStateTask.TaskStateFlagColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTaskStateFlagNull() {
+                this[this.tableFinancePayableRegisterStateTask.TaskStateFlagColumn] = global::System.Convert.DBNull;
             }
             
         }
