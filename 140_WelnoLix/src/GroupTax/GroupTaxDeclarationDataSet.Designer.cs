@@ -249,6 +249,49 @@ namespace WelnoLix.GroupTax {
             base.Tables.Add(this.tableTaxType);
             this.tableTax = new TaxDataTable();
             base.Tables.Add(this.tableTax);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_GroupTaxDeclaration_GroupTaxDeclarationItem", new global::System.Data.DataColumn[] {
+                        this.tableGroupTaxDeclaration.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableGroupTaxDeclarationItem.GroupTaxDeclarationIdColumn});
+            this.tableGroupTaxDeclarationItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_GroupTaxDeclaration_GroupTaxDeclarationBAFReceivable", new global::System.Data.DataColumn[] {
+                        this.tableGroupTaxDeclaration.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableGroupTaxDeclarationBAFReceivable.GroupTaxDeclarationIdColumn});
+            this.tableGroupTaxDeclarationBAFReceivable.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_GroupTaxDeclaration_GroupTaxDeclarationBAFPayable", new global::System.Data.DataColumn[] {
+                        this.tableGroupTaxDeclaration.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableGroupTaxDeclarationBAFPayable.GroupTaxDeclarationIdColumn});
+            this.tableGroupTaxDeclarationBAFPayable.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_GroupTaxDeclaration_GroupTaxDeclarationPayable", new global::System.Data.DataColumn[] {
+                        this.tableGroupTaxDeclaration.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableGroupTaxDeclarationPayable.GroupTaxDeclarationIdColumn});
+            this.tableGroupTaxDeclarationPayable.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_GroupTaxDeclaration_GroupTaxDeclarationPayableCorrection", new global::System.Data.DataColumn[] {
+                        this.tableGroupTaxDeclaration.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableGroupTaxDeclarationPayableCorrection.GroupTaxDeclarationIdColumn});
+            this.tableGroupTaxDeclarationPayableCorrection.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_GroupTaxDeclaration_GroupTaxDeclarationPurchaseTicketItemCounts", new global::System.Data.DataColumn[] {
+                        this.tableGroupTaxDeclaration.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableGroupTaxDeclarationPurchaseTicketItemCounts.GroupTaxDeclarationIdColumn});
+            this.tableGroupTaxDeclarationPurchaseTicketItemCounts.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationFK_GroupTaxDeclaration_GroupTaxDeclarationItem = new global::System.Data.DataRelation("FK_GroupTaxDeclaration_GroupTaxDeclarationItem", new global::System.Data.DataColumn[] {
                         this.tableGroupTaxDeclaration.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableGroupTaxDeclarationItem.GroupTaxDeclarationIdColumn}, false);

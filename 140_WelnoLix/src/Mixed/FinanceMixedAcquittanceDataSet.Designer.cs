@@ -199,6 +199,28 @@ namespace WelnoLix.Mixed {
             base.Tables.Add(this.tableVoucherView);
             this.tableAutoAccount = new AutoAccountDataTable();
             base.Tables.Add(this.tableAutoAccount);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceMixedItemFinanceMixed", new global::System.Data.DataColumn[] {
+                        this.tableFinanceMixed.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceMixedItem.FinanceMixedIdColumn});
+            this.tableFinanceMixedItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceAcquittanceFinanceMixedItem", new global::System.Data.DataColumn[] {
+                        this.tableFinanceMixedItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceAcquittance.SrcFinanceLinkIdColumn});
+            this.tableFinanceAcquittance.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceItemCollectorFinanceMixedItem", new global::System.Data.DataColumn[] {
+                        this.tableFinanceMixedItem.FinanceLinkIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceItemCollector.SrcFinanceLinkIdColumn});
+            this.tableFinanceItemCollector.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfFinanceMixedItemFinanceMixed = new global::System.Data.DataRelation("fFinanceMixedItemFinanceMixed", new global::System.Data.DataColumn[] {
                         this.tableFinanceMixed.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableFinanceMixedItem.FinanceMixedIdColumn}, false);

@@ -242,6 +242,21 @@ namespace WelnoLix.Prepayment {
             base.Tables.Add(this.tableLanguage);
             this.tableReport = new ReportDataTable();
             base.Tables.Add(this.tableReport);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPrepaymentItemPrepayment", new global::System.Data.DataColumn[] {
+                        this.tablePrepayment.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePrepaymentItem.PrepaymentIdColumn});
+            this.tablePrepaymentItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPrepaymentItemInterestDetailPrepaymentItem", new global::System.Data.DataColumn[] {
+                        this.tablePrepaymentItem.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePrepaymentItemInterestDetail.PrepaymentItemIdColumn});
+            this.tablePrepaymentItemInterestDetail.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfPrepaymentItemPrepayment = new global::System.Data.DataRelation("fPrepaymentItemPrepayment", new global::System.Data.DataColumn[] {
                         this.tablePrepayment.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePrepaymentItem.PrepaymentIdColumn}, false);
@@ -1701,6 +1716,9 @@ namespace WelnoLix.Prepayment {
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
                 this.columnPrepaymentId.AllowDBNull = false;
+                this.columnFinanceLinkId.AutoIncrement = true;
+                this.columnFinanceLinkId.AutoIncrementSeed = -1;
+                this.columnFinanceLinkId.AutoIncrementStep = -1;
                 this.columnFinanceLinkId.AllowDBNull = false;
                 this.columnOrdinalNumber.AllowDBNull = false;
                 this.columnName.AllowDBNull = false;

@@ -245,6 +245,28 @@ namespace WelnoLix.Prepayment {
             base.Tables.Add(this.tableCurrency);
             this.tableBankAccountList = new BankAccountListDataTable();
             base.Tables.Add(this.tableBankAccountList);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPrepaymentFileBankAccountPrepaymentFile", new global::System.Data.DataColumn[] {
+                        this.tablePrepaymentFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePrepaymentFileBankAccount.PrepaymentFileIdColumn});
+            this.tablePrepaymentFileBankAccount.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPrepaymentFileCurrencyPrepaymentFile", new global::System.Data.DataColumn[] {
+                        this.tablePrepaymentFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePrepaymentFileCurrency.PrepaymentFileIdColumn});
+            this.tablePrepaymentFileCurrency.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPrepaymentFileNotePrepaymentFile", new global::System.Data.DataColumn[] {
+                        this.tablePrepaymentFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePrepaymentFileNote.PrepaymentFileIdColumn});
+            this.tablePrepaymentFileNote.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfPrepaymentFileBankAccountPrepaymentFile = new global::System.Data.DataRelation("fPrepaymentFileBankAccountPrepaymentFile", new global::System.Data.DataColumn[] {
                         this.tablePrepaymentFile.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePrepaymentFileBankAccount.PrepaymentFileIdColumn}, false);

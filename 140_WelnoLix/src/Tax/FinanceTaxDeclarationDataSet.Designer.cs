@@ -218,12 +218,27 @@ namespace WelnoLix.Tax {
             base.Tables.Add(this.tableFirm);
             this.tablePreviousDeclarationSum = new PreviousDeclarationSumDataTable();
             base.Tables.Add(this.tablePreviousDeclarationSum);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceTaxDeclarationAvatar", new global::System.Data.DataColumn[] {
+                        this.tableAvatar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceTaxDeclaration.AvatarIdColumn});
+            this.tableFinanceTaxDeclaration.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceTaxDeclarationItemFinanceTaxDeclaration", new global::System.Data.DataColumn[] {
+                        this.tableFinanceTaxDeclaration.AvatarIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceTaxDeclarationItem.FinanceTaxDeclarationIdColumn});
+            this.tableFinanceTaxDeclarationItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfFinanceTaxDeclarationAvatar = new global::System.Data.DataRelation("fFinanceTaxDeclarationAvatar", new global::System.Data.DataColumn[] {
                         this.tableAvatar.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableFinanceTaxDeclaration.AvatarIdColumn}, false);
             this.Relations.Add(this.relationfFinanceTaxDeclarationAvatar);
             this.relationfFinanceTaxDeclarationItemFinanceTaxDeclaration = new global::System.Data.DataRelation("fFinanceTaxDeclarationItemFinanceTaxDeclaration", new global::System.Data.DataColumn[] {
-                        this.tableFinanceTaxDeclaration.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceTaxDeclaration.AvatarIdColumn}, new global::System.Data.DataColumn[] {
                         this.tableFinanceTaxDeclarationItem.FinanceTaxDeclarationIdColumn}, false);
             this.Relations.Add(this.relationfFinanceTaxDeclarationItemFinanceTaxDeclaration);
         }
@@ -4102,7 +4117,7 @@ namespace WelnoLix.Tax.FinanceTaxDeclarationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FinanceTaxDeclarationId, FulfilmentDate, PayOffDate, Side, SrcAvatarId, Tax, TaxBase, TaxBasePercent, TransactionAmount, TransactionTax, VoucherNum FROM FinanceTaxDeclarationItem WHERE (FinanceTaxDeclarationId IN (SELECT Id FROM FinanceTaxDeclaration WHERE (AvatarId = @AvatarId)))";
+            this._commandCollection[0].CommandText = "SELECT Id, FinanceTaxDeclarationId, FulfilmentDate, PayOffDate, Side, SrcAvatarId, Tax, TaxBase, TaxBasePercent, TransactionAmount, TransactionTax, VoucherNum FROM FinanceTaxDeclarationItem WHERE (FinanceTaxDeclarationId IN (SELECT AvatarId FROM FinanceTaxDeclaration WHERE (AvatarId = @AvatarId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

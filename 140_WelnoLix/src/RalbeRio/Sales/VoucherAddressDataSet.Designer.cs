@@ -237,6 +237,21 @@ namespace RalbeRio.Sales {
             base.Tables.Add(this.tablePartnerClientNo);
             this.tableContactOrDepartmentChannel = new ContactOrDepartmentChannelDataTable();
             base.Tables.Add(this.tableContactOrDepartmentChannel);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fVoucherAddressChannelVoucherAddress", new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddress.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddressChannel.VoucherAddressIdColumn});
+            this.tableVoucherAddressChannel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fVoucherAddressClientNoVoucherAddress", new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddress.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVoucherAddressClientNo.VoucherAddressIdColumn});
+            this.tableVoucherAddressClientNo.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfVoucherAddressChannelVoucherAddress = new global::System.Data.DataRelation("fVoucherAddressChannelVoucherAddress", new global::System.Data.DataColumn[] {
                         this.tableVoucherAddress.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableVoucherAddressChannel.VoucherAddressIdColumn}, false);
