@@ -1439,7 +1439,6 @@ namespace WelnoLix {
                 this.columnDueDate.AllowDBNull = false;
                 this.columnBookingDate.AllowDBNull = false;
                 this.columnIsClosed.AllowDBNull = false;
-                this.columnGroupTaxMember.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1591,7 +1590,12 @@ namespace WelnoLix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool GroupTaxMember {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxDeclarationSchedule.GroupTaxMemberColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxDeclarationSchedule.GroupTaxMemberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GroupTaxMember\' in table \'FinanceTaxDeclarationSchedule\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxDeclarationSchedule.GroupTaxMemberColumn] = value;
@@ -1606,6 +1610,16 @@ namespace WelnoLix {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["fFinanceTaxDeclarationScheduleTaxYear"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGroupTaxMemberNull() {
+                return this.IsNull(this.tableFinanceTaxDeclarationSchedule.GroupTaxMemberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGroupTaxMemberNull() {
+                this[this.tableFinanceTaxDeclarationSchedule.GroupTaxMemberColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1867,7 +1881,6 @@ namespace WelnoLix {
                 this.columnDueDate.AllowDBNull = false;
                 this.columnBookingDate.AllowDBNull = false;
                 this.columnIsClosed.AllowDBNull = false;
-                this.columnGroupTaxMember.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2019,7 +2032,12 @@ namespace WelnoLix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool GroupTaxMember {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxEUDeclarationSchedule.GroupTaxMemberColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxEUDeclarationSchedule.GroupTaxMemberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GroupTaxMember\' in table \'FinanceTaxEUDeclarationSchedule\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxEUDeclarationSchedule.GroupTaxMemberColumn] = value;
@@ -2034,6 +2052,16 @@ namespace WelnoLix {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["fFinanceTaxEUDeclarationScheduleTaxYear"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGroupTaxMemberNull() {
+                return this.IsNull(this.tableFinanceTaxEUDeclarationSchedule.GroupTaxMemberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGroupTaxMemberNull() {
+                this[this.tableFinanceTaxEUDeclarationSchedule.GroupTaxMemberColumn] = global::System.Convert.DBNull;
             }
             
         }

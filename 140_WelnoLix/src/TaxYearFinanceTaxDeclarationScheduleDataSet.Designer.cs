@@ -1363,7 +1363,6 @@ namespace WelnoLix {
                 this.columnDueDate.AllowDBNull = false;
                 this.columnBookingDate.AllowDBNull = false;
                 this.columnIsClosed.AllowDBNull = false;
-                this.columnGroupTaxMember.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1515,7 +1514,12 @@ namespace WelnoLix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool GroupTaxMember {
                 get {
-                    return ((bool)(this[this.tableFinanceTaxDeclarationSchedule.GroupTaxMemberColumn]));
+                    try {
+                        return ((bool)(this[this.tableFinanceTaxDeclarationSchedule.GroupTaxMemberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GroupTaxMember\' in table \'FinanceTaxDeclarationSchedule\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceTaxDeclarationSchedule.GroupTaxMemberColumn] = value;
@@ -1530,6 +1534,16 @@ namespace WelnoLix {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["fFinanceTaxDeclarationScheduleTaxYear"]);
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGroupTaxMemberNull() {
+                return this.IsNull(this.tableFinanceTaxDeclarationSchedule.GroupTaxMemberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGroupTaxMemberNull() {
+                this[this.tableFinanceTaxDeclarationSchedule.GroupTaxMemberColumn] = global::System.Convert.DBNull;
             }
             
         }

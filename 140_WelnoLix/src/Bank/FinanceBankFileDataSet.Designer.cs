@@ -358,7 +358,6 @@ namespace WelnoLix.Bank {
                 this.columnIsClosed.AllowDBNull = false;
                 this.columnStartingRate.AllowDBNull = false;
                 this.columnStartingBalance.AllowDBNull = false;
-                this.columnBankAccountId.AllowDBNull = false;
                 this.columntimestamp.ReadOnly = true;
                 this.columnTaxYearId.AllowDBNull = false;
                 this.columnName.AllowDBNull = false;
@@ -523,7 +522,12 @@ namespace WelnoLix.Bank {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int BankAccountId {
                 get {
-                    return ((int)(this[this.tableFinanceBankFile.BankAccountIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceBankFile.BankAccountIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BankAccountId\' in table \'FinanceBankFile\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceBankFile.BankAccountIdColumn] = value;
@@ -598,6 +602,16 @@ namespace WelnoLix.Bank {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLockedUntilNull() {
                 this[this.tableFinanceBankFile.LockedUntilColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBankAccountIdNull() {
+                return this.IsNull(this.tableFinanceBankFile.BankAccountIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBankAccountIdNull() {
+                this[this.tableFinanceBankFile.BankAccountIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1104,7 +1118,7 @@ namespace WelnoLix.Bank.FinanceBankFileDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceBankFile (DisContinued, AccountId, LedgerRelatedFile, LockedUntil, IsClosed, StartingRate, StartingBalance, BankAccountId, AvatarId, TaxYearId, Name) VALUES (@DisContinued, @AccountId, @LedgerRelatedFile, @LockedUntil, @IsClosed, @StartingRate, @StartingBalance, @BankAccountId, @AvatarId, @TaxYearId, @Name)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceBankFile (DisContinued, AccountId, LedgerRelatedFile, LockedUntil, IsClosed, StartingRate, StartingBalance, BankAccountId, AvatarId, TaxYearId, Name) VALUES (@DisContinued, @AccountId, @LedgerRelatedFile, @LockedUntil, @IsClosed, @StartingRate, @StartingBalance, @BankAccountId, @AvatarId, @TaxYearId, @Name); SELECT Id, DisContinued, AccountId, LedgerRelatedFile, LockedUntil, IsClosed, StartingRate, StartingBalance, BankAccountId, timestamp, AvatarId, TaxYearId, Name FROM dbo.FinanceBankFile WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DisContinued", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DisContinued", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AccountId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

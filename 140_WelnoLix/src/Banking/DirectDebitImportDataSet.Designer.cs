@@ -323,10 +323,7 @@ namespace WelnoLix.Banking {
                 this.columnFinanceAcquittanceId = new global::System.Data.DataColumn("FinanceAcquittanceId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinanceAcquittanceId);
                 this.columnOrdinalNumber.AllowDBNull = false;
-                this.columnCompletionDate.AllowDBNull = false;
                 this.columnIdentifier.AllowDBNull = false;
-                this.columnVoucherNum.AllowDBNull = false;
-                this.columnState.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -408,7 +405,12 @@ namespace WelnoLix.Banking {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CompletionDate {
                 get {
-                    return ((global::System.DateTime)(this[this.tableDirectDebitImport.CompletionDateColumn]));
+                    try {
+                        return ((global::System.DateTime)(this[this.tableDirectDebitImport.CompletionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionDate\' in table \'DirectDebitImport\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableDirectDebitImport.CompletionDateColumn] = value;
@@ -458,7 +460,12 @@ namespace WelnoLix.Banking {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string VoucherNum {
                 get {
-                    return ((string)(this[this.tableDirectDebitImport.VoucherNumColumn]));
+                    try {
+                        return ((string)(this[this.tableDirectDebitImport.VoucherNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VoucherNum\' in table \'DirectDebitImport\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableDirectDebitImport.VoucherNumColumn] = value;
@@ -483,7 +490,12 @@ namespace WelnoLix.Banking {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string State {
                 get {
-                    return ((string)(this[this.tableDirectDebitImport.StateColumn]));
+                    try {
+                        return ((string)(this[this.tableDirectDebitImport.StateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'State\' in table \'DirectDebitImport\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableDirectDebitImport.StateColumn] = value;
@@ -521,6 +533,16 @@ namespace WelnoLix.Banking {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionDateNull() {
+                return this.IsNull(this.tableDirectDebitImport.CompletionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionDateNull() {
+                this[this.tableDirectDebitImport.CompletionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAmountNull() {
                 return this.IsNull(this.tableDirectDebitImport.AmountColumn);
             }
@@ -541,6 +563,16 @@ namespace WelnoLix.Banking {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoucherNumNull() {
+                return this.IsNull(this.tableDirectDebitImport.VoucherNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoucherNumNull() {
+                this[this.tableDirectDebitImport.VoucherNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinanceReceivableIdNull() {
                 return this.IsNull(this.tableDirectDebitImport.FinanceReceivableIdColumn);
             }
@@ -548,6 +580,16 @@ namespace WelnoLix.Banking {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinanceReceivableIdNull() {
                 this[this.tableDirectDebitImport.FinanceReceivableIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStateNull() {
+                return this.IsNull(this.tableDirectDebitImport.StateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStateNull() {
+                this[this.tableDirectDebitImport.StateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

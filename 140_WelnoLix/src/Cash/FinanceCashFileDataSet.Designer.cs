@@ -158,6 +158,14 @@ namespace WelnoLix.Cash {
             base.Tables.Add(this.tableCurrency);
             this.tablePrevFinanceCashFile = new PrevFinanceCashFileDataTable();
             base.Tables.Add(this.tablePrevFinanceCashFile);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fFinanceCashFileEmployeeFinanceCash", new global::System.Data.DataColumn[] {
+                        this.tableFinanceCashFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFinanceCashFileEmployee.FinanceCashFileIdColumn});
+            this.tableFinanceCashFileEmployee.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfFinanceCashFileEmployeeFinanceCash = new global::System.Data.DataRelation("fFinanceCashFileEmployeeFinanceCash", new global::System.Data.DataColumn[] {
                         this.tableFinanceCashFile.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableFinanceCashFileEmployee.FinanceCashFileIdColumn}, false);
@@ -577,8 +585,6 @@ namespace WelnoLix.Cash {
                 this.columnTaxYearId.AllowDBNull = false;
                 this.columnName.AllowDBNull = false;
                 this.columnCurrencyId.AllowDBNull = false;
-                this.columnOpeningBalance.AllowDBNull = false;
-                this.columnOpeningRate.AllowDBNull = false;
                 this.columnCurrentCounterIn.AllowDBNull = false;
                 this.columnCurrentCounterOut.AllowDBNull = false;
                 this.columnDisContinued.AllowDBNull = false;
@@ -744,7 +750,12 @@ namespace WelnoLix.Cash {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal OpeningBalance {
                 get {
-                    return ((decimal)(this[this.tableFinanceCashFile.OpeningBalanceColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceCashFile.OpeningBalanceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OpeningBalance\' in table \'FinanceCashFile\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceCashFile.OpeningBalanceColumn] = value;
@@ -754,7 +765,12 @@ namespace WelnoLix.Cash {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal OpeningRate {
                 get {
-                    return ((decimal)(this[this.tableFinanceCashFile.OpeningRateColumn]));
+                    try {
+                        return ((decimal)(this[this.tableFinanceCashFile.OpeningRateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OpeningRate\' in table \'FinanceCashFile\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceCashFile.OpeningRateColumn] = value;
@@ -959,6 +975,26 @@ namespace WelnoLix.Cash {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAvatarIdNull() {
                 this[this.tableFinanceCashFile.AvatarIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOpeningBalanceNull() {
+                return this.IsNull(this.tableFinanceCashFile.OpeningBalanceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOpeningBalanceNull() {
+                this[this.tableFinanceCashFile.OpeningBalanceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOpeningRateNull() {
+                return this.IsNull(this.tableFinanceCashFile.OpeningRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOpeningRateNull() {
+                this[this.tableFinanceCashFile.OpeningRateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

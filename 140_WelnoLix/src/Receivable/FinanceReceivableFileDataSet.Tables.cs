@@ -438,13 +438,11 @@ namespace WelnoLix.Receivable {
                 this.columnId.Unique = true;
                 this.columnName.AllowDBNull = false;
                 this.columnLedgerRelatedFile.AllowDBNull = false;
-                this.columnDefaultTransactionTypeId.AllowDBNull = false;
                 this.columnCurrentCounter.AllowDBNull = false;
                 this.columnDisContinued.AllowDBNull = false;
                 this.columnIsClosed.AllowDBNull = false;
                 this.columnPartnerAccountNotificationRelated.AllowDBNull = false;
                 this.columnEDRRegister.AllowDBNull = false;
-                this.columntimestamp.AllowDBNull = false;
                 this.columnTaxYearId.AllowDBNull = false;
             }
             
@@ -547,7 +545,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int DefaultTransactionTypeId {
                 get {
-                    return ((int)(this[this.tableFinanceReceivableFile.DefaultTransactionTypeIdColumn]));
+                    try {
+                        return ((int)(this[this.tableFinanceReceivableFile.DefaultTransactionTypeIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultTransactionTypeId\' in table \'FinanceReceivableFile\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableFile.DefaultTransactionTypeIdColumn] = value;
@@ -712,7 +715,12 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public byte[] timestamp {
                 get {
-                    return ((byte[])(this[this.tableFinanceReceivableFile.timestampColumn]));
+                    try {
+                        return ((byte[])(this[this.tableFinanceReceivableFile.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'FinanceReceivableFile\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivableFile.timestampColumn] = value;
@@ -727,6 +735,16 @@ namespace WelnoLix.Receivable {
                 set {
                     this[this.tableFinanceReceivableFile.TaxYearIdColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefaultTransactionTypeIdNull() {
+                return this.IsNull(this.tableFinanceReceivableFile.DefaultTransactionTypeIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDefaultTransactionTypeIdNull() {
+                this[this.tableFinanceReceivableFile.DefaultTransactionTypeIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -797,6 +815,16 @@ namespace WelnoLix.Receivable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinanceMixedFileIdNull() {
                 this[this.tableFinanceReceivableFile.FinanceMixedFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstimestampNull() {
+                return this.IsNull(this.tableFinanceReceivableFile.timestampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettimestampNull() {
+                this[this.tableFinanceReceivableFile.timestampColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1498,7 +1526,7 @@ namespace WelnoLix.Receivable.FinanceReceivableFileDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceReceivableFile (Name, LedgerRelatedFile, DefaultTransactionTypeId, CurrentCounter, DisContinued, IsClosed, PartnerAccountNotificationRelated, EDRRegister, AvatarId, LockedUntil, WithholdingFinanceReceivableFileId, OtherAccountId, EUAccountId, DomesticAccountId, FinanceMixedFileId, TaxYearId) VALUES (@Name, @LedgerRelatedFile, @DefaultTransactionTypeId, @CurrentCounter, @DisContinued, @IsClosed, @PartnerAccountNotificationRelated, @EDRRegister, @AvatarId, @LockedUntil, @WithholdingFinanceReceivableFileId, @OtherAccountId, @EUAccountId, @DomesticAccountId, @FinanceMixedFileId, @TaxYearId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.FinanceReceivableFile (Name, LedgerRelatedFile, DefaultTransactionTypeId, CurrentCounter, DisContinued, IsClosed, PartnerAccountNotificationRelated, EDRRegister, AvatarId, LockedUntil, WithholdingFinanceReceivableFileId, OtherAccountId, EUAccountId, DomesticAccountId, FinanceMixedFileId, TaxYearId) VALUES (@Name, @LedgerRelatedFile, @DefaultTransactionTypeId, @CurrentCounter, @DisContinued, @IsClosed, @PartnerAccountNotificationRelated, @EDRRegister, @AvatarId, @LockedUntil, @WithholdingFinanceReceivableFileId, @OtherAccountId, @EUAccountId, @DomesticAccountId, @FinanceMixedFileId, @TaxYearId); SELECT Id, Name, LedgerRelatedFile, DefaultTransactionTypeId, CurrentCounter, DisContinued, IsClosed, PartnerAccountNotificationRelated, EDRRegister, AvatarId, LockedUntil, WithholdingFinanceReceivableFileId, OtherAccountId, EUAccountId, DomesticAccountId, FinanceMixedFileId, timestamp, TaxYearId FROM dbo.FinanceReceivableFile WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelatedFile", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelatedFile", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

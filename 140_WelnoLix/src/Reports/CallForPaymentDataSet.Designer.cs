@@ -2475,9 +2475,7 @@ namespace WelnoLix.Reports {
                 base.Columns.Add(this.columnClientNo);
                 this.columnPartnerId.AllowDBNull = false;
                 this.columnPartnerName.AllowDBNull = false;
-                this.columnPostAddress.AllowDBNull = false;
                 this.columnRemainAmount.AllowDBNull = false;
-                this.columnClientNo.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2569,7 +2567,12 @@ namespace WelnoLix.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PostAddress {
                 get {
-                    return ((string)(this[this.tableFinanceReceivablePartner.PostAddressColumn]));
+                    try {
+                        return ((string)(this[this.tableFinanceReceivablePartner.PostAddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostAddress\' in table \'FinanceReceivablePartner\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivablePartner.PostAddressColumn] = value;
@@ -2589,11 +2592,36 @@ namespace WelnoLix.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ClientNo {
                 get {
-                    return ((string)(this[this.tableFinanceReceivablePartner.ClientNoColumn]));
+                    try {
+                        return ((string)(this[this.tableFinanceReceivablePartner.ClientNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientNo\' in table \'FinanceReceivablePartner\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableFinanceReceivablePartner.ClientNoColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPostAddressNull() {
+                return this.IsNull(this.tableFinanceReceivablePartner.PostAddressColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPostAddressNull() {
+                this[this.tableFinanceReceivablePartner.PostAddressColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientNoNull() {
+                return this.IsNull(this.tableFinanceReceivablePartner.ClientNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientNoNull() {
+                this[this.tableFinanceReceivablePartner.ClientNoColumn] = global::System.Convert.DBNull;
             }
             
         }
