@@ -456,7 +456,7 @@ namespace RalbeRio.Service
             serviceWorksheetTableAdapter.Update(worksheetDialogDataSet.ServiceWorksheet);
             fejrow = (WorksheetDialogDataSet.ServiceWorksheetRow)worksheetDialogDataSet.ServiceWorksheet.Rows[0];
             // For a new sheet WorksheetId is only known from here on; the vehicle row created at
-            // load took fejrow.Id before this save.
+            // load took fejrow.Id, and the relation's foreign key has carried the saved Id into it.
             WorksheetId = fejrow.Id;
 
 

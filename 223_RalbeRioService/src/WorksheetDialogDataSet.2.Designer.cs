@@ -470,6 +470,14 @@ namespace RalbeRio.Service {
             base.Tables.Add(this.tableCheckExtraData);
             this.tableServiceProductType = new ServiceProductTypeDataTable();
             base.Tables.Add(this.tableServiceProductType);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_ServiceWorksheet_ServiceVehicle", new global::System.Data.DataColumn[] {
+                        this.tableServiceWorksheet.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableServiceVehicle.ServiceWorksheetIdColumn});
+            this.tableServiceVehicle.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationFK_ServiceWorksheet_ServiceVehicle = new global::System.Data.DataRelation("FK_ServiceWorksheet_ServiceVehicle", new global::System.Data.DataColumn[] {
                         this.tableServiceWorksheet.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableServiceVehicle.ServiceWorksheetIdColumn}, false);
@@ -14237,10 +14245,6 @@ namespace RalbeRio.Service {
                 this.columnId.ReadOnly = true;
                 this.columnId.Unique = true;
                 this.columnServiceWorksheetId.AllowDBNull = false;
-                this.columnLicenseNumber.AllowDBNull = false;
-                this.columnProduct.AllowDBNull = false;
-                this.columnChasisNumber.AllowDBNull = false;
-                this.columnVehicleType.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -14347,7 +14351,12 @@ namespace RalbeRio.Service {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LicenseNumber {
                 get {
-                    return ((string)(this[this.tableServiceVehicle.LicenseNumberColumn]));
+                    try {
+                        return ((string)(this[this.tableServiceVehicle.LicenseNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LicenseNumber\' in table \'ServiceVehicle\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableServiceVehicle.LicenseNumberColumn] = value;
@@ -14357,7 +14366,12 @@ namespace RalbeRio.Service {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Product {
                 get {
-                    return ((string)(this[this.tableServiceVehicle.ProductColumn]));
+                    try {
+                        return ((string)(this[this.tableServiceVehicle.ProductColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Product\' in table \'ServiceVehicle\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableServiceVehicle.ProductColumn] = value;
@@ -14367,7 +14381,12 @@ namespace RalbeRio.Service {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ChasisNumber {
                 get {
-                    return ((string)(this[this.tableServiceVehicle.ChasisNumberColumn]));
+                    try {
+                        return ((string)(this[this.tableServiceVehicle.ChasisNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ChasisNumber\' in table \'ServiceVehicle\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableServiceVehicle.ChasisNumberColumn] = value;
@@ -14377,7 +14396,12 @@ namespace RalbeRio.Service {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string VehicleType {
                 get {
-                    return ((string)(this[this.tableServiceVehicle.VehicleTypeColumn]));
+                    try {
+                        return ((string)(this[this.tableServiceVehicle.VehicleTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VehicleType\' in table \'ServiceVehicle\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableServiceVehicle.VehicleTypeColumn] = value;
@@ -14477,6 +14501,46 @@ namespace RalbeRio.Service {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVehicleIdNull() {
                 this[this.tableServiceVehicle.VehicleIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLicenseNumberNull() {
+                return this.IsNull(this.tableServiceVehicle.LicenseNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLicenseNumberNull() {
+                this[this.tableServiceVehicle.LicenseNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProductNull() {
+                return this.IsNull(this.tableServiceVehicle.ProductColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProductNull() {
+                this[this.tableServiceVehicle.ProductColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsChasisNumberNull() {
+                return this.IsNull(this.tableServiceVehicle.ChasisNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetChasisNumberNull() {
+                this[this.tableServiceVehicle.ChasisNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVehicleTypeNull() {
+                return this.IsNull(this.tableServiceVehicle.VehicleTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVehicleTypeNull() {
+                this[this.tableServiceVehicle.VehicleTypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
