@@ -637,6 +637,119 @@ namespace RalbeRio.Partner {
             base.Tables.Add(this.tableZipByCity);
             this.tableZipByCode = new ZipByCodeDataTable();
             base.Tables.Add(this.tableZipByCode);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fDepartmentPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDepartment.PartnerIdColumn});
+            this.tableDepartment.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fDepartmentChannelDepartment", new global::System.Data.DataColumn[] {
+                        this.tableDepartment.PartnerIdColumn, this.tableDepartment.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDepartmentChannel.PartnerIdColumn, this.tableDepartmentChannel.DepartmentIdColumn});
+            this.tableDepartmentChannel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fDepartmentContactDepartment", new global::System.Data.DataColumn[] {
+                        this.tableDepartment.PartnerIdColumn, this.tableDepartment.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDepartmentContact.PartnerIdColumn, this.tableDepartmentContact.DepartmentIdColumn});
+            this.tableDepartmentContact.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPartnerBankAccountPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePartnerBankAccount.PartnerIdColumn});
+            this.tablePartnerBankAccount.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPartnerClientNoPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePartnerClientNo.PartnerIdColumn});
+            this.tablePartnerClientNo.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fSeatDepartmentPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSeatDepartment.PartnerIdColumn});
+            this.tableSeatDepartment.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fSeatDepartmentChannelSeatDepartment", new global::System.Data.DataColumn[] {
+                        this.tableSeatDepartment.PartnerIdColumn, this.tableSeatDepartment.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSeatDepartmentChannel.PartnerIdColumn, this.tableSeatDepartmentChannel.DepartmentIdColumn});
+            this.tableSeatDepartmentChannel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fSeatDepartmentContactSeatDepartment", new global::System.Data.DataColumn[] {
+                        this.tableSeatDepartment.PartnerIdColumn, this.tableSeatDepartment.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSeatDepartmentContact.PartnerIdColumn, this.tableSeatDepartmentContact.DepartmentIdColumn});
+            this.tableSeatDepartmentContact.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fDepartmentAgentPartnerDepartment", new global::System.Data.DataColumn[] {
+                        this.tableDepartment.PartnerIdColumn, this.tableDepartment.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDepartmentAgentPartner.PartnerIdColumn, this.tableDepartmentAgentPartner.DepartmentIdColumn});
+            this.tableDepartmentAgentPartner.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fSeatDepartmentAgentPartnerDepartment", new global::System.Data.DataColumn[] {
+                        this.tableSeatDepartment.PartnerIdColumn, this.tableSeatDepartment.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSeatDepartmentAgentPartner.PartnerIdColumn, this.tableSeatDepartmentAgentPartner.DepartmentIdColumn});
+            this.tableSeatDepartmentAgentPartner.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPartnerCreditLimitPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePartnerCreditLimit.PartnerIdColumn});
+            this.tablePartnerCreditLimit.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPartnerDefaultInterestPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePartnerDefaultInterest.PartnerIdColumn});
+            this.tablePartnerDefaultInterest.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPartnerDiscountPercentPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePartnerDiscountPercent.PartnerIdColumn});
+            this.tablePartnerDiscountPercent.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPartnerDirectDebitPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePartnerDirectDebit.PartnerIdColumn});
+            this.tablePartnerDirectDebit.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPartnerForbiddenActionPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePartnerForbiddenAction.PartnerIdColumn});
+            this.tablePartnerForbiddenAction.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fNaturalPersonPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableNaturalPerson.PartnerIdColumn});
+            this.tableNaturalPerson.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfDepartmentPartner = new global::System.Data.DataRelation("fDepartmentPartner", new global::System.Data.DataColumn[] {
                         this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableDepartment.PartnerIdColumn}, false);
@@ -3367,7 +3480,7 @@ namespace RalbeRio.Partner {
                         RealZip,
                         VoucherName};
                 if ((parentPartnerByfDepartmentPartner != null)) {
-                    columnValuesArray[4] = parentPartnerByfDepartmentPartner[8];
+                    columnValuesArray[4] = parentPartnerByfDepartmentPartner[9];
                 }
                 rowDepartmentRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowDepartmentRow);
@@ -6209,7 +6322,7 @@ namespace RalbeRio.Partner {
                         null,
                         null};
                 if ((parentPartnerByfNaturalPersonPartner != null)) {
-                    columnValuesArray[1] = parentPartnerByfNaturalPersonPartner[8];
+                    columnValuesArray[1] = parentPartnerByfNaturalPersonPartner[9];
                 }
                 rowNaturalPersonRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowNaturalPersonRow);
@@ -8119,7 +8232,7 @@ namespace RalbeRio.Partner {
                         Number,
                         null};
                 if ((parentPartnerByfPartnerBankAccountPartner != null)) {
-                    columnValuesArray[3] = parentPartnerByfPartnerBankAccountPartner[8];
+                    columnValuesArray[3] = parentPartnerByfPartnerBankAccountPartner[9];
                 }
                 rowPartnerBankAccountRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPartnerBankAccountRow);
@@ -8524,7 +8637,7 @@ namespace RalbeRio.Partner {
                         Validity,
                         null};
                 if ((parentPartnerByfPartnerClientNoPartner != null)) {
-                    columnValuesArray[3] = parentPartnerByfPartnerClientNoPartner[8];
+                    columnValuesArray[3] = parentPartnerByfPartnerClientNoPartner[9];
                 }
                 rowPartnerClientNoRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPartnerClientNoRow);
@@ -8857,7 +8970,7 @@ namespace RalbeRio.Partner {
                         null,
                         null};
                 if ((parentPartnerByfPartnerCreditLimitPartner != null)) {
-                    columnValuesArray[1] = parentPartnerByfPartnerCreditLimitPartner[8];
+                    columnValuesArray[1] = parentPartnerByfPartnerCreditLimitPartner[9];
                 }
                 rowPartnerCreditLimitRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPartnerCreditLimitRow);
@@ -9211,7 +9324,7 @@ namespace RalbeRio.Partner {
                         ValidFrom,
                         ValidUntil};
                 if ((parentPartnerByfPartnerDefaultInterestPartner != null)) {
-                    columnValuesArray[2] = parentPartnerByfPartnerDefaultInterestPartner[8];
+                    columnValuesArray[2] = parentPartnerByfPartnerDefaultInterestPartner[9];
                 }
                 rowPartnerDefaultInterestRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPartnerDefaultInterestRow);
@@ -9659,7 +9772,7 @@ namespace RalbeRio.Partner {
                         null,
                         null};
                 if ((parentPartnerByfPartnerDirectDebitPartner != null)) {
-                    columnValuesArray[1] = parentPartnerByfPartnerDirectDebitPartner[8];
+                    columnValuesArray[1] = parentPartnerByfPartnerDirectDebitPartner[9];
                 }
                 rowPartnerDirectDebitRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPartnerDirectDebitRow);
@@ -10164,7 +10277,7 @@ namespace RalbeRio.Partner {
                         null,
                         null};
                 if ((parentPartnerByfPartnerDiscountPercentPartner != null)) {
-                    columnValuesArray[1] = parentPartnerByfPartnerDiscountPercentPartner[8];
+                    columnValuesArray[1] = parentPartnerByfPartnerDiscountPercentPartner[9];
                 }
                 rowPartnerDiscountPercentRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPartnerDiscountPercentRow);
@@ -10555,7 +10668,7 @@ namespace RalbeRio.Partner {
                         ValidFrom,
                         null};
                 if ((parentPartnerByfPartnerForbiddenActionPartner != null)) {
-                    columnValuesArray[0] = parentPartnerByfPartnerForbiddenActionPartner[8];
+                    columnValuesArray[0] = parentPartnerByfPartnerForbiddenActionPartner[9];
                 }
                 rowPartnerForbiddenActionRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPartnerForbiddenActionRow);
@@ -10833,7 +10946,7 @@ namespace RalbeRio.Partner {
                 object[] columnValuesArray = new object[] {
                         null};
                 if ((parentPartnerByfPartnerVoucherFormatPartner != null)) {
-                    columnValuesArray[0] = parentPartnerByfPartnerVoucherFormatPartner[8];
+                    columnValuesArray[0] = parentPartnerByfPartnerVoucherFormatPartner[9];
                 }
                 rowPartnerVoucherFormatRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPartnerVoucherFormatRow);
@@ -12461,7 +12574,7 @@ namespace RalbeRio.Partner {
                         RealZip,
                         VoucherName};
                 if ((parentPartnerByfSeatDepartmentPartner != null)) {
-                    columnValuesArray[8] = parentPartnerByfSeatDepartmentPartner[8];
+                    columnValuesArray[8] = parentPartnerByfSeatDepartmentPartner[9];
                 }
                 rowSeatDepartmentRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowSeatDepartmentRow);
