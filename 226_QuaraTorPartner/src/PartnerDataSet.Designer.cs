@@ -417,6 +417,35 @@ namespace QuaraTor.Partner {
             base.Tables.Add(this.tableZipByCode);
             this.tableZipByCity = new ZipByCityDataTable();
             base.Tables.Add(this.tableZipByCity);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPartnerClientNoPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePartnerClientNo.PartnerIdColumn});
+            this.tablePartnerClientNo.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fSeatDepartmentPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSeatDepartment.PartnerIdColumn});
+            this.tableSeatDepartment.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fDepartmentPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDepartment.PartnerIdColumn});
+            this.tableDepartment.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fSeatDepartmentChannelDepartment", new global::System.Data.DataColumn[] {
+                        this.tableSeatDepartment.PartnerIdColumn, this.tableSeatDepartment.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSeatDepartmentChannel.PartnerIdColumn, this.tableSeatDepartmentChannel.DepartmentIdColumn});
+            this.tableSeatDepartmentChannel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfPartnerClientNoPartner = new global::System.Data.DataRelation("fPartnerClientNoPartner", new global::System.Data.DataColumn[] {
                         this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePartnerClientNo.PartnerIdColumn}, false);
@@ -861,15 +890,8 @@ namespace QuaraTor.Partner {
                 this.columnId.Unique = true;
                 this.columnName.AllowDBNull = false;
                 this.columnName.MaxLength = 200;
-                this.columnNaturalPerson.AllowDBNull = false;
                 this.columnInactive.AllowDBNull = false;
-                this.columnAnonymized.AllowDBNull = false;
                 this.columnCashAccounting.AllowDBNull = false;
-                this.columnVatRegistrated.AllowDBNull = false;
-                this.columnNAVHashInvoice.AllowDBNull = false;
-                this.columnVATNumberValidity.AllowDBNull = false;
-                this.columnVATNumberEUValidity.AllowDBNull = false;
-                this.columnVATNumberGroupValidity.AllowDBNull = false;
                 this.columnPriceTypeId.AllowDBNull = false;
                 this.columnPaymentId.AllowDBNull = false;
                 this.columntimestamp.ReadOnly = true;
@@ -979,7 +1001,12 @@ namespace QuaraTor.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool NaturalPerson {
                 get {
-                    return ((bool)(this[this.tablePartner.NaturalPersonColumn]));
+                    try {
+                        return ((bool)(this[this.tablePartner.NaturalPersonColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NaturalPerson\' in table \'Partner\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tablePartner.NaturalPersonColumn] = value;
@@ -999,7 +1026,12 @@ namespace QuaraTor.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Anonymized {
                 get {
-                    return ((bool)(this[this.tablePartner.AnonymizedColumn]));
+                    try {
+                        return ((bool)(this[this.tablePartner.AnonymizedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Anonymized\' in table \'Partner\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tablePartner.AnonymizedColumn] = value;
@@ -1019,7 +1051,12 @@ namespace QuaraTor.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool VatRegistrated {
                 get {
-                    return ((bool)(this[this.tablePartner.VatRegistratedColumn]));
+                    try {
+                        return ((bool)(this[this.tablePartner.VatRegistratedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VatRegistrated\' in table \'Partner\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tablePartner.VatRegistratedColumn] = value;
@@ -1029,7 +1066,12 @@ namespace QuaraTor.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool NAVHashInvoice {
                 get {
-                    return ((bool)(this[this.tablePartner.NAVHashInvoiceColumn]));
+                    try {
+                        return ((bool)(this[this.tablePartner.NAVHashInvoiceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NAVHashInvoice\' in table \'Partner\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tablePartner.NAVHashInvoiceColumn] = value;
@@ -1084,7 +1126,12 @@ namespace QuaraTor.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int VATNumberValidity {
                 get {
-                    return ((int)(this[this.tablePartner.VATNumberValidityColumn]));
+                    try {
+                        return ((int)(this[this.tablePartner.VATNumberValidityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VATNumberValidity\' in table \'Partner\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tablePartner.VATNumberValidityColumn] = value;
@@ -1094,7 +1141,12 @@ namespace QuaraTor.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int VATNumberEUValidity {
                 get {
-                    return ((int)(this[this.tablePartner.VATNumberEUValidityColumn]));
+                    try {
+                        return ((int)(this[this.tablePartner.VATNumberEUValidityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VATNumberEUValidity\' in table \'Partner\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tablePartner.VATNumberEUValidityColumn] = value;
@@ -1104,7 +1156,12 @@ namespace QuaraTor.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int VATNumberGroupValidity {
                 get {
-                    return ((int)(this[this.tablePartner.VATNumberGroupValidityColumn]));
+                    try {
+                        return ((int)(this[this.tablePartner.VATNumberGroupValidityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VATNumberGroupValidity\' in table \'Partner\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tablePartner.VATNumberGroupValidityColumn] = value;
@@ -1217,6 +1274,46 @@ namespace QuaraTor.Partner {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNaturalPersonNull() {
+                return this.IsNull(this.tablePartner.NaturalPersonColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNaturalPersonNull() {
+                this[this.tablePartner.NaturalPersonColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAnonymizedNull() {
+                return this.IsNull(this.tablePartner.AnonymizedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAnonymizedNull() {
+                this[this.tablePartner.AnonymizedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVatRegistratedNull() {
+                return this.IsNull(this.tablePartner.VatRegistratedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVatRegistratedNull() {
+                this[this.tablePartner.VatRegistratedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNAVHashInvoiceNull() {
+                return this.IsNull(this.tablePartner.NAVHashInvoiceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNAVHashInvoiceNull() {
+                this[this.tablePartner.NAVHashInvoiceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVATNumberNull() {
                 return this.IsNull(this.tablePartner.VATNumberColumn);
             }
@@ -1244,6 +1341,36 @@ namespace QuaraTor.Partner {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVATNumberGroupNull() {
                 this[this.tablePartner.VATNumberGroupColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVATNumberValidityNull() {
+                return this.IsNull(this.tablePartner.VATNumberValidityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVATNumberValidityNull() {
+                this[this.tablePartner.VATNumberValidityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVATNumberEUValidityNull() {
+                return this.IsNull(this.tablePartner.VATNumberEUValidityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVATNumberEUValidityNull() {
+                this[this.tablePartner.VATNumberEUValidityColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVATNumberGroupValidityNull() {
+                return this.IsNull(this.tablePartner.VATNumberGroupValidityColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVATNumberGroupValidityNull() {
+                this[this.tablePartner.VATNumberGroupValidityColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
