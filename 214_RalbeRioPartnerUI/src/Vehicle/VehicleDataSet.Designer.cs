@@ -161,6 +161,21 @@ namespace RalbeRio.Partner.Vehicle {
             base.Tables.Add(this.tableVehiclePartner);
             this.tableAvatarProperty = new AvatarPropertyDataTable();
             base.Tables.Add(this.tableAvatarProperty);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fVehicleLinkFromVehicle", new global::System.Data.DataColumn[] {
+                        this.tableVehicle.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVehicleLink.FromVehicleIdColumn});
+            this.tableVehicleLink.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fVehiclePartnerVehicle", new global::System.Data.DataColumn[] {
+                        this.tableVehicle.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableVehiclePartner.VehicleIdColumn});
+            this.tableVehiclePartner.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfVehicleLinkFromVehicle = new global::System.Data.DataRelation("fVehicleLinkFromVehicle", new global::System.Data.DataColumn[] {
                         this.tableVehicle.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableVehicleLink.FromVehicleIdColumn}, false);
