@@ -82,6 +82,12 @@ namespace Jalsanex.LicenseManager.API.Query {
             base.Tables.Add(this.tableQueryVersionTable);
             this.tableUploadUser = new UploadUserDataTable();
             base.Tables.Add(this.tableUploadUser);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fQueryMappingQuery", new global::System.Data.DataColumn[] {this.tableQuery.IdColumn}, new global::System.Data.DataColumn[] {this.tableQueryMapping.QueryIdColumn});
+            this.tableQueryMapping.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfQueryMappingQuery = new global::System.Data.DataRelation("fQueryMappingQuery", new global::System.Data.DataColumn[] {this.tableQuery.IdColumn}, new global::System.Data.DataColumn[] {this.tableQueryMapping.QueryIdColumn}, false);
             this.Relations.Add(this.relationfQueryMappingQuery);
             this.relationfQueryVersionTableQuery = new global::System.Data.DataRelation("fQueryVersionTableQuery", new global::System.Data.DataColumn[] {this.tableQueryVersion.QueryIdColumn, this.tableQueryVersion.VersionColumn}, new global::System.Data.DataColumn[] {this.tableQueryVersionTable.QueryIdColumn, this.tableQueryVersionTable.VersionColumn}, false);
