@@ -101,6 +101,14 @@ namespace Jalsanex.RemotePrint.Admin {
             base.Tables.Add(this.tableRemotePrintUserPayment);
             this.tablePaymentRemotePrintUser = new PaymentRemotePrintUserDataTable();
             base.Tables.Add(this.tablePaymentRemotePrintUser);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("FK_RemotePrintUser_RemotePrintUserPayment", new global::System.Data.DataColumn[] {
+                        this.tableRemotePrintUser.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableRemotePrintUserPayment.RemotePrintUserIdColumn});
+            this.tableRemotePrintUserPayment.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationFK_RemotePrintUser_RemotePrintUserPayment = new global::System.Data.DataRelation("FK_RemotePrintUser_RemotePrintUserPayment", new global::System.Data.DataColumn[] {
                         this.tableRemotePrintUser.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableRemotePrintUserPayment.RemotePrintUserIdColumn}, false);
