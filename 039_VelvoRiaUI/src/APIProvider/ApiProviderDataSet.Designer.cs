@@ -82,6 +82,14 @@ namespace VelvoRia.APIProvider {
             base.Tables.Add(this.tableAPIProvider);
             this.tableAPIProviderConfiguration = new APIProviderConfigurationDataTable();
             base.Tables.Add(this.tableAPIProviderConfiguration);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fAPIProviderAPIProviderConfiguration", new global::System.Data.DataColumn[] {
+                        this.tableAPIProvider.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAPIProviderConfiguration.APIProviderIdColumn});
+            this.tableAPIProviderConfiguration.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfAPIProviderAPIProviderConfiguration = new global::System.Data.DataRelation("fAPIProviderAPIProviderConfiguration", new global::System.Data.DataColumn[] {
                         this.tableAPIProvider.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableAPIProviderConfiguration.APIProviderIdColumn}, false);
