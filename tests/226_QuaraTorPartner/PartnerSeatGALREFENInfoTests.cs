@@ -18,6 +18,7 @@ namespace Tests.QuaraTorPartner
 			var ds = new PartnerDataSet();
 			ds.Country.AddCountryRow("HU", "Magyarország", null, null);
 			ds.PublicPlaceKind.AddPublicPlaceKindRow("utca", "HU");
+			ds.Partner.AddPartnerRow(-1, "Minta", 0, false, false, false, false, true, false, null, null, null, 0, 0, 0, 1, 1, 0, "HUF", null, null, null);
 			PartnerDataSet.SeatDepartmentRow seat = ds.SeatDepartment.NewSeatDepartmentRow();
 			seat.PartnerId = -1;
 			seat.Id = 1;
