@@ -161,6 +161,21 @@ namespace RalbeRio.Firm {
             base.Tables.Add(this.tableLanguage);
             this.tableTreasuryAccount = new TreasuryAccountDataTable();
             base.Tables.Add(this.tableTreasuryAccount);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fAccountNameAccount", new global::System.Data.DataColumn[] {
+                        this.tableAccount.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAccountName.AccountIdColumn});
+            this.tableAccountName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fAccountExpectedCollectorCategoryAccount", new global::System.Data.DataColumn[] {
+                        this.tableAccount.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAccountExpectedCollectorCategory.AccountIdColumn});
+            this.tableAccountExpectedCollectorCategory.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfAccountNameAccount = new global::System.Data.DataRelation("fAccountNameAccount", new global::System.Data.DataColumn[] {
                         this.tableAccount.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableAccountName.AccountIdColumn}, false);
@@ -2942,16 +2957,16 @@ namespace RalbeRio.Firm.AccountDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AccountId, CategoryId, Id, TableTypeId FROM dbo.AccountExpectedCollectorCategory WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT AccountId, CategoryId, Id, TableTypeId FROM dbo.AccountExpectedCollectorCategory WHERE (AccountId = @AccountId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AccountDataSet.AccountExpectedCollectorCategoryDataTable dataTable, int Id) {
+        public virtual int Fill(AccountDataSet.AccountExpectedCollectorCategoryDataTable dataTable, int AccountId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AccountId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3140,17 +3155,17 @@ namespace RalbeRio.Firm.AccountDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AccountId, Id, LanguageId, LanguageOrder, Note, Value FROM dbo.AccountName WHERE (Id = @Id) AND (LanguageId = @LanguageId)";
+            this._commandCollection[0].CommandText = "SELECT AccountId, Id, LanguageId, LanguageOrder, Note, Value FROM dbo.AccountName WHERE (AccountId = @AccountId) AND (LanguageId = @LanguageId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AccountDataSet.AccountNameDataTable dataTable, int Id, string LanguageId) {
+        public virtual int Fill(AccountDataSet.AccountNameDataTable dataTable, int AccountId, string LanguageId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AccountId));
             if ((LanguageId == null)) {
                 this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }

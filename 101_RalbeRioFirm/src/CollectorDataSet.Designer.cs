@@ -161,6 +161,21 @@ namespace RalbeRio.Firm {
             base.Tables.Add(this.tableGatherNo);
             this.tableLanguage = new LanguageDataTable();
             base.Tables.Add(this.tableLanguage);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fCollectorNameCollector", new global::System.Data.DataColumn[] {
+                        this.tableCollector.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCollectorName.CollectorIdColumn});
+            this.tableCollectorName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fCollectorCollectorGatherNo", new global::System.Data.DataColumn[] {
+                        this.tableCollector.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableCollectorGatherNo.CollectorIdColumn});
+            this.tableCollectorGatherNo.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfCollectorNameCollector = new global::System.Data.DataRelation("fCollectorNameCollector", new global::System.Data.DataColumn[] {
                         this.tableCollector.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableCollectorName.CollectorIdColumn}, false);

@@ -139,6 +139,14 @@ namespace RalbeRio.Firm {
             base.Tables.Add(this.tableEmployee);
             this.tableEmployeeChannel = new EmployeeChannelDataTable();
             base.Tables.Add(this.tableEmployeeChannel);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fEmployeeChannelEmployee", new global::System.Data.DataColumn[] {
+                        this.tableEmployee.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEmployeeChannel.EmployeeIdColumn});
+            this.tableEmployeeChannel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfEmployeeChannelEmployee = new global::System.Data.DataRelation("fEmployeeChannelEmployee", new global::System.Data.DataColumn[] {
                         this.tableEmployee.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableEmployeeChannel.EmployeeIdColumn}, false);

@@ -183,6 +183,21 @@ namespace RalbeRio.Firm {
             base.Tables.Add(this.tableStockVoucherFile);
             this.tableTaxYear = new TaxYearDataTable();
             base.Tables.Add(this.tableTaxYear);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fStockVoucherFileStock", new global::System.Data.DataColumn[] {
+                        this.tableStock.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableStockVoucherFile.StockIdColumn});
+            this.tableStockVoucherFile.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fLocationStock", new global::System.Data.DataColumn[] {
+                        this.tableStock.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableLocation.StockIdColumn});
+            this.tableLocation.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfStockAvatarFileExpectedCollectorCategory = new global::System.Data.DataRelation("fStockAvatarFileExpectedCollectorCategory", new global::System.Data.DataColumn[] {
                         this.tableStock.AvatarIdColumn}, new global::System.Data.DataColumn[] {
                         this.tableAvatarFileExpectedCollectorCategory.AvatarIdColumn}, false);
@@ -3488,16 +3503,16 @@ namespace RalbeRio.Firm.StockDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, StockId FROM dbo.Location WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, StockId FROM dbo.Location WHERE (StockId = @StockId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(StockDataSet.LocationDataTable dataTable, int Id) {
+        public virtual int Fill(StockDataSet.LocationDataTable dataTable, int StockId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(StockId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

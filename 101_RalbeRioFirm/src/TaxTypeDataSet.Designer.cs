@@ -139,6 +139,14 @@ namespace RalbeRio.Firm {
             base.Tables.Add(this.tableTaxType);
             this.tableTaxYear = new TaxYearDataTable();
             base.Tables.Add(this.tableTaxYear);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fTaxExportTaxType", new global::System.Data.DataColumn[] {
+                        this.tableTaxType.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableTaxExport.TaxTypeIdColumn});
+            this.tableTaxExport.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfTaxExportTaxType = new global::System.Data.DataRelation("fTaxExportTaxType", new global::System.Data.DataColumn[] {
                         this.tableTaxType.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableTaxExport.TaxTypeIdColumn}, false);
