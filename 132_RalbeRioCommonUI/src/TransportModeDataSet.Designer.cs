@@ -101,6 +101,14 @@ namespace RalbeRio.Common {
             base.Tables.Add(this.tableTransportModePrintName);
             this.tableLanguage = new LanguageDataTable();
             base.Tables.Add(this.tableLanguage);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fTransportModePrintNameTransportMode", new global::System.Data.DataColumn[] {
+                        this.tableTransportMode.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableTransportModePrintName.TransportModeIdColumn});
+            this.tableTransportModePrintName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfTransportModePrintNameTransportMode = new global::System.Data.DataRelation("fTransportModePrintNameTransportMode", new global::System.Data.DataColumn[] {
                         this.tableTransportMode.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableTransportModePrintName.TransportModeIdColumn}, false);
