@@ -295,7 +295,6 @@ namespace RalbeRio.Standard {
                 this.columnName.AllowDBNull = false;
                 this.columnIsActive.AllowDBNull = false;
                 this.columnMinAmount.AllowDBNull = false;
-                this.columnCompareDecimals.AllowDBNull = false;
                 this.columnAvatarId.ReadOnly = true;
                 this.columntimestamp.ReadOnly = true;
             }
@@ -409,7 +408,12 @@ namespace RalbeRio.Standard {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompareDecimals {
                 get {
-                    return ((int)(this[this.tableCurrency.CompareDecimalsColumn]));
+                    try {
+                        return ((int)(this[this.tableCurrency.CompareDecimalsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompareDecimals\' in table \'Currency\' is DBNull.", e);
+                    }
                 }
                 set {
                     this[this.tableCurrency.CompareDecimalsColumn] = value;
@@ -459,6 +463,16 @@ namespace RalbeRio.Standard {
                 set {
                     this[this.tableCurrency.timestampColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompareDecimalsNull() {
+                return this.IsNull(this.tableCurrency.CompareDecimalsColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompareDecimalsNull() {
+                this[this.tableCurrency.CompareDecimalsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
