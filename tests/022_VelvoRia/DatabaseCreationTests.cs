@@ -120,6 +120,8 @@ namespace Tests.AdminProgram
 					foreach (ColumnReferenceExpression column in insert.Columns)
 						Assert.Contains(column.MultiPartIdentifier.Identifiers.Last().Value, tables[table]);
 				}
+			// The triggers name only tables and columns that createtable.sql makes.
+			Assert.Empty(All<CreateTriggerStatement>(parsed["createtable"]).SelectMany(trigger => UnknownTriggerNames(trigger, tables).Select(name => trigger.Name.BaseIdentifier.Value + ": " + name)));
 			// The base data that ships, and the first rows the program's start reads.
 			Assert.Contains("N'HUF'", Scripts.GetString("data_currency_hu"));
 			Assert.Contains("(N'JPY', N'jen', N'JPY', 0, 0, 1)", Scripts.GetString("data_currency_hu"));
@@ -151,6 +153,75 @@ namespace Tests.AdminProgram
 				if (name == "DatabaseRevision")
 					Assert.Equal(SqlDataTypeOption.Int, ((SqlDataTypeReference)table.Definition.ColumnDefinitions.Single(c => c.ColumnIdentifier.Value == "Revision").DataType).SqlDataTypeOption);
 			}
+		}
+
+		/// <summary>
+		/// The tables whose rows own an avatar (issue 36): each table that RalbeRio.Data.TableType names and whose AvatarId
+		/// is the row's own, not another record's (the Avatar... tables, CashBookRegister, EKAERTradeCardLink,
+		/// EnquiryItemCollector, EventlogAvatarRelation, EventLogCollector, EventLogEmployee, FinanceTaxDeclarationItem,
+		/// FinanceTaxDeclarationSchedule, FinanceTaxVoucherInfo, PartnerAccountNotificationItem, TaskTemplate and
+		/// VoucherAddress hold another record's), by table name; the purchase completions under TableType's spelling.
+		/// </summary>
+		private static readonly Dictionary<string, TableType> AvatarOwners = new[]
+		{
+			TableType.Account, TableType.Asset, TableType.AssetFile, TableType.AssetMovement, TableType.BankAccount,
+			TableType.BankItemTemplate, TableType.Collector, TableType.CommunicationSettings, TableType.Completion,
+			TableType.CompletionFile, TableType.CompletionItem, TableType.Contact, TableType.ContoUser,
+			TableType.ContoUserCommunicationSettings, TableType.Contract, TableType.ContractFile,
+			TableType.ContractTemplate, TableType.ContractVoucherFile, TableType.Currency, TableType.DocumentTemplate,
+			TableType.EKAERTradeCard, TableType.EcoTaxCategory, TableType.Ecr, TableType.Email,
+			TableType.EmailTemplate, TableType.EmailTemplateLocalization, TableType.Enquiry, TableType.EnquiryFile,
+			TableType.EnquiryItem, TableType.EventLog, TableType.FinanceBank, TableType.FinanceBankFile,
+			TableType.FinanceBankItem, TableType.FinanceBankTransaction, TableType.FinanceCash,
+			TableType.FinanceCashFile, TableType.FinanceCashItem, TableType.FinanceItemTemplate,
+			TableType.FinanceLiability, TableType.FinanceMixed, TableType.FinanceMixedFile, TableType.FinanceMixedItem,
+			TableType.FinancePayable, TableType.FinancePayableFile, TableType.FinancePayableItem,
+			TableType.FinancePayableRegister, TableType.FinancePayableRegisterFile,
+			TableType.FinancePayableRegisterVoucherFile, TableType.FinanceReceivable, TableType.FinanceReceivableFile,
+			TableType.FinanceReceivableItem, TableType.FinanceTax, TableType.FinanceTaxDeclaration, TableType.Firm,
+			TableType.Funding, TableType.Inventory, TableType.InventorySheet, TableType.Invoice, TableType.InvoiceFile,
+			TableType.InvoiceItem, TableType.LedgerMode, TableType.Manufacturer, TableType.Measure, TableType.Offer,
+			TableType.OfferFile, TableType.OfferItem, TableType.Order, TableType.OrderFile, TableType.OrderItem,
+			TableType.Partner, TableType.PartnerAccountNotification, TableType.Prepayment, TableType.PrepaymentFile,
+			TableType.Procurement, TableType.ProcurementFile, TableType.ProcurementItem, TableType.Product,
+			TableType.ProductBundle, TableType.ProductionDemand, TableType.ProductionDemandVoucherFile,
+			TableType.ProductionReport, TableType.ProductionUnit, TableType.ProductionUnitVoucherFile,
+			TableType.Project, TableType.ProjectPrice, TableType.Property, TableType.PurchaseCompletionFileStock,
+			TableType.PurchaseOrder, TableType.PurchaseOrderFile, TableType.PurchaseOrderItem,
+			TableType.PurchaseTicket, TableType.PurchaseTicketFile, TableType.PurchaseTicketVoucherFile,
+			TableType.Query, TableType.Recurrence, TableType.Registrar, TableType.RegistrarFile,
+			TableType.RegistrarPostbook, TableType.RegistrarPostbookFile, TableType.Report, TableType.ScheduledInvoice,
+			TableType.ScheduledInvoiceFile, TableType.ServiceErrorReportingFile, TableType.Stock, TableType.StockMove,
+			TableType.StockVoucherFile, TableType.SystemDefault, TableType.Task, TableType.TransportMode,
+			TableType.Vehicle, TableType.Withholding, TableType.WorkRequest, TableType.Worksheet,
+			TableType.WorksheetFile, TableType.WorksheetItem
+		}.ToDictionary(t => t.ToString(), StringComparer.OrdinalIgnoreCase)
+			.Concat(new Dictionary<string, TableType> { { "PurchaseCompletion", TableType.PurchaseComletion }, { "PurchaseCompletionFile", TableType.PurchaseComletionFile },
+				{ "PurchaseCompletionItem", TableType.PurchaseComletionItem } }).ToDictionary(t => t.Key, t => t.Value, StringComparer.OrdinalIgnoreCase);
+
+		/// <summary>The finance items that own a link (dbo.FinanceLink), which acquittances and collectors name.</summary>
+		private static readonly TableType[] LinkOwners =
+		{
+			TableType.FinanceBankItem, TableType.FinanceCashItem, TableType.FinanceLiability, TableType.FinanceMixedItem, TableType.FinancePayableItem,
+			TableType.FinanceReceivableItem, TableType.PrepaymentItem
+		};
+
+		[Fact]
+		public void CreateTable_InsertTriggersGiveEachNewRowItsAvatarOrFinanceLinkOfItsOwnTableType()
+		{
+			var triggers = All<CreateTriggerStatement>(ParsedScripts()["createtable"]).Where(t => t.TriggerActions.Any(a => a.TriggerActionType == TriggerActionType.Insert)).ToList();
+			// Each table's TableType value that its insert trigger writes into the new rows of dbo.Avatar (dbo.FinanceLink)
+			// whose ids it sets as the inserted rows' AvatarId (FinanceLinkId).
+			string[] Made(string target, string key) => triggers.SelectMany(trigger => All<MergeSpecification>(new[] { trigger })
+					.Where(m => ((NamedTableReference)m.Target).SchemaObject.BaseIdentifier.Value == target && ((NamedTableReference)m.TableReference).SchemaObject.BaseIdentifier.Value == "inserted"
+						&& All<AssignmentSetClause>(new[] { trigger }).Any(c => c.Column.MultiPartIdentifier.Identifiers.Last().Value.Equals(key, StringComparison.OrdinalIgnoreCase)))
+					.Select(m => m.ActionClauses.Select(c => c.Action).OfType<InsertMergeAction>().Single())
+					.Select(insert => trigger.TriggerObject.Name.BaseIdentifier.Value + " " + ((IntegerLiteral)((ValuesInsertSource)insert.Source).RowValues[0]
+						.ColumnValues[insert.Columns.ToList().FindIndex(c => c.MultiPartIdentifier.Identifiers.Last().Value == "TableTypeId")]).Value))
+				.OrderBy(s => s).ToArray();
+
+			Assert.Equal(AvatarOwners.Select(t => t.Key + " " + (int)t.Value).OrderBy(s => s), Made("Avatar", "AvatarId"));
+			Assert.Equal(LinkOwners.Select(t => t + " " + (int)t).OrderBy(s => s), Made("FinanceLink", "FinanceLinkId"));
 		}
 
 		[Fact]
@@ -265,6 +336,77 @@ namespace Tests.AdminProgram
 				if (!candidates.Any(t => tables[t].Contains(column)))
 					yield return string.Join("/", candidates) + "." + column;
 			}
+		}
+
+		/// <summary>
+		/// The tables and columns that a trigger names and createtable.sql does not make: its own table, each table that a
+		/// statement of it reads or writes (inserted and deleted are its own table; a table variable holds the columns it
+		/// declares), a column in the table of its qualifier, a column of an INSERT, SET or OUTPUT INTO list in the table
+		/// written, and an OUTPUT column of inserted or deleted in the table that the statement writes.
+		/// </summary>
+		private static IEnumerable<string> UnknownTriggerNames(CreateTriggerStatement trigger, Dictionary<string, HashSet<string>> tables)
+		{
+			string own = trigger.TriggerObject.Name.BaseIdentifier.Value;
+			var known = new Dictionary<string, HashSet<string>>(tables, StringComparer.OrdinalIgnoreCase);
+			foreach (DeclareTableVariableBody variable in All<DeclareTableVariableBody>(new[] { trigger }))
+				known[variable.VariableName.Value] = new HashSet<string>(variable.Definition.ColumnDefinitions.Select(c => c.ColumnIdentifier.Value), StringComparer.OrdinalIgnoreCase);
+			var unknown = new List<string>();
+			if (!known.ContainsKey(own))
+				unknown.Add(own);
+			IEnumerable<TSqlFragment> statements = All<TSqlStatement>(new[] { trigger }).Where(t => !(t is CreateTriggerStatement || t is BeginEndBlockStatement || t is IfStatement))
+				.Concat<TSqlFragment>(All<IfStatement>(new[] { trigger }).Select(i => i.Predicate));
+			foreach (TSqlFragment statement in statements)
+			{
+				var sources = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+				// An UPDATE's target named by an alias is the table of that alias.
+				foreach (TableReferenceWithAlias reference in All<TableReferenceWithAlias>(new[] { statement }).OrderBy(r => r.Alias == null))
+					if (reference is NamedTableReference named && !sources.ContainsKey(named.Alias?.Value ?? named.SchemaObject.BaseIdentifier.Value))
+					{
+						string name = named.SchemaObject.BaseIdentifier.Value;
+						sources[named.Alias?.Value ?? name] = name.Equals("inserted", StringComparison.OrdinalIgnoreCase) || name.Equals("deleted", StringComparison.OrdinalIgnoreCase) ? own : name;
+					}
+					else if (reference is VariableTableReference variable)
+						sources[variable.Alias?.Value ?? variable.Variable.Name] = variable.Variable.Name;
+				foreach (MergeSpecification merge in All<MergeSpecification>(new[] { statement }).Where(m => m.TableAlias != null))
+					sources[merge.TableAlias.Value] = ((NamedTableReference)merge.Target).SchemaObject.BaseIdentifier.Value;
+				unknown.AddRange(sources.Values.Where(t => !known.ContainsKey(t)));
+
+				string Written(TableReference target) => target is NamedTableReference named ? sources[named.Alias?.Value ?? named.SchemaObject.BaseIdentifier.Value]
+					: sources[((VariableTableReference)target).Variable.Name];
+				var placed = new Dictionary<ColumnReferenceExpression, string>();
+				foreach (DataModificationSpecification change in All<DataModificationSpecification>(new[] { statement }))
+				{
+					string target = Written(change is MergeSpecification merge ? merge.Target : change is InsertSpecification insert ? insert.Target
+						: change is UpdateSpecification update ? update.Target : ((DeleteSpecification)change).Target);
+					var columns = new List<ColumnReferenceExpression>();
+					if (change is InsertSpecification inserting)
+						columns.AddRange(inserting.Columns);
+					if (change is UpdateSpecification updating)
+						columns.AddRange(updating.SetClauses.OfType<AssignmentSetClause>().Select(c => c.Column));
+					if (change is MergeSpecification merging)
+					{
+						columns.AddRange(merging.ActionClauses.Select(c => c.Action).OfType<InsertMergeAction>().SelectMany(c => c.Columns));
+						columns.AddRange(merging.ActionClauses.Select(c => c.Action).OfType<UpdateMergeAction>().SelectMany(c => c.SetClauses).OfType<AssignmentSetClause>().Select(c => c.Column));
+					}
+					IList<SelectElement> output = change.OutputIntoClause?.SelectColumns ?? change.OutputClause?.SelectColumns ?? new List<SelectElement>();
+					columns.AddRange(All<ColumnReferenceExpression>(output).Where(c => c.MultiPartIdentifier?.Identifiers.Count > 1
+						&& (c.MultiPartIdentifier.Identifiers[0].Value.Equals("inserted", StringComparison.OrdinalIgnoreCase) || c.MultiPartIdentifier.Identifiers[0].Value.Equals("deleted", StringComparison.OrdinalIgnoreCase))));
+					foreach (ColumnReferenceExpression column in columns)
+						placed[column] = target;
+					if (change.OutputIntoClause != null)
+						foreach (ColumnReferenceExpression column in change.OutputIntoClause.IntoTableColumns)
+							placed[column] = Written(change.OutputIntoClause.IntoTable);
+				}
+				foreach (ColumnReferenceExpression reference in All<ColumnReferenceExpression>(new[] { statement }).Where(r => r.ColumnType == ColumnType.Regular && r.MultiPartIdentifier != null))
+				{
+					IList<Identifier> parts = reference.MultiPartIdentifier.Identifiers;
+					if (!placed.TryGetValue(reference, out string table) && (parts.Count < 2 || !sources.TryGetValue(parts[parts.Count - 2].Value, out table)))
+						unknown.Add("(no table)." + parts.Last().Value);
+					else if (known.ContainsKey(table) && !known[table].Contains(parts.Last().Value))
+						unknown.Add(table + "." + parts.Last().Value);
+				}
+			}
+			return unknown.Distinct();
 		}
 
 		private static readonly Regex SqlText = new Regex(@"\b(SELECT|INSERT|UPDATE|DELETE|EXEC|EXECUTE|MERGE)\b|(?i:\bdbo\s*\.)");

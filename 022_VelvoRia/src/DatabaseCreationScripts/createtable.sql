@@ -5,7 +5,8 @@
 -- a table that has an Id is keyed by it. A table has at most one identity, never a column that every
 -- INSERT writes. Every column but the key and the identity allows NULL; a string key has a length that
 -- an index holds. Then the table types of the table-valued parameters, the functions and procedures
--- that the SQL calls, and last the batch that records the revision that this schema is.
+-- that the SQL calls, the triggers that give a new record its avatar and a new finance item its link, and last
+-- the batch that writes the table types and records the revision that this schema is.
 GO
 
 CREATE TABLE [dbo].[AATKOD] (
@@ -16777,7 +16778,2378 @@ GO
 
 -- Functions and procedures (end)
 
--- The firm's row that DatabaseCreator names, and the revision that this schema is.
+-- Triggers (begin)
+-- A new row of a table whose rows own an avatar (the tables that RalbeRio.Data.TableType names) gets its dbo.Avatar
+-- row when it is inserted without one (AvatarId NULL or not positive): TableTypeId its TableType value, Created now, a
+-- new GlobalId, and, where the table has a VoucherNum, Tag the voucher number, also when it changes. A new finance
+-- item (cash, bank, mixed, payable, receivable, prepayment item, liability) inserted without a link id or with a
+-- temporary one (NULL, zero or negative) gets its dbo.FinanceLink row (TableTypeId its TableType value), whose Id
+-- becomes its FinanceLinkId. The adapters' SCOPE_IDENTITY read-backs return both (a trigger's inserts are in its own
+-- scope); SET NOCOUNT ON keeps an adapter's row count its own.
+GO
+
+CREATE TRIGGER [dbo].[TR_Account] ON [dbo].[Account] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarID], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (11, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarID] = n.[AvatarId] FROM [dbo].[Account] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Asset] ON [dbo].[Asset] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (160, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Asset] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_AssetFile] ON [dbo].[AssetFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (162, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[AssetFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_AssetMovement] ON [dbo].[AssetMovement] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (166, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[AssetMovement] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_BankAccount] ON [dbo].[BankAccount] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (15, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[BankAccount] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_BankItemTemplate] ON [dbo].[BankItemTemplate] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (151, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[BankItemTemplate] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Collector] ON [dbo].[Collector] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (20, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Collector] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_CommunicationSettings] ON [dbo].[CommunicationSettings] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (524, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[CommunicationSettings] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Completion] ON [dbo].[Completion] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (243, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Completion] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_CompletionFile] ON [dbo].[CompletionFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (242, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[CompletionFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_CompletionItem] ON [dbo].[CompletionItem] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (244, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[CompletionItem] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Contact] ON [dbo].[Contact] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (23, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Contact] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ContoUser] ON [dbo].[ContoUser] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (25, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ContoUser] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ContoUserCommunicationSettings] ON [dbo].[ContoUserCommunicationSettings] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (525, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ContoUserCommunicationSettings] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Contract] ON [dbo].[Contract] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (482, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Contract] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ContractFile] ON [dbo].[ContractFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (478, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ContractFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ContractTemplate] ON [dbo].[ContractTemplate] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (483, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ContractTemplate] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ContractVoucherFile] ON [dbo].[ContractVoucherFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (481, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ContractVoucherFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Currency] ON [dbo].[Currency] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] nvarchar(450) NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (29, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Currency] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_DocumentTemplate] ON [dbo].[DocumentTemplate] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (496, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[DocumentTemplate] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_EKAERTradeCard] ON [dbo].[EKAERTradeCard] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (450, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[EKAERTradeCard] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_EcoTaxCategory] ON [dbo].[EcoTaxCategory] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (300, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[EcoTaxCategory] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Ecr] ON [dbo].[Ecr] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (252, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Ecr] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Email] ON [dbo].[Email] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (272, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Email] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_EmailTemplate] ON [dbo].[EmailTemplate] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (283, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[EmailTemplate] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_EmailTemplateLocalization] ON [dbo].[EmailTemplateLocalization] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (284, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[EmailTemplateLocalization] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Enquiry] ON [dbo].[Enquiry] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (219, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Enquiry] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_EnquiryFile] ON [dbo].[EnquiryFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (218, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[EnquiryFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_EnquiryItem] ON [dbo].[EnquiryItem] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (220, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[EnquiryItem] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_EventLog] ON [dbo].[EventLog] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (256, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[EventLog] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceBank] ON [dbo].[FinanceBank] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (6, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceBank] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceBankFile] ON [dbo].[FinanceBankFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (41, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceBankFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceBankItem] ON [dbo].[FinanceBankItem] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	DECLARE @Link TABLE ([Id] int NOT NULL, [FinanceLinkId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (42, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceBankItem] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+		MERGE INTO [dbo].[FinanceLink] AS l USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[FinanceLinkId], 0) <= 0 THEN
+			INSERT ([TableTypeId]) VALUES (42)
+		OUTPUT i.[Id], inserted.[Id] INTO @Link ([Id], [FinanceLinkId]);
+		UPDATE t SET [FinanceLinkId] = n.[FinanceLinkId] FROM [dbo].[FinanceBankItem] AS t INNER JOIN @Link AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceBankTransaction] ON [dbo].[FinanceBankTransaction] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (44, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceBankTransaction] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceCash] ON [dbo].[FinanceCash] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (5, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceCash] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceCashFile] ON [dbo].[FinanceCashFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (46, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceCashFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceCashItem] ON [dbo].[FinanceCashItem] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	DECLARE @Link TABLE ([Id] int NOT NULL, [FinanceLinkId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (47, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceCashItem] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+		MERGE INTO [dbo].[FinanceLink] AS l USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[FinanceLinkId], 0) <= 0 THEN
+			INSERT ([TableTypeId]) VALUES (47)
+		OUTPUT i.[Id], inserted.[Id] INTO @Link ([Id], [FinanceLinkId]);
+		UPDATE t SET [FinanceLinkId] = n.[FinanceLinkId] FROM [dbo].[FinanceCashItem] AS t INNER JOIN @Link AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceItemTemplate] ON [dbo].[FinanceItemTemplate] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (153, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceItemTemplate] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceLiability] ON [dbo].[FinanceLiability] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	DECLARE @Link TABLE ([Id] int NOT NULL, [FinanceLinkId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (52, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceLiability] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	MERGE INTO [dbo].[FinanceLink] AS l USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[FinanceLinkId], 0) <= 0 THEN
+		INSERT ([TableTypeId]) VALUES (52)
+	OUTPUT i.[Id], inserted.[Id] INTO @Link ([Id], [FinanceLinkId]);
+	UPDATE t SET [FinanceLinkId] = n.[FinanceLinkId] FROM [dbo].[FinanceLiability] AS t INNER JOIN @Link AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceMixed] ON [dbo].[FinanceMixed] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (7, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceMixed] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceMixedFile] ON [dbo].[FinanceMixedFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (55, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceMixedFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceMixedItem] ON [dbo].[FinanceMixedItem] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	DECLARE @Link TABLE ([Id] int NOT NULL, [FinanceLinkId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (56, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceMixedItem] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	MERGE INTO [dbo].[FinanceLink] AS l USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[FinanceLinkId], 0) <= 0 THEN
+		INSERT ([TableTypeId]) VALUES (56)
+	OUTPUT i.[Id], inserted.[Id] INTO @Link ([Id], [FinanceLinkId]);
+	UPDATE t SET [FinanceLinkId] = n.[FinanceLinkId] FROM [dbo].[FinanceMixedItem] AS t INNER JOIN @Link AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinancePayable] ON [dbo].[FinancePayable] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (4, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinancePayable] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinancePayableFile] ON [dbo].[FinancePayableFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (60, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinancePayableFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinancePayableItem] ON [dbo].[FinancePayableItem] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	DECLARE @Link TABLE ([Id] int NOT NULL, [FinanceLinkId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (61, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinancePayableItem] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+		MERGE INTO [dbo].[FinanceLink] AS l USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[FinanceLinkId], 0) <= 0 THEN
+			INSERT ([TableTypeId]) VALUES (61)
+		OUTPUT i.[Id], inserted.[Id] INTO @Link ([Id], [FinanceLinkId]);
+		UPDATE t SET [FinanceLinkId] = n.[FinanceLinkId] FROM [dbo].[FinancePayableItem] AS t INNER JOIN @Link AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinancePayableRegister] ON [dbo].[FinancePayableRegister] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (405, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinancePayableRegister] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinancePayableRegisterFile] ON [dbo].[FinancePayableRegisterFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (400, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinancePayableRegisterFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinancePayableRegisterVoucherFile] ON [dbo].[FinancePayableRegisterVoucherFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (403, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinancePayableRegisterVoucherFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceReceivable] ON [dbo].[FinanceReceivable] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (3, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceReceivable] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceReceivableFile] ON [dbo].[FinanceReceivableFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (66, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceReceivableFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceReceivableItem] ON [dbo].[FinanceReceivableItem] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	DECLARE @Link TABLE ([Id] int NOT NULL, [FinanceLinkId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (67, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceReceivableItem] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+		MERGE INTO [dbo].[FinanceLink] AS l USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[FinanceLinkId], 0) <= 0 THEN
+			INSERT ([TableTypeId]) VALUES (67)
+		OUTPUT i.[Id], inserted.[Id] INTO @Link ([Id], [FinanceLinkId]);
+		UPDATE t SET [FinanceLinkId] = n.[FinanceLinkId] FROM [dbo].[FinanceReceivableItem] AS t INNER JOIN @Link AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceTax] ON [dbo].[FinanceTax] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (149, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceTax] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_FinanceTaxDeclaration] ON [dbo].[FinanceTaxDeclaration] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (289, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[FinanceTaxDeclaration] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Firm] ON [dbo].[Firm] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (71, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Firm] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Funding] ON [dbo].[Funding] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (443, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Funding] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Inventory] ON [dbo].[Inventory] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (249, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Inventory] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_InventorySheet] ON [dbo].[InventorySheet] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (250, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[InventorySheet] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Invoice] ON [dbo].[Invoice] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (8, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Invoice] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_InvoiceFile] ON [dbo].[InvoiceFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (83, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[InvoiceFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_InvoiceItem] ON [dbo].[InvoiceItem] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (88, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[InvoiceItem] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_LedgerMode] ON [dbo].[LedgerMode] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (169, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[LedgerMode] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Manufacturer] ON [dbo].[Manufacturer] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (94, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Manufacturer] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Measure] ON [dbo].[Measure] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (95, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Measure] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Offer] ON [dbo].[Offer] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (233, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Offer] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_OfferFile] ON [dbo].[OfferFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (232, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[OfferFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_OfferItem] ON [dbo].[OfferItem] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (235, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[OfferItem] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Order] ON [dbo].[Order] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (239, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Order] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_OrderFile] ON [dbo].[OrderFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (238, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[OrderFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_OrderItem] ON [dbo].[OrderItem] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (240, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[OrderItem] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Partner] ON [dbo].[Partner] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (97, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Partner] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_PartnerAccountNotification] ON [dbo].[PartnerAccountNotification] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (501, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[PartnerAccountNotification] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Prepayment] ON [dbo].[Prepayment] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (328, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Prepayment] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_PrepaymentFile] ON [dbo].[PrepaymentFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (327, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[PrepaymentFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Procurement] ON [dbo].[Procurement] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (216, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Procurement] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ProcurementFile] ON [dbo].[ProcurementFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (215, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ProcurementFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ProcurementItem] ON [dbo].[ProcurementItem] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (217, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ProcurementItem] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Product] ON [dbo].[Product] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (104, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Product] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ProductBundle] ON [dbo].[ProductBundle] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (409, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ProductBundle] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ProductionDemand] ON [dbo].[ProductionDemand] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (453, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ProductionDemand] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ProductionDemandVoucherFile] ON [dbo].[ProductionDemandVoucherFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (452, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ProductionDemandVoucherFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ProductionReport] ON [dbo].[ProductionReport] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (318, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ProductionReport] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ProductionUnit] ON [dbo].[ProductionUnit] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (313, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ProductionUnit] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ProductionUnitVoucherFile] ON [dbo].[ProductionUnitVoucherFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (317, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ProductionUnitVoucherFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Project] ON [dbo].[Project] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (214, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Project] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ProjectPrice] ON [dbo].[ProjectPrice] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (545, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ProjectPrice] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Property] ON [dbo].[Property] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (115, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Property] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_PurchaseCompletion] ON [dbo].[PurchaseCompletion] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (227, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[PurchaseCompletion] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_PurchaseCompletionFile] ON [dbo].[PurchaseCompletionFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (226, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[PurchaseCompletionFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_PurchaseCompletionFileStock] ON [dbo].[PurchaseCompletionFileStock] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (431, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[PurchaseCompletionFileStock] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_PurchaseCompletionItem] ON [dbo].[PurchaseCompletionItem] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (228, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[PurchaseCompletionItem] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_PurchaseOrder] ON [dbo].[PurchaseOrder] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (224, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[PurchaseOrder] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_PurchaseOrderFile] ON [dbo].[PurchaseOrderFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (223, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[PurchaseOrderFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_PurchaseOrderItem] ON [dbo].[PurchaseOrderItem] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (225, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[PurchaseOrderItem] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_PurchaseTicket] ON [dbo].[PurchaseTicket] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (441, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[PurchaseTicket] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_PurchaseTicketFile] ON [dbo].[PurchaseTicketFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (439, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[PurchaseTicketFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_PurchaseTicketVoucherFile] ON [dbo].[PurchaseTicketVoucherFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (440, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[PurchaseTicketVoucherFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Query] ON [dbo].[Query] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (213, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Query] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Recurrence] ON [dbo].[Recurrence] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (533, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Recurrence] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Registrar] ON [dbo].[Registrar] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (174, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Registrar] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_RegistrarFile] ON [dbo].[RegistrarFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (175, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[RegistrarFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_RegistrarPostbook] ON [dbo].[RegistrarPostbook] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (185, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[RegistrarPostbook] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_RegistrarPostbookFile] ON [dbo].[RegistrarPostbookFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (186, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[RegistrarPostbookFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Report] ON [dbo].[Report] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (116, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Report] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ScheduledInvoice] ON [dbo].[ScheduledInvoice] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (267, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ScheduledInvoice] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ScheduledInvoiceFile] ON [dbo].[ScheduledInvoiceFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (266, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ScheduledInvoiceFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_ServiceErrorReportingFile] ON [dbo].[ServiceErrorReportingFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (579, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[ServiceErrorReportingFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Stock] ON [dbo].[Stock] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (121, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Stock] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_StockMove] ON [dbo].[StockMove] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (142, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[StockMove] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_StockVoucherFile] ON [dbo].[StockVoucherFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (140, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[StockVoucherFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_SystemDefault] ON [dbo].[SystemDefault] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (275, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[SystemDefault] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Task] ON [dbo].[Task] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (2, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Task] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_TransportMode] ON [dbo].[TransportMode] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (298, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[TransportMode] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Vehicle] ON [dbo].[Vehicle] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (471, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Vehicle] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Withholding] ON [dbo].[Withholding] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (415, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Withholding] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_WorkRequest] ON [dbo].[WorkRequest] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (517, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[WorkRequest] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_Worksheet] ON [dbo].[Worksheet] AFTER INSERT, UPDATE
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	IF NOT EXISTS (SELECT * FROM deleted)
+	BEGIN
+		MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+		WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+			INSERT ([TableTypeId], [Created], [GlobalId], [Tag]) VALUES (189, GETDATE(), NEWID(), i.[VoucherNum])
+		OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+		UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[Worksheet] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+	END;
+	UPDATE a SET [Tag] = i.[VoucherNum]
+	FROM [dbo].[Avatar] AS a INNER JOIN inserted AS i ON i.[AvatarId] = a.[Id] INNER JOIN deleted AS d ON d.[Id] = i.[Id]
+	WHERE ISNULL(i.[VoucherNum], N'') <> ISNULL(d.[VoucherNum], N'');
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_WorksheetFile] ON [dbo].[WorksheetFile] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (195, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[WorksheetFile] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_WorksheetItem] ON [dbo].[WorksheetItem] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Avatar TABLE ([Id] int NOT NULL, [AvatarId] int NOT NULL);
+	MERGE INTO [dbo].[Avatar] AS a USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[AvatarId], 0) <= 0 THEN
+		INSERT ([TableTypeId], [Created], [GlobalId]) VALUES (196, GETDATE(), NEWID())
+	OUTPUT i.[Id], inserted.[Id] INTO @Avatar ([Id], [AvatarId]);
+	UPDATE t SET [AvatarId] = n.[AvatarId] FROM [dbo].[WorksheetItem] AS t INNER JOIN @Avatar AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+CREATE TRIGGER [dbo].[TR_PrepaymentItem] ON [dbo].[PrepaymentItem] AFTER INSERT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @Link TABLE ([Id] int NOT NULL, [FinanceLinkId] int NOT NULL);
+	MERGE INTO [dbo].[FinanceLink] AS l USING inserted AS i ON 1 = 0
+	WHEN NOT MATCHED AND ISNULL(i.[FinanceLinkId], 0) <= 0 THEN
+		INSERT ([TableTypeId]) VALUES (387)
+	OUTPUT i.[Id], inserted.[Id] INTO @Link ([Id], [FinanceLinkId]);
+	UPDATE t SET [FinanceLinkId] = n.[FinanceLinkId] FROM [dbo].[PrepaymentItem] AS t INNER JOIN @Link AS n ON n.[Id] = t.[Id];
+END;
+GO
+
+-- Triggers (end)
+
+-- The table types (RalbeRio.Data.TableType: Id the member's value, Name its name, as the code's SQL looks them up),
+-- the firm's row that DatabaseCreator names, and the revision that this schema is.
+SET IDENTITY_INSERT [dbo].[TableType] ON;
+INSERT INTO [dbo].[TableType] ([Id], [Name]) VALUES
+	(0, N'None'),
+	(1, N'FileStore'),
+	(2, N'Task'),
+	(3, N'FinanceReceivable'),
+	(4, N'FinancePayable'),
+	(5, N'FinanceCash'),
+	(6, N'FinanceBank'),
+	(7, N'FinanceMixed'),
+	(8, N'Invoice'),
+	(10, N'AutoAccount'),
+	(11, N'Account'),
+	(12, N'AccountName'),
+	(13, N'AvatarRelation'),
+	(14, N'Bank'),
+	(15, N'BankAccount'),
+	(16, N'Brand'),
+	(17, N'Category'),
+	(18, N'Channel'),
+	(19, N'ClientNo'),
+	(20, N'Collector'),
+	(21, N'CollectorName'),
+	(22, N'CollectorType'),
+	(23, N'Contact'),
+	(24, N'ContactChannel'),
+	(25, N'ContoUser'),
+	(26, N'ContoUserGroup'),
+	(27, N'ContractPrice'),
+	(28, N'Country'),
+	(29, N'Currency'),
+	(30, N'CurrencyExchange'),
+	(31, N'DatabaseRevision'),
+	(32, N'DataSpace'),
+	(33, N'Department'),
+	(34, N'DepartmentChannel'),
+	(35, N'DepartmentContact'),
+	(36, N'Division'),
+	(37, N'DivisionChannel'),
+	(38, N'DivisionEmployee'),
+	(39, N'Employee'),
+	(40, N'EmployeeChannel'),
+	(41, N'FinanceBankFile'),
+	(42, N'FinanceBankItem'),
+	(44, N'FinanceBankTransaction'),
+	(45, N'FinanceCashEmployee'),
+	(46, N'FinanceCashFile'),
+	(47, N'FinanceCashItem'),
+	(49, N'FinanceCashLink'),
+	(50, N'FinanceCashOutRate'),
+	(51, N'FinanceCashTemplateName'),
+	(52, N'FinanceLiability'),
+	(54, N'FinanceLink'),
+	(55, N'FinanceMixedFile'),
+	(56, N'FinanceMixedItem'),
+	(58, N'FinanceMixedTemplateName'),
+	(60, N'FinancePayableFile'),
+	(61, N'FinancePayableItem'),
+	(63, N'FinancePayableSchedule'),
+	(64, N'FinancePayableTemplateName'),
+	(65, N'FinanceAcquittance'),
+	(66, N'FinanceReceivableFile'),
+	(67, N'FinanceReceivableItem'),
+	(68, N'FinanceItemCollector'),
+	(69, N'FinanceReceivableSchedule'),
+	(70, N'FinanceReceivableTemplateName'),
+	(71, N'Firm'),
+	(72, N'FuncSpace'),
+	(73, N'GroupDataRight'),
+	(74, N'GroupFuncRight'),
+	(75, N'IntrastatCN'),
+	(76, N'IntrastatCt'),
+	(77, N'IntrastatDT'),
+	(78, N'IntrastatMT'),
+	(79, N'IntrastatNoTC'),
+	(80, N'InventoryLocation'),
+	(81, N'InvoiceAddress'),
+	(82, N'InvoiceAddressClientNo'),
+	(83, N'InvoiceFile'),
+	(84, N'InvoiceFileBankAccount'),
+	(85, N'InvoiceFileCurrency'),
+	(86, N'InvoiceFileNote'),
+	(87, N'InvoiceFileReport'),
+	(88, N'InvoiceItem'),
+	(89, N'InvoiceLinkInvoice'),
+	(90, N'InvoiceTax'),
+	(91, N'InvoiceTemplateName'),
+	(92, N'Language'),
+	(93, N'Location'),
+	(94, N'Manufacturer'),
+	(95, N'Measure'),
+	(96, N'MeasureSign'),
+	(97, N'Partner'),
+	(98, N'PartnerBankAccount'),
+	(99, N'PartnerClientNo'),
+	(100, N'PartNo'),
+	(101, N'Payment'),
+	(102, N'PostRegion'),
+	(103, N'PriceType'),
+	(104, N'Product'),
+	(105, N'ProductIntrastatCN'),
+	(106, N'ProductName'),
+	(107, N'ProductNote'),
+	(108, N'ProductOperation'),
+	(109, N'ProductPartNo'),
+	(110, N'ProductPrice'),
+	(111, N'ProductProperty'),
+	(112, N'ProductStatisticalGroup'),
+	(113, N'ProductStock'),
+	(114, N'ProductTax'),
+	(115, N'Property'),
+	(116, N'Report'),
+	(117, N'ReportLabelText'),
+	(118, N'Sconto'),
+	(119, N'SpecialPrice'),
+	(120, N'StatisticalGroup'),
+	(121, N'Stock'),
+	(122, N'SystemProfile'),
+	(123, N'TaskState'),
+	(124, N'Tax'),
+	(125, N'TaxExport'),
+	(126, N'TaxType'),
+	(127, N'TaxYear'),
+	(128, N'TreasuryAccount'),
+	(129, N'UserDataRight'),
+	(130, N'UserFuncRight'),
+	(131, N'UserGroup'),
+	(132, N'UserPassword'),
+	(133, N'UserProfile'),
+	(134, N'Zip'),
+	(135, N'Ledger'),
+	(136, N'LedgerItem'),
+	(137, N'CNCTN'),
+	(138, N'ProductCNCTN'),
+	(139, N'AvatarCategory'),
+	(140, N'StockVoucherFile'),
+	(141, N'StockActivity'),
+	(142, N'StockMove'),
+	(143, N'StockMoveActivity'),
+	(144, N'Move'),
+	(145, N'MoveOutValue'),
+	(146, N'MoveOutQuantity'),
+	(147, N'GatherNo'),
+	(148, N'CollectorGatherNo'),
+	(149, N'FinanceTax'),
+	(150, N'FinanceTaxRest'),
+	(151, N'BankItemTemplate'),
+	(152, N'BankItemTemplateCollector'),
+	(153, N'FinanceItemTemplate'),
+	(154, N'FinanceItemTemplateCollector'),
+	(155, N'InvoiceItemCollector'),
+	(156, N'InvoiceItemIdentifier'),
+	(157, N'PluginParam'),
+	(158, N'DeliveryNote'),
+	(159, N'VoucherAddress'),
+	(160, N'Asset'),
+	(161, N'AssetAccessory'),
+	(162, N'AssetFile'),
+	(163, N'AssetApplicationFrame'),
+	(164, N'AssetGroup'),
+	(165, N'AssetItem'),
+	(166, N'AssetMovement'),
+	(167, N'AssetPowerData'),
+	(168, N'AssetSpareFrame'),
+	(169, N'LedgerMode'),
+	(170, N'LedgerModeItem'),
+	(171, N'LocationPlace'),
+	(172, N'InventoryOperator'),
+	(173, N'FinanceCashFileEmployee'),
+	(174, N'Registrar'),
+	(175, N'RegistrarFile'),
+	(176, N'RegistrarStoragePlace'),
+	(177, N'RegistrarAdministrator'),
+	(178, N'RegistrarSubscriber'),
+	(179, N'RegistrarCollocation'),
+	(180, N'RegistrarCollocationRegistrar'),
+	(181, N'KeyWord'),
+	(182, N'RegistrarKeyWord'),
+	(183, N'RegistrarSubject'),
+	(184, N'RegistrarPostClientNo'),
+	(185, N'RegistrarPostbook'),
+	(186, N'RegistrarPostbookFile'),
+	(187, N'RegistrarPostbookItem'),
+	(188, N'RegistrarPostType'),
+	(189, N'Worksheet'),
+	(190, N'WorksheetAccountType'),
+	(191, N'WorksheetAcquittance'),
+	(192, N'WorksheetAdditionalData'),
+	(193, N'WorksheetAdditionalItem'),
+	(194, N'WorksheetEvent'),
+	(195, N'WorksheetFile'),
+	(196, N'WorksheetItem'),
+	(197, N'WorksheetLetterParam'),
+	(198, N'WorksheetTemplateName'),
+	(199, N'WorksheetWorker'),
+	(200, N'WorksheetType'),
+	(201, N'AssetAdditionalData'),
+	(202, N'AssetAdditionalItem'),
+	(203, N'FinanceBankOutRate'),
+	(204, N'ProductRevenuesGroup'),
+	(205, N'ProductBookingGroup'),
+	(206, N'StockMoveBookingAccount'),
+	(207, N'StockMoveBookingType'),
+	(208, N'ProductRevenuesAccount'),
+	(209, N'LedgerBalance'),
+	(210, N'LedgerBalanceItem'),
+	(211, N'LedgerBalanceItemAccount'),
+	(212, N'LedgerBalanceItemLink'),
+	(213, N'Query'),
+	(214, N'Project'),
+	(215, N'ProcurementFile'),
+	(216, N'Procurement'),
+	(217, N'ProcurementItem'),
+	(218, N'EnquiryFile'),
+	(219, N'Enquiry'),
+	(220, N'EnquiryItem'),
+	(221, N'EnquiryPartner'),
+	(222, N'EnquiryPartnerOffer'),
+	(223, N'PurchaseOrderFile'),
+	(224, N'PurchaseOrder'),
+	(225, N'PurchaseOrderItem'),
+	(226, N'PurchaseComletionFile'),
+	(227, N'PurchaseComletion'),
+	(228, N'PurchaseComletionItem'),
+	(229, N'EnquiryItemProcurementItem'),
+	(230, N'PurchaseOrderItemProcurementItem'),
+	(231, N'MarketingChannel'),
+	(232, N'OfferFile'),
+	(233, N'Offer'),
+	(234, N'OfferVersion'),
+	(235, N'OfferItem'),
+	(236, N'OfferTemplateName'),
+	(237, N'OfferLinkOffer'),
+	(238, N'OrderFile'),
+	(239, N'Order'),
+	(240, N'OrderItem'),
+	(242, N'CompletionFile'),
+	(243, N'Completion'),
+	(244, N'CompletionItem'),
+	(245, N'OrderTemplateName'),
+	(246, N'CompletionTemplateName'),
+	(247, N'CompletionItemIdentifier'),
+	(248, N'OfferVersionGroup'),
+	(249, N'Inventory'),
+	(250, N'InventorySheet'),
+	(251, N'InventorySheetItem'),
+	(252, N'Ecr'),
+	(253, N'EcrVoucher'),
+	(254, N'EcrVoucherItem'),
+	(255, N'EventLogType'),
+	(256, N'EventLog'),
+	(257, N'EventlogAvatarRelation'),
+	(258, N'EventLogEmployee'),
+	(259, N'EventLogDepartmentContact'),
+	(260, N'PartnerVoucherFormat'),
+	(261, N'AssetMovementType'),
+	(262, N'InventoryDifference'),
+	(263, N'AvatarCollector'),
+	(264, N'LedgerItemCollector'),
+	(265, N'OrderItemScheduleCompletionItem'),
+	(266, N'ScheduledInvoiceFile'),
+	(267, N'ScheduledInvoice'),
+	(268, N'ScheduledInvoiceItem'),
+	(269, N'ScheduledInvoicePeriod'),
+	(270, N'ScheduledInvoiceFileTaxYear'),
+	(271, N'StockMoveBooking'),
+	(272, N'Email'),
+	(273, N'EmailAttachment'),
+	(274, N'StockMoveBookingSchedule'),
+	(275, N'SystemDefault'),
+	(276, N'ExciseCN'),
+	(277, N'ProductExciseCN'),
+	(278, N'ExciseTC'),
+	(279, N'ProductExciseTC'),
+	(280, N'ChargeType'),
+	(281, N'StockMoveCharge'),
+	(282, N'MoveCharge'),
+	(283, N'EmailTemplate'),
+	(284, N'EmailTemplateLocalization'),
+	(285, N'EmailTemplateFieldStyle'),
+	(286, N'FinanceTaxVoucherInfo'),
+	(287, N'TaxYearFinanceTax'),
+	(288, N'FinanceTaxDeclarationSchedule'),
+	(289, N'FinanceTaxDeclaration'),
+	(290, N'FinanceTaxDeclarationItem'),
+	(291, N'MoveOutIdentifier'),
+	(292, N'StockMoveAffectedProduct'),
+	(293, N'ContoUserLog'),
+	(294, N'OrderItemIdentifier'),
+	(295, N'InCoTerm'),
+	(296, N'ReportObject'),
+	(297, N'PropertyPrintName'),
+	(298, N'TransportMode'),
+	(299, N'TransportModePrintName'),
+	(300, N'EcoTaxCategory'),
+	(301, N'EcoTaxCategoryValue'),
+	(302, N'LedgerClosing'),
+	(303, N'LedgerClosingItem'),
+	(304, N'LedgerClosingItemAccount'),
+	(305, N'LedgerOpening'),
+	(306, N'LedgerOpeningIgnoredAccount'),
+	(307, N'LedgerOpeningItem'),
+	(308, N'LedgerOpeningItemAccount'),
+	(309, N'ContoUserSID'),
+	(310, N'ProductForbiddenAction'),
+	(311, N'ProductOperationByProduct'),
+	(312, N'ProductOperationInputProduct'),
+	(313, N'ProductionUnit'),
+	(314, N'ProductionUnitManager'),
+	(315, N'ProductionUnitStock'),
+	(316, N'ProductionUnitStockProduct'),
+	(317, N'ProductionUnitVoucherFile'),
+	(318, N'ProductionReport'),
+	(319, N'ProductionReportVoucher'),
+	(320, N'ProductionReportIdentifier'),
+	(321, N'ProductionReportInputPorduct'),
+	(322, N'ProductionReportInputPorductIdentifier'),
+	(323, N'ProductionReportByPorduct'),
+	(324, N'ProductionReportByPorductIdentifier'),
+	(325, N'UserGroupSID'),
+	(326, N'ProductionReportLinkProductionReport'),
+	(327, N'PrepaymentFile'),
+	(328, N'Prepayment'),
+	(329, N'AssetLedgerAccount'),
+	(330, N'PrepaymentFileNote'),
+	(331, N'PrepaymentFileCurrency'),
+	(332, N'PrepaymentFileBankAccount'),
+	(333, N'MoveLinkMove'),
+	(334, N'PurchaseOrderFileNote'),
+	(335, N'PurchaseOrderFileEmployee'),
+	(336, N'PurchaseOrderEmployee'),
+	(337, N'Plugin'),
+	(338, N'ProcurementTemplateName'),
+	(339, N'EnquiryTemplateName'),
+	(340, N'PurchaseOrderTemplateName'),
+	(341, N'PurchaseCompletionTemplateName'),
+	(342, N'AssetInventory'),
+	(343, N'AssetInventoryItem'),
+	(344, N'PartnerCreditLimit'),
+	(345, N'PartnerDiscountPercent'),
+	(346, N'DefaultInterest'),
+	(347, N'PartnerDefaultInterest'),
+	(348, N'AssetInventorySheet'),
+	(349, N'AssetInventorySheetItem'),
+	(350, N'ChannelPrintName'),
+	(351, N'PartNoPrintName'),
+	(352, N'ClientNoPrintName'),
+	(353, N'CategoryPrintName'),
+	(354, N'PaymentPrintName'),
+	(355, N'TaxPrintName'),
+	(356, N'ScheduledInvoiceItemCollector'),
+	(357, N'AvatarProperty'),
+	(358, N'PropertyTableType'),
+	(359, N'WorksheetOperation'),
+	(360, N'WorksheetPartnerProduct'),
+	(361, N'WorksheetSubject'),
+	(362, N'WorksheetEventStatus'),
+	(363, N'OfferItemSchedule'),
+	(364, N'ProductCollector'),
+	(365, N'ProductStandardCost'),
+	(366, N'WorkGroup'),
+	(367, N'WorkGroupController'),
+	(368, N'WorkGroupOperator'),
+	(369, N'EcoTaxInvoiceDescription'),
+	(370, N'TaskCollector'),
+	(371, N'TaskOperator'),
+	(372, N'TaskController'),
+	(373, N'TaskWorkgroupOperator'),
+	(374, N'TaskWorkGroupController'),
+	(375, N'EventLogCollector'),
+	(376, N'UserFormSettings'),
+	(377, N'EnquiryItemCollector'),
+	(378, N'ProcurementItemCollector'),
+	(379, N'WorksheetItemCollector'),
+	(380, N'OfferFileReport'),
+	(381, N'OrderFileReport'),
+	(382, N'CompletionFileReport'),
+	(383, N'DirectDebitTitle'),
+	(384, N'DirectDebitOriginator'),
+	(385, N'PartnerDirectDebitTitle'),
+	(386, N'PrepaymentTaxProduct'),
+	(387, N'PrepaymentItem'),
+	(388, N'PublicPlaceKind'),
+	(399, N'LicenseInfo'),
+	(400, N'FinancePayableRegisterFile'),
+	(401, N'FinancePayableRegisterFileApprovalLevel'),
+	(402, N'FinancePayableRegisterFileCollectorCategory'),
+	(403, N'FinancePayableRegisterVoucherFile'),
+	(404, N'FinancePayableRegisterVoucherFileFinancePayebleFile'),
+	(405, N'FinancePayableRegister'),
+	(406, N'FinancePayableRegisterFileDivision'),
+	(407, N'FinancePayableRegisterState'),
+	(408, N'FinancePayableRegisterStateTask'),
+	(409, N'ProductBundle'),
+	(410, N'ProductBundleItem'),
+	(411, N'ProductBundlePrice'),
+	(412, N'ProductBundleVoucherName'),
+	(413, N'WithholdingTitle'),
+	(414, N'WithholdingTitlePrintName'),
+	(415, N'Withholding'),
+	(416, N'WithholdingItem'),
+	(417, N'WithholdingSchedule'),
+	(418, N'InvoiceWithholdingItem'),
+	(419, N'FinanceReceivableWithholdingItem'),
+	(420, N'FinancePayableWithholdingItem'),
+	(421, N'GALREFENContoUserSettings'),
+	(422, N'GALREFENInterfaceInvoiceLog'),
+	(423, N'GALREFENInterfaceLog'),
+	(424, N'GALREFENSettings'),
+	(425, N'AvatarComment'),
+	(426, N'AvatarFileDefaultCollector'),
+	(427, N'ProjectCollector'),
+	(428, N'OfferFileCurrency'),
+	(429, N'OrderFileCurrency'),
+	(430, N'CompletionFileCurrency'),
+	(431, N'PurchaseCompletionFileStock'),
+	(432, N'PurchaseOrderFilePurchaseCompletionFile'),
+	(433, N'TaskVoucherInfo'),
+	(434, N'FuncSpaceAccesLog'),
+	(435, N'DataSpaceAccesLog'),
+	(436, N'ReportX'),
+	(437, N'ReportXItem'),
+	(438, N'ReportXItemLocalization'),
+	(439, N'PurchaseTicketFile'),
+	(440, N'PurchaseTicketVoucherFile'),
+	(441, N'PurchaseTicket'),
+	(442, N'PurchaseTicketItem'),
+	(443, N'Funding'),
+	(444, N'AssetFunding'),
+	(445, N'InvoiceGALREFEN'),
+	(446, N'GALREFENNotification'),
+	(447, N'AvatarFileExpectedCollectorCategory'),
+	(448, N'EKAERSettings'),
+	(449, N'EKAERContoUserSettings'),
+	(450, N'EKAERTradeCard'),
+	(451, N'EKAERTradeCardLink'),
+	(452, N'ProductionDemandVoucherFile'),
+	(453, N'ProductionDemand'),
+	(454, N'GroupTaxMember'),
+	(455, N'GroupTaxDeclaration'),
+	(456, N'GroupTaxDeclarationBAFPayable'),
+	(457, N'GroupTaxDeclarationBAFReceivable'),
+	(458, N'GroupTaxDeclarationItem'),
+	(459, N'GroupTaxDeclarationPayable'),
+	(460, N'GroupTaxDeclarationPayableCorrection'),
+	(461, N'RemotePrintVoucherLog'),
+	(462, N'AvatarRemotePrint'),
+	(463, N'LedgerExtractMonthlyPlan'),
+	(464, N'RemotePrintSettings'),
+	(465, N'RemotePrintTableTypeContact'),
+	(466, N'FinanceTaxEUDeclarationSchedule'),
+	(467, N'GroupTaxEUDeclaration'),
+	(468, N'GroupTaxEUDeclarationItem'),
+	(469, N'EKAERDeliveryPlan'),
+	(470, N'EKAERDeliveryPlanItem'),
+	(471, N'Vehicle'),
+	(472, N'APIUser'),
+	(473, N'DataCollection'),
+	(474, N'DataCollectionProduct'),
+	(475, N'WorksheetPartnerProductMileage'),
+	(476, N'APIUserLogin'),
+	(477, N'APIUserLog'),
+	(478, N'ContractFile'),
+	(479, N'ContractApprovalLevel'),
+	(480, N'ContractSigningLevel'),
+	(481, N'ContractVoucherFile'),
+	(482, N'Contract'),
+	(483, N'ContractTemplate'),
+	(484, N'ContractFileTemplate'),
+	(485, N'ContractTemplateProperty'),
+	(486, N'ContractProject'),
+	(487, N'ContractMilestone'),
+	(488, N'ContractVersion'),
+	(489, N'ContractApproval'),
+	(490, N'ContractSignature'),
+	(491, N'ContractState'),
+	(492, N'ContractStateTask'),
+	(493, N'ContractFileTaskTemplate'),
+	(494, N'ContractTaskTemplate'),
+	(495, N'ContractLinkContract'),
+	(496, N'DocumentTemplate'),
+	(497, N'DocumentTemplateLocalization'),
+	(498, N'AvatarSignature'),
+	(499, N'AATKOD'),
+	(500, N'InvoiceItemAATKOD'),
+	(501, N'PartnerAccountNotification'),
+	(502, N'PartnerAccountNotificationItem'),
+	(503, N'EcrLogFile'),
+	(504, N'EcrEndOfDayReport'),
+	(505, N'EcrTaxYear'),
+	(506, N'APM'),
+	(507, N'PartnerAccountNotificationLetterText'),
+	(508, N'PartnerAccountNotificationSetting'),
+	(509, N'PartnerAccountNotificationSettingForbiddenAction'),
+	(510, N'PartnerAccountNotificationSettingForCreditingCategory'),
+	(511, N'PartnerAccountNotificationSettingLetter'),
+	(512, N'MoveProperty'),
+	(513, N'CashBookRegister'),
+	(514, N'TaskWorkgroupContoUserVisibilityException'),
+	(515, N'TableAdapterSCOR'),
+	(516, N'WorkRequestSetting'),
+	(517, N'WorkRequest'),
+	(518, N'CashBookAccountant'),
+	(519, N'CashBookClient'),
+	(520, N'OrderFileContractFile'),
+	(521, N'PartnerTableTypeNote'),
+	(522, N'PartnerProductQuantityDiscount'),
+	(523, N'AvatarIntegration'),
+	(524, N'CommunicationSettings'),
+	(525, N'ContoUserCommunicationSettings'),
+	(526, N'TaskTemplate'),
+	(527, N'AvatarState'),
+	(528, N'AvatarStateTask'),
+	(529, N'EventLogTemplate'),
+	(530, N'QueryMapping'),
+	(531, N'ContoUserM2MSettings'),
+	(532, N'CollectorCategoryMonthlyPlan'),
+	(533, N'Recurrence'),
+	(534, N'RecurrenceOccurence'),
+	(535, N'ContractRecurringInvoicePlan'),
+	(536, N'ContractRecurringInvoiceRecurrenceOccurrence'),
+	(537, N'ContractInvoiceFile'),
+	(538, N'AvatarPartnerNote'),
+	(539, N'WebhookSubscription'),
+	(540, N'WebhookOutbox'),
+	(541, N'WebhookOutboxArchive'),
+	(542, N'NAVHashInvoiceSettings'),
+	(543, N'VehicleLink'),
+	(544, N'VehiclePartner'),
+	(545, N'ProjectPrice'),
+	(546, N'ProjectPriceProduct'),
+	(547, N'ProjectPricePartner'),
+	(548, N'ProjectPricePartnerVolumeCommitment'),
+	(549, N'CompletionItemProjectPrice'),
+	(550, N'InvoiceItemProjectPrice'),
+	(551, N'ProjectPricePartnerRecognizedHistory'),
+	(552, N'CashBookOsaDocumentPool'),
+	(553, N'RemotePrintTableTypeExclusion'),
+	(554, N'APIProviderLog'),
+	(555, N'APIProvider'),
+	(556, N'APIProviderConfiguration'),
+	(557, N'APIClientProvider'),
+	(558, N'MCPGatewayGrant'),
+	(559, N'MCPGatewayProvisioningLog'),
+	(560, N'AvatarVehicle'),
+	(561, N'M2MDocument'),
+	(562, N'ContractMilestonePurchaseOrder'),
+	(563, N'M2MBizonylat'),
+	(564, N'TaxCode'),
+	(565, N'EVATDeclaration'),
+	(566, N'GroupTaxEVATDeclaration'),
+	(567, N'PushNotification'),
+	(568, N'OfferView'),
+	(569, N'OrderView'),
+	(570, N'CompletionView'),
+	(571, N'SalesSystemDefault'),
+	(572, N'Normal'),
+	(573, N'Partner_Contract'),
+	(574, N'StockTrans'),
+	(575, N'PartnerEvent'),
+	(576, N'PartnerTodo'),
+	(577, N'ConsignationStockRefillRequest'),
+	(579, N'ServiceErrorReportingFile'),
+	(580, N'ServiceEvent'),
+	(581, N'ServiceSettings'),
+	(582, N'ServiceWorker'),
+	(583, N'ServiceWorksheetItem'),
+	(584, N'Servicejobsheetfile'),
+	(585, N'DbKarbantartasAlkatresz'),
+	(586, N'FirmAddressXml'),
+	(587, N'MessageTemplate'),
+	(588, N'CheckingAccountItem'),
+	(589, N'ServiceErrorType'),
+	(590, N'ServiceDistributor'),
+	(591, N'ServiceProductType'),
+	(931, N'ServiceDeviceType'),
+	(9001, N'Light_InvoiceFileCurrencyBankAccount'),
+	(9002, N'Light_InvoiceVoucherFileNote'),
+	(9003, N'Light_InvoiceFileStock'),
+	(9004, N'Light_InvoiceVoucherFile'),
+	(9005, N'Light_PrepaymentVoucherFile'),
+	(9006, N'Light_CashBookSettings');
+SET IDENTITY_INSERT [dbo].[TableType] OFF;
 SET IDENTITY_INSERT [dbo].[Firm] ON;
 INSERT INTO [dbo].[Firm] ([Id], [ShortName]) VALUES (1, N'');
 SET IDENTITY_INSERT [dbo].[Firm] OFF;
