@@ -316,9 +316,13 @@ namespace RalbeRio.Worksheet.UI
 		{
 			// Child tables are emptied before the Worksheet header, so no item, event or subject
 			// row is left pointing at a header row that is gone.
+			worksheetDataSet.WorksheetItemCollector.Rows.Clear();
+			worksheetDataSet.WorksheetItemProperty.Rows.Clear();
 			worksheetDataSet.WorksheetItem.Rows.Clear();
 			worksheetDataSet.WorksheetEvent.Rows.Clear();
 			worksheetDataSet.WorksheetSubject.Rows.Clear();
+			worksheetDataSet.VoucherAddressChannel.Rows.Clear();
+			worksheetDataSet.VoucherAddressClientNo.Rows.Clear();
 			worksheetDataSet.VoucherAddress.Rows.Clear();
 			worksheetDataSet.Worksheet.Clear();
 

@@ -191,7 +191,7 @@ WHERE
 
                 // Nullable columns are explicitly set to null when the product no longer has a
                 // value, so stale values do not remain after the product is edited.
-                subjectRow.WorksheetId = mWorksheet.Id;
+                subjectRow.WorksheetId = mWorksheet.WorksheetRow.Id;
                 subjectRow.WorksheetPartnerProductId = worksheetPartnerProductId;
                 subjectRow.PartnerId = worksheetPartnerProductRow.PartnerId;
                 subjectRow.DepartmentId = worksheetPartnerProductRow.DepartmentId;
