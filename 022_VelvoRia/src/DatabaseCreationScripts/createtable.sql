@@ -103,7 +103,7 @@ CREATE TABLE [dbo].[AccountCollector] (
 GO
 
 CREATE TABLE [dbo].[AccountExpectedCollectorCategory] (
-	[Id] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AccountId] int NULL,
 	[CategoryId] int NULL,
 	[CategoryName] nvarchar(max) NULL,
@@ -115,7 +115,7 @@ CREATE TABLE [dbo].[AccountExpectedCollectorCategory] (
 GO
 
 CREATE TABLE [dbo].[AccountName] (
-	[Id] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AccountId] int NULL,
 	[LanguageId] nvarchar(max) NULL,
 	[LanguageOrder] int NULL,
@@ -2652,7 +2652,7 @@ CREATE TABLE [dbo].[DocumentTemplateLocalization] (
 GO
 
 CREATE TABLE [dbo].[EcoTaxCategory] (
-	[Id] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
 	[Name] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
@@ -8293,7 +8293,7 @@ CREATE TABLE [dbo].[M2MDocument] (
 GO
 
 CREATE TABLE [dbo].[Manufacturer] (
-	[Id] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
 	[Name] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
@@ -8347,7 +8347,7 @@ CREATE TABLE [dbo].[MCPGatewayProvisioningLog] (
 GO
 
 CREATE TABLE [dbo].[Measure] (
-	[Id] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
 	[ImportId] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
