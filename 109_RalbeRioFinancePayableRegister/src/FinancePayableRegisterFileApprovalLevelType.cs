@@ -6,7 +6,7 @@ namespace RalbeRio.FinancePayableRegister
     /// </summary>
     public enum FinancePayableRegisterFileApprovalLevelType
     {
-        FinancePayableHandlers = 1,
-        ProfessionalAccountants = 2
+        FinancePayableHandlers = 0,
+        ProfessionalAccountants = 1
     }
 }

@@ -6149,7 +6149,7 @@ namespace RalbeRio.FinancePayableRegister.FinancePayableRegisterFileDataSetTable
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FinancePayableRegisterFileId, TypeId, WorkGroupId, RequiredApprovalCount, Treshold FROM FinancePayableRegisterFileApprovalLevel WHERE FinancePayableRegisterFileId = @FinancePayableRegisterFileId AND TypeId = 1";
+            this._commandCollection[0].CommandText = "SELECT Id, FinancePayableRegisterFileId, TypeId, WorkGroupId, RequiredApprovalCount, Treshold FROM FinancePayableRegisterFileApprovalLevel WHERE FinancePayableRegisterFileId = @FinancePayableRegisterFileId AND TypeId = 0";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableRegisterFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -6354,7 +6354,7 @@ namespace RalbeRio.FinancePayableRegister.FinancePayableRegisterFileDataSetTable
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FinancePayableRegisterFileId, TypeId, WorkGroupId, RequiredApprovalCount, Treshold FROM FinancePayableRegisterFileApprovalLevel WHERE FinancePayableRegisterFileId = @FinancePayableRegisterFileId AND TypeId = 2";
+            this._commandCollection[0].CommandText = "SELECT Id, FinancePayableRegisterFileId, TypeId, WorkGroupId, RequiredApprovalCount, Treshold FROM FinancePayableRegisterFileApprovalLevel WHERE FinancePayableRegisterFileId = @FinancePayableRegisterFileId AND TypeId = 1";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableRegisterFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
