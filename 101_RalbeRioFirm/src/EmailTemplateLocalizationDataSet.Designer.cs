@@ -649,6 +649,8 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnSubject;
             
+            private global::System.Data.DataColumn columnAvatarId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EmailTemplateLocalizationDataTable() {
                 this.TableName = "EmailTemplateLocalization";
@@ -702,6 +704,13 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AvatarIdColumn {
+                get {
+                    return this.columnAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -730,13 +739,14 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EmailTemplateLocalizationRow AddEmailTemplateLocalizationRow(string Body, int EmailTemplateId, string LanguageId, string Subject) {
+            public EmailTemplateLocalizationRow AddEmailTemplateLocalizationRow(string Body, int EmailTemplateId, string LanguageId, string Subject, int AvatarId) {
                 EmailTemplateLocalizationRow rowEmailTemplateLocalizationRow = ((EmailTemplateLocalizationRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Body,
                         EmailTemplateId,
                         LanguageId,
-                        Subject};
+                        Subject,
+                        AvatarId};
                 rowEmailTemplateLocalizationRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEmailTemplateLocalizationRow);
                 return rowEmailTemplateLocalizationRow;
@@ -760,6 +770,7 @@ namespace RalbeRio.Firm {
                 this.columnEmailTemplateId = base.Columns["EmailTemplateId"];
                 this.columnLanguageId = base.Columns["LanguageId"];
                 this.columnSubject = base.Columns["Subject"];
+                this.columnAvatarId = base.Columns["AvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -772,6 +783,8 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnLanguageId);
                 this.columnSubject = new global::System.Data.DataColumn("Subject", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSubject);
+                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvatarId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -901,6 +914,21 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AvatarId {
+                get {
+                    try {
+                        return ((int)(this[this.tableEmailTemplateLocalization.AvatarIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'EmailTemplateLocalization\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEmailTemplateLocalization.AvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBodyNull() {
                 return this.IsNull(this.tableEmailTemplateLocalization.BodyColumn);
             }
@@ -938,6 +966,16 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSubjectNull() {
                 this[this.tableEmailTemplateLocalization.SubjectColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAvatarIdNull() {
+                return this.IsNull(this.tableEmailTemplateLocalization.AvatarIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAvatarIdNull() {
+                this[this.tableEmailTemplateLocalization.AvatarIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1554,6 +1592,7 @@ namespace RalbeRio.Firm.EmailTemplateLocalizationDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("EmailTemplateId", "EmailTemplateId");
             tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
             tableMapping.ColumnMappings.Add("Subject", "Subject");
+            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -1562,7 +1601,7 @@ namespace RalbeRio.Firm.EmailTemplateLocalizationDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Body", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Body", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.EmailTemplateLocalization (Body, EmailTemplateId, LanguageId, Subject) VALUES (@Body, @EmailTemplateId, @LanguageId, @Subject); SELECT Body, EmailTemplateId, LanguageId, Subject FROM dbo.EmailTemplateLocalization WHERE (Body = @Body)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.EmailTemplateLocalization (Body, EmailTemplateId, LanguageId, Subject) VALUES (@Body, @EmailTemplateId, @LanguageId, @Subject); SELECT Body, EmailTemplateId, LanguageId, Subject, AvatarId FROM dbo.EmailTemplateLocalization WHERE (Body = @Body)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Body", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Body", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailTemplateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmailTemplateId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1589,7 +1628,7 @@ namespace RalbeRio.Firm.EmailTemplateLocalizationDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Body, EmailTemplateId, LanguageId, Subject FROM dbo.EmailTemplateLocalization WHERE (EmailTemplateId = @EmailTemplateId) AND (LanguageId = @LanguageId)";
+            this._commandCollection[0].CommandText = "SELECT Body, EmailTemplateId, LanguageId, Subject, AvatarId FROM dbo.EmailTemplateLocalization WHERE (EmailTemplateId = @EmailTemplateId) AND (LanguageId = @LanguageId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailTemplateId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
