@@ -610,6 +610,7 @@ namespace RalbeRio.Purchase.UI
                 ds.AcceptChanges();
                 enquiryDialogDataSet.Clear();
                 enquiryDialogDataSet.Merge(ds);
+                EnquiryId = EnquiryRow.Id;
                 AttachmentBrowser.CommitSave();
                 this.avatarProperty.CommitSave();
                 this.avatarCollector.CommitSave();

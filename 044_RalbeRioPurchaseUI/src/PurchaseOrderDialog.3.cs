@@ -338,6 +338,7 @@ WHERE
 				changes.AcceptChanges();
 				purchaseOrderDataSet.Clear();
 				purchaseOrderDataSet.Merge(changes);
+				PurchaseOrderId = PurchaseOrderRow.Id;
 				attachmentBrowser.CommitSave();
 				avatarProperty.CommitSave();
 				voucherAddress.CommitSave();
