@@ -367,13 +367,6 @@ namespace RalbeRio.Firm {
                         this.tableSeatDivision.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableSeatDivisionChannel.DivisionIdColumn}, false);
             this.Relations.Add(this.relationfDivisionChannelDivision3);
-            fkc = new global::System.Data.ForeignKeyConstraint("fPublicPlaceKindCountry", new global::System.Data.DataColumn[] {
-                        this.tableCountry.IdColumn}, new global::System.Data.DataColumn[] {
-                        this.tablePublicPlaceKind.CountryIdColumn});
-            this.tablePublicPlaceKind.Constraints.Add(fkc);
-            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
-            fkc.DeleteRule = global::System.Data.Rule.Cascade;
-            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfPublicPlaceKindCountry = new global::System.Data.DataRelation("fPublicPlaceKindCountry", new global::System.Data.DataColumn[] {
                         this.tableCountry.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePublicPlaceKind.CountryIdColumn}, false);
