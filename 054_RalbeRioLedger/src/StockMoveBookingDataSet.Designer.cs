@@ -20,7 +20,7 @@ namespace RalbeRio.Ledger {
         
         private FinanceMixedFileDataTable tableFinanceMixedFile;
         
-        private global::System.Data.DataRelation relationFK_StockMoveBooking_StockMoveBookingSchedule;
+        private global::System.Data.DataRelation relationfStockMoveBookingStockMoveBookingSchedule;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public StockMoveBookingDataSet() {
@@ -103,7 +103,7 @@ namespace RalbeRio.Ledger {
                     this.tableFinanceMixedFile.InitVars();
                 }
             }
-            this.relationFK_StockMoveBooking_StockMoveBookingSchedule = this.Relations["FK_StockMoveBooking_StockMoveBookingSchedule"];
+            this.relationfStockMoveBookingStockMoveBookingSchedule = this.Relations["fStockMoveBookingStockMoveBookingSchedule"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -121,17 +121,17 @@ namespace RalbeRio.Ledger {
             this.tableFinanceMixedFile = new FinanceMixedFileDataTable();
             base.Tables.Add(this.tableFinanceMixedFile);
             global::System.Data.ForeignKeyConstraint fkc;
-            fkc = new global::System.Data.ForeignKeyConstraint("FK_StockMoveBooking_StockMoveBookingSchedule", new global::System.Data.DataColumn[] {
+            fkc = new global::System.Data.ForeignKeyConstraint("fStockMoveBookingStockMoveBookingSchedule", new global::System.Data.DataColumn[] {
                         this.tableStockMoveBooking.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableStockMoveBookingSchedule.StockMoveBookingIdColumn});
             this.tableStockMoveBookingSchedule.Constraints.Add(fkc);
             fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
             fkc.DeleteRule = global::System.Data.Rule.Cascade;
             fkc.UpdateRule = global::System.Data.Rule.Cascade;
-            this.relationFK_StockMoveBooking_StockMoveBookingSchedule = new global::System.Data.DataRelation("FK_StockMoveBooking_StockMoveBookingSchedule", new global::System.Data.DataColumn[] {
+            this.relationfStockMoveBookingStockMoveBookingSchedule = new global::System.Data.DataRelation("fStockMoveBookingStockMoveBookingSchedule", new global::System.Data.DataColumn[] {
                         this.tableStockMoveBooking.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableStockMoveBookingSchedule.StockMoveBookingIdColumn}, false);
-            this.Relations.Add(this.relationFK_StockMoveBooking_StockMoveBookingSchedule);
+            this.Relations.Add(this.relationfStockMoveBookingStockMoveBookingSchedule);
         }
         
         public delegate void StockMoveBookingRowChangeEventHandler(object sender, StockMoveBookingRowChangeEvent e);
@@ -1030,11 +1030,11 @@ namespace RalbeRio.Ledger {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockMoveBookingScheduleRow[] GetStockMoveBookingScheduleRows() {
-                if ((this.Table.ChildRelations["FK_StockMoveBooking_StockMoveBookingSchedule"] == null)) {
+                if ((this.Table.ChildRelations["fStockMoveBookingStockMoveBookingSchedule"] == null)) {
                     return new StockMoveBookingScheduleRow[0];
                 }
                 else {
-                    return ((StockMoveBookingScheduleRow[])(base.GetChildRows(this.Table.ChildRelations["FK_StockMoveBooking_StockMoveBookingSchedule"])));
+                    return ((StockMoveBookingScheduleRow[])(base.GetChildRows(this.Table.ChildRelations["fStockMoveBookingStockMoveBookingSchedule"])));
                 }
             }
             
@@ -1156,10 +1156,10 @@ namespace RalbeRio.Ledger {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public StockMoveBookingRow StockMoveBookingRow {
                 get {
-                    return ((StockMoveBookingRow)(this.GetParentRow(this.Table.ParentRelations["FK_StockMoveBooking_StockMoveBookingSchedule"])));
+                    return ((StockMoveBookingRow)(this.GetParentRow(this.Table.ParentRelations["fStockMoveBookingStockMoveBookingSchedule"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["FK_StockMoveBooking_StockMoveBookingSchedule"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["fStockMoveBookingStockMoveBookingSchedule"]);
                 }
             }
             
