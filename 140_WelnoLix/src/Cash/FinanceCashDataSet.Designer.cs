@@ -11371,7 +11371,7 @@ namespace WelnoLix.Cash.FinanceCashDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FromFinanceCashId, Mode, ToFinanceCashId FROM FromFinanceCashLink WHERE (FinanceCashId = @FinanceCashId)";
+            this._commandCollection[0].CommandText = "SELECT Id, FromFinanceCashId, Mode, ToFinanceCashId FROM FromFinanceCashLink WHERE (FromFinanceCashId = @FinanceCashId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceCashId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
