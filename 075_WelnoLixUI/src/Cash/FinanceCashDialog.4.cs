@@ -485,7 +485,8 @@ namespace WelnoLix.UI.Cash
 
         /// <summary>
         /// Overwrites the header fields and replaces all employees, acquittances, collectors and
-        /// items with copies from the source. Acquittances are cleared and not copied back.
+        /// items with copies from the source. Acquittances and tax rests are cleared and not copied
+        /// back.
         /// Accounts and tax types are mapped to the current tax year through their ancestors and
         /// are left unset when no match exists.
         /// </summary>
@@ -539,6 +540,7 @@ namespace WelnoLix.UI.Cash
             financeCashDataSet.FinanceCashEmployee.Clear();
             financeCashDataSet.FinanceAcquittance.Clear();
             financeCashDataSet.FinanceItemCollector.Clear();
+            financeCashDataSet.FinanceTaxRest.Clear();
             financeCashDataSet.FinanceCashItem.Clear();
 
             FinanceCashDataSet.FinanceCashEmployeeRow cEmpRow = null;
