@@ -439,6 +439,8 @@ namespace WelnoLix.UI.Bank
                 // Merge replaced the row objects they pointed to.
                 bankRow = (FinanceBankDataSet.FinanceBankRow)financeBankDataSet.FinanceBank.Rows[0];
                 bankFileRow = (FinanceBankDataSet.FinanceBankFileRow)financeBankDataSet.FinanceBankFile.Rows[0];
+                // A new statement has its real key now; later transactions take it.
+                financeBankDataSet.FinanceBankTransaction.FinanceBankIdColumn.DefaultValue = bankRow.Id;
             } catch (Exception ex) {
                 transaction.Rollback();
                 // This rethrow resets the stack trace to this method.

@@ -174,6 +174,8 @@ namespace WelnoLix.UI.Bank
                 financeBankDataSet.FinanceBank.AddFinanceBankRow(bankRow);
                 mTaxBuilder = new FinanceTaxBuilder(Connection, null);
             }
+            // New transactions belong to this statement, as FinanceBank.Load sets it.
+            financeBankDataSet.FinanceBankTransaction.FinanceBankIdColumn.DefaultValue = bankRow.Id;
 
             attachments.LoadAttachments(AvatarId, Connection);
             autoCollectorControl.LoadAutoCollector(AvatarId, Connection);

@@ -92,6 +92,8 @@ namespace WelnoLix.UI.Bank
                 financeBankDataSet.FinanceBank.AddFinanceBankRow(BankRow);
                 TaxBuilder = new FinanceTaxBuilder(Connection, null);
             }
+            // New transactions belong to this statement, as FinanceBank.Load sets it.
+            financeBankDataSet.FinanceBankTransaction.FinanceBankIdColumn.DefaultValue = BankRow.Id;
 
             attachmentsControl.LoadAttachments(AvatarId, Connection);
 
@@ -219,6 +221,8 @@ namespace WelnoLix.UI.Bank
                 attachmentsControl.CommitSave();
                 BankRow = financeBankDataSet.FinanceBank[0];
                 Id = BankRow.Id;
+                // A new statement has its real key now; later transactions take it.
+                financeBankDataSet.FinanceBankTransaction.FinanceBankIdColumn.DefaultValue = BankRow.Id;
                 InitialChangeLog = DataChangeLog.MakeRecordChangeLog(financeBankDataSet.FinanceBank);
             }
             catch
