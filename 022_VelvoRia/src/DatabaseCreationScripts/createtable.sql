@@ -10776,7 +10776,7 @@ CREATE TABLE [dbo].[ProductBrowser] (
 GO
 
 CREATE TABLE [dbo].[ProductBundle] (
-	[Id] int NOT NULL,
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
 	[Inactive] bit NULL,
 	[Name] nvarchar(max) NULL,

@@ -24,6 +24,14 @@ namespace RalbeRio.Product.ProductBundle {
         
         private CurrencyDataTable tableCurrency;
         
+        private global::System.Data.DataRelation relationfProductBundleItemProductBundle;
+        
+        private global::System.Data.DataRelation relationfProductBundlePriceProductBundle;
+        
+        private global::System.Data.DataRelation relationfProductBundleVoucherNameProductBundle;
+        
+        private global::System.Data.DataRelation relationfProductBundlePriceProductBundleItem;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ProductBundleDataSet() {
             this.BeginInit();
@@ -135,6 +143,10 @@ namespace RalbeRio.Product.ProductBundle {
                     this.tableCurrency.InitVars();
                 }
             }
+            this.relationfProductBundleItemProductBundle = this.Relations["fProductBundleItemProductBundle"];
+            this.relationfProductBundlePriceProductBundle = this.Relations["fProductBundlePriceProductBundle"];
+            this.relationfProductBundleVoucherNameProductBundle = this.Relations["fProductBundleVoucherNameProductBundle"];
+            this.relationfProductBundlePriceProductBundleItem = this.Relations["fProductBundlePriceProductBundleItem"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -155,6 +167,46 @@ namespace RalbeRio.Product.ProductBundle {
             base.Tables.Add(this.tableProductBundleVoucherName);
             this.tableCurrency = new CurrencyDataTable();
             base.Tables.Add(this.tableCurrency);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProductBundleItemProductBundle", new global::System.Data.DataColumn[] {
+                        this.tableProductBundle.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductBundleItem.ProductBundleIdColumn});
+            this.tableProductBundleItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProductBundlePriceProductBundle", new global::System.Data.DataColumn[] {
+                        this.tableProductBundle.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductBundlePrice.ProductBundleIdColumn});
+            this.tableProductBundlePrice.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fProductBundleVoucherNameProductBundle", new global::System.Data.DataColumn[] {
+                        this.tableProductBundle.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductBundleVoucherName.ProductBundleIdColumn});
+            this.tableProductBundleVoucherName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfProductBundleItemProductBundle = new global::System.Data.DataRelation("fProductBundleItemProductBundle", new global::System.Data.DataColumn[] {
+                        this.tableProductBundle.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductBundleItem.ProductBundleIdColumn}, false);
+            this.Relations.Add(this.relationfProductBundleItemProductBundle);
+            this.relationfProductBundlePriceProductBundle = new global::System.Data.DataRelation("fProductBundlePriceProductBundle", new global::System.Data.DataColumn[] {
+                        this.tableProductBundle.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductBundlePrice.ProductBundleIdColumn}, false);
+            this.Relations.Add(this.relationfProductBundlePriceProductBundle);
+            this.relationfProductBundleVoucherNameProductBundle = new global::System.Data.DataRelation("fProductBundleVoucherNameProductBundle", new global::System.Data.DataColumn[] {
+                        this.tableProductBundle.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductBundleVoucherName.ProductBundleIdColumn}, false);
+            this.Relations.Add(this.relationfProductBundleVoucherNameProductBundle);
+            this.relationfProductBundlePriceProductBundleItem = new global::System.Data.DataRelation("fProductBundlePriceProductBundleItem", new global::System.Data.DataColumn[] {
+                        this.tableProductBundleItem.ProductBundleIdColumn,
+                        this.tableProductBundleItem.ProductIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductBundlePrice.ProductBundleIdColumn,
+                        this.tableProductBundlePrice.ProductIdColumn}, false);
+            this.Relations.Add(this.relationfProductBundlePriceProductBundleItem);
         }
         
         public delegate void LanguageRowChangeEventHandler(object sender, LanguageRowChangeEvent e);
@@ -598,6 +650,9 @@ namespace RalbeRio.Product.ProductBundle {
                 base.Columns.Add(this.columnNote);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
                 this.columntimestamp.ReadOnly = true;
@@ -2769,10 +2824,9 @@ namespace RalbeRio.Product.ProductBundle.ProductBundleDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductBundle (AvatarId, Id, Inactive, Name, Note) VALUES (@AvatarId, @Id, @Inactive, @Name, @Note)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.ProductBundle (AvatarId, Inactive, Name, Note) VALUES (@AvatarId, @Inactive, @Name, @Note); SELECT AvatarId, Id, Inactive, Name, timestamp, Note FROM dbo.ProductBundle WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Inactive", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Inactive", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Note", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Note", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
