@@ -30,6 +30,16 @@ namespace RalbeRio.Invoice {
         
         private TaxYearDataTable tableTaxYear;
         
+        private global::System.Data.DataRelation relationfInvoiceFileBankAccountInvoiceFile;
+        
+        private global::System.Data.DataRelation relationfInvoiceFileCurrencyInvoiceFile;
+        
+        private global::System.Data.DataRelation relationfInvoiceFileNote;
+        
+        private global::System.Data.DataRelation relationfInvoiceFileReportInvoiceFile;
+        
+        private global::System.Data.DataRelation relationfInvoiceFileStockInvoiceFile;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public InvoiceFileDataSet() {
             this.BeginInit();
@@ -186,6 +196,11 @@ namespace RalbeRio.Invoice {
                     this.tableTaxYear.InitVars();
                 }
             }
+            this.relationfInvoiceFileBankAccountInvoiceFile = this.Relations["fInvoiceFileBankAccountInvoiceFile"];
+            this.relationfInvoiceFileCurrencyInvoiceFile = this.Relations["fInvoiceFileCurrencyInvoiceFile"];
+            this.relationfInvoiceFileNote = this.Relations["fInvoiceFileNote"];
+            this.relationfInvoiceFileReportInvoiceFile = this.Relations["fInvoiceFileReportInvoiceFile"];
+            this.relationfInvoiceFileStockInvoiceFile = this.Relations["fInvoiceFileStockInvoiceFile"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -212,6 +227,62 @@ namespace RalbeRio.Invoice {
             base.Tables.Add(this.tableGALREFENNotification);
             this.tableTaxYear = new TaxYearDataTable();
             base.Tables.Add(this.tableTaxYear);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceFileBankAccountInvoiceFile", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFileBankAccount.InvoiceFileIdColumn});
+            this.tableInvoiceFileBankAccount.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceFileCurrencyInvoiceFile", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFileCurrency.InvoiceFileIdColumn});
+            this.tableInvoiceFileCurrency.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceFileNote", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFileNote.InvoiceFileIdColumn});
+            this.tableInvoiceFileNote.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceFileReportInvoiceFile", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFileReport.InvoiceFileIdColumn});
+            this.tableInvoiceFileReport.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceFileStockInvoiceFile", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFileStock.InvoiceFileIdColumn});
+            this.tableInvoiceFileStock.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfInvoiceFileBankAccountInvoiceFile = new global::System.Data.DataRelation("fInvoiceFileBankAccountInvoiceFile", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFileBankAccount.InvoiceFileIdColumn}, false);
+            this.Relations.Add(this.relationfInvoiceFileBankAccountInvoiceFile);
+            this.relationfInvoiceFileCurrencyInvoiceFile = new global::System.Data.DataRelation("fInvoiceFileCurrencyInvoiceFile", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFileCurrency.InvoiceFileIdColumn}, false);
+            this.Relations.Add(this.relationfInvoiceFileCurrencyInvoiceFile);
+            this.relationfInvoiceFileNote = new global::System.Data.DataRelation("fInvoiceFileNote", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFileNote.InvoiceFileIdColumn}, false);
+            this.Relations.Add(this.relationfInvoiceFileNote);
+            this.relationfInvoiceFileReportInvoiceFile = new global::System.Data.DataRelation("fInvoiceFileReportInvoiceFile", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFileReport.InvoiceFileIdColumn}, false);
+            this.Relations.Add(this.relationfInvoiceFileReportInvoiceFile);
+            this.relationfInvoiceFileStockInvoiceFile = new global::System.Data.DataRelation("fInvoiceFileStockInvoiceFile", new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceFileStock.InvoiceFileIdColumn}, false);
+            this.Relations.Add(this.relationfInvoiceFileStockInvoiceFile);
         }
         
         public delegate void InvoiceFileRowChangeEventHandler(object sender, InvoiceFileRowChangeEvent e);
