@@ -5237,7 +5237,7 @@ CREATE TABLE [dbo].[FinanceReceivableFile] (
 	[DisContinued] bit NULL,
 	[DomesticAccountCode] nvarchar(max) NULL,
 	[DomesticAccountId] int NULL,
-	[EDRRegister] nvarchar(max) NULL,
+	[EDRRegister] bit NULL,
 	[EndDate] datetime NULL,
 	[EUAccountCode] nvarchar(max) NULL,
 	[EUAccountId] int NULL,
