@@ -307,7 +307,7 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinanceReceivableFileRow AddFinanceReceivableFileRow(int AvatarId, string Name, int YearNum, int TaxYearId, bool IsClosed, string LockedUntil, int CurrentCounter, int DefaultTransactionTypeId, bool DisContinued, string DomesticAccountCode, string EUAccountCode, string OtherAccountCode, string LedgerRelatedFile, string FinanceMixedFileName, string WithholdingFinanceReceivableFileName, string EDRRegister, byte[] timestamp) {
+            public FinanceReceivableFileRow AddFinanceReceivableFileRow(int AvatarId, string Name, int YearNum, int TaxYearId, bool IsClosed, string LockedUntil, int CurrentCounter, int DefaultTransactionTypeId, bool DisContinued, string DomesticAccountCode, string EUAccountCode, string OtherAccountCode, string LedgerRelatedFile, string FinanceMixedFileName, string WithholdingFinanceReceivableFileName, bool EDRRegister, byte[] timestamp) {
                 FinanceReceivableFileRow rowFinanceReceivableFileRow = ((FinanceReceivableFileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -407,7 +407,7 @@ namespace WelnoLix.Browsers {
                 base.Columns.Add(this.columnFinanceMixedFileName);
                 this.columnWithholdingFinanceReceivableFileName = new global::System.Data.DataColumn("WithholdingFinanceReceivableFileName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWithholdingFinanceReceivableFileName);
-                this.columnEDRRegister = new global::System.Data.DataColumn("EDRRegister", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnEDRRegister = new global::System.Data.DataColumn("EDRRegister", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEDRRegister);
                 this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntimestamp);
@@ -722,10 +722,10 @@ namespace WelnoLix.Browsers {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string EDRRegister {
+            public bool EDRRegister {
                 get {
                     try {
-                        return ((string)(this[this.tableFinanceReceivableFile.EDRRegisterColumn]));
+                        return ((bool)(this[this.tableFinanceReceivableFile.EDRRegisterColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'EDRRegister\' in table \'FinanceReceivableFile\' is DBNull.", e);
