@@ -71,6 +71,9 @@ internal partial class LedgerExtractMonthlyPlanCXForm : Jalsanex.Base.CXDataGrid
         try
         {
             UpdateFilters();
+            // Rows added in the grid or imported from the base year belong to the year and layer shown.
+            ledgerExtractMonthlyPlanDataSet.LedgerExtractMonthlyPlan.TaxYearIdColumn.DefaultValue = TaxYearId;
+            ledgerExtractMonthlyPlanDataSet.LedgerExtractMonthlyPlan.LayerIdColumn.DefaultValue = LayerId;
             accountNameTableAdapter.Fill(ledgerExtractMonthlyPlanDataSet.AccountName, TaxYearId, LayerId);
             ledgerExtractMonthlyPlanTableAdapter.Fill(ledgerExtractMonthlyPlanDataSet.LedgerExtractMonthlyPlan, TaxYearId, LayerId);
         }
