@@ -872,7 +872,7 @@ namespace RalbeRio.Partner.PartnerInfoDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Contact WHERE (PartnerId = @PartnerId)";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.Contact WHERE (Id IN (SELECT ContactId FROM dbo.DepartmentContact WHERE (PartnerId = @PartnerId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
