@@ -37,7 +37,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters
         public virtual int FillByWithholdingId(FinancePayableDataSet.WithholdingDataTable dataTable, int WithholdingId)
         {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand(
-                "SELECT * FROM dbo.Withholding WHERE (WithholdingId = @WithholdingId)", this.Connection, this.Transaction);
+                "SELECT * FROM dbo.Withholding WHERE (Id = @WithholdingId)", this.Connection, this.Transaction);
             command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingId", global::System.Data.SqlDbType.Int, 4)).Value = WithholdingId;
             this.Adapter.SelectCommand = command;
             if ((this.ClearBeforeFill == true))
@@ -54,7 +54,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters
         public virtual int FillByWithholdingScheduleId(FinancePayableDataSet.WithholdingScheduleDataTable dataTable, int WithholdingScheduleId)
         {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand(
-                "SELECT * FROM dbo.WithholdingSchedule WHERE (WithholdingScheduleId = @WithholdingScheduleId)", this.Connection, this.Transaction);
+                "SELECT * FROM dbo.WithholdingSchedule WHERE (Id = @WithholdingScheduleId)", this.Connection, this.Transaction);
             command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingScheduleId", global::System.Data.SqlDbType.Int, 4)).Value = WithholdingScheduleId;
             this.Adapter.SelectCommand = command;
             if ((this.ClearBeforeFill == true))

@@ -20712,7 +20712,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Name, Id, OutputAccountId, InputAccountId, DefaultDomesticTaxId, DefaultEUTaxId, DefaultOtherTaxId FROM dbo.TaxType WHERE (TaxYearId = @TaxYearId) AND (Date = @Date)";
+            this._commandCollection[0].CommandText = "SELECT Name, Id, OutputAccountId, InputAccountId, DefaultDomesticTaxId, DefaultEUTaxId, DefaultOtherTaxId FROM dbo.TaxType WHERE (TaxYearId = @TaxYearId) AND (ValidFrom IS NULL OR ValidFrom <= @Date) AND (ValidUntil IS NULL OR ValidUntil >= @Date)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -20862,7 +20862,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ShortName, Id, Rate FROM dbo.Tax WHERE (Date = @Date)";
+            this._commandCollection[0].CommandText = "SELECT ShortName, Id, Rate FROM dbo.Tax WHERE (ValidFrom IS NULL OR ValidFrom <= @Date) AND (ValidUntil IS NULL OR ValidUntil >= @Date)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -21054,7 +21054,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, CollectorId, LedgerRelated, Amount, IsPercent, [Percent], CategoryId, SrcAvatarId, Sum, AccountId, Name, Id FROM dbo.FinanceItemCollector WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, CollectorId, LedgerRelated, Amount, IsPercent, [Percent], CategoryId, SrcAvatarId, Sum, AccountId, Name, Id FROM dbo.FinanceItemCollector WHERE (SrcFinanceLinkId IN (SELECT FinanceLinkId FROM dbo.FinancePayableItem WHERE (FinancePayableId = @FinancePayableId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -21717,7 +21717,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TaxTypeId, TaxId, SrcAvatarId, VoucherNum, Side, Calculated, Deferred, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, AccountId, ParallelAccountId, Amount, TypeId, NetAmount, CashAccounting, TransactionTypeId, PartnerName, VATRegNo, Id, FinanceItemTaxOut, FinanceItemTaxIn, FulfilmentDate FROM dbo.FinanceTax WHERE (AvatarId = @AvatarId)";
+            this._commandCollection[0].CommandText = "SELECT TaxTypeId, TaxId, SrcAvatarId, VoucherNum, Side, Calculated, Deferred, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, AccountId, ParallelAccountId, Amount, TypeId, NetAmount, CashAccounting, TransactionTypeId, PartnerName, VATRegNo, Id, FinanceItemTaxOut, FinanceItemTaxIn, FulfilmentDate FROM dbo.FinanceTax WHERE (SrcAvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -21966,7 +21966,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, Side, AmountRate, TaxRate, Amount, AccountId, ParallelAccountId, SrcAvatarId, TaxTypeId, TaxId, Calculated, VoucherNum, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, SecondaryAccountId, ParallelSecondaryAccountId, CollectorId, CashAccounting, TransactionTypeId, Tax, Id FROM dbo.FinanceTaxRest WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, Side, AmountRate, TaxRate, Amount, AccountId, ParallelAccountId, SrcAvatarId, TaxTypeId, TaxId, Calculated, VoucherNum, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, Deferred, SecondaryAccountId, ParallelSecondaryAccountId, CollectorId, CashAccounting, TransactionTypeId, Tax, Id FROM dbo.FinanceTaxRest WHERE (SrcFinanceLinkId IN (SELECT FinanceLinkId FROM dbo.FinancePayableItem WHERE (FinancePayableId = @FinancePayableId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -22276,7 +22276,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT VATRegNo, VoucherNum, SrcAvatarId, TransactionTypeId, CashAccounting, KATA, LTSSProducer, Deposit, IsGroupTaxMember, Number, BankId, YearOpeningEntry, AccountId, CancellationState, TypeId, OrdinalNumber, OriginalRate, CurrentRate, TaxRate, ContinuousFulfilment, Electronic, WithholdingType, PartnerName, FinancePayableId, SecondaryAccountId, TaxTypeId, TaxId, Name, Amount, Note, ParallelAccountId, AutoAccountEventId, ItemCompletionDate, ItemCurrencyRate, ItemTaxCurrencyRate, FinanceLinkId, CategoryId, CollectorId, [Percent], IsPercent, LedgerRelated, VoucherTypeId, PartnerId, Id FROM dbo.FinanceTaxVoucherInfo WHERE (AvatarId = @AvatarId)";
+            this._commandCollection[0].CommandText = "SELECT VATRegNo, VoucherNum, SrcAvatarId, TransactionTypeId, CashAccounting, KATA, LTSSProducer, Deposit, IsGroupTaxMember, Number, BankId, YearOpeningEntry, AccountId, CancellationState, TypeId, OrdinalNumber, OriginalRate, CurrentRate, TaxRate, ContinuousFulfilment, Electronic, WithholdingType, PartnerName, FinancePayableId, SecondaryAccountId, TaxTypeId, TaxId, Name, Amount, Note, ParallelAccountId, AutoAccountEventId, ItemCompletionDate, ItemCurrencyRate, ItemTaxCurrencyRate, FinanceLinkId, CategoryId, CollectorId, [Percent], IsPercent, LedgerRelated, VoucherTypeId, PartnerId, Id FROM dbo.FinanceTaxVoucherInfo WHERE (SrcAvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -22611,7 +22611,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT VoucherNum, Name, Quantity, UnitPrice, Amount, FinancePayableItemId, PurchaseCompletionItemId, Id FROM dbo.FinancePayableItemPurchaseCompletionItem WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT VoucherNum, Name, Quantity, UnitPrice, Amount, FinancePayableItemId, PurchaseCompletionItemId, Id FROM dbo.FinancePayableItemPurchaseCompletionItem WHERE (FinancePayableItemId IN (SELECT Id FROM dbo.FinancePayableItem WHERE (FinancePayableId = @FinancePayableId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -24105,7 +24105,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, IsPercent, LedgerRelated, [Percent], SrcAvatarId, CategoryId, Id FROM dbo.AvatarCollector WHERE (AvatarId = @AvatarId)";
+            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, IsPercent, LedgerRelated, [Percent], SrcAvatarId, CategoryId, Id FROM dbo.AvatarCollector WHERE (SrcAvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

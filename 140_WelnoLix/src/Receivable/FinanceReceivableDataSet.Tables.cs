@@ -18330,7 +18330,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, OutputAccountId FROM dbo.TaxType WHERE (TaxYearId = @TaxYearId) AND (FulfilmentDate = @FulfilmentDate)";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, OutputAccountId FROM dbo.TaxType WHERE (TaxYearId = @TaxYearId) AND (ValidFrom IS NULL OR ValidFrom <= @FulfilmentDate) AND (ValidUntil IS NULL OR ValidUntil >= @FulfilmentDate)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FulfilmentDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -18480,7 +18480,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Rate, ShortName FROM dbo.Tax WHERE (Date = @Date)";
+            this._commandCollection[0].CommandText = "SELECT Id, Rate, ShortName FROM dbo.Tax WHERE (ValidFrom IS NULL OR ValidFrom <= @Date) AND (ValidUntil IS NULL OR ValidUntil >= @Date)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -18663,7 +18663,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, CollectorId, LedgerRelated, Amount, IsPercent, [Percent], CategoryId, SrcAvatarId, Id FROM dbo.FinanceItemCollector WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, CollectorId, LedgerRelated, Amount, IsPercent, [Percent], CategoryId, SrcAvatarId, Id FROM dbo.FinanceItemCollector WHERE (SrcFinanceLinkId IN (SELECT FinanceLinkId FROM dbo.FinanceReceivableItem WHERE (FinanceReceivableId = @FinanceReceivableId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -18861,7 +18861,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT TaxYearId, VATOffPeriodTransfer, VATRateDifferenceTransfer, CurrencyId, TaxCurrencyId, IsClosed, FileIsClosed, DomesticAccountId, EUAccountId, OtherAccountId, CashAccounting, ParallelBooking, LedgerRelatedFile, StartDate, EndDate, LockedUntil, BookingExchangeType, timestamp, AvatarId, DefaultTransactionTypeId, Name, FinanceMixedFileId, CurrentCounter, (SELECT ty.YearNum FROM dbo.TaxYear ty WHERE (ty.Id = dbo.FinanceReceivableFile.TaxYearId)) AS YearNum FROM dbo.FinanceReceivableFile WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[1].CommandText = "SELECT TaxYearId, VATOffPeriodTransfer, VATRateDifferenceTransfer, CurrencyId, TaxCurrencyId, IsClosed, FileIsClosed, DomesticAccountId, EUAccountId, OtherAccountId, CashAccounting, ParallelBooking, LedgerRelatedFile, StartDate, EndDate, LockedUntil, BookingExchangeType, timestamp, AvatarId, DefaultTransactionTypeId, Name, FinanceMixedFileId, CurrentCounter, (SELECT ty.YearNum FROM dbo.TaxYear ty WHERE (ty.Id = dbo.FinanceReceivableFile.TaxYearId)) AS YearNum FROM dbo.FinanceReceivableFile WHERE (Id = (SELECT FinanceReceivableFileId FROM dbo.FinanceReceivable WHERE (Id = @FinanceReceivableId)))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19492,7 +19492,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TaxTypeId, TaxId, SrcAvatarId, VoucherNum, Side, Calculated, FulfilmentDate, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, AccountId, ParallelAccountId, Deferred, Amount, TypeId, NetAmount, CashAccounting, TransactionTypeId, PartnerId, PartnerName, VATRegNo, AvatarId, FinanceItemTaxOut, FinanceItemTaxIn, CompletionDate, Id FROM dbo.FinanceTax WHERE (AvatarId = @AvatarId)";
+            this._commandCollection[0].CommandText = "SELECT TaxTypeId, TaxId, SrcAvatarId, VoucherNum, Side, Calculated, FulfilmentDate, AmountRate, TaxRate, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, AccountId, ParallelAccountId, Deferred, Amount, TypeId, NetAmount, CashAccounting, TransactionTypeId, PartnerId, PartnerName, VATRegNo, AvatarId, FinanceItemTaxOut, FinanceItemTaxIn, CompletionDate, Id FROM dbo.FinanceTax WHERE (SrcAvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -19750,7 +19750,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, Side, AmountRate, TaxRate, Amount, AccountId, ParallelAccountId, SrcAvatarId, TaxTypeId, TaxId, Calculated, VoucherNum, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, FulfilmentDate, Deferred, SecondaryAccountId, ParallelSecondaryAccountId, CollectorId, CashAccounting, TransactionTypeId, PartnerId, CompletionDate, Tax, Id FROM dbo.FinanceTaxRest WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT SrcFinanceLinkId, Side, AmountRate, TaxRate, Amount, AccountId, ParallelAccountId, SrcAvatarId, TaxTypeId, TaxId, Calculated, VoucherNum, VoucherAmount, VoucherTax, ReturnAmount, ReturnTax, FulfilmentDate, Deferred, SecondaryAccountId, ParallelSecondaryAccountId, CollectorId, CashAccounting, TransactionTypeId, PartnerId, CompletionDate, Tax, Id FROM dbo.FinanceTaxRest WHERE (SrcFinanceLinkId IN (SELECT FinanceLinkId FROM dbo.FinanceReceivableItem WHERE (FinanceReceivableId = @FinanceReceivableId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -20026,7 +20026,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT VATRegNo, VoucherNum, SrcAvatarId, TransactionTypeId, CashAccounting, PartnerId, KATA, LTSSProducer, Deposit, VoucherTypeId, IsGroupTaxMember, Amount, FinanceReceivableFileId, CurrencyId, YearOpeningEntry, AccountId, CancellationState, TypeId, OrdinalNumber, VoucherDate, BookingDate, DueDate, CompletionDate, FulfilmentDate, OriginalRate, CurrentRate, TaxRate, ContinuousFulfilment, Electronic, WithholdingType, PartnerAccountNotification, PartnerName, Id FROM dbo.FinanceTaxVoucherInfo WHERE (AvatarId = @AvatarId)";
+            this._commandCollection[0].CommandText = "SELECT VATRegNo, VoucherNum, SrcAvatarId, TransactionTypeId, CashAccounting, PartnerId, KATA, LTSSProducer, Deposit, VoucherTypeId, IsGroupTaxMember, Amount, FinanceReceivableFileId, CurrencyId, YearOpeningEntry, AccountId, CancellationState, TypeId, OrdinalNumber, VoucherDate, BookingDate, DueDate, CompletionDate, FulfilmentDate, OriginalRate, CurrentRate, TaxRate, ContinuousFulfilment, Electronic, WithholdingType, PartnerAccountNotification, PartnerName, Id FROM dbo.FinanceTaxVoucherInfo WHERE (SrcAvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -20512,7 +20512,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT * FROM dbo.Withholding WHERE (WithholdingId = @WithholdingId)";
+            this._commandCollection[1].CommandText = "SELECT * FROM dbo.Withholding WHERE (Id = @WithholdingId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -20662,7 +20662,7 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT * FROM dbo.WithholdingSchedule WHERE (WithholdingScheduleId = @WithholdingScheduleId)";
+            this._commandCollection[1].CommandText = "SELECT * FROM dbo.WithholdingSchedule WHERE (Id = @WithholdingScheduleId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WithholdingScheduleId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -21042,12 +21042,12 @@ namespace WelnoLix.Receivable.FinanceReceivableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, IsPercent, LedgerRelated, [Percent], SrcAvatarId, CategoryId, FromAvatarId, ToAvatarId, Id FROM dbo.AvatarCollector WHERE (FinanceReceivableId = @FinanceReceivableId)";
+            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, IsPercent, LedgerRelated, [Percent], SrcAvatarId, CategoryId, FromAvatarId, ToAvatarId, Id FROM dbo.AvatarCollector WHERE (SrcAvatarId IN (SELECT AvatarId FROM dbo.FinanceReceivable WHERE (Id = @FinanceReceivableId)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Amount, CollectorId, IsPercent, LedgerRelated, [Percent], SrcAvatarId, CategoryId, FromAvatarId, ToAvatarId FROM dbo.AvatarCollector WHERE (InvoiceId = @InvoiceId)";
+            this._commandCollection[1].CommandText = "SELECT Amount, CollectorId, IsPercent, LedgerRelated, [Percent], SrcAvatarId, CategoryId, FromAvatarId, ToAvatarId FROM dbo.AvatarCollector WHERE (SrcAvatarId IN (SELECT AvatarId FROM dbo.Invoice WHERE (Id = @InvoiceId)))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
