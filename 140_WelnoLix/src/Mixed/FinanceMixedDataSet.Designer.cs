@@ -207,7 +207,7 @@ namespace WelnoLix.Mixed {
         private void InitClass() {
             this.DataSetName = "FinanceMixedDataSet";
             this.Namespace = "http://tempuri.org/FinanceMixedDataSet.xsd";
-            this.EnforceConstraints = true;
+            this.EnforceConstraints = false;
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tableCurrency = new CurrencyDataTable();
             base.Tables.Add(this.tableCurrency);
