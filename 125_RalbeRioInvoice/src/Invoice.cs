@@ -2459,7 +2459,7 @@ namespace RalbeRio.Invoice
             foreach (DataTable dTable in new DataTable[]{invoiceDataSet.InvoiceAddress , invoiceDataSet.InvoiceAddressClientNo , invoiceDataSet.InvoicePostalAddress
 											  , invoiceDataSet.InvoiceDeliveryAddress , invoiceDataSet.InvoiceIssuerAddress , invoiceDataSet.InvoiceItem
 											  , invoiceDataSet.InvoiceItemCollector , invoiceDataSet.InvoiceItemIdentifier , invoiceDataSet.InvoiceItemProperty
-                                              , invoiceDataSet.InvoiceItemEcoTax, invoiceDataSet.InvoiceLinkInvoice , invoiceDataSet.InvoiceWithholdingItem, invoiceDataSet.AvatarRemotePrint, invoiceDataSet.AvatarCollector})
+                                              , invoiceDataSet.InvoiceItemEcoTax, invoiceDataSet.InvoiceLinkInvoice , invoiceDataSet.InvoiceWithholdingItem, invoiceDataSet.AvatarRemotePrint, invoiceDataSet.AvatarCollector, invoiceDataSet.InvoiceTax, invoiceDataSet.InvoiceItemProjectPrice})
             {
                 for (int tRow = 0; tRow < dTable.Rows.Count; tRow++)
                 {

@@ -22560,6 +22560,8 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnMode;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceLinkInvoiceDataTable() {
                 this.TableName = "InvoiceLinkInvoice";
@@ -22606,6 +22608,13 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -22639,10 +22648,17 @@ namespace RalbeRio.Invoice {
                 object[] columnValuesArray = new object[] {
                         FromInvoiceId,
                         ToInvoiceId,
-                        Mode};
+                        Mode,
+                        null};
                 rowInvoiceLinkInvoiceRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowInvoiceLinkInvoiceRow);
                 return rowInvoiceLinkInvoiceRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public InvoiceLinkInvoiceRow FindById(int Id) {
+                return ((InvoiceLinkInvoiceRow)(this.Rows.Find(new object[] {
+                            Id})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -22662,6 +22678,7 @@ namespace RalbeRio.Invoice {
                 this.columnFromInvoiceId = base.Columns["FromInvoiceId"];
                 this.columnToInvoiceId = base.Columns["ToInvoiceId"];
                 this.columnMode = base.Columns["Mode"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -22672,6 +22689,15 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnToInvoiceId);
                 this.columnMode = new global::System.Data.DataColumn("Mode", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMode);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -22782,6 +22808,16 @@ namespace RalbeRio.Invoice {
                 }
                 set {
                     this[this.tableInvoiceLinkInvoice.ModeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableInvoiceLinkInvoice.IdColumn]));
+                }
+                set {
+                    this[this.tableInvoiceLinkInvoice.IdColumn] = value;
                 }
             }
             
@@ -28488,6 +28524,8 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnJalsanexStatusTime;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarRemotePrintDataTable() {
                 this.TableName = "AvatarRemotePrint";
@@ -28590,6 +28628,13 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -28631,10 +28676,17 @@ namespace RalbeRio.Invoice {
                         ServerStatusTime,
                         Locked,
                         JalsanexStatus,
-                        JalsanexStatusTime};
+                        JalsanexStatusTime,
+                        null};
                 rowAvatarRemotePrintRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowAvatarRemotePrintRow);
                 return rowAvatarRemotePrintRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AvatarRemotePrintRow FindById(int Id) {
+                return ((AvatarRemotePrintRow)(this.Rows.Find(new object[] {
+                            Id})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -28662,6 +28714,7 @@ namespace RalbeRio.Invoice {
                 this.columnLocked = base.Columns["Locked"];
                 this.columnJalsanexStatus = base.Columns["JalsanexStatus"];
                 this.columnJalsanexStatusTime = base.Columns["JalsanexStatusTime"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -28688,6 +28741,15 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnJalsanexStatus);
                 this.columnJalsanexStatusTime = new global::System.Data.DataColumn("JalsanexStatusTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnJalsanexStatusTime);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -28918,6 +28980,16 @@ namespace RalbeRio.Invoice {
                 }
                 set {
                     this[this.tableAvatarRemotePrint.JalsanexStatusTimeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableAvatarRemotePrint.IdColumn]));
+                }
+                set {
+                    this[this.tableAvatarRemotePrint.IdColumn] = value;
                 }
             }
             
@@ -31219,6 +31291,8 @@ namespace RalbeRio.Invoice {
             
             private global::System.Data.DataColumn columnInvoiceItemId;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceItemProjectPriceDataTable() {
                 this.TableName = "InvoiceItemProjectPrice";
@@ -31314,6 +31388,13 @@ namespace RalbeRio.Invoice {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -31354,10 +31435,17 @@ namespace RalbeRio.Invoice {
                         BaseQuantity,
                         ItemQuantity,
                         UnitPrice,
-                        InvoiceItemId};
+                        InvoiceItemId,
+                        null};
                 rowInvoiceItemProjectPriceRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowInvoiceItemProjectPriceRow);
                 return rowInvoiceItemProjectPriceRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public InvoiceItemProjectPriceRow FindById(int Id) {
+                return ((InvoiceItemProjectPriceRow)(this.Rows.Find(new object[] {
+                            Id})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -31384,6 +31472,7 @@ namespace RalbeRio.Invoice {
                 this.columnItemQuantity = base.Columns["ItemQuantity"];
                 this.columnUnitPrice = base.Columns["UnitPrice"];
                 this.columnInvoiceItemId = base.Columns["InvoiceItemId"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -31408,6 +31497,15 @@ namespace RalbeRio.Invoice {
                 base.Columns.Add(this.columnUnitPrice);
                 this.columnInvoiceItemId = new global::System.Data.DataColumn("InvoiceItemId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceItemId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = -1;
+                this.columnId.AutoIncrementStep = -1;
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -31623,6 +31721,16 @@ namespace RalbeRio.Invoice {
                 }
                 set {
                     this[this.tableInvoiceItemProjectPrice.InvoiceItemIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableInvoiceItemProjectPrice.IdColumn]));
+                }
+                set {
+                    this[this.tableInvoiceItemProjectPrice.IdColumn] = value;
                 }
             }
             
@@ -36460,7 +36568,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoicePostalAddress] ([PartnerId], [DepartmentId], [ContactId], [Name], [CountryId], [Street], [City], [Region], [Zip], [Contact], [Address], [NaturalPerson], [VatRegistrated], [AddressType], [InvoiceId], [GLN], [ExciseAuthorisationNumber]) VALUES (@PartnerId, @DepartmentId, @ContactId, @Name, @CountryId, @Street, @City, @Region, @Zip, @Contact, @Address, @NaturalPerson, @VatRegistrated, @AddressType, @InvoiceId, @GLN, @ExciseAuthorisationNumber)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoicePostalAddress] ([PartnerId], [DepartmentId], [ContactId], [Name], [CountryId], [Street], [City], [Region], [Zip], [Contact], [Address], [NaturalPerson], [VatRegistrated], [AddressType], [InvoiceId], [GLN], [ExciseAuthorisationNumber]) VALUES (@PartnerId, @DepartmentId, @ContactId, @Name, @CountryId, @Street, @City, @Region, @Zip, @Contact, @Address, @NaturalPerson, @VatRegistrated, @AddressType, @InvoiceId, @GLN, @ExciseAuthorisationNumber);\nSELECT [Id], [PartnerId], [DepartmentId], [ContactId], [Name], [CountryId], [Street], [City], [Region], [Zip], [Contact], [Address], [NaturalPerson], [VatRegistrated], [AddressType], [InvoiceId], [GLN], [ExciseAuthorisationNumber] FROM InvoicePostalAddress WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -36873,7 +36981,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceTemplateName] ([BruttoCalcMode], [InvoiceFileId], [BankAccountId], [InvoiceDate], [DueDate], [FulfilmentDate], [CompletionDate], [CurrencyId], [CurrencyRate], [TaxCurrencyRate], [LanguageId], [TypeId], [Deposit], [Electronic], [RemotePrint], [VoucherNum], [PaymentId], [RoundingValue], [CashAccounting], [CancellationState], [ContinousFulfilment], [IsAggregate], [HeadNoteDefault], [FootNoteDefault], [PriceTypeId], [WithholdingType], [EDIManagerId], [AddressType], [InvoiceId], [NaturalPerson], [VatRegistrated], [GroupTaxMember], [Name], [IsDefault], [IsPrivate]) VALUES (@BruttoCalcMode, @InvoiceFileId, @BankAccountId, @InvoiceDate, @DueDate, @FulfilmentDate, @CompletionDate, @CurrencyId, @CurrencyRate, @TaxCurrencyRate, @LanguageId, @TypeId, @Deposit, @Electronic, @RemotePrint, @VoucherNum, @PaymentId, @RoundingValue, @CashAccounting, @CancellationState, @ContinousFulfilment, @IsAggregate, @HeadNoteDefault, @FootNoteDefault, @PriceTypeId, @WithholdingType, @EDIManagerId, @AddressType, @InvoiceId, @NaturalPerson, @VatRegistrated, @GroupTaxMember, @Name, @IsDefault, @IsPrivate)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceTemplateName] ([BruttoCalcMode], [InvoiceFileId], [BankAccountId], [InvoiceDate], [DueDate], [FulfilmentDate], [CompletionDate], [CurrencyId], [CurrencyRate], [TaxCurrencyRate], [LanguageId], [TypeId], [Deposit], [Electronic], [RemotePrint], [VoucherNum], [PaymentId], [RoundingValue], [CashAccounting], [CancellationState], [ContinousFulfilment], [IsAggregate], [HeadNoteDefault], [FootNoteDefault], [PriceTypeId], [WithholdingType], [EDIManagerId], [AddressType], [InvoiceId], [NaturalPerson], [VatRegistrated], [GroupTaxMember], [Name], [IsDefault], [IsPrivate]) VALUES (@BruttoCalcMode, @InvoiceFileId, @BankAccountId, @InvoiceDate, @DueDate, @FulfilmentDate, @CompletionDate, @CurrencyId, @CurrencyRate, @TaxCurrencyRate, @LanguageId, @TypeId, @Deposit, @Electronic, @RemotePrint, @VoucherNum, @PaymentId, @RoundingValue, @CashAccounting, @CancellationState, @ContinousFulfilment, @IsAggregate, @HeadNoteDefault, @FootNoteDefault, @PriceTypeId, @WithholdingType, @EDIManagerId, @AddressType, @InvoiceId, @NaturalPerson, @VatRegistrated, @GroupTaxMember, @Name, @IsDefault, @IsPrivate);\nSELECT [Id], [BruttoCalcMode], [InvoiceFileId], [BankAccountId], [InvoiceDate], [DueDate], [FulfilmentDate], [CompletionDate], [CurrencyId], [CurrencyRate], [TaxCurrencyRate], [LanguageId], [TypeId], [Deposit], [Electronic], [RemotePrint], [VoucherNum], [PaymentId], [RoundingValue], [CashAccounting], [CancellationState], [ContinousFulfilment], [IsAggregate], [HeadNoteDefault], [FootNoteDefault], [PriceTypeId], [WithholdingType], [EDIManagerId], [AddressType], [InvoiceId], [NaturalPerson], [VatRegistrated], [GroupTaxMember], [Name], [IsDefault], [IsPrivate] FROM InvoiceTemplateName WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BruttoCalcMode", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BruttoCalcMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -37935,6 +38043,14 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("FulfilmentDate", "FulfilmentDate");
             tableMapping.ColumnMappings.Add("ItemNr", "ItemNr");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [InvoiceTax] WHERE (([InvoiceId] = @Original_InvoiceId) AND ([TaxId] = @Original_TaxId) AND ((@IsNull_FulfilmentDate = 1 AND [FulfilmentDate] IS NULL) OR ([FulfilmentDate] = @Original_FulfilmentDate)))";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_TaxId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_FulfilmentDate", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FulfilmentDate", global::System.Data.DataRowVersion.Original, true, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_FulfilmentDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FulfilmentDate", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceTax] ([InvoiceId], [TaxId], [Amount], [Tax], [Total], [FulfilmentDate], [ItemNr]) VALUES (@InvoiceId, @TaxId, @Amount, @Tax, @Total, @FulfilmentDate, @ItemNr)";
@@ -38133,7 +38249,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceItemIdentifier] ([Quantity], [StockId], [Identifier], [InvoiceItemId], [Valid]) VALUES (@Quantity, @StockId, @Identifier, @InvoiceItemId, @Valid)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceItemIdentifier] ([Quantity], [StockId], [Identifier], [InvoiceItemId], [Valid]) VALUES (@Quantity, @StockId, @Identifier, @InvoiceItemId, @Valid);\nSELECT [Id], [Quantity], [StockId], [Identifier], [InvoiceItemId], [Valid] FROM InvoiceItemIdentifier WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Quantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Quantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -38348,7 +38464,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceItemEcoTax] ([FirstCode], [LastCode], [AdditionalValue], [EcoTaxCategoryId], [TypeId], [EcoTaxCode], [Mass], [UnitMass], [TaxValue], [UnitTaxValue], [Report], [ComponentName], [LegalNotation], [InvoiceItemId], [ProductId], [ItemNr]) VALUES (@FirstCode, @LastCode, @AdditionalValue, @EcoTaxCategoryId, @TypeId, @EcoTaxCode, @Mass, @UnitMass, @TaxValue, @UnitTaxValue, @Report, @ComponentName, @LegalNotation, @InvoiceItemId, @ProductId, @ItemNr)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceItemEcoTax] ([FirstCode], [LastCode], [AdditionalValue], [EcoTaxCategoryId], [TypeId], [EcoTaxCode], [Mass], [UnitMass], [TaxValue], [UnitTaxValue], [Report], [ComponentName], [LegalNotation], [InvoiceItemId], [ProductId], [ItemNr]) VALUES (@FirstCode, @LastCode, @AdditionalValue, @EcoTaxCategoryId, @TypeId, @EcoTaxCode, @Mass, @UnitMass, @TaxValue, @UnitTaxValue, @Report, @ComponentName, @LegalNotation, @InvoiceItemId, @ProductId, @ItemNr);\nSELECT [Id], [FirstCode], [LastCode], [AdditionalValue], [EcoTaxCategoryId], [TypeId], [EcoTaxCode], [Mass], [UnitMass], [TaxValue], [UnitTaxValue], [Report], [ComponentName], [LegalNotation], [InvoiceItemId], [ProductId], [ItemNr] FROM InvoiceItemEcoTax WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FirstCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FirstCode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LastCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LastCode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -38609,6 +38725,33 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VATNumberEU", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VATNumberEU", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VATNumberGroup", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VATNumberGroup", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE [InvoiceIssuerAddress] SET [GroupTaxMember] = @GroupTaxMember, [DivisionId] = @DivisionId, [Name] = @Name, [CountryId] = @CountryId, [Street] = @Street, [City] = @City, [Region] = @Region, [Zip] = @Zip, [Address] = @Address, [GLN] = @GLN, [District] = @District, [PublicPlaceName] = @PublicPlaceName, [PublicPlaceKind] = @PublicPlaceKind, [PublicPlaceNumber] = @PublicPlaceNumber, [Building] = @Building, [Stairway] = @Stairway, [Storey] = @Storey, [DoorNumber] = @DoorNumber, [VATNumber] = @VATNumber, [VATNumberEU] = @VATNumberEU, [VATNumberGroup] = @VATNumberGroup, [InvoiceId] = @InvoiceId WHERE ([InvoiceId] = @Original_InvoiceId)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GroupTaxMember", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GroupTaxMember", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CountryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Street", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Street", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@City", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "City", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Region", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Region", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Zip", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Zip", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Address", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Address", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GLN", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GLN", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@District", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "District", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PublicPlaceName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PublicPlaceName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PublicPlaceKind", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PublicPlaceKind", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PublicPlaceNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PublicPlaceNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Building", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Building", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Stairway", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Stairway", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Storey", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Storey", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DoorNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DoorNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VATNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VATNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VATNumberEU", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VATNumberEU", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VATNumberGroup", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VATNumberGroup", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -39278,6 +39421,11 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("NaturalPerson", "NaturalPerson");
             tableMapping.ColumnMappings.Add("VatRegistrated", "VatRegistrated");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [InvoiceDeliveryAddress] WHERE ([InvoiceId] = @Original_InvoiceId)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceDeliveryAddress] ([InvoiceId], [PartnerId], [DepartmentId], [Name], [Address], [Zip], [Region], [City], [Street], [CountryId], [GLN], [ExciseAuthorisationNumber], [District], [PublicPlaceName], [PublicPlaceKind], [PublicPlaceNumber], [Building], [StairWay], [Storey], [DoorNumber], [ContactId], [Contact], [NaturalPerson], [VatRegistrated]) VALUES (@InvoiceId, @PartnerId, @DepartmentId, @Name, @Address, @Zip, @Region, @City, @Street, @CountryId, @GLN, @ExciseAuthorisationNumber, @District, @PublicPlaceName, @PublicPlaceKind, @PublicPlaceNumber, @Building, @StairWay, @Storey, @DoorNumber, @ContactId, @Contact, @NaturalPerson, @VatRegistrated)";
@@ -39306,6 +39454,35 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Contact", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Contact", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NaturalPerson", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NaturalPerson", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VatRegistrated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VatRegistrated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE [InvoiceDeliveryAddress] SET [InvoiceId] = @InvoiceId, [PartnerId] = @PartnerId, [DepartmentId] = @DepartmentId, [Name] = @Name, [Address] = @Address, [Zip] = @Zip, [Region] = @Region, [City] = @City, [Street] = @Street, [CountryId] = @CountryId, [GLN] = @GLN, [ExciseAuthorisationNumber] = @ExciseAuthorisationNumber, [District] = @District, [PublicPlaceName] = @PublicPlaceName, [PublicPlaceKind] = @PublicPlaceKind, [PublicPlaceNumber] = @PublicPlaceNumber, [Building] = @Building, [StairWay] = @StairWay, [Storey] = @Storey, [DoorNumber] = @DoorNumber, [ContactId] = @ContactId, [Contact] = @Contact, [NaturalPerson] = @NaturalPerson, [VatRegistrated] = @VatRegistrated WHERE ([InvoiceId] = @Original_InvoiceId)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PartnerId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DepartmentId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Address", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Address", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Zip", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Zip", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Region", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Region", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@City", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "City", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Street", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Street", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CountryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GLN", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GLN", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExciseAuthorisationNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExciseAuthorisationNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@District", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "District", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PublicPlaceName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PublicPlaceName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PublicPlaceKind", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PublicPlaceKind", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PublicPlaceNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PublicPlaceNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Building", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Building", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StairWay", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StairWay", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Storey", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Storey", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DoorNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DoorNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Contact", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Contact", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@NaturalPerson", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "NaturalPerson", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VatRegistrated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VatRegistrated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -39797,6 +39974,12 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [InvoiceItemCollector] WHERE (([InvoiceItemId] = @Original_InvoiceItemId) AND ([CollectorId] = @Original_CollectorId))";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_InvoiceItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceItemId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceItemCollector] ([InvoiceItemId], [Percent], [CollectorId], [IsPercent], [LedgerRelated], [StockRelated], [CategoryId], [Amount]) VALUES (@InvoiceItemId, @Percent, @CollectorId, @IsPercent, @LedgerRelated, @StockRelated, @CategoryId, @Amount)";
@@ -39809,6 +39992,20 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE [InvoiceItemCollector] SET [InvoiceItemId] = @InvoiceItemId, [Percent] = @Percent, [CollectorId] = @CollectorId, [IsPercent] = @IsPercent, [LedgerRelated] = @LedgerRelated, [StockRelated] = @StockRelated, [CategoryId] = @CategoryId, [Amount] = @Amount WHERE (([InvoiceItemId] = @Original_InvoiceItemId) AND ([CollectorId] = @Original_CollectorId))";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsPercent", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsPercent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Amount", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Amount", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_InvoiceItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceItemId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -39985,10 +40182,16 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("FromInvoiceId", "FromInvoiceId");
             tableMapping.ColumnMappings.Add("ToInvoiceId", "ToInvoiceId");
             tableMapping.ColumnMappings.Add("Mode", "Mode");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [InvoiceLinkInvoice] WHERE ([Id] = @Original_Id)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceLinkInvoice] ([FromInvoiceId], [ToInvoiceId], [Mode]) VALUES (@FromInvoiceId, @ToInvoiceId, @Mode)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceLinkInvoice] ([FromInvoiceId], [ToInvoiceId], [Mode]) VALUES (@FromInvoiceId, @ToInvoiceId, @Mode);\nSELECT [Id], [FromInvoiceId], [ToInvoiceId], [Mode] FROM InvoiceLinkInvoice WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromInvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FromInvoiceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToInvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToInvoiceId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -40005,12 +40208,12 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT FromInvoiceId, ToInvoiceId, Mode\r\nFROM dbo.InvoiceLinkInvoice\r\nWHERE (ToInvoiceId = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT Id, FromInvoiceId, ToInvoiceId, Mode\r\nFROM dbo.InvoiceLinkInvoice\r\nWHERE (ToInvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT FromInvoiceId, ToInvoiceId, Mode\r\nFROM dbo.InvoiceLinkInvoice\r\nWHERE (FromInvoiceId = @Id)";
+            this._commandCollection[1].CommandText = "SELECT Id, FromInvoiceId, ToInvoiceId, Mode\r\nFROM dbo.InvoiceLinkInvoice\r\nWHERE (FromInvoiceId = @Id)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -40211,7 +40414,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [AvatarRelation] ([FromAvatarId], [ToAvatarId], [TypeId], [Created], [Name], [IsDefault], [Percent], [Amount], [InvoiceId]) VALUES (@FromAvatarId, @ToAvatarId, @TypeId, @Created, @Name, @IsDefault, @Percent, @Amount, @InvoiceId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [AvatarRelation] ([FromAvatarId], [ToAvatarId], [TypeId], [Created], [Name], [IsDefault], [Percent], [Amount], [InvoiceId]) VALUES (@FromAvatarId, @ToAvatarId, @TypeId, @Created, @Name, @IsDefault, @Percent, @Amount, @InvoiceId);\nSELECT [Id], [FromAvatarId], [ToAvatarId], [TypeId], [Created], [Name], [IsDefault], [Percent], [Amount], [InvoiceId] FROM AvatarRelation WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FromAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -40741,7 +40944,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceItemProperty] ([InvoiceItemId], [PropertyId], [Value], [ProductId], [MeasureDefault], [MeasureForeign], [Quantity], [ProductGroup], [ProductSign], [Tax], [BaseAmount], [EcoTaxValue], [Total]) VALUES (@InvoiceItemId, @PropertyId, @Value, @ProductId, @MeasureDefault, @MeasureForeign, @Quantity, @ProductGroup, @ProductSign, @Tax, @BaseAmount, @EcoTaxValue, @Total)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceItemProperty] ([InvoiceItemId], [PropertyId], [Value], [ProductId], [MeasureDefault], [MeasureForeign], [Quantity], [ProductGroup], [ProductSign], [Tax], [BaseAmount], [EcoTaxValue], [Total]) VALUES (@InvoiceItemId, @PropertyId, @Value, @ProductId, @MeasureDefault, @MeasureForeign, @Quantity, @ProductGroup, @ProductSign, @Tax, @BaseAmount, @EcoTaxValue, @Total);\nSELECT [Id], [InvoiceItemId], [PropertyId], [Value], [ProductId], [MeasureDefault], [MeasureForeign], [Quantity], [ProductGroup], [ProductSign], [Tax], [BaseAmount], [EcoTaxValue], [Total] FROM InvoiceItemProperty WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -40957,10 +41160,16 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ItemQuantity", "ItemQuantity");
             tableMapping.ColumnMappings.Add("UnitPrice", "UnitPrice");
             tableMapping.ColumnMappings.Add("InvoiceItemId", "InvoiceItemId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [InvoiceItemProjectPrice] WHERE ([Id] = @Original_Id)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceItemProjectPrice] ([AppliedPercentRoundingStep], [AppliedProjectPriceProductId], [DivisionIdSnapshot], [TresholdSnapshot], [ValueIsPercentSnapshot], [ValueSnapshot], [BaseQuantity], [ItemQuantity], [UnitPrice], [InvoiceItemId]) VALUES (@AppliedPercentRoundingStep, @AppliedProjectPriceProductId, @DivisionIdSnapshot, @TresholdSnapshot, @ValueIsPercentSnapshot, @ValueSnapshot, @BaseQuantity, @ItemQuantity, @UnitPrice, @InvoiceItemId)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [InvoiceItemProjectPrice] ([AppliedPercentRoundingStep], [AppliedProjectPriceProductId], [DivisionIdSnapshot], [TresholdSnapshot], [ValueIsPercentSnapshot], [ValueSnapshot], [BaseQuantity], [ItemQuantity], [UnitPrice], [InvoiceItemId]) VALUES (@AppliedPercentRoundingStep, @AppliedProjectPriceProductId, @DivisionIdSnapshot, @TresholdSnapshot, @ValueIsPercentSnapshot, @ValueSnapshot, @BaseQuantity, @ItemQuantity, @UnitPrice, @InvoiceItemId);\nSELECT [Id], [AppliedPercentRoundingStep], [AppliedProjectPriceProductId], [DivisionIdSnapshot], [TresholdSnapshot], [ValueIsPercentSnapshot], [ValueSnapshot], [BaseQuantity], [ItemQuantity], [UnitPrice], [InvoiceItemId] FROM InvoiceItemProjectPrice WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AppliedPercentRoundingStep", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AppliedPercentRoundingStep", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AppliedProjectPriceProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AppliedProjectPriceProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -40972,6 +41181,22 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ItemQuantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ItemQuantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnitPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UnitPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE [InvoiceItemProjectPrice] SET [AppliedPercentRoundingStep] = @AppliedPercentRoundingStep, [AppliedProjectPriceProductId] = @AppliedProjectPriceProductId, [DivisionIdSnapshot] = @DivisionIdSnapshot, [TresholdSnapshot] = @TresholdSnapshot, [ValueIsPercentSnapshot] = @ValueIsPercentSnapshot, [ValueSnapshot] = @ValueSnapshot, [BaseQuantity] = @BaseQuantity, [ItemQuantity] = @ItemQuantity, [UnitPrice] = @UnitPrice, [InvoiceItemId] = @InvoiceItemId WHERE ([Id] = @Original_Id);\nSELECT [Id], [AppliedPercentRoundingStep], [AppliedProjectPriceProductId], [DivisionIdSnapshot], [TresholdSnapshot], [ValueIsPercentSnapshot], [ValueSnapshot], [BaseQuantity], [ItemQuantity], [UnitPrice], [InvoiceItemId] FROM InvoiceItemProjectPrice WHERE (Id = @Id)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AppliedPercentRoundingStep", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AppliedPercentRoundingStep", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AppliedProjectPriceProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AppliedProjectPriceProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionIdSnapshot", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionIdSnapshot", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TresholdSnapshot", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TresholdSnapshot", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValueIsPercentSnapshot", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValueIsPercentSnapshot", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ValueSnapshot", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ValueSnapshot", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BaseQuantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "BaseQuantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ItemQuantity", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ItemQuantity", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UnitPrice", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UnitPrice", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -40984,7 +41209,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT p.AppliedPercentRoundingStep, p.AppliedProjectPriceProductId, p.DivisionIdSnapshot, p.TresholdSnapshot, p.ValueIsPercentSnapshot, p.ValueSnapshot,\r\n p.BaseQuantity, p.ItemQuantity, p.UnitPrice, p.InvoiceItemId\r\nFROM dbo.InvoiceItemProjectPrice p\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = p.InvoiceItemId\r\nWHERE (ii.InvoiceId = @Id)";
+            this._commandCollection[0].CommandText = "SELECT p.Id, p.AppliedPercentRoundingStep, p.AppliedProjectPriceProductId, p.DivisionIdSnapshot, p.TresholdSnapshot, p.ValueIsPercentSnapshot, p.ValueSnapshot,\r\n p.BaseQuantity, p.ItemQuantity, p.UnitPrice, p.InvoiceItemId\r\nFROM dbo.InvoiceItemProjectPrice p\r\nINNER JOIN dbo.InvoiceItem ii ON ii.Id = p.InvoiceItemId\r\nWHERE (ii.InvoiceId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -41972,10 +42197,16 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Locked", "Locked");
             tableMapping.ColumnMappings.Add("JalsanexStatus", "JalsanexStatus");
             tableMapping.ColumnMappings.Add("JalsanexStatusTime", "JalsanexStatusTime");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [AvatarRemotePrint] WHERE ([Id] = @Original_Id)";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [AvatarRemotePrint] ([CobraStatus], [CobraStatusTime], [SrcAvatarId], [State], [Email], [Description], [ServerStatus], [ServerStatusTime], [Locked], [JalsanexStatus], [JalsanexStatusTime]) VALUES (@CobraStatus, @CobraStatusTime, @SrcAvatarId, @State, @Email, @Description, @ServerStatus, @ServerStatusTime, @Locked, @JalsanexStatus, @JalsanexStatusTime)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [AvatarRemotePrint] ([CobraStatus], [CobraStatusTime], [SrcAvatarId], [State], [Email], [Description], [ServerStatus], [ServerStatusTime], [Locked], [JalsanexStatus], [JalsanexStatusTime]) VALUES (@CobraStatus, @CobraStatusTime, @SrcAvatarId, @State, @Email, @Description, @ServerStatus, @ServerStatusTime, @Locked, @JalsanexStatus, @JalsanexStatusTime);\nSELECT [Id], [CobraStatus], [CobraStatusTime], [SrcAvatarId], [State], [Email], [Description], [ServerStatus], [ServerStatusTime], [Locked], [JalsanexStatus], [JalsanexStatusTime] FROM AvatarRemotePrint WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CobraStatus", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CobraStatus", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CobraStatusTime", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CobraStatusTime", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -41988,6 +42219,23 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Locked", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Locked", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@JalsanexStatus", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "JalsanexStatus", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@JalsanexStatusTime", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "JalsanexStatusTime", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE [AvatarRemotePrint] SET [CobraStatus] = @CobraStatus, [CobraStatusTime] = @CobraStatusTime, [SrcAvatarId] = @SrcAvatarId, [State] = @State, [Email] = @Email, [Description] = @Description, [ServerStatus] = @ServerStatus, [ServerStatusTime] = @ServerStatusTime, [Locked] = @Locked, [JalsanexStatus] = @JalsanexStatus, [JalsanexStatusTime] = @JalsanexStatusTime WHERE ([Id] = @Original_Id);\nSELECT [Id], [CobraStatus], [CobraStatusTime], [SrcAvatarId], [State], [Email], [Description], [ServerStatus], [ServerStatusTime], [Locked], [JalsanexStatus], [JalsanexStatusTime] FROM AvatarRemotePrint WHERE (Id = @Id)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CobraStatus", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CobraStatus", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CobraStatusTime", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CobraStatusTime", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@State", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "State", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Email", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Email", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Description", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Description", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ServerStatus", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ServerStatus", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ServerStatusTime", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ServerStatusTime", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Locked", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Locked", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@JalsanexStatus", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "JalsanexStatus", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@JalsanexStatusTime", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "JalsanexStatusTime", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -42000,7 +42248,7 @@ namespace RalbeRio.Invoice.InvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT arp.CobraStatus, arp.CobraStatusTime, arp.SrcAvatarId, arp.State, arp.Email, arp.Description, arp.ServerStatus, arp.ServerStatusTime, arp.Locked,\r\n arp.JalsanexStatus, arp.JalsanexStatusTime\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.AvatarRemotePrint arp ON arp.SrcAvatarId = i.AvatarId\r\nWHERE (i.Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT arp.Id, arp.CobraStatus, arp.CobraStatusTime, arp.SrcAvatarId, arp.State, arp.Email, arp.Description, arp.ServerStatus, arp.ServerStatusTime, arp.Locked,\r\n arp.JalsanexStatus, arp.JalsanexStatusTime\r\nFROM dbo.Invoice i\r\nINNER JOIN dbo.AvatarRemotePrint arp ON arp.SrcAvatarId = i.AvatarId\r\nWHERE (i.Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -3527,10 +3527,8 @@ namespace RalbeRio.Invoice.SimplifiedInvoiceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ISNULL(pl.Name, p.DefaultName) AS ProductName, p.MeasureDefault AS MeasureUnit,\r\n dbo.GetProductPrice(p.Id, 0, (SELECT TOP 1 pt.Id FROM dbo.PriceType pt WHERE pt.IsDefault = 1), @p3, @SalesExchanceTypeColumn, @Today) AS ProductPrice, p.TaxId\r\nFROM dbo.Product p\r\nLEFT OUTER JOIN dbo.ProductLanguage pl ON pl.ProductId = p.Id AND pl.LanguageId = @DefLanguage\r\nWHERE (p.Id = @ProductId) AND (p.Kind = @TaKind) AND (p.TypeId = @TaType)";
+            this._commandCollection[0].CommandText = "SELECT ISNULL(pl.Name, p.DefaultName) AS ProductName, p.MeasureDefault AS MeasureUnit,\r\n dbo.GetProductPrice(p.Id, 0, (SELECT TOP 1 pt.Id FROM dbo.PriceType pt WHERE pt.IsDefault = 1), @p3, @SalesExchanceTypeColumn, @Today) AS ProductPrice, p.TaxId\r\nFROM dbo.Product p\r\nLEFT OUTER JOIN dbo.ProductLanguage pl ON pl.ProductId = p.Id AND pl.LanguageId = @DefLanguage\r\nWHERE (p.Id = @ProductId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaKind", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p3", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesExchanceTypeColumn", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Today", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3538,10 +3536,8 @@ namespace RalbeRio.Invoice.SimplifiedInvoiceDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT TOP 1 ISNULL(pl.Name, p.DefaultName) AS ProductName, p.MeasureDefault AS MeasureUnit,\r\n dbo.GetProductPrice(p.Id, 0, (SELECT TOP 1 pt.Id FROM dbo.PriceType pt WHERE pt.IsDefault = 1), @p3, @SalesExchanceTypeColumn, @Today) AS ProductPrice, p.TaxId\r\nFROM dbo.Product p\r\nLEFT OUTER JOIN dbo.ProductLanguage pl ON pl.ProductId = p.Id AND pl.LanguageId = @DefLanguage\r\nWHERE (p.Kind = @TaKind) AND (p.TypeId = @TaType) AND EXISTS (SELECT 1 FROM dbo.ProductPartNo ppn WHERE ppn.ProductId = p.Id AND ppn.Value = @Text)";
+            this._commandCollection[1].CommandText = "SELECT TOP 1 ISNULL(pl.Name, p.DefaultName) AS ProductName, p.MeasureDefault AS MeasureUnit,\r\n dbo.GetProductPrice(p.Id, 0, (SELECT TOP 1 pt.Id FROM dbo.PriceType pt WHERE pt.IsDefault = 1), @p3, @SalesExchanceTypeColumn, @Today) AS ProductPrice, p.TaxId\r\nFROM dbo.Product p\r\nLEFT OUTER JOIN dbo.ProductLanguage pl ON pl.ProductId = p.Id AND pl.LanguageId = @DefLanguage\r\nWHERE EXISTS (SELECT 1 FROM dbo.ProductPartNo ppn WHERE ppn.ProductId = p.Id AND ppn.Value = @Text)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaKind", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p3", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesExchanceTypeColumn", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Today", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3553,23 +3549,21 @@ namespace RalbeRio.Invoice.SimplifiedInvoiceDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(SimplifiedInvoiceDataSet.ProductDataTable dataTable, int TaKind, int TaType, string p3, int SalesExchanceTypeColumn, global::System.DateTime Today, string DefLanguage, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaKind));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TaType));
             if ((p3 == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(p3));
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(p3));
             }
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(SalesExchanceTypeColumn));
-            this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(Today));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(SalesExchanceTypeColumn));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(Today));
             if ((DefLanguage == null)) {
-                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DefLanguage));
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(DefLanguage));
             }
-            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(ProductId));
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(ProductId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3581,23 +3575,21 @@ namespace RalbeRio.Invoice.SimplifiedInvoiceDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual SimplifiedInvoiceDataSet.ProductDataTable GetData(int TaKind, int TaType, string p3, int SalesExchanceTypeColumn, global::System.DateTime Today, string DefLanguage, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaKind));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TaType));
             if ((p3 == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(p3));
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(p3));
             }
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(SalesExchanceTypeColumn));
-            this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(Today));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(SalesExchanceTypeColumn));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(Today));
             if ((DefLanguage == null)) {
-                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DefLanguage));
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(DefLanguage));
             }
-            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(ProductId));
+            this.Adapter.SelectCommand.Parameters[4].Value = ((int)(ProductId));
             SimplifiedInvoiceDataSet.ProductDataTable dataTable = new SimplifiedInvoiceDataSet.ProductDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
@@ -3607,27 +3599,25 @@ namespace RalbeRio.Invoice.SimplifiedInvoiceDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillByPartno(SimplifiedInvoiceDataSet.ProductDataTable dataTable, int TaKind, int TaType, string p3, int SalesExchanceTypeColumn, global::System.DateTime Today, string DefLanguage, string Text) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaKind));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TaType));
             if ((p3 == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(p3));
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(p3));
             }
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(SalesExchanceTypeColumn));
-            this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(Today));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(SalesExchanceTypeColumn));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(Today));
             if ((DefLanguage == null)) {
-                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DefLanguage));
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(DefLanguage));
             }
             if ((Text == null)) {
-                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(Text));
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(Text));
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -3640,27 +3630,25 @@ namespace RalbeRio.Invoice.SimplifiedInvoiceDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
         public virtual SimplifiedInvoiceDataSet.ProductDataTable GetDataByPartno(int TaKind, int TaType, string p3, int SalesExchanceTypeColumn, global::System.DateTime Today, string DefLanguage, string Text) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(TaKind));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TaType));
             if ((p3 == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(p3));
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(p3));
             }
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(SalesExchanceTypeColumn));
-            this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(Today));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(SalesExchanceTypeColumn));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(Today));
             if ((DefLanguage == null)) {
-                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DefLanguage));
+                this.Adapter.SelectCommand.Parameters[3].Value = ((string)(DefLanguage));
             }
             if ((Text == null)) {
-                this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(Text));
+                this.Adapter.SelectCommand.Parameters[4].Value = ((string)(Text));
             }
             SimplifiedInvoiceDataSet.ProductDataTable dataTable = new SimplifiedInvoiceDataSet.ProductDataTable();
             this.Adapter.Fill(dataTable);

@@ -23,7 +23,7 @@ namespace RalbeRio.Invoice.UnbilledDeliveryNoteBrowserDataSetTableAdapters
              AND (@StockIdFilter = 0 OR svf.StockId = @StockIdFilter) AND (@StockVoucherFileIdFilter = 0 OR sm.StockVoucherFileId = @StockVoucherFileIdFilter)
              AND (@PartnerFilter IS NULL OR ISNULL(cl.Name, N'') LIKE @PartnerFilter) AND (@InvoicePartnerFilter IS NULL OR ISNULL(ip.Name, N'') LIKE @InvoicePartnerFilter)
              AND (@FirstDateFilter IS NULL OR sm.MoveDate >= @FirstDateFilter) AND (@LastDateFilter IS NULL OR sm.MoveDate <= @LastDateFilter)
-             AND (@StockMoveBookingTypeFilter = 0 OR sm.BookingTypeId = @StockMoveBookingTypeFilter) AND (@InvoiceCurrencyFilter IS NULL OR sm.CurrencyId = @InvoiceCurrencyFilter)
+             AND (@StockMoveBookingTypeFilter = 0 OR sm.StockMoveBookingTypeId = @StockMoveBookingTypeFilter) AND (@InvoiceCurrencyFilter IS NULL OR sm.CurrencyId = @InvoiceCurrencyFilter)
             ORDER BY sm.MoveDate DESC, sm.Id DESC";
 
         /// <summary>1 lets the list's select carry OPTION(RECOMPILE), 0 takes it off.</summary>
