@@ -11341,19 +11341,19 @@ namespace WelnoLix.Cash.FinanceCashDataSetTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM FromFinanceCashLink WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM FinanceCashLink WHERE (Id = @Original_Id)";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO FromFinanceCashLink (FromFinanceCashId, Mode, ToFinanceCashId) VALUES (@FromFinanceCashId, @Mode, @ToFinanceCashId); SELECT Id, FromFinanceCashId, Mode, ToFinanceCashId FROM FromFinanceCashLink WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO FinanceCashLink (FromFinanceCashId, Mode, ToFinanceCashId) VALUES (@FromFinanceCashId, @Mode, @ToFinanceCashId); SELECT Id, FromFinanceCashId, Mode, ToFinanceCashId FROM FinanceCashLink WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromFinanceCashId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FromFinanceCashId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Mode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Mode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToFinanceCashId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ToFinanceCashId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE FromFinanceCashLink SET FromFinanceCashId = @FromFinanceCashId, Mode = @Mode, ToFinanceCashId = @ToFinanceCashId WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE FinanceCashLink SET FromFinanceCashId = @FromFinanceCashId, Mode = @Mode, ToFinanceCashId = @ToFinanceCashId WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromFinanceCashId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FromFinanceCashId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Mode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Mode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -11371,7 +11371,7 @@ namespace WelnoLix.Cash.FinanceCashDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FromFinanceCashId, Mode, ToFinanceCashId FROM FromFinanceCashLink WHERE (FromFinanceCashId = @FinanceCashId)";
+            this._commandCollection[0].CommandText = "SELECT Id, FromFinanceCashId, Mode, ToFinanceCashId FROM FinanceCashLink WHERE (FromFinanceCashId = @FinanceCashId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceCashId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11894,7 +11894,7 @@ namespace WelnoLix.Cash.FinanceCashDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM ToFinanceCashLink WHERE (FinanceCashId = @FinanceCashId)";
+            this._commandCollection[0].CommandText = "SELECT Id FROM FinanceCashLink WHERE (ToFinanceCashId = @FinanceCashId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceCashId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -23490,7 +23490,7 @@ namespace WelnoLix.Payable.FinancePayableDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT VoucherNum, Mode, FromFinancePayableId FROM dbo.ToFinancePayableLink WHERE (FinancePayableId = @FinancePayableId)";
+            this._commandCollection[0].CommandText = "SELECT fp.VoucherNum, l.Mode, l.FromFinancePayableId, l.ToFinancePayableId AS FinancePayableId FROM dbo.FinancePayableLink l INNER JOIN dbo.FinancePayable fp ON fp.Id = l.FromFinancePayableId WHERE (l.ToFinancePayableId = @FinancePayableId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinancePayableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
