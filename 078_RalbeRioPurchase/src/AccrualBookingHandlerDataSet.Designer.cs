@@ -880,18 +880,18 @@ namespace RalbeRio.Purchase.AccrualBookingHandlerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT MixedId FROM dbo.AvatarRelation WHERE AvatarId = @AvatarId AND P1 = @P1";
+            this._commandCollection[0].CommandText = "SELECT fm.Id AS MixedId FROM dbo.AvatarRelation ar INNER JOIN dbo.FinanceMixed fm ON fm.AvatarId = ar.ToAvatarId WHERE (ar.FromAvatarId = @AvatarId) AND (ar.TypeId = @TypeId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(AccrualBookingHandlerDataSet.AvatarRelationDataTable dataTable, int AvatarId, int P1) {
+        public virtual int Fill(AccrualBookingHandlerDataSet.AvatarRelationDataTable dataTable, int AvatarId, int TypeId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AvatarId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(P1));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(TypeId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -577,6 +577,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnLockedUntil;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EnquiryFileDataTable() {
                 this.TableName = "EnquiryFile";
@@ -626,6 +628,13 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn LockedUntilColumn {
                 get {
                     return this.columnLockedUntil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -688,6 +697,7 @@ namespace RalbeRio.Purchase {
                 this.columnTaxYearId = base.Columns["TaxYearId"];
                 this.columnVoucherSign = base.Columns["VoucherSign"];
                 this.columnLockedUntil = base.Columns["LockedUntil"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -700,6 +710,12 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnVoucherSign);
                 this.columnLockedUntil = new global::System.Data.DataColumn("LockedUntil", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLockedUntil);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -829,6 +845,16 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableEnquiryFile.IdColumn]));
+                }
+                set {
+                    this[this.tableEnquiryFile.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCurrentCounterNull() {
                 return this.IsNull(this.tableEnquiryFile.CurrentCounterColumn);
             }
@@ -928,6 +954,8 @@ namespace RalbeRio.Purchase {
             private global::System.Data.DataColumn columnNote;
             
             private global::System.Data.DataColumn columnDueDate;
+            
+            private global::System.Data.DataColumn columntimestamp;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EnquiryDataTable() {
@@ -1031,6 +1059,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn timestampColumn {
+                get {
+                    return this.columntimestamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1109,6 +1144,7 @@ namespace RalbeRio.Purchase {
                 this.columnStatusId = base.Columns["StatusId"];
                 this.columnNote = base.Columns["Note"];
                 this.columnDueDate = base.Columns["DueDate"];
+                this.columntimestamp = base.Columns["timestamp"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1135,6 +1171,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnNote);
                 this.columnDueDate = new global::System.Data.DataColumn("DueDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDueDate);
+                this.columntimestamp = new global::System.Data.DataColumn("timestamp", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntimestamp);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -1371,6 +1409,21 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] timestamp {
+                get {
+                    try {
+                        return ((byte[])(this[this.tableEnquiry.timestampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'timestamp\' in table \'Enquiry\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEnquiry.timestampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrdinalNumberNull() {
                 return this.IsNull(this.tableEnquiry.OrdinalNumberColumn);
             }
@@ -1468,6 +1521,16 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDueDateNull() {
                 this[this.tableEnquiry.DueDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstimestampNull() {
+                return this.IsNull(this.tableEnquiry.timestampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettimestampNull() {
+                this[this.tableEnquiry.timestampColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2591,6 +2654,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnLedgerRealated;
             
+            private global::System.Data.DataColumn columnPlacementOnVoucher;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarFileDefaultCollectorDataTable() {
                 this.TableName = "AvatarFileDefaultCollector";
@@ -2700,6 +2765,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlacementOnVoucherColumn {
+                get {
+                    return this.columnPlacementOnVoucher;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2780,6 +2852,7 @@ namespace RalbeRio.Purchase {
                 this.columnAmount = base.Columns["Amount"];
                 this.columnIsPercent = base.Columns["IsPercent"];
                 this.columnLedgerRealated = base.Columns["LedgerRealated"];
+                this.columnPlacementOnVoucher = base.Columns["PlacementOnVoucher"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2808,6 +2881,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnIsPercent);
                 this.columnLedgerRealated = new global::System.Data.DataColumn("LedgerRealated", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLedgerRealated);
+                this.columnPlacementOnVoucher = new global::System.Data.DataColumn("PlacementOnVoucher", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlacementOnVoucher);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -3026,6 +3101,21 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PlacementOnVoucher {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarFileDefaultCollector.PlacementOnVoucherColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PlacementOnVoucher\' in table \'AvatarFileDefaultCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarFileDefaultCollector.PlacementOnVoucherColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPercent {
                 get {
                     try {
@@ -3163,6 +3253,16 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLedgerRealatedNull() {
                 this[this.tableAvatarFileDefaultCollector.LedgerRealatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlacementOnVoucherNull() {
+                return this.IsNull(this.tableAvatarFileDefaultCollector.PlacementOnVoucherColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlacementOnVoucherNull() {
+                this[this.tableAvatarFileDefaultCollector.PlacementOnVoucherColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -9855,6 +9955,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
             tableMapping.ColumnMappings.Add("VoucherSign", "VoucherSign");
             tableMapping.ColumnMappings.Add("LockedUntil", "LockedUntil");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
@@ -9863,6 +9964,12 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherSign", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherSign", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.EnquiryFile SET CurrentCounter = @CurrentCounter WHERE Id = @Original_Id; SELECT CurrentCounter, TaxYearId, VoucherSign, LockedUntil, Id FROM dbo.EnquiryFile WHERE Id = @Original_Id";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9875,7 +9982,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CurrentCounter, TaxYearId, VoucherSign, LockedUntil FROM dbo.EnquiryFile WHERE EnquiryFileId = @EnquiryFileId";
+            this._commandCollection[0].CommandText = "SELECT CurrentCounter, TaxYearId, VoucherSign, LockedUntil, Id FROM dbo.EnquiryFile WHERE Id = @EnquiryFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10037,6 +10144,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("StatusId", "StatusId");
             tableMapping.ColumnMappings.Add("Note", "Note");
             tableMapping.ColumnMappings.Add("DueDate", "DueDate");
+            tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -10045,7 +10153,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Enquiry (OrdinalNumber, VoucherNum, TypeId, AvatarId, EnquiryDate, EnquiryFileId, Name, StatusId, Note, DueDate) VALUES (@OrdinalNumber, @VoucherNum, @TypeId, @AvatarId, @EnquiryDate, @EnquiryFileId, @Name, @StatusId, @Note, @DueDate); SELECT OrdinalNumber, VoucherNum, TypeId, AvatarId, EnquiryDate, EnquiryFileId, Id, Name, StatusId, Note, DueDate FROM dbo.Enquiry WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Enquiry (OrdinalNumber, VoucherNum, TypeId, AvatarId, EnquiryDate, EnquiryFileId, Name, StatusId, Note, DueDate) VALUES (@OrdinalNumber, @VoucherNum, @TypeId, @AvatarId, @EnquiryDate, @EnquiryFileId, @Name, @StatusId, @Note, @DueDate); SELECT OrdinalNumber, VoucherNum, TypeId, AvatarId, EnquiryDate, EnquiryFileId, Id, Name, StatusId, Note, DueDate, [timestamp] FROM dbo.Enquiry WHERE Id = SCOPE_IDENTITY()";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10059,7 +10167,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DueDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DueDate", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Enquiry SET OrdinalNumber = @OrdinalNumber, VoucherNum = @VoucherNum, TypeId = @TypeId, AvatarId = @AvatarId, EnquiryDate = @EnquiryDate, EnquiryFileId = @EnquiryFileId, Name = @Name, StatusId = @StatusId, Note = @Note, DueDate = @DueDate WHERE Id = @Original_Id; SELECT OrdinalNumber, VoucherNum, TypeId, AvatarId, EnquiryDate, EnquiryFileId, Id, Name, StatusId, Note, DueDate FROM dbo.Enquiry WHERE Id = @Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Enquiry SET OrdinalNumber = @OrdinalNumber, VoucherNum = @VoucherNum, TypeId = @TypeId, AvatarId = @AvatarId, EnquiryDate = @EnquiryDate, EnquiryFileId = @EnquiryFileId, Name = @Name, StatusId = @StatusId, Note = @Note, DueDate = @DueDate WHERE Id = @Original_Id; SELECT OrdinalNumber, VoucherNum, TypeId, AvatarId, EnquiryDate, EnquiryFileId, Id, Name, StatusId, Note, DueDate, [timestamp] FROM dbo.Enquiry WHERE Id = @Id";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrdinalNumber", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "OrdinalNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10085,7 +10193,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT OrdinalNumber, VoucherNum, TypeId, AvatarId, EnquiryDate, EnquiryFileId, Id, Name, StatusId, Note, DueDate FROM dbo.Enquiry WHERE Id = @EnquiryId";
+            this._commandCollection[0].CommandText = "SELECT OrdinalNumber, VoucherNum, TypeId, AvatarId, EnquiryDate, EnquiryFileId, Id, Name, StatusId, Note, DueDate, [timestamp] FROM dbo.Enquiry WHERE Id = @EnquiryId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10494,6 +10602,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("IsPercent", "IsPercent");
             tableMapping.ColumnMappings.Add("LedgerRealated", "LedgerRealated");
+            tableMapping.ColumnMappings.Add("PlacementOnVoucher", "PlacementOnVoucher");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -10507,7 +10616,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CollectorId, CategoryId, [Percent], LedgerRelated, ProductId, Name, Id, Value, Report, Amount, IsPercent, LedgerRealated FROM dbo.AvatarFileDefaultCollector WHERE EnquiryFileId = @EnquiryFileId";
+            this._commandCollection[0].CommandText = "SELECT dc.CollectorId, dc.CategoryId, dc.[Percent], c.LedgerRelated, dc.Id, dc.PlacementOnVoucher FROM dbo.EnquiryFile f INNER JOIN dbo.AvatarFileDefaultCollector dc ON dc.SrcAvatarId = f.AvatarId LEFT OUTER JOIN dbo.Collector c ON c.Id = dc.CollectorId WHERE (f.Id = @EnquiryFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11028,22 +11137,19 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ProductId, Name, AllowedQuantity, NeededQuantity, TargetUnitPrice, Measure, CurrencyId, Id FROM dbo.ProcurementItem WHERE P0 = @P0";
+            this._commandCollection[0].CommandText = "SELECT pi.ProductId, pi.Name, pi.AllowedQuantity, pi.NeededQuantity, pi.TargetUnitPrice, pi.Measure, pr.CurrencyId, pi.Id FROM dbo.ProcurementItem pi INNER JOIN dbo.Procurement pr ON pr.Id = pi.ProcurementId WHERE (pr.TypeId = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P0", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT ProductId, Name, AllowedQuantity, NeededQuantity, TargetUnitPrice, Measure, CurrencyId, Id FROM dbo.ProcurementItem WHERE ProcurementId = @ProcurementId AND P1 = @P1";
+            this._commandCollection[1].CommandText = "SELECT pi.ProductId, pi.Name, pi.AllowedQuantity, pi.NeededQuantity, pi.TargetUnitPrice, pi.Measure, pr.CurrencyId, pi.Id FROM dbo.ProcurementItem pi INNER JOIN dbo.Procurement pr ON pr.Id = pi.ProcurementId WHERE (pi.ProcurementId = @ProcurementId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(EnquiryDialogDataSet.ProcurementItemDataTable dataTable, int P0) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(P0));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -11056,7 +11162,6 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
         public virtual int FillByOneItem(EnquiryDialogDataSet.ProcurementItemDataTable dataTable, int ProcurementId, int P1) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProcurementId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(P1));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -11180,6 +11285,12 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ProcurementItemId", "ProcurementItemId");
             tableMapping.ColumnMappings.Add("EnquiryItemId", "EnquiryItemId");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.EnquiryItemProcurementItem WHERE EnquiryItemId = @Original_EnquiryItemId AND ProcurementItemId = @Original_ProcurementItemId";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_EnquiryItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnquiryItemId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ProcurementItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProcurementItemId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.EnquiryItemProcurementItem (ProcurementItemId, EnquiryItemId) VALUES (@ProcurementItemId, @EnquiryItemId)";
@@ -11198,7 +11309,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ProcurementItemId, EnquiryItemId FROM dbo.EnquiryItemProcurementItem WHERE EnquiryId = @EnquiryId";
+            this._commandCollection[0].CommandText = "SELECT eipi.ProcurementItemId, eipi.EnquiryItemId FROM dbo.EnquiryItemProcurementItem eipi INNER JOIN dbo.EnquiryItem ei ON ei.Id = eipi.EnquiryItemId WHERE (ei.EnquiryId = @EnquiryId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11371,18 +11482,16 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, EnquiryItemId, ProcurementItemId FROM dbo.ProcurementItemCollector WHERE P0 = @P0 AND P1 = @P1";
+            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, EnquiryItemId, ProcurementItemId FROM dbo.ProcurementItemCollector WHERE (@ProcurementId = 0 OR ProcurementItemId IN (SELECT Id FROM dbo.ProcurementItem WHERE ProcurementId = @ProcurementId))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P0", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(EnquiryDialogDataSet.ProcurementItemCollectorDataTable dataTable, int P0, int P1) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(P0));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(P1));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(P1));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -11554,7 +11663,7 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, EnquiryItemId FROM dbo.EnquiryItemCollector WHERE EnquiryId = @EnquiryId";
+            this._commandCollection[0].CommandText = "SELECT eic.Amount, eic.CollectorId, eic.LedgerRelated, eic.IsPercent, eic.[Percent], eic.StockRelated, eic.CategoryId, eic.EnquiryItemId FROM dbo.EnquiryItemCollector eic INNER JOIN dbo.EnquiryItem ei ON ei.Id = eic.EnquiryItemId WHERE (ei.EnquiryId = @EnquiryId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11721,18 +11830,16 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PropertyId, Value, ProcurementItemId FROM dbo.ProcurementItemProperty WHERE P0 = @P0 AND P1 = @P1";
+            this._commandCollection[0].CommandText = "SELECT PropertyId, Value, ProcurementItemId FROM dbo.ProcurementItemProperty WHERE (@ProcurementId = 0 OR ProcurementItemId IN (SELECT Id FROM dbo.ProcurementItem WHERE ProcurementId = @ProcurementId))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P0", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(EnquiryDialogDataSet.ProcurementItemPropertyDataTable dataTable, int P0, int P1) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(P0));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(P1));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(P1));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -12700,41 +12807,41 @@ namespace RalbeRio.Purchase.EnquiryDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ProductName, MeasureUnit, ProductPrice FROM dbo.Product WHERE ProductFilter = @ProductFilter AND PackingFilter = @PackingFilter AND HUF = @HUF AND SalesExchanceTypeColumn = @SalesExchanceTypeColumn AND Today = @Today AND DefaultLanguage = @DefaultLanguage AND ProductId = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT pn.[Value] AS ProductName, ms.Sign AS MeasureUnit, dbo.GetProductPrice(p.Id, @PartnerId, @PriceTypeId, @CurrencyId, @SalesExchanceType, @Date) AS ProductPrice FROM dbo.Product p LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId WHERE (p.Id = @ProductId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PackingFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HUF", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesExchanceTypeColumn", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Today", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesExchanceType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(EnquiryDialogDataSet.ProductDataTable dataTable, int ProductFilter, int PackingFilter, string HUF, int SalesExchanceTypeColumn, global::System.Nullable<global::System.DateTime> Today, string DefaultLanguage, int ProductId) {
+        public virtual int Fill(EnquiryDialogDataSet.ProductDataTable dataTable, int PartnerId, int PriceTypeId, string CurrencyId, int SalesExchanceType, global::System.Nullable<global::System.DateTime> Date, string LanguageId, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductFilter));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PackingFilter));
-            if ((HUF == null)) {
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PriceTypeId));
+            if ((CurrencyId == null)) {
                 this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(HUF));
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(CurrencyId));
             }
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(SalesExchanceTypeColumn));
-            if ((Today.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(Today.Value));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(SalesExchanceType));
+            if ((Date.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(Date.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
             }
-            if ((DefaultLanguage == null)) {
+            if ((LanguageId == null)) {
                 this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DefaultLanguage));
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(LanguageId));
             }
             this.Adapter.SelectCommand.Parameters[6].Value = ((int)(ProductId));
             if ((this.ClearBeforeFill == true)) {

@@ -1614,7 +1614,7 @@ namespace RalbeRio.Purchase.EnquiryToPurchaseBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT epo.Id, ei.Name AS ProductName, p.Name AS PartnerName, epo.UnitPrice AS Price, epo.CurrencyId AS Currency, epo.DeliveryTimeValue * CASE epo.DeliveryTimeUnit WHEN 2 THEN 7 WHEN 3 THEN 10 WHEN 4 THEN 30 WHEN 5 THEN 91 WHEN 6 THEN 365 ELSE 1 END AS DeliveryDays FROM dbo.EnquiryPartnerOffer epo INNER JOIN dbo.EnquiryItem ei ON ei.Id = epo.EnquiryItemId LEFT OUTER JOIN dbo.[Partner] p ON p.Id = epo.PartnerId WHERE (epo.EnquiryId = @EnquiryId)";
+            this._commandCollection[0].CommandText = "SELECT epo.Id, ei.Name AS ProductName, p.Name AS PartnerName, epo.UnitPrice AS Price, epo.CurrencyId AS Currency, epo.DeliveryTimeValue * CASE epo.DeliveryTimeUnit WHEN 2 THEN 7 WHEN 3 THEN 10 WHEN 4 THEN 30 WHEN 5 THEN 91 WHEN 6 THEN 365 ELSE 1 END AS DeliveryDays FROM dbo.EnquiryPartnerOffer epo INNER JOIN dbo.EnquiryItem ei ON ei.Id = epo.EnquiryItemId LEFT OUTER JOIN dbo.[Partner] p ON p.Id = epo.PartnerId WHERE (ei.EnquiryId = @EnquiryId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

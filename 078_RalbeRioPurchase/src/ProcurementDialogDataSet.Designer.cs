@@ -8922,6 +8922,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnLedgerRelated;
             
+            private global::System.Data.DataColumn columnPlacementOnVoucher;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarFileDefaultCollectorDataTable() {
                 this.TableName = "AvatarFileDefaultCollector";
@@ -8971,6 +8973,13 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn LedgerRelatedColumn {
                 get {
                     return this.columnLedgerRelated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlacementOnVoucherColumn {
+                get {
+                    return this.columnPlacementOnVoucher;
                 }
             }
             
@@ -9033,6 +9042,7 @@ namespace RalbeRio.Purchase {
                 this.columnPercent = base.Columns["Percent"];
                 this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnLedgerRelated = base.Columns["LedgerRelated"];
+                this.columnPlacementOnVoucher = base.Columns["PlacementOnVoucher"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9045,6 +9055,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnCategoryId);
                 this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLedgerRelated);
+                this.columnPlacementOnVoucher = new global::System.Data.DataColumn("PlacementOnVoucher", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlacementOnVoucher);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9174,6 +9186,21 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PlacementOnVoucher {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarFileDefaultCollector.PlacementOnVoucherColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PlacementOnVoucher\' in table \'AvatarFileDefaultCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarFileDefaultCollector.PlacementOnVoucherColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCollectorIdNull() {
                 return this.IsNull(this.tableAvatarFileDefaultCollector.CollectorIdColumn);
             }
@@ -9211,6 +9238,16 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLedgerRelatedNull() {
                 this[this.tableAvatarFileDefaultCollector.LedgerRelatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlacementOnVoucherNull() {
+                return this.IsNull(this.tableAvatarFileDefaultCollector.PlacementOnVoucherColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlacementOnVoucherNull() {
+                this[this.tableAvatarFileDefaultCollector.PlacementOnVoucherColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -9964,7 +10001,7 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CurrentCounter, VoucherSign, LockedUntil, Name, Id FROM dbo.ProcurementFile WHERE ProcurementFileId = @ProcurementFileId";
+            this._commandCollection[0].CommandText = "SELECT CurrentCounter, VoucherSign, LockedUntil, Name, Id FROM dbo.ProcurementFile WHERE Id = @ProcurementFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -10585,7 +10622,7 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT SrcAvatarId, CollectorId, CollectorName, CategoryName, Amount, [Percent], IsPercent, CategoryId, LedgerRelated, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast FROM dbo.AvatarCollector WHERE ProcurementId = @ProcurementId AND LanguageId = ISNULL(NULLIF(@LanguageId, N''), @Default)";
+            this._commandCollection[0].CommandText = "SELECT ac.SrcAvatarId, ac.CollectorId, ISNULL(cn.[Value], dcn.[Value]) AS CollectorName, cat.Name AS CategoryName, ac.Amount, ac.[Percent], ac.IsPercent, ac.CategoryId, ac.LedgerRelated FROM dbo.Procurement p INNER JOIN dbo.AvatarCollector ac ON ac.SrcAvatarId = p.AvatarId LEFT OUTER JOIN dbo.CollectorName cn ON cn.CollectorId = ac.CollectorId AND cn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.CollectorName dcn ON dcn.CollectorId = ac.CollectorId AND dcn.LanguageId = @Default LEFT OUTER JOIN dbo.Category cat ON cat.Id = ac.CategoryId WHERE (p.Id = @ProcurementId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -10819,7 +10856,7 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT SrcAvatarId, CollectorId, Amount, [Percent], IsPercent, CategoryId, LedgerRelated, CategoryName, CollectorName, VoucherFormat, VoucherDigits, VoucherShortYearNumber, VoucherSepFirst, VoucherSepLast FROM dbo.AutoCollector WHERE ProcurementId = @ProcurementId AND LanguageId = ISNULL(NULLIF(@LanguageId, N''), @Default)";
+            this._commandCollection[0].CommandText = "SELECT ac.SrcAvatarId, ac.CollectorId, ac.Amount, ac.[Percent], ac.IsPercent, ac.CategoryId, ac.LedgerRelated, cat.Name AS CategoryName, ISNULL(cn.[Value], dcn.[Value]) AS CollectorName FROM dbo.Procurement p INNER JOIN dbo.AutoCollector ac ON ac.SrcAvatarId = p.AvatarId LEFT OUTER JOIN dbo.CollectorName cn ON cn.CollectorId = ac.CollectorId AND cn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.CollectorName dcn ON dcn.CollectorId = ac.CollectorId AND dcn.LanguageId = @Default LEFT OUTER JOIN dbo.Category cat ON cat.Id = ac.CategoryId WHERE (p.Id = @ProcurementId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -11290,7 +11327,7 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ProcurementItemId, CollectorId, Amount, [Percent], IsPercent, StockRelated, CategoryId, LedgerRelated, ProcurementId, Name, IsDefault, PropertyId, Value FROM dbo.ProcurementItemCollector WHERE ProcurementId = @ProcurementId";
+            this._commandCollection[0].CommandText = "SELECT ProcurementItemId, CollectorId, Amount, [Percent], IsPercent, StockRelated, CategoryId, LedgerRelated, ProcurementId, Name, IsDefault, PropertyId, Value FROM dbo.ProcurementItemCollector WHERE ProcurementItemId IN (SELECT Id FROM dbo.ProcurementItem WHERE ProcurementId = @ProcurementId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11465,7 +11502,7 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ProcurementItemId, CollectorId, Amount, [Percent], IsPercent, StockRelated, CategoryId, CategoryName, LedgerRelated, CollectorName, Id FROM dbo.ProcurementItemCollectorView WHERE ProcurementId = @ProcurementId AND LanguageId = ISNULL(NULLIF(@LanguageId, N''), @Default)";
+            this._commandCollection[0].CommandText = "SELECT pic.ProcurementItemId, pic.CollectorId, pic.Amount, pic.[Percent], pic.IsPercent, pic.StockRelated, pic.CategoryId, cat.Name AS CategoryName, pic.LedgerRelated, ISNULL(cn.[Value], dcn.[Value]) AS CollectorName FROM dbo.ProcurementItem pi INNER JOIN dbo.ProcurementItemCollector pic ON pic.ProcurementItemId = pi.Id LEFT OUTER JOIN dbo.CollectorName cn ON cn.CollectorId = pic.CollectorId AND cn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.CollectorName dcn ON dcn.CollectorId = pic.CollectorId AND dcn.LanguageId = @Default LEFT OUTER JOIN dbo.Category cat ON cat.Id = pic.CategoryId WHERE (pi.ProcurementId = @ProcurementId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -11627,7 +11664,7 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PropertyId, AvatarId, Value, Report, OrdinalNumber FROM dbo.AvatarProperty WHERE ProcurementId = @ProcurementId";
+            this._commandCollection[0].CommandText = "SELECT ap.PropertyId, ap.AvatarId, ap.Value, ap.Report, ap.OrdinalNumber FROM dbo.Procurement p INNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = p.AvatarId WHERE (p.Id = @ProcurementId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12112,7 +12149,7 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, ProcurementId, Name, IsDefault, ProcurementItemId, CollectorId, Amount, [Percent], IsPercent, StockRelated, CategoryId, LedgerRelated, PropertyId, Value FROM dbo.ProcurementItemProperty WHERE ProcurementId = @ProcurementId";
+            this._commandCollection[0].CommandText = "SELECT Id, ProcurementId, Name, IsDefault, ProcurementItemId, CollectorId, Amount, [Percent], IsPercent, StockRelated, CategoryId, LedgerRelated, PropertyId, Value FROM dbo.ProcurementItemProperty WHERE ProcurementItemId IN (SELECT Id FROM dbo.ProcurementItem WHERE ProcurementId = @ProcurementId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12290,6 +12327,14 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LedgerRelated", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LedgerRelated", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.ProcurementTemplateName SET IsDefault = @IsDefault, Name = @Name WHERE ProcurementId = @Original_ProcurementId";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsDefault", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IsDefault", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProcurementId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12470,16 +12515,14 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Name, Id, DataType, DataSource FROM dbo.Property WHERE P0 = @P0";
+            this._commandCollection[0].CommandText = "SELECT Name, Id, DataType, DataSource FROM dbo.Property";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P0", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(ProcurementDialogDataSet.PropertyDataTable dataTable, int P0) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(P0));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -12747,6 +12790,7 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Percent", "Percent");
             tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
             tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
+            tableMapping.ColumnMappings.Add("PlacementOnVoucher", "PlacementOnVoucher");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -12760,7 +12804,7 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CollectorId, [Percent], CategoryId, LedgerRelated FROM dbo.AvatarFileDefaultCollector WHERE ProcurementFileId = @ProcurementFileId";
+            this._commandCollection[0].CommandText = "SELECT dc.CollectorId, dc.[Percent], dc.CategoryId, c.LedgerRelated, dc.PlacementOnVoucher FROM dbo.ProcurementFile f INNER JOIN dbo.AvatarFileDefaultCollector dc ON dc.SrcAvatarId = f.AvatarId LEFT OUTER JOIN dbo.Collector c ON c.Id = dc.CollectorId WHERE (f.Id = @ProcurementFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13051,41 +13095,41 @@ namespace RalbeRio.Purchase.ProcurementDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ProductName, MeasureUnit, ProductPrice FROM dbo.Product WHERE DimNum = @DimNum AND PageId = @PageId AND HUF = @HUF AND SalesExchanceTypeColumn = @SalesExchanceTypeColumn AND Today = @Today AND DefLanguage = @DefLanguage AND ProductId = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT pn.[Value] AS ProductName, ms.Sign AS MeasureUnit, dbo.GetProductPrice(p.Id, @PartnerId, @PriceTypeId, @CurrencyId, @SalesExchanceType, @Date) AS ProductPrice FROM dbo.Product p LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.MeasureSign ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId WHERE (p.Id = @ProductId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DimNum", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PageId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@HUF", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesExchanceTypeColumn", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Today", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesExchanceType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ProcurementDialogDataSet.ProductDataTable dataTable, int DimNum, int PageId, string HUF, int SalesExchanceTypeColumn, global::System.Nullable<global::System.DateTime> Today, string DefLanguage, int ProductId) {
+        public virtual int Fill(ProcurementDialogDataSet.ProductDataTable dataTable, int PartnerId, int PriceTypeId, string CurrencyId, int SalesExchanceType, global::System.Nullable<global::System.DateTime> Date, string LanguageId, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(DimNum));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PageId));
-            if ((HUF == null)) {
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PriceTypeId));
+            if ((CurrencyId == null)) {
                 this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(HUF));
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(CurrencyId));
             }
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(SalesExchanceTypeColumn));
-            if ((Today.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(Today.Value));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(SalesExchanceType));
+            if ((Date.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(Date.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
             }
-            if ((DefLanguage == null)) {
+            if ((LanguageId == null)) {
                 this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DefLanguage));
+                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(LanguageId));
             }
             this.Adapter.SelectCommand.Parameters[6].Value = ((int)(ProductId));
             if ((this.ClearBeforeFill == true)) {
