@@ -1062,7 +1062,7 @@ namespace RalbeRio.Purchase.ComplationStornoDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT StockMoveId, ToAvatarId, PurchaseOrderId FROM dbo.GetStockMove WHERE ComplationId = @ComplationId";
+            this._commandCollection[0].CommandText = "SELECT sm.Id AS StockMoveId, ar.ToAvatarId FROM dbo.AvatarRelation AS ar INNER JOIN dbo.StockMove AS sm ON sm.AvatarId = ar.ToAvatarId WHERE ar.FromAvatarId = (SELECT AvatarId FROM dbo.PurchaseCompletion WHERE Id = @ComplationId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ComplationId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1206,7 +1206,7 @@ namespace RalbeRio.Purchase.ComplationStornoDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT MixedAvatarId FROM dbo.FinanceMixed WHERE ComplationId = @ComplationId";
+            this._commandCollection[0].CommandText = "SELECT AvatarId AS MixedAvatarId FROM dbo.FinanceMixed WHERE Id = (SELECT FinanceMixedId FROM dbo.PurchaseCompletion WHERE Id = @ComplationId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ComplationId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1352,7 +1352,7 @@ namespace RalbeRio.Purchase.ComplationStornoDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT StockMoveId, ToAvatarId, PurchaseOrderId FROM dbo.PurchaseOrder WHERE ComplationId = @ComplationId";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT poi.PurchaseOrderId FROM dbo.PurchaseCompletionItem AS pci INNER JOIN dbo.PurchaseOrderItem AS poi ON poi.Id = pci.PurchaseOrderItemId WHERE pci.PurchaseCompletionId = @ComplationId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ComplationId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

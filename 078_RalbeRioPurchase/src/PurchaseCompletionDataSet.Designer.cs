@@ -4724,6 +4724,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnFinanceMixedFileId;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseCompletionFileDataTable() {
                 this.TableName = "PurchaseCompletionFile";
@@ -4780,6 +4782,13 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn FinanceMixedFileIdColumn {
                 get {
                     return this.columnFinanceMixedFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
                 }
             }
             
@@ -4844,6 +4853,7 @@ namespace RalbeRio.Purchase {
                 this.columnInventoryIncreaseMode = base.Columns["InventoryIncreaseMode"];
                 this.columnCurrentCounter = base.Columns["CurrentCounter"];
                 this.columnFinanceMixedFileId = base.Columns["FinanceMixedFileId"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4858,6 +4868,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnCurrentCounter);
                 this.columnFinanceMixedFileId = new global::System.Data.DataColumn("FinanceMixedFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFinanceMixedFileId);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5002,6 +5014,21 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    try {
+                        return ((int)(this[this.tablePurchaseCompletionFile.IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Id\' in table \'PurchaseCompletionFile\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseCompletionFile.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxYearIdNull() {
                 return this.IsNull(this.tablePurchaseCompletionFile.TaxYearIdColumn);
             }
@@ -5049,6 +5076,16 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinanceMixedFileIdNull() {
                 this[this.tablePurchaseCompletionFile.FinanceMixedFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIdNull() {
+                return this.IsNull(this.tablePurchaseCompletionFile.IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIdNull() {
+                this[this.tablePurchaseCompletionFile.IdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -6076,6 +6113,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnLedgerRelated;
             
+            private global::System.Data.DataColumn columnPlacementOnVoucher;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarFileDefaultCollectorDataTable() {
                 this.TableName = "AvatarFileDefaultCollector";
@@ -6157,6 +6196,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlacementOnVoucherColumn {
+                get {
+                    return this.columnPlacementOnVoucher;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -6229,6 +6275,7 @@ namespace RalbeRio.Purchase {
                 this.columnPercent = base.Columns["Percent"];
                 this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnLedgerRelated = base.Columns["LedgerRelated"];
+                this.columnPlacementOnVoucher = base.Columns["PlacementOnVoucher"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6249,6 +6296,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnCategoryId);
                 this.columnLedgerRelated = new global::System.Data.DataColumn("LedgerRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLedgerRelated);
+                this.columnPlacementOnVoucher = new global::System.Data.DataColumn("PlacementOnVoucher", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlacementOnVoucher);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -6358,6 +6407,21 @@ namespace RalbeRio.Purchase {
                 }
                 set {
                     this[this.tableAvatarFileDefaultCollector.ReportColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PlacementOnVoucher {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarFileDefaultCollector.PlacementOnVoucherColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PlacementOnVoucher\' in table \'AvatarFileDefaultCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarFileDefaultCollector.PlacementOnVoucherColumn] = value;
                 }
             }
             
@@ -6504,6 +6568,16 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLedgerRelatedNull() {
                 this[this.tableAvatarFileDefaultCollector.LedgerRelatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlacementOnVoucherNull() {
+                return this.IsNull(this.tableAvatarFileDefaultCollector.PlacementOnVoucherColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlacementOnVoucherNull() {
+                this[this.tableAvatarFileDefaultCollector.PlacementOnVoucherColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -8322,6 +8396,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnMoveId;
             
+            private global::System.Data.DataColumn columnStockId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AffectedMoveDataTable() {
                 this.TableName = "AffectedMove";
@@ -8378,6 +8454,13 @@ namespace RalbeRio.Purchase {
             public global::System.Data.DataColumn MoveIdColumn {
                 get {
                     return this.columnMoveId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockIdColumn {
+                get {
+                    return this.columnStockId;
                 }
             }
             
@@ -8442,6 +8525,7 @@ namespace RalbeRio.Purchase {
                 this.columnKey = base.Columns["Key"];
                 this.columnCompletionItemId = base.Columns["CompletionItemId"];
                 this.columnMoveId = base.Columns["MoveId"];
+                this.columnStockId = base.Columns["StockId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8456,6 +8540,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnCompletionItemId);
                 this.columnMoveId = new global::System.Data.DataColumn("MoveId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMoveId);
+                this.columnStockId = new global::System.Data.DataColumn("StockId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8600,6 +8686,21 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StockId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAffectedMove.StockIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StockId\' in table \'AffectedMove\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAffectedMove.StockIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStockMoveIdNull() {
                 return this.IsNull(this.tableAffectedMove.StockMoveIdColumn);
             }
@@ -8647,6 +8748,16 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMoveIdNull() {
                 this[this.tableAffectedMove.MoveIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStockIdNull() {
+                return this.IsNull(this.tableAffectedMove.StockIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStockIdNull() {
+                this[this.tableAffectedMove.StockIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -11075,6 +11186,12 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PropertyId", "PropertyId");
             tableMapping.ColumnMappings.Add("Value", "Value");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.PurchaseCompletionItemProperty WHERE PurchaseCompletionItemId = @Original_PurchaseCompletionItemId AND PropertyId = @Original_PropertyId";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PurchaseCompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionItemId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseCompletionItemProperty (PurchaseCompletionItemId, PropertyId, Value) VALUES (@PurchaseCompletionItemId, @PropertyId, @Value)";
@@ -11082,6 +11199,15 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseCompletionItemProperty SET PurchaseCompletionItemId = @PurchaseCompletionItemId, PropertyId = @PropertyId, Value = @Value WHERE PurchaseCompletionItemId = @Original_PurchaseCompletionItemId AND PropertyId = @Original_PropertyId";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionItemId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PurchaseCompletionItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseCompletionItemId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PropertyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PropertyId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11262,13 +11388,8 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PartNoMy, PartNoTheir, ProductName, MeasureUnit FROM dbo.Product WHERE SelectedPartnerId = @SelectedPartnerId AND AvatarType = @AvatarType AND Currency = @Currency AND ExchangeType = @ExchangeType AND CompletionDate = @CompletionDate AND DefaultLanguage = @DefaultLanguage AND ProductId = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT (SELECT TOP (1) ppn.Value FROM dbo.ProductPartNo AS ppn WHERE ppn.ProductId = p.Id AND ppn.PartNoId = (SELECT TOP (1) ISNULL(sd.PurchasePartNoId, sd.DefaultPartNoId) FROM dbo.SystemDefault AS sd)) AS PartNoMy, p.PartNoTheir, pn.Value AS ProductName, ms.[Sign] AS MeasureUnit FROM dbo.Product AS p LEFT OUTER JOIN dbo.ProductName AS pn ON pn.ProductId = p.Id AND pn.LanguageId = @DefaultLanguage LEFT OUTER JOIN dbo.MeasureSign AS ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @DefaultLanguage WHERE p.Id = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Currency", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExchangeType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11277,28 +11398,13 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(PurchaseCompletionDataSet.ProductDataTable dataTable, int SelectedPartnerId, int AvatarType, string Currency, int ExchangeType, global::System.Nullable<global::System.DateTime> CompletionDate, string DefaultLanguage, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(SelectedPartnerId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(AvatarType));
-            if ((Currency == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(Currency));
-            }
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(ExchangeType));
-            if ((CompletionDate.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(CompletionDate.Value));
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
-            }
             if ((DefaultLanguage == null)) {
-                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(DefaultLanguage));
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(DefaultLanguage));
             }
-            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(ProductId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ProductId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -11664,6 +11770,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("InventoryIncreaseMode", "InventoryIncreaseMode");
             tableMapping.ColumnMappings.Add("CurrentCounter", "CurrentCounter");
             tableMapping.ColumnMappings.Add("FinanceMixedFileId", "FinanceMixedFileId");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
@@ -11674,6 +11781,13 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryIncreaseMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InventoryIncreaseMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceMixedFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "FinanceMixedFileId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.PurchaseCompletionFile SET CurrentCounter = @CurrentCounter WHERE Id = @Original_Id; SELECT TaxYearId, LockedUntil, InventoryIncreaseMode, CurrentCounter, FinanceMixedFileId, Id FROM dbo.PurchaseCompletionFile WHERE Id = @Id";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11686,7 +11800,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TaxYearId, LockedUntil, InventoryIncreaseMode, CurrentCounter, FinanceMixedFileId FROM dbo.PurchaseCompletionFile WHERE PurchaseCompletionFileId = @PurchaseCompletionFileId";
+            this._commandCollection[0].CommandText = "SELECT TaxYearId, LockedUntil, InventoryIncreaseMode, CurrentCounter, FinanceMixedFileId, Id FROM dbo.PurchaseCompletionFile WHERE Id = @PurchaseCompletionFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11859,7 +11973,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Value, Report, IsDefault, CollectorId, [Percent], CategoryId, LedgerRelated, Name FROM dbo.Stock WHERE PurchaseCompletionFileId = @PurchaseCompletionFileId";
+            this._commandCollection[0].CommandText = "SELECT s.Id, fs.IsDefault, s.Name FROM dbo.PurchaseCompletionFileStock AS fs INNER JOIN dbo.Stock AS s ON s.Id = fs.StockId WHERE fs.PurchaseCompletionFileId = @PurchaseCompletionFileId ORDER BY s.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12145,6 +12259,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Percent", "Percent");
             tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
             tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
+            tableMapping.ColumnMappings.Add("PlacementOnVoucher", "PlacementOnVoucher");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -12158,7 +12273,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Value, Report, IsDefault, CollectorId, [Percent], CategoryId, LedgerRelated FROM dbo.AvatarFileDefaultCollector WHERE PurchaseCompletionFileId = @PurchaseCompletionFileId";
+            this._commandCollection[0].CommandText = "SELECT d.Id, d.CollectorId, d.[Percent], d.CategoryId, c.LedgerRelated, d.PlacementOnVoucher FROM dbo.AvatarFileDefaultCollector AS d INNER JOIN dbo.Collector AS c ON c.Id = d.CollectorId WHERE d.SrcAvatarId = (SELECT AvatarId FROM dbo.PurchaseCompletionFile WHERE Id = @PurchaseCompletionFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseCompletionFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12336,7 +12451,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, timestamp, FromAvatarId, ToAvatarId, TypeId, Created, Name, IsDefault FROM dbo.AvatarRelation WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, timestamp, FromAvatarId, ToAvatarId, TypeId, Created, Name, IsDefault FROM dbo.AvatarRelation WHERE FromAvatarId = (SELECT AvatarId FROM dbo.PurchaseCompletion WHERE Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13214,6 +13329,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Key", "Key");
             tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
             tableMapping.ColumnMappings.Add("MoveId", "MoveId");
+            tableMapping.ColumnMappings.Add("StockId", "StockId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -13227,7 +13343,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT StockMoveId, Field, [Key], CompletionItemId, MoveId FROM dbo.AffectedMove WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT m.StockMoveId, pci.Id AS CompletionItemId, m.Id AS MoveId, pci.StockId FROM dbo.PurchaseCompletionItem AS pci INNER JOIN dbo.Move AS m ON m.Id = pci.MoveId WHERE pci.PurchaseCompletionId = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13372,7 +13488,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PartnerId, DepartmentId FROM dbo.VoucherAddress WHERE POrderId = @POrderId";
+            this._commandCollection[0].CommandText = "SELECT PartnerId, DepartmentId FROM dbo.VoucherAddress WHERE SrcAvatarId = (SELECT AvatarId FROM dbo.PurchaseOrder WHERE Id = @POrderId) AND TypeId = 0";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@POrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13517,7 +13633,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Price, Input FROM dbo.ProductSupply WHERE ProductId = @ProductId AND SelectedPartnerId = @SelectedPartnerId AND Currency = @Currency AND CompletionDate = @CompletionDate";
+            this._commandCollection[0].CommandText = "SELECT Price, Input FROM dbo.ProductSupply WHERE ProductId = @ProductId AND PartnerId = @SelectedPartnerId AND CurrencyId = @Currency AND ValidFrom <= @CompletionDate AND (ValidUntil IS NULL OR ValidUntil >= @CompletionDate) ORDER BY ValidFrom DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedPartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -13968,10 +14084,10 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT MixedAvatarId, MixedId FROM dbo.AvatarRelationMixed WHERE CompletionAvatarId = @CompletionAvatarId AND P1 = @P1";
+            this._commandCollection[0].CommandText = "SELECT ar.ToAvatarId AS MixedAvatarId, fm.Id AS MixedId FROM dbo.AvatarRelation AS ar INNER JOIN dbo.FinanceMixed AS fm ON fm.AvatarId = ar.ToAvatarId WHERE ar.FromAvatarId = @CompletionAvatarId AND ar.TypeId = @TypeId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -7285,6 +7285,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnPlacementOnVoucher;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarFileDefaultCollectorDataTable() {
                 this.TableName = "AvatarFileDefaultCollector";
@@ -7373,6 +7375,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlacementOnVoucherColumn {
+                get {
+                    return this.columnPlacementOnVoucher;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -7447,6 +7456,7 @@ namespace RalbeRio.Purchase {
                 this.columnPurchaseOrderItemId = base.Columns["PurchaseOrderItemId"];
                 this.columnIsDefault = base.Columns["IsDefault"];
                 this.columnId = base.Columns["Id"];
+                this.columnPlacementOnVoucher = base.Columns["PlacementOnVoucher"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7469,6 +7479,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnIsDefault);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnPlacementOnVoucher = new global::System.Data.DataColumn("PlacementOnVoucher", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlacementOnVoucher);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -7647,6 +7659,21 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PlacementOnVoucher {
+                get {
+                    try {
+                        return ((string)(this[this.tableAvatarFileDefaultCollector.PlacementOnVoucherColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PlacementOnVoucher\' in table \'AvatarFileDefaultCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarFileDefaultCollector.PlacementOnVoucherColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDefault {
                 get {
                     try {
@@ -7749,6 +7776,16 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsDefaultNull() {
                 this[this.tableAvatarFileDefaultCollector.IsDefaultColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlacementOnVoucherNull() {
+                return this.IsNull(this.tableAvatarFileDefaultCollector.PlacementOnVoucherColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlacementOnVoucherNull() {
+                this[this.tableAvatarFileDefaultCollector.PlacementOnVoucherColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -13587,6 +13624,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnChannel;
             
+            private global::System.Data.DataColumn columnLanguageId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PurchaseOrderFileNoteDataTable() {
                 this.TableName = "PurchaseOrderFileNote";
@@ -13717,6 +13756,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LanguageIdColumn {
+                get {
+                    return this.columnLanguageId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -13797,6 +13843,7 @@ namespace RalbeRio.Purchase {
                 this.columnEmployeeId = base.Columns["EmployeeId"];
                 this.columnTitle = base.Columns["Title"];
                 this.columnChannel = base.Columns["Channel"];
+                this.columnLanguageId = base.Columns["LanguageId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13831,6 +13878,8 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnTitle);
                 this.columnChannel = new global::System.Data.DataColumn("Channel", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChannel);
+                this.columnLanguageId = new global::System.Data.DataColumn("LanguageId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLanguageId);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13971,6 +14020,21 @@ namespace RalbeRio.Purchase {
                 }
                 set {
                     this[this.tablePurchaseOrderFileNote.LedgerRelatedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LanguageId {
+                get {
+                    try {
+                        return ((string)(this[this.tablePurchaseOrderFileNote.LanguageIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LanguageId\' in table \'PurchaseOrderFileNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePurchaseOrderFileNote.LanguageIdColumn] = value;
                 }
             }
             
@@ -14272,6 +14336,16 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChannelNull() {
                 this[this.tablePurchaseOrderFileNote.ChannelColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLanguageIdNull() {
+                return this.IsNull(this.tablePurchaseOrderFileNote.LanguageIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLanguageIdNull() {
+                this[this.tablePurchaseOrderFileNote.LanguageIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -22320,7 +22394,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, OutputFormat, InputFormat, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE Id = @Id AND StockId = @StockId";
+            this._commandCollection[1].CommandText = "SELECT Id, PurchaseOrderFileId, TaxYearId, VoucherNum, CurrencyId, UserId, UserName, CreateDate, ISCC, PartnerId, PartnerName, StateId, CancellationState, AvatarId, OrderDate, TransactionTypeId, OrderValue, ExpectedPayementDate, TypeId, HeadNote, FootNote, OrdinalNumber, ExternalMaintained, StatusId, timestamp, Name, SrcProjectId, InCoTermDocNr, InCoTermDst, InCoTermSrc, TransportModeId, InCoTermId, OutputFormat, InputFormat, DueDate, ExpectedPayementDelay, LanguageId, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderItemId, UnitPrice, Value, Quantity, PurchaseOrderId, IsDefault, PurchaseCompletionItemId, PurchaseCompletionFileId, CompletionDate, Deleted, MoveId, PurchaseCompletionId, SalesCompletionItemId, CompletionFileId, SalesCompletionId, SalesOrderItemId, PCLOTVoucherNum, DepartmentId FROM dbo.PurchaseOrder WHERE AvatarId = @Id AND EXISTS (SELECT 1 FROM dbo.PurchaseOrderItem AS s WHERE s.PurchaseOrderId = PurchaseOrder.Id AND s.StockId = @StockId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22648,7 +22722,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT HookId, DueDate, PurchaseOrderItemId, ProductId, Name, Quantity, UnitPrice, PurchaseOrderId, Id, AvatarId, ReferencePartNo, Measure, PlannedQuantity, StockId, Completable, OrdinalNumber, CollectorId, [Percent], CategoryId, LedgerRelated, Amount, IsDefault, SrcAvatarId, IsPercent, EmployeeId, Title, Channel, Value, ClientPartNo, AccrualAccountId, Note, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, EnquiryItemId FROM dbo.PurchaseOrderItem WHERE Id = @Id AND StockId = @StockId";
+            this._commandCollection[1].CommandText = "SELECT HookId, DueDate, PurchaseOrderItemId, ProductId, Name, Quantity, UnitPrice, PurchaseOrderId, Id, AvatarId, ReferencePartNo, Measure, PlannedQuantity, StockId, Completable, OrdinalNumber, CollectorId, [Percent], CategoryId, LedgerRelated, Amount, IsDefault, SrcAvatarId, IsPercent, EmployeeId, Title, Channel, Value, ClientPartNo, AccrualAccountId, Note, ContoUserId, NeedEmail, EmailAddress, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, EnquiryItemId FROM dbo.PurchaseOrderItem WHERE PurchaseOrderId IN (SELECT po.Id FROM dbo.PurchaseOrder AS po WHERE po.AvatarId = @Id AND EXISTS (SELECT 1 FROM dbo.PurchaseOrderItem AS s WHERE s.PurchaseOrderId = po.Id AND s.StockId = @StockId))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -22881,7 +22955,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PurchaseOrderItemId, CollectorId, Amount, StockRelated, Quantity, [Percent], CategoryId, LedgerRelated, IsDefault, Id, IsPercent, PropertyId, Value, SrcAvatarId FROM dbo.PurchaseOrderItemCollector WHERE PurchaseOrderId = @PurchaseOrderId";
+            this._commandCollection[0].CommandText = "SELECT PurchaseOrderItemId, CollectorId, Amount, StockRelated, Quantity, [Percent], CategoryId, LedgerRelated, IsDefault, Id, IsPercent, PropertyId, Value, SrcAvatarId FROM dbo.PurchaseOrderItemCollector WHERE PurchaseOrderItemId IN (SELECT Id FROM dbo.PurchaseOrderItem WHERE PurchaseOrderId = @PurchaseOrderId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -23157,12 +23231,12 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PurchaseOrderItemId, PropertyId, Name, Value, CompletionItemId, Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, ContoUserId, NeedEmail, EmailAddress, UnitPrice, Quantity, OrdinalNumber, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, Id, PurchaseOrderId, IsDefault, SrcAvatarId, CollectorName, CategoryName FROM dbo.PurchaseOrderItemProperty WHERE PurchaseOrderId = @PurchaseOrderId";
+            this._commandCollection[0].CommandText = "SELECT PurchaseOrderItemId, PropertyId, Name, Value, CompletionItemId, Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, ContoUserId, NeedEmail, EmailAddress, UnitPrice, Quantity, OrdinalNumber, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, Id, PurchaseOrderId, IsDefault, SrcAvatarId, CollectorName, CategoryName FROM dbo.PurchaseOrderItemProperty WHERE PurchaseOrderItemId IN (SELECT Id FROM dbo.PurchaseOrderItem WHERE PurchaseOrderId = @PurchaseOrderId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT PurchaseOrderItemId, PropertyId, Name, Value, CompletionItemId, Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, ContoUserId, NeedEmail, EmailAddress, UnitPrice, Quantity, OrdinalNumber, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, Id, PurchaseOrderId, IsDefault, SrcAvatarId, CollectorName, CategoryName FROM dbo.PurchaseOrderItemProperty WHERE Id = @Id AND StockId = @StockId";
+            this._commandCollection[1].CommandText = "SELECT PurchaseOrderItemId, PropertyId, Name, Value, CompletionItemId, Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, ContoUserId, NeedEmail, EmailAddress, UnitPrice, Quantity, OrdinalNumber, PurchaseOrderFileId, CancellationState, ExternalMaintained, VoucherNum, OrderDate, OrderValue, TypeId, StatusId, CurrencyId, Id, PurchaseOrderId, IsDefault, SrcAvatarId, CollectorName, CategoryName FROM dbo.PurchaseOrderItemProperty WHERE PurchaseOrderItemId IN (SELECT poi.Id FROM dbo.PurchaseOrderItem AS poi INNER JOIN dbo.PurchaseOrder AS po ON po.Id = poi.PurchaseOrderId WHERE po.AvatarId = @Id AND EXISTS (SELECT 1 FROM dbo.PurchaseOrderItem AS s WHERE s.PurchaseOrderId = po.Id AND s.StockId = @StockId))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -23336,6 +23410,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PurchaseOrderItemId", "PurchaseOrderItemId");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("PlacementOnVoucher", "PlacementOnVoucher");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -23349,7 +23424,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Quantity, CollectorId, [Percent], CategoryId, LedgerRelated, Amount, PurchaseOrderItemId, IsDefault, Id FROM dbo.AvatarFileDefaultCollector WHERE PurchaseOrderFileId = @PurchaseOrderFileId";
+            this._commandCollection[0].CommandText = "SELECT d.Id, d.CollectorId, d.[Percent], d.CategoryId, c.LedgerRelated, d.PlacementOnVoucher FROM dbo.AvatarFileDefaultCollector AS d INNER JOIN dbo.Collector AS c ON c.Id = d.CollectorId WHERE d.SrcAvatarId = (SELECT AvatarId FROM dbo.PurchaseOrderFile WHERE Id = @PurchaseOrderFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -23778,7 +23853,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CollectorId, Amount, [Percent], IsPercent, LedgerRelated, CategoryId FROM dbo.AvatarCollector WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT CollectorId, Amount, [Percent], IsPercent, LedgerRelated, CategoryId FROM dbo.AvatarCollector WHERE SrcAvatarId = (SELECT AvatarId FROM dbo.PurchaseOrder WHERE Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -23932,6 +24007,12 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("PurchaseOrderItemId", "PurchaseOrderItemId");
             tableMapping.ColumnMappings.Add("ProcurementItemId", "ProcurementItemId");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.PurchaseOrderItemProcurementItem WHERE PurchaseOrderItemId = @Original_PurchaseOrderItemId AND ProcurementItemId = @Original_ProcurementItemId";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_PurchaseOrderItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PurchaseOrderItemId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ProcurementItemId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProcurementItemId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.PurchaseOrderItemProcurementItem (PurchaseOrderItemId, ProcurementItemId) VALUES (@PurchaseOrderItemId, @ProcurementItemId)";
@@ -23950,7 +24031,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PurchaseOrderItemId, ProcurementItemId FROM dbo.PurchaseOrderItemProcurementItem WHERE PurchaseOrderId = @PurchaseOrderId";
+            this._commandCollection[0].CommandText = "SELECT PurchaseOrderItemId, ProcurementItemId FROM dbo.PurchaseOrderItemProcurementItem WHERE PurchaseOrderItemId IN (SELECT Id FROM dbo.PurchaseOrderItem WHERE PurchaseOrderId = @PurchaseOrderId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -24145,7 +24226,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CurrentCounter, LockedUntil, TaxYearId, VoucherSign, Name, Id FROM dbo.PurchaseOrderFile WHERE PurchaseOrderFileId = @PurchaseOrderFileId";
+            this._commandCollection[0].CommandText = "SELECT CurrentCounter, LockedUntil, TaxYearId, VoucherSign, Name, Id FROM dbo.PurchaseOrderFile WHERE Id = @PurchaseOrderFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -24319,7 +24400,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Quantity, CollectorId, [Percent], CategoryId, LedgerRelated, Amount, PurchaseOrderItemId, IsDefault, Id, Name FROM dbo.Stock WHERE PurchaseOrderFileId = @PurchaseOrderFileId";
+            this._commandCollection[0].CommandText = "SELECT s.Id, s.Name, MAX(CASE WHEN fs.IsDefault = 1 AND f.IsDefault = 1 THEN 2 WHEN fs.IsDefault = 1 THEN 1 ELSE 0 END) AS IsDefault FROM dbo.PurchaseOrderFilePurchaseCompletionFile AS f INNER JOIN dbo.PurchaseCompletionFileStock AS fs ON fs.PurchaseCompletionFileId = f.PurchaseCompletionFileId INNER JOIN dbo.Stock AS s ON s.Id = fs.StockId WHERE f.PurchaseOrderFileId = @PurchaseOrderFileId GROUP BY s.Id, s.Name ORDER BY s.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -24781,23 +24862,23 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ProductId, Name, Quantity, Measure, UnitPrice, Id FROM dbo.EnquiryItem WHERE PrimaryId = @PrimaryId AND SelectedValue = @SelectedValue";
+            this._commandCollection[0].CommandText = "SELECT ProductId, Name, Quantity, Measure, CASE WHEN TargetCurrencyId = @SelectedValue THEN TargetUnitPrice END AS UnitPrice, Id FROM dbo.EnquiryItem WHERE EnquiryId = @PrimaryId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrimaryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrimaryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(PurchaseOrderDataSet.EnquiryItemDataTable dataTable, int PrimaryId, string SelectedValue) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PrimaryId));
             if ((SelectedValue == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(SelectedValue));
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(SelectedValue));
             }
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PrimaryId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -24959,10 +25040,9 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ProductId, Name, AllowedQuantity, TargetUnitPrice, Measure, ReferencePartNo, Id FROM dbo.ProcurementItem WHERE ProcurementId = @ProcurementId AND P1 = @P1";
+            this._commandCollection[0].CommandText = "SELECT ProductId, Name, AllowedQuantity, TargetUnitPrice, Measure, ReferencePartNo, Id FROM dbo.ProcurementItem WHERE ProcurementId = @ProcurementId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -24970,7 +25050,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
         public virtual int Fill(PurchaseOrderDataSet.ProcurementItemDataTable dataTable, int ProcurementId, int P1) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProcurementId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(P1));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -25107,7 +25186,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Price, PartNoTheir, PartNoMy FROM dbo.ProductSupply WHERE ProductId = @ProductId AND PartnerId = @PartnerId AND SelectedValue = @SelectedValue AND OrderDateEdit = @OrderDateEdit";
+            this._commandCollection[0].CommandText = "SELECT Price, PartNoTheir, PartNoMy FROM dbo.ProductSupply WHERE ProductId = @ProductId AND PartnerId = @PartnerId AND CurrencyId = @SelectedValue AND ValidFrom <= @OrderDateEdit AND (ValidUntil IS NULL OR ValidUntil >= @OrderDateEdit) ORDER BY ValidFrom DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -25268,6 +25347,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("EmployeeId", "EmployeeId");
             tableMapping.ColumnMappings.Add("Title", "Title");
             tableMapping.ColumnMappings.Add("Channel", "Channel");
+            tableMapping.ColumnMappings.Add("LanguageId", "LanguageId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -25281,7 +25361,7 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT HeadNote, FootNote, Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, PropertyId, Value, PurchaseOrderId, EmployeeId, Title, Channel FROM dbo.PurchaseOrderFileNote WHERE PurchaseOrderFileId = @PurchaseOrderFileId";
+            this._commandCollection[0].CommandText = "SELECT HeadNote, FootNote, Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, PropertyId, Value, PurchaseOrderId, EmployeeId, Title, Channel, LanguageId FROM dbo.PurchaseOrderFileNote WHERE PurchaseOrderFileId = @PurchaseOrderFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PurchaseOrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -26892,10 +26972,9 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, PropertyId, Value, HeadNote, FootNote, PurchaseOrderId, EmployeeId, Title, Channel, EnquiryItemId FROM dbo.EnquiryItemProperty WHERE EnquiryId = @EnquiryId AND SelectedValue = @SelectedValue";
+            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, PropertyId, Value, HeadNote, FootNote, PurchaseOrderId, EmployeeId, Title, Channel, EnquiryItemId FROM dbo.EnquiryItemProperty WHERE EnquiryItemId IN (SELECT Id FROM dbo.EnquiryItem WHERE EnquiryId = @EnquiryId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -26903,12 +26982,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
         public virtual int Fill(PurchaseOrderDataSet.EnquiryItemPropertyDataTable dataTable, int EnquiryId, string SelectedValue) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(EnquiryId));
-            if ((SelectedValue == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(SelectedValue));
-            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -27058,10 +27131,9 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, PropertyId, Value, HeadNote, FootNote, PurchaseOrderId, EmployeeId, Title, Channel, EnquiryItemId FROM dbo.EnquiryItemCollector WHERE EnquiryId = @EnquiryId AND SelectedValue = @SelectedValue";
+            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, PropertyId, Value, HeadNote, FootNote, PurchaseOrderId, EmployeeId, Title, Channel, EnquiryItemId FROM dbo.EnquiryItemCollector WHERE EnquiryItemId IN (SELECT Id FROM dbo.EnquiryItem WHERE EnquiryId = @EnquiryId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EnquiryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SelectedValue", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -27069,12 +27141,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
         public virtual int Fill(PurchaseOrderDataSet.EnquiryItemCollectorDataTable dataTable, int EnquiryId, string SelectedValue) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(EnquiryId));
-            if ((SelectedValue == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(SelectedValue));
-            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -27224,10 +27290,9 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, PropertyId, Value, HeadNote, FootNote, PurchaseOrderId, EmployeeId, Title, Channel, ProcurementItemId FROM dbo.ProcurementItemCollector WHERE ProcurementId = @ProcurementId AND P1 = @P1";
+            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, PropertyId, Value, HeadNote, FootNote, PurchaseOrderId, EmployeeId, Title, Channel, ProcurementItemId FROM dbo.ProcurementItemCollector WHERE ProcurementItemId IN (SELECT Id FROM dbo.ProcurementItem WHERE ProcurementId = @ProcurementId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -27235,7 +27300,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
         public virtual int Fill(PurchaseOrderDataSet.ProcurementItemCollectorDataTable dataTable, int ProcurementId, int P1) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProcurementId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(P1));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -27385,10 +27449,9 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, PropertyId, Value, HeadNote, FootNote, PurchaseOrderId, EmployeeId, Title, Channel, ProcurementItemId FROM dbo.ProcurementItemProperty WHERE ProcurementId = @ProcurementId AND P1 = @P1";
+            this._commandCollection[0].CommandText = "SELECT Amount, CollectorId, LedgerRelated, IsPercent, [Percent], StockRelated, CategoryId, PropertyId, Value, HeadNote, FootNote, PurchaseOrderId, EmployeeId, Title, Channel, ProcurementItemId FROM dbo.ProcurementItemProperty WHERE ProcurementItemId IN (SELECT Id FROM dbo.ProcurementItem WHERE ProcurementId = @ProcurementId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProcurementId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@P1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -27396,7 +27459,6 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
         public virtual int Fill(PurchaseOrderDataSet.ProcurementItemPropertyDataTable dataTable, int ProcurementId, int P1) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProcurementId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(P1));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -27532,13 +27594,8 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ProductName, MeasureUnit FROM dbo.Product WHERE ProductGroupId = @ProductGroupId AND VatGroupId = @VatGroupId AND DevizaId = @DevizaId AND SalesExchanceType = @SalesExchanceType AND Today = @Today AND LanguageId = @LanguageId AND ProductId = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT pn.Value AS ProductName, ms.[Sign] AS MeasureUnit FROM dbo.Product AS p LEFT OUTER JOIN dbo.ProductName AS pn ON pn.ProductId = p.Id AND pn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.MeasureSign AS ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @LanguageId WHERE p.Id = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductGroupId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VatGroupId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DevizaId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SalesExchanceType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Today", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -27547,28 +27604,13 @@ namespace RalbeRio.Purchase.PurchaseOrderDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(PurchaseOrderDataSet.ProductDataTable dataTable, int ProductGroupId, int VatGroupId, string DevizaId, int SalesExchanceType, global::System.Nullable<global::System.DateTime> Today, string LanguageId, int ProductId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProductGroupId));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(VatGroupId));
-            if ((DevizaId == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(DevizaId));
-            }
-            this.Adapter.SelectCommand.Parameters[3].Value = ((int)(SalesExchanceType));
-            if ((Today.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[4].Value = ((global::System.DateTime)(Today.Value));
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[4].Value = global::System.DBNull.Value;
-            }
             if ((LanguageId == null)) {
-                this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[5].Value = ((string)(LanguageId));
+                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(LanguageId));
             }
-            this.Adapter.SelectCommand.Parameters[6].Value = ((int)(ProductId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(ProductId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

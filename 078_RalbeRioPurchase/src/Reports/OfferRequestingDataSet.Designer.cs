@@ -2514,7 +2514,7 @@ namespace RalbeRio.Purchase.Reports.OfferRequestingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Value FROM dbo.PluginParam WHERE Guid = @Guid";
+            this._commandCollection[0].CommandText = "SELECT Id, Value FROM dbo.PluginParam WHERE Id = @Guid";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Guid", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2823,7 +2823,7 @@ namespace RalbeRio.Purchase.Reports.OfferRequestingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.EnquiryItemProperty WHERE AvatarId = @AvatarId";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.EnquiryItemProperty WHERE EnquiryItemId IN (SELECT ei.Id FROM dbo.EnquiryItem AS ei INNER JOIN dbo.Enquiry AS e ON e.Id = ei.EnquiryId WHERE e.AvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2967,10 +2967,8 @@ namespace RalbeRio.Purchase.Reports.OfferRequestingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.EnquiryItemCollector WHERE MsgUnknownName = @MsgUnknownName AND LanguageId = @LanguageId AND AvatarId = @AvatarId";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.EnquiryItemCollector WHERE EnquiryItemId IN (SELECT ei.Id FROM dbo.EnquiryItem AS ei INNER JOIN dbo.Enquiry AS e ON e.Id = ei.EnquiryId WHERE e.AvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MsgUnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
@@ -2978,19 +2976,7 @@ namespace RalbeRio.Purchase.Reports.OfferRequestingDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(OfferRequestingDataSet.EnquiryItemCollectorDataTable dataTable, string MsgUnknownName, string LanguageId, int AvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((MsgUnknownName == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(MsgUnknownName));
-            }
-            if ((LanguageId == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(LanguageId));
-            }
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(AvatarId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AvatarId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3125,10 +3111,8 @@ namespace RalbeRio.Purchase.Reports.OfferRequestingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.AvatarCollector WHERE MsgUnknownName = @MsgUnknownName AND LanguageId = @LanguageId AND AvatarId = @AvatarId";
+            this._commandCollection[0].CommandText = "SELECT Id FROM dbo.AvatarCollector WHERE SrcAvatarId = @AvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MsgUnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
@@ -3136,19 +3120,7 @@ namespace RalbeRio.Purchase.Reports.OfferRequestingDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(OfferRequestingDataSet.AvatarCollectorDataTable dataTable, string MsgUnknownName, string LanguageId, int AvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((MsgUnknownName == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(MsgUnknownName));
-            }
-            if ((LanguageId == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(LanguageId));
-            }
-            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(AvatarId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AvatarId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -8096,7 +8096,7 @@ namespace RalbeRio.Purchase.Reports.OrderLetterDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, Quantity, Measure, UnitPrice, DueDate, Value, Note, ReferencePartNo, ClientPartNo, OrdinalNumber, PurchaseOrderId, EmployeeId, Title, Channel, PurchaseOrderItemId FROM dbo.PurchaseOrderItemProperty WHERE OrderId = @OrderId";
+            this._commandCollection[0].CommandText = "SELECT poip.Id, ISNULL(ppn.Value, p.Name) AS Name, poip.Value, poip.PurchaseOrderItemId FROM dbo.PurchaseOrderItemProperty AS poip INNER JOIN dbo.Property AS p ON p.Id = poip.PropertyId INNER JOIN dbo.PurchaseOrderItem AS poi ON poi.Id = poip.PurchaseOrderItemId INNER JOIN dbo.PurchaseOrder AS po ON po.Id = poi.PurchaseOrderId LEFT OUTER JOIN dbo.PropertyPrintName AS ppn ON ppn.PropertyId = p.Id AND ppn.LanguageId = po.LanguageId WHERE poi.PurchaseOrderId = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8243,7 +8243,7 @@ namespace RalbeRio.Purchase.Reports.OrderLetterDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PurchaseOrderId, EmployeeId, Title, Channel FROM dbo.PurchaseOrderEmployee WHERE OrderId = @OrderId";
+            this._commandCollection[0].CommandText = "SELECT PurchaseOrderId, EmployeeId, Title, Channel FROM dbo.PurchaseOrderEmployee WHERE PurchaseOrderId = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8389,7 +8389,7 @@ namespace RalbeRio.Purchase.Reports.OrderLetterDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PurchaseOrderId, PropertyName, Value FROM dbo.AvatarProperty WHERE OrderId = @OrderId";
+            this._commandCollection[0].CommandText = "SELECT po.Id AS PurchaseOrderId, ISNULL(ppn.Value, p.Name) AS PropertyName, ap.Value FROM dbo.AvatarProperty AS ap INNER JOIN dbo.PurchaseOrder AS po ON po.AvatarId = ap.AvatarId INNER JOIN dbo.Property AS p ON p.Id = ap.PropertyId LEFT OUTER JOIN dbo.PropertyPrintName AS ppn ON ppn.PropertyId = p.Id AND ppn.LanguageId = po.LanguageId WHERE po.Id = @OrderId AND ap.Report = 1 ORDER BY ap.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8543,7 +8543,7 @@ namespace RalbeRio.Purchase.Reports.OrderLetterDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PropertyId, Value, PurchaseOrderItemId, CollectorId, CollectorName, Amount, [Percent], IsPercent, LedgerRelated, CategoryId, CategoryName FROM dbo.AvatarCollector WHERE MsgUnknownName = @MsgUnknownName AND LanguageId = @LanguageId AND OrderId = @OrderId";
+            this._commandCollection[0].CommandText = "SELECT c.CollectorId, ISNULL(cn.Value, @MsgUnknownName) AS CollectorName, c.Amount, c.[Percent], c.IsPercent, c.LedgerRelated, c.CategoryId, ISNULL(cpn.Value, cat.Name) AS CategoryName FROM dbo.AvatarCollector AS c LEFT OUTER JOIN dbo.CollectorName AS cn ON cn.CollectorId = c.CollectorId AND cn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.Category AS cat ON cat.Id = c.CategoryId LEFT OUTER JOIN dbo.CategoryPrintName AS cpn ON cpn.CategoryId = cat.Id AND cpn.LanguageId = @LanguageId WHERE c.SrcAvatarId = (SELECT AvatarId FROM dbo.PurchaseOrder WHERE Id = @OrderId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MsgUnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8710,7 +8710,7 @@ namespace RalbeRio.Purchase.Reports.OrderLetterDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PurchaseOrderItemId, CollectorId, CollectorName, Amount, [Percent], IsPercent, StockRelated, LedgerRelated, CategoryId, CategoryName FROM dbo.PurchaseOrderItemCollector WHERE MsgUnknownName = @MsgUnknownName AND LanguageId = @LanguageId AND OrderId = @OrderId";
+            this._commandCollection[0].CommandText = "SELECT c.PurchaseOrderItemId, c.CollectorId, ISNULL(cn.Value, @MsgUnknownName) AS CollectorName, c.Amount, c.[Percent], c.IsPercent, c.StockRelated, c.LedgerRelated, c.CategoryId, ISNULL(cpn.Value, cat.Name) AS CategoryName FROM dbo.PurchaseOrderItemCollector AS c LEFT OUTER JOIN dbo.CollectorName AS cn ON cn.CollectorId = c.CollectorId AND cn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.Category AS cat ON cat.Id = c.CategoryId LEFT OUTER JOIN dbo.CategoryPrintName AS cpn ON cpn.CategoryId = cat.Id AND cpn.LanguageId = @LanguageId WHERE c.PurchaseOrderItemId IN (SELECT Id FROM dbo.PurchaseOrderItem WHERE PurchaseOrderId = @OrderId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MsgUnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -9200,7 +9200,7 @@ namespace RalbeRio.Purchase.Reports.OrderLetterDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Value FROM dbo.PluginParam WHERE Guid = @Guid";
+            this._commandCollection[0].CommandText = "SELECT Id, Value FROM dbo.PluginParam WHERE Id = @Guid";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Guid", global::System.Data.SqlDbType.UniqueIdentifier, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
