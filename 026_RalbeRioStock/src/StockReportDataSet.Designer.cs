@@ -774,7 +774,7 @@ namespace RalbeRio.Stock.StockReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Report WHERE (TypeId = @ReportId) ORDER BY Name";
+            this._commandCollection[0].CommandText = "SELECT Id, Name FROM dbo.Report WHERE (ReportTypeId = @ReportId) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReportId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -920,7 +920,7 @@ namespace RalbeRio.Stock.StockReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TypeId AS ReportTypeId, Name FROM dbo.Report ORDER BY Name";
+            this._commandCollection[0].CommandText = "SELECT Id, ReportTypeId, Name FROM dbo.Report ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -9311,7 +9311,7 @@ namespace RalbeRio.Registrar.RegistrarDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, Name FROM dbo.Contact WHERE (PartnerId = @PartnerId) ORDER BY Name";
+            this._commandCollection[0].CommandText = "SELECT c.Id, dc.PartnerId, c.Name FROM dbo.Contact c INNER JOIN (SELECT DISTINCT ContactId, PartnerId FROM dbo.DepartmentContact WHERE (PartnerId = @PartnerId)) dc ON dc.ContactId = c.Id ORDER BY c.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -954,7 +954,7 @@ namespace RalbeRio.Registrar.RegistrarLicensingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT t.Id, t.RegistrarId, t.UserId, t.DeadLine, t.IsDone, t.LicencingDate, t.LicencingDescription, r.Reference, t.TaskDescription FROM dbo.RegistrarTask t LEFT OUTER JOIN dbo.Registrar r ON r.Id = t.RegistrarId WHERE (t.UserId = @UserId) AND ((@Variant = 0) OR (t.IsDone = 0))";
+            this._commandCollection[0].CommandText = "SELECT t.Id, t.RegistrarId, t.ResponsibleUserId AS UserId, t.DeadLine, CAST(CASE WHEN t.LicencingDate IS NULL THEN 0 ELSE 1 END AS bit) AS IsDone, t.LicencingDate, t.LicencingDescription, r.Reference, t.TaskDescription FROM dbo.RegistrarTask t LEFT OUTER JOIN dbo.Registrar r ON r.Id = t.RegistrarId WHERE (t.ResponsibleUserId = @UserId) AND ((@Variant = -1) OR ((@Variant = 1) AND (t.LicencingDate IS NOT NULL)) OR ((@Variant = 0) AND (t.LicencingDate IS NULL)))";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Variant", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1133,7 +1133,7 @@ namespace RalbeRio.Registrar.RegistrarLicensingDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT RegistrarId, COUNT(*) AS OpenCount FROM dbo.RegistrarTask WHERE (RegistrarId = @RegistrarId) AND (IsDone = 0) GROUP BY RegistrarId";
+            this._commandCollection[0].CommandText = "SELECT RegistrarId, COUNT(*) AS OpenCount FROM dbo.RegistrarTask WHERE (RegistrarId = @RegistrarId) AND (LicencingDate IS NULL) GROUP BY RegistrarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@RegistrarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

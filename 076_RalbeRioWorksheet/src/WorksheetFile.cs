@@ -54,7 +54,7 @@ namespace RalbeRio.Worksheet{
       }
       else {
         workSheetFileTableAdapter.Fill(WorksheetFileDataSet.WorksheetFile, mId);
-        avatarFileAbbreviationTableAdapter.Fill(WorksheetFileDataSet.AvatarFileAbbreviation, mId);
+        avatarFileAbbreviationTableAdapter.Fill(WorksheetFileDataSet.AvatarFileAbbreviation, WorksheetFileRow.AvatarId);
         // For an existing record, the tax year comes from the stored row, overriding the
         // constructor argument.
         mTaxYearId = WorksheetFileRow.TaxYearId;

@@ -3137,15 +3137,15 @@ namespace RalbeRio.Worksheet.WorksheetFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AvatarId, TaxYearId, UserSign, GeneratedSign FROM dbo.AvatarFileAbbreviation WHERE FileId = @WorksheetFileId";
+            this._commandCollection[0].CommandText = "SELECT Id, AvatarId, TaxYearId, UserSign, GeneratedSign FROM dbo.AvatarFileAbbreviation WHERE AvatarId = @AvatarId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@WorksheetFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(WorksheetFileDataSet.AvatarFileAbbreviationDataTable dataTable, int WorksheetFileId) {
+        public virtual int Fill(WorksheetFileDataSet.AvatarFileAbbreviationDataTable dataTable, int AvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetFileId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AvatarId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -3154,9 +3154,9 @@ namespace RalbeRio.Worksheet.WorksheetFileDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual WorksheetFileDataSet.AvatarFileAbbreviationDataTable GetData(int WorksheetFileId) {
+        public virtual WorksheetFileDataSet.AvatarFileAbbreviationDataTable GetData(int AvatarId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(WorksheetFileId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(AvatarId));
             WorksheetFileDataSet.AvatarFileAbbreviationDataTable dataTable = new WorksheetFileDataSet.AvatarFileAbbreviationDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

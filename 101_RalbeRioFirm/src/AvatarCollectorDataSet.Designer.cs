@@ -1324,13 +1324,13 @@ namespace RalbeRio.Firm.AvatarCollectorDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CategoryId, CategoryName, Code FROM dbo.AccountExpectedCollectorCategory WHERE (AccountId = @AccountId) AND (TableTypeId = @TableTypeId)";
+            this._commandCollection[0].CommandText = "SELECT aecc.CategoryId, c.Name AS CategoryName, a.Code FROM dbo.AccountExpectedCollectorCategory aecc INNER JOIN dbo.Account a ON a.Id = aecc.AccountId LEFT OUTER JOIN dbo.Category c ON c.Id = aecc.CategoryId WHERE (aecc.AccountId = @AccountId) AND (aecc.TableTypeId = @TableTypeId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TableTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT CategoryId, CategoryName, Code FROM dbo.AccountExpectedCollectorCategory WHERE (FromAvatarId = @FromAvatarId)";
+            this._commandCollection[1].CommandText = "SELECT DISTINCT aecc.CategoryId, c.Name AS CategoryName, a.Code FROM dbo.AccountExpectedCollectorCategory aecc INNER JOIN dbo.Account a ON a.Id = aecc.AccountId LEFT OUTER JOIN dbo.Category c ON c.Id = aecc.CategoryId WHERE (aecc.AccountId IN (SELECT AccountId FROM dbo.LedgerItem WHERE (SrcAvatarId = @FromAvatarId)))";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FromAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -806,7 +806,7 @@ namespace RalbeRio.Firm.AvatarPropertyBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AvatarId, DataSource, DataType, DefaultGUIElement, Id, Kind, Mandatory, Name, TypeId, UnderEdit, report FROM dbo.Property WHERE (PropertyTypeId = @PropertyTypeId) AND (TableTypeId = @TableTypeId)";
+            this._commandCollection[0].CommandText = "SELECT p.AvatarId, p.DataSource, p.DataType, ptt.DefaultGUIElement, p.Id, p.Kind, ptt.Mandatory, p.Name, p.TypeId, CAST(0 AS bit) AS UnderEdit, ptt.report FROM dbo.Property p INNER JOIN dbo.PropertyTableType ptt ON ptt.PropertyId = p.Id WHERE (p.TypeId = @PropertyTypeId) AND (ptt.TableTypeId = @TableTypeId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PropertyTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TableTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -6912,7 +6912,7 @@ namespace QuaraTor.Partner.VoucherAddressLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT z.ZipCode, z.City, pr.Name AS PostRegionName FROM dbo.Zip z LEFT OUTER JOIN dbo.PostRegion pr ON pr.Id = z.PostRegionId WHERE (z.CountryId = @CountryId) AND (z.ZipCode = @ZipCode)";
+            this._commandCollection[0].CommandText = "SELECT z.Code AS ZipCode, z.Name AS City, pr.Name AS PostRegionName FROM dbo.Zip z LEFT OUTER JOIN dbo.PostRegion pr ON pr.Id = z.PostRegionId WHERE (z.CountryId = @CountryId) AND (z.Code = @ZipCode)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ZipCode", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -7091,7 +7091,7 @@ namespace QuaraTor.Partner.VoucherAddressLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT z.ZipCode, z.City, pr.Name AS PostRegionName FROM dbo.Zip z LEFT OUTER JOIN dbo.PostRegion pr ON pr.Id = z.PostRegionId WHERE (z.CountryId = @CountryId) AND (z.City = @City)";
+            this._commandCollection[0].CommandText = "SELECT z.Code AS ZipCode, z.Name AS City, pr.Name AS PostRegionName FROM dbo.Zip z LEFT OUTER JOIN dbo.PostRegion pr ON pr.Id = z.PostRegionId WHERE (z.CountryId = @CountryId) AND (z.Name = @City)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@City", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

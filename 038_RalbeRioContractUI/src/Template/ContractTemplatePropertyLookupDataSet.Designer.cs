@@ -491,7 +491,7 @@ namespace RalbeRio.Contract.UI.Template.ContractTemplatePropertyLookupDataSetTab
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [MetaDataGuid] FROM dbo.Property WHERE (TypeId = @TypeId) AND (MetaDataTypeId = @MetaDataTypeId) ORDER BY Name";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [MetaDataGuid] FROM dbo.Property WHERE (TypeId = @TypeId) AND EXISTS (SELECT * FROM dbo.PropertyTableType WHERE PropertyTableType.PropertyId = Property.Id AND PropertyTableType.TableTypeId = @MetaDataTypeId) ORDER BY Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MetaDataTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -1,8 +1,8 @@
 namespace RalbeRio.Contract.UI.Template
 {
     /// <summary>
-    /// Meta data type of a property (dbo.Property.MetaDataTypeId). The property lookups number it after the table type that
-    /// the property serves (the purchase ticket browsers read 441, TableType.PurchaseTicket).
+    /// Meta data type of a property: the table type that the property serves (dbo.PropertyTableType.TableTypeId), as the
+    /// purchase ticket browsers read 441, TableType.PurchaseTicket.
     /// </summary>
     internal static class PropertyMetaData
     {

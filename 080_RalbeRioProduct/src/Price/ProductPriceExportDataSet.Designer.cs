@@ -2309,7 +2309,7 @@ namespace RalbeRio.Product.Price.ProductPriceExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Selected, TableType FROM dbo.Category WHERE TableType = @TableType";
+            this._commandCollection[0].CommandText = "SELECT Id, CAST(0 AS bit) AS Selected, TableTypeId AS TableType FROM dbo.Category WHERE TableTypeId = @TableType";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TableType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
