@@ -11791,7 +11791,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Attachment] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT a.Id, c.Id AS CompletionId, fs.Name AS AttachmentName, fs.FileExtension, a.IsDefault, a.IsGenerated, fs.IsSigned FROM dbo.Completion c INNER JOIN dbo.Attachment a ON a.FromAvatarId = c.AvatarId LEFT OUTER JOIN dbo.FileStore fs ON fs.Id = a.ToFileStoreId WHERE (c.Id = @CompletionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11799,8 +11799,13 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(CompletionBrowserDataSet.AttachmentDataTable dataTable, int CompletionId) {
-            // The rows of one completion (the browser's refresh of a single row).
-            return this.FillAll(dataTable, global::RalbeRio.Sales.CompletionBrowserSql.Key(CompletionId));
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -11938,7 +11943,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Id], [PropertyId], [SrcAvatarId], [Value] FROM [AvatarProperty] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT ap.Id, c.Id AS CompletionId, ap.OrdinalNumber, p.Name, ap.[Value], ap.report FROM dbo.Completion c INNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = c.AvatarId INNER JOIN dbo.Property p ON p.Id = ap.PropertyId WHERE (c.Id = @CompletionId) ORDER BY ap.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -11946,8 +11951,13 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(CompletionBrowserDataSet.AvatarPropertyDataTable dataTable, int CompletionId) {
-            // The rows of one completion (the browser's refresh of a single row).
-            return this.FillAll(dataTable, global::RalbeRio.Sales.CompletionBrowserSql.Key(CompletionId));
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -12085,7 +12095,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [FromAvatarId], [Id], [SrcAvatarId], [ToAvatarId] FROM [AvatarRelation] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT ar.Id, c.Id AS CompletionId, ar.Name, rel.VoucherNum AS AvatarVoucherNum, ar.Created FROM dbo.Completion c INNER JOIN dbo.AvatarRelation ar ON ar.FromAvatarId = c.AvatarId OR ar.ToAvatarId = c.AvatarId LEFT OUTER JOIN dbo.Avatar rel ON rel.Id = CASE WHEN ar.FromAvatarId = c.AvatarId THEN ar.ToAvatarId ELSE ar.FromAvatarId END WHERE (c.Id = @CompletionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12093,8 +12103,13 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(CompletionBrowserDataSet.AvatarRelationDataTable dataTable, int CompletionId) {
-            // The rows of one completion (the browser's refresh of a single row).
-            return this.FillAll(dataTable, global::RalbeRio.Sales.CompletionBrowserSql.Key(CompletionId));
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -12748,7 +12763,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseAmount], [BaseTax], [BaseTotal], [BaseUnitPrice], [BrtMass], [ClientPartNo], [DRSType], [DiscountPercent], [Id], [InterestAmount], [InterestTax], [InterestTotal], [InterestUnitPrice], [IsDiscountPercent], [ItemNr], [MarginMoveId], [Measure], [Measured], [MoveId], [Name], [NetMass], [Note], [OffAmount], [OffTax], [OffTotal], [OffUnitPrice], [PlannedMoveId], [PlannedQuantity], [ProductBundleId], [ProductId], [RealQuantity], [ReferenceId], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice] FROM [CompletionItem] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT ci.Id, c.Id AS CompletionId, ci.ItemNr, ci.Name, ci.ReferencePartNo, ci.ClientPartNo, ci.UnitPrice, ci.PlannedQuantity AS Quantity, ci.Measure, ci.Amount, ci.Tax, t.ShortName AS TaxName, ci.Total, s.Name AS StockName, c.CurrencyId, pm.VoucherNum AS PlannedStockMove, mm.VoucherNum AS MargindStockMove FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id LEFT OUTER JOIN dbo.Tax t ON t.Id = ci.TaxId LEFT OUTER JOIN dbo.Stock s ON s.Id = ci.StockId LEFT OUTER JOIN dbo.[Move] pmv ON pmv.Id = ci.PlannedMoveId LEFT OUTER JOIN dbo.StockMove pm ON pm.Id = pmv.StockMoveId LEFT OUTER JOIN dbo.[Move] mmv ON mmv.Id = ci.MarginMoveId LEFT OUTER JOIN dbo.StockMove mm ON mm.Id = mmv.StockMoveId WHERE (c.Id = @CompletionId) ORDER BY ci.ItemNr";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12756,8 +12771,13 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(CompletionBrowserDataSet.CompletionItemDataTable dataTable, int CompletionId) {
-            // The rows of one completion (the browser's refresh of a single row).
-            return this.FillAll(dataTable, global::RalbeRio.Sales.CompletionBrowserSql.Key(CompletionId));
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -12898,7 +12918,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [CategoryId], [CollectorId], [CompletionItemId], [Id], [IsPercent], [LedgerRelated], [Percent], [SrcAvatarId], [StockRelated] FROM [CompletionItemCollector] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT ic.Id, ic.CompletionItemId, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = ic.CollectorId ORDER BY cn.LanguageId) AS CollectorName, cat.Name AS CategoryName, ic.Amount, ic.LedgerRelated, ic.StockRelated, ic.[Percent] FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemCollector ic ON ic.CompletionItemId = ci.Id LEFT OUTER JOIN dbo.Category cat ON cat.Id = ic.CategoryId WHERE (c.Id = @CompletionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -12906,8 +12926,13 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(CompletionBrowserDataSet.CompletionItemCollectorDataTable dataTable, int CompletionId) {
-            // The rows of one completion (the browser's refresh of a single row).
-            return this.FillAll(dataTable, global::RalbeRio.Sales.CompletionBrowserSql.Key(CompletionId));
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -13041,7 +13066,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Identifier], [Quantity], [Valid] FROM [CompletionItemIdentifier] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT ii.Id, ii.CompletionItemId, ii.Identifier, ii.Quantity, ii.Valid FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemIdentifier ii ON ii.CompletionItemId = ci.Id WHERE (c.Id = @CompletionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13049,8 +13074,13 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(CompletionBrowserDataSet.CompletionItemIdentifierDataTable dataTable, int CompletionId) {
-            // The rows of one completion (the browser's refresh of a single row).
-            return this.FillAll(dataTable, global::RalbeRio.Sales.CompletionBrowserSql.Key(CompletionId));
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -13182,7 +13212,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [CompletionItemNote] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT ci.Id, ci.Id AS CompletionItemId, ci.Note FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id WHERE (c.Id = @CompletionId) AND (ci.Note IS NOT NULL)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13190,8 +13220,13 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(CompletionBrowserDataSet.CompletionItemNoteDataTable dataTable, int CompletionId) {
-            // The rows of one completion (the browser's refresh of a single row).
-            return this.FillAll(dataTable, global::RalbeRio.Sales.CompletionBrowserSql.Key(CompletionId));
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -13325,7 +13360,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [PropertyId], [Value] FROM [CompletionItemProperty] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT ip.Id, ip.CompletionItemId, p.Name AS PropertyName, ip.[Value] FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemProperty ip ON ip.CompletionItemId = ci.Id INNER JOIN dbo.Property p ON p.Id = ip.PropertyId WHERE (c.Id = @CompletionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13333,8 +13368,13 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(CompletionBrowserDataSet.CompletionItemPropertyDataTable dataTable, int CompletionId) {
-            // The rows of one completion (the browser's refresh of a single row).
-            return this.FillAll(dataTable, global::RalbeRio.Sales.CompletionBrowserSql.Key(CompletionId));
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -13466,7 +13506,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [CompletionNote] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT c.Id, c.HeadNote, c.FootNote FROM dbo.Completion c WHERE (c.Id = @CompletionId) AND (c.HeadNote IS NOT NULL OR c.FootNote IS NOT NULL)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13474,8 +13514,13 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(CompletionBrowserDataSet.CompletionNoteDataTable dataTable, int CompletionId) {
-            // The rows of one completion (the browser's refresh of a single row).
-            return this.FillAll(dataTable, global::RalbeRio.Sales.CompletionBrowserSql.Key(CompletionId));
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -13611,7 +13656,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [EventLog] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT el.Id, c.Id AS CompletionId, el.Name AS EventName, elt.Name AS EventLogTypeName, cu.FullName AS ContoUserName, p.Name AS PartnerName, el.EventDate FROM dbo.Completion c INNER JOIN dbo.EventLog el ON el.SrcAvatarId = c.AvatarId LEFT OUTER JOIN dbo.EventLogType elt ON elt.Id = el.EventLogTypeId LEFT OUTER JOIN dbo.ContoUser cu ON cu.Id = el.ContoUserId LEFT OUTER JOIN dbo.[Partner] p ON p.Id = el.PartnerId WHERE (c.Id = @CompletionId) ORDER BY el.EventDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13619,8 +13664,13 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(CompletionBrowserDataSet.EventLogDataTable dataTable, int CompletionId) {
-            // The rows of one completion (the browser's refresh of a single row).
-            return this.FillAll(dataTable, global::RalbeRio.Sales.CompletionBrowserSql.Key(CompletionId));
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -13904,7 +13954,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [Task] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT t.Id, c.Id AS CompletionId, t.Name AS TaskName, t.PlannedStartDate, t.PlannedEndDate, ts.Name AS TaskStateName, ts.StateFlag AS TaskStateFlag, t.Vituperative, u.FullName AS OwnerContoUserName, ru.FullName AS ResponsibleContoUserName, wg.Name AS ResponsibleWorkGroupName FROM dbo.Completion c INNER JOIN dbo.Task t ON t.SrcAvatarId = c.AvatarId LEFT OUTER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId LEFT OUTER JOIN dbo.ContoUser u ON u.Id = t.ContoUserId LEFT OUTER JOIN dbo.ContoUser ru ON ru.Id = t.ResponsibleContoUserId LEFT OUTER JOIN dbo.WorkGroup wg ON wg.Id = t.ResponsibleWorkGroupId WHERE (c.Id = @CompletionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13912,8 +13962,13 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(CompletionBrowserDataSet.TaskDataTable dataTable, int CompletionId) {
-            // The rows of one completion (the browser's refresh of a single row).
-            return this.FillAll(dataTable, global::RalbeRio.Sales.CompletionBrowserSql.Key(CompletionId));
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -14200,7 +14255,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ContactId], [Id], [Name], [PartnerId], [SrcAvatarId] FROM [VoucherAddress] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT va.Id, c.Id AS CompletionId, va.Name, va.Address, va.CountryId, d.Name AS Department, va.Contact, va.ContactId, va.PartnerId, va.SrcAvatarId FROM dbo.Completion c INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = c.AvatarId LEFT OUTER JOIN dbo.Department d ON d.Id = va.DepartmentId WHERE (c.Id = @CompletionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14208,8 +14263,13 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(CompletionBrowserDataSet.VoucherAddressDataTable dataTable, int CompletionId) {
-            // The rows of one completion (the browser's refresh of a single row).
-            return this.FillAll(dataTable, global::RalbeRio.Sales.CompletionBrowserSql.Key(CompletionId));
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -14345,7 +14405,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ChannelId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressChannel] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT vh.Id, vh.VoucherAddressId, vh.Name AS ChannelName, vh.[Value], vh.report FROM dbo.Completion c INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = c.AvatarId INNER JOIN dbo.VoucherAddressChannel vh ON vh.VoucherAddressId = va.Id WHERE (c.Id = @CompletionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14353,8 +14413,13 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(CompletionBrowserDataSet.VoucherAddressChannelDataTable dataTable, int CompletionId) {
-            // The rows of one completion (the browser's refresh of a single row).
-            return this.FillAll(dataTable, global::RalbeRio.Sales.CompletionBrowserSql.Key(CompletionId));
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }
@@ -14490,7 +14555,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ClientNoId], [Id], [Name], [Value], [VoucherAddressId] FROM [VoucherAddressClientNo] WHERE [CompletionId] = @CompletionId";
+            this._commandCollection[0].CommandText = "SELECT vc.Id, vc.VoucherAddressId, vc.Name AS ClientNoName, vc.[Value], vc.report FROM dbo.Completion c INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = c.AvatarId INNER JOIN dbo.VoucherAddressClientNo vc ON vc.VoucherAddressId = va.Id WHERE (c.Id = @CompletionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14498,8 +14563,13 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(CompletionBrowserDataSet.VoucherAddressClientNoDataTable dataTable, int CompletionId) {
-            // The rows of one completion (the browser's refresh of a single row).
-            return this.FillAll(dataTable, global::RalbeRio.Sales.CompletionBrowserSql.Key(CompletionId));
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompletionId));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
         
     }

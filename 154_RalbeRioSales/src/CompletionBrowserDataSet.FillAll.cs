@@ -28,19 +28,9 @@ namespace RalbeRio.Sales
             }
         }
 
-        /// <summary>
-        /// A key table holding one completion id.
-        /// </summary>
-        internal static TableValuedParamHelperDataSet.IntKeyTableTypeDataTable Key(int completionId)
-        {
-            var keys = new TableValuedParamHelperDataSet.IntKeyTableTypeDataTable();
-            keys.AddIntKeyTableTypeRow(completionId);
-            return keys;
-        }
-
         internal const string CompletionNote = "SELECT c.Id, c.HeadNote, c.FootNote FROM dbo.Completion c WHERE (c.Id IN (SELECT Id1 FROM @KeyTable)) AND (c.HeadNote IS NOT NULL OR c.FootNote IS NOT NULL)";
 
-        internal const string AvatarRelation = "SELECT ar.Id, c.Id AS CompletionId, ar.Name, ar.AvatarVoucherNum, ar.Created FROM dbo.Completion c INNER JOIN dbo.AvatarRelation ar ON ar.FromAvatarId = c.AvatarId WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
+        internal const string AvatarRelation = "SELECT ar.Id, c.Id AS CompletionId, ar.Name, rel.VoucherNum AS AvatarVoucherNum, ar.Created FROM dbo.Completion c INNER JOIN dbo.AvatarRelation ar ON ar.FromAvatarId = c.AvatarId OR ar.ToAvatarId = c.AvatarId LEFT OUTER JOIN dbo.Avatar rel ON rel.Id = CASE WHEN ar.FromAvatarId = c.AvatarId THEN ar.ToAvatarId ELSE ar.FromAvatarId END WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
 
         internal const string AvatarProperty = "SELECT ap.Id, c.Id AS CompletionId, ap.OrdinalNumber, p.Name, ap.[Value], ap.report FROM dbo.Completion c INNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = c.AvatarId INNER JOIN dbo.Property p ON p.Id = ap.PropertyId WHERE (c.Id IN (SELECT Id1 FROM @KeyTable)) ORDER BY ap.OrdinalNumber";
 
@@ -48,7 +38,7 @@ namespace RalbeRio.Sales
 
         internal const string Task = "SELECT t.Id, c.Id AS CompletionId, t.Name AS TaskName, t.PlannedStartDate, t.PlannedEndDate, ts.Name AS TaskStateName, ts.StateFlag AS TaskStateFlag, t.Vituperative, u.FullName AS OwnerContoUserName, ru.FullName AS ResponsibleContoUserName, wg.Name AS ResponsibleWorkGroupName FROM dbo.Completion c INNER JOIN dbo.Task t ON t.SrcAvatarId = c.AvatarId LEFT OUTER JOIN dbo.TaskState ts ON ts.Id = t.TaskStateId LEFT OUTER JOIN dbo.ContoUser u ON u.Id = t.ContoUserId LEFT OUTER JOIN dbo.ContoUser ru ON ru.Id = t.ResponsibleContoUserId LEFT OUTER JOIN dbo.WorkGroup wg ON wg.Id = t.ResponsibleWorkGroupId WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
 
-        internal const string Attachment = "SELECT a.Id, c.Id AS CompletionId, a.AttachmentName, a.FileExtension, a.IsDefault, a.IsGenerated, a.IsSigned FROM dbo.Completion c INNER JOIN dbo.Attachment a ON a.FromAvatarId = c.AvatarId WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
+        internal const string Attachment = "SELECT a.Id, c.Id AS CompletionId, fs.Name AS AttachmentName, fs.FileExtension, a.IsDefault, a.IsGenerated, fs.IsSigned FROM dbo.Completion c INNER JOIN dbo.Attachment a ON a.FromAvatarId = c.AvatarId LEFT OUTER JOIN dbo.FileStore fs ON fs.Id = a.ToFileStoreId WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
 
         internal const string VoucherAddress = "SELECT va.Id, c.Id AS CompletionId, va.Name, va.Address, va.CountryId, d.Name AS Department, va.Contact, va.ContactId, va.PartnerId, va.SrcAvatarId FROM dbo.Completion c INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = c.AvatarId LEFT OUTER JOIN dbo.Department d ON d.Id = va.DepartmentId WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
 
@@ -62,7 +52,7 @@ namespace RalbeRio.Sales
 
         internal const string CompletionItemNote = "SELECT ci.Id, ci.Id AS CompletionItemId, ci.Note FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id WHERE (c.Id IN (SELECT Id1 FROM @KeyTable)) AND (ci.Note IS NOT NULL)";
 
-        internal const string CompletionItemCollector = "SELECT ic.Id, ic.CompletionItemId, col.Name AS CollectorName, cat.Name AS CategoryName, ic.Amount, ic.LedgerRelated, ic.StockRelated, ic.[Percent] FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemCollector ic ON ic.CompletionItemId = ci.Id INNER JOIN dbo.Collector col ON col.Id = ic.CollectorId LEFT OUTER JOIN dbo.Category cat ON cat.Id = ic.CategoryId WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
+        internal const string CompletionItemCollector = "SELECT ic.Id, ic.CompletionItemId, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = ic.CollectorId ORDER BY cn.LanguageId) AS CollectorName, cat.Name AS CategoryName, ic.Amount, ic.LedgerRelated, ic.StockRelated, ic.[Percent] FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemCollector ic ON ic.CompletionItemId = ci.Id LEFT OUTER JOIN dbo.Category cat ON cat.Id = ic.CategoryId WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
 
         internal const string CompletionItemIdentifier = "SELECT ii.Id, ii.CompletionItemId, ii.Identifier, ii.Quantity, ii.Valid FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemIdentifier ii ON ii.CompletionItemId = ci.Id WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
     }

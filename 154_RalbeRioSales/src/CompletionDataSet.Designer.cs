@@ -21346,7 +21346,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [DestinationAddress], [DestinationCountryId], [DestinationDepartmentId], [DestinationName], [DestinationPartnerId], [DestinationVATNumber], [Id], [TradeCardStatus], [VoucherNum] FROM [EKAERTradeCard] WHERE [AvatarId] = @AvatarId";
+            this._commandCollection[0].CommandText = "SELECT tc.DestinationAddress, tc.DestinationCountryId, tc.DestinationDepartmentId, tc.DestinationName, tc.DestinationPartnerId, tc.DestinationVATNumber, tc.Id, tc.TradeCardStatus, tc.VoucherNum FROM dbo.EKAERTradeCard tc WHERE tc.Id IN (SELECT l.TradeCardId FROM dbo.EKAERTradeCardLink l WHERE l.AvatarId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -22573,7 +22573,7 @@ namespace RalbeRio.Sales.CompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Report] WHERE [TypeId] = @TypeId";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Report] WHERE [ReportTypeId] = @TypeId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -3718,7 +3718,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceFileCurrencyRow FindById(int Id) {
+            public InvoiceFileCurrencyRow FindById(string Id) {
                 return ((InvoiceFileCurrencyRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -3742,7 +3742,7 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -3821,9 +3821,9 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableInvoiceFileCurrency.IdColumn]));
+                    return ((string)(this[this.tableInvoiceFileCurrency.IdColumn]));
                 }
                 set {
                     this[this.tableInvoiceFileCurrency.IdColumn] = value;
@@ -17963,7 +17963,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Created], [FromAvatarId], [Id], [IsDefault], [Name], [SrcAvatarId], [ToAvatarId], [TypeId] FROM [AvatarRelation] WHERE [OfferId] = @OfferId";
+            this._commandCollection[0].CommandText = "SELECT [AvatarId], [Created], [FromAvatarId], [Id], [IsDefault], [Name], [SrcAvatarId], [ToAvatarId], [TypeId] FROM [AvatarRelation] WHERE [FromAvatarId] = (SELECT [AvatarId] FROM [Offer] WHERE [Id] = @OfferId) OR [ToAvatarId] = (SELECT [AvatarId] FROM [Offer] WHERE [Id] = @OfferId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OfferId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -18559,7 +18559,7 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [InvoiceFileCurrency] WHERE [OfferFileId] = @OfferFileId";
+            this._commandCollection[0].CommandText = "SELECT ifc.[CurrencyId] AS [Id] FROM [InvoiceFileCurrency] ifc INNER JOIN [CompletionFile] cf ON cf.[InvoiceFileId] = ifc.[InvoiceFileId] INNER JOIN [OrderFile] orf ON orf.[CompletionFileId] = cf.[Id] INNER JOIN [OfferFile] ofr ON ofr.[DefaultOrderFileId] = orf.[Id] WHERE ofr.[Id] = @OfferFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OfferFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -21665,16 +21665,16 @@ namespace RalbeRio.Sales.OfferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Report] WHERE [ServiceId] = @ServiceId ORDER BY [Name]";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Report] WHERE [ReportTypeId] = @ReportTypeId ORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ServiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReportTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OfferDataSet.ReportDataTable dataTable, int ServiceId) {
+        public virtual int Fill(OfferDataSet.ReportDataTable dataTable, int ReportTypeId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ServiceId));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ReportTypeId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -4735,7 +4735,7 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceFileCurrencyRow FindById(int Id) {
+            public InvoiceFileCurrencyRow FindById(string Id) {
                 return ((InvoiceFileCurrencyRow)(this.Rows.Find(new object[] {
                             Id})));
             }
@@ -4759,7 +4759,7 @@ namespace RalbeRio.Sales {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
@@ -4838,9 +4838,9 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
+            public string Id {
                 get {
-                    return ((int)(this[this.tableInvoiceFileCurrency.IdColumn]));
+                    return ((string)(this[this.tableInvoiceFileCurrency.IdColumn]));
                 }
                 set {
                     this[this.tableInvoiceFileCurrency.IdColumn] = value;
@@ -21072,7 +21072,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id] FROM [InvoiceFileCurrency] WHERE [OrderFileId] = @OrderFileId";
+            this._commandCollection[0].CommandText = "SELECT ifc.[CurrencyId] AS [Id] FROM [InvoiceFileCurrency] ifc INNER JOIN [CompletionFile] cf ON cf.[InvoiceFileId] = ifc.[InvoiceFileId] INNER JOIN [OrderFile] orf ON orf.[CompletionFileId] = cf.[Id] WHERE orf.[Id] = @OrderFileId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -23959,16 +23959,16 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Report] WHERE [Param1] = @Param1";
+            this._commandCollection[0].CommandText = "SELECT [Id], [Name] FROM [Report] WHERE [ReportTypeId] = @ReportTypeId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Param1", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ReportTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(OrderDataSet.ReportDataTable dataTable, int Param1) {
+        public virtual int Fill(OrderDataSet.ReportDataTable dataTable, int ReportTypeId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Param1));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ReportTypeId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -24105,7 +24105,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [Name], [PrintPickingList] FROM [Stock] WHERE [OrderFileId] = @OrderFileId";
+            this._commandCollection[0].CommandText = "SELECT s.[Id], s.[Name], s.[PrintPickingList] FROM [Stock] s INNER JOIN [InvoiceFileStock] ifs ON ifs.[StockId] = s.[Id] WHERE ifs.[InvoiceFileId] = (SELECT cf.[InvoiceFileId] FROM [CompletionFile] cf INNER JOIN [OrderFile] orf ON orf.[CompletionFileId] = cf.[Id] WHERE orf.[Id] = @OrderFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -3146,7 +3146,7 @@ namespace RalbeRio.Sales.ProductLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [EcoTaxCategoryId], [FirstCode], [Id], [LastCode], [Mass], [Value] FROM [EcoTaxComponent] WHERE [ProductId] = @ProductId AND [Date] = @Date";
+            this._commandCollection[0].CommandText = "SELECT c.EcoTaxCategoryId, c.FirstCode, c.Id, c.LastCode, c.Mass, (SELECT TOP (1) v.Value FROM dbo.EcoTaxCategoryValue v WHERE v.EcoTaxCategoryId = c.EcoTaxCategoryId AND v.ValidFrom <= @Date ORDER BY v.ValidFrom DESC) AS Value FROM dbo.EcoTaxComponent c WHERE (c.ProductId = @ProductId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -6274,7 +6274,7 @@ namespace RalbeRio.Ecr.EcrDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, Number, InvoiceFileId FROM dbo.BankAccount WHERE (InvoiceFileId = @InvoiceFileId)";
+            this._commandCollection[0].CommandText = "SELECT ba.Id, ba.Name, ba.Number, fb.InvoiceFileId FROM dbo.InvoiceFileBankAccount fb INNER JOIN dbo.BankAccount ba ON ba.Id = fb.BankAccountId WHERE (fb.InvoiceFileId = @InvoiceFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -6432,7 +6432,7 @@ namespace RalbeRio.Ecr.EcrDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Name, ReportId, Copies, IsDefault, InvoiceFileId FROM dbo.Report WHERE (InvoiceFileId = @InvoiceFileId)";
+            this._commandCollection[0].CommandText = "SELECT r.Name, fr.ReportId, fr.Copies, fr.IsDefault, fr.InvoiceFileId FROM dbo.InvoiceFileReport fr INNER JOIN dbo.Report r ON r.Id = fr.ReportId WHERE (fr.InvoiceFileId = @InvoiceFileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

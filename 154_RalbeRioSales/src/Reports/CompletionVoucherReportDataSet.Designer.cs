@@ -14658,12 +14658,12 @@ namespace RalbeRio.Sales.Reports.CompletionVoucherReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Collector], [Id], [RealAddress], [ShortName] FROM [Firm] WHERE [DivisionId] = @DivisionId";
+            this._commandCollection[0].CommandText = "SELECT Firm.Collector, Firm.Id, Division.RealAddress, Firm.ShortName FROM dbo.Firm CROSS JOIN dbo.Division WHERE (Firm.Id = 1) AND (Division.Id = @DivisionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT f.[Collector], f.[Id], f.[RealAddress], f.[ShortName] FROM [Firm] f INNER JOIN [CompletionFile] cf ON cf.[DivisionId] = f.[DivisionId] INNER JOIN [Completion] c ON c.[CompletionFileId] = cf.[Id] WHERE c.[Id] = @CompletionId";
+            this._commandCollection[1].CommandText = "SELECT Firm.Collector, Firm.Id, Division.RealAddress, Firm.ShortName FROM dbo.Completion INNER JOIN dbo.CompletionFile ON CompletionFile.Id = Completion.CompletionFileId CROSS JOIN dbo.Firm INNER JOIN dbo.Division ON Division.Id = ISNULL(CompletionFile.DivisionId, 1) WHERE (Firm.Id = 1) AND (Completion.Id = @CompletionId)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
