@@ -2891,7 +2891,7 @@ namespace WelnoLix.UI.BalanceSheetLiquidityDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Balance, CurrencyId, FileId FROM dbo.FinanceBank WHERE (FileId = @FileId)";
+            this._commandCollection[0].CommandText = "SELECT Balance, CurrencyId, FinanceBankFileId AS FileId FROM dbo.FinanceBank WHERE (FinanceBankFileId = @FileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -3047,7 +3047,7 @@ namespace WelnoLix.UI.BalanceSheetLiquidityDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Balance, CurrencyId, FileId FROM dbo.FinanceCash WHERE (FileId = @FileId)";
+            this._commandCollection[0].CommandText = "SELECT Balance, CurrencyId, FinanceCashFileId AS FileId FROM dbo.FinanceCash WHERE (FinanceCashFileId = @FileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -3202,7 +3202,7 @@ namespace WelnoLix.UI.BalanceSheetLiquidityDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Balance, FileId FROM dbo.FinancePayable WHERE (FileId = @FileId)";
+            this._commandCollection[0].CommandText = "SELECT Balance, FinancePayableFileId AS FileId FROM dbo.FinancePayable WHERE (FinancePayableFileId = @FileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -3357,7 +3357,7 @@ namespace WelnoLix.UI.BalanceSheetLiquidityDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Balance, FileId FROM dbo.FinanceReceivable WHERE (FileId = @FileId)";
+            this._commandCollection[0].CommandText = "SELECT Balance, FinanceReceivableFileId AS FileId FROM dbo.FinanceReceivable WHERE (FinanceReceivableFileId = @FileId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -2022,7 +2022,7 @@ namespace WelnoLix.DelayCostLumpDisclaimerPayablesDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, TypeId FROM dbo.Report WHERE (TypeId = @TypeId)";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, ReportTypeId AS TypeId FROM dbo.Report WHERE (ReportTypeId = @TypeId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

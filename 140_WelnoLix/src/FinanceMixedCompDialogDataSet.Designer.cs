@@ -4283,7 +4283,7 @@ namespace WelnoLix.FinanceMixedCompDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Amount, AvatarId, CurrencyId, RealAmount, TypeID, VoucherDate, VoucherNum FROM FinancePayable WHERE (PartnerId = @PartnerId) AND (TaxYearId = @TaxYearId) AND (CurrencyId = @CurrencyId)";
+            this._commandCollection[0].CommandText = "SELECT Id, Amount, AvatarId, CurrencyId, RealAmount, TypeID, VoucherDate, VoucherNum FROM FinancePayable WHERE (PartnerId = @PartnerId) AND (FinancePayableFileId IN (SELECT Id FROM FinancePayableFile WHERE (TaxYearId = @TaxYearId))) AND (CurrencyId = @CurrencyId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -4593,7 +4593,7 @@ namespace WelnoLix.FinanceMixedCompDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Amount, AvatarId, CurrencyId, RealAmount, TypeID, VoucherDate, VoucherNum FROM FinanceReceivable WHERE (PartnerId = @PartnerId) AND (TaxYearId = @TaxYearId) AND (CurrencyId = @CurrencyId)";
+            this._commandCollection[0].CommandText = "SELECT Id, Amount, AvatarId, CurrencyId, RealAmount, TypeID, VoucherDate, VoucherNum FROM FinanceReceivable WHERE (PartnerId = @PartnerId) AND (FinanceReceivableFileId IN (SELECT Id FROM FinanceReceivableFile WHERE (TaxYearId = @TaxYearId))) AND (CurrencyId = @CurrencyId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -2188,7 +2188,7 @@ namespace WelnoLix.UI.Banking.BankLoanRateDifferenceDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AccountName, CurrencyId, Number, TaxYearId, StartingBalance, StartingRate, Name, UserId FROM dbo.FinanceBankFile WHERE (TaxYearId = @TaxYearId) AND (UserId = @UserId)";
+            this._commandCollection[0].CommandText = "SELECT Id, AccountName, CurrencyId, Number, TaxYearId, StartingBalance, StartingRate, Name FROM dbo.FinanceBankFile WHERE (TaxYearId = @TaxYearId) AND (dbo.UserRightOnFinanceBankFile(Id, @UserId) > 0)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -976,6 +976,8 @@ namespace WelnoLix.Notification {
             
             private global::System.Data.DataColumn columnVoucherPartnerId;
             
+            private global::System.Data.DataColumn columnPartnerAccountNotificationId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartnerAccountNotificationItemDataTable() {
                 this.TableName = "PartnerAccountNotificationItem";
@@ -1141,6 +1143,13 @@ namespace WelnoLix.Notification {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartnerAccountNotificationIdColumn {
+                get {
+                    return this.columnPartnerAccountNotificationId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1240,6 +1249,7 @@ namespace WelnoLix.Notification {
                 this.columnAcceptedNotification = base.Columns["AcceptedNotification"];
                 this.columnPartnerId = base.Columns["PartnerId"];
                 this.columnVoucherPartnerId = base.Columns["VoucherPartnerId"];
+                this.columnPartnerAccountNotificationId = base.Columns["PartnerAccountNotificationId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1284,6 +1294,8 @@ namespace WelnoLix.Notification {
                 base.Columns.Add(this.columnPartnerId);
                 this.columnVoucherPartnerId = new global::System.Data.DataColumn("VoucherPartnerId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherPartnerId);
+                this.columnPartnerAccountNotificationId = new global::System.Data.DataColumn("PartnerAccountNotificationId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartnerAccountNotificationId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -1648,6 +1660,21 @@ namespace WelnoLix.Notification {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PartnerAccountNotificationId {
+                get {
+                    try {
+                        return ((int)(this[this.tablePartnerAccountNotificationItem.PartnerAccountNotificationIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartnerAccountNotificationId\' in table \'PartnerAccountNotificationItem\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePartnerAccountNotificationItem.PartnerAccountNotificationIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PartnerAccountNotificationRow PartnerAccountNotificationRow {
                 get {
                     return ((PartnerAccountNotificationRow)(this.GetParentRow(this.Table.ParentRelations["fPartnerAccountNotificationPartnerAccountNotificationItem"])));
@@ -1835,6 +1862,16 @@ namespace WelnoLix.Notification {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVoucherPartnerIdNull() {
                 this[this.tablePartnerAccountNotificationItem.VoucherPartnerIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPartnerAccountNotificationIdNull() {
+                return this.IsNull(this.tablePartnerAccountNotificationItem.PartnerAccountNotificationIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPartnerAccountNotificationIdNull() {
+                this[this.tablePartnerAccountNotificationItem.PartnerAccountNotificationIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -2555,6 +2592,7 @@ namespace WelnoLix.Notification.PartnerAccountNotificationBrowserDataSetTableAda
             tableMapping.ColumnMappings.Add("AcceptedNotification", "AcceptedNotification");
             tableMapping.ColumnMappings.Add("PartnerId", "PartnerId");
             tableMapping.ColumnMappings.Add("VoucherPartnerId", "VoucherPartnerId");
+            tableMapping.ColumnMappings.Add("PartnerAccountNotificationId", "PartnerAccountNotificationId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -2568,7 +2606,7 @@ namespace WelnoLix.Notification.PartnerAccountNotificationBrowserDataSetTableAda
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AvatarId, YearNum, VoucherFileName, OrdinalNumber, VoucherNum, VoucherDate, CompletionDate, DueDate, VoucherTotal, NotificationDate, NotifiedUnpaidAmount, PastDueDays, TableTypeId, VoucherIsValid, VoucherUnpaid, CurrencyId, AcceptedNotification, PartnerId, VoucherPartnerId FROM dbo.PartnerAccountNotificationItem WHERE (AvatarId = @AvatarId)";
+            this._commandCollection[0].CommandText = "SELECT Id, PartnerAccountNotificationId AS AvatarId, YearNum, VoucherFileName, OrdinalNumber, VoucherNum, VoucherDate, CompletionDate, DueDate, VoucherTotal, NotificationDate, NotifiedUnpaidAmount, PastDueDays, TableTypeId, VoucherIsValid, VoucherUnpaid, CurrencyId, AcceptedNotification, PartnerId, VoucherPartnerId, PartnerAccountNotificationId FROM dbo.PartnerAccountNotificationItem WHERE (PartnerAccountNotificationId = @AvatarId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -2783,7 +2821,7 @@ namespace WelnoLix.Notification.PartnerAccountNotificationBrowserDataSetTableAda
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
-            command.CommandText = "SELECT Id, AvatarId, YearNum, VoucherFileName, OrdinalNumber, VoucherNum, VoucherDate, CompletionDate, DueDate, VoucherTotal, NotificationDate, NotifiedUnpaidAmount, PastDueDays, TableTypeId, VoucherIsValid, VoucherUnpaid, CurrencyId, AcceptedNotification, PartnerId, VoucherPartnerId FROM dbo.PartnerAccountNotificationItem WHERE (AvatarId IN (SELECT Id1 FROM @KeyTable))";
+            command.CommandText = "SELECT Id, PartnerAccountNotificationId AS AvatarId, YearNum, VoucherFileName, OrdinalNumber, VoucherNum, VoucherDate, CompletionDate, DueDate, VoucherTotal, NotificationDate, NotifiedUnpaidAmount, PastDueDays, TableTypeId, VoucherIsValid, VoucherUnpaid, CurrencyId, AcceptedNotification, PartnerId, VoucherPartnerId, PartnerAccountNotificationId FROM dbo.PartnerAccountNotificationItem WHERE (PartnerAccountNotificationId IN (SELECT Id1 FROM @KeyTable))";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlParameter keyParameter = command.Parameters.Add("@KeyTable", global::System.Data.SqlDbType.Structured);
             keyParameter.TypeName = "dbo.IntKeyTableType";

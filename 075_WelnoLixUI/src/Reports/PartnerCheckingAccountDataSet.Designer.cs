@@ -1296,7 +1296,7 @@ namespace WelnoLix.Reports.PartnerCheckingAccountDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, TaxYearId, VoucherDate FROM dbo.PartnerCheckingAccount WHERE (PartnerId = @PartnerId) AND (TaxYearId = @TaxYearId) AND (VoucherDate >= @FromDate) AND (VoucherDate <= @ToDate)";
+            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, TaxYearId, VoucherDate FROM dbo.PartnerCheckingAccount WHERE (@PartnerId = 0 OR PartnerId = @PartnerId) AND (TaxYearId = @TaxYearId) AND (VoucherDate >= @FromDate) AND (VoucherDate <= @ToDate)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1462,7 +1462,7 @@ namespace WelnoLix.Reports.PartnerCheckingAccountDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, PartnerId, TaxYearId, VoucherDate FROM dbo.FinanceAcquittance WHERE (PartnerId = @PartnerId) AND (TaxYearId = @TaxYearId) AND (VoucherDate >= @FromDate) AND (VoucherDate <= @ToDate)";
+            this._commandCollection[0].CommandText = "SELECT a.Id, v.PartnerId, v.TaxYearId, a.DueDate AS VoucherDate FROM dbo.FinanceAcquittance a INNER JOIN (SELECT r.AvatarId, r.PartnerId, f.TaxYearId FROM dbo.FinanceReceivable r INNER JOIN dbo.FinanceReceivableFile f ON f.Id = r.FinanceReceivableFileId UNION ALL SELECT p.AvatarId, p.PartnerId, f.TaxYearId FROM dbo.FinancePayable p INNER JOIN dbo.FinancePayableFile f ON f.Id = p.FinancePayableFileId) v ON v.AvatarId = a.SrcAvatarId WHERE (@PartnerId = 0 OR v.PartnerId = @PartnerId) AND (v.TaxYearId = @TaxYearId) AND (a.DueDate >= @FromDate) AND (a.DueDate <= @ToDate)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

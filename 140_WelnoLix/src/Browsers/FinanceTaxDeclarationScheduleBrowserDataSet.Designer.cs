@@ -1294,7 +1294,7 @@ namespace WelnoLix.Browsers.FinanceTaxDeclarationScheduleBrowserDataSetTableAdap
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, FinanceTaxDeclarationScheduleId, AvatarId, TaxYearId, timestamp, Name, FromDate, ToDate, DueDate, AccumulationDate, GroupTaxMember, IsClosed, FinanceMixedId FROM dbo.FinanceTaxDeclaration WHERE (@TaxYearFilter IS NULL OR @TaxYearFilter = 0 OR TaxYearId = @TaxYearFilter)";
+            this._commandCollection[0].CommandText = "SELECT d.Id, d.FinanceTaxDeclarationScheduleId, d.AvatarId, s.TaxYearId, d.timestamp, s.Name, s.FromDate, s.ToDate, s.DueDate, d.AccumulationDate, s.GroupTaxMember, s.IsClosed, d.FinanceMixedId FROM dbo.FinanceTaxDeclaration d INNER JOIN dbo.FinanceTaxDeclarationSchedule s ON s.Id = d.FinanceTaxDeclarationScheduleId WHERE (@TaxYearFilter IS NULL OR @TaxYearFilter = 0 OR s.TaxYearId = @TaxYearFilter)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearFilter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

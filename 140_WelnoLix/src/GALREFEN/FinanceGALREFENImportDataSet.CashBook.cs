@@ -18,7 +18,7 @@ namespace WelnoLix.GALREFEN.FinanceGALREFENImportDataSetTableAdapters {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = byTransactionId.Connection;
             command.Transaction = byTransactionId.Transaction;
-            command.CommandText = sql.Substring(0, sql.LastIndexOf(" WHERE ")) + " WHERE v.AvatarId IN (SELECT cb.AvatarId FROM dbo.CashBookRegister cb WHERE cb.CBID = @CBID)";
+            command.CommandText = sql.Substring(0, sql.IndexOf(" WHERE v.")) + " WHERE v.AvatarId IN (SELECT cb.AvatarId FROM dbo.CashBookRegister cb WHERE cb.CBID = @CBID)";
             command.CommandType = global::System.Data.CommandType.Text;
             command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CBID", global::System.Data.SqlDbType.Int)).Value = CBID;
             return command;

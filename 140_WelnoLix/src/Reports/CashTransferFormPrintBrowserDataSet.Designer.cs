@@ -2922,7 +2922,7 @@ namespace WelnoLix.Reports.CashTransferFormPrintBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, AvatarId, CurrencyId, DueDate, Number, PartnerName, PartnerName_1, PartnerName_2, SumPaidValue, SumPayableValue, SumValue, VoucherDate, VoucherNum FROM FinancePayable WHERE (TaxYearId = @TaxYearId) AND (VoucherDate <= @ToDate)";
+            this._commandCollection[0].CommandText = "SELECT Id, AvatarId, CurrencyId, DueDate, Number, PartnerName, PartnerName_1, PartnerName_2, SumPaidValue, SumPayableValue, SumValue, VoucherDate, VoucherNum FROM FinancePayable WHERE (FinancePayableFileId IN (SELECT Id FROM FinancePayableFile WHERE (TaxYearId = @TaxYearId))) AND (VoucherDate <= @ToDate)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ToDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -3210,7 +3210,7 @@ namespace WelnoLix.Reports.CashTransferFormPrintBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id FROM Report WHERE (Mode = @Mode)";
+            this._commandCollection[0].CommandText = "SELECT Id FROM Report WHERE (ReportTypeId = @Mode)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Mode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

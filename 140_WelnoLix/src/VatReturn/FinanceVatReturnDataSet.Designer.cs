@@ -7077,7 +7077,7 @@ namespace WelnoLix.VatReturn.FinanceVatReturnDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT FinanceTaxDeclarationScheduleId, FromDate, Name, ToDate FROM FinanceTaxDeclaration WHERE (TaxYearId = @TaxYearId)";
+            this._commandCollection[0].CommandText = "SELECT d.FinanceTaxDeclarationScheduleId, s.FromDate, s.Name, s.ToDate FROM FinanceTaxDeclaration d INNER JOIN FinanceTaxDeclarationSchedule s ON s.Id = d.FinanceTaxDeclarationScheduleId WHERE (s.TaxYearId = @TaxYearId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -5158,7 +5158,7 @@ namespace RalbeRio.Sales.VoucherAddressDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT c.Id, c.Name FROM dbo.Contact c WHERE (c.PartnerId = @PartnerId AND (@DepartmentId = 0 OR c.DepartmentId = @DepartmentId)) OR c.Id IN (SELECT va.ContactId FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = @SrcAvatarId AND va.TypeId = @TypeId) ORDER BY c.Name";
+            this._commandCollection[0].CommandText = "SELECT c.Id, c.Name FROM dbo.Contact c WHERE c.Id IN (SELECT dc.ContactId FROM dbo.DepartmentContact dc WHERE dc.PartnerId = @PartnerId AND (@DepartmentId = 0 OR dc.DepartmentId = @DepartmentId)) OR c.Id IN (SELECT va.ContactId FROM dbo.VoucherAddress va WHERE va.SrcAvatarId = @SrcAvatarId AND va.TypeId = @TypeId) ORDER BY c.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DepartmentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
