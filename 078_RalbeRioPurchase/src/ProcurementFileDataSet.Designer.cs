@@ -676,6 +676,8 @@ namespace RalbeRio.Purchase {
             
             private global::System.Data.DataColumn columnYearNum;
             
+            private global::System.Data.DataColumn columnId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxYearDataTable() {
                 this.TableName = "TaxYear";
@@ -708,6 +710,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -736,13 +745,20 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaxYearRow AddTaxYearRow(int YearNum) {
+            public TaxYearRow AddTaxYearRow(int YearNum, int Id) {
                 TaxYearRow rowTaxYearRow = ((TaxYearRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        YearNum};
+                        YearNum,
+                        Id};
                 rowTaxYearRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowTaxYearRow);
                 return rowTaxYearRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TaxYearRow FindById(int Id) {
+                return ((TaxYearRow)(this.Rows.Find(new object[] {
+                            Id})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -760,12 +776,19 @@ namespace RalbeRio.Purchase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnYearNum = base.Columns["YearNum"];
+                this.columnId = base.Columns["Id"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnYearNum = new global::System.Data.DataColumn("YearNum", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYearNum);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -846,6 +869,16 @@ namespace RalbeRio.Purchase {
                 }
                 set {
                     this[this.tableTaxYear.YearNumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Id {
+                get {
+                    return ((int)(this[this.tableTaxYear.IdColumn]));
+                }
+                set {
+                    this[this.tableTaxYear.IdColumn] = value;
                 }
             }
             
@@ -1647,6 +1680,7 @@ namespace RalbeRio.Purchase.ProcurementFileDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "TaxYear";
             tableMapping.ColumnMappings.Add("YearNum", "YearNum");
+            tableMapping.ColumnMappings.Add("Id", "Id");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -1660,7 +1694,7 @@ namespace RalbeRio.Purchase.ProcurementFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT YearNum FROM dbo.TaxYear WHERE Id = @TaxYearId";
+            this._commandCollection[0].CommandText = "SELECT YearNum, Id FROM dbo.TaxYear WHERE Id = @TaxYearId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -1834,7 +1868,7 @@ namespace RalbeRio.Purchase.ProcurementFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CollectorId, SrcAvatarId, CategoryId, CollectorName, CategoryName, PlacementOnVoucher, [Percent] FROM dbo.AvatarFileDefaultCollector WHERE LanguageId = ISNULL(NULLIF(@LanguageId, N''), @Default) AND Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT dc.CollectorId, dc.SrcAvatarId, dc.CategoryId, ISNULL(cn.[Value], dcn.[Value]) AS CollectorName, cat.Name AS CategoryName, dc.PlacementOnVoucher, dc.[Percent] FROM dbo.ProcurementFile f INNER JOIN dbo.AvatarFileDefaultCollector dc ON dc.SrcAvatarId = f.AvatarId LEFT OUTER JOIN dbo.CollectorName cn ON cn.CollectorId = dc.CollectorId AND cn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.CollectorName dcn ON dcn.CollectorId = dc.CollectorId AND dcn.LanguageId = @Default LEFT OUTER JOIN dbo.Category cat ON cat.Id = dc.CategoryId WHERE (f.Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Default", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

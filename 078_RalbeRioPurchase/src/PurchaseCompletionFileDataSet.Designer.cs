@@ -793,23 +793,11 @@ namespace RalbeRio.Purchase {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class AvatarFileDefaultCollectorDataTable : global::System.Data.TypedTableBase<AvatarFileDefaultCollectorRow> {
             
-            private global::System.Data.DataColumn columnId;
-            
-            private global::System.Data.DataColumn columnTaxYearId;
-            
-            private global::System.Data.DataColumn columnCurrentCounter;
-            
-            private global::System.Data.DataColumn columnInventoryIncreaseMode;
-            
-            private global::System.Data.DataColumn columnDisContinued;
-            
-            private global::System.Data.DataColumn columnName;
-            
-            private global::System.Data.DataColumn columnAvatarId;
-            
-            private global::System.Data.DataColumn columnStockId;
-            
             private global::System.Data.DataColumn columnCollectorId;
+            
+            private global::System.Data.DataColumn columnSrcAvatarId;
+            
+            private global::System.Data.DataColumn columnCategoryId;
             
             private global::System.Data.DataColumn columnCollectorName;
             
@@ -818,8 +806,6 @@ namespace RalbeRio.Purchase {
             private global::System.Data.DataColumn columnPlacementOnVoucher;
             
             private global::System.Data.DataColumn columnPercent;
-            
-            private global::System.Data.DataColumn columnSrcAvatarId;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarFileDefaultCollectorDataTable() {
@@ -846,65 +832,23 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdColumn {
-                get {
-                    return this.columnId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TaxYearIdColumn {
-                get {
-                    return this.columnTaxYearId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CurrentCounterColumn {
-                get {
-                    return this.columnCurrentCounter;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn InventoryIncreaseModeColumn {
-                get {
-                    return this.columnInventoryIncreaseMode;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DisContinuedColumn {
-                get {
-                    return this.columnDisContinued;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
-                get {
-                    return this.columnName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AvatarIdColumn {
-                get {
-                    return this.columnAvatarId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn StockIdColumn {
-                get {
-                    return this.columnStockId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CollectorIdColumn {
                 get {
                     return this.columnCollectorId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrcAvatarIdColumn {
+                get {
+                    return this.columnSrcAvatarId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CategoryIdColumn {
+                get {
+                    return this.columnCategoryId;
                 }
             }
             
@@ -937,13 +881,6 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SrcAvatarIdColumn {
-                get {
-                    return this.columnSrcAvatarId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -972,23 +909,16 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AvatarFileDefaultCollectorRow AddAvatarFileDefaultCollectorRow(int Id, int TaxYearId, int CurrentCounter, int InventoryIncreaseMode, bool DisContinued, string Name, int AvatarId, int StockId, int CollectorId, string CollectorName, string CategoryName, string PlacementOnVoucher, decimal Percent, int SrcAvatarId) {
+            public AvatarFileDefaultCollectorRow AddAvatarFileDefaultCollectorRow(int CollectorId, int SrcAvatarId, int CategoryId, string CollectorName, string CategoryName, string PlacementOnVoucher, decimal Percent) {
                 AvatarFileDefaultCollectorRow rowAvatarFileDefaultCollectorRow = ((AvatarFileDefaultCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        Id,
-                        TaxYearId,
-                        CurrentCounter,
-                        InventoryIncreaseMode,
-                        DisContinued,
-                        Name,
-                        AvatarId,
-                        StockId,
                         CollectorId,
+                        SrcAvatarId,
+                        CategoryId,
                         CollectorName,
                         CategoryName,
                         PlacementOnVoucher,
-                        Percent,
-                        SrcAvatarId};
+                        Percent};
                 rowAvatarFileDefaultCollectorRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowAvatarFileDefaultCollectorRow);
                 return rowAvatarFileDefaultCollectorRow;
@@ -1015,42 +945,23 @@ namespace RalbeRio.Purchase {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnTaxYearId = base.Columns["TaxYearId"];
-                this.columnCurrentCounter = base.Columns["CurrentCounter"];
-                this.columnInventoryIncreaseMode = base.Columns["InventoryIncreaseMode"];
-                this.columnDisContinued = base.Columns["DisContinued"];
-                this.columnName = base.Columns["Name"];
-                this.columnAvatarId = base.Columns["AvatarId"];
-                this.columnStockId = base.Columns["StockId"];
                 this.columnCollectorId = base.Columns["CollectorId"];
+                this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
+                this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnCollectorName = base.Columns["CollectorName"];
                 this.columnCategoryName = base.Columns["CategoryName"];
                 this.columnPlacementOnVoucher = base.Columns["PlacementOnVoucher"];
                 this.columnPercent = base.Columns["Percent"];
-                this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.columnTaxYearId = new global::System.Data.DataColumn("TaxYearId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTaxYearId);
-                this.columnCurrentCounter = new global::System.Data.DataColumn("CurrentCounter", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCurrentCounter);
-                this.columnInventoryIncreaseMode = new global::System.Data.DataColumn("InventoryIncreaseMode", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnInventoryIncreaseMode);
-                this.columnDisContinued = new global::System.Data.DataColumn("DisContinued", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDisContinued);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAvatarId);
-                this.columnStockId = new global::System.Data.DataColumn("StockId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStockId);
                 this.columnCollectorId = new global::System.Data.DataColumn("CollectorId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollectorId);
+                this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrcAvatarId);
+                this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCategoryId);
                 this.columnCollectorName = new global::System.Data.DataColumn("CollectorName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollectorName);
                 this.columnCategoryName = new global::System.Data.DataColumn("CategoryName", typeof(string), null, global::System.Data.MappingType.Element);
@@ -1059,15 +970,9 @@ namespace RalbeRio.Purchase {
                 base.Columns.Add(this.columnPlacementOnVoucher);
                 this.columnPercent = new global::System.Data.DataColumn("Percent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPercent);
-                this.columnSrcAvatarId = new global::System.Data.DataColumn("SrcAvatarId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSrcAvatarId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnSrcAvatarId,
                                 this.columnCollectorId}, true));
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
-                this.columnId.AllowDBNull = false;
                 this.columnCollectorId.AllowDBNull = false;
                 this.columnSrcAvatarId.AllowDBNull = false;
             }
@@ -1139,127 +1044,37 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableAvatarFileDefaultCollector.IdColumn]));
-                }
-                set {
-                    this[this.tableAvatarFileDefaultCollector.IdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int TaxYearId {
-                get {
-                    try {
-                        return ((int)(this[this.tableAvatarFileDefaultCollector.TaxYearIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TaxYearId\' in table \'AvatarFileDefaultCollector\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAvatarFileDefaultCollector.TaxYearIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CurrentCounter {
-                get {
-                    try {
-                        return ((int)(this[this.tableAvatarFileDefaultCollector.CurrentCounterColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CurrentCounter\' in table \'AvatarFileDefaultCollector\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAvatarFileDefaultCollector.CurrentCounterColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int InventoryIncreaseMode {
-                get {
-                    try {
-                        return ((int)(this[this.tableAvatarFileDefaultCollector.InventoryIncreaseModeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'InventoryIncreaseMode\' in table \'AvatarFileDefaultCollector\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAvatarFileDefaultCollector.InventoryIncreaseModeColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool DisContinued {
-                get {
-                    try {
-                        return ((bool)(this[this.tableAvatarFileDefaultCollector.DisContinuedColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DisContinued\' in table \'AvatarFileDefaultCollector\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAvatarFileDefaultCollector.DisContinuedColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
-                get {
-                    try {
-                        return ((string)(this[this.tableAvatarFileDefaultCollector.NameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'AvatarFileDefaultCollector\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAvatarFileDefaultCollector.NameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int AvatarId {
-                get {
-                    try {
-                        return ((int)(this[this.tableAvatarFileDefaultCollector.AvatarIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AvatarId\' in table \'AvatarFileDefaultCollector\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAvatarFileDefaultCollector.AvatarIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int StockId {
-                get {
-                    try {
-                        return ((int)(this[this.tableAvatarFileDefaultCollector.StockIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'StockId\' in table \'AvatarFileDefaultCollector\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableAvatarFileDefaultCollector.StockIdColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CollectorId {
                 get {
                     return ((int)(this[this.tableAvatarFileDefaultCollector.CollectorIdColumn]));
                 }
                 set {
                     this[this.tableAvatarFileDefaultCollector.CollectorIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SrcAvatarId {
+                get {
+                    return ((int)(this[this.tableAvatarFileDefaultCollector.SrcAvatarIdColumn]));
+                }
+                set {
+                    this[this.tableAvatarFileDefaultCollector.SrcAvatarIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CategoryId {
+                get {
+                    try {
+                        return ((int)(this[this.tableAvatarFileDefaultCollector.CategoryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CategoryId\' in table \'AvatarFileDefaultCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAvatarFileDefaultCollector.CategoryIdColumn] = value;
                 }
             }
             
@@ -1324,83 +1139,13 @@ namespace RalbeRio.Purchase {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int SrcAvatarId {
-                get {
-                    return ((int)(this[this.tableAvatarFileDefaultCollector.SrcAvatarIdColumn]));
-                }
-                set {
-                    this[this.tableAvatarFileDefaultCollector.SrcAvatarIdColumn] = value;
-                }
+            public bool IsCategoryIdNull() {
+                return this.IsNull(this.tableAvatarFileDefaultCollector.CategoryIdColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTaxYearIdNull() {
-                return this.IsNull(this.tableAvatarFileDefaultCollector.TaxYearIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTaxYearIdNull() {
-                this[this.tableAvatarFileDefaultCollector.TaxYearIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCurrentCounterNull() {
-                return this.IsNull(this.tableAvatarFileDefaultCollector.CurrentCounterColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCurrentCounterNull() {
-                this[this.tableAvatarFileDefaultCollector.CurrentCounterColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsInventoryIncreaseModeNull() {
-                return this.IsNull(this.tableAvatarFileDefaultCollector.InventoryIncreaseModeColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetInventoryIncreaseModeNull() {
-                this[this.tableAvatarFileDefaultCollector.InventoryIncreaseModeColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDisContinuedNull() {
-                return this.IsNull(this.tableAvatarFileDefaultCollector.DisContinuedColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDisContinuedNull() {
-                this[this.tableAvatarFileDefaultCollector.DisContinuedColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableAvatarFileDefaultCollector.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableAvatarFileDefaultCollector.NameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsAvatarIdNull() {
-                return this.IsNull(this.tableAvatarFileDefaultCollector.AvatarIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetAvatarIdNull() {
-                this[this.tableAvatarFileDefaultCollector.AvatarIdColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsStockIdNull() {
-                return this.IsNull(this.tableAvatarFileDefaultCollector.StockIdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetStockIdNull() {
-                this[this.tableAvatarFileDefaultCollector.StockIdColumn] = global::System.Convert.DBNull;
+            public void SetCategoryIdNull() {
+                this[this.tableAvatarFileDefaultCollector.CategoryIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3133,62 +2878,38 @@ namespace RalbeRio.Purchase.PurchaseCompletionFileDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "AvatarFileDefaultCollector";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("TaxYearId", "TaxYearId");
-            tableMapping.ColumnMappings.Add("CurrentCounter", "CurrentCounter");
-            tableMapping.ColumnMappings.Add("InventoryIncreaseMode", "InventoryIncreaseMode");
-            tableMapping.ColumnMappings.Add("DisContinued", "DisContinued");
-            tableMapping.ColumnMappings.Add("Name", "Name");
-            tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
-            tableMapping.ColumnMappings.Add("StockId", "StockId");
             tableMapping.ColumnMappings.Add("CollectorId", "CollectorId");
+            tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
+            tableMapping.ColumnMappings.Add("CategoryId", "CategoryId");
             tableMapping.ColumnMappings.Add("CollectorName", "CollectorName");
             tableMapping.ColumnMappings.Add("CategoryName", "CategoryName");
             tableMapping.ColumnMappings.Add("PlacementOnVoucher", "PlacementOnVoucher");
             tableMapping.ColumnMappings.Add("Percent", "Percent");
-            tableMapping.ColumnMappings.Add("SrcAvatarId", "SrcAvatarId");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.AvatarFileDefaultCollector WHERE Id = @Original_Id";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.AvatarFileDefaultCollector WHERE SrcAvatarId = @Original_SrcAvatarId AND CollectorId = @Original_CollectorId";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.AvatarFileDefaultCollector (TaxYearId, CurrentCounter, InventoryIncreaseMode, DisContinued, Name, AvatarId, StockId, CollectorId, CollectorName, CategoryName, PlacementOnVoucher, [Percent], SrcAvatarId) VALUES (@TaxYearId, @CurrentCounter, @InventoryIncreaseMode, @DisContinued, @Name, @AvatarId, @StockId, @CollectorId, @CollectorName, @CategoryName, @PlacementOnVoucher, @Percent, @SrcAvatarId); SELECT Id, TaxYearId, CurrentCounter, InventoryIncreaseMode, DisContinued, Name, AvatarId, StockId, CollectorId, CollectorName, CategoryName, PlacementOnVoucher, [Percent], SrcAvatarId FROM dbo.AvatarFileDefaultCollector WHERE Id = SCOPE_IDENTITY()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.AvatarFileDefaultCollector (SrcAvatarId, CollectorId, CategoryId, PlacementOnVoucher, [Percent]) VALUES (@SrcAvatarId, @CollectorId, @CategoryId, @PlacementOnVoucher, @Percent)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryIncreaseMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InventoryIncreaseMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DisContinued", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DisContinued", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PlacementOnVoucher", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PlacementOnVoucher", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.AvatarFileDefaultCollector SET TaxYearId = @TaxYearId, CurrentCounter = @CurrentCounter, InventoryIncreaseMode = @InventoryIncreaseMode, DisContinued = @DisContinued, Name = @Name, AvatarId = @AvatarId, StockId = @StockId, CollectorId = @CollectorId, CollectorName = @CollectorName, CategoryName = @CategoryName, PlacementOnVoucher = @PlacementOnVoucher, [Percent] = @Percent, SrcAvatarId = @SrcAvatarId WHERE Id = @Original_Id; SELECT Id, TaxYearId, CurrentCounter, InventoryIncreaseMode, DisContinued, Name, AvatarId, StockId, CollectorId, CollectorName, CategoryName, PlacementOnVoucher, [Percent], SrcAvatarId FROM dbo.AvatarFileDefaultCollector WHERE Id = @Id";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.AvatarFileDefaultCollector SET CategoryId = @CategoryId, PlacementOnVoucher = @PlacementOnVoucher, [Percent] = @Percent WHERE SrcAvatarId = @Original_SrcAvatarId AND CollectorId = @Original_CollectorId";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TaxYearId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TaxYearId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrentCounter", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CurrentCounter", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InventoryIncreaseMode", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InventoryIncreaseMode", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DisContinued", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DisContinued", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@StockId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "StockId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CollectorName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CategoryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PlacementOnVoucher", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PlacementOnVoucher", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Percent", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Percent", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_SrcAvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "SrcAvatarId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_CollectorId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CollectorId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3201,7 +2922,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionFileDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TaxYearId, CurrentCounter, InventoryIncreaseMode, DisContinued, Name, AvatarId, StockId, CollectorId, CollectorName, CategoryName, PlacementOnVoucher, [Percent], SrcAvatarId FROM dbo.AvatarFileDefaultCollector WHERE LanguageId = ISNULL(NULLIF(@LanguageId, N''), @Default) AND Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT dc.CollectorId, dc.SrcAvatarId, dc.CategoryId, ISNULL(cn.[Value], dcn.[Value]) AS CollectorName, cat.Name AS CategoryName, dc.PlacementOnVoucher, dc.[Percent] FROM dbo.PurchaseCompletionFile f INNER JOIN dbo.AvatarFileDefaultCollector dc ON dc.SrcAvatarId = f.AvatarId LEFT OUTER JOIN dbo.CollectorName cn ON cn.CollectorId = dc.CollectorId AND cn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.CollectorName dcn ON dcn.CollectorId = dc.CollectorId AND dcn.LanguageId = @Default LEFT OUTER JOIN dbo.Category cat ON cat.Id = dc.CategoryId WHERE (f.Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Default", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
