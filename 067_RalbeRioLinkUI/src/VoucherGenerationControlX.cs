@@ -161,7 +161,7 @@ namespace RalbeRio.Link.UI
         {
             AvatarId = avatarId;
             if (Connection == null) return;
-            mReportLookUpEdit.Properties.DataSource = Query("SELECT Id, Name FROM dbo.Report WHERE (TypeId = @TypeId) ORDER BY Name", (int)OptionsReport.ReportTypeId);
+            mReportLookUpEdit.Properties.DataSource = Query("SELECT Id, Name FROM dbo.Report WHERE (ReportTypeId = @TypeId) ORDER BY Name", (int)OptionsReport.ReportTypeId);
             mReportLookUpEdit.Properties.DisplayMember = "Name";
             mReportLookUpEdit.Properties.ValueMember = "Id";
             mEmailTemplateLookUpEdit.Properties.DataSource = Query("SELECT Id, Name FROM dbo.EmailTemplate WHERE (TypeId = @TypeId) ORDER BY Name", (int)OptionsEmail.EmailTemplateTypeId);

@@ -1678,7 +1678,7 @@ namespace RalbeRio.Product.Price {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProductPriceExportRow AddProductPriceExportRow(decimal BrtPrice, decimal NetPrice, decimal PartNoValue, decimal ProductNameValue, string ProductPriceCurrency, bool Selected, decimal TaxRate) {
+            public ProductPriceExportRow AddProductPriceExportRow(decimal BrtPrice, decimal NetPrice, string PartNoValue, string ProductNameValue, string ProductPriceCurrency, bool Selected, decimal TaxRate) {
                 ProductPriceExportRow rowProductPriceExportRow = ((ProductPriceExportRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         BrtPrice,
@@ -1722,9 +1722,9 @@ namespace RalbeRio.Product.Price {
                 base.Columns.Add(this.columnBrtPrice);
                 this.columnNetPrice = new global::System.Data.DataColumn("NetPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNetPrice);
-                this.columnPartNoValue = new global::System.Data.DataColumn("PartNoValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnPartNoValue = new global::System.Data.DataColumn("PartNoValue", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPartNoValue);
-                this.columnProductNameValue = new global::System.Data.DataColumn("ProductNameValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnProductNameValue = new global::System.Data.DataColumn("ProductNameValue", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductNameValue);
                 this.columnProductPriceCurrency = new global::System.Data.DataColumn("ProductPriceCurrency", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductPriceCurrency);
@@ -1831,10 +1831,10 @@ namespace RalbeRio.Product.Price {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal PartNoValue {
+            public string PartNoValue {
                 get {
                     try {
-                        return ((decimal)(this[this.tableProductPriceExport.PartNoValueColumn]));
+                        return ((string)(this[this.tableProductPriceExport.PartNoValueColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PartNoValue\' in table \'ProductPriceExport\' is DBNull.", e);
@@ -1846,10 +1846,10 @@ namespace RalbeRio.Product.Price {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal ProductNameValue {
+            public string ProductNameValue {
                 get {
                     try {
-                        return ((decimal)(this[this.tableProductPriceExport.ProductNameValueColumn]));
+                        return ((string)(this[this.tableProductPriceExport.ProductNameValueColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ProductNameValue\' in table \'ProductPriceExport\' is DBNull.", e);
@@ -2926,7 +2926,7 @@ namespace RalbeRio.Product.Price.ProductPriceExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT BrtPrice, NetPrice, PartNoValue, ProductNameValue, ProductPriceCurrency, Selected, TaxRate FROM dbo.ProductPriceExport WHERE ProductUnknownName = @ProductUnknownName AND PriceType = @PriceType AND LanguageId = @LanguageId AND PartNoType = @PartNoType AND CurrencyId = @CurrencyId AND Date = @Date AND Name = @Name AND PartNo = @PartNo AND Categories = @Categories AND Brands = @Brands";
+            this._commandCollection[0].CommandText = "SELECT CAST(0 AS bit) AS Selected, ISNULL(pn.Value, @ProductUnknownName) AS ProductNameValue, ppn.Value AS PartNoValue, pp.CurrencyId AS ProductPriceCurrency, pp.Price AS NetPrice, ISNULL(tx.Rate, 0) AS TaxRate, pp.Price * (1 + ISNULL(tx.Rate, 0) / 100) AS BrtPrice FROM dbo.Product p INNER JOIN dbo.ProductPrice pp ON pp.ProductId = p.Id AND pp.PriceTypeId = @PriceType AND ((@CurrencyId IS NULL) OR (pp.CurrencyId = @CurrencyId)) AND (pp.ValidUntil IS NULL OR pp.ValidUntil >= @Date) AND pp.Price IS NOT NULL AND pp.ValidFrom = (SELECT MAX(lpp.ValidFrom) FROM dbo.ProductPrice lpp WHERE lpp.ProductId = pp.ProductId AND lpp.PriceTypeId = pp.PriceTypeId AND lpp.CurrencyId = pp.CurrencyId AND lpp.ValidFrom <= @Date) LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = p.Id AND pn.LanguageId = @LanguageId LEFT OUTER JOIN dbo.ProductPartNo ppn ON ppn.ProductId = p.Id AND ppn.PartNoId = @PartNoType OUTER APPLY (SELECT TOP (1) t.Rate FROM dbo.ProductTax pt INNER JOIN dbo.Tax t ON t.Id = pt.TaxId WHERE pt.ProductId = p.Id AND pt.ValidFrom <= @Date ORDER BY pt.ValidFrom DESC) tx WHERE (ISNULL(pn.Value, N'') LIKE @Name) AND (ISNULL(ppn.Value, N'') LIKE @PartNo) AND ((@Categories IS NULL) OR EXISTS (SELECT NULL FROM dbo.AvatarCategory ac WHERE ac.AvatarId = p.AvatarId AND ac.CategoryId IN (SELECT items FROM dbo.SplitToInt(@Categories, ',')))) AND ((@Brands IS NULL) OR (p.BrandId IN (SELECT items FROM dbo.SplitToInt(@Brands, ',')))) ORDER BY ProductNameValue, pp.CurrencyId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductUnknownName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceType", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
