@@ -158,9 +158,9 @@ namespace Tests.AdminProgram
 		/// <summary>
 		/// The tables whose rows own an avatar (issue 36): each table that RalbeRio.Data.TableType names and whose AvatarId
 		/// is the row's own, not another record's (the Avatar... tables, CashBookRegister, EKAERTradeCardLink,
-		/// EnquiryItemCollector, EventlogAvatarRelation, EventLogCollector, EventLogEmployee, FinanceTaxDeclarationItem,
-		/// FinanceTaxDeclarationSchedule, FinanceTaxVoucherInfo, PartnerAccountNotificationItem, TaskTemplate and
-		/// VoucherAddress hold another record's), by table name; the purchase completions under TableType's spelling.
+		/// EventlogAvatarRelation, EventLogCollector, EventLogEmployee, FinanceTaxDeclarationItem,
+		/// FinanceTaxDeclarationSchedule, TaskTemplate and VoucherAddress hold another record's), by table name; the
+		/// purchase completions under TableType's spelling.
 		/// </summary>
 		private static readonly Dictionary<string, TableType> AvatarOwners = new[]
 		{

@@ -23,9 +23,7 @@ GO
 CREATE TABLE [dbo].[Account] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AccountId] int NULL,
-	[AncestorAccountCode] nvarchar(max) NULL,
 	[AncestorAccountId] int NULL,
-	[AncestorAccountTaxYear] nvarchar(max) NULL,
 	[AvatarID] int NULL,
 	[Code] nvarchar(max) NULL,
 	[DefaultExpectedCollectorId] int NULL,
@@ -38,20 +36,14 @@ CREATE TABLE [dbo].[Account] (
 	[Name] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
 	[Number] nvarchar(max) NULL,
-	[ParallelAccountCode] nvarchar(max) NULL,
 	[ParallelAccountId] int NULL,
-	[ParallelAccountTaxYear] nvarchar(max) NULL,
-	[ParentAccountCode] nvarchar(max) NULL,
 	[ParentAccountId] int NULL,
-	[ParentAccountTaxYear] nvarchar(max) NULL,
 	[Placeholder] bit NULL,
 	[TaxCode] nvarchar(max) NULL,
 	[TaxRelated] bit NULL,
 	[TaxYearId] int NULL,
 	[timestamp] rowversion NULL,
-	[TransactionAccountCode] nvarchar(max) NULL,
 	[TransactionAccountId] int NULL,
-	[TransactionAccountTaxYear] nvarchar(max) NULL,
 	[TreasuryAccountId] int NULL,
 	[TypeId] int NULL,
 	CONSTRAINT [PK_Account] PRIMARY KEY ([Id])
@@ -106,9 +98,6 @@ CREATE TABLE [dbo].[AccountExpectedCollectorCategory] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AccountId] int NULL,
 	[CategoryId] int NULL,
-	[CategoryName] nvarchar(max) NULL,
-	[Code] nvarchar(max) NULL,
-	[FromAvatarId] int NULL,
 	[TableTypeId] int NULL,
 	CONSTRAINT [PK_AccountExpectedCollectorCategory] PRIMARY KEY ([Id])
 );
@@ -150,17 +139,6 @@ CREATE TABLE [dbo].[AddressType] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Name] nvarchar(max) NULL,
 	CONSTRAINT [PK_AddressType] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[AffectedMove] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[CompletionItemId] int NULL,
-	[Field] nvarchar(max) NULL,
-	[Key] nvarchar(max) NULL,
-	[MoveId] int NULL,
-	[StockMoveId] int NULL,
-	CONSTRAINT [PK_AffectedMove] PRIMARY KEY ([Id])
 );
 GO
 
@@ -474,7 +452,6 @@ CREATE TABLE [dbo].[AssetLedgerAccount] (
 	[ExtraRevenueAccountId] int NULL,
 	[InventorySurplusAccountId] int NULL,
 	[InvestAccountId] int NULL,
-	[LedgerModeId] int NULL,
 	[ReclassificationFromProductAccountId] int NULL,
 	[ReclassificationToProductAccountId] int NULL,
 	[ScrappingAccountId] int NULL,
@@ -580,17 +557,14 @@ GO
 CREATE TABLE [dbo].[AutoCollector] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
-	[AvatarId] int NULL,
 	[CategoryId] int NULL,
 	[CategoryName] nvarchar(max) NULL,
 	[CollectorId] int NULL,
 	[CollectorName] nvarchar(max) NULL,
 	[InterestUnitPrice] decimal(19, 4) NULL,
 	[IsPercent] bit NULL,
-	[LanguageId] nvarchar(max) NULL,
 	[LedgerRelated] bit NULL,
 	[Percent] decimal(19, 4) NULL,
-	[ProcurementId] int NULL,
 	[SrcAvatarId] int NULL,
 	[VoucherDigits] int NULL,
 	[VoucherFormat] int NULL,
@@ -632,17 +606,11 @@ CREATE TABLE [dbo].[AvatarCollector] (
 	[CategoryName] nvarchar(max) NULL,
 	[CollectorId] int NULL,
 	[CollectorName] nvarchar(max) NULL,
-	[FinanceReceivableId] int NULL,
 	[FromAvatarId] int NULL,
-	[InvoiceId] int NULL,
 	[IsPercent] bit NULL,
 	[kt] nvarchar(max) NULL,
-	[LanguageId] nvarchar(max) NULL,
 	[LedgerRelated] bit NULL,
-	[MsgUnknownName] nvarchar(max) NULL,
-	[OrderId] int NULL,
 	[Percent] decimal(19, 4) NULL,
-	[ProcurementId] int NULL,
 	[PropertyId] int NULL,
 	[PurchaseOrderItemId] int NULL,
 	[SrcAvatarId] int NULL,
@@ -670,7 +638,6 @@ GO
 CREATE TABLE [dbo].[AvatarFileAbbreviation] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
-	[FileId] int NULL,
 	[GeneratedSign] nvarchar(max) NULL,
 	[TaxYearId] int NULL,
 	[UserSign] nvarchar(max) NULL,
@@ -680,39 +647,18 @@ GO
 
 CREATE TABLE [dbo].[AvatarFileDefaultCollector] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Amount] decimal(19, 4) NULL,
-	[AvatarId] int NULL,
 	[CategoryId] int NULL,
 	[CategoryName] nvarchar(max) NULL,
 	[Cells] nvarchar(max) NULL,
 	[CollectorId] int NULL,
 	[CollectorName] nvarchar(max) NULL,
-	[CurrentCounter] int NULL,
-	[DbLangId] int NULL,
-	[DisContinued] bit NULL,
 	[EcrId] int NULL,
-	[EnquiryFileId] int NULL,
-	[InventoryIncreaseMode] int NULL,
 	[IsDefault] bit NULL,
-	[IsPercent] bit NULL,
-	[LangId] int NULL,
-	[LanguageId] nvarchar(max) NULL,
-	[LedgerRealated] nvarchar(max) NULL,
-	[LedgerRelated] bit NULL,
-	[Name] nvarchar(max) NULL,
 	[Percent] decimal(19, 4) NULL,
 	[PlacementOnVoucher] nvarchar(max) NULL,
-	[ProcurementFileId] int NULL,
-	[ProductId] int NULL,
-	[PurchaseCompletionFileId] int NULL,
-	[PurchaseOrderFileId] int NULL,
 	[PurchaseOrderItemId] int NULL,
 	[Quantity] decimal(19, 4) NULL,
-	[Report] nvarchar(max) NULL,
 	[SrcAvatarId] int NULL,
-	[StockId] int NULL,
-	[TaxYearId] int NULL,
-	[Value] nvarchar(max) NULL,
 	CONSTRAINT [PK_AvatarFileDefaultCollector] PRIMARY KEY ([Id])
 );
 GO
@@ -752,9 +698,7 @@ CREATE TABLE [dbo].[AvatarProperty] (
 	[InvoiceId] int NULL,
 	[Name] nvarchar(max) NULL,
 	[OfferId] int NULL,
-	[OrderId] int NULL,
 	[OrdinalNumber] int NULL,
-	[ProcurementId] int NULL,
 	[PropertyId] int NULL,
 	[PropertyName] nvarchar(max) NULL,
 	[PurchaseOrderId] int NULL,
@@ -776,10 +720,8 @@ CREATE TABLE [dbo].[AvatarRelation] (
 	[FromAvatarId] int NULL,
 	[InvoiceId] int NULL,
 	[IsDefault] bit NULL,
-	[MixedId] int NULL,
 	[Name] nvarchar(max) NULL,
 	[OfferId] int NULL,
-	[P1] nvarchar(max) NULL,
 	[Percent] decimal(19, 4) NULL,
 	[Rate] decimal(19, 4) NULL,
 	[SrcAvatarId] int NULL,
@@ -799,14 +741,6 @@ CREATE TABLE [dbo].[AvatarRelationLookup] (
 	[OfferId] int NULL,
 	[OrderId] int NULL,
 	CONSTRAINT [PK_AvatarRelationLookup] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[AvatarRelationMixed] (
-	[CompletionAvatarId] int NULL,
-	[MixedAvatarId] int NULL,
-	[MixedId] int NULL,
-	[P1] nvarchar(max) NULL
 );
 GO
 
@@ -929,7 +863,6 @@ CREATE TABLE [dbo].[BankAccount] (
 	[BankSoftwareId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[IBAN] nvarchar(max) NULL,
-	[InvoiceFileId] int NULL,
 	[Name] nvarchar(max) NULL,
 	[Number] nvarchar(max) NULL,
 	[NumberOnStatement] nvarchar(max) NULL,
@@ -1100,8 +1033,6 @@ CREATE TABLE [dbo].[Category] (
 	[Name] nvarchar(max) NULL,
 	[P0] nvarchar(max) NULL,
 	[ParentCategoryId] int NULL,
-	[Selected] bit NULL,
-	[TableType] int NULL,
 	[TableTypeId] int NULL,
 	[timestamp] rowversion NULL,
 	CONSTRAINT [PK_Category] PRIMARY KEY ([Id])
@@ -1596,7 +1527,6 @@ CREATE TABLE [dbo].[CompletionItemCollector] (
 	[Amount] decimal(19, 4) NULL,
 	[CategoryId] int NULL,
 	[CollectorId] int NULL,
-	[CompletionId] int NULL,
 	[CompletionItemId] int NULL,
 	[IsPercent] bit NULL,
 	[LedgerRelated] bit NULL,
@@ -1609,7 +1539,6 @@ GO
 
 CREATE TABLE [dbo].[CompletionItemIdentifier] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[CompletionId] int NULL,
 	[CompletionItemId] int NULL,
 	[Identifier] nvarchar(max) NULL,
 	[Quantity] decimal(19, 4) NULL,
@@ -1656,7 +1585,6 @@ GO
 
 CREATE TABLE [dbo].[CompletionItemProperty] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[CompletionId] int NULL,
 	[CompletionItemId] int NULL,
 	[Name] nvarchar(max) NULL,
 	[PropertyId] int NULL,
@@ -2671,7 +2599,6 @@ GO
 
 CREATE TABLE [dbo].[EcoTaxComponent] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Date] datetime NULL,
 	[EcoTaxCategoryId] int NULL,
 	[FirstCode] nvarchar(450) NULL,
 	[LastCode] nvarchar(450) NULL,
@@ -2733,15 +2660,10 @@ CREATE TABLE [dbo].[EcrEndOfDayReport] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[ApNum] nvarchar(max) NULL,
 	[CDRPrefixLenght] int NULL,
-	[EcrId] int NULL,
 	[EcrLogFileId] int NULL,
 	[FileContent] varbinary(max) NULL,
-	[FileNumber] int NULL,
-	[FileTime] datetime NULL,
 	[FinanceCashId] int NULL,
 	[FinanceReceivableId] int NULL,
-	[HasFinanceCash] bit NULL,
-	[HasFinanceReceivable] bit NULL,
 	[ImageFileStoreId] int NULL,
 	[Name] nvarchar(max) NULL,
 	[ReportNumber] nvarchar(max) NULL,
@@ -2806,7 +2728,6 @@ CREATE TABLE [dbo].[EcrVoucher] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
 	[Clerk] nvarchar(max) NULL,
-	[ClerkId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[Date] datetime NULL,
 	[EcrDay] int NULL,
@@ -3075,7 +2996,6 @@ CREATE TABLE [dbo].[EnquiryFile] (
 	[CurrentCounter] int NULL,
 	[CurrentTopCount] int NULL,
 	[DisContinued] bit NULL,
-	[EnquiryFileId] int NULL,
 	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
@@ -3104,12 +3024,10 @@ CREATE TABLE [dbo].[EnquiryItem] (
 	[PartnerId] int NULL,
 	[PartnerName] nvarchar(max) NULL,
 	[Percent] decimal(19, 4) NULL,
-	[PrimaryId] int NULL,
 	[ProductId] int NULL,
 	[PropertyId] int NULL,
 	[Quantity] decimal(19, 4) NULL,
 	[Report] nvarchar(max) NULL,
-	[SelectedValue] nvarchar(max) NULL,
 	[SrcAvatarId] int NULL,
 	[TargetCurrencyId] nvarchar(max) NULL,
 	[TargetUnitPrice] decimal(19, 4) NULL,
@@ -3122,23 +3040,18 @@ GO
 CREATE TABLE [dbo].[EnquiryItemCollector] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
-	[AvatarId] int NULL,
 	[CategoryId] int NULL,
 	[Channel] nvarchar(max) NULL,
 	[CollectorId] int NULL,
 	[EmployeeId] int NULL,
-	[EnquiryId] int NULL,
 	[EnquiryItemId] int NULL,
 	[FootNote] nvarchar(max) NULL,
 	[HeadNote] nvarchar(max) NULL,
 	[IsPercent] bit NULL,
-	[LanguageId] nvarchar(max) NULL,
 	[LedgerRelated] bit NULL,
-	[MsgUnknownName] nvarchar(max) NULL,
 	[Percent] decimal(19, 4) NULL,
 	[PropertyId] int NULL,
 	[PurchaseOrderId] int NULL,
-	[SelectedValue] nvarchar(max) NULL,
 	[StockRelated] bit NULL,
 	[Title] nvarchar(max) NULL,
 	[Value] nvarchar(max) NULL,
@@ -3147,7 +3060,6 @@ CREATE TABLE [dbo].[EnquiryItemCollector] (
 GO
 
 CREATE TABLE [dbo].[EnquiryItemProcurementItem] (
-	[EnquiryId] int NULL,
 	[EnquiryItemId] int NULL,
 	[ProcurementItemId] int NULL
 );
@@ -3156,12 +3068,10 @@ GO
 CREATE TABLE [dbo].[EnquiryItemProperty] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
-	[AvatarId] int NULL,
 	[CategoryId] int NULL,
 	[Channel] nvarchar(max) NULL,
 	[CollectorId] int NULL,
 	[EmployeeId] int NULL,
-	[EnquiryId] int NULL,
 	[EnquiryItemId] int NULL,
 	[FootNote] nvarchar(max) NULL,
 	[HeadNote] nvarchar(max) NULL,
@@ -3171,7 +3081,6 @@ CREATE TABLE [dbo].[EnquiryItemProperty] (
 	[PropertyId] int NULL,
 	[PurchaseOrderId] int NULL,
 	[Quantity] decimal(19, 4) NULL,
-	[SelectedValue] nvarchar(max) NULL,
 	[StockRelated] bit NULL,
 	[TargetUnitPrice] decimal(19, 4) NULL,
 	[Title] nvarchar(max) NULL,
@@ -3749,7 +3658,6 @@ CREATE TABLE [dbo].[FinanceAcquittance] (
 	[Amount] decimal(19, 4) NULL,
 	[DueDate] datetime NULL,
 	[FileId] int NULL,
-	[FileTableTypeId] int NULL,
 	[FinanceBankItemId] int NULL,
 	[FinanceCashItemId] int NULL,
 	[FinanceMixedItemId] int NULL,
@@ -3802,28 +3710,17 @@ CREATE TABLE [dbo].[FinanceBank] (
 	[Amount] decimal(19, 4) NULL,
 	[AvatarId] int NULL,
 	[Balance] decimal(19, 4) NULL,
-	[BankAccountCurrencyId] nvarchar(max) NULL,
 	[BookingAmount] decimal(19, 4) NULL,
 	[BookingDate] datetime NULL,
 	[ClosingBalance] decimal(19, 4) NULL,
-	[CompletionDate] nvarchar(max) NULL,
 	[CreditRate] decimal(19, 4) NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[Date] datetime NULL,
-	[FileId] int NULL,
 	[FinanceBankFileId] int NULL,
-	[FinanceBankTransactionAvatarId] int NULL,
-	[FinanceBankTransactionId] int NULL,
-	[FinanceBankTransactionTypeId] int NULL,
-	[FinanceBankVoucherNum] nvarchar(max) NULL,
-	[FulfillmentDate] datetime NULL,
 	[LedgerItemName] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
 	[OpeningBalance] decimal(19, 4) NULL,
 	[OrdinalNumber] int NULL,
-	[OrigAmount] decimal(19, 4) NULL,
-	[PartnerId] int NULL,
-	[Side] int NULL,
 	[timestamp] rowversion NULL,
 	[TypeId] int NULL,
 	[VoucherDate] datetime NULL,
@@ -3852,7 +3749,6 @@ CREATE TABLE [dbo].[FinanceBankFile] (
 	[TaxYearCurrencyId] nvarchar(max) NULL,
 	[TaxYearId] int NULL,
 	[timestamp] rowversion NULL,
-	[UserId] int NULL,
 	CONSTRAINT [PK_FinanceBankFile] PRIMARY KEY ([Id])
 );
 GO
@@ -3953,7 +3849,6 @@ CREATE TABLE [dbo].[FinanceCash] (
 	[CurrencyId] nvarchar(max) NULL,
 	[Date] datetime NULL,
 	[EmployeeId] int NULL,
-	[FileId] int NULL,
 	[FinalizationNeeded] bit NULL,
 	[FinanceCashFileId] int NULL,
 	[ImageFileStoreId] int NULL,
@@ -4045,7 +3940,6 @@ CREATE TABLE [dbo].[FinanceCashFile] (
 	[TaxYearCurrencyId] nvarchar(max) NULL,
 	[TaxYearId] int NULL,
 	[timestamp] rowversion NULL,
-	[UserId] int NULL,
 	[VoucherNumbering] bit NULL,
 	[VoucherSign] nvarchar(max) NULL,
 	CONSTRAINT [PK_FinanceCashFile] PRIMARY KEY ([Id])
@@ -4101,8 +3995,11 @@ CREATE TABLE [dbo].[FinanceCashItem] (
 GO
 
 CREATE TABLE [dbo].[FinanceCashLink] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[FromFinanceCashId] int NULL,
-	[ToFinanceCashId] int NULL
+	[Mode] int NULL,
+	[ToFinanceCashId] int NULL,
+	CONSTRAINT [PK_FinanceCashLink] PRIMARY KEY ([Id])
 );
 GO
 
@@ -4186,8 +4083,6 @@ CREATE TABLE [dbo].[FinanceItemCollector] (
 	[FinanceBankItemId] int NULL,
 	[FinanceCashItemId] int NULL,
 	[FinanceMixedItemId] int NULL,
-	[FinancePayableId] int NULL,
-	[FinanceReceivableId] int NULL,
 	[IsPercent] bit NULL,
 	[LedgerRelated] bit NULL,
 	[Name] nvarchar(max) NULL,
@@ -4338,9 +4233,7 @@ CREATE TABLE [dbo].[FinanceMixed] (
 	[BookingAmount] decimal(19, 4) NULL,
 	[BookingDate] datetime NULL,
 	[CancellationState] int NULL,
-	[ComplationId] int NULL,
 	[CompletionDate] datetime NULL,
-	[CompletionId] int NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[FinalizationNeeded] bit NULL,
 	[FinanceMixedFileId] int NULL,
@@ -4484,7 +4377,6 @@ CREATE TABLE [dbo].[FinancePayable] (
 	[AccountId] int NULL,
 	[AcquittanceAmount] decimal(19, 4) NULL,
 	[AcquittanceDate] datetime NULL,
-	[AgentClientNoId] int NULL,
 	[AgentPartnerCode] nvarchar(max) NULL,
 	[AgentPartnerId] int NULL,
 	[Amount] decimal(19, 4) NULL,
@@ -4494,8 +4386,6 @@ CREATE TABLE [dbo].[FinancePayable] (
 	[BookingDate] datetime NULL,
 	[CancellationState] int NULL,
 	[CashAccounting] bit NULL,
-	[ClientNo] nvarchar(max) NULL,
-	[ClientNoId] int NULL,
 	[CompletionDate] datetime NULL,
 	[ContinuousFulfilment] bit NULL,
 	[CurrencyId] nvarchar(max) NULL,
@@ -4505,7 +4395,6 @@ CREATE TABLE [dbo].[FinancePayable] (
 	[DueDate] datetime NULL,
 	[Electronic] bit NULL,
 	[ExpectedPayementDate] datetime NULL,
-	[FileId] int NULL,
 	[FinanceMixedId_2] int NULL,
 	[FinanceMixedId_3] int NULL,
 	[FinanceMixedId_4] int NULL,
@@ -4513,11 +4402,9 @@ CREATE TABLE [dbo].[FinancePayable] (
 	[FinancePayableId] int NULL,
 	[FulfilmentDate] datetime NULL,
 	[FulfilmentMPageDate] datetime NULL,
-	[GALREFENTransactionId] nvarchar(max) NULL,
 	[InputFormat] int NULL,
 	[KATA] bit NULL,
 	[LedgerItemName] nvarchar(max) NULL,
-	[LetterParamID] int NULL,
 	[LTSSProducer] bit NULL,
 	[MixedFileName_2] nvarchar(max) NULL,
 	[MixedFileTaxYear_2] nvarchar(max) NULL,
@@ -4562,7 +4449,6 @@ CREATE TABLE [dbo].[FinancePayable] (
 	[TransactionTypeId] int NULL,
 	[TypeId] int NULL,
 	[VoucherDate] datetime NULL,
-	[VoucherId] int NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[VoucherType] int NULL,
 	[VoucherTypeId] int NULL,
@@ -4754,7 +4640,6 @@ CREATE TABLE [dbo].[FinancePayableItem] (
 	[ValidUntil] nvarchar(max) NULL,
 	[ValueDate] datetime NULL,
 	[VoucherAmount] decimal(19, 4) NULL,
-	[VoucherId] int NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[VoucherTax] decimal(19, 4) NULL,
 	CONSTRAINT [PK_FinancePayableItem] PRIMARY KEY ([Id])
@@ -4778,7 +4663,6 @@ GO
 CREATE TABLE [dbo].[FinancePayableItemPurchaseCompletionItem] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Amount] decimal(19, 4) NULL,
-	[FinancePayableId] int NULL,
 	[FinancePayableItemId] int NULL,
 	[Name] nvarchar(max) NULL,
 	[PurchaseCompletionItemId] int NULL,
@@ -5029,7 +4913,6 @@ CREATE TABLE [dbo].[FinancePayableSchedule] (
 	[TaxTypeId] int NULL,
 	[TransactionTypeId] int NULL,
 	[VATRegNo] nvarchar(max) NULL,
-	[VoucherId] int NULL,
 	CONSTRAINT [PK_FinancePayableSchedule] PRIMARY KEY ([Id])
 );
 GO
@@ -5121,7 +5004,6 @@ CREATE TABLE [dbo].[FinanceReceivable] (
 	[Electronic] bit NULL,
 	[Email] nvarchar(max) NULL,
 	[ExpectedPayementDate] datetime NULL,
-	[FileId] int NULL,
 	[FinanceCashId] int NULL,
 	[FinanceMixedID] int NULL,
 	[FinanceMixedId_2] int NULL,
@@ -5131,7 +5013,6 @@ CREATE TABLE [dbo].[FinanceReceivable] (
 	[FinanceReceivableFileName] nvarchar(max) NULL,
 	[FinanceReceivableId] int NULL,
 	[FulfilmentDate] datetime NULL,
-	[GALREFENTransactionId] nvarchar(max) NULL,
 	[GrossValue] decimal(19, 4) NULL,
 	[HasFinanceCashId] bit NULL,
 	[InputFormat] int NULL,
@@ -5163,7 +5044,6 @@ CREATE TABLE [dbo].[FinanceReceivable] (
 	[ProjectName] nvarchar(max) NULL,
 	[PropertyValue] nvarchar(max) NULL,
 	[RealAmount] decimal(19, 4) NULL,
-	[ReceivableStatus] nvarchar(max) NULL,
 	[RemainAmount] decimal(19, 4) NULL,
 	[RemotePrintEmail] nvarchar(max) NULL,
 	[ReverseCharge] bit NULL,
@@ -5244,7 +5124,6 @@ CREATE TABLE [dbo].[FinanceReceivableFile] (
 	[FileIsClosed] bit NULL,
 	[FinanceMixedFileId] int NULL,
 	[FinanceMixedFileName] nvarchar(max) NULL,
-	[FinanceReceivableId] int NULL,
 	[IsClosed] bit NULL,
 	[LedgerRelatedFile] bit NULL,
 	[LockedUntil] datetime NULL,
@@ -5548,7 +5427,6 @@ CREATE TABLE [dbo].[FinanceTaxDeclaration] (
 	[GroupTaxMember] bit NULL,
 	[IsClosed] bit NULL,
 	[Name] nvarchar(max) NULL,
-	[TaxYearId] int NULL,
 	[timestamp] rowversion NULL,
 	[ToDate] datetime NULL,
 	CONSTRAINT [PK_FinanceTaxDeclaration] PRIMARY KEY ([Id])
@@ -5715,10 +5593,7 @@ CREATE TABLE [dbo].[FinanceTaxRest] (
 	[FileAvatarId] int NULL,
 	[FinanceBankItemId] int NULL,
 	[FinanceCashItemId] int NULL,
-	[FinancePayableId] int NULL,
-	[FinanceReceivableId] int NULL,
 	[FulfilmentDate] datetime NULL,
-	[GatherNoId] int NULL,
 	[ParallelAccountId] int NULL,
 	[ParallelSecondaryAccountId] int NULL,
 	[PartnerId] int NULL,
@@ -5735,7 +5610,6 @@ CREATE TABLE [dbo].[FinanceTaxRest] (
 	[TransactionTypeId] int NULL,
 	[VoucherAmount] decimal(19, 4) NULL,
 	[VoucherDate] nvarchar(max) NULL,
-	[VoucherId] int NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	[VoucherTax] decimal(19, 4) NULL,
 	CONSTRAINT [PK_FinanceTaxRest] PRIMARY KEY ([Id])
@@ -5761,7 +5635,6 @@ CREATE TABLE [dbo].[FinanceTaxVoucherInfo] (
 	[AccountId] int NULL,
 	[Amount] decimal(19, 4) NULL,
 	[AutoAccountEventId] int NULL,
-	[AvatarId] int NULL,
 	[BankId] int NULL,
 	[BookingDate] datetime NULL,
 	[CancellationState] int NULL,
@@ -5833,7 +5706,6 @@ CREATE TABLE [dbo].[Firm] (
 	[City] nvarchar(max) NULL,
 	[Collector] nvarchar(max) NULL,
 	[CountryId] nvarchar(max) NULL,
-	[DivisionId] int NULL,
 	[EORI] nvarchar(max) NULL,
 	[EUVATRegNo] nvarchar(max) NULL,
 	[FullName] nvarchar(max) NULL,
@@ -5843,7 +5715,6 @@ CREATE TABLE [dbo].[Firm] (
 	[PredecessorVATNumber] nvarchar(max) NULL,
 	[PredecessorVATNumberEU] nvarchar(max) NULL,
 	[PredecessorVATNumberGroup] nvarchar(max) NULL,
-	[RealAddress] nvarchar(max) NULL,
 	[ShortName] nvarchar(max) NULL,
 	[Street] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
@@ -5908,16 +5779,6 @@ GO
 CREATE TABLE [dbo].[FiscalitySetting] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	CONSTRAINT [PK_FiscalitySetting] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[FromFinanceCashLink] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[FinanceCashId] int NULL,
-	[FromFinanceCashId] int NULL,
-	[Mode] int NULL,
-	[ToFinanceCashId] int NULL,
-	CONSTRAINT [PK_FromFinanceCashLink] PRIMARY KEY ([Id])
 );
 GO
 
@@ -6058,21 +5919,10 @@ CREATE TABLE [dbo].[GetLedgerModeIAccounts] (
 	[DisassambledMovementId] int NULL,
 	[ExtraAccountId] int NULL,
 	[InvestAccountId] int NULL,
-	[LedgerModeId] int NULL,
 	[Name] nvarchar(max) NULL,
 	[SecondaryAccountId] int NULL,
 	[SellingAccountId] int NULL,
-	[TaxYearId] int NULL,
 	CONSTRAINT [PK_GetLedgerModeIAccounts] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[GetStockMove] (
-	[ComplationId] int NULL,
-	[CompletionId] int NULL,
-	[PurchaseOrderId] int NULL,
-	[StockMoveId] int NULL,
-	[ToAvatarId] int NULL
 );
 GO
 
@@ -6831,8 +6681,6 @@ CREATE TABLE [dbo].[InvoiceFileCurrency] (
 	[InvoiceFileId] int NULL,
 	[IsDefault] bit NULL,
 	[MinAmount] decimal(19, 4) NULL,
-	[OfferFileId] int NULL,
-	[OrderFileId] int NULL,
 	[RoundItem] bit NULL,
 	[RoundTotal] bit NULL,
 	[RoundVat] bit NULL,
@@ -7130,6 +6978,7 @@ CREATE TABLE [dbo].[InvoiceItemPacking] (
 GO
 
 CREATE TABLE [dbo].[InvoiceItemProjectPrice] (
+	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AppliedPercentRoundingStep] int NULL,
 	[AppliedProjectPriceProductId] int NULL,
 	[BaseQuantity] decimal(19, 4) NULL,
@@ -7139,7 +6988,8 @@ CREATE TABLE [dbo].[InvoiceItemProjectPrice] (
 	[TresholdSnapshot] decimal(19, 4) NULL,
 	[UnitPrice] decimal(19, 4) NULL,
 	[ValueIsPercentSnapshot] bit NULL,
-	[ValueSnapshot] decimal(19, 4) NULL
+	[ValueSnapshot] decimal(19, 4) NULL,
+	CONSTRAINT [PK_InvoiceItemProjectPrice] PRIMARY KEY ([Id])
 );
 GO
 
@@ -7826,7 +7676,6 @@ CREATE TABLE [dbo].[LedgerModeItem] (
 	[SecondaryAccountId] int NULL,
 	[SellingAccountId] int NULL,
 	[ShortageAccountId] int NULL,
-	[TaxAmortMode] int NULL,
 	[TaxYearId] int NULL,
 	[TransmissionAccountId] int NULL,
 	CONSTRAINT [PK_LedgerModeItem] PRIMARY KEY ([Id])
@@ -8732,7 +8581,6 @@ CREATE TABLE [dbo].[OfferFile] (
 	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
-	[PId] int NULL,
 	[ReminderDays] int NULL,
 	[ReminderEmailTemplateId] int NULL,
 	[TaxYearId] int NULL,
@@ -9203,8 +9051,6 @@ CREATE TABLE [dbo].[OrderItemSchedule] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[BaseUnitPrice] decimal(19, 4) NULL,
 	[ClientPartNo] nvarchar(max) NULL,
-	[CompletionQuantity] decimal(19, 4) NULL,
-	[CompletionStatusId] int NULL,
 	[DeliveryDate] datetime NULL,
 	[DiscountPercent] decimal(19, 4) NULL,
 	[Identifier] nvarchar(max) NULL,
@@ -9457,7 +9303,6 @@ CREATE TABLE [dbo].[PartnerAccountNotificationItem] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[Accepted] bit NULL,
 	[AcceptedNotification] bit NULL,
-	[AvatarId] int NULL,
 	[CompletionDate] datetime NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[DueDate] datetime NULL,
@@ -9817,7 +9662,6 @@ GO
 
 CREATE TABLE [dbo].[PartnerPayment] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[PartnerId] int NULL,
 	[PaymentId] int NULL,
 	CONSTRAINT [PK_PartnerPayment] PRIMARY KEY ([Id])
 );
@@ -10046,7 +9890,6 @@ GO
 
 CREATE TABLE [dbo].[PluginParam] (
 	[Id] uniqueidentifier NOT NULL,
-	[Guid] uniqueidentifier NULL,
 	[Value] nvarchar(max) NULL,
 	CONSTRAINT [PK_PluginParam] PRIMARY KEY ([Id])
 );
@@ -10439,7 +10282,6 @@ CREATE TABLE [dbo].[ProcurementFile] (
 	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
-	[ProcurementFileId] int NULL,
 	[SelectedTaxYearId] int NULL,
 	[SelectedValue] nvarchar(max) NULL,
 	[TaxYearFilter] nvarchar(max) NULL,
@@ -10469,8 +10311,6 @@ CREATE TABLE [dbo].[ProcurementItem] (
 	[Name] nvarchar(max) NULL,
 	[NeededQuantity] decimal(19, 4) NULL,
 	[Note] nvarchar(max) NULL,
-	[P0] nvarchar(max) NULL,
-	[P1] nvarchar(max) NULL,
 	[PartnerId] int NULL,
 	[PartnerIdFilter] nvarchar(max) NULL,
 	[Percent] decimal(19, 4) NULL,
@@ -10509,8 +10349,6 @@ CREATE TABLE [dbo].[ProcurementItemCollector] (
 	[IsPercent] bit NULL,
 	[LedgerRelated] bit NULL,
 	[Name] nvarchar(max) NULL,
-	[P0] nvarchar(max) NULL,
-	[P1] nvarchar(max) NULL,
 	[Percent] decimal(19, 4) NULL,
 	[ProcurementId] int NULL,
 	[ProcurementItemId] int NOT NULL,
@@ -10520,24 +10358,6 @@ CREATE TABLE [dbo].[ProcurementItemCollector] (
 	[Title] nvarchar(max) NULL,
 	[Value] nvarchar(max) NULL,
 	CONSTRAINT [PK_ProcurementItemCollector] PRIMARY KEY ([ProcurementItemId], [CollectorId])
-);
-GO
-
-CREATE TABLE [dbo].[ProcurementItemCollectorView] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Amount] decimal(19, 4) NULL,
-	[CategoryId] int NULL,
-	[CategoryName] nvarchar(max) NULL,
-	[CollectorId] int NULL,
-	[CollectorName] nvarchar(max) NULL,
-	[IsPercent] bit NULL,
-	[LanguageId] nvarchar(max) NULL,
-	[LedgerRelated] bit NULL,
-	[Percent] decimal(19, 4) NULL,
-	[ProcurementId] int NULL,
-	[ProcurementItemId] int NULL,
-	[StockRelated] bit NULL,
-	CONSTRAINT [PK_ProcurementItemCollectorView] PRIMARY KEY ([Id])
 );
 GO
 
@@ -10554,8 +10374,6 @@ CREATE TABLE [dbo].[ProcurementItemProperty] (
 	[IsPercent] bit NULL,
 	[LedgerRelated] bit NULL,
 	[Name] nvarchar(max) NULL,
-	[P0] nvarchar(max) NULL,
-	[P1] nvarchar(max) NULL,
 	[Percent] decimal(19, 4) NULL,
 	[ProcurementId] int NULL,
 	[ProcurementItemId] int NULL,
@@ -10590,7 +10408,6 @@ CREATE TABLE [dbo].[Product] (
 	[ADRTransportName] nvarchar(128) NULL,
 	[Assetizable] bit NULL,
 	[AvatarId] int NULL,
-	[AvatarType] nvarchar(max) NULL,
 	[BAFCN] nvarchar(max) NULL,
 	[BarcodeLabelCopies] int NULL,
 	[BrandId] int NULL,
@@ -10601,31 +10418,24 @@ CREATE TABLE [dbo].[Product] (
 	[CN] nvarchar(max) NULL,
 	[Code] nvarchar(max) NULL,
 	[Colli] int NULL,
-	[CompletionDate] nvarchar(max) NULL,
 	[CostPrice] decimal(19, 4) NULL,
 	[CostPriceRate] decimal(19, 4) NULL,
 	[CreditAccount] nvarchar(max) NULL,
-	[Currency] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[CurrentTopCount] int NULL,
 	[DebitAccount] nvarchar(max) NULL,
-	[DefaultLanguage] nvarchar(max) NULL,
 	[DefaultName] nvarchar(max) NULL,
 	[DefaultNote] nvarchar(max) NULL,
 	[DefaultSign] nvarchar(max) NULL,
 	[DefaultSupplier] int NULL,
 	[DefaultSupplierCode] nvarchar(max) NULL,
 	[DefaultSupplierId] int NULL,
-	[DefLanguage] nvarchar(max) NULL,
-	[DevizaId] int NULL,
-	[DimNum] nvarchar(max) NULL,
 	[DiscountPercent] decimal(19, 4) NULL,
 	[DRSType] int NULL,
 	[DRSValue] decimal(19, 4) NULL,
 	[EcoTaxContainer] bit NULL,
 	[EcoTaxMidCode] nvarchar(max) NULL,
 	[EKAERWithValue] bit NULL,
-	[ExchangeType] int NULL,
 	[ExciseMonitoring] bit NULL,
 	[ExternalMaintained] bit NULL,
 	[ForbiddenActionDateFilter] nvarchar(max) NULL,
@@ -10640,14 +10450,12 @@ CREATE TABLE [dbo].[Product] (
 	[HedgeLDebitAccount] nvarchar(max) NULL,
 	[HedgePCreditAccount] nvarchar(max) NULL,
 	[HedgePDebitAccount] nvarchar(max) NULL,
-	[HUF] nvarchar(max) NULL,
 	[Identification] int NULL,
 	[IdentOnOut] bit NULL,
 	[Inactive] bit NULL,
 	[InactiveFilter] nvarchar(max) NULL,
 	[IntrastatCtId] nvarchar(max) NULL,
 	[IntrastatCtName] nvarchar(max) NULL,
-	[Kind] int NULL,
 	[LanguageId] nvarchar(max) NULL,
 	[LotManagement] nvarchar(max) NULL,
 	[MassQty] decimal(19, 4) NULL,
@@ -10668,8 +10476,6 @@ CREATE TABLE [dbo].[Product] (
 	[PackagingMeasureId] int NULL,
 	[PackagingMeasureName] nvarchar(max) NULL,
 	[PackagingQuantity] decimal(19, 4) NULL,
-	[PackingFilter] nvarchar(max) NULL,
-	[PageId] int NULL,
 	[PartNo] nvarchar(max) NULL,
 	[PartNoFilterValue] nvarchar(max) NULL,
 	[PartNoMy] nvarchar(max) NULL,
@@ -10682,8 +10488,6 @@ CREATE TABLE [dbo].[Product] (
 	[PriceQty] decimal(19, 4) NULL,
 	[ProductBookingGroupId] int NULL,
 	[ProductBookingGroupName] nvarchar(max) NULL,
-	[ProductFilter] nvarchar(max) NULL,
-	[ProductGroupId] int NULL,
 	[ProductId] int NULL,
 	[ProductName] nvarchar(max) NULL,
 	[ProductPrice] decimal(19, 4) NULL,
@@ -10696,8 +10500,6 @@ CREATE TABLE [dbo].[Product] (
 	[ROWS] nvarchar(max) NULL,
 	[SACCreditAccount] nvarchar(max) NULL,
 	[SACDebitAccount] nvarchar(max) NULL,
-	[SalesExchanceType] int NULL,
-	[SalesExchanceTypeColumn] nvarchar(max) NULL,
 	[SASCreditAccount] nvarchar(max) NULL,
 	[SASDebitAccount] nvarchar(max) NULL,
 	[SCreditAccount] nvarchar(max) NULL,
@@ -10705,7 +10507,6 @@ CREATE TABLE [dbo].[Product] (
 	[SecondaryMeasureId] int NULL,
 	[SecondaryMeasureName] nvarchar(max) NULL,
 	[SecondaryMeasureUsage] int NULL,
-	[SelectedPartnerId] int NULL,
 	[StandardCosting] bit NULL,
 	[StatisticalGroupId] int NULL,
 	[STCCreditAccount] nvarchar(max) NULL,
@@ -10721,11 +10522,8 @@ CREATE TABLE [dbo].[Product] (
 	[STSDebitAccount] nvarchar(max) NULL,
 	[TaxId] int NULL,
 	[timestamp] rowversion NULL,
-	[Today] nvarchar(max) NULL,
-	[TypeId] int NULL,
 	[UNNumber] nvarchar(max) NULL,
 	[ValidDateNecessaryOnInput] bit NULL,
-	[VatGroupId] int NULL,
 	[WorkSheetItemIsToBillDefault] bit NULL,
 	CONSTRAINT [PK_Product] PRIMARY KEY ([Id])
 );
@@ -11249,7 +11047,6 @@ CREATE TABLE [dbo].[ProductPartNo] (
 	[PartNo] nvarchar(max) NULL,
 	[PartNoId] int NOT NULL,
 	[PartNoName] nvarchar(max) NULL,
-	[PartNoTypeId] int NULL,
 	[ProductId] int NOT NULL,
 	[value] nvarchar(max) NULL,
 	CONSTRAINT [PK_ProductPartNo] PRIMARY KEY ([ProductId], [PartNoId])
@@ -11266,27 +11063,6 @@ CREATE TABLE [dbo].[ProductPrice] (
 	[ValidFrom] datetime NOT NULL,
 	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_ProductPrice] PRIMARY KEY ([ProductId], [PriceTypeId], [ValidFrom], [CurrencyId])
-);
-GO
-
-CREATE TABLE [dbo].[ProductPriceExport] (
-	[Brands] nvarchar(max) NULL,
-	[BrtPrice] decimal(19, 4) NULL,
-	[Categories] nvarchar(max) NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[Date] datetime NULL,
-	[LanguageId] nvarchar(max) NULL,
-	[Name] nvarchar(max) NULL,
-	[NetPrice] decimal(19, 4) NULL,
-	[PartNo] nvarchar(max) NULL,
-	[PartNoType] nvarchar(max) NULL,
-	[PartNoValue] decimal(19, 4) NULL,
-	[PriceType] nvarchar(max) NULL,
-	[ProductNameValue] decimal(19, 4) NULL,
-	[ProductPriceCurrency] nvarchar(max) NULL,
-	[ProductUnknownName] nvarchar(max) NULL,
-	[Selected] bit NULL,
-	[TaxRate] decimal(19, 4) NULL
 );
 GO
 
@@ -11399,14 +11175,11 @@ GO
 
 CREATE TABLE [dbo].[ProductSupply] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[CompletionDate] nvarchar(max) NULL,
-	[Currency] nvarchar(max) NULL,
 	[CurrencyId] nvarchar(max) NULL,
 	[DeliveryTimeUnit] int NULL,
 	[DeliveryTimeValue] int NULL,
 	[Input] nvarchar(max) NULL,
 	[MinQty] decimal(19, 4) NULL,
-	[OrderDateEdit] nvarchar(max) NULL,
 	[PackagingMeasureId] int NULL,
 	[PackagingMeasureName] nvarchar(max) NULL,
 	[PackagingQuantity] decimal(19, 4) NULL,
@@ -11415,8 +11188,6 @@ CREATE TABLE [dbo].[ProductSupply] (
 	[PartNoTheir] nvarchar(max) NULL,
 	[Price] decimal(19, 4) NULL,
 	[ProductId] int NULL,
-	[SelectedPartnerId] int NULL,
-	[SelectedValue] nvarchar(max) NULL,
 	[ValidFrom] datetime NULL,
 	[ValidUntil] datetime NULL,
 	CONSTRAINT [PK_ProductSupply] PRIMARY KEY ([Id])
@@ -11428,8 +11199,6 @@ CREATE TABLE [dbo].[ProductTax] (
 	[ProductId] int NULL,
 	[TaxId] int NULL,
 	[TaxShortName] nvarchar(max) NULL,
-	[TaxTypeId] int NULL,
-	[TaxYearId] int NULL,
 	[ValidFrom] datetime NULL,
 	CONSTRAINT [PK_ProductTax] PRIMARY KEY ([Id])
 );
@@ -11538,17 +11307,12 @@ CREATE TABLE [dbo].[Property] (
 	[DataSource] nvarchar(max) NULL,
 	[DataType] int NULL,
 	[DefaultBrowserVisibility] bit NULL,
-	[DefaultGUIElement] bit NULL,
 	[ForeignName] nvarchar(max) NULL,
 	[ImportId] nvarchar(max) NULL,
 	[Kind] int NULL,
 	[kt] nvarchar(max) NULL,
-	[Mandatory] bit NULL,
 	[MetaDataGuid] uniqueidentifier NULL,
-	[MetaDataTypeId] int NULL,
 	[Name] nvarchar(max) NULL,
-	[P0] nvarchar(max) NULL,
-	[PropertyTypeId] int NULL,
 	[PurchaseOrderFileId] int NULL,
 	[Report] bit NULL,
 	[StatusId] int NULL,
@@ -11557,7 +11321,6 @@ CREATE TABLE [dbo].[Property] (
 	[timestamp] rowversion NULL,
 	[TypeId] int NULL,
 	[TypeName] nvarchar(max) NULL,
-	[UnderEdit] bit NULL,
 	[Visible] bit NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_Property] PRIMARY KEY ([Id])
@@ -11670,7 +11433,6 @@ CREATE TABLE [dbo].[PurchaseCompletionFile] (
 	[LockedUntil] datetime NULL,
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
-	[PurchaseCompletionFileId] int NULL,
 	[PurchaseOrderFileId] int NULL,
 	[StockId] int NULL,
 	[TaxYearId] int NULL,
@@ -11862,10 +11624,8 @@ CREATE TABLE [dbo].[PurchaseOrder] (
 	[CancellationState] int NULL,
 	[CollectorId] int NULL,
 	[CollectorIdFilter] nvarchar(max) NULL,
-	[ComplationId] int NULL,
 	[CompletionDate] datetime NULL,
 	[CompletionFileId] int NULL,
-	[CompletionId] int NULL,
 	[ContoUserId] int NULL,
 	[CreateDate] datetime NULL,
 	[CurrencyId] nvarchar(max) NULL,
@@ -11986,7 +11746,6 @@ CREATE TABLE [dbo].[PurchaseOrderEmployee] (
 	[Measure] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
-	[OrderId] int NULL,
 	[OrdinalNumber] int NULL,
 	[Percent] decimal(19, 4) NULL,
 	[ProductId] int NULL,
@@ -12019,14 +11778,11 @@ CREATE TABLE [dbo].[PurchaseOrderFile] (
 	[Name] nvarchar(max) NULL,
 	[NullVoucherNum] nvarchar(max) NULL,
 	[PurchaseCompletionFileId] int NULL,
-	[PurchaseOrderFileId] int NULL,
-	[SelectedValue] nvarchar(max) NULL,
 	[TargetCompletionFileId] int NULL,
 	[TargetPurchaseCompletionIdFilter] nvarchar(max) NULL,
 	[TaxYearFilter] nvarchar(max) NULL,
 	[TaxYearId] int NULL,
 	[timestamp] rowversion NULL,
-	[UserId] int NULL,
 	[VoucherSign] nvarchar(max) NULL,
 	CONSTRAINT [PK_PurchaseOrderFile] PRIMARY KEY ([Id])
 );
@@ -12135,13 +11891,9 @@ CREATE TABLE [dbo].[PurchaseOrderItemCollector] (
 	[CollectorName] nvarchar(max) NULL,
 	[IsDefault] bit NULL,
 	[IsPercent] bit NULL,
-	[LanguageId] nvarchar(max) NULL,
 	[LedgerRelated] bit NULL,
-	[MsgUnknownName] nvarchar(max) NULL,
-	[OrderId] int NULL,
 	[Percent] decimal(19, 4) NULL,
 	[PropertyId] int NULL,
-	[PurchaseOrderId] int NULL,
 	[PurchaseOrderItemId] int NULL,
 	[Quantity] decimal(19, 4) NULL,
 	[SrcAvatarId] int NULL,
@@ -12215,7 +11967,6 @@ GO
 
 CREATE TABLE [dbo].[PurchaseOrderItemProcurementItem] (
 	[ProcurementItemId] int NULL,
-	[PurchaseOrderId] int NULL,
 	[PurchaseOrderItemId] int NULL
 );
 GO
@@ -12245,7 +11996,6 @@ CREATE TABLE [dbo].[PurchaseOrderItemProperty] (
 	[NeedEmail] bit NULL,
 	[Note] nvarchar(max) NULL,
 	[OrderDate] nvarchar(max) NULL,
-	[OrderId] int NULL,
 	[OrderValue] decimal(19, 4) NULL,
 	[OrdinalNumber] int NULL,
 	[Percent] decimal(19, 4) NULL,
@@ -12257,7 +12007,6 @@ CREATE TABLE [dbo].[PurchaseOrderItemProperty] (
 	[ReferencePartNo] nvarchar(max) NULL,
 	[SrcAvatarId] int NULL,
 	[StatusId] int NULL,
-	[StockId] int NULL,
 	[StockRelated] bit NULL,
 	[Title] nvarchar(max) NULL,
 	[TypeId] int NULL,
@@ -12776,7 +12525,6 @@ CREATE TABLE [dbo].[Registrar] (
 	[AvatarId] int NULL,
 	[BackArrivingDate] datetime NULL,
 	[City] nvarchar(max) NULL,
-	[CollectorId] int NULL,
 	[DeadLine] datetime NULL,
 	[Direction] int NULL,
 	[DirectionType] int NULL,
@@ -12991,13 +12739,11 @@ GO
 CREATE TABLE [dbo].[RegistrarTask] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[DeadLine] datetime NULL,
-	[IsDone] bit NULL,
 	[LicencingDate] datetime NULL,
 	[LicencingDescription] nvarchar(max) NULL,
 	[RegistrarId] int NULL,
 	[ResponsibleUserId] int NULL,
 	[TaskDescription] nvarchar(max) NULL,
-	[UserId] int NULL,
 	CONSTRAINT [PK_RegistrarTask] PRIMARY KEY ([Id])
 );
 GO
@@ -13214,32 +12960,24 @@ CREATE TABLE [dbo].[Report] (
 	[Description] nvarchar(max) NULL,
 	[GlobalId] uniqueidentifier NULL,
 	[Hash] nvarchar(max) NULL,
-	[InvoiceFileId] int NULL,
 	[IsBilingual] bit NULL,
-	[IsDefault] bit NULL,
 	[IsEnabled] bit NULL,
 	[IsGenerated] bit NULL,
 	[IsMandatory] bit NULL,
 	[Kind] int NULL,
 	[LocalizedText] nvarchar(max) NULL,
-	[Mode] int NULL,
 	[Name] nvarchar(max) NULL,
 	[OrigalHash] nvarchar(max) NULL,
 	[OriginalCopies] int NULL,
 	[OriginalName] nvarchar(max) NULL,
 	[OriginalPath] nvarchar(max) NULL,
-	[Param1] nvarchar(max) NULL,
 	[Plugin] bit NULL,
 	[PurchaseOrder] nvarchar(max) NULL,
 	[ReportFile] varbinary(max) NULL,
-	[ReportId] int NULL,
 	[ReportTypeId] int NULL,
 	[SampleData] nvarchar(max) NULL,
-	[ServiceId] int NULL,
-	[TableTypeId] int NULL,
 	[TelleTecde] int NULL,
 	[timestamp] rowversion NULL,
-	[TypeId] int NULL,
 	[Version] int NULL,
 	CONSTRAINT [PK_Report] PRIMARY KEY ([Id])
 );
@@ -14071,11 +13809,8 @@ CREATE TABLE [dbo].[Stock] (
 	[LockDate] datetime NULL,
 	[LotNumber] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
-	[OrderFileId] int NULL,
 	[Percent] decimal(19, 4) NULL,
 	[PrintPickingList] bit NULL,
-	[PurchaseCompletionFileId] int NULL,
-	[PurchaseOrderFileId] int NULL,
 	[PurchaseOrderItemId] int NULL,
 	[Quantity] decimal(19, 4) NULL,
 	[Region] nvarchar(max) NULL,
@@ -14171,7 +13906,6 @@ CREATE TABLE [dbo].[StockMove] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AvatarId] int NULL,
 	[BookingAmount] decimal(19, 4) NULL,
-	[BookingTypeId] int NULL,
 	[CancellationState] int NULL,
 	[CompletionDate] datetime NULL,
 	[CurrencyId] nvarchar(max) NULL,
@@ -14278,7 +14012,6 @@ CREATE TABLE [dbo].[StockMoveBookingType] (
 	[Direction] int NULL,
 	[LedgerRelated] bit NULL,
 	[Name] nvarchar(max) NULL,
-	[Purchase] nvarchar(max) NULL,
 	[SecondaryAccountSide] int NULL,
 	[Side] int NULL,
 	[StockMoveSide] int NULL,
@@ -14621,20 +14354,16 @@ CREATE TABLE [dbo].[Task] (
 	[AvatarId] int NULL,
 	[ClosedAt] datetime NULL,
 	[ClosedByContoUserId] int NULL,
-	[CollectorId] int NULL,
-	[ColUserId] int NULL,
 	[CompletionId] int NULL,
 	[ContoUserId] int NULL,
 	[ContoUserName] nvarchar(max) NULL,
 	[CreatedDate] datetime NULL,
 	[EmailNotice] bit NULL,
 	[FullName] nvarchar(max) NULL,
-	[IsStateFilter] bit NULL,
 	[LastStateChangingContoUserId] int NULL,
 	[LastStateChangingTime] datetime NULL,
 	[LastStateChangingUser] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
-	[NameFilterValue] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
 	[OfferId] int NULL,
 	[OwnerContoUserName] nvarchar(max) NULL,
@@ -14659,8 +14388,6 @@ CREATE TABLE [dbo].[Task] (
 	[SrcAvatarId] int NULL,
 	[SrcAvatarIdStateFlag] int NULL,
 	[SrcAvatarIdStateFlagAction] int NULL,
-	[StateFlag] int NULL,
-	[TargetDate] datetime NULL,
 	[TaskId] int NULL,
 	[TaskName] nvarchar(max) NULL,
 	[TaskStateFlag] int NULL,
@@ -14751,7 +14478,6 @@ CREATE TABLE [dbo].[Tax] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[BAFRate] decimal(19, 4) NULL,
 	[CNCTNCode] nvarchar(max) NULL,
-	[Date] datetime NULL,
 	[EcrTaxId] int NULL,
 	[FinanceBankTransactionInId] int NULL,
 	[FinanceBankTransactionOutId] int NULL,
@@ -14986,14 +14712,12 @@ CREATE TABLE [dbo].[TaxType] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AmountColumn] nvarchar(max) NULL,
 	[AncestorTaxTypeId] int NULL,
-	[Date] datetime NULL,
 	[DefaultDomesticTaxId] int NULL,
 	[DefaultEUTaxId] int NULL,
 	[DefaultOtherTaxId] int NULL,
 	[DeferredInput] bit NULL,
 	[DisplayName] nvarchar(max) NULL,
 	[EUTaxKind] int NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
 	[GroupTaxCode] nvarchar(max) NULL,
 	[InputAccountId] int NULL,
 	[InputAccountId2] int NULL,
@@ -15147,28 +14871,6 @@ CREATE TABLE [dbo].[tblInvoice] (
 	[vchr_URH_code] nvarchar(max) NULL,
 	[vchr_voucher_num] nvarchar(max) NULL,
 	CONSTRAINT [PK_tblInvoice] PRIMARY KEY ([ID])
-);
-GO
-
-CREATE TABLE [dbo].[ToFinanceCashLink] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[FinanceCashId] int NULL,
-	CONSTRAINT [PK_ToFinanceCashLink] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[ToFinanceMixedLink] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[ToFinanceMixedId] int NULL,
-	CONSTRAINT [PK_ToFinanceMixedLink] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[ToFinancePayableLink] (
-	[FinancePayableId] int NULL,
-	[FromFinancePayableId] int NULL,
-	[Mode] int NULL,
-	[VoucherNum] nvarchar(max) NULL
 );
 GO
 
@@ -15547,7 +15249,6 @@ CREATE TABLE [dbo].[VoucherAddress] (
 	[AvatarId] int NULL,
 	[Building] nvarchar(max) NULL,
 	[City] nvarchar(max) NULL,
-	[CompletionId] int NULL,
 	[Contact] nvarchar(max) NULL,
 	[ContactId] int NULL,
 	[CountryId] nvarchar(max) NULL,
@@ -15560,7 +15261,6 @@ CREATE TABLE [dbo].[VoucherAddress] (
 	[Name] nvarchar(max) NULL,
 	[OfferId] int NULL,
 	[PartnerId] int NULL,
-	[POrderId] int NULL,
 	[PublicPlaceKind] nvarchar(max) NULL,
 	[PublicPlaceName] nvarchar(max) NULL,
 	[PublicPlaceNumber] nvarchar(max) NULL,
@@ -15581,7 +15281,6 @@ CREATE TABLE [dbo].[VoucherAddressChannel] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[ChannelId] int NULL,
 	[ChannelName] nvarchar(max) NULL,
-	[CompletionId] int NULL,
 	[Name] nvarchar(max) NULL,
 	[Report] bit NULL,
 	[Value] nvarchar(max) NULL,
@@ -15594,7 +15293,6 @@ CREATE TABLE [dbo].[VoucherAddressClientNo] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[ClientNoId] int NULL,
 	[ClientNoName] nvarchar(max) NULL,
-	[CompletionId] int NULL,
 	[Name] nvarchar(max) NULL,
 	[report] bit NULL,
 	[Value] nvarchar(max) NULL,
@@ -15722,7 +15420,6 @@ CREATE TABLE [dbo].[Withholding] (
 	[Total] decimal(19, 4) NULL,
 	[VoucherAmount] decimal(19, 4) NULL,
 	[VoucherNum] nvarchar(max) NULL,
-	[WithholdingId] int NULL,
 	CONSTRAINT [PK_Withholding] PRIMARY KEY ([Id])
 );
 GO
@@ -15757,7 +15454,6 @@ CREATE TABLE [dbo].[WithholdingSchedule] (
 	[InvoiceId] int NULL,
 	[Total] decimal(19, 4) NULL,
 	[WithholdingId] int NULL,
-	[WithholdingScheduleId] int NULL,
 	CONSTRAINT [PK_WithholdingSchedule] PRIMARY KEY ([Id])
 );
 GO
@@ -15873,7 +15569,6 @@ CREATE TABLE [dbo].[Worksheet] (
 	[IsChecked] bit NULL,
 	[IsClosed] bit NULL,
 	[IsDeleted] bit NULL,
-	[IsSimple] bit NULL,
 	[Locked] bit NULL,
 	[LockingAPIUserId] int NULL,
 	[OrdinalNumber] int NULL,
@@ -16184,13 +15879,11 @@ CREATE TABLE [dbo].[WorksheetWorker] (
 GO
 
 CREATE TABLE [dbo].[Zip] (
-	[City] nvarchar(max) NULL,
 	[Code] nvarchar(max) NULL,
 	[CountryId] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
 	[PostRegionId] nvarchar(max) NULL,
 	[timestamp] rowversion NULL,
-	[ZipCode] nvarchar(max) NULL
 );
 GO
 
