@@ -2866,7 +2866,7 @@ namespace RalbeRio.Invoice.ProductLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT e.EcoTaxCategoryId, e.FirstCode, e.LastCode, e.Mass, e.Value, e.TypeId\r\nFROM dbo.ProductEcoTax e\r\nWHERE (e.ProductId = @ProductId) AND (e.ValidFrom IS NULL OR e.ValidFrom <= @Date) AND (e.ValidUntil IS NULL OR e.ValidUntil >= @Date)";
+            this._commandCollection[0].CommandText = "SELECT c.EcoTaxCategoryId, c.FirstCode, c.LastCode, c.Mass, (SELECT TOP (1) v.Value FROM dbo.EcoTaxCategoryValue v WHERE v.EcoTaxCategoryId = c.EcoTaxCategoryId AND v.ValidFrom <= @Date ORDER BY v.ValidFrom DESC) AS Value, c.TypeId\r\nFROM dbo.EcoTaxComponent c\r\nWHERE (c.ProductId = @ProductId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Date", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

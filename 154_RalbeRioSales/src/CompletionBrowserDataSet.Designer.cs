@@ -6492,6 +6492,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnCategoryName;
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnCollectorName;
             
             private global::System.Data.DataColumn columnAmount;
@@ -6623,6 +6625,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -6701,6 +6710,7 @@ namespace RalbeRio.Sales {
                 this.columnPercent = base.Columns["Percent"];
                 this.columnSrcAvatarId = base.Columns["SrcAvatarId"];
                 this.columnStockRelated = base.Columns["StockRelated"];
+                this.columnCompletionId = base.Columns["CompletionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6729,6 +6739,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnSrcAvatarId);
                 this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6803,6 +6815,31 @@ namespace RalbeRio.Sales {
             internal CompletionItemCollectorRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompletionItemCollector = ((CompletionItemCollectorDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemCollector.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'CompletionItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemCollector.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableCompletionItemCollector.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableCompletionItemCollector.CompletionIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7131,6 +7168,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnCompletionItemId;
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnIdentifier;
@@ -7195,6 +7234,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn ValidColumn {
                 get {
                     return this.columnValid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
                 }
             }
             
@@ -7264,6 +7310,7 @@ namespace RalbeRio.Sales {
                 this.columnIdentifier = base.Columns["Identifier"];
                 this.columnQuantity = base.Columns["Quantity"];
                 this.columnValid = base.Columns["Valid"];
+                this.columnCompletionId = base.Columns["CompletionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7278,6 +7325,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnQuantity);
                 this.columnValid = new global::System.Data.DataColumn("Valid", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValid);
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -7352,6 +7401,31 @@ namespace RalbeRio.Sales {
             internal CompletionItemIdentifierRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompletionItemIdentifier = ((CompletionItemIdentifierDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemIdentifier.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'CompletionItemIdentifier\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemIdentifier.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableCompletionItemIdentifier.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableCompletionItemIdentifier.CompletionIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7505,6 +7579,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnNote;
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnCompletionItemId;
             
             private global::System.Data.DataColumn columnId;
@@ -7551,6 +7627,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
                 }
             }
             
@@ -7605,6 +7688,7 @@ namespace RalbeRio.Sales {
                 this.columnNote = base.Columns["Note"];
                 this.columnCompletionItemId = base.Columns["CompletionItemId"];
                 this.columnId = base.Columns["Id"];
+                this.columnCompletionId = base.Columns["CompletionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7615,6 +7699,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnCompletionItemId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -7689,6 +7775,31 @@ namespace RalbeRio.Sales {
             internal CompletionItemNoteRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompletionItemNote = ((CompletionItemNoteDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemNote.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'CompletionItemNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemNote.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableCompletionItemNote.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableCompletionItemNote.CompletionIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7792,6 +7903,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnPropertyName;
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnCompletionItemId;
             
             private global::System.Data.DataColumn columnId;
@@ -7860,6 +7973,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -7924,6 +8044,7 @@ namespace RalbeRio.Sales {
                 this.columnId = base.Columns["Id"];
                 this.columnPropertyId = base.Columns["PropertyId"];
                 this.columnValue = base.Columns["Value"];
+                this.columnCompletionId = base.Columns["CompletionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7938,6 +8059,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnPropertyId);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -8012,6 +8135,31 @@ namespace RalbeRio.Sales {
             internal CompletionItemPropertyRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompletionItemProperty = ((CompletionItemPropertyDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemProperty.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'CompletionItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemProperty.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableCompletionItemProperty.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableCompletionItemProperty.CompletionIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8165,6 +8313,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnFootNote;
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnHeadNote;
             
             private global::System.Data.DataColumn columnId;
@@ -8211,6 +8361,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
                 }
             }
             
@@ -8265,6 +8422,7 @@ namespace RalbeRio.Sales {
                 this.columnFootNote = base.Columns["FootNote"];
                 this.columnHeadNote = base.Columns["HeadNote"];
                 this.columnId = base.Columns["Id"];
+                this.columnCompletionId = base.Columns["CompletionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8275,6 +8433,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnHeadNote);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -8349,6 +8509,31 @@ namespace RalbeRio.Sales {
             internal CompletionNoteRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompletionNote = ((CompletionNoteDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionNote.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'CompletionNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionNote.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableCompletionNote.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableCompletionNote.CompletionIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10766,6 +10951,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnreport;
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnChannelName;
             
             private global::System.Data.DataColumn columnChannelId;
@@ -10852,6 +11039,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -10920,6 +11114,7 @@ namespace RalbeRio.Sales {
                 this.columnName = base.Columns["Name"];
                 this.columnValue = base.Columns["Value"];
                 this.columnVoucherAddressId = base.Columns["VoucherAddressId"];
+                this.columnCompletionId = base.Columns["CompletionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10938,6 +11133,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnValue);
                 this.columnVoucherAddressId = new global::System.Data.DataColumn("VoucherAddressId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherAddressId);
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -11012,6 +11209,31 @@ namespace RalbeRio.Sales {
             internal VoucherAddressChannelRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableVoucherAddressChannel = ((VoucherAddressChannelDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddressChannel.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'VoucherAddressChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressChannel.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableVoucherAddressChannel.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableVoucherAddressChannel.CompletionIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11215,6 +11437,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnreport;
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnClientNoName;
             
             private global::System.Data.DataColumn columnClientNoId;
@@ -11301,6 +11525,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -11369,6 +11600,7 @@ namespace RalbeRio.Sales {
                 this.columnName = base.Columns["Name"];
                 this.columnValue = base.Columns["Value"];
                 this.columnVoucherAddressId = base.Columns["VoucherAddressId"];
+                this.columnCompletionId = base.Columns["CompletionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11387,6 +11619,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnValue);
                 this.columnVoucherAddressId = new global::System.Data.DataColumn("VoucherAddressId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVoucherAddressId);
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -11461,6 +11695,31 @@ namespace RalbeRio.Sales {
             internal VoucherAddressClientNoRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableVoucherAddressClientNo = ((VoucherAddressClientNoDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddressClientNo.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'VoucherAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressClientNo.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableVoucherAddressClientNo.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableVoucherAddressClientNo.CompletionIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12905,6 +13164,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("StockRelated", "StockRelated");
             tableMapping.ColumnMappings.Add("CollectorName", "CollectorName");
             tableMapping.ColumnMappings.Add("CategoryName", "CategoryName");
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -12918,7 +13178,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ic.Id, ic.CompletionItemId, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = ic.CollectorId ORDER BY cn.LanguageId) AS CollectorName, cat.Name AS CategoryName, ic.Amount, ic.LedgerRelated, ic.StockRelated, ic.[Percent] FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemCollector ic ON ic.CompletionItemId = ci.Id LEFT OUTER JOIN dbo.Category cat ON cat.Id = ic.CategoryId WHERE (c.Id = @CompletionId)";
+            this._commandCollection[0].CommandText = "SELECT ic.Id, ic.CompletionItemId, ci.CompletionId AS CompletionId, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = ic.CollectorId ORDER BY cn.LanguageId) AS CollectorName, cat.Name AS CategoryName, ic.Amount, ic.LedgerRelated, ic.StockRelated, ic.[Percent] FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemCollector ic ON ic.CompletionItemId = ci.Id LEFT OUTER JOIN dbo.Category cat ON cat.Id = ic.CategoryId WHERE (c.Id = @CompletionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13053,6 +13313,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Quantity", "Quantity");
             tableMapping.ColumnMappings.Add("Valid", "Valid");
             tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -13066,7 +13327,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ii.Id, ii.CompletionItemId, ii.Identifier, ii.Quantity, ii.Valid FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemIdentifier ii ON ii.CompletionItemId = ci.Id WHERE (c.Id = @CompletionId)";
+            this._commandCollection[0].CommandText = "SELECT ii.Id, ii.CompletionItemId, ci.CompletionId AS CompletionId, ii.Identifier, ii.Quantity, ii.Valid FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemIdentifier ii ON ii.CompletionItemId = ci.Id WHERE (c.Id = @CompletionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13199,6 +13460,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
             tableMapping.ColumnMappings.Add("Note", "Note");
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -13212,7 +13474,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ci.Id, ci.Id AS CompletionItemId, ci.Note FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id WHERE (c.Id = @CompletionId) AND (ci.Note IS NOT NULL)";
+            this._commandCollection[0].CommandText = "SELECT ci.Id, ci.Id AS CompletionItemId, ci.CompletionId AS CompletionId, ci.Note FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id WHERE (c.Id = @CompletionId) AND (ci.Note IS NOT NULL)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13347,6 +13609,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Value", "Value");
             tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
             tableMapping.ColumnMappings.Add("PropertyName", "PropertyName");
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -13360,7 +13623,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ip.Id, ip.CompletionItemId, p.Name AS PropertyName, ip.[Value] FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemProperty ip ON ip.CompletionItemId = ci.Id INNER JOIN dbo.Property p ON p.Id = ip.PropertyId WHERE (c.Id = @CompletionId)";
+            this._commandCollection[0].CommandText = "SELECT ip.Id, ip.CompletionItemId, ci.CompletionId AS CompletionId, p.Name AS PropertyName, ip.[Value] FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemProperty ip ON ip.CompletionItemId = ci.Id INNER JOIN dbo.Property p ON p.Id = ip.PropertyId WHERE (c.Id = @CompletionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13493,6 +13756,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("HeadNote", "HeadNote");
             tableMapping.ColumnMappings.Add("FootNote", "FootNote");
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -13506,7 +13770,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT c.Id, c.HeadNote, c.FootNote FROM dbo.Completion c WHERE (c.Id = @CompletionId) AND (c.HeadNote IS NOT NULL OR c.FootNote IS NOT NULL)";
+            this._commandCollection[0].CommandText = "SELECT c.Id, c.Id AS CompletionId, c.HeadNote, c.FootNote FROM dbo.Completion c WHERE (c.Id = @CompletionId) AND (c.HeadNote IS NOT NULL OR c.FootNote IS NOT NULL)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14392,6 +14656,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("VoucherAddressId", "VoucherAddressId");
             tableMapping.ColumnMappings.Add("ChannelName", "ChannelName");
             tableMapping.ColumnMappings.Add("report", "report");
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -14405,7 +14670,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT vh.Id, vh.VoucherAddressId, vh.Name AS ChannelName, vh.[Value], vh.report FROM dbo.Completion c INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = c.AvatarId INNER JOIN dbo.VoucherAddressChannel vh ON vh.VoucherAddressId = va.Id WHERE (c.Id = @CompletionId)";
+            this._commandCollection[0].CommandText = "SELECT vh.Id, vh.VoucherAddressId, c.Id AS CompletionId, vh.Name AS ChannelName, vh.[Value], vh.report FROM dbo.Completion c INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = c.AvatarId INNER JOIN dbo.VoucherAddressChannel vh ON vh.VoucherAddressId = va.Id WHERE (c.Id = @CompletionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14542,6 +14807,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("VoucherAddressId", "VoucherAddressId");
             tableMapping.ColumnMappings.Add("ClientNoName", "ClientNoName");
             tableMapping.ColumnMappings.Add("report", "report");
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -14555,7 +14821,7 @@ namespace RalbeRio.Sales.CompletionBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT vc.Id, vc.VoucherAddressId, vc.Name AS ClientNoName, vc.[Value], vc.report FROM dbo.Completion c INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = c.AvatarId INNER JOIN dbo.VoucherAddressClientNo vc ON vc.VoucherAddressId = va.Id WHERE (c.Id = @CompletionId)";
+            this._commandCollection[0].CommandText = "SELECT vc.Id, vc.VoucherAddressId, c.Id AS CompletionId, vc.Name AS ClientNoName, vc.[Value], vc.report FROM dbo.Completion c INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = c.AvatarId INNER JOIN dbo.VoucherAddressClientNo vc ON vc.VoucherAddressId = va.Id WHERE (c.Id = @CompletionId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompletionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

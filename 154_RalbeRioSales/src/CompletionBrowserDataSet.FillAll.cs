@@ -28,7 +28,7 @@ namespace RalbeRio.Sales
             }
         }
 
-        internal const string CompletionNote = "SELECT c.Id, c.HeadNote, c.FootNote FROM dbo.Completion c WHERE (c.Id IN (SELECT Id1 FROM @KeyTable)) AND (c.HeadNote IS NOT NULL OR c.FootNote IS NOT NULL)";
+        internal const string CompletionNote = "SELECT c.Id, c.Id AS CompletionId, c.HeadNote, c.FootNote FROM dbo.Completion c WHERE (c.Id IN (SELECT Id1 FROM @KeyTable)) AND (c.HeadNote IS NOT NULL OR c.FootNote IS NOT NULL)";
 
         internal const string AvatarRelation = "SELECT ar.Id, c.Id AS CompletionId, ar.Name, rel.VoucherNum AS AvatarVoucherNum, ar.Created FROM dbo.Completion c INNER JOIN dbo.AvatarRelation ar ON ar.FromAvatarId = c.AvatarId OR ar.ToAvatarId = c.AvatarId LEFT OUTER JOIN dbo.Avatar rel ON rel.Id = CASE WHEN ar.FromAvatarId = c.AvatarId THEN ar.ToAvatarId ELSE ar.FromAvatarId END WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
 
@@ -42,19 +42,19 @@ namespace RalbeRio.Sales
 
         internal const string VoucherAddress = "SELECT va.Id, c.Id AS CompletionId, va.Name, va.Address, va.CountryId, d.Name AS Department, va.Contact, va.ContactId, va.PartnerId, va.SrcAvatarId FROM dbo.Completion c INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = c.AvatarId LEFT OUTER JOIN dbo.Department d ON d.Id = va.DepartmentId WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
 
-        internal const string VoucherAddressClientNo = "SELECT vc.Id, vc.VoucherAddressId, vc.Name AS ClientNoName, vc.[Value], vc.report FROM dbo.Completion c INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = c.AvatarId INNER JOIN dbo.VoucherAddressClientNo vc ON vc.VoucherAddressId = va.Id WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
+        internal const string VoucherAddressClientNo = "SELECT vc.Id, vc.VoucherAddressId, c.Id AS CompletionId, vc.Name AS ClientNoName, vc.[Value], vc.report FROM dbo.Completion c INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = c.AvatarId INNER JOIN dbo.VoucherAddressClientNo vc ON vc.VoucherAddressId = va.Id WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
 
-        internal const string VoucherAddressChannel = "SELECT vh.Id, vh.VoucherAddressId, vh.Name AS ChannelName, vh.[Value], vh.report FROM dbo.Completion c INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = c.AvatarId INNER JOIN dbo.VoucherAddressChannel vh ON vh.VoucherAddressId = va.Id WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
+        internal const string VoucherAddressChannel = "SELECT vh.Id, vh.VoucherAddressId, c.Id AS CompletionId, vh.Name AS ChannelName, vh.[Value], vh.report FROM dbo.Completion c INNER JOIN dbo.VoucherAddress va ON va.SrcAvatarId = c.AvatarId INNER JOIN dbo.VoucherAddressChannel vh ON vh.VoucherAddressId = va.Id WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
 
         internal const string CompletionItem = "SELECT ci.Id, c.Id AS CompletionId, ci.ItemNr, ci.Name, ci.ReferencePartNo, ci.ClientPartNo, ci.UnitPrice, ci.PlannedQuantity AS Quantity, ci.Measure, ci.Amount, ci.Tax, t.ShortName AS TaxName, ci.Total, s.Name AS StockName, c.CurrencyId, pm.VoucherNum AS PlannedStockMove, mm.VoucherNum AS MargindStockMove FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id LEFT OUTER JOIN dbo.Tax t ON t.Id = ci.TaxId LEFT OUTER JOIN dbo.Stock s ON s.Id = ci.StockId LEFT OUTER JOIN dbo.[Move] pmv ON pmv.Id = ci.PlannedMoveId LEFT OUTER JOIN dbo.StockMove pm ON pm.Id = pmv.StockMoveId LEFT OUTER JOIN dbo.[Move] mmv ON mmv.Id = ci.MarginMoveId LEFT OUTER JOIN dbo.StockMove mm ON mm.Id = mmv.StockMoveId WHERE (c.Id IN (SELECT Id1 FROM @KeyTable)) ORDER BY ci.ItemNr";
 
-        internal const string CompletionItemProperty = "SELECT ip.Id, ip.CompletionItemId, p.Name AS PropertyName, ip.[Value] FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemProperty ip ON ip.CompletionItemId = ci.Id INNER JOIN dbo.Property p ON p.Id = ip.PropertyId WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
+        internal const string CompletionItemProperty = "SELECT ip.Id, ip.CompletionItemId, ci.CompletionId AS CompletionId, p.Name AS PropertyName, ip.[Value] FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemProperty ip ON ip.CompletionItemId = ci.Id INNER JOIN dbo.Property p ON p.Id = ip.PropertyId WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
 
-        internal const string CompletionItemNote = "SELECT ci.Id, ci.Id AS CompletionItemId, ci.Note FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id WHERE (c.Id IN (SELECT Id1 FROM @KeyTable)) AND (ci.Note IS NOT NULL)";
+        internal const string CompletionItemNote = "SELECT ci.Id, ci.Id AS CompletionItemId, ci.CompletionId AS CompletionId, ci.Note FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id WHERE (c.Id IN (SELECT Id1 FROM @KeyTable)) AND (ci.Note IS NOT NULL)";
 
-        internal const string CompletionItemCollector = "SELECT ic.Id, ic.CompletionItemId, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = ic.CollectorId ORDER BY cn.LanguageId) AS CollectorName, cat.Name AS CategoryName, ic.Amount, ic.LedgerRelated, ic.StockRelated, ic.[Percent] FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemCollector ic ON ic.CompletionItemId = ci.Id LEFT OUTER JOIN dbo.Category cat ON cat.Id = ic.CategoryId WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
+        internal const string CompletionItemCollector = "SELECT ic.Id, ic.CompletionItemId, ci.CompletionId AS CompletionId, (SELECT TOP (1) cn.Value FROM dbo.CollectorName cn WHERE cn.CollectorId = ic.CollectorId ORDER BY cn.LanguageId) AS CollectorName, cat.Name AS CategoryName, ic.Amount, ic.LedgerRelated, ic.StockRelated, ic.[Percent] FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemCollector ic ON ic.CompletionItemId = ci.Id LEFT OUTER JOIN dbo.Category cat ON cat.Id = ic.CategoryId WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
 
-        internal const string CompletionItemIdentifier = "SELECT ii.Id, ii.CompletionItemId, ii.Identifier, ii.Quantity, ii.Valid FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemIdentifier ii ON ii.CompletionItemId = ci.Id WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
+        internal const string CompletionItemIdentifier = "SELECT ii.Id, ii.CompletionItemId, ci.CompletionId AS CompletionId, ii.Identifier, ii.Quantity, ii.Valid FROM dbo.Completion c INNER JOIN dbo.CompletionItem ci ON ci.CompletionId = c.Id INNER JOIN dbo.CompletionItemIdentifier ii ON ii.CompletionItemId = ci.Id WHERE (c.Id IN (SELECT Id1 FROM @KeyTable))";
     }
 }
 

@@ -4980,6 +4980,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnPercent;
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnAmount;
             
             private global::System.Data.DataColumn columnCategoryName;
@@ -5075,6 +5077,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5142,6 +5151,7 @@ namespace RalbeRio.Sales {
                 this.columnId = base.Columns["Id"];
                 this.columnLedgerRelated = base.Columns["LedgerRelated"];
                 this.columnStockRelated = base.Columns["StockRelated"];
+                this.columnCompletionId = base.Columns["CompletionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5162,6 +5172,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnLedgerRelated);
                 this.columnStockRelated = new global::System.Data.DataColumn("StockRelated", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStockRelated);
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5236,6 +5248,31 @@ namespace RalbeRio.Sales {
             internal CompletionItemCollectorRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompletionItemCollector = ((CompletionItemCollectorDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemCollector.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'CompletionItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemCollector.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableCompletionItemCollector.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableCompletionItemCollector.CompletionIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5464,6 +5501,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnValid;
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnQuantity;
             
             private global::System.Data.DataColumn columnIdentifier;
@@ -5532,6 +5571,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5584,6 +5630,7 @@ namespace RalbeRio.Sales {
                 this.columnIdentifier = base.Columns["Identifier"];
                 this.columnCompletionItemId = base.Columns["CompletionItemId"];
                 this.columnId = base.Columns["Id"];
+                this.columnCompletionId = base.Columns["CompletionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5598,6 +5645,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnCompletionItemId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -5672,6 +5721,31 @@ namespace RalbeRio.Sales {
             internal CompletionItemIdentifierRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompletionItemIdentifier = ((CompletionItemIdentifierDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemIdentifier.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'CompletionItemIdentifier\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemIdentifier.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableCompletionItemIdentifier.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableCompletionItemIdentifier.CompletionIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5825,6 +5899,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnNote;
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnCompletionItemId;
             
             private global::System.Data.DataColumn columnId;
@@ -5871,6 +5947,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
                 }
             }
             
@@ -5925,6 +6008,7 @@ namespace RalbeRio.Sales {
                 this.columnNote = base.Columns["Note"];
                 this.columnCompletionItemId = base.Columns["CompletionItemId"];
                 this.columnId = base.Columns["Id"];
+                this.columnCompletionId = base.Columns["CompletionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5935,6 +6019,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnCompletionItemId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6009,6 +6095,31 @@ namespace RalbeRio.Sales {
             internal CompletionItemNoteRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompletionItemNote = ((CompletionItemNoteDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemNote.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'CompletionItemNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemNote.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableCompletionItemNote.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableCompletionItemNote.CompletionIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6112,6 +6223,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnValue;
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnPropertyName;
             
             private global::System.Data.DataColumn columnCompletionItemId;
@@ -6171,6 +6284,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -6222,6 +6342,7 @@ namespace RalbeRio.Sales {
                 this.columnPropertyName = base.Columns["PropertyName"];
                 this.columnCompletionItemId = base.Columns["CompletionItemId"];
                 this.columnId = base.Columns["Id"];
+                this.columnCompletionId = base.Columns["CompletionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6234,6 +6355,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnCompletionItemId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6308,6 +6431,31 @@ namespace RalbeRio.Sales {
             internal CompletionItemPropertyRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompletionItemProperty = ((CompletionItemPropertyDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionItemProperty.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'CompletionItemProperty\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionItemProperty.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableCompletionItemProperty.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableCompletionItemProperty.CompletionIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6436,6 +6584,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnFootNote;
             
             private global::System.Data.DataColumn columnHeadNote;
@@ -6482,6 +6632,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn HeadNoteColumn {
                 get {
                     return this.columnHeadNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
                 }
             }
             
@@ -6548,6 +6705,7 @@ namespace RalbeRio.Sales {
                 this.columnId = base.Columns["Id"];
                 this.columnFootNote = base.Columns["FootNote"];
                 this.columnHeadNote = base.Columns["HeadNote"];
+                this.columnCompletionId = base.Columns["CompletionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6558,6 +6716,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnFootNote);
                 this.columnHeadNote = new global::System.Data.DataColumn("HeadNote", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHeadNote);
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -6662,6 +6822,31 @@ namespace RalbeRio.Sales {
             internal CompletionNoteRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompletionNote = ((CompletionNoteDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableCompletionNote.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'CompletionNote\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCompletionNote.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableCompletionNote.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableCompletionNote.CompletionIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8670,6 +8855,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnreport;
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnValue;
             
             private global::System.Data.DataColumn columnChannelName;
@@ -8738,6 +8925,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -8790,6 +8984,7 @@ namespace RalbeRio.Sales {
                 this.columnChannelName = base.Columns["ChannelName"];
                 this.columnVoucherAddressId = base.Columns["VoucherAddressId"];
                 this.columnId = base.Columns["Id"];
+                this.columnCompletionId = base.Columns["CompletionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8804,6 +8999,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnVoucherAddressId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -8878,6 +9075,31 @@ namespace RalbeRio.Sales {
             internal VoucherAddressChannelRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableVoucherAddressChannel = ((VoucherAddressChannelDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddressChannel.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'VoucherAddressChannel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressChannel.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableVoucherAddressChannel.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableVoucherAddressChannel.CompletionIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9031,6 +9253,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnreport;
             
+            private global::System.Data.DataColumn columnCompletionId;
+            
             private global::System.Data.DataColumn columnValue;
             
             private global::System.Data.DataColumn columnClientNoName;
@@ -9099,6 +9323,13 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompletionIdColumn {
+                get {
+                    return this.columnCompletionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -9151,6 +9382,7 @@ namespace RalbeRio.Sales {
                 this.columnClientNoName = base.Columns["ClientNoName"];
                 this.columnVoucherAddressId = base.Columns["VoucherAddressId"];
                 this.columnId = base.Columns["Id"];
+                this.columnCompletionId = base.Columns["CompletionId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9165,6 +9397,8 @@ namespace RalbeRio.Sales {
                 base.Columns.Add(this.columnVoucherAddressId);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnCompletionId = new global::System.Data.DataColumn("CompletionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompletionId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -9239,6 +9473,31 @@ namespace RalbeRio.Sales {
             internal VoucherAddressClientNoRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableVoucherAddressClientNo = ((VoucherAddressClientNoDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompletionId {
+                get {
+                    try {
+                        return ((int)(this[this.tableVoucherAddressClientNo.CompletionIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompletionId\' in table \'VoucherAddressClientNo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVoucherAddressClientNo.CompletionIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompletionIdNull() {
+                return this.IsNull(this.tableVoucherAddressClientNo.CompletionIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompletionIdNull() {
+                this[this.tableVoucherAddressClientNo.CompletionIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10562,6 +10821,7 @@ namespace RalbeRio.Sales.CompletionDraftBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CategoryName", "CategoryName");
             tableMapping.ColumnMappings.Add("Amount", "Amount");
             tableMapping.ColumnMappings.Add("Percent", "Percent");
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -10710,6 +10970,7 @@ namespace RalbeRio.Sales.CompletionDraftBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Identifier", "Identifier");
             tableMapping.ColumnMappings.Add("Quantity", "Quantity");
             tableMapping.ColumnMappings.Add("Valid", "Valid");
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -10856,6 +11117,7 @@ namespace RalbeRio.Sales.CompletionDraftBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
             tableMapping.ColumnMappings.Add("Note", "Note");
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -11003,6 +11265,7 @@ namespace RalbeRio.Sales.CompletionDraftBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("CompletionItemId", "CompletionItemId");
             tableMapping.ColumnMappings.Add("PropertyName", "PropertyName");
             tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -11149,6 +11412,7 @@ namespace RalbeRio.Sales.CompletionDraftBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("FootNote", "FootNote");
             tableMapping.ColumnMappings.Add("HeadNote", "HeadNote");
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -12053,6 +12317,7 @@ namespace RalbeRio.Sales.CompletionDraftBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ChannelName", "ChannelName");
             tableMapping.ColumnMappings.Add("Value", "Value");
             tableMapping.ColumnMappings.Add("report", "report");
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -12201,6 +12466,7 @@ namespace RalbeRio.Sales.CompletionDraftBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ClientNoName", "ClientNoName");
             tableMapping.ColumnMappings.Add("Value", "Value");
             tableMapping.ColumnMappings.Add("report", "report");
+            tableMapping.ColumnMappings.Add("CompletionId", "CompletionId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
