@@ -2308,7 +2308,7 @@ namespace RalbeRio.Invoice.ProductLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT p.DefaultName, CASE WHEN @p8 = @LanguageId THEN p.DefaultName ELSE ISNULL(pl.Name, p.ForeignName) END AS ForeignName, p.CN, p.DefaultSign, p.ForeignSign,\r\n p.DefaultNote, p.ForeignNote, wpn.Value AS ReferencePartNo, p.Id, p.TaxId,\r\n dbo.GetProductPrice(p.Id, @PartnerId, @PriceTypeId, @CurrencyId, @SalesExchanceType, @BookingDate) AS UnitPrice, cpn.Value AS ClientsPartNo,\r\n p.DRSType, p.DRSValue, p.DiscountPercent AS ProductDiscountPercent, p.EcoTaxContainer, p.EcoTaxMidCode, p.StockManagement, p.Mediated, p.Measured\r\nFROM dbo.Product p\r\nLEFT OUTER JOIN dbo.ProductLanguage pl ON pl.ProductId = p.Id AND pl.LanguageId = @p8\r\nLEFT OUTER JOIN dbo.ProductPartNo wpn ON wpn.ProductId = p.Id AND wpn.PartNoId = @WorkOrderPartNoId\r\nLEFT OUTER JOIN dbo.ProductPartNo cpn ON cpn.ProductId = p.Id AND cpn.PartNoId = @p7\r\nWHERE (p.Id = @ProductId)";
+            this._commandCollection[0].CommandText = "SELECT dn.Value AS DefaultName, fn.Value AS ForeignName, (SELECT TOP (1) cn.Code FROM dbo.ProductCNCTN pcn INNER JOIN dbo.CNCTN cn ON cn.Id = pcn.CNCTNId WHERE pcn.ProductId = p.Id AND pcn.ValidFrom <= @BookingDate11 ORDER BY pcn.ValidFrom DESC) AS CN, dms.Sign AS DefaultSign, fms.Sign AS ForeignSign,\r\n dn.Note AS DefaultNote, fn.Note AS ForeignNote, wpn.Value AS ReferencePartNo, p.Id, (SELECT TOP (1) pt.TaxId FROM dbo.ProductTax pt WHERE pt.ProductId = p.Id AND pt.ValidFrom <= @BookingDate11 ORDER BY pt.ValidFrom DESC) AS TaxId,\r\n dbo.GetProductPrice(p.Id, @PartnerId, @PriceTypeId, @CurrencyId, @SalesExchanceType, @BookingDate) AS UnitPrice, cpn.Value AS ClientsPartNo,\r\n ISNULL(drs.DRSType, 0) AS DRSType, drs.DRSValue, (SELECT TOP (1) d.[Percent] FROM dbo.PartnerDiscountPercent d WHERE d.PartnerId = @PartnerId AND d.CategoryId IS NULL AND d.ValidFrom <= @BookingDate11 AND (d.ValidUntil IS NULL OR d.ValidUntil >= @BookingDate11) ORDER BY d.ValidFrom DESC) AS ProductDiscountPercent,\r\n ISNULL(p.EcoTaxContainer, 0) AS EcoTaxContainer, p.EcoTaxMidCode, p.StockManagement, ISNULL(p.Mediated, 0) AS Mediated, ISNULL(p.Measured, 0) AS Measured\r\nFROM dbo.Product p\r\nLEFT OUTER JOIN dbo.ProductName dn ON dn.ProductId = p.Id AND dn.LanguageId = @p8\r\nLEFT OUTER JOIN dbo.ProductName fn ON fn.ProductId = p.Id AND fn.LanguageId = @LanguageId\r\nLEFT OUTER JOIN dbo.MeasureSign dms ON dms.MeasureId = p.MeasureId AND dms.LanguageId = @p8\r\nLEFT OUTER JOIN dbo.MeasureSign fms ON fms.MeasureId = p.MeasureId AND fms.LanguageId = @LanguageId\r\nLEFT OUTER JOIN dbo.ProductPartNo wpn ON wpn.ProductId = p.Id AND wpn.PartNoId = @WorkOrderPartNoId\r\nLEFT OUTER JOIN dbo.ProductPartNo cpn ON cpn.ProductId = p.Id AND cpn.PartNoId = @p7\r\nOUTER APPLY (SELECT TOP (1) r.DRSType, r.DRSValue FROM dbo.ProductDRS r WHERE r.ProductId = p.Id AND r.ValidFrom <= @BookingDate11 ORDER BY r.ValidFrom DESC) drs\r\nWHERE (p.Id = @ProductId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PartnerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -2320,13 +2320,13 @@ namespace RalbeRio.Invoice.ProductLookupDataSetTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@p8", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@LanguageId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", "")); 
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BookingDate11", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(ProductLookupDataSet.ProductItemDataTable dataTable, int PartnerId, int PriceTypeId, string CurrencyId, int SalesExchanceType, global::System.DateTime BookingDate, int WorkOrderPartNoId, int p7, string p8, string LanguageId, int ProductId, global::System.DateTime BookingDate11) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            // BookingDate11 repeats the booking date the price is read at; it is kept for its callers.
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PriceTypeId));
             if ((CurrencyId == null)) {
@@ -2352,6 +2352,7 @@ namespace RalbeRio.Invoice.ProductLookupDataSetTableAdapters {
                 this.Adapter.SelectCommand.Parameters[8].Value = ((string)(LanguageId));
             }
             this.Adapter.SelectCommand.Parameters[9].Value = ((int)(ProductId));
+            this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(BookingDate11));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -2363,7 +2364,6 @@ namespace RalbeRio.Invoice.ProductLookupDataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual ProductLookupDataSet.ProductItemDataTable GetData(int PartnerId, int PriceTypeId, string CurrencyId, int SalesExchanceType, global::System.DateTime BookingDate, int WorkOrderPartNoId, int p7, string p8, string LanguageId, int ProductId, global::System.DateTime BookingDate11) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            // BookingDate11 repeats the booking date the price is read at; it is kept for its callers.
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PartnerId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((int)(PriceTypeId));
             if ((CurrencyId == null)) {
@@ -2389,6 +2389,7 @@ namespace RalbeRio.Invoice.ProductLookupDataSetTableAdapters {
                 this.Adapter.SelectCommand.Parameters[8].Value = ((string)(LanguageId));
             }
             this.Adapter.SelectCommand.Parameters[9].Value = ((int)(ProductId));
+            this.Adapter.SelectCommand.Parameters[10].Value = ((global::System.DateTime)(BookingDate11));
             ProductLookupDataSet.ProductItemDataTable dataTable = new ProductLookupDataSet.ProductItemDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
