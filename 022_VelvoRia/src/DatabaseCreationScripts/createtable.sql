@@ -2605,7 +2605,6 @@ CREATE TABLE [dbo].[EcoTaxComponent] (
 	[Mass] decimal(19, 4) NULL,
 	[ProductId] int NULL,
 	[TypeId] int NULL,
-	[Value] decimal(19, 4) NULL,
 	CONSTRAINT [PK_EcoTaxComponent] PRIMARY KEY ([Id])
 );
 GO
@@ -7923,18 +7922,6 @@ CREATE TABLE [dbo].[Lot] (
 );
 GO
 
-CREATE TABLE [dbo].[lProductCollector] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	CONSTRAINT [PK_lProductCollector] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[lProductProperty] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	CONSTRAINT [PK_lProductProperty] PRIMARY KEY ([Id])
-);
-GO
-
 CREATE TABLE [dbo].[l_licenc_head] (
 	[ACTIVE] bit NULL,
 	[CCNPARTNERGUID] uniqueidentifier NULL,
@@ -10425,14 +10412,10 @@ CREATE TABLE [dbo].[Product] (
 	[CurrentTopCount] int NULL,
 	[DebitAccount] nvarchar(max) NULL,
 	[DefaultName] nvarchar(max) NULL,
-	[DefaultNote] nvarchar(max) NULL,
-	[DefaultSign] nvarchar(max) NULL,
 	[DefaultSupplier] int NULL,
 	[DefaultSupplierCode] nvarchar(max) NULL,
 	[DefaultSupplierId] int NULL,
 	[DiscountPercent] decimal(19, 4) NULL,
-	[DRSType] int NULL,
-	[DRSValue] decimal(19, 4) NULL,
 	[EcoTaxContainer] bit NULL,
 	[EcoTaxMidCode] nvarchar(max) NULL,
 	[EKAERWithValue] bit NULL,
@@ -10441,9 +10424,6 @@ CREATE TABLE [dbo].[Product] (
 	[ForbiddenActionDateFilter] nvarchar(max) NULL,
 	[ForbiddenActionIdFilter] nvarchar(max) NULL,
 	[ForbiddenModeFilter] nvarchar(max) NULL,
-	[ForeignName] nvarchar(max) NULL,
-	[ForeignNote] nvarchar(max) NULL,
-	[ForeignSign] nvarchar(max) NULL,
 	[GlobalId] uniqueidentifier NULL,
 	[GrossWeight] decimal(19, 4) NULL,
 	[HedgeLCreditAccount] nvarchar(max) NULL,
@@ -10637,9 +10617,7 @@ CREATE TABLE [dbo].[ProductCollector] (
 	[LedgerRelated] bit NULL,
 	[Percent] decimal(19, 4) NULL,
 	[ProductId] int NULL,
-	[PropertyId] int NULL,
 	[StockRelated] bit NULL,
-	[Value] nvarchar(max) NULL,
 	CONSTRAINT [PK_ProductCollector] PRIMARY KEY ([Id])
 );
 GO
@@ -10661,19 +10639,6 @@ CREATE TABLE [dbo].[ProductDRS] (
 	[ProductId] int NULL,
 	[ValidFrom] datetime NULL,
 	CONSTRAINT [PK_ProductDRS] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[ProductEcoTax] (
-	[EcoTaxCategoryId] int NULL,
-	[FirstCode] nvarchar(max) NULL,
-	[LastCode] nvarchar(max) NULL,
-	[Mass] decimal(19, 4) NULL,
-	[ProductId] int NULL,
-	[TypeId] int NULL,
-	[ValidFrom] nvarchar(max) NULL,
-	[ValidUntil] nvarchar(max) NULL,
-	[Value] decimal(19, 4) NULL
 );
 GO
 
@@ -10939,41 +10904,6 @@ CREATE TABLE [dbo].[ProductionUnitVoucherFile] (
 	[timestamp] rowversion NULL,
 	[VoucherSign] nvarchar(max) NULL,
 	CONSTRAINT [PK_ProductionUnitVoucherFile] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[ProductItem] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AddDate] datetime NULL,
-	[AddDate9] nvarchar(max) NULL,
-	[BrtMass] decimal(19, 4) NULL,
-	[CCurrencyId] int NULL,
-	[CDefaultLanguageId] int NULL,
-	[CLanguageId] int NULL,
-	[ClientsPartNo] nvarchar(max) NULL,
-	[CN] nvarchar(max) NULL,
-	[CPartnerId] int NULL,
-	[CPriceTypeId] int NULL,
-	[DefaultName] nvarchar(max) NULL,
-	[DefaultNote] nvarchar(max) NULL,
-	[DefaultSign] nvarchar(max) NULL,
-	[DRSType] int NULL,
-	[DRSValue] decimal(19, 4) NULL,
-	[EcoTaxContainer] bit NULL,
-	[EcoTaxMidCode] nvarchar(max) NULL,
-	[ForeignName] nvarchar(max) NULL,
-	[ForeignNote] nvarchar(max) NULL,
-	[ForeignSign] nvarchar(max) NULL,
-	[Measured] bit NULL,
-	[Mediated] bit NULL,
-	[NetMass] decimal(19, 4) NULL,
-	[ProductDiscountPercent] decimal(19, 4) NULL,
-	[ProductId] int NULL,
-	[ReferencePartNo] nvarchar(max) NULL,
-	[SalesExchanceType] int NULL,
-	[TaxId] int NULL,
-	[UnitPrice] decimal(19, 4) NULL,
-	CONSTRAINT [PK_ProductItem] PRIMARY KEY ([Id])
 );
 GO
 
