@@ -3579,7 +3579,7 @@ namespace RalbeRio.Purchase.ProductLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Percent], CollectorId, LedgerRelated, StockRelated, DefaultCategoryId FROM dbo.ProductCollector WHERE ProductId = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT pc.[Percent], pc.CollectorId, c.LedgerRelated, c.StockRelated, c.DefaultCategoryId FROM dbo.ProductCollector pc INNER JOIN dbo.Collector c ON c.Id = pc.CollectorId WHERE (pc.ProductId = @ProductId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -2681,12 +2681,12 @@ namespace RalbeRio.Invoice.ProductLookupDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ap.PropertyId, ap.Value\r\nFROM dbo.Product p\r\nINNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = p.AvatarId\r\nWHERE (p.Id = @ProductItemRow)";
+            this._commandCollection[0].CommandText = "SELECT pp.PropertyId, pp.Value\r\nFROM dbo.ProductProperty pp\r\nWHERE (pp.ProductId = @ProductItemRow)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductItemRow", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT ap.PropertyId, ap.Value\r\nFROM dbo.Product p\r\nINNER JOIN dbo.AvatarProperty ap ON ap.AvatarId = p.AvatarId\r\nWHERE (p.Id = @PRow) AND (ap.Report = 1)";
+            this._commandCollection[1].CommandText = "SELECT pp.PropertyId, pp.Value\r\nFROM dbo.ProductProperty pp\r\nWHERE (pp.ProductId = @PRow) AND (pp.report = 1)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PRow", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

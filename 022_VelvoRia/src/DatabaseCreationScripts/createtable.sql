@@ -10613,11 +10613,8 @@ GO
 CREATE TABLE [dbo].[ProductCollector] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[CollectorId] int NULL,
-	[DefaultCategoryId] int NULL,
-	[LedgerRelated] bit NULL,
 	[Percent] decimal(19, 4) NULL,
 	[ProductId] int NULL,
-	[StockRelated] bit NULL,
 	CONSTRAINT [PK_ProductCollector] PRIMARY KEY ([Id])
 );
 GO
