@@ -143,6 +143,8 @@ namespace RalbeRio.Invoice {
         private global::System.Data.DataRelation relationfInvoiceTaxInvoice;
         
         private global::System.Data.DataRelation relationfInvoiceWithholdingItemInvoice;
+        
+        private global::System.Data.DataRelation relationfInvoiceLinkInvoiceInvoice;
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
@@ -929,6 +931,7 @@ namespace RalbeRio.Invoice {
             this.relationfInvoiceItemProjectPriceInvoiceItem = this.Relations["fInvoiceItemProjectPriceInvoiceItem"];
             this.relationfInvoiceTaxInvoice = this.Relations["fInvoiceTaxInvoice"];
             this.relationfInvoiceWithholdingItemInvoice = this.Relations["fInvoiceWithholdingItemInvoice"];
+            this.relationfInvoiceLinkInvoiceInvoice = this.Relations["fInvoiceLinkInvoiceInvoice"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1108,6 +1111,13 @@ namespace RalbeRio.Invoice {
             fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
             fkc.DeleteRule = global::System.Data.Rule.Cascade;
             fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fInvoiceLinkInvoiceInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceLinkInvoice.FromInvoiceIdColumn});
+            this.tableInvoiceLinkInvoice.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             fkc = new global::System.Data.ForeignKeyConstraint("FK_InvoiceItem_InvoiceItemCollector", new global::System.Data.DataColumn[] {
                         this.tableInvoiceItem.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableInvoiceItemCollector.InvoiceItemIdColumn});
@@ -1207,6 +1217,10 @@ namespace RalbeRio.Invoice {
                         this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableInvoiceWithholdingItem.InvoiceIdColumn}, false);
             this.Relations.Add(this.relationfInvoiceWithholdingItemInvoice);
+            this.relationfInvoiceLinkInvoiceInvoice = new global::System.Data.DataRelation("fInvoiceLinkInvoiceInvoice", new global::System.Data.DataColumn[] {
+                        this.tableInvoice.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableInvoiceLinkInvoice.FromInvoiceIdColumn}, false);
+            this.Relations.Add(this.relationfInvoiceLinkInvoiceInvoice);
         }
         
         public delegate void InvoiceItemRowChangeEventHandler(object sender, InvoiceItemRowChangeEvent e);
