@@ -48,16 +48,14 @@ namespace RalbeRio.Partner {
 		}
 
 		/// <summary>
-		/// Writes the channel deletes, then the contact (a new one gets its Id here), then the
-		/// remaining channels with the contact's Id.
+		/// Writes the channel deletes, then the contact (a new one gets its Id here, which the
+		/// DataSet's fContactChannelContact relation passes on to its channels), then the
+		/// remaining channels.
 		/// </summary>
 		public void Save() {
 			this.contactChannelTableAdapter.Update(this.contactDataSet.ContactChannel.Select(null, null, DataViewRowState.Deleted));
 			this.contactTableAdapter.Update(this.contactDataSet.Contact);
 			this.mId = this.ContactRow.Id;
-			foreach (ContactDataSet.ContactChannelRow channelRow in this.contactDataSet.ContactChannel.Select(null, null, DataViewRowState.Added)) {
-				channelRow.ContactId = this.mId;
-			}
 			this.contactChannelTableAdapter.Update(this.contactDataSet.ContactChannel);
 		}
 	}

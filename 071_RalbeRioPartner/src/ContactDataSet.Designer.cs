@@ -24,6 +24,10 @@ namespace RalbeRio.Partner {
         
         private LanguageDataTable tableLanguage;
         
+        private global::System.Data.DataRelation relationfContactChannelContact;
+        
+        private global::System.Data.DataRelation relationfContactDepartmentContact;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ContactDataSet() {
             this.BeginInit();
@@ -135,6 +139,8 @@ namespace RalbeRio.Partner {
                     this.tableLanguage.InitVars();
                 }
             }
+            this.relationfContactChannelContact = this.Relations["fContactChannelContact"];
+            this.relationfContactDepartmentContact = this.Relations["fContactDepartmentContact"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -155,6 +161,29 @@ namespace RalbeRio.Partner {
             base.Tables.Add(this.tableDepartmentContact);
             this.tableLanguage = new LanguageDataTable();
             base.Tables.Add(this.tableLanguage);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fContactChannelContact", new global::System.Data.DataColumn[] {
+                        this.tableContact.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableContactChannel.ContactIdColumn});
+            this.tableContactChannel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fContactDepartmentContact", new global::System.Data.DataColumn[] {
+                        this.tableContact.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDepartmentContact.ContactIdColumn});
+            this.tableDepartmentContact.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfContactChannelContact = new global::System.Data.DataRelation("fContactChannelContact", new global::System.Data.DataColumn[] {
+                        this.tableContact.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableContactChannel.ContactIdColumn}, false);
+            this.Relations.Add(this.relationfContactChannelContact);
+            this.relationfContactDepartmentContact = new global::System.Data.DataRelation("fContactDepartmentContact", new global::System.Data.DataColumn[] {
+                        this.tableContact.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDepartmentContact.ContactIdColumn}, false);
+            this.Relations.Add(this.relationfContactDepartmentContact);
         }
         
         public delegate void ChannelRowChangeEventHandler(object sender, ChannelRowChangeEvent e);

@@ -250,8 +250,8 @@ namespace RalbeRio.Partner.UI.Vehicle {
         this.vehicleLookUpTableAdapter.Fill( this.vehicleDataSet.VehicleLookUp);
       
         VehicleDataSet.VehicleLinkRow newLinkRow = this.vehicleDataSet.VehicleLink.NewVehicleLinkRow();
-        // For a new vehicle, this.Id still holds the constructor value until the first save.
-        newLinkRow.FromVehicleId = this.Id;
+        // The vehicle row's key: for a new vehicle its temporary key, which the save's read-back cascades to the link.
+        newLinkRow.FromVehicleId = this.vehicleDataSet.Vehicle[ 0].Id;
         newLinkRow.ToVehicleId = browser.Id;
         this.vehicleDataSet.VehicleLink.AddVehicleLinkRow( newLinkRow);
         this.vehicleLookUpBindingSource.RaiseListChangedEvents = true;
