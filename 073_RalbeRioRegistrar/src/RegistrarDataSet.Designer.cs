@@ -48,6 +48,16 @@ namespace RalbeRio.Registrar {
         
         private AvatarRelationLookupDataTable tableAvatarRelationLookup;
         
+        private global::System.Data.DataRelation relationfRegistrarSubscriberRegistrar;
+        
+        private global::System.Data.DataRelation relationfRegistrarAdministratorfRegistrar;
+        
+        private global::System.Data.DataRelation relationfRegistrarCollocationRegistrar;
+        
+        private global::System.Data.DataRelation relationfRegistrarKeyWordRegistrar;
+        
+        private global::System.Data.DataRelation relationfRegistrarPostbookItemRegistrarRegistrar;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public RegistrarDataSet() {
             this.BeginInit();
@@ -339,6 +349,11 @@ namespace RalbeRio.Registrar {
                     this.tableAvatarRelationLookup.InitVars();
                 }
             }
+            this.relationfRegistrarSubscriberRegistrar = this.Relations["fRegistrarSubscriberRegistrar"];
+            this.relationfRegistrarAdministratorfRegistrar = this.Relations["fRegistrarAdministratorfRegistrar"];
+            this.relationfRegistrarCollocationRegistrar = this.Relations["fRegistrarCollocationRegistrar"];
+            this.relationfRegistrarKeyWordRegistrar = this.Relations["fRegistrarKeyWordRegistrar"];
+            this.relationfRegistrarPostbookItemRegistrarRegistrar = this.Relations["fRegistrarPostbookItemRegistrarRegistrar"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -383,6 +398,62 @@ namespace RalbeRio.Registrar {
             base.Tables.Add(this.tableKeyWord);
             this.tableAvatarRelationLookup = new AvatarRelationLookupDataTable();
             base.Tables.Add(this.tableAvatarRelationLookup);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fRegistrarSubscriberRegistrar", new global::System.Data.DataColumn[] {
+                        this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableRegistrarSubscriber.RegistrarIdColumn});
+            this.tableRegistrarSubscriber.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fRegistrarAdministratorfRegistrar", new global::System.Data.DataColumn[] {
+                        this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableRegistrarAdministrator.RegistrarIdColumn});
+            this.tableRegistrarAdministrator.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fRegistrarCollocationRegistrar", new global::System.Data.DataColumn[] {
+                        this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableRegistrarCollocationRegistrar.RegistrarIdColumn});
+            this.tableRegistrarCollocationRegistrar.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fRegistrarKeyWordRegistrar", new global::System.Data.DataColumn[] {
+                        this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableRegistrarKeyWord.RegistrarIdColumn});
+            this.tableRegistrarKeyWord.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fRegistrarPostbookItemRegistrarRegistrar", new global::System.Data.DataColumn[] {
+                        this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableRegistrarPostbookItemRegistrar.RegistrarIdColumn});
+            this.tableRegistrarPostbookItemRegistrar.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfRegistrarSubscriberRegistrar = new global::System.Data.DataRelation("fRegistrarSubscriberRegistrar", new global::System.Data.DataColumn[] {
+                        this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableRegistrarSubscriber.RegistrarIdColumn}, false);
+            this.Relations.Add(this.relationfRegistrarSubscriberRegistrar);
+            this.relationfRegistrarAdministratorfRegistrar = new global::System.Data.DataRelation("fRegistrarAdministratorfRegistrar", new global::System.Data.DataColumn[] {
+                        this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableRegistrarAdministrator.RegistrarIdColumn}, false);
+            this.Relations.Add(this.relationfRegistrarAdministratorfRegistrar);
+            this.relationfRegistrarCollocationRegistrar = new global::System.Data.DataRelation("fRegistrarCollocationRegistrar", new global::System.Data.DataColumn[] {
+                        this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableRegistrarCollocationRegistrar.RegistrarIdColumn}, false);
+            this.Relations.Add(this.relationfRegistrarCollocationRegistrar);
+            this.relationfRegistrarKeyWordRegistrar = new global::System.Data.DataRelation("fRegistrarKeyWordRegistrar", new global::System.Data.DataColumn[] {
+                        this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableRegistrarKeyWord.RegistrarIdColumn}, false);
+            this.Relations.Add(this.relationfRegistrarKeyWordRegistrar);
+            this.relationfRegistrarPostbookItemRegistrarRegistrar = new global::System.Data.DataRelation("fRegistrarPostbookItemRegistrarRegistrar", new global::System.Data.DataColumn[] {
+                        this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableRegistrarPostbookItemRegistrar.RegistrarIdColumn}, false);
+            this.Relations.Add(this.relationfRegistrarPostbookItemRegistrarRegistrar);
         }
         
         public delegate void RegistrarRowChangeEventHandler(object sender, RegistrarRowChangeEvent e);

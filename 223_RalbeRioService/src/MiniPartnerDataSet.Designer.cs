@@ -48,6 +48,16 @@ namespace RalbeRio.Service {
         
         private global::System.Data.DataRelation relationfPartnerClientNoPartner;
         
+        private global::System.Data.DataRelation relationfDepartmentContactPartner;
+        
+        private global::System.Data.DataRelation relationfDepartmentEmailChannelPartner;
+        
+        private global::System.Data.DataRelation relationfDepartmentMobilChannelPartner;
+        
+        private global::System.Data.DataRelation relationfDepartmentPhoneChannelPartner;
+        
+        private global::System.Data.DataRelation relationfPartnerAddressXmlPartner;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public MiniPartnerDataSet() {
             this.BeginInit();
@@ -281,6 +291,11 @@ namespace RalbeRio.Service {
             }
             this.relationfDepartmentPartner = this.Relations["fDepartmentPartner"];
             this.relationfPartnerClientNoPartner = this.Relations["fPartnerClientNoPartner"];
+            this.relationfDepartmentContactPartner = this.Relations["fDepartmentContactPartner"];
+            this.relationfDepartmentEmailChannelPartner = this.Relations["fDepartmentEmailChannelPartner"];
+            this.relationfDepartmentMobilChannelPartner = this.Relations["fDepartmentMobilChannelPartner"];
+            this.relationfDepartmentPhoneChannelPartner = this.Relations["fDepartmentPhoneChannelPartner"];
+            this.relationfPartnerAddressXmlPartner = this.Relations["fPartnerAddressXmlPartner"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -332,6 +347,41 @@ namespace RalbeRio.Service {
             fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
             fkc.DeleteRule = global::System.Data.Rule.Cascade;
             fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fDepartmentContactPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDepartmentContact.PartnerIdColumn});
+            this.tableDepartmentContact.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fDepartmentEmailChannelPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDepartmentEmailChannel.PartnerIdColumn});
+            this.tableDepartmentEmailChannel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fDepartmentMobilChannelPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDepartmentMobilChannel.PartnerIdColumn});
+            this.tableDepartmentMobilChannel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fDepartmentPhoneChannelPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDepartmentPhoneChannel.PartnerIdColumn});
+            this.tableDepartmentPhoneChannel.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPartnerAddressXmlPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePartnerAddressXml.PartnerIdColumn});
+            this.tablePartnerAddressXml.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfDepartmentPartner = new global::System.Data.DataRelation("fDepartmentPartner", new global::System.Data.DataColumn[] {
                         this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableDepartment.PartnerIdColumn}, false);
@@ -340,6 +390,26 @@ namespace RalbeRio.Service {
                         this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePartnerClientNo.PartnerIdColumn}, false);
             this.Relations.Add(this.relationfPartnerClientNoPartner);
+            this.relationfDepartmentContactPartner = new global::System.Data.DataRelation("fDepartmentContactPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDepartmentContact.PartnerIdColumn}, false);
+            this.Relations.Add(this.relationfDepartmentContactPartner);
+            this.relationfDepartmentEmailChannelPartner = new global::System.Data.DataRelation("fDepartmentEmailChannelPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDepartmentEmailChannel.PartnerIdColumn}, false);
+            this.Relations.Add(this.relationfDepartmentEmailChannelPartner);
+            this.relationfDepartmentMobilChannelPartner = new global::System.Data.DataRelation("fDepartmentMobilChannelPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDepartmentMobilChannel.PartnerIdColumn}, false);
+            this.Relations.Add(this.relationfDepartmentMobilChannelPartner);
+            this.relationfDepartmentPhoneChannelPartner = new global::System.Data.DataRelation("fDepartmentPhoneChannelPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableDepartmentPhoneChannel.PartnerIdColumn}, false);
+            this.Relations.Add(this.relationfDepartmentPhoneChannelPartner);
+            this.relationfPartnerAddressXmlPartner = new global::System.Data.DataRelation("fPartnerAddressXmlPartner", new global::System.Data.DataColumn[] {
+                        this.tablePartner.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePartnerAddressXml.PartnerIdColumn}, false);
+            this.Relations.Add(this.relationfPartnerAddressXmlPartner);
         }
         
         public delegate void PartnerRowChangeEventHandler(object sender, PartnerRowChangeEvent e);
