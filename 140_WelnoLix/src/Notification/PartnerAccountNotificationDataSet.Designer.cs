@@ -20,6 +20,12 @@ namespace WelnoLix.Notification {
         
         private PartnerAccountNotificationItemDataTable tablePartnerAccountNotificationItem;
         
+        private global::System.Data.DataRelation relationfAvatarRemotePrintAvatar;
+        
+        private global::System.Data.DataRelation relationfPartnerAccountNotificationAvatar;
+        
+        private global::System.Data.DataRelation relationfPartnerAccountNotificationItemAvatar;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public PartnerAccountNotificationDataSet() {
             this.BeginInit();
@@ -101,13 +107,16 @@ namespace WelnoLix.Notification {
                     this.tablePartnerAccountNotificationItem.InitVars();
                 }
             }
+            this.relationfAvatarRemotePrintAvatar = this.Relations["fAvatarRemotePrintAvatar"];
+            this.relationfPartnerAccountNotificationAvatar = this.Relations["fPartnerAccountNotificationAvatar"];
+            this.relationfPartnerAccountNotificationItemAvatar = this.Relations["fPartnerAccountNotificationItemAvatar"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "PartnerAccountNotificationDataSet";
             this.Namespace = "http://tempuri.org/PartnerAccountNotificationDataSet.xsd";
-            this.EnforceConstraints = true;
+            this.EnforceConstraints = false;
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tableAvatar = new AvatarDataTable();
             base.Tables.Add(this.tableAvatar);
@@ -117,6 +126,40 @@ namespace WelnoLix.Notification {
             base.Tables.Add(this.tablePartnerAccountNotification);
             this.tablePartnerAccountNotificationItem = new PartnerAccountNotificationItemDataTable();
             base.Tables.Add(this.tablePartnerAccountNotificationItem);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fAvatarRemotePrintAvatar", new global::System.Data.DataColumn[] {
+                        this.tableAvatar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAvatarRemotePrint.SrcAvatarIdColumn});
+            this.tableAvatarRemotePrint.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPartnerAccountNotificationAvatar", new global::System.Data.DataColumn[] {
+                        this.tableAvatar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePartnerAccountNotification.AvatarIdColumn});
+            this.tablePartnerAccountNotification.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fPartnerAccountNotificationItemAvatar", new global::System.Data.DataColumn[] {
+                        this.tableAvatar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePartnerAccountNotificationItem.PartnerAccountNotificationIdColumn});
+            this.tablePartnerAccountNotificationItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfAvatarRemotePrintAvatar = new global::System.Data.DataRelation("fAvatarRemotePrintAvatar", new global::System.Data.DataColumn[] {
+                        this.tableAvatar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAvatarRemotePrint.SrcAvatarIdColumn}, false);
+            this.Relations.Add(this.relationfAvatarRemotePrintAvatar);
+            this.relationfPartnerAccountNotificationAvatar = new global::System.Data.DataRelation("fPartnerAccountNotificationAvatar", new global::System.Data.DataColumn[] {
+                        this.tableAvatar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePartnerAccountNotification.AvatarIdColumn}, false);
+            this.Relations.Add(this.relationfPartnerAccountNotificationAvatar);
+            this.relationfPartnerAccountNotificationItemAvatar = new global::System.Data.DataRelation("fPartnerAccountNotificationItemAvatar", new global::System.Data.DataColumn[] {
+                        this.tableAvatar.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePartnerAccountNotificationItem.PartnerAccountNotificationIdColumn}, false);
+            this.Relations.Add(this.relationfPartnerAccountNotificationItemAvatar);
         }
         
         public delegate void AvatarRowChangeEventHandler(object sender, AvatarRowChangeEvent e);

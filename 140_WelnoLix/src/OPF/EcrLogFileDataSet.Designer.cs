@@ -18,6 +18,10 @@ namespace WelnoLix.OPF {
         
         private FileStoreDataTable tableFileStore;
         
+        private global::System.Data.DataRelation relationfEcrEndOfDayReportEcrLogFile;
+        
+        private global::System.Data.DataRelation relationfEcrEndOfDayReportFileStore;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public EcrLogFileDataSet() {
             this.BeginInit();
@@ -84,13 +88,15 @@ namespace WelnoLix.OPF {
                     this.tableFileStore.InitVars();
                 }
             }
+            this.relationfEcrEndOfDayReportEcrLogFile = this.Relations["fEcrEndOfDayReportEcrLogFile"];
+            this.relationfEcrEndOfDayReportFileStore = this.Relations["fEcrEndOfDayReportFileStore"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "EcrLogFileDataSet";
             this.Namespace = "http://tempuri.org/EcrLogFileDataSet.xsd";
-            this.EnforceConstraints = true;
+            this.EnforceConstraints = false;
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tableEcrEndOfDayReport = new EcrEndOfDayReportDataTable();
             base.Tables.Add(this.tableEcrEndOfDayReport);
@@ -98,6 +104,29 @@ namespace WelnoLix.OPF {
             base.Tables.Add(this.tableEcrLogFile);
             this.tableFileStore = new FileStoreDataTable();
             base.Tables.Add(this.tableFileStore);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fEcrEndOfDayReportEcrLogFile", new global::System.Data.DataColumn[] {
+                        this.tableEcrLogFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEcrEndOfDayReport.EcrLogFileIdColumn});
+            this.tableEcrEndOfDayReport.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            fkc = new global::System.Data.ForeignKeyConstraint("fEcrEndOfDayReportFileStore", new global::System.Data.DataColumn[] {
+                        this.tableFileStore.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEcrEndOfDayReport.ImageFileStoreIdColumn});
+            this.tableEcrEndOfDayReport.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfEcrEndOfDayReportEcrLogFile = new global::System.Data.DataRelation("fEcrEndOfDayReportEcrLogFile", new global::System.Data.DataColumn[] {
+                        this.tableEcrLogFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEcrEndOfDayReport.EcrLogFileIdColumn}, false);
+            this.Relations.Add(this.relationfEcrEndOfDayReportEcrLogFile);
+            this.relationfEcrEndOfDayReportFileStore = new global::System.Data.DataRelation("fEcrEndOfDayReportFileStore", new global::System.Data.DataColumn[] {
+                        this.tableFileStore.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEcrEndOfDayReport.ImageFileStoreIdColumn}, false);
+            this.Relations.Add(this.relationfEcrEndOfDayReportFileStore);
         }
         
         public delegate void EcrEndOfDayReportRowChangeEventHandler(object sender, EcrEndOfDayReportRowChangeEvent e);
