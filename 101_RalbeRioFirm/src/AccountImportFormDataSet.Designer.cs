@@ -16,6 +16,8 @@ namespace RalbeRio.Firm {
         
         private AccountNameDataTable tableAccountName;
         
+        private global::System.Data.DataRelation relationfAccountNameAccount;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public AccountImportFormDataSet() {
             this.BeginInit();
@@ -67,6 +69,7 @@ namespace RalbeRio.Firm {
                     this.tableAccountName.InitVars();
                 }
             }
+            this.relationfAccountNameAccount = this.Relations["fAccountNameAccount"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -79,6 +82,18 @@ namespace RalbeRio.Firm {
             base.Tables.Add(this.tableAccount);
             this.tableAccountName = new AccountNameDataTable();
             base.Tables.Add(this.tableAccountName);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fAccountNameAccount", new global::System.Data.DataColumn[] {
+                        this.tableAccount.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAccountName.AccountIdColumn});
+            this.tableAccountName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfAccountNameAccount = new global::System.Data.DataRelation("fAccountNameAccount", new global::System.Data.DataColumn[] {
+                        this.tableAccount.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAccountName.AccountIdColumn}, false);
+            this.Relations.Add(this.relationfAccountNameAccount);
         }
         
         public delegate void AccountRowChangeEventHandler(object sender, AccountRowChangeEvent e);

@@ -18,6 +18,8 @@ namespace RalbeRio.Firm {
         
         private TreasuryAccountDataTable tableTreasuryAccount;
         
+        private global::System.Data.DataRelation relationfAccountNameAccount;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public AccountSimpleDataSet() {
             this.BeginInit();
@@ -84,6 +86,7 @@ namespace RalbeRio.Firm {
                     this.tableTreasuryAccount.InitVars();
                 }
             }
+            this.relationfAccountNameAccount = this.Relations["fAccountNameAccount"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -98,6 +101,18 @@ namespace RalbeRio.Firm {
             base.Tables.Add(this.tableAccountName);
             this.tableTreasuryAccount = new TreasuryAccountDataTable();
             base.Tables.Add(this.tableTreasuryAccount);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fAccountNameAccount", new global::System.Data.DataColumn[] {
+                        this.tableAccount.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAccountName.AccountIdColumn});
+            this.tableAccountName.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfAccountNameAccount = new global::System.Data.DataRelation("fAccountNameAccount", new global::System.Data.DataColumn[] {
+                        this.tableAccount.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAccountName.AccountIdColumn}, false);
+            this.Relations.Add(this.relationfAccountNameAccount);
         }
         
         public delegate void AccountRowChangeEventHandler(object sender, AccountRowChangeEvent e);

@@ -42,6 +42,8 @@ namespace RalbeRio.Asset {
         
         private AssetFileDataTable tableAssetFile;
         
+        private global::System.Data.DataRelation relationfAssetApplicationFrameAsset;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public AssetDataSet() {
             this.BeginInit();
@@ -288,6 +290,7 @@ namespace RalbeRio.Asset {
                     this.tableAssetFile.InitVars();
                 }
             }
+            this.relationfAssetApplicationFrameAsset = this.Relations["fAssetApplicationFrameAsset"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -326,6 +329,18 @@ namespace RalbeRio.Asset {
             base.Tables.Add(this.tableLedgerMode);
             this.tableAssetFile = new AssetFileDataTable();
             base.Tables.Add(this.tableAssetFile);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fAssetApplicationFrameAsset", new global::System.Data.DataColumn[] {
+                        this.tableAsset.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAssetApplicationFrame.AssetIdColumn});
+            this.tableAssetApplicationFrame.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfAssetApplicationFrameAsset = new global::System.Data.DataRelation("fAssetApplicationFrameAsset", new global::System.Data.DataColumn[] {
+                        this.tableAsset.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAssetApplicationFrame.AssetIdColumn}, false);
+            this.Relations.Add(this.relationfAssetApplicationFrameAsset);
         }
         
         public delegate void AssetFundingRowChangeEventHandler(object sender, AssetFundingRowChangeEvent e);

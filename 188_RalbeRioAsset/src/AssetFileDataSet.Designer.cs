@@ -18,6 +18,8 @@ namespace RalbeRio.Asset {
         
         private TaxYearDataTable tableTaxYear;
         
+        private global::System.Data.DataRelation relationfAssetFileFinanceMixedFileAssetFile;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public AssetFileDataSet() {
             this.BeginInit();
@@ -114,6 +116,7 @@ namespace RalbeRio.Asset {
                     this.tableTaxYear.InitVars();
                 }
             }
+            this.relationfAssetFileFinanceMixedFileAssetFile = this.Relations["fAssetFileFinanceMixedFileAssetFile"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -132,6 +135,18 @@ namespace RalbeRio.Asset {
             base.Tables.Add(this.tableFinanceMixedFile);
             this.tableTaxYear = new TaxYearDataTable();
             base.Tables.Add(this.tableTaxYear);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fAssetFileFinanceMixedFileAssetFile", new global::System.Data.DataColumn[] {
+                        this.tableAssetFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAssetFileFinanceMixedFile.AssetFileIdColumn});
+            this.tableAssetFileFinanceMixedFile.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfAssetFileFinanceMixedFileAssetFile = new global::System.Data.DataRelation("fAssetFileFinanceMixedFileAssetFile", new global::System.Data.DataColumn[] {
+                        this.tableAssetFile.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAssetFileFinanceMixedFile.AssetFileIdColumn}, false);
+            this.Relations.Add(this.relationfAssetFileFinanceMixedFileAssetFile);
         }
         
         public delegate void AssetFileRowChangeEventHandler(object sender, AssetFileRowChangeEvent e);

@@ -18,6 +18,8 @@ namespace RalbeRio.Asset {
         
         private TaxYearDataTable tableTaxYear;
         
+        private global::System.Data.DataRelation relationfLedgerModeItemLedgerMode;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public LedgerModeDataSet() {
             this.BeginInit();
@@ -84,6 +86,7 @@ namespace RalbeRio.Asset {
                     this.tableTaxYear.InitVars();
                 }
             }
+            this.relationfLedgerModeItemLedgerMode = this.Relations["fLedgerModeItemLedgerMode"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -98,6 +101,18 @@ namespace RalbeRio.Asset {
             base.Tables.Add(this.tableLedgerModeItem);
             this.tableTaxYear = new TaxYearDataTable();
             base.Tables.Add(this.tableTaxYear);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fLedgerModeItemLedgerMode", new global::System.Data.DataColumn[] {
+                        this.tableLedgerMode.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableLedgerModeItem.LedgerModeIdColumn});
+            this.tableLedgerModeItem.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfLedgerModeItemLedgerMode = new global::System.Data.DataRelation("fLedgerModeItemLedgerMode", new global::System.Data.DataColumn[] {
+                        this.tableLedgerMode.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableLedgerModeItem.LedgerModeIdColumn}, false);
+            this.Relations.Add(this.relationfLedgerModeItemLedgerMode);
         }
         
         public delegate void LedgerModeRowChangeEventHandler(object sender, LedgerModeRowChangeEvent e);
