@@ -40,6 +40,10 @@ namespace RalbeRio.Manufacturing {
         
         private global::System.Data.DataRelation relationProductionUnitStock_ProductionUnitStockProduct;
         
+        private global::System.Data.DataRelation relationfProductionUnitStockProductionUnit;
+        
+        private global::System.Data.DataRelation relationfProductionUnitStockProductProductionUnit;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ProductionUnitDataSet() {
             this.BeginInit();
@@ -215,6 +219,8 @@ namespace RalbeRio.Manufacturing {
             this.relationfProductionUnitProductProductionUnit = this.Relations["fProductionUnitProductProductionUnit"];
             this.relationfProductionUnitManagerProductionUnit = this.Relations["fProductionUnitManagerProductionUnit"];
             this.relationProductionUnitStock_ProductionUnitStockProduct = this.Relations["ProductionUnitStock_ProductionUnitStockProduct"];
+            this.relationfProductionUnitStockProductionUnit = this.Relations["fProductionUnitStockProductionUnit"];
+            this.relationfProductionUnitStockProductProductionUnit = this.Relations["fProductionUnitStockProductProductionUnit"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -267,6 +273,22 @@ namespace RalbeRio.Manufacturing {
             fkcFK_ProductionUnit_ProductionUnitManager.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
             fkcFK_ProductionUnit_ProductionUnitManager.DeleteRule = global::System.Data.Rule.Cascade;
             fkcFK_ProductionUnit_ProductionUnitManager.UpdateRule = global::System.Data.Rule.Cascade;
+            global::System.Data.ForeignKeyConstraint fkcFK_ProductionUnit_ProductionUnitStock;
+            fkcFK_ProductionUnit_ProductionUnitStock = new global::System.Data.ForeignKeyConstraint("FK_ProductionUnit_ProductionUnitStock", new global::System.Data.DataColumn[] {
+                        this.tableProductionUnit.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductionUnitStock.ProductionUnitIdColumn});
+            this.tableProductionUnitStock.Constraints.Add(fkcFK_ProductionUnit_ProductionUnitStock);
+            fkcFK_ProductionUnit_ProductionUnitStock.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkcFK_ProductionUnit_ProductionUnitStock.DeleteRule = global::System.Data.Rule.Cascade;
+            fkcFK_ProductionUnit_ProductionUnitStock.UpdateRule = global::System.Data.Rule.Cascade;
+            global::System.Data.ForeignKeyConstraint fkcFK_ProductionUnit_ProductionUnitStockProduct;
+            fkcFK_ProductionUnit_ProductionUnitStockProduct = new global::System.Data.ForeignKeyConstraint("FK_ProductionUnit_ProductionUnitStockProduct", new global::System.Data.DataColumn[] {
+                        this.tableProductionUnit.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductionUnitStockProduct.ProductionUnitIdColumn});
+            this.tableProductionUnitStockProduct.Constraints.Add(fkcFK_ProductionUnit_ProductionUnitStockProduct);
+            fkcFK_ProductionUnit_ProductionUnitStockProduct.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkcFK_ProductionUnit_ProductionUnitStockProduct.DeleteRule = global::System.Data.Rule.Cascade;
+            fkcFK_ProductionUnit_ProductionUnitStockProduct.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfProductionUnitVoucherFileProductionUnit = new global::System.Data.DataRelation("fProductionUnitVoucherFileProductionUnit", new global::System.Data.DataColumn[] {
                         this.tableProductionUnit.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableProductionUnitVoucherFile.ProductionUnitIdColumn}, false);
@@ -283,6 +305,14 @@ namespace RalbeRio.Manufacturing {
                         this.tableProductionUnitStock.ProductionUnitIdColumn, this.tableProductionUnitStock.StockIdColumn}, new global::System.Data.DataColumn[] {
                         this.tableProductionUnitStockProduct.ProductionUnitIdColumn, this.tableProductionUnitStockProduct.StockIdColumn}, false);
             this.Relations.Add(this.relationProductionUnitStock_ProductionUnitStockProduct);
+            this.relationfProductionUnitStockProductionUnit = new global::System.Data.DataRelation("fProductionUnitStockProductionUnit", new global::System.Data.DataColumn[] {
+                        this.tableProductionUnit.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductionUnitStock.ProductionUnitIdColumn}, false);
+            this.Relations.Add(this.relationfProductionUnitStockProductionUnit);
+            this.relationfProductionUnitStockProductProductionUnit = new global::System.Data.DataRelation("fProductionUnitStockProductProductionUnit", new global::System.Data.DataColumn[] {
+                        this.tableProductionUnit.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableProductionUnitStockProduct.ProductionUnitIdColumn}, false);
+            this.Relations.Add(this.relationfProductionUnitStockProductProductionUnit);
         }
         
         public delegate void ProductionUnitRowChangeEventHandler(object sender, ProductionUnitRowChangeEvent e);
