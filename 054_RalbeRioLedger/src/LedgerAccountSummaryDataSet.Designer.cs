@@ -79,11 +79,23 @@ namespace RalbeRio.Ledger {
             base.Tables.Add(this.tableLedgerSummary);
             this.tableTaxYear = new TaxYearDataTable();
             base.Tables.Add(this.tableTaxYear);
+            base.Tables.Add(new LedgerAccountSummaryDataTable());
         }
         
         public delegate void LedgerSummaryRowChangeEventHandler(object sender, LedgerSummaryRowChangeEvent e);
         
         public delegate void TaxYearRowChangeEventHandler(object sender, TaxYearRowChangeEvent e);
+        
+        /// <summary>
+        ///The table that LedgerAccountSummary's binding source names (no control shows it; the form fills and reads LedgerSummary).
+        ///</summary>
+        public partial class LedgerAccountSummaryDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LedgerAccountSummaryDataTable() {
+                this.TableName = "LedgerAccountSummary";
+            }
+        }
         
         /// <summary>
         ///Represents the strongly named DataTable class.

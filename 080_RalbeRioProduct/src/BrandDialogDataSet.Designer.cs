@@ -16,6 +16,8 @@ namespace RalbeRio.Product {
         
         private ManufacturerDataTable tableManufacturer;
         
+        private global::System.Data.DataRelation relationfBrandManufacturer;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public BrandDialogDataSet() {
             this.BeginInit();
@@ -67,6 +69,7 @@ namespace RalbeRio.Product {
                     this.tableManufacturer.InitVars();
                 }
             }
+            this.relationfBrandManufacturer = this.Relations["fBrandManufacturer"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -79,6 +82,18 @@ namespace RalbeRio.Product {
             base.Tables.Add(this.tableBrand);
             this.tableManufacturer = new ManufacturerDataTable();
             base.Tables.Add(this.tableManufacturer);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fBrandManufacturer", new global::System.Data.DataColumn[] {
+                        this.tableManufacturer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableBrand.ManufacturerIdColumn});
+            this.tableBrand.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfBrandManufacturer = new global::System.Data.DataRelation("fBrandManufacturer", new global::System.Data.DataColumn[] {
+                        this.tableManufacturer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableBrand.ManufacturerIdColumn}, false);
+            this.Relations.Add(this.relationfBrandManufacturer);
         }
         
         public delegate void BrandRowChangeEventHandler(object sender, BrandRowChangeEvent e);
@@ -870,9 +885,9 @@ namespace RalbeRio.Product.BrandDialogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, ManufacturerId, Name FROM dbo.Brand WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT Id, ManufacturerId, Name FROM dbo.Brand WHERE ManufacturerId = @ManufacturerId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ManufacturerId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
             this._commandCollection[1].CommandText = "SELECT Id, ManufacturerId, Name FROM dbo.Brand";
@@ -881,9 +896,9 @@ namespace RalbeRio.Product.BrandDialogDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(BrandDialogDataSet.BrandDataTable dataTable, int Id) {
+        public virtual int Fill(BrandDialogDataSet.BrandDataTable dataTable, int ManufacturerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ManufacturerId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -893,9 +908,9 @@ namespace RalbeRio.Product.BrandDialogDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual BrandDialogDataSet.BrandDataTable GetData(int Id) {
+        public virtual BrandDialogDataSet.BrandDataTable GetData(int ManufacturerId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ManufacturerId));
             BrandDialogDataSet.BrandDataTable dataTable = new BrandDialogDataSet.BrandDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

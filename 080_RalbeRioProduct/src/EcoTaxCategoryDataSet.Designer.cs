@@ -16,6 +16,8 @@ namespace RalbeRio.Product {
         
         private EcoTaxCategoryValueDataTable tableEcoTaxCategoryValue;
         
+        private global::System.Data.DataRelation relationfEcoTaxCategoryValueEcoTaxCategory;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public EcoTaxCategoryDataSet() {
             this.BeginInit();
@@ -67,6 +69,7 @@ namespace RalbeRio.Product {
                     this.tableEcoTaxCategoryValue.InitVars();
                 }
             }
+            this.relationfEcoTaxCategoryValueEcoTaxCategory = this.Relations["fEcoTaxCategoryValueEcoTaxCategory"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -79,6 +82,18 @@ namespace RalbeRio.Product {
             base.Tables.Add(this.tableEcoTaxCategory);
             this.tableEcoTaxCategoryValue = new EcoTaxCategoryValueDataTable();
             base.Tables.Add(this.tableEcoTaxCategoryValue);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fEcoTaxCategoryValueEcoTaxCategory", new global::System.Data.DataColumn[] {
+                        this.tableEcoTaxCategory.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEcoTaxCategoryValue.EcoTaxCategoryIdColumn});
+            this.tableEcoTaxCategoryValue.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfEcoTaxCategoryValueEcoTaxCategory = new global::System.Data.DataRelation("fEcoTaxCategoryValueEcoTaxCategory", new global::System.Data.DataColumn[] {
+                        this.tableEcoTaxCategory.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableEcoTaxCategoryValue.EcoTaxCategoryIdColumn}, false);
+            this.Relations.Add(this.relationfEcoTaxCategoryValueEcoTaxCategory);
         }
         
         public delegate void EcoTaxCategoryRowChangeEventHandler(object sender, EcoTaxCategoryRowChangeEvent e);
@@ -1122,16 +1137,16 @@ namespace RalbeRio.Product.EcoTaxCategoryDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT EcoTaxCategoryId, ValidFrom, Value, Id FROM dbo.EcoTaxCategoryValue WHERE Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT EcoTaxCategoryId, ValidFrom, Value, Id FROM dbo.EcoTaxCategoryValue WHERE EcoTaxCategoryId = @EcoTaxCategoryId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EcoTaxCategoryId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(EcoTaxCategoryDataSet.EcoTaxCategoryValueDataTable dataTable, int Id) {
+        public virtual int Fill(EcoTaxCategoryDataSet.EcoTaxCategoryValueDataTable dataTable, int EcoTaxCategoryId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(EcoTaxCategoryId));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1141,9 +1156,9 @@ namespace RalbeRio.Product.EcoTaxCategoryDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual EcoTaxCategoryDataSet.EcoTaxCategoryValueDataTable GetData(int Id) {
+        public virtual EcoTaxCategoryDataSet.EcoTaxCategoryValueDataTable GetData(int EcoTaxCategoryId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Id));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(EcoTaxCategoryId));
             EcoTaxCategoryDataSet.EcoTaxCategoryValueDataTable dataTable = new EcoTaxCategoryDataSet.EcoTaxCategoryValueDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;

@@ -20,6 +20,8 @@ namespace RalbeRio.Product {
         
         private MeasureSignViewDataTable tableMeasureSignView;
         
+        private global::System.Data.DataRelation relationfMeasureSignMeasure;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public MeasureDataSet() {
             this.BeginInit();
@@ -101,6 +103,7 @@ namespace RalbeRio.Product {
                     this.tableMeasureSignView.InitVars();
                 }
             }
+            this.relationfMeasureSignMeasure = this.Relations["fMeasureSignMeasure"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -117,6 +120,18 @@ namespace RalbeRio.Product {
             base.Tables.Add(this.tableMeasureSign);
             this.tableMeasureSignView = new MeasureSignViewDataTable();
             base.Tables.Add(this.tableMeasureSignView);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("fMeasureSignMeasure", new global::System.Data.DataColumn[] {
+                        this.tableMeasure.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMeasureSign.MeasureIdColumn});
+            this.tableMeasureSign.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
+            this.relationfMeasureSignMeasure = new global::System.Data.DataRelation("fMeasureSignMeasure", new global::System.Data.DataColumn[] {
+                        this.tableMeasure.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMeasureSign.MeasureIdColumn}, false);
+            this.Relations.Add(this.relationfMeasureSignMeasure);
         }
         
         public delegate void LanguageRowChangeEventHandler(object sender, LanguageRowChangeEvent e);

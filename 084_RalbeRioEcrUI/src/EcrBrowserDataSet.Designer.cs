@@ -44,7 +44,7 @@ namespace RalbeRio.Ecr.Browsers {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars(bool initTable) {
-            this.tableECR = ((ECRDataTable)(base.Tables["ECR"]));
+            this.tableECR = ((ECRDataTable)(base.Tables["Ecr"]));
             if ((initTable == true)) {
                 if ((this.tableECR != null)) {
                     this.tableECR.InitVars();
@@ -87,7 +87,7 @@ namespace RalbeRio.Ecr.Browsers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ECRDataTable() {
-                this.TableName = "ECR";
+                this.TableName = "Ecr";
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -627,7 +627,7 @@ namespace RalbeRio.Ecr.Browsers.EcrBrowserDataSetTableAdapters {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "ECR";
+            tableMapping.DataSetTable = "Ecr";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             tableMapping.ColumnMappings.Add("Name", "Name");

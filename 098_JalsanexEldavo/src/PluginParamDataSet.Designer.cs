@@ -117,7 +117,7 @@ namespace Jalsanex.Eldavo {
                     this.tableProperty.InitVars();
                 }
             }
-            this.tableProperty2 = ((Property2DataTable)(base.Tables["Property2"]));
+            this.tableProperty2 = ((Property2DataTable)(base.Tables["property2"]));
             if ((initTable == true)) {
                 if ((this.tableProperty2 != null)) {
                     this.tableProperty2.InitVars();
@@ -855,7 +855,7 @@ namespace Jalsanex.Eldavo {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Property2DataTable() {
-                this.TableName = "Property2";
+                this.TableName = "property2";
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -2659,7 +2659,7 @@ namespace Jalsanex.Eldavo.PluginParamDataSetTableAdapters {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "Property2";
+            tableMapping.DataSetTable = "property2";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
