@@ -28,6 +28,8 @@ namespace RalbeRio.Worksheet {
         
         private PluginParamDataTable tablePluginParam;
         
+        private global::System.Data.DataRelation relationfWorksheetFileAvatarFileExpectedCollectorCategory;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public WorksheetFileDataSet() {
             this.BeginInit();
@@ -169,6 +171,7 @@ namespace RalbeRio.Worksheet {
                     this.tablePluginParam.InitVars();
                 }
             }
+            this.relationfWorksheetFileAvatarFileExpectedCollectorCategory = this.Relations["fWorksheetFileAvatarFileExpectedCollectorCategory"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -193,6 +196,10 @@ namespace RalbeRio.Worksheet {
             base.Tables.Add(this.tableChannel);
             this.tablePluginParam = new PluginParamDataTable();
             base.Tables.Add(this.tablePluginParam);
+            this.relationfWorksheetFileAvatarFileExpectedCollectorCategory = new global::System.Data.DataRelation("fWorksheetFileAvatarFileExpectedCollectorCategory", new global::System.Data.DataColumn[] {
+                        this.tableWorksheetFile.AvatarIdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableAvatarFileExpectedCollectorCategory.AvatarIdColumn}, false);
+            this.Relations.Add(this.relationfWorksheetFileAvatarFileExpectedCollectorCategory);
         }
         
         public delegate void AvatarFileAbbreviationRowChangeEventHandler(object sender, AvatarFileAbbreviationRowChangeEvent e);

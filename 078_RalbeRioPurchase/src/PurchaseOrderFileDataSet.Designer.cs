@@ -1519,6 +1519,9 @@ namespace RalbeRio.Purchase {
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnAvatarId.AutoIncrement = true;
+                this.columnAvatarId.AutoIncrementSeed = -1;
+                this.columnAvatarId.AutoIncrementStep = -1;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -28,6 +28,10 @@ namespace RalbeRio.Sales {
         
         private global::System.Data.DataRelation relationfPreviousOfferVersionOffer;
         
+        private global::System.Data.DataRelation relationfOfferFromOfferLinkOffer;
+        
+        private global::System.Data.DataRelation relationfOfferToOfferLinkOffer;
+        
         private CategoryDataTable tableCategory;
         
         private AutoCollectorDataTable tableAutoCollector;
@@ -655,6 +659,8 @@ namespace RalbeRio.Sales {
             this.relationfOfferItemPropertyOfferItem = this.Relations["fOfferItemPropertyOfferItem"];
             this.relationfOfferTemplateNameOffer = this.Relations["fOfferTemplateNameOffer"];
             this.relationfPreviousOfferVersionOffer = this.Relations["fPreviousOfferVersionOffer"];
+            this.relationfOfferFromOfferLinkOffer = this.Relations["fOfferFromOfferLinkOffer"];
+            this.relationfOfferToOfferLinkOffer = this.Relations["fOfferToOfferLinkOffer"];
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -815,6 +821,14 @@ namespace RalbeRio.Sales {
                         this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablePreviousOfferVersion.OfferIdColumn}, false);
             this.Relations.Add(this.relationfPreviousOfferVersionOffer);
+            this.relationfOfferFromOfferLinkOffer = new global::System.Data.DataRelation("fOfferFromOfferLinkOffer", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFromOfferLinkOffer.FromOfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferFromOfferLinkOffer);
+            this.relationfOfferToOfferLinkOffer = new global::System.Data.DataRelation("fOfferToOfferLinkOffer", new global::System.Data.DataColumn[] {
+                        this.tableOffer.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableToOfferLinkOffer.ToOfferIdColumn}, false);
+            this.Relations.Add(this.relationfOfferToOfferLinkOffer);
         }
         
         public delegate void CategoryRowChangeEventHandler(object sender, CategoryRowChangeEvent e);
@@ -3198,6 +3212,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnFromOfferId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FromOfferLinkOfferDataTable() {
                 this.TableName = "FromOfferLinkOffer";
@@ -3226,6 +3242,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FromOfferIdColumn {
+                get {
+                    return this.columnFromOfferId;
                 }
             }
             
@@ -3278,12 +3301,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnFromOfferId = base.Columns["FromOfferId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnFromOfferId = new global::System.Data.DataColumn("FromOfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFromOfferId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -14369,6 +14395,8 @@ namespace RalbeRio.Sales {
             
             private global::System.Data.DataColumn columnId;
             
+            private global::System.Data.DataColumn columnToOfferId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ToOfferLinkOfferDataTable() {
                 this.TableName = "ToOfferLinkOffer";
@@ -14397,6 +14425,13 @@ namespace RalbeRio.Sales {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ToOfferIdColumn {
+                get {
+                    return this.columnToOfferId;
                 }
             }
             
@@ -14449,12 +14484,15 @@ namespace RalbeRio.Sales {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
+                this.columnToOfferId = base.Columns["ToOfferId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                this.columnToOfferId = new global::System.Data.DataColumn("ToOfferId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnToOfferId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
