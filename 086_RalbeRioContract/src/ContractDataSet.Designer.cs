@@ -48,8 +48,6 @@ namespace RalbeRio.Contract {
         
         private AttachmentDataTable tableAttachment;
         
-        private AvatarCategoryDataTable tableAvatarCategory;
-        
         private global::System.Data.DataRelation relationfContractStateContract;
         
         private global::System.Data.DataRelation relationfContractProjectContract;
@@ -365,12 +363,6 @@ namespace RalbeRio.Contract {
                     this.tableAttachment.InitVars();
                 }
             }
-            this.tableAvatarCategory = ((AvatarCategoryDataTable)(base.Tables["AvatarCategory"]));
-            if ((initTable == true)) {
-                if ((this.tableAvatarCategory != null)) {
-                    this.tableAvatarCategory.InitVars();
-                }
-            }
             this.relationfContractStateContract = this.Relations["fContractStateContract"];
             this.relationfContractProjectContract = this.Relations["fContractProjectContract"];
             this.relationfContractMilestoneContract = this.Relations["fContractMilestoneContract"];
@@ -427,8 +419,7 @@ namespace RalbeRio.Contract {
             base.Tables.Add(this.tableContractSignature);
             this.tableAttachment = new AttachmentDataTable();
             base.Tables.Add(this.tableAttachment);
-            this.tableAvatarCategory = new AvatarCategoryDataTable();
-            base.Tables.Add(this.tableAvatarCategory);
+            base.Tables.Add(new AvatarCategoryDataTable());
             global::System.Data.ForeignKeyConstraint fkc;
             fkc = new global::System.Data.ForeignKeyConstraint("fContractProjectContract", new global::System.Data.DataColumn[] {
                         this.tableContract.IdColumn}, new global::System.Data.DataColumn[] {
@@ -8626,66 +8617,13 @@ namespace RalbeRio.Contract {
         /// <summary>
         ///The categories of the contract's avatar (AvatarId, CategoryId), the table the dialog's category control binds.
         ///</summary>
-        [global::System.Serializable()]
-        public partial class AvatarCategoryDataTable : global::System.Data.TypedTableBase<AvatarCategoryRow> {
-            
-            private global::System.Data.DataColumn columnAvatarId;
-            
-            private global::System.Data.DataColumn columnCategoryId;
+        public partial class AvatarCategoryDataTable : global::System.Data.DataTable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AvatarCategoryDataTable() {
                 this.TableName = "AvatarCategory";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                AvatarCategoryDataTable cln = ((AvatarCategoryDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new AvatarCategoryDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnAvatarId = base.Columns["AvatarId"];
-                this.columnCategoryId = base.Columns["CategoryId"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            private void InitClass() {
-                this.columnAvatarId = new global::System.Data.DataColumn("AvatarId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAvatarId);
-                this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCategoryId);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new AvatarCategoryRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(AvatarCategoryRow);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class AvatarCategoryRow : global::System.Data.DataRow {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal AvatarCategoryRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
+                this.Columns.Add("AvatarId", typeof(int));
+                this.Columns.Add("CategoryId", typeof(int));
             }
         }
     }
