@@ -2204,7 +2204,8 @@ namespace RalbeRio.Partner.ComplexPartnerDataSetTableAdapters {
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
             command.CommandType = global::System.Data.CommandType.Text;
-            command.CommandText = "SELECT Id, Name FROM dbo.CreditCategory ORDER BY Name";
+            command.CommandText = "SELECT Id, Name FROM dbo.Category WHERE (TableTypeId = @TableTypeId) ORDER BY Name";
+            command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TableTypeId", global::System.Data.SqlDbType.Int)).Value = (int)global::RalbeRio.Data.TableType.PartnerAccountNotification;
             this.Adapter.SelectCommand = command;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();

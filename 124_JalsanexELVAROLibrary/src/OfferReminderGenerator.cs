@@ -45,13 +45,15 @@ namespace RalbeRio.Sales.Notification
 					command.CommandTimeout = 300;
 					command.CommandText = @"SELECT Offer.AvatarId, Offer.VoucherNum, Partner.Name AS PartnerName, Partner.Email, Loc.Subject, Loc.Body
 FROM dbo.Offer AS Offer
+	INNER JOIN dbo.OfferVersion AS OfferVersion ON (OfferVersion.OfferId = Offer.Id) AND (OfferVersion.Version = (SELECT MAX(Latest.Version) FROM dbo.OfferVersion AS Latest WHERE Latest.OfferId = Offer.Id))
 	INNER JOIN dbo.OfferFile AS OfferFile ON OfferFile.Id = Offer.OfferFileId
-	INNER JOIN dbo.Partner AS Partner ON Partner.Id = Offer.PartnerId
+	INNER JOIN dbo.VoucherAddress AS VoucherAddress ON (VoucherAddress.SrcAvatarId = Offer.AvatarId) AND (VoucherAddress.TypeId = 1)
+	INNER JOIN dbo.Partner AS Partner ON Partner.Id = VoucherAddress.PartnerId
 	INNER JOIN dbo.EmailTemplateLocalization AS Loc ON (Loc.EmailTemplateId = OfferFile.ReminderEmailTemplateId) AND (Loc.LanguageId = Offer.LanguageId)
-WHERE (OfferFile.ReminderDays > 0) AND (Offer.CancellationState = 0) AND (Offer.IssueDate >= @StartDate)
-	AND (DATEADD(day, OfferFile.ReminderDays, Offer.IssueDate) <= @Today) AND (ISNULL(Partner.Email, N'') <> N'')
+WHERE (OfferFile.ReminderDays > 0) AND (Offer.CancellationState = 0) AND (OfferVersion.IssueDate >= @StartDate)
+	AND (DATEADD(day, OfferFile.ReminderDays, OfferVersion.IssueDate) <= @Today) AND (ISNULL(Partner.Email, N'') <> N'')
 	AND NOT EXISTS (SELECT 1 FROM dbo.Email AS Email WHERE (Email.SrcAvatarId = Offer.AvatarId) AND (Email.EmailTemplateTypeId = @EmailTemplateTypeId))
-ORDER BY Offer.IssueDate, Offer.Id";
+ORDER BY OfferVersion.IssueDate, Offer.Id";
 					command.Parameters.AddWithValue("@StartDate", StartDate.Date);
 					command.Parameters.AddWithValue("@Today", DateTime.Today);
 					command.Parameters.AddWithValue("@EmailTemplateTypeId", (int)EmailTemplateTypes.Value.SalesOfferReminderNotification);

@@ -63,7 +63,7 @@ namespace RalbeRio.Sales
 
         internal const string Offers = " FROM dbo.Offer o";
         internal const string Keys = " WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))";
-        internal const string Groups = " FROM dbo.Offer o INNER JOIN dbo.OfferVersion ov ON ov.Id = o.OfferVersionId INNER JOIN dbo.OfferVersionGroup vg ON vg.OfferVersionId = ov.Id";
+        internal const string Groups = " FROM dbo.Offer o INNER JOIN dbo.OfferVersion ov ON ov.OfferId = o.Id AND ov.Version = (SELECT MAX(lv.Version) FROM dbo.OfferVersion lv WHERE lv.OfferId = o.Id) INNER JOIN dbo.OfferVersionGroup vg ON vg.OfferVersionId = ov.Id";
         internal const string Items = Groups + " INNER JOIN dbo.OfferItem oi ON oi.OfferVersionGroupId = vg.Id";
 
         // The child selects, shared by the offer and the offer draft browser DataSets.

@@ -1362,7 +1362,6 @@ CREATE TABLE [dbo].[Completion] (
 	[Name] nvarchar(max) NULL,
 	[OrdinalNumber] int NULL,
 	[OutputFormat] nvarchar(max) NULL,
-	[PartnerId] int NULL,
 	[PartnerName] nvarchar(max) NULL,
 	[PaymentId] int NULL,
 	[PaymentName] nvarchar(max) NULL,
@@ -1760,8 +1759,8 @@ CREATE TABLE [dbo].[ContoUserM2MSettings] (
 GO
 
 CREATE TABLE [dbo].[ContoUserSID] (
-	[ContoUserId] int NULL,
-	[SID] nvarchar(max) NULL
+	[SID] nvarchar(max) NULL,
+	[ContoUserId] int NULL
 );
 GO
 
@@ -2165,13 +2164,6 @@ CREATE TABLE [dbo].[CreateLog] (
 );
 GO
 
-CREATE TABLE [dbo].[CreditCategory] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Name] nvarchar(max) NULL,
-	CONSTRAINT [PK_CreditCategory] PRIMARY KEY ([Id])
-);
-GO
-
 CREATE TABLE [dbo].[CrmVoucherBrowser] (
 	[AvatarId] int NULL,
 	[PartnerId] int NULL,
@@ -2325,7 +2317,6 @@ CREATE TABLE [dbo].[DeliveryNote] (
 	[CompletionDate] datetime NULL,
 	[DeviceTypeId] int NULL,
 	[FinancialRegistryNr] nvarchar(max) NULL,
-	[ForwarderPartnerId] int NULL,
 	[GroupId] int NULL,
 	[Identifier] nvarchar(max) NULL,
 	[ImageFileStoreId] int NULL,
@@ -2345,8 +2336,6 @@ CREATE TABLE [dbo].[DeliveryNote] (
 	[StockMoveId] int NULL,
 	[StockMoveInId] int NULL,
 	[StockMoveOutId] int NULL,
-	[VehicleCountry] nvarchar(max) NULL,
-	[VehiclePlateNumber] nvarchar(max) NULL,
 	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_DeliveryNote] PRIMARY KEY ([Id])
@@ -3853,7 +3842,6 @@ CREATE TABLE [dbo].[FinanceCash] (
 	[ImageFileStoreId] int NULL,
 	[InputFormat] int NULL,
 	[IsPrinted] bit NULL,
-	[LedgerItemId] int NULL,
 	[LedgerItemName] nvarchar(max) NULL,
 	[Name] nvarchar(max) NULL,
 	[NetAmount] decimal(19, 4) NULL,
@@ -8513,19 +8501,14 @@ CREATE TABLE [dbo].[Offer] (
 	[BruttoCalcMode] bit NULL,
 	[CancellationState] int NULL,
 	[ContractRelated] bit NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[DueDate] datetime NULL,
 	[ExternalMaintained] bit NULL,
-	[Firm] nvarchar(max) NULL,
 	[FootNote] nvarchar(max) NULL,
 	[HeadNote] nvarchar(max) NULL,
-	[ImageFileStoreId] int NULL,
 	[InCoTermDocNr] nvarchar(max) NULL,
 	[InCoTermDst] nvarchar(max) NULL,
 	[InCoTermId] nvarchar(max) NULL,
 	[InCoTermSrc] nvarchar(max) NULL,
 	[InputFormat] int NULL,
-	[IssueDate] datetime NULL,
 	[LanguageId] nvarchar(max) NULL,
 	[MarketingChannelId] int NULL,
 	[Name] nvarchar(max) NULL,
@@ -8533,17 +8516,13 @@ CREATE TABLE [dbo].[Offer] (
 	[OfferVersionId] int NULL,
 	[OrdinalNumber] int NULL,
 	[OutputFormat] nvarchar(max) NULL,
-	[PartnerId] int NULL,
 	[RemotePrint] bit NULL,
 	[ResponsibleEmployeeId] int NULL,
-	[ROWS] nvarchar(max) NULL,
 	[SrcProjectId] int NULL,
 	[timestamp] rowversion NULL,
 	[TransactionTypeId] int NULL,
 	[TransportModeId] int NULL,
 	[TypeId] int NULL,
-	[Version] int NULL,
-	[VersionDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_Offer] PRIMARY KEY ([Id])
 );
@@ -8791,7 +8770,6 @@ CREATE TABLE [dbo].[Order] (
 	[OrderFileId] int NULL,
 	[OrdinalNumber] int NULL,
 	[OutputFormat] nvarchar(max) NULL,
-	[PartnerId] int NULL,
 	[PartnerName] nvarchar(max) NULL,
 	[PaymentId] int NULL,
 	[PaymentName] nvarchar(max) NULL,
@@ -10098,7 +10076,7 @@ CREATE TABLE [dbo].[PriceTypeBinding] (
 GO
 
 CREATE TABLE [dbo].[PriteRixAccount] (
-	[AccountKind] nvarchar(max) NULL,
+	[AccountKind] int NULL,
 	[AccountNumber] decimal(19, 4) NULL,
 	[OPU] nvarchar(max) NULL
 );
@@ -10414,7 +10392,6 @@ CREATE TABLE [dbo].[Product] (
 	[DefaultName] nvarchar(max) NULL,
 	[DefaultSupplier] int NULL,
 	[DefaultSupplierCode] nvarchar(max) NULL,
-	[DefaultSupplierId] int NULL,
 	[DiscountPercent] decimal(19, 4) NULL,
 	[EcoTaxContainer] bit NULL,
 	[EcoTaxMidCode] nvarchar(max) NULL,

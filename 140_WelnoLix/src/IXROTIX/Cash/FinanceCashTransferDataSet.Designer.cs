@@ -4633,7 +4633,7 @@ namespace WelnoLix.IXROTIX.Cash.FinanceCashTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT e.Name AS EmployeeName, c.AvatarId, c.TypeId, c.Side, c.OrdinalNumber, c.VoucherNum, c.VoucherDate, c.OpeningBalance, c.ClosingBalance, c.Note, c.Name, c.RoundingValue, c.TaxRate, c.IsPrinted, c.CancellationState, c.TransactionTypeId, li.Name AS LedgerItemName FROM dbo.FinanceCash c LEFT OUTER JOIN dbo.Employee e ON e.Id = c.EmployeeId LEFT OUTER JOIN dbo.LedgerItem li ON li.Id = c.LedgerItemId WHERE c.Id = @Id";
+            this._commandCollection[0].CommandText = "SELECT e.Name AS EmployeeName, c.AvatarId, c.TypeId, c.Side, c.OrdinalNumber, c.VoucherNum, c.VoucherDate, c.OpeningBalance, c.ClosingBalance, c.Note, c.Name, c.RoundingValue, c.TaxRate, c.IsPrinted, c.CancellationState, c.TransactionTypeId, c.LedgerItemName FROM dbo.FinanceCash c LEFT OUTER JOIN dbo.Employee e ON e.Id = c.EmployeeId WHERE c.Id = @Id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
