@@ -2781,8 +2781,6 @@ namespace RalbeRio.Stock.UI
             // clientSearchGroup
             // 
             clientSearchGroup.Controls.Add((System.Windows.Forms.Control)clientSearchEdit);
-            clientSearchGroup.Controls.Add((System.Windows.Forms.Control)AddressPartnerAddButton);
-            clientSearchGroup.Controls.Add((System.Windows.Forms.Control)AddressPartnerClearButton);
             clientSearchGroup.Controls.Add((System.Windows.Forms.Control)partnerSearchLabel);
             resources.ApplyResources((object)clientSearchGroup, "clientSearchGroup");
             clientSearchGroup.Name = "clientSearchGroup";
@@ -2800,14 +2798,14 @@ namespace RalbeRio.Stock.UI
             AddressPartnerAddButton.ImageOptions.Image = global::RalbeRio.Stock.UI.Properties.Resources.partnerAddBtn;
             resources.ApplyResources((object)AddressPartnerAddButton, "AddressPartnerAddButton");
             AddressPartnerAddButton.Name = "AddressPartnerAddButton";
-            AddressPartnerAddButton.Click += new System.EventHandler(clientAddBtn_Click);
+            AddressPartnerAddButton.Click += new System.EventHandler(AddressPartnerAddButton_Click);
             // 
             // AddressPartnerClearButton
             // 
             AddressPartnerClearButton.ImageOptions.Image = global::RalbeRio.Stock.UI.Properties.Resources.partnerClearBtn;
             resources.ApplyResources((object)AddressPartnerClearButton, "AddressPartnerClearButton");
             AddressPartnerClearButton.Name = "AddressPartnerClearButton";
-            AddressPartnerClearButton.Click += new System.EventHandler(clientClearBtn_Click);
+            AddressPartnerClearButton.Click += new System.EventHandler(AddressPartnerClearButton_Click);
             // 
             // stockMoveChargesTabPage
             // 
@@ -3443,6 +3441,7 @@ namespace RalbeRio.Stock.UI
             // 
             // avatarVehicleControl
             // 
+            avatarVehicleControl.DataSource = stockMoveDataSet;
             resources.ApplyResources((object)avatarVehicleControl, "avatarVehicleControl");
             avatarVehicleControl.Name = "avatarVehicleControl";
             // 
@@ -3491,6 +3490,7 @@ namespace RalbeRio.Stock.UI
             // 
             // handoverTargetStockCombo
             // 
+            handoverTargetStockCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", stockMoveBindingSource, "HandoverStockId", true));
             handoverTargetStockCombo.DataSource = handoverTargetStockBindingSource;
             handoverTargetStockCombo.DisplayMember = "Name";
             handoverTargetStockCombo.ValueMember = "Id";
@@ -3533,6 +3533,8 @@ namespace RalbeRio.Stock.UI
             // 
             partnerTabPage.Controls.Add((System.Windows.Forms.Control)addresseeFindGroup);
             addresseeFindGroup.Controls.Add((System.Windows.Forms.Control)addresseeSearchEdit);
+            addresseeFindGroup.Controls.Add((System.Windows.Forms.Control)AddressPartnerAddButton);
+            addresseeFindGroup.Controls.Add((System.Windows.Forms.Control)AddressPartnerClearButton);
             addresseeFindGroup.Controls.Add((System.Windows.Forms.Control)addresseeSearchLabel);
             resources.ApplyResources((object)addresseeFindGroup, "addresseeFindGroup");
             addresseeFindGroup.Name = "addresseeFindGroup";
@@ -3543,6 +3545,7 @@ namespace RalbeRio.Stock.UI
             addresseeSearchEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             resources.ApplyResources((object)addresseeSearchEdit, "addresseeSearchEdit");
             addresseeSearchEdit.Name = "addresseeSearchEdit";
+            addresseeSearchEdit.DataChangeCommitted += new System.EventHandler(addresseeSearchEdit_DataChangeCommitted);
             // 
             // addresseeSearchLabel
             // 

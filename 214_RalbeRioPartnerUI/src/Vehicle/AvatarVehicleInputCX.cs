@@ -11,7 +11,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 {
 	/// <summary>
 	/// Input of one vehicle of a voucher (a row of its AvatarVehicle table): country, plate number, the registered vehicle
-	/// it stands for, its kind and its masses. Choosing a registered vehicle (dbo.Vehicle) copies its country, plate number,
+	/// it stands for, its kind, its masses and its forwarder. Choosing a registered vehicle (dbo.Vehicle) copies its country, plate number,
 	/// kind and unladen mass; a vehicle typed in gets its kind here (the weighbridge and the previews read it). The dialog
 	/// edits the caller's copy of the data set; OK leaves the row there, Cancel leaves the copy as it came.
 	/// </summary>
@@ -32,6 +32,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 		private readonly ComboBox vehicleTypeCombo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Fill };
 		private readonly NumericUpDown unladenMassEdit = new NumericUpDown { Dock = DockStyle.Fill, Maximum = 1000000, DecimalPlaces = 0 };
 		private readonly NumericUpDown ladenMassEdit = new NumericUpDown { Dock = DockStyle.Fill, Maximum = 1000000, DecimalPlaces = 0 };
+		private readonly XCPartnerEdit forwarderPartnerEdit = new XCPartnerEdit { Dock = DockStyle.Fill };
 
 		private AvatarVehicleInputCX(int srcId, string country, string plateNumber, DataSet dataSource, AvatarVehicleLookupDataSet lookupDataSet,
 			string tableName, string srcIdColumnName)
@@ -46,7 +47,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 
 			Text = "Jármű";
 			Width = 460;
-			Height = 310;
+			Height = 340;
 			var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, RowCount = 7, Padding = new Padding(8) };
 			layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 120));
 			layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
@@ -56,6 +57,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 			AddRow(layout, 3, "Típus", vehicleTypeCombo);
 			AddRow(layout, 4, "Nettó [kg]", unladenMassEdit);
 			AddRow(layout, 5, "Bruttó [kg]", ladenMassEdit);
+			AddRow(layout, 6, "Fuvarozó", forwarderPartnerEdit);
 			Controls.Add(layout);
 			layout.BringToFront();
 			vehicleCombo.SelectionChangeCommitted += VehicleCombo_SelectionChangeCommitted;
@@ -120,13 +122,15 @@ namespace RalbeRio.Partner.UI.Vehicle
 					vehicleTypeCombo.SelectedValue = vehicleType;
 				unladenMassEdit.Value = ToDecimal(mRow, "UnladenMass");
 				ladenMassEdit.Value = ToDecimal(mRow, "LadenMass");
+				if (Table.Columns.Contains("ForwarderPartnerId") && mRow["ForwarderPartnerId"] is int forwarderPartnerId)
+					forwarderPartnerEdit.EditValue = forwarderPartnerId;
 			}
 			else
 			{
 				countryEdit.Text = mCountry ?? "H";
 			}
 			countryEdit.ReadOnly = plateNumberEdit.ReadOnly = ReadOnly;
-			vehicleCombo.Enabled = vehicleTypeCombo.Enabled = unladenMassEdit.Enabled = ladenMassEdit.Enabled = !ReadOnly;
+			vehicleCombo.Enabled = vehicleTypeCombo.Enabled = unladenMassEdit.Enabled = ladenMassEdit.Enabled = forwarderPartnerEdit.Enabled = !ReadOnly;
 		}
 
 		private decimal ToDecimal(DataRow row, string column)
@@ -182,6 +186,8 @@ namespace RalbeRio.Partner.UI.Vehicle
 				row["UnladenMass"] = unladenMassEdit.Value;
 			if (Table.Columns.Contains("LadenMass"))
 				row["LadenMass"] = ladenMassEdit.Value;
+			if (Table.Columns.Contains("ForwarderPartnerId"))
+				row["ForwarderPartnerId"] = forwarderPartnerEdit.EditValue is int forwarderPartnerId && forwarderPartnerId > 0 ? (object)forwarderPartnerId : DBNull.Value;
 			if (mRow == null)
 				Table.Rows.Add(row);
 		}
