@@ -295,8 +295,8 @@ namespace RalbeRio.Partner
         /// </summary>
         public static decimal GetUnpaidReceivablesTotal(int partnerId, DateTime date, SqlConnection connection, SqlTransaction transaction)
         {
-            return Scalar("SELECT SUM(RemainAmount * ISNULL(CurrentRate, 1)) FROM dbo.FinanceReceivable WHERE (PartnerId = @PartnerId)"
-                + " AND (VoucherDate <= @Date) AND (RemainAmount <> 0)",
+            return Scalar("SELECT SUM((Total - ISNULL(Paid, 0)) * ISNULL(CurrentRate, 1)) FROM dbo.FinanceReceivable WHERE (PartnerId = @PartnerId)"
+                + " AND (VoucherDate <= @Date) AND (Total - ISNULL(Paid, 0) <> 0)",
                 connection, transaction, new SqlParameter("@PartnerId", partnerId), new SqlParameter("@Date", date.Date)) as decimal? ?? decimal.Zero;
         }
 

@@ -5185,7 +5185,7 @@ namespace RalbeRio.Registrar.RegistrarPostbookDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT p.Id, p.Name, p.Zip, p.City, p.AvatarId FROM dbo.Partner p INNER JOIN dbo.Invoice i ON i.PartnerId = p.Id WHERE (i.Id = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT p.Id, p.Name, ia.Zip, ia.City, p.AvatarId FROM dbo.Partner p INNER JOIN dbo.InvoiceAddress ia ON ia.PartnerId = p.Id AND ia.AddressType = 1 WHERE (ia.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

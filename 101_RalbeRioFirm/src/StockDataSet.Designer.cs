@@ -1342,6 +1342,8 @@ namespace RalbeRio.Firm {
             
             private global::System.Data.DataColumn columnCountryId;
             
+            private global::System.Data.DataColumn columnExciseAuthorisationNumber;
+            
             private global::System.Data.DataColumn columnId;
             
             private global::System.Data.DataColumn columnName;
@@ -1381,6 +1383,13 @@ namespace RalbeRio.Firm {
             public global::System.Data.DataColumn CountryIdColumn {
                 get {
                     return this.columnCountryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExciseAuthorisationNumberColumn {
+                get {
+                    return this.columnExciseAuthorisationNumber;
                 }
             }
             
@@ -1427,11 +1436,12 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public StockRow AddStockRow(int AvatarId, string CountryId, string Name) {
+            public StockRow AddStockRow(int AvatarId, string CountryId, string ExciseAuthorisationNumber, string Name) {
                 StockRow rowStockRow = ((StockRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         AvatarId,
                         CountryId,
+                        ExciseAuthorisationNumber,
                         null,
                         Name};
                 rowStockRow.ItemArray = columnValuesArray;
@@ -1461,6 +1471,7 @@ namespace RalbeRio.Firm {
             internal void InitVars() {
                 this.columnAvatarId = base.Columns["AvatarId"];
                 this.columnCountryId = base.Columns["CountryId"];
+                this.columnExciseAuthorisationNumber = base.Columns["ExciseAuthorisationNumber"];
                 this.columnId = base.Columns["Id"];
                 this.columnName = base.Columns["Name"];
             }
@@ -1471,6 +1482,8 @@ namespace RalbeRio.Firm {
                 base.Columns.Add(this.columnAvatarId);
                 this.columnCountryId = new global::System.Data.DataColumn("CountryId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCountryId);
+                this.columnExciseAuthorisationNumber = new global::System.Data.DataColumn("ExciseAuthorisationNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExciseAuthorisationNumber);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
@@ -1581,6 +1594,21 @@ namespace RalbeRio.Firm {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ExciseAuthorisationNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableStock.ExciseAuthorisationNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExciseAuthorisationNumber\' in table \'Stock\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStock.ExciseAuthorisationNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableStock.IdColumn]));
@@ -1623,6 +1651,16 @@ namespace RalbeRio.Firm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCountryIdNull() {
                 this[this.tableStock.CountryIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExciseAuthorisationNumberNull() {
+                return this.IsNull(this.tableStock.ExciseAuthorisationNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExciseAuthorisationNumberNull() {
+                this[this.tableStock.ExciseAuthorisationNumberColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3656,6 +3694,7 @@ namespace RalbeRio.Firm.StockDataSetTableAdapters {
             tableMapping.DataSetTable = "Stock";
             tableMapping.ColumnMappings.Add("AvatarId", "AvatarId");
             tableMapping.ColumnMappings.Add("CountryId", "CountryId");
+            tableMapping.ColumnMappings.Add("ExciseAuthorisationNumber", "ExciseAuthorisationNumber");
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("Name", "Name");
             this._adapter.TableMappings.Add(tableMapping);
@@ -3666,17 +3705,19 @@ namespace RalbeRio.Firm.StockDataSetTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Stock (AvatarId, CountryId, Name) VALUES (@AvatarId, @CountryId, @Name); SELECT AvatarId, CountryId, Id, Name FROM dbo.Stock WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Stock (AvatarId, CountryId, ExciseAuthorisationNumber, Name) VALUES (@AvatarId, @CountryId, @ExciseAuthorisationNumber, @Name); SELECT AvatarId, CountryId, ExciseAuthorisationNumber, Id, Name FROM dbo.Stock WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CountryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExciseAuthorisationNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExciseAuthorisationNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Stock SET AvatarId = @AvatarId, CountryId = @CountryId, Name = @Name WHERE (Id = @Original_Id); SELECT AvatarId, CountryId, Id, Name FROM dbo.Stock WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Stock SET AvatarId = @AvatarId, CountryId = @CountryId, ExciseAuthorisationNumber = @ExciseAuthorisationNumber, Name = @Name WHERE (Id = @Original_Id); SELECT AvatarId, CountryId, ExciseAuthorisationNumber, Id, Name FROM dbo.Stock WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AvatarId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "AvatarId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CountryId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CountryId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ExciseAuthorisationNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ExciseAuthorisationNumber", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
@@ -3691,7 +3732,7 @@ namespace RalbeRio.Firm.StockDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT AvatarId, CountryId, Id, Name FROM dbo.Stock WHERE (Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT AvatarId, CountryId, ExciseAuthorisationNumber, Id, Name FROM dbo.Stock WHERE (Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -51,10 +51,10 @@ namespace RalbeRio.Data
             /// </summary>
             CompletionToInvoice = 18,
             /// <summary>
-            /// A completion and the stock move booked from it (RalbeRio.Sales CompletionStockHandler). No
-            /// source of the stored code was found: 56 is assigned here.
+            /// A completion and the stock move booked from it (RalbeRio.Sales CompletionStockHandler); 16 as
+            /// its cancellation's SQL reads it.
             /// </summary>
-            CompletionToStock = 56,
+            CompletionToStock = 16,
             /// <summary>
             /// An order and the completion made from it (RalbeRio.Sales OrderCompletionHandler, 180's CompletionDialog
             /// order import). No source of the stored code was found: 58 is assigned here.

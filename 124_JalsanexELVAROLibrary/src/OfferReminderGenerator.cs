@@ -43,20 +43,23 @@ namespace RalbeRio.Sales.Notification
 					command.Connection = Connection;
 					command.Transaction = Transaction;
 					command.CommandTimeout = 300;
-					command.CommandText = @"SELECT Offer.AvatarId, Offer.VoucherNum, Partner.Name AS PartnerName, Partner.Email, Loc.Subject, Loc.Body
+					command.CommandText = @"SELECT Offer.AvatarId, Offer.VoucherNum, Partner.Name AS PartnerName, PartnerEmail.Value AS Email, Loc.Subject, Loc.Body
 FROM dbo.Offer AS Offer
 	INNER JOIN dbo.OfferVersion AS OfferVersion ON (OfferVersion.OfferId = Offer.Id) AND (OfferVersion.Version = (SELECT MAX(Latest.Version) FROM dbo.OfferVersion AS Latest WHERE Latest.OfferId = Offer.Id))
 	INNER JOIN dbo.OfferFile AS OfferFile ON OfferFile.Id = Offer.OfferFileId
 	INNER JOIN dbo.VoucherAddress AS VoucherAddress ON (VoucherAddress.SrcAvatarId = Offer.AvatarId) AND (VoucherAddress.TypeId = 1)
 	INNER JOIN dbo.Partner AS Partner ON Partner.Id = VoucherAddress.PartnerId
+	OUTER APPLY (SELECT TOP (1) DepartmentChannel.Value FROM dbo.DepartmentChannel AS DepartmentChannel WHERE (DepartmentChannel.PartnerId = VoucherAddress.PartnerId) AND (DepartmentChannel.DepartmentId = VoucherAddress.DepartmentId)
+		AND (DepartmentChannel.ChannelId = (SELECT TOP (1) COALESCE(Contact.EmailChannelId, SystemDefault.InvoiceVoucherCopyEmailChannelId) FROM dbo.SystemDefault AS SystemDefault LEFT OUTER JOIN dbo.RemotePrintTableTypeContact AS Contact ON Contact.TableTypeId = @TableTypeId))) AS PartnerEmail
 	INNER JOIN dbo.EmailTemplateLocalization AS Loc ON (Loc.EmailTemplateId = OfferFile.ReminderEmailTemplateId) AND (Loc.LanguageId = Offer.LanguageId)
 WHERE (OfferFile.ReminderDays > 0) AND (Offer.CancellationState = 0) AND (OfferVersion.IssueDate >= @StartDate)
-	AND (DATEADD(day, OfferFile.ReminderDays, OfferVersion.IssueDate) <= @Today) AND (ISNULL(Partner.Email, N'') <> N'')
+	AND (DATEADD(day, OfferFile.ReminderDays, OfferVersion.IssueDate) <= @Today) AND (ISNULL(PartnerEmail.Value, N'') <> N'')
 	AND NOT EXISTS (SELECT 1 FROM dbo.Email AS Email WHERE (Email.SrcAvatarId = Offer.AvatarId) AND (Email.EmailTemplateTypeId = @EmailTemplateTypeId))
 ORDER BY OfferVersion.IssueDate, Offer.Id";
 					command.Parameters.AddWithValue("@StartDate", StartDate.Date);
 					command.Parameters.AddWithValue("@Today", DateTime.Today);
 					command.Parameters.AddWithValue("@EmailTemplateTypeId", (int)EmailTemplateTypes.Value.SalesOfferReminderNotification);
+					command.Parameters.AddWithValue("@TableTypeId", (int)RalbeRio.Data.TableType.Offer);
 					using (SqlDataReader reader = command.ExecuteReader())
 					{
 						while (reader.Read())

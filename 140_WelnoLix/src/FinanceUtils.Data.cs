@@ -45,7 +45,7 @@ namespace WelnoLix
         /// </summary>
         public static int? GetCollectorId(string code, SqlConnection connection)
         {
-            return ScalarInt("SELECT Id FROM dbo.Collector WHERE (Code = @Code)", connection, null, new SqlParameter("@Code", (object)code ?? DBNull.Value));
+            return ScalarInt("SELECT TOP (1) CollectorId FROM dbo.CollectorGatherNo WHERE (Value = @Code)", connection, null, new SqlParameter("@Code", (object)code ?? DBNull.Value));
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace WelnoLix
         /// </summary>
         public static int? GetCollectorId(string code, SqlConnection connection, SqlTransaction transaction)
         {
-            return ScalarInt("SELECT Id FROM dbo.Collector WHERE (Code = @Code)", connection, transaction, new SqlParameter("@Code", (object)code ?? DBNull.Value));
+            return ScalarInt("SELECT TOP (1) CollectorId FROM dbo.CollectorGatherNo WHERE (Value = @Code)", connection, transaction, new SqlParameter("@Code", (object)code ?? DBNull.Value));
         }
 
         /// <summary>

@@ -11638,7 +11638,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.[Id], x.[SrcAvatarId], x.[AttachmentName], x.[FileExtension], x.[isDefault] AS [IsDefault], x.[IsGenerated], x.[IsSigned] FROM dbo.Attachment x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId WHERE (o.Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT x.[Id], x.[FromAvatarId] AS [SrcAvatarId], fs.[Name] AS [AttachmentName], fs.[FileExtension], x.[isDefault] AS [IsDefault], x.[IsGenerated], fs.[IsSigned] FROM dbo.Attachment x INNER JOIN dbo.[Order] o ON o.AvatarId = x.FromAvatarId LEFT OUTER JOIN dbo.FileStore fs ON fs.Id = x.ToFileStoreId WHERE (o.Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -13349,7 +13349,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.[BaseUnitPrice], x.[ClientPartNo], x.[DeliveryDate], x.[DiscountPercent], x.[Id], x.[IsDiscountPercent], x.[ItemNr], x.[Measure], x.[OffUnitPrice], x.[OrderId], x.[OrderItemId], x.[OrderItemName], x.[OrderItemScheduleId], x.[OrderItemTaxId], x.[ProductId], x.[Quantity], x.[ReferencePartNo], x.[RemainingQuantity], x.[ReservationMoveId], x.[StockId], x.[UnitPrice], x.[Identifier] FROM dbo.OrderItemSchedule x WHERE (x.OrderId = @Id)";
+            this._commandCollection[0].CommandText = "SELECT x.[BaseUnitPrice], x.[ClientPartNo], x.[DeliveryDate], x.[DiscountPercent], x.[Id], x.[IsDiscountPercent], x.[ItemNr], x.[Measure], x.[OffUnitPrice], oi.[OrderId], x.[OrderItemId], x.[OrderItemName], x.[OrderItemScheduleId], x.[OrderItemTaxId], x.[ProductId], x.[Quantity], x.[ReferencePartNo], x.[RemainingQuantity], x.[ReservationMoveId], x.[StockId], x.[UnitPrice], x.[Identifier] FROM dbo.OrderItemSchedule x INNER JOIN dbo.OrderItem oi ON oi.Id = x.OrderItemId WHERE (oi.OrderId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

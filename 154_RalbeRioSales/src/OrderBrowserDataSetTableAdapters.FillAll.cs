@@ -151,7 +151,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.AttachmentDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[Id], x.[SrcAvatarId], x.[AttachmentName], x.[FileExtension], x.[isDefault] AS [IsDefault], x.[IsGenerated], x.[IsSigned] FROM dbo.Attachment x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[Id], x.[FromAvatarId] AS [SrcAvatarId], fs.[Name] AS [AttachmentName], fs.[FileExtension], x.[isDefault] AS [IsDefault], x.[IsGenerated], fs.[IsSigned] FROM dbo.Attachment x INNER JOIN dbo.[Order] o ON o.AvatarId = x.FromAvatarId LEFT OUTER JOIN dbo.FileStore fs ON fs.Id = x.ToFileStoreId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;

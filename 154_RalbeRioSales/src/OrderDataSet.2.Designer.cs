@@ -19339,7 +19339,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ToFileStoreId] FROM [Attachment] WHERE [SrcAvatarId] = (SELECT [AvatarId] FROM [Order] WHERE [Id] = @Id)";
+            this._commandCollection[0].CommandText = "SELECT [Id], [ToFileStoreId] FROM [Attachment] WHERE [FromAvatarId] = (SELECT [AvatarId] FROM [Order] WHERE [Id] = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -20786,7 +20786,7 @@ namespace RalbeRio.Sales.OrderDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT s.[Id], oi.[OrderId], s.[OrderItemName] AS [Name], s.[Identifier], s.[Measure], s.[DeliveryDate], s.[ReferencePartNo], s.[ReservationMoveId], s.[Quantity] AS [OrderedQuantity], m.[Quantity] AS [ReservedQuantity], (SELECT SUM(mm.[Quantity]) FROM [OrderItemScheduleCompletionItem] sc INNER JOIN [CompletionItem] ci ON sc.[CompletionItemId] = ci.[Id] INNER JOIN [Completion] c ON ci.[CompletionId] = c.[Id] INNER JOIN [Move] mm ON ci.[PlannedMoveId] = mm.[Id] INNER JOIN [StockMove] sm ON mm.[StockMoveId] = sm.[Id] WHERE sc.[OrderItemScheduleId] = s.[Id] AND c.[TypeId] = 1 AND sm.[TypeId] = 1 AND sm.[CancellationState] = 0) AS [MovedQuantity] FROM [OrderItemSchedule] s INNER JOIN [OrderItem] oi ON oi.[Id] = s.[OrderItemId] INNER JOIN [Move] m ON m.[Id] = s.[ReservationMoveId] WHERE oi.[OrderId] = @OrderId";
+            this._commandCollection[0].CommandText = "SELECT s.[Id], oi.[OrderId], oi.[Name], s.[Identifier], oi.[Measure], s.[DeliveryDate], oi.[ReferencePartNo], s.[ReservationMoveId], s.[Quantity] AS [OrderedQuantity], m.[Quantity] AS [ReservedQuantity], (SELECT SUM(mm.[Quantity]) FROM [OrderItemScheduleCompletionItem] sc INNER JOIN [CompletionItem] ci ON sc.[CompletionItemId] = ci.[Id] INNER JOIN [Completion] c ON ci.[CompletionId] = c.[Id] INNER JOIN [Move] mm ON ci.[PlannedMoveId] = mm.[Id] INNER JOIN [StockMove] sm ON mm.[StockMoveId] = sm.[Id] WHERE sc.[OrderItemScheduleId] = s.[Id] AND c.[TypeId] = 1 AND sm.[TypeId] = 1 AND sm.[CancellationState] = 0) AS [MovedQuantity] FROM [OrderItemSchedule] s INNER JOIN [OrderItem] oi ON oi.[Id] = s.[OrderItemId] INNER JOIN [Move] m ON m.[Id] = s.[ReservationMoveId] WHERE oi.[OrderId] = @OrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@OrderId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -3556,7 +3556,7 @@ namespace RalbeRio.AvatarObject.NewVoucherWizardDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT DISTINCT p.Id, dc.DepartmentId, p.Name, CASE WHEN c.Value = @EmailAddress THEN 100 ELSE 50 END AS Weight FROM dbo.Channel c INNER JOIN dbo.DepartmentChannel dc ON dc.Id = c.Id INNER JOIN dbo.Partner p ON p.Id = dc.PartnerId WHERE c.Value LIKE '%' + @EmailAddress + '%' ORDER BY Weight DESC, p.Name";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT p.Id, dc.DepartmentId, p.Name, CASE WHEN dc.Value = @EmailAddress THEN 100 ELSE 50 END AS Weight FROM dbo.DepartmentChannel dc INNER JOIN dbo.Partner p ON p.Id = dc.PartnerId WHERE dc.Value LIKE '%' + @EmailAddress + '%' ORDER BY Weight DESC, p.Name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmailAddress", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -31,7 +31,6 @@ CREATE TABLE [dbo].[Account] (
 	[Hidden] bit NULL,
 	[IsCollectorExpected] bit NULL,
 	[IsPartnerExpected] bit NULL,
-	[IsTreasuryAccount] int NULL,
 	[LayerId] int NULL,
 	[Name] nvarchar(max) NULL,
 	[Note] nvarchar(max) NULL,
@@ -3642,15 +3641,12 @@ GO
 
 CREATE TABLE [dbo].[FinanceAcquittance] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AcquittanceDate] datetime NULL,
 	[Amount] decimal(19, 4) NULL,
 	[DueDate] datetime NULL,
 	[FileId] int NULL,
 	[FinanceBankItemId] int NULL,
 	[FinanceCashItemId] int NULL,
 	[FinanceMixedItemId] int NULL,
-	[FinancePayableId] int NULL,
-	[FinanceReceivableId] int NULL,
 	[IsGenerated] bit NULL,
 	[IsPlan] bit NULL,
 	[Kind] int NULL,
@@ -4204,15 +4200,6 @@ CREATE TABLE [dbo].[FinanceLinkAcquittance] (
 );
 GO
 
-CREATE TABLE [dbo].[FinanceLinkCollector] (
-	[Amount] decimal(19, 4) NULL,
-	[CollectorId] int NULL,
-	[FinanceLinkId] int NULL,
-	[IsPercent] bit NULL,
-	[Percent] decimal(19, 4) NULL
-);
-GO
-
 CREATE TABLE [dbo].[FinanceMixed] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[AccountCode] nvarchar(max) NULL,
@@ -4447,41 +4434,6 @@ CREATE TABLE [dbo].[FinancePayable] (
 );
 GO
 
-CREATE TABLE [dbo].[FinancePayableCategory] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Amount] decimal(19, 4) NULL,
-	[CashAccounting] bit NULL,
-	[CategoryName] nvarchar(max) NULL,
-	[CollectorCode] nvarchar(max) NULL,
-	[IsPercent] bit NULL,
-	[LedgerRelated] bit NULL,
-	[PartnerCode] nvarchar(max) NULL,
-	[Percent] decimal(19, 4) NULL,
-	[TransactionTypeId] int NULL,
-	[VATRegNo] nvarchar(max) NULL,
-	[VoucherId] int NULL,
-	CONSTRAINT [PK_FinancePayableCategory] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[FinancePayableCollector] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Amount] decimal(19, 4) NULL,
-	[CashAccounting] bit NULL,
-	[CategoryName] nvarchar(max) NULL,
-	[CollectorCode] nvarchar(max) NULL,
-	[GatherNoId] int NULL,
-	[IsPercent] bit NULL,
-	[LedgerRelated] bit NULL,
-	[PartnerCode] nvarchar(max) NULL,
-	[Percent] decimal(19, 4) NULL,
-	[TransactionTypeId] int NULL,
-	[VATRegNo] nvarchar(max) NULL,
-	[VoucherId] int NULL,
-	CONSTRAINT [PK_FinancePayableCollector] PRIMARY KEY ([Id])
-);
-GO
-
 CREATE TABLE [dbo].[FinancePayableCurrencyRevaluation] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[FinanceMixedId] int NULL,
@@ -4630,20 +4582,6 @@ CREATE TABLE [dbo].[FinancePayableItem] (
 	[VoucherNum] nvarchar(max) NULL,
 	[VoucherTax] decimal(19, 4) NULL,
 	CONSTRAINT [PK_FinancePayableItem] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[FinancePayableItemCollector] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Amount] decimal(19, 4) NULL,
-	[CategoryName] nvarchar(max) NULL,
-	[CollectorCode] nvarchar(max) NULL,
-	[GatherNoId] int NULL,
-	[IsPercent] bit NULL,
-	[LedgerRelated] bit NULL,
-	[Percent] decimal(19, 4) NULL,
-	[VoucherId] int NULL,
-	CONSTRAINT [PK_FinancePayableItemCollector] PRIMARY KEY ([Id])
 );
 GO
 
@@ -4911,18 +4849,6 @@ CREATE TABLE [dbo].[FinancePayableTax] (
 );
 GO
 
-CREATE TABLE [dbo].[FinancePayableTaxVoucherInfo] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[CashAccounting] bit NULL,
-	[ClientNoId] int NULL,
-	[PartnerCode] nvarchar(max) NULL,
-	[TransactionTypeId] int NULL,
-	[VATRegNo] nvarchar(max) NULL,
-	[VoucherId] int NULL,
-	CONSTRAINT [PK_FinancePayableTaxVoucherInfo] PRIMARY KEY ([Id])
-);
-GO
-
 CREATE TABLE [dbo].[FinancePayableTemplateName] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[CashAccounting] bit NULL,
@@ -5070,12 +4996,6 @@ CREATE TABLE [dbo].[FinanceReceivableAcquittance] (
 	[FinanceReceivableId] int NULL,
 	[Rate] decimal(19, 4) NULL,
 	[Reference] nvarchar(max) NULL
-);
-GO
-
-CREATE TABLE [dbo].[FinanceReceivableCategory] (
-	[CategoryId] int NULL,
-	[FinanceReceivableId] int NULL
 );
 GO
 
@@ -8890,7 +8810,6 @@ CREATE TABLE [dbo].[OrderItem] (
 	[ClientPartNo] nvarchar(max) NULL,
 	[Completable] bit NULL,
 	[CompletedQuantity] nvarchar(max) NULL,
-	[DeliveredQuantity] nvarchar(max) NULL,
 	[DeliveryDate] datetime NULL,
 	[DiscountPercent] decimal(19, 4) NULL,
 	[Identifier] nvarchar(max) NULL,
@@ -8918,7 +8837,6 @@ CREATE TABLE [dbo].[OrderItem] (
 	[Quantity] decimal(19, 4) NULL,
 	[ReferencePartNo] nvarchar(max) NULL,
 	[ReservedQty] decimal(19, 4) NULL,
-	[ReservedQuantity] decimal(19, 4) NULL,
 	[StockId] int NULL,
 	[Tax] decimal(19, 4) NULL,
 	[TaxId] int NULL,
@@ -10628,7 +10546,6 @@ GO
 
 CREATE TABLE [dbo].[ProductExciseCN] (
 	[AlcoholPercent] decimal(19, 4) NULL,
-	[ExciseCNCode] nvarchar(max) NULL,
 	[ExciseCNId] int NULL,
 	[PackagingType] int NULL,
 	[ProductId] int NOT NULL,
@@ -13794,15 +13711,6 @@ CREATE TABLE [dbo].[StockCostInvoice] (
 	[UnitPrice] decimal(19, 4) NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_StockCostInvoice] PRIMARY KEY ([StockCostInvoiceId])
-);
-GO
-
-CREATE TABLE [dbo].[StockExciseAuthorisationNumber] (
-	[AddressLine] nvarchar(max) NULL,
-	[ExciseAuthorisationNumber] nvarchar(max) NULL,
-	[InvoiceId] int NULL,
-	[StockId] int NOT NULL,
-	CONSTRAINT [PK_StockExciseAuthorisationNumber] PRIMARY KEY ([StockId])
 );
 GO
 

@@ -160,7 +160,7 @@ namespace RalbeRio.FinancePayableRegister.GALREFEN
             groupVatRegNo = null;
             bool inactive = false;
 
-            const string sql = @"SELECT d.*, p.Name AS PartnerName, p.Inactive AS PartnerInactive, p.VATRegNo AS PartnerVATRegNo,
+            const string sql = @"SELECT d.*, p.Name AS PartnerName, p.Inactive AS PartnerInactive, (SELECT TOP 1 pc.Value FROM dbo.PartnerClientNo pc INNER JOIN dbo.SystemDefault sd ON sd.VATNrClientNoId = pc.ClientNoId WHERE pc.PartnerId = p.Id) AS PartnerVATRegNo,
 	(SELECT TOP 1 pc.Value FROM dbo.PartnerClientNo pc INNER JOIN dbo.SystemDefault sd ON sd.GroupVATNrClientNoId = pc.ClientNoId WHERE pc.PartnerId = p.Id) AS PartnerGroupVATRegNo
 FROM dbo.Department d
 	INNER JOIN dbo.Partner p ON p.Id = d.PartnerId

@@ -11,7 +11,7 @@ namespace RalbeRio.Link.UI.Property
 	/// <summary>
 	/// The properties of a record (its avatar) as an editable list. DataSource is the dialog's data set: its AvatarProperty
 	/// table (AvatarId, PropertyId, Value, report, OrdinalNumber) is edited in place, and the dialog saves it with its own
-	/// table adapter. The property list offers the properties of TableTypeId (dbo.Property).
+	/// table adapter. The property list offers the properties of TableTypeId (dbo.PropertyTableType).
 	/// </summary>
 	[ToolboxItem(true)]
 	public class AvatarPropertyControlX : DevExpress.XtraEditors.XtraUserControl
@@ -94,7 +94,7 @@ namespace RalbeRio.Link.UI.Property
 		{
 			var properties = new DataTable("Property");
 			using (SqlConnection connection = ConnectionManager.GetSqlConnection())
-			using (var adapter = new SqlDataAdapter("SELECT Id, Name FROM dbo.Property WHERE (TableTypeId = @TableTypeId) ORDER BY Name", connection))
+			using (var adapter = new SqlDataAdapter("SELECT Id, Name FROM dbo.Property WHERE EXISTS (SELECT * FROM dbo.PropertyTableType WHERE PropertyTableType.PropertyId = Property.Id AND PropertyTableType.TableTypeId = @TableTypeId) ORDER BY Name", connection))
 			{
 				adapter.SelectCommand.Parameters.AddWithValue("@TableTypeId", (int)TableTypeId);
 				adapter.Fill(properties);

@@ -452,7 +452,7 @@ namespace RalbeRio.Partner.Vehicle.VehicleBrowserDataSetTableAdapters {
             command.Connection = this.Connection;
             command.Transaction = this.Transaction;
             command.CommandType = global::System.Data.CommandType.Text;
-            command.CommandText = "SELECT Id, Name, DataType FROM dbo.Property WHERE (TableTypeId = 471) ORDER BY Name";
+            command.CommandText = "SELECT Id, Name, DataType FROM dbo.Property WHERE EXISTS (SELECT * FROM dbo.PropertyTableType WHERE PropertyTableType.PropertyId = Property.Id AND PropertyTableType.TableTypeId = 471) ORDER BY Name";
             this.Adapter.SelectCommand = command;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();

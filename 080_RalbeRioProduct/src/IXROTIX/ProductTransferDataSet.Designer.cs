@@ -8083,7 +8083,7 @@ namespace RalbeRio.Product.IXROTIX.ProductTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ValidFrom, ExciseCNCode FROM dbo.ProductExciseCN WHERE ProductId = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT pe.ValidFrom, e.Code AS ExciseCNCode FROM dbo.ProductExciseCN pe LEFT OUTER JOIN dbo.ExciseCN e ON e.Id = pe.ExciseCNId WHERE pe.ProductId = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -20693,7 +20693,7 @@ namespace RalbeRio.Invoice.Reports.InvoiceReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [StockId], [InvoiceId], [AddressLine], [ExciseAuthorisationNumber] FROM StockExciseAuthorisationNumber WHERE ([InvoiceId] = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT s.[Id] AS [StockId], i.[Id] AS [InvoiceId], s.[AddressLine], s.[ExciseAuthorisationNumber] FROM dbo.Invoice i INNER JOIN dbo.Stock s ON s.[Id] IN (SELECT ii.[StockId] FROM dbo.InvoiceItem ii WHERE ii.[InvoiceId] = i.[Id]) WHERE (i.[Id] = @InvoiceId) AND (s.[ExciseAuthorisationNumber] IS NOT NULL)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

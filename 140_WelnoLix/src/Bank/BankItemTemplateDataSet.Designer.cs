@@ -2271,7 +2271,7 @@ namespace WelnoLix.Bank.BankItemTemplateDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, Name, Number FROM dbo.Account WHERE (IsTreasuryAccount = 1)";
+            this._commandCollection[0].CommandText = "SELECT Id, Name, Number FROM dbo.TreasuryAccount";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -4595,7 +4595,7 @@ namespace RalbeRio.Service.Invoice.XmlExportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT pc.Value FROM dbo.Invoice AS i INNER JOIN dbo.PartnerClientNo AS pc ON pc.PartnerId = i.PartnerId WHERE (i.Id = @InvoiceId) AND (pc.ClientNoId = @ClientNoId)";
+            this._commandCollection[0].CommandText = "SELECT iac.Value FROM dbo.InvoiceAddressClientNo AS iac WHERE (iac.InvoiceId = @InvoiceId) AND (iac.AddressType = 1) AND (iac.ClientNoId = @ClientNoId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

@@ -3019,6 +3019,8 @@ namespace WelnoLix.IXROTIX.Payable {
             
             private global::System.Data.DataColumn columnGatherNoId;
             
+            private global::System.Data.DataColumn columnSrcFinanceLinkId;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinancePayableItemCollectorDataTable() {
                 this.TableName = "FinancePayableItemCollector";
@@ -3107,6 +3109,13 @@ namespace WelnoLix.IXROTIX.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SrcFinanceLinkIdColumn {
+                get {
+                    return this.columnSrcFinanceLinkId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3135,7 +3144,7 @@ namespace WelnoLix.IXROTIX.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FinancePayableItemCollectorRow AddFinancePayableItemCollectorRow(string CollectorCode, decimal Amount, decimal Percent, bool IsPercent, string CategoryName, bool LedgerRelated, int VoucherId, int GatherNoId) {
+            public FinancePayableItemCollectorRow AddFinancePayableItemCollectorRow(string CollectorCode, decimal Amount, decimal Percent, bool IsPercent, string CategoryName, bool LedgerRelated, int VoucherId, int GatherNoId, int SrcFinanceLinkId) {
                 FinancePayableItemCollectorRow rowFinancePayableItemCollectorRow = ((FinancePayableItemCollectorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
@@ -3146,7 +3155,8 @@ namespace WelnoLix.IXROTIX.Payable {
                         CategoryName,
                         LedgerRelated,
                         VoucherId,
-                        GatherNoId};
+                        GatherNoId,
+                        SrcFinanceLinkId};
                 rowFinancePayableItemCollectorRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowFinancePayableItemCollectorRow);
                 return rowFinancePayableItemCollectorRow;
@@ -3181,6 +3191,7 @@ namespace WelnoLix.IXROTIX.Payable {
                 this.columnLedgerRelated = base.Columns["LedgerRelated"];
                 this.columnVoucherId = base.Columns["VoucherId"];
                 this.columnGatherNoId = base.Columns["GatherNoId"];
+                this.columnSrcFinanceLinkId = base.Columns["SrcFinanceLinkId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3203,6 +3214,8 @@ namespace WelnoLix.IXROTIX.Payable {
                 base.Columns.Add(this.columnVoucherId);
                 this.columnGatherNoId = new global::System.Data.DataColumn("GatherNoId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGatherNoId);
+                this.columnSrcFinanceLinkId = new global::System.Data.DataColumn("SrcFinanceLinkId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSrcFinanceLinkId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -3409,6 +3422,21 @@ namespace WelnoLix.IXROTIX.Payable {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SrcFinanceLinkId {
+                get {
+                    try {
+                        return ((int)(this[this.tableFinancePayableItemCollector.SrcFinanceLinkIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SrcFinanceLinkId\' in table \'FinancePayableItemCollector\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFinancePayableItemCollector.SrcFinanceLinkIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCollectorCodeNull() {
                 return this.IsNull(this.tableFinancePayableItemCollector.CollectorCodeColumn);
             }
@@ -3486,6 +3514,16 @@ namespace WelnoLix.IXROTIX.Payable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetGatherNoIdNull() {
                 this[this.tableFinancePayableItemCollector.GatherNoIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSrcFinanceLinkIdNull() {
+                return this.IsNull(this.tableFinancePayableItemCollector.SrcFinanceLinkIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSrcFinanceLinkIdNull() {
+                this[this.tableFinancePayableItemCollector.SrcFinanceLinkIdColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -7002,6 +7040,7 @@ namespace WelnoLix.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("LedgerRelated", "LedgerRelated");
             tableMapping.ColumnMappings.Add("VoucherId", "VoucherId");
             tableMapping.ColumnMappings.Add("GatherNoId", "GatherNoId");
+            tableMapping.ColumnMappings.Add("SrcFinanceLinkId", "SrcFinanceLinkId");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -7015,7 +7054,7 @@ namespace WelnoLix.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, CollectorCode, Amount, [Percent], IsPercent, CategoryName, LedgerRelated, VoucherId, GatherNoId FROM dbo.FinancePayableItemCollector WHERE (VoucherId = @VoucherId) AND (GatherNoId = @GatherNoId)";
+            this._commandCollection[0].CommandText = "SELECT c.Id, (SELECT cgn.Value FROM dbo.CollectorGatherNo cgn WHERE cgn.CollectorId = c.CollectorId AND cgn.GatherNoId = @GatherNoId) AS CollectorCode, c.Amount, c.[Percent], c.IsPercent, cat.Name AS CategoryName, c.LedgerRelated, i.FinancePayableId AS VoucherId, @GatherNoId AS GatherNoId, c.SrcFinanceLinkId FROM dbo.FinanceItemCollector c INNER JOIN dbo.FinancePayableItem i ON i.FinanceLinkId = c.SrcFinanceLinkId LEFT OUTER JOIN dbo.Category cat ON cat.Id = c.CategoryId WHERE (i.FinancePayableId = @VoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -7621,7 +7660,7 @@ namespace WelnoLix.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, CategoryName, CollectorCode, Amount, [Percent], IsPercent, LedgerRelated, TransactionTypeId, CashAccounting, PartnerCode, VATRegNo, VoucherId FROM dbo.FinancePayableCategory WHERE (VoucherId = @VoucherId)";
+            this._commandCollection[0].CommandText = "SELECT ac.Id, cat.Name AS CategoryName, fp.Id AS VoucherId FROM dbo.AvatarCategory ac INNER JOIN dbo.Category cat ON cat.Id = ac.CategoryId INNER JOIN dbo.FinancePayable fp ON fp.AvatarId = ac.AvatarId WHERE (fp.Id = @VoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7777,7 +7816,7 @@ namespace WelnoLix.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, CollectorCode, Amount, [Percent], IsPercent, CategoryName, LedgerRelated, TransactionTypeId, CashAccounting, PartnerCode, VATRegNo, VoucherId, GatherNoId FROM dbo.FinancePayableCollector WHERE (VoucherId = @VoucherId) AND (GatherNoId = @GatherNoId)";
+            this._commandCollection[0].CommandText = "SELECT c.Id, (SELECT cgn.Value FROM dbo.CollectorGatherNo cgn WHERE cgn.CollectorId = c.CollectorId AND cgn.GatherNoId = @GatherNoId) AS CollectorCode, c.Amount, c.[Percent], c.IsPercent, cat.Name AS CategoryName, c.LedgerRelated, fp.Id AS VoucherId, @GatherNoId AS GatherNoId FROM dbo.AvatarCollector c INNER JOIN dbo.FinancePayable fp ON fp.AvatarId = c.SrcAvatarId LEFT OUTER JOIN dbo.Category cat ON cat.Id = c.CategoryId WHERE (fp.Id = @VoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -7929,7 +7968,7 @@ namespace WelnoLix.IXROTIX.Payable.FinancePayableTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, TransactionTypeId, CashAccounting, PartnerCode, VATRegNo, ClientNoId, VoucherId FROM dbo.FinancePayableTaxVoucherInfo WHERE (ClientNoId = @ClientNoId) AND (VoucherId = @VoucherId)";
+            this._commandCollection[0].CommandText = "SELECT tvi.Id, tvi.TransactionTypeId, tvi.CashAccounting, (SELECT pcn.Value FROM dbo.PartnerClientNo pcn WHERE pcn.PartnerId = tvi.PartnerId AND pcn.ClientNoId = @ClientNoId) AS PartnerCode, tvi.VATRegNo, @ClientNoId AS ClientNoId, fp.Id AS VoucherId FROM dbo.FinanceTaxVoucherInfo tvi INNER JOIN dbo.FinancePayable fp ON fp.AvatarId = tvi.SrcAvatarId WHERE (fp.Id = @VoucherId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ClientNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

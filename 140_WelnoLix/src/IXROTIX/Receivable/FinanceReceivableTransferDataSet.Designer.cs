@@ -7621,7 +7621,7 @@ namespace WelnoLix.IXROTIX.Receivable.FinanceReceivableTransferDataSetTableAdapt
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT (SELECT cgn.Value FROM dbo.CollectorGatherNo cgn WHERE cgn.CollectorId = c.CollectorId AND cgn.GatherNoId = @GatherNoId) AS CollectorName, c.Amount, c.[Percent], c.IsPercent, cc.LedgerRelated, c.FinanceLinkId AS SrcFinanceLinkId, cc.Name AS CategoryName FROM dbo.FinanceLinkCollector c INNER JOIN dbo.Collector co ON co.Id = c.CollectorId INNER JOIN dbo.CollectorCategory cc ON cc.Id = co.CollectorCategoryId INNER JOIN dbo.FinanceReceivableItem i ON i.FinanceLinkId = c.FinanceLinkId WHERE i.FinanceReceivableId = @FinanceReceivableId";
+            this._commandCollection[0].CommandText = "SELECT (SELECT cgn.Value FROM dbo.CollectorGatherNo cgn WHERE cgn.CollectorId = c.CollectorId AND cgn.GatherNoId = @GatherNoId) AS CollectorName, c.Amount, c.[Percent], c.IsPercent, c.LedgerRelated, c.SrcFinanceLinkId, cat.Name AS CategoryName FROM dbo.FinanceItemCollector c INNER JOIN dbo.FinanceReceivableItem i ON i.FinanceLinkId = c.SrcFinanceLinkId LEFT OUTER JOIN dbo.Category cat ON cat.Id = c.CategoryId WHERE i.FinanceReceivableId = @FinanceReceivableId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -7934,7 +7934,7 @@ namespace WelnoLix.IXROTIX.Receivable.FinanceReceivableTransferDataSetTableAdapt
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT cat.Name AS CategoryName FROM dbo.FinanceReceivableCategory rc INNER JOIN dbo.Category cat ON cat.Id = rc.CategoryId WHERE rc.FinanceReceivableId = @FinanceReceivableId";
+            this._commandCollection[0].CommandText = "SELECT cat.Name AS CategoryName FROM dbo.AvatarCategory ac INNER JOIN dbo.Category cat ON cat.Id = ac.CategoryId INNER JOIN dbo.FinanceReceivable r ON r.AvatarId = ac.AvatarId WHERE r.Id = @FinanceReceivableId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8093,7 +8093,7 @@ namespace WelnoLix.IXROTIX.Receivable.FinanceReceivableTransferDataSetTableAdapt
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT (SELECT cgn.Value FROM dbo.CollectorGatherNo cgn WHERE cgn.CollectorId = c.CollectorId AND cgn.GatherNoId = @GatherNoId) AS CollectorCode, c.Amount, c.[Percent], c.IsPercent, cc.Name AS CategoryName, cc.LedgerRelated FROM dbo.AvatarCollector c INNER JOIN dbo.Collector co ON co.Id = c.CollectorId INNER JOIN dbo.CollectorCategory cc ON cc.Id = co.CollectorCategoryId INNER JOIN dbo.FinanceReceivable r ON r.AvatarId = c.AvatarId WHERE r.Id = @FinanceReceivableId";
+            this._commandCollection[0].CommandText = "SELECT (SELECT cgn.Value FROM dbo.CollectorGatherNo cgn WHERE cgn.CollectorId = c.CollectorId AND cgn.GatherNoId = @GatherNoId) AS CollectorCode, c.Amount, c.[Percent], c.IsPercent, cat.Name AS CategoryName, c.LedgerRelated FROM dbo.AvatarCollector c INNER JOIN dbo.FinanceReceivable r ON r.AvatarId = c.SrcAvatarId LEFT OUTER JOIN dbo.Category cat ON cat.Id = c.CategoryId WHERE r.Id = @FinanceReceivableId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceReceivableId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GatherNoId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
