@@ -7455,7 +7455,7 @@ namespace RalbeRio.Product.IXROTIX.ProductTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ValidFrom, CNCTNCode FROM dbo.ProductCNCTN WHERE ProductId = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT pc.ValidFrom, c.Code AS CNCTNCode FROM dbo.ProductCNCTN pc LEFT OUTER JOIN dbo.CNCTN c ON c.Id = pc.CNCTNId WHERE pc.ProductId = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7609,7 +7609,7 @@ namespace RalbeRio.Product.IXROTIX.ProductTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CategoryName FROM dbo.ProductCategory WHERE ProductId = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT cat.Name AS CategoryName FROM dbo.AvatarCategory ac INNER JOIN dbo.Category cat ON cat.Id = ac.CategoryId INNER JOIN dbo.Product p ON p.AvatarId = ac.AvatarId WHERE p.Id = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -7928,7 +7928,7 @@ namespace RalbeRio.Product.IXROTIX.ProductTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT FirstCode, LastCode, Mass, TypeId, EcoTaxCategoryName FROM dbo.ProductEcoTaxComponent WHERE ProductId = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT x.FirstCode, x.LastCode, x.Mass, x.TypeId, c.Name AS EcoTaxCategoryName FROM dbo.EcoTaxComponent x LEFT OUTER JOIN dbo.EcoTaxCategory c ON c.Id = x.EcoTaxCategoryId WHERE x.ProductId = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8238,7 +8238,7 @@ namespace RalbeRio.Product.IXROTIX.ProductTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ValidFrom, ExciseTCCode FROM dbo.ProductExciseTC WHERE ProductId = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT pe.ValidFrom, e.Code AS ExciseTCCode FROM dbo.ProductExciseTC pe LEFT OUTER JOIN dbo.ExciseTC e ON e.Id = pe.ExciseTCId WHERE pe.ProductId = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8394,7 +8394,7 @@ namespace RalbeRio.Product.IXROTIX.ProductTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ValidFrom, IntrastatCNCode, SupUnitRate FROM dbo.ProductIntrastatCN WHERE ProductId = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT pi.ValidFrom, i.Code AS IntrastatCNCode, pi.SupUnitRate FROM dbo.ProductIntrastatCN pi LEFT OUTER JOIN dbo.IntrastatCN i ON i.Id = pi.IntrastatCNId WHERE pi.ProductId = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8705,7 +8705,7 @@ namespace RalbeRio.Product.IXROTIX.ProductTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PartNoName, Value FROM dbo.ProductPartNo WHERE ProductId = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT p.Name AS PartNoName, pp.Value FROM dbo.ProductPartNo pp LEFT OUTER JOIN dbo.PartNo p ON p.Id = pp.PartNoId WHERE pp.ProductId = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -8863,7 +8863,7 @@ namespace RalbeRio.Product.IXROTIX.ProductTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PriceTypeName, ValidFrom, CurrencyId, ValidUntil, Price FROM dbo.ProductPrice WHERE ProductId = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT t.Name AS PriceTypeName, pp.ValidFrom, pp.CurrencyId, pp.ValidUntil, pp.Price FROM dbo.ProductPrice pp LEFT OUTER JOIN dbo.PriceType t ON t.Id = pp.PriceTypeId WHERE pp.ProductId = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
