@@ -158,7 +158,7 @@ ORDER BY r.BookingDate, r.VoucherNum, r.Id";
 
         public virtual int FillAll(LedgerAccountSheetDataSet.AttachmentDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT a.Id, a.FromAvatarId AS AvatarId, fs.FileName, a.AttachmentName, a.FileExtension, a.isDefault AS IsDefault, a.IsGenerated, a.IsSigned, a.ToFileStoreId FROM dbo.Attachment a INNER JOIN dbo.FileStore fs ON fs.Id = a.ToFileStoreId WHERE (a.FromAvatarId IN (SELECT Id1 FROM @KeyTable))", Connection ?? Jalsanex.Db.ConnectionManager.GetSqlConnection(), Transaction))
+            using (var command = new SqlCommand("SELECT a.Id, a.FromAvatarId AS AvatarId, fs.FileName, fs.Name AS AttachmentName, fs.FileExtension, a.isDefault AS IsDefault, a.IsGenerated, fs.IsSigned, a.ToFileStoreId FROM dbo.Attachment a INNER JOIN dbo.FileStore fs ON fs.Id = a.ToFileStoreId WHERE (a.FromAvatarId IN (SELECT Id1 FROM @KeyTable))", Connection ?? Jalsanex.Db.ConnectionManager.GetSqlConnection(), Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;

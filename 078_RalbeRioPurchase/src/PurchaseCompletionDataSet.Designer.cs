@@ -11388,7 +11388,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT (SELECT TOP (1) ppn.Value FROM dbo.ProductPartNo AS ppn WHERE ppn.ProductId = p.Id AND ppn.PartNoId = (SELECT TOP (1) ISNULL(sd.PurchasePartNoId, sd.DefaultPartNoId) FROM dbo.SystemDefault AS sd)) AS PartNoMy, p.PartNoTheir, pn.Value AS ProductName, ms.[Sign] AS MeasureUnit FROM dbo.Product AS p LEFT OUTER JOIN dbo.ProductName AS pn ON pn.ProductId = p.Id AND pn.LanguageId = @DefaultLanguage LEFT OUTER JOIN dbo.MeasureSign AS ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @DefaultLanguage WHERE p.Id = @ProductId";
+            this._commandCollection[0].CommandText = "SELECT (SELECT TOP (1) ppn.Value FROM dbo.ProductPartNo AS ppn WHERE ppn.ProductId = p.Id AND ppn.PartNoId = (SELECT TOP (1) ISNULL(sd.PurchasePartNoId, (SELECT TOP (1) pno.Id FROM dbo.PartNo AS pno WHERE pno.IsDefault = 1)) FROM dbo.SystemDefault AS sd)) AS PartNoMy, p.PartNoTheir, pn.Value AS ProductName, ms.[Sign] AS MeasureUnit FROM dbo.Product AS p LEFT OUTER JOIN dbo.ProductName AS pn ON pn.ProductId = p.Id AND pn.LanguageId = @DefaultLanguage LEFT OUTER JOIN dbo.MeasureSign AS ms ON ms.MeasureId = p.MeasureId AND ms.LanguageId = @DefaultLanguage WHERE p.Id = @ProductId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultLanguage", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -12123,7 +12123,7 @@ namespace RalbeRio.Purchase.PurchaseCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT PurchaseAccrual, PurchasePartNoId, DefaultPartNoId, PurchaseInStockMoveBookingTypeId, AvatarId, Id, FinanceMixedId FROM dbo.SystemDefault";
+            this._commandCollection[0].CommandText = "SELECT PurchaseAccrual, PurchasePartNoId, (SELECT TOP (1) pno.Id FROM dbo.PartNo AS pno WHERE pno.IsDefault = 1) AS DefaultPartNoId, PurchaseInStockMoveBookingTypeId, AvatarId, Id, FinanceMixedId FROM dbo.SystemDefault";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

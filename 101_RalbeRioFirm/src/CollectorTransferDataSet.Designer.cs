@@ -2156,7 +2156,7 @@ namespace RalbeRio.Firm.CollectorTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT CAT.Name AS DefaultCategoryName, C.GlobalId, C.Id, C.LedgerRelated, C.StockRelated, C.ValidFrom, C.ValidUntil FROM dbo.Collector C LEFT OUTER JOIN dbo.Category CAT ON CAT.Id = C.DefaultCategoryId WHERE (C.Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT CAT.Name AS DefaultCategoryName, AV.GlobalId, C.Id, C.LedgerRelated, C.StockRelated, C.ValidFrom, C.ValidUntil FROM dbo.Collector C LEFT OUTER JOIN dbo.Avatar AV ON AV.Id = C.AvatarId LEFT OUTER JOIN dbo.Category CAT ON CAT.Id = C.DefaultCategoryId WHERE (C.Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -25,7 +25,7 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters
     public partial class InvoiceItemTableAdapter
     {
         private const string FiltersSelect = @"SELECT ca.Name AS PartnerName, i.InvoiceDate, i.VoucherNum, ii.ItemNr, ii.ReferencePartNo, ii.DescriptionDefault, ii.Quantity, ii.MeasureDefault, ii.UnitPrice,
-             ii.DiscountPercent, ii.OffAmount, ii.Amount, ii.Tax, ii.Total, i.CurrencyId, ii.MediatedService, pr.DefaultName AS ProductRelated,
+             ii.DiscountPercent, ii.OffAmount, ii.Amount, ii.Tax, ii.Total, i.CurrencyId, ii.MediatedService, pn.Value AS ProductRelated,
              CAST(CASE WHEN ii.StockId IS NULL THEN 0 ELSE 1 END AS bit) AS StockRelated, dn.VoucherNum AS MoveRelated, c.VoucherNum AS CompletionRelated,
              ii.ItemTypeId, ii.TaxId, ii.TaxTypeId, ii.ProductId, ii.StockId, ii.MoveId, ii.CompletionItemId, i.AvatarId, ii.InvoiceId, ii.Id AS ItemId, i.InvoiceFileId,
              i.CompletionDate, i.FulfilmentDate, i.DueDate, agp.Name AS AgentPartnerName, ca.City, ii.ClientPartNo, ca.CountryId, lc.Code AS CreditAccount, ld.Code AS DebitAccount,
@@ -37,14 +37,14 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters
             INNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId
             INNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId
             LEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1
-            LEFT OUTER JOIN dbo.Product pr ON pr.Id = ii.ProductId
+            LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = ii.ProductId AND pn.LanguageId = ISNULL((SELECT CurValue FROM dbo.SystemProfile WHERE Id = 'Data.Language.Default'), '')
             LEFT OUTER JOIN dbo.CompletionItem ci ON ci.Id = ii.CompletionItemId
             LEFT OUTER JOIN dbo.Completion c ON c.Id = ci.CompletionId
             LEFT OUTER JOIN dbo.Move mv ON mv.Id = ii.MoveId
             LEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = mv.StockMoveId
             LEFT OUTER JOIN dbo.[Partner] agp ON agp.Id = i.AgentPartnerId
-            LEFT OUTER JOIN dbo.LedgerAccount lc ON lc.Id = ii.AccountId
-            LEFT OUTER JOIN dbo.LedgerAccount ld ON ld.Id = i.AccountId
+            LEFT OUTER JOIN dbo.Account lc ON lc.Id = ii.AccountId
+            LEFT OUTER JOIN dbo.Account ld ON ld.Id = i.AccountId
             LEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId
             LEFT OUTER JOIN dbo.ProductBundle pb ON pb.Id = ii.ProductBundleId
             LEFT OUTER JOIN dbo.Stock s ON s.Id = ii.StockId
@@ -66,7 +66,7 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters
             ORDER BY i.InvoiceDate DESC, ii.InvoiceId, ii.ItemNr";
 
         private const string InvoiceSelect = @"SELECT ca.Name AS PartnerName, i.InvoiceDate, i.VoucherNum, ii.ItemNr, ii.ReferencePartNo, ii.DescriptionDefault, ii.Quantity, ii.MeasureDefault, ii.UnitPrice,
-             ii.DiscountPercent, ii.OffAmount, ii.Amount, ii.Tax, ii.Total, i.CurrencyId, ii.MediatedService, pr.DefaultName AS ProductRelated,
+             ii.DiscountPercent, ii.OffAmount, ii.Amount, ii.Tax, ii.Total, i.CurrencyId, ii.MediatedService, pn.Value AS ProductRelated,
              CAST(CASE WHEN ii.StockId IS NULL THEN 0 ELSE 1 END AS bit) AS StockRelated, dn.VoucherNum AS MoveRelated, c.VoucherNum AS CompletionRelated,
              ii.ItemTypeId, ii.TaxId, ii.TaxTypeId, ii.ProductId, ii.StockId, ii.MoveId, ii.CompletionItemId, i.AvatarId, ii.InvoiceId, ii.Id AS ItemId, i.InvoiceFileId,
              i.CompletionDate, i.FulfilmentDate, i.DueDate, agp.Name AS AgentPartnerName, ca.City, ii.ClientPartNo, ca.CountryId, lc.Code AS CreditAccount, ld.Code AS DebitAccount,
@@ -78,14 +78,14 @@ namespace RalbeRio.Invoice.InvoiceItemBrowserDataSetTableAdapters
             INNER JOIN dbo.Invoice i ON i.Id = ii.InvoiceId
             INNER JOIN dbo.InvoiceFile f ON f.Id = i.InvoiceFileId
             LEFT OUTER JOIN dbo.InvoiceAddress ca ON ca.InvoiceId = i.Id AND ca.AddressType = 1
-            LEFT OUTER JOIN dbo.Product pr ON pr.Id = ii.ProductId
+            LEFT OUTER JOIN dbo.ProductName pn ON pn.ProductId = ii.ProductId AND pn.LanguageId = ISNULL((SELECT CurValue FROM dbo.SystemProfile WHERE Id = 'Data.Language.Default'), '')
             LEFT OUTER JOIN dbo.CompletionItem ci ON ci.Id = ii.CompletionItemId
             LEFT OUTER JOIN dbo.Completion c ON c.Id = ci.CompletionId
             LEFT OUTER JOIN dbo.Move mv ON mv.Id = ii.MoveId
             LEFT OUTER JOIN dbo.DeliveryNote dn ON dn.StockMoveId = mv.StockMoveId
             LEFT OUTER JOIN dbo.[Partner] agp ON agp.Id = i.AgentPartnerId
-            LEFT OUTER JOIN dbo.LedgerAccount lc ON lc.Id = ii.AccountId
-            LEFT OUTER JOIN dbo.LedgerAccount ld ON ld.Id = i.AccountId
+            LEFT OUTER JOIN dbo.Account lc ON lc.Id = ii.AccountId
+            LEFT OUTER JOIN dbo.Account ld ON ld.Id = i.AccountId
             LEFT OUTER JOIN dbo.Payment pay ON pay.Id = i.PaymentId
             LEFT OUTER JOIN dbo.ProductBundle pb ON pb.Id = ii.ProductBundleId
             LEFT OUTER JOIN dbo.Stock s ON s.Id = ii.StockId

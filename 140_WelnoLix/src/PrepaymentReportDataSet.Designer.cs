@@ -5845,12 +5845,12 @@ namespace WelnoLix.PrepaymentReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT @PrepaymentId AS PrepaymentId, ba.Id AS BankAccountId, ba.Name, ba.Number, ba.IBAN, ba.SWIFT, b.Name AS BankName FROM dbo.BankAccount ba LEFT OUTER JOIN dbo.Bank b ON b.Id = ba.BankId INNER JOIN dbo.Prepayment p ON p.BankAccountId = ba.Id WHERE p.Id = @PrepaymentId";
+            this._commandCollection[0].CommandText = "SELECT @PrepaymentId AS PrepaymentId, ba.Id AS BankAccountId, ba.Name, ba.Number, ba.Number AS IBAN, b.SWIFT, b.Name AS BankName FROM dbo.BankAccount ba LEFT OUTER JOIN dbo.Bank b ON b.Id = ba.BankId INNER JOIN dbo.Prepayment p ON p.BankAccountId = ba.Id WHERE p.Id = @PrepaymentId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PrepaymentId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT 0 AS PrepaymentId, ba.Id AS BankAccountId, ba.Name, ba.Number, ba.IBAN, ba.SWIFT, b.Name AS BankName FROM dbo.BankAccount ba LEFT OUTER JOIN dbo.Bank b ON b.Id = ba.BankId WHERE ba.Id = @BankAccountId";
+            this._commandCollection[1].CommandText = "SELECT 0 AS PrepaymentId, ba.Id AS BankAccountId, ba.Name, ba.Number, ba.Number AS IBAN, b.SWIFT, b.Name AS BankName FROM dbo.BankAccount ba LEFT OUTER JOIN dbo.Bank b ON b.Id = ba.BankId WHERE ba.Id = @BankAccountId";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BankAccountId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

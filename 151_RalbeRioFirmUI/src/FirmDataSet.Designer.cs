@@ -7023,7 +7023,7 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT DefaultPriceTypeId, GLN, Id, InvoiceAddress, Name, PostAddrInherited, PostAddrReal, PostCity, PostCountryId, PostRegion, PostStreet, PostZip, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealRegion, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName FROM dbo.Division";
+            this._commandCollection[0].CommandText = "SELECT DefaultPriceTypeId, GLN, Id, InvoiceAddress, Name, PostAddrInherited, PostAddrReal, PostCity, PostCountryId, PostRegion, PostStreet, PostZip, RealAddrInherited, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealRegion, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName FROM dbo.Division WHERE (Id <> 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -7209,7 +7209,7 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, DivisionId, ChannelId, Value FROM dbo.DivisionChannel";
+            this._commandCollection[0].CommandText = "SELECT Id, DivisionId, ChannelId, Value FROM dbo.DivisionChannel WHERE (DivisionId <> 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -7395,7 +7395,7 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, DivisionId, EmployeeId, Title FROM dbo.DivisionEmployee";
+            this._commandCollection[0].CommandText = "SELECT Id, DivisionId, EmployeeId, Title FROM dbo.DivisionEmployee WHERE (DivisionId <> 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -8541,12 +8541,12 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.SeatDivision WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.Division WHERE (Id = @Original_Id)";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDivision (DefaultPriceTypeId, GLN, Name, PostAddrInherited, PostAddrReal, PostCity, PostCountryId, PostRegion, PostStreet, PostZip, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealRegion, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName) VALUES (@DefaultPriceTypeId, @GLN, @Name, @PostAddrInherited, @PostAddrReal, @PostCity, @PostCountryId, @PostRegion, @PostStreet, @PostZip, @RealBuilding, @RealCity, @RealCountryId, @RealDistrict, @RealDoorNumber, @RealPublicPlaceKind, @RealPublicPlaceName, @RealPublicPlaceNumber, @RealRegion, @RealStairWay, @RealStorey, @RealStreet, @RealZip, @VoucherName); SELECT DefaultPriceTypeId, GLN, Id, Name, PostAddrInherited, PostAddrReal, PostCity, PostCountryId, PostRegion, PostStreet, PostZip, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealRegion, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName FROM dbo.SeatDivision WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.Division (IsSeat, DefaultPriceTypeId, GLN, Name, PostAddrInherited, PostAddrReal, PostCity, PostCountryId, PostRegion, PostStreet, PostZip, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealRegion, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName) VALUES (1, @DefaultPriceTypeId, @GLN, @Name, @PostAddrInherited, @PostAddrReal, @PostCity, @PostCountryId, @PostRegion, @PostStreet, @PostZip, @RealBuilding, @RealCity, @RealCountryId, @RealDistrict, @RealDoorNumber, @RealPublicPlaceKind, @RealPublicPlaceName, @RealPublicPlaceNumber, @RealRegion, @RealStairWay, @RealStorey, @RealStreet, @RealZip, @VoucherName); SELECT DefaultPriceTypeId, GLN, Id, Name, PostAddrInherited, PostAddrReal, PostCity, PostCountryId, PostRegion, PostStreet, PostZip, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealRegion, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName FROM dbo.Division WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultPriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultPriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GLN", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GLN", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8574,7 +8574,7 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@VoucherName", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VoucherName", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDivision SET DefaultPriceTypeId = @DefaultPriceTypeId, GLN = @GLN, Name = @Name, PostAddrInherited = @PostAddrInherited, PostAddrReal = @PostAddrReal, PostCity = @PostCity, PostCountryId = @PostCountryId, PostRegion = @PostRegion, PostStreet = @PostStreet, PostZip = @PostZip, RealBuilding = @RealBuilding, RealCity = @RealCity, RealCountryId = @RealCountryId, RealDistrict = @RealDistrict, RealDoorNumber = @RealDoorNumber, RealPublicPlaceKind = @RealPublicPlaceKind, RealPublicPlaceName = @RealPublicPlaceName, RealPublicPlaceNumber = @RealPublicPlaceNumber, RealRegion = @RealRegion, RealStairWay = @RealStairWay, RealStorey = @RealStorey, RealStreet = @RealStreet, RealZip = @RealZip, VoucherName = @VoucherName WHERE (Id = @Original_Id); SELECT DefaultPriceTypeId, GLN, Id, Name, PostAddrInherited, PostAddrReal, PostCity, PostCountryId, PostRegion, PostStreet, PostZip, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealRegion, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName FROM dbo.SeatDivision WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.Division SET DefaultPriceTypeId = @DefaultPriceTypeId, GLN = @GLN, Name = @Name, PostAddrInherited = @PostAddrInherited, PostAddrReal = @PostAddrReal, PostCity = @PostCity, PostCountryId = @PostCountryId, PostRegion = @PostRegion, PostStreet = @PostStreet, PostZip = @PostZip, RealBuilding = @RealBuilding, RealCity = @RealCity, RealCountryId = @RealCountryId, RealDistrict = @RealDistrict, RealDoorNumber = @RealDoorNumber, RealPublicPlaceKind = @RealPublicPlaceKind, RealPublicPlaceName = @RealPublicPlaceName, RealPublicPlaceNumber = @RealPublicPlaceNumber, RealRegion = @RealRegion, RealStairWay = @RealStairWay, RealStorey = @RealStorey, RealStreet = @RealStreet, RealZip = @RealZip, VoucherName = @VoucherName WHERE (Id = @Original_Id); SELECT DefaultPriceTypeId, GLN, Id, Name, PostAddrInherited, PostAddrReal, PostCity, PostCountryId, PostRegion, PostStreet, PostZip, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealRegion, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName FROM dbo.Division WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DefaultPriceTypeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DefaultPriceTypeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@GLN", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "GLN", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8613,7 +8613,7 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT DefaultPriceTypeId, GLN, Id, Name, PostAddrInherited, PostAddrReal, PostCity, PostCountryId, PostRegion, PostStreet, PostZip, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealRegion, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName FROM dbo.SeatDivision";
+            this._commandCollection[0].CommandText = "SELECT DefaultPriceTypeId, GLN, Id, Name, PostAddrInherited, PostAddrReal, PostCity, PostCountryId, PostRegion, PostStreet, PostZip, RealBuilding, RealCity, RealCountryId, RealDistrict, RealDoorNumber, RealPublicPlaceKind, RealPublicPlaceName, RealPublicPlaceNumber, RealRegion, RealStairWay, RealStorey, RealStreet, RealZip, VoucherName FROM dbo.Division WHERE (Id = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -8769,19 +8769,19 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.SeatDivisionChannel WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.DivisionChannel WHERE (Id = @Original_Id)";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDivisionChannel (DivisionId, ChannelId, Value) VALUES (@DivisionId, @ChannelId, @Value); SELECT Id, DivisionId, ChannelId, Value FROM dbo.SeatDivisionChannel WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DivisionChannel (DivisionId, ChannelId, Value) VALUES (@DivisionId, @ChannelId, @Value); SELECT Id, DivisionId, ChannelId, Value FROM dbo.DivisionChannel WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Value", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Value", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDivisionChannel SET DivisionId = @DivisionId, ChannelId = @ChannelId, Value = @Value WHERE (Id = @Original_Id); SELECT Id, DivisionId, ChannelId, Value FROM dbo.SeatDivisionChannel WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DivisionChannel SET DivisionId = @DivisionId, ChannelId = @ChannelId, Value = @Value WHERE (Id = @Original_Id); SELECT Id, DivisionId, ChannelId, Value FROM dbo.DivisionChannel WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ChannelId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ChannelId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8799,7 +8799,7 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, DivisionId, ChannelId, Value FROM dbo.SeatDivisionChannel";
+            this._commandCollection[0].CommandText = "SELECT Id, DivisionId, ChannelId, Value FROM dbo.DivisionChannel WHERE (DivisionId = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -8955,19 +8955,19 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.SeatDivisionEmployee WHERE (Id = @Original_Id)";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM dbo.DivisionEmployee WHERE (Id = @Original_Id)";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.SeatDivisionEmployee (DivisionId, EmployeeId, Title) VALUES (@DivisionId, @EmployeeId, @Title); SELECT Id, DivisionId, EmployeeId, Title FROM dbo.SeatDivisionEmployee WHERE (Id = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO dbo.DivisionEmployee (DivisionId, EmployeeId, Title) VALUES (@DivisionId, @EmployeeId, @Title); SELECT Id, DivisionId, EmployeeId, Title FROM dbo.DivisionEmployee WHERE (Id = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Title", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Title", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.SeatDivisionEmployee SET DivisionId = @DivisionId, EmployeeId = @EmployeeId, Title = @Title WHERE (Id = @Original_Id); SELECT Id, DivisionId, EmployeeId, Title FROM dbo.SeatDivisionEmployee WHERE (Id = @Original_Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE dbo.DivisionEmployee SET DivisionId = @DivisionId, EmployeeId = @EmployeeId, Title = @Title WHERE (Id = @Original_Id); SELECT Id, DivisionId, EmployeeId, Title FROM dbo.DivisionEmployee WHERE (Id = @Original_Id)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DivisionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "DivisionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@EmployeeId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EmployeeId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -8985,7 +8985,7 @@ namespace RalbeRio.Firm.FirmDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, DivisionId, EmployeeId, Title FROM dbo.SeatDivisionEmployee";
+            this._commandCollection[0].CommandText = "SELECT Id, DivisionId, EmployeeId, Title FROM dbo.DivisionEmployee WHERE (DivisionId = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -13349,7 +13349,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.[BaseUnitPrice], x.[ClientPartNo], x.[DeliveryDate], x.[DiscountPercent], x.[Id], x.[IsDiscountPercent], x.[ItemNr], x.[Measure], x.[OffUnitPrice], oi.[OrderId], x.[OrderItemId], x.[OrderItemName], x.[OrderItemScheduleId], x.[OrderItemTaxId], x.[ProductId], x.[Quantity], x.[ReferencePartNo], x.[RemainingQuantity], x.[ReservationMoveId], x.[StockId], x.[UnitPrice], x.[Identifier] FROM dbo.OrderItemSchedule x INNER JOIN dbo.OrderItem oi ON oi.Id = x.OrderItemId WHERE (oi.OrderId = @Id)";
+            this._commandCollection[0].CommandText = "SELECT x.[BaseUnitPrice], x.[ClientPartNo], x.[DeliveryDate], x.[DiscountPercent], x.[Id], x.[IsDiscountPercent], x.[ItemNr], x.[Measure], x.[OffUnitPrice], oi.[OrderId], x.[OrderItemId], oi.[Name] AS [OrderItemName], x.[OrderItemScheduleId], oi.[TaxId] AS [OrderItemTaxId], x.[ProductId], x.[Quantity], x.[ReferencePartNo], x.[Quantity] - ISNULL((SELECT SUM(sc.[Quantity]) FROM [OrderItemScheduleCompletionItem] sc WHERE sc.[OrderItemScheduleId] = x.[Id]), 0) AS [RemainingQuantity], x.[ReservationMoveId], x.[StockId], x.[UnitPrice], x.[Identifier] FROM dbo.OrderItemSchedule x INNER JOIN dbo.OrderItem oi ON oi.Id = x.OrderItemId WHERE (oi.OrderId = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -14094,7 +14094,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT x.[ContactId], x.[Id], x.[Name], x.[PartnerId], x.[SrcAvatarId], x.[Address], x.[AddressTypeName], x.[Contact], x.[CountryId], x.[Department] FROM dbo.VoucherAddress x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId WHERE (o.Id = @Id)";
+            this._commandCollection[0].CommandText = "SELECT x.[ContactId], x.[Id], x.[Name], x.[PartnerId], x.[SrcAvatarId], x.[Address], at.[Name] AS [AddressTypeName], x.[Contact], x.[CountryId], d.[Name] AS [Department] FROM dbo.VoucherAddress x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId LEFT OUTER JOIN dbo.AddressType at ON at.Id = x.TypeId LEFT OUTER JOIN dbo.Department d ON d.PartnerId = x.PartnerId AND d.Id = x.DepartmentId WHERE (o.Id = @Id)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

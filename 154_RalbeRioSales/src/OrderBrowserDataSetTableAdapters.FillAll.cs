@@ -67,7 +67,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.OrderItemScheduleDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[BaseUnitPrice], x.[ClientPartNo], x.[DeliveryDate], x.[DiscountPercent], x.[Id], x.[IsDiscountPercent], x.[ItemNr], x.[Measure], x.[OffUnitPrice], oi.[OrderId], x.[OrderItemId], x.[OrderItemName], x.[OrderItemScheduleId], x.[OrderItemTaxId], x.[ProductId], x.[Quantity], x.[ReferencePartNo], x.[RemainingQuantity], x.[ReservationMoveId], x.[StockId], x.[UnitPrice], x.[Identifier] FROM dbo.OrderItemSchedule x INNER JOIN dbo.OrderItem oi ON oi.Id = x.OrderItemId WHERE (oi.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[BaseUnitPrice], x.[ClientPartNo], x.[DeliveryDate], x.[DiscountPercent], x.[Id], x.[IsDiscountPercent], x.[ItemNr], x.[Measure], x.[OffUnitPrice], oi.[OrderId], x.[OrderItemId], oi.[Name] AS [OrderItemName], x.[OrderItemScheduleId], oi.[TaxId] AS [OrderItemTaxId], x.[ProductId], x.[Quantity], x.[ReferencePartNo], x.[Quantity] - ISNULL((SELECT SUM(sc.[Quantity]) FROM [OrderItemScheduleCompletionItem] sc WHERE sc.[OrderItemScheduleId] = x.[Id]), 0) AS [RemainingQuantity], x.[ReservationMoveId], x.[StockId], x.[UnitPrice], x.[Identifier] FROM dbo.OrderItemSchedule x INNER JOIN dbo.OrderItem oi ON oi.Id = x.OrderItemId WHERE (oi.OrderId IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;
@@ -165,7 +165,7 @@ namespace RalbeRio.Sales.OrderBrowserDataSetTableAdapters
     {
         public virtual int FillAll(OrderBrowserDataSet.VoucherAddressDataTable dataTable, RalbeRio.Data.TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keys)
         {
-            using (var command = new SqlCommand("SELECT x.[ContactId], x.[Id], x.[Name], x.[PartnerId], x.[SrcAvatarId], x.[Address], x.[AddressTypeName], x.[Contact], x.[CountryId], x.[Department] FROM dbo.VoucherAddress x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
+            using (var command = new SqlCommand("SELECT x.[ContactId], x.[Id], x.[Name], x.[PartnerId], x.[SrcAvatarId], x.[Address], at.[Name] AS [AddressTypeName], x.[Contact], x.[CountryId], d.[Name] AS [Department] FROM dbo.VoucherAddress x INNER JOIN dbo.[Order] o ON o.AvatarId = x.SrcAvatarId LEFT OUTER JOIN dbo.AddressType at ON at.Id = x.TypeId LEFT OUTER JOIN dbo.Department d ON d.PartnerId = x.PartnerId AND d.Id = x.DepartmentId WHERE (o.Id IN (SELECT Id1 FROM @KeyTable))", Connection, Transaction))
             {
                 command.Parameters.Add(new SqlParameter("@KeyTable", SqlDbType.Structured) { TypeName = "dbo.IntKeyTableType", Value = keys });
                 Adapter.SelectCommand = command;

@@ -2730,9 +2730,9 @@ namespace RalbeRio.Sales {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OrderItemRow FindById(int Id) {
+            public OrderItemRow FindByOrderItemScheduleId(int OrderItemScheduleId) {
                 return ((OrderItemRow)(this.Rows.Find(new object[] {
-                            Id})));
+                            OrderItemScheduleId})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2841,13 +2841,14 @@ namespace RalbeRio.Sales {
                 this.columnRealQuantity = new global::System.Data.DataColumn("RealQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRealQuantity);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
+                                this.columnOrderItemScheduleId}, true));
                 this.columnId.AutoIncrement = true;
                 this.columnId.AutoIncrementSeed = -1;
                 this.columnId.AutoIncrementStep = -1;
                 this.columnId.AllowDBNull = false;
                 this.columnId.ReadOnly = true;
-                this.columnId.Unique = true;
+                this.columnOrderItemScheduleId.AllowDBNull = false;
+                this.columnOrderItemScheduleId.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4850,7 +4851,7 @@ namespace RalbeRio.Sales.OrderToCompletionDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Amount], [BaseUnitPrice], [ClientPartNo], [Completable], [DiscountPercent], [Id], [InterestUnitPrice], [IsDiscountPercent], [IsSelected], [ItemNr], [Measure], [Name], [Note], [OffUnitPrice], [OrderItemScheduleId], [PlannedQuantity], [ProductBundleId], [ProductId], [Quantity], [ReferencePartNo], [StockId], [Tax], [TaxId], [Total], [UnitPrice], [Identifier], [OrderId], [Quantity] AS [OrderedQuantity], (SELECT SUM(sc.[Quantity]) FROM [OrderItemScheduleCompletionItem] sc INNER JOIN [OrderItemSchedule] ois ON ois.[Id] = sc.[OrderItemScheduleId] WHERE ois.[OrderItemId] = [OrderItem].[Id]) AS [RealQuantity] FROM [OrderItem] WHERE [OrderId] = @Id AND [DeliveryDate] <= @DeliveryDate";
+            this._commandCollection[0].CommandText = "SELECT oi.[Amount], oi.[BaseUnitPrice], oi.[ClientPartNo], oi.[Completable], oi.[DiscountPercent], oi.[Id], oi.[InterestUnitPrice], oi.[IsDiscountPercent], oi.[IsSelected], oi.[ItemNr], oi.[Measure], oi.[Name], oi.[Note], oi.[OffUnitPrice], s.[Id] AS [OrderItemScheduleId], s.[Quantity] AS [PlannedQuantity], oi.[ProductBundleId], oi.[ProductId], s.[Quantity] - ISNULL(c.[Quantity], 0) AS [Quantity], oi.[ReferencePartNo], oi.[StockId], oi.[Tax], oi.[TaxId], oi.[Total], oi.[UnitPrice], s.[Identifier], oi.[OrderId], oi.[Quantity] AS [OrderedQuantity], c.[Quantity] AS [RealQuantity] FROM [OrderItem] oi INNER JOIN [OrderItemSchedule] s ON s.[OrderItemId] = oi.[Id] OUTER APPLY (SELECT SUM(sc.[Quantity]) AS [Quantity] FROM [OrderItemScheduleCompletionItem] sc WHERE sc.[OrderItemScheduleId] = s.[Id]) c WHERE oi.[OrderId] = @Id AND s.[DeliveryDate] <= @DeliveryDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@DeliveryDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));

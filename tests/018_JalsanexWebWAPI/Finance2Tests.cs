@@ -30,11 +30,17 @@ namespace Tests.WebWAPI
 			Assert.Equal(2, invoiceDs.Tables["InvoiceItem"].Rows.Count);
 			Assert.Equal("P-2", invoiceDs.Tables["InvoiceItem"].Rows[1]["ProductCode"]);
 
-			var payable = new FinancePayableTransferDataSetDto { FinancePayable = new FinancePayableDto { VoucherNum = "B-2024-0042" } };
+			var payable = new FinancePayableTransferDataSetDto
+			{
+				FinancePayable = new FinancePayableDto { VoucherNum = "B-2024-0042" },
+				FinancePayableItemCollectors = new List<FinancePayableItemCollectorDto> { new FinancePayableItemCollectorDto { SrcFinanceLinkId = 1, CollectorCode = "K-100" } }
+			};
 			var payableDs = new FinancePayableTransferDataSet();
 			payableDs.ReadXml(new StringReader(FinancePayableTransferDataSetConverter.ToXmlString(payable)), XmlReadMode.IgnoreSchema);
 
 			Assert.Equal("B-2024-0042", payableDs.Tables["FinancePayable"].Rows[0]["VoucherNum"]);
+			// The v1 importer resolves item collectors by their CollectorCode.
+			Assert.Equal("K-100", payableDs.FinancePayableItemCollector[0].CollectorCode);
 		}
 	}
 

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Linq;
 using Jalsanex.Db;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
 using RalbeRio.Data;
 using Xunit;
 
@@ -28,6 +31,22 @@ namespace Tests.Data
 		public void FirmDataMadeWithoutAConnectionLoadsThroughOneOfTheCurrentDatabase()
 		{
 			Assert.Throws<SqlException>(() => new FirmData());
+		}
+
+		/// <summary>
+		/// Firm.GlobalId is written by nothing: TR_Firm stamps the firm's Avatar row. FirmData.Load's fill reads it there.
+		/// </summary>
+		[Fact]
+		public void TheFillReadsTheGlobalIdFromTheFirmsAvatar()
+		{
+			List<TSqlFragment> query = AdapterSql.Parse(AdapterSql.Commands(new RalbeRio.Data.FirmDataDataSetTableAdapters.FirmDataTableAdapter())[0]);
+			string[] globalId = AdapterSql.Name(query.OfType<SelectScalarExpression>().Single(s => AdapterSql.Name(s.Expression)?.EndsWith(".GlobalId") == true).Expression).Split('.');
+			Assert.Equal("Avatar", query.OfType<NamedTableReference>().Single(t => (t.Alias ?? t.SchemaObject.BaseIdentifier).Value == globalId[0]).SchemaObject.BaseIdentifier.Value);
+			Assert.Contains(globalId[0] + ".Id Firm.AvatarId", AdapterSql.Compared(query.OfType<QualifiedJoin>().Select(j => j.SearchCondition)));
+
+			Dictionary<string, List<string>> tables = AdapterSql.CreatedTables();
+			Assert.Contains("GlobalId", tables["Avatar"]);
+			Assert.Contains("AvatarId", tables["Firm"]);
 		}
 	}
 }

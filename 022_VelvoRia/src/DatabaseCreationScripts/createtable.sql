@@ -188,7 +188,7 @@ CREATE TABLE [dbo].[APIProviderLog] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[APIProviderId] int NULL,
 	[ContoUserId] int NULL,
-	[CreatedUTC] datetime NULL,
+	[CreatedUTC] datetime NULL DEFAULT (GETUTCDATE()),
 	[Note] nvarchar(max) NULL,
 	[TypeId] int NULL,
 	CONSTRAINT [PK_APIProviderLog] PRIMARY KEY ([Id])
@@ -3652,7 +3652,7 @@ CREATE TABLE [dbo].[FinanceAcquittance] (
 	[Kind] int NULL,
 	[OrdinalNumber] int NULL,
 	[PartnerId] int NULL,
-	[PayOff] nvarchar(max) NULL,
+	[PayOff] bit NULL,
 	[Rate] decimal(19, 4) NULL,
 	[RateDifferenceAmount] decimal(19, 4) NULL,
 	[Reference] nvarchar(max) NULL,
@@ -3860,26 +3860,6 @@ CREATE TABLE [dbo].[FinanceCash] (
 	[VoucherNum] nvarchar(max) NULL,
 	[VoucherTypeId] int NULL,
 	CONSTRAINT [PK_FinanceCash] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[FinanceCashAcquittanceView] (
-	[Amount] decimal(19, 4) NULL,
-	[DueDate] nvarchar(max) NULL,
-	[FileName] nvarchar(max) NULL,
-	[FinanceCashId] int NULL,
-	[IsGenerated] bit NULL,
-	[IsPlan] bit NULL,
-	[Name] nvarchar(max) NULL,
-	[OrdinalNumber] int NULL,
-	[Rate] decimal(19, 4) NULL,
-	[RateDifferenceAmount] decimal(19, 4) NULL,
-	[Reference] nvarchar(max) NULL,
-	[SrcAvatarId] int NULL,
-	[SrcFinanceLinkId] int NULL,
-	[TableTypeId] int NULL,
-	[TaxYear] int NULL,
-	[VoucherNum] nvarchar(max) NULL
 );
 GO
 
@@ -4232,26 +4212,6 @@ CREATE TABLE [dbo].[FinanceMixed] (
 	[TypeId] int NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_FinanceMixed] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[FinanceMixedAcquittanceView] (
-	[Amount] decimal(19, 4) NULL,
-	[DueDate] nvarchar(max) NULL,
-	[FileName] nvarchar(max) NULL,
-	[FinanceMixedId] int NULL,
-	[IsGenerated] bit NULL,
-	[IsPlan] bit NULL,
-	[Kind] int NULL,
-	[OrdinalNumber] int NULL,
-	[Rate] decimal(19, 4) NULL,
-	[RateDifferenceAmount] decimal(19, 4) NULL,
-	[Reference] nvarchar(max) NULL,
-	[SrcAvatarId] int NULL,
-	[SrcFinanceLinkId] int NULL,
-	[TableTypeId] int NULL,
-	[TaxYear] int NULL,
-	[VoucherNum] nvarchar(max) NULL
 );
 GO
 
@@ -4989,16 +4949,6 @@ CREATE TABLE [dbo].[FinanceReceivable] (
 );
 GO
 
-CREATE TABLE [dbo].[FinanceReceivableAcquittance] (
-	[AccountId] int NULL,
-	[Amount] decimal(19, 4) NULL,
-	[DueDate] nvarchar(max) NULL,
-	[FinanceReceivableId] int NULL,
-	[Rate] decimal(19, 4) NULL,
-	[Reference] nvarchar(max) NULL
-);
-GO
-
 CREATE TABLE [dbo].[FinanceReceivableCurrencyRevaluation] (
 	[Id] int IDENTITY(1, 1) NOT NULL,
 	[FinanceMixedId] int NULL,
@@ -5173,64 +5123,6 @@ CREATE TABLE [dbo].[FinanceReceivableTemplateName] (
 	[FinanceReceivableId] int NULL,
 	[Name] nvarchar(max) NULL,
 	CONSTRAINT [PK_FinanceReceivableTemplateName] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[FinanceReceivableTransferView] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[AccountCode] nvarchar(max) NULL,
-	[AgentPartnerId] int NULL,
-	[Amount] decimal(19, 4) NULL,
-	[BookingDate] nvarchar(max) NULL,
-	[CancellationState] int NULL,
-	[CashAccounting] bit NULL,
-	[CompletionDate] nvarchar(max) NULL,
-	[ContinuousFulfilment] bit NULL,
-	[CurrencyId] nvarchar(max) NULL,
-	[CurrentRate] decimal(19, 4) NULL,
-	[DepartmentId] int NULL,
-	[Deposit] bit NULL,
-	[DueDate] nvarchar(max) NULL,
-	[Electronic] bit NULL,
-	[ExpectedPayementDate] datetime NULL,
-	[FulfilmentDate] nvarchar(max) NULL,
-	[InputFormat] int NULL,
-	[InvoiceFileName] nvarchar(max) NULL,
-	[InvoiceFileTaxYear] nvarchar(max) NULL,
-	[InvoiceOrdinalNumber] int NULL,
-	[InvoiceVoucherNum] nvarchar(max) NULL,
-	[LedgerItemName] nvarchar(max) NULL,
-	[MixedFileName_2] nvarchar(max) NULL,
-	[MixedFileTaxYear_2] nvarchar(max) NULL,
-	[MixedOrdinalNumber_2] int NULL,
-	[MixedVoucherNum_2] nvarchar(max) NULL,
-	[Note] nvarchar(max) NULL,
-	[ODMAID] nvarchar(max) NULL,
-	[OrdinalNumber] int NULL,
-	[OriginalRate] decimal(19, 4) NULL,
-	[OutputFormat] int NULL,
-	[Paid] decimal(19, 4) NULL,
-	[ParallelAccountCode] nvarchar(max) NULL,
-	[PartnerDirectDebitId] int NULL,
-	[PartnerId] int NULL,
-	[PaymentMode] int NULL,
-	[PrevYearVoucherFileName] nvarchar(max) NULL,
-	[PrevYearVoucherOrdinal] int NULL,
-	[PrevYearVoucherTaxYear] nvarchar(max) NULL,
-	[PrevYearVoucherVoucherNum] nvarchar(max) NULL,
-	[RoundingValue] decimal(19, 4) NULL,
-	[ScontoDays] int NULL,
-	[ScontoRate] decimal(19, 4) NULL,
-	[Tax] decimal(19, 4) NULL,
-	[TaxRate] decimal(19, 4) NULL,
-	[Total] decimal(19, 4) NULL,
-	[TransactionTypeId] int NULL,
-	[TypeId] int NULL,
-	[VoucherDate] nvarchar(max) NULL,
-	[VoucherNum] nvarchar(max) NULL,
-	[VoucherType] int NULL,
-	[YearOpeningEntry] bit NULL,
-	CONSTRAINT [PK_FinanceReceivableTransferView] PRIMARY KEY ([Id])
 );
 GO
 
@@ -6346,7 +6238,7 @@ CREATE TABLE [dbo].[Invoice] (
 	[EDIManagerId] int NULL,
 	[Electronic] bit NULL,
 	[EmailId] int NULL,
-	[FinalizedAt] nvarchar(61) NULL,
+	[FinalizedAt] datetime NULL,
 	[FinanceBookingDate] nvarchar(10) NULL,
 	[FinanceCompletionDate] nvarchar(10) NULL,
 	[FinanceFulfilmentDate] nvarchar(10) NULL,
@@ -7135,14 +7027,6 @@ CREATE TABLE [dbo].[Ledger] (
 	[VoucherDate] datetime NULL,
 	[VoucherNum] nvarchar(max) NULL,
 	CONSTRAINT [PK_Ledger] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[LedgerAccount] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[Code] nvarchar(max) NULL,
-	[Name] nvarchar(max) NULL,
-	CONSTRAINT [PK_LedgerAccount] PRIMARY KEY ([Id])
 );
 GO
 
@@ -8059,14 +7943,14 @@ CREATE TABLE [dbo].[MCPGatewayGrant] (
 	[APIUserId] int NULL,
 	[CompanyId] uniqueidentifier NULL,
 	[ContoUserId] int NULL,
-	[CreatedUTC] datetime NULL,
+	[CreatedUTC] datetime NULL DEFAULT (GETUTCDATE()),
 	[EnvelopeRevision] bigint NULL,
 	[ExpiresUtcTicks] bigint NULL,
 	[GrantId] nvarchar(max) NULL,
 	[ModifiedUTC] datetime NULL,
 	[NotBeforeUtcTicks] bigint NULL,
 	[OperationId] uniqueidentifier NULL,
-	[OperationStartedUTC] nvarchar(max) NULL,
+	[OperationStartedUTC] datetime NULL,
 	[PrincipalId] nvarchar(max) NULL,
 	[PublicationId] nvarchar(max) NULL,
 	[StateId] int NULL,
@@ -13176,54 +13060,6 @@ CREATE TABLE [dbo].[ScheduledInvoicePeriod] (
 	[StartDate] datetime NULL,
 	[VoucherDate] datetime NULL,
 	CONSTRAINT [PK_ScheduledInvoicePeriod] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[SeatDivision] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[DefaultPriceTypeId] int NULL,
-	[GLN] nvarchar(max) NULL,
-	[Name] nvarchar(max) NULL,
-	[PostAddrInherited] bit NULL,
-	[PostAddrReal] bit NULL,
-	[PostCity] nvarchar(max) NULL,
-	[PostCountryId] nvarchar(max) NULL,
-	[PostRegion] nvarchar(max) NULL,
-	[PostStreet] nvarchar(max) NULL,
-	[PostZip] nvarchar(max) NULL,
-	[RealBuilding] nvarchar(max) NULL,
-	[RealCity] nvarchar(max) NULL,
-	[RealCountryId] nvarchar(max) NULL,
-	[RealDistrict] nvarchar(max) NULL,
-	[RealDoorNumber] nvarchar(max) NULL,
-	[RealPublicPlaceKind] nvarchar(max) NULL,
-	[RealPublicPlaceName] nvarchar(max) NULL,
-	[RealPublicPlaceNumber] nvarchar(max) NULL,
-	[RealRegion] nvarchar(max) NULL,
-	[RealStairWay] nvarchar(max) NULL,
-	[RealStorey] nvarchar(max) NULL,
-	[RealStreet] nvarchar(max) NULL,
-	[RealZip] nvarchar(max) NULL,
-	[VoucherName] nvarchar(max) NULL,
-	CONSTRAINT [PK_SeatDivision] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[SeatDivisionChannel] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[ChannelId] int NULL,
-	[DivisionId] int NULL,
-	[Value] nvarchar(max) NULL,
-	CONSTRAINT [PK_SeatDivisionChannel] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[SeatDivisionEmployee] (
-	[Id] int IDENTITY(1, 1) NOT NULL,
-	[DivisionId] int NULL,
-	[EmployeeId] int NULL,
-	[Title] nvarchar(max) NULL,
-	CONSTRAINT [PK_SeatDivisionEmployee] PRIMARY KEY ([Id])
 );
 GO
 

@@ -1421,7 +1421,7 @@ namespace RalbeRio.Stock.Reports.DeliveryNoteReportDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Firm.Id, Firm.ShortName, (SELECT TOP (1) Division.RealAddress FROM dbo.Division WHERE (Division.IsSeat = 1) ORDER BY Division.Id) AS RealAddress\r\nFROM dbo.Firm\r\nWHERE (Firm.Id = 1)";
+            this._commandCollection[0].CommandText = "SELECT Firm.Id, Firm.ShortName, (SELECT LTRIM(ISNULL(NULLIF(Division.RealZip, '') + ' ', '') + ISNULL(Division.RealCity, '') + ISNULL(' ' + NULLIF(Division.RealRegion, ''), '') + ISNULL(', ' + NULLIF(Division.RealStreet, ''), '')) FROM dbo.Division WHERE (Division.Id = 1)) AS RealAddress\r\nFROM dbo.Firm\r\nWHERE (Firm.Id = 1)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -16084,7 +16084,7 @@ namespace RalbeRio.Invoice.IXROTIX.InvoiceTransferDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT wt.Name AS WithholdingTitleDefaultName, wt.ForeignName AS WithholdingTitleForeignName, w.Rate, w.DueTo, w.Amount, i.VoucherNum\r\nFROM dbo.InvoiceWithholdingItem w\r\nINNER JOIN dbo.Invoice i ON i.Id = w.InvoiceId\r\nLEFT OUTER JOIN dbo.WithholdingTitle wt ON wt.Id = w.WithholdingTitleId\r\nWHERE (w.InvoiceId = @InvoiceId)";
+            this._commandCollection[0].CommandText = "SELECT wt.Name AS WithholdingTitleDefaultName, ISNULL(wtf.Value, wt.Name) AS WithholdingTitleForeignName, w.Rate, w.DueTo, w.Amount, i.VoucherNum\r\nFROM dbo.InvoiceWithholdingItem w\r\nINNER JOIN dbo.Invoice i ON i.Id = w.InvoiceId\r\nLEFT OUTER JOIN dbo.WithholdingTitle wt ON wt.Id = w.WithholdingTitleId\r\nLEFT OUTER JOIN dbo.WithholdingTitlePrintName wtf ON wtf.WithholdingTitleId = w.WithholdingTitleId AND wtf.LanguageId = i.LanguageId\r\nWHERE (w.InvoiceId = @InvoiceId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -455,7 +455,7 @@ namespace RalbeRio.MCPServer.Tools
 							payload.FinancePayableItemCollectors.Add(new FinancePayableItemCollectorDto
 							{
 								SrcFinanceLinkId = sequence,
-								CollectorName = Trim(collector.collectorCode),
+								CollectorCode = Trim(collector.collectorCode),
 								Amount = collector.amount,
 								Percent = collector.percent,
 								IsPercent = collector.isPercent,

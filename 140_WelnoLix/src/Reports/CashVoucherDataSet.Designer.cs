@@ -2139,7 +2139,7 @@ namespace WelnoLix.Reports.CashVoucherDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT f.Name, f.CountryId, f.Zip, f.City, f.Street, f.VATRegNo, f.EUVATRegNo FROM dbo.Firm f WHERE f.Id = 1";
+            this._commandCollection[0].CommandText = "SELECT f.ShortName AS Name, f.CountryId, f.Zip, f.City, f.Street, f.VATNumber AS VATRegNo, f.VATNumberEU AS EUVATRegNo FROM dbo.Firm f WHERE f.Id = 1";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2295,7 +2295,7 @@ namespace WelnoLix.Reports.CashVoucherDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT i.FinanceCashId, i.OrdinalNumber, la.Code AS AccountCode, la.Name AS AccountName, i.Name, i.Amount FROM dbo.FinanceCashItem i INNER JOIN dbo.LedgerAccount la ON la.Id = i.AccountId WHERE i.FinanceCashId = @FinanceCashId ORDER BY i.OrdinalNumber";
+            this._commandCollection[0].CommandText = "SELECT i.FinanceCashId, i.OrdinalNumber, la.Code AS AccountCode, la.Name AS AccountName, i.Name, i.Amount FROM dbo.FinanceCashItem i INNER JOIN dbo.Account la ON la.Id = i.AccountId WHERE i.FinanceCashId = @FinanceCashId ORDER BY i.OrdinalNumber";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@FinanceCashId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -12,8 +12,8 @@ namespace WelnoLix.IXROTIX.Payable
         {
         }
 
-        [XmlElement("CollectorName")]
-        public String CollectorName { get; set; }
+        [XmlElement("CollectorCode")]
+        public String CollectorCode { get; set; }
 
         [XmlElement("Amount")]
         public Decimal? Amount { get; set; }

@@ -129,7 +129,7 @@ namespace WelnoLix.IXROTIX.Payable
                 string collectorIdentity = string.Format(CultureInfo.InvariantCulture, "{0}.Collector[{1}]", itemIdentity, index);
 
                 CollectorAssignment assignment = VoucherCollectorAssignment.Resolve(
-                    dto.CollectorName,
+                    dto.CollectorCode,
                     dto.Amount,
                     dto.Percent,
                     dto.IsPercent,
