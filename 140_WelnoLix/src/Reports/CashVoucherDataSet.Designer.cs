@@ -2139,7 +2139,7 @@ namespace WelnoLix.Reports.CashVoucherDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT f.ShortName AS Name, f.CountryId, f.Zip, f.City, f.Street, f.VATNumber AS VATRegNo, f.VATNumberEU AS EUVATRegNo FROM dbo.Firm f WHERE f.Id = 1";
+            this._commandCollection[0].CommandText = "SELECT f.ShortName AS Name, d.RealCountryId AS CountryId, d.RealZip AS Zip, d.RealCity AS City, d.RealStreet AS Street, f.VATNumber AS VATRegNo, f.VATNumberEU AS EUVATRegNo FROM dbo.Firm f LEFT OUTER JOIN dbo.Division d ON d.Id = 1 WHERE f.Id = 1";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
