@@ -168,6 +168,8 @@ namespace Jalsanex.Pelnolix
         {
             MaintainHedgeItems();
 
+            DataSet pendingChanges = hedgeDataSet.Copy();
+
             SqlConnection connection = SqlManager.Connection;
             connection.Open();
 
@@ -207,6 +209,10 @@ namespace Jalsanex.Pelnolix
                 // Every adapter runs on this one transaction, so a failure in any step undoes all
                 // earlier steps before the exception is rethrown.
                 transaction.Rollback();
+
+                // The adapters accept each row they write, so the unsaved row states are put back.
+                hedgeDataSet.Clear();
+                hedgeDataSet.Merge(pendingChanges);
 
                 throw ex;
             }
