@@ -392,6 +392,8 @@ namespace Jalsanex.Web.WAPI
             {
                 logtran.Dispose();
                 logconn.Dispose();
+                tran.Dispose();
+                conn.Dispose();
             }
 
             return 1;
@@ -818,6 +820,7 @@ namespace Jalsanex.Web.WAPI
             finally
             {
                 completion = null;
+                conn.Dispose();
                 conn = null;
                 tran = null;
                 itemRow = null;
