@@ -537,9 +537,9 @@ namespace Jalsanex.Web.WAPI.SalesOrder
 		public int Save(string TransactionId, bool AppendMode, SqlConnection Connection, SqlTransaction Transaction)
         {
 
-			// An Id above 1 loads the order by its own key. Any other Id, including 0 and 1, loads
+			// An Id above 0 loads the order by its own key. Any other Id, including 0, loads
 			// or creates it through OrderFileId instead.
-			RalbeRio.Sales.Order otmporder = Id > 1 ? new RalbeRio.Sales.Order(Id, false, Connection, Transaction) : new RalbeRio.Sales.Order(OrderFileId, false, false, Connection, Transaction);
+			RalbeRio.Sales.Order otmporder = Id > 0 ? new RalbeRio.Sales.Order(Id, false, Connection, Transaction) : new RalbeRio.Sales.Order(OrderFileId, false, false, Connection, Transaction);
 			// Set only when append mode routes a new line through AddOrderItem. It is reset for
 			// every item, because it decides both which empty fields are cleared and whether the
 			// row still has to be added to the table.
@@ -549,7 +549,7 @@ namespace Jalsanex.Web.WAPI.SalesOrder
 			// address step below works on top of those defaults.
 			if (AppendMode)
             {
-				if (VoucherAddress.PartnerId.HasValue)
+				if (VoucherAddress != null && VoucherAddress.PartnerId.HasValue)
 				{
 					if (!VoucherAddress.DepartmentId.HasValue)
 					{
@@ -730,10 +730,10 @@ namespace Jalsanex.Web.WAPI.SalesOrder
                 {
 					otmporder.OrderRow.PaymentId = PaymentId.Value;
                 }
-                else if (!AppendMode)
+                else if (!AppendMode && VoucherAddress != null)
                 {
-                    // This reads VoucherAddress without a null check, as do the append-mode block
-                    // at the top and the address block below.
+                    // This reads VoucherAddress only when an address was sent, as do the append-mode
+                    // block at the top and the address block below.
                     if (VoucherAddress.PartnerId.HasValue)
                     {
 						int? pId = PartnerUtil.GetPaymentId(VoucherAddress.PartnerId.Value, Connection, Transaction);
@@ -997,7 +997,7 @@ namespace Jalsanex.Web.WAPI.SalesOrder
 				{
 					foreach (var channelitem in VoucherAddress.VoucherAddressChannels.Where(x => x.RowState == (int)RowStates.Deleted))
 					{
-						string flt = String.Format("VoucherAddressId = {0} AND ChannelId = {1}", this.Id, (int)VoucherAddressType.Voucher, channelitem.ChannelId);
+						string flt = String.Format("VoucherAddressId = {0} AND ChannelId = {1}", otmporder.VoucherAddress.VoucherAddressRow.Id, channelitem.ChannelId);
 						DataRow[] foundRows = otmporder.VoucherAddress.VoucherAddressDataSet.VoucherAddressChannel.Select(flt, null,
 DataViewRowState.CurrentRows);
 
@@ -1011,7 +1011,7 @@ DataViewRowState.CurrentRows);
 
 					foreach (var channelitem in VoucherAddress.VoucherAddressChannels.Where(x => x.RowState == (int)RowStates.Modified))
 					{
-						string flt = String.Format("VoucherAddressId = {0} AND ChannelId = {1}", this.Id, (int)VoucherAddressType.Voucher, channelitem.ChannelId);
+						string flt = String.Format("VoucherAddressId = {0} AND ChannelId = {1}", otmporder.VoucherAddress.VoucherAddressRow.Id, channelitem.ChannelId);
 						DataRow[] foundRows = otmporder.VoucherAddress.VoucherAddressDataSet.VoucherAddressChannel.Select(flt, null,
 DataViewRowState.CurrentRows);
 
@@ -1028,7 +1028,7 @@ DataViewRowState.CurrentRows);
 
 					foreach (var channelitem in VoucherAddress.VoucherAddressChannels.Where(x => x.RowState == (int)RowStates.New))
 					{
-						string flt = String.Format("VoucherAddressId = {0} AND ChannelId = {1}", this.Id, (int)VoucherAddressType.Voucher, channelitem.ChannelId);
+						string flt = String.Format("VoucherAddressId = {0} AND ChannelId = {1}", otmporder.VoucherAddress.VoucherAddressRow.Id, channelitem.ChannelId);
 						DataRow[] foundRows = otmporder.VoucherAddress.VoucherAddressDataSet.VoucherAddressChannel.Select(flt, null,
 DataViewRowState.CurrentRows);
 
@@ -1056,7 +1056,7 @@ DataViewRowState.CurrentRows);
 				{
 					foreach (var clientnoitem in VoucherAddress.VoucherAddressClientNos.Where(x => x.RowState == (int)RowStates.Deleted))
 					{
-						string flt = String.Format("VoucherAddressId = {0} AND ClientNoId = {1}", this.Id, (int)VoucherAddressType.Voucher, clientnoitem.ClientNoId);
+						string flt = String.Format("VoucherAddressId = {0} AND ClientNoId = {1}", otmporder.VoucherAddress.VoucherAddressRow.Id, clientnoitem.ClientNoId);
 						DataRow[] foundRows = otmporder.VoucherAddress.VoucherAddressDataSet.VoucherAddressClientNo.Select(flt, null,
 DataViewRowState.CurrentRows);
 
@@ -1068,7 +1068,7 @@ DataViewRowState.CurrentRows);
 
 					foreach (var clientnoitem in VoucherAddress.VoucherAddressClientNos.Where(x => x.RowState == (int)RowStates.Modified))
 					{
-						string flt = String.Format("VoucherAddressId = {0} AND ClientNoId = {1}", this.Id, (int)VoucherAddressType.Voucher, clientnoitem.ClientNoId);
+						string flt = String.Format("VoucherAddressId = {0} AND ClientNoId = {1}", otmporder.VoucherAddress.VoucherAddressRow.Id, clientnoitem.ClientNoId);
 						DataRow[] foundRows = otmporder.VoucherAddress.VoucherAddressDataSet.VoucherAddressClientNo.Select(flt, null,
 DataViewRowState.CurrentRows);
 
@@ -1085,7 +1085,7 @@ DataViewRowState.CurrentRows);
 
 					foreach (var clientnoitem in VoucherAddress.VoucherAddressClientNos.Where(x => x.RowState == (int)RowStates.New))
 					{
-						string flt = String.Format("VoucherAddressId = {0} AND ClientNoId = {1}", this.Id, (int)VoucherAddressType.Voucher, clientnoitem.ClientNoId);
+						string flt = String.Format("VoucherAddressId = {0} AND ClientNoId = {1}", otmporder.VoucherAddress.VoucherAddressRow.Id, clientnoitem.ClientNoId);
 						DataRow[] foundRows = otmporder.VoucherAddress.VoucherAddressDataSet.VoucherAddressClientNo.Select(flt, null,
 DataViewRowState.CurrentRows);
 
@@ -1732,7 +1732,7 @@ DataViewRowState.CurrentRows);
 				{ 
 					foreach (var channelitem in DeliveryAddress.VoucherAddressChannels.Where(x => x.RowState == (int)RowStates.Deleted))
 					{
-					string flt = String.Format("VoucherAddressId = {0} AND ChannelId = {1}", this.Id, (int)VoucherAddressType.Voucher, channelitem.ChannelId);
+					string flt = String.Format("VoucherAddressId = {0} AND ChannelId = {1}", voucheraddress.VoucherAddressRow.Id, channelitem.ChannelId);
 					DataRow[] foundRows = voucheraddress.VoucherAddressDataSet.VoucherAddressChannel.Select(flt, null,
 DataViewRowState.CurrentRows);
 
@@ -1744,7 +1744,7 @@ DataViewRowState.CurrentRows);
 
 				foreach (var channelitem in DeliveryAddress.VoucherAddressChannels.Where(x => x.RowState == (int)RowStates.Modified))
 				{
-					string flt = String.Format("VoucherAddressId = {0} AND ChannelId = {1}", this.Id, (int)VoucherAddressType.Voucher, channelitem.ChannelId);
+					string flt = String.Format("VoucherAddressId = {0} AND ChannelId = {1}", voucheraddress.VoucherAddressRow.Id, channelitem.ChannelId);
 					DataRow[] foundRows = voucheraddress.VoucherAddressDataSet.VoucherAddressChannel.Select(flt, null,
 DataViewRowState.CurrentRows);
 
@@ -1759,7 +1759,7 @@ DataViewRowState.CurrentRows);
 
 				foreach (var channelitem in DeliveryAddress.VoucherAddressChannels.Where(x => x.RowState == (int)RowStates.New))
 				{
-					string flt = String.Format("VoucherAddressId = {0} AND ChannelId = {1}", this.Id, (int)VoucherAddressType.Voucher, channelitem.ChannelId);
+					string flt = String.Format("VoucherAddressId = {0} AND ChannelId = {1}", voucheraddress.VoucherAddressRow.Id, channelitem.ChannelId);
 					DataRow[] foundRows = voucheraddress.VoucherAddressDataSet.VoucherAddressChannel.Select(flt, null,
 DataViewRowState.CurrentRows);
 
@@ -1781,7 +1781,7 @@ DataViewRowState.CurrentRows);
 				{
 					foreach (var clientnoitem in DeliveryAddress.VoucherAddressClientNos.Where(x => x.RowState == (int)RowStates.Deleted))
 					{
-					string flt = String.Format("VoucherAddressId = {0} AND ClientNoId = {1}", this.Id, (int)VoucherAddressType.Voucher, clientnoitem.ClientNoId);
+					string flt = String.Format("VoucherAddressId = {0} AND ClientNoId = {1}", voucheraddress.VoucherAddressRow.Id, clientnoitem.ClientNoId);
 					DataRow[] foundRows = voucheraddress.VoucherAddressDataSet.VoucherAddressClientNo.Select(flt, null,
 DataViewRowState.CurrentRows);
 
@@ -1793,7 +1793,7 @@ DataViewRowState.CurrentRows);
 
 				foreach (var clientnoitem in DeliveryAddress.VoucherAddressClientNos.Where(x => x.RowState == (int)RowStates.Modified))
 				{
-					string flt = String.Format("VoucherAddressId = {0} AND ClientNoId = {1}", this.Id, (int)VoucherAddressType.Voucher, clientnoitem.ClientNoId);
+					string flt = String.Format("VoucherAddressId = {0} AND ClientNoId = {1}", voucheraddress.VoucherAddressRow.Id, clientnoitem.ClientNoId);
 					DataRow[] foundRows = voucheraddress.VoucherAddressDataSet.VoucherAddressClientNo.Select(flt, null,
 DataViewRowState.CurrentRows);
 
@@ -1809,7 +1809,7 @@ DataViewRowState.CurrentRows);
 
 				foreach (var clientnoitem in DeliveryAddress.VoucherAddressClientNos.Where(x => x.RowState == (int)RowStates.New))
 				{
-					string flt = String.Format("VoucherAddressId = {0} AND ClientNoId = {1}", this.Id, (int)VoucherAddressType.Voucher, clientnoitem.ClientNoId);
+					string flt = String.Format("VoucherAddressId = {0} AND ClientNoId = {1}", voucheraddress.VoucherAddressRow.Id, clientnoitem.ClientNoId);
 					DataRow[] foundRows = voucheraddress.VoucherAddressDataSet.VoucherAddressClientNo.Select(flt, null,
 DataViewRowState.CurrentRows);
 
