@@ -76,7 +76,7 @@ namespace RalbeRio.Contract.UI.Contract
                 // filter is set.
                 if (selectWhereExpressionCount > 0 && selectWhereExpressionCount < 200)
                 {
-                    contractTaskTemplateBindingSource.Filter = $"Id NOT IN ({string.Join(",", selectWhereExpression)})";
+                    contractTaskTemplateBindingSource.Filter = $"{contractDataSet.ContractTaskTemplate.ActionIdColumn.ColumnName} NOT IN ({string.Join(",", selectWhereExpression)})";
                 }
                 contractTaskTemplateBindingSource.AddNew();
             }
