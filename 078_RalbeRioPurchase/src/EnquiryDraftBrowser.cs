@@ -140,6 +140,10 @@ namespace RalbeRio.Purchase
             {
                 return; //Ha nincs az üres sorban rámutatva.
             }
+            if (EnquiryFileCombo.SelectedValue == null)
+            {
+                return;
+            }
             if (!RalbeRio.Login.ContoUser.HasModifyRight(Enquiry.DataSpaceName((int)EnquiryFileCombo.SelectedValue)))
             {
                 Jalsanex.Base.CMessageBox.NoRights(this);
