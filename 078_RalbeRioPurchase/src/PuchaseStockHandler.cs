@@ -269,7 +269,7 @@ namespace RalbeRio.Purchase
 							{
 								if (!reader.IsDBNull(0)) IntrastatCtOr = reader.GetString(0);
 								if (!reader.IsDBNull(1)) SupUnit = reader.GetString(1);
-								if (!reader.IsDBNull(3)) SupUnitRate = reader.GetDecimal(3);
+								if (!reader.IsDBNull(2)) SupUnitRate = reader.GetDecimal(2);
 							}
 							reader.Close();
 						}
@@ -427,7 +427,7 @@ namespace RalbeRio.Purchase
 								moveRow.SetBookingRateNull();
 								moveRow.SetRateNull();
 
-								DataRow[] drArr = stockMove.StockMoveDataSet.MoveCollector.Select(null, null, DataViewRowState.CurrentRows);
+								DataRow[] drArr = stockMove.StockMoveDataSet.MoveCollector.Select("MoveId = " + moveRow.Id.ToString(), null, DataViewRowState.CurrentRows);
 								foreach (DataRow drC in drArr)
 									drC.Delete();
 								drArr = stockMove.StockMoveDataSet.MoveOutIdentifier.Select(null, null, DataViewRowState.CurrentRows);
