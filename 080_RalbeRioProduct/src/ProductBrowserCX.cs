@@ -234,8 +234,9 @@ namespace RalbeRio.Product
             try
             {
                 // The ForbiddenModeFilter value 2 corresponds to the "Van" radio item. Values 1
-                // ("Nincs") and 0 ("Mindegy") both pass false.
-                productTableAdapter.Fill(productBrowserDataSet.Product, browserGrid.CurrentTopCount, LocalText.ProductUnknownName, Settings.StockFilter, Settings.StockpileDateFilter, ClientProfile.LanguageId, Settings.PartNoType, Settings.PropertyType, Settings.ForbiddenActionIdFilter, Settings.ForbiddenActionDateFilter, Settings.StockManagementOnly, NameFilterValue, PartNoFilterValue, PropertyFilterValue, Settings.CategoryFilter, Settings.InactiveFilter, Settings.ForbiddenModeFilter == 2, Settings.AssetizableOnly);
+                // ("Nincs") and 0 ("Mindegy") both pass false. With 0 the restriction type is
+                // passed as 0, so no restriction filter applies.
+                productTableAdapter.Fill(productBrowserDataSet.Product, browserGrid.CurrentTopCount, LocalText.ProductUnknownName, Settings.StockFilter, Settings.StockpileDateFilter, ClientProfile.LanguageId, Settings.PartNoType, Settings.PropertyType, Settings.ForbiddenModeFilter == 0 ? 0 : Settings.ForbiddenActionIdFilter, Settings.ForbiddenActionDateFilter, Settings.StockManagementOnly, NameFilterValue, PartNoFilterValue, PropertyFilterValue, Settings.CategoryFilter, Settings.InactiveFilter, Settings.ForbiddenModeFilter == 2, Settings.AssetizableOnly);
                 RefillPivot();
             }
             finally
