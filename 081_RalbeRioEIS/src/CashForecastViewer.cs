@@ -1298,7 +1298,7 @@ order by DateGroup
 
     /// <summary>
     /// Computes one currency total cell from the drill-down rows behind it. Detail, order and
-    /// completion rows (types 1 to 3, 10 and 11) are always added. Bank, cash and pre-period rows
+    /// completion rows (types 1 to 3, 10, 11, 30 and 31) are always added. Bank, cash and pre-period rows
     /// are repeated once per DateGroup, so they are added only for the first DateGroup met in the
     /// drill-down. The carried-balance row (6) adds nothing, since its amount is already made up of
     /// the detail rows. Example: bank 1000 in two periods plus receivables 200 and 300 gives 1000 +
@@ -1357,7 +1357,7 @@ order by DateGroup
               result += ((decimal)row[this.fieldScheduleReminder1]);
             }
           }
-          else if (sqlType >= 10 && sqlType < 12)
+          else if ((sqlType >= 10 && sqlType < 12) || sqlType == 30 || sqlType == 31)
           {
             if (row[this.fieldScheduleReminder1] is decimal)
             {
