@@ -21,9 +21,9 @@ namespace Jalsanex.Eldavo
         #region Constructors and Destructor
         public ProductionDemandDraftBrowserSettings() { }
 
-        public ProductionReportDraftBrowserSettings ShallowCopy()
+        public ProductionDemandDraftBrowserSettings ShallowCopy()
         {
-            return (ProductionReportDraftBrowserSettings)this.MemberwiseClone();
+            return (ProductionDemandDraftBrowserSettings)this.MemberwiseClone();
         }
         #endregion
 
