@@ -65,10 +65,10 @@ namespace Jalsanex.Torvedor.Library
         {
             try
             {
-                // Clears a previous stop request, so a Start after a Stop can run again.
-                // mStopEvent is not reset here, so after a Stop, waits between runs return
-                // immediately.
+                // Clears a previous stop request, so a Start after a Stop can run again and
+                // waits between runs last their full interval.
                 StopSignal.Clear();
+                mStopEvent.Reset();
                 string msg = "Start" + Environment.NewLine + "\tSettings:" + Environment.NewLine;
                 for (int i = 0; i < mConfig.Aliases.Count; i++)
                 {
@@ -119,6 +119,11 @@ namespace Jalsanex.Torvedor.Library
             // is ignored.
             if (!mThread.IsAlive)
             {
+                if (mThread.ThreadState != ThreadState.Unstarted)
+                {
+                    mThread = new Thread(ManagerThread);
+                    mThread.Name = GetType().Name + ".ManagerThread";
+                }
                 mThread.Start();
             }
         }
