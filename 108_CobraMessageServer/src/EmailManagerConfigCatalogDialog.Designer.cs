@@ -326,7 +326,7 @@ namespace CobraMessageServer
             // smtpPasswordReTypeEdit
             // 
             this.smtpPasswordReTypeEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
-            this.smtpPasswordReTypeEdit.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.emailDatabaseDataTableBindingSource, "SmtpPassword", true));
+            this.smtpPasswordReTypeEdit.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.emailDatabaseDataTableBindingSource, "SmtpPassword", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             resources.ApplyResources(this.smtpPasswordReTypeEdit, "smtpPasswordReTypeEdit");
             this.smtpPasswordReTypeEdit.Name = "smtpPasswordReTypeEdit";
             // 
