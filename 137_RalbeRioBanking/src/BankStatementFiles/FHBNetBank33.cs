@@ -118,14 +118,14 @@ namespace RalbeRio.Banking.BankStatementFiles
             if (balance60F.Length > 10)
             {
                 bankStatement.AccountCurrency = balance60F.Substring(7, 3);
+                bankStatement.OpeningBalance = GetAmount(balance60F.Substring(10));
             }
             else
             {
                 bankStatement.AccountCurrency = "HUF";
             }
 
-            bankStatement.OpeningBalance = GetAmount(balance60F.Substring(10));
-            if (balance60F[0] == 'D')
+            if (balance60F.Length > 0 && balance60F[0] == 'D')
             {
                 bankStatement.OpeningBalance *= decimal.MinusOne;
             }
