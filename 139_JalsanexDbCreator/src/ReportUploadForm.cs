@@ -186,6 +186,7 @@ namespace Jalsanex.Db.Creator
                 waitBox.Line = "Riportok mentése az adatbázisba";
                 string currentInitialCatalog = SqlManager.InitialCatalog;
                 SqlManager.InitialCatalog = InitialCatalog;
+                try
                 {
                     SqlConnection connection = new SqlConnection(SqlManager.GetConnectionString());
                     connection.Open();
@@ -212,6 +213,10 @@ namespace Jalsanex.Db.Creator
                             connection.Close();
                         }
                     }
+                }
+                finally
+                {
+                    SqlManager.InitialCatalog = currentInitialCatalog;
                 }
             }
             finally
