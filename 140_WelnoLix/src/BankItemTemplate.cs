@@ -148,6 +148,7 @@ namespace WelnoLix
             this.BankItemTemplateRow.SetAdded();
 
             // Collector rows are re-inserted with the copy, so each must be Unchanged here.
+            this.mBankItemTemplateDataSet.BankItemTemplateCollector.AcceptChanges();
             for (int i = 0; i < this.mBankItemTemplateDataSet.BankItemTemplateCollector.Count; i++)
                 this.mBankItemTemplateDataSet.BankItemTemplateCollector.Rows[i].SetAdded();
 
