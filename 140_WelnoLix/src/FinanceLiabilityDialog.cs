@@ -374,6 +374,7 @@ namespace WelnoLix
 			SqlConnection cn = Connection;
 			cn.Open();
 			SqlTransaction tr = cn.BeginTransaction();
+			DataTable liabilityBackup = null;
 			try
 			{
 				try
@@ -397,6 +398,7 @@ namespace WelnoLix
             // The liability row is saved before any tax row is added or changed, because saving it
             // is what gives a new record its AvatarId. The tax rows below are stamped with that
             // AvatarId before they are written.
+            liabilityBackup = financeLiabilityDataSet.FinanceLiability.Copy();
             financeLiabilityTableAdapter.Update(financeLiabilityDataSet.FinanceLiability);
 
             // A null AvatarId leaves the -1 markers on the tax rows as they are.
@@ -444,6 +446,13 @@ namespace WelnoLix
 				catch (Exception ex)
 				{
             tr.Rollback();
+            // The adapter accepted the liability row during Update, so its pre-save state is
+            // restored to let the same save be tried again.
+            if (liabilityBackup != null)
+            {
+              financeLiabilityDataSet.FinanceLiability.Clear();
+              financeLiabilityDataSet.FinanceLiability.Merge(liabilityBackup);
+            }
 					throw ex;
 				}
 			}
