@@ -112,6 +112,7 @@ namespace WelnoLix {
 			this.SetupBindingSources();
 
             mId = PrepaymentFileRow.Id;
+            mTaxYearId = PrepaymentFileRow.TaxYearId;
             // An Id below 1 marks the row as not yet stored, so a data set built for a new
             // register is still treated as new.
             IsNewRec = PrepaymentFileRow.Id < 1;
