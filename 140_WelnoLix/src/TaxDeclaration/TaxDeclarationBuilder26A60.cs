@@ -153,9 +153,9 @@ namespace WelnoLix.TaxDeclaration
 						string partnerCountryCode = euTaxItemList[itemIndex].CountryCode;
 						// If the stripped number still starts with the country code, the code is
 						// removed once more; a number equal to the code leaves an empty string. A
-						// partner number of two characters or fewer gives null here and StartsWith
-						// throws.
-						if (partnerVatNumberEU.StartsWith(partnerCountryCode))
+						// partner number of two characters or fewer gives null here and is passed on
+						// as null, as is a number with no country code.
+						if (partnerVatNumberEU != null && partnerCountryCode != null && partnerVatNumberEU.StartsWith(partnerCountryCode))
 						{
 							if (partnerVatNumberEU.Length > partnerCountryCode.Length)
 							{
