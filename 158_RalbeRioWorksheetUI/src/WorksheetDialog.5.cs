@@ -172,11 +172,11 @@ namespace RalbeRio.Worksheet.UI
 						Boolean isDeliveryNotePresent = stockMove.DeliveryNoteRow != null;
 						// Itemised moves with non-zero MoveOutQuantity rows produce one worksheet
 						// item per quantity row, carrying its Identifier. Otherwise one item is
-						// made from the move row's own quantity. The quantity rows are not
-						// filtered by move row, so every one is imported again for each move row.
-						if (stockMove.StockMoveDataSet.MoveOutQuantity.Any(b => b.Quantity != 0))
+						// made from the move row's own quantity. Only the quantity rows that
+						// belong to the current move row are used.
+						if (stockMove.StockMoveDataSet.MoveOutQuantity.Any(b => b.Quantity != 0 && b.MoveOutId == stockMovementRow.Id))
 						{
-							foreach (StockMoveDataSet.MoveOutQuantityRow moveOutQuantityRow in stockMove.StockMoveDataSet.MoveOutQuantity.Where(c => c.Quantity != 0))
+							foreach (StockMoveDataSet.MoveOutQuantityRow moveOutQuantityRow in stockMove.StockMoveDataSet.MoveOutQuantity.Where(c => c.Quantity != 0 && c.MoveOutId == stockMovementRow.Id))
 							{
 								WorksheetDataSet.WorksheetItemRow worksheetItemRow = worksheetDataSet.WorksheetItem.NewWorksheetItemRow();
 								worksheetItemRow.WorksheetId = WorksheetId;
