@@ -312,6 +312,7 @@ namespace RalbeRio.Login {
 					{
 						command.CommandText = @"UPDATE ContoUser SET 
 							State = @State, 
+							StateTime = @StateTime, 
 							LoginFails = @LoginFails, 
 							LastLoginAttempt = @LastLoginAttempt, 
 							LastLoginSuccess = @LastLoginSuccess 
@@ -320,8 +321,8 @@ namespace RalbeRio.Login {
 					}
 					else
 					{
-						// State and LoginFails are written only when they differ from the stored
-						// values, while the login times are always written, inserting the
+						// State, LoginFails and StateTime are written only when they differ from the
+						// stored values, while the login times are always written, inserting the
 						// ContoUserLogin row on first save.
 						command.CommandText = @"--declare @Id int = 1;
 --declare @State int = 0;
@@ -331,10 +332,12 @@ namespace RalbeRio.Login {
 
 declare @OrigState int = 0;
 declare @OrigLoginFails int = 0;
+declare @OrigStateTime datetime = NULL;
 
 SELECT 
   @OrigState = [State],
-  @OrigLoginFails = LoginFails 
+  @OrigLoginFails = LoginFails, 
+  @OrigStateTime = StateTime 
 FROM 
   dbo.ContoUser 
 WHERE 
@@ -352,6 +355,14 @@ IF (@OrigLoginFails <> @LoginFails)
 BEGIN
   UPDATE dbo.ContoUser SET 
     LoginFails = @LoginFails
+  WHERE 
+    Id = @Id;
+END
+
+IF (ISNULL(@OrigStateTime, '19000101') <> ISNULL(@StateTime, '19000101'))
+BEGIN
+  UPDATE dbo.ContoUser SET 
+    StateTime = @StateTime
   WHERE 
     Id = @Id;
 END
@@ -384,6 +395,10 @@ END";
 					obj = DBNull.Value;
 					if (DateTime.MinValue != LastLoginSuccess) obj = LastLoginSuccess;
 					command.Parameters.AddWithValue("@LastLoginSuccess", obj);
+
+					obj = DBNull.Value;
+					if (DateTime.MinValue != StateTime) obj = StateTime;
+					command.Parameters.AddWithValue("@StateTime", obj);
 
 					command.ExecuteNonQuery();
 
