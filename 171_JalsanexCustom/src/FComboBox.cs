@@ -17,8 +17,8 @@ namespace Jalsanex.Custom
     public class FComboBox : CComboBox
     {
         /// <summary>
-        /// The handler is kept in one field so the same delegate is added in OnParentChanged and
-        /// removed in FormLoad.
+        /// The handler is kept in one field so the same delegate is added in OnParentChanged or
+        /// OnBindingContextChanged and removed in FormLoad.
         /// </summary>
         private readonly EventHandler FormLoadEvent;
 
@@ -83,6 +83,21 @@ namespace Jalsanex.Custom
             {
                 // The default is applied on the form's Load rather than here, because the parent
                 // can change before the form's bindings and list are ready.
+                form.Load -= FormLoadEvent;
+                form.Load += FormLoadEvent;
+            }
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+
+            // Also raised when a container holding this control is added to the form later.
+            Form form = FindForm();
+
+            if (form != null)
+            {
+                form.Load -= FormLoadEvent;
                 form.Load += FormLoadEvent;
             }
         }
