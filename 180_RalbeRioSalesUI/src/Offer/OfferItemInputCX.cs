@@ -227,10 +227,11 @@ namespace RalbeRio.Sales.UI.Offer
                 productEdit.Properties.Buttons.Add(mClearButton);
 
             // A non-zero default discount is applied only when the item has no discount percent
-            // yet, so a percent already saved is kept.
+            // and no amount discount yet, so a saved percent or amount discount is kept.
             if (mDefaultDiscountPercent != decimal.Zero)
             {
-                if (mOfferItemRow.IsDiscountPercentNull() || mOfferItemRow.DiscountPercent == decimal.Zero)
+                if ((mOfferItemRow.IsDiscountPercentNull() || mOfferItemRow.DiscountPercent == decimal.Zero)
+                    && (mOfferItemRow.IsDiscountPercent || mOfferItemRow.IsOffUnitPriceNull() || mOfferItemRow.OffUnitPrice == decimal.Zero))
                 {
                     mOfferItemRow.IsDiscountPercent = true;
                     mOfferItemRow.DiscountPercent = mDefaultDiscountPercent;
