@@ -801,27 +801,32 @@ namespace RalbeRio.Sales.UI.Order
 				// Notifications stay off until all data is final, then each binding is reset once.
 				// IsUpdating is cleared last so the schedule grid handler ignores every change
 				// made during the import.
-				orderDataSet.EnforceConstraints = true;
+				try
+				{
+					orderDataSet.EnforceConstraints = true;
+				}
+				finally
+				{
+					deliveryVoucherAddress.RaiseListChangedEvents(true);
+					deliveryVoucherAddress.ResetBinding();
+					deliveryVoucherAddress.RefreshVoucherAddressClientNo();
 
-				deliveryVoucherAddress.RaiseListChangedEvents(true);
-				deliveryVoucherAddress.ResetBinding();
-				deliveryVoucherAddress.RefreshVoucherAddressClientNo();
+					voucherAddress.RaiseListChangedEvents(true);
+					voucherAddress.ResetBinding();
+					voucherAddress.RefreshVoucherAddressClientNo();
 
-				voucherAddress.RaiseListChangedEvents(true);
-				voucherAddress.ResetBinding();
-				voucherAddress.RefreshVoucherAddressClientNo();
-
-				orderItemCollectorBindingSource.RaiseListChangedEvents = true;
-				orderItemCollectorBindingSource.ResetBindings(false);
-				orderItemPropertyBindingSource.RaiseListChangedEvents = true;
-				orderItemPropertyBindingSource.ResetBindings(false);
-				orderItemScheduleBindingSource.RaiseListChangedEvents = true;
-				orderItemScheduleBindingSource.ResetBindings(false);
-				orderItemBindingSource.RaiseListChangedEvents = true;
-				orderItemBindingSource.ResetBindings(false);
-				orderBindingSource.RaiseListChangedEvents = true;
-				orderBindingSource.ResetBindings(false);
-				IsUpdating = false;
+					orderItemCollectorBindingSource.RaiseListChangedEvents = true;
+					orderItemCollectorBindingSource.ResetBindings(false);
+					orderItemPropertyBindingSource.RaiseListChangedEvents = true;
+					orderItemPropertyBindingSource.ResetBindings(false);
+					orderItemScheduleBindingSource.RaiseListChangedEvents = true;
+					orderItemScheduleBindingSource.ResetBindings(false);
+					orderItemBindingSource.RaiseListChangedEvents = true;
+					orderItemBindingSource.ResetBindings(false);
+					orderBindingSource.RaiseListChangedEvents = true;
+					orderBindingSource.ResetBindings(false);
+					IsUpdating = false;
+				}
 			}
 
 			if (warnings.Count > 0)
