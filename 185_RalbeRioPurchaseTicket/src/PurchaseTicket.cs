@@ -646,8 +646,8 @@ WHERE
 
 							using (SqlDataReader reader = cmd.ExecuteReader())
 							{
-								// When no extra charge row matches, the item keeps its earlier
-								// extra charge values.
+								// When no extra charge row matches, the item's extra charge
+								// fields are cleared.
 								if (reader.Read())
 								{
 									if (reader.FieldCount > 0 && reader.HasRows)
@@ -670,6 +670,12 @@ WHERE
 											itemRow.ExtraChargeRate = (decimal)res;
 										}
 									}
+								}
+								else
+								{
+									itemRow.SetExtraChargeRateNull();
+									itemRow.SetExtraChargeTaxIdNull();
+									itemRow.SetExtraChargeTaxTypeIdNull();
 								}
 							}
 						}
