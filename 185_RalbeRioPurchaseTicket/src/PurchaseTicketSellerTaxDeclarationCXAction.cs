@@ -393,9 +393,10 @@ namespace RalbeRio.PurchaseTicket
         protected override void OnPerformAction()
         {
             string fileName = Settings.ExportFileName;
+            bool fileExisted = File.Exists(fileName);
             // Overwrite is confirmed before exporting. The default button is No, so pressing Enter
             // cancels.
-            if (File.Exists(fileName))
+            if (fileExisted)
             {
                 if (CMessageBox.Show(this, string.Format(CMessageBox.MsgWarFileExists, fileName), CMessageBox.CapApproval, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, string.Empty) != DialogResult.Yes)
                 {
@@ -431,9 +432,8 @@ namespace RalbeRio.PurchaseTicket
             }
             else
             {
-                // On failure the export file is deleted, even if it existed before and the user
-                // agreed to overwrite it.
-                if (File.Exists(fileName)) File.Delete(fileName);
+                // On failure the export file is deleted only if it did not exist before.
+                if (!fileExisted && File.Exists(fileName)) File.Delete(fileName);
             }
         }
 
@@ -444,6 +444,7 @@ namespace RalbeRio.PurchaseTicket
 
             // Only the 2008 format exists. The identification data read just above is not used by
             // it.
+            RefillVatReturnTable();
             this.PerformExport2008();
         }
 
@@ -515,9 +516,8 @@ namespace RalbeRio.PurchaseTicket
                 taxForm08A.AddField("0A0001C040A", Settings.ToDate.Value);
             }
 
-            // The export writes whatever rows Form08M currently holds. If the list was never
-            // refreshed it is empty, and only the 2008A form is written. Rows flagged with errors
-            // are exported as well.
+            // The export writes the rows Form08M holds, refilled for the selected schedule just
+            // before the export. Rows flagged with errors are exported as well.
             foreach (var partnerRow in this.purchaseTicketSellerTaxDeclarationActionDataSet.Form08M)
             {
                 string taxPayerTIN = null;
@@ -527,9 +527,8 @@ namespace RalbeRio.PurchaseTicket
                 }
 
                 // Existing 2008M forms are matched by the seller's tax ID alone. Partners with a
-                // null TIN match each other, so several such partners share and overwrite one
-                // form, and the last row wins.
-                TaxDeclaration2008Form taxForm08M = taxDeclaration.Forms.Find((form) => { return form.Info.Id == "2008M" && form.Info.Employee.UTR == taxPayerTIN; });
+                // null TIN always get a new form of their own.
+                TaxDeclaration2008Form taxForm08M = taxDeclaration.Forms.Find((form) => { return taxPayerTIN != null && form.Info.Id == "2008M" && form.Info.Employee.UTR == taxPayerTIN; });
                 if (taxForm08M == null)
                 {
                     taxForm08M = new TaxDeclaration2008Form();
