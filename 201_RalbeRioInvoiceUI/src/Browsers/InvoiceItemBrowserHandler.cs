@@ -162,7 +162,7 @@ namespace RalbeRio.Invoice.UI.Browsers
             InvoiceId = _cx.InvoiceId;
             AvatarId = _cx.AvatarId;
             InvoiceItemId = _cx.InvoiceItemId;
-            TaxYearId = _cx.InvoiceItemId;
+            TaxYearId = _cx.Settings.TaxYearFilter ?? 0;
             CurrencyId = _cx.CurrencyId;
           }
       }
