@@ -105,7 +105,10 @@ namespace RalbeRio.Stock.UI.Reports
         {
             // Every tick is cleared first, so only the ids in FilesList end up ticked after the
             // loop.
-            AllDisabled();
+            for (int i = 0; i < stockSelectBrowserDataSet.Stock.Rows.Count; i++)
+            {
+                stockSelectBrowserDataSet.Stock.Rows[i]["Signed"] = false;
+            }
             for (int i = 0; i < stockSelectBrowserDataSet.Stock.Rows.Count; i++)
             {
                 foreach (int jelid in FilesList)
