@@ -618,28 +618,31 @@ namespace RalbeRio.Stock.UI
                 {
                     // véglegesítés
                     aStockMove.FinalizeIt(false);
+                    Ok = true;
                 }
-                Ok = true;
                 // A check run executes the full finalization inside the transaction and then rolls
                 // it back, so the database is left unchanged. Ok is cleared so that no voucher is
                 // printed.
                 if (IsCheck)
                 {
                     aTransaction.Rollback();
+                    if (Ok)
+                        MakeErrorText(AId, "Ok");
                     Ok = false;
                 }
                 try
                 {
 
-                    // In a check run the transaction was already rolled back, so Commit throws
-                    // InvalidOperationException. The catch below then records "Ok" for the row, so
-                    // a dry run that got this far shows as Ok.
-                    aTransaction.Commit();
+                    // In a check run the transaction was already rolled back, so only a real run
+                    // commits. A failed commit records its message and prints nothing.
+                    if (!IsCheck)
+                        aTransaction.Commit();
 
                 }
-                catch 
+                catch (Exception aException)
                 {
-                    MakeErrorText(AId, "Ok");
+                    Ok = false;
+                    MakeErrorText(AId, aException.Message);
                 }
                 aStockMove = null;
             }
