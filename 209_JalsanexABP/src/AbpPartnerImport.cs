@@ -154,7 +154,7 @@ namespace Jalsanex.ABP
             // Runs before any partner is loaded or changed, so a line with an unknown bank under
             // DropRow is skipped whole and only logged. fillresourceBankList must run first
             // because getBankId reads resourcebanklist.
-            if (this.BankImportedType == bankImportedType.DropRow && items.Length >=19 && getBankId(items[22]) == 0)
+            if (this.BankImportedType == bankImportedType.DropRow && items.Length > 22 && getBankId(items[22]) == 0)
             {
                 this.errorLog.Add("Nem tudtam meghatározni a bank-ot: " + items[22]);
                 checkLog.Add("Nem tudtam meghatározni a bank-ot: " + items[22], string.Empty, "HIBA", "<P_H_04>");
@@ -260,7 +260,7 @@ namespace Jalsanex.ABP
             }
                 
             //addr items
-            if (items.Length >= 11)
+            if (items.Length > 16)
             {
                 if (isNewPartner)
                 {
@@ -424,7 +424,7 @@ namespace Jalsanex.ABP
             }
 
             //taxId mezők és egyéb 
-            if (items.Length >= 17)
+            if (items.Length > 18)
             {
 
                 //adószám bejegyzése egy PartnerClientNoRowba
@@ -460,7 +460,7 @@ namespace Jalsanex.ABP
                         return false;
                     }
                             
-                    Conto.Partner.ComplexPartnerDataSet.PartnerClientNoRow partnerclientno;
+                    RalbeRio.Partner.ComplexPartnerDataSet.PartnerClientNoRow partnerclientno;
                     
                     if (isNewPartner)
                     {
@@ -559,7 +559,7 @@ namespace Jalsanex.ABP
 
 
             //email és bankszámla
-            if (items.Length >= 19)
+            if (items.Length > 22)
             {
                 //ügyintéző
                 if (string.IsNullOrEmpty(items[19].Trim()))
@@ -655,7 +655,7 @@ namespace Jalsanex.ABP
             
             }
             //telephely
-            if (items.Length >= 23)
+            if (items.Length > 27)
             {
 
                 // The site is written only when city, street or zip is present. A country alone in
@@ -904,10 +904,9 @@ namespace Jalsanex.ABP
             System.Data.DataTable dtbank = new System.Data.DataTable();
 
             
-            // With an empty bankname the pattern becomes '%%', which matches any non-null Name, so
-            // the first Bank row read is returned. That happens whenever the first three
-            // characters don't parse to a non-zero number or match no resource entry.
-            string sqlComm = "SELECT Id FROM Bank WHERE Name LIKE '%' + @BankName + '%'";
+            // An empty bankname matches no Bank row, so 0 is found. That happens whenever the
+            // first three characters don't parse to a non-zero number or match no resource entry.
+            string sqlComm = "SELECT Id FROM Bank WHERE @BankName <> '' AND Name LIKE '%' + @BankName + '%'";
             SqlCommand sqlComm1 = new SqlCommand();
             sqlComm1.Connection = this.Connection;
             sqlComm1.Transaction = this.Transaction;
@@ -1091,7 +1090,7 @@ namespace Jalsanex.ABP
         private string getPartnerName(string[] items)
         {
             string name = string.Empty;
-            if (items.Length >= 11 && !string.IsNullOrEmpty(items[11].Trim()))
+            if (items.Length > 12 && !string.IsNullOrEmpty(items[11].Trim()))
             {
                 if (!string.IsNullOrEmpty(items[12].Trim()))
                 {
