@@ -614,15 +614,17 @@ namespace Jalsanex.Web.FenneVel
                 locTran.Rollback();
                 logTran.Rollback();
                 LORDENEXLogger.AddErrorLogEntry(ServiceFunctions.Name(ServiceFunctions.Value.PostPurchaseCompletion), AVoucherList.TransactionId, ex);
+                return 0;
             }
             finally
             {
                 logTran.Dispose();
                 logConn.Dispose();
+                locTran.Dispose();
+                conn.Dispose();
             }
 
-            // 1 is returned whether the batch committed or was rolled back. A failure shows only
-            // in the error log.
+            // 1 is returned only when the batch committed; a rolled-back batch returns 0 above.
             return 1;
         }
         #endregion PostPurchaseCompletion
@@ -856,6 +858,7 @@ namespace Jalsanex.Web.FenneVel
                 locTran.Rollback();
                 logTran.Rollback();
                 LORDENEXLogger.AddErrorLogEntry(ServiceFunctions.Name(ServiceFunctions.Value.PostSalesCompletion), AVoucherList.TransactionId, ex);
+                return 0;
             }
             finally
             {
@@ -863,6 +866,8 @@ namespace Jalsanex.Web.FenneVel
 			    cmiRow = null;
 			    cmiRows = null;
 			    cmiiRows = null;
+			    locTran.Dispose();
+			    conn.Dispose();
 			    conn = null;
                 locTran = null;
                 logTran.Dispose();
