@@ -388,6 +388,7 @@ namespace Jalsanex.Armada
 			this.regikodDataGridViewTextBoxColumn.HeaderText = "regikod";
 			this.regikodDataGridViewTextBoxColumn.Name = "regikodDataGridViewTextBoxColumn";
 			this.regikodDataGridViewTextBoxColumn.ReadOnly = true;
+			this.regikodDataGridViewTextBoxColumn.Visible = false;
 			// 
 			// pnevDataGridViewTextBoxColumn
 			// 
@@ -395,6 +396,7 @@ namespace Jalsanex.Armada
 			this.pnevDataGridViewTextBoxColumn.HeaderText = "p_nev";
 			this.pnevDataGridViewTextBoxColumn.Name = "pnevDataGridViewTextBoxColumn";
 			this.pnevDataGridViewTextBoxColumn.ReadOnly = true;
+			this.pnevDataGridViewTextBoxColumn.Visible = false;
 			// 
 			// pnev2DataGridViewTextBoxColumn
 			// 
@@ -402,6 +404,7 @@ namespace Jalsanex.Armada
 			this.pnev2DataGridViewTextBoxColumn.HeaderText = "p_nev2";
 			this.pnev2DataGridViewTextBoxColumn.Name = "pnev2DataGridViewTextBoxColumn";
 			this.pnev2DataGridViewTextBoxColumn.ReadOnly = true;
+			this.pnev2DataGridViewTextBoxColumn.Visible = false;
 			// 
 			// pnev3DataGridViewTextBoxColumn
 			// 
@@ -409,6 +412,7 @@ namespace Jalsanex.Armada
 			this.pnev3DataGridViewTextBoxColumn.HeaderText = "p_nev3";
 			this.pnev3DataGridViewTextBoxColumn.Name = "pnev3DataGridViewTextBoxColumn";
 			this.pnev3DataGridViewTextBoxColumn.ReadOnly = true;
+			this.pnev3DataGridViewTextBoxColumn.Visible = false;
 			// 
 			// pfszamlaDataGridViewTextBoxColumn
 			// 
@@ -416,6 +420,7 @@ namespace Jalsanex.Armada
 			this.pfszamlaDataGridViewTextBoxColumn.HeaderText = "p_fszamla";
 			this.pfszamlaDataGridViewTextBoxColumn.Name = "pfszamlaDataGridViewTextBoxColumn";
 			this.pfszamlaDataGridViewTextBoxColumn.ReadOnly = true;
+			this.pfszamlaDataGridViewTextBoxColumn.Visible = false;
 			// 
 			// pirszDataGridViewTextBoxColumn
 			// 
@@ -423,6 +428,7 @@ namespace Jalsanex.Armada
 			this.pirszDataGridViewTextBoxColumn.HeaderText = "p_irsz";
 			this.pirszDataGridViewTextBoxColumn.Name = "pirszDataGridViewTextBoxColumn";
 			this.pirszDataGridViewTextBoxColumn.ReadOnly = true;
+			this.pirszDataGridViewTextBoxColumn.Visible = false;
 			// 
 			// pvarosDataGridViewTextBoxColumn
 			// 
@@ -430,6 +436,7 @@ namespace Jalsanex.Armada
 			this.pvarosDataGridViewTextBoxColumn.HeaderText = "p_varos";
 			this.pvarosDataGridViewTextBoxColumn.Name = "pvarosDataGridViewTextBoxColumn";
 			this.pvarosDataGridViewTextBoxColumn.ReadOnly = true;
+			this.pvarosDataGridViewTextBoxColumn.Visible = false;
 			// 
 			// pcimDataGridViewTextBoxColumn
 			// 
@@ -437,6 +444,7 @@ namespace Jalsanex.Armada
 			this.pcimDataGridViewTextBoxColumn.HeaderText = "p_cim";
 			this.pcimDataGridViewTextBoxColumn.Name = "pcimDataGridViewTextBoxColumn";
 			this.pcimDataGridViewTextBoxColumn.ReadOnly = true;
+			this.pcimDataGridViewTextBoxColumn.Visible = false;
 			// 
 			// ptelDataGridViewTextBoxColumn
 			// 
@@ -444,6 +452,7 @@ namespace Jalsanex.Armada
 			this.ptelDataGridViewTextBoxColumn.HeaderText = "p_tel";
 			this.ptelDataGridViewTextBoxColumn.Name = "ptelDataGridViewTextBoxColumn";
 			this.ptelDataGridViewTextBoxColumn.ReadOnly = true;
+			this.ptelDataGridViewTextBoxColumn.Visible = false;
 			// 
 			// padoszamDataGridViewTextBoxColumn
 			// 
@@ -451,6 +460,7 @@ namespace Jalsanex.Armada
 			this.padoszamDataGridViewTextBoxColumn.HeaderText = "p_adoszam";
 			this.padoszamDataGridViewTextBoxColumn.Name = "padoszamDataGridViewTextBoxColumn";
 			this.padoszamDataGridViewTextBoxColumn.ReadOnly = true;
+			this.padoszamDataGridViewTextBoxColumn.Visible = false;
 			// 
 			// iirszDataGridViewTextBoxColumn
 			// 
@@ -458,6 +468,7 @@ namespace Jalsanex.Armada
 			this.iirszDataGridViewTextBoxColumn.HeaderText = "i_irsz";
 			this.iirszDataGridViewTextBoxColumn.Name = "iirszDataGridViewTextBoxColumn";
 			this.iirszDataGridViewTextBoxColumn.ReadOnly = true;
+			this.iirszDataGridViewTextBoxColumn.Visible = false;
 			// 
 			// ivarosDataGridViewTextBoxColumn
 			// 
@@ -465,6 +476,7 @@ namespace Jalsanex.Armada
 			this.ivarosDataGridViewTextBoxColumn.HeaderText = "i_varos";
 			this.ivarosDataGridViewTextBoxColumn.Name = "ivarosDataGridViewTextBoxColumn";
 			this.ivarosDataGridViewTextBoxColumn.ReadOnly = true;
+			this.ivarosDataGridViewTextBoxColumn.Visible = false;
 			// 
 			// icimDataGridViewTextBoxColumn
 			// 
@@ -472,6 +484,7 @@ namespace Jalsanex.Armada
 			this.icimDataGridViewTextBoxColumn.HeaderText = "i_cim";
 			this.icimDataGridViewTextBoxColumn.Name = "icimDataGridViewTextBoxColumn";
 			this.icimDataGridViewTextBoxColumn.ReadOnly = true;
+			this.icimDataGridViewTextBoxColumn.Visible = false;
 			// 
 			// itelDataGridViewTextBoxColumn
 			// 
@@ -479,6 +492,7 @@ namespace Jalsanex.Armada
 			this.itelDataGridViewTextBoxColumn.HeaderText = "i_tel";
 			this.itelDataGridViewTextBoxColumn.Name = "itelDataGridViewTextBoxColumn";
 			this.itelDataGridViewTextBoxColumn.ReadOnly = true;
+			this.itelDataGridViewTextBoxColumn.Visible = false;
 			// 
 			// fizhatnapDataGridViewTextBoxColumn
 			// 
@@ -486,6 +500,7 @@ namespace Jalsanex.Armada
 			this.fizhatnapDataGridViewTextBoxColumn.HeaderText = "fizhatnap";
 			this.fizhatnapDataGridViewTextBoxColumn.Name = "fizhatnapDataGridViewTextBoxColumn";
 			this.fizhatnapDataGridViewTextBoxColumn.ReadOnly = true;
+			this.fizhatnapDataGridViewTextBoxColumn.Visible = false;
 			// 
 			// pcegjszamDataGridViewTextBoxColumn
 			// 
@@ -493,6 +508,7 @@ namespace Jalsanex.Armada
 			this.pcegjszamDataGridViewTextBoxColumn.HeaderText = "p_cegjszam";
 			this.pcegjszamDataGridViewTextBoxColumn.Name = "pcegjszamDataGridViewTextBoxColumn";
 			this.pcegjszamDataGridViewTextBoxColumn.ReadOnly = true;
+			this.pcegjszamDataGridViewTextBoxColumn.Visible = false;
 			// 
 			// partnerDataBindingSource
 			// 
