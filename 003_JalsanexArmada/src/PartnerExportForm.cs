@@ -118,7 +118,8 @@ namespace Jalsanex.Armada
 		{
 			get
 			{
-				// When nothing is selected, the last non-null value is kept rather than reset.
+				// Reset on every read, so an empty combo yields null and never a stale id.
+				mBank = null;
 				if (BankCombo.SelectedValue != null)
 				{
 					mBank = (int?)BankCombo.SelectedValue;
@@ -227,14 +228,19 @@ namespace Jalsanex.Armada
 				partnerExportFormSaveDataSet.Settings[0].PartnerVATNoId = PartnerVAT;
 				partnerExportFormSaveDataSet.Settings[0].PartnerTelChannelId = TelChannelId;
 				partnerExportFormSaveDataSet.Settings[0].PartnerLettelChannelId = LetterTelChannelId;
-				partnerExportFormSaveDataSet.Settings[0].BankId = BankId.Value;
+				if (BankId.HasValue)
+					partnerExportFormSaveDataSet.Settings[0].BankId = BankId.Value;
+				else
+					partnerExportFormSaveDataSet.Settings[0].SetBankIdNull();
 				partnerExportFormSaveDataSet.Settings[0].WithHeader = WithHeaderCheckBox.Checked;
 				partnerExportFormSaveDataSet.Settings[0].ExportFile = ExportFileEdit.Value.ToString();
 				partnerExportFormSaveDataSet.Settings[0].EUVATNoId = EUVAT;
 			}
 			else
 			{
-				partnerExportFormSaveDataSet.Settings.AddSettingsRow(ClientNoId, PartnerVAT, TelChannelId, LetterTelChannelId, BankId.Value, WithHeaderCheckBox.Checked, ExportFileEdit.Value.ToString(), EUVAT);
+				partnerExportFormSaveDataSet.Settings.AddSettingsRow(ClientNoId, PartnerVAT, TelChannelId, LetterTelChannelId, BankId ?? 0, WithHeaderCheckBox.Checked, ExportFileEdit.Value.ToString(), EUVAT);
+				if (!BankId.HasValue)
+					partnerExportFormSaveDataSet.Settings[0].SetBankIdNull();
 			}
 
 			partnerExportFormSaveDataSet.Settings.AcceptChanges();
