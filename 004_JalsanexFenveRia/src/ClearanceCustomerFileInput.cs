@@ -84,6 +84,10 @@ namespace Jalsanex.FenveRia {
       if (!(taxYearLookUpEdit.EditValue is int)) {
         return;
       }
+      if ((int)taxYearLookUpEdit.EditValue != TaxYearId) {
+        prepaymentFileLookUpEdit.EditValue = null;
+        financeReceivableLookUpEdit.EditValue = null;
+      }
       TaxYearId = (int)taxYearLookUpEdit.EditValue;
       prepaymentFileBindingSource.Filter = string.Format("TaxYearId = {0}", TaxYearId);
       financeReceivableFileBindingSource.Filter = string.Format("TaxYearId = {0}", TaxYearId);
