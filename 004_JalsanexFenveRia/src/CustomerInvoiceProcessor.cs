@@ -93,9 +93,9 @@ namespace Jalsanex.FenveRia
                         throw new Exception("Felhasználói megszakítás!");
                     }
 
-                    // customerCount is increased after it is formatted, so the first customer
-                    // shows as 0 of the total.
-                    waitBox.Line = $"Elszámolás generálás {selectedCustomerCount}/{customerCount++}. {row.PartnerName} részére";
+                    // customerCount is increased before it is formatted, so the first customer
+                    // shows as 1 of the total.
+                    waitBox.Line = $"Elszámolás generálás {++customerCount}/{selectedCustomerCount}. {row.PartnerName} részére";
 
                     Prepayment prepayment = new Prepayment(customerFileRow.PrepaymentFileId, false, Connection, Transaction);
                     prepayment.PrepaymentRow.LanguageId = PartnerUtil.GetLanguageId(row.PartnerId, 1, Connection, Transaction);
@@ -284,6 +284,7 @@ namespace Jalsanex.FenveRia
                 else
                 {
                     Transaction.Rollback(errorId);
+                    Transaction.Commit();
                 }
                 // Rethrowing the caught variable resets the stack trace to this line.
                 throw exception;
