@@ -252,11 +252,11 @@ namespace Jalsanex.FenveRia
 
         protected override void OnRecOpenCommand()
         {
-            // A positive Id implies a loaded row, which Refill only produces once a type is
-            // selected, so the EditValue cast has a value to convert.
+            // A positive Id implies a focused identifier row, and that row's own TypeId is
+            // passed to the dialog, so no type needs to be selected in the editor.
             if ( this.Id > 0 )
             {
-                this.InvokeDetailDialog( (int)identifierTypeLookUpEdit.EditValue, this.Id );
+                this.InvokeDetailDialog( this.TypeId, this.Id );
             }
             else
             {
