@@ -147,6 +147,7 @@ namespace Jalsanex.FenveRia
 				this.creditCardAmountEdit.EditValue = 0;
 				this.summaryDecimalEdit.EditValue = Math.Abs(SumAmount);
 				this.cashDecimalEdit.EditValue = Math.Abs(SumAmount);
+				CalculateSummary();
 			}
 			else
 			{
@@ -446,7 +447,7 @@ namespace Jalsanex.FenveRia
 		private void taxYearLookUpEdit_EditValueChanged(object sender, EventArgs e)
 		{
 			// Limits the cash registers offered to the chosen tax year.
-			this.financeCashFileBindingSource.Filter = string.Format("TaxYearId = {0}", this.taxYearLookUpEdit.EditValue);
+			this.financeCashFileBindingSource.Filter = (this.taxYearLookUpEdit.EditValue is int) ? string.Format("TaxYearId = {0}", this.taxYearLookUpEdit.EditValue) : "TaxYearId IS NULL";
 		}
 
 		private void financeCashFileLookUpEdit_EditValueChanged(object sender, EventArgs e)
@@ -577,10 +578,11 @@ namespace Jalsanex.FenveRia
 			// been committed. It is reset each time a new print transaction starts.
 			bool transactionCommited = false;
 			var connection = base.Connection;
-			base.Connection.Open();
-			SqlTransaction transaction = base.Connection.BeginTransaction();
+			SqlTransaction transaction = null;
 			try
 			{
+				base.Connection.Open();
+				transaction = base.Connection.BeginTransaction();
 				FinanceCash financeCashIn = null;
 				FinanceCash financeCashOut = null;
 
@@ -668,7 +670,7 @@ namespace Jalsanex.FenveRia
 			}
 			catch
 			{
-				if(!transactionCommited)
+				if(!transactionCommited && transaction != null)
 					transaction.Rollback();
 				throw;
 			}
