@@ -51,10 +51,10 @@ namespace Jalsanex.FenveRia
             header.manual_header.ItemStartNr = 1; // Első tétel sorszáma (1)
             header.manual_header.InvoiceNr = prepayment.PrepaymentRow.OrdinalNumber;
             header.manual_header.InvoiceRefA = "Elszámolási Bizonylat";
-            // Takes the last 23 characters of Name, so a Name shorter than 23 characters throws.
+            // Takes the last 23 characters of Name, or the whole Name when it is shorter.
             // The tail is trimmed, dots are removed, and each hyphen gets a space on both sides.
             // For example, a tail "a-b.c" becomes "a - bc".
-            header.manual_header.InvoiceRefB = prepayment.PrepaymentRow.Name.Substring(prepayment.PrepaymentRow.Name.Length - 23).Trim().Replace(".", string.Empty).Replace("-", " - ");
+            header.manual_header.InvoiceRefB = prepayment.PrepaymentRow.Name.Substring(Math.Max(0, prepayment.PrepaymentRow.Name.Length - 23)).Trim().Replace(".", string.Empty).Replace("-", " - ");
 
             // Select() with no filter returns every current row; deleted rows are left out. If
             // there are no items, the header is still built and lines stays empty.
