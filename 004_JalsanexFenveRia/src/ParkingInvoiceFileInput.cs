@@ -85,10 +85,13 @@ namespace Jalsanex.FenveRia
     /// <param name="sender">Sender</param>
     /// <param name="e">Argumentum</param>
     private void taxYearLookUpEdit_EditValueChanged(object sender, EventArgs e) {
-      // A cleared or non-int value maps to 0. The pad filter is redone, but a pad already picked
-      // is not cleared here.
+      // A cleared or non-int value maps to 0. The pad filter is redone, and on a new record a pad
+      // already picked is cleared.
       TaxYearId = taxYearLookUpEdit.EditValue is int ? (int) taxYearLookUpEdit.EditValue : 0;
       invoiceFileBindingSource.Filter = string.Format("TaxYearId = {0}", TaxYearId);
+      if (mIsNewRec) {
+        invoiceFileLookUpEdit.EditValue = null;
+      }
     }
   }
 }
