@@ -256,6 +256,10 @@ namespace Jalsanex.FenveRia
                 // The holder is looked up for the card as of the arrival time, so a card
                 // reassigned between drivers resolves per parking. Only positive ids are stored.
                 // Otherwise DRANENEXPartnerId stays null and invoicing is refused.
+                if (dr.IsArrivalTimeNull())
+                {
+                    continue;
+                }
                 int holderId = mIdentifierHelper.GetIdentifierHolderId(IdentifierType.ParkingCard, dr.CardNumber, dr.ArrivalTime);
                 if (holderId > 0)
                 {
