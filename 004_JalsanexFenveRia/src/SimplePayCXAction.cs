@@ -146,9 +146,10 @@ namespace Jalsanex.FenveRia
                 {
                     // Splits on the semicolon only, with no quote handling: a field that itself
                     // contains a semicolon shifts every later index. A line with fewer than 15
-                    // fields throws IndexOutOfRangeException, which aborts the whole read and
-                    // keeps the rows added so far.
+                    // fields is skipped.
                     string[] strArray2 = str.Split(separator[0].ToCharArray());
+                    if (strArray2.Length < 15)
+                        continue;
                     string transactionStatus = strArray2[0];
                     string paymentType = strArray2[1];
                     int transactionId = 0;
@@ -221,9 +222,8 @@ namespace Jalsanex.FenveRia
                     command.CommandText = "SELECT COUNT(*) cnt FROM SimplePayReportItem WHERE SimplePayTransactionId = @transactionId;";
                     command.Parameters.AddWithValue("@transactionId", transactionId);
                     object obj2 = command.ExecuteScalar();
-                    // Only a count of exactly 1 marks the row as a duplicate. If the table already
-                    // held the same id twice, the count of 2 would leave the flag false.
-                    if ((obj2 is int) && (((int)obj2) == 1))
+                    // Any count of 1 or more marks the row as a duplicate.
+                    if ((obj2 is int) && (((int)obj2) >= 1))
                     {
                         flag = true;
                     }
