@@ -93,6 +93,7 @@ namespace Jalsanex.FenveRia
 
             TaxYearId = (int)taxYearLookUpEdit.EditValue;
             financePayableFileBindingSource.Filter = $"TaxYearId = {TaxYearId}";
+            financePayableLookUpEdit.EditValue = null;
         }
 
         /// <summary>
