@@ -86,7 +86,7 @@ namespace Jalsanex.FenveRia
                             throw new Exception("Felhasználói megszakítás!");
                         }
 
-                        waitBox.Line = string.Format("Elszámolás generálás {0}/{1}. {2} részére", supplierCnt, supplierIdx++, order.PartnerName);
+                        waitBox.Line = string.Format("Elszámolás generálás {0}/{1}. {2} részére", ++supplierIdx, supplierCnt, order.PartnerName);
 
                         FinancePayable firstFp = new FinancePayable(y.FinancePayableFileId, false, Connection, Transaction);
                         // The supplier ID also becomes the voucher number.
@@ -175,15 +175,15 @@ namespace Jalsanex.FenveRia
                     // transactions are rolled back entirely.
                     if (string.IsNullOrEmpty(currentBPID))
                     {
-                        Transaction.Rollback();
-                        transHlp.Rollback();
+                        if (Transaction.Connection != null) Transaction.Rollback();
+                        if (transHlp.Connection != null) transHlp.Rollback();
                     }
                     else
                     {
                         // Rolls both databases back to the same named savepoint, the last fully
-                        // processed supplier.
-                        Transaction.Rollback(currentBPID);
-                        transHlp.Rollback(currentBPID);
+                        // processed supplier, and keeps the suppliers completed up to it.
+                        if (Transaction.Connection != null) { Transaction.Rollback(currentBPID); Transaction.Commit(); }
+                        if (transHlp.Connection != null) { transHlp.Rollback(currentBPID); transHlp.Commit(); }
                     }
                     throw error;
                 }
