@@ -133,7 +133,7 @@ namespace RalbeRio.Invoice.IxriTix
                             // The product is looked up by the id picked in the dialog, with
                             // today's date in both date slots rather than the invoice or
                             // completion date.
-                            taProduct.Fill(ds.ProductItem, partnerId, priceTypeId, currencyId, 3, now, partNoId, clientsPartNoId, "hu", foreignLanguageId, dialog.ProductId, now);
+                            taProduct.Fill(ds.ProductItem, partnerId, priceTypeId, currencyId, 3, now, partNoId, clientsPartNoId, mDefaultLanguageId, foreignLanguageId, dialog.ProductId, now);
                             // Only the first matching row is used. When nothing matches, the
                             // stored product data is skipped, but the dialog values and properties
                             // below are still written.
