@@ -731,22 +731,22 @@ namespace RalbeRio.Invoice.IxriTix
                         // Eco-tax lines are grouped by FirstCode, LastCode and EcoTaxCode. A new
                         // key starts its sums from this row's Mass and TaxValue; a known key adds
                         // to them.
-                        var sumRow = dsInvoice.InvoiceEcoTaxSummary.FirstOrDefault(x => x.FirstCode == rInvoiceItemEcoTax.FirstCode && x.LastCode == rInvoiceItemEcoTax.LastCode && x.EcoTaxCode == rInvoiceItemEcoTax.EcoTaxCode);
+                        var sumRow = dsInvoice.InvoiceEcoTaxSummary.FirstOrDefault(x => x.FirstCode == rInvoiceItemEcoTax.FirstCode && x.LastCode == rInvoiceItemEcoTax.LastCode && Equals(x[dsInvoice.InvoiceEcoTaxSummary.EcoTaxCodeColumn], rInvoiceItemEcoTax[dsInvoice.InvoiceItemEcoTax.EcoTaxCodeColumn]));
                         if (sumRow == null)
                         {
                             sumRow = dsInvoice.InvoiceEcoTaxSummary.NewInvoiceEcoTaxSummaryRow();
                             sumRow.FirstCode = rInvoiceItemEcoTax.FirstCode;
                             sumRow.LastCode = rInvoiceItemEcoTax.LastCode;
-                            sumRow.EcoTaxCode = rInvoiceItemEcoTax.EcoTaxCode;
-                            sumRow.SumMass = rInvoiceItemEcoTax.Mass;
-                            sumRow.SumTaxValue = rInvoiceItemEcoTax.TaxValue;
+                            sumRow[dsInvoice.InvoiceEcoTaxSummary.EcoTaxCodeColumn] = rInvoiceItemEcoTax[dsInvoice.InvoiceItemEcoTax.EcoTaxCodeColumn];
+                            sumRow.SumMass = rInvoiceItemEcoTax.IsMassNull() ? 0 : rInvoiceItemEcoTax.Mass;
+                            sumRow.SumTaxValue = rInvoiceItemEcoTax.IsTaxValueNull() ? 0 : rInvoiceItemEcoTax.TaxValue;
                             dsInvoice.InvoiceEcoTaxSummary.Rows.Add(sumRow);
                         }
                         else
                         {
                             sumRow.BeginEdit();
-                            sumRow.SumMass += rInvoiceItemEcoTax.Mass;
-                            sumRow.SumTaxValue += rInvoiceItemEcoTax.TaxValue;
+                            sumRow.SumMass += rInvoiceItemEcoTax.IsMassNull() ? 0 : rInvoiceItemEcoTax.Mass;
+                            sumRow.SumTaxValue += rInvoiceItemEcoTax.IsTaxValueNull() ? 0 : rInvoiceItemEcoTax.TaxValue;
                             sumRow.EndEdit();
                         }
                     }
@@ -1028,7 +1028,7 @@ namespace RalbeRio.Invoice.IxriTix
                 else
                 {
                     row.ProductSign = rSettings.LocalCurrencySign;
-                    ForeginTaxSum += row.Total;
+                    ForeginTaxSum += row.IsTotalNull() ? 0 : row.Total;
                 }
             }
             if (IsForegin)
