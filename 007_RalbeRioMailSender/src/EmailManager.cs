@@ -267,6 +267,8 @@ namespace RalbeRio.MailSender
                             if (smtpClient != null)
                             {
                                 smtpClient.Disconnect(quit: true);
+                                smtpClient.Dispose();
+                                smtpClient = null;
                             }
                             // connect smtpClient
                             smtpClient = new SmtpClient();
@@ -376,6 +378,7 @@ namespace RalbeRio.MailSender
                 if (smtpClient != null)
                 {
                     smtpClient.Disconnect(quit: true);
+                    smtpClient.Dispose();
                     smtpClient = null;
                 }
             }
@@ -383,7 +386,14 @@ namespace RalbeRio.MailSender
             {
                 if (smtpClient != null)
                 {
-                    smtpClient.Disconnect(quit: false);
+                    try
+                    {
+                        smtpClient.Disconnect(quit: false);
+                    }
+                    finally
+                    {
+                        smtpClient.Dispose();
+                    }
                 }
             }
             return all_emails_sent_or_failed;
@@ -394,7 +404,7 @@ namespace RalbeRio.MailSender
             MimeMessage message = new MimeMessage();
             
             message.Subject = email.Subject;
-            message.From.Add(new MailboxAddress("", databaseRow.FromAddress));
+            message.From.Add(new MailboxAddress(email.FromName ?? "", databaseRow.FromAddress));
             message.To.AddRange(EmailAddressUtils.SplitToEmailAddresses(email.To, email.ToName));
             message.Cc.AddRange(EmailAddressUtils.SplitToEmailAddresses(email.Cc, email.CcName));
             switch (email.Priority)
