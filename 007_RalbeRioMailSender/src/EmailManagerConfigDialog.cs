@@ -175,6 +175,7 @@ namespace RalbeRio.MailSender
                 if (dialog.SafeShowDialog(this) == DialogResult.OK)
                 {
                     changed = true;
+                    mHasChanges = true;
 
                     // email database 속성 변경
                     edr.ItemArray = dialog.EmailManagerConfigDataSet.EmailDatabase.Rows[0].ItemArray;
@@ -313,11 +314,13 @@ namespace RalbeRio.MailSender
         private void selectDirButton_Click(object sender, EventArgs e)
         {
             // The log path box is read-only, so this folder picker is the only way to change it.
-            FolderBrowserDialog fbDialog = new FolderBrowserDialog();
-            fbDialog.ShowNewFolderButton = true;
-            if (fbDialog.ShowDialog() == DialogResult.OK)
+            using (FolderBrowserDialog fbDialog = new FolderBrowserDialog())
             {
-                logPathTextEdit.Value = fbDialog.SelectedPath;
+                fbDialog.ShowNewFolderButton = true;
+                if (fbDialog.ShowDialog() == DialogResult.OK)
+                {
+                    logPathTextEdit.Value = fbDialog.SelectedPath;
+                }
             }
         }
 
