@@ -28,7 +28,7 @@ namespace RalbeRio.MailSender
         {
           // The today placeholder matches whatever ParamType is given, so every call also fills it
           // with today's short date.
-          string Style = Span.Style;
+          string Style = Span.Style ?? string.Empty;
           string scriptOld = Span.OuterHtml;
           string[] styles = Style.Split(new char[] { ';' }, System.StringSplitOptions.RemoveEmptyEntries);
           Style = string.Empty;
