@@ -67,10 +67,11 @@ namespace RalbeRio.MailSender
                 streamErrorFile =
                     new FileStream(strLogFilePath, FileMode.Append, FileAccess.Write, FileShare.Write);
 
-                BinaryWriter streamWriter =
-                    new BinaryWriter(streamErrorFile, Encoding.Default);
+                StreamWriter streamWriter =
+                    new StreamWriter(streamErrorFile, Encoding.Default);
 
                 streamWriter.Write(strLogContent);
+                streamWriter.Flush();
             }
             catch
             {
