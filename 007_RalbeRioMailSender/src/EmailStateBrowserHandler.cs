@@ -79,7 +79,20 @@ namespace RalbeRio.MailSender
                 return DialogResult.Abort;
             }
 
-            using (var frm = new EmailStateCXBrowser())
+            using (var frm = new EmailStateCXBrowser
+            {
+                //Settings
+                Settings =
+                {
+                    FromDateFilter = Settings.FromDateFilter,
+                    ToDateFilter = Settings.ToDateFilter,
+                    TemplateTypeIdFilter = Settings.TemplateTypeIdFilter,
+                    EmailTypeIdFilter = Settings.EmailTypeIdFilter,
+                    SrcAvatarIdFilter = Settings.SrcAvatarIdFilter
+                },
+                //Others
+                AutoFill = this.AutoFill
+            })
             {
                 result = frm.SafeShowDialog(owner);
             }
