@@ -145,6 +145,7 @@ namespace RalbeRio.MailSender
             {
                 emailTemplateTableAdapter.Connection = _con;
                 emailTemplateTableAdapter.Transaction = _tr;
+                emailTemplateTableAdapter.Adapter.AcceptChangesDuringUpdate = false;
 
                 // The change log is built before Update because Update accepts the row changes by
                 // default, and the original values it compares against would be gone.
