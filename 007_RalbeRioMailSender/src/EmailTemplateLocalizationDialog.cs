@@ -227,8 +227,9 @@ namespace RalbeRio.MailSender
                 mAvatarId = (int)emailTemplateLocalizationDataSet.EmailTemplateLocalization.Rows[0]["AvatarId"];
                 ChangeLog.StoreRecordChangeLog(changeLog, mAvatarId, ContoUser.Id, conn, trans);
 
-                // Clear followed by AcceptChanges drops the pending deletions without sending
-                // them, so no style row already in the database is deleted by this save.
+                // The pending deletions are sent first, so the style rows already in the database
+                // are removed before the current styles are inserted again.
+                emailTemplateFieldStyleTableAdapter.Update(emailTemplateLocalizationDataSet.EmailTemplateFieldStyle);
                 emailTemplateLocalizationDataSet.EmailTemplateFieldStyle.Clear();
                 emailTemplateLocalizationDataSet.EmailTemplateFieldStyle.AcceptChanges();
                 foreach (ZetaHtmlEditControl.ControlStyle style in htmlEditUserControl1.HtmlEditControl.controlStyleList)
