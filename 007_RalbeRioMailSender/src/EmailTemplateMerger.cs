@@ -227,7 +227,7 @@ namespace RalbeRio.MailSender
 			}
 			catch
 			{
-				if (isTransactionInterlal) { this.Transaction.Rollback(); }
+				if (isTransactionInterlal) { this.Transaction.Rollback(); this.Transaction.Dispose(); this.Transaction = null; }
 				// Rethrows the original exception after rolling back the internal transaction.
 				throw;
 			}
@@ -480,7 +480,7 @@ WHERE
 			String tableName = EmailTemplateUtils.GetTableName(this.EmailTemplateTypeId);
 
 			String subj = this.Subject;
-			subj = mergeFields(@"/<<(.*?)>>/gmi", subj, dataSource, tableName);
+			subj = mergeFields(@"<<(.*?)>>", subj, dataSource, tableName);
 			// Subject uses literal quotes while the body uses &quot;, as the body is HTML-encoded.
 			// Each pass runs on the previous pass's output.
 			subj = mergeFields(@"{MERGEFIELD ""([\w\s&;]*)""}", subj, dataSource, tableName);
