@@ -130,8 +130,8 @@ namespace RalbeRio.MailSender
         {
             // The quoted-name pattern runs first so names with spaces are kept whole; the bare
             // pattern would stop at the first space.
-            body = Upgrade(body, "<input\\s.*?name=(\"[\\w\\s]+\").*?>");
-            body = Upgrade(body, "<input\\s.*?name=([\\w]+).*?>");
+            body = Upgrade(body, "<input\\s[^>]*?name=(\"[\\w\\s]+\")[^>]*>");
+            body = Upgrade(body, "<input\\s[^>]*?name=([\\w]+)[^>]*>");
             // Bodies already in merge-field form get the same renames as the old input tags.
             body = body.Replace("{MERGEFIELD partner}", "{MERGEFIELD PartnerName}");
             body = body.Replace("{MERGEFIELD table}", "{MERGEFIELD Spreadsheet}");
@@ -143,7 +143,11 @@ namespace RalbeRio.MailSender
             List<MailAddress> result = new List<MailAddress>();
             foreach(string s in input.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
             {
-                result.Add(new MailAddress(s));
+                if (String.IsNullOrWhiteSpace(s))
+                {
+                    continue;
+                }
+                result.Add(new MailAddress(s.Trim()));
             }
             return result;
         }
@@ -169,7 +173,8 @@ namespace RalbeRio.MailSender
 
                 // Quotes are trimmed because the quoted-name patterns capture them; entity-encoded
                 // quotes are left for the HtmlDecode below.
-                string value = input.Substring(group.Index, group.Length).Trim(new char[] { '"' });
+                string value = input.Substring(group.Index, group.Length).Trim(new char[] { '"', ' ' });
+                string original = value;
 
                 if (toUse)
                 {
@@ -184,6 +189,7 @@ namespace RalbeRio.MailSender
                         if (toUse && String.Compare(value, emailTemplateField.Caption, true) == 0)
                         {
                             value = emailTemplateField.Name;
+                            original = null;
                             break;
                         }
                         else if (!toUse && String.Compare(value, emailTemplateField.Name, true) == 0)
@@ -194,6 +200,11 @@ namespace RalbeRio.MailSender
                             break;
                         }
                     }
+                }
+
+                if (toUse && original != null)
+                {
+                    value = original;
                 }
 
                 output.Append(FormatMergeField(value));
