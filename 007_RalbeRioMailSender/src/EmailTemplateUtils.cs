@@ -139,8 +139,8 @@ namespace RalbeRio.MailSender
 		{
 			// Turns <input name=...> elements into merge fields. The quoted name pattern runs
 			// before the bare one.
-			body = Upgrade(body, @"<input\s.*?name=(""[\w\s]+"").*?>");
-			body = Upgrade(body, @"<input\s.*?name=([\w]+).*?>");
+			body = Upgrade(body, @"<input\s[^>]*?name=(""[\w\s]+"")[^>]*>");
+			body = Upgrade(body, @"<input\s[^>]*?name=([\w]+)[^>]*>");
 
 			// Unlike the case-insensitive renaming in Upgrade, these replacements match only this
 			// exact casing.
@@ -165,7 +165,8 @@ namespace RalbeRio.MailSender
 				if (group.Length == 0) { group = match.Groups[2]; }
 
 				sb.Append(input.Substring(startIndex, match.Index - startIndex));
-				String mergeField = input.Substring(group.Index, group.Length).Trim(new Char[] { '"' });
+				String mergeField = input.Substring(group.Index, group.Length).Trim(new Char[] { '"', ' ' });
+				String original = mergeField;
 				// In the "use" direction, entities are decoded so captions compare as plain text.
 				if (toUse) { mergeField = WebUtility.HtmlDecode(mergeField); }
 
@@ -175,10 +176,12 @@ namespace RalbeRio.MailSender
 					{
 						// The first matching field of this type, or of the common type, wins. Text
 						// that matches nothing is kept.
-						if (toUse && String.Compare(mergeField, field.Caption, ignoreCase: true) == 0) { mergeField = field.Name; break; }
+						if (toUse && String.Compare(mergeField, field.Caption, ignoreCase: true) == 0) { mergeField = field.Name; original = null; break; }
 						if (!toUse && String.Compare(mergeField, field.Name, ignoreCase: true) == 0) { mergeField = WebUtility.HtmlEncode(field.Caption); break; }
 					}
 				}
+
+				if (toUse && original != null) { mergeField = original; }
 
 				// Output is always in brace form, whatever syntax the input used.
 				sb.Append(FormatMergeField(mergeField, withBrackets: true));
