@@ -85,8 +85,9 @@ namespace RalbeRio.MailSender
                     aTextLabel.Tag = aAttechmentRow.FileStoreId;
                     aTextLabel.Click += new System.EventHandler(attechmentTextLabel_Click);
 
-                    Graphics aGraph = CreateGraphics();
-                    SizeF aStringSize = aGraph.MeasureString(aTextLabel.Text, aTextLabel.Font);
+                    SizeF aStringSize;
+                    using (Graphics aGraph = CreateGraphics())
+                        aStringSize = aGraph.MeasureString(aTextLabel.Text, aTextLabel.Font);
                     x = x + (int)aStringSize.Width;
 
                     aciiValue++;
