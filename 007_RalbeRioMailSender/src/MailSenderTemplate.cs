@@ -175,6 +175,8 @@ namespace RalbeRio.MailSender
 
             //Load the Dataset in this instance.
             this.mailSenderTemplateDataSet = AMailSenderTemplateDataSet;
+            this.emailTemplateBindingSource.DataSource = this.mailSenderTemplateDataSet;
+            this.fileStoreBindingSource.DataSource = this.mailSenderTemplateDataSet;
 
             //Check whether this is a new record or we are working with a loaded record.
             this.mTemplateId = this.EmailTemplateRow.Id;
