@@ -200,7 +200,7 @@ namespace RalbeRio.StockMovePackageDispatcher
         move.ClientVoucherAddressRow.Zip = partner.SeatDepartmentRow.RealZip;
 
       // Items are processed in ItemNr order; items without a product id are skipped.
-      foreach (var item in ds.CompletionItem.Select("ProductId IS NOT NULL", "ItemNr ASC", System.Data.DataViewRowState.CurrentRows))
+      foreach (CompletionTransferDataSet.CompletionItemRow item in ds.CompletionItem.Select("ProductId IS NOT NULL", "ItemNr ASC", System.Data.DataViewRowState.CurrentRows))
       {
         var productRow = ds.Product.FindById(item.ProductId);
         // Products without stock management are never imported.
