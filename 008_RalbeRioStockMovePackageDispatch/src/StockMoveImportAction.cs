@@ -128,10 +128,14 @@ namespace RalbeRio.StockMovePackageDispatcher
 
                                     Package[] packages = packageDispatcher.GetPackage(
                                         DateTime.Now.ToString(), ib.SelectedPackage.Id, ib.SelectedPackage.PackageId);
-                                    // With any other count, mPackage keeps its previous value.
+                                    // With any other count, mPackage is cleared and no package is loaded.
                                     if (packages.Length == 1)
                                     {
                                         mPackage = packages[0];
+                                    }
+                                    else
+                                    {
+                                        mPackage = null;
                                     }
                                 }
                             }
@@ -263,12 +267,13 @@ namespace RalbeRio.StockMovePackageDispatcher
 
             bool needRefresh = false;
             System.Data.SqlClient.SqlConnection scn = ConnectionManager.GetSqlConnection();
-            scn.Open();
-            // Everything StockMoveImport writes runs in this one transaction, so its commands must
-            // use scn and sst.
-            System.Data.SqlClient.SqlTransaction sst = scn.BeginTransaction();
+            System.Data.SqlClient.SqlTransaction sst = null;
             try
             {
+                scn.Open();
+                // Everything StockMoveImport writes runs in this one transaction, so its commands must
+                // use scn and sst.
+                sst = scn.BeginTransaction();
                 var packageProc = new StockMoveImport(mPackage, this.settingsDataSet, scn, sst)
                 {
                     StockId = (int)this.stockCombo.SelectedValue,
@@ -285,7 +290,10 @@ namespace RalbeRio.StockMovePackageDispatcher
             }
             catch (Exception ex)
             {
-                sst.Rollback();
+                if (sst != null)
+                {
+                    sst.Rollback();
+                }
                 throw ex;
             }
             finally
