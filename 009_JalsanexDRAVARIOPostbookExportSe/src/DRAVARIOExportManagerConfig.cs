@@ -135,6 +135,7 @@ namespace Jalsanex.DRAVARIO.PostbookExportService
             catch (Exception ex)
             {
                 var mensaje = ex.Message;
+                throw;
             }
         }
 
@@ -158,6 +159,8 @@ namespace Jalsanex.DRAVARIO.PostbookExportService
                 // Only data is written; reading relies on the schema of the typed dataset.
                 this.mDRAVARIOExportConfigDataSet.WriteXml(streamWriter, System.Data.XmlWriteMode.IgnoreSchema);
             }
+            this.mDRAVARIOExportConfigDataSet.AcceptChanges();
+            this.HasChanges = false;
         }
 
     }
