@@ -140,7 +140,7 @@ namespace Jalsanex.LicenseManager.API.Activation
             // 
             // settingsMenuManager
             // 
-            this.settingsMenuManager.DockControls.Add(this.activationBarDockControl);
+            this.activationBarManager.DockControls.Add(this.activationBarDockControl);
             // 
             // barDockControlTop
             // 
@@ -345,7 +345,7 @@ namespace Jalsanex.LicenseManager.API.Activation
             this.activationBarDockControl.CausesValidation = false;
             this.activationBarDockControl.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.activationBarDockControl.Location = new System.Drawing.Point(0, 425);
-            this.activationBarDockControl.Manager = this.settingsMenuManager;
+            this.activationBarDockControl.Manager = this.activationBarManager;
             this.activationBarDockControl.Name = "activationBarDockControl";
             this.activationBarDockControl.Size = new System.Drawing.Size(950, 23);
             this.activationBarDockControl.Text = "standaloneBarDockControl1";
