@@ -182,7 +182,7 @@ namespace Jalsanex.LicenseManager.API.Query
                         {
                             QueryDataSet.QueryMappingRow queryMappingRow = this.queryDataSet.QueryMapping.NewQueryMappingRow();
 
-                            queryMappingRow.QueryId = this.query.Id;
+                            queryMappingRow.QueryId = this.queryDataSet.Query[0].Id;
                             queryMappingRow.DestinationClass = queryMapping.DestinationClass;
 
                             this.queryDataSet.QueryMapping.AddQueryMappingRow(queryMappingRow);
