@@ -155,7 +155,8 @@ namespace Jalsanex.LicenseManager.API.Query
                 message += "Feltöltés dátumának megadása kötelező\n";
             }
 
-            if (!(uploadUserLookUpEdit.EditValue is int))
+            if (!(uploadUserLookUpEdit.EditValue is int)
+                || uploadUserLookUpEdit.Properties.GetDataSourceRowByKeyValue(uploadUserLookUpEdit.EditValue) == null)
             {
                 message += "Feltöltő megadása kötelező\n";
             }
@@ -329,10 +330,17 @@ namespace Jalsanex.LicenseManager.API.Query
                     cmd.Connection.Open();
                 }
 
-                object obj = cmd.ExecuteScalar();
-                if (localConnection)
+                object obj;
+                try
                 {
-                    cmd.Connection.Close();
+                    obj = cmd.ExecuteScalar();
+                }
+                finally
+                {
+                    if (localConnection)
+                    {
+                        cmd.Connection.Close();
+                    }
                 }
 
                 // ExecuteScalar returns null when there are no rows and DBNull when the column is
