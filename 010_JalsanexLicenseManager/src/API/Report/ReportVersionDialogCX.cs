@@ -186,7 +186,8 @@ namespace Jalsanex.LicenseManager.API.Report
             {
                 errStr += "Feltöltés dátumának megadása kötelező\n";
             }
-            if (!(this.uploadUserLookUpEdit.EditValue is Int32))
+            if (!(this.uploadUserLookUpEdit.EditValue is Int32)
+                || this.uploadUserLookUpEdit.Properties.GetDataSourceRowByKeyValue(this.uploadUserLookUpEdit.EditValue) == null)
             {
                 errStr += "Feltöltő megadása kötelező\n";
             }
@@ -311,11 +312,17 @@ namespace Jalsanex.LicenseManager.API.Report
                     cmd.Connection.Open();
                 }
 
-                object o = cmd.ExecuteScalar();
-
-                if (isClosed)
+                object o;
+                try
                 {
-                    cmd.Connection.Close();
+                    o = cmd.ExecuteScalar();
+                }
+                finally
+                {
+                    if (isClosed)
+                    {
+                        cmd.Connection.Close();
+                    }
                 }
 
                 // A NULL or non-Int32 result leaves the default of 1.
@@ -398,9 +405,11 @@ namespace Jalsanex.LicenseManager.API.Report
                 this.languageUploadButton.Enabled = false;
                 this.languageEditButton.Enabled = false;
                 this.languageDownloadButton.Enabled = false;
+                this.languageDeleteButton.Enabled = false;
                 
                 this.sampleUploadButton.Enabled = false;
                 this.sampleDownloadButton.Enabled = false;
+                this.sampleDeleteButton.Enabled = false;
 
             }
 
@@ -426,9 +435,11 @@ namespace Jalsanex.LicenseManager.API.Report
                 dialog.Title = @"Crystal Report nyomtatvány mentése";
                 if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    System.IO.FileStream fs = new System.IO.FileStream(dialog.FileName, System.IO.FileMode.Create, System.IO.FileAccess.Write);
-                    fs.Write(versionRow.ReportFile, 0, Convert.ToInt32(versionRow.ReportFile.Length));
-                    fs.Close();
+                    using (System.IO.FileStream fs = new System.IO.FileStream(dialog.FileName, System.IO.FileMode.Create, System.IO.FileAccess.Write))
+                    {
+                        fs.Write(versionRow.ReportFile, 0, Convert.ToInt32(versionRow.ReportFile.Length));
+                        fs.Close();
+                    }
                 }
             }
         }
