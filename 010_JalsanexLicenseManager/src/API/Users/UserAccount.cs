@@ -179,6 +179,7 @@ namespace Jalsanex.LicenseManager.API.Users
           out PasswordSingleUse, out PasswordStored))
         {
           mUserInfo.LoginFails = 0;
+          mLoginTryCount = 0;
           mUserInfo.LastLoginSuccess = ConnectionManager.GetServerTimeStamp(Connection);
           if (PasswordSingleUse)
           {
