@@ -93,6 +93,7 @@ namespace Jalsanex.LicenseManager.API.Users {
 					}
 					if (exists) {
 						result = false;
+						transaction.Rollback();
 					}
 					else {
 						DataRow[] oldRows = dataSet.UserPassword.Select(null, "Stored DESC", DataViewRowState.CurrentRows);
