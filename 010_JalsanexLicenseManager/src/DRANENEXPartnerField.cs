@@ -365,6 +365,10 @@ namespace Jalsanex.LicenseManager
               {
                 mAddress = (string)addr;
               }
+              else
+              {
+                mAddress = string.Empty;
+              }
               mId= (int)reader["Id"];
             }
           }
@@ -443,6 +447,10 @@ namespace Jalsanex.LicenseManager
               if (addr is string)
               {
                 mAddress = (string)addr;
+              }
+              else
+              {
+                mAddress = string.Empty;
               }
             }
             else
