@@ -338,7 +338,7 @@ namespace Jalsanex.LicenseManager {
             this.ButtonsPanel.Location = new System.Drawing.Point(662, 2);
             this.FunctionSeparatorPanel.Size = new System.Drawing.Size(846, 2);
             this.MainPanel.Size = new System.Drawing.Size(846, 669);
-            this.settingsMenuManager.DockControls.Add(this.softwareStandaloneBarDockControl);
+            this.softwareInputBrowserBarManager.DockControls.Add(this.softwareStandaloneBarDockControl);
             this.barDockControlTop.Size = new System.Drawing.Size(846, 0);
             this.barDockControlBottom.Location = new System.Drawing.Point(0, 719);
             this.barDockControlBottom.Size = new System.Drawing.Size(846, 0);
@@ -467,7 +467,7 @@ namespace Jalsanex.LicenseManager {
             // softwareStandaloneBarDockControl
             this.softwareStandaloneBarDockControl.CausesValidation = false;
             this.softwareStandaloneBarDockControl.Location = new System.Drawing.Point(9, 594);
-            this.softwareStandaloneBarDockControl.Manager = this.settingsMenuManager;
+            this.softwareStandaloneBarDockControl.Manager = this.softwareInputBrowserBarManager;
             this.softwareStandaloneBarDockControl.Name = "softwareStandaloneBarDockControl";
             this.softwareStandaloneBarDockControl.Size = new System.Drawing.Size(211, 26);
             this.softwareStandaloneBarDockControl.Text = "standaloneBarDockControl1";
