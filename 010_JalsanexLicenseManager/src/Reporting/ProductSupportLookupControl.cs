@@ -279,7 +279,7 @@ namespace Jalsanex.LicenseManager.Reporting
             }
 
             if ( e.Column.FieldName == colHASMUN.FieldName &&
-                 (bool)view.GetRowCellValue( e.RowHandle, e.Column.FieldName ) )
+                 !dr.IsHASMUNNull() && dr.HASMUN )
             {
                 int version;
                 if ( !dr.IsMAXMUNVERSIONNull() && Int32.TryParse( dr.MAXMUNVERSION, out version ) && version == 22 )
