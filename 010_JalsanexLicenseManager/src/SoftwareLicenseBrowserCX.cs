@@ -402,7 +402,7 @@ namespace Jalsanex.LicenseManager
                 // one, nothing happens.
                 if (swIdLookUpEdit.EditValue is int swid)
                 {
-                    handler.InvokeDialog(this, swid, modal);
+                    results = handler.InvokeDialog(this, swid, modal);
                 }
                 else
                 {
@@ -547,8 +547,8 @@ namespace Jalsanex.LicenseManager
                             // Product 4 is labelled MUN, 11 is DRANENEX, and every other id is CCL.
                             string lictype = SoftwareId == 4 ? "MUN" : SoftwareId == 11 ? "DRANENEX" : "CCL";
 
-                            int tableId;
-                            int avatarTypeId = Avatar.GetTableIdByAvatarId(avatarId, out tableId);
+                            int avatarTypeId;
+                            int tableId = Avatar.GetTableIdByAvatarId(avatarId, out avatarTypeId);
                             using (SqlConnection conn = ConnectionManager.GetSqlConnection())
                             {
                                 conn.Open();
