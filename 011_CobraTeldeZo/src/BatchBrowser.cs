@@ -121,8 +121,14 @@ namespace Cobra.TeldeZo
                 }
 
                 Browser.SuspendLayout();
-                batchTableAdapter.Fill(batchBrowserDataSet.Batch, actualHenneryId, actualBatchFileId, fromDate, toDate, fromOrdinalNumber, toOrdinalNumber, voucherNumFilter);
-                Browser.ResumeLayout(false);
+                try
+                {
+                    batchTableAdapter.Fill(batchBrowserDataSet.Batch, actualHenneryId, actualBatchFileId, fromDate, toDate, fromOrdinalNumber, toOrdinalNumber, voucherNumFilter);
+                }
+                finally
+                {
+                    Browser.ResumeLayout(false);
+                }
             }
             catch(Exception ex)
             {
