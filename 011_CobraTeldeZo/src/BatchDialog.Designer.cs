@@ -153,7 +153,7 @@ namespace Cobra.TeldeZo
                 int batchId = dialog.BatchId;
 
                 batchLookupTableAdapter.Fill(batchDataSet.BatchLookup, batchId);
-                BatchDataSet.BatchLookupRow row = batchDataSet.BatchLookup[0];
+                BatchDataSet.BatchLookupRow row = batchDataSet.BatchLookup.Count > 0 ? batchDataSet.BatchLookup[0] : null;
                 if (row == null)
                     return;
 
