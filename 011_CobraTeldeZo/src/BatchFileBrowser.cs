@@ -65,10 +65,15 @@ namespace Cobra.TeldeZo
         {
             Browser.SuspendLayout();
 
-            // ClearBeforeFill is true, so Fill replaces the rows instead of appending to them.
-            batchFileTableAdapter.Fill(batchFileBrowserDataSet.BatchFile);
-
-            Browser.ResumeLayout(false);
+            try
+            {
+                // ClearBeforeFill is true, so Fill replaces the rows instead of appending to them.
+                batchFileTableAdapter.Fill(batchFileBrowserDataSet.BatchFile);
+            }
+            finally
+            {
+                Browser.ResumeLayout(false);
+            }
         }
 
         /// <summary>
@@ -326,7 +331,9 @@ namespace Cobra.TeldeZo
             Browser.SuspendLayout();
             try
             {
+                int currentId = this.BatchFileId;
                 this.Refill();
+                this.BatchFileId = currentId;
                 SetPrimaryKey();
             }
             finally
