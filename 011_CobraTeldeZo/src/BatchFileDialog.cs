@@ -109,9 +109,10 @@ namespace Cobra.TeldeZo
                     batchFileTableAdapter.Connection = currentConnection;
                                     batchFileTableAdapter.Transaction = transaction;
 
-                    // Each save resets the counter to one below the start. For example, initial
+                    // While no number has been issued, a save resets the counter to one below the start. For example, initial
                     // 100 stores a current counter of 99.
-                    batchFileDataSet.BatchFile[0].CurrentCounter = batchFileDataSet.BatchFile[0].InitialCounter - 1;
+                    if (IsNewRec || batchFileDataSet.BatchFile[0].CurrentCounter < (int)batchFileDataSet.BatchFile[0][batchFileDataSet.BatchFile.InitialCounterColumn, DataRowVersion.Original])
+                        batchFileDataSet.BatchFile[0].CurrentCounter = batchFileDataSet.BatchFile[0].InitialCounter - 1;
 
                     batchFileTableAdapter.Update(batchFileDataSet.BatchFile);
 
@@ -163,7 +164,7 @@ namespace Cobra.TeldeZo
         {
             try
             {
-                BatchFileRow.NullVoucherNum += voucherSignEdit.Text.Trim();
+                BatchFileRow.NullVoucherNum = voucherSignEdit.Text.Trim();
             }
             catch
             {
