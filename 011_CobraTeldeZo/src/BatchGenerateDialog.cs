@@ -117,7 +117,7 @@ namespace Cobra.TeldeZo
                     int batchId = (int)dialog.BatchId;
 
                     batchLookupTableAdapter.Fill(batchGenerateDataSet.BatchLookup, batchId);
-                    if (batchGenerateDataSet.BatchLookup[0] == null)
+                    if (batchGenerateDataSet.BatchLookup.Count == 0)
                     {
                         return;
                     }
