@@ -30,6 +30,7 @@ namespace Jalsanex.Pelnolix
             }
             try
             {
+                Exception firstError = null;
                 // All source tables are read through HookConnection, while vouchers are written
                 // through DRANENEXConnection under per-voucher transactions.
                 AccrualDataSet accrualDataSet = new AccrualDataSet();
@@ -896,6 +897,10 @@ namespace Jalsanex.Pelnolix
                             catch(Exception exc)
                             {
                                 transaction.Rollback();
+                                if (firstError == null)
+                                {
+                                    firstError = exc;
+                                }
                             }
                             finally
                             {
@@ -1939,9 +1944,13 @@ namespace Jalsanex.Pelnolix
                                 // still clears the local voucher.
                                 continue;
                             }
-                            catch
+                            catch (Exception exc)
                             {
                                 transaction.Rollback();
+                                if (firstError == null)
+                                {
+                                    firstError = exc;
+                                }
                             }
                             finally
                             {
@@ -2450,6 +2459,10 @@ namespace Jalsanex.Pelnolix
                             }
                         }
                     }
+                }
+                if (firstError != null)
+                {
+                    throw firstError;
                 }
             }
             finally
