@@ -372,8 +372,8 @@ namespace Jalsanex.Pelnolix
 								if (financeMixedState == null)
 								{
 									// The sales journal comes from the tax-year setting. A missing
-									// setting throws, and the catch below turns that into skipping
-									// just this lot.
+									// setting throws, and the catch below passes the exception on
+									// to the caller.
 									var accrualTaxYearSetting = accrualFileSettingDataSet.AccrualFileSetting.FindByTaxYearId(GetTaxYearId(drSgLOTAccrual.TaxYearId, drSgLOTAccrual.CompletionDate, DRANENEXConnection, null));
 
 									if (accrualTaxYearSetting != null)
@@ -805,8 +805,8 @@ namespace Jalsanex.Pelnolix
 							catch (Exception ex)
 							{
 								// Any exception raised for a sales lot, including a missing
-								// tax-year setting, skips only that lot.
-								continue;
+								// tax-year setting, is passed on to the caller.
+								throw;
 							}
 							finally
 							{
