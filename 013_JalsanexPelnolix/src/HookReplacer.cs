@@ -184,9 +184,12 @@ namespace Jalsanex.Pelnolix
                 }
                 catch (Exception ex)
                 {
-                    // Both rollbacks run whichever update failed, so a failure on either database
-                    // leaves neither with partial changes.
-                    conttransaction.Rollback();
+                    // Whichever update failed, the stock side is rolled back, and the contract side
+                    // too unless it has already committed.
+                    if (conttransaction.Connection != null)
+                    {
+                        conttransaction.Rollback();
+                    }
                     stocktransaction.Rollback();
                     throw ex;
                 }
@@ -297,7 +300,10 @@ namespace Jalsanex.Pelnolix
                 }
                 catch (Exception ex)
                 {
-                    conttransaction.Rollback();
+                    if (conttransaction.Connection != null)
+                    {
+                        conttransaction.Rollback();
+                    }
                     stocktransaction.Rollback();
                     throw ex;
                 }
@@ -349,7 +355,10 @@ namespace Jalsanex.Pelnolix
                 }
                 catch (Exception ex)
                 {
-                    conttransaction.Rollback();
+                    if (conttransaction.Connection != null)
+                    {
+                        conttransaction.Rollback();
+                    }
                     stocktransaction.Rollback();
                     throw ex;
                 }
