@@ -455,9 +455,9 @@ namespace Jalsanex.Pelnolix
             // included in the rows read below.
             this.Validate();
 
-            // resultDataSet stays null until the first successful refresh, so pressing the swap
-            // button before that only shows a warning.
-            if (this.resultDataSet == null)
+            // resultDataSet has no DeprecatedHooks table until a refresh succeeds, so pressing the
+            // swap button before that only shows a warning.
+            if (this.resultDataSet == null || this.resultDataSet.Tables["DeprecatedHooks"] == null)
             {
                 CMessageBox.Warning("Nincs feldolgozandó adat!");
                 return;
