@@ -53,6 +53,7 @@ namespace Jalsanex.Pelnolix
                 {
                     LoginForm loginForm = new LoginForm();
                     DialogResult dr = loginForm.ShowDialog();
+                    loginForm.Dispose();
                     if (dr == DialogResult.OK)
                     {
                         if (!SqlManager.GetExistingDatabases())
