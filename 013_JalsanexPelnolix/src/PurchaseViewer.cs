@@ -267,6 +267,11 @@ namespace Jalsanex.Pelnolix
             if (!this.toDateFilterEdit.DataField.IsNull)
             { 
                 toDate = (DateTime)this.toDateFilterEdit.Value;
+                // A date without a time part covers the whole end day.
+                if (toDate.Value.TimeOfDay == TimeSpan.Zero)
+                {
+                    toDate = toDate.Value.AddDays(1).AddMilliseconds(-3);
+                }
             }
 
             using (System.Data.SqlClient.SqlConnection connection = SqlManager.Connection)
@@ -462,10 +467,15 @@ namespace Jalsanex.Pelnolix
         /// </summary>
         private void costInvoiceBrowser_RecDeleteCommand(object sender, EventArgs e)
         {
+            if (this.costInvoiceBrowser.CurrentRow == null)
+            {
+                return;
+            }
+
             bool deleteSuccess = false;
 
-            // The type cell is cast straight to int, so this handler expects a current row whose
-            // type column is filled.
+            // The type cell is cast straight to int, so this handler expects the current row's
+            // type column to be filled.
             int type = (int)this.costInvoiceBrowser.CurrentRow.Cells[this.typeIdColumn.Index].Value;
 
             int? lotInvoceId = null;
@@ -612,7 +622,7 @@ namespace Jalsanex.Pelnolix
                     }
                 }
             }
-            else
+            else if (costInvoceId.HasValue)
             {
                 if (CMessageBox.Show(this,
                         "Biztosan törli a szállítói számla bejegyzést?",
