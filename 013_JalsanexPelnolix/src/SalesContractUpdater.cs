@@ -25,6 +25,8 @@ namespace Jalsanex.Pelnolix
 	
        private OrderDataSet mOrderDataSet = new OrderDataSet();
 
+	   private DateTime mQueryTime = DateTime.Now;
+
 	   internal List<String>  BadItems = new List<string>();
 
 		internal SalesContractUpdater(DateTime sinceDate)
@@ -143,7 +145,7 @@ namespace Jalsanex.Pelnolix
 		private void Process()
 		{
 			//saving system time for LastUdate information
-			DateTime lastUpdate = DateTime.Now;
+			DateTime lastUpdate = mQueryTime;
 
 			HookDefinitionDataSet hookDataSet = new HookDefinitionDataSet();
 			SalesContractDataSet mSalesContractDataSet = new SalesContractDataSet();
@@ -273,10 +275,11 @@ namespace Jalsanex.Pelnolix
 									newhookRow.Active = true;
 									newhookRow.Description = "Auto geneated";
 									newhookRow.Name = itemRow.HookId;
-									// Reading DueDate throws when it is null, so a missing hook on
-									// an order with no due date makes the whole run fail and roll
-									// back.
-									newhookRow.CompletionDate = salesOrderRow.DueDate;
+									// CompletionDate is only set when the order has a due date.
+									if (!salesOrderRow.IsDueDateNull())
+									{
+										newhookRow.CompletionDate = salesOrderRow.DueDate;
+									}
 									hookDataSet.HookDefinition.AddHookDefinitionRow(newhookRow);
 									// The new hook definition is written at once, within the same
 									// transaction, before the item that refers to it.

@@ -24,6 +24,9 @@ namespace Jalsanex.Pelnolix {
         }
         private OrderDataSet mOrderDataSet = new OrderDataSet();
 
+        // Taken before the change log query, so an order changed during the run is read again next time.
+        private DateTime mQueryTime = DateTime.Now;
+
         /// <summary>
         /// This list is filled during construction and should be read after the constructor
         /// returns.
@@ -40,6 +43,9 @@ namespace Jalsanex.Pelnolix {
             
             using (SqlConnection conn = new SqlConnection(PelnolixUtils.GetConnectionString(Server, DRANENEXCatalog))) {
                 conn.Open();
+                // The session lock keeps other updaters off ##OrderLogTmp until the fills are done.
+                PelnolixUtils.LockLogTmp(conn, "OrderLogTmp", true);
+                try {
                 using (SqlCommand cmd = conn.CreateCommand()) {
                     // 10000 seconds is about 2 hours 47 minutes.
                     cmd.CommandTimeout = 10000;
@@ -79,6 +85,10 @@ namespace Jalsanex.Pelnolix {
                         }
                     }
                 }
+                }
+                finally {
+                    PelnolixUtils.LockLogTmp(conn, "OrderLogTmp", false);
+                }
             }
             if (mOrderDataSet.Order.Rows.Count > 0) {
                 Process();
@@ -94,6 +104,9 @@ namespace Jalsanex.Pelnolix {
             HookPropertyId = PelnolixUtils.GetPropertyLink("HookPropertyId", this.Server, this.HOOKCatalog);
             using (SqlConnection conn = new SqlConnection(PelnolixUtils.GetConnectionString(Server, DRANENEXCatalog))) {
                 conn.Open();
+                // The session lock keeps other updaters off ##OrderLogTmp until the fills are done.
+                PelnolixUtils.LockLogTmp(conn, "OrderLogTmp", true);
+                try {
                 using (SqlCommand cmd = conn.CreateCommand()) {
                     cmd.CommandTimeout = 10000;
                     cmd.CommandText = @"
@@ -120,6 +133,10 @@ namespace Jalsanex.Pelnolix {
                         }
                     }
                 }
+                }
+                finally {
+                    PelnolixUtils.LockLogTmp(conn, "OrderLogTmp", false);
+                }
             }
             if (mOrderDataSet.Order.Rows.Count > 0) {
                 Process();
@@ -132,7 +149,7 @@ namespace Jalsanex.Pelnolix {
         /// </summary>
         private void Process() {
             // Every row written in this run shares this LastUpdate, in local time.
-            DateTime currentDateTime = DateTime.Now;
+            DateTime currentDateTime = mQueryTime;
             HookDefinitionDataSet hookDefinitionDataSet = new HookDefinitionDataSet();
             SalesContractDataSet salesContractDataSet = new SalesContractDataSet();
             CostTypeDataSet costTypeDataSet = new CostTypeDataSet(); // not in use
