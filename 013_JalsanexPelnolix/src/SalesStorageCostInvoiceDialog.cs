@@ -108,7 +108,7 @@ namespace Jalsanex.Pelnolix
         protected override void AcceptChanges()
         {         
             this.costInvoceTableAdapter.Update(this.salesStorageCostInvoiceDataSet.SalesStoregeCostInvoice);
-            this.PartnerName = ciRow.Name;
+            this.PartnerName = ciRow.IsNameNull() ? null : ciRow.Name;
             this.InvoiceNr = ciRow.VoucherNum;
             this.UnitPrice = ciRow.UnitPrice;
             this.BilledQuantity = ciRow.BilledQuantity;
