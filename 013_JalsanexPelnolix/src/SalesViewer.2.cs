@@ -143,6 +143,8 @@ namespace Jalsanex.Pelnolix
 
 		private void salesCostInvoiceBrowser_RecDeleteCommand(object sender, EventArgs e)
 		{
+			if (salesCostInvoiceBrowser.CurrentRow == null) { return; }
+
 			bool refresh = false;
 			int typeid = (int)salesCostInvoiceBrowser.CurrentRow.Cells[typeIdColumn.Index].Value;
 
@@ -218,7 +220,6 @@ namespace Jalsanex.Pelnolix
 				
 				row.InvoicePartner = string.Empty;
 				row.InvoiceNr = string.Empty;
-				row.InvoiceUnitPrice = decimal.Zero;
 				row.EndEdit();
 			}	
 		}
@@ -258,7 +259,7 @@ namespace Jalsanex.Pelnolix
 						salesViewerDataSet.SalesStorageCost.AddSalesStorageCostRow(row);
 
 					}
-					f = null;
+					f.Dispose();
 				}
 			}
 			catch (Exception ex)
@@ -293,7 +294,7 @@ namespace Jalsanex.Pelnolix
 						salesStorageCostBrowser.CurrentRow.Cells[sscTypeNameColumn.Index].Value = f.TypeName;
 						salesStorageCostBrowser.CurrentRow.Cells[sscIntervalNameColumn.Index].Value = f.IntervalName;
 					}
-					f = null;
+					f.Dispose();
 				}
 			}
 			catch (Exception ex)
