@@ -280,7 +280,7 @@ namespace Jalsanex.Pelnolix
                                             AND (@VoucherNum = '%' OR sc.VoucherNum LIKE @VoucherNum)
 											AND (@LOTVoucherNum = '%' OR scl.VoucherNum LIKE @LOTVoucherNum) 
                                             AND (@fromDate IS NULL OR CreateDate >= @fromDate) 
-                                            AND (@toDate IS NULL OR CreateDate <= @toDate)";
+                                            AND (@toDate IS NULL OR CreateDate < DATEADD(day, 1, CAST(@toDate AS date)))";
 
                     cmd.Parameters.AddWithValue("@PartnerName", partnerNameFilter);
                     cmd.Parameters.AddWithValue("@VoucherNum", voucherNumFilter);
@@ -450,7 +450,7 @@ namespace Jalsanex.Pelnolix
                         this.salesCostBrowser.CurrentRow.Cells[this.costTypeNameColumn.Index].Value = dlg.CostTypeName;
                     }
 
-                    dlg = null;
+                    dlg.Dispose();
                 }
             }
             catch (Exception ex)
@@ -490,7 +490,7 @@ namespace Jalsanex.Pelnolix
                         this.salesViewerDataSet.SalesCost.AddSalesCostRow(row);
                     }
 
-                    dlg = null;
+                    dlg.Dispose();
                 }
             }
             catch (Exception ex)
