@@ -119,7 +119,7 @@ namespace Jalsanex.Pelnolix
                         stockMoveOutCostBrowser.CurrentRow.Cells[smocCostTypeNameColumn.Index].Value = dialog.CostTypeName;
                     }
 
-                    dialog = null;
+                    dialog.Dispose();
                 }
             }
             catch (Exception ex)
@@ -157,7 +157,7 @@ namespace Jalsanex.Pelnolix
                         stockViewerDataSet.StockOutCost.AddStockOutCostRow(newRow);
                     }
 
-                    dialog = null;
+                    dialog.Dispose();
                 }
             }
             catch (Exception ex)
@@ -233,7 +233,7 @@ namespace Jalsanex.Pelnolix
                         stockStorageCostBrowser.CurrentRow.Cells[sscTypeNameColumn.Index].Value = dialog.TypeName;
                         stockStorageCostBrowser.CurrentRow.Cells[sscIntervalNameColumn.Index].Value = dialog.IntervalName;
                     }
-                    dialog = null;
+                    dialog.Dispose();
                 }
             }
             catch (Exception ex)
@@ -275,7 +275,7 @@ namespace Jalsanex.Pelnolix
                         }
                         stockViewerDataSet.StockStorageCost.AddStockStorageCostRow(newRow);
                     }
-                    dialog = null;
+                    dialog.Dispose();
                 }
             }
             catch (Exception ex)
