@@ -201,6 +201,7 @@ namespace Jalsanex.Pelnolix
                         }
                         stockViewerDataSet.StockCost.AddStockCostRow(sc);
                     }
+                    d.Dispose();
                     d = null;
                 }
             }
@@ -232,6 +233,7 @@ namespace Jalsanex.Pelnolix
                         stockCostBrowser.CurrentRow.Cells[collectorIdColumn.Index].Value = d.CollectorId;
                         stockCostBrowser.CurrentRow.Cells[costTypeNameColumn.Index].Value = d.CostTypeName;
                     }
+                    d.Dispose();
                     d = null;
                 }
             }
@@ -285,6 +287,11 @@ namespace Jalsanex.Pelnolix
         /// </summary>
         private void stockCostInvoiceBrowser_RecDeleteCommand(object sender, EventArgs e)
         {
+            if (stockCostInvoiceBrowser.CurrentRow == null)
+            {
+                return;
+            }
+
             bool ok = false;
             int? stockCostInvoiceId = null;
             // A DBNull id means the line has no invoice yet, so there is nothing to delete and no
@@ -323,7 +330,6 @@ namespace Jalsanex.Pelnolix
                 row.SetBilledQuantityNull();
                 row.InvoicePartner = string.Empty;
                 row.InvoiceNr = string.Empty;
-                row.InvoiceUnitPrice = 0;
                 row.EndEdit();
             }
         }
