@@ -33,7 +33,7 @@ namespace Jalsanex.Pelnolix
                     // reached through a three-part name, so both catalogs must be on the same
                     // server.
                     sourceComm.CommandText = $@"
-                                        INSERT INTO {hookCatalogName}.dbo.Product (ProductId, Name) (SELECT ProductId, Value FROM dbo.ProductName  WHERE LanguageId LIKE 'hu' EXCEPT SELECT ProductId, Name FROM {hookCatalogName}.dbo.Product);
+                                        INSERT INTO {hookCatalogName}.dbo.Product (ProductId, Name) (SELECT DISTINCT src.ProductId, src.Value FROM dbo.ProductName src WHERE src.LanguageId LIKE 'hu' AND NOT EXISTS (SELECT 1 FROM {hookCatalogName}.dbo.Product p WHERE p.ProductId = src.ProductId));
                                         UPDATE {hookCatalogName}.dbo.Product SET Name = orig.Value FROM {hookCatalogName}.dbo.Product p INNER JOIN dbo.ProductName orig ON p.ProductId = orig.ProductId AND languageId LIKE 'hu' AND orig.Value <> p.Name;";
 
                     sourceComm.ExecuteNonQuery();
