@@ -286,6 +286,23 @@ namespace Jalsanex.Pelnolix
             return tresult;
         }
 
+        /// <summary>
+        /// Takes or releases a session lock named after an updater's global temp table, so two
+        /// updaters never fill and read the same temp table at once.
+        /// </summary>
+        internal static void LockLogTmp(SqlConnection conn, string resource, bool take)
+        {
+            using (SqlCommand lockCmd = conn.CreateCommand())
+            {
+                lockCmd.CommandTimeout = 10000;
+                lockCmd.CommandText = take
+                    ? "DECLARE @r int; EXEC @r = sp_getapplock @Resource = @Resource, @LockMode = 'Exclusive', @LockOwner = 'Session'; IF @r < 0 RAISERROR('%s lock not granted', 16, 1, @Resource);"
+                    : "EXEC sp_releaseapplock @Resource = @Resource, @LockOwner = 'Session';";
+                lockCmd.Parameters.AddWithValue("@Resource", resource);
+                lockCmd.ExecuteNonQuery();
+            }
+        }
+
         internal static string GetConnectionString(string server, string catalog, int timeout = 0)
         {
 

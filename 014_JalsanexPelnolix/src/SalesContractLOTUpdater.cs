@@ -43,6 +43,9 @@ namespace Jalsanex.Pelnolix {
 
                 using (SqlConnection conn = new SqlConnection(PelnolixUtils.GetConnectionString(Server, DRANENEXCatalog))) {
                     conn.Open();
+                    // The session lock keeps other updaters off ##CompletionLogTmp until the fill is done.
+                    PelnolixUtils.LockLogTmp(conn, "CompletionLogTmp", true);
+                    try {
                     using (SqlCommand cmd = conn.CreateCommand()) {
                         // 10000 seconds is about 2 hours 47 minutes.
                         cmd.CommandTimeout = 10000;
@@ -73,6 +76,10 @@ namespace Jalsanex.Pelnolix {
                             da.Fill(mCompletionDataSet.CompletionItem, this.PCLOTPropertyId, InlandPropertyId, UnrelatedPropertyId);
                         }
                     }
+                    }
+                    finally {
+                        PelnolixUtils.LockLogTmp(conn, "CompletionLogTmp", false);
+                    }
                 }
 
                 if (mCompletionDataSet.CompletionItem.Rows.Count > 0) {
@@ -95,6 +102,8 @@ namespace Jalsanex.Pelnolix {
 
                 using (SqlConnection conn = new SqlConnection(PelnolixUtils.GetConnectionString(Server, DRANENEXCatalog))) {
                     conn.Open();
+                    PelnolixUtils.LockLogTmp(conn, "CompletionLogTmp", true);
+                    try {
                     using (SqlCommand cmd = conn.CreateCommand()) {
                         cmd.CommandTimeout = 10000;
                         cmd.CommandText = @"
@@ -113,6 +122,10 @@ namespace Jalsanex.Pelnolix {
                             da.Connection = conn;
                             da.Fill(mCompletionDataSet.CompletionItem, this.PCLOTPropertyId, InlandPropertyId, UnrelatedPropertyId);
                         }
+                    }
+                    }
+                    finally {
+                        PelnolixUtils.LockLogTmp(conn, "CompletionLogTmp", false);
                     }
                 }
 
