@@ -253,9 +253,8 @@ namespace Jalsanex.Pelnolix {
                                     _newRow.Active = true;
                                     _newRow.Description = "Auto geneated";
                                     _newRow.Name = orderItemRow.HookId;
-                                    // Reading DueDate throws StrongTypingException when it is
-                                    // null, and that rolls back the whole run.
-                                    _newRow.CompletionDate = orderRow.DueDate;
+                                    // CompletionDate is set only when the order has a DueDate.
+                                    if (!orderRow.IsDueDateNull()) _newRow.CompletionDate = orderRow.DueDate;
 
                                     hookDefinitionDataSet.HookDefinition.AddHookDefinitionRow(_newRow);
 
