@@ -201,6 +201,7 @@ namespace Jalsanex.RemotePrint.Admin
             // 
             this.colQuantityTo.Caption = "Mennyiségig";
             this.colQuantityTo.DisplayFormat.FormatString = "# ### ###";
+            this.colQuantityTo.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colQuantityTo.FieldName = "QuantityTo";
             this.colQuantityTo.Name = "colQuantityTo";
             this.colQuantityTo.Visible = true;
