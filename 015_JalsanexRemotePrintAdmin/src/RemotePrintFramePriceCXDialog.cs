@@ -67,7 +67,6 @@ namespace Jalsanex.RemotePrint.Admin
             {
                 remotePrintFramePriceTableAdapter.Update(copyDataSet.RemotePrintFramePrice.Select(null, null, DataViewRowState.Deleted));
                 remotePrintFramePriceTableAdapter.Update(copyDataSet.RemotePrintFramePrice.Select(null, null, DataViewRowState.Deleted));
-                remotePrintFramePriceTableAdapter.Update(copyDataSet.RemotePrintFramePrice);
                 remotePrintFramePriceTableAdapter.Update(copyDataSet.RemotePrintFramePrice.Select(null, null, DataViewRowState.ModifiedCurrent));
                 remotePrintFramePriceTableAdapter.Update(copyDataSet.RemotePrintFramePrice.Select(null, null, DataViewRowState.Added));
                 filler_trans.Commit();
