@@ -79,12 +79,12 @@ namespace Jalsanex.RemotePrint.Admin {
             // matches what is shown.
             Jalsanex.Custom.BindingSourceHelper.EndEditBinding(this.remotePrintUserPaymentBindingSource);
 
-            if (this.paymentDateDateEdit.EditValue == null) {
+            if (this.paymentDateDateEdit.EditValue == null || this.paymentDateDateEdit.EditValue == System.DBNull.Value) {
                 // The layout caption is used as the message, so the user sees which required field
                 // is empty.
                 throw new System.Data.NoNullAllowedException(this.paymentDateDateEditLayoutControlItem.Text);
             }
-            if (this.paymentAmountDecimalEdit.EditValue == null) {
+            if (this.paymentAmountDecimalEdit.EditValue == null || this.paymentAmountDecimalEdit.EditValue == System.DBNull.Value) {
                 throw new System.Data.NoNullAllowedException(this.paymentAmountDecimalEditLayoutControlItem.Text);
             }
         }
