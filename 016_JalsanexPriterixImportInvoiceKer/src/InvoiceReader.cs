@@ -525,7 +525,7 @@ namespace Jalsanex.Priterix.Import.InvoiceKernel
 											wCommand.CommandText = @"SELECT Code FROM CNCTN WHERE Id = (
 																							SELECT TOP(1) CNCTNId FROM ProductCNCTN 
 																							WHERE ProductId = @ProductId AND ProductCNCTN.ValidFrom <= @ValidFrom
-																							ORDER BY ValidFrom)";
+																							ORDER BY ValidFrom DESC)";
 											wCommand.Parameters.Clear();
 											wCommand.Parameters.Add("@ProductId", SqlDbType.Int);
 											wCommand.Parameters.Add("@ValidFrom", SqlDbType.DateTime);
