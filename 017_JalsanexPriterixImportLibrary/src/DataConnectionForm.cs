@@ -224,7 +224,7 @@ namespace Jalsanex.Priterix.Import.Library
                 else
                 {
                 	// The password is cleared before throwing, so the user must type it again.
-                	this.PasswordEdit.Value = string.Empty;
+                	this.ContoUserPasswordEdit.Value = string.Empty;
                 	throw new Exception("Hibás felhasználónév vagy jelszó!");
                 }
             }
