@@ -132,6 +132,10 @@ namespace Jalsanex.Priterix.Import.Library
             catch (Exception exp)
             {
 
+                if (mStatus == ImportManagerStatus.Started)
+                {
+                    StopWathcer();
+                }
                 mStatus = ImportManagerStatus.Stopped;
                 PriterixLogger.Logger.WriteLog(LocalText.MsgErrorOccured + " " + PriterixLogger.Logger.CreateDetails(exp));
             }
@@ -180,6 +184,10 @@ namespace Jalsanex.Priterix.Import.Library
             catch (Exception exp)
             {
 
+                if (mStatus == ImportManagerStatus.Started)
+                {
+                    StopWathcer();
+                }
                 mStatus = ImportManagerStatus.Stopped;
                 PriterixLogger.Logger.WriteLog(LocalText.MsgErrorOccured + " " + PriterixLogger.Logger.CreateDetails(exp));
             }
@@ -200,12 +208,15 @@ namespace Jalsanex.Priterix.Import.Library
             {
                 this.Scheduler.Stop();
             }
-            foreach (BackgroundWorker worker in BackWorkers.Values)
+            lock (BackWorkers)
             {
-                worker.CancelAsync();
+                foreach (BackgroundWorker worker in BackWorkers.Values)
+                {
+                    worker.CancelAsync();
+                }
+                // Dropping the workers means a later start builds fresh ones.
+                BackWorkers.Clear();
             }
-            // Dropping the workers means a later start builds fresh ones.
-            BackWorkers.Clear();
           
             mStatus = ImportManagerStatus.Stopped;
 
@@ -228,11 +239,14 @@ namespace Jalsanex.Priterix.Import.Library
             {
                 this.Scheduler.Stop();
             }
-            foreach (BackgroundWorker worker in BackWorkers.Values)
+            lock (BackWorkers)
             {
-                worker.CancelAsync();
+                foreach (BackgroundWorker worker in BackWorkers.Values)
+                {
+                    worker.CancelAsync();
+                }
+                BackWorkers.Clear();
             }
-            BackWorkers.Clear();
 
             mStatus = ImportManagerStatus.Stopped;
             if (ImportStopped != null)
@@ -282,11 +296,14 @@ namespace Jalsanex.Priterix.Import.Library
             {
                 ImportContinued(mStatus);
             }
-            foreach (KeyValuePair<string, BackgroundWorker> kvp in BackWorkers)
+            lock (BackWorkers)
             {
-                if (!kvp.Value.IsBusy)
+                foreach (KeyValuePair<string, BackgroundWorker> kvp in BackWorkers)
                 {
-                    kvp.Value.RunWorkerAsync(kvp.Key);
+                    if (!kvp.Value.IsBusy)
+                    {
+                        kvp.Value.RunWorkerAsync(kvp.Key);
+                    }
                 }
             }
         }
@@ -310,7 +327,14 @@ namespace Jalsanex.Priterix.Import.Library
         {
             if (!this.disposed)
                 if (disposing)
+                {
+                    if (mStatus != ImportManagerStatus.Stopped)
+                    {
+                        StopWathcer();
+                    }
+                    this.Scheduler.Dispose();
                     this.component.Dispose();
+                }
             disposed = true;
         }
         ~ImportManager()
@@ -333,8 +357,11 @@ namespace Jalsanex.Priterix.Import.Library
             BackgroundWorker worker = new BackgroundWorker();
             worker.WorkerSupportsCancellation = true;
             worker.DoWork += new DoWorkEventHandler(DoWork);
-            BackWorkers.Add(Path, worker);
-            worker.RunWorkerAsync(Path);
+            lock (BackWorkers)
+            {
+                BackWorkers.Add(Path, worker);
+                worker.RunWorkerAsync(Path);
+            }
 
         }
         /// <summary>
@@ -385,11 +412,14 @@ namespace Jalsanex.Priterix.Import.Library
         /// </summary>
         private void TimerTick(object sender, EventArgs e)
         {
-            foreach (KeyValuePair<string, BackgroundWorker> kvp in BackWorkers)
+            lock (BackWorkers)
             {
-                if (!kvp.Value.IsBusy)
+                foreach (KeyValuePair<string, BackgroundWorker> kvp in BackWorkers)
                 {
-                    kvp.Value.RunWorkerAsync(kvp.Key);
+                    if (!kvp.Value.IsBusy)
+                    {
+                        kvp.Value.RunWorkerAsync(kvp.Key);
+                    }
                 }
             }
         }
