@@ -160,7 +160,7 @@ namespace Jalsanex.Priterix.Import.Library
                 if (mSettingDataSet.Connections.Rows.Count > 0)
                 {
                     SettingsDataSet.ConnectionsRow connectionsRow = (SettingsDataSet.ConnectionsRow)mSettingDataSet.Connections.Rows[0];
-                    if (!connectionsRow.IsCatalogNull())
+                    if (!connectionsRow.IsAuthenticationModeNull())
                     {
                         retMode = (ConnectionManager.AuthenticationMode)connectionsRow.AuthenticationMode;
                     }
