@@ -136,8 +136,9 @@ namespace Jalsanex.Priterix.Import.Library
                                         // the "*.txt" search no longer finds.
                                         File.Move(TempFileName, FileName);
                                     }
-                                    catch
+                                    catch (Exception moveExp)
                                     {
+                                        PriterixLogger.Logger.WriteLog(PriterixLogger.Logger.CreateDetails(moveExp));
                                     }
                                 }
                                 else
