@@ -35,6 +35,9 @@ namespace Jalsanex.Web.WAPI
         {
         }
 
+        // Every call that builds and reads the same global ## temp tables runs one at a time.
+        private static readonly object BaseDataTempTableLock = new object();
+
         /// <summary>
         /// Returns the accounts of one tax year and one layer. Both ids must match exactly; here 0
         /// is not a wildcard, unlike in GetAccountByCode.
@@ -55,6 +58,7 @@ namespace Jalsanex.Web.WAPI
                 // written to the error log; it propagates to the ASMX runtime, which turns it into
                 // a SOAP fault. The using block still disposes the connection.
                 connection.Open();
+                lock (BaseDataTempTableLock)
                 try
                 {
                     using (SqlCommand command = connection.CreateCommand())
@@ -121,6 +125,7 @@ WHERE
             using (SqlConnection connection = WAPIUtil.GetDRANENEXConnection())
             {
                 connection.Open();
+                lock (BaseDataTempTableLock)
                 try
                 {
                     using (SqlCommand command = connection.CreateCommand())
@@ -172,6 +177,7 @@ WHERE
             AccountList res = new AccountList();
             using (SqlConnection connection = WAPIUtil.GetDRANENEXConnection())
             {
+                lock (BaseDataTempTableLock)
                 try
                 {
                     // Unlike GetAccountList, Open() is inside the try block here. A connection
@@ -235,6 +241,7 @@ WHERE
             using (SqlConnection connection = WAPIUtil.GetDRANENEXConnection())
             {
                 connection.Open();
+                lock (BaseDataTempTableLock)
                 try
                 {
                     using (SqlCommand command = connection.CreateCommand())
@@ -283,6 +290,7 @@ WHERE
             // exception reaches the caller unlogged.
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -337,6 +345,7 @@ WHERE
                 return null;
             TaxYearList res = new TaxYearList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
+            lock (BaseDataTempTableLock)
             try
             {
                 // Open() is inside the try block, so a connection failure is logged and returned
@@ -392,6 +401,7 @@ WHERE
             TaxList res = new TaxList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -442,6 +452,7 @@ WHERE
             TaxTypeList res = new TaxTypeList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -496,6 +507,7 @@ WHERE
             using (SqlConnection connection = WAPIUtil.GetDRANENEXConnection())
             {
                 connection.Open();
+                lock (BaseDataTempTableLock)
                 try
                 {
                     using (SqlCommand command = connection.CreateCommand())
@@ -538,6 +550,7 @@ WHERE
             CountryList res = new CountryList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -584,6 +597,7 @@ WHERE
             BrandList res = new BrandList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -630,6 +644,7 @@ WHERE
             ManufacturerList res = new ManufacturerList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -676,6 +691,7 @@ WHERE
             BankList res = new BankList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -722,6 +738,7 @@ WHERE
             BankAccountList res = new BankAccountList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -768,6 +785,7 @@ WHERE
             CurrencyList res = new CurrencyList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -814,6 +832,7 @@ WHERE
             LanguageList res = new LanguageList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -860,6 +879,7 @@ WHERE
             GatherNoList res = new GatherNoList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -936,6 +956,7 @@ WHERE
             PartNoList res = new PartNoList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -982,6 +1003,7 @@ WHERE
             ClientNoList res = new ClientNoList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -1028,6 +1050,7 @@ WHERE
             PaymentList res = new PaymentList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -1074,6 +1097,7 @@ WHERE
             PropertyList res = new PropertyList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -1120,6 +1144,7 @@ WHERE
             ChannelList res = new ChannelList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -1166,6 +1191,7 @@ WHERE
             CategoryList res = new CategoryList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -1212,6 +1238,7 @@ WHERE
             EmployeeList res = new EmployeeList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -1258,6 +1285,7 @@ WHERE
             CollectorList res = new CollectorList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -1308,6 +1336,7 @@ WHERE
             CollectorList res = new CollectorList();
             SqlConnection connection = WAPIUtil.GetDRANENEXConnection();
             connection.Open();
+            lock (BaseDataTempTableLock)
             try
             {
                 using (SqlCommand command = connection.CreateCommand())
@@ -1409,11 +1438,10 @@ WHERE
                         // Save receives the open connection and this transaction, so its writes
                         // become permanent only through the Commit below.
                         clsCollector.Save(ATransactionId, connection, transaction);
-                        result = clsCollector.Id;
-                        // The Id is read into result before Commit. A failure in Commit still
-                        // leaves result holding that Id, although the catch then rolls back and
-                        // logs.
+                        // The Id is read into result only after Commit. A failure in Commit
+                        // leaves result at 0, and the catch then rolls back and logs.
                         transaction.Commit();
+                        result = clsCollector.Id;
 
                         if (Inserted)
                         {
@@ -1442,7 +1470,7 @@ WHERE
                 }
 
             // On the failure paths, result is still 0, because the assignment happens only after a
-            // successful Save.
+            // successful Commit.
             return result;
         }
 
