@@ -82,7 +82,7 @@ namespace Jalsanex.Web.WAPI
                 }
 
                 collector.CollectorRow.StockRelated = this.StockRelated;
-                collector.CollectorRow.StockRelated = this.StockRelated;
+                collector.CollectorRow.LedgerRelated = this.LedgerRelated;
             }
 
             if (CollectorGatherNos != null)
