@@ -37,7 +37,7 @@ namespace Jalsanex.Web.WAPI
         public EventLogLookupList GetEventLogList(Auth AAuth, string ATransactionId, EventLogBrowserSettings settings)
         {
             if (!WAPIUtil.CheckAuth(AAuth, "EventLogService.GetEventLogList")) return null;
-            EventLogLookupList eventLogLookupList = new EventLogLookupList();
+            EventLogLookupList eventLogLookupList = new EventLogLookupList(ATransactionId);
 
             using (var conn = WAPIUtil.GetDRANENEXConnection())
             {
