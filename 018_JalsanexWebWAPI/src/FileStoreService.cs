@@ -120,6 +120,8 @@ namespace Jalsanex.Web.WAPI
 				catch (Exception ex)
 				{
 					// Failures are only logged; the caller sees 0 or -1, never the exception.
+					if (result > 0)
+						result = 0;
 					WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.AttachNewFile, transactionId, ex);
 				}
 			}
@@ -164,6 +166,7 @@ namespace Jalsanex.Web.WAPI
 				}
 				catch (Exception ex)
 				{
+					result = false;
 					WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.AttachExistingFile, transactionId, ex);
 				}
 			}
