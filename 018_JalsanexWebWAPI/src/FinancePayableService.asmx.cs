@@ -317,12 +317,12 @@ namespace Jalsanex.Web.WAPI
                             lResult.FinancePayableIterationRows.Add(new Jalsanex.Web.WAPI.FinancePayable.FinancePayableIterationRow(row));
                         }
 
-                        WAPILogger.AddInvokeLogEntry(ServiceFunctions.Value.GetFinancePayableAcquittanceList, transactionId, $"Rekordok száma: {lResult.FinancePayableIterationRows.Count}");
+                        WAPILogger.AddInvokeLogEntry(ServiceFunctions.Value.GetFinancePayableIterationList, transactionId, $"Rekordok száma: {lResult.FinancePayableIterationRows.Count}");
                     }
                 }
                 catch (Exception ex)
                 {
-                    WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.GetFinancePayableAcquittanceList, transactionId, ex);
+                    WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.GetFinancePayableIterationList, transactionId, ex);
                 }
             }
 
