@@ -307,12 +307,12 @@ namespace Jalsanex.Web.WAPI
 						{
 							financeReceivableAcquittanceList.FinanceReceivableAcquittances.Add(new FinanceAcquittance(financeAcquittanceRow));
 						}
-						WAPILogger.AddInvokeLogEntry(ServiceFunctions.Value.GetFinancePayableAcquittance, transactionId, "Rekordok száma: " + financeReceivableAcquittanceList.FinanceReceivableAcquittances.Count.ToString());
+						WAPILogger.AddInvokeLogEntry(ServiceFunctions.Value.GetFinanceReceivableAcquittance, transactionId, "Rekordok száma: " + financeReceivableAcquittanceList.FinanceReceivableAcquittances.Count.ToString());
 					}
 				}
 				catch (Exception ex)
 				{
-					WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.GetFinancePayableAcquittance, transactionId, ex);
+					WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.GetFinanceReceivableAcquittance, transactionId, ex);
 				}
 			}
 
@@ -406,12 +406,12 @@ namespace Jalsanex.Web.WAPI
 							financeReceivableIterationList.FinanceReceivableIterationRows.Add(new FinanceReceivableIterationRow(financeReceivableIterationRow));
 						}
 
-						WAPILogger.AddInvokeLogEntry(ServiceFunctions.Value.GetFinanceReceivableAcquittanceList, transactionId, String.Format("Rekordok száma: {0}", financeReceivableIterationList.FinanceReceivableIterationRows.Count));
+						WAPILogger.AddInvokeLogEntry(ServiceFunctions.Value.GetFinanceReceivableIterationList, transactionId, String.Format("Rekordok száma: {0}", financeReceivableIterationList.FinanceReceivableIterationRows.Count));
 					}
 				}
 				catch (Exception ex)
 				{
-					WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.GetFinanceReceivableAcquittanceList, transactionId, ex);
+					WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.GetFinanceReceivableIterationList, transactionId, ex);
 				}
 			}
 
