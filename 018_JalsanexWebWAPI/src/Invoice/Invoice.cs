@@ -736,9 +736,9 @@ namespace Jalsanex.Web.WAPI.Invoice
                     orderby dr.TaxId
                     group dr by dr.TaxId
                     select drgroup;
-                // With no TaxCurrencyRate the factor is 0, so every Amount, Tax and Total below
-                // comes out as 0.
-                decimal TaxCurrRate = TaxCurrencyRate != null ? TaxCurrencyRate.Value : 0;
+                // With no TaxCurrencyRate the factor is 1, so every Amount, Tax and Total below
+                // comes out as the plain item sums.
+                decimal TaxCurrRate = TaxCurrencyRate != null ? TaxCurrencyRate.Value : 1;
                 foreach (IGrouping<int?, InvoiceItem> itgroup in itGroups)
                 {
                     InvoiceTax invoiceTax = new InvoiceTax();                        
