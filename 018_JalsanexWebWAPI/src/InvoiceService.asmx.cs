@@ -90,6 +90,8 @@ namespace Jalsanex.Web.WAPI
                                 }
                                 catch (Exception ex)
                                 {
+                                    if (transaction.Connection != null)
+                                        transaction.Rollback();
                                     WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.CreateInvoice, ATransactionId, "Invoice was not printed due to the fallowing exception: " + ex.Message);
                                 }
                                 PostProcessInvoice(clsInvoice, ATransactionId, connection, ServiceFunctions.Value.CreateInvoice);
@@ -788,7 +790,7 @@ namespace Jalsanex.Web.WAPI
                 }
 
                 int Templatecode = 0;
-                if (dsCustomer != null && int.TryParse(ConfigurationManager.AppSettings.Get("Action_" + TemplateId.ToString()).ToString(), out Templatecode))
+                if (dsCustomer != null && int.TryParse(ConfigurationManager.AppSettings.Get("Action_" + TemplateId.ToString()), out Templatecode))
                 {
                     if (ContoUser.LoginState != ContoUser.LoginStates.Active)
                     {
@@ -951,7 +953,7 @@ namespace Jalsanex.Web.WAPI
 
             prtId = -1;
 
-            string Sql = "SELECT Id FROM dbo.Partner LEFT OUTER JOIN dbo.PartnerClientNo CN1 ON dbo.Partner.Id = CN1.PartnerId AND CN1.ClientNoId = @CN1Id WHERE CN1.Value LIKE @Filter ";
+            string Sql = "SELECT Id FROM dbo.Partner LEFT OUTER JOIN dbo.PartnerClientNo CN1 ON dbo.Partner.Id = CN1.PartnerId AND CN1.ClientNoId = @CN1Id WHERE CN1.Value = @Filter ";
 
             using (SqlCommand check = new SqlCommand())
             {
