@@ -14,14 +14,14 @@ namespace Jalsanex.Web.WAPI.Log
 	internal static class WAPILogger
 	{
 		/// <summary>
-		/// One buffer is shared by every Write overload, and each overload clears it before
-		/// building its text.
+		/// Shared buffer; each Write overload builds its text in its own local buffer instead,
+		/// so calls on different threads do not mix their text.
 		/// </summary>
 		private readonly static StringBuilder sb = new StringBuilder();
 
 		public static void Write(string tag, string message)
 		{
-			sb.Clear();
+			var sb = new StringBuilder();
 			sb.Append(string.Format("[{0:yyyy-MM-dd HH:mm:ss}]", DateTime.Now));
 			sb.Append("\t[");
 			sb.Append(tag);
@@ -44,7 +44,7 @@ namespace Jalsanex.Web.WAPI.Log
 
 		public static void Write(string tag, string message, Exception exception)
 		{
-			sb.Clear();
+			var sb = new StringBuilder();
 			sb.AppendLine(message);
 			sb.Append("Exception message: ");
 			sb.AppendLine(exception.Message.ToString());
@@ -67,8 +67,8 @@ namespace Jalsanex.Web.WAPI.Log
 				sb.AppendLine("\tException stack trace:");
 				sb.AppendLine(exception.InnerException.StackTrace.ToString());
 			}
-			// sb.ToString() runs before the called overload clears the shared buffer, so the text
-			// built here is passed on intact.
+			// The called overload builds its line in its own buffer, so the text built here is
+			// passed on intact.
 			Write(tag, sb.ToString());
 		}
 
