@@ -170,15 +170,15 @@ namespace Jalsanex.Web.WAPI
 
         public int Save(string TransactionId, bool AppendMode, SqlConnection Connection, SqlTransaction Transaction)
         {
-            // Id values above 1 load the existing order by its own key; otherwise the order is
-            // built from OrderFileId, so an Id of 0 or 1 never reloads a stored order.
-            RalbeRio.Sales.Order order = (this.Id > 1) ? new RalbeRio.Sales.Order(this.Id, false, Connection, Transaction) : new RalbeRio.Sales.Order(this.OrderFileId, false, false, Connection, Transaction);
+            // Id values above 0 load the existing order by its own key; otherwise the order is
+            // built from OrderFileId, so an Id of 0 never reloads a stored order.
+            RalbeRio.Sales.Order order = (this.Id > 0) ? new RalbeRio.Sales.Order(this.Id, false, Connection, Transaction) : new RalbeRio.Sales.Order(this.OrderFileId, false, false, Connection, Transaction);
 
             bool used = false;
 
             // Partner defaults are filled only in append mode and before any header field is
             // copied, so every value sent in the request is written over the defaults afterwards.
-            if (AppendMode && this.VoucherAddress.PartnerId != null)
+            if (AppendMode && this.VoucherAddress != null && this.VoucherAddress.PartnerId != null)
             {
                 // A missing department falls back to 1 here and is written back into the request
                 // object, so the billing address section later sees the same department.
@@ -293,7 +293,7 @@ namespace Jalsanex.Web.WAPI
                 {
                     if (!AppendMode)
                     {
-                        if (this.VoucherAddress.PartnerId != null)
+                        if (this.VoucherAddress != null && this.VoucherAddress.PartnerId != null)
                         {
                             int? paymentId = RalbeRio.Partner.PartnerUtil.GetPaymentId((int)this.VoucherAddress.PartnerId, Connection, Transaction);
                             if (paymentId != null)
