@@ -30,6 +30,9 @@ namespace Jalsanex.Web.WAPI
 		{
 		}
 
+		// Every call that builds and reads the same global ##PartnerLogTmp table runs one at a time.
+		private static readonly object PartnerTempTableLock = new object();
+
 		/// <summary>
 		/// Web service metódus: Partner rekord lista lekérdezése
 		/// </summary>
@@ -48,6 +51,7 @@ namespace Jalsanex.Web.WAPI
 			using (SqlConnection connection = WAPIUtil.GetDRANENEXConnection())
 			{
 				connection.Open();
+				lock (PartnerTempTableLock)
 				try
 				{
 					using (SqlCommand command = connection.CreateCommand())
@@ -92,9 +96,10 @@ namespace Jalsanex.Web.WAPI
 				}
 				catch (Exception E)
 				{
-					// The exception is logged and not rethrown. The caller then receives the list
-					// created above, with whatever it held when the failure happened.
+					// The exception is logged and then rethrown, so a failure is not mistaken for
+					// an empty list.
 					WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.GetPartnerList, ATransactionId, E);
+					throw;
 				}
 				finally
 				{
@@ -122,6 +127,7 @@ namespace Jalsanex.Web.WAPI
 			using (SqlConnection connection = WAPIUtil.GetDRANENEXConnection())
 			{
 				connection.Open();
+				lock (PartnerTempTableLock)
 				try
 				{
 					using (SqlCommand command = connection.CreateCommand())
@@ -158,6 +164,7 @@ namespace Jalsanex.Web.WAPI
 				catch (Exception E)
 				{
 					WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.GetPartner, ATransactionId, E);
+					throw;
 				}
 				finally
 				{
@@ -235,10 +242,14 @@ namespace Jalsanex.Web.WAPI
 				catch (Exception E)
 				{
 					// Only the message is logged here, unlike the read methods, which log the
-					// whole exception. After the rollback the method returns 0.
+					// whole exception. An uncommitted transaction is rolled back and the method
+					// returns 0.
 					WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.SetPartner, ATransactionId, E.Message);
-					transaction.Rollback();
-					result = 0;
+					if (transaction.Connection != null)
+					{
+						transaction.Rollback();
+						result = 0;
+					}
 				}
 				finally
 				{
@@ -265,6 +276,7 @@ namespace Jalsanex.Web.WAPI
 
 			using (SqlConnection connection = WAPIUtil.GetDRANENEXConnection())
 			{
+				lock (PartnerTempTableLock)
 				try
 				{
 					// Unlike GetPartnerList and GetPartner, Open is inside the try here, so a
@@ -338,6 +350,7 @@ namespace Jalsanex.Web.WAPI
 
 			using (SqlConnection connection = WAPIUtil.GetDRANENEXConnection())
 			{
+				lock (PartnerTempTableLock)
 				try
 				{
 					// Open is inside the try, so a connection failure is logged and an empty list
