@@ -27,6 +27,10 @@ namespace Jalsanex.Web.WAPI
         public ProductService()
         {
         }
+
+        // Every call builds and reads the same global ##ProductLogTmp table, so these calls run
+        // one at a time.
+        private static readonly object ProductTempTableLock = new object();
         /// <summary>
         /// Every public method follows the same steps. It checks authentication, rebuilds
         /// ##ProductLogTmp with the selected product ids, builds the list through GetProductList on
@@ -50,6 +54,7 @@ namespace Jalsanex.Web.WAPI
             ProductList Result = new ProductList();
             using (SqlConnection DRANENEXConnection = WAPIUtil.GetDRANENEXConnection())
             {
+                lock (ProductTempTableLock)
                 try
                 {
                     DRANENEXConnection.Open();
@@ -126,6 +131,7 @@ WHERE
             ProductList Result = new ProductList();
             using (SqlConnection DRANENEXConnection = WAPIUtil.GetDRANENEXConnection())
             {
+                lock (ProductTempTableLock)
                 try
                 {
                     DRANENEXConnection.Open();
@@ -194,6 +200,7 @@ FETCH NEXT @PageSize ROWS ONLY;";
                 // block. A failure to connect is therefore not logged through WAPILogger. It
                 // propagates to the caller as a SOAP fault instead of returning an empty list.
                 DRANENEXConnection.Open();
+                lock (ProductTempTableLock)
                 try
                 {
                     using (SqlCommand tmptable = DRANENEXConnection.CreateCommand())
@@ -249,6 +256,7 @@ FETCH NEXT @PageSize ROWS ONLY;";
             SqlConnection DRANENEXConnection = WAPIUtil.GetDRANENEXConnection();
             DRANENEXConnection.Open();
 
+            lock (ProductTempTableLock)
             try
             {
                 using (SqlCommand tmptable = DRANENEXConnection.CreateCommand())
@@ -310,6 +318,7 @@ FETCH NEXT @PageSize ROWS ONLY;";
             SqlConnection DRANENEXConnection = WAPIUtil.GetDRANENEXConnection();
             DRANENEXConnection.Open();
 
+            lock (ProductTempTableLock)
             try
             {
                 using (SqlCommand tmptable = DRANENEXConnection.CreateCommand())
