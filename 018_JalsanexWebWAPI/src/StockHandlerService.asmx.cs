@@ -34,6 +34,10 @@ namespace Jalsanex.Web.WAPI
 		{
 		}
 
+		// Every call that builds and reads the same global ##StockMoveTmp and ##LoggedStockMoveTmp
+		// tables runs one at a time.
+		private static readonly object StockMoveTempTableLock = new object();
+
 		/// <summary>
 		/// Return a StockPile where a contain the products and their quantity on a given stock and on the given date.
 		/// StockPileItems with quantity = 0 are undefined.
@@ -48,9 +52,8 @@ namespace Jalsanex.Web.WAPI
 		{
 			if (!WAPIUtil.CheckAuth(AAuth, "StockHandlerService.GetStockPile")) { return null; }
 
-			// An empty pile is returned rather than null when a query error is caught. Callers
-			// therefore cannot tell "no stock" from "failed" by the result alone; only the error
-			// log shows the failure.
+			// Null is returned when a query error is caught, so callers can tell "no stock" from
+			// "failed"; the error log shows the details.
 			StockPile result = new StockPile();
 
 			using (SqlConnection sqlConnection = WAPIUtil.GetDRANENEXConnection())
@@ -118,10 +121,11 @@ namespace Jalsanex.Web.WAPI
 							{
 								StockPileItem stockPileItem = new StockPileItem();
 								stockPileItem.ProductId = reader.GetInt32(0);
-								// CurrencyId is read without a null check, so a product with no
-								// stock currency raises an error. The catch below then ends the
-								// loop and returns the items read so far.
-								stockPileItem.CurrencyId = reader.GetString(4);
+								// CurrencyId is left unset for a product with no stock currency.
+								if (!reader.IsDBNull(4))
+								{
+									stockPileItem.CurrencyId = reader.GetString(4);
+								}
 								if (!reader.IsDBNull(5))
 								{
 									stockPileItem.Measure = reader.GetString(5);
@@ -152,6 +156,7 @@ namespace Jalsanex.Web.WAPI
 				catch (Exception exception)
 				{
 					WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.GetStockPile, ATransactionId, exception);
+					result = null;
 				}
 			}
 
@@ -310,6 +315,8 @@ namespace Jalsanex.Web.WAPI
 				catch (Exception exc)
 				{
 					WAPILogger.Write("PostStockMove", exc);
+					sqlTransaction.Dispose();
+					conn.Dispose();
 					return 0;
 				}
 			}
@@ -567,13 +574,13 @@ namespace Jalsanex.Web.WAPI
 
 								if (voucher.VoucherDate.HasValue)
 								{
-									// Unlike the issuing side, the receiving move keeps the full
-									// date value as sent, including any time of day.
-									sm.StockMoveRow.MoveDate = voucher.VoucherDate.Value;
+									// As on the issuing side, only the date part is kept for the
+									// receiving move.
+									sm.StockMoveRow.MoveDate = voucher.VoucherDate.Value.Date;
 								}
 								if (voucher.CompletionDate.HasValue)
 								{
-									sm.StockMoveRow.CompletionDate = voucher.CompletionDate.Value;
+									sm.StockMoveRow.CompletionDate = voucher.CompletionDate.Value.Date;
 								}
 
 								sm.StockMoveRow.StockMoveBookingTypeId = voucher.ToStockMoveBookingTypeId.Value;
@@ -652,10 +659,11 @@ namespace Jalsanex.Web.WAPI
 			}
 			finally
 			{
-				// Only the log connection and its transaction are disposed here. The main
-				// connection and its transaction are just released as references.
+				// Both connections and their transactions are disposed here.
 				s = null;
 				c = null;
+				sqlTransaction.Dispose();
+				conn.Dispose();
 				conn = null;
 				sqlTransaction = null;
 				logTransaction.Dispose();
@@ -681,6 +689,7 @@ namespace Jalsanex.Web.WAPI
             SqlConnection lDRANENEXConn = WAPIUtil.GetDRANENEXConnection();
             SqlConnection lLogConn = WAPIUtil.GetLogConnection();
 
+            lock (StockMoveTempTableLock)
             try
             {
                 // The log connection has to be opened first and kept open, since the global table
@@ -802,6 +811,7 @@ namespace Jalsanex.Web.WAPI
 			SqlConnection lDRANENEXConn = WAPIUtil.GetDRANENEXConnection();
 			SqlConnection lLogConn = WAPIUtil.GetLogConnection();
 
+			lock (StockMoveTempTableLock)
 			try
 			{
 				lLogConn.Open();
@@ -914,6 +924,7 @@ namespace Jalsanex.Web.WAPI
             SqlConnection lDRANENEXConn = WAPIUtil.GetDRANENEXConnection();
             SqlConnection lLogConn = WAPIUtil.GetLogConnection();
 
+            lock (StockMoveTempTableLock)
             try
             {
                 lLogConn.Open();
@@ -1134,6 +1145,7 @@ namespace Jalsanex.Web.WAPI
 			{
 				using (SqlConnection lLogConn = WAPIUtil.GetLogConnection())
 				{
+					lock (StockMoveTempTableLock)
 					try
 					{
 						lLogConn.Open();
@@ -1214,6 +1226,7 @@ namespace Jalsanex.Web.WAPI
             {
                 using (SqlConnection lLogConn = WAPIUtil.GetLogConnection())
                 {
+                    lock (StockMoveTempTableLock)
                     try
                     {
                         lLogConn.Open();
@@ -1323,6 +1336,7 @@ namespace Jalsanex.Web.WAPI
 			{
 				using (SqlConnection lLogConn = WAPIUtil.GetLogConnection())
 				{
+					lock (StockMoveTempTableLock)
 					try
 					{
 						lLogConn.Open();
@@ -1349,8 +1363,8 @@ namespace Jalsanex.Web.WAPI
 						using (SqlCommand cmd = lDRANENEXConn.CreateCommand())
 						{
 							cmd.CommandTimeout = 10000;
-							// This excise query picks cancelled moves that are not in the log,
-							// unlike the non-excise cancelled list, which picks logged ones.
+							// Like the non-excise cancelled list, this excise query picks
+							// cancelled moves that are already in the log.
 							cmd.CommandText = @"SELECT DISTINCT StockMove.Id
 											INTO ##StockMoveTmp 
 										FROM
@@ -1359,7 +1373,7 @@ namespace Jalsanex.Web.WAPI
 											INNER JOIN [Move] ON StockMove.Id = Move.StockMoveId
 											INNER JOIN Product ON Move.ProductId = Product.Id
 										WHERE 
-											StockMove.TypeId = 1 AND StockVoucherFile.StockId = @StockId AND CancellationState = 2 AND Product.ExciseMonitoring = 1 AND StockMove.Id NOT IN (SELECT ##LoggedStockMoveTmp.Id FROM ##LoggedStockMoveTmp);";
+											StockMove.TypeId = 1 AND StockVoucherFile.StockId = @StockId AND CancellationState = 2 AND Product.ExciseMonitoring = 1 AND StockMove.Id IN (SELECT ##LoggedStockMoveTmp.Id FROM ##LoggedStockMoveTmp);";
 							cmd.Parameters.AddWithValue("@StockId", AStockId);
 							cmd.ExecuteNonQuery();
 						}
