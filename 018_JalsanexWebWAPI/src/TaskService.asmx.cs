@@ -324,7 +324,14 @@ namespace Jalsanex.Web.WAPI
         /// <param name="filterSettings">feltételrendszer</param>
         private TaskLookupList GetTaskList(Auth AAuth, string ATransactionId, TaskListOperationMode mode, TaskControlSettings filterSettings)
         {
-            TaskLookupList taskLookupList = new TaskLookupList();
+            TaskLookupList taskLookupList = new TaskLookupList(ATransactionId);
+
+            if (!(ContoUser.IsRobot || ContoUser.HasAccessRight("Link")))
+            {
+                WAPILogger.AddInvokeLogEntry(ServiceFunctions.Value.GetTaskList, ATransactionId,
+                    $"Nincs olvasási joga a feladatokhoz: ContoUserId {ContoUser.Id}!");
+                return null;
+            }
 
             using (SqlConnection conn = WAPIUtil.GetDRANENEXConnection())
             {
@@ -413,6 +420,7 @@ namespace Jalsanex.Web.WAPI
                 {
                     //Hibás művelet logolása
                     WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.GetTaskList, ATransactionId, ex);
+                    return null;
                 }
             }
 
