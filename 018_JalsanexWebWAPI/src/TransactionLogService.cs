@@ -41,8 +41,8 @@ namespace Jalsanex.Web.WAPI
             if (!WAPIUtil.CheckAuth(AAuth, "TransactionLogService.GetTransactionLog")) {
                 return null;
             }
-            // The result is created before the try block, so even after an exception the caller
-            // gets a list holding whatever rows were copied before the failure.
+            // The result is created before the try block; after an exception the caller gets a
+            // SOAP fault instead of the rows copied before the failure.
             InterfaceLogList listResult = new InterfaceLogList();
             try {
                 // The using block disposes the connection on every path, including when Fill or
@@ -84,9 +84,10 @@ namespace Jalsanex.Web.WAPI
                 }
             }
             catch (Exception exp) {
-                // The exception is logged and swallowed, so a database failure reaches the caller
-                // as an empty or partial list instead of a SOAP fault.
+                // The exception is logged and rethrown, so a database failure reaches the caller
+                // as a SOAP fault instead of an empty or partial list.
                 WAPILogger.Write("GetTransactionLog", exp);
+                throw;
             }
 
             return listResult;
