@@ -15,6 +15,7 @@ namespace Jalsanex.Web.WAPI
     internal class WAPIConfig
     {
         static WAPIConfig wapiConfig;
+        static readonly object loadLock = new object();
 
         public string DBKey { get; set; }
         public string ErrorLogFile { get; set; }
@@ -28,7 +29,7 @@ namespace Jalsanex.Web.WAPI
         public string LogCatalog { get; set; }
         public string LogUser { get; set; }
         public string LogPassword { get; set; }
-        public int LogConnectionTimeout { get; set; }
+        public int LogConnectionTimeout { get; set; } = 15;
 
         public string AuthUser { get; set; }
         public string AuthPassword { get; set; }
@@ -65,13 +66,16 @@ namespace Jalsanex.Web.WAPI
             get
             {
                 string dbKey = HttpContext.Current?.Request.Headers["X-DB-Key"];
-                if (wapiConfig == null || wapiConfig.DBKey != dbKey)
+                lock (loadLock)
                 {
-                    // DBKey change or first access
-                    wapiConfig = new WAPIConfig();
-                    Load(dbKey);
+                    if (wapiConfig == null || wapiConfig.DBKey != dbKey)
+                    {
+                        // DBKey change or first access
+                        wapiConfig = new WAPIConfig();
+                        Load(dbKey);
+                    }
+                    return wapiConfig;
                 }
-                return wapiConfig;
             }
         }
 
@@ -149,7 +153,7 @@ namespace Jalsanex.Web.WAPI
                 wapiConfig.LogCatalog = GetSetting_String(dbKey, "LogCatalog", true, true);
                 wapiConfig.LogUser = GetSetting_String(dbKey, "LogUser", "ccnuser", true);
                 wapiConfig.LogPassword = GetSetting_String(dbKey, "LogPassword", Jalsanex.Db.ConnectionManager.EncodePassword("<sql-password>"), true);
-                wapiConfig.LogConnectionTimeout = GetSetting_Int32(dbKey, "LogConnectionTimeout", false, true);
+                wapiConfig.LogConnectionTimeout = GetSetting_String(dbKey, "LogConnectionTimeout", false, true) == null ? wapiConfig.LogConnectionTimeout : GetSetting_Int32(dbKey, "LogConnectionTimeout", false, true);
 
                 wapiConfig.AuthUser = GetSetting_String(dbKey, "AuthUser", true, true);
                 wapiConfig.AuthPassword = GetSetting_String(dbKey, "AuthPassword", true, true);
