@@ -186,6 +186,10 @@ namespace Jalsanex.Web.WAPI
                             reader.Close();
                         }
                     }
+                    if (string.IsNullOrWhiteSpace(TableName))
+                    {
+                        return TableId;
+                    }
                     using (SqlCommand command = new SqlCommand("SELECT Id FROM [dbo].[" + TableName.Trim().Replace("]", "]]") + "] WHERE (AvatarId = @AvatarId)", connection))
                     {
                         if (transaction != null)
