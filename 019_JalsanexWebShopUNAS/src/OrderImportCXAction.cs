@@ -220,7 +220,7 @@ namespace Jalsanex.WebShop.UNAS
 				throw new NoNullAllowedException(vatClientNoLayoutItem.Text);
 			}
 
-			if (!(orderKeyPropertyCombo.EditValue is int))
+			if (orderKeyPropertyCombo.EditValue != null && !(orderKeyPropertyCombo.EditValue is DBNull) && !(orderKeyPropertyCombo.EditValue is int))
 			{
 				throw new NoNullAllowedException(orderKeyPropertyLayoutItem.Text);
 			}
@@ -235,7 +235,7 @@ namespace Jalsanex.WebShop.UNAS
 			mUNASImportSettings.BankAccountId = (int)bankAccountCombo.EditValue;
             mUNASImportSettings.ClientNoId = (clientNoCombo.EditValue is int) ? (int)clientNoCombo.EditValue : 0;
 			mUNASImportSettings.VatClientNoId = (int)vatClientNoCombo.EditValue;
-			mUNASImportSettings.OrderKeyPropertyId = (int)orderKeyPropertyCombo.EditValue;
+			mUNASImportSettings.OrderKeyPropertyId = (orderKeyPropertyCombo.EditValue is int) ? (int)orderKeyPropertyCombo.EditValue : 0;
 			mUNASImportSettings.InvoiceDate = (DateTime)invoiceDateEdit.EditValue;
             // The tooltip states that 0 means no limit. The value is passed unchanged as LimitNum.
             mUNASImportSettings.MaxOrderDownloadCount = (maxOrderDownloadCountEdit.EditValue is int) ? (int)maxOrderDownloadCountEdit.EditValue : 0;
