@@ -32,6 +32,7 @@ namespace Jalsanex.WebShop.UNAS {
                 }
             } finally {
                 this.complianceBindingSource.RaiseListChangedEvents = true;
+                this.complianceBindingSource.ResetBindings(false);
                 this.dataGrid.ResumeLayout(false);
             }
         }
