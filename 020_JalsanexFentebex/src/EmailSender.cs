@@ -65,20 +65,26 @@ namespace Jalsanex.Fentebex
 					myCommand.Parameters.AddWithValue("@AvatarId", avatarId);
 					myCommand.Parameters.AddWithValue("@ImageFileStoreId", imageFileStoreId);
 
-					using (SqlDataReader dr = myCommand.ExecuteReader())
+					try
 					{
-						if (dr.HasRows == true)
+						using (SqlDataReader dr = myCommand.ExecuteReader())
 						{
-							while (dr.Read() == true)
+							if (dr.HasRows == true)
 							{
-								merger.AttachmentFileStoreIds.Add(dr.GetInt32(0));
+								while (dr.Read() == true)
+								{
+									merger.AttachmentFileStoreIds.Add(dr.GetInt32(0));
+								}
 							}
+							dr.Close();
 						}
-						dr.Close();
 					}
-					if (needClose == true)
+					finally
 					{
-						myCommand.Connection.Close();
+						if (needClose == true)
+						{
+							myCommand.Connection.Close();
+						}
 					}
 				}
 			}
