@@ -46,18 +46,19 @@ namespace Jalsanex.Fentebex
 	                    {
 	                        var newOfferItem = workDataSet.OfferItem.NewOfferItemRow();
 	                        // Compute over an empty selection yields DBNull, which Convert.ToInt32
-	                        // rejects, so an empty group takes the fixed start values below.
+	                        // rejects, so an empty group takes the start values below.
 	                        if (workDataSet.OfferItem.Select(string.Format("OfferVersionGroupId = {0}", groupId)).Length != 0)
 	                        {
-	                            // New rows take an Id one below the group's lowest, so the Ids
-	                            // never clash with existing ones in that group. For example, Ids 5
+	                            // New rows take an Id one below the table's lowest, so the Ids
+	                            // never clash with existing ones in any group. For example, Ids 5
 	                            // and -2 give -3, and a highest OrdinalNumber of 4 gives 5.
-	                            newOfferItem.Id = Convert.ToInt32(workDataSet.OfferItem.Compute("min(Id)", string.Format("OfferVersionGroupId = {0}", groupId))) - 1;
+	                            newOfferItem.Id = Convert.ToInt32(workDataSet.OfferItem.Compute("min(Id)", string.Empty)) - 1;
 	                            newOfferItem.OrdinalNumber = Convert.ToInt32(workDataSet.OfferItem.Compute("max(OrdinalNumber)", string.Format("OfferVersionGroupId = {0}", groupId))) + 1;
 	                        }
 	                        else
 	                        {
-	                            newOfferItem.Id = -1;
+	                            var minId = workDataSet.OfferItem.Compute("min(Id)", string.Empty);
+	                            newOfferItem.Id = (minId is DBNull) ? -1 : Math.Min(Convert.ToInt32(minId), 0) - 1;
 	                            newOfferItem.OrdinalNumber = 1;
 	                        }
 	
