@@ -83,15 +83,15 @@ namespace Jalsanex.Fentebex
         {
             // An empty lookup yields null or DBNull rather than an Int32, so each channel must be
             // chosen before saving.
-            if (!(this.offerChannelLookUpEdit.EditValue is Int32))
+            if (!(this.offerChannelLookUpEdit.EditValue is Int32) || (Int32)this.offerChannelLookUpEdit.EditValue == -1)
             {
                 throw new InvalidValueException("Ajánlat kommunikációs csatorna nem lehet üres!");
             }
-            if (!(this.orderChannelLookUpEdit.EditValue is Int32))
+            if (!(this.orderChannelLookUpEdit.EditValue is Int32) || (Int32)this.orderChannelLookUpEdit.EditValue == -1)
             {
                 throw new InvalidValueException("Rendelés visszaigazolás kommunikációs csatorna nem lehet üres!");
             }
-            if (!(this.completionChannelLookUpEdit.EditValue is Int32))
+            if (!(this.completionChannelLookUpEdit.EditValue is Int32) || (Int32)this.completionChannelLookUpEdit.EditValue == -1)
             {
                 throw new InvalidValueException("Rendelés teljesítés kommunikációs csatorna nem lehet üres!");
             }
