@@ -108,10 +108,11 @@ namespace Jalsanex.Fentebex
 
             if (sendMail)
             {
-                // The send runs in a new transaction opened on the connection and is committed
-                // straight after SendMail returns. If SendMail throws, the transaction is disposed
-                // without a commit, so its work is rolled back.
-                using (SqlTransaction _transaction = connection.BeginTransaction())
+                // Without a caller transaction, the send runs in a new transaction opened on the
+                // connection and is committed straight after SendMail returns. If SendMail throws,
+                // that transaction is disposed without a commit, so its work is rolled back.
+                // With a caller transaction, the send joins it and the caller commits.
+                using (SqlTransaction _transaction = transaction == null ? connection.BeginTransaction() : null)
                 {
                     EmailSender sender = new EmailSender();
 
@@ -127,10 +128,10 @@ namespace Jalsanex.Fentebex
                                     !settingsOrderConfRow.IsSendAttachmentsNull() ? settingsOrderConfRow.SendAttachments : false,
                                     true, // canRaiseError
                                     connection,
-                                    _transaction
+                                    _transaction ?? transaction
                                     );
 
-                    _transaction.Commit();
+                    if (_transaction != null) _transaction.Commit();
                 }
             }
 
