@@ -219,6 +219,7 @@ namespace Jalsanex.Fentebex {
 			if(this.productEdit.EditValue is int) {
 				this.ProductId = (int) this.productEdit.EditValue;
 				this.GetProdactPropertyValues();
+				this.UnderEdit=false;
 				this.Calculate();
 			} else {
 				this.ProductId=0;
