@@ -195,6 +195,7 @@ namespace VelvoRia
 			if (!Connection.DataSource.Equals(ConnectionManager.Server)
 				|| !Connection.Database.Equals(ConnectionManager.Catalog))
 			{
+				Connection.Dispose();
 				Connection = ConnectionManager.GetSqlConnection();
 			}
 		}
