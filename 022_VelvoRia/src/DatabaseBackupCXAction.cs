@@ -142,6 +142,7 @@ namespace VelvoRia
                     // it again so the user can retry.
                     progressGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     Cursor = Cursors.Default;
+                    Connection.Close();
                 }
             }
             catch (Exception ex)
