@@ -159,15 +159,24 @@ namespace VelvoRia
         {
             Validate();
 
+            // The focused row's position among non-deleted rows is kept, since the merge rebuilds
+            // the table in the same order without deleted rows.
+            var focused = mainGridView.GetFocusedDataRow();
+            int index = -1;
+            if (focused != null)
+            {
+                index = funcSpacesDataSet.FuncSpace.Rows.Cast<System.Data.DataRow>()
+                    .Where(r => r.RowState != System.Data.DataRowState.Deleted).ToList().IndexOf(focused);
+            }
+
             UpdateAll();
 
             Id = 0;
-            // The focused row is read after the merge so Id holds the key a newly inserted row got
+            // The row is read after the merge so Id holds the key a newly inserted row got
             // from the database.
-            var row = mainGridView.GetFocusedDataRow();
-            if (row is FuncSpacesDataSet.FuncSpaceRow)
+            if (index >= 0 && index < funcSpacesDataSet.FuncSpace.Count)
             {
-                Id = (row as FuncSpacesDataSet.FuncSpaceRow).Id;
+                Id = funcSpacesDataSet.FuncSpace[index].Id;
             }
         }
 
