@@ -97,6 +97,7 @@ namespace VelvoRia
             // The alias id is recorded before announcing, because TryAnnounceCompanyAsync reads it
             // from this field when it builds the payload.
             mAnnouncingAliasId = companyAliasId;
+            mCentralCompanyId = Guid.Empty;
             await TryAnnounceCompanyAsync(connection);
             if (mCentralCompanyId == Guid.Empty)
             {
@@ -106,9 +107,9 @@ namespace VelvoRia
                         : "A cég bejelentése nem sikerült: " + LastAnnouncementError + ".");
             }
 
-            // The alias is stored only after an id has been obtained. A central id left over from
-            // another alias is still returned here, because mCentralCompanyId is not reset before
-            // the announcement.
+            // The alias is stored only after an id has been obtained. mCentralCompanyId is reset
+            // before the announcement, so a central id left over from another alias is never
+            // returned here.
             mCentralCompanyIdLocalAlias = companyAliasId;
             return mCentralCompanyId;
         }
