@@ -103,9 +103,9 @@ namespace VelvoRia
 					if(!string.IsNullOrEmpty(this.NameFilter))
 					{
 						this.mainGridView.ActiveFilter.Clear();
-						// Writing into the new-item row handle fills the auto-filter row, so
+						// Writing into the auto-filter row handle fills the auto-filter row, so
 						// NameFilter acts as a "contains" filter on the name column.
-						this.mainGridView.SetRowCellValue(GridControl.NewItemRowHandle, this.colName, this.NameFilter);
+						this.mainGridView.SetRowCellValue(GridControl.AutoFilterRowHandle, this.colName, this.NameFilter);
 					}
 				}
 			}
@@ -179,9 +179,9 @@ namespace VelvoRia
 		private RecResults InvokeDetailDialog(string id)
 		{
 			var timestamp = SqlBinary.Null;
-			// The row is found through the focused row, not the id argument, so the timestamp
-			// passed on belongs to whichever row has focus.
-			VelvoRia.Browsers.SystemProfileBrowserDataSet.SystemProfileRow row = this.systemProfileBrowserDataSet.SystemProfile.FindById(this.Id);
+			// The row is found through the id argument, so a new record (null id) gets no
+			// timestamp.
+			VelvoRia.Browsers.SystemProfileBrowserDataSet.SystemProfileRow row = id == null ? null : this.systemProfileBrowserDataSet.SystemProfile.FindById(id);
 			if(row != null && !row.IstimestampNull())
 			{
 				byte[] buffer = row.timestamp;
