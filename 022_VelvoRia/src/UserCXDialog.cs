@@ -215,6 +215,7 @@ namespace VelvoRia
 				this.fUserFuncRightContoUserBindingSource.ResetBindings(metadataChanged: false);
 				this.fGALREFENContoUserSettingsContoUserBindingSource.RaiseListChangedEvents = true;
 				this.fGALREFENContoUserSettingsContoUserBindingSource.ResetBindings(metadataChanged: false);
+				base.ResumeLayout();
 			}
 
 			// Id stays 0 when no user row is left after the save.
