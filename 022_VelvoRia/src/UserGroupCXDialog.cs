@@ -153,6 +153,8 @@ namespace VelvoRia
 
                 fContoUserGroupUserGroupBindingSource.RaiseListChangedEvents = true;
                 fContoUserGroupUserGroupBindingSource.ResetBindings(false);
+
+                ResumeLayout();
             }
 
             // Id is read back from the first UserGroup row, so after a new group is saved it holds
