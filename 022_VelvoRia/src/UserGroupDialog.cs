@@ -112,6 +112,7 @@ namespace VelvoRia
 				groupFuncRightBindingSource.ResetBindings(false);
 				groupDataRightBindingSource.RaiseListChangedEvents = true;
 				groupDataRightBindingSource.ResetBindings(false);
+				ResumeLayout();
 			}
 
 			// Id is read back from the saved group row. It stays 0 if the table is empty.
