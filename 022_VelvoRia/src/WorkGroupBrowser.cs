@@ -393,6 +393,7 @@ namespace VelvoRia
       Browser.SuspendLayout();
       try
       {
+        mId = Id;
         Refill();
         SetPrimaryKey();
       }
