@@ -85,7 +85,7 @@ namespace Belvirel
         global::Jalsanex.Base.WaitBox waitbox = new global::Jalsanex.Base.WaitBox();
         waitbox.Line = "Számladatok exportálása";
         waitbox.Start("Belvirel export", false);
-        int costPlace = ((int)(this.ObjectToInt(this.belvirelExportParamDataSet.BelvirelParam.Rows[0]["CostPlace"])));
+        int costPlace = (this.belvirelExportParamDataSet.BelvirelParam.Rows.Count > 0) ? ((int)(this.ObjectToInt(this.belvirelExportParamDataSet.BelvirelParam.Rows[0]["CostPlace"]))) : 0;
         
         this.belvirelExportDataSet.EnforceConstraints = false;
         this.invoiceBelvirelTableAdapter.Fill(this.belvirelExportDataSet.InvoiceBelvirel, ((int)(this.TaxYearCombo.SelectedValue)), ((int)(this.FileCombo.SelectedValue)), System.Convert.ToInt32(this.FromDecimalEdit.Value), System.Convert.ToInt32(this.ToDecimalEdit.Value), costPlace);
@@ -612,6 +612,7 @@ namespace Belvirel
       this.FunctionPanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(228)))), ((int)(((byte)(221)))), ((int)(((byte)(199)))));
       this.FunctionPanel.Controls.Add(this.FunctionSeparatorPanel);
       this.FunctionPanel.Controls.Add(this.StartBtn);
+      this.FunctionPanel.Controls.Add(this.ExitBtn);
       this.FunctionPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
       this.FunctionPanel.Location = new System.Drawing.Point(0, 190);
       this.FunctionPanel.Name = "FunctionPanel";
