@@ -120,7 +120,7 @@ namespace Belvirel
 
         private void Browser_RecInsertCommand(object sender, EventArgs e)
         {
-            ParamDetailDialog dialog = new ParamDetailDialog();
+            using (ParamDetailDialog dialog = new ParamDetailDialog())
 
             if (dialog.ShowDialog() == DialogResult.OK)
             {
