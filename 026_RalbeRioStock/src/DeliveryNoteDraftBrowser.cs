@@ -249,7 +249,10 @@ namespace RalbeRio.Stock
             stockFilterCombo.SelectedValue = mStockIdFilter;
             FillStockVoucherFileFilterCombo(mStockVoucherFileIdFilter);
 
+            this.nameFilterTypeCombo.FilterType = this.NameFilterType;
             nameFilterEdit.Value = this.NameFilter;
+            voucherAddressTypeCombo.SelectedValue = VoucherAddressTypeFilter;
+            this.partnerFilterTypeCombo.FilterType = this.PartnerFilterType;
             partnerFilterEdit.Value = this.PartnerFilter;
             propertyTypeCombo.SelectedValue = this.PropertyType;
             this.propertyFilterTypeCombo.FilterType = this.PropertyFilterType;
