@@ -568,6 +568,10 @@ namespace RalbeRio.Stock.IXROTIX
                                                             cmd.Parameters["@Name"].Value = smRow.SrcVoucherFileName;
                                                             cmd.Parameters["@TaxYearId"].Value = oTempTaxYearId;
                                                             break;
+                                                        default:
+                                                            cmd.CommandText = "SELECT NULL";
+                                                            cmd.Parameters.Clear();
+                                                            break;
                                                     }
 
                                                     // Yields the source file id within the resolved tax
