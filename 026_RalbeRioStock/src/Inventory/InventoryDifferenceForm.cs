@@ -377,12 +377,13 @@ namespace RalbeRio.Stock.Inventory
 						if(!this.HasFinalizationError)
 						{
 							//Den Abschlussstatus setzen
-							this.ChangeStateClosed(this.Connection, transaction);
-
-							transaction.Commit();
-							// The in-memory row is marked closed only after Commit, so it never
-							// claims a state the database does not have.
-							inventoryRow.IsClosed = true;
+							if(this.ChangeStateClosed(this.Connection, transaction))
+							{
+								transaction.Commit();
+								// The in-memory row is marked closed only after Commit, so it never
+								// claims a state the database does not have.
+								inventoryRow.IsClosed = true;
+							}
 						}
 					}
 					else
@@ -1089,7 +1090,7 @@ namespace RalbeRio.Stock.Inventory
 						CMessageBox.Warning(this, LocalText.MsgCalculateInventoryDifference);
 					}
 				}
-				else if (inventoryRow.Evaluated < GetLastChange(this.Id, inventoryRow.Date, connection, transaction))
+				else if (inventoryRow.Evaluated <= GetLastChange(this.Id, inventoryRow.Date, connection, transaction))
 				{
 					retVal = false;
 
