@@ -523,6 +523,7 @@ namespace RalbeRio.Stock.Inventory
             this.browser.SuspendLayout();
             try
             {
+                this.mId = this.Id;
                 this.Refill();
                 this.SetPrimaryKey();
             }
