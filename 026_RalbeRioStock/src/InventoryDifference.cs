@@ -156,21 +156,30 @@ namespace RalbeRio.Stock
                 }
                 try
                 {
-                    // Recalculation, both stock moves, the avatar links and closing all share this
-                    // one transaction, so the moves are booked from the figures the recalculation
-                    // has just written.
+                    // The figures are recalculated and the rows reloaded first, so the moves are
+                    // booked from current figures. Recalculation, both stock moves, the avatar
+                    // links and closing then all share this one transaction.
+                    CalculateInventoryDifference(StockId, Id, InventoryDate);
+                    inventoryDifferenceTableAdapter.Fill(this.inventoryDifferenceDataSet.InventoryDifference, Id);
                     SqlTransaction transaction = Connection.BeginTransaction();                        
                     CalculateInventoryDifference(StockId, Id, InventoryDate, Connection, transaction);
                     ProccesIn(Connection, transaction);
                     ProcessOut(Connection, transaction);
                     // A failed FinalizeIt does not throw out of ProccesIn or ProcessOut; it only
-                    // sets HasFinalizationError. The inventory then stays open while the saved
-                    // moves and their links are still committed below.
+                    // sets HasFinalizationError. The whole transaction is then rolled back, so the
+                    // inventory stays open and no move or link is kept.
                     if (!HasFinalizationError)
                     {
                         ChangeStateClosed(Connection, transaction);
                     }
-                    transaction.Commit();                        
+                    if (HasFinalizationError)
+                    {
+                        transaction.Rollback();
+                    }
+                    else
+                    {
+                        transaction.Commit();                        
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -406,7 +415,7 @@ namespace RalbeRio.Stock
 
         /// <summary>
         /// Errors are recorded in FinalizationErrorText instead of being thrown, so the caller
-        /// still commits the moves and then shows the warning.
+        /// rolls back the moves and then shows the warning.
         /// </summary>
         bool ChangeStateClosed(SqlConnection AConnection, SqlTransaction ATransaction)
         {
