@@ -1621,6 +1621,8 @@ namespace RalbeRio.Stock {
                 }
                 FolderName = folderName;
                 if (IsNewRec) {
+                    mStockMoveRow.Rate = RalbeRio.Data.ExchangeRate.Get(mStockMoveRow.MoveDate, mBookingExchangeType, mStockMoveRow.CurrencyId, mBookingCurrency, Connection, null);
+                    mStockMoveRow.IntrastatRate = RalbeRio.Data.ExchangeRate.Get(mStockMoveRow.MoveDate, mBookingExchangeType, mStockMoveRow.CurrencyId, mStockMoveRow.IntrastatCurrencyId, Connection, null);
                     string stockCurrencyFilter = string.Format("(IsActive = 1) OR (Id = '{0}') OR (Id = '{1}') OR (Id = '{2}')", mStockMoveRow.CurrencyId, mBookingCurrency, mIntrastatReturnCurrency);
                     currencyBindingSource.Filter = stockCurrencyFilter;
                     intrastatCurrencyBindingSource.Filter = stockCurrencyFilter;
@@ -2090,7 +2092,7 @@ namespace RalbeRio.Stock {
                 if (string.Compare(stockCurrencyId, currencyId, true) == 0) {
                     dgRow.Cells[rateColumn.Index].Value = 1.0M;
                 } else {
-                    dgRow.Cells[rateColumn.Index].Value = 1.0M;
+                    dgRow.Cells[rateColumn.Index].Value = RalbeRio.Data.ExchangeRate.Get(moveDateValue, mBookingExchangeType, currencyId, stockCurrencyId, Connection, null);
                 }
                 dgRow.Cells[productNetMassColumn.Index].Value = productNetMass;
                 dgRow.Cells[productBrtMassColumn.Index].Value = productBrtMass;
@@ -2374,10 +2376,11 @@ namespace RalbeRio.Stock {
                     if (string.Compare(stockCurrencyId, currencyCombo.Text, true) == 0) {
                         importRow.Rate = 1.0M;
                     } else {
-                        if (productBookingRate == 0) {
+                        decimal productRate = RalbeRio.Data.ExchangeRate.Get(moveDateValue, mBookingExchangeType, currencyCombo.Text, stockCurrencyId, Connection, null);
+                        if (productRate == 0) {
                             importRow.SetRateNull();
                         } else {
-                            importRow.Rate = productBookingRate;
+                            importRow.Rate = productRate;
                         }
                     }
                     importRow.ProductNetMass = productProductNetMass;
