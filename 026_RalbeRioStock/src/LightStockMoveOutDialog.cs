@@ -403,6 +403,8 @@ namespace RalbeRio.Stock
 
             if (IsNewRec)
             {
+                mStockMoveRow.Rate = ExchangeRate.Get(mStockMoveRow.MoveDate, mBookingExchangeType, mStockMoveRow.CurrencyId, mBookingCurrency, Connection);
+                mStockMoveRow.IntrastatRate = ExchangeRate.Get(mStockMoveRow.MoveDate, mBookingExchangeType, mStockMoveRow.CurrencyId, mStockMoveRow.IntrastatCurrencyId, Connection);
                 // Inactive currencies are still listed when they are the move's own currency, the
                 // booking currency or the Intrastat currency. Otherwise the combo could not show a
                 // value already in use.
@@ -752,6 +754,7 @@ namespace RalbeRio.Stock
                 case StockMoveTypes.Value.Finalized:
                     forValidation = true;
                     break;
+                case StockMoveTypes.Value.Planned:
                 case StockMoveTypes.Value.Draft:
                     if (finalizeCheck.Checked)
                     {
@@ -884,13 +887,13 @@ namespace RalbeRio.Stock
             }
 
             //-- Saving stockmove
-            var mayFinalize = true;
+            var mayFinalize = finalizeCheck.Checked;
             var conn = Connection;
             conn.Open();
             var sqlTx = conn.BeginTransaction();
             try
             {
-                stockMoveDataSet.Move.Rows[0][stockMoveDataSet.Move.IntrastatCtOfOriginIdColumn] = DBNull.Value;
+                ClearIntrastatCtOfOrigin(stockMoveDataSet);
 
                 var stockMove = new StockMove(tempDataSet, conn, sqlTx);
                 stockMove.Save();
@@ -939,7 +942,7 @@ namespace RalbeRio.Stock
                 sqlTx = conn.BeginTransaction();
                 try
                 {
-                    stockMoveDataSet.Move.Rows[0][stockMoveDataSet.Move.IntrastatCtOfOriginIdColumn] = DBNull.Value;
+                    ClearIntrastatCtOfOrigin(stockMoveDataSet);
 
                     var stockMove = new StockMove(tempDataSet, conn, sqlTx);
                     stockMove.FinalizeIt(); //-- Finalizing.
@@ -1063,6 +1066,15 @@ namespace RalbeRio.Stock
                         }
                     }
                 }
+            }
+        }
+
+        private void ClearIntrastatCtOfOrigin(StockMoveDataSet ds)
+        {
+            var rows = ds.Move.Select(null, null, DataViewRowState.CurrentRows);
+            if (rows.Length > 0)
+            {
+                rows[0][ds.Move.IntrastatCtOfOriginIdColumn] = DBNull.Value;
             }
         }
 
