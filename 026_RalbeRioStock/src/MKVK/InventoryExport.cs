@@ -96,6 +96,7 @@ namespace RalbeRio.Stock.MKVK
             FirmData firm = new FirmData(Connection, Transaction);
             if (!firm.IsLoaded)
             {
+                mAudit = null;
                 throw new Exception(ContoMessageBox.WarningNoFirmData);
             }
             mAudit.Firm.Name = firm.ShortName;
