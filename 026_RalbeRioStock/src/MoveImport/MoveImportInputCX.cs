@@ -249,6 +249,9 @@ namespace RalbeRio.Stock.MoveImport
 			if (lines.Count > 0)
 				if (lines[0].StartsWith("];"))
 					lines.RemoveAt(0);
+			// The caption line is not data
+			if (Settings.HeaderLine && lines.Count > 0)
+				lines.RemoveAt(0);
 			// </Lines>
 
 			// <Tokens>
