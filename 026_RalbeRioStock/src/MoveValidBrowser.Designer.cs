@@ -78,6 +78,7 @@ namespace RalbeRio.Stock
          browser.SuspendLayout();
          try
          {
+            moveValidBrowserDataSet.Move.Clear();
             if (Loaded)
             {
                StockId = 0;
