@@ -101,6 +101,7 @@ namespace RalbeRio.Stock
 
 			try
 			{
+				moveValidBrowserDataSet.Move.Clear();
 				// Before the first load completes, the editors are skipped and the ProductId and
 				// StockId set by the caller are used as they stand.
 				if (Loaded)
@@ -149,8 +150,8 @@ namespace RalbeRio.Stock
 						}
 
 						// A missing product row, a NULL or a non-int Identification all leave the
-						// level at 0, so the warning fires and the early return leaves the grid
-						// holding whatever the last fill loaded.
+						// level at 0, so the warning fires and the grid is emptied before the
+						// early return.
 						if (identifierLevel < 1)
 						{
 							CMessageBox.Warning(this, LocalText.MsgWarProductNotIdentified);
@@ -165,7 +166,7 @@ namespace RalbeRio.Stock
 				colStockId.Visible = StockId == 0;
 				ClientSize = new Size(InitialClientWidth + (colStockId.Visible ? colStockId.Width : 0), ClientSize.Height);
 
-				// With no product chosen, nothing is fetched and the grid keeps its previous rows.
+				// With no product chosen, nothing is fetched and the grid stays empty.
 				if (ProductId > 0)
 				{
 					moveTableAdapter.Fill(moveValidBrowserDataSet.Move, ProductId, ClientProfile.LanguageId, StockId);
