@@ -258,9 +258,10 @@ namespace Jalsanex.FenveRia
                     if (!FirstLine)
                     {
                         // Fields are split on every semicolon without quoting. A line with fewer
-                        // than ten fields throws, which is reported below, and rows added before
-                        // it stay in the table.
+                        // than ten fields is skipped.
                         string[] Row = Line.Split(Separator.ToCharArray());
+                        if (Row.Length < 10)
+                            continue;
                         var orderId = 0;
                         int.TryParse(Row[1], out orderId);
                         var transactionStatus = Row[2];
