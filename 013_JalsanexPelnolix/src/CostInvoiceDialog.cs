@@ -83,7 +83,7 @@ namespace Jalsanex.Pelnolix
             // The output properties are read after Update so CostInvoceId holds the saved row's
             // id.
             this.costInvoceTableAdapter.Update(this.costInvoiceDataSet.CostInvoce);
-            this.PartnerName = ciRow.Name;
+            this.PartnerName = ciRow.IsNameNull() ? null : ciRow.Name;
             this.InvoiceNr = ciRow.VoucherNum;
             this.UnitPrice = ciRow.UnitPrice;
             this.CostInvoiceId = ciRow.CostInvoceId;

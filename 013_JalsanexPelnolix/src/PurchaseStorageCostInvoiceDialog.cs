@@ -82,7 +82,7 @@ namespace Jalsanex.Pelnolix
         protected override void AcceptChanges()
         {
             costInvoceTableAdapter.Update(purchaseStorageCostInvoiceDataSet.PurchaseStoregeCostInvoice);
-            PartnerName = ciRow.Name;
+            PartnerName = ciRow.IsNameNull() ? null : ciRow.Name;
             InvoiceNr = ciRow.VoucherNum;
             UnitPrice = ciRow.UnitPrice;
             BilledQuantity = ciRow.BilledQuantity;

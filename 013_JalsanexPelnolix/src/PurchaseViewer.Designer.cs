@@ -389,7 +389,7 @@ namespace Jalsanex.Pelnolix
 
                         this.purchaseViewerDataSet.PurchaseStorageCost.AddPurchaseStorageCostRow(row);
                     }
-                    costDia = null;
+                    costDia.Dispose();
                 }
             }
             catch (Exception ex)
@@ -427,7 +427,7 @@ namespace Jalsanex.Pelnolix
                         this.purchaseStorageCostBrowser.CurrentRow.Cells[this.pscTypeNameColumn.Index].Value = costDia.TypeName;
                         this.purchaseStorageCostBrowser.CurrentRow.Cells[this.pscIntervalNameColumn.Index].Value = costDia.IntervalName;
                     }
-                    costDia = null;
+                    costDia.Dispose();
                 }
             }
             catch (Exception ex)

@@ -101,7 +101,7 @@ namespace Jalsanex.Pelnolix {
 			salesCostInvoiceTableAdapter.Update(salesCostInvoiceDataSet.SalesCostInvoice);
 
 			// These are the only places that set UnitPrice and BilledQuantity.
-			PartnerName = ciRow.Name;
+			PartnerName = ciRow.IsNameNull() ? null : ciRow.Name;
 			InvoiceNr= ciRow.VoucherNum;
 			UnitPrice = ciRow.UnitPrice;
 			BilledQuantity = ciRow.BilledQuantity;

@@ -160,7 +160,7 @@ namespace Jalsanex.Pelnolix
             /* Saving Main Dataset */
             stockCostInvoiceTableAdapter.Update(stockCostInvoiceDataSet.StockCostInvoice);
             // Read back after Update so the caller gets the values that were written.
-            PartnerName = this.ciRow.Name;
+            PartnerName = this.ciRow.IsNameNull() ? null : this.ciRow.Name;
             InvoiceNr = this.ciRow.VoucherNum;
             UnitPrice = this.ciRow.UnitPrice;
             BilledQuantity = this.ciRow.BilledQuantity;

@@ -116,7 +116,7 @@ namespace Jalsanex.Pelnolix
             // what was saved.
             stockOutCostInvoiceTableAdapter.Update(stockOutCostInvoiceDataSet.StockOutCostInvoice);
 
-            PartnerName = ciRow.Name;
+            PartnerName = ciRow.IsNameNull() ? null : ciRow.Name;
             InvoiceNr = ciRow.VoucherNum;
             UnitPrice = ciRow.UnitPrice;
             BilledQuantity = ciRow.BilledQuantity;

@@ -79,7 +79,7 @@ namespace Jalsanex.Pelnolix
         protected override void AcceptChanges()
         {
             costInvoceTableAdapter.Update(stockStorageCostInvoiceDataSet.StockStorageCostInvoice);
-            PartnerName = ciRow.Name;
+            PartnerName = ciRow.IsNameNull() ? null : ciRow.Name;
             InvoiceNr = ciRow.VoucherNum;
             UnitPrice = ciRow.UnitPrice;
             BilledQuantity = ciRow.BilledQuantity;
