@@ -64,6 +64,10 @@ namespace Jalsanex.Pelnolix
             using (SqlConnection cn = new SqlConnection(PelnolixUtils.GetConnectionString(Server, DRANENEXCatalog)))
             {
                 cn.Open();
+                // The session lock keeps other updaters off ##PurchaseCompletionLogTmp until the fill is done.
+                PelnolixUtils.LockLogTmp(cn, "PurchaseCompletionLogTmp", true);
+                try
+                {
                 using (SqlCommand cm = cn.CreateCommand())
                 {
                     cm.CommandTimeout = 10000;
@@ -92,6 +96,11 @@ namespace Jalsanex.Pelnolix
                         new PurchaseCompletionItemTableAdapter() { Connection = cn }.Fill(mPurchaseCompletionDataSet.PurchaseCompletionItem, InlandPropertyId, UnrelatedPropertyId);
                     }
                 }
+                }
+                finally
+                {
+                    PelnolixUtils.LockLogTmp(cn, "PurchaseCompletionLogTmp", false);
+                }
             }
             // With nothing loaded, no connection to the HOOK catalog is opened and no transaction
             // starts.
@@ -119,6 +128,10 @@ namespace Jalsanex.Pelnolix
             using (SqlConnection cn = new SqlConnection(PelnolixUtils.GetConnectionString(Server, DRANENEXCatalog)))
             {
                 cn.Open();
+                // The session lock keeps other updaters off ##PurchaseCompletionLogTmp until the fill is done.
+                PelnolixUtils.LockLogTmp(cn, "PurchaseCompletionLogTmp", true);
+                try
+                {
                 using (SqlCommand cm = cn.CreateCommand())
                 {
                     cm.CommandTimeout = 10000;
@@ -138,6 +151,11 @@ namespace Jalsanex.Pelnolix
                     {
                         new PurchaseCompletionItemTableAdapter() { Connection = cn }.Fill(mPurchaseCompletionDataSet.PurchaseCompletionItem, InlandPropertyId, UnrelatedPropertyId);
                     }
+                }
+                }
+                finally
+                {
+                    PelnolixUtils.LockLogTmp(cn, "PurchaseCompletionLogTmp", false);
                 }
             }
             if (mPurchaseCompletionDataSet.PurchaseCompletionItem.Rows.Count > 0)

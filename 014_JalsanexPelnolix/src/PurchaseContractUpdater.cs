@@ -36,6 +36,9 @@ namespace Jalsanex.Pelnolix
 
         private PurchaseOrderDataSet mPurchaseOrderDataSet = new PurchaseOrderDataSet();
 
+        // Taken before the change log query, so an order changed during the run is read again next time.
+        private DateTime mQueryTime = DateTime.Now;
+
         /// <summary>
         /// Gets one message for each order item that has no HookId. Those items are not copied, and
         /// the run still commits.
@@ -59,11 +62,16 @@ namespace Jalsanex.Pelnolix
             using (SqlConnection cn = new SqlConnection(PelnolixUtils.GetConnectionString(Server, DRANENEXCatalog)))
             {
                 cn.Open();
+                // The session lock keeps other updaters off ##PurchaseOrderLogTmp until the fills are done.
+                PelnolixUtils.LockLogTmp(cn, "PurchaseOrderLogTmp", true);
+                try
+                {
                 using (SqlCommand cm = cn.CreateCommand())
                 {
                     cm.CommandTimeout = 10000;
                     // Only orders with TypeId 1 are kept. The dropped and recreated global temp
-                    // table is shared with any concurrent run on the same server.
+                    // table is shared with any concurrent run on the same server, which waits
+                    // for the session lock above.
                     cm.CommandText = @"
                     IF OBJECT_ID('tempdb..##PurchaseOrderLogTmp') IS NOT NULL
                     BEGIN
@@ -98,6 +106,11 @@ namespace Jalsanex.Pelnolix
                         }
                     }
                 }
+                }
+                finally
+                {
+                    PelnolixUtils.LockLogTmp(cn, "PurchaseOrderLogTmp", false);
+                }
             }
             if (mPurchaseOrderDataSet.PurchaseOrder.Rows.Count > 0)
             {
@@ -122,6 +135,10 @@ namespace Jalsanex.Pelnolix
             using (SqlConnection cn = new SqlConnection(PelnolixUtils.GetConnectionString(Server, DRANENEXCatalog)))
             {
                 cn.Open();
+                // The session lock keeps other updaters off ##PurchaseOrderLogTmp until the fills are done.
+                PelnolixUtils.LockLogTmp(cn, "PurchaseOrderLogTmp", true);
+                try
+                {
                 using (SqlCommand cm = cn.CreateCommand())
                 {
                     cm.CommandTimeout = 10000;
@@ -151,6 +168,11 @@ namespace Jalsanex.Pelnolix
                         }
                     }
                 }
+                }
+                finally
+                {
+                    PelnolixUtils.LockLogTmp(cn, "PurchaseOrderLogTmp", false);
+                }
             }
             if (mPurchaseOrderDataSet.PurchaseOrder.Rows.Count > 0)
             {
@@ -166,7 +188,7 @@ namespace Jalsanex.Pelnolix
         private void Process()
         {
             // Shared LastUpdate for every contract touched in this run.
-            DateTime updateTime = DateTime.Now;
+            DateTime updateTime = mQueryTime;
             HookDefinitionDataSet hookDefinitionDataSet = new HookDefinitionDataSet();
             PurchaseContractDataSet purchaseContractDataSet = new PurchaseContractDataSet();
             CostTypeDataSet costTypeDataSet = new CostTypeDataSet();
