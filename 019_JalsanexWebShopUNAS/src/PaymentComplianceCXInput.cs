@@ -56,6 +56,7 @@ namespace Jalsanex.WebShop.UNAS
             finally
             {
                 this.complianceBindingSource.RaiseListChangedEvents = true;
+                this.complianceBindingSource.ResetBindings(false);
                 this.dataGrid.ResumeLayout(false);
             }
         }
