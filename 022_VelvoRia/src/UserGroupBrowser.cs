@@ -352,6 +352,7 @@ namespace VelvoRia
       this.Browser.SuspendLayout();
       try
       {
+        this.mId = this.Id;
         this.Refill();
         this.SetPrimaryKey();
       }

@@ -89,6 +89,8 @@ namespace VelvoRia
 
                 fWorkGroupOperatorWorkGroupBindingSource.RaiseListChangedEvents = true;
                 fWorkGroupOperatorWorkGroupBindingSource.ResetBindings(false);
+
+                ResumeLayout();
             }
 
             // Id stays 0 when no work group row is left after the save.

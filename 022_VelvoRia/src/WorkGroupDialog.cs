@@ -90,6 +90,8 @@ namespace VelvoRia
 
                 workGroupOperatorBindingSource.RaiseListChangedEvents = true;
                 workGroupOperatorBindingSource.ResetBindings(false);
+
+                this.ResumeLayout();
             }
 
             // Id is re-read from the saved row so a newly created group reports its stored key; it

@@ -155,13 +155,19 @@ namespace VelvoRia.UI
             // Validate commits the pending cell edit before the data is saved.
             Validate();
 
+            // The focused row's position among non-deleted rows is kept, since the merge rebuilds
+            // the table in the same order without deleted rows.
+            DataRow focused = mainGridView.GetFocusedDataRow();
+            int index = focused == null ? -1 : funcSpacesDataSet.FuncSpace.Rows.Cast<DataRow>()
+                .Where(r => r.RowState != DataRowState.Deleted).ToList().IndexOf(focused);
+
             UpdateAll();
 
-            // Id is reset first, so it stays 0 when no data row has focus after the save.
+            // Id is reset first, so it stays 0 when no data row had focus before the save.
             Id = 0;
-            if (mainGridView.GetFocusedDataRow() is FuncSpacesDataSet.FuncSpaceRow row)
+            if (index >= 0 && index < funcSpacesDataSet.FuncSpace.Count)
             {
-                Id = row.Id;
+                Id = funcSpacesDataSet.FuncSpace[index].Id;
             }
         }
 

@@ -183,6 +183,8 @@ namespace VelvoRia.UI
 
                 fGALREFENContoUserSettingsContoUserBindingSource.RaiseListChangedEvents = true;
                 fGALREFENContoUserSettingsContoUserBindingSource.ResetBindings(false);
+
+                ResumeLayout();
             }
 
             // After a save, Id is the stored key, which for a new user is the one assigned by the

@@ -148,6 +148,8 @@ namespace VelvoRia.UI {
 
                 this.fContoUserGroupUserGroupBindingSource.RaiseListChangedEvents = true;
                 this.fContoUserGroupUserGroupBindingSource.ResetBindings(false);
+
+                this.ResumeLayout();
             }
 
             // Update id value to refresh data

@@ -142,6 +142,8 @@ namespace VelvoRia.UI
 
                 this.fWorkGroupOperatorWorkGroupBindingSource.RaiseListChangedEvents = true;
                 this.fWorkGroupOperatorWorkGroupBindingSource.ResetBindings(false);
+
+                this.ResumeLayout();
             }
 
             // After a save, Id takes the id of the first work group row. For a new work group that

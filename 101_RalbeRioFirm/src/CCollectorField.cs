@@ -247,6 +247,7 @@ namespace RalbeRio.Firm {
 		/// </summary>
 		void MaintainConnection() {
 			if ((Connection.DataSource.Equals(ConnectionManager.Server) == false) || (Connection.Database.Equals(ConnectionManager.Catalog) == false)) {
+				Connection.Dispose();
 				Connection = ConnectionManager.GetSqlConnection();
 			}
 		}

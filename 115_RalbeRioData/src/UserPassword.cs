@@ -151,6 +151,7 @@ namespace RalbeRio.Data
 					if (exists)
 					{
 						stored = false;
+						transaction.Rollback();
 					}
 					else
 					{

@@ -506,6 +506,7 @@ namespace RalbeRio.Login
                     if (CheckInactivityPeriod())
                     {
                         mUserInfo.LoginFails = 0;
+                        mLoginTryCount = 0;
                         mUserInfo.LastLoginSuccess = ConnectionManager.GetServerTimeStamp(Connection);
                         bool changePasswordRequired = PasswordSingleUse;
                         if (!changePasswordRequired)

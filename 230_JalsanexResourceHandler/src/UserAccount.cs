@@ -169,6 +169,7 @@ namespace Jalsanex.ResourceHandler
                 if (mUserPassword.Check(Connection, mUserInfo.UserAccountId, password, out PasswordSingleUse, out PasswordStored))
                 {
                     mUserInfo.LoginFails = 0;
+                    mLoginTryCount = 0;
                     mUserInfo.LastLoginSuccess = ConnectionManager.GetServerTimeStamp(Connection);
                     bool oldPassword = PasswordSingleUse;
                     if (!oldPassword)

@@ -269,6 +269,7 @@ ORDER BY
     /// </summary>
     private void MaintainConnection() {
       if ( ! Connection.DataSource.Equals( ConnectionManager.Server ) || ! Connection.Database.Equals( ConnectionManager.Catalog ) ) {
+        Connection.Dispose();
         Connection = ConnectionManager.GetSqlConnection();
       }
     }
