@@ -57,7 +57,7 @@ namespace RalbeRio.Stock
 	internal class StockMoveBrowser : XBrowserBase
 	{
 		private string NameFilterValue;
-		private int VoucherAddressTypeFilter;
+		private int VoucherAddressTypeFilter = 1;
 		private string PartnerFilterValue;
 		private string VoucherNumFilterValue;
 		private string ReferenceDeliveryFilterValue;
@@ -1204,8 +1204,8 @@ namespace RalbeRio.Stock
 			this.voucherAddressTypeCombo.DataSource = RalbeRio.Util.VoucherAddressTypes.NamesBindingSource;
 			this.voucherAddressTypeCombo.ValueMember = RalbeRio.Util.VoucherAddressTypes.ValueMember;
 			this.voucherAddressTypeCombo.DisplayMember = RalbeRio.Util.VoucherAddressTypes.DisplayMember;
-			// 1 is only the initial choice. ApplyFilters does not set this combo, so it stays
-			// unless the user changes it.
+			// 1 is only the initial choice. ApplyFilters then replaces it with
+			// VoucherAddressTypeFilter, which is 1 unless a setting restored another type.
 			this.voucherAddressTypeCombo.SelectedValue = 1;
 
 			// Imposto il combo della tipologia riferimento documento
@@ -1273,6 +1273,8 @@ namespace RalbeRio.Stock
 
 			nameFilterTypeCombo.FilterType = NameFilterType;
 			nameFilterEdit.Value = NameFilter;
+
+			voucherAddressTypeCombo.SelectedValue = VoucherAddressTypeFilter;
 
 			voucherNumFilterTypeCombo.FilterType = VoucherNumFilterType;
 			voucherNumFilterEdit.Value = VoucherNumFilter;

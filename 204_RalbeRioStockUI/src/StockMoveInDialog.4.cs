@@ -260,6 +260,7 @@ namespace RalbeRio.Stock.UI
           }
           else
           {
+            rate = ExchangeRate.Get(date, mBookingExchangeType, currencyCombo.Text, stockCurrencyId, Connection, null);
             if (rate == decimal.Zero)
             {
               moveRow.SetRateNull();

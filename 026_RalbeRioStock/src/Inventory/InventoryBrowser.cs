@@ -418,6 +418,7 @@ namespace RalbeRio.Stock.Inventory
 			this.Browser.SuspendLayout();
 			try
 			{
+				this.mId = this.Id;
 				this.Refill();
 				this.SetPrimaryKey();
 			}

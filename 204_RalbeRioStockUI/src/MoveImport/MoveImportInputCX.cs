@@ -229,8 +229,14 @@ namespace RalbeRio.Stock.UI.MoveImport
             // counts only non-blank lines. The whole file is held in memory.
             List<string> lines = File.ReadAllLines(Settings.FileName, Encoding.GetEncoding(codePage)).Where(s => s.Trim() != string.Empty).ToList(); // Együtt olvassuk be, mert gyors és azt remélhetőleg elbírja a memória kezelni.
 
-            // A first line starting with "];" is dropped. No other header handling happens here.
+            // A first line starting with "];" is dropped.
             if (lines.Count > 0 && lines[0].StartsWith("];"))
+            {
+                lines.RemoveAt(0);
+            }
+
+            // The caption line is not data.
+            if (Settings.HeaderLine && lines.Count > 0)
             {
                 lines.RemoveAt(0);
             }

@@ -97,6 +97,7 @@ namespace RalbeRio.Stock.UI.Stockpile
 
 			try
 			{
+				moveValidBrowserDataSet.Move.Clear();
 				// Before the form is loaded, the values set by the caller are used; after that,
 				// the filter editors are the source.
 				if (Loaded)
@@ -128,8 +129,8 @@ namespace RalbeRio.Stock.UI.Stockpile
 						if (productIdentification < 1)
 						{
 							CMessageBox.Warning(this, LocalText.MsgWarProductNotIdentified);
-							// Returning here still runs the finally block, but the grid keeps the
-							// rows from the previous fill and the column layout is not updated.
+							// Returning here still runs the finally block. The grid was emptied above
+							// and the column layout is not updated.
 							return;
 						}
 					}
@@ -141,7 +142,7 @@ namespace RalbeRio.Stock.UI.Stockpile
 				// it is hidden.
 				ClientSize = new Size(InitialClientWidth + (colStockId.Visible ? colStockId.Width : 0), ClientSize.Height);
 
-				// With no product, nothing is filled and earlier Move rows stay in the grid.
+				// With no product, nothing is filled and the grid stays empty.
 				if (ProductId > 0)
 				{
 					moveTableAdapter.Fill(moveValidBrowserDataSet.Move, ProductId, ClientProfile.LanguageId, StockId);
