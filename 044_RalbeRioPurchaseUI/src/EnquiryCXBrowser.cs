@@ -234,6 +234,7 @@ namespace RalbeRio.Purchase.UI
 
             // The modify right is checked against the data space of the selected request file. The
             // cast assumes the file filter holds an int whenever a row is focused.
+            if (!(this.enquiryFileFilterCombo.EditValue is int)) return;
             if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)this.enquiryFileFilterCombo.EditValue)))
             {
                 CMessageBox.NoRights(this);

@@ -152,6 +152,7 @@ namespace RalbeRio.Purchase.UI
                 return;
 
             string rightsErrMsg;
+            if (!(enquiryFileFilterCombo.EditValue is int)) return;
             if (!ContoUser.HasModifyRight(
                 RalbeRio.Purchase.Procurement.DataSpaceName((int)enquiryFileFilterCombo.EditValue), 
                 Connection, 

@@ -219,6 +219,7 @@ namespace RalbeRio.Purchase.UI
 			if (PrimaryId == 0) return;
 			// The modify right is checked for the data space of the file chosen in the filter
 			// combo. This requires the combo to hold an int value.
+			if (!(procurementFileFilterCombo.EditValue is int)) return;
 			if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)procurementFileFilterCombo.EditValue)))
 			{
 				CMessageBox.NoRights(this);

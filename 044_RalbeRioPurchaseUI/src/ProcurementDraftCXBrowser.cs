@@ -225,6 +225,7 @@ namespace RalbeRio.Purchase.UI
 				return;
 
 			// Jogosultság ellenőrzés
+			if (!(procurementFileFilterCombo.EditValue is int)) return;
 			if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)procurementFileFilterCombo.EditValue)))
 			{
 				CMessageBox.NoRights(this, null);

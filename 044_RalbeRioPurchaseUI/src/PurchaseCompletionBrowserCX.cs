@@ -223,8 +223,9 @@ namespace RalbeRio.Purchase.UI
 			if (id < 1) return;
 			
 			string msg = "";
-			// Modify rights are checked against the data space of the selected file. This cast
-			// assumes a file is selected, which Refill requires before any rows can be listed.
+			// Modify rights are checked against the data space of the selected file. Without a
+			// selected file nothing is deleted.
+			if (!(this.purchaseCompletionFileFilterCombo.EditValue is int)) return;
 			if (!ContoUser.HasModifyRight(PurchaseCompletion.DataSpaceName((int)this.purchaseCompletionFileFilterCombo.EditValue), out msg))
 			{
 				CMessageBox.NoRights(this, msg);

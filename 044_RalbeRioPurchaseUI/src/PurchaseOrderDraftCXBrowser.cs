@@ -430,6 +430,7 @@ namespace RalbeRio.Purchase.UI
 			{
 				return;
 			}
+			if (!(purchaseOrderFileFilterCombo.EditValue is int)) return;
 			if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)purchaseOrderFileFilterCombo.EditValue)))
 			{
 				CMessageBox.NoRights(this);

@@ -167,6 +167,7 @@ namespace RalbeRio.Purchase.UI
          if (PrimaryId == 0)
             return;
          // The cast assumes a file is selected in the filter combo.
+         if (!(purchaseOrderFileFilterCombo.EditValue is int)) return;
          if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)purchaseOrderFileFilterCombo.EditValue)))
          {
             CMessageBox.NoRights(this, null);

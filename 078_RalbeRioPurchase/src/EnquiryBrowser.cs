@@ -223,6 +223,11 @@ namespace RalbeRio.Purchase
 				return;
 			}
 
+			if (EnquiryFileCombo.SelectedValue == null)
+			{
+				return;
+			}
+
 			if (!ContoUser.HasModifyRight(Enquiry.DataSpaceName((int)EnquiryFileCombo.SelectedValue)))
 			{
 				CMessageBox.NoRights(this);

@@ -204,6 +204,11 @@ namespace RalbeRio.Purchase
 				return;
 			}
 
+			if (ProcurementFileCombo.SelectedValue == null)
+			{
+				return;
+			}
+
 			// Delete rights are checked against the data space of the currently selected
 			// procurement file.
 			if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)ProcurementFileCombo.SelectedValue)))

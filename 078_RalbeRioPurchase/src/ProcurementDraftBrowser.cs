@@ -195,6 +195,10 @@ namespace RalbeRio.Purchase
             {
                 return;
             }
+            else if (ProcurementFileCombo.SelectedValue == null)
+            {
+                return;
+            }
             else if (!ContoUser.HasModifyRight(
                 RalbeRio.Purchase.Procurement.DataSpaceName((int)ProcurementFileCombo.SelectedValue)
             ))

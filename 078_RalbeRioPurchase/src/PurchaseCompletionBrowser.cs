@@ -153,6 +153,7 @@ namespace RalbeRio.Purchase
 		private void Browser_RecDeleteCommand(object sender, EventArgs e)
 		{
             if (Browser.CurrentRow == null) return;
+            if (purchaseCompletionFileCombo.SelectedValue == null) return;
 
             // Rights are checked first, then cancellation state, then confirmation. A row that is
             // already cancelled is skipped silently.

@@ -277,6 +277,7 @@ namespace RalbeRio.Purchase.UI.Enquiry
 				return;
 			}
 
+			if (!(this.enquiryFileFilterCombo.EditValue is int)) return;
 			if (!Conto.Login.ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)this.enquiryFileFilterCombo.EditValue)))
 			{
 				CMessageBox.NoRights(this, null);

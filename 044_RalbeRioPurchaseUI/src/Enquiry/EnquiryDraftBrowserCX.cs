@@ -187,8 +187,9 @@ internal class EnquiryDraftBrowserCX : CXBrowserBase
         {
             return;
         }
-        // The hard cast throws when no enquiry file is selected; the rights check is made against
+        // Without a selected enquiry file nothing is deleted; the rights check is made against
         // the data space of the selected file.
+        if (!(enquiryFileFilterCombo.EditValue is int)) return;
         bool hasRight = ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)enquiryFileFilterCombo.EditValue), Connection, out string warning);
         if (!hasRight)
         {

@@ -202,6 +202,7 @@ namespace RalbeRio.Purchase.UI.Procurement
             if (PrimaryId == 0)
                 return;
 
+            if (!(procurementFileFilterCombo.EditValue is int)) return;
             if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)procurementFileFilterCombo.EditValue)))
             {
                 CMessageBox.NoRights(this);

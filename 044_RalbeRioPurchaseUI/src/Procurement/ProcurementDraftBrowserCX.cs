@@ -218,6 +218,7 @@ namespace RalbeRio.Purchase.UI.Procurement
 
       // The modify right is checked against the data space of the selected procurement file. The
       // cast assumes the file combo holds an int whenever a draft row is focused.
+      if (!(procurementFileFilterCombo.EditValue is int)) return;
       if (!ContoUser.HasModifyRight(RalbeRio.Purchase.Procurement.DataSpaceName((int)procurementFileFilterCombo.EditValue)))
       {
         CMessageBox.NoRights(this);
