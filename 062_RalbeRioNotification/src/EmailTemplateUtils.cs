@@ -118,8 +118,8 @@ namespace RalbeRio.Notification
       #region  <input
       // Quoted names go first so a name with spaces is taken whole before the unquoted pattern
       // sees it.
-      body = Upgrade(body, @"<input\s.*?name=(""[\w\s]+"").*?>");
-      body = Upgrade(body, @"<input\s.*?name=([\w]+).*?>");
+      body = Upgrade(body, @"<input\s[^>]*?name=(""[\w\s]+"")[^>]*>");
+      body = Upgrade(body, @"<input\s[^>]*?name=([\w]+)[^>]*>");
       #endregion
       body = body.Replace("{MERGEFIELD partner}", "{MERGEFIELD PartnerName}");
       body = body.Replace("{MERGEFIELD table}", "{MERGEFIELD Spreadsheet}");
@@ -147,7 +147,8 @@ namespace RalbeRio.Notification
         result.Append(input.Substring(lastIndex, match.Index - lastIndex));
         // Quotes are trimmed because the unquoted pattern's group can still capture a leading or
         // trailing quote.
-        string beforeName = input.Substring(group.Index, group.Length).Trim('"');
+        string beforeName = input.Substring(group.Index, group.Length).Trim('"', ' ');
+        string original = beforeName;
         if (toUse)
           beforeName = WebUtility.HtmlDecode(beforeName);
         foreach (EmailTemplateField field in EmailTemplateField.Fields)
@@ -158,9 +159,12 @@ namespace RalbeRio.Notification
             if (toUse ? 0 == string.Compare(beforeName, field.Caption, true) : 0 == string.Compare(beforeName, field.Name, true))
             {
               beforeName = toUse ? field.Name : WebUtility.HtmlEncode(field.Caption);
+              original = null;
               break;
             }
           }
+        if (toUse && original != null)
+          beforeName = original;
         result.Append(FormatMergeField(beforeName, true));
         lastIndex = match.Index + match.Length;
       }

@@ -81,10 +81,9 @@ namespace QuaraTor.Import
             try
             {
                 fs = new FileStream(filename, FileMode.Append, FileAccess.Write, FileShare.Write);
-                // BinaryWriter.Write(string) puts a length prefix before the text, so each entry
-                // in the file begins with a few bytes that are not text.
-                BinaryWriter writer = new BinaryWriter(fs, Encoding.Default);
+                StreamWriter writer = new StreamWriter(fs, Encoding.Default);
                 writer.Write(data);
+                writer.Flush();
             }
             catch
             {
@@ -93,8 +92,7 @@ namespace QuaraTor.Import
             {
                 if (fs != null)
                 {
-                    // Closing the stream flushes the data the writer holds; the writer itself is
-                    // never closed.
+                    // The writer was flushed above; the writer itself is never closed.
                     fs.Close();
                 }
 
@@ -119,8 +117,9 @@ namespace QuaraTor.Import
             try
             {
                 fs = new FileStream(filename, FileMode.Append, FileAccess.Write, FileShare.Write);
-                BinaryWriter writer = new BinaryWriter(fs, Encoding.Default);
+                StreamWriter writer = new StreamWriter(fs, Encoding.Default);
                 writer.Write(data);
+                writer.Flush();
             }
             catch
             {
