@@ -144,6 +144,7 @@ namespace WelnoLix
             FinanceItemTemplateRow.SetAdded();
 
             // The collector rows are inserted again as copies belonging to the new template.
+            FinanceItemTemplateDataSet.FinanceItemTemplateCollector.AcceptChanges();
             for (int i = 0; i < FinanceItemTemplateDataSet.FinanceItemTemplateCollector.Count; i++)
             {
                 FinanceItemTemplateDataSet.FinanceItemTemplateCollector.Rows[i].SetAdded();

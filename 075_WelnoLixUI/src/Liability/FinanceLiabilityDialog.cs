@@ -372,6 +372,7 @@ namespace WelnoLix.UI.Liability
             SqlConnection connection = Connection;
             connection.Open();
             SqlTransaction transaction = connection.BeginTransaction();
+            DataTable liabilityBackup = null;
 
             try
             {
@@ -401,6 +402,7 @@ namespace WelnoLix.UI.Liability
                 // Updating the parent row is what is expected to fill in AvatarId. The block below
                 // uses that value to re-point every child row, so this update has to come before
                 // it.
+                liabilityBackup = financeLiabilityDataSet.FinanceLiability.Copy();
                 financeLiabilityTableAdapter.Update(financeLiabilityDataSet.FinanceLiability);
 
                 if (!mLiabilityRow.IsAvatarIdNull())
@@ -469,6 +471,13 @@ namespace WelnoLix.UI.Liability
             catch (Exception ex)
             {
                 transaction.Rollback();
+                // The adapter accepted the liability row during Update, so its pre-save state is
+                // restored to let the same save be tried again.
+                if (liabilityBackup != null)
+                {
+                    financeLiabilityDataSet.FinanceLiability.Clear();
+                    financeLiabilityDataSet.FinanceLiability.Merge(liabilityBackup);
+                }
                 // Writing "throw ex" resets the stack trace to this line.
                 throw ex;
             }

@@ -122,6 +122,7 @@ namespace WelnoLix.Bank
             BankItemTemplateRow.SetAdded();
 
             // The collector rows are also re-inserted, so the copy keeps the same collectors.
+            mBankItemTemplateDataSet.BankItemTemplateCollector.AcceptChanges();
             foreach (BankItemTemplateDataSet.BankItemTemplateCollectorRow row in mBankItemTemplateDataSet.BankItemTemplateCollector.Rows)
                 row.SetAdded();
             // The copy does not keep the old AvatarId.

@@ -100,6 +100,7 @@ namespace WelnoLix.Prepayment
             this.SetConnection();
             this.SetupBindingSources();
             this.mId = PrepaymentFileRow.Id;
+            this.mTaxYearId = PrepaymentFileRow.TaxYearId;
             this.IsNewRec = PrepaymentFileRow.Id < 1;
 
         }

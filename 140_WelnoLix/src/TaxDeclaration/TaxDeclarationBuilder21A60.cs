@@ -153,14 +153,14 @@ namespace WelnoLix.TaxDeclaration
                     {
                         decimal amount = this.ThousandValue(items[index].Amount);
                         string pr = String.Format("C{0:D4}", i + 1);
-                        // VATRegNoEU returns null for numbers of two characters or fewer, so
-                        // StartsWith below would throw on such a partner.
+                        // VATRegNoEU returns null for numbers of two characters or fewer; such a
+                        // number, or one with no country code, is passed on unchanged.
                         string vatRegNo = VATRegNoEU(items[index].VATRegNo);
                         string countryCode = items[index].CountryCode;
                         // Drops a leading country code still present after the first two
                         // characters were cut, so "ATU123" with country "U1" would become "23"; a
                         // number equal to the code alone becomes empty.
-                        if (vatRegNo.StartsWith(countryCode))
+                        if (vatRegNo != null && countryCode != null && vatRegNo.StartsWith(countryCode))
                         {
                             if (vatRegNo.Length > countryCode.Length)
                             {

@@ -160,7 +160,7 @@ namespace WelnoLix.TaxDeclaration
                         // VATRegNoEU drops the first two characters, so if the rest still starts
                         // with the country code, that prefix is stripped too. A number that is
                         // only the country code becomes empty.
-                        if (vatRegNo.StartsWith(countryCode))
+                        if (vatRegNo != null && countryCode != null && vatRegNo.StartsWith(countryCode))
                         {
                             if (vatRegNo.Length > countryCode.Length)
                             {

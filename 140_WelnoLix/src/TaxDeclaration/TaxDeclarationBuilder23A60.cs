@@ -231,7 +231,7 @@ namespace WelnoLix.TaxDeclaration
                             // After the first two characters are cut, a number that still starts
                             // with the partner's country code has that prefix removed as well. A
                             // number equal to the code alone becomes empty.
-                            if (vatRegNo.StartsWith(countryCode))
+                            if (vatRegNo != null && countryCode != null && vatRegNo.StartsWith(countryCode))
                             {
                                 if (vatRegNo.Length > countryCode.Length)
                                 {

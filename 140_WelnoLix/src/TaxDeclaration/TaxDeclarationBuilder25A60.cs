@@ -168,8 +168,8 @@ namespace WelnoLix.TaxDeclaration
                         var value = ThousandValue(items[listIndex].Amount);
 
                         string row = $"C{i + 1:D4}";
-                        // VATRegNoEU returns null for a number of two characters or fewer, and
-                        // StartsWith on the next lines would then throw.
+                        // VATRegNoEU returns null for a number of two characters or fewer; such a
+                        // number, or one with no country code, is passed on unchanged.
                         string A = VATRegNoEU(items[listIndex].VATRegNo);
 
                         string B = items[listIndex].CountryCode;
@@ -177,7 +177,7 @@ namespace WelnoLix.TaxDeclaration
                         // When the remaining VAT number still begins with the country code, the
                         // code is cut off so it appears only in the code column; if nothing
                         // follows the code, the number column is left empty.
-                        if (A.StartsWith(B))
+                        if (A != null && B != null && A.StartsWith(B))
                         {
                             if (A.Length > B.Length)
                                 A = A.Substring(B.Length);
