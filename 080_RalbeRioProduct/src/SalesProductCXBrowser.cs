@@ -479,7 +479,7 @@ namespace RalbeRio.Product
 				, ClientProfile.LanguageId
 				, Settings.PartNoType
 				, Settings.PropertyType
-				, Settings.ForbiddenActionIdFilter
+				, Settings.ForbiddenModeFilter == 0 ? 0 : Settings.ForbiddenActionIdFilter
 				, Settings.ForbiddenActionDateFilter
 				, NameFilterValue
 				, PartNoFilterValue

@@ -33,9 +33,9 @@ namespace Jalsanex.Eldavo
 		{
 		}
 
-		public ProductionReportDraftBrowserSettings ShallowCopy()
+		public ProductionDemandBrowserSettings ShallowCopy()
 		{
-			return (ProductionReportDraftBrowserSettings)this.MemberwiseClone();
+			return (ProductionDemandBrowserSettings)this.MemberwiseClone();
 		}
 
 		#region Browser filters

@@ -240,7 +240,7 @@ namespace RalbeRio.Product.UI
 					ClientProfile.LanguageId,
 					this.Settings.PartNoType,
 					this.Settings.PropertyType,
-					this.Settings.ForbiddenActionIdFilter,
+					this.Settings.ForbiddenModeFilter == 0 ? 0 : this.Settings.ForbiddenActionIdFilter,
 					this.Settings.ForbiddenActionDateFilter,
 					this.Settings.StockManagementOnly,
 					this.NameFilterValue,

@@ -525,7 +525,7 @@ namespace RalbeRio.Product.UI
                 LocalText.ProductUnknownName,
                 ClientProfile.LanguageId,
                 Settings.PartNoType, Settings.PropertyType,
-                Settings.ForbiddenActionIdFilter,
+                Settings.ForbiddenModeFilter == 0 ? 0 : Settings.ForbiddenActionIdFilter,
                 Settings.ForbiddenActionDateFilter,
                 NameFilterValue,
                 PartNoFilterValue,

@@ -554,7 +554,7 @@ namespace RalbeRio.Invoice
                 ClientProfile.LanguageId, // 10
                 Settings.PartNoType, // 11
                 Settings.PropertyType, // 12
-                Settings.ForbiddenActionIdFilter, // 13
+                Settings.ForbiddenModeFilter == 0 ? 0 : Settings.ForbiddenActionIdFilter, // 13
                 Settings.ForbiddenActionDateFilter, // 14
                 NameFilterValue, // 15
                 PartNoFilterValue, // 16
