@@ -115,10 +115,10 @@ namespace RalbeRio.Banking.BankStatementFiles
             if (openingBalance.Length > 10)
             {
                 currency = openingBalance.Substring(7, 3);
+                bankStatement.OpeningBalance = GetAmount(openingBalance.Substring(10));
             }
 
-            bankStatement.OpeningBalance = GetAmount(openingBalance.Substring(10));
-            if (openingBalance[0] == 'D')
+            if (openingBalance.Length > 0 && openingBalance[0] == 'D')
             {
                 bankStatement.OpeningBalance *= -1;
             }

@@ -92,13 +92,14 @@ namespace RalbeRio.Banking.BankStatementFiles
             // The currency sits at offset 7. A field of 10 characters or fewer has no amount after
             // it, and the fallback is used.
             if (openingBalance.Length > 10)
+            {
                 bankStatement.AccountCurrency = openingBalance.Substring(7, 3);
+                // The amount starts at offset 10, right after the currency.
+                bankStatement.OpeningBalance = GetAmount(openingBalance.Substring(10));
+            }
             else
                 bankStatement.AccountCurrency = "HUF";
-            // The amount starts at offset 10, right after the currency. If :60F: is missing, the
-            // empty string makes Substring throw before the sign check.
-            bankStatement.OpeningBalance = GetAmount(openingBalance.Substring(10));
-            if (openingBalance[0] == 'D')
+            if (openingBalance.Length > 0 && openingBalance[0] == 'D')
                 bankStatement.OpeningBalance *= -1;
             bankStatement.ClosingBalance = GetAmount(closingBalance.Trim().Substring(10));
             if (closingBalance[0] == 'D')

@@ -78,11 +78,13 @@ namespace RalbeRio.Banking.BankStatementFiles
             bankStatement.VoucherNum = voucherNum;
             // The currency is at offsets 7-9. The amount starts at offset 10.
             if (openingBalance.Length > 10)
+            {
                 bankStatement.AccountCurrency = openingBalance.Substring(7, 3);
+                bankStatement.OpeningBalance = GetAmount(openingBalance.Substring(10));
+            }
             else
                 bankStatement.AccountCurrency = "HUF";
-            bankStatement.OpeningBalance = GetAmount(openingBalance.Substring(10));
-            if (openingBalance[0] == 'D')
+            if (openingBalance.Length > 0 && openingBalance[0] == 'D')
                 bankStatement.OpeningBalance *= -1;
             bankStatement.ClosingBalance = GetAmount(closingBalance.Trim().Substring(10));
             if (closingBalance[0] == 'D')

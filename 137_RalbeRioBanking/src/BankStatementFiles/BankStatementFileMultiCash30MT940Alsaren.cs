@@ -139,13 +139,11 @@ namespace RalbeRio.Banking.BankStatementFiles
 			if (openingBalance.Length > 10)
 			{
 				currency = openingBalance.Substring(7, 3);
+				bankStatement.OpeningBalance = this.GetAmount(openingBalance.Substring(10));
 			}
-			// Substring(10) needs at least 10 characters. If ":60F:" is missing, openingBalance is
-			// empty and this call throws, which stops the whole load.
-			bankStatement.OpeningBalance = this.GetAmount(openingBalance.Substring(10));
 
 			// opening balance opening balance D/C sign D=Debit / C=Credit
-			if (openingBalance[0] == 'D')
+			if (openingBalance.Length > 0 && openingBalance[0] == 'D')
 			{
 				bankStatement.OpeningBalance *= -1;
 			}

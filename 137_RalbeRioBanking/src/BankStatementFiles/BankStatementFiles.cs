@@ -412,17 +412,16 @@ namespace RalbeRio.Banking.BankStatementFiles {
                 bankStatement.OrdinalNumber = iOrdinalNumber;
             }
             bankStatement.VoucherNum = voucherNum;
-            // The currency is read only when there is text after index 10, but Substring(10) below
-            // throws on a shorter value, so an opening balance without an amount never reaches the
-            // HUF default.
+            // The currency and the amount are read only when there is text after index 10;
+            // otherwise the currency is HUF.
             if (balanceOpen.Length > 10) {
                 bankStatement.AccountCurrency = balanceOpen.Substring(7, 3);
+                bankStatement.OpeningBalance = GetAmount(balanceOpen.Substring(10));
             }
             else {
                 bankStatement.AccountCurrency = "HUF";
             }
-            bankStatement.OpeningBalance = GetAmount(balanceOpen.Substring(10));
-            if (balanceOpen[0] == 'D') {
+            if (balanceOpen.Length > 0 && balanceOpen[0] == 'D') {
                 bankStatement.OpeningBalance *= -1;
             }
             bankStatement.ClosingBalance = GetAmount(balanceClose.Trim().Substring(10));
