@@ -178,10 +178,11 @@ namespace RalbeRio.Sales.UI.Order
                 this.productEdit.Properties.Buttons.Add(mClearButton);
 
             // On load, the default discount fills in only when the row has no discount or a
-            // discount of zero. An existing non-zero discount is never overwritten.
+            // discount of zero. An existing non-zero percent or amount discount is never overwritten.
             if (mDefaultDiscountPercent != decimal.Zero)
             {
-                if (mOrderItemRow.IsDiscountPercentNull() || mOrderItemRow.DiscountPercent == decimal.Zero)
+                if ((mOrderItemRow.IsDiscountPercentNull() || mOrderItemRow.DiscountPercent == decimal.Zero)
+                    && (mOrderItemRow.IsDiscountPercent || mOrderItemRow.IsOffUnitPriceNull() || mOrderItemRow.OffUnitPrice == decimal.Zero))
                 {
                     mOrderItemRow.IsDiscountPercent = true;
                     mOrderItemRow.DiscountPercent = mDefaultDiscountPercent;
