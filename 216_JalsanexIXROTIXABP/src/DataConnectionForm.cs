@@ -212,7 +212,7 @@ namespace Jalsanex.IXROTIX.ABP
                 // új user a kapcsolat alapján
                 if (!ImportSettings.LoginUser())
                 {
-                    PasswordEdit.Value = string.Empty;
+                    ContoUserPasswordEdit.Value = string.Empty;
                     throw new Exception("Hibás felhasználónév vagy jelszó!");
                 }
                 else

@@ -119,6 +119,10 @@ namespace Jalsanex.IXROTIX.ABP
             }
             catch (Exception e)
             {
+                if (mStatus == ImportManagerStatus.Started)
+                {
+                    StopWathcer();
+                }
                 mStatus = ImportManagerStatus.Stopped;
                 IXROTIXLogger.Logger.WriteLog(LocalText.MsgErrorOccured + " " + IXROTIXLogger.Logger.CreateDetails(e));
             }
@@ -136,14 +140,17 @@ namespace Jalsanex.IXROTIX.ABP
             if (Scheduler.Enabled == true)
                 Scheduler.Stop();
 
-            foreach (BackgroundWorker BackWorker in BackWorkers.Values)
+            lock (BackWorkers)
             {
-                // CancelAsync only requests a stop. A worker finishes its current pass even after
-                // it leaves the dictionary.
-                BackWorker.CancelAsync();
-            }
+                foreach (BackgroundWorker BackWorker in BackWorkers.Values)
+                {
+                    // CancelAsync only requests a stop. A worker finishes its current pass even after
+                    // it leaves the dictionary.
+                    BackWorker.CancelAsync();
+                }
 
-            BackWorkers.Clear();
+                BackWorkers.Clear();
+            }
 
             // The status must be Stopped before ImportStopped fires. The restart handler calls
             // StartWathcer from inside that event and sets Started, which setting the status
@@ -166,12 +173,15 @@ namespace Jalsanex.IXROTIX.ABP
             if (Scheduler.Enabled == true)
                 Scheduler.Stop();
 
-            foreach (BackgroundWorker BackWorker in BackWorkers.Values)
+            lock (BackWorkers)
             {
-                BackWorker.CancelAsync();
-            }
+                foreach (BackgroundWorker BackWorker in BackWorkers.Values)
+                {
+                    BackWorker.CancelAsync();
+                }
 
-            BackWorkers.Clear();
+                BackWorkers.Clear();
+            }
 
             mStatus = ImportManagerStatus.Stopped;
             if (ImportStopped != null)
@@ -221,11 +231,14 @@ namespace Jalsanex.IXROTIX.ABP
             }
 
             // Idle workers are started at once instead of waiting up to 30 seconds for the timer.
-            foreach (KeyValuePair<string, BackgroundWorker> BackWorker in BackWorkers)
+            lock (BackWorkers)
             {
-                if (BackWorker.Value.IsBusy == false)
+                foreach (KeyValuePair<string, BackgroundWorker> BackWorker in BackWorkers)
                 {
-                    BackWorker.Value.RunWorkerAsync(BackWorker.Key);
+                    if (BackWorker.Value.IsBusy == false)
+                    {
+                        BackWorker.Value.RunWorkerAsync(BackWorker.Key);
+                    }
                 }
             }
         }
@@ -247,6 +260,11 @@ namespace Jalsanex.IXROTIX.ABP
             {
                 if (disposing)
                 {
+                    if (mStatus != ImportManagerStatus.Stopped)
+                    {
+                        StopWathcer();
+                    }
+                    Scheduler.Dispose();
                     this.component.Dispose();
                 }
                 this.disposed = true;
@@ -266,8 +284,11 @@ namespace Jalsanex.IXROTIX.ABP
             BackgroundWorker BackWorker = new BackgroundWorker();
             BackWorker.WorkerSupportsCancellation = true;
             BackWorker.DoWork += new DoWorkEventHandler(BackWorker_DoWork);
-            BackWorkers.Add(Path, BackWorker);
-            BackWorker.RunWorkerAsync(Path);
+            lock (BackWorkers)
+            {
+                BackWorkers.Add(Path, BackWorker);
+                BackWorker.RunWorkerAsync(Path);
+            }
         }
 
         /// <summary>
@@ -296,12 +317,15 @@ namespace Jalsanex.IXROTIX.ABP
 
         private void Scheduler_Handler(Object sender, EventArgs e)
         {
-            foreach (KeyValuePair<string,BackgroundWorker> BackWorker in BackWorkers)
+            lock (BackWorkers)
             {
-                // Busy workers are skipped, so a folder never has two passes running at once.
-                if (BackWorker.Value.IsBusy == false)
+                foreach (KeyValuePair<string,BackgroundWorker> BackWorker in BackWorkers)
                 {
-                    BackWorker.Value.RunWorkerAsync(BackWorker.Key);
+                    // Busy workers are skipped, so a folder never has two passes running at once.
+                    if (BackWorker.Value.IsBusy == false)
+                    {
+                        BackWorker.Value.RunWorkerAsync(BackWorker.Key);
+                    }
                 }
             }
         }

@@ -133,7 +133,7 @@ namespace Jalsanex.IXROTIX.ABP
                     SettingsDataSet.ConnectionsRow row =
                     (SettingsDataSet.ConnectionsRow)mSettingDataSet.Connections.Rows[0];
 
-                    if (!row.IsCatalogNull()) { AuthenticationMode = (ConnectionManager.AuthenticationMode)row.AuthenticationMode; }
+                    if (!row.IsNull(mSettingDataSet.Connections.AuthenticationModeColumn)) { AuthenticationMode = (ConnectionManager.AuthenticationMode)row.AuthenticationMode; }
                 }
 
                 return AuthenticationMode;
