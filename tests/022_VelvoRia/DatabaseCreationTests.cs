@@ -64,7 +64,7 @@ namespace Tests.AdminProgram
 		/// <summary>
 		/// SQL Server's own procedures that the code runs.
 		/// </summary>
-		private static readonly HashSet<string> ServerProcedures = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "sp_executesql", "sp_MSforeachtable" };
+		private static readonly HashSet<string> ServerProcedures = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "sp_executesql", "sp_MSforeachtable", "sp_getapplock", "sp_releaseapplock" };
 
 		/// <summary>
 		/// Each script's statements as DatabaseCreator runs them (placeholders replaced, split at GO), parsed.
