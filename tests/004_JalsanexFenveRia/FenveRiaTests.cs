@@ -119,6 +119,49 @@ namespace Tests.FenveRia
 			}
 		}
 
+		[Fact]
+		public void AParkingWhoseArrivalTimeDoesNotParseGetsNoHolderAndStopsNothing()
+		{
+			string file = WriteWorkbook("Parkolás",
+				new object[] { "Kártyaszám: 1234567" },
+				new object[] { "[01] Terminál 2", "nem dátum", "[03] Kijárat", null, 1999m });
+			try
+			{
+				using (var action = new ParkingInvoiceGeneratorCXAction())
+				{
+					ParkingSettings(action);
+					Assert.True((bool)Call(action, "ReadExcelFile", file));
+
+					// The holder is looked up by the arrival time; a row without one keeps no partner.
+					Call(action, "LookupIdentifierHolders");
+
+					var item = Assert.Single(((ParkingInvoiceGeneratorDataSet)Field(action, "parkingInvoiceGeneratorDataSet")).ParkingItem);
+					Assert.True(item.IsDRANENEXPartnerIdNull());
+				}
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Fact]
+		public void ClearingTheTaxYearOfTheInpaymentLeavesNoCashRegisterToChoose()
+		{
+			using (var action = new InpaymentCXAction())
+			{
+				((InpaymentCXActionDataSet)Field(action, "inpaymentCXActionDataSet")).TaxYear.AddTaxYearRow(1, "2024");
+				var taxYear = (DevExpress.XtraEditors.BaseEdit)Field(action, "taxYearLookUpEdit");
+				var cashFiles = (System.Windows.Forms.BindingSource)Field(action, "financeCashFileBindingSource");
+				taxYear.EditValue = 1;
+
+				// The lookup's delete button empties the year.
+				taxYear.EditValue = null;
+
+				Assert.Equal(0, cashFiles.Count);
+			}
+		}
+
 		private static ParkingInvoiceGeneratorSettingsDataSet.ParamRow ParkingSettings(ParkingInvoiceGeneratorCXAction action)
 		{
 			var settings = (ParkingInvoiceGeneratorSettingsDataSet)Field(action, "parkingInvoiceGeneratorSettingsDataSet");

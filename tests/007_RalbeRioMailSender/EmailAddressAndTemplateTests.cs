@@ -41,11 +41,38 @@ namespace Tests.RalbeRioMailSender
 		}
 
 		[Fact]
+		public void InputTagsOnOneLineEachBecomeTheirOwnMergeField()
+		{
+			string body = EmailTemplateUtils.UpgradeBody("<p>Dear <input name=partner>, the list: <INPUT name=\"table\"></p>");
+			Assert.Equal("<p>Dear {MERGEFIELD PartnerName}, the list: {MERGEFIELD Spreadsheet}</p>", body);
+		}
+
+		[Fact]
 		public void CaptionsTurnIntoFieldNamesOfTheTemplateType()
 		{
 			string text = EmailTemplateUtils.ConvertMergeFieldsForUse(EmailTemplateTypes.Value.TaskNotification,
 				"Task: «Megnevezés», due {MERGEFIELD \"Tervezett befejezés\"}, on <<Napi dátum>>", false);
 			Assert.Equal("Task: {MERGEFIELD Name}, due {MERGEFIELD PlannedEndDate}, on {MERGEFIELD Today}", text);
+		}
+
+		[Fact]
+		public void CaptionsWithSpacesInsideTheDelimitersAreFound()
+		{
+			string text = EmailTemplateUtils.ConvertMergeFieldsForUse(EmailTemplateTypes.Value.TaskNotification,
+				"Task: « Megnevezés » on << Napi dátum >>", false);
+			Assert.Equal("Task: {MERGEFIELD Name} on {MERGEFIELD Today}", text);
+		}
+
+		[Fact]
+		public void SubjectPlaceholdersAreMerged()
+		{
+			// The merge itself needs no database; only loading the template does.
+			var merger = (EmailTemplateMerger)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(EmailTemplateMerger));
+			merger.Subject = "Invoice <<VoucherNum>>";
+			merger.Body = "<p>Dear {MERGEFIELD PartnerName}</p>";
+			merger.Merge(new System.Collections.Generic.Dictionary<string, string> { { "VoucherNum", "2024/15" }, { "PartnerName", "Ann" } });
+			Assert.Equal("Invoice 2024/15", merger.Subject);
+			Assert.Equal("<p>Dear Ann</p>", merger.Body);
 		}
 
 		[Fact]

@@ -112,6 +112,32 @@ namespace Tests.RalbeRioMailSender
 			}
 		}
 
+		[Fact]
+		public void TheQueuedSenderNameGoesWithTheDatabaseAddress()
+		{
+			var ds = new EmailManagerConfigDataSet();
+			var row = ds.EmailDatabase.NewEmailDatabaseRow();
+			row.ServerName = "sqlhost";
+			row.Catalog = "Firm1";
+			row.FromAddress = "mailer@example.com";
+			ds.EmailDatabase.AddEmailDatabaseRow(row);
+
+			Type emailType = typeof(EmailManager).Assembly.GetType("RalbeRio.MailSender.Email");
+			object email = Activator.CreateInstance(emailType);
+			emailType.GetProperty("Id").SetValue(email, 13);
+			emailType.GetProperty("Subject").SetValue(email, "Reminder");
+			emailType.GetProperty("Body").SetValue(email, "Please pay");
+			emailType.GetProperty("To").SetValue(email, "ann@example.com");
+			emailType.GetProperty("FromName").SetValue(email, "Accounts Office");
+
+			MethodInfo create = typeof(EmailManager).GetMethod("CreateMessage", BindingFlags.Instance | BindingFlags.NonPublic);
+			var message = (MimeMessage)create.Invoke(new EmailManager("unused.cfg"), new object[] { row, email, null });
+
+			var from = (MailboxAddress)message.From.Single();
+			Assert.Equal("Accounts Office", from.Name);
+			Assert.Equal("mailer@example.com", from.Address);
+		}
+
 		/// <summary>
 		/// A small SMTP server on this machine that takes one message and keeps its envelope and
 		/// data; it offers AUTH PLAIN and accepts any login.

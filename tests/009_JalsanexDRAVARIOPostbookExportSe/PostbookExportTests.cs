@@ -96,5 +96,17 @@ namespace Tests.DRAVARIOPostbookExport
 			object reloaded = Activator.CreateInstance(mType);
 			Assert.Equal(nextRun, Get(reloaded, "NextRun"));
 		}
+
+		[Fact]
+		public void ASavedNextRunLeavesNoUnsavedChanges()
+		{
+			object config = Activator.CreateInstance(mType);
+			mType.GetProperty("NextRun").SetValue(config, new DateTime(2024, 3, 1, 6, 30, 0));
+			Assert.Equal(true, Get(config, "HasChanges"));
+
+			mType.GetMethod("Save").Invoke(config, null);
+
+			Assert.Equal(false, Get(config, "HasChanges"));
+		}
 	}
 }

@@ -77,6 +77,16 @@ namespace Tests.PriterixImportLibrary
 		}
 
 		[Fact]
+		public void AuthenticationMode_IsReadFromARowWithoutCatalog()
+		{
+			SettingsDataSet settings = new SettingsDataSet();
+			settings.Connections.AddConnectionsRow("srv", null, (int)ConnectionManager.AuthenticationMode.SpecifiedUser, 5);
+			ImportSettings.Load(settings);
+
+			Assert.Equal(ConnectionManager.AuthenticationMode.SpecifiedUser, ImportSettings.AuthenticationMode);
+		}
+
+		[Fact]
 		public void ProcessDir_WithoutSettings_LeavesTheFilesAlone()
 		{
 			File.WriteAllText(Path.Combine(mFolder, "inv42.txt"), "X\t12");

@@ -36,5 +36,23 @@ namespace Tests.WebWAPI
 			Assert.Equal("SZ-1", stored.InvoiceRow.VoucherNum);
 			Assert.Equal((int)RalbeRio.Invoice.InvoiceUtil.InvoiceInputFormat.WAPIImport, stored.InvoiceRow.InputFormat);
 		}
+
+		// Save rebuilds the invoice's tax rows from its items (Invoice.CreateInvoiceTaxes). An invoice sent without a tax
+		// currency rate keeps the item sums on its tax rows.
+		[Fact]
+		public void TaxRowsOfAnInvoiceWithoutTaxCurrencyRateCarryTheItemSums()
+		{
+			var sent = new Jalsanex.Web.WAPI.Invoice.Invoice();
+			sent.InvoiceItems.Add(new Jalsanex.Web.WAPI.Invoice.InvoiceItem { TaxId = 5, Amount = 100m, Tax = 27m });
+			sent.InvoiceItems.Add(new Jalsanex.Web.WAPI.Invoice.InvoiceItem { TaxId = 5, Amount = 50m, Tax = 13.5m });
+
+			typeof(Jalsanex.Web.WAPI.Invoice.Invoice).GetMethod("CreateInvoiceTaxes", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(sent, null);
+
+			var tax = Assert.Single(sent.InvoiceTaxes);
+			Assert.Equal(150m, tax.Amount);
+			Assert.Equal(40.5m, tax.Tax);
+			Assert.Equal(190.5m, tax.Total);
+		}
 	}
 }

@@ -60,5 +60,22 @@ namespace Tests.AdminProgram
 				AppConfig.CurrentAlias = previousAlias;
 			}
 		}
+
+		/// <summary>
+		/// A company whose announcement fails (here: no licence loaded) gets no central id, not
+		/// the one of the company resolved before it.
+		/// </summary>
+		[Fact]
+		public async Task AFailedAnnouncementGivesNoCentralIdOfThePreviousCompany()
+		{
+			var service = new McpGatewayProvisioningService(new AdminPipeClient("VelvoRia.Tests.Unused"));
+			Guid previousCompany = Guid.NewGuid();
+			typeof(McpGatewayProvisioningService).GetField("mCentralCompanyId", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(service, Guid.NewGuid());
+			typeof(McpGatewayProvisioningService).GetField("mCentralCompanyIdLocalAlias", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(service, previousCompany);
+			MethodInfo resolve = typeof(McpGatewayProvisioningService).GetMethod("ResolveCentralCompanyIdAsync", BindingFlags.Instance | BindingFlags.NonPublic);
+
+			InvalidOperationException e = await Assert.ThrowsAsync<InvalidOperationException>(() => (Task<Guid>)resolve.Invoke(service, new object[] { null, Guid.NewGuid() }));
+			Assert.Contains("licenc nincs betöltve", e.Message);
+		}
 	}
 }

@@ -173,5 +173,19 @@ namespace Tests.JalsanexEldavo
 			Assert.Equal(2, copy.Products.Count);
 			Assert.NotSame(report.Products[0], copy.Products[0]);
 		}
+
+		[Fact]
+		public void DemandSettingsCopyKeepsTheFilters()
+		{
+			var draft = new ProductionDemandDraftBrowserSettings { PropertyFilter = "x" };
+			var demand = new ProductionDemandBrowserSettings { PropertyFilter = "y" };
+
+			var draftCopy = draft.ShallowCopy();
+			var demandCopy = demand.ShallowCopy();
+
+			Assert.NotSame(draft, draftCopy);
+			Assert.Equal("x", draftCopy.PropertyFilter);
+			Assert.Equal("y", demandCopy.PropertyFilter);
+		}
 	}
 }

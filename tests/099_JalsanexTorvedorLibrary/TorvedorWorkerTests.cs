@@ -80,6 +80,28 @@ namespace Tests.TorvedorLibrary
 			Assert.Throws<ArgumentNullException>(() => new Worker(null));
 		}
 
+		[Fact]
+		public void WorkerRunsAgainWhenStartedAfterAStop()
+		{
+			var config = new WorkerConfig { AgroSolviro = new AgroSolviroConfig(), LiveStocker = new LiveStockerConfig(), TimerInterval = 1, MinLogLevel = "Info" };
+			config.LogPathFormat = Path.Combine(Path.GetTempPath(), "torvedor-test-{Now:yyyyMMdd}.log");
+			var worker = new Worker(config);
+
+			worker.Start();
+			for (int i = 0; i < 300 && !worker.IsRunning; i++)
+				Thread.Sleep(50);
+			worker.Stop();
+			Assert.False(worker.IsRunning);
+
+			worker.Start();
+			for (int i = 0; i < 300 && !worker.IsRunning; i++)
+				Thread.Sleep(50);
+			bool running = worker.IsRunning;
+			worker.Stop();
+
+			Assert.True(running);
+		}
+
 		[Theory]
 		[InlineData(-2)]
 		[InlineData(35792)]

@@ -94,5 +94,18 @@ namespace Tests.Banking
 			var ex = Assert.Throws<InvalidStatementFileException>(() => BankingPlugin.LoadStatement(17, bad));
 			Assert.Equal("Invalid Transaction Type Identification Code: X", ex.InnerException.Message);
 		}
+
+		[Fact]
+		public void FhbNetBankStatementWithAnIntermediateOpeningBalanceIsRead()
+		{
+			const string text =
+				"{1:F01FHKBHUHBAXXX0000000000}{4:\r\n:20:S1\r\n:25:18203332-06014567\r\n:28C:12/1\r\n:60M:C240314HUF1000,00\r\n" +
+				":62F:C240315HUF1150,50\r\n-}";
+			var s = BankingPlugin.LoadStatement(18, text).Statements.Single();
+			Assert.Equal("18203332-06014567", s.AccountNum);
+			Assert.Equal("HUF", s.AccountCurrency);
+			Assert.Equal(0m, s.OpeningBalance);
+			Assert.Equal(1150.50m, s.ClosingBalance);
+		}
 	}
 }

@@ -249,6 +249,20 @@ namespace Tests.WelnoLix
         }
 
         [Fact]
+        public void EUStatement26A60WithAPartnerWithoutVatNumberIsBuilt()
+        {
+            var value = new EUTaxDeclarationValue();
+            value.Items.Add(new EUTaxDeclarationItem { CountryCode = "AT", Category = EUTrafficCategory.Value.ProductSelling, Amount = 1500m });
+            var settings = new EUTaxDeclarationSettings { FromDate = new DateTime(2026, 1, 1), ToDate = new DateTime(2026, 1, 31) };
+
+            var form = new TaxDeclarationBuilder26A60(Firm(true), value, settings).Build().Forms.Single();
+
+            Assert.Equal("AT", form.GetField("0B0001C0001AA").Value);
+            Assert.Null(form.GetField("0B0001C0001BA"));
+            Assert.Equal("2", form.GetField("0B0001C0001CA").Value);
+        }
+
+        [Fact]
         public void EUGroupDeclarationFileOfAMemberIsReadBackByTheGroup()
         {
             var value = new EUTaxDeclarationValue();
