@@ -44,7 +44,17 @@ namespace RalbeRio.MailSender
             }
 
             //Init Browser
-            var frm = new EmailStateCXBrowser
+            var frm = NewBrowser();
+            //Show It
+            frm.SafeShow(owner);
+        }
+
+        /// <summary>
+        /// A browser with a copy of this handler's filters, for both Show and ShowDialog.
+        /// </summary>
+        private EmailStateCXBrowser NewBrowser()
+        {
+            return new EmailStateCXBrowser
             {
                 //Settings
                 Settings =
@@ -58,8 +68,6 @@ namespace RalbeRio.MailSender
                 //Others
                 AutoFill = this.AutoFill
             };
-            //Show It
-            frm.SafeShow(owner);
         }
 
         public DialogResult ShowDialog()
@@ -79,20 +87,7 @@ namespace RalbeRio.MailSender
                 return DialogResult.Abort;
             }
 
-            using (var frm = new EmailStateCXBrowser
-            {
-                //Settings
-                Settings =
-                {
-                    FromDateFilter = Settings.FromDateFilter,
-                    ToDateFilter = Settings.ToDateFilter,
-                    TemplateTypeIdFilter = Settings.TemplateTypeIdFilter,
-                    EmailTypeIdFilter = Settings.EmailTypeIdFilter,
-                    SrcAvatarIdFilter = Settings.SrcAvatarIdFilter
-                },
-                //Others
-                AutoFill = this.AutoFill
-            })
+            using (var frm = NewBrowser())
             {
                 result = frm.SafeShowDialog(owner);
             }
