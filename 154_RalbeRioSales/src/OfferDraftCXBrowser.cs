@@ -460,6 +460,8 @@ namespace RalbeRio.Sales
             // Grid painting is held until EndUpdate below, while filters, columns and tables
             // change.
             browserGrid.BeginUpdate();
+            try
+            {
 
             // This runs before Settings.PropertyFilter and the filter fields are read below.
             UpdateFilters();
@@ -510,7 +512,11 @@ namespace RalbeRio.Sales
             Id = gotoId;
             SetPrimaryKey();
 
-            browserGrid.EndUpdate();
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
             // The browser is brought forward and focused after every refill, including the first
             // one in SafeLoad.
             this.BringToFront();
