@@ -234,7 +234,8 @@ namespace RalbeRio.Sales
 							com.Parameters.Clear();
 							com.CommandText = "SELECT Id, timestamp FROM [dbo].[OfferFile] WHERE ([Id] = @Id)";
 							com.Parameters.Add(new SqlParameter("@Id", selectedId));
-							SqlDataReader DR1 = com.ExecuteReader();
+							using (SqlDataReader DR1 = com.ExecuteReader())
+								{
 							if (DR1.Read())
 								{
 								byte[] bytes = DR1["timestamp"] as byte[];
@@ -242,6 +243,7 @@ namespace RalbeRio.Sales
 								}
 							// The reader must be closed before the same command runs the delete.
 							DR1.Close();
+								}
 							SqlBinary _currTimeStamp = SqlBinary.Null;
 							OfferFileBrowserDataSet.OfferFileRow foundRow = offerFileBrowserDataSet.OfferFile.FindById(selectedId);
 							if (foundRow != null)
@@ -323,6 +325,7 @@ namespace RalbeRio.Sales
 			}
 		void formManager_FormChangeLog(object sender, EventArgs e)
 			{
+			if (Browser.CurrentRow == null) return;
 			ChangeLog.ShowRecordChangeLog((int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value, this);
 			}
 		private void OfferFileBrowser_Shown(object sender, EventArgs e)
