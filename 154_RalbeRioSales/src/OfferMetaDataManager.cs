@@ -115,10 +115,12 @@ namespace RalbeRio.Sales
 				sourceRow_Offer = sourceTable_Offer.Rows[ i ];
 				if ( ( int ) sourceRow_Offer[ sourceColumn_Offer_Id ] == mOfferId )
 					break;
+				else
+					sourceRow_Offer = null;
 			}
 
-			// This can only be null when the Offer table has no rows. In that case no offer fields
-			// are added.
+			// This is null when no row of the Offer table matches this offer. In that case no offer
+			// fields are added.
 			if ( sourceRow_Offer == null )
 				return;
 
@@ -153,6 +155,8 @@ namespace RalbeRio.Sales
 				sourceRow_OfferVersion = sourceTable_OfferVersion.Rows[ i ];
 				if ( ( int ) sourceRow_OfferVersion[ sourceColumn_OfferVersion_Id ] == mOfferVersionId )
 					break;
+				else
+					sourceRow_OfferVersion = null;
 			}
 
 			// Returning here also skips the version group fields and every database lookup, even
@@ -196,6 +200,8 @@ namespace RalbeRio.Sales
 				sourceRow_OfferVersionGroup = sourceTable_OfferVersionGroup.Rows[ i ];
 				if ( ( int ) sourceRow_OfferVersionGroup[ sourceColumn_OfferVersionGroup_Id ] == mOfferVersionGroupId )
 					break;
+				else
+					sourceRow_OfferVersionGroup = null;
 			}
 
 			if ( sourceRow_OfferVersionGroup == null )
