@@ -162,10 +162,13 @@ namespace RalbeRio.Sales
                     offerItemPackingTableAdapter.Fill(mOfferVoucherReportDataSet.OfferItemPacking, versionId);
                 }
 
-                // Firm is filled again here with the same fixed value FillFromDataSet falls back
-                // to when the offer has no file row. The formulas below read Firm.Rows[0], so this
-                // table must not end up empty.
-                firmTableAdapter.Fill(mOfferVoucherReportDataSet.Firm, 1);
+                // When no firm was found for the offer, Firm is filled with the same fixed value
+                // FillFromDataSet falls back to when the offer has no file row. The formulas below
+                // read Firm.Rows[0], so this table must not end up empty.
+                if (mOfferVoucherReportDataSet.Firm.Rows.Count == 0)
+                {
+                    firmTableAdapter.Fill(mOfferVoucherReportDataSet.Firm, 1);
+                }
 
                 voucherAddressTableAdapter.Fill(mOfferVoucherReportDataSet.VoucherAddress, mVoucherId);
                 voucherAddressClientNoTableAdapter.Fill(mOfferVoucherReportDataSet.VoucherAddressClientNo, mVoucherId);
@@ -1006,9 +1009,9 @@ WHERE
             else
             {
                 // Billing address sources are tried in order: the edited OfferDataSet, then the
-                // database by mVoucherId when no separate dataset was given, then the separate
-                // dataset.
-                if (mVoucherAddressDataSet == null)
+                // database by mVoucherId when no separate dataset with an address row was given,
+                // then the separate dataset.
+                if ((mVoucherAddressDataSet == null) || (mVoucherAddressDataSet.VoucherAddress.Rows.Count < 1))
                 {
                     voucherAddressTableAdapter.Fill(mOfferVoucherReportDataSet.VoucherAddress, mVoucherId);
                     voucherAddressClientNoTableAdapter.Fill(mOfferVoucherReportDataSet.VoucherAddressClientNo, mVoucherId);
