@@ -194,7 +194,7 @@ DECLARE @AvatarId int;
 
 SELECT @AvatarId = AvatarId FROM dbo.Offer WHERE Id = @OfferId;
 
-UPDATE dbo.FileStore SET IsObsolate = 0 WHERE SrcAvatarId = @AvatarId AND IsGenerated = 1 AND IsVoucher = 1 AND IsObsolate = 1;
+UPDATE dbo.FileStore SET IsObsolate = 1 WHERE SrcAvatarId = @AvatarId AND IsGenerated = 1 AND IsVoucher = 1 AND IsObsolate = 0;
 
 INSERT INTO dbo.FileStore (SrcAvatarId, CreateDate, AccessLevelId, IsGenerated, IsArchiveable, IsArchived, [Name], OriginalName, FileExtension, FileContent, IsVoucher, IsObsolate)
 	VALUES (@AvatarId, getdate(), @AccessLevelId, 1, 0, 0, @VoucherVersionNum , @VoucherVersionNum, 'pdf', @FileImage, 1, 0);
