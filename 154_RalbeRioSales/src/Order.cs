@@ -684,15 +684,16 @@ namespace RalbeRio.Sales
                 this.completedItemsTableAdapter.Fill(this.OrderDataSet.CompletedItems, this.Id);
 
                 // Avatar vehicle
-                this.mAvatarVehicleTableAdapter.Fill(OrderDataSet.AvatarVehicle, this.OrderRow.AvatarId);
+                if (!this.OrderRow.IsAvatarIdNull())
+                    this.mAvatarVehicleTableAdapter.Fill(OrderDataSet.AvatarVehicle, this.OrderRow.AvatarId);
             }
 
             // Voucher address
             if (!this.mWithoutVoucherAddress)
             {
-                // When the order has no avatar, -1 is passed. The type 1 passed here matches the
-                // TypeId 1 order address used elsewhere in this class.
-                int avatarId = this.OrderRow.IsAvatarIdNull() ? -1 : this.OrderRow.AvatarId;
+                // When there is no order row or the order has no avatar, -1 is passed. The type 1
+                // passed here matches the TypeId 1 order address used elsewhere in this class.
+                int avatarId = this.OrderRow == null || this.OrderRow.IsAvatarIdNull() ? -1 : this.OrderRow.AvatarId;
                 this.VoucherAddress = new VoucherAddress(avatarId, 1, base.Connection, base.Transaction);
             }
         }
@@ -1024,6 +1025,8 @@ namespace RalbeRio.Sales
                 productItemTableAdapter.Fill(productLookupDataSet.ProductItem, cPartnerId, cPriceTypeId, cCurrencyId, TaxYearRow.SalesExchanceType,
                        addDate,
                        cDefaultLanguageId, cLanguageId, itemRow.ProductId, addDate);
+            else
+                productLookupDataSet.ProductItem.Clear();
 
             if (productLookupDataSet.ProductItem.Rows.Count > 0)
             {
@@ -1397,7 +1400,7 @@ namespace RalbeRio.Sales
                 this.avatarRelationTableAdapter.Update(this.OrderDataSet.AvatarRelation.Select(null, null, DataViewRowState.Added));
 
                 // Avatar property
-                foreach (OfferDataSet.AvatarPropertyRow row in this.OrderDataSet.AvatarProperty.Select(null, null, DataViewRowState.CurrentRows))
+                foreach (OrderDataSet.AvatarPropertyRow row in this.OrderDataSet.AvatarProperty.Select(null, null, DataViewRowState.CurrentRows))
                 {
                     row.BeginEdit();
                     if (!row.AvatarId.Equals(this.OrderRow.AvatarId)) row.AvatarId = this.OrderRow.AvatarId;
@@ -1461,7 +1464,8 @@ namespace RalbeRio.Sales
             }
 
             // Change log
-            RalbeRio.Data.ChangeLog.StoreRecordChangeLog(this.ChangeLog, this.OrderRow.AvatarId, ContoUser.Id, base.Connection, base.Transaction);
+            if (!this.OrderRow.IsAvatarIdNull())
+                RalbeRio.Data.ChangeLog.StoreRecordChangeLog(this.ChangeLog, this.OrderRow.AvatarId, ContoUser.Id, base.Connection, base.Transaction);
         }
         #endregion
 
