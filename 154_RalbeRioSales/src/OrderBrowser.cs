@@ -1045,9 +1045,21 @@ namespace RalbeRio.Sales
 
 		    if (PrepaymentId == 0)
 		    {
-			    if (BindPrepayment())
+			    bool bound;
+			    try
+			    {
+				    bound = BindPrepayment();
+			    }
+			    catch (Exception ex)
+			    {
+				    CMessageBox.Warning(ex.Message);
+				    return;
+			    }
+
+			    if (bound)
 			    {
 				    CMessageBox.Success();
+				    Refill();
 				    return;
 			    }
 
@@ -1101,21 +1113,28 @@ namespace RalbeRio.Sales
 	    }
 
 	    /// <summary>
-	    /// Links a matching existing prepayment only. A false result is reported as not found,
-	    /// which also covers database errors.
+	    /// Links a matching existing prepayment only. A false result is reported as not found.
+	    /// Database errors are shown as a warning.
 	    /// </summary>
 	    private void prepaymentBindingMenuItem_Click(object sender, EventArgs e)
 	    {
 		    if (PrepaymentId == 0)
 		    {
-			    if (BindPrepayment())
+			    try
 			    {
-				    CMessageBox.Success();
-				    Refill();
+				    if (BindPrepayment())
+				    {
+					    CMessageBox.Success();
+					    Refill();
 
+				    }
+				    else
+					    CMessageBox.Warning(LocalText.PrepaymentHandler_PrepaymentNotFound);
 			    }
-			    else
-				    CMessageBox.Warning(LocalText.PrepaymentHandler_PrepaymentNotFound);
+			    catch (Exception ex)
+			    {
+				    CMessageBox.Warning(ex.Message);
+			    }
 		    }
 		    else
 			    CMessageBox.Warning(LocalText.PrepaymentHandler_PrepaymentAlreadyAttached);
@@ -1157,6 +1176,8 @@ namespace RalbeRio.Sales
 	    {
 		    if (PrepaymentId > 0)
 		    {
+			    try
+			    {
 			    if (UnBindPrepayment())
 			    {
 				    CMessageBox.Success();
@@ -1164,6 +1185,11 @@ namespace RalbeRio.Sales
 			    }
 				else
 					CMessageBox.Warning(LocalText.PrepaymentHandler_PrepaymentNotFound);
+			    }
+			    catch (Exception ex)
+			    {
+				    CMessageBox.Warning(ex.Message);
+			    }
 
 			    Refill();
 			}
@@ -1242,6 +1268,7 @@ namespace RalbeRio.Sales
 			    catch
 			    {
 				    dbTransaction.Rollback();
+				    throw;
 			    }
 			    finally
 			    {
@@ -1303,6 +1330,7 @@ namespace RalbeRio.Sales
 			    catch
 			    {
 				    dbTransaction.Rollback();
+				    throw;
 			    }
 			    finally
 			    {
@@ -1401,9 +1429,11 @@ namespace RalbeRio.Sales
 
                     }
 			    }
-			    catch
+			    catch (Exception ex)
 			    {
-				    dbTransaction.Rollback();
+				    if (dbTransaction.Connection != null)
+					    dbTransaction.Rollback();
+				    CMessageBox.Warning(ex.Message);
 			    }
 			    finally
 			    {
