@@ -132,7 +132,7 @@ namespace RalbeRio.Sales
         /// Links the order to an existing prepayment in one transaction. The prepayment must belong
         /// to the order's type-1 address partner and have a reference matching the order's voucher
         /// number or PO voucher number with LIKE. Returns true only when the batch selects 1. No
-        /// selected order, no match or any error gives false.
+        /// selected order or no match gives false. Any error is rolled back and rethrown.
         /// </summary>
         private bool BindPrepayment()
         {
@@ -209,8 +209,9 @@ namespace RalbeRio.Sales
                 catch
                 {
                     // Any failure rolls back the order update, the relation and the log entry
-                    // together, and is reported as false.
+                    // together, and is passed on to the caller.
                     tran.Rollback();
+                    throw;
                 }
                 finally
                 {
@@ -223,7 +224,8 @@ namespace RalbeRio.Sales
 
         /// <summary>
         /// Clears PrepaymentId, deletes the type-27 relations from this order's avatar and logs the
-        /// removal in one transaction. Returns true only after commit.
+        /// removal in one transaction. Returns true only after commit. Any error is rolled back and
+        /// rethrown.
         /// </summary>
         private bool UnBindPrepayment()
         {
@@ -269,6 +271,7 @@ namespace RalbeRio.Sales
                 catch
                 {
                     tran.Rollback();
+                    throw;
                 }
                 finally
                 {
@@ -304,10 +307,21 @@ namespace RalbeRio.Sales
             {
                 if (PrepaymentId == 0)
                 {
-                    // On a successful bind this returns at once, without calling Refill.
-                    if (BindPrepayment())
+                    // On a successful bind the row is refilled and this returns at once.
+                    bool bound;
+                    try
+                    {
+                        bound = BindPrepayment();
+                    }
+                    catch (Exception ex)
+                    {
+                        Jalsanex.Base.CMessageBox.Warning(ex.Message);
+                        return;
+                    }
+                    if (bound)
                     {
                         Jalsanex.Base.CMessageBox.Success();
+                        Refill(Id);
                         return;
                     }
 
@@ -357,13 +371,20 @@ namespace RalbeRio.Sales
         {
             if (PrepaymentId == 0)
             {
-                if (BindPrepayment())
+                try
                 {
-                    Jalsanex.Base.CMessageBox.Success();
-                    Refill(Id);
+                    if (BindPrepayment())
+                    {
+                        Jalsanex.Base.CMessageBox.Success();
+                        Refill(Id);
+                    }
+                    else
+                        Jalsanex.Base.CMessageBox.Warning(LocalText.PrepaymentHandler_PrepaymentNotFound);
                 }
-                else
-                    Jalsanex.Base.CMessageBox.Warning(LocalText.PrepaymentHandler_PrepaymentNotFound);
+                catch (Exception ex)
+                {
+                    Jalsanex.Base.CMessageBox.Warning(ex.Message);
+                }
             }
             else
                 Jalsanex.Base.CMessageBox.Warning(LocalText.PrepaymentHandler_PrepaymentAlreadyAttached);
@@ -404,10 +425,17 @@ namespace RalbeRio.Sales
         {
             if (PrepaymentId > 0)
             {
-                if (UnBindPrepayment())
-                    Jalsanex.Base.CMessageBox.Success();
-                else
-                    Jalsanex.Base.CMessageBox.Warning(LocalText.PrepaymentHandler_PrepaymentNotFound);
+                try
+                {
+                    if (UnBindPrepayment())
+                        Jalsanex.Base.CMessageBox.Success();
+                    else
+                        Jalsanex.Base.CMessageBox.Warning(LocalText.PrepaymentHandler_PrepaymentNotFound);
+                }
+                catch (Exception ex)
+                {
+                    Jalsanex.Base.CMessageBox.Warning(ex.Message);
+                }
                 Refill(Id);
             }
             else
@@ -477,7 +505,7 @@ namespace RalbeRio.Sales
 
                             cmd.ExecuteNonQuery();
                             // Refill and the success message come only after a commit. A failure
-                            // is rolled back with no message.
+                            // is rolled back if not yet committed, and its message is shown.
                             tran.Commit();
 
                             Refill(Id);
@@ -485,9 +513,11 @@ namespace RalbeRio.Sales
                             CMessageBox.Success();
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
-                        tran.Rollback();
+                        if (tran.Connection != null)
+                            tran.Rollback();
+                        CMessageBox.Warning(ex.Message);
                     }
                     finally
                     {
