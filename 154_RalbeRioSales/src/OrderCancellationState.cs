@@ -76,7 +76,7 @@ namespace RalbeRio.Sales
         /// </summary>
         /// <param name="value">Rendelhető érték</param>
         /// <returns></returns>
-        public static string Name(OrderStatus.Value value)
+        public static string Name(Value value)
         {
             // Stays empty when no item has the given id.
             string result = string.Empty;
