@@ -14,7 +14,7 @@ namespace RalbeRio.Sales
 				if (deletedRadio.Checked) {
 					return OrderCancellationState.Value.Deleted;
 				} else if (desistedRadio.Checked) {
-					return OrderCancellationState.Value.Deleted;
+					return OrderCancellationState.Value.Desisted;
 				} else if (rejectedRadio.Checked) {
 					return OrderCancellationState.Value.Rejected;
 				} else {
