@@ -501,30 +501,41 @@ namespace RalbeRio.Sales
                 // touched unless Process returns true.
                 this.UpdateCollectorItems(orderDataSetCopy);
 
-                if (oipb.Process(this, orderDataSetCopy, voucherAddressDataSetCopy, avatarPropertyDataSetCopy))
+                try
                 {
-                    this.IsUpdating = true;
-                    // On success the whole order data set is replaced by the plugin's copy, with
-                    // IsUpdating set for the duration of the swap.
-                    this.orderDataSet.Clear();
-                    this.orderDataSet.Merge(orderDataSetCopy);
-                    this.voucherAddress.VoucherAddressDataSet.Merge(voucherAddressDataSetCopy);
-                    this.avatarProperty.AvatarPropertyDataSet.Merge(avatarPropertyDataSetCopy);
-                    this.IsUpdating = false;
+                    if (oipb.Process(this, orderDataSetCopy, voucherAddressDataSetCopy, avatarPropertyDataSetCopy))
+                    {
+                        this.IsUpdating = true;
+                        // On success the whole order data set is replaced by the plugin's copy, with
+                        // IsUpdating set for the duration of the swap.
+                        try
+                        {
+                            this.orderDataSet.Clear();
+                            this.orderDataSet.Merge(orderDataSetCopy);
+                            this.voucherAddress.VoucherAddressDataSet.Merge(voucherAddressDataSetCopy);
+                            this.avatarProperty.AvatarPropertyDataSet.Merge(avatarPropertyDataSetCopy);
+                        }
+                        finally
+                        {
+                            this.IsUpdating = false;
+                        }
+                    }
                 }
-
-                this.orderItemScheduleBindingSource.RaiseListChangedEvents = true;
-                this.orderItemScheduleBindingSource.ResetBindings(false);
-                this.orderItemBindingSource.RaiseListChangedEvents = true;
-                this.orderItemBindingSource.ResetBindings(false);
-                this.orderBindingSource.RaiseListChangedEvents = true;
-                this.orderBindingSource.ResetBindings(false);
-                this.reportBindingSource.RaiseListChangedEvents = true;
-                this.reportBindingSource.ResetBindings(false);
-                this.voucherAddress.RaiseListChangedEvents(true);
-                this.voucherAddress.ResetBinding();
-                this.deliveryVoucherAddress.RaiseListChangedEvents(true);
-                this.deliveryVoucherAddress.ResetBinding();
+                finally
+                {
+                    this.orderItemScheduleBindingSource.RaiseListChangedEvents = true;
+                    this.orderItemScheduleBindingSource.ResetBindings(false);
+                    this.orderItemBindingSource.RaiseListChangedEvents = true;
+                    this.orderItemBindingSource.ResetBindings(false);
+                    this.orderBindingSource.RaiseListChangedEvents = true;
+                    this.orderBindingSource.ResetBindings(false);
+                    this.reportBindingSource.RaiseListChangedEvents = true;
+                    this.reportBindingSource.ResetBindings(false);
+                    this.voucherAddress.RaiseListChangedEvents(true);
+                    this.voucherAddress.ResetBinding();
+                    this.deliveryVoucherAddress.RaiseListChangedEvents(true);
+                    this.deliveryVoucherAddress.ResetBinding();
+                }
 
                 foreach (OrderDataSet.OrderItemRow item in orderDataSet.OrderItem.Select())
                 {
