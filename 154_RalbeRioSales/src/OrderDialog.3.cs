@@ -843,11 +843,12 @@ using RalbeRio.Product.UI;
                 // product defaults again.
                 itemGrid.Rows[e.RowIndex].Tag = null;
             }
-            catch
+            catch (Exception ex)
             {
-                // Any error is only written to the debug output. In that case the row keeps
-                // whatever was rebuilt before the failure.
+                // Any error is written to the debug output and shown to the user. In that case
+                // the row keeps whatever was rebuilt before the failure.
                 Debug.Print("OrderDiaog RowValidated error");
+                CMessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, string.Empty);
             }
             finally 
             {
