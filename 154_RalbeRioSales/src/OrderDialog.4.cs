@@ -410,9 +410,9 @@ namespace RalbeRio.Sales
             {
                 total = amount + CalcTax(amount, taxId);
 
-                // This overload of Math.Round uses to-even midpoint rounding, so 1270.5 gives
-                // 1270. The item and tax rounding above, which is away from zero, would give 1271.
-                if (RoundTotal) total = Math.Round(total, 0);
+                // Midpoints round away from zero, so 1270.5 gives 1271, matching the item and
+                // tax rounding above.
+                if (RoundTotal) total = Math.Round(total, 0, MidpointRounding.AwayFromZero);
             }
             else
                 total = amount;
@@ -535,7 +535,7 @@ namespace RalbeRio.Sales
                 agentPartnerEdit.ReadOnly = true;
                 srcProjectIdEdit.ReadOnly = true;
 
-                currencyIdCombo.Enabled = true;
+                currencyIdCombo.Enabled = false;
                 agentPartnerEdit.ReadOnly = true;
                 srcProjectIdEdit.ReadOnly = true;
                 importButton.Visible = false;
@@ -546,10 +546,10 @@ namespace RalbeRio.Sales
                 {
                     itemGrid.Columns[i].ReadOnly = true;
                 }
-                transactionTypeIdComboBox.Enabled = true;
-                paymentIdCComboBox.Enabled = true;
-                PriceTypeComboBox.Enabled = true;
-                languageIdCComboBox.Enabled = true;
+                transactionTypeIdComboBox.Enabled = false;
+                paymentIdCComboBox.Enabled = false;
+                PriceTypeComboBox.Enabled = false;
+                languageIdCComboBox.Enabled = false;
                 rowReferencePartNoTextEdit.ReadOnly = true;
                 clientPartNoIdTextEdit.ReadOnly = true;
                 itemNoteTextBox.ReadOnly = true;
