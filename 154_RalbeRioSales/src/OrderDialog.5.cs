@@ -79,7 +79,7 @@ namespace RalbeRio.Sales
 
 			try
 			{
-				bool raiseListChangedEvents = !this.orderBindingSource.RaiseListChangedEvents;
+				bool raiseListChangedEvents = this.orderBindingSource.RaiseListChangedEvents;
 				if (raiseListChangedEvents)
 				{
 					this.orderBindingSource.RaiseListChangedEvents = false;
