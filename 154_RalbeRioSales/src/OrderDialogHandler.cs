@@ -25,7 +25,7 @@ namespace RalbeRio.Sales
 			{ 
 				mAvatarId = value;
 				// An avatar only resolves the order when no OrderId is set yet. If it points to a
-				// table other than an order, the avatar and OrderFileId drop to 0 and a warning is
+				// table other than an order, OrderId, the avatar and OrderFileId drop to 0 and a warning is
 				// shown.
 				if (OrderId == 0)
 				{
@@ -33,6 +33,7 @@ namespace RalbeRio.Sales
 					OrderId = Avatar.GetTableIdByAvatarId(mAvatarId, out intResult);
 					if (intResult != (int)TableType.Order)
 					{
+						OrderId = 0;
 						OrderFileId = 0;
 						mAvatarId = 0;
 						CMessageBox.Warning(LocalText.VoucherNotFound);
@@ -287,8 +288,8 @@ namespace RalbeRio.Sales
 			RecResults recResults = RecResults.Cancelled;
 			using (OrderCXDialog dlg = new OrderCXDialog(this.OrderId, this.OrderFileId))
 			{
-				DialogResult dlgResult = dlg.SafeShowDialog(owner);
 				dlg.Finalize = this.FinalizeChecked;
+				DialogResult dlgResult = dlg.SafeShowDialog(owner);
 				if(dlgResult == DialogResult.OK)
 				{
 					OrderId = dlg.Id;
