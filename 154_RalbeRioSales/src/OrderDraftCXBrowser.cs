@@ -434,6 +434,8 @@ namespace RalbeRio.Sales
 			// EndUpdate at the end must pair with this call, or the grid stays frozen and never
 			// repaints.
 			browserGrid.BeginUpdate();
+			try
+			{
 
 			// RefillMain reads Settings and the filter value fields, so the filters are gathered
 			// before any data is fetched.
@@ -483,7 +485,11 @@ namespace RalbeRio.Sales
 			Id = gotoId;
 			SetPrimaryKey();
 
-			browserGrid.EndUpdate();
+			}
+			finally
+			{
+				browserGrid.EndUpdate();
+			}
 
 			// The browser is brought forward and focused after every refill, including ones
 			// started from other windows.
