@@ -51,10 +51,14 @@ SELECT TOP 1 fnew.Id
                     sqlCmd.Connection.Open();
                 }
 
-                object orderFileIdObj = sqlCmd.ExecuteScalar();
-
-                if (connOpen) {
-                    sqlCmd.Connection.Close();
+                object orderFileIdObj;
+                try {
+                    orderFileIdObj = sqlCmd.ExecuteScalar();
+                }
+                finally {
+                    if (connOpen) {
+                        sqlCmd.Connection.Close();
+                    }
                 }
 
                 // ExecuteScalar yields null when no row matches, so any non-int result leaves the
@@ -182,6 +186,9 @@ SELECT TOP 1 fnew.Id
 
             //Making sure that the original data is Unchanged, otherwise the sql update is confused
             OrderFileRow.AcceptChanges();
+            OrderFileDataSet.OrderFileNote.AcceptChanges();
+            OrderFileDataSet.OrderFileCurrency.AcceptChanges();
+            OrderFileDataSet.OrderFileContractFile.AcceptChanges();
             // SetAdded only works on an Unchanged row. It makes the adapter insert the row instead
             // of updating the source.
             OrderFileRow.SetAdded();
