@@ -184,13 +184,14 @@ namespace RalbeRio.Sales {
 							command.Parameters.Add(new SqlParameter("@Id", Id));
 
 							//TEST If record is available
-							SqlDataReader read = command.ExecuteReader();
+							using (SqlDataReader read = command.ExecuteReader()){
 							if (read.Read()){
 								var timeStampBytes = read["timestamp"]as byte[];
 								SqlTimestamp = new SqlBinary(timeStampBytes);
 							}							
 							read.Close();							
 
+							}
 							SqlBinary OtherTimestamp = SqlBinary.Null;
 
 							var OrderFileRow = (OrderFileBrowserDataSet.OrderFileRow)this.orderFileBrowserDataSet.OrderFile.FindById(Id);
@@ -291,6 +292,8 @@ namespace RalbeRio.Sales {
 
 		private void formManager_FormChangeLog(object sender, EventArgs e){
 			// The change log is keyed by AvatarId, not by Id.
+			if (Browser.CurrentRow == null)
+				return;
 			ChangeLog.ShowRecordChangeLog((int)Browser.CurrentRow.Cells[this.avatarIdColumn.Index].Value, this);
 		}
 		#endregion
