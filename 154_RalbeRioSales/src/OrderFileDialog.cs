@@ -268,6 +268,11 @@ namespace RalbeRio.Sales
 			SqlConnection connection = this.Connection;
 			connection.Open();
 			SqlTransaction transaction = connection.BeginTransaction();
+			// Unsaved state is kept so that the rows can be written again after a rollback.
+			DataTable orderFileBackup = this.orderFileDataSet.OrderFile.Copy();
+			DataTable orderFileNoteBackup = this.orderFileDataSet.OrderFileNote.Copy();
+			DataTable orderFileCurrencyBackup = this.orderFileDataSet.OrderFileCurrency.Copy();
+			int avatarIdBackup = AvatarId;
 			try
 			{
 				this.orderFileTableAdapter.Connection = connection;
@@ -305,13 +310,28 @@ namespace RalbeRio.Sales
 				this.orderFileDataSet.AcceptChanges();
 			}
 			catch (Exception ex)
-			{ transaction.Rollback(); throw ex; }
+			{
+				transaction.Rollback();
+				RestoreRows(orderFileBackup, orderFileNoteBackup, orderFileCurrencyBackup);
+				AvatarId = avatarIdBackup;
+				throw ex;
+			}
 			finally
 			{
 				connection.Close();
 			}
 		}
 
+
+		private void RestoreRows(DataTable orderFile, DataTable orderFileNote, DataTable orderFileCurrency)
+		{
+			this.orderFileDataSet.OrderFileNote.Clear();
+			this.orderFileDataSet.OrderFileCurrency.Clear();
+			this.orderFileDataSet.OrderFile.Clear();
+			this.orderFileDataSet.Merge(orderFile);
+			this.orderFileDataSet.Merge(orderFileNote);
+			this.orderFileDataSet.Merge(orderFileCurrency);
+		}
 
 		//===========================================================================================================
 		protected override void RejectChanges()
