@@ -126,6 +126,11 @@ namespace RalbeRio.Sales
                 taxYearComboBox.SelectedValue = mOrderFileRow.TaxYearId;
             }
 
+            if (mOrderRow == null)
+            {
+                nameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                return;
+            }
             deliveryDatesTableAdapter.Fill(orderToCompletionDataSet.DeliveryDates, mOrderRow.Id);
             DateTime deliveryDate = Globals.CurrentBookingDate.NativeValue;
 
@@ -214,6 +219,7 @@ namespace RalbeRio.Sales
             }
             // Any error while copying a row, such as a DBNull in a column read without an
             // Is...Null check, is passed on as InvalidValueException with the same message.
+            CompletedItems.Clear();
             try
             {
                 foreach (var orderItemRow in selectedOrderItem)
