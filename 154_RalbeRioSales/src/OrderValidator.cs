@@ -570,7 +570,7 @@ namespace RalbeRio.Sales
                 // When prepayment is required, the amount must be set, above zero and no more than
                 // the order total. On a 1,000 order, both 0 and 1,200 fail.
                 if (orderRow.IsPrepaymentAmountNull() || orderRow.PrepaymentAmount <= 0 ||
-                    orderRow.PrepaymentAmount > orderRow.Total)
+                    orderRow.IsTotalNull() || orderRow.PrepaymentAmount > orderRow.Total)
                 {
                     result = true;
                 }
