@@ -45,6 +45,8 @@ namespace RalbeRio.Sales
             {
                 ReadOnly = true;
             }
+
+            base.SafeShow(owner);
         }
 
         protected override void AcceptChanges()
@@ -81,6 +83,7 @@ namespace RalbeRio.Sales
             catch
             {
                 tran.Rollback();
+                throw;
             }
             finally
             {
