@@ -296,7 +296,7 @@ WHERE
                         item.Value.Save();
                         // A relation is only added when none exists yet, so repeated runs do not
                         // duplicate it.
-                        if (mOrder.OrderDataSet.AvatarRelation.FirstOrDefault(x => x.ToAvatarId == item.Value.StockMoveRow.AvatarId && x.TypeId == Conto.Data.Avatar.AvatarRelationMode.OrderReservation.ToInt()) == null)
+                        if (mOrder.OrderDataSet.AvatarRelation.FirstOrDefault(x => x.RowState != DataRowState.Deleted && x.ToAvatarId == item.Value.StockMoveRow.AvatarId && x.TypeId == Conto.Data.Avatar.AvatarRelationMode.OrderReservation.ToInt()) == null)
                         {
                             mOrder.OrderDataSet.AvatarRelation.AddAvatarRelationRow(null, OrderRow.AvatarId,
                                 item.Value.StockMoveRow.AvatarId, Conto.Data.Avatar.AvatarRelationMode.OrderReservation.ToInt(),
@@ -306,7 +306,7 @@ WHERE
                     else
                     {
                         toDelete.Add(item.Value.StockMoveRow.AvatarId);
-                        var dr = mOrder.OrderDataSet.AvatarRelation.FirstOrDefault(x => x.ToAvatarId == item.Value.StockMoveRow.AvatarId && x.TypeId == Conto.Data.Avatar.AvatarRelationMode.OrderReservation.ToInt());
+                        var dr = mOrder.OrderDataSet.AvatarRelation.FirstOrDefault(x => x.RowState != DataRowState.Deleted && x.ToAvatarId == item.Value.StockMoveRow.AvatarId && x.TypeId == Conto.Data.Avatar.AvatarRelationMode.OrderReservation.ToInt());
                         dr?.Delete();
                     }
                 }
