@@ -83,8 +83,8 @@ namespace RalbeRio.Sales {
 				throw new ArgumentException("AVoucherAddressDataSet cannot be null.");
 			}
 
-			InitializeDataSet();
-			VoucherAddressDataSet = AVoucherAddressDataSet;
+			// The binding sources are built on the given data set, so they show and edit its rows.
+			InitializeDataSet(AVoucherAddressDataSet);
 
 			// An empty data set gets a blank row with the default type 1, the same way Load does.
 			if (voucherAddressDataSet.VoucherAddress.Rows.Count == 0) {
@@ -108,8 +108,8 @@ namespace RalbeRio.Sales {
 		/// <summary>
 		/// Initialize data sets and associate components
 		/// </summary>
-		private void InitializeDataSet() {
-			voucherAddressDataSet = new VoucherAddressDataSet();
+		private void InitializeDataSet(VoucherAddressDataSet dataSet = null) {
+			voucherAddressDataSet = dataSet ?? new VoucherAddressDataSet();
 			voucherAddressBindingSource = new BindingSource();
 			voucherAddressChannelBindingSource = new BindingSource();
 			voucherAddressClientNoBindingSource = new BindingSource();
@@ -343,13 +343,16 @@ namespace RalbeRio.Sales {
 		/// instead of updating the loaded one.
 		/// </summary>
 		public void SaveAs(int SrcAvatarId) {
+			((VoucherAddressDataSet.VoucherAddressRow)(voucherAddressDataSet.VoucherAddress.Rows[0])).AcceptChanges();
 			((VoucherAddressDataSet.VoucherAddressRow)(voucherAddressDataSet.VoucherAddress.Rows[0])).SetAdded();
 
-			foreach (DataRow Row in voucherAddressDataSet.VoucherAddressChannel.Select(null, null, DataViewRowState.ModifiedCurrent)) {
+			foreach (DataRow Row in voucherAddressDataSet.VoucherAddressChannel.Select(null, null, DataViewRowState.ModifiedCurrent | DataViewRowState.Unchanged)) {
+				Row.AcceptChanges();
 				((VoucherAddressDataSet.VoucherAddressChannelRow)(Row)).SetAdded();
 			}
 
-			foreach (DataRow Row in voucherAddressDataSet.VoucherAddressClientNo.Select(null, null, DataViewRowState.ModifiedCurrent)) {
+			foreach (DataRow Row in voucherAddressDataSet.VoucherAddressClientNo.Select(null, null, DataViewRowState.ModifiedCurrent | DataViewRowState.Unchanged)) {
+				Row.AcceptChanges();
 				((VoucherAddressDataSet.VoucherAddressClientNoRow)(Row)).SetAdded();
 			}
 
