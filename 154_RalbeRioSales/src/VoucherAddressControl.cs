@@ -876,6 +876,7 @@ namespace RalbeRio.Sales
             }
 
             ChannelsFormHandler form = new ChannelsFormHandler();
+            form.ChannelId = ChannelId;
             form.ShowDialog(this);
 
             this.channelGrid.SuspendLayout();
