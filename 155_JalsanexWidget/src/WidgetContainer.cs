@@ -119,7 +119,9 @@ namespace Jalsanex.Widget
             // sleep is capped at 1000 ms.
             while (mStartedSignal)
                 mUpdateThread.Join(1);
+            mUpdateThread?.Join();
             mUpdateThread = null;
+            mStopSignal = false;
         }
 
         public void SuspendUpdate()
@@ -315,7 +317,8 @@ namespace Jalsanex.Widget
                 if (widgetInfo.PerformUpdate())
                 {
                     result = 0;
-                    mUpdateIndex = i + 1;
+                    mUpdateIndex = (i + mUpdateIndex + 1) % mWidgetsToUpdate.Count;
+                    loadedWidgetsCount = mWidgetsToUpdate.Count(w => w.IsLoaded);
                     break;
                 }
 
@@ -526,6 +529,8 @@ namespace Jalsanex.Widget
         protected override void Dispose(bool disposing)
         {
             // components owns documentManager and widgetView, so both are disposed with it.
+            if (disposing)
+                StopUpdate();
             if (disposing && components != null)
                 components.Dispose();
             base.Dispose(disposing);
