@@ -47,12 +47,12 @@ namespace Jalsanex.Widget
 
       // compute size
       var colSpan = ColumnSpan;
-      // Example: 4 columns, start 2 allows a span of up to 3 under this formula.
-      colSpan = Math.Min(colSpan, containerColumns - col + 1); // +1 because we do numbering from 0
+      // Example: 4 columns, start 2 allows a span of up to 2 under this formula.
+      colSpan = Math.Min(colSpan, containerColumns - col); // columns remaining from the zero-based start
       ColumnSpan = colSpan;
 
       var rowSpan = RowSpan;
-      rowSpan = Math.Min(rowSpan, containerRows - row + 1); // +1 because we do numbering from 0
+      rowSpan = Math.Min(rowSpan, containerRows - row); // rows remaining from the zero-based start
       RowSpan = rowSpan;
     }
   }
