@@ -221,7 +221,7 @@ namespace Jalsanex.Widget
             var types = assembly.GetTypes();
             foreach (var type in types)
             {
-              if (type.GetInterfaces().Contains(typeof(IWidgetBase)) && !WidgetDescriptors.ContainsKey(type.FullName))
+              if (!type.IsAbstract && type.GetInterfaces().Contains(typeof(IWidgetBase)) && !WidgetDescriptors.ContainsKey(type.FullName))
               {
                 // skip widgets with attribute "BrowsabeleWidget == false"
                 var browsable = true;
@@ -238,22 +238,29 @@ namespace Jalsanex.Widget
 
                 if (browsable)
                 {
-                  // Needs a public parameterless constructor; a failure aborts the remaining types
-                  // of this assembly via the catch.
-                  var widget = (IWidgetBase)Activator.CreateInstance(type);
-
-                  // Only pre-add to available widgets if right is allowed
-                  if (widget.HasRight())
+                  // Needs a public parameterless constructor; a failure is logged and skips only
+                  // this type.
+                  try
                   {
-                    // NOTE! We use type.FullName as ids
-                    string id = type.FullName;
-                    WidgetDescriptors.Add(id, new WidgetDescriptor()
+                    var widget = (IWidgetBase)Activator.CreateInstance(type);
+
+                    // Only pre-add to available widgets if right is allowed
+                    if (widget.HasRight())
                     {
-                      Id = id,
-                      Type = type,
-                      TypeName = type.FullName,
-                      Caption = widget.Caption,
-                    });
+                      // NOTE! We use type.FullName as ids
+                      string id = type.FullName;
+                      WidgetDescriptors.Add(id, new WidgetDescriptor()
+                      {
+                        Id = id,
+                        Type = type,
+                        TypeName = type.FullName,
+                        Caption = widget.Caption,
+                      });
+                    }
+                  }
+                  catch (Exception e)
+                  {
+                    mErrorLog.Log(e);
                   }
                 }
               }
