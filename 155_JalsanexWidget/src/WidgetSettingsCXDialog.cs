@@ -54,11 +54,11 @@ namespace Jalsanex.Widget
 			this.columnIndexSpinEdit.Properties.MinValue = 1;
 			// The upper bound uses the span from Settings, not the edited span, so changing the
 			// width here does not move this limit. With 12 columns and span 3 the maximum shown is
-			// 9.
-			this.columnIndexSpinEdit.Properties.MaxValue = this.ContainerSettings.Columns - this.Settings.ColumnSpan;
+			// 10.
+			this.columnIndexSpinEdit.Properties.MaxValue = this.ContainerSettings.Columns - this.Settings.ColumnSpan + 1;
 
 			this.rowIndexSpinEdit.Properties.MinValue = 1;
-			this.rowIndexSpinEdit.Properties.MaxValue = this.ContainerSettings.Rows - this.Settings.RowSpan;
+			this.rowIndexSpinEdit.Properties.MaxValue = this.ContainerSettings.Rows - this.Settings.RowSpan + 1;
 
 			this.widgetSettingsBindingSource.DataSource = this.mWorkSettings;
 			this.propertiesBindingSource.DataSource = this.mWorkSettings.Properties;
@@ -139,26 +139,39 @@ namespace Jalsanex.Widget
 
 		#endregion
 
+		private void AdjustWorkSettings()
+		{
+			// The working copy holds one-based indexes, so the bounds check runs on a zero-based copy.
+			var adjusted = (WidgetSettings)this.mWorkSettings.Clone();
+			adjusted.ColumnIndex = adjusted.ColumnIndex - 1;
+			adjusted.RowIndex = adjusted.RowIndex - 1;
+			adjusted.AdjustPositionAndSize(this.ContainerSettings.Columns, this.ContainerSettings.Rows);
+			this.mWorkSettings.ColumnIndex = adjusted.ColumnIndex + 1;
+			this.mWorkSettings.RowIndex = adjusted.RowIndex + 1;
+			this.mWorkSettings.ColumnSpan = adjusted.ColumnSpan;
+			this.mWorkSettings.RowSpan = adjusted.RowSpan;
+		}
+
 		#region Event handlers
 
 		private void columnIndexSpinEdit_EditValueChanged(object sender, EventArgs e)
 		{
-			this.mWorkSettings.AdjustPositionAndSize(this.ContainerSettings.Columns, this.ContainerSettings.Rows);
+			this.AdjustWorkSettings();
 		}
 
 		private void rowIndexSpinEdit_EditValueChanged(object sender, EventArgs e)
 		{
-			this.mWorkSettings.AdjustPositionAndSize(this.ContainerSettings.Columns, this.ContainerSettings.Rows);
+			this.AdjustWorkSettings();
 		}
 
 		private void columnSpanSpinEdit_EditValueChanged(object sender, EventArgs e)
 		{
-			this.mWorkSettings.AdjustPositionAndSize(this.ContainerSettings.Columns, this.ContainerSettings.Rows);
+			this.AdjustWorkSettings();
 		}
 
 		private void rowSpanSpinEdit_EditValueChanged(object sender, EventArgs e)
 		{
-			this.mWorkSettings.AdjustPositionAndSize(this.ContainerSettings.Columns, this.ContainerSettings.Rows);
+			this.AdjustWorkSettings();
 		}
 
 		private void WidgetSettingsCXDialog_KeyDown(object sender, KeyEventArgs e)
