@@ -209,6 +209,7 @@ namespace Jalsanex.Widget
       MenuItems = new List<MenuItem>();
       mWidgetTypeId = widgetTypeId;
       mAssemblyCodeBase = assemblyCodeBase;
+      AssemblyCodeBase = assemblyCodeBase;
 
       // Throws ArgumentException when the widget cannot be created or the user lacks the right, so
       // the wrapper is never built without a widget.
