@@ -156,7 +156,7 @@ namespace Jalsanex.Product.MinQuantity.Library
 
                 foreach (var stockId in stockIds)
                 {
-                    if (cancellationToken.IsCancellationRequested)
+                    if (cancellationToken.IsCancellationRequested || (mBackgroundWorker != null && mBackgroundWorker.CancellationPending))
                     {
                         isAborted = true;
                         message = WaitBox.WaitMsgAborted;
