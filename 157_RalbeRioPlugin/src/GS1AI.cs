@@ -369,6 +369,9 @@ namespace RalbeRio.Plugin
                             case '5':
                                 elements.Add(MakeAI(ai0, ai1), StartOfString(ref barc, 6));
                                 break;
+                            case '6':
+                                elements.Add(MakeAI(ai0, ai1), StartOfString(ref barc, 6));
+                                break;
                             case '7':
                                 elements.Add(MakeAI(ai0, ai1), StartOfString(ref barc, 6));
                                 break;
@@ -414,9 +417,8 @@ namespace RalbeRio.Plugin
                                 ai2 = FirstCharOfString(ref barc);
                                 switch (ai2)
                                 {
-                                    // This switch has no default. An unlisted third digit, such as
-                                    // "252", adds nothing and the parse continues from the
-                                    // characters that follow.
+                                    // An unlisted third digit, such as "252", ends in
+                                    // FormatException.
                                     case '0':
                                         elements.Add(MakeAI(ai0, ai1, ai2), StartOfStringVar(ref barc, 30));
                                         break;
@@ -431,6 +433,9 @@ namespace RalbeRio.Plugin
                                         break;
                                     case '5':
                                         elements.Add(MakeAI(ai0, ai1, ai2), StartOfStringVar(ref barc, 25));
+                                        break;
+                                    default:
+                                        CreateFormatException();
                                         break;
                                 }
                                 break;
@@ -545,8 +550,7 @@ namespace RalbeRio.Plugin
                                     case '0':
                                         ai3 = FirstCharOfString(ref barc);
                                         // Here four AI digits are read. An unlisted fourth digit
-                                        // matches no case and adds no element, as with the "25x"
-                                        // switch.
+                                        // ends in FormatException.
                                         switch (ai3)
                                         {
                                             case '1':
@@ -560,6 +564,9 @@ namespace RalbeRio.Plugin
                                                 break;
                                             case '4':
                                                 elements.Add(MakeAI(ai0, ai1, ai2, ai3), StartOfStringVar(ref barc, 4));
+                                                break;
+                                            default:
+                                                CreateFormatException();
                                                 break;
                                         }
                                         break;
