@@ -678,7 +678,7 @@ namespace RalbeRio.Worksheet.UI
                 }
                 else
                 {
-                    foreach (WorksheetBrowserDataSet.InvoiceFileCurrencyRow tRow in complexWorksheetBrowserDataSet.InvoiceFileCurrency.Rows)
+                    foreach (ComplexWorksheetBrowserDataSet.InvoiceFileCurrencyRow tRow in complexWorksheetBrowserDataSet.InvoiceFileCurrency.Rows)
                     {
                         if (tRow.IsDefault == true)
                         {
@@ -736,6 +736,7 @@ namespace RalbeRio.Worksheet.UI
                     // The id passed is the one held by worksheetInvoicing after MakeInvoiceFeed,
                     // not newAvatarId from the dialog.
                     WorksheetAttachmentsToInvoice(worksheetInvoicing.InvoiceAvatarId);
+                    mWorksheetId = worksheetId;
                     Refill();
                     SetPrimaryKey();
                 }
@@ -833,6 +834,9 @@ namespace RalbeRio.Worksheet.UI
 
         private void InvoiceDetachMenuItem_Click(object sender, EventArgs e)
         {
+            if (Browser.CurrentRow == null)
+                return;
+
             // Detaching runs only when the row has a voucher number or an invoice relation.
             if (DBNull.Value.Equals(Browser.CurrentRow.Cells[invoiceVoucherNumColumn.Index].Value) && (!IsInvoiced()))
                 return;
@@ -957,8 +961,8 @@ namespace RalbeRio.Worksheet.UI
             if (Browser.CurrentRow == null)
                 return;
 
-            var pd = new OrderLetterPrinting((int)Browser.CurrentRow.Cells[idColumn.Index].Value, (string)Browser.CurrentRow.Cells[voucherNumColumn.Index].Value);
-            pd.ShowDialog();
+            using (var pd = new OrderLetterPrinting((int)Browser.CurrentRow.Cells[idColumn.Index].Value, (string)Browser.CurrentRow.Cells[voucherNumColumn.Index].Value))
+                pd.ShowDialog();
         }
 
         private void invoiceVoucherNumRefreshToolStripMenuItem_Click(object sender, EventArgs e)

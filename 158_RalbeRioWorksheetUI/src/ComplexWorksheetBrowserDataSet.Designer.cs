@@ -3245,6 +3245,8 @@ namespace RalbeRio.Worksheet {
             
             private global::System.Data.DataColumn columnInvoiceFileId;
             
+            private global::System.Data.DataColumn columnIsDefault;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InvoiceFileCurrencyDataTable() {
                 this.TableName = "InvoiceFileCurrency";
@@ -3297,6 +3299,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDefaultColumn {
+                get {
+                    return this.columnIsDefault;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3325,12 +3334,13 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public InvoiceFileCurrencyRow AddInvoiceFileCurrencyRow(int BankAccountId, int InvoiceFileId) {
+            public InvoiceFileCurrencyRow AddInvoiceFileCurrencyRow(int BankAccountId, int InvoiceFileId, bool IsDefault) {
                 InvoiceFileCurrencyRow rowInvoiceFileCurrencyRow = ((InvoiceFileCurrencyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
                         BankAccountId,
-                        InvoiceFileId};
+                        InvoiceFileId,
+                        IsDefault};
                 rowInvoiceFileCurrencyRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowInvoiceFileCurrencyRow);
                 return rowInvoiceFileCurrencyRow;
@@ -3359,6 +3369,7 @@ namespace RalbeRio.Worksheet {
                 this.columnId = base.Columns["Id"];
                 this.columnBankAccountId = base.Columns["BankAccountId"];
                 this.columnInvoiceFileId = base.Columns["InvoiceFileId"];
+                this.columnIsDefault = base.Columns["IsDefault"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3369,6 +3380,8 @@ namespace RalbeRio.Worksheet {
                 base.Columns.Add(this.columnBankAccountId);
                 this.columnInvoiceFileId = new global::System.Data.DataColumn("InvoiceFileId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceFileId);
+                this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDefault);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;
@@ -4735,6 +4748,21 @@ namespace RalbeRio.Worksheet {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDefault {
+                get {
+                    try {
+                        return ((bool)(this[this.tableInvoiceFileCurrency.IsDefaultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsDefault\' in table \'InvoiceFileCurrency\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceFileCurrency.IsDefaultColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBankAccountIdNull() {
                 return this.IsNull(this.tableInvoiceFileCurrency.BankAccountIdColumn);
             }
@@ -4752,6 +4780,16 @@ namespace RalbeRio.Worksheet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInvoiceFileIdNull() {
                 this[this.tableInvoiceFileCurrency.InvoiceFileIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsDefaultNull() {
+                return this.IsNull(this.tableInvoiceFileCurrency.IsDefaultColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsDefaultNull() {
+                this[this.tableInvoiceFileCurrency.IsDefaultColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -7693,6 +7731,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetBrowserDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("BankAccountId", "BankAccountId");
             tableMapping.ColumnMappings.Add("InvoiceFileId", "InvoiceFileId");
+            tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -7706,7 +7745,7 @@ namespace RalbeRio.Worksheet.ComplexWorksheetBrowserDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, BankAccountId, InvoiceFileId FROM dbo.InvoiceFileCurrency WHERE (@InvoiceFileId = 0 OR InvoiceFileId = @InvoiceFileId) AND CurrencyId = @CurrencyId";
+            this._commandCollection[0].CommandText = "SELECT Id, BankAccountId, InvoiceFileId, IsDefault FROM dbo.InvoiceFileCurrency WHERE (@InvoiceFileId = 0 OR InvoiceFileId = @InvoiceFileId) AND CurrencyId = @CurrencyId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@InvoiceFileId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CurrencyId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
