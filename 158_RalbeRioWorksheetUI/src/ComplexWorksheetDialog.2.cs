@@ -309,6 +309,8 @@ WHERE
 					command.Connection.Open();
 				}
 
+				try
+				{
 				command.CommandText = query;
 
 				command.Parameters.Clear();
@@ -362,12 +364,12 @@ WHERE
 						{
 							// With placement Item or All, every item is checked, including items
 							// that have no allocation of any category.
-							foreach (ComplexWorksheetDataSet.WorksheetItemRow itemRow in worksheetDataSet.WorksheetItem)
+							foreach (ComplexWorksheetDataSet.WorksheetItemRow itemRow in worksheetDataSet.WorksheetItem.Select())
 							{
 								decimal itemCategoryTotalCollectorAmount = 0;
 								foreach (System.Data.DataRow collectorRow in this.worksheetDataSet.WorksheetItemCollector.Select())
 								{
-									WorksheetDataSet.WorksheetItemCollectorRow row = (WorksheetDataSet.WorksheetItemCollectorRow)(object)collectorRow;
+									ComplexWorksheetDataSet.WorksheetItemCollectorRow row = (ComplexWorksheetDataSet.WorksheetItemCollectorRow)collectorRow;
 									if (row.WorksheetItemId == itemRow.Id && !row.IsCategoryIdNull() && row.CategoryId == categoryId)
 									{
 										itemCategoryTotalCollectorAmount += row.Amount;
@@ -387,9 +389,13 @@ WHERE
 					}
 				}
 
-				if (localOpen)
+				}
+				finally
 				{
-					command.Connection.Close();
+					if (localOpen)
+					{
+						command.Connection.Close();
+					}
 				}
 			}
 
