@@ -481,9 +481,9 @@ namespace RalbeRio.Worksheet.UI
             this.worksheetItemTableAdapter.Fill(this.worksheetDataSet.WorksheetItem, worksheetId);
             this.worksheetItemReturnTableAdapter.Fill(this.worksheetDataSet.WorksheetItemReturn, worksheetId);
             // The delivery address is keyed by the worksheet's avatar id, so it can only be loaded
-            // once a worksheet row exists. The direct int cast requires that the avatar id cell is
-            // not DBNull here, unlike the AvatarId property, which tolerates it.
-            if (this.worksheetDataSet.Worksheet.Count > 0)
+            // once a worksheet row exists. A DBNull avatar id cell skips the load, as the AvatarId
+            // property also treats it as no avatar.
+            if (this.worksheetDataSet.Worksheet.Count > 0 && worksheetDataSet.Worksheet.Rows[0][worksheetDataSet.Worksheet.AvatarIdColumn] is int)
                 this.voucherAddressTableAdapter.Fill(this.worksheetDataSet.VoucherAddress, (int)worksheetDataSet.Worksheet.Rows[0][worksheetDataSet.Worksheet.AvatarIdColumn]);
 
             // The row version is taken right after the load, so it matches the data shown in the
