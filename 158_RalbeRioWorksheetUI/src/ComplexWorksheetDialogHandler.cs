@@ -86,7 +86,8 @@ namespace RalbeRio.Worksheet.UI
 				return;
 			}
 
-			using (ComplexWorksheetDialog dlg = new ComplexWorksheetDialog(WorksheetId, WorksheetFileId))
+			// A modeless form disposes itself when it is closed.
+			ComplexWorksheetDialog dlg = new ComplexWorksheetDialog(WorksheetId, WorksheetFileId);
 			{
 				//Properties setzen um evtl. nocheinmal auszutauschen :-)
 				SetProperties(dlg);
