@@ -264,7 +264,8 @@ namespace RalbeRio.Worksheet.UI
             }
             else if (Browser.CurrentRow != null)
             {
-                fileId = (int)Browser.CurrentRow.Cells[worksheetFileIdColumn.Index].Value;
+                int rowPos = worksheetBindingSource.Find("Id", worksheetId);
+                fileId = (int)Browser.Rows[rowPos >= 0 ? rowPos : Browser.CurrentRow.Index].Cells[worksheetFileIdColumn.Index].Value;
             }
 
             if (fileId == 0)
@@ -536,9 +537,11 @@ namespace RalbeRio.Worksheet.UI
             {
                 return;
             }
-            OrderLetterPrinting orderLetterPrintForm = new OrderLetterPrinting((int)Browser.CurrentRow.Cells[idColumn.Index].Value,
-                (string)Browser.CurrentRow.Cells[voucherNumColumn.Index].Value);
-            orderLetterPrintForm.ShowDialog();
+            using (OrderLetterPrinting orderLetterPrintForm = new OrderLetterPrinting((int)Browser.CurrentRow.Cells[idColumn.Index].Value,
+                (string)Browser.CurrentRow.Cells[voucherNumColumn.Index].Value))
+            {
+                orderLetterPrintForm.ShowDialog();
+            }
         }
 
         private void OrderSendingBtn_Click(object sender, EventArgs e)
