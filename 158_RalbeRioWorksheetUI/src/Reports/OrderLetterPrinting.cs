@@ -74,6 +74,7 @@ namespace RalbeRio.Worksheet.UI.Reports
         protected override void PrepareReport()
         {
             ContoFirmData firmData = new ContoFirmData();
+            mFirmName = firmData.ShortName;
             if (SelectedLetterRadioBtn.Checked && LetterParamCombo.SelectedValue != null)
             {
                 // SelectedValue comes from the lookup's Id column and is cast to int.
@@ -99,8 +100,8 @@ namespace RalbeRio.Worksheet.UI.Reports
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_refNumber", str);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_firmname", firmData.ShortName);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_user", ContoUser.FullName);
-            // mFirmName is never assigned in this class, so this overwrites the short firm name
-            // set two lines above with an empty string.
+            // mFirmName holds the short firm name, so this sets the same value as two lines
+            // above.
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_firmname", mFirmName);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_copyright", mAboutInfo.MadeBy + "  *  " + mAboutInfo.Copyright);
         }
