@@ -127,13 +127,12 @@ namespace RalbeRio.Worksheet.UI.Reports
             if (ImageCheckBox.Checked)
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
 
-            // Takes the first ten characters of the culture-formatted date and time, so the report
-            // gets only the date part. This relies on the current culture's short date being
-            // exactly ten characters long.
-            string tmpDate = FromDate.Value.ToString().Substring(0, 10);
+            // Formats the dates with the current culture's short date pattern, so the report
+            // gets only the date part.
+            string tmpDate = ((DateTime)FromDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", tmpDate);
 
-            tmpDate = ToDate.Value.ToString().Substring(0, 10);
+            tmpDate = ((DateTime)ToDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", tmpDate);
         }
 
