@@ -30,6 +30,7 @@ namespace RalbeRio.Worksheet.UI.Reports
         private readonly string mDefaultLanguage = SystemProfile.GetValueAsString("Data.Language.Default");
         private int mWorksheetId;
         private int mPrevCopies;
+        private int? mRemoteCopies;
         private WorksheetReportDataSet worksheetReportDataSet = new WorksheetReportDataSet();
         private WorksheetReportDataSetTableAdapters.WorksheetEventTableAdapter worksheetEventTableAdapter = new WorksheetReportDataSetTableAdapters.WorksheetEventTableAdapter();
         private WorksheetReportDataSetTableAdapters.WorksheetItemTableAdapter worksheetItemTableAdapter = new WorksheetReportDataSetTableAdapters.WorksheetItemTableAdapter();
@@ -292,14 +293,20 @@ namespace RalbeRio.Worksheet.UI.Reports
             // can restore it.
             if (remotePrintCheckBox.Checked && (!this.remotePrintResendCheckBox.Visible || this.remotePrintResendCheckBox.Checked)) {
                 this.AllowZeroCopies = true;
-                this.mPrevCopies = this.Copies;
-                this.Copies -= 1;
+                if (this.Copies != mRemoteCopies) {
+                    this.mPrevCopies = this.Copies;
+                    this.Copies -= 1;
+                    mRemoteCopies = this.Copies;
+                }
             }
             else {
                 // Leaving remote mode turns zero copies off again and puts back the count saved on
                 // entry.
                 this.AllowZeroCopies = false;
-                this.Copies = mPrevCopies;
+                if (mRemoteCopies.HasValue) {
+                    this.Copies = mPrevCopies;
+                    mRemoteCopies = null;
+                }
             }
         }
 
