@@ -11,7 +11,7 @@ using System.Drawing;
 
 namespace RalbeRio.Worksheet.UI
 {
-    [UserRepositoryItem("RegisterXWorksheetVoucherStateColumn")]
+    [UserRepositoryItem("RegisterXVoucherStateColumn")]
     public class RepositoryItemXWorksheetVoucherStateColumn : DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox
     {
         /// <summary>
@@ -129,7 +129,7 @@ namespace RalbeRio.Worksheet.UI
             set
             {
                 object val = value is WorksheetVoucherState.Value sValue
-                             ? sValue
+                             ? (int)sValue
                              : value is int iValue
                              ? iValue
                              : (object)null;
