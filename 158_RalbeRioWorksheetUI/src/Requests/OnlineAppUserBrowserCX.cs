@@ -88,6 +88,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 			if (base.ConfirmRecDelete(recInfo))
 			{
 				IsWebRequestRunning = true;
+				OnlineAppUserBrowserDataSet.AppUserRow confirmedRow = CurrentAppUserRow;
 				WorkRequestSettings wrSetting = new WorkRequestSettings(base.Connection, (SqlTransaction)null);
 				WebRequestHandler wrhandler = new WebRequestHandler(wrSetting.WorkRequestSettingRow.APIBaseUrl, wrSetting.WorkRequestSettingRow.TenantRegistrationNr, wrSetting.WorkRequestSettingRow.APIKey);
 				if (!await wrhandler.IsApiAvailableAsync())
@@ -98,19 +99,19 @@ namespace RalbeRio.Worksheet.UI.Requests
 				}
 
 				WebRequestHandler.AppUserDto appUser = new WebRequestHandler.AppUserDto();
-				appUser.Email = CurrentAppUserRow.Email;
-				appUser.RegistrationToken = CurrentAppUserRow.RegistrationToken;
-				appUser.Name = CurrentAppUserRow.Name;
+				appUser.Email = confirmedRow.Email;
+				appUser.RegistrationToken = confirmedRow.RegistrationToken;
+				appUser.Name = confirmedRow.Name;
 				appUser.TenantAppUsers = new List<WebRequestHandler.TenantAppUserDto>();
 
 				WebRequestHandler.TenantAppUserDto tenantAppUser = new WebRequestHandler.TenantAppUserDto();
-				tenantAppUser.ContactId = CurrentAppUserRow.ContactId;
+				tenantAppUser.ContactId = confirmedRow.ContactId;
 				// Deactivation sends the connection with IsActive false and role 1, the same role
 				// the browser filter requests.
 				tenantAppUser.Role = 1;
 				tenantAppUser.IsActive = false;
-				tenantAppUser.ViewHistoryWhenInactive = CurrentAppUserRow.ViewHistoryWhenInactive;
-				tenantAppUser.ViewOthersHistory = CurrentAppUserRow.ViewOthersHistory;
+				tenantAppUser.ViewHistoryWhenInactive = confirmedRow.ViewHistoryWhenInactive;
+				tenantAppUser.ViewOthersHistory = confirmedRow.ViewOthersHistory;
 				appUser.TenantAppUsers.Add(tenantAppUser);
 
 				bool success = await wrhandler.ModifyAppUser(appUser);
@@ -119,17 +120,23 @@ namespace RalbeRio.Worksheet.UI.Requests
 				{
 					// The local contact flag is only cleared when the service linked this user to
 					// a contact.
-					if (CurrentAppUserRow.HasContactId)
+					if (confirmedRow.HasContactId)
 					{
 						SqlConnection connection = base.Connection;
 						connection.Open();
 						SqlTransaction transaction = base.Connection.BeginTransaction();
 						try
 						{
-							new RalbeRio.Partner.Contact(CurrentAppUserRow.ContactId, connection, transaction) { ContactRow = { IsActiveAppUser = false } }.Save();
+							new RalbeRio.Partner.Contact(confirmedRow.ContactId, connection, transaction) { ContactRow = { IsActiveAppUser = false } }.Save();
 							transaction.Commit();
 						}
-						catch
+						catch (Exception ex)
+						{
+							transaction.Rollback();
+							CMessageBox.Warning(this, "A kapcsolattartó mentése nem sikerült", ex);
+							return;
+						}
+						finally
 						{
 							connection.Close();
 						}
