@@ -146,6 +146,13 @@ namespace RalbeRio.Worksheet.UI.Requests
 					return;
 				}
 
+				if (!(emailTemplateLookUpEdit.EditValue is int))
+				{
+					e.Valid = false;
+					e.ErrorText = "Nincs kiválasztva az email sablon!";
+					return;
+				}
+
 				mAppUserName = contactEdit.Text;
 				mContactId = contactId;
 
@@ -200,7 +207,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 		{
 		}
 
-		private void contactEdit_EditValueChanged(object sender, EventArgs e)
+		private async void contactEdit_EditValueChanged(object sender, EventArgs e)
 		{
 			ClearContactFields();
 
@@ -240,7 +247,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 					{
 						using (var sf = IsHandleCreated ? SplashScreenManager.ShowOverlayForm(this, customPainter: new OverlayWindowCompositePainter(lt)) : null)
 						{
-							QueryOnlineAppUser();
+							await QueryOnlineAppUser();
 						}
 					}
 				}
@@ -261,7 +268,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 			onlineAppUserInfoEdit.Text = "Válasszon kapcsolattartót az ellenőrzéshez!";
 		}
 
-		private async void QueryOnlineAppUser()
+		private async Task QueryOnlineAppUser()
 		{
 			try
 			{
@@ -475,6 +482,7 @@ namespace RalbeRio.Worksheet.UI.Requests
 
 				PrepareDto();
 
+				e.Valid = false;
 				if (await mWrhandler.CreateAppUser(mAppUserDto))
 				{
 					var conn = Connection;
@@ -501,10 +509,12 @@ namespace RalbeRio.Worksheet.UI.Requests
 
 						trans.Commit();
 					}
-					catch (Exception)
+					catch (Exception ex)
 					{
 						conn.Close();
 						e.Valid = false;
+						CMessageBox.Warning(this, "A kapcsolattartó mentése vagy az email kiküldése nem sikerült!", ex.Message);
+						return;
 					}
 
 					wizardControl.SetNextPage();
@@ -513,16 +523,19 @@ namespace RalbeRio.Worksheet.UI.Requests
 
 				e.ErrorText = "Kiszolgáló oldali hiba történt: " + mWrhandler.LastErrorMessage;
 				e.Valid = false;
+				CMessageBox.Warning(e.ErrorText);
 			}
 			catch (TaskCanceledException ex)
 			{
 				e.Valid = false;
 				e.ErrorText = "A művelet megszakadt: " + ex.Message;
+				CMessageBox.Warning(e.ErrorText);
 			}
 			catch (Exception ex)
 			{
 				e.Valid = false;
 				e.ErrorText = "Ismeretlen hiba történt: " + ex.Message;
+				CMessageBox.Warning(e.ErrorText);
 			}
 		}
 
