@@ -177,7 +177,7 @@ namespace RalbeRio.Worksheet.UI.Requests
         /// Runs when leaving the summary page. It first sends the change to the portal service, and
         /// only writes to the database if the service accepts it. Moving backward skips both.
         /// </summary>
-        private async void wizardPageModifyAppUser_PageValidating(object sender, DevExpress.XtraWizard.WizardPageValidatingEventArgs e)
+        private void wizardPageModifyAppUser_PageValidating(object sender, DevExpress.XtraWizard.WizardPageValidatingEventArgs e)
         {
             if (mAwaiting)
             {
@@ -192,7 +192,7 @@ namespace RalbeRio.Worksheet.UI.Requests
             try
             {
                 PrepareDto();
-                bool result = await mWrhandler.ModifyAppUser(mAppUserDto);
+                bool result = Task.Run(() => mWrhandler.ModifyAppUser(mAppUserDto)).GetAwaiter().GetResult();
                 if (result)
                 {
                     SqlConnection conn = this.Connection;
@@ -223,6 +223,7 @@ namespace RalbeRio.Worksheet.UI.Requests
                     catch
                     {
                         conn.Close();
+                        throw;
                     }
                 }
                 else
