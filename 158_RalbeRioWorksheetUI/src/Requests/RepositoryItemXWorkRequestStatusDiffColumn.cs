@@ -13,7 +13,7 @@ using RalbeRio.Worksheet.Requests;
 
 namespace RalbeRio.Worksheet.UI.Requests
 {
-    [UserRepositoryItem("RegisterXWorkRequestStatusDiffColumn")]
+    [UserRepositoryItem("RegisterXVoucherStateColumn")]
     public class RepositoryItemXWorkRequestStatusDiffColumn : RepositoryItemImageComboBox
     {
         internal static ImageCollection Images;
