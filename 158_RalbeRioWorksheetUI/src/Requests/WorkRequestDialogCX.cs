@@ -147,13 +147,26 @@ namespace RalbeRio.Worksheet.UI.Requests
             }
 		}
 
-		protected override async void AcceptChanges()
+		protected override void AcceptChanges()
 		{
             // Bindings are muted while the dataset is cleared and merged in UpdateAll, then reset
             // once at the end so editors do not flicker or read a half-filled table.
             workRequestBindingSource.RaiseListChangedEvents = false;
 			
-            UpdateAll();
+            try
+            {
+                UpdateAll();
+            }
+            catch
+            {
+                workRequestBindingSource.RaiseListChangedEvents = true;
+                throw;
+            }
+            FinishAcceptChanges();
+        }
+
+        private async void FinishAcceptChanges()
+        {
             //Check online generation!!!
 
             if (workRequestDataSet.WorkRequest[0].OnlineGenerated && workRequestDataSet.WorkRequestSetting[0].SendOnlineResponse)
