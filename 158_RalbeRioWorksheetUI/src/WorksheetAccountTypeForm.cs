@@ -55,6 +55,8 @@ namespace RalbeRio.Worksheet.UI
 			SqlConnection connection = Connection;
 		    connection.Open();
 			SqlTransaction sqlTransaction = connection.BeginTransaction();
+			// Copy of the rows with their pending states, restored if the save is rolled back.
+			DataTable pendingRows = worksheetAccountTypeFormDataSet.WorksheetAccountType.Copy();
 
 			try
 			{
@@ -84,6 +86,8 @@ namespace RalbeRio.Worksheet.UI
 			catch(Exception ex)
 			{
 				sqlTransaction.Rollback();
+				worksheetAccountTypeFormDataSet.WorksheetAccountType.Clear();
+				worksheetAccountTypeFormDataSet.WorksheetAccountType.Merge(pendingRows);
 				throw ex;
 			}
 			finally
