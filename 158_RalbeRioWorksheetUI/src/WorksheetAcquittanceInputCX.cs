@@ -175,16 +175,23 @@ namespace RalbeRio.Worksheet.UI
                 sqlCommand.Parameters.Clear();
                 sqlCommand.Parameters.Add(new SqlParameter("@WorksheetId", WorksheetId));
 
-                SqlDataReader dataReader = sqlCommand.ExecuteReader();
-                if (dataReader.Read())
+                try
                 {
-                    result = (decimal)dataReader["Brutto"];
-                    dataReader.Close();
+                    using (SqlDataReader dataReader = sqlCommand.ExecuteReader())
+                    {
+                        if (dataReader.Read())
+                        {
+                            result = (decimal)dataReader["Brutto"];
+                            dataReader.Close();
+                        }
+                    }
                 }
-
-                if (connectionWaseClosed)
+                finally
                 {
-                    Connection.Close();
+                    if (connectionWaseClosed)
+                    {
+                        Connection.Close();
+                    }
                 }
             }
 
