@@ -34,7 +34,6 @@ namespace RalbeRio.Worksheet.UI
 
         protected override void AcceptChanges()
         {
-            worksheetAdditionalDataTableAdapter.Update(worksheetAdditionalDataFormDataSet.WorksheetAdditionalData);
 
             /*
              * Mentések a ChangeLog-ban is!
@@ -44,6 +43,8 @@ namespace RalbeRio.Worksheet.UI
             // it again.
             conn.Open();
             SqlTransaction transaction = conn.BeginTransaction();
+            // Copy of the rows with their pending states, restored if the save is rolled back.
+            DataTable pendingRows = worksheetAdditionalDataFormDataSet.WorksheetAdditionalData.Copy();
             try
             {
                 // The adapter is pointed at this connection and transaction so its writes commit
@@ -67,9 +68,11 @@ namespace RalbeRio.Worksheet.UI
             }
             catch (Exception ex)
             {
-                // Rollback undoes the change log and every row written in this transaction, then
-                // the exception goes back to the caller.
+                // Rollback undoes the change log and every row written in this transaction; the
+                // rows get back their pending states, then the exception goes back to the caller.
                 transaction.Rollback();
+                worksheetAdditionalDataFormDataSet.WorksheetAdditionalData.Clear();
+                worksheetAdditionalDataFormDataSet.WorksheetAdditionalData.Merge(pendingRows);
                 throw ex;
             }
             finally
