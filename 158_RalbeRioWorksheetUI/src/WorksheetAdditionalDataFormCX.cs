@@ -57,6 +57,7 @@ namespace RalbeRio.Worksheet.UI
             var connection = Connection;
             connection.Open();
             var transaction = connection.BeginTransaction();
+            bool committed = false;
             try
             {
                 worksheetAdditionalDataTableAdapter.Connection = connection;
@@ -71,6 +72,7 @@ namespace RalbeRio.Worksheet.UI
                 worksheetAdditionalDataTableAdapter.Update(ds.WorksheetAdditionalData.Select(null, null, System.Data.DataViewRowState.ModifiedCurrent));
                 worksheetAdditionalDataTableAdapter.Update(ds.WorksheetAdditionalData.Select(null, null, System.Data.DataViewRowState.Added));
                 transaction.Commit();
+                committed = true;
 
                 // Only after commit are row states reset; the bound set is then refilled from the
                 // copy so the grid shows saved rows with no pending changes.
@@ -82,7 +84,10 @@ namespace RalbeRio.Worksheet.UI
             }
             catch (Exception ex)
             {
-                transaction.Rollback();
+                if (committed)
+                    worksheetAdditionalDataFormDataSet.AcceptChanges();
+                else
+                    transaction.Rollback();
                 throw ex;
             }
             finally
