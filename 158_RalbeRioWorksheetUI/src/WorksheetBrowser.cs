@@ -964,7 +964,7 @@ namespace RalbeRio.Worksheet.UI
         {
             // Detaching is offered only when the worksheet shows an invoice voucher number or has
             // an invoice relation.
-            if (DBNull.Value.Equals(Browser.CurrentRow.Cells[invoiceVoucherNumColumn.Index].Value)
+            if (Browser.CurrentRow == null || DBNull.Value.Equals(Browser.CurrentRow.Cells[invoiceVoucherNumColumn.Index].Value)
                 && !this.IsInvoiced())
             {
                 return;
@@ -998,7 +998,7 @@ namespace RalbeRio.Worksheet.UI
 
         private void ShowInvoiceMenuItem_Click(object sender, EventArgs e)
         {
-            if (!DBNull.Value.Equals(Browser.CurrentRow.Cells[invoiceAvatarIdColumn.Index].Value))
+            if (Browser.CurrentRow != null && !DBNull.Value.Equals(Browser.CurrentRow.Cells[invoiceAvatarIdColumn.Index].Value))
             {
                 var showForm = new InvoiceDialogHandler();
                 showForm.AvatarId = (int)Browser.CurrentRow.Cells[invoiceAvatarIdColumn.Index].Value;
@@ -1107,7 +1107,7 @@ namespace RalbeRio.Worksheet.UI
 
         private void invoiceVoucherNumRefreshToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (!DBNull.Value.Equals(Browser.CurrentRow.Cells[invoiceAvatarIdColumn.Index].Value))
+            if (Browser.CurrentRow != null && !DBNull.Value.Equals(Browser.CurrentRow.Cells[invoiceAvatarIdColumn.Index].Value))
             {
                 int avatarId = (int)Browser.CurrentRow.Cells[invoiceAvatarIdColumn.Index].Value;
                 int worksheetId = (int)Browser.CurrentRow.Cells[idColumn.Index].Value;
@@ -1134,10 +1134,16 @@ IF @VOUCHERNUM IS NOT NULL UPDATE dbo.WorkSheet SET InvoiceVoucherNum = @VOUCHER
                         isClose = true;
                         command.Connection.Open();
                     }
-                    command.ExecuteNonQuery();
-                    if (isClose)
+                    try
                     {
-                        command.Connection.Close();
+                        command.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+                        if (isClose)
+                        {
+                            command.Connection.Close();
+                        }
                     }
                 }
 
