@@ -526,6 +526,8 @@ namespace RalbeRio.Worksheet.UI
                     connectionWasOpened = true;
                     cmd.Connection.Open();
                 }
+                try
+                {
                 cmd.CommandText =
 @"SELECT
 	AvatarFileExpectedCollectorCategory.CategoryId
@@ -595,9 +597,9 @@ WHERE
                         // Check item collector category
                         if (collectorPlacementId == RalbeRio.Firm.CollectorPlacement.Items || collectorPlacementId == RalbeRio.Firm.CollectorPlacement.HeadAndItems)
                         {
-                            // Iterates every item row including deleted ones, while only current
-                            // collector rows are summed.
-                            foreach (WorksheetDataSet.WorksheetItemRow itemRow in worksheetDataSet.WorksheetItem)
+                            // Iterates the current item rows, and only current collector rows are
+                            // summed.
+                            foreach (WorksheetDataSet.WorksheetItemRow itemRow in worksheetDataSet.WorksheetItem.Select(null, null, DataViewRowState.CurrentRows))
                             {
                                 decimal sumAmount = 0m;
                                 foreach (DataRow row in worksheetDataSet.WorksheetItemCollector.Select(null, null, DataViewRowState.CurrentRows))
@@ -622,9 +624,13 @@ WHERE
 
                     }
                 }
-                if (connectionWasOpened)
+                }
+                finally
                 {
-                    cmd.Connection.Close();
+                    if (connectionWasOpened)
+                    {
+                        cmd.Connection.Close();
+                    }
                 }
             }
             details = result.ToString();
