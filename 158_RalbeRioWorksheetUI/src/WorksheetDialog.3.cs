@@ -42,6 +42,7 @@ namespace RalbeRio.Worksheet.UI
 
             conn.Open();
             SqlTransaction trans = conn.BeginTransaction();
+            bool committed = false;
             try
             {
                 // prepare event row
@@ -289,6 +290,7 @@ namespace RalbeRio.Worksheet.UI
                 // The commit happens before the in-memory swap, so a failed commit leaves the
                 // dialog's data unchanged.
                 trans.Commit();
+                committed = true;
 
                 // update original in worksheet dataset to get download correctly
                 wds.AcceptChanges();
@@ -311,7 +313,10 @@ namespace RalbeRio.Worksheet.UI
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (!committed)
+                {
+                    trans.Rollback();
+                }
                 // Rethrowing with "throw ex" resets the stack trace to this point.
                 throw ex;
             }
@@ -418,11 +423,14 @@ namespace RalbeRio.Worksheet.UI
                 SetAddressFieldsReadOnly();
 
                 // A partner with no remote print e-mail also clears the e-mail on the remote print
-                // row. This expects that row to exist.
+                // row, when that row exists.
                 if (this.worksheetDataSet.Partner[0].IsRemotePrintEmailNull())
                 {
                     mRemotePrintEmail = null;
-                    this.worksheetDataSet.AvatarRemotePrint[0].SetEmailNull();
+                    if (this.worksheetDataSet.AvatarRemotePrint.Count > 0)
+                    {
+                        this.worksheetDataSet.AvatarRemotePrint[0].SetEmailNull();
+                    }
                 }
                 else
                 {
@@ -596,18 +604,17 @@ namespace RalbeRio.Worksheet.UI
                         this.worksheetDataSet.VoucherAddressChannel.AddVoucherAddressChannelRow(emailVoucherAddressChannel);
                     }
 
-                    // The query is capped at 100. When it returns null, the partner phone is used
-                    // instead.
+                    // The query is capped at 100. When it returns null or an empty string, the
+                    // partner phone is used instead.
                     string phone = Sql.GetString(string.Format(@"SELECT cc.Value FROM ContactChannel cc WHERE cc.ContactId = {0} AND cc.ChannelId = {1}",
                         mWorkRequest.ContactId, mPhoneChannelId), null, base.Connection, null, 100);
-                    // If the query returns an empty string, line 509 still stores that empty
-                    // string, because ?? only replaces null.
+                    // An empty query result falls back to the partner phone as well.
                     if (!string.IsNullOrEmpty(phone) || !partnerRow.IsPhoneNull())
                     {
                         if (phoneVoucherAddressChannel != null)
                         {
                             // update
-                            phoneVoucherAddressChannel.Value = phone ?? partnerRow.Phone;
+                            phoneVoucherAddressChannel.Value = string.IsNullOrEmpty(phone) ? partnerRow.Phone : phone;
                         }
                         else
                         {
@@ -615,7 +622,7 @@ namespace RalbeRio.Worksheet.UI
                             phoneVoucherAddressChannel = this.worksheetDataSet.VoucherAddressChannel.NewVoucherAddressChannelRow();
                             phoneVoucherAddressChannel.VoucherAddressId = this.WorkplaceAddressRow.Id;
                             phoneVoucherAddressChannel.ChannelId = mPhoneChannelId;
-                            phoneVoucherAddressChannel.Value = phone ?? partnerRow.Phone;
+                            phoneVoucherAddressChannel.Value = string.IsNullOrEmpty(phone) ? partnerRow.Phone : phone;
                             phoneVoucherAddressChannel.report = true;
 
                             this.worksheetDataSet.VoucherAddressChannel.AddVoucherAddressChannelRow(phoneVoucherAddressChannel);
