@@ -276,13 +276,13 @@ WHERE
             // Van extra mező kapcsolás?
             foreach (var worksheetItemProperyRow in
                 worksheetDataSet.WorksheetItemProperty.Where(
-                    r => r.RowState != DataRowState.Deleted && r.WorksheetItemId == itemRow.Id)) {
+                    r => r.RowState != DataRowState.Deleted && r.WorksheetItemId == itemRow.Id).ToList()) {
                 worksheetItemProperyRow.Delete();
             }
 
             foreach (var collectorRow in
                 worksheetDataSet.WorksheetItemCollector.Where(
-                    r => r.RowState != DataRowState.Deleted && r.WorksheetItemId == itemRow.Id)) {
+                    r => r.RowState != DataRowState.Deleted && r.WorksheetItemId == itemRow.Id).ToList()) {
                 collectorRow.Delete();
             }
 
@@ -376,13 +376,13 @@ WHERE
             // Van extra mező kapcsolás?
             foreach (var worksheetItemProperyRow in
                 worksheetDataSet.WorksheetItemProperty.Where(
-                    r => r.RowState != DataRowState.Deleted && r.WorksheetItemId == itemRow.Id)) {
+                    r => r.RowState != DataRowState.Deleted && r.WorksheetItemId == itemRow.Id).ToList()) {
                 worksheetItemProperyRow.Delete();
             }
 
             foreach (var collectorRow in
                 worksheetDataSet.WorksheetItemCollector.Where(
-                    r => r.RowState != DataRowState.Deleted && r.WorksheetItemId == itemRow.Id)) {
+                    r => r.RowState != DataRowState.Deleted && r.WorksheetItemId == itemRow.Id).ToList()) {
                 collectorRow.Delete();
             }
             itemRow.Delete();
