@@ -77,27 +77,33 @@ namespace RalbeRio.Worksheet.UI
 
 		/// <summary>
 		/// Commits pending edits and silences list-change events on the worksheet binding sources
-		/// while the preview reads the dataset, then resumes them. The resume step always runs
-		/// unless the preview throws, so the grids stay suspended after an exception.
+		/// while the preview reads the dataset, then resumes them. The resume step always runs,
+		/// even when the preview throws, so the grids never stay suspended.
 		/// </summary>
 		private void PerformPrintPreview()
 		{
 			EndEditBindings();
 			SuspendRaiseListChangedEvents();
-			// A report id of zero or less means no report is chosen, so nothing is previewed but
-			// the bindings are still ended and refreshed.
-			if (voucherGenerationControl.OptionsReport.ReportId > 0)
+			try
 			{
-				if (IsSimple)
+				// A report id of zero or less means no report is chosen, so nothing is previewed but
+				// the bindings are still ended and refreshed.
+				if (voucherGenerationControl.OptionsReport.ReportId > 0)
 				{
-					new SimpleWorksheetVoucherPreview(mWorksheet.WorksheetDataSet, voucherGenerationControl.OptionsReport.ReportId, base.Connection).Perform();
-				}
-				else
-				{
-					new WorksheetVoucherPreview(mWorksheet.WorksheetDataSet, voucherGenerationControl.OptionsReport.ReportId, base.Connection).Perform();
+					if (IsSimple)
+					{
+						new SimpleWorksheetVoucherPreview(mWorksheet.WorksheetDataSet, voucherGenerationControl.OptionsReport.ReportId, base.Connection).Perform();
+					}
+					else
+					{
+						new WorksheetVoucherPreview(mWorksheet.WorksheetDataSet, voucherGenerationControl.OptionsReport.ReportId, base.Connection).Perform();
+					}
 				}
 			}
-			ResumeRaiseListChangedEvents();
+			finally
+			{
+				ResumeRaiseListChangedEvents();
+			}
 		}
 
 		/// <summary>
@@ -174,11 +180,10 @@ namespace RalbeRio.Worksheet.UI
 			if (mWorksheet.WorkplaceAddressRow == null || mWorksheet.WorkplaceAddressRow.IsPartnerIdNull())
 			{
 				workplaceVoucherAddressControl.SetPartner(voucherAddressControl.PartnerId, voucherAddressControl.DepartmentId);
-				// The contacts are written to the invoice address row even though this branch is
-				// entered on the workplace row's state.
-				SetVoucherAddressChannel(voucherAddressControl.PartnerId, voucherAddressControl.DepartmentId, "WorksheetEmailChannelId", mWorksheet.InvoiceAddressRow.Id, mWorksheet.WorksheetDataSet.VoucherAddressChannel);
-				SetVoucherAddressChannel(voucherAddressControl.PartnerId, voucherAddressControl.DepartmentId, "WorksheetPhoneChannelId", mWorksheet.InvoiceAddressRow.Id, mWorksheet.WorksheetDataSet.VoucherAddressChannel);
 			}
+			// The invoice address contacts follow the invoice partner whatever the workplace state.
+			SetVoucherAddressChannel(voucherAddressControl.PartnerId, voucherAddressControl.DepartmentId, "WorksheetEmailChannelId", mWorksheet.InvoiceAddressRow.Id, mWorksheet.WorksheetDataSet.VoucherAddressChannel);
+			SetVoucherAddressChannel(voucherAddressControl.PartnerId, voucherAddressControl.DepartmentId, "WorksheetPhoneChannelId", mWorksheet.InvoiceAddressRow.Id, mWorksheet.WorksheetDataSet.VoucherAddressChannel);
 		}
 
 		private void voucherAddressControl_ChannelChanged(object sender, EventArgs e)
