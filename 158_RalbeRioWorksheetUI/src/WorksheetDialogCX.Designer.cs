@@ -1672,7 +1672,7 @@ namespace RalbeRio.Worksheet.UI
             buttonImageOptions1.SvgImageSize = new System.Drawing.Size(12, 12);
             buttonImageOptions2.ImageUri.Uri = "AlignHorizontalCenter";
             buttonImageOptions2.SvgImageSize = new System.Drawing.Size(12, 12);
-            buttonImageOptions3.ImageUri.Uri = "AlignHorizontalTop";
+            buttonImageOptions3.ImageUri.Uri = "AlignHorizontalBottom";
             resources.ApplyResources(buttonImageOptions3, "buttonImageOptions3");
             buttonImageOptions3.SvgImageSize = new System.Drawing.Size(12, 12);
             this.worksheetEventsLayoutControlGroup.CustomHeaderButtons.AddRange(new DevExpress.XtraEditors.ButtonPanel.IBaseButton[] {
