@@ -353,9 +353,11 @@ namespace RalbeRio.Worksheet.UI
 					{
 						CMessageBox.Warning(this, LocalText.IncorrectOrMissingEmailParam);
 					}
-					// Success is shown even when SendOrderLetter returned false, right after the
-					// warning.
-					CMessageBox.Success();
+					else
+					{
+						// Success is shown only when SendOrderLetter returned true.
+						CMessageBox.Success();
+					}
 				}
 				catch (Exception ex)
 				{
