@@ -236,7 +236,7 @@ namespace RalbeRio.Worksheet.UI
             propertyTypeCombo.EditValue = Settings.PropertyId;
             propertyFilterTypeCombo.FilterType = Settings.PropertyFilterType;
             propertyFilterEdit.EditValue = Settings.PropertyFilter;
-            eventWorkerIdLookUpEdit.EditValue = Settings.WorkerId;
+            workerIdLookUpEdit.EditValue = Settings.WorkerId;
             eventWorkerIdLookUpEdit.EditValue = Settings.EventWorkerId;
             projectIdTextEdit.EditValue = Settings.ProjectId;
             partnerProductIdentifierFilterLookUpEdit.FilterType = Settings.PartnerProductIdentifierFilterType;
@@ -274,7 +274,7 @@ namespace RalbeRio.Worksheet.UI
                 Settings.PropertyId = propertyTypeCombo.EditValue is int ? (int) propertyTypeCombo.EditValue : 0;
                 Settings.PropertyFilterType = propertyFilterTypeCombo.FilterType;
                 Settings.PropertyFilter = string.IsNullOrEmpty(propertyFilterEdit.Text) ? null : propertyFilterEdit.Text;
-                Settings.WorkerId = eventWorkerIdLookUpEdit.EditValue is int ? (int) eventWorkerIdLookUpEdit.EditValue : 0;
+                Settings.WorkerId = workerIdLookUpEdit.EditValue is int ? (int) workerIdLookUpEdit.EditValue : 0;
                 Settings.EventWorkerId = eventWorkerIdLookUpEdit.EditValue is int ? (int) eventWorkerIdLookUpEdit.EditValue : 0;
                 Settings.ProjectId = projectIdTextEdit.EditValue is int ? (int) projectIdTextEdit.EditValue : 0;
                 Settings.PartnerProductNameFilterType = partnerProductNameFilterLookUpEdit.FilterType;
@@ -589,6 +589,7 @@ namespace RalbeRio.Worksheet.UI
             while (result != RecResults.Cancelled && rowHandle != GridControl.InvalidRowHandle)
             {
                 var dataRow = mainGridView.GetDataRow(rowHandle) as WorksheetBrowserDataSet.WorksheetRow;
+                var deleted = false;
                 if (dataRow != null)
                 {
                     int recId = dataRow.Id;
@@ -597,10 +598,13 @@ namespace RalbeRio.Worksheet.UI
                     // sent without this.
                     mainGridView.FocusedRowHandle = rowHandle;
                     result = InvokeDetailDialog(recId);
+                    deleted = result == RecResults.Deleted;
                 }
                 // The walk advances by visible index rather than by row handle. Rows with no
-                // WorksheetRow behind them are passed over by the null check above.
-                rowVisibleIndex = mainGridView.GetNextVisibleRow(rowVisibleIndex);
+                // WorksheetRow behind them are passed over by the null check above. After a
+                // delete the next row moves up into the same index, so the index is kept.
+                if (!deleted)
+                    rowVisibleIndex = mainGridView.GetNextVisibleRow(rowVisibleIndex);
                 rowHandle = mainGridView.GetVisibleRowHandle(rowVisibleIndex);
             }
         }
