@@ -84,10 +84,9 @@ namespace RalbeRio.Worksheet.UI
                     .FirstOrDefault();
             }
 
-            // This positions the bound editors on the chosen event. The index comes from the
-            // table's Rows, so it matches the binding position only while the view is unsorted and
-            // unfiltered.
-            worksheetEventBindingSource.Position = worksheetDataSet.WorksheetEvent.Rows.IndexOf(mWorksheetEventRow);
+            // This positions the bound editors on the chosen event, found by Id in the bound view
+            // (which leaves out deleted rows).
+            worksheetEventBindingSource.Position = mWorksheetEventRow == null ? -1 : worksheetEventBindingSource.Find("Id", mWorksheetEventRow.Id);
 
             if (worksheetItemId != null)
             {
@@ -96,7 +95,7 @@ namespace RalbeRio.Worksheet.UI
                 mWorksheetItemRow = worksheetDataSet.WorksheetItem
                     .Where(r => r.RowState != System.Data.DataRowState.Deleted && r.Id == worksheetItemId)
                     .FirstOrDefault();
-                worksheetItemBindingSource.Position = worksheetDataSet.WorksheetItem.Rows.IndexOf(mWorksheetItemRow);
+                worksheetItemBindingSource.Position = mWorksheetItemRow == null ? -1 : worksheetItemBindingSource.Find("Id", mWorksheetItemRow.Id);
             }
         }
 
@@ -157,14 +156,14 @@ namespace RalbeRio.Worksheet.UI
 
             // Item properties
             foreach (ComplexWorksheetDataSet.WorksheetItemPropertyRow row in worksheetDataSet.WorksheetItemProperty
-                .Where(r => r.RowState != System.Data.DataRowState.Deleted && r.WorksheetItemId == itemRow.Id))
+                .Where(r => r.RowState != System.Data.DataRowState.Deleted && r.WorksheetItemId == itemRow.Id).ToList())
             {
                 row.Delete();
             }
 
             // Item collector
             foreach (ComplexWorksheetDataSet.WorksheetItemCollectorRow row in worksheetDataSet.WorksheetItemCollector
-                .Where(r => r.RowState != System.Data.DataRowState.Deleted && r.WorksheetItemId == itemRow.Id))
+                .Where(r => r.RowState != System.Data.DataRowState.Deleted && r.WorksheetItemId == itemRow.Id).ToList())
             {
                 row.Delete();
             }
@@ -215,7 +214,7 @@ namespace RalbeRio.Worksheet.UI
             {
                 recResult = WorksheetItemInputCX.ShowInputModal(this, tempDataSet, worksheetLookupDataSet,
                     ReadOnly, worksheetEventRowId, worksheetItemRowId, newWorksheetItemRow,
-                    mPartnerId, mTransactionTypeId, mDefaultLanguageId, mDefaultLanguageId, mPartNoId,
+                    mPartnerId, mTransactionTypeId, mDefaultLanguageId, mForeignLanguageId, mPartNoId,
                     mCurrencyId, mRateTypeId, mPriceDate, mPriceTypeId, mDefaultStockId, out newId);
             }
 
