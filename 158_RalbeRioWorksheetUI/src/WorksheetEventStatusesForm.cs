@@ -102,6 +102,8 @@ namespace RalbeRio.Worksheet.UI {
 
             SqlTransaction transaction = connection.BeginTransaction();
 
+            DataSet backup = this.worksheetEventStatusesDataSet.Copy();
+
             try {
                 this.worksheetEventStatusTableAdapter.Connection = connection;
                 this.worksheetEventStatusTableAdapter.Transaction = transaction;
@@ -133,6 +135,8 @@ namespace RalbeRio.Worksheet.UI {
                 // On any failure the whole transaction is rolled back, and the exception is passed
                 // on to the caller.
                 transaction.Rollback();
+                this.worksheetEventStatusesDataSet.Clear();
+                this.worksheetEventStatusesDataSet.Merge(backup);
                 throw error;
             } finally {
                 // The connection is closed whether the save succeeded or failed, because it is
