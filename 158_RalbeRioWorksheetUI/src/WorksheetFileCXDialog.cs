@@ -129,6 +129,11 @@ namespace RalbeRio.Worksheet.UI
 			else
 			{
 				worksheetFileTableAdapter.Fill(worksheetFileDataSet.WorksheetFile, Id);
+				// The tax year of a stored record wins over the one passed to the constructor.
+				TaxYearId = WorksheetFileRow.TaxYearId;
+				mTaxYear = new TaxYear();
+				mTaxYear.Load(TaxYearId);
+				invoiceFileTableAdapter.Fill(worksheetFileDataSet.InvoiceFile, TaxYearId);
 				avatarFileExpectedCollectorCategoryTableAdapter.Fill(worksheetFileDataSet.AvatarFileExpectedCollectorCategory, AvatarId);
 				avatarFileAbbreviationTableAdapter.Fill(worksheetFileDataSet.AvatarFileAbbreviation, AvatarId);
 				// An abbreviation row is created when none exists, so saving always has one to
@@ -140,9 +145,6 @@ namespace RalbeRio.Worksheet.UI
 					avatarFileAbbreviation.TaxYearId = TaxYearId;
 					worksheetFileDataSet.AvatarFileAbbreviation.AddAvatarFileAbbreviationRow(avatarFileAbbreviation);
 				}
-
-				// The tax year of a stored record wins over the one passed to the constructor.
-				TaxYearId = WorksheetFileRow.TaxYearId;
 
 				// Once vouchers have been numbered in this file, the simplified flag and the
 				// voucher sign are locked.
