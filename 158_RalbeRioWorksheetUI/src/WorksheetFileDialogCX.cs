@@ -138,6 +138,10 @@ namespace RalbeRio.Worksheet.UI
             else
             {
                 worksheetFileTableAdapter.Fill(this.worksheetFileDataSet.WorksheetFile, Id);
+                TaxYearId = WorksheetFileRow.TaxYearId;
+                mTaxYear = new TaxYear();
+                mTaxYear.Load(TaxYearId);
+                invoiceFileTableAdapter.Fill(this.worksheetFileDataSet.InvoiceFile, TaxYearId);
 
                 avatarFileExpectedCollectorCategoryTableAdapter.Fill(
                     worksheetFileDataSet.AvatarFileExpectedCollectorCategory, AvatarId);
