@@ -274,15 +274,15 @@ namespace RalbeRio.Worksheet.UI
                 mWorksheetItemRow =
                     worksheetDataSet.WorksheetItem.Where(r => r.RowState != DataRowState.Deleted && r.Id == worksheetItemId).FirstOrDefault();
 
-                // IndexOf gives -1 when the row is not found. The position then stays on the
+                // Find gives -1 when the row is not found. The position then stays on the
                 // list's current item.
-                worksheetItemBindingSource.Position = worksheetDataSet.WorksheetItem.Rows.IndexOf(mWorksheetItemRow);
+                worksheetItemBindingSource.Position = mWorksheetItemRow == null ? -1 : worksheetItemBindingSource.Find("Id", mWorksheetItemRow.Id);
                 
                 // A stored item without a product opens in free-name mode.
                 productNameCheckEdit.Checked = mWorksheetItemRow?.IsProductIdNull() ?? false;
             }
             
-            worksheetEventBindingSource.Position = worksheetDataSet.WorksheetEvent.Rows.IndexOf(mWorksheetEventRow);
+            worksheetEventBindingSource.Position = mWorksheetEventRow == null ? -1 : worksheetEventBindingSource.Find("Id", mWorksheetEventRow.Id);
 		}
 		
 		/// <summary>
@@ -566,6 +566,8 @@ namespace RalbeRio.Worksheet.UI
 
             mProductChangeInProgress = true;
 
+            try
+            {
             worksheetItemBindingSource.RaiseListChangedEvents = false;
             
             // mPriceDate is passed twice because the fill takes it in two separate parameter
@@ -746,7 +748,9 @@ namespace RalbeRio.Worksheet.UI
                     }
                 }
             }
-            
+            }
+            finally
+            {
             worksheetItemBindingSource.RaiseListChangedEvents = true;
             
 			worksheetItemBindingSource.ResetBindings(false);
@@ -754,19 +758,21 @@ namespace RalbeRio.Worksheet.UI
 
 			
 			SetControlStates();
-			// The flag is cleared only at the end. An exception thrown earlier would leave it set
-			// and block later lookups.
+			// The flag is cleared at the end, even when an exception was thrown earlier, so later
+			// lookups are not blocked.
 			mProductChangeInProgress = false;
+            }
         }
         #endregion ProductLookUp();
 
 		/// <summary>
 		/// Choosing an account type resets the percent and billing flag to that type's defaults.
-		/// With no matching type, they become 0 and false. This runs even before the form has
+		/// With no matching type, they become 0 and false. It does nothing before the form has
 		/// loaded.
 		/// </summary>
 		private void worksheetAccountTypeIdLookUpEdit_EditValueChanged(object sender, EventArgs e)
 		{
+			if (!Loaded) return;
 			var worksheetAccountTypeId = worksheetAccountTypeIdLookUpEdit.EditValue is int i ? i : 0;
 			var row = worksheetDataSet.WorksheetAccountType.Where(r => r.Id == worksheetAccountTypeId).FirstOrDefault();
 
