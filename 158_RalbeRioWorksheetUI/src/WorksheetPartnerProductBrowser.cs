@@ -97,6 +97,7 @@ namespace RalbeRio.Worksheet.UI
             
             try
             {
+                mWorksheetPartnerProductId = WorksheetPartnerProductId;
                 Refill();
                 // Refill rebuilds the rows, so the selection is moved back to the last remembered
                 // Id.
