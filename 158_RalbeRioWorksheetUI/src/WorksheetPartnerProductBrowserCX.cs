@@ -861,6 +861,7 @@ namespace RalbeRio.Worksheet.UI
 				base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 				base.IconOptions.ShowIcon = false;
 				base.Name = "WorksheetPartnerProductBrowserCX";
+				base.Shown += new System.EventHandler(this.FormShown);
 				this.ScreenHeightPercent = 80;
 				this.ShowFormSettingsMenu = true;
 				this.baseToolTip.SetTitle(this, componentResourceManager.GetString("$this.Title"));
