@@ -4,6 +4,7 @@ using RalbeRio.Data;
 using RalbeRio.Login;
 using RalbeRio.Worksheet;
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
@@ -46,10 +47,15 @@ namespace RalbeRio.Worksheet.UI {
             try {
                 systemDefaultTableAdapter.Connection = connection;
                 systemDefaultTableAdapter.Transaction = transaction;
-                // The log is stored before Update because Update accepts the row changes, which
-                // would leave no differences to record.
+                // The log is stored from the pending changes; Update works on a copy of them, so a
+                // rollback leaves the dataset's changes pending.
                 Data.ChangeLog.StoreTableChangeLog(worksheetSystemDefaultDataSet.SystemDefault, (int)TableType.SystemDefault, ContoUser.Id, connection, transaction);
-                systemDefaultTableAdapter.Update(worksheetSystemDefaultDataSet.SystemDefault);
+                DataTable changes = worksheetSystemDefaultDataSet.SystemDefault.GetChanges();
+                if (changes != null) {
+                    DataRow[] changedRows = new DataRow[changes.Rows.Count];
+                    changes.Rows.CopyTo(changedRows, 0);
+                    systemDefaultTableAdapter.Update(changedRows);
+                }
 
                 transaction.Commit();
                 // Runs only after Commit, so a failed save keeps the pending changes for another
