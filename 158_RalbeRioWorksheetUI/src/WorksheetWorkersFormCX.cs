@@ -50,7 +50,12 @@ namespace RalbeRio.Worksheet.UI
             this.gridView.OptionsView.ShowAutoFilterRow = true;
 
             // New rows entered in the grid start as active.
-            gridView.SetRowCellValue(GridControl.NewItemRowHandle, colActive, true);
+            gridView.InitNewRow -= gridView_InitNewRow;
+            gridView.InitNewRow += gridView_InitNewRow;
+        }
+        private void gridView_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
+        {
+            gridView.SetRowCellValue(e.RowHandle, colActive, true);
         }
         protected override bool HasChanges()
         {
