@@ -121,7 +121,14 @@ namespace RalbeRio.Common
 				int pos = 0;
 				if (row != null)
 				{
-                    pos = postRegionsDataSet.PostRegion.Rows.IndexOf(row);
+                    for (int i = 0; i < postRegionBindingSource.Count; i++)
+                    {
+                        if (((DataRowView)postRegionBindingSource[i]).Row == row)
+                        {
+                            pos = i;
+                            break;
+                        }
+                    }
 				}
 				postRegionBindingSource.Position = pos;
 			}
