@@ -291,7 +291,7 @@ namespace RalbeRio.ScheduledInvoice
                     }
                     else
                     {
-                        invoiceItemRow.Amount = invoiceItemRow.BaseAmount = invoiceItemRow.BaseUnitPrice * invoiceItemRow.Quantity * itemExchangeRate;
+                        invoiceItemRow.Amount = invoiceItemRow.BaseAmount = invoiceItemRow.BaseUnitPrice * invoiceItemRow.Quantity;
                     }
                     // Rounds half away from zero, either to whole units or to two decimals. For
                     // example, 12.5 becomes 13 with RoundItem, and 12.345 becomes 12.35 without
@@ -316,7 +316,7 @@ namespace RalbeRio.ScheduledInvoice
                         {
                             // The tax rate is a percentage. For example, an amount of 1000 at rate
                             // 27 with an item rate of 1 gives 270.
-                            invoiceItemRow.Tax = invoiceItemRow.BaseTax = invoiceItemRow.BaseAmount * (taxRow.Rate / 100) * itemExchangeRate;                           
+                            invoiceItemRow.Tax = invoiceItemRow.BaseTax = invoiceItemRow.BaseAmount * (taxRow.Rate / 100);
                         }
                     }
                     if (invoiceCurrency.RoundVat)
@@ -374,7 +374,8 @@ namespace RalbeRio.ScheduledInvoice
                 }
                 // The file's default item note is appended only to the item whose 1-based position
                 // equals ItemNumberToNote.
-                if (!scheduledInvoice.ScheduledInvoiceFileRow.IsItemNumberToNoteNull()
+                if (scheduledInvoice.ScheduledInvoiceFileRow != null
+                    && !scheduledInvoice.ScheduledInvoiceFileRow.IsItemNumberToNoteNull()
                     && scheduledInvoice.ScheduledInvoiceFileRow.ItemNumberToNote == invoiceItemNr)
                 {
                     invoiceItemRow.NoteDefault = invoiceItemRow.NoteDefault + scheduledInvoice.ScheduledInvoiceFileRow.DefaultItemNote;
