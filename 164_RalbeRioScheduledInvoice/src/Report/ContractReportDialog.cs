@@ -21,6 +21,7 @@ namespace RalbeRio.ScheduledInvoice.Report
 		int defTaxyear = Globals.CurrentTaxYearId;
 		string defCurrency = SystemProfile.GetValueAsString( "Data.Currency.Default" );
 		int invoiceId;
+		string invoiceName;
 
 		public string DefaultFontType { get; set; }
 
@@ -120,8 +121,10 @@ namespace RalbeRio.ScheduledInvoice.Report
 				throw new NoNullAllowedException();
 
 			// The fill is keyed on tax year, the invoice id kept from the lookup and the client
-			// id, so a typed invoice name with no lookup leaves invoiceId at 0 or at an earlier
-			// pick.
+			// id, so the shown invoice must still be the one picked in the lookup.
+			if( invoiceId == 0 || Convert.ToString( scheduledInvoiceIdEdit.Value ) != invoiceName )
+				throw new NoNullAllowedException();
+
 			this.scheduledInvoiceTableAdapter.Fill( this.contractReportDialogDataSet.ScheduledInvoice, ( int )TaxYearCombo.SelectedValue, invoiceId, ( int )ClientIdentifierCombo.SelectedValue );
 
 			if( contractReportDialogDataSet.ScheduledInvoice.Rows.Count == 0 )
@@ -228,6 +231,7 @@ namespace RalbeRio.ScheduledInvoice.Report
 			{
 				scheduledInvoiceIdEdit.Value = handler.InvoiceName;
 				invoiceId = handler.InvoiceId;
+				invoiceName = Convert.ToString( scheduledInvoiceIdEdit.Value );
 				return;
 			}
 			else
