@@ -32,6 +32,8 @@ namespace RalbeRio.ScheduledInvoice.Report
 
         private IContainer components;
 
+        private string loadError;
+
 		#endregion
 
         #region Constructor
@@ -90,6 +92,11 @@ namespace RalbeRio.ScheduledInvoice.Report
 
 		protected override void OnPreValidate()
 		{
+            if (this.loadError != null)
+            {
+                throw new InvalidValueException(this.loadError);
+            }
+
             // A format without a name is rejected before it is saved.
             if (this.contractNameTextEdit.DataField.IsNull)
             {
@@ -177,11 +184,12 @@ namespace RalbeRio.ScheduledInvoice.Report
                 try
                 {
                     // The whole settings XML for this plugin lives in row 0's Value column; a
-                    // parse failure only warns, so the dialog opens with an empty format list.
+                    // parse failure warns, and the dialog opens with an empty format list that cannot be saved.
                     PluginParam.ReadXml(this.contractTextDialogParamDataSet, (string)this.contractTextDialogDataSet.PluginParam.Rows[0]["Value"]);
                 }
                 catch (Exception ex)
                 {
+                    this.loadError = ex.Message;
                     CMessageBox.Warning(this, ex.Message);
                 }
             }
