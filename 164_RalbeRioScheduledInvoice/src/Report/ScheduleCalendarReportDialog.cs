@@ -86,9 +86,8 @@ namespace RalbeRio.ScheduledInvoice.Report
 			mReportLoader.SetData(scheduleCalendarReportDataSet);
 			RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_firmname", firmName);
 			RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "ldl_copyright", mAboutInfo.MadeBy + "  *  " + mAboutInfo.Copyright);
-			// Substring throws if the formatted date is shorter than 10 characters, so the printed
-			// date depends on the current culture's date format.
-			RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_date", DateEdit.Value.ToString().Substring(0, 10));
+			// The date is printed in the current culture's short date format, without the time.
+			RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_date", ((DateTime)DateEdit.Value).ToShortDateString());
 			if (!StripingCheckBox.Checked)
 			{
 				// This formula is only written when striping is unchecked; otherwise the report
