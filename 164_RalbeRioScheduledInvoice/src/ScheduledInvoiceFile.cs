@@ -106,7 +106,10 @@ namespace RalbeRio.ScheduledInvoice
                 scheduledInvoiceFileTableAdapter.Fill(ScheduledInvoiceFileDataSet.ScheduledInvoiceFile, mId);
                 // Links are filled with the Id of the row just read, so they stay empty when no
                 // file row was found.
-                scheduledInvoiceFileTaxYearTableAdapter.Fill(ScheduledInvoiceFileDataSet.ScheduledInvoiceFileTaxYear, ScheduledInvoiceFileRow.Id);
+                if (ScheduledInvoiceFileRow != null)
+                {
+                    scheduledInvoiceFileTaxYearTableAdapter.Fill(ScheduledInvoiceFileDataSet.ScheduledInvoiceFileTaxYear, ScheduledInvoiceFileRow.Id);
+                }
             }
         }
         #endregion
