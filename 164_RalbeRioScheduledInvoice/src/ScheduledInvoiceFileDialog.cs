@@ -166,6 +166,11 @@ namespace RalbeRio.ScheduledInvoice
             // a teljes forma update-je
             private void UpdateAll()
             {
+                // Update accepts the saved rows at once, so the pending edits are copied here and
+                // put back if the transaction is rolled back.
+                System.Data.DataTable phBackup = this.scheduledInvoiceFileDataSet.ScheduledInvoiceFile.Copy();
+                System.Data.DataRow[] phAddedRows = this.scheduledInvoiceFileDataSet.ScheduledInvoiceFile.Select(null, null, System.Data.DataViewRowState.Added);
+
                 SqlConnection cn = (SqlConnection)this.Connection;
                 cn.Open();
                 SqlTransaction tr = cn.BeginTransaction();
@@ -194,6 +199,14 @@ namespace RalbeRio.ScheduledInvoice
                 catch (Exception ex)
                 {
                     tr.Rollback();
+                    // Rows inserted by Update are removed and the copy is merged back, so the
+                    // edits are pending again.
+                    foreach (System.Data.DataRow phRow in phAddedRows)
+                    {
+                        if (phRow.RowState != System.Data.DataRowState.Detached)
+                            this.scheduledInvoiceFileDataSet.ScheduledInvoiceFile.Rows.Remove(phRow);
+                    }
+                    this.scheduledInvoiceFileDataSet.ScheduledInvoiceFile.Merge(phBackup, false);
                     throw ex;
                 }
                 finally
