@@ -52,7 +52,7 @@ namespace Jalsanex.GALREFEN
                 // Dates before 2010-01-01 throw, so every value held through the setter is on or
                 // after that day.
                 if (value < this.MinInclusive)
-                    throw new ArgumentOutOfRangeException(
+                    throw new ArgumentOutOfRangeException("value",
                         string.Format("Min value for DateTime field is {0}", MinInclusive)
                         );
 
@@ -67,7 +67,7 @@ namespace Jalsanex.GALREFEN
         public string ValueString
         {
             // Written to XML as a date only; any time of day is dropped.
-            get { return Value.ToString("yyyy-MM-dd"); }
+            get { return Value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture); }
             set
             {
                 DateTime dt;
