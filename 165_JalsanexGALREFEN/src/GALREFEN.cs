@@ -240,7 +240,23 @@ namespace Jalsanex.GALREFEN
             EditorRegistrationInfo.Default.Editors.Add(new EditorClassInfo(CustomEditName, typeof(ImageComboBoxEdit), typeof(RepositoryItemXMOSZRInvoiceStatusColumn),
                 typeof(XMOSZRInvoiceStatusColumnViewInfo), new ImageComboBoxEditPainter(), true, img));
 
+            // Images are added in item index order: 0 not set, 1 error, 2 received, 3 processing,
+            // 4 done, 5 aborted, 6 saved; the statuses get the glyphs of the UI part's status column.
             Images = new ImageCollection();
+            DxImageUri imageUri = new DxImageUri { Uri = "New" };
+            Images.AddImage(imageUri.GetImage());
+            imageUri.Uri = "Delete";
+            Images.AddImage(imageUri.GetImage());
+            imageUri.Uri = "Previous";
+            Images.AddImage(imageUri.GetImage());
+            imageUri.Uri = "Recurrence";
+            Images.AddImage(imageUri.GetImage());
+            imageUri.Uri = "Apply";
+            Images.AddImage(imageUri.GetImage());
+            imageUri.Uri = "Cancel";
+            Images.AddImage(imageUri.GetImage());
+            imageUri.Uri = "Save";
+            Images.AddImage(imageUri.GetImage());
         }
 
         #endregion
