@@ -67,7 +67,7 @@ namespace Jalsanex.GALREFEN
 
         /// <summary>
         /// This convenience overload wraps the credentials in a header and delegates to the other
-        /// overload. The return value is the local result, not the delegate's.
+        /// overload. The return value is the delegate's result.
         /// </summary>
         public bool GetNewToken(string login, string passwordHash, string taxNumber, string userKey,
             SoftwareType software, string proxyHost, int proxyPort)
@@ -80,7 +80,7 @@ namespace Jalsanex.GALREFEN
             userHeader.passwordHash = passwordHash;
             userHeader.taxNumber = taxNumber;
 
-            GetNewToken(userHeader, userKey, software, proxyHost, proxyPort);
+            result = GetNewToken(userHeader, userKey, software, proxyHost, proxyPort);
 
             return result;
         }
@@ -204,19 +204,31 @@ namespace Jalsanex.GALREFEN
             {
                 HttpWebResponse response = webEx.Response as HttpWebResponse;
 
+                if (response == null)
+                {
+                    MakeGeneralErrorResponse("PROGRAM_ERROR", webEx.Message);
+                    throw;
+                }
+
                 using (Stream responseStream = response.GetResponseStream())
                 {
                     try
                     {
                         if (responseStream != null)
                         {
+                            string responseText = null;
                             try
                             {
                                 using (StreamReader reader = new StreamReader(responseStream))
                                 {
+                                    responseText = reader.ReadToEnd();
+                                }
+
+                                using (StringReader textReader = new StringReader(responseText))
+                                {
                                     XmlSerializer responseXmlSerializer = new XmlSerializer(typeof(GeneralErrorResponse));
 
-                                    generalErrorResponse = (GeneralErrorResponse)responseXmlSerializer.Deserialize(reader);
+                                    generalErrorResponse = (GeneralErrorResponse)responseXmlSerializer.Deserialize(textReader);
                                 }
 
                                 MakeXmlResponseFromGeneralErrorResponse();
@@ -226,9 +238,9 @@ namespace Jalsanex.GALREFEN
                                 MakeGeneralErrorResponse(response.StatusCode.ToString(),
                                     webEx.Message);
 
-                                using (StreamReader reader = new StreamReader(responseStream))
+                                if (responseText != null)
                                 {
-                                    xmlResponse = reader.ReadToEnd();
+                                    xmlResponse = responseText;
                                 }
                             }
 
@@ -399,6 +411,12 @@ namespace Jalsanex.GALREFEN
             {
                 response = webEx.Response as HttpWebResponse;
 
+                if (response == null)
+                {
+                    MakeGeneralErrorResponse("PROGRAM_ERROR", webEx.Message);
+                    throw;
+                }
+
                 using (Stream responseStream = response.GetResponseStream())
                 {
                     if (responseStream != null)
@@ -546,6 +564,12 @@ namespace Jalsanex.GALREFEN
             catch (WebException webEx)
             {
                 HttpWebResponse response = webEx.Response as HttpWebResponse;
+
+                if (response == null)
+                {
+                    MakeGeneralErrorResponse("PROGRAM_ERROR", webEx.Message);
+                    throw;
+                }
 
                 using (Stream responseStream = response.GetResponseStream())
                 {
@@ -728,6 +752,12 @@ namespace Jalsanex.GALREFEN
             catch (WebException webEx)
             {
                 response = webEx.Response as HttpWebResponse;
+
+                if (response == null)
+                {
+                    MakeGeneralErrorResponse("PROGRAM_ERROR", webEx.Message);
+                    return result;
+                }
 
                 Stream responseStream = response.GetResponseStream();
 
