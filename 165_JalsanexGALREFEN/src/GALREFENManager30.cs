@@ -582,8 +582,8 @@ namespace Jalsanex.GALREFEN
 							};
 
 							// An empty result list leaves Status at Error and State at Initial,
-							// with OriginalRequestVersion unset. Version 3.0 is not mapped here
-							// either.
+							// with OriginalRequestVersion unset. Versions 1.0 to 3.0 are mapped
+							// here.
 							if (queryTransactionStatusResponse.processingResults.processingResult != null && queryTransactionStatusResponse.processingResults.processingResult.Length > 0)
 							{
 								switch (queryTransactionStatusResponse.processingResults.originalRequestVersion)
@@ -596,6 +596,9 @@ namespace Jalsanex.GALREFEN
 
 									case OriginalRequestVersionType.Item20:
 										invoiceInfo.OriginalRequestVersion = GALREFENVersion.Value.Ver20; break;
+
+									case OriginalRequestVersionType.Item30:
+										invoiceInfo.OriginalRequestVersion = GALREFENVersion.Value.Ver30; break;
 								}
 
 								V30.ProcessingResultType galrefenProcessingResult = queryTransactionStatusResponse.processingResults.processingResult[0]; // Ok, csak egy van!
@@ -1133,7 +1136,7 @@ namespace Jalsanex.GALREFEN
 											result = GetOutboundInvoiceData(galrefenInvoiceDigest.VoucherNum, out galrefenInvoiceData, out message);
 										}
 
-										if (result)
+										if (result && galrefenInvoiceData != null)
 										{
 											galrefenInvoiceDigest.InvoiceData = galrefenInvoiceData;
 
