@@ -267,9 +267,14 @@ namespace Jalsanex.GALREFEN
             }
 
             bool ok = true;
-            // ServiceInfo is read without LockObj, so a concurrent download may swap the list in
-            // between.
-            NAVState.Value navState = ServiceInfo.GetState(serviceType, testMode, out message, out DateTime? time);
+            // ServiceInfo is read under LockObj, so a concurrent download cannot swap or clear the
+            // list in between.
+            NAVState.Value navState;
+            DateTime? time;
+            lock (LockObj)
+            {
+                navState = ServiceInfo.GetState(serviceType, testMode, out message, out time);
+            }
             // A state without SetupTime, or one at least MaxSetupTimeAge minutes old, leaves ok
             // true; only fresh NoInternet, Slow or Down states stop sending.
             if (time.HasValue)
