@@ -38,7 +38,7 @@ namespace Jalsanex.GALREFEN.V11
 				// A_APISZKEZ/3.13.
 				if (value < MinInclusive)
 				{
-					throw new ArgumentOutOfRangeException(String.Format("Min value for DateTime field is {0}", MinInclusive));
+					throw new ArgumentOutOfRangeException("value", String.Format("Min value for DateTime field is {0}", MinInclusive));
 				}
 				mValue = value;
 			}
@@ -54,14 +54,14 @@ namespace Jalsanex.GALREFEN.V11
 			// written as 000.
 			get
 			{
-				return this.Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z");
+				return this.Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z", System.Globalization.CultureInfo.InvariantCulture);
 			}
 			set
 			{
 				DateTime dt;
 
 				// Text that cannot be parsed is ignored, and the previous value is kept.
-				if (DateTime.TryParse(value, out dt))
+				if (DateTime.TryParse(value, null, System.Globalization.DateTimeStyles.AdjustToUniversal, out dt))
 				{
 					this.Value = dt;
 				}

@@ -45,7 +45,7 @@ namespace Jalsanex.GALREFEN.V20
 			{ 
 				if ( value < MinInclusive )
 				{
-					throw new ArgumentOutOfRangeException(string.Format("Min value for DateTime field is {0}",MinInclusive));
+					throw new ArgumentOutOfRangeException("value", string.Format("Min value for DateTime field is {0}",MinInclusive));
 				}
 				else
 				{
@@ -58,7 +58,7 @@ namespace Jalsanex.GALREFEN.V20
 		public string ValueString
 		{
 			// Always writes ".000" for the milliseconds and a trailing "Z".
-			get { return Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z"); }
+			get { return Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z", CultureInfo.InvariantCulture); }
 
 			set 
 			{

@@ -33,7 +33,7 @@ namespace Jalsanex.GALREFEN.V30
             set 
             {
                 if (value < MinInclusive)
-                    throw new ArgumentOutOfRangeException(string.Format("Min value for DateTime field is {0}",
+                    throw new ArgumentOutOfRangeException("value", string.Format("Min value for DateTime field is {0}",
                         MinInclusive));
                 mValue = value;
             }
@@ -44,7 +44,7 @@ namespace Jalsanex.GALREFEN.V30
         {
             // The value is not converted to UTC; it must already hold UTC for the "Z" suffix to be
             // correct.
-            get { return Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z"); }
+            get { return Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z", CultureInfo.InvariantCulture); }
             set
             {
                 DateTime dt;
