@@ -63,8 +63,8 @@ namespace Jalsanex.GALREFEN.V20
       Encoding encoding = Encoding.UTF8;
       foreach (AnnulmentOperationType annulmentOperation in annulmentOperations)
       {
-        // Annulment data is decoded as UTF-8 text, not Base64 encoded as invoice data is.
-        stringBuilder.Append(CreateInvoiceOperationHash(annulmentOperation.annulmentOperation.ToString(), encoding.GetString(annulmentOperation.invoiceAnnulment)));
+        // Annulment data is Base64 encoded, as invoice data is.
+        stringBuilder.Append(CreateInvoiceOperationHash(annulmentOperation.annulmentOperation.ToString(), System.Convert.ToBase64String(annulmentOperation.invoiceAnnulment)));
       }
       string value = SHA512String.CreateV3(stringBuilder.ToString());
       stringBuilder = null;
