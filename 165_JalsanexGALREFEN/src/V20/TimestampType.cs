@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using System.Globalization;
 
 namespace Jalsanex.GALREFEN.V20
 {
@@ -64,7 +65,7 @@ namespace Jalsanex.GALREFEN.V20
 			{
 				DateTime dateTime;
 				// An unparsable string leaves the current value unchanged and throws nothing.
-				if (DateTime.TryParse(value, out dateTime))
+				if (DateTime.TryParse(value, CultureInfo.CurrentCulture, DateTimeStyles.RoundtripKind, out dateTime))
 					this.Value = dateTime;
 			}
 		}
