@@ -579,7 +579,7 @@ namespace Jalsanex.GALREFEN.V30
                     case XmlSeverityType.Error: originType = "Error"; okay = false; break;
                     case XmlSeverityType.Warning: originType = "Warning"; break;
                 }
-                errorMsg = string.Format(originType + ": " + e.Message);
+                errorMsg = originType + ": " + e.Message;
             });
             errorMessage = errorMsg;
             return okay;
