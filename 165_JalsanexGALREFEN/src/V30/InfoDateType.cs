@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
+using System.Globalization;
 
 namespace Jalsanex.GALREFEN.V30
 {
@@ -32,13 +33,13 @@ namespace Jalsanex.GALREFEN.V30
         {
             // The text always ends in ".000Z": milliseconds are dropped and the value is not
             // converted to UTC, so the caller must already hold a UTC time.
-            get { return Value.HasValue ? Value.Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z") : null; }
+            get { return Value.HasValue ? Value.Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z", CultureInfo.InvariantCulture) : null; }
             set
             {
                 DateTime dt;
                 // Text that does not parse clears the value instead of throwing, so a bad date in
                 // a response reads as null.
-                Value = DateTime.TryParse(value, out dt) ? dt : (DateTime?)null;
+                Value = DateTime.TryParse(value, CultureInfo.CurrentCulture, DateTimeStyles.RoundtripKind, out dt) ? dt : (DateTime?)null;
             }
         }
 
@@ -49,9 +50,10 @@ namespace Jalsanex.GALREFEN.V30
 
         public override bool Equals(object obj)
         {
-            // Compares the wrapped DateTime? with obj itself, so another InfoDateType holding the
-            // same date is not equal.
-            return Value.Equals(obj);
+            // Another InfoDateType is compared by its wrapped DateTime?; any other obj is compared
+            // with the wrapped DateTime? directly.
+            InfoDateType other = obj as InfoDateType;
+            return (other != null) ? Value.Equals(other.Value) : Value.Equals(obj);
         }
 
         public override int GetHashCode()
