@@ -59,9 +59,9 @@ namespace Jalsanex.GALREFEN.V30
                 annulmentXml = stringWriter.ToString();
             }
             var encoding = Encoding.UTF8;
-            // The XML is Base64 encoded and those Base64 characters are then turned into UTF-8
-            // bytes, so the byte array holds Base64 text rather than the raw XML bytes.
-            annulmentOperationType.invoiceAnnulment = encoding.GetBytes(Convert.ToBase64String(encoding.GetBytes(annulmentXml)));
+            // The XML is turned into UTF-8 bytes; the XML serializer Base64 encodes the byte
+            // array when the request is written.
+            annulmentOperationType.invoiceAnnulment = encoding.GetBytes(annulmentXml);
             return annulmentOperationType;
         }
 

@@ -89,7 +89,7 @@ namespace Jalsanex.GALREFEN.V30
                 //4.6.5. fejezetbeli konverzió BYTE[]->mezőre
                 CryptoType annulmentOperationHash = CreateInvoiceOperationHash(
                     annulmentOperation.annulmentOperation.ToString(),
-                    encoding.GetString(annulmentOperation.invoiceAnnulment));
+                    Convert.ToBase64String(annulmentOperation.invoiceAnnulment, Base64FormattingOptions.None));
 
                 stringBuilder.Append(annulmentOperationHash.Value);
             }
