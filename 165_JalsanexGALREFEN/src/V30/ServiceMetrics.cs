@@ -37,10 +37,20 @@ namespace Jalsanex.GALREFEN.V30
                 // A successful call without a string still gives a SERVER_ERROR result rather than
                 // a null response.
                 if (s != null)
-                    using (var stringReader = new System.IO.StringReader(s))
+                    try
                     {
-                        var serializer = new XmlSerializer(typeof(QueryServiceMetricsResponse));
-                        response = (QueryServiceMetricsResponse)serializer.Deserialize(stringReader);
+                        using (var stringReader = new System.IO.StringReader(s))
+                        {
+                            var serializer = new XmlSerializer(typeof(QueryServiceMetricsResponse));
+                            response = (QueryServiceMetricsResponse)serializer.Deserialize(stringReader);
+                        }
+                    }
+                    catch (System.InvalidOperationException)
+                    {
+                        response = new QueryServiceMetricsResponse()
+                        {
+                            result = ServiceMetricsRequestManager.MakeBasicResultType(@"SERVER_ERROR", null)
+                        };
                     }
                 else
                     response = new QueryServiceMetricsResponse()
