@@ -31,9 +31,9 @@ namespace Jalsanex.GALREFEN.V30
             {
                 if (response.result.funcCode == FunctionCodeType.OK)
                 {
-                    // The threshold is in minutes. metricsLastUpdateTime is read through .Value,
-                    // so a missing element throws here.
-                    stateValue = EvaluateMetricsAge(response.metricsLastUpdateTime.Value, infoAgeThreshold);
+                    // The threshold is in minutes. A missing metricsLastUpdateTime element is
+                    // passed as null, which the evaluator handles.
+                    stateValue = EvaluateMetricsAge(response.metricsLastUpdateTime?.Value, infoAgeThreshold);
                     // When the metrics are stale, no per-service entries are added; both services
                     // are marked NotSet below.
                     if (stateValue == NAVState.Value.Okay)
@@ -114,9 +114,8 @@ namespace Jalsanex.GALREFEN.V30
             var itemMaxTime = metricValues.Max(y => y.timestamp);
             var item = metricValues.Where(x => x.timestamp == itemMaxTime).ToList();
 
-            // The sample timestamp is compared with UtcNow without conversion, so it must already
-            // be UTC.
-            if (DateTime.UtcNow - item[0].timestamp > TimeSpan.FromMinutes(infoAgeThreshold))
+            // The sample timestamp is converted to UTC before it is compared with UtcNow.
+            if (DateTime.UtcNow - item[0].timestamp.ToUniversalTime() > TimeSpan.FromMinutes(infoAgeThreshold))
             {
                 AddServiceState(serviceInfo, serviceType, NAVState.Value.Down, null, useTestService);
                 return;
