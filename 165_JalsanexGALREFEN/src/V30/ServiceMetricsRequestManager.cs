@@ -75,6 +75,8 @@ namespace Jalsanex.GALREFEN.V30
                         string.Format("{0}{1}Code:{2}, Desc:{3}", wex.Message, Environment.NewLine,
                             webResponse.StatusCode, webResponse.StatusDescription)) :
                     MakeBasicResultType("SERVER_ERROR", wex.Message);
+                if (wex.Response != null)
+                    wex.Response.Close();
             }
             catch (Exception ex)
             {
