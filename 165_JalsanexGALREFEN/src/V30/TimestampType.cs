@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using System.Globalization;
 
 namespace Jalsanex.GALREFEN.V30
 {
@@ -49,7 +50,7 @@ namespace Jalsanex.GALREFEN.V30
             {
                 DateTime dt;
                 // Unparsable text leaves the previous value. A parsed date before 2010 throws.
-                if (DateTime.TryParse(value, out dt))
+                if (DateTime.TryParse(value, null, DateTimeStyles.AdjustToUniversal, out dt))
                     Value = dt;
             }
         }
@@ -61,8 +62,11 @@ namespace Jalsanex.GALREFEN.V30
 
         public override bool Equals(object obj)
         {
-            // Compares the DateTime with obj directly, so two TimestampType instances are not
-            // equal to each other.
+            // Compares the held DateTime values of two TimestampType instances, or the DateTime
+            // with obj directly otherwise.
+            TimestampType other = obj as TimestampType;
+            if (other != null)
+                return Value.Equals(other.Value);
             return Value.Equals(obj);
         }
 
