@@ -225,6 +225,7 @@ namespace RalbeRio.DataCollection
                 this.dataCollectionTableAdapter.Fill(this.dataCollectionBrowserDataSet.DataCollection, this.browserGrid.CurrentTopCount, 1, this.Settings.APIUserFilter, this.Settings.FromDate, this.Settings.ToDate, this.ReferenceFilterValue, (int)this.Settings.StateFilter);
                 // Products are loaded with record id 0 here, while the current-row refresh passes
                 // the focused Id instead.
+                this.dataCollectionBrowserDataSet.DataCollectionProduct.Clear();
                 this.dataCollectionProductTableAdapter.Fill(this.dataCollectionBrowserDataSet.DataCollectionProduct, CMessageBox.Noname, ClientProfile.LanguageId, 0);
                 // Detail buttons appear only when the caller asks for child rows. A plain refresh
                 // hides them.
