@@ -97,7 +97,7 @@ namespace RalbeRio.DataCollection
             {
                 browser.Id = Id;
                 browser.AutoFill = AutoFill;
-                browser.MultiSelect = false;
+                browser.MultiSelect = MultiSelect;
                 result = browser.SafeShowDialog(owner);
 
                 if (result == DialogResult.OK)
