@@ -42,8 +42,14 @@ namespace Jalsanex.ELVARO.Service
                     service.ConsoleModeRun();
                 }
             }
-            catch
+            catch (System.Exception ex)
             {
+                Trace.TraceError(ex.ToString());
+                if (!isService)
+                {
+                    System.Console.Error.WriteLine(ex);
+                }
+                System.Environment.ExitCode = 1;
             }
         }
     }
