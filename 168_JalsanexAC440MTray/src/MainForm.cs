@@ -157,6 +157,7 @@ namespace Jalsanex.AC440M.Tray
             if (ac440 != null)
             {
                 ac440.ClosePorts();
+                ac440 = null;
             }
 
             // Hiding the icon before closing keeps a stale icon from lingering in the notification
@@ -176,6 +177,15 @@ namespace Jalsanex.AC440M.Tray
 				if (components != null)
 				{
 					components.Dispose();
+				}
+				if (ac440 != null)
+				{
+					ac440.ClosePorts();
+					ac440 = null;
+				}
+				if (trayIcon != null)
+				{
+					trayIcon.Dispose();
 				}
 			}
 			base.Dispose( disposing );
