@@ -627,10 +627,12 @@ namespace RalbeRio.Login
         public static UserLoginResult.Value Login()
         {
             string sid = null;
-            WindowsIdentity currentUser = WindowsIdentity.GetCurrent();
-            if (currentUser != null)
+            using (WindowsIdentity currentUser = WindowsIdentity.GetCurrent())
             {
-                sid = currentUser.User.Value;
+                if (currentUser != null)
+                {
+                    sid = currentUser.User.Value;
+                }
             }
             return Login(sid);
         }
