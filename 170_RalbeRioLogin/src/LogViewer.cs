@@ -266,7 +266,7 @@ namespace RalbeRio.Login
 						}
 					}
 					if (WithFieldMarker)
-						tw.Write(QUOTE_CHAR + s + QUOTE_CHAR);
+						tw.Write(QUOTE_CHAR + s.Replace("\"", "\"\"") + QUOTE_CHAR);
 					else
 						tw.Write(s);
 
