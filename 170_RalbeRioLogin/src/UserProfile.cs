@@ -118,6 +118,7 @@ namespace RalbeRio.Login
         // Deletes, updates and inserts all run in this one transaction, so a failure in any of
         // them rolls back the whole save.
         SqlTransaction transaction = connection.BeginTransaction();
+        DataTable original = mUserProfileDataSet.UserProfile.Copy();
 
         try
         {
@@ -148,6 +149,8 @@ namespace RalbeRio.Login
         }
         catch
         {
+          mUserProfileDataSet.UserProfile.Clear();
+          mUserProfileDataSet.UserProfile.Merge(original);
           transaction.Rollback();
           throw;
         }
