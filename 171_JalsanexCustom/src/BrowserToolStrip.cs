@@ -236,10 +236,12 @@ namespace Jalsanex.Custom
         }
 
         /// <summary>
-        /// Only calls base; detaching grid handlers is left to assigning null to BrowserGrid.
+        /// Detaches the grid handlers by assigning null to BrowserGrid, then calls base.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                BrowserGrid = null;
             base.Dispose(disposing);
         }
 
