@@ -37,7 +37,7 @@ namespace Jalsanex.Custom
                 case CButton.Kinds.FileOpen: text = LocalText.FileOpen; uriString = "Open;Size16x16"; break;
                 case CButton.Kinds.FileExport: text = LocalText.FileExport; uriString = "Export;Size16x16"; break;
                 case CButton.Kinds.FileImport: text = LocalText.FileImport; uriString = "Import;Size16x16"; break;
-                case CButton.Kinds.FileDelete: text = LocalText.FileDelete; uriString = "SaveAndClose;Size16x16"; break;
+                case CButton.Kinds.FileDelete: text = LocalText.FileDelete; uriString = "Delete;Size16x16"; break;
                 case CButton.Kinds.FileScan: text = LocalText.FileScan; uriString = "Show;Size16x16"; break;
 
                 case CButton.Kinds.Print: text = LocalText.BtnPrint; uriString = "Print;Size16x16"; break;
