@@ -190,7 +190,8 @@ namespace Jalsanex.Custom
             XLWorkbook.DefaultStyle.Font.FontName = "Arial";
 
             // Create the Excel
-            XLWorkbook wb = new XLWorkbook();
+            using (XLWorkbook wb = new XLWorkbook())
+            {
 
             // Create the Excel data sheet
             IXLWorksheet ws = wb.Worksheets.Add("01");
@@ -298,7 +299,7 @@ namespace Jalsanex.Custom
                             case "System.Int64":
                                 if ((val != null) && !DBNull.Value.Equals(val))
                                 {
-                                    cell.Value = (int)val;
+                                    cell.Value = Convert.ToInt64(val);
                                 }
                                 break;
                             default:
@@ -327,6 +328,7 @@ namespace Jalsanex.Custom
             // as well as the headers.
             ws.Columns().AdjustToContents();
             wb.SaveAs(fileName);
+            }
 
         }
 
