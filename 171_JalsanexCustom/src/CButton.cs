@@ -192,7 +192,8 @@ namespace Jalsanex.Custom
             get { return mCButton.Kind; }
             set
             {
-                mCButton.Kind = value;
+                TypeDescriptor.GetProperties(mCButton)["Kind"].SetValue(mCButton, value);
+                designerActionUISvc?.Refresh(mCButton);
             }
         }
 
