@@ -142,11 +142,10 @@ namespace Jalsanex.Custom
 				int index = -1;
 				int displayIndex = int.MaxValue;
 				DataGridViewColumn column = null;
-				// The loop stops at ColumnCount - 1, so the last column is never chosen as the
-				// first cell to edit. Of the visible, writable columns it picks the one with the
-				// lowest DisplayIndex, so the cursor lands on the leftmost editable column even
-				// when the columns are reordered.
-				for (int i = 0; i < ColumnCount - 1; i++)
+				// The loop covers every column, the last one included. Of the visible, writable
+				// columns it picks the one with the lowest DisplayIndex, so the cursor lands on
+				// the leftmost editable column even when the columns are reordered.
+				for (int i = 0; i < ColumnCount; i++)
 				{
 					column = Columns[i];
 					if (column.Visible && !column.ReadOnly && column.DisplayIndex < displayIndex)
