@@ -392,7 +392,7 @@ namespace Jalsanex.Custom
 
         internal virtual void OnRecOpenCommand()
         {
-            if (EnableEditing && CurrentRow != null && RecOpenCommand != null)
+            if (EnableEditing && ShowOpen && CurrentRow != null && RecOpenCommand != null)
                 RecOpenCommand(this, new EventArgs());
         }
 
