@@ -20,6 +20,8 @@ namespace Jalsanex.Custom
     {
         #region Privates mClass
         private bool mLinkStyle;
+        private Font mLinkFont;
+        private Font mLinkFontSource;
         #endregion Privates
 
         #region Protecteds mClass
@@ -129,9 +131,18 @@ namespace Jalsanex.Custom
             {
                 if (LinkStyle)
                 {
-                    // A new underlined copy of the stored font is built on every read while
-                    // LinkStyle is on.
-                    return new Font(base.Font, FontStyle.Underline);
+                    // An underlined copy of the stored font is built once and rebuilt only when
+                    // the stored font changes.
+                    if (mLinkFont == null || !ReferenceEquals(mLinkFontSource, base.Font))
+                    {
+                        if (mLinkFont != null)
+                        {
+                            mLinkFont.Dispose();
+                        }
+                        mLinkFontSource = base.Font;
+                        mLinkFont = new Font(base.Font, FontStyle.Underline);
+                    }
+                    return mLinkFont;
                 }
                 else
                 {
