@@ -29,7 +29,7 @@ namespace Jalsanex.Custom
             }
             set
             {
-                mCLabel.LinkStyle = value;
+                TypeDescriptor.GetProperties(mCLabel)["LinkStyle"].SetValue(mCLabel, value);
             }
         }
 
