@@ -183,6 +183,13 @@ namespace Jalsanex.Custom
         {
             this.BackColor = mDefBackColor;
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                DataGrid = null;
+            base.Dispose(disposing);
+        }
   
         /// <summary>
         /// The choice is written to the client profile, so it persists in the profile rather than
@@ -274,13 +281,13 @@ namespace Jalsanex.Custom
         private void mDataGrid_ShowInsertChanged(object sender, EventArgs e)
         {
             this.RowInsertStripBtn.Visible = DataGrid.ShowInsert;
-            this.EditSeparator.Visible = this.RowInsertStripBtn.Visible || this.RowDeleteStripBtn.Visible;
+            this.EditSeparator.Visible = DataGrid.ShowInsert || DataGrid.ShowDelete;
         }
 
         private void mDataGrid_ShowDeleteChanged(object sender, EventArgs e)
         {
             this.RowDeleteStripBtn.Visible = DataGrid.ShowDelete;
-            this.EditSeparator.Visible = this.RowInsertStripBtn.Visible || this.RowDeleteStripBtn.Visible;
+            this.EditSeparator.Visible = DataGrid.ShowInsert || DataGrid.ShowDelete;
         }
 
         private void mDataGrid_ShowLookupChanged(object sender, EventArgs e)
