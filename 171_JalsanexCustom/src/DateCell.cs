@@ -219,7 +219,7 @@ namespace Jalsanex.Custom
             DataGridView dataGridView = DataGridView;
             if (dataGridView == null || dataGridView.EditingControl == null)
             {
-                throw new InvalidOperationException("Cell is detached or its grid has no editing control.");
+                return;
             }
 
             // Undo history is cleared and the lookup handler removed, so a reused editing control
@@ -333,7 +333,7 @@ namespace Jalsanex.Custom
 
         /// <summary>
         /// The grid has one editing control shared by all cells. Settings may go to it only when it
-        /// is a DateCellEdit editing this same row.
+        /// is a DateCellEdit editing this same cell.
         /// </summary>
         private bool OwnsEditingEditBox(int rowIndex)
         {
@@ -342,7 +342,8 @@ namespace Jalsanex.Custom
                 return false;
             }
 
-            return EditingDateEdit is DateCellEdit d && rowIndex == d.EditingControlRowIndex;
+            return EditingDateEdit is DateCellEdit d && rowIndex == d.EditingControlRowIndex &&
+                DataGridView.CurrentCellAddress.X == ColumnIndex;
         }
 
         internal void SetEditFormat(int rowIndex, CDateTimeField.DisplayFormats value)
