@@ -230,8 +230,8 @@ namespace Jalsanex.Custom
       DataGridView dataGridView = DataGridView;
       if( dataGridView == null || dataGridView.EditingControl == null )
       {
-        // Throws before any cleanup when the cell has no grid or the grid has no editor.
-        throw new InvalidOperationException( "Cell is detached or its grid has no editing control." );
+        // Nothing to detach when the cell has no grid or the grid has no editor.
+        return;
       }
 
       DecimalCellEdit editingControl= EditingDecimalEdit;
@@ -321,8 +321,8 @@ namespace Jalsanex.Custom
 
       DecimalCellEdit editingEditBox= EditingDecimalEdit;
 
-      // True only when the grid's current editor is a DecimalCellEdit editing this row.
-      return editingEditBox != null && rowIndex == editingEditBox.EditingControlRowIndex;
+      // True only when the grid's current editor is a DecimalCellEdit editing this cell.
+      return editingEditBox != null && rowIndex == editingEditBox.EditingControlRowIndex && DataGridView.CurrentCellAddress.X == ColumnIndex;
     }
 
     internal void SetDecimals(int rowIndex, int value)
