@@ -30,7 +30,7 @@ namespace Jalsanex.Custom
 			}
 			set
 			{
-				mDecimalEdit.Decimals = value;
+				TypeDescriptor.GetProperties(mDecimalEdit)["Decimals"].SetValue(mDecimalEdit, value);
 			}
 		}
 
@@ -42,7 +42,7 @@ namespace Jalsanex.Custom
 			}
 			set
 			{
-				mDecimalEdit.GroupSeparator = value;
+				TypeDescriptor.GetProperties(mDecimalEdit)["GroupSeparator"].SetValue(mDecimalEdit, value);
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace Jalsanex.Custom
 			}
 			set
 			{
-				mDecimalEdit.ZeroStyle = value;
+				TypeDescriptor.GetProperties(mDecimalEdit)["ZeroStyle"].SetValue(mDecimalEdit, value);
 			}
 		}
 
@@ -70,7 +70,7 @@ namespace Jalsanex.Custom
 			}
 			set
 			{
-				mDecimalEdit.ZeroString = value;
+				TypeDescriptor.GetProperties(mDecimalEdit)["ZeroString"].SetValue(mDecimalEdit, value);
 			}
 		}
 
