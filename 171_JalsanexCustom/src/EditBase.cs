@@ -30,6 +30,7 @@ namespace Jalsanex.Custom
 		private Color SaveForeColor = Color.Empty;
 		private Color SaveBackColor = Color.Empty;
 		private Boolean mParseFailed;
+		private String mDisplayedText;
 		private Color OrigBackColor = Color.Empty;
 		private TriangleButton EditLookupBtn;
 		public AutoCompleteStringCollection Predictor = new AutoCompleteStringCollection();
@@ -467,7 +468,8 @@ namespace Jalsanex.Custom
 					// A copy is taken before parsing so PerformOnValidated can detect whether the
 					// stored value changed.
 					mSafeValue = DataField.Copy();
-					DataField.Parse(Text);
+					if (Focused || Text != mDisplayedText)
+						DataField.Parse(Text);
 				}
 				catch (Exception exc)
 				{
@@ -526,6 +528,7 @@ namespace Jalsanex.Custom
 					Text = DataField.DisplayText;
 					ForeColor = SaveForeColor;
 				}
+				mDisplayedText = Text;
 			}
 			base.OnValidated(e);
 			// Change events fire after the base Validated, so bound sources have already been
@@ -612,6 +615,7 @@ namespace Jalsanex.Custom
 					Text = DataField.DisplayText;
 					ForeColor = SaveForeColor;
 				}
+				mDisplayedText = Text;
 			}
 		}
 
