@@ -71,9 +71,9 @@ namespace Jalsanex.Custom {
                 return mIntegerEdit.GroupSeparator;
             }
             set {
-                // Assigning straight to the control bypasses the designer's change service, so
-                // such edits may not register as form changes or undo steps.
-                mIntegerEdit.GroupSeparator = value;
+                // Set through the property descriptor so the designer registers the change and
+                // the undo step.
+                TypeDescriptor.GetProperties(mIntegerEdit)["GroupSeparator"].SetValue(mIntegerEdit, value);
             }
         }
 
@@ -88,7 +88,7 @@ namespace Jalsanex.Custom {
             set {
                 // Shown as ZeroDisplay but bound to ZeroStyle; renaming either side breaks the
                 // "ZeroDisplay" item below.
-                mIntegerEdit.ZeroStyle = value;
+                TypeDescriptor.GetProperties(mIntegerEdit)["ZeroStyle"].SetValue(mIntegerEdit, value);
             }
         }
 
@@ -101,7 +101,7 @@ namespace Jalsanex.Custom {
                 return mIntegerEdit.ZeroString;
             }
             set {
-                mIntegerEdit.ZeroString = value;
+                TypeDescriptor.GetProperties(mIntegerEdit)["ZeroString"].SetValue(mIntegerEdit, value);
             }
         }
         #endregion
