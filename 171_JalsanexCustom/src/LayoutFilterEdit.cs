@@ -155,11 +155,11 @@ namespace Jalsanex.Custom
 
 				EditValue = null;
 			}
-			else if (e.Button == mUpButton)
+			else if (e.Button == mUpButton && LayoutControl != null)
 			{
 				SetExpanded(LayoutControl.Root, false);
 			}
-			else if (e.Button == mDownButton)
+			else if (e.Button == mDownButton && LayoutControl != null)
 			{
 				SetExpanded(LayoutControl.Root, true);
 			}
@@ -172,16 +172,27 @@ namespace Jalsanex.Custom
 		/// </summary>
 		private void XCLayoutFilterEdit_EditValueChanged(object sender, EventArgs e)
 		{
+			mUpdateTimer?.Dispose();
+
 			mUpdateTimer = new Timer((object editValue) =>
 			{
-				if (editValue != EditValue)
+				// The timer fires on a thread-pool thread, so the value and the layout must be
+				// touched through Invoke on the UI thread.
+				try
 				{
-					return;
-				}
+					Invoke(new Action(() =>
+					{
+						if (editValue != EditValue)
+						{
+							return;
+						}
 
-				// The timer fires on a thread-pool thread, so the layout must be touched through
-				// Invoke on the UI thread.
-				Invoke(new Action(() => Apply()));
+						Apply();
+					}));
+				}
+				catch (InvalidOperationException)
+				{
+				}
 
 			}, EditValue, 500, -1);
 		}
@@ -470,6 +481,11 @@ namespace Jalsanex.Custom
 
 		private void SaveLayout()
 		{
+			if (LayoutControl == null)
+			{
+				return;
+			}
+
 			mPrevLayout = new MemoryStream();
 
 			LayoutControl.SaveLayoutToStream(mPrevLayout);
@@ -477,7 +493,7 @@ namespace Jalsanex.Custom
 
 		private void RestoreLayout()
 		{
-			if (mPrevLayout == null)
+			if (mPrevLayout == null || LayoutControl == null)
 			{
 				return;
 			}
