@@ -16,8 +16,8 @@ namespace Jalsanex.Custom
     public class PComboBox : CComboBox
     {
         /// <summary>
-        /// These hold default(DateTime) until a non-null selection calls FinancialPeriod.GetDates.
-        /// They are only changed from OnSelectedValueChanged.
+        /// These are filled for id 1 in the constructor and by FinancialPeriod.GetDates on each
+        /// non-null selection. After construction they are only changed from OnSelectedValueChanged.
         /// </summary>
         private DateTime mDateFrom;
         private DateTime mDateTo;
@@ -37,9 +37,11 @@ namespace Jalsanex.Custom
                 base.DataSource = new BindingSource() { DataSource = ((EnumDataSource)FinancialPeriod.Instance).Names };
                 base.ValueMember = EnumDataSource.IdIntMember;
                 base.DisplayMember = EnumDataSource.NameMember;
-                // Selecting id 1 up front raises OnSelectedValueChanged, so DateFrom and DateTo
-                // are filled as soon as the control is created.
+                // Selecting id 1 up front raises OnSelectedValueChanged once the list is bound.
+                // DateFrom and DateTo are also filled here, so they are set as soon as the
+                // control is created.
                 base.SelectedValue = 1;
+                FinancialPeriod.GetDates((FinancialPeriod.Value)1, out mDateFrom, out mDateTo);
             }
         }
 
