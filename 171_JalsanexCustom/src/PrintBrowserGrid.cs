@@ -367,7 +367,7 @@ namespace Jalsanex.Custom
                         PageCount++;
                         // Title, date and page number are drawn above MarginBounds.Top, so the top
                         // margin must leave room for them.
-                        e.Graphics.DrawString(this.DocumentName, this.HeaderFont, Brushes.Black, e.MarginBounds.Left, (Single)(e.MarginBounds.Top - e.Graphics.MeasureString(this.DocumentName, this.TitleFont, e.MarginBounds.Width).Height - CellHeight - 10));
+                        e.Graphics.DrawString(this.DocumentName, this.TitleFont, Brushes.Black, e.MarginBounds.Left, (Single)(e.MarginBounds.Top - e.Graphics.MeasureString(this.DocumentName, this.TitleFont, e.MarginBounds.Width).Height - CellHeight - 10));
                         string text = System.DateTime.Now.ToShortDateString();
                         e.Graphics.DrawString(text, this.RowFont, Brushes.Black, e.MarginBounds.Left, (Single)(e.MarginBounds.Top - e.Graphics.MeasureString(this.DocumentName, this.RowFont, e.MarginBounds.Width).Height - 15));
                         String PageNumber = String.Format(LocalText.PageNumberFormat, PageCount);
@@ -375,11 +375,12 @@ namespace Jalsanex.Custom
                         // text.
                         e.Graphics.DrawString(PageNumber, this.RowFont, Brushes.Black, e.MarginBounds.Left + (e.MarginBounds.Width - e.Graphics.MeasureString(PageNumber, this.RowFont, e.MarginBounds.Width).Width), e.MarginBounds.Top - e.Graphics.MeasureString(this.DocumentName, this.RowFont, e.MarginBounds.Width).Height - 15);
                         iTopMargin = e.MarginBounds.Top;
+                        Font headerFont = this.HeaderFont;
                         foreach (DataGridViewColumn GridCol in this.Browser.Columns)
                         {
                             if (this.TableForm)
                             {
-                                e.Graphics.FillRectangle(new SolidBrush(Color.LightGray), new Rectangle((Int32)arrColumnLefts[iCount], iTopMargin, (Int32)arrColumnWidths[iCount], HeaderHeight));
+                                e.Graphics.FillRectangle(Brushes.LightGray, new Rectangle((Int32)arrColumnLefts[iCount], iTopMargin, (Int32)arrColumnWidths[iCount], HeaderHeight));
                                 e.Graphics.DrawRectangle(Pens.Black, new Rectangle((Int32)arrColumnLefts[iCount], iTopMargin, (Int32)arrColumnWidths[iCount], HeaderHeight));
                             }
                             // StrFormat is shared. A Tag of "_n" right-aligns, a null Tag
@@ -387,9 +388,13 @@ namespace Jalsanex.Custom
                             // alignment.
                             if (GridCol.Tag == null) { this.StrFormat.Alignment = StringAlignment.Near; }
                             else if (GridCol.Tag.ToString() == "_n") { this.StrFormat.Alignment = StringAlignment.Far; }
-                            e.Graphics.DrawString(GridCol.HeaderText, this.HeaderFont, new SolidBrush(GridCol.InheritedStyle.ForeColor), new RectangleF((Int32)arrColumnLefts[iCount], iTopMargin, (Int32)arrColumnWidths[iCount], HeaderHeight), StrFormat);
+                            using (SolidBrush headerBrush = new SolidBrush(GridCol.InheritedStyle.ForeColor))
+                            {
+                                e.Graphics.DrawString(GridCol.HeaderText, headerFont, headerBrush, new RectangleF((Int32)arrColumnLefts[iCount], iTopMargin, (Int32)arrColumnWidths[iCount], HeaderHeight), StrFormat);
+                            }
                             iCount++;
                         }
+                        if (mHeaderFont == null) { headerFont.Dispose(); }
                         IsNewPage = false;
                         iTopMargin += HeaderHeight;
                     }
@@ -406,7 +411,10 @@ namespace Jalsanex.Custom
                         // drawn.
                         if (Cel.Value != null)
                         {
-                            e.Graphics.DrawString(Cel.Value.ToString(), this.RowFont, new SolidBrush(Cel.InheritedStyle.ForeColor), new RectangleF((Int32)arrColumnLefts[iCount], iTopMargin, (Int32)arrColumnWidths[iCount], CellHeight), StrFormat);
+                            using (SolidBrush cellBrush = new SolidBrush(Cel.InheritedStyle.ForeColor))
+                            {
+                                e.Graphics.DrawString(Cel.Value.ToString(), this.RowFont, cellBrush, new RectangleF((Int32)arrColumnLefts[iCount], iTopMargin, (Int32)arrColumnWidths[iCount], CellHeight), StrFormat);
+                            }
                         }
 
                         if (this.TableForm)
