@@ -110,7 +110,7 @@ namespace Jalsanex.Custom
 			}
 			set
 			{
-				if (ShowNullPrinter && !DesignMode && printerCombo.Items.Count > 0)
+				if (value && ShowNullPrinter && !DesignMode && printerCombo.Items.Count > 0)
 				{
 					printerCombo.SelectedIndex = 0;
 				}
@@ -419,7 +419,7 @@ namespace Jalsanex.Custom
 					mShowEdisysExport = value;
 					// The export entry is appended at the end, so it never shifts the null-printer
 					// entry off index 0.
-					if (!DesignMode)
+					if (!DesignMode && printerCombo.Items.Count > 0)
 					{
 						int idx = printerCombo.Items.IndexOf(LocalText.EdisysExport);
 						if (mShowEdisysExport)
@@ -499,6 +499,10 @@ namespace Jalsanex.Custom
 			catch (Win32Exception)
 			{
 				//	Ignorirati; stvarno je grijota ovaj exception ovako ispucavati
+			}
+			if (ShowEdisysExport && printerCombo.Items.IndexOf(LocalText.EdisysExport) < 0)
+			{
+				printerCombo.Items.Add(LocalText.EdisysExport);
 			}
 			// Runs after the list is filled, since the PrinterName setter ignores values while the
 			// list is empty.
