@@ -36,7 +36,7 @@ namespace Jalsanex.Custom
             error = null;
 
             if (value == null || DBNull.Value.Equals(value) ||
-                value == NullDate)
+                object.Equals(value, NullDate))
             {
                 if (AllowNullInput == DefaultBoolean.False)
                 {
