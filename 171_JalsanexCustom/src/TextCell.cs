@@ -384,7 +384,8 @@ namespace Jalsanex.Custom
             // The editor is shared by the whole grid, so this checks that it is currently editing
             // this cell's row.
             return mEditBox != null &&
-                rowIndex == mEditBox.EditingControlRowIndex;
+                rowIndex == mEditBox.EditingControlRowIndex &&
+                DataGridView.CurrentCellAddress.X == ColumnIndex;
         }
         /// <summary>
         /// Sets the kind of this cell's data field and, if this row is being edited, of the open
