@@ -129,7 +129,9 @@ namespace Jalsanex.Custom
 			remove
 			{
 				mColumnLookup -= value;
-                // The template forwarder is dropped even if other column subscribers remain. After
+				if (mColumnLookup != null)
+					return;
+                // The template forwarder is dropped once no column subscribers remain. After
                 // that, new rows and cells stop raising lookups until another handler is added.
                 TextCellTemplate.CellLookup -= mCellLookup;
 				if (DataGridView != null)
@@ -203,7 +205,9 @@ namespace Jalsanex.Custom
 			remove
 			{
                 mColumnLookupSecondary -= value;
-                // As with ColumnLookup, removing any subscriber detaches the forwarder from all
+                if (mColumnLookupSecondary != null)
+                    return;
+                // As with ColumnLookup, removing the last subscriber detaches the forwarder from all
                 // cells.
                 TextCellTemplate.CellLookupSecondary -= mCellLookupSecondary;
 				if (DataGridView != null)
@@ -275,7 +279,9 @@ namespace Jalsanex.Custom
 			remove
 			{
                 mColumnDataChangeCommitted -= value;
-                // Removing any subscriber stops change notifications from every cell of the
+                if (mColumnDataChangeCommitted != null)
+                    return;
+                // Removing the last subscriber stops change notifications from every cell of the
                 // column.
                 TextCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
 				if (DataGridView != null)
