@@ -228,9 +228,9 @@ namespace Jalsanex.Custom
             }
             set
             {
-                // The value is set directly, not through a property descriptor, so the designer
-                // receives no change notification and offers no undo for it.
-                mEditBox.TextType = value;
+                // The value is set through a property descriptor, so the designer receives a
+                // change notification and offers undo for it.
+                TypeDescriptor.GetProperties(mEditBox)["TextType"].SetValue(mEditBox, value);
             }
         }
         #endregion
