@@ -118,7 +118,18 @@ namespace Jalsanex.Custom
                     } while (_retryCount > 0);
                     // Invoke blocks this worker until the callback has run on the UI thread; the
                     // result is either the query's value or an Exception.
-                    mControl.Invoke(_request.RefillAction, _result);
+                    try
+                    {
+                        mControl.Invoke(_request.RefillAction, _result);
+                    }
+                    catch (Exception)
+                    {
+                        // The owning control is gone; there is nowhere to deliver the result.
+                        if (!mControl.IsDisposed && !mControl.Disposing && mControl.IsHandleCreated)
+                        {
+                            throw;
+                        }
+                    }
                 }
                 else
                 {
