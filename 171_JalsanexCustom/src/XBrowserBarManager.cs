@@ -910,6 +910,7 @@ namespace Jalsanex.Custom
         // Be sure to release the RefreshTimer
         DisableAutoRefreshTimer();
         RefreshTimer.Tick -= this.AutoRefreshTimer_Tick;
+        RefreshTimer.Dispose();
       }
       base.Dispose(disposing);
     }
@@ -1227,9 +1228,9 @@ namespace Jalsanex.Custom
       {
         return;
       }
-      // Open also requires EnableEditing, although the EnableEditing setter does not disable the
-      // open buttons.
-      if (EnableEditing && ShowOpen)
+      // Open does not require EnableEditing, which leaves the open buttons enabled, so records
+      // can still be opened for viewing.
+      if (ShowOpen)
       {
         DisableAutoRefreshTimer();
 
@@ -1276,7 +1277,7 @@ namespace Jalsanex.Custom
       {
         return;
       }
-      if (EnableEditing && ShowOpen)
+      if (ShowOpen)
       {
         DisableAutoRefreshTimer();
 
@@ -1296,7 +1297,7 @@ namespace Jalsanex.Custom
       {
         return;
       }
-      if (EnableEditing && ShowOpen && ShowOpenNonModal)
+      if (ShowOpen && ShowOpenNonModal)
       {
         DisableAutoRefreshTimer();
 
@@ -1610,7 +1611,7 @@ namespace Jalsanex.Custom
     {
       // While loading, the checked state is taken from the grid rather than pushed back to it.
       // Without this guard, OnLoaded would write the value straight back.
-      if (IsLoading)
+      if (IsLoading || BrowserGrid == null)
       {
         return;
       }
@@ -1738,7 +1739,7 @@ namespace Jalsanex.Custom
           mEnableEditing = value;
 
           // Turning editing off disables insert, all its variants and delete. The open buttons are
-          // not disabled here; their click handler checks EnableEditing instead.
+          // not disabled here, and their click handlers do not check EnableEditing either.
           RecInsertBtn.Enabled =
             RecInsertMultiBtn.Enabled =
             RecInsertNonModalBtn.Enabled =
@@ -2126,6 +2127,15 @@ namespace Jalsanex.Custom
     {
       // Links are cleared before rebuilding. Each completion of context-menu setup would otherwise
       // add the import buttons again.
+      for (int i = ToolBoxImportSubMenu.ItemLinks.Count - 1; i >= 0; i--)
+      {
+        BarItem OldItem = ToolBoxImportSubMenu.ItemLinks[i].Item;
+        if (OldItem != null)
+        {
+          OldItem.ItemClick -= ImportButtonItem_ItemClick;
+          Items.Remove(OldItem);
+        }
+      }
       ToolBoxImportSubMenu.ClearLinks();
 
       foreach (XImportItem ImportItem in BrowserGrid?.ImportItems)
