@@ -46,6 +46,11 @@ namespace Jalsanex.Custom
 
                 // Többszörös kijelölés csak a checkbox-oszlop válztóval
                 MainGridView.OptionsSelection.MultiSelectMode = GridMultiSelectMode.CheckBoxRowSelect;
+                // A stored MultiSelect is applied; without it the view keeps its own setting.
+                if (mMultiSelect)
+                {
+                    MainGridView.OptionsSelection.MultiSelect = true;
+                }
 
                 // group panel-t elrejtjük
                 MainGridView.OptionsView.ShowGroupPanel = false;
@@ -85,7 +90,7 @@ namespace Jalsanex.Custom
             MenuItemEnableTopCount.Visible = TopCount > 0;
             // Checked is set before the handler is attached, so this initial value does not change
             // TopCountEnabled.
-            MenuItemEnableTopCount.Checked = true;
+            MenuItemEnableTopCount.Checked = TopCountEnabled;
             MenuItemEnableTopCount.CheckedChanged += EnableTopCountMenuItem_CheckedChanged;
             GridViewPopupMenu.Items.Add(MenuItemEnableTopCount);
 
