@@ -499,7 +499,7 @@ namespace Jalsanex.Custom
 				return;
 			}
 
-			if (EnableEditing && ShowOpen && RecOpenCommand != null)
+			if (ShowOpen && RecOpenCommand != null)
 			{
 				RecOpenCommand(this,EventArgs.Empty);
 			}
@@ -559,7 +559,7 @@ namespace Jalsanex.Custom
 				return;
 			}
 
-			// Refresh is not gated by EnableEditing, unlike insert, open and delete, so it stays
+			// Refresh is not gated by EnableEditing, unlike insert and delete, so it stays
 			// usable on a read-only browser.
 			if (!ShowRefresh)
 			{
@@ -818,7 +818,7 @@ namespace Jalsanex.Custom
 					mEnableEditing = value;
 
 					// Open is left out: disabling editing disables insert and delete but open
-					// stays enabled, while RecOpenBtn_Click still refuses to raise RecOpenCommand.
+					// stays enabled, and RecOpenBtn_Click still raises RecOpenCommand.
 					RecInsertBtn.Enabled = RecInsertMultiBtn.Enabled = RecDeleteBtn.Enabled = mEnableEditing;
 				}
 			}
@@ -946,9 +946,8 @@ namespace Jalsanex.Custom
 				{
 					mHideFilterPanel = value;
 
-					// With no tree attached the new value is stored but not applied; attaching a
-					// tree later does not apply it either, since the BrowserTree setter only
-					// stores the reference.
+					// With no tree attached the new value is stored and applied when the
+					// BrowserTree setter attaches a tree.
 					if (BrowserTree == null)
 					{
 						return;
@@ -980,6 +979,14 @@ namespace Jalsanex.Custom
 				}
 				
 				mBrowserTree	= value;
+
+				if (mBrowserTree != null)
+				{
+					mBrowserTree.OptionsView.ShowFilterPanelMode = 
+						mHideFilterPanel ? 
+						DevExpress.XtraTreeList.ShowFilterPanelMode.Never : 
+						DevExpress.XtraTreeList.ShowFilterPanelMode.Default;
+				}
 			}
 		}
 
