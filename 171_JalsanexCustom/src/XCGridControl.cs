@@ -490,7 +490,7 @@ namespace Jalsanex.Custom
             {
                 // Raises OnImport with only Text set, so handlers must accept a null FileName and
                 // a null ImportItem.
-                OnImport(this, new XImportEventArgs()
+                OnImport?.Invoke(this, new XImportEventArgs()
                 {
                     Text = Clipboard.GetText()
                 });
