@@ -263,7 +263,7 @@ namespace Jalsanex.Custom
 					// An unclosed quote colours through to the end of the text.
 					if (num3 == -1)
 					{
-						num3 = length;
+						num3 = length - 1;
 					}
 
 					e.HighlightRange(num2, num3 - num2 + 1, stringColor);
