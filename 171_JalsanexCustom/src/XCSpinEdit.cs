@@ -29,21 +29,24 @@ namespace Jalsanex.Custom
     protected override void OnEnter(EventArgs e)
     {
       if (!this.DesignMode && !this.IsDesignMode && ClientProfile.UseFocusedColor)
+      {
+        this.mSaveBackColor = this.BackColor;
         this.BackColor = ClientProfile.FocusedColor;
+      }
       base.OnEnter(e);
     }
 
     protected override void OnLeave(EventArgs e)
     {
-      // Restores the color captured in OnLoaded.
-      if (!this.DesignMode && !this.IsDesignMode)
+      // Restores the color captured in OnEnter.
+      if (!this.DesignMode && !this.IsDesignMode && ClientProfile.UseFocusedColor)
         this.BackColor = this.mSaveBackColor;
       base.OnLeave(e);
     }
 
     protected override void OnLoaded()
     {
-      // This color is captured once at load, and OnLeave puts it back.
+      // This color is captured at load and refreshed on each tinted enter; OnLeave puts it back.
       this.mSaveBackColor = this.BackColor;
       base.OnLoaded();
     }
