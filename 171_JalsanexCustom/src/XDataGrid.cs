@@ -30,6 +30,7 @@ public class XDataGrid : XCGridControl, IDXImageUriClient
     #region Variables
     
     private ImageCollection mImageCollection;
+    private bool mCustomButtonsAdded;
     private readonly NavigatorButtonClickEventHandler EnbeddedNavigatorButtonClickEventHandler;
     private readonly KeyEventHandler GridViewKeyDownEventHandler;
 
@@ -76,7 +77,8 @@ public class XDataGrid : XCGridControl, IDXImageUriClient
 
     /// <summary>
     /// Hooks are attached only at run time, before the base raises load-complete. This runs on
-    /// every load-complete, so each call adds the handlers and the three custom buttons again.
+    /// every load-complete, so handlers are detached before being attached and the three custom
+    /// buttons are added only once.
     /// </summary>
     protected override void RaiseViewGridLoadComplete()
     {
@@ -90,6 +92,7 @@ public class XDataGrid : XCGridControl, IDXImageUriClient
 
                 if (gv != null)
                 {
+                    gv.KeyDown -= GridViewKeyDownEventHandler;
                     gv.KeyDown += GridViewKeyDownEventHandler;
 
                     // enabled alternate row color
@@ -139,6 +142,7 @@ public class XDataGrid : XCGridControl, IDXImageUriClient
 
     private void SetupEnbeddedNavigator()
     {
+        EmbeddedNavigator.ButtonClick -= EnbeddedNavigatorButtonClickEventHandler;
         EmbeddedNavigator.ButtonClick += EnbeddedNavigatorButtonClickEventHandler;
         EmbeddedNavigator.TextStringFormat = "{0} / {1}";
 
@@ -181,13 +185,17 @@ public class XDataGrid : XCGridControl, IDXImageUriClient
 
             // The buttons are added only after Visible, Hint, Index and ImageIndex are set, so the
             // navigator first lays them out already configured.
-            EmbeddedNavigator.CustomButtons.AddRange(
-                new[]
-                {
-                    this.mLookupButton,
-                    this.mSetAsDefaultButton,
-                    this.mClearDefaultButton
-                });
+            if (!mCustomButtonsAdded)
+            {
+                EmbeddedNavigator.CustomButtons.AddRange(
+                    new[]
+                    {
+                        this.mLookupButton,
+                        this.mSetAsDefaultButton,
+                        this.mClearDefaultButton
+                    });
+                mCustomButtonsAdded = true;
+            }
         }
     }
 
