@@ -123,14 +123,14 @@ namespace Jalsanex.Custom
         }
 
         /// <summary>
-        /// Null and empty names both hash to 0. Equal names always give equal hashes, so this
+        /// A null name hashes to 0. Names that compare equal always give equal hashes, so this
         /// agrees with Equals. Name is settable, so renaming an item changes its hash.
         /// </summary>
         public override int GetHashCode()
         {
-            if (!string.IsNullOrEmpty(Name))
+            if (Name != null)
             {
-                return Name.GetHashCode();
+                return StringComparer.CurrentCulture.GetHashCode(Name);
             }
             return 0;
         }
