@@ -230,14 +230,14 @@ namespace Jalsanex.Custom {
       ((BarItem)ToolBoxExportCsvBtn).PaintStyle = BarItemPaintStyle.CaptionGlyph;
       Items.Add(((BarItem)ToolBoxExportCsvBtn));
       //ToolBoxExportExcelBtn
-      ((BarItem)ToolBoxExportExcelBtn).Id = -81;
+      ((BarItem)ToolBoxExportExcelBtn).Id = -813;
       ((BarItem)ToolBoxExportExcelBtn).Name = "ToolBoxExportExcelBtn";
       ((BarItem)ToolBoxExportExcelBtn).ItemClick += new ItemClickEventHandler(ToolBoxExportExcelBtn_Click);
       ((BarItem)ToolBoxExportExcelBtn).ImageUri.Uri = "ExportToXlsx";
       ((BarItem)ToolBoxExportExcelBtn).PaintStyle = BarItemPaintStyle.CaptionGlyph;
       Items.Add(((BarItem)ToolBoxExportExcelBtn));
       //ToolBoxExportXmlBtn
-      ((BarItem)ToolBoxExportXmlBtn).Id = -81;
+      ((BarItem)ToolBoxExportXmlBtn).Id = -814;
       ((BarItem)ToolBoxExportXmlBtn).Name = "ToolBoxExportXmlBtn";
       ((BarItem)ToolBoxExportXmlBtn).ItemClick += new ItemClickEventHandler(ToolBoxExportXmlBtn_Click);
       ((BarItem)ToolBoxExportXmlBtn).ImageUri.Uri = "ExportToXml";
@@ -265,16 +265,16 @@ namespace Jalsanex.Custom {
       Items.Add(((BarItem)ToolBoxPrintPreviewBtn));
       //ToolBoxImportHeadItem
       ((BarItem)ToolBoxImportHeadItem).Caption = LocalText.ToolBoxImportHead;
-      ((BarItem)ToolBoxImportHeadItem).Id = -850;
+      ((BarItem)ToolBoxImportHeadItem).Id = -860;
       ((BarItem)ToolBoxImportHeadItem).Name = "ImportHeadItem";
       ((BarItem)ToolBoxImportHeadItem).PaintStyle = BarItemPaintStyle.CaptionGlyph;
       Items.Add(((BarItem)ToolBoxImportHeadItem));
       //ToolBoxImportSubMenu
-      ((BarItem)ToolBoxImportSubMenu).Id = -810;
+      ((BarItem)ToolBoxImportSubMenu).Id = -820;
       ((BarItem)ToolBoxImportSubMenu).Name = "ToolBoxImportSubMenu";
       ((BarItem)ToolBoxImportSubMenu).ImageUri.Uri = "import";
       //ToolBoxImportPasteBtn
-      ((BarItem)ToolBoxImportPasteBtn).Id = -82;
+      ((BarItem)ToolBoxImportPasteBtn).Id = -85;
       ((BarItem)ToolBoxImportPasteBtn).Name = "ToolBoxImportPasteBtn";
       ((BarItem)ToolBoxImportPasteBtn).ItemClick += new ItemClickEventHandler(ToolBoxImportPasteBtn_Click);
       ((BarItem)ToolBoxImportPasteBtn).ImageUri.Uri = "Paste";
@@ -396,9 +396,9 @@ namespace Jalsanex.Custom {
       if (InputBrowser == null) {
         return;
       }
-      // The open commands require EnableEditing as well as ShowOpen, even though the open buttons
-      // are not disabled with it.
-      if ((EnableEditing) && (ShowOpen)) {
+      // The open commands need only ShowOpen; like the open buttons, they do not follow
+      // EnableEditing, so records can still be opened for viewing.
+      if (ShowOpen) {
         if (RecOpenCommand != null) {
           RecOpenCommand(this, EventArgs.Empty);
         }
@@ -409,7 +409,7 @@ namespace Jalsanex.Custom {
       if (InputBrowser == null) {
         return;
       }
-      if ((EnableEditing) && (ShowOpen)) {
+      if (ShowOpen) {
         if (RecOpenMultiCommand != null) {
           RecOpenMultiCommand(this, EventArgs.Empty);
         }
@@ -564,8 +564,8 @@ namespace Jalsanex.Custom {
         if (mEnableEditing != value) {
           mEnableEditing = value;
           // Only the insert, insert-multi and delete buttons follow this flag. The open buttons
-          // stay enabled, although their click handlers still check EnableEditing.
-          RecInsertBtn.Enabled = RecInsertMultiBtn.Enabled = RecDeleteBtn.Enabled = mEnableEditing;
+          // stay enabled, and their click handlers do not check EnableEditing either.
+          RecInsertBtn.Enabled = RecInsertMultiBtn.Enabled = RecDeleteBtn.Enabled = mEnableEditing && !mReadOnly;
         }
       }
     }
@@ -700,7 +700,7 @@ namespace Jalsanex.Custom {
     private void mInputBrowser_DoubleClick(Object sender, EventArgs e) {
       // A double-click opens a record only when it lands on a data row. Double-clicks on headers,
       // group rows or empty space do nothing. The call goes through RecOpenBtn_Click, so the same
-      // InputBrowser, EnableEditing and ShowOpen checks apply as for the button.
+      // InputBrowser and ShowOpen checks apply as for the button.
       if (sender is GridControl) {
         Point tmpPoint = ((GridControl)sender).PointToClient(Control.MousePosition);
         GridView tmpGridView = ((GridControl)sender).MainView as GridView;
@@ -721,6 +721,10 @@ namespace Jalsanex.Custom {
     private void mBrowserGrid_SetupContextMenuComplete(Object sender, EventArgs e) {
       // Existing links are cleared first, so rebuilding the menu each time the context menu is set
       // up does not add duplicate entries.
+      foreach (LinkPersistInfo tmpIEnum in ToolBoxImportSubMenu.LinksPersistInfo) {
+        Items.Remove(tmpIEnum.Item);
+      }
+      ToolBoxImportSubMenu.LinksPersistInfo.Clear();
       ToolBoxImportSubMenu.ClearLinks();
       foreach (XImportItem tmpXImportItem in InputBrowser?.ImportItems) {
         BarButtonItem tmpBarButtonItem = new BarButtonItem(this, tmpXImportItem.Name) {
@@ -750,7 +754,8 @@ namespace Jalsanex.Custom {
       ToolBoxImportHeadItem.Visibility = ToolBoxImportSubMenu.Visibility = showImport ? BarItemVisibility.Always : BarItemVisibility.Never;
       ToolBoxImportPasteBtn.Visibility = showImport && showStandardImport ? BarItemVisibility.Always : BarItemVisibility.Never;
       BarItemVisibility tmpBarItemVisibility = showImport && showStandardImport ? BarItemVisibility.Always : BarItemVisibility.Never;  
-      foreach (BarItem tmpBarItem in ToolBoxImportSubMenu.Links) {
+      foreach (BarItemLink tmpBarItemLink in ToolBoxImportSubMenu.ItemLinks) {
+        BarItem tmpBarItem = tmpBarItemLink.Item;
         // Only items tagged with one of the standard import items are switched here. Custom import
         // items keep the visibility they already have.
         if (tmpBarItem.Tag != null && XCGridControl.StandardImportItems.Contains(tmpBarItem.Tag as XImportItem)) {
