@@ -117,6 +117,7 @@ namespace Jalsanex.DRAVARIO.ExportService
             catch (Exception ex)
             {
                 string msg = ex.Message;
+                throw;
             }
         }
 
@@ -143,6 +144,7 @@ namespace Jalsanex.DRAVARIO.ExportService
                 // back.
                 this.mDRAVARIOExportConfigDataSet.WriteXml(mStreamWriter, XmlWriteMode.IgnoreSchema);
             }
+            this.mDRAVARIOExportConfigDataSet.AcceptChanges();
         }
     }
 }
