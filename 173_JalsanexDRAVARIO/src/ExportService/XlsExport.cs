@@ -18,7 +18,8 @@ namespace Jalsanex.DRAVARIO.ExportService
         {
             // Stays 0 when the table has no rows, so the caller then gets 0.
             int lastOrdinalNumer = 0;
-            Workbook wb = new Workbook();
+            using (Workbook wb = new Workbook())
+            {
             using (FileStream stream = new FileStream(exportFileName, FileMode.Open))
             {
                 wb.LoadDocument(stream, DocumentFormat.OpenXml);
@@ -52,6 +53,7 @@ namespace Jalsanex.DRAVARIO.ExportService
 
             wb.SaveDocument(exportFileName, DocumentFormat.Xlsx);
             return lastOrdinalNumer;
+            }
         }
     }
 }
