@@ -56,7 +56,7 @@ namespace Jalsanex.GALREFEN.Manager.Library
                                 Name = "Cobra.GALREFENManager",
                             };
             }
-            catch (Exception ex)
+            catch (Exception ex) when (mLogger != null)
             {
                 string message = $"Unhandled exception: {ex}";
                 mLogger.Log(LogEntryType.Error, message);
@@ -70,7 +70,7 @@ namespace Jalsanex.GALREFEN.Manager.Library
         private bool                 mStopSignal;
         private readonly ManualResetEvent mStopEvent;
         private readonly GALREFENManagerSettings mSettings;
-        private readonly Thread      mThread;
+        private          Thread      mThread;
         private readonly FileLogger  mLogger;
         private          int         mTechnicalErrorCounter;
         #endregion
@@ -129,7 +129,7 @@ namespace Jalsanex.GALREFEN.Manager.Library
                 mStopSignal = true;
                 mStopEvent.Set();
 
-                if (waitForCompletion)
+                if (waitForCompletion && mThread.IsAlive)
                 {
                     // Join lasts until the current call returns, which can include an external
                     // request.
@@ -156,6 +156,12 @@ namespace Jalsanex.GALREFEN.Manager.Library
             // reach it.
             if (mThread.IsAlive == false)
             {
+                mStopSignal = false;
+                mStopEvent.Reset();
+                mThread     = new Thread(GALREFENManagerThread)
+                              {
+                                  Name = "Cobra.GALREFENManager",
+                              };
                 mThread.Start();
             }
         }
