@@ -19,6 +19,10 @@ namespace Jalsanex.GALREFEN.Manager.Library
         public GALREFENManagerSettings()
         {
             Aliases = new System.Collections.Generic.List<DbAlias>();
+            TimerInterval = 5;
+            DetailedEmail = true;
+            TechnicalErrorLimit = 10;
+            TechnicalErrorInterval = 60;
         }
 
         #endregion
