@@ -36,12 +36,14 @@ namespace Jalsanex.Sprint.Import
 			public void LoadCountry()
 			{
 				int recNo = 0;
+				bool opened = false;
 				
 				try
 				{
 					if(this.importPartner)
 					{
 						recNo = RaimaImport.OpenPartnerData();
+						opened = true;
 										
 						if(recNo == 0)
 						{
@@ -81,12 +83,11 @@ namespace Jalsanex.Sprint.Import
 									CountryTransferDataSet.PublicPlaceKindRow pRow = countryTransferDataSet.PublicPlaceKind.NewPublicPlaceKindRow();
 									pRow.ImportId = System.Convert.ToString(buf.GetValue(9));
 									pRow.Name = System.Convert.ToString(buf.GetValue(9));
-									// The street type is linked to its country by the trimmed
-									// value, while the country row itself keeps the untrimmed
-									// value as its import id.
+									// The street type is linked to its country by the value the
+									// country row keeps as its import id, as read.
 									if (System.Convert.ToString(buf.GetValue(15)).Trim() != String.Empty) 
 									{
-										pRow.ImportCountryId = System.Convert.ToString(buf.GetValue(15)).Trim();
+										pRow.ImportCountryId = System.Convert.ToString(buf.GetValue(15));
 									}
 									else
 									{
@@ -102,9 +103,11 @@ namespace Jalsanex.Sprint.Import
 						// The task is closed and the partner data reopened so the partner pass
 						// starts from a fresh read position.
 						NativeMethods.closetask();
+						opened = false;
 
 						//Partner
 						recNo = RaimaImport.OpenPartnerData();
+						opened = true;
 				
 						if(recNo == 0)
 						{
@@ -154,7 +157,7 @@ namespace Jalsanex.Sprint.Import
 											pRow.Name = System.Convert.ToString(buf.GetValue(25));
 											if (System.Convert.ToString(buf.GetValue(31)).Trim() != String.Empty) 
 											{
-												pRow.ImportCountryId = System.Convert.ToString(buf.GetValue(31)).Trim();
+												pRow.ImportCountryId = System.Convert.ToString(buf.GetValue(31));
 											}
 											else
 											{
@@ -170,6 +173,7 @@ namespace Jalsanex.Sprint.Import
 						}
 				
 						NativeMethods.closetask();
+						opened = false;
 					}
 				
 					//Firm
@@ -178,6 +182,7 @@ namespace Jalsanex.Sprint.Import
 						// The company record lives in a separate data file, so it is opened on its
 						// own even when partners are skipped.
 						recNo = RaimaImport.OpenTordeZoData();
+						opened = true;
 				
 						if(recNo == 0)
 						{
@@ -218,7 +223,7 @@ namespace Jalsanex.Sprint.Import
 									pRow.Name = System.Convert.ToString(buf.GetValue(17));
 									if (System.Convert.ToString(buf.GetValue(23)).Trim() != String.Empty) 
 									{
-										pRow.ImportCountryId = System.Convert.ToString(buf.GetValue(23)).Trim();
+										pRow.ImportCountryId = System.Convert.ToString(buf.GetValue(23));
 									}
 									else
 									{
@@ -234,6 +239,7 @@ namespace Jalsanex.Sprint.Import
 						}
 				
 						NativeMethods.closetask();
+						opened = false;
 					
 					}
 
@@ -241,6 +247,11 @@ namespace Jalsanex.Sprint.Import
 				catch(Exception ex)
 				{
 					throw ex;
+				}
+				finally
+				{
+					if(opened)
+						NativeMethods.closetask();
 				}
 			}
 
