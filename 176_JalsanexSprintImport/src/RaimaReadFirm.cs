@@ -85,11 +85,14 @@ namespace Jalsanex.Sprint.Import
 					}
 				}
 
-				NativeMethods.closetask();
 			}
 			catch(Exception ex)
 			{
 				throw ex;
+			}
+			finally
+			{
+				NativeMethods.closetask();
 			}
 		}
 
