@@ -46,12 +46,14 @@ namespace Jalsanex.Sprint.Import
 		public void LoadPartner()
 		{
 			int recNo = 0;
+			bool opened = false;
 			
 			try
 			{	//Címek:
 				// Invoice addresses are read first so the partner pass can find an existing
 				// department by partner id and only add the postal address to it.
 				recNo = RaimaImport.OpenPartnerData();
+				opened = true;
 				
                 if(recNo == 0)
                 {
@@ -100,9 +102,11 @@ namespace Jalsanex.Sprint.Import
                 }
                 
                 NativeMethods.closetask();
+                opened = false;
 
 				//Partner
 				recNo = RaimaImport.OpenPartnerData();
+				opened = true;
 				
                 if(recNo == 0)
                 {
@@ -260,9 +264,11 @@ namespace Jalsanex.Sprint.Import
                 }
                 
                 NativeMethods.closetask();
+                opened = false;
 
 				//Tartó adatbázis beolvasása, a partnerbesorolások miatt
 				recNo = RaimaImport.OpenPartnerData();
+				opened = true;
 				
                 if(recNo == 0)
                 {
@@ -291,8 +297,9 @@ namespace Jalsanex.Sprint.Import
 						result = NativeMethods.recnext(recNo);
 					}
 
-                    // Unlike the other passes, this close runs only when the open succeeded.
+                    // Here the close runs only when the open succeeded; otherwise finally closes the task.
                     NativeMethods.closetask();
+                    opened = false;
                 }
 
 				// One identifier type is made per distinct ImportClientNoId among current rows, so
@@ -352,6 +359,11 @@ namespace Jalsanex.Sprint.Import
 			catch(Exception ex)
 			{
 				throw ex;
+			}
+			finally
+			{
+				if(opened)
+					NativeMethods.closetask();
 			}
 		}
 
