@@ -29,10 +29,12 @@ namespace Jalsanex.Sprint.Import
 		public void LoadCategory()
 		{
 			int recNo = 0;
+			bool opened = false;
 			
 			try
 			{
 				recNo = RaimaImport.OpenPartnerData();
+				opened = true;
 				
 				if(recNo == 0)
 				{
@@ -67,11 +69,15 @@ namespace Jalsanex.Sprint.Import
 					}
 					
 				}
-				NativeMethods.closetask();
 			}
 			catch(Exception ex)
 			{
 				throw ex;
+			}
+			finally
+			{
+				if(opened)
+					NativeMethods.closetask();
 			}
 		}
 	}
