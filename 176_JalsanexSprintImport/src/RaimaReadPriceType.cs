@@ -26,9 +26,11 @@ namespace Jalsanex.Sprint.Import
         public void LoadPriceType()
         {
             int file = 0;
+            bool taskOpened = false;
             try
             {
                 file = RaimaImport.OpenParameterData();
+                taskOpened = true;
 
                 if (file == 0)
                 {
@@ -73,13 +75,17 @@ namespace Jalsanex.Sprint.Import
                     }
                 }
 
-                NativeMethods.closetask();
             }
             catch (Exception ex)
             {
                 // Failures are logged under the price-type heading before being thrown again.
                 ImportLogger.Instance.WriteLog("Árforma kiolvasás", ex);
                 throw ex;
+            }
+            finally
+            {
+                if (taskOpened)
+                    NativeMethods.closetask();
             }
         }
     }
