@@ -78,11 +78,14 @@ namespace Jalsanex.Sprint.Import
                     }
                 }
 
-                NativeMethods.closetask();
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                NativeMethods.closetask();
             }
         }
     }
