@@ -674,8 +674,9 @@ namespace Jalsanex.Sprint.Import
 			{
 				mWaitBox.Line = LocalText.ConnectWaitLine;
 				mWaitBox.Start(LocalText.ConnectWaitTitle, false);
-				//Get the alias config id from the profile
-				int aliasIndex = AppConfig.AliasConfig.Aliases.IndexOf(new DbAlias { Name = UserConfig.LastAlias });
+				//Get the alias by the id kept in the profile
+				Guid.TryParse(UserConfig.LastAlias, out Guid lastAliasId);
+				int aliasIndex = AppConfig.AliasConfig.Aliases.IndexOf(new DbAlias { Id = lastAliasId });
 				AppConfig.CurrentAlias = aliasIndex < 0 ? null : AppConfig.AliasConfig.Aliases[aliasIndex];
 				if (AppConfig.CurrentAlias != null)
 				{
