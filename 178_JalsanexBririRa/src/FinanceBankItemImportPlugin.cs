@@ -253,7 +253,10 @@ namespace Jalsanex.BririRa
 
                 // A third rate, from the partner currency to the tax-year currency. It is kept
                 // only when positive, otherwise the rate of 1 set above remains.
-                rate = ExchangeRate.Get(bankTransactionRow.CompletionDate, bankFileRow.CurrencyExchangeType, itemRow.PartnerCurrencyId, bankFileRow.TaxYearCurrencyId, connection, null);
+                if (!itemRow.IsPartnerCurrencyIdNull())
+                {
+                    rate = ExchangeRate.Get(bankTransactionRow.CompletionDate, bankFileRow.CurrencyExchangeType, itemRow.PartnerCurrencyId, bankFileRow.TaxYearCurrencyId, connection, null);
+                }
 
                 if (rate > 0)
                 {
