@@ -435,7 +435,16 @@ namespace Jalsanex.NAV.EVAT
                 case DeclarationStagePlanner.StepVerdict.Restart:
                     ctx.State.Messages.Add(LocalText.MsgWarDeclarationPartitionNotFound);
                     // The server is missing a partition, so the upload goes back to partition
-                    // upload; only partitions not recorded as uploaded are sent again.
+                    // upload; only partitions not recorded as uploaded are sent again, or all of
+                    // them (once per run) when every partition is recorded as uploaded.
+                    if (DeclarationStagePlanner.GetNextPartition(ctx.State.PartitionCount,
+                        ctx.State.UploadedPartitions, ctx.State.InFlightPartition) == null)
+                    {
+                        if (ctx.PartitionsResent)
+                            return Fail(ctx, message ?? LocalText.MsgWarDeclarationNotResumable);
+                        ctx.PartitionsResent = true;
+                        ctx.State.UploadedPartitions.Clear();
+                    }
                     return EnterStage(ctx, SubmitDeclarationStage.Value.Uploaded);
                 case DeclarationStagePlanner.StepVerdict.RateLimited:
                     Wait(ctx, DeclarationStagePlanner.GetPollDelay(null, 0, declarationFinalizeResult?.Result?.RetryAfterSeconds));
@@ -655,6 +664,7 @@ namespace Jalsanex.NAV.EVAT
 
             public int ConsecutiveTransientErrors { get; set; }
             public int ConsecutiveBevfeldCheckPolls { get; set; }
+            public bool PartitionsResent { get; set; }
             public string LastMessage { get; set; }
         }
     }
