@@ -26,7 +26,7 @@ namespace Jalsanex.NAV.EVAT
     /// DefaultValue only marks what the serializer may omit; a new instance still starts with
     /// TestMode false, as the constructor sets nothing.
     /// </summary>
-    [DefaultValue(true)]
+    [DefaultValue(false)]
     public bool TestMode { get; set; }
 
     [DefaultValue(null)]
