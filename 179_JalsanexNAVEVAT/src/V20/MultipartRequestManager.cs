@@ -57,13 +57,11 @@ namespace Jalsanex.NAV.EVAT.V20
 				Uri currentProxyUri = ClientHandler?.Proxy?.GetProxy(proxyTestUri);
 				Uri requestedProxyUri = (proxy != null) ? proxy.GetProxy(proxyTestUri) : null;
 
-				// The client is static, so a different proxy disposes and replaces it for every
-				// instance.
+				// The client is static, so a different proxy replaces it for every instance. The
+				// old client is not disposed, so sends still running on it can complete.
 				if (currentProxyUri != requestedProxyUri)
 				{
-					Client?.Dispose();
 					Client = null;
-					ClientHandler?.Dispose();
 					ClientHandler = null;
 				}
 
@@ -77,7 +75,7 @@ namespace Jalsanex.NAV.EVAT.V20
 
 				if (Client == null)
 				{
-					// The handler is disposed separately, above. The infinite timeout leaves
+					// The handler is managed separately, above. The infinite timeout leaves
 					// enforcement to the per-request token, which carries the size-scaled limit.
 					Client = new HttpClient(ClientHandler, disposeHandler: false)
 					{
@@ -130,6 +128,13 @@ namespace Jalsanex.NAV.EVAT.V20
 		private async Task<ResponseOutcome> SendAsync(Uri uri, byte[] body, string boundary,
 			int timeoutSeconds, string expectedRootName)
 		{
+			HttpClient client;
+
+			lock (ClientSyncRoot)
+			{
+				client = Client;
+			}
+
 			using (CancellationTokenSource cancellationTokenSource =
 				new CancellationTokenSource(TimeSpan.FromSeconds(timeoutSeconds)))
 			{
@@ -147,7 +152,7 @@ namespace Jalsanex.NAV.EVAT.V20
 
 						// ResponseContentRead buffers the whole body inside the same timeout
 						// window.
-						using (HttpResponseMessage httpResponse = await Client.SendAsync(httpRequest,
+						using (HttpResponseMessage httpResponse = await client.SendAsync(httpRequest,
 							HttpCompletionOption.ResponseContentRead, cancellationTokenSource.Token)
 							.ConfigureAwait(continueOnCapturedContext: false))
 						{
