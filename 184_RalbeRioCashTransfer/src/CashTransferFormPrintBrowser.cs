@@ -326,9 +326,8 @@ namespace RalbeRio.CashTransfer
                 reportLoader.LanguageId = defLanguage;
                 FirmData firmData = new FirmData();
                 ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_firmname", firmData.ShortName);
-                // Uses the first 10 characters of the value's default string, so the result
-                // depends on the current culture's date format.
-                ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_date", formDateEdit.Value.ToString().Substring(0, 10));
+                // The date is printed in the current culture's short date format, without the time.
+                ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_date", ((DateTime)formDateEdit.Value).ToShortDateString());
                 DateTime date = (DateTime)transferDateEdit.Value;
                 // Eight digits in year, month, day order.
                 ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_payingdate", date.ToString("yyyyMMdd"));

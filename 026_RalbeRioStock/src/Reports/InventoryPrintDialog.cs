@@ -210,10 +210,8 @@ namespace RalbeRio.Stock.Reports
         ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_striping", "0");
       if(this.ImageCheckBox.Checked)
         ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_image", "0");
-      // The date text is cut to its first 10 characters of the current-culture
-      // DateTime.ToString(), so the printed date depends on that culture's date format being 10
-      // characters long.
-      ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_date", DateEdit.Value.ToString().Substring(0, 10));
+      // The date is printed in the current culture's short date format, without the time.
+      ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_date", ((DateTime)DateEdit.Value).ToShortDateString());
       // This overwrites the param_stockname set above in every branch, so the report always shows
       // the combo's current text, even "....." cases get the combo text instead.
       ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_stockname", this.StockCombo.Text);

@@ -114,9 +114,9 @@ namespace RalbeRio.Ledger.Reports
                 RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
             }
 
-            string param_fromdate = FromDate.Value.ToString().Substring(0, 10);
+            string param_fromdate = ((DateTime)FromDate.Value).ToShortDateString();
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_fromdate", param_fromdate);
-            param_fromdate = ToDate.Value.ToString().Substring(0, 10);
+            param_fromdate = ((DateTime)ToDate.Value).ToShortDateString();
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_todate", param_fromdate);
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_taxyear", TaxYearCombo.Text);
 

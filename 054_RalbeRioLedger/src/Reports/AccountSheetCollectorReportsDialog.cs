@@ -291,15 +291,14 @@ namespace RalbeRio.Ledger.Reports
 
 			if ( !DBNull.Value.Equals(FromDate.Value) )
 			{
-				// The first 10 characters of the culture-formatted value are sent as the date
-				// text.
-				string pstdat = FromDate.Value.ToString().Substring(0,10);
+				// The date is printed in the current culture's short date format, without the time.
+				string pstdat = ((DateTime)FromDate.Value).ToShortDateString();
 				ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", pstdat);
 			}
 
 			if ( !DBNull.Value.Equals(ToDate.Value) )
 			{
-				string pendat = ToDate.Value.ToString().Substring(0,10);
+				string pendat = ((DateTime)ToDate.Value).ToShortDateString();
 				ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", pendat);
 			}
 

@@ -224,13 +224,12 @@ namespace RalbeRio.Ledger.Reports
 			
 			
 			if (!(System.DBNull.Value.Equals(FromDate.Value))) {
-				// This takes the first ten characters of the culture-formatted value. A shorter
-				// string throws ArgumentOutOfRangeException.
-				string fromdate = FromDate.Value.ToString().Substring(0,10);
+				// The date is printed in the current culture's short date format, without the time.
+				string fromdate = ((DateTime)FromDate.Value).ToShortDateString();
 				ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", fromdate);
 			}
 			if (!(System.DBNull.Value.Equals(ToDate.Value))) {
-				string todate = ToDate.Value.ToString().Substring(0,10);
+				string todate = ((DateTime)ToDate.Value).ToShortDateString();
 				ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", todate);
 			}			
 			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", TaxYearCombo.Text);

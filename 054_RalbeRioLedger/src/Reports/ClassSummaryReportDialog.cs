@@ -185,10 +185,10 @@ namespace RalbeRio.Ledger.Reports
                 RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
 
             // SINGLE FORMULAS
-            string formuladate = ((System.DateTime)this.FromDate.Value).ToString().Substring(0, 10);
+            string formuladate = ((DateTime)this.FromDate.Value).ToShortDateString();
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", formuladate);
 
-            formuladate = ((System.DateTime)this.ToDate.Value).ToString().Substring(0, 10);
+            formuladate = ((DateTime)this.ToDate.Value).ToShortDateString();
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", formuladate);
             // The tax year's display name is printed, not its id.
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", TaxYearCombo.Text);

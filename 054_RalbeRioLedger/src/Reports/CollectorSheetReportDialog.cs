@@ -288,10 +288,10 @@ namespace RalbeRio.Ledger.Reports
                 RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_image", "0");
             }
 
-            string dateValue = this.FromDate.Value.ToString().Substring(0, 10);
+            string dateValue = ((DateTime)this.FromDate.Value).ToShortDateString();
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_fromdate", dateValue);
 
-            dateValue = this.ToDate.Value.ToString().Substring(0, 10);
+            dateValue = ((DateTime)this.ToDate.Value).ToShortDateString();
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_todate", dateValue);
 
             // The tax year's display text is printed, not its id.

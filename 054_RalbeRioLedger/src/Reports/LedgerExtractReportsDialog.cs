@@ -238,10 +238,10 @@ namespace RalbeRio.Ledger.Reports
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc,
                                           "param_image", "0");
             }
-            string dateRange = FromDate.Value.ToString().Substring(0, 10);
+            string dateRange = ((DateTime)FromDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc,
                                       "param_fromdate", dateRange);
-            dateRange = ToDate.Value.ToString().Substring(0, 10);
+            dateRange = ((DateTime)ToDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc,
                                       "param_todate", dateRange);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc,

@@ -154,11 +154,11 @@ namespace RalbeRio.Ledger.Reports
             if (ImageCheckBox.Checked)
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
 
-            // Keeps the first ten characters of the date's default string for the report header.
-            string strDate = FromDate.Value.ToString().Substring(0, 10);
+            // The date is printed in the current culture's short date format, without the time.
+            string strDate = ((DateTime)FromDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", strDate);
 
-            strDate = ToDate.Value.ToString().Substring(0, 10);
+            strDate = ((DateTime)ToDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", strDate);
 
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", TaxYearCombo.Text);

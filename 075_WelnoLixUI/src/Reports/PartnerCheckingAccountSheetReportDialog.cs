@@ -92,11 +92,9 @@ namespace WelnoLix.UI.Reports
             if (ImageCheckBox.Checked == true)
                 RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
 
-            // Keeps the first 10 characters of the current-culture date/time string, so the date
-            // part depends on the short date format being exactly 10 characters; a format such as
-            // d/M/yyyy would include time characters or cut the year.
-            string fromValue = this.fromDate.ToString().Substring(0, 10);
-            string toValue = this.toDate.ToString().Substring(0, 10);
+            // The date is printed in the current culture's short date format, without the time.
+            string fromValue = ((DateTime)this.fromDate).ToShortDateString();
+            string toValue = ((DateTime)this.toDate).ToShortDateString();
 
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromrange", fromValue);
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_torange", toValue);

@@ -221,10 +221,9 @@ namespace RalbeRio.Invoice.reports
 			mReportLoader.ForeignLanguageId = userLanguage;
 
 			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_firmname", firmName);
-			// Keeps only the first ten characters of the culture-formatted value, meant as its
-			// date part.
-			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", FromDateEdit.Value.ToString().Substring(0, 10));
-			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ToDateEdit.Value.ToString().Substring(0, 10));
+			// The date is printed in the current culture's short date format, without the time.
+			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", ((DateTime)FromDateEdit.Value).ToShortDateString());
+			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ((DateTime)ToDateEdit.Value).ToShortDateString());
 
 			mReportLoader.LanguageId = dataLanguage;
 			mReportLoader.ForeignLanguageId = userLanguage;

@@ -257,8 +257,8 @@ namespace RalbeRio.Invoice.reports
             mReportLoader.ForeignLanguageId = userLanguage;
 
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_firmname", firmName);
-            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", FromDateEdit.Value.ToString().Substring(0, 10));
-            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ToDateEdit.Value.ToString().Substring(0, 10));
+            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", ((DateTime)FromDateEdit.Value).ToShortDateString());
+            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ((DateTime)ToDateEdit.Value).ToShortDateString());
            
             // param_extract is 0 for the itemized layout and 1 for the summarized one.
             if (ItemizedRadioBtn.Checked == true)

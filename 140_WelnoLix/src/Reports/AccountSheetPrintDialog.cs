@@ -494,8 +494,8 @@ namespace WelnoLix.Reports
       ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_firmname", firmName);
       ReplaceReportFormula.Text(mReportLoader.ReportDoc, "ldl_copyright", mAboutInfo.MadeBy + "  *  " + mAboutInfo.Copyright);
  
-      string dateRange = FromDate.Value.ToString().Substring(0, 10);
-      string dateRange1 = ToDate.Value.ToString().Substring(0, 10);
+      string dateRange = ((DateTime)FromDate.Value).ToShortDateString();
+      string dateRange1 = ((DateTime)ToDate.Value).ToShortDateString();
       ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate",  dateRange);
       ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", dateRange1);
       ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", this.TaxYearCombo.Text);

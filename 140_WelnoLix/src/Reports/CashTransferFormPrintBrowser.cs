@@ -323,7 +323,7 @@ namespace WelnoLix.Reports
                 FirmData myFirm = new FirmData();
 
                 ReplaceReportFormula.Text(Loader.ReportDoc, "param_firmname", myFirm.ShortName);
-                ReplaceReportFormula.Text(Loader.ReportDoc, "param_date", formDateEdit.Value.ToString().Substring(0, 10));
+                ReplaceReportFormula.Text(Loader.ReportDoc, "param_date", ((DateTime)formDateEdit.Value).ToShortDateString());
 
                 DateTime PaingDate = (DateTime)transferDateEdit.Value;
                 // The report expects the paying date as yyyyMMdd, for example 20240131.

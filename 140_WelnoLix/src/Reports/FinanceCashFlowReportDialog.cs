@@ -107,10 +107,9 @@ namespace WelnoLix.Reports
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
             }
 
-            // Keeps the first 10 characters of the culture-formatted date-time, which is the date
-            // part when the date is written as dd.MM.yyyy. A shorter string throws.
-            string fromdate = FromDate.Value.ToString().Substring(0, 10);
-            string todate = ToDate.Value.ToString().Substring(0, 10);
+            // The date is printed in the current culture's short date format, without the time.
+            string fromdate = ((DateTime)FromDate.Value).ToShortDateString();
+            string todate = ((DateTime)ToDate.Value).ToShortDateString();
 
             string currency = (string)financeCashFlowDataSet.FinanceCash.Rows[0][financeCashFlowDataSet.FinanceCash.CurrencyIdColumn]; 
            

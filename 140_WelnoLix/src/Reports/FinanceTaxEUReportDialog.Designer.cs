@@ -166,8 +166,8 @@ namespace WelnoLix.Reports
 			if (StripingCheckBox.Checked == false) ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_striping", "0");
 			if (ImageCheckBox.Checked == true) ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
 
-			string dt1 = ((DateTime)FromDateEdit.Value).ToString().Substring(0, 10);
-			string dt2 = ((DateTime)ToDateEdit.Value).ToString().Substring(0, 10);			
+			string dt1 = ((DateTime)FromDateEdit.Value).ToShortDateString();
+			string dt2 = ((DateTime)ToDateEdit.Value).ToShortDateString();			
 
 			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", dt1);
 			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", dt2);

@@ -145,11 +145,10 @@ namespace WelnoLix.Reports
             }
 
             // The date edits are bound to the selected schedule's FromDate and ToDate, so in
-            // schedule mode they show that schedule's period. Only the first ten characters of the
-            // culture-formatted value are kept, and a shorter text throws
-            // ArgumentOutOfRangeException.
-            string fromDateText = FromDateEdit.Value.ToString().Substring(0, 10);
-            string toDateText = ToDateEdit.Value.ToString().Substring(0, 10);
+            // schedule mode they show that schedule's period. They are printed in the
+            // current culture's short date format, without the time.
+            string fromDateText = ((DateTime)FromDateEdit.Value).ToShortDateString();
+            string toDateText = ((DateTime)ToDateEdit.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", fromDateText);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", toDateText);
 

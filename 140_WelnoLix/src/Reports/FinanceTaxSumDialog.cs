@@ -97,9 +97,9 @@ namespace WelnoLix.Reports {
             mReportLoader.SetData(financeTaxSumDataSet);
             if (ImageCheckBox.Checked) ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
 
-            // Relies on the culture's date part being the first ten characters of ToString().
-            string mCreateFromD = FromDateEdit.Value.ToString().Substring(0, 10);
-            string mCreateToD = ToDateEdit.Value.ToString().Substring(0, 10);
+            // The date is printed in the current culture's short date format, without the time.
+            string mCreateFromD = ((DateTime)FromDateEdit.Value).ToShortDateString();
+            string mCreateToD = ((DateTime)ToDateEdit.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", mCreateFromD);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", mCreateToD);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_username", ContoUser.FullName);

@@ -258,10 +258,9 @@ namespace WelnoLix.Reports
         ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
       }
 
-      // Keeps the first ten characters of the current-culture text, which drops the time part only
-      // when the culture writes the date in ten characters.
-      string fromdate = this.fromDate.ToString().Substring(0, 10);
-      string todate = this.toDate.ToString().Substring(0, 10);
+      // The date is printed in the current culture's short date format, without the time.
+      string fromdate = ((DateTime)this.fromDate).ToShortDateString();
+      string todate = ((DateTime)this.toDate).ToShortDateString();
 
       ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromrange", fromdate);
 

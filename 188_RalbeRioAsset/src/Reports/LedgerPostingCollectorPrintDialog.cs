@@ -112,13 +112,12 @@ namespace RalbeRio.Asset.Reports
             if (ImageCheckBox.Checked)
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
 
-            // Only the first 10 characters of the culture-formatted date go to the report, so the
-            // text depends on the short date format of the current culture.
-            String dates = FromDate.Value.ToString().Substring(0, 10);
+            // The date is printed in the current culture's short date format, without the time.
+            String dates = ((DateTime)FromDate.Value).ToShortDateString();
 
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", dates);
 
-            dates = ToDate.Value.ToString().Substring(0, 10);
+            dates = ((DateTime)ToDate.Value).ToShortDateString();
 
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", dates);
         }

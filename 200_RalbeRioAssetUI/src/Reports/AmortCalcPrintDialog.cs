@@ -107,7 +107,7 @@ namespace RalbeRio.Asset.UI.Reports
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
             }
             // param_ShowDateRange
-            string dtTo = this.ToDate.Value.ToString().Substring(0, 10);
+            string dtTo = ((DateTime)this.ToDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_torange", dtTo);
         }
         #endregion

@@ -156,12 +156,11 @@ namespace RalbeRio.Asset.UI.Reports
 				ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
 			}
 
-			// Keeps the first 10 characters of the culture-formatted date-time string, which
-			// assumes the date part is exactly 10 characters long, e.g. "2023.12.31".
-			string paramFrom = FromDate.Value.ToString().Substring(0, 10);
+			// The date is printed in the current culture's short date format, without the time.
+			string paramFrom = ((DateTime)FromDate.Value).ToShortDateString();
 			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", paramFrom);
 
-			string paramTo = ToDate.Value.ToString().Substring(0, 10);
+			string paramTo = ((DateTime)ToDate.Value).ToShortDateString();
 			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", paramTo);
 
 			string paramAssetFile = AssetFileCombo.Text;

@@ -189,13 +189,12 @@ namespace RalbeRio.Asset.UI.Reports
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
             }
 
-            // The first ten characters of the date's default string are used. This assumes the
-            // culture's short date, for example "31.12.2023", fills exactly that width.
-            string toDateString = FromDate.Value.ToString().Substring(0, 10);
+            // The date is printed in the current culture's short date format, without the time.
+            string toDateString = ((DateTime)FromDate.Value).ToShortDateString();
 
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", toDateString);
 
-            toDateString = ToDate.Value.ToString().Substring(0, 10);
+            toDateString = ((DateTime)ToDate.Value).ToShortDateString();
 
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", toDateString);
 

@@ -109,12 +109,10 @@ namespace RalbeRio.Asset.UI.Reports
             if (ImageCheckBox.Checked)
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
 
-            // Takes the first ten characters of the culture-formatted DateTime, which is the date
-            // part only when the short date pattern is ten characters long, e.g. 31.12.2023 from
-            // "31.12.2023 00:00:00".
-            string param = FromDate.Value.ToString().Substring(0, 10);
+            // The date is printed in the current culture's short date format, without the time.
+            string param = ((DateTime)FromDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", param);
-            param = ToDate.Value.ToString().Substring(0, 10);
+            param = ((DateTime)ToDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", param);
 
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_showinventorynr", showInventoryNrCheckBox.Checked ? "1" : "0");

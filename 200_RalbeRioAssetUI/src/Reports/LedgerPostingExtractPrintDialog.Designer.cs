@@ -93,9 +93,9 @@ namespace RalbeRio.Asset.UI.Reports
                 RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_suppressSubreport", "1");
             }
 
-            string date_str = FromDate.Value.ToString().Substring(0, 10);
+            string date_str = ((DateTime)FromDate.Value).ToShortDateString();
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", date_str);
-            date_str = ToDate.Value.ToString().Substring(0, 10);
+            date_str = ((DateTime)ToDate.Value).ToShortDateString();
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", date_str);            
 		}
 

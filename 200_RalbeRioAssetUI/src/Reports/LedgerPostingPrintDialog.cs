@@ -113,12 +113,11 @@ namespace RalbeRio.Asset.UI.Reports
                     "param_image", "0");
             }
 
-            // Only the first 10 characters of the culture-dependent DateTime text are kept. This
-            // assumes the date part fills exactly those 10 characters.
-            var date = this.FromDate.Value.ToString().Substring(0, 10);
+            // The date is printed in the current culture's short date format, without the time.
+            var date = ((DateTime)this.FromDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc,
                 "param_fromdate", date);
-            date = this.ToDate.Value.ToString().Substring(0, 10);
+            date = ((DateTime)this.ToDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc,
                 "param_todate", date);
 

@@ -287,9 +287,9 @@ namespace RalbeRio.Invoice.UI.Reports
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_firmname", this.firmName);
 
             //  fromdate
-            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", FromDateEdit.Value.ToString().Substring(0, 10));
+            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", ((DateTime)FromDateEdit.Value).ToShortDateString());
             //  todate
-            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ToDateEdit.Value.ToString().Substring(0, 10));
+            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ((DateTime)ToDateEdit.Value).ToShortDateString());
 
             mReportLoader.LanguageId = dataLanguage;
             mReportLoader.ForeignLanguageId = userLanguage;

@@ -267,8 +267,8 @@ namespace RalbeRio.Invoice.UI.Reports
       mReportLoader.ForeignLanguageId = userLanguage;
 
       ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_firmname", firmName);
-      ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", this.FromDateEdit.Value.ToString().Substring(0, 10));
-      ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", this.ToDateEdit.Value.ToString().Substring(0, 10));
+      ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", ((DateTime)this.FromDateEdit.Value).ToShortDateString());
+      ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ((DateTime)this.ToDateEdit.Value).ToShortDateString());
 
       if (this.ItemizedRadioBtn.Checked)
       {

@@ -131,8 +131,8 @@ namespace RalbeRio.Invoice.UI.Reports
             mReportLoader.ForeignLanguageId = userLanguage;
             mReportLoader.SetData(invoicePartNoDataSet);
             // paraméterek megadása
-            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromrange", FromDateEdit.Value.ToString().Substring(0, 10));
-            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_torange", ToDateEdit.Value.ToString().Substring(0, 10));
+            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromrange", ((DateTime)FromDateEdit.Value).ToShortDateString());
+            ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_torange", ((DateTime)ToDateEdit.Value).ToShortDateString());
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_ident", productPartNoCombo.Text);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_username", ContoUser.FullName);
 

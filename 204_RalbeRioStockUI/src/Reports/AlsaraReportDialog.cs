@@ -137,13 +137,12 @@ namespace RalbeRio.Stock.UI.Reports
 
             if (!DBNull.Value.Equals(FromDateEdit.Value))
             {
-                // Takes the first 10 characters of the current-culture date text, so the printed
-                // value depends on a date format whose date part is 10 characters long.
-                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", FromDateEdit.Value.ToString().Substring(0, 10));
+                // The date is printed in the current culture's short date format, without the time.
+                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", ((DateTime)FromDateEdit.Value).ToShortDateString());
             }
             if (!DBNull.Value.Equals(ToDateEdit.Value))
             {
-                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ToDateEdit.Value.ToString().Substring(0, 10));
+                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ((DateTime)ToDateEdit.Value).ToShortDateString());
             }
 
             // Készlethely beállítása

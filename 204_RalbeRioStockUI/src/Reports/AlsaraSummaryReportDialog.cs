@@ -166,14 +166,13 @@ namespace RalbeRio.Stock.UI.Reports
 
             if (!DBNull.Value.Equals(FromDateEdit.Value))
             {
-                // The first ten characters of the culture-formatted value are taken as the date,
-                // so the printed form follows the current culture's date pattern.
-                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", FromDateEdit.Value.ToString().Substring(0, 10));
+                // The date is printed in the current culture's short date format, without the time.
+                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", ((DateTime)FromDateEdit.Value).ToShortDateString());
             }
 
             if (!DBNull.Value.Equals(ToDateEdit.Value))
             {
-                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ToDateEdit.Value.ToString().Substring(0, 10));
+                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ((DateTime)ToDateEdit.Value).ToShortDateString());
             }
           
                

@@ -134,11 +134,11 @@ namespace RalbeRio.Stock.UI.Reports
             }
             if (!System.DBNull.Value.Equals(FromDateEdit.Value))
             {
-                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", FromDateEdit.Value.ToString().Substring(0, 10));
+                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", ((DateTime)FromDateEdit.Value).ToShortDateString());
             }
             if (!System.DBNull.Value.Equals(ToDateEdit.Value))
             {
-                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ToDateEdit.Value.ToString().Substring(0, 10));
+                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ((DateTime)ToDateEdit.Value).ToShortDateString());
             }
             // param_single tells the report whether one warehouse is printed. param_stock is set
             // only then, from the combo's display text.

@@ -119,15 +119,14 @@ namespace RalbeRio.Stock.UI.Reports
             {
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
             }
-            // Only the first ten characters of the date's default string form are shown. That
-            // covers the date part when the culture writes it in ten characters.
+            // The date is printed in the current culture's short date format, without the time.
             if (!DBNull.Value.Equals(FromDateEdit.Value))
             {
-                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", FromDateEdit.Value.ToString().Substring(0, 10));
+                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", ((DateTime)FromDateEdit.Value).ToShortDateString());
             }
             if (!DBNull.Value.Equals(ToDateEdit.Value))
             {
-                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ToDateEdit.Value.ToString().Substring(0, 10));
+                ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ((DateTime)ToDateEdit.Value).ToShortDateString());
             }
             // param_single tells the report whether one warehouse was chosen. param_stock then
             // carries its display name.

@@ -152,14 +152,13 @@ namespace RalbeRio.Stock.UI.Reports
 
             if (!System.DBNull.Value.Equals(this.FromDateEdit.Value))
             {
-                // Uses the first ten characters of the culture-dependent string form of the value
-                // as the date shown in the header.
-                ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_fromdate", this.FromDateEdit.Value.ToString().Substring(0,10));
+                // The date is printed in the current culture's short date format, without the time.
+                ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_fromdate", ((DateTime)this.FromDateEdit.Value).ToShortDateString());
             }
 
             if (!System.DBNull.Value.Equals(this.ToDateEdit.Value))
             {
-                ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_todate", this.ToDateEdit.Value.ToString().Substring(0,10));
+                ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_todate", ((DateTime)this.ToDateEdit.Value).ToShortDateString());
             }
 
             if (!this.AllStockCheckBox.Checked)

@@ -147,10 +147,10 @@ namespace RalbeRio.Stock.UI.Reports
 
 			if(!DBNull.Value.Equals(FromDateEdit.Value))
 			{
-				RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", FromDateEdit.Value.ToString().Substring(0, 10));
+				RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", ((DateTime)FromDateEdit.Value).ToShortDateString());
 			}
 
-			RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", toDate.ToString().Substring(0, 10));
+			RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ((DateTime)toDate).ToShortDateString());
 			
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_stockname", StockCombo.Text);
 		}

@@ -154,10 +154,10 @@ namespace RalbeRio.Stock.UI.Reports
 				Conto.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
            
 			// Dátumtól
-            Conto.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", FromDate.Value.ToString().Substring(0, 10));
+            Conto.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", ((DateTime)FromDate.Value).ToShortDateString());
 
 			// Dátumig
-            Conto.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ToDate.Value.ToString().Substring(0, 10));
+            Conto.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", ((DateTime)ToDate.Value).ToShortDateString());
 			
 			// Üzleti év
 			Conto.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", TaxYearCombo.Text);

@@ -148,12 +148,10 @@ namespace RalbeRio.Ledger.UI.Reports
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_striping", "0");
             if (ImageCheckBox.Checked)
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
-            // This takes the first 10 characters of the culture-formatted date text, so the
-            // printed form follows the current culture's date pattern. The time part after that is
-            // dropped.
-            var startdate = FromDate.Value.ToString().Substring(0, 10);
+            // The date is printed in the current culture's short date format, without the time.
+            var startdate = ((DateTime)FromDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", startdate);
-            startdate = ToDate.Value.ToString().Substring(0, 10);
+            startdate = ((DateTime)ToDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", startdate);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", TaxYearCombo.Text);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_acode", AccountEdit.AccountCode);

@@ -137,11 +137,10 @@ namespace RalbeRio.Ledger.UI.Reports {
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
             }
 
-            // The printed date is the first 10 characters of the value's culture-formatted text,
-            // so the time part is cut off.
-            string valtozo = this.FromDate.Value.ToString().Substring(0, 10);
+            // The date is printed in the current culture's short date format, without the time.
+            string valtozo = ((DateTime)this.FromDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", valtozo);
-            valtozo = this.ToDate.Value.ToString().Substring(0, 10);
+            valtozo = ((DateTime)this.ToDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", valtozo);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", this.TaxYearCombo.Text);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_acode", this.AccountEdit.AccountCode);

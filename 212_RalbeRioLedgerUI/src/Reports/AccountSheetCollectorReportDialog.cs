@@ -329,15 +329,14 @@ namespace RalbeRio.Ledger.UI.Reports
 
             if (!System.DBNull.Value.Equals(FromDate.Value))
             {
-                // The first 10 characters of the culture-formatted date are taken as the date
-                // part. A formatted value shorter than 10 characters makes Substring throw.
-                string s = FromDate.Value.ToString().Substring(0, 10);
+                // The date is printed in the current culture's short date format, without the time.
+                string s = ((DateTime)FromDate.Value).ToShortDateString();
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", s);
             }
 
             if (!System.DBNull.Value.Equals(ToDate.Value))
             {
-                string s = ToDate.Value.ToString().Substring(0, 10);
+                string s = ((DateTime)ToDate.Value).ToShortDateString();
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", s);
             }
 

@@ -325,9 +325,8 @@ namespace RalbeRio.Ledger.UI.Reports
 
             if (!System.DBNull.Value.Equals(this.FromDate.Value))
             {
-                // The first ten characters of the current culture's date text become the printed
-                // date. This assumes the date part comes first and is exactly ten characters long.
-                string fromDate1 = this.FromDate.Value.ToString().Substring(0, 10);
+                // The date is printed in the current culture's short date format, without the time.
+                string fromDate1 = ((DateTime)this.FromDate.Value).ToShortDateString();
 
                 RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
                                                          "param_fromdate",
@@ -335,7 +334,7 @@ namespace RalbeRio.Ledger.UI.Reports
             }
             if (!System.DBNull.Value.Equals(this.ToDate.Value))
             {
-                string toDate1 = this.ToDate.Value.ToString().Substring(0, 10);
+                string toDate1 = ((DateTime)this.ToDate.Value).ToShortDateString();
 
                 RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc,
                                                         "param_todate",

@@ -143,13 +143,11 @@ namespace RalbeRio.Ledger.UI.Reports
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
 
 
-            // Takes the first ten characters of the current-culture date string as the printed
-            // date, so the header depends on a culture whose short date is exactly ten characters
-            // wide, such as "2024.03.15".
-            string valu = FromDate.Value.ToString().Substring(0, 10);
+            // The date is printed in the current culture's short date format, without the time.
+            string valu = ((DateTime)FromDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", valu);
 
-            valu = ToDate.Value.ToString().Substring(0, 10);
+            valu = ((DateTime)ToDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", valu);
 
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", TaxYearCombo.Text);

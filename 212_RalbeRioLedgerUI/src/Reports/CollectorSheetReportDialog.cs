@@ -272,12 +272,11 @@ namespace RalbeRio.Ledger.UI.Reports
                 ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_image", "0");
             }
 
-            // Only the first ten characters of the culture-formatted date text are printed. That
-            // is the date part when the short date format is ten characters long.
-            string paramFromDate = this.FromDate.Value.ToString().Substring(0, 10);
+            // The date is printed in the current culture's short date format, without the time.
+            string paramFromDate = ((DateTime)this.FromDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_fromdate", paramFromDate);
 
-            paramFromDate = this.ToDate.Value.ToString().Substring(0, 10);
+            paramFromDate = ((DateTime)this.ToDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_todate", paramFromDate);
             ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_taxyear", this.TaxYearCombo.Text);
 

@@ -137,10 +137,10 @@ namespace RalbeRio.Ledger.UI.Reports
             if (ImageCheckBox.Checked)
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", @"0");
 
-            string datestr = FromDate.Value.ToString().Substring(0, 10);
+            string datestr = ((DateTime)FromDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", datestr);
 
-            datestr = ToDate.Value.ToString().Substring(0, 10);
+            datestr = ((DateTime)ToDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", datestr);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", TaxYearCombo.Text);
         }

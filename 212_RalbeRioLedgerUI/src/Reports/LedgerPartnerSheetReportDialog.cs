@@ -191,9 +191,9 @@ namespace RalbeRio.Ledger.UI.Reports
             {
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
             }
-            String sYMD = ((DateTime)this.FromDate.Value).ToString().Substring(0, 10);
+            String sYMD = ((DateTime)this.FromDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", sYMD);
-            sYMD = ((DateTime)this.ToDate.Value).ToString().Substring(0, 10);
+            sYMD = ((DateTime)this.ToDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", sYMD);
             // The display name of the tax year is printed, not its Id.
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", this.TaxYearCombo.Text);
