@@ -145,7 +145,7 @@ namespace Jalsanex.Util
                 if (value != mDecimals)
                 {
                     if (value < MinDecimals || value > MaxDecimals)
-                        throw new ArgumentOutOfRangeException(string.Format(
+                        throw new ArgumentOutOfRangeException("value", string.Format(
                             "Decimals={0} is invalid. Min={1}, Max={2}", value, MinDecimals, MaxDecimals));
                     mDecimals = value;
                     SetFormatString();
@@ -161,7 +161,7 @@ namespace Jalsanex.Util
                 if (value != mStoredDecimals)
                 {
                     if (value < MinStoredDecimals || value > MaxStoredDecimals)
-                        throw new ArgumentOutOfRangeException(string.Format(
+                        throw new ArgumentOutOfRangeException("value", string.Format(
                             "StoredDecimals={0} is invalid. Min={1}, Max={2}", value, MinStoredDecimals, MaxStoredDecimals));
                     mStoredDecimals = value;
                     // Re-rounds the current value; a null sentinel stays decimal.MinValue since it

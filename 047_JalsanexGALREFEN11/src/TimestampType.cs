@@ -37,7 +37,7 @@ namespace Jalsanex.GALREFEN11
                 // the UTC bound.
                 if (value < MinInclusive)
                 {
-                    throw new ArgumentOutOfRangeException(string.Format("Min value for DateTime field is {0}", MinInclusive));
+                    throw new ArgumentOutOfRangeException("value", string.Format("Min value for DateTime field is {0}", MinInclusive));
                 }
 
                 mValue = value;
@@ -51,14 +51,14 @@ namespace Jalsanex.GALREFEN11
             {
                 // Formats Value as is, without converting to UTC, and always writes zero
                 // milliseconds; the Z suffix is literal text.
-                return Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z");
+                return Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z", System.Globalization.CultureInfo.InvariantCulture);
             }
 
             set
             {
                 DateTime time;
                 // Unparseable text is dropped silently and leaves the previous Value in place.
-                if (DateTime.TryParse(value, out time))
+                if (DateTime.TryParse(value, null, System.Globalization.DateTimeStyles.AdjustToUniversal, out time))
                 {
                     Value = time;
                 }
@@ -72,8 +72,9 @@ namespace Jalsanex.GALREFEN11
 
         public override bool Equals(object obj)
         {
-            // Compares the DateTime against obj itself, so another TimestampType never compares
-            // equal.
+            // Another TimestampType is compared by its DateTime; anything else against the DateTime.
+            if (obj is TimestampType other)
+                return Value.Equals(other.Value);
             return Value.Equals(obj);
         }
 

@@ -112,7 +112,7 @@ namespace Jalsanex.GALREFEN20
             {
                 // Values before the start of 2010 are rejected. This also applies to parsed XML
                 // text and to the implicit conversion from DateTime.
-                if (value < MinInclusive) throw new ArgumentOutOfRangeException(string.Format("Min value for DateTime field is {0}", MinInclusive));
+                if (value < MinInclusive) throw new ArgumentOutOfRangeException("value", string.Format("Min value for DateTime field is {0}", MinInclusive));
                 mValue = value;
             }
         }
@@ -122,18 +122,18 @@ namespace Jalsanex.GALREFEN20
             // The pattern writes a literal ".000Z", so milliseconds are dropped and the value is
             // not converted. It only reads correctly as UTC when Value is already UTC, as the
             // header timestamp is.
-            get { return Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z"); }
+            get { return Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z", System.Globalization.CultureInfo.InvariantCulture); }
             set
             {
                 DateTime dateTime;
                 // Text that does not parse leaves the previous Value unchanged rather than
                 // throwing.
-                if (DateTime.TryParse(value, out dateTime)) Value = dateTime;
+                if (DateTime.TryParse(value, null, System.Globalization.DateTimeStyles.AdjustToUniversal, out dateTime)) Value = dateTime;
             }
         }
 
         public override string ToString() { return ValueString; }
-        public override bool Equals(object obj) { return Value.Equals(obj); }
+        public override bool Equals(object obj) { return obj is TimestampType other ? Value.Equals(other.Value) : Value.Equals(obj); }
         public override int GetHashCode() { return Value.GetHashCode(); }
         public static implicit operator DateTime(TimestampType timestampType) { return timestampType.Value; }
         public static implicit operator TimestampType(DateTime dateTime) { return new TimestampType(dateTime); }

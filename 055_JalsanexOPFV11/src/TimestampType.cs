@@ -28,7 +28,7 @@ public class TimestampType
             // Rejects anything before 2010-01-01. The comparison ignores DateTimeKind, so local
             // and UTC values are compared by their clock figures.
             if (value < MinInclusive) {
-                throw new ArgumentOutOfRangeException($"Min value for DateTime field is {MinInclusive}");
+                throw new ArgumentOutOfRangeException("value", $"Min value for DateTime field is {MinInclusive}");
             }
             mValue = value;
         }
@@ -39,12 +39,12 @@ public class TimestampType
     {
         // Writes the value as-is with a "Z" suffix and zero milliseconds, so callers must supply
         // UTC for the text to be correct.
-        get { return Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z"); }
+        get { return Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z", System.Globalization.CultureInfo.InvariantCulture); }
         set
         {
             // Unparsable text is silently ignored, leaving the previous value. Parsed text earlier
             // than the minimum still throws.
-            if (DateTime.TryParse(value, out DateTime dateTime)) {
+            if (DateTime.TryParse(value, null, System.Globalization.DateTimeStyles.AdjustToUniversal, out DateTime dateTime)) {
                 Value = dateTime;
             }
         }

@@ -60,8 +60,9 @@ namespace Jalsanex.M2M
 
         public override bool Equals(object obj)
         {
-            // Compares the stored value with obj directly, so another DateTimeOffsetType wrapping
-            // the same instant does not count as equal.
+            // Another DateTimeOffsetType is compared by its stored value; anything else against it.
+            if (obj is DateTimeOffsetType other)
+                return Value.Equals(other.Value);
             return Value.Equals(obj);
         }
 

@@ -29,7 +29,7 @@ namespace Jalsanex.GALREFEN
             set
             {
                 if (value < MinInclusive)
-                    throw new ArgumentOutOfRangeException(string.Format("Min value for DateTime field is {0}", MinInclusive));
+                    throw new ArgumentOutOfRangeException("value", string.Format("Min value for DateTime field is {0}", MinInclusive));
                 mValue = value;
             }
         }
@@ -37,7 +37,7 @@ namespace Jalsanex.GALREFEN
         [XmlText]
         public string ValueString
         {
-            get { return Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z"); }
+            get { return Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z", System.Globalization.CultureInfo.InvariantCulture); }
             set
             {
                 DateTime dt;

@@ -52,7 +52,7 @@ namespace Jalsanex.ANYK
                 // A date before the lower bound throws, for example 2009-12-31 under the default
                 // bound.
                 if (value < MinInclusive)
-                    throw new ArgumentOutOfRangeException(string.Format("Min value for DateTime field is {0}", MinInclusive));
+                    throw new ArgumentOutOfRangeException("value", string.Format("Min value for DateTime field is {0}", MinInclusive));
 
                 mValue = value;
             }

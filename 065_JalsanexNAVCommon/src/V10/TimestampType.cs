@@ -32,7 +32,7 @@ namespace Jalsanex.NAV.Common.V10 {
             {
                 if (value < MinInclusive)
                 {
-                    throw new ArgumentOutOfRangeException(String.Format("Min value for DateTime field is {0}", MinInclusive));
+                    throw new ArgumentOutOfRangeException("value", String.Format("Min value for DateTime field is {0}", MinInclusive));
                 }
 
                 mValue = value;
@@ -44,13 +44,13 @@ namespace Jalsanex.NAV.Common.V10 {
         {
             // Milliseconds are always written as a literal 000 and followed by a literal Z, for
             // example 2021-03-05T14:07:09.000Z.
-            get { return Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z"); }
+            get { return Value.ToString("yyyy-MM-ddTHH:mm:ss.000Z", System.Globalization.CultureInfo.InvariantCulture); }
             set
             {
                 DateTime dt;
 				// Text that cannot be parsed leaves the current value unchanged and does not
 				// throw. A parsed value below the minimum still throws.
-				if (DateTime.TryParse(value, out dt))
+				if (DateTime.TryParse(value, null, System.Globalization.DateTimeStyles.AdjustToUniversal, out dt))
 				{
 					Value = dt;
 				}

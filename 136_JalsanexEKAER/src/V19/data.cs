@@ -36,7 +36,7 @@ namespace Jalsanex.EKAER.V19
 
         public string timestamp
         {
-            get { return DateTimeTimeStamp.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.fff'Z'"); }
+            get { return DateTimeTimeStamp.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.fff'Z'", System.Globalization.CultureInfo.InvariantCulture); }
             set { DateTimeTimeStamp = DateTime.Parse(value, null, System.Globalization.DateTimeStyles.RoundtripKind); }
         }
 

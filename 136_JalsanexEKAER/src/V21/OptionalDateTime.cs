@@ -113,6 +113,8 @@ namespace Jalsanex.EKAER.V21
         /// <returns></returns>
         public override bool Equals(object obj)
         {
+            if (obj is OptionalDateTime other)
+                return Value.Equals(other.Value);
             return Value.Equals(obj);
         }
 

@@ -46,7 +46,7 @@ namespace Jalsanex.EKAER.V21
                 // is checked as if it were UTC.
                 if (value < MinInclusive)
                 {
-                    throw new ArgumentOutOfRangeException($"Min value for DateTime field is {MinInclusive}");
+                    throw new ArgumentOutOfRangeException("value", $"Min value for DateTime field is {MinInclusive}");
                 }
                 mValue = value;
             }
@@ -59,7 +59,7 @@ namespace Jalsanex.EKAER.V21
             {
                 // K writes Z for Utc, an offset for Local and nothing for Unspecified, so the Kind
                 // of the assigned value decides the serialized suffix.
-                return Value.ToString("yyyy-MM-ddTHH:mm:ssK");
+                return Value.ToString("yyyy-MM-ddTHH:mm:ssK", System.Globalization.CultureInfo.InvariantCulture);
             }
             set
             {
@@ -105,6 +105,8 @@ namespace Jalsanex.EKAER.V21
         /// <returns></returns>
         public override bool Equals(object obj)
         {
+            if (obj is TimestampType other)
+                return Value.Equals(other.Value);
             return Value.Equals(obj);
         }
 

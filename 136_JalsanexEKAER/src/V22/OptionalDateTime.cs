@@ -39,6 +39,8 @@ namespace Jalsanex.EKAER.V22
 
 		public override bool Equals(object obj)
 		{
+			if (obj is OptionalDateTime other)
+				return Value.Equals(other.Value);
 			return Value.Equals(obj);
 		}
 

@@ -31,7 +31,7 @@ namespace Jalsanex.EKAER.V22
 				// The comparison ignores Kind, so a Local or Unspecified value is checked by its
 				// clock value alone.
 				if (value < this.MinInclusive)
-					throw new ArgumentOutOfRangeException(string.Format("Min value for DateTime field is {0}", this.MinInclusive));
+					throw new ArgumentOutOfRangeException("value", string.Format("Min value for DateTime field is {0}", this.MinInclusive));
 				else
 					mValue = value;
 			}
@@ -41,7 +41,7 @@ namespace Jalsanex.EKAER.V22
 		public string ValueString
 		{
 			// Time is always written, even at midnight, unlike OptionalDateTime.
-			get { return this.Value.ToString("yyyy-MM-ddTHH:mm:ssK"); }
+			get { return this.Value.ToString("yyyy-MM-ddTHH:mm:ssK", System.Globalization.CultureInfo.InvariantCulture); }
 			set
 			{
 				DateTime paramValue;
@@ -59,6 +59,8 @@ namespace Jalsanex.EKAER.V22
 
 		public override bool Equals(object obj)
 		{
+			if (obj is TimestampType other)
+				return this.Value.Equals(other.Value);
 			return this.Value.Equals(obj);
 		}
 

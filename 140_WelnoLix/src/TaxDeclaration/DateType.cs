@@ -81,6 +81,8 @@ namespace WelnoLix.TaxDeclaration
 
 		public override bool Equals(object obj)
 		{
+			if (obj is DateType other)
+				return Value.Equals(other.Value);
 			return Value.Equals(obj);
 		}
 

@@ -59,8 +59,9 @@ namespace WelnoLix.TaxDeclaration
 
 		public override bool Equals(object obj)
 		{
-			// Compares the decimal against obj itself, so another DecimalType with the same value
-			// is not equal.
+			// Another DecimalType is compared by its decimal; anything else against the decimal.
+			if (obj is DecimalType other)
+				return Value.Equals(other.Value);
 			return Value.Equals(obj);
 		}
 

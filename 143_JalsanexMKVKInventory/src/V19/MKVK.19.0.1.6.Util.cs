@@ -29,7 +29,7 @@ namespace Jalsanex.MKVK.Inventory.V19
         [XmlText]
         public string ValueString
         {
-            get { return Value.ToString("yyyy-MM-ddTHH:mm:ss.0"); }
+            get { return Value.ToString("yyyy-MM-ddTHH:mm:ss.0", System.Globalization.CultureInfo.InvariantCulture); }
             // Invalid text is ignored and leaves Value unchanged, so a failed parse gives no
             // error.
             set { DateTime newTime; if (DateTime.TryParse(value, out newTime)) Value = newTime; }
@@ -40,11 +40,12 @@ namespace Jalsanex.MKVK.Inventory.V19
             return ValueString;
         }
         /// <summary>
-        /// Compares Value with obj directly, so only a plain DateTime argument can be equal;
-        /// another TimestampType never is.
+        /// Another TimestampType is compared by its Value; anything else against Value.
         /// </summary>
         public override bool Equals(object obj)
         {
+            if (obj is TimestampType other)
+                return Value.Equals(other.Value);
             return Value.Equals(obj);
         }
         public override int GetHashCode()
@@ -85,7 +86,7 @@ namespace Jalsanex.MKVK.Inventory.V19
         [XmlText]
         public string ValueString
         {
-            get { return Value.ToString(DateFormat); }
+            get { return Value.ToString(DateFormat, System.Globalization.CultureInfo.InvariantCulture); }
             // Parsing needs exactly yyyy-MM-dd in the invariant culture; anything else leaves
             // Value unchanged.
             set { DateTime newTime; if (DateTime.TryParseExact(value, DateFormat, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out newTime)) Value = newTime; }
@@ -97,6 +98,8 @@ namespace Jalsanex.MKVK.Inventory.V19
         }
         public override bool Equals(object obj)
         {
+            if (obj is DateType other)
+                return Value.Equals(other.Value);
             return Value.Equals(obj);
         }
         public override int GetHashCode()
@@ -144,6 +147,8 @@ namespace Jalsanex.MKVK.Inventory.V19
         }
         public override bool Equals(object obj)
         {
+            if (obj is DecimalType other)
+                return Value.Equals(other.Value);
             return Value.Equals(obj);
         }
         public override int GetHashCode()

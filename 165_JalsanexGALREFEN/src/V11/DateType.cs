@@ -33,7 +33,7 @@ namespace Jalsanex.GALREFEN.V11
                 // deserialization, so an early date fails the whole read.
                 if (value < MinInclusive)
                 {
-                    throw new ArgumentOutOfRangeException($"Min value for DateTime field is {MinInclusive}");
+                    throw new ArgumentOutOfRangeException("value", $"Min value for DateTime field is {MinInclusive}");
                 }
                 mValue = value;
             }
@@ -42,7 +42,7 @@ namespace Jalsanex.GALREFEN.V11
         [XmlText]
         public string ValueString
         {
-            get => Value.ToString("yyyy-MM-dd");
+            get => Value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
             set
             {
                 // Unparseable text is ignored and leaves the previous value in place; parsing
