@@ -87,7 +87,7 @@ namespace Jalsanex.EKAER.V21
                 }
                 // Each issue overwrites errorMsg, so only the last reported issue is returned. It
                 // may be a warning even when the result is true.
-                errorMsg = string.Format(message + ": " + e.Message);
+                errorMsg = message + ": " + e.Message;
             });
             errorMessage = errorMsg;
             return okay;

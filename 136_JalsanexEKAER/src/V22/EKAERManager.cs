@@ -982,7 +982,7 @@ namespace Jalsanex.EKAER.V22
                         break;
                 }
 
-                errorMsg = string.Format(prefix + ": " + e.Message);
+                errorMsg = prefix + ": " + e.Message;
             });
 
             errorMessage = errorMsg;

@@ -37,7 +37,7 @@ namespace Jalsanex.MKVK.Inventory.V19
                 }
                 // Each event overwrites errorMsg, so only the last message is returned; it is null
                 // if there were none.
-                errorMsg = String.Format(message + ": " + e.Message);
+                errorMsg = message + ": " + e.Message;
             });
             errorMessage = errorMsg;
             return okay;
