@@ -57,7 +57,7 @@ namespace Jalsanex.GALREFEN20
                 inner = sww.ToString();
             }
             Encoding encoder = System.Text.Encoding.UTF8;
-            res.invoiceAnnulment = encoder.GetBytes(System.Convert.ToBase64String(encoder.GetBytes(inner)));
+            res.invoiceAnnulment = encoder.GetBytes(inner);
 
             return res;
         }

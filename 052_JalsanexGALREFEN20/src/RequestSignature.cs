@@ -72,9 +72,8 @@ namespace Jalsanex.GALREFEN20
             Encoding encoder = System.Text.Encoding.UTF8;
             foreach (var op in annulmentOperations)
             {
-                //NOTE: Byte array to string format
-                //SEE: http://stackoverflow.com/questions/1540128/how-to-convert-byte-to-string-in-c
-                sb.Append(CreateInvoiceOperationHash(op.annulmentOperation.ToString(), encoder.GetString(op.invoiceAnnulment)));
+                //NOTE: Byte array to Base64 string, as for invoice data
+                sb.Append(CreateInvoiceOperationHash(op.annulmentOperation.ToString(), System.Convert.ToBase64String(op.invoiceAnnulment)));
             }
 
             string requestSignature = SHA512String.CreateV3(sb.ToString());

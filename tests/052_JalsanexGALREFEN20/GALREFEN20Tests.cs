@@ -50,7 +50,7 @@ namespace Tests.GALREFEN20
         [Fact]
         public void AnnulmentSignature_HashesEachOperationInIndexOrder()
         {
-            byte[] Annulment(string text) => Encoding.UTF8.GetBytes(Convert.ToBase64String(Encoding.UTF8.GetBytes(text)));
+            byte[] Annulment(string text) => Encoding.UTF8.GetBytes(text);
             var operations = new[]
             {
                 new AnnulmentOperationType { index = 2, annulmentOperation = ManageAnnulmentOperationType.ANNUL, invoiceAnnulment = Annulment("B") },
