@@ -38,8 +38,8 @@ namespace Jalsanex.GALREFEN
         static RepositoryItemXMOSZRCobraStatusColumn()
         {
             // The static constructor runs once, before the first instance; registration below
-            // replaces this null with an empty collection, so instances always receive a non-null
-            // image list.
+            // replaces this null with the filled collection, so instances always receive a
+            // non-null image list.
             Images = null;
             RegisterXMOSZRCobraStatusColumn();
         }
@@ -121,7 +121,27 @@ namespace Jalsanex.GALREFEN
             // Registers the editor under CustomEditName with this view info type, so grids that
             // create the editor by name get the int-normalising EditValue and the status tooltip.
             EditorRegistrationInfo.Default.Editors.Add(new EditorClassInfo(CustomEditName, typeof(ImageComboBoxEdit), typeof(RepositoryItemXMOSZRCobraStatusColumn), typeof(XMOSZRCobraStatusColumnViewInfo), new ImageComboBoxEditPainter(), true, img));
+            // Images are added in item index order (0 to 9), with the glyphs of the UI part's
+            // status column.
             Images = new ImageCollection();
+            DxImageUri imageUri = new DxImageUri { Uri = "needassistance" };
+            Images.AddImage(imageUri.GetImage());
+            imageUri.Uri = "reports/fitboundstocontainer";
+            Images.AddImage(imageUri.GetImage());
+            Images.AddImage(imageUri.GetImage());
+            Images.AddImage(imageUri.GetImage());
+            imageUri.Uri = "Previous";
+            Images.AddImage(imageUri.GetImage());
+            imageUri.Uri = "Delete";
+            Images.AddImage(imageUri.GetImage());
+            imageUri.Uri = "bo_person";
+            Images.AddImage(imageUri.GetImage());
+            imageUri.Uri = "New";
+            Images.AddImage(imageUri.GetImage());
+            imageUri.Uri = "Recurrence";
+            Images.AddImage(imageUri.GetImage());
+            imageUri.Uri = "reports/fitboundstocontainer";
+            Images.AddImage(imageUri.GetImage());
         }
 
         /// <summary>
