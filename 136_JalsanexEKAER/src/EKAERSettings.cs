@@ -48,7 +48,7 @@ namespace Jalsanex.EKAER
         /// DefaultValue does not set the property, so a newly built instance has TestMode false
         /// until it is assigned or deserialized.
         /// </summary>
-        [DefaultValue(true)]
+        [DefaultValue(false)]
         public bool TestMode { get; set; }
 
         [DefaultValue(null)]

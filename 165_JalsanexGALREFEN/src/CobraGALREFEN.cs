@@ -84,7 +84,7 @@ namespace Jalsanex.GALREFEN
         /// <summary>
         /// Test mode
         /// </summary>
-        [System.ComponentModel.DefaultValue(true)]
+        [System.ComponentModel.DefaultValue(false)]
         public bool TestMode { get; set; }
 
         /// <summary>
