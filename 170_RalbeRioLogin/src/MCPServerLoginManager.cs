@@ -196,10 +196,11 @@ WHERE Id = @APIUserId;";
 		}
 
 		private static string GetCurrentWindowsSid() {
-			WindowsIdentity currentIdentity = WindowsIdentity.GetCurrent();
 			string sid = null;
-			if (currentIdentity != null && currentIdentity.User != null) {
-				sid = currentIdentity.User.Value;
+			using (WindowsIdentity currentIdentity = WindowsIdentity.GetCurrent()) {
+				if (currentIdentity != null && currentIdentity.User != null) {
+					sid = currentIdentity.User.Value;
+				}
 			}
 			if (String.IsNullOrWhiteSpace(sid)) {
 				throw new InvalidOperationException("Nincs bejelentkezett Windows felhasználó.");

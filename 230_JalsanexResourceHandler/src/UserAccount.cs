@@ -292,10 +292,12 @@ namespace Jalsanex.ResourceHandler
             // holt die sid (Security identifier)  unter der die aktuelle REx-Anwendung gestartet wurde,
             // da nicht windows sondern REx-Benutzer zur Anmeldung benutzt werden.
             string sid = null;
-            WindowsIdentity currentUser = WindowsIdentity.GetCurrent();
-            if (currentUser != null)
+            using (WindowsIdentity currentUser = WindowsIdentity.GetCurrent())
             {
-                sid = currentUser.User.Value;
+                if (currentUser != null)
+                {
+                    sid = currentUser.User.Value;
+                }
             }
 
             int loginResult = Login(sid);

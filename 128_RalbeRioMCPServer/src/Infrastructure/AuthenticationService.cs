@@ -189,7 +189,10 @@ namespace RalbeRio.MCPServer.Infrastructure
             string sid;
             try
             {
-                sid = WindowsIdentity.GetCurrent()?.User?.Value;
+                using (WindowsIdentity identity = WindowsIdentity.GetCurrent())
+                {
+                    sid = identity?.User?.Value;
+                }
             }
             catch (NotImplementedException)
             {
