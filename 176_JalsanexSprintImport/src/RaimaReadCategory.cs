@@ -29,10 +29,12 @@ namespace Jalsanex.Sprint.Import
 		public void LoadCategory()
 		{
 			int recNo = 0;
+			bool opened = false;
 			
 			try
 			{
 				recNo = RaimaImport.OpenProductData();
+				opened = true;
 				
 				// A zero return from the open call means the product data is open; any other value
 				// skips reading but still closes the task.
@@ -70,10 +72,16 @@ namespace Jalsanex.Sprint.Import
 					
 				}
 				NativeMethods.closetask();
+				opened = false;
 			}
 			catch(Exception ex)
 			{
 				throw ex;
+			}
+			finally
+			{
+				if(opened)
+					NativeMethods.closetask();
 			}
 		}
 	}

@@ -75,12 +75,14 @@ namespace Jalsanex.Sprint.Import
         public void LoadProduct()
         {
             int file = 0;
+            bool opened = false;
 
             try
             {
                 // Each pass opens the product database again and ends with closetask, so every
                 // block starts from a fresh task.
                 file = RaimaImport.OpenProductData();
+                opened = true;
 
                 if (file == 0)
                 {
@@ -102,8 +104,10 @@ namespace Jalsanex.Sprint.Import
                 }
 
                 NativeMethods.closetask();
+                opened = false;
 
                 file = RaimaImport.OpenProductData();
+                opened = true;
 
                 if (file == 0)
                 {
@@ -267,6 +271,7 @@ namespace Jalsanex.Sprint.Import
                 }
 
                 NativeMethods.closetask();
+                opened = false;
 
                 // Part-number types -1 and -2 are added even if the product database fails to
                 // open, because the ProductPartNo rows refer to these ids.
@@ -281,6 +286,7 @@ namespace Jalsanex.Sprint.Import
                 partNoTransferDataSet.PartNo.AddPartNoRow(partNoRow2);
 
                 file = RaimaImport.OpenProductData();
+                opened = true;
 
                 if (file == 0)
                 {
@@ -310,8 +316,10 @@ namespace Jalsanex.Sprint.Import
                 }
 
                 NativeMethods.closetask();
+                opened = false;
 
                 file = RaimaImport.OpenProductData();
+                opened = true;
 
                 if (file == 0)
                 {
@@ -341,8 +349,10 @@ namespace Jalsanex.Sprint.Import
                 }
 
                 NativeMethods.closetask();
+                opened = false;
 
                 file = RaimaImport.OpenProductData();
+                opened = true;
 
                 if (file == 0)
                 {
@@ -374,10 +384,16 @@ namespace Jalsanex.Sprint.Import
                 }
 
                 NativeMethods.closetask();
+                opened = false;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                if (opened)
+                    NativeMethods.closetask();
             }
         }
     }
