@@ -299,7 +299,7 @@ namespace RalbeRio.Firm
             }
 
             AccountCellEdit editBox = EditingAccountEdit;
-            return (editBox != null) && (rowIndex == editBox.EditingControlRowIndex);
+            return (editBox != null) && (rowIndex == editBox.EditingControlRowIndex && DataGridView.CurrentCellAddress.X == ColumnIndex);
         }
 
         private AccountCellEdit EditingAccountEdit

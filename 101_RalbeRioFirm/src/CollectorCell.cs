@@ -192,7 +192,7 @@ public class CollectorCell : DataGridViewTextBoxCell
 
 		CollectorCellEdit edit = EditingCollectorEdit;
 
-		return (edit != null && rowIndex == edit.EditingControlRowIndex);
+		return (edit != null && rowIndex == edit.EditingControlRowIndex && DataGridView.CurrentCellAddress.X == ColumnIndex);
 	}
 
 	internal void SetReferenceDate(int rowIndex, Object value)

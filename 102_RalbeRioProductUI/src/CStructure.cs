@@ -165,7 +165,7 @@ namespace RalbeRio.Product.UI {
             PartNoCellEdit Edit = this.EditingEdit;
             // The grid has only one editing control, so it belongs to this cell only when its row
             // index matches.
-            return Edit != null && rowIndex == ((IDataGridViewEditingControl)Edit).EditingControlRowIndex;
+            return Edit != null && rowIndex == ((IDataGridViewEditingControl)Edit).EditingControlRowIndex && DataGridView.CurrentCellAddress.X == ColumnIndex;
         }
 
         /// <summary> 

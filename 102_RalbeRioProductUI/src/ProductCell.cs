@@ -219,7 +219,7 @@ namespace RalbeRio.Product.UI {
             if (rowIndex == -1 || this.DataGridView == null)
                 return false;
             ProductCellEdit YBE = EditingProductEdit;
-            return (YBE != null && rowIndex == YBE.EditingControlRowIndex);
+            return (YBE != null && rowIndex == YBE.EditingControlRowIndex && DataGridView.CurrentCellAddress.X == ColumnIndex);
         }
 
         // StockManagementOnly

@@ -169,7 +169,7 @@ namespace RalbeRio.Excise
             if (rowIndex == -1 || this.DataGridView == null)
                 return false;
             ExciseCNCellEdit edit = EditingExciseCNEdit;
-            return edit != null && rowIndex == edit.EditingControlRowIndex;
+            return edit != null && rowIndex == edit.EditingControlRowIndex && DataGridView.CurrentCellAddress.X == ColumnIndex;
         }
         internal void SetReferenceDate(int rowIndex, object value)
         {

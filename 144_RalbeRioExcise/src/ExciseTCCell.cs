@@ -163,7 +163,7 @@ namespace RalbeRio.Excise
 
 			var exciseTCEdit = EditingExciseTCEdit;
 
-			return exciseTCEdit != null && rowIndex == exciseTCEdit.EditingControlRowIndex;
+			return exciseTCEdit != null && rowIndex == exciseTCEdit.EditingControlRowIndex && DataGridView.CurrentCellAddress.X == ColumnIndex;
 		}
 
 		internal void SetReferenceDate(int rowIndex, object value)

@@ -276,7 +276,7 @@ namespace RalbeRio.Firm.UI
 			// Ellenőriz
 			AccountCellEdit EditBox = EditingAccountEdit;
 			return (EditBox != null)
-				&& (rowIndex == EditBox.EditingControlRowIndex);
+				&& (rowIndex == EditBox.EditingControlRowIndex && DataGridView.CurrentCellAddress.X == ColumnIndex);
 		}
 		/// <summary>Megváltoztatja az adóév beállítását</summary>
 		internal void SetTaxYearId(Int32 rowIndex, Int32 value)

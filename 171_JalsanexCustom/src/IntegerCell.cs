@@ -145,9 +145,9 @@ namespace Jalsanex.Custom
     public override void DetachEditingControl()
     {
       DataGridView dataGridView = this.DataGridView;
-      // Detaching requires both the grid and its editing control; otherwise this throws.
+      // Without the grid or its editing control there is nothing to detach.
       if (dataGridView == null || dataGridView.EditingControl == null)
-        throw new InvalidOperationException("Cell is detached or its grid has no editing control.");
+        return;
       IntegerCellEdit integerCellEdit = this.EditingIntegerEdit;
       if (integerCellEdit != null)
       {
@@ -226,14 +226,14 @@ namespace Jalsanex.Custom
     }
 
     /// <summary>
-    /// True only when the grid's current editor is an IntegerCellEdit editing the given row.
+    /// True only when the grid's current editor is an IntegerCellEdit editing this cell in the given row.
     /// </summary>
     private bool OwnsEditingEditBox(int rowIndex)
     {
       if (rowIndex == -1 || this.DataGridView == null)
         return false;
       IntegerCellEdit integerCellEdit = this.EditingIntegerEdit;
-      return integerCellEdit != null && rowIndex == integerCellEdit.EditingControlRowIndex;
+      return integerCellEdit != null && rowIndex == integerCellEdit.EditingControlRowIndex && this.DataGridView.CurrentCellAddress.X == this.ColumnIndex;
     }
 
     internal void SetGroupSeparator(int rowIndex, bool value)

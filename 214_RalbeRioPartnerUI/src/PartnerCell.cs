@@ -171,7 +171,7 @@ namespace RalbeRio.Partner.UI {
             PartnerCellEdit control = EditingPartnerEdit;
             if (control != null) 
                 // If there is indeed an editing control and it displayed this cell, we're good
-                return rowIndex == control.EditingControlRowIndex;
+                return rowIndex == control.EditingControlRowIndex && DataGridView.CurrentCellAddress.X == ColumnIndex;
 
             return false;
         }

@@ -339,7 +339,7 @@ namespace RalbeRio.Service
             ProductCellEdit editingProductEdit = EditingProductEdit;
             // The grid has a single editing control. It belongs to this cell only while it edits
             // the same row.
-            return (editingProductEdit != null) && (rowIndex == ((IDataGridViewEditingControl)editingProductEdit).EditingControlRowIndex);
+            return (editingProductEdit != null) && (rowIndex == ((IDataGridViewEditingControl)editingProductEdit).EditingControlRowIndex && DataGridView.CurrentCellAddress.X == ColumnIndex);
         }
 
         private ProductCellEdit EditingProductEdit
