@@ -29,7 +29,7 @@ namespace Jalsanex.Custom
       }
       set
       {
-        mEditBox.EditFormat = value;
+        System.ComponentModel.TypeDescriptor.GetProperties(mEditBox)["EditFormat"].SetValue(mEditBox, value);
       }
     }
 
@@ -41,7 +41,7 @@ namespace Jalsanex.Custom
       }
       set
       {
-        mEditBox.EditPattern = value;
+        System.ComponentModel.TypeDescriptor.GetProperties(mEditBox)["EditPattern"].SetValue(mEditBox, value);
       }
     }
 
@@ -53,7 +53,7 @@ namespace Jalsanex.Custom
       }
       set
       {
-        mEditBox.DisplayFormat = value;
+        System.ComponentModel.TypeDescriptor.GetProperties(mEditBox)["DisplayFormat"].SetValue(mEditBox, value);
       }
     }
 
@@ -65,7 +65,7 @@ namespace Jalsanex.Custom
       }
       set
       {
-        mEditBox.DisplayPattern = value;
+        System.ComponentModel.TypeDescriptor.GetProperties(mEditBox)["DisplayPattern"].SetValue(mEditBox, value);
       }
     }
 

@@ -26,7 +26,7 @@ namespace Jalsanex.Custom
 			}
 			set
 			{
-				mEditBox.ContextMenuExtra = value;
+				TypeDescriptor.GetProperties(mEditBox)["ContextMenuExtra"].SetValue(mEditBox, value);
 			}
 		}
 
