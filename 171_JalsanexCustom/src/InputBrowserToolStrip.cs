@@ -119,6 +119,8 @@ namespace Jalsanex.Custom
 
     protected override void Dispose(bool disposing)
     {
+      if (disposing)
+        InputBrowser = null;
       base.Dispose(disposing);
     }
 
