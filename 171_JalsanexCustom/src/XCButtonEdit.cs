@@ -483,6 +483,7 @@ namespace Jalsanex.Custom
                 if (ClientProfile.UseFocusedColor &&
                     Enabled && !ReadOnly)
                 {
+                    mSaveBackColor = BackColor;
                     BackColor = ClientProfile.FocusedColor;
                 }                
                 SwitchButtonsVisibility(true);
@@ -498,8 +499,7 @@ namespace Jalsanex.Custom
                 if (ClientProfile.UseFocusedColor &&
                     Enabled && !ReadOnly)
                 {
-                    // Restores the colour saved in OnLoaded; a BackColor change made after loading
-                    // is lost on leave.
+                    // Restores the colour saved in OnEnter.
                     BackColor = mSaveBackColor;
                 }
                 SwitchButtonsVisibility(false);

@@ -167,8 +167,10 @@ namespace Jalsanex.Custom {
 		// Firss egérrel beléptvel, levéltel meg.
 		protected override void OnEnter(EventArgs e) {
 			if (!this.DesignMode && !IsDesignMode) {
-				if (ClientProfile.UseFocusedColor)
+				if (ClientProfile.UseFocusedColor) {
+					this.mSaveBackColor = this.BackColor;
 					this.BackColor = ClientProfile.FocusedColor;
+				}
 				SwitchButtonsVisibility(true);
 			}
 			base.OnEnter(e);
@@ -176,9 +178,9 @@ namespace Jalsanex.Custom {
 
 		protected override void OnLeave(EventArgs e) {
 			if (!this.DesignMode && !IsDesignMode) {
-				// Restores the colour captured in OnLoaded. This is done even when no focus colour
-				// was applied.
-				this.BackColor = mSaveBackColor;
+				// Restores the colour captured in OnEnter when a focus colour was applied.
+				if (ClientProfile.UseFocusedColor)
+					this.BackColor = mSaveBackColor;
 				SwitchButtonsVisibility(false);
 			}
 			base.OnLeave(e);

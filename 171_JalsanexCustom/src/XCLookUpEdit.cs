@@ -114,7 +114,10 @@ namespace Jalsanex.Custom
     protected override void OnEnter(EventArgs e)
     {
       if (!this.DesignMode && !this.IsDesignMode && ClientProfile.UseFocusedColor && this.Enabled && !this.ReadOnly)
+      {
+        this.mSaveBackColor = this.BackColor;
         this.BackColor = ClientProfile.FocusedColor;
+      }
       base.OnEnter(e);
     }
 
@@ -127,7 +130,7 @@ namespace Jalsanex.Custom
 
     protected override void OnLoaded()
     {
-      // OnLeave restores this color, which is captured once at load.
+      // OnLeave restores this color, which is captured at load and again on each tinted enter.
       this.mSaveBackColor = this.BackColor;
       base.OnLoaded();
     }

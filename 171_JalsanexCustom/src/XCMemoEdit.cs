@@ -19,6 +19,7 @@ namespace Jalsanex.Custom
             if (!this.DesignMode && !this.IsDesignMode &&
                 Jalsanex.Profile.ClientProfile.UseFocusedColor && this.Enabled && !this.ReadOnly)
             {
+                mSaveBackColor = this.BackColor;
                 this.BackColor = Jalsanex.Profile.ClientProfile.FocusedColor;
             }
             base.OnEnter(e);
@@ -36,8 +37,7 @@ namespace Jalsanex.Custom
 
         protected override void OnLoaded()
         {
-            // The back color at load time is what OnLeave restores, so changes made after loading
-            // are lost on the first leave.
+            // The back color at load time, refreshed on each tinted enter, is what OnLeave restores.
             mSaveBackColor = this.BackColor;
             base.OnLoaded();
         }
