@@ -119,7 +119,7 @@ namespace Jalsanex.Custom
 			{
 				// Setting false, or setting while the entry is hidden, does nothing; it never
 				// clears a selection.
-				if ((ShowNullPrinter) && (!DesignMode))
+				if (value && (ShowNullPrinter) && (!DesignMode))
 				{
 					if (this.ShowNullPrinter)
 					{

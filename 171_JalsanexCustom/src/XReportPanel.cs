@@ -106,7 +106,7 @@ namespace Jalsanex.Custom {
 					return isnull;
 				}
 				set {
-					if (ShowNullPrinter && !DesignMode && ShowNullPrinter) {
+					if (value && ShowNullPrinter && !DesignMode && ShowNullPrinter) {
 						printerCombo.EditValue = LocalText.NullPrinter;
 					}
 				}
