@@ -73,12 +73,12 @@ namespace Jalsanex.Custom
         }
 
         /// <summary>
-        /// Opening needs a current row as well as editing and ShowOpen. Otherwise handlers would
-        /// get an event with nothing selected.
+        /// Opening needs a current row as well as ShowOpen. Otherwise handlers would get an event
+        /// with nothing selected. It does not need editing, since opening is also used for viewing.
         /// </summary>
         internal virtual void OnRecOpenCommand()
         {
-            if (EnableEditing && ShowOpen && (CurrentRow != null))
+            if (ShowOpen && (CurrentRow != null))
             {
                 RecOpenCommand?.Invoke(this, EventArgs.Empty);
             }
@@ -86,7 +86,7 @@ namespace Jalsanex.Custom
 
         internal virtual void OnRecOpenMultiCommand()
         {
-            if (EnableEditing && ShowOpen && (CurrentRow != null))
+            if (ShowOpen && (CurrentRow != null))
             {
                 RecOpenMultiCommand?.Invoke(this, EventArgs.Empty);
             }
