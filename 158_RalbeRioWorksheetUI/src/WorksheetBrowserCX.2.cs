@@ -300,15 +300,19 @@ namespace RalbeRio.Worksheet.UI
             while ((result != RecResults.Cancelled) && (rh != int.MinValue))
             {
                 var row = mainGridView.GetDataRow(rh) as WorksheetBrowserDataSet.WorksheetRow;
+                var deleted = false;
 
                 // Group rows have no data row, so they are skipped without opening a dialog.
                 if (row != null)
                 {
                     mainGridView.FocusedRowHandle = rh;
                     result = InvokeDetailDialog(row.Id);
+                    deleted = result == RecResults.Deleted;
                 }
 
-                i = mainGridView.GetNextVisibleRow(i);
+                // After a delete the refill moves the next row up into the same index.
+                if (!deleted)
+                    i = mainGridView.GetNextVisibleRow(i);
                 rh = mainGridView.GetVisibleRowHandle(i);
             }
         }

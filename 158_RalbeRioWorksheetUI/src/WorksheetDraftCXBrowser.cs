@@ -578,6 +578,7 @@ namespace RalbeRio.Worksheet.UI
             while ((result != RecResults.Cancelled) && (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle))
             {
                 DataRow currentRow = mainGridView.GetDataRow(rowHandle);
+                bool deleted = false;
                 if (currentRow is WorksheetBrowserDataSet.WorksheetRow)
                 {
                     int id = (currentRow as WorksheetBrowserDataSet.WorksheetRow).Id;
@@ -585,8 +586,11 @@ namespace RalbeRio.Worksheet.UI
                     // timestamp from the focused row.
                     this.mainGridView.FocusedRowHandle = rowHandle;
                     result = InvokeDetailDialog(id);
+                    deleted = result == RecResults.Deleted;
                 }
-                rowVisibleIndex = mainGridView.GetNextVisibleRow(rowVisibleIndex);
+                // After a delete the refill moves the next row up into the same index.
+                if (!deleted)
+                    rowVisibleIndex = mainGridView.GetNextVisibleRow(rowVisibleIndex);
                 rowHandle = mainGridView.GetVisibleRowHandle(rowVisibleIndex);
             }
         }
