@@ -251,6 +251,7 @@ namespace RalbeRio.Worksheet.UI
             using (new LocalOpen(connection))
             {
                 SqlTransaction transaction = connection.BeginTransaction();
+                bool committed = false;
 
                 try
                 {
@@ -269,6 +270,7 @@ namespace RalbeRio.Worksheet.UI
                     attachmentsControl.SaveAttachments(worksheet.WorksheetRow.AvatarId, connection, transaction, false);
 
                     transaction.Commit();
+                    committed = true;
 
                     // The copy is marked unchanged before merging, so the dialog does not report
                     // changes that are already stored. Clear then Merge replaces every table,
@@ -292,7 +294,8 @@ namespace RalbeRio.Worksheet.UI
                 }
                 catch
                 {
-                    transaction.Rollback();
+                    if (!committed)
+                        transaction.Rollback();
                     throw;
                 }
                 finally
@@ -312,6 +315,7 @@ namespace RalbeRio.Worksheet.UI
                     connection = Connection;
                     connection.Open();
                     transaction = connection.BeginTransaction();
+                    bool finalizeCommitted = false;
 
                     try
                     {
@@ -320,6 +324,7 @@ namespace RalbeRio.Worksheet.UI
                         worksheet.FinalizeIt();
 
                         transaction.Commit();
+                        finalizeCommitted = true;
 
                         p_worksheetDataSet.AcceptChanges();
                         worksheetDataSet.Clear();
@@ -344,7 +349,8 @@ namespace RalbeRio.Worksheet.UI
                     }
                     catch
                     {
-                        transaction.Rollback();
+                        if (!finalizeCommitted)
+                            transaction.Rollback();
                         throw;
                     }
                     finally

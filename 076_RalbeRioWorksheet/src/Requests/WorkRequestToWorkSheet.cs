@@ -220,16 +220,14 @@ namespace RalbeRio.Worksheet.Requests
                 {
                     if (phoneCh != null)
                     {
-                        // Only null falls back to the partner phone; an empty contact phone is
-                        // written as empty.
-                        phoneCh.Value = phone ?? partnerRow.Phone;
+                        phoneCh.Value = string.IsNullOrEmpty(phone) ? partnerRow.Phone : phone;
                     }
                     else
                     {
                         phoneCh = dataSet.VoucherAddressChannel.NewVoucherAddressChannelRow();
                         phoneCh.VoucherAddressId = partnerAddressRow.Id;
                         phoneCh.ChannelId = WorkSheet.PhoneChannelId;
-                        phoneCh.Value = phone ?? partnerRow.Phone;
+                        phoneCh.Value = string.IsNullOrEmpty(phone) ? partnerRow.Phone : phone;
                         phoneCh.report = true;
 
                         dataSet.VoucherAddressChannel.AddVoucherAddressChannelRow(phoneCh);
