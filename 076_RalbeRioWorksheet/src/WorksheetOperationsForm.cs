@@ -72,6 +72,8 @@ namespace RalbeRio.Worksheet
             SqlConnection conn = Connection;
             conn.Open();
             SqlTransaction t = conn.BeginTransaction();
+            // Copy of the rows with their pending states, restored if the save is rolled back.
+            DataTable pendingRows = worksheetOperationsDataSet.WorksheetOperation.Copy();
             try
             {
                 worksheetOperationTableAdapter.Connection = conn;
@@ -89,8 +91,8 @@ namespace RalbeRio.Worksheet
                 this.worksheetOperationTableAdapter.Update(this.worksheetOperationsDataSet.WorksheetOperation.Select(null, null, DataViewRowState.Added));
 
                 t.Commit();
-                // Changes are accepted only after the commit. After a rollback the rows keep their
-                // states and can be saved again.
+                // Changes are accepted only after the commit. After a rollback the rows get their
+                // states back from the copy and can be saved again.
                 this.worksheetOperationsDataSet.AcceptChanges();
 
                 if (Grid.CurrentRow != null)
@@ -101,6 +103,8 @@ namespace RalbeRio.Worksheet
             catch (Exception e)
             {
                 t.Rollback();
+                worksheetOperationsDataSet.WorksheetOperation.Clear();
+                worksheetOperationsDataSet.WorksheetOperation.Merge(pendingRows);
                 throw e;
             }
             finally

@@ -53,6 +53,8 @@ namespace RalbeRio.Worksheet.UI
         {
             SqlConnection conn = Connection; conn.Open();
             SqlTransaction trans = conn.BeginTransaction();
+            // Copy of the rows with their pending states, restored if the save is rolled back.
+            DataTable pendingRows = worksheetLetterParamDataSet.WorksheetLetterParam.Copy();
             try
             { 
                 worksheetLetterParamTableAdapter.Connection = conn;
@@ -66,7 +68,13 @@ namespace RalbeRio.Worksheet.UI
                 trans.Commit();
                 this.worksheetLetterParamDataSet.AcceptChanges();
             }
-            catch (Exception ex) { trans.Rollback(); throw ex; }
+            catch (Exception ex)
+            {
+                trans.Rollback();
+                worksheetLetterParamDataSet.WorksheetLetterParam.Clear();
+                worksheetLetterParamDataSet.WorksheetLetterParam.Merge(pendingRows);
+                throw ex;
+            }
             finally
             {
                 conn.Close();

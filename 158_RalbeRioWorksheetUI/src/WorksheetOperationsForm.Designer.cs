@@ -67,6 +67,8 @@ namespace RalbeRio.Worksheet.UI
         {
             SqlConnection conn = Connection; conn.Open();
             SqlTransaction trans = conn.BeginTransaction();
+            // Copy of the rows with their pending states, restored if the save is rolled back.
+            DataTable pendingRows = worksheetOperationsDataSet.WorksheetOperation.Copy();
             try
             {
                 worksheetOperationTableAdapter.Connection = conn;
@@ -82,7 +84,13 @@ namespace RalbeRio.Worksheet.UI
                 if (Grid.CurrentRow != null && Grid.CurrentRow.Cells["idColumn"].Value is int)
                     Id = (int)Grid.CurrentRow.Cells["idColumn"].Value;
             }
-            catch (Exception ex) { trans.Rollback(); throw ex; }
+            catch (Exception ex)
+            {
+                trans.Rollback();
+                worksheetOperationsDataSet.WorksheetOperation.Clear();
+                worksheetOperationsDataSet.WorksheetOperation.Merge(pendingRows);
+                throw ex;
+            }
             finally { conn.Close(); }
         }
 
