@@ -255,6 +255,8 @@ namespace RalbeRio.Sales
             // Grid updates are suspended from here to EndUpdate at the end of Refill, so the main
             // and child fills repaint once.
             this.browserGrid.BeginUpdate();
+            try
+            {
 
             // Runs before RefillMain, which sends the m*Value fields and Settings to the query, so
             // the fill reflects the current filter editors.
@@ -306,7 +308,11 @@ namespace RalbeRio.Sales
             // rather than gotoId.
             Id = gotoId;
             SetPrimaryKey();
-            this.browserGrid.EndUpdate();
+            }
+            finally
+            {
+                this.browserGrid.EndUpdate();
+            }
             // Brought to front and focused after EndUpdate, so the refreshed grid is the active
             // control.
             this.BringToFront();

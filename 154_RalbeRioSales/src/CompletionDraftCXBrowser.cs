@@ -431,6 +431,8 @@ namespace RalbeRio.Sales
         private void Refill(int gotoId)
         {
             browserGrid.BeginUpdate();
+            try
+            {
 
             // UpdateFilters runs before anything below reads Settings or the filter fields.
             UpdateFilters();
@@ -479,7 +481,11 @@ namespace RalbeRio.Sales
             Id = gotoId;
             SetPrimaryKey();
 
-            browserGrid.EndUpdate();
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
 
             BringToFront();
             Focus();

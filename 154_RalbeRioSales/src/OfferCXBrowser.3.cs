@@ -14,6 +14,8 @@ namespace RalbeRio.Sales
         private void Refill(int gotoId)
         {
             browserGrid.BeginUpdate();
+            try
+            {
             UpdateFilters();
             colPropertyValue.Visible = Settings.PropertyFilter != null;
             if (Settings.PropertyFilter != null)
@@ -28,7 +30,11 @@ namespace RalbeRio.Sales
                 RefillChildren();
             Id = gotoId;
             SetPrimaryKey();
-            browserGrid.EndUpdate();
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
         }
 
         /// <summary>Loads the detail rows of every listed offer, the offers' ids handed over as one key table.</summary>

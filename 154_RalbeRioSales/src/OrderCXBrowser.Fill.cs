@@ -12,6 +12,8 @@ namespace RalbeRio.Sales
         private void Refill(int gotoId)
         {
             browserGrid.BeginUpdate();
+            try
+            {
             UpdateFilters();
             colPropertyValue.Visible = Settings.PropertyFilter.HasValue;
             if (Settings.PropertyFilter.HasValue)
@@ -27,7 +29,11 @@ namespace RalbeRio.Sales
                 Settings.OnlyOpenTaskOwnerFilter, Settings.LatEventDateFilter, Settings.LastEventDateRelation);
             Id = gotoId;
             SetPrimaryKey(colId, mId);
-            browserGrid.EndUpdate();
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
         }
 
         /// <summary>The order file choices follow the tax year; the single file of the year is chosen.</summary>
