@@ -228,13 +228,15 @@ namespace RalbeRio.Sales
 							// the result is DataDeleted.
 							myCommand.CommandText = "SELECT Id, timestamp FROM [dbo].[CompletionFile] WHERE ([Id] = @Id)";
 							myCommand.Parameters.Add(new SqlParameter("@Id", id));
-							SqlDataReader dr = myCommand.ExecuteReader();
+							using (SqlDataReader dr = myCommand.ExecuteReader())
+							{
 							if (dr.Read())
 							{
 								byte[] impTimestamp = dr["timestamp"] as byte[];
 								timestamp = new SqlBinary(impTimestamp);
 							}
 							dr.Close();
+							}
 
 							SqlBinary mTimestamp = SqlBinary.Null;
 							// If the row is missing from the cached table, mTimestamp stays Null
@@ -342,6 +344,8 @@ namespace RalbeRio.Sales
 
 		private void formManager_FormChangeLog(object sender, EventArgs e)
 		{
+			if (this.Browser.CurrentRow == null)
+				return;
 			int avatarId = (int)this.Browser.CurrentRow.Cells[this.avatarIdColumn.Index].Value;
 			ChangeLog.ShowRecordChangeLog(avatarId, this);
 		}
