@@ -65,7 +65,7 @@ DECLARE @AvatarId int;
 
 SELECT @AvatarId = AvatarId FROM dbo.Worksheet WHERE Id = @WorksheetId;
 
-UPDATE dbo.FileStore SET IsObsolate = 0 WHERE SrcAvatarId = @AvatarId AND IsGenerated = 1 AND IsVoucher = 1 AND IsObsolate = 1;
+UPDATE dbo.FileStore SET IsObsolate = 1 WHERE SrcAvatarId = @AvatarId AND IsGenerated = 1 AND IsVoucher = 1 AND IsObsolate = 0;
 
 INSERT INTO dbo.FileStore (SrcAvatarId, CreateDate, AccessLevelId, IsGenerated, IsArchiveable, IsArchived, [Name], OriginalName, FileExtension, FileContent, IsVoucher, IsObsolate)
 	VALUES (@AvatarId, getdate(), @AccessLevelId, 1, 0, 0, @VoucherNum , @VoucherNum, 'pdf', @FileImage, 1, 0);
