@@ -1052,9 +1052,9 @@ namespace RalbeRio.Sales
 				}
 			}
 
-			// Without a handed-in address data set, the voucher addresses are read from the
+			// Without a handed-in address data set or an address row in it, the voucher addresses are read from the
 			// database using the id set from the edited row.
-			if (voucherAddressDataSet == null)
+			if (voucherAddressDataSet == null || voucherAddressDataSet.VoucherAddress.Rows.Count < 1)
 			{
 				this.voucherAddressTableAdapter.Fill(completionVoucherReportDataSet.VoucherAddress, base.mVoucherId);
 				this.voucherAddressClientNoTableAdapter.Fill(completionVoucherReportDataSet.VoucherAddressClientNo, base.mVoucherId);

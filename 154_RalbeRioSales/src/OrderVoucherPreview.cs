@@ -784,9 +784,10 @@ namespace RalbeRio.Sales {
 
 			#region Címadatok
 
-			// Without an in-memory address set, the rows are loaded from the database by
+			// Without an in-memory address set or an address row in it, the rows are loaded from the database by
 			// mVoucherId, which was set from the order row above.
-			if (this.voucherAddressDataSet == null) {
+			if (this.voucherAddressDataSet == null
+				|| this.voucherAddressDataSet.VoucherAddress.Rows.Count < 1) {
 				//null esetén az adatbázisból próbáljuk meg tölteni
 				this.voucherAddressTableAdapter.Fill(this.orderVoucherReportDataSet.VoucherAddress, this.mVoucherId);
 				this.voucherAddressClientNoTableAdapter.Fill(this.orderVoucherReportDataSet.VoucherAddressClientNo, this.mVoucherId);
