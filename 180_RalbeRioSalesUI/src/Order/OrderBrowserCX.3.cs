@@ -631,6 +631,7 @@ namespace RalbeRio.Sales.UI.Order
                 catch
                 {
                     transaction.Rollback();
+                    throw;
                 }
                 finally
                 {
@@ -687,13 +688,14 @@ namespace RalbeRio.Sales.UI.Order
 
                         transaction.Commit();
                         // Success is reported only after the commit; an error is rolled back and
-                        // reported as false without a message.
+                        // passed on to the caller.
                         result = true;
                     }
                 }
                 catch
                 {
                     transaction.Rollback();
+                    throw;
                 }
                 finally
                 {
@@ -731,9 +733,20 @@ namespace RalbeRio.Sales.UI.Order
                 {
                     // An existing matching prepayment is linked first; a new one is generated only
                     // when none is found.
-                    if (BindPrepayment())
+                    bool bound;
+                    try
+                    {
+                        bound = BindPrepayment();
+                    }
+                    catch (Exception ex)
+                    {
+                        CMessageBox.Warning(ex.Message);
+                        return;
+                    }
+                    if (bound)
                     {
                         CMessageBox.Success();
+                        Refill(Id);
                         return;
                     }
 
@@ -787,14 +800,21 @@ namespace RalbeRio.Sales.UI.Order
         {
             if (PrepaymentId == 0)
             {
-                if (BindPrepayment())
+                try
                 {
-                    CMessageBox.Success();
-                    Refill(Id);
+                    if (BindPrepayment())
+                    {
+                        CMessageBox.Success();
+                        Refill(Id);
+                    }
+                    else
+                    {
+                        CMessageBox.Warning(LocalText.PrepaymentHandler_PrepaymentNotFound);
+                    }
                 }
-                else
+                catch (Exception ex)
                 {
-                    CMessageBox.Warning(LocalText.PrepaymentHandler_PrepaymentNotFound);
+                    CMessageBox.Warning(ex.Message);
                 }
             }
             else

@@ -30,10 +30,17 @@ namespace RalbeRio.Sales.UI.Order
         {
             if (PrepaymentId > 0)
             {
-                if (UnBindPrepayment())
-                    CMessageBox.Success();
-                else
-                    CMessageBox.Warning(LocalText.PrepaymentHandler_PrepaymentNotFound);
+                try
+                {
+                    if (UnBindPrepayment())
+                        CMessageBox.Success();
+                    else
+                        CMessageBox.Warning(LocalText.PrepaymentHandler_PrepaymentNotFound);
+                }
+                catch (Exception ex)
+                {
+                    CMessageBox.Warning(ex.Message);
+                }
 
                 Refill(Id);
             }
@@ -125,9 +132,11 @@ namespace RalbeRio.Sales.UI.Order
                         CMessageBox.Success();
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-                    tra.Rollback();
+                    if (tra.Connection != null)
+                        tra.Rollback();
+                    CMessageBox.Warning(ex.Message);
                 }
                 finally
                 {
