@@ -26,11 +26,11 @@ namespace RalbeRio.Sales.UI.Order
         {
             get
             {
-                // Deleted and desisted both map to TÖRÖLT. Only rejected has its own value.
+                // Each choice maps to its own cancellation state.
                 if (deletedRadio.Checked)
                     return OrderCancellationState.Value.Deleted;
                 if (desistedRadio.Checked)
-                    return OrderCancellationState.Value.Deleted;
+                    return OrderCancellationState.Value.Desisted;
                 if (rejectedRadio.Checked)
                     return OrderCancellationState.Value.Rejected;
 
