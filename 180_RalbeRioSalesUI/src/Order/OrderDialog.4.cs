@@ -119,7 +119,7 @@ namespace RalbeRio.Sales.UI.Order {
                 this.dueDateEdit.ReadOnly = true;
 				this.agentPartnerEdit.ReadOnly = true;
 				this.srcProjectIdEdit.ReadOnly = true;
-                this.currencyIdCombo.Enabled = true;		
+                this.currencyIdCombo.Enabled = false;		
 				this.agentPartnerEdit.ReadOnly = true;
 				this.srcProjectIdEdit.ReadOnly = true;
 				this.importButton.Visible = false;
@@ -130,10 +130,10 @@ namespace RalbeRio.Sales.UI.Order {
 				{
 					this.itemGrid.Columns[i].ReadOnly = true;
 				}
-				this.transactionTypeIdComboBox.Enabled = true;
-				this.paymentIdCComboBox.Enabled = true;
-				this.PriceTypeComboBox.Enabled = true;
-				this.languageIdCComboBox.Enabled = true;
+				this.transactionTypeIdComboBox.Enabled = false;
+				this.paymentIdCComboBox.Enabled = false;
+				this.PriceTypeComboBox.Enabled = false;
+				this.languageIdCComboBox.Enabled = false;
 				this.rowReferencePartNoTextEdit.ReadOnly = true;
 				this.clientPartNoIdTextEdit.ReadOnly = true;
 				this.itemNoteTextBox.ReadOnly = true;

@@ -555,15 +555,15 @@ namespace RalbeRio.Sales.UI.Order {
 
 		/// <summary>
 		/// In gross mode the amount already is the total, so it is returned unchanged; only net
-		/// mode adds tax. RoundTotal uses decimal.Round's default banker's rounding, unlike the
-		/// away-from-zero rounding used for tax and amounts, so 100.5 becomes 100.
+		/// mode adds tax. RoundTotal rounds midpoints away from zero, like the rounding used for tax
+		/// and amounts, so 100.5 becomes 101.
 		/// </summary>
 		private decimal CalcTotal(decimal amount, int taxId) {
 			decimal total = 0;
 			if (!BruttoCalcMode) {
 				total = amount + CalcTax(amount, taxId);
 				if (RoundTotal) {
-					total = decimal.Round(total, 0);
+					total = decimal.Round(total, 0, MidpointRounding.AwayFromZero);
 				}
 			} else {
 				total = amount;

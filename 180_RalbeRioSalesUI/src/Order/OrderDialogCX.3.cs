@@ -250,7 +250,7 @@ namespace RalbeRio.Sales.UI.Order
 			{
 				total = amount + CalcTax(amount, taxId);
 				if (RoundTotal)
-					total = Math.Round(total, 0);
+					total = Math.Round(total, 0, MidpointRounding.AwayFromZero);
 			}
 			else
 			{
@@ -351,16 +351,16 @@ namespace RalbeRio.Sales.UI.Order
 				dueDateDateEdit.ReadOnly = true;
 				agentPartnerEdit.ReadOnly = true;
 				srcProjectIdEdit.ReadOnly = true;
-				currencyLookUpEdit.Enabled = true;
+				currencyLookUpEdit.Enabled = false;
 				agentPartnerEdit.ReadOnly = true;
 				srcProjectIdEdit.ReadOnly = true;
 				importBarSubItem.Visibility = BarItemVisibility.Never;
 				voucherAddressControl.ReadOnly = true;
 				headNoteMemoEdit.ReadOnly = true;
 				footNoteMemoEdit.ReadOnly = true;
-				transactionTypeIdLookUpEdit.Enabled = true;
-				paymentIdLookUpEdit.Enabled = true;
-				languageIdLookUpEdit.Enabled = true;
+				transactionTypeIdLookUpEdit.Enabled = false;
+				paymentIdLookUpEdit.Enabled = false;
+				languageIdLookUpEdit.Enabled = false;
 			}
 
 			// Clearing this flag lets OnOrderItemRowChange start recalculating lines.
