@@ -577,7 +577,7 @@ namespace RalbeRio.Sales.UI
                 try
                 {
 
-                    bool bListChangedEvent = !this.orderBindingSource.RaiseListChangedEvents;
+                    bool bListChangedEvent = this.orderBindingSource.RaiseListChangedEvents;
                     if (bListChangedEvent)
                         this.orderBindingSource.RaiseListChangedEvents = false;
 
