@@ -69,10 +69,11 @@ namespace RalbeRio.Sales
 					CompletionId = RalbeRio.Data.Avatar.GetTableIdByAvatarId(
 						mAvatarId, out tableType);
 
-					// An avatar that resolves to any other table type is rejected: the file id and
+					// An avatar that resolves to any other table type is rejected: the id, the file id and
 					// avatar are cleared and the user is warned.
 					if (tableType != (int)TableType.Completion)
 					{
+						CompletionId = 0;
 						this.CompletionFileId = 0;
 						mAvatarId = 0;
 						CMessageBox.Warning(LocalText.VoucherNotFound);
@@ -381,8 +382,8 @@ namespace RalbeRio.Sales
 			RecResults returnResult = RecResults.Cancelled;
 			using (var dlg = new CompletionCXDialog(CompletionId, CompletionFileId))
 			{
-				System.Windows.Forms.DialogResult dlgResult = dlg.SafeShowDialog(owner);
 				dlg.Finalize = FinalizeChecked;
+				System.Windows.Forms.DialogResult dlgResult = dlg.SafeShowDialog(owner);
 
 				if (dlgResult == DialogResult.OK)
 				{

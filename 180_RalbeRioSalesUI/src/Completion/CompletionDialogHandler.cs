@@ -43,11 +43,12 @@ namespace RalbeRio.Sales.UI.Completion
                 {
                     Int32 tableType;
                     CompletionId = Avatar.GetTableIdByAvatarId(mAvatarId, out tableType);
-                    // If the avatar belongs to another table type, the avatar and file ids are
+                    // If the avatar belongs to another table type, the completion, avatar and file ids are
                     // cleared and a warning is shown. No exception is thrown, so callers must
                     // check CompletionId themselves.
                     if (tableType != (Int32)TableType.Completion)
                     {
+                        CompletionId = 0;
                         CompletionFileId = 0;
                         mAvatarId = 0;                        
                         CMessageBox.Warning(LocalText.VoucherNotFound);
@@ -433,8 +434,8 @@ namespace RalbeRio.Sales.UI.Completion
             {
                 using (CompletionDialogCX dlg = new CompletionDialogCX(CompletionId,CompletionFileId))
                 {
-                    DialogResult dialogResult = dlg.SafeShowDialog(owner);
                     dlg.Finalize = FinalizeChecked;
+                    DialogResult dialogResult = dlg.SafeShowDialog(owner);
                     if (dialogResult == DialogResult.OK)
                     {
                         // On OK the new document's id is kept, so later calls on this handler open

@@ -71,10 +71,10 @@ namespace RalbeRio.Sales.UI.Offer
                     // The avatar may point at another table; the returned table type must be
                     // checked before the id is trusted as an offer id.
                     OfferId = Avatar.GetTableIdByAvatarId(mAvatarId, out int tableType);
-                    // A non-offer avatar clears OfferFileId and the avatar, but OfferId keeps
-                    // whatever id the lookup returned.
+                    // A non-offer avatar clears OfferId, OfferFileId and the avatar.
                     if (tableType != (int)TableType.Offer)
                     {
+                        OfferId = 0;
                         OfferFileId = 0;
                         mAvatarId = 0;
                         CMessageBox.Warning(LocalText.VoucherNotFound);

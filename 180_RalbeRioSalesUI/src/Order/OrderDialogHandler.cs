@@ -21,9 +21,10 @@ namespace RalbeRio.Sales.UI.Order {
         mAvatarId = value;
         if (OrderId == 0) {
           OrderId = Data.Avatar.GetTableIdByAvatarId(mAvatarId, out int tableType);
-          // An avatar that resolves to a table other than Order clears the file id and the avatar
+          // An avatar that resolves to a table other than Order clears the order id, the file id and the avatar
           // id and warns the user.
           if ((TableType)tableType != TableType.Order) {
+            OrderId = 0;
             OrderFileId = 0;
             mAvatarId = 0;
             CMessageBox.Warning(LocalText.VoucherNotFound);
