@@ -50,10 +50,17 @@ namespace RalbeRio.Sales
 					lCloseStateWasClosed = true;
 					command.Connection.Open();
 				}
-				object o = command.ExecuteScalar();
-				if (lCloseStateWasClosed)
+				object o;
+				try
 				{
-					command.Connection.Close();
+					o = command.ExecuteScalar();
+				}
+				finally
+				{
+					if (lCloseStateWasClosed)
+					{
+						command.Connection.Close();
+					}
 				}
 				if (o is int)
 				{
@@ -130,6 +137,8 @@ namespace RalbeRio.Sales
 			// SetAdded only works on an unchanged row, so AcceptChanges comes first. Together they
 			// make Store insert the row as a new record instead of updating the old one.
 			this.OfferFileRow.AcceptChanges();
+			this.OfferFileDataSet.OfferFileNote.AcceptChanges();
+			this.OfferFileDataSet.OfferFileCurrency.AcceptChanges();
 			this.OfferFileRow.SetAdded();
 			if (!string.IsNullOrEmpty(oldYear))
 			{
