@@ -104,8 +104,11 @@ namespace RalbeRio.Sales.UI.Order {
                 // through the tax year relation.
                 taxYearComboBox.SelectedValue = mOrderFileRow.TaxYearId;
             }
-            // This runs even when the order file row is missing, and mOrderRow must be set here; a
-            // failed order load in the constructor makes this line throw.
+            // A failed order load in the constructor leaves nothing to list.
+            if (mOrderRow == null) {
+                nameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                return;
+            }
             deliveryDatesTableAdapter.Fill(orderToCompletionDataSet.DeliveryDates, mOrderRow.Id);
 
             var realizeDate = Globals.CurrentBookingDate.NativeValue;
@@ -176,9 +179,8 @@ namespace RalbeRio.Sales.UI.Order {
 
             // Every failure while copying a row is turned into InvalidValueException so the base
             // dialog shows it as a validation error.
+            CompletedItems.Clear();
             try {
-                // CompletedItems is never cleared here, so a second pass through validation
-                // appends the same rows again.
                 foreach (OrderToCompletionDataSet.OrderItemRow row in selectedRows) {
                     var dataRow = new CompletedItemRow();
                     dataRow.Id = row.Id;
