@@ -451,7 +451,7 @@ namespace RalbeRio.Sales
 				{
 					// The order avatar is linked to each stock move avatar that still reserves
 					// stock, once per avatar.
-					if (mOrder.OrderDataSet.AvatarRelation.FirstOrDefault(x => x.ToAvatarId == kvp.Value.StockMoveRow.AvatarId && x.TypeId == (int)Avatar.AvatarRelationMode.OrderReservation) == null)
+					if (mOrder.OrderDataSet.AvatarRelation.FirstOrDefault(x => x.RowState != DataRowState.Deleted && x.ToAvatarId == kvp.Value.StockMoveRow.AvatarId && x.TypeId == (int)Avatar.AvatarRelationMode.OrderReservation) == null)
 					{
 						var dr = mOrder.OrderDataSet.AvatarRelation.AddAvatarRelationRow(null, OrderRow.AvatarId, kvp.Value.StockMoveRow.AvatarId, (int)Avatar.AvatarRelationMode.OrderReservation, DateTime.Now, LocalText.AvatarRelation_OrderReservationName, true);
 						arChanged = true;
@@ -469,7 +469,7 @@ namespace RalbeRio.Sales
 			{
 				// Only order-reservation relations are removed; other relation types of the same
 				// avatar stay.
-				var ar = mOrder.OrderDataSet.AvatarRelation.FirstOrDefault(x => x.ToAvatarId == i && x.TypeId == (int)Avatar.AvatarRelationMode.OrderReservation);
+				var ar = mOrder.OrderDataSet.AvatarRelation.FirstOrDefault(x => x.RowState != DataRowState.Deleted && x.ToAvatarId == i && x.TypeId == (int)Avatar.AvatarRelationMode.OrderReservation);
 				if (ar != null)
 				{
 					ar.Delete();
