@@ -169,7 +169,7 @@ namespace Jalsanex.OPF.Manager.Library
                 {
                     // The abort flag is set here so the break below also covers an abort from the
                     // previous register.
-                    if (cancellationToken.IsCancellationRequested)
+                    if (cancellationToken.IsCancellationRequested || (mBackgroundWorker != null && mBackgroundWorker.CancellationPending))
                     {
                         aborted = true;
                     }
@@ -267,7 +267,7 @@ namespace Jalsanex.OPF.Manager.Library
         /// </summary>
         private async Task<bool> ProcessLogFile(EcrStatusDigest ecrStatusDigest, LogFile logFile, CancellationToken cancellationToken, SqlConnection connection)
         {
-            if (cancellationToken.IsCancellationRequested)
+            if (cancellationToken.IsCancellationRequested || (mBackgroundWorker != null && mBackgroundWorker.CancellationPending))
             {
                 return true;
             }
