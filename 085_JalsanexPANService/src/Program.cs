@@ -33,8 +33,14 @@ namespace Jalsanex.PAN.Service
                     service.ConsoleModeRun();
                 }
             }
-            catch
+            catch (System.Exception ex)
             {
+                Trace.TraceError(ex.ToString());
+                if (!backgroundRun)
+                {
+                    System.Console.Error.WriteLine(ex);
+                }
+                System.Environment.ExitCode = 1;
             }
         }
     }
