@@ -14,7 +14,8 @@ namespace Jalsanex.DRAVARIO.PostbookExportService
         /// </summary>
         public static void Export(ExportDataDataSet.PostbookExportDataTable postbookExportData, string exportFileName)
         {
-            Workbook workbook = new Workbook();
+            using (Workbook workbook = new Workbook())
+            {
 
             if (File.Exists(exportFileName))
             {
@@ -65,6 +66,7 @@ namespace Jalsanex.DRAVARIO.PostbookExportService
             }
 
             workbook.SaveDocument(exportFileName, DocumentFormat.Xlsx);
+            }
         }
     }
 }
