@@ -256,6 +256,15 @@ namespace Tests.JalsanexWidget
 			Assert.Equal(1, tile.ColumnSpan);
 			Assert.Equal(2, tile.RowSpan);
 		}
+
+		[Fact]
+		public void ATileThatWouldReachPastTheGridEndsAtItsLastCell()
+		{
+			var tile = new WidgetSettings { ColumnIndex = 2, RowIndex = 3, ColumnSpan = 5, RowSpan = 5 };
+			tile.AdjustPositionAndSize(4, 4);
+			Assert.Equal(2, tile.ColumnSpan);
+			Assert.Equal(1, tile.RowSpan);
+		}
 	}
 
 	/// <summary>

@@ -20,6 +20,16 @@ namespace Tests.Plugin
 		}
 
 		[Fact]
+		public void SellByDateIsAFixedSixCharacterElement()
+		{
+			// Sell by date (16, fixed 6), then GTIN (01).
+			var ai = new GS1AI("16240131" + "0105901234123457");
+
+			Assert.Equal("240131", ai.Elements["16"]);
+			Assert.Equal("05901234123457", ai.Elements["01"]);
+		}
+
+		[Fact]
 		public void SymbologyPrefixIsSkipped()
 		{
 			var ai = new GS1AI();

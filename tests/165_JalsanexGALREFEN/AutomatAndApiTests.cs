@@ -84,5 +84,23 @@ namespace Tests.GALREFEN
                 Assert.Single(fake.Requests);
             }
         }
+
+        [Fact]
+        public void Api11_GetNewToken_FromTheUsersCredentials_ReportsTheAnswer()
+        {
+            const string ns = "http://schemas.nav.gov.hu/OSA/1.0/api";
+            using (var fake = new NavFake())
+            {
+                fake.Handler = (path, body) => path == "/service/invoiceService/tokenExchange"
+                    ? new KeyValuePair<int, string>(200, "<TokenExchangeResponse xmlns=\"" + ns + "\"><header><requestId>R</requestId><timestamp>2024-05-06T07:08:09.000Z</timestamp>" +
+                        "<requestVersion>1.1</requestVersion><headerVersion>1.0</headerVersion></header><result><funcCode>OK</funcCode></result>" +
+                        "<encodedExchangeToken>QUJD</encodedExchangeToken></TokenExchangeResponse>")
+                    : new KeyValuePair<int, string>(404, "");
+                var api = new GALREFENApi(fake.BaseAddress + "/service");
+
+                Assert.True(api.GetNewToken("tech", "PW", "12345676", "sign-key", new SoftwareType { softwareId = "HU0000000000000042" }, null, 0));
+                Assert.Equal("ABC", Encoding.UTF8.GetString(api.GetTokenExchangeResponse.encodedExchangeToken));
+            }
+        }
     }
 }

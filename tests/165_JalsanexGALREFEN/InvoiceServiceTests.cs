@@ -262,5 +262,28 @@ namespace Tests.GALREFEN
                 Assert.Null(partner);
             }
         }
+
+        [Fact]
+        public void Annulment_SendsTheAnnulmentXmlEncodedOnce_AndSignsWhatItSends()
+        {
+            using (var fake = new NavFake())
+            {
+                fake.Handler = (path, body) => path.EndsWith("/v3/tokenExchange") ? NavFake.TokenAnswer() :
+                    path.EndsWith("/v3/manageAnnulment") ? NavFake.Ok("ManageAnnulmentResponse", "<transactionId>T-9</transactionId>") : NotFound;
+                var manager = new GALREFENInvoiceManager(42, NavFake.Settings());
+
+                Assert.True(manager.InvoiceAnnulment("INV-1", "Hibás adat", out string transactionId, out string message), message);
+                Assert.Equal("T-9", transactionId);
+                var request = Request(fake, "manageAnnulment").Root;
+                string data = request.Element(A + "annulmentOperations").Element(A + "annulmentOperation").Element(A + "invoiceAnnulment").Value;
+                var annulment = XDocument.Parse(Encoding.UTF8.GetString(Convert.FromBase64String(data))).Root;
+                Assert.Equal("INV-1", annulment.Elements().Single(e => e.Name.LocalName == "annulmentReference").Value);
+
+                var header = request.Element(C + "header");
+                DateTime timestamp = DateTime.Parse(header.Element(C + "timestamp").Value, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal);
+                Assert.Equal(Sha3(header.Element(C + "requestId").Value + timestamp.ToString("yyyyMMddHHmmss") + "sign-key" + Sha3("ANNUL" + data)),
+                    request.Element(C + "user").Element(C + "requestSignature").Value);
+            }
+        }
     }
 }

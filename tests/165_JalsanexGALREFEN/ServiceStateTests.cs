@@ -91,5 +91,41 @@ namespace Tests.GALREFEN
             info.GetNAVStateInfo(2, out hint, out action);
             Assert.Equal("Warning", action);
         }
+
+        [Fact]
+        public void Metrics_WithoutALastUpdateTime_AreStillEvaluated()
+        {
+            using (var fake = new NavFake())
+            {
+                string now = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss.000Z");
+                fake.Handler = (path, body) => path == "/api-test.onlineszamla.nav.gov.hu/metricService/v3/queryServiceMetrics/metric"
+                    ? new KeyValuePair<int, string>(200, "<QueryServiceMetricsResponse xmlns=\"" + Metrics + "\" xmlns:common=\"" + NavFake.Common + "\">" +
+                        "<common:result><common:funcCode>OK</common:funcCode></common:result>" +
+                        Metric("responseTimeAverageMsManageInvoice", 100, now) + Metric("responseTimeAverageMsQueryTaxpayer", 100, now) + "</QueryServiceMetricsResponse>")
+                    : new KeyValuePair<int, string>(503, "");
+
+                var info = new NAVServiceInfo();
+                new ServiceMetricsManager(GALREFENVersion.Value.Ver30).AddServiceStates(info, 24 * 60, 1000);
+
+                Assert.Equal(2, info.TestServiceStateList.Count);
+                Assert.All(info.TestServiceStateList, s => Assert.Equal(NAVState.Value.Okay, s.State));
+            }
+        }
+
+        [Fact]
+        public void Metrics_ThatCannotBeRead_LeaveTheStatesUnevaluated()
+        {
+            using (var fake = new NavFake())
+            {
+                fake.Handler = (path, body) => new KeyValuePair<int, string>(200, "<html>maintenance</html>");
+
+                var info = new NAVServiceInfo();
+                new ServiceMetricsManager(GALREFENVersion.Value.Ver30).AddServiceStates(info, 24 * 60, 1000);
+
+                Assert.Equal(2, info.TestServiceStateList.Count);
+                Assert.All(info.TestServiceStateList.Concat(info.ServiceStateList), s => Assert.Equal(NAVState.Value.NotSet, s.State));
+                Assert.Contains("SERVER_ERROR", info.TestServiceStateList[0].InfoLog);
+            }
+        }
     }
 }

@@ -176,5 +176,15 @@ namespace Tests.NAVEVAT
 			Assert.Equal(100, MultipartBodyBuilder.SanitizeFileName(new string('a', 120) + ".pdf").Length);
 			Assert.Throws<ArgumentNullException>(() => MultipartBodyBuilder.Build("", new byte[1], null, "B"));
 		}
+
+		[Fact]
+		public void TestModeSurvivesASettingsRoundTrip()
+		{
+			var serializer = new System.Xml.Serialization.XmlSerializer(typeof(EVATSettings));
+			var writer = new StringWriter();
+			serializer.Serialize(writer, new EVATSettings { TestMode = true });
+			var read = (EVATSettings)serializer.Deserialize(new StringReader(writer.ToString()));
+			Assert.True(read.TestMode);
+		}
 	}
 }
