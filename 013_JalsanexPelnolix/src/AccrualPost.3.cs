@@ -372,8 +372,7 @@ namespace Jalsanex.Pelnolix
 								if (financeMixedState == null)
 								{
 									// The sales journal comes from the tax-year setting. A missing
-									// setting throws, and the catch below passes the exception on
-									// to the caller.
+									// setting throws, and the exception is passed on to the caller.
 									var accrualTaxYearSetting = accrualFileSettingDataSet.AccrualFileSetting.FindByTaxYearId(GetTaxYearId(drSgLOTAccrual.TaxYearId, drSgLOTAccrual.CompletionDate, DRANENEXConnection, null));
 
 									if (accrualTaxYearSetting != null)
@@ -801,12 +800,6 @@ namespace Jalsanex.Pelnolix
 									}
 									#endregion
 								}
-							}
-							catch (Exception ex)
-							{
-								// Any exception raised for a sales lot, including a missing
-								// tax-year setting, is passed on to the caller.
-								throw;
 							}
 							finally
 							{

@@ -27,9 +27,9 @@ namespace Jalsanex.GALREFEN20
         }
 
         /// <summary>
-        /// The annulment XML is serialized by itself, UTF-8 encoded and Base64 encoded, and then
-        /// the Base64 text is stored again as UTF-8 bytes. RequestSignature decodes these bytes
-        /// back to the Base64 text before hashing, so both encoding steps must stay matched.
+        /// The annulment XML is serialized by itself and stored as UTF-8 bytes. RequestSignature
+        /// Base64 encodes these bytes before hashing, as the XML serializer does when the request
+        /// is written.
         /// </summary>
         private AnnulmentOperationType CreateAnnulmentOperation(int index, string invoiceNumber, string annulmentReason)
         {

@@ -69,7 +69,6 @@ namespace Jalsanex.GALREFEN20
             // rendezes
             AnnulmentIndexComparer comparer = new AnnulmentIndexComparer();
             Array.Sort(annulmentOperations, comparer);
-            Encoding encoder = System.Text.Encoding.UTF8;
             foreach (var op in annulmentOperations)
             {
                 //NOTE: Byte array to Base64 string, as for invoice data

@@ -148,23 +148,18 @@ namespace RalbeRio.Notification
         // Quotes are trimmed because the unquoted pattern's group can still capture a leading or
         // trailing quote.
         string beforeName = input.Substring(group.Index, group.Length).Trim('"', ' ');
-        string original = beforeName;
-        if (toUse)
-          beforeName = WebUtility.HtmlDecode(beforeName);
+        string lookupName = toUse ? WebUtility.HtmlDecode(beforeName) : beforeName;
         foreach (EmailTemplateField field in EmailTemplateField.Fields)
           if (field.EmailTemplateTypeId == emailTemplateType || field.EmailTemplateTypeId == EmailTemplateTypes.Value.CommonNotificationType)
           {
             // Comparison ignores case; the first matching field in Fields order wins. An unmatched
             // name is kept as it was and still rewrapped.
-            if (toUse ? 0 == string.Compare(beforeName, field.Caption, true) : 0 == string.Compare(beforeName, field.Name, true))
+            if (toUse ? 0 == string.Compare(lookupName, field.Caption, true) : 0 == string.Compare(lookupName, field.Name, true))
             {
               beforeName = toUse ? field.Name : WebUtility.HtmlEncode(field.Caption);
-              original = null;
               break;
             }
           }
-        if (toUse && original != null)
-          beforeName = original;
         result.Append(FormatMergeField(beforeName, true));
         lastIndex = match.Index + match.Length;
       }

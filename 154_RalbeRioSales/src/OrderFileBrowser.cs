@@ -190,8 +190,8 @@ namespace RalbeRio.Sales {
 								SqlTimestamp = new SqlBinary(timeStampBytes);
 							}							
 							read.Close();							
-
 							}
+
 							SqlBinary OtherTimestamp = SqlBinary.Null;
 
 							var OrderFileRow = (OrderFileBrowserDataSet.OrderFileRow)this.orderFileBrowserDataSet.OrderFile.FindById(Id);

@@ -88,13 +88,11 @@ namespace RalbeRio.Worksheet.UI
 
 			// A modeless form disposes itself when it is closed.
 			ComplexWorksheetDialog dlg = new ComplexWorksheetDialog(WorksheetId, WorksheetFileId);
-			{
-				//Properties setzen um evtl. nocheinmal auszutauschen :-)
-				SetProperties(dlg);
+			//Properties setzen um evtl. nocheinmal auszutauschen :-)
+			SetProperties(dlg);
 
-				// Modeless, so nothing is read back from the dialog here.
-				dlg.SafeShow(owner);
-			}
+			// Modeless, so nothing is read back from the dialog here.
+			dlg.SafeShow(owner);
 		}
 
 		/// <summary>

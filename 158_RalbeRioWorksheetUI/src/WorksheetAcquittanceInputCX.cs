@@ -182,7 +182,6 @@ namespace RalbeRio.Worksheet.UI
                         if (dataReader.Read())
                         {
                             result = (decimal)dataReader["Brutto"];
-                            dataReader.Close();
                         }
                     }
                 }

@@ -34,7 +34,6 @@ namespace RalbeRio.Worksheet.UI
 
         protected override void AcceptChanges()
         {
-
             /*
              * Mentések a ChangeLog-ban is!
             */

@@ -138,6 +138,8 @@ namespace RalbeRio.Worksheet.UI
             else
             {
                 worksheetFileTableAdapter.Fill(this.worksheetFileDataSet.WorksheetFile, Id);
+                // For a stored file, the tax year comes from the database row, overriding the
+                // value given to the constructor.
                 TaxYearId = WorksheetFileRow.TaxYearId;
                 mTaxYear = new TaxYear();
                 mTaxYear.Load(TaxYearId);
@@ -156,9 +158,6 @@ namespace RalbeRio.Worksheet.UI
                     rowAvatarFileAbbreviation.TaxYearId = TaxYearId;
                     worksheetFileDataSet.AvatarFileAbbreviation.AddAvatarFileAbbreviationRow(rowAvatarFileAbbreviation);
                 }
-                // For a stored file, the tax year comes from the database row, overriding the
-                // value given to the constructor.
-                TaxYearId = WorksheetFileRow.TaxYearId;
 
                 // Once the counter has moved past 0, the simple flag and the voucher sign can no
                 // longer be changed here.

@@ -77,15 +77,7 @@ namespace Jalsanex.Custom
         {
             base.OnParentChanged(e);
 
-            Form form = FindForm();
-
-            if (form != null)
-            {
-                // The default is applied on the form's Load rather than here, because the parent
-                // can change before the form's bindings and list are ready.
-                form.Load -= FormLoadEvent;
-                form.Load += FormLoadEvent;
-            }
+            AttachFormLoad();
         }
 
         protected override void OnBindingContextChanged(EventArgs e)
@@ -93,10 +85,17 @@ namespace Jalsanex.Custom
             base.OnBindingContextChanged(e);
 
             // Also raised when a container holding this control is added to the form later.
+            AttachFormLoad();
+        }
+
+        private void AttachFormLoad()
+        {
             Form form = FindForm();
 
             if (form != null)
             {
+                // The default is applied on the form's Load rather than here, because the parent
+                // can change before the form's bindings and list are ready.
                 form.Load -= FormLoadEvent;
                 form.Load += FormLoadEvent;
             }

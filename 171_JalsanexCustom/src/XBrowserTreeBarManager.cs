@@ -948,19 +948,24 @@ namespace Jalsanex.Custom
 
 					// With no tree attached the new value is stored and applied when the
 					// BrowserTree setter attaches a tree.
-					if (BrowserTree == null)
-					{
-						return;
-					}
-
-					// Hiding forces the panel off, while showing returns it to the tree's default
-					// behaviour rather than forcing it visible.
-					BrowserTree.OptionsView.ShowFilterPanelMode = 
-						mHideFilterPanel ? 
-						DevExpress.XtraTreeList.ShowFilterPanelMode.Never : 
-						DevExpress.XtraTreeList.ShowFilterPanelMode.Default;
+					ApplyHideFilterPanel();
 				}
 			}
+		}
+
+		private void ApplyHideFilterPanel()
+		{
+			if (mBrowserTree == null)
+			{
+				return;
+			}
+
+			// Hiding forces the panel off, while showing returns it to the tree's default
+			// behaviour rather than forcing it visible.
+			mBrowserTree.OptionsView.ShowFilterPanelMode = 
+				mHideFilterPanel ? 
+				DevExpress.XtraTreeList.ShowFilterPanelMode.Never : 
+				DevExpress.XtraTreeList.ShowFilterPanelMode.Default;
 		}
 
 		[Category("Cobra")]
@@ -980,13 +985,7 @@ namespace Jalsanex.Custom
 				
 				mBrowserTree	= value;
 
-				if (mBrowserTree != null)
-				{
-					mBrowserTree.OptionsView.ShowFilterPanelMode = 
-						mHideFilterPanel ? 
-						DevExpress.XtraTreeList.ShowFilterPanelMode.Never : 
-						DevExpress.XtraTreeList.ShowFilterPanelMode.Default;
-				}
+				ApplyHideFilterPanel();
 			}
 		}
 

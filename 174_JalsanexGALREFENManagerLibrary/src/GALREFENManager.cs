@@ -51,10 +51,7 @@ namespace Jalsanex.GALREFEN.Manager.Library
                     3);
 
                 mSettings = settings;
-                mThread   = new Thread(GALREFENManagerThread)
-                            {
-                                Name = "Cobra.GALREFENManager",
-                            };
+                mThread   = CreateThread();
             }
             catch (Exception ex) when (mLogger != null)
             {
@@ -158,12 +155,17 @@ namespace Jalsanex.GALREFEN.Manager.Library
             {
                 mStopSignal = false;
                 mStopEvent.Reset();
-                mThread     = new Thread(GALREFENManagerThread)
-                              {
-                                  Name = "Cobra.GALREFENManager",
-                              };
+                mThread     = CreateThread();
                 mThread.Start();
             }
+        }
+
+        private Thread CreateThread()
+        {
+            return new Thread(GALREFENManagerThread)
+                   {
+                       Name = "Cobra.GALREFENManager",
+                   };
         }
 
         private void GALREFENManagerThread()

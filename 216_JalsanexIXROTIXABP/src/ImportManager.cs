@@ -140,17 +140,7 @@ namespace Jalsanex.IXROTIX.ABP
             if (Scheduler.Enabled == true)
                 Scheduler.Stop();
 
-            lock (BackWorkers)
-            {
-                foreach (BackgroundWorker BackWorker in BackWorkers.Values)
-                {
-                    // CancelAsync only requests a stop. A worker finishes its current pass even after
-                    // it leaves the dictionary.
-                    BackWorker.CancelAsync();
-                }
-
-                BackWorkers.Clear();
-            }
+            CancelWorkers();
 
             // The status must be Stopped before ImportStopped fires. The restart handler calls
             // StartWathcer from inside that event and sets Started, which setting the status
@@ -173,15 +163,7 @@ namespace Jalsanex.IXROTIX.ABP
             if (Scheduler.Enabled == true)
                 Scheduler.Stop();
 
-            lock (BackWorkers)
-            {
-                foreach (BackgroundWorker BackWorker in BackWorkers.Values)
-                {
-                    BackWorker.CancelAsync();
-                }
-
-                BackWorkers.Clear();
-            }
+            CancelWorkers();
 
             mStatus = ImportManagerStatus.Stopped;
             if (ImportStopped != null)
@@ -231,16 +213,7 @@ namespace Jalsanex.IXROTIX.ABP
             }
 
             // Idle workers are started at once instead of waiting up to 30 seconds for the timer.
-            lock (BackWorkers)
-            {
-                foreach (KeyValuePair<string, BackgroundWorker> BackWorker in BackWorkers)
-                {
-                    if (BackWorker.Value.IsBusy == false)
-                    {
-                        BackWorker.Value.RunWorkerAsync(BackWorker.Key);
-                    }
-                }
-            }
+            RunIdleWorkers();
         }
         #endregion
         #region Dispose
@@ -317,6 +290,11 @@ namespace Jalsanex.IXROTIX.ABP
 
         private void Scheduler_Handler(Object sender, EventArgs e)
         {
+            RunIdleWorkers();
+        }
+
+        private void RunIdleWorkers()
+        {
             lock (BackWorkers)
             {
                 foreach (KeyValuePair<string,BackgroundWorker> BackWorker in BackWorkers)
@@ -327,6 +305,21 @@ namespace Jalsanex.IXROTIX.ABP
                         BackWorker.Value.RunWorkerAsync(BackWorker.Key);
                     }
                 }
+            }
+        }
+
+        private void CancelWorkers()
+        {
+            lock (BackWorkers)
+            {
+                foreach (BackgroundWorker BackWorker in BackWorkers.Values)
+                {
+                    // CancelAsync only requests a stop. A worker finishes its current pass even after
+                    // it leaves the dictionary.
+                    BackWorker.CancelAsync();
+                }
+
+                BackWorkers.Clear();
             }
         }
         #endregion

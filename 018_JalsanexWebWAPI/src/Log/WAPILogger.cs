@@ -13,12 +13,6 @@ namespace Jalsanex.Web.WAPI.Log
 	/// </summary>
 	internal static class WAPILogger
 	{
-		/// <summary>
-		/// Shared buffer; each Write overload builds its text in its own local buffer instead,
-		/// so calls on different threads do not mix their text.
-		/// </summary>
-		private readonly static StringBuilder sb = new StringBuilder();
-
 		public static void Write(string tag, string message)
 		{
 			var sb = new StringBuilder();
@@ -67,8 +61,6 @@ namespace Jalsanex.Web.WAPI.Log
 				sb.AppendLine("\tException stack trace:");
 				sb.AppendLine(exception.InnerException.StackTrace.ToString());
 			}
-			// The called overload builds its line in its own buffer, so the text built here is
-			// passed on intact.
 			Write(tag, sb.ToString());
 		}
 

@@ -93,8 +93,8 @@ namespace WelnoLix.UI.Reports
                 RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
 
             // The date is printed in the current culture's short date format, without the time.
-            string fromValue = ((DateTime)this.fromDate).ToShortDateString();
-            string toValue = ((DateTime)this.toDate).ToShortDateString();
+            string fromValue = this.fromDate.ToShortDateString();
+            string toValue = this.toDate.ToShortDateString();
 
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromrange", fromValue);
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_torange", toValue);

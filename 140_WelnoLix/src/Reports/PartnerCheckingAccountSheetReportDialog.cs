@@ -259,8 +259,8 @@ namespace WelnoLix.Reports
       }
 
       // The date is printed in the current culture's short date format, without the time.
-      string fromdate = ((DateTime)this.fromDate).ToShortDateString();
-      string todate = ((DateTime)this.toDate).ToShortDateString();
+      string fromdate = this.fromDate.ToShortDateString();
+      string todate = this.toDate.ToShortDateString();
 
       ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromrange", fromdate);
 

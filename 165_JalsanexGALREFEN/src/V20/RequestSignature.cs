@@ -60,7 +60,6 @@ namespace Jalsanex.GALREFEN.V20
       AnnulmentIndexComparer comparer = new AnnulmentIndexComparer();
       // Sorts the caller's array in place by index.
       Array.Sort(annulmentOperations, comparer);
-      Encoding encoding = Encoding.UTF8;
       foreach (AnnulmentOperationType annulmentOperation in annulmentOperations)
       {
         // Annulment data is Base64 encoded, as invoice data is.

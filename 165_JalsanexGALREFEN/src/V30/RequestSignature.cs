@@ -83,7 +83,6 @@ namespace Jalsanex.GALREFEN.V30
 
             // The annulment array is sorted by index in place, as with the invoice operations.
             Array.Sort(annulmentOperations, comparer);
-            Encoding encoding = Encoding.UTF8;
             foreach (AnnulmentOperationType annulmentOperation in annulmentOperations)
             {
                 //4.6.5. fejezetbeli konverzió BYTE[]->mezőre

@@ -105,10 +105,7 @@ namespace RalbeRio.Stock.UI.Reports
         {
             // Every tick is cleared first, so only the ids in FilesList end up ticked after the
             // loop.
-            for (int i = 0; i < stockSelectBrowserDataSet.Stock.Rows.Count; i++)
-            {
-                stockSelectBrowserDataSet.Stock.Rows[i]["Signed"] = false;
-            }
+            ClearSigned();
             for (int i = 0; i < stockSelectBrowserDataSet.Stock.Rows.Count; i++)
             {
                 foreach (int jelid in FilesList)
@@ -151,14 +148,15 @@ namespace RalbeRio.Stock.UI.Reports
         /// </summary>
         private void AllDisabled()
         {
-            if (stockSelectBrowserDataSet.Stock.Rows.Count > 0)
-            {
-                for (int i = 0; i < stockSelectBrowserDataSet.Stock.Rows.Count; i++)
-                {
-                    stockSelectBrowserDataSet.Stock.Rows[i]["Signed"] = false;
-                }
-            }
+            ClearSigned();
             StockCombinationCombo.Text = String.Empty;
+        }
+        private void ClearSigned()
+        {
+            for (int i = 0; i < stockSelectBrowserDataSet.Stock.Rows.Count; i++)
+            {
+                stockSelectBrowserDataSet.Stock.Rows[i]["Signed"] = false;
+            }
         }
         /// <summary>
         /// Ok gomb
