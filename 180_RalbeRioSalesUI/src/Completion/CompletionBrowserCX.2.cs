@@ -285,7 +285,7 @@ namespace RalbeRio.Sales.UI.Completion {
 
 		/// <summary>
 		/// Refresh only the focused record's child tables without re-querying the main list. Any
-		/// failure is swallowed, so found stays 0 and the master row is not expanded, but EndUpdate
+		/// failure is shown to the user, found stays 0 and the master row is not expanded, but EndUpdate
 		/// always runs so the grid is never left locked in update mode.
 		/// </summary>
 		protected override void OnRecRefreshCurrentCommand() {
@@ -294,8 +294,8 @@ namespace RalbeRio.Sales.UI.Completion {
 				browserGrid.BeginUpdate();
 				DeleteChild(Id);
 				found = RefillChild(Id);
-			} catch {
-				//ignored
+			} catch (Exception ex) {
+				CMessageBox.Warning(this, ex.Message);
 			} finally {
 				browserGrid.EndUpdate();
 				if (found > 0) {
