@@ -384,8 +384,8 @@ namespace RalbeRio.Sales.UI.Completion
             // This lookup binds through a new BindingSource over the relation names, created once
             // per load.
             lastEventDateRelationLookUpEdit.Properties.DataSource = new BindingSource() { DataSource = Conto.EventLog.LastEventLogDateRelationToFilter.Instance.Names };
-            lastEventDateRelationLookUpEdit.Properties.ValueMember = Jalsanex.Util.EnumDataSource.NameMember;
-            lastEventDateRelationLookUpEdit.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.IdIntMember;
+            lastEventDateRelationLookUpEdit.Properties.ValueMember = Jalsanex.Util.EnumDataSource.IdIntMember;
+            lastEventDateRelationLookUpEdit.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
             #endregion LookUp beállítása az üzlethez kapcsolódó utoló esemény dátum felténhez
 
             #region LookUp beállítása a teljesítés állapotának szűréséhez
@@ -466,6 +466,8 @@ namespace RalbeRio.Sales.UI.Completion
         private void Refill(Int32 gotoId)
         {
             this.browserGrid.BeginUpdate();
+            try
+            {
 
             // Filter values are copied into Settings first, so the checks and queries below use
             // the filters as they are now.
@@ -508,7 +510,11 @@ namespace RalbeRio.Sales.UI.Completion
             // row is not replaced by whatever row the reload left focused.
             Id = gotoId;
             SetPrimaryKey();
-            this.browserGrid.EndUpdate();
+            }
+            finally
+            {
+                this.browserGrid.EndUpdate();
+            }
             // Brings the browser to the front and gives it focus after the reload, so the user can
             // keep working in the grid right away.
             this.BringToFront();
