@@ -105,6 +105,7 @@ namespace RalbeRio.Sales.UI.Completion
                         SelectedIdentifiers = browser.SelectedIdentifiers;
                         CompletionId = 0;
                         AvatarId = 0;
+                        OrdinalNumber = 0;
                     }
                     else
                     {
