@@ -57,6 +57,8 @@ namespace RalbeRio.Sales.UI.Completion
           voucherAddress.RaiseListChangedEvents(false);
           deliveryVoucherAddress.RaiseListChangedEvents(false);
 
+          try
+          {
           // The plugin works on copies, so a plugin that returns false or throws midway leaves the
           // bound datasets as they were.
           CompletionDataSet completionDs = (CompletionDataSet)completionDataSet.Copy();
@@ -81,13 +83,22 @@ namespace RalbeRio.Sales.UI.Completion
             // The main dataset is cleared before merging so rows the plugin deleted disappear; the
             // address and property datasets are only merged, so their rows are updated or added
             // but never removed.
+            try
+            {
             completionDataSet.Clear();
             completionDataSet.Merge(completionDs);
             voucherAddress.VoucherAddressDataSet.Merge(voucherAddressDs);
             avatarProperty.AvatarPropertyDataSet.Merge(avatarPropertyDs);
-            IsUpdating = false;
+            }
+            finally
+            {
+              IsUpdating = false;
+            }
           }
           
+          }
+          finally
+          {
           // Events are turned back on from child to parent before each reset, so every grid
           // rebinds to the merged rows.
           completionItemIdentifierBindingSource.RaiseListChangedEvents = true;
@@ -103,6 +114,7 @@ namespace RalbeRio.Sales.UI.Completion
           deliveryVoucherAddress.RaiseListChangedEvents(true);
           deliveryVoucherAddress.ResetBinding();
           deliveryVoucherAddress.RefreshVoucherAddressClientNo();
+          }
 
           // Assigning IsDiscountPercent to itself raises a column change for every current item,
           // so logic tied to that column runs again on the imported rows.
