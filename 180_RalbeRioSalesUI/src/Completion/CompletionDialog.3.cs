@@ -494,8 +494,8 @@ namespace RalbeRio.Sales.UI.Completion
         }
         /// <summary>
         /// When a row is left with a newly chosen product, the item's note, collectors, properties
-        /// and project prices are rebuilt from that product. Every exception is swallowed, so a
-        /// failed lookup leaves the row partly refreshed without telling the user.
+        /// and project prices are rebuilt from that product. A failed lookup is shown to the user,
+        /// as the row may be left partly refreshed.
         /// </summary>
         private void itemGrid_RowValidated(object sender, DataGridViewCellEventArgs e)
         {
@@ -664,8 +664,9 @@ namespace RalbeRio.Sales.UI.Completion
                 this.itemGrid.CurrentRow.Cells[this.baseUnitPriceColumn.Index].Tag = null;
                 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
