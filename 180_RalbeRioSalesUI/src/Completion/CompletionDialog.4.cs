@@ -290,7 +290,7 @@ namespace RalbeRio.Sales.UI.Completion {
             brtMass = 0;
 
             // An exception stops the loop. The out values then keep the sums gathered up to that
-            // row.
+            // row. A null planned quantity counts as 0 and a null Measured as not measured.
             try {
                 // Select() with no filter returns current rows only, so deleted items do not
                 // count.
@@ -308,12 +308,12 @@ namespace RalbeRio.Sales.UI.Completion {
                     if (!row.IsNetMassNull()) {
                         // A measured row already holds its total mass. Otherwise NetMass is per
                         // unit and is multiplied by the planned quantity. Example: 2.5 * 4 = 10.
-                        if (row.Measured) {
+                        if (!row.IsMeasuredNull() && row.Measured) {
                             rowNetMass = row.NetMass;
                             netMass += rowNetMass;
                         }
                         else {
-                            rowNetMass = row.NetMass * row.PlannedQuantity;
+                            rowNetMass = row.NetMass * (row.IsPlannedQuantityNull() ? 0 : row.PlannedQuantity);
                             netMass += rowNetMass;
                         }
                     }
@@ -321,11 +321,11 @@ namespace RalbeRio.Sales.UI.Completion {
                     // When gross mass is null or zero, the row's net mass is counted as its gross
                     // mass.
                     if (!row.IsBrtMassNull() && row.BrtMass != 0) {
-                        if (row.Measured) {
+                        if (!row.IsMeasuredNull() && row.Measured) {
                             brtMass += row.BrtMass;
                         }
                         else {
-                            brtMass += (row.BrtMass * row.PlannedQuantity);
+                            brtMass += (row.BrtMass * (row.IsPlannedQuantityNull() ? 0 : row.PlannedQuantity));
                         }
                     }
                     else {
@@ -372,12 +372,15 @@ namespace RalbeRio.Sales.UI.Completion {
                     opened = true;
                 }
 
-                object o = cmd.ExecuteScalar();
+                try {
+                    object o = cmd.ExecuteScalar();
 
-                if (o is int) 
-                    LastStockId = (int)o;
-
-                if (opened) cmd.Connection.Close();
+                    if (o is int) 
+                        LastStockId = (int)o;
+                }
+                finally {
+                    if (opened) cmd.Connection.Close();
+                }
             }
         }
 
