@@ -76,12 +76,11 @@ namespace RalbeRio.Sales.UI.Completion
                         else
                         {
                             // Single quotes in the name are doubled so the filter expression stays
-                            // valid; an order name of O'Brien becomes 'O''Brien'. LIKE is used
-                            // with no wildcards added, but any % or * already in the name is still
-                            // read as a wildcard.
+                            // valid; an order name of O'Brien becomes 'O''Brien'. The name is
+                            // compared for equality, so % or * in the name are plain characters.
                             filterString = string.Format(
                                 CultureInfo.GetCultureInfo("en-US"),
-                                "ProductId IS NULL AND Name LIKE '{0}' AND TaxId = {1} AND UnitPrice = {2:0.########}",
+                                "ProductId IS NULL AND Name = '{0}' AND TaxId = {1} AND UnitPrice = {2:0.########}",
                                 row.OrderItemName.Replace("'", "''"),
                                 orderedItemTaxId,
                                 row.UnitPrice);
@@ -373,8 +372,8 @@ namespace RalbeRio.Sales.UI.Completion
                             // Merge branch: quantities are added, but base price, off price and
                             // discount are averaged pairwise. After three merges the first line's
                             // value counts for a quarter, not a third. A null on either side
-                            // counts as 0, which halves the other value. Amounts and totals are
-                            // not recalculated here.
+                            // counts as 0, which halves the other value. Amount, tax and total are
+                            // recalculated from the merged quantity; base and off amounts are not.
                             decimal x = newItem.PlannedQuantity;
 
                             decimal y = !row.IsRemainingQuantityNull() ?
@@ -395,6 +394,24 @@ namespace RalbeRio.Sales.UI.Completion
                             y = row.IsDiscountPercentNull() ? 0 : row.DiscountPercent;
                             newItem.DiscountPercent = (y + x) / 2;
 
+                            if (!Equals(newItem[completionDataSet.CompletionItem.UnitPriceColumn], DBNull.Value))
+                            {
+                                decimal value = Math.Round(newItem.PlannedQuantity * newItem.UnitPrice, RoundItem ? 0 : 2, MidpointRounding.AwayFromZero);
+                                bool hasTax = !Equals(newItem[completionDataSet.CompletionItem.TaxIdColumn], DBNull.Value);
+                                if (!mCompletionRow.BruttoCalcMode)
+                                {
+                                    newItem.Amount = value;
+                                    if (hasTax) newItem.Tax = CalcTax(value, newItem.TaxId);
+                                    newItem.Total = hasTax ? CalcTotal(value, newItem.TaxId) : value;
+                                }
+                                else
+                                {
+                                    newItem.Total = value;
+                                    if (hasTax) newItem.Tax = CalcTax(value, newItem.TaxId);
+                                    newItem.Amount = hasTax ? value - newItem.Tax : value;
+                                }
+                            }
+
                             CompletionDataSet.OrderItemScheduleCompletionItemRow oiscir = completionDataSet.OrderItemScheduleCompletionItem.NewOrderItemScheduleCompletionItemRow();
                             oiscir.CompletionItemId = newItem.Id;
                             oiscir.OrderItemScheduleId = row.OrderItemScheduleId;
@@ -404,6 +421,14 @@ namespace RalbeRio.Sales.UI.Completion
                                 row.RemainingQuantity :
                                 0;
                             completionDataSet.OrderItemScheduleCompletionItem.Rows.Add(oiscir);
+                            if (!row.IsIdentifierNull())
+                            {
+                                CompletionDataSet.CompletionItemIdentifierRow civr = completionDataSet.CompletionItemIdentifier.NewCompletionItemIdentifierRow();
+                                civr.CompletionItemId = newItem.Id;
+                                civr.Identifier = row.Identifier;
+                                civr.Quantity = row.RemainingQuantity;
+                                completionDataSet.CompletionItemIdentifier.AddCompletionItemIdentifierRow(civr);
+                            }
                         }
 
                         // The order is loaded again for every selected line, even when several
