@@ -140,8 +140,15 @@ namespace RalbeRio.Sales.UI.Completion
                 deliveryVoucherAddress.VoucherAddressRow.SetStoreyNull();
                 deliveryVoucherAddress.VoucherAddressRow.SetDoorNumberNull();
             }
-            // Channel and client number rows are appended under this address Id. Only current rows
-            // of the source are used, so deleted source rows are not copied.
+            // Existing channel and client number rows are deleted, then the source rows are added
+            // under this address Id. Only current rows of the source are used, so deleted source
+            // rows are not copied.
+            DataRow[] oldRows = deliveryVoucherAddress.VoucherAddressDataSet.VoucherAddressChannel.Select(null, null, DataViewRowState.CurrentRows);
+            for (int i = oldRows.Length - 1; i >= 0; i--)
+                oldRows[i].Delete();
+            oldRows = deliveryVoucherAddress.VoucherAddressDataSet.VoucherAddressClientNo.Select(null, null, DataViewRowState.CurrentRows);
+            for (int i = oldRows.Length - 1; i >= 0; i--)
+                oldRows[i].Delete();
             var channelRows = from cr in dva.VoucherAddressDataSet.VoucherAddressChannel.Select(null, null, DataViewRowState.CurrentRows)
                 .Cast<VoucherAddressDataSet.VoucherAddressChannelRow>() select cr;
             if (channelRows.Any())
