@@ -56,7 +56,8 @@ namespace RalbeRio.Sales.UI.Completion
 
             foreach (DataGridViewColumn columnGrid in this.itemGrid.Columns)
             {
-                columnGrid.SortMode = DataGridViewColumnSortMode.NotSortable;
+                if (columnGrid != this.itemNrColumn)
+                    columnGrid.SortMode = DataGridViewColumnSortMode.NotSortable;
             }
             if (!mSystemDefaultRow.IsSalesPartNoIdNull())
             {
