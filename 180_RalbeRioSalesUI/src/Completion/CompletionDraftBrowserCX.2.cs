@@ -407,7 +407,7 @@ DEALLOCATE tmpCursor";
             contactTextEdit.EditValue = Settings.ContactFilter;
             taxYearFilterLookUpEdit.EditValue = Settings.TaxYearFilter;
             // Mivel a nézethez másik adás táblán szűrünk, kicsit trükközni kell:
-            DataRow[] rows = completionDraftBrowserDataSet.CompletionFile.Select(string.Format("TaxYearId = {0}", Settings.TaxYearFilter));
+            DataRow[] rows = completionDraftBrowserDataSet.CompletionFile.Select(string.Format("TaxYearId = {0}", Settings.TaxYearFilter ?? 0));
             if (rows != null && rows.Length == 1)
             {
                 Settings.CompletionFileFilter = ((rows[0] as CompletionDraftBrowserDataSet.CompletionFileRow)?.Id);
