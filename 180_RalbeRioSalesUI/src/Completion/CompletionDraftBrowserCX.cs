@@ -434,9 +434,11 @@ namespace RalbeRio.Sales.UI.Completion
 
         private void Refill(int gotoId)
         {
-            // BeginUpdate must always be paired with the EndUpdate below; an exception thrown in
-            // between leaves the grid locked.
+            // BeginUpdate must always be paired with the EndUpdate below, which runs in a finally
+            // block even when a fill throws.
             browserGrid.BeginUpdate();
+            try
+            {
 
             // The filter controls are copied into Settings first, because the fill below reads
             // Settings and the m...FilterValue fields.
@@ -475,7 +477,11 @@ namespace RalbeRio.Sales.UI.Completion
             Id = gotoId;
             SetPrimaryKey();
 
-            browserGrid.EndUpdate();
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
             BringToFront();
             Focus();
         }
