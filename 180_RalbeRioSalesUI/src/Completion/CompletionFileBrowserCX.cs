@@ -136,12 +136,18 @@ namespace RalbeRio.Sales.UI.Completion
         private void Refill()
         {
             browserGrid.BeginUpdate();
+            try
+            {
             // A null filter value gives 0, and the records are filled with year 0.
             TaxYearIdFilter = 0;
             // The cast assumes the lookup's value member (Id) is an int.
             if (TaxYearFilterCombo.EditValue != null) TaxYearIdFilter = (int)TaxYearFilterCombo.EditValue;
             completionFileTableAdapter.Fill(completionFileBrowserDataSet.CompletionFile, TaxYearIdFilter);
-            browserGrid.EndUpdate();
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
         }
 
         /// <summary>
@@ -335,7 +341,8 @@ namespace RalbeRio.Sales.UI.Completion
                     // The connection is closed afterwards only if it was opened here, so a
                     // connection the base class already holds open stays open.
                     if (Connection.State == System.Data.ConnectionState.Closed) { Connection.Open(); connOpened = true; }
-                    SqlTransaction trans = Connection.BeginTransaction();
+                    SqlTransaction trans;
+                    try { trans = Connection.BeginTransaction(); } catch { if (connOpened) Connection.Close(); throw; }
                     try
                     {
                         using (SqlCommand cmd = new SqlCommand())
@@ -349,12 +356,14 @@ namespace RalbeRio.Sales.UI.Completion
                             cmd.Parameters.Clear();
                             cmd.CommandText = "SELECT Id, timestamp FROM [dbo].[CompletionFile] WHERE ([Id] = @Id)";
                             cmd.Parameters.AddWithValue("@Id", Id);
-                            SqlDataReader dataReader = cmd.ExecuteReader();
-                            if (dataReader.Read())
+                            using (SqlDataReader dataReader = cmd.ExecuteReader())
                             {
-                                dbLocalTS = new SqlBinary(dataReader["timestamp"] as byte[]);
+                                if (dataReader.Read())
+                                {
+                                    dbLocalTS = new SqlBinary(dataReader["timestamp"] as byte[]);
+                                }
+                                dataReader.Close();
                             }
-                            dataReader.Close();
 
                             // Rekord helyi időbélyegének lekérdezése.
                             SqlBinary sbLocalTS = SqlBinary.Null;
