@@ -413,9 +413,10 @@ namespace RalbeRio.Sales.UI.Completion
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
                     transaction.Rollback();
+                    CMessageBox.Warning(ex.Message);
                 }
                 finally
                 {
@@ -430,9 +431,9 @@ namespace RalbeRio.Sales.UI.Completion
                     this.Close();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                CMessageBox.NoRights();
+                CMessageBox.Warning(ex.Message);
             }
             finally
             {
