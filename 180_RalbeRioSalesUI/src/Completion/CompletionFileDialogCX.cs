@@ -427,6 +427,7 @@ namespace RalbeRio.Sales.UI.Completion
                     // Any failure rolls back the whole batch and leaves isResult false, so the
                     // form stays open.
                     tran.Rollback();
+                    throw;
                 }
                 finally { cn.Close(); }
 
@@ -439,9 +440,9 @@ namespace RalbeRio.Sales.UI.Completion
                     this.Close();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                CMessageBox.NoRights();
+                CMessageBox.Warning(ex.Message);
             }
             finally
             {
@@ -522,6 +523,7 @@ namespace RalbeRio.Sales.UI.Completion
                 {
                     foreach (CompletionFileDataSet.CompletionFileCurrencyRow row in this.completionFileDataSet.CompletionFileCurrency.Rows)
                     {
+                        if (row.RowState == DataRowState.Deleted) continue;
                         row.IsDefault = (row == focusedRecord);
                     }
                     this.currencyDataGridView.RefreshData();
