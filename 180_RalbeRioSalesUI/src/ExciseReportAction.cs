@@ -495,16 +495,18 @@ namespace RalbeRio.Sales.UI
 
         private void targetPathTextEdit_Properties_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
-            // A null or empty path lets the dialog start from its default folder.
-            folderBrowserDialog.SelectedPath      = targetPathTextEdit.EditValue as string;
-            folderBrowserDialog.ShowNewFolderButton = true;
-            if (folderBrowserDialog.ShowDialog(this) != System.Windows.Forms.DialogResult.OK)
+            using (FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog())
             {
-                return;
-            }
+                // A null or empty path lets the dialog start from its default folder.
+                folderBrowserDialog.SelectedPath      = targetPathTextEdit.EditValue as string;
+                folderBrowserDialog.ShowNewFolderButton = true;
+                if (folderBrowserDialog.ShowDialog(this) != System.Windows.Forms.DialogResult.OK)
+                {
+                    return;
+                }
 
-            targetPathTextEdit.EditValue = folderBrowserDialog.SelectedPath;
+                targetPathTextEdit.EditValue = folderBrowserDialog.SelectedPath;
+            }
         }
 
         private void exciseAuthorisationNumberLookUpEdit_EditValueChanged(object sender, EventArgs e)
