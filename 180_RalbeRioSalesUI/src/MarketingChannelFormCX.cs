@@ -94,6 +94,9 @@ namespace RalbeRio.Sales.UI
             SqlConnection conn = Connection;
             conn.Open();
             SqlTransaction trans = conn.BeginTransaction();
+            // Copy of the pending changes, restored if the save fails part way, because each
+            // Update accepts the rows it has written.
+            DataTable backup = marketingChannelDataSet.MarketingChannel.Copy();
             try
             {
                 marketingChannelTableAdapter.Connection = conn;
@@ -117,6 +120,8 @@ namespace RalbeRio.Sales.UI
             catch (Exception ex)
             {
                 trans.Rollback();
+                marketingChannelDataSet.MarketingChannel.Clear();
+                marketingChannelDataSet.MarketingChannel.Merge(backup);
                 throw ex;
             }
             finally
