@@ -338,8 +338,8 @@ namespace RalbeRio.Sales.UI.Offer
             // A closed offer file or a closed tax year makes the dialog read-only. Otherwise, an
             // issue date on or before the file's LockedUntil date also makes it read-only and
             // shows the lock date in the folder name. This step runs after the earlier FolderName
-            // assignment and overwrites it, so the version suffix for final offers does not
-            // survive.
+            // assignment; when the file is not locked, the plain file name is set only for
+            // non-final offers, so the version suffix for final offers is kept.
             if (mOfferFileRow.IsClosed || mTaxYearRow.IsClosed)
                 ReadOnly = true; //Ha le van lezárva a gyűjtő, vagy a vállalkozási adóév könnyvtár akkor nem módosíthatunk
             else if (!mOfferVersionRow.IsIssueDateNull() && !mOfferFileRow.IsLockedUntilNull() && mOfferVersionRow.IssueDate <= mOfferFileRow.LockedUntil)
@@ -347,7 +347,7 @@ namespace RalbeRio.Sales.UI.Offer
                 ReadOnly = true;
                 FolderName = mOfferFileRow.Name + " " + String.Format(LocalText.FileLockedUntil, mOfferFileRow.LockedUntil);
             }
-            else
+            else if (mOfferRow.TypeId != (int)OfferType.Value.Finalized)
                 FolderName = mOfferFileRow.Name;
 
             // Constraints are enforced only after every default row has been added.
