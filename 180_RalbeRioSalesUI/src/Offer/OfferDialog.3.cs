@@ -426,8 +426,7 @@ namespace RalbeRio.Sales.UI.Offer
             IEnumerable<IGrouping<object, DataRow>> itemsGroupingByItemId = from dr in sel
                                                                             group dr by dr[workDataSet.OfferItem.OfferVersionGroupIdColumn] into drgroup
                                                                             select drgroup;
-            // With no lines left, the group cells keep their old values instead of being cleared
-            // to zero.
+            // With no lines left, the group cells are cleared to zero.
             if (itemsGroupingByItemId.Any())
             {
                 foreach (IGrouping<object, DataRow> row in itemsGroupingByItemId)
@@ -530,6 +529,18 @@ namespace RalbeRio.Sales.UI.Offer
                         }
                     }
                 }
+            }
+            else
+            {
+                this.groupBrowser.CurrentRow.Cells[this.baseAmountOVGColumn.Index].Value = 0m;
+                this.groupBrowser.CurrentRow.Cells[this.baseTaxOVGColumn.Index].Value = 0m;
+                this.groupBrowser.CurrentRow.Cells[this.baseTotalOVGColumn.Index].Value = 0m;
+                this.groupBrowser.CurrentRow.Cells[this.offAmountOVGColumn.Index].Value = 0m;
+                this.groupBrowser.CurrentRow.Cells[this.offTaxOVGColumn.Index].Value = 0m;
+                this.groupBrowser.CurrentRow.Cells[this.offTotalOVGColumn.Index].Value = 0m;
+                this.groupBrowser.CurrentRow.Cells[this.amountOVGColumn.Index].Value = 0m;
+                this.groupBrowser.CurrentRow.Cells[this.taxOVGColumn.Index].Value = 0m;
+                this.groupBrowser.CurrentRow.Cells[this.totalOVGColumn.Index].Value = 0m;
             }
             // Net or gross mode can be switched only while the offer has no lines at all, since
             // existing amounts were worked out under the current mode.
