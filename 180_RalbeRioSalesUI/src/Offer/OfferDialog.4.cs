@@ -48,8 +48,7 @@ namespace RalbeRio.Sales.UI.Offer
                     into drgroup
                     select drgroup;
 
-                // A group with no qualifying items keeps its previous totals; they are not cleared
-                // here.
+                // A group with no qualifying items gets zero totals.
                 if (_r.Any())
                 {
                     foreach (var lr in _r)
@@ -109,6 +108,18 @@ namespace RalbeRio.Sales.UI.Offer
                         }
                         else { g.SetTotalNull(); }
                     }
+                }
+                else
+                {
+                    g.BaseAmount = 0;
+                    g.BaseTax = 0;
+                    g.BaseTotal = 0;
+                    g.OffAmount = 0;
+                    g.OffTax = 0;
+                    g.OffTotal = 0;
+                    g.Amount = 0;
+                    g.Tax = 0;
+                    g.Total = 0;
                 }
             }
 
@@ -484,12 +495,12 @@ namespace RalbeRio.Sales.UI.Offer
             int _OfferVersionGroupId = 0;
             if (offerVersionGroupBindingSource.Current != null)
             {
-                // The group id and currency are taken together, and only when the group has a
-                // currency. Otherwise the tax-year currency is used and the group id stays 0.
+                // The group id is always taken from the current group. Its currency is used only
+                // when the group has one; otherwise the tax-year currency is used.
+                _OfferVersionGroupId = ((OfferDataSet.OfferVersionGroupRow)((DataRowView)offerVersionGroupBindingSource.Current).Row).Id;
                 if (!((OfferDataSet.OfferVersionGroupRow)((DataRowView)offerVersionGroupBindingSource.Current).Row).IsCurrencyIdNull())
                 {
                     _currencyId = ((OfferDataSet.OfferVersionGroupRow)((DataRowView)offerVersionGroupBindingSource.Current).Row).CurrencyId;
-                    _OfferVersionGroupId = ((OfferDataSet.OfferVersionGroupRow)((DataRowView)offerVersionGroupBindingSource.Current).Row).Id;
                 }
             }
             else
