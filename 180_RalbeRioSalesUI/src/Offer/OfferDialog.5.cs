@@ -282,7 +282,7 @@ namespace RalbeRio.Sales.UI.Offer
                     // A group that already has the same Name and CurrencyId is reused instead of
                     // duplicated. Its amounts, taxes and totals are then left as they are, and the
                     // copied items are appended to it.
-                    OfferDataSet.OfferVersionGroupRow newVgRow = offerDataSet.OfferVersionGroup.FirstOrDefault(x => x.Name.Equals(vgRow.Name) && x.CurrencyId.Equals(vgRow.CurrencyId));
+                    OfferDataSet.OfferVersionGroupRow newVgRow = offerDataSet.OfferVersionGroup.FirstOrDefault(x => x.RowState != DataRowState.Deleted && x.Name.Equals(vgRow.Name) && x.CurrencyId.Equals(vgRow.CurrencyId));
                     if (newVgRow == null)
                     {
                         newVgRow = offerDataSet.OfferVersionGroup.NewOfferVersionGroupRow();
