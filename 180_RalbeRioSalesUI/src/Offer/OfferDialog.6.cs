@@ -181,7 +181,7 @@ namespace RalbeRio.Sales.UI.Offer
             // Copies every collector row that does not already exist, matched on source avatar and
             // collector, into the automatic collector set. Existing matches are left unchanged, so
             // running this twice adds no duplicates.
-            foreach (var avatarCollectorRow in this.avatarCollector.AvatarCollectorDataSet.AvatarCollector)
+            foreach (var avatarCollectorRow in this.avatarCollector.AvatarCollectorDataSet.AvatarCollector.Where(r => r.RowState != DataRowState.Deleted))
             {
                 var autoCollectorRow = this.autoCollectorControl.AutoCollectorDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(avatarCollectorRow.SrcAvatarId, avatarCollectorRow.CollectorId);
                 if (autoCollectorRow == null)
@@ -429,23 +429,29 @@ namespace RalbeRio.Sales.UI.Offer
                     else
                     {
                         // Every dependent binding source is muted while the bundle lines go in,
-                        // then reset one after another. These are not in a try/finally block, so
-                        // an exception inside AddProductBundleRow leaves the sources muted.
+                        // then reset one after another in a finally block, so an exception inside
+                        // AddProductBundleRow does not leave the sources muted.
                         SuspendLayout();
                         this.offerItemBindingSource.RaiseListChangedEvents = false;
                         this.offerItemPropertyBindingSource.RaiseListChangedEvents = false;
                         this.fOfferItemCollectorOfferItemBindingSource.RaiseListChangedEvents = false;
                         this.fOfferItemScheduleOfferItemBindingSource.RaiseListChangedEvents = false;
-                        AddProductBundleRow(productBundle);
-                        this.offerItemPropertyBindingSource.RaiseListChangedEvents = true;
-                        this.offerItemPropertyBindingSource.ResetBindings(false);
-                        this.fOfferItemCollectorOfferItemBindingSource.RaiseListChangedEvents = true;
-                        this.fOfferItemCollectorOfferItemBindingSource.ResetBindings(false);
-                        this.fOfferItemScheduleOfferItemBindingSource.RaiseListChangedEvents = true;
-                        this.fOfferItemScheduleOfferItemBindingSource.ResetBindings(false);
-                        this.offerItemBindingSource.RaiseListChangedEvents = true;
-                        this.offerItemBindingSource.ResetBindings(false);
-                        ResumeLayout(false);
+                        try
+                        {
+                            AddProductBundleRow(productBundle);
+                        }
+                        finally
+                        {
+                            this.offerItemPropertyBindingSource.RaiseListChangedEvents = true;
+                            this.offerItemPropertyBindingSource.ResetBindings(false);
+                            this.fOfferItemCollectorOfferItemBindingSource.RaiseListChangedEvents = true;
+                            this.fOfferItemCollectorOfferItemBindingSource.ResetBindings(false);
+                            this.fOfferItemScheduleOfferItemBindingSource.RaiseListChangedEvents = true;
+                            this.fOfferItemScheduleOfferItemBindingSource.ResetBindings(false);
+                            this.offerItemBindingSource.RaiseListChangedEvents = true;
+                            this.offerItemBindingSource.ResetBindings(false);
+                            ResumeLayout(false);
+                        }
                     }
                     productBundle = null;
                 }
@@ -666,21 +672,27 @@ namespace RalbeRio.Sales.UI.Offer
             {
                 sqlCommand.Parameters.AddWithValue("@OfferFileId", this.mOfferFileRow.Id);
                 // The connection is opened only when it was closed, and closed again only in that
-                // case, so a connection the caller opened stays open. It is not closed when the
+                // case, so a connection the caller opened stays open. It is closed even when the
                 // query throws.
                 if (sqlCommand.Connection.State != ConnectionState.Open)
                 {
                     sqlCommand.Connection.Open();
                     closeConnection = true;
                 }
-                object obj = sqlCommand.ExecuteScalar();
-                if (obj is int)
+                try
                 {
-                    this.mDefaultStockId = (int)obj;
+                    object obj = sqlCommand.ExecuteScalar();
+                    if (obj is int)
+                    {
+                        this.mDefaultStockId = (int)obj;
+                    }
                 }
-                if (closeConnection)
+                finally
                 {
-                    sqlCommand.Connection.Close();
+                    if (closeConnection)
+                    {
+                        sqlCommand.Connection.Close();
+                    }
                 }
             }
         }
