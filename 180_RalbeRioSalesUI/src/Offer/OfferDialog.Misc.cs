@@ -623,8 +623,8 @@ namespace RalbeRio.Sales.UI.Offer {
             // The source row index comes from the mouse-down handler.
             rowIndexOfItemUnderMouseToDrop =
                 itemGrid.HitTest(pClient.X, pClient.Y).RowIndex;
-            if (e.Effect == DragDropEffects.Move && rowIndexOfItemUnderMouseToDrop >= 0 && int.TryParse(itemGrid.Rows[rowIndexOfItemUnderMouseToDrop].Cells[ordinalNumberColumn.Index].Value.ToString(), out destRowOrdinalNumber)
-                && int.TryParse(itemGrid.Rows[rowIndexFromMouseDown].Cells[ordinalNumberColumn.Index].Value.ToString(), out srcRowOrdinalNumber)) {
+            if (e.Effect == DragDropEffects.Move && rowIndexOfItemUnderMouseToDrop >= 0 && int.TryParse(Convert.ToString(itemGrid.Rows[rowIndexOfItemUnderMouseToDrop].Cells[ordinalNumberColumn.Index].Value), out destRowOrdinalNumber)
+                && int.TryParse(Convert.ToString(itemGrid.Rows[rowIndexFromMouseDown].Cells[ordinalNumberColumn.Index].Value), out srcRowOrdinalNumber)) {
                 itemGrid.SuspendLayout();
                 // Moving up: items from the target up to just below the source each shift down one
                 // place, and the source takes the target's number. Example: source 5, target 2
