@@ -334,7 +334,7 @@ namespace RalbeRio.Sales.UI.Offer
                 transportModeBindingSource.ResetBindings( false );
                 inCoTermBindingSource.RaiseListChangedEvents = true;
                 inCoTermBindingSource.ResetBindings( false );
-                reportBindingSource.RaiseListChangedEvents = false;
+                reportBindingSource.RaiseListChangedEvents = true;
                 reportBindingSource.ResetBindings( false );
             }
             // After a save that closes the dialog, OfferId is set to the saved offer's id, or to 0
@@ -782,16 +782,16 @@ namespace RalbeRio.Sales.UI.Offer
                     }
 
                     ProductLookupDataSet pds = new ProductLookupDataSet();
+                    ProductCollectorTableAdapter pca = new ProductCollectorTableAdapter();
+                    pca.ClearBeforeFill = true;
+                    pca.Connection = Connection;
+                    pca.Fill( pds.ProductCollector, ProductItemRow.Id );
                     // The item's existing collectors are deleted first so that choosing a
                     // different product does not add to the old ones.
                     foreach ( DataRow pRow in offerDataSet.OfferItemCollector.Select( string.Format( "OfferItemId = {0}", offerItemRow.Id ), null, DataViewRowState.CurrentRows ) )
                     {
                         pRow.Delete();
                     }
-                    ProductCollectorTableAdapter pca = new ProductCollectorTableAdapter();
-                    pca.ClearBeforeFill = true;
-                    pca.Connection = Connection;
-                    pca.Fill( pds.ProductCollector, ProductItemRow.Id );
                     if ( pds.ProductCollector.Rows.Count > 0 )
                     {
                         OfferDataSet.OfferItemCollectorRow offerItemCollectorRow = null;
@@ -817,14 +817,14 @@ namespace RalbeRio.Sales.UI.Offer
                         offerItemCollectorRow = null;
                     }
                     // The item's properties are replaced in the same way as its collectors.
-                    foreach ( DataRow pRow in offerDataSet.OfferItemProperty.Select( string.Format( "OfferItemId = {0}", offerItemRow.Id ), null, DataViewRowState.CurrentRows ) )
-                    {
-                        pRow.Delete();
-                    }
                     ProductPropertyTableAdapter ppa = new ProductPropertyTableAdapter();
                     ppa.ClearBeforeFill = true;
                     ppa.Connection = Connection;
                     ppa.Fill( pds.ProductProperty, ProductItemRow.Id );
+                    foreach ( DataRow pRow in offerDataSet.OfferItemProperty.Select( string.Format( "OfferItemId = {0}", offerItemRow.Id ), null, DataViewRowState.CurrentRows ) )
+                    {
+                        pRow.Delete();
+                    }
                     if ( pds.ProductProperty.Rows.Count > 0 )
                     {
                         OfferDataSet.OfferItemPropertyRow offerItemPropertyRow = null;
@@ -845,8 +845,10 @@ namespace RalbeRio.Sales.UI.Offer
                 // the product again.
                 ProductItemRow = null;
             }
-            catch
+            catch ( Exception ex )
             {
+                ProductItemRow = null;
+                CMessageBox.Warning( this, ex );
             }
             finally
             {
