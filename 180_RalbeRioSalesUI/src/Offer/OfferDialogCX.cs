@@ -542,14 +542,14 @@ WHERE
 			OfferDataSet.OfferVersionGroupRow groupRow = groupGridView.GetFocusedDataRow() as OfferDataSet.OfferVersionGroupRow;
 			if (groupRow == null) return;
 
-			// The import menu items are created as BarButtonItem, so the sender cast to
-			// ToolStripMenuItem comes out as null here.
-			object tag = (sender as ToolStripMenuItem).Tag;
+			// The import menu items are created as BarButtonItem, so the clicked item is read
+			// from the event arguments here.
+			object tag = (e.Item as BarButtonItem).Tag;
 			if (tag is int)
 			{
 				int index = (int)tag;
 
-				OfferItemPluginBase offerItemPlugin = ((OfferItemPluginBase)SalesPlugins.OfferItemPlugins[index]);
+				OfferImportPluginBase offerItemPlugin = ((OfferImportPluginBase)SalesPlugins.OfferImportPlugins[index]);
 				if (offerItemPlugin == null) return;
 
 				productFindTextEdit.Focus();
@@ -557,10 +557,7 @@ WHERE
 				// Másolat készítése maszter tételhozzáadásnál _CSAK RÉSZLEGES MÁSOLAT_ - csak tételek, mert csak azokat kérdezzük le a beépülő modulban tételhozzáadás miatt.
 				OfferDataSet subDataSet = (OfferDataSet)offerDataSet.Copy();
 
-				int partnerId = 0;
-				if ((mOffer.VoucherAddressRow != null) && (!mOffer.VoucherAddressRow.IsPartnerIdNull())) partnerId = mOffer.VoucherAddressRow.PartnerId;
-
-				if (offerItemPlugin.Process(0, groupRow.Id, (int)OfferVersionTypes.Normal, partnerId, subDataSet))
+				if (offerItemPlugin.Process(this, subDataSet, null, null))
 				{
 					SuspendRaiseListChangedEvents();
 					// Constraints stay off during the merge because the item tables are merged one
