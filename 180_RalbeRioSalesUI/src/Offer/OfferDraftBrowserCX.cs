@@ -418,8 +418,8 @@ namespace RalbeRio.Sales.UI.Offer
 			BindingSource lastEventLogDateRelationBindingSource = new BindingSource();
 			lastEventLogDateRelationBindingSource.DataSource = LastEventLogDateRelationToFilter.Instance.Names;
 			lastEventDateRelationLookUpEdit.Properties.DataSource = lastEventLogDateRelationBindingSource;
-			lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.NameMember;
-			lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.IdIntMember;
+			lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.IdIntMember;
+			lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.NameMember;
 			#endregion
 
 			// The tax year, offer file and property tables feed the filter lookups. They must be
