@@ -155,12 +155,12 @@ namespace RalbeRio.Sales.UI.Offer
 		private RecResults InvokeDetailDialog(int id)
 		{
 			RecResults result = RecResults.Success;
-			// Without the Sales detail right nothing opens, and rOk is returned so a multi-insert
+			// Without the Sales detail right nothing opens, and NoRights is returned so a multi-insert
 			// loop stops.
 			if (!ContoUser.HasDetailRight("Sales"))
 			{
 				CMessageBox.NoRights(this);
-				return result;
+				return RecResults.NoRights;
 			}
 			using (OfferFileDialogCX ofd = new OfferFileDialogCX(id))
 			{
@@ -208,6 +208,10 @@ namespace RalbeRio.Sales.UI.Offer
 					this.Id = ofd.OfferFileId;
 					SetPrimaryKey();
 					browserGrid.ResumeLayout(false);
+				}
+				else if (result == RecResults.Success)
+				{
+					result = RecResults.Cancelled;
 				}
 			}
 			ShowRecDetailResult(result);
