@@ -223,10 +223,10 @@ namespace RalbeRio.Sales.UI.Offer
             finally
             {
                 cn.Close();
+                // Puts the dialog back on its own connection without the transaction once the save is
+                // over, whether it was committed or not.
+                ConnectionManager.SetConnection(this, base.Connection, 1000);
             }
-            // Puts the dialog back on its own connection without the transaction once the save is
-            // over, whether it was committed or not.
-            ConnectionManager.SetConnection(this, base.Connection, 1000);
         }
 
         protected override void RejectChanges()
@@ -242,6 +242,7 @@ namespace RalbeRio.Sales.UI.Offer
         {
             BindingSourceHelper.EndEditBinding(offerFileBindingSource);
             BindingSourceHelper.EndEditBinding(offerFileNoteBindingSource);
+            BindingSourceHelper.EndEditBinding(offerFileCurrencyBindingSource);
             return offerFileDataSet.HasChanges();
         }
 
