@@ -376,6 +376,7 @@ namespace RalbeRio.Sales.UI.Offer {
 					// Exactly one row ends up marked as the default: the focused row is set to
 					// true and every other row to false. When no row is focused, nothing changes.
 					foreach (OfferFileDataSet.OfferFileCurrencyRow row in offerFileDataSet.OfferFileCurrency.Rows) {
+						if (row.RowState == DataRowState.Deleted) { continue; }
 						row.IsDefault = (row == rowToBeDefault);
 					}
 				}
