@@ -209,7 +209,10 @@ namespace RalbeRio.Sales.UI.Offer
 			{
 				// explicit módon kitöltés tiltva lett, ne töltsünk ki
 				// automatikusan sem, hacsak/ha!
-				mOfferVersionRow.SetDueDateNull();
+				if (mOfferVersionRow != null)
+				{
+					mOfferVersionRow.SetDueDateNull();
+				}
 				OrderDueDate = null;
 			}
 			else
@@ -222,7 +225,7 @@ namespace RalbeRio.Sales.UI.Offer
 				}
 				else
 				{
-					if (!mOfferVersionRow.IsDueDateNull())
+					if (mOfferVersionRow != null && !mOfferVersionRow.IsDueDateNull())
 					{
 						// Ha csak az ajánlat verzió sorban van megadva, akkor azt fogadjuk el
 						OrderDueDate = mOfferVersionRow.DueDate;
@@ -234,8 +237,11 @@ namespace RalbeRio.Sales.UI.Offer
 			nameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
 			// Átmásolás alapértelmezett beállítása
-			CopyHeadNote = mOfferFileRow.CopyHeadNoteDefault;
-			CopyFootNote = mOfferFileRow.CopyFootNoteDefault;
+			if (mOfferFileRow != null)
+			{
+				CopyHeadNote = mOfferFileRow.CopyHeadNoteDefault;
+				CopyFootNote = mOfferFileRow.CopyFootNoteDefault;
+			}
 
 		}
 
@@ -255,9 +261,11 @@ namespace RalbeRio.Sales.UI.Offer
 				OrderFileId = (int) orderFileComboBox.SelectedValue;
 		    }
 
-		    // GroupId is read without a type check, so this line needs the group combo to hold an
-		    // int value.
-		    GroupId = (int)offerVersionGroupComboBox.SelectedValue;
+		    // GroupId is only read when the group combo holds an int value.
+		    if (offerVersionGroupComboBox.SelectedValue is int)
+		    {
+			    GroupId = (int)offerVersionGroupComboBox.SelectedValue;
+		    }
 
 		    // Only rows in the current DataView state are read, so deleted rows are skipped, and a
 		    // null IsSelected counts as not selected.
