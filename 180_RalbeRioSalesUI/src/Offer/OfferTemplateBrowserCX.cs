@@ -503,7 +503,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;
 
         /// <summary>
         /// The grid is loaded at most CurrentTopCount rows at a time. Filters that are not integers
-        /// are passed as 0. The gotoId argument is not used inside this method.
+        /// are passed as 0. When gotoId is positive, focus moves to the row with that Id if it is loaded.
         /// </summary>
         private void Refill(int gotoId)
         {
@@ -526,6 +526,11 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;
             finally
             {
                 browserGrid.EndUpdate();
+            }
+
+            if (gotoId > 0)
+            {
+                SetPrimaryKey(colId, gotoId);
             }
         }
     }
