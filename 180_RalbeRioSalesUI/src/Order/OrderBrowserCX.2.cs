@@ -123,9 +123,11 @@ namespace RalbeRio.Sales.UI.Order
     /// </summary>
     private void Refill(int gotoId)
     {
-      // BeginUpdate is paired with the EndUpdate at the end of this method. An exception thrown in
-      // between would leave the grid locked, because there is no finally here.
+      // BeginUpdate is paired with the EndUpdate at the end of this method. It sits in a finally,
+      // so an exception thrown in between does not leave the grid locked.
       this.browserGrid.BeginUpdate();
+      try
+      {
 
 
       UpdateFilters();
@@ -161,7 +163,11 @@ namespace RalbeRio.Sales.UI.Order
       // freshly loaded table.
       this.Id = gotoId;
       SetPrimaryKey();
-      this.browserGrid.EndUpdate();
+      }
+      finally
+      {
+        this.browserGrid.EndUpdate();
+      }
 
       this.BringToFront();
       this.Focus();
@@ -495,6 +501,7 @@ namespace RalbeRio.Sales.UI.Order
       }
       catch
       {
+        throw;
       }
       finally
       {
