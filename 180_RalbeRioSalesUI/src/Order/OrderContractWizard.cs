@@ -81,7 +81,8 @@ namespace RalbeRio.Sales.UI.Order
 					  dbo.ContractFile
 					  INNER JOIN dbo.ContractVoucherFile ON ContractVoucherFile.ContractFileId = ContractFile.Id
 					WHERE
-					  ContractVoucherFile.TaxYearId = (SELECT fl.TaxYearId FROM dbo.[OrderFile] fl INNER JOIN dbo.[Order] o ON  fl.Id = o.OrderFileId WHERE o.AvatarId = @OrderAvatarId)",
+					  ContractVoucherFile.TaxYearId = (SELECT fl.TaxYearId FROM dbo.[OrderFile] fl INNER JOIN dbo.[Order] o ON  fl.Id = o.OrderFileId WHERE o.AvatarId = @OrderAvatarId)
+					  AND ContractFile.Id = (SELECT TOP 1 ContractFileId FROM dbo.OrderFileContractFile WHERE OrderFileId = (SELECT OrderFileId FROM dbo.[Order] WHERE AvatarId = @OrderAvatarId) AND IsDefault = 1)",
                     new Dictionary<string, object> { { "@OrderAvatarId", orderAvatarId } }),
 
                     ContractFileList = ordFile.OrderFileDataSet.OrderFileContractFile.AsEnumerable().Select(row => row.Field<int>(ordFile.OrderFileDataSet.OrderFileContractFile.ContractFileIdColumn.ColumnName)).ToList(),
