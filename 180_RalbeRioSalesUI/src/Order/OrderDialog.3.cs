@@ -376,6 +376,7 @@ namespace RalbeRio.Sales.UI.Order
             SqlConnection connection = Connection;
             connection.Open();
             SqlTransaction transaction = connection.BeginTransaction();
+            bool committed = false;
             try
             {
                 RalbeRio.Sales.Order order = new RalbeRio.Sales.Order(dataSet, null, connection, transaction);
@@ -403,6 +404,7 @@ namespace RalbeRio.Sales.UI.Order
                 // collectors, attachments and both addresses) commits or rolls back together in
                 // this one transaction.
                 transaction.Commit();
+                committed = true;
 
                 // The copy is accepted and merged back only after the commit, so the bound dataset
                 // never shows rows as saved when they are not.
@@ -426,7 +428,8 @@ namespace RalbeRio.Sales.UI.Order
             }
             catch (Exception ex)
             {
-                transaction.Rollback();
+                if (!committed)
+                    transaction.Rollback();
                 throw ex;
             }
             finally
@@ -470,7 +473,8 @@ namespace RalbeRio.Sales.UI.Order
                 }
                 catch (Exception ex)
                 {
-                    transaction.Rollback();
+                    if (transaction.Connection != null)
+                        transaction.Rollback();
                     throw ex;
                 }
                 finally
@@ -553,14 +557,15 @@ namespace RalbeRio.Sales.UI.Order
                     RalbeRio.Sales.Order order = new RalbeRio.Sales.Order(dataSet, null, connection, transaction);
                     order.Owner = this;
 
-                    // Setting the status rolls back on any exception, and the exception goes no
-                    // further. The order saved earlier stays committed with its previous status.
+                    // Setting the status rolls back on any exception, and the exception is shown
+                    // as a warning. The order saved earlier stays committed with its previous status.
                     order.SetOrderStatus();
                     transaction.Commit();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     transaction.Rollback();
+                    CMessageBox.Warning(this, ex.Message);
                 }
                 finally
                 {
