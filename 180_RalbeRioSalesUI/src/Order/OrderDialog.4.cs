@@ -405,8 +405,10 @@ namespace RalbeRio.Sales.UI.Order {
 					}
 				}
 
-				OrderValidator validator = new OrderValidator(orderDataSet, voucherAddress.VoucherAddressDataSet, Connection, null);
-				validator.Perform();
+				using (OrderValidator validator = new OrderValidator(orderDataSet, voucherAddress.VoucherAddressDataSet, Connection, null))
+				{
+					validator.Perform();
+				}
             }
 
             if (LicenseReader.IsFunctionActive("Cobra.CreditLimitCheck")
@@ -726,11 +728,16 @@ namespace RalbeRio.Sales.UI.Order {
                 {
                     command.Connection.Open();
                 }
-                productId = (int)command.ExecuteScalar();
-
-                // Unlike the method below, this closes the connection even if it was open before
-                // the call.
-                command.Connection.Close();
+                try
+                {
+                    productId = (int)command.ExecuteScalar();
+                }
+                finally
+                {
+                    // Unlike the method below, this closes the connection even if it was open before
+                    // the call.
+                    command.Connection.Close();
+                }
             }
             return productId;
 		}
