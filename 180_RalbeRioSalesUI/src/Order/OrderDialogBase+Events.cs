@@ -104,7 +104,7 @@ namespace RalbeRio.Sales.UI.Order {
 				if (attachment == null && orderItemAttachment.Selected) {
 					attachments.AddAttachment(orderItemAttachment.FileStoreId, false, false, orderItemAttachment.FileStoreName, orderItemAttachment.FilestoreFileExtension, true, true);
 				} else if (attachment != null && !orderItemAttachment.Selected
-					&& this.orderLookUpDataSet.OrderItemAttachment.FirstOrDefault(a => a.FileStoreId == attachment.ToFileStoreId && a.Selected) == null) {
+					&& this.orderLookUpDataSet.OrderItemAttachment.FirstOrDefault(a => a.RowState != DataRowState.Deleted && a.FileStoreId == attachment.ToFileStoreId && a.Selected) == null) {
 					attachments.RemoveAttachment(attachment.ToFileStoreId);
 				}
 			}
