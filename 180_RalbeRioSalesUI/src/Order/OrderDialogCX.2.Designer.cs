@@ -103,7 +103,7 @@ namespace RalbeRio.Sales.UI.Order
             // paymentIdLookUpEdit
             // 
             resources.ApplyResources(this.paymentIdLookUpEdit, "paymentIdLookUpEdit");
-            this.paymentIdLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("ReadOnly", this.orderBindingSource, "PaymentId", true));
+            this.paymentIdLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.orderBindingSource, "PaymentId", true));
             this.paymentIdLookUpEdit.Name = "paymentIdLookUpEdit";
             this.paymentIdLookUpEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("paymentIdLookUpEdit.Properties.Buttons"))))});
