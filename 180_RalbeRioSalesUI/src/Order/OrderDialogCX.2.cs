@@ -338,32 +338,44 @@ namespace RalbeRio.Sales.UI.Order
                 reportBindingSource.RaiseListChangedEvents = false;
                 voucherAddressControl.VoucherAddressBindingSource.RaiseListChangedEvents = false;
                 deliveryVoucherAddressControl.VoucherAddressBindingSource.RaiseListChangedEvents = false;
-                // The plugin works on a copy, so if Process returns false the bound data set is
-                // left untouched.
-                OrderDataSet workDataSet = (OrderDataSet)orderDataSet.Copy();
-                UpdateCollectorItems(workDataSet);
-                if (importPlugin.Process(this, workDataSet, null, null))
+                try
                 {
-                    // IsUpdating is raised while the data set is cleared and refilled, so that row
-                    // change handlers can tell a bulk reload from user edits.
-                    IsUpdating = true;
-                    orderDataSet.Clear();
-                    orderDataSet.Merge(workDataSet);
-                    IsUpdating = false;
+                    // The plugin works on a copy, so if Process returns false the bound data set is
+                    // left untouched.
+                    OrderDataSet workDataSet = (OrderDataSet)orderDataSet.Copy();
+                    UpdateCollectorItems(workDataSet);
+                    if (importPlugin.Process(this, workDataSet, null, null))
+                    {
+                        // IsUpdating is raised while the data set is cleared and refilled, so that row
+                        // change handlers can tell a bulk reload from user edits.
+                        IsUpdating = true;
+                        try
+                        {
+                            orderDataSet.Clear();
+                            orderDataSet.Merge(workDataSet);
+                        }
+                        finally
+                        {
+                            IsUpdating = false;
+                        }
+                    }
+                }
+                finally
+                {
+                    orderItemScheduleBindingSource.RaiseListChangedEvents = true;
+                    orderItemScheduleBindingSource.ResetBindings(false);
+                    orderItemBindingSource.RaiseListChangedEvents = true;
+                    orderItemBindingSource.ResetBindings(false);
+                    orderBindingSource.RaiseListChangedEvents = true;
+                    orderBindingSource.ResetBindings(false);
+                    reportBindingSource.RaiseListChangedEvents = true;
+                    reportBindingSource.ResetBindings(false);
+                    voucherAddressControl.VoucherAddressBindingSource.RaiseListChangedEvents = true;
+                    voucherAddressControl.VoucherAddressBindingSource.ResetBindings(false);
+                    deliveryVoucherAddressControl.VoucherAddressBindingSource.RaiseListChangedEvents = true;
+                    deliveryVoucherAddressControl.VoucherAddressBindingSource.ResetBindings(false);
                 }
 
-                orderItemScheduleBindingSource.RaiseListChangedEvents = true;
-                orderItemScheduleBindingSource.ResetBindings(false);
-                orderItemBindingSource.RaiseListChangedEvents = true;
-                orderItemBindingSource.ResetBindings(false);
-                orderBindingSource.RaiseListChangedEvents = true;
-                orderBindingSource.ResetBindings(false);
-                reportBindingSource.RaiseListChangedEvents = true;
-                reportBindingSource.ResetBindings(false);
-                voucherAddressControl.VoucherAddressBindingSource.RaiseListChangedEvents = true;
-                voucherAddressControl.VoucherAddressBindingSource.ResetBindings(false);
-                deliveryVoucherAddressControl.VoucherAddressBindingSource.RaiseListChangedEvents = true;
-                deliveryVoucherAddressControl.VoucherAddressBindingSource.ResetBindings(false);
                 // Assigning each row's value back to itself raises RowChanged for every item,
                 // which runs OnOrderItemRowChange on the imported rows.
                 foreach (DataRow row in orderDataSet.OrderItem.Select(null, null, DataViewRowState.CurrentRows))
@@ -558,7 +570,8 @@ namespace RalbeRio.Sales.UI.Order
             }
             catch
             {
-                transaction.Rollback();
+                if (transaction.Connection != null)
+                    transaction.Rollback();
                 throw;
             }
             finally
@@ -593,7 +606,8 @@ namespace RalbeRio.Sales.UI.Order
                 }
                 catch
                 {
-                    transaction.Rollback();
+                    if (transaction.Connection != null)
+                        transaction.Rollback();
                     throw;
                 }
                 finally
@@ -618,6 +632,7 @@ namespace RalbeRio.Sales.UI.Order
             catch
             {
                 transaction.Rollback();
+                throw;
             }
             finally
             {
