@@ -573,8 +573,10 @@ namespace RalbeRio.Sales.UI.Order
 
 			orderBindingSource.RaiseListChangedEvents = true;
 			orderItemBindingSource.RaiseListChangedEvents = true;
+			deliveryVoucherAddressControl.VoucherAddressBindingSource.RaiseListChangedEvents = true;
 			orderBindingSource.ResetBindings(false);
 			orderItemBindingSource.ResetBindings(false);
+			deliveryVoucherAddressControl.VoucherAddressBindingSource.ResetBindings(false);
 		}
 
 		/// <summary>
@@ -1006,7 +1008,7 @@ namespace RalbeRio.Sales.UI.Order
 
 			decimal percentVal, amountVal;
 
-			if (prepaymentNeededCheckEdit.Checked)
+			if (!prepaymentNeededCheckEdit.Checked)
 			{
 				if (!OrderRow.IsPrepaymentPercentNull() || !OrderRow.IsPrepaymentAmountNull())
 				{
