@@ -57,9 +57,9 @@ namespace RalbeRio.Sales.UI.Order
                     // Deleted and detached rows are skipped because reading their columns would
                     // throw.
                     var row = orderDataSet.AutoCollector.Where(x =>
-                        x.CollectorId == autoCollectorControl.CollectorId
-                        && x.RowState != DataRowState.Deleted
-                        && x.RowState != DataRowState.Detached).FirstOrDefault();
+                        x.RowState != DataRowState.Deleted
+                        && x.RowState != DataRowState.Detached
+                        && x.CollectorId == autoCollectorControl.CollectorId).FirstOrDefault();
                     if (row != null)
                         AddItemCollectorsFromAutoCollector(row);
                 }
@@ -83,7 +83,7 @@ namespace RalbeRio.Sales.UI.Order
         {
             // Only avatar collectors with no matching (SrcAvatarId, CollectorId) auto collector
             // are copied; existing auto collectors are left unchanged.
-            foreach (OrderDataSet.AvatarCollectorRow avatar in orderDataSet.AvatarCollector)
+            foreach (OrderDataSet.AvatarCollectorRow avatar in orderDataSet.AvatarCollector.Select(null, null, DataViewRowState.CurrentRows))
             {
                 OrderDataSet.AutoCollectorRow row = orderDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(avatar.SrcAvatarId, avatar.CollectorId);
                 if (row == null)
@@ -124,9 +124,9 @@ namespace RalbeRio.Sales.UI.Order
                 if (autoCollectorControl.CurrentRowOnly)
                 {
                     var row = orderDataSet.AutoCollector.Where(x =>
-                        x.CollectorId == autoCollectorControl.CollectorId
-                        && x.RowState != DataRowState.Deleted
-                        && x.RowState != DataRowState.Detached).FirstOrDefault();
+                        x.RowState != DataRowState.Deleted
+                        && x.RowState != DataRowState.Detached
+                        && x.CollectorId == autoCollectorControl.CollectorId).FirstOrDefault();
                     if (row != null)
                         DeleteItemCollectorsFromAutoCollector(row);
                 }
@@ -158,9 +158,9 @@ namespace RalbeRio.Sales.UI.Order
                 if (autoCollectorControl.CurrentRowOnly)
                 {
                     var row = orderDataSet.AutoCollector.Where(x =>
-                        x.CollectorId == autoCollectorControl.CollectorId
-                        && x.RowState != DataRowState.Deleted
-                        && x.RowState != DataRowState.Detached).FirstOrDefault();
+                        x.RowState != DataRowState.Deleted
+                        && x.RowState != DataRowState.Detached
+                        && x.CollectorId == autoCollectorControl.CollectorId).FirstOrDefault();
 
                     if (row != null)
                         UpdateItemCollectorsFromAutoCollector(row);
@@ -304,23 +304,28 @@ namespace RalbeRio.Sales.UI.Order
             }
 
             // The bindings are re-enabled in the opposite order they were turned off, with the
-            // item list reset last. This part has no try/finally, so an exception while adding
-            // leaves the events switched off.
+            // item list reset last. This is done in finally, so an exception while adding does
+            // not leave the events switched off.
             SuspendLayout();
             orderItemBindingSource.RaiseListChangedEvents = false;
             orderItemPropertyBindingSource.RaiseListChangedEvents = false;
             orderItemCollectorBindingSource.RaiseListChangedEvents = false;
 
-            AddProductBundleRow(productBundle);
+            try
+            {
+                AddProductBundleRow(productBundle);
+            }
+            finally
+            {
+                orderItemPropertyBindingSource.RaiseListChangedEvents = true;
+                orderItemPropertyBindingSource.ResetBindings(false);
+                orderItemCollectorBindingSource.RaiseListChangedEvents = true;
+                orderItemCollectorBindingSource.ResetBindings(false);
+                orderItemBindingSource.RaiseListChangedEvents = true;
+                orderItemBindingSource.ResetBindings(false);
 
-            orderItemPropertyBindingSource.RaiseListChangedEvents = true;
-            orderItemPropertyBindingSource.ResetBindings(false);
-            orderItemCollectorBindingSource.RaiseListChangedEvents = true;
-            orderItemCollectorBindingSource.ResetBindings(false);
-            orderItemBindingSource.RaiseListChangedEvents = true;
-            orderItemBindingSource.ResetBindings(false);
-
-            ResumeLayout(false);
+                ResumeLayout(false);
+            }
         }
 
         /// <summary>
