@@ -248,7 +248,7 @@ namespace RalbeRio.Sales.UI.Order
 			int handle = itemsGridView.FocusedRowHandle;
 
 			// The last data row cannot move down, so the down step stops at DataRowCount - 1.
-			if(handle >= itemsGridView.DataRowCount - 1)
+			if(handle < 0 || handle >= itemsGridView.DataRowCount - 1)
 				return;
 
 			// Cseréljük :)
@@ -368,6 +368,7 @@ namespace RalbeRio.Sales.UI.Order
 				if(itemsGridView.GetDataRow(rowHandle) is OrderDataSet.OrderItemRow)
 				{
 					itemsGridView.FocusedRowHandle = rowHandle;
+					recResult = InvokeItemInputDialog(((OrderDataSet.OrderItemRow)itemsGridView.GetDataRow(rowHandle)).Id);
                 }
 
 				visibleIndex = itemsGridView.GetNextVisibleRow(visibleIndex);
