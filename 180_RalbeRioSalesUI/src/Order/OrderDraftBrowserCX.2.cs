@@ -811,7 +811,7 @@ namespace RalbeRio.Sales.UI.Order
                                         DateTime DateTimeVal;
                                         // Unparseable dates leave the column's existing value
                                         // unchanged instead of writing a default.
-                                        if (DateTime.TryParse(item[(column as DataColumn).ColumnName].ToString().Replace(" ", ""), out DateTimeVal))
+                                        if (DateTime.TryParse(item[(column as DataColumn).ColumnName].ToString(), out DateTimeVal))
                                         {
                                             row[(column as DataColumn).ColumnName] = DateTimeVal;
                                         }
