@@ -401,8 +401,8 @@ namespace RalbeRio.Sales.UI.Order
                 DataSource = RalbeRio.EventLog.LastEventLogDateRelationToFilter.Instance.Names
             };
             lastEventDateRelationLookUpEdit.Properties.DataSource = bindingSource;
-            lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.NameMember;
-            lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.IdIntMember;
+            lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.IdIntMember;
+            lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.NameMember;
             
 		    // Lookup tables are filled before ForceInitialize and ApplyFilters, so the filter
 		    // editors can resolve their saved values.
@@ -455,7 +455,7 @@ namespace RalbeRio.Sales.UI.Order
             orderFileFilterLookUpEdit.Properties.ForceInitialize();
             lastEventDateRelationLookUpEdit.Properties.ForceInitialize();
             taxYearFilterLookUpEdit.Properties.ForceInitialize();
-            orderFileFilterLookUpEdit.Properties.ForceInitialize();
+            propertyFilterLookUpEdit.Properties.ForceInitialize();
         }
 
         /// <summary>
