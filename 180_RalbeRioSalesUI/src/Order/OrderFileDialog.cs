@@ -210,6 +210,7 @@ namespace RalbeRio.Sales.UI.Order
 		private void UpdateAll()
 		{
 			SqlConnection cnSales = Connection;
+			DataSet pendingCopy = orderFileDataSet.Copy();
 
 			cnSales.Open();
 			SqlTransaction trnSales = cnSales.BeginTransaction();
@@ -252,6 +253,8 @@ namespace RalbeRio.Sales.UI.Order
 			catch
 			{
 				trnSales.Rollback();
+				orderFileDataSet.Clear();
+				orderFileDataSet.Merge(pendingCopy);
 				throw;
 			}
 			finally
