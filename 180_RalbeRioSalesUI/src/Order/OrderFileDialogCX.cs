@@ -482,8 +482,9 @@ namespace RalbeRio.Sales.UI.Order
                 {
                     foreach (OrderFileDataSet.OrderFileCurrencyRow r in orderFileDataSet.OrderFileCurrency.Rows)
                     {
-                        // Every row in the table is set, including rows of other order files,
-                        // though only one order file is loaded at a time.
+                        // Every row in the table that is not deleted is set, including rows of other
+                        // order files, though only one order file is loaded at a time.
+                        if (r.RowState == DataRowState.Deleted) continue;
                         r.IsDefault = (r == row);
                     }
                 }
@@ -511,6 +512,7 @@ namespace RalbeRio.Sales.UI.Order
                 {
                     foreach (OrderFileDataSet.OrderFileContractFileRow r in orderFileDataSet.OrderFileContractFile.Rows)
                     {
+                        if (r.RowState == DataRowState.Deleted) continue;
                         r.IsDefault = (r == row);
                     }
                 }
