@@ -163,10 +163,11 @@ namespace RalbeRio.Sales.UI.Order
             stockLookUpEdit.EditValue = Settings.StockFilter;
 
             taxYearFilterLookUpEdit.EditValue = Settings.TaxYearFilter;
-            // With no saved order file, the editor keeps its current value instead of being
-            // cleared.
+            // With no saved order file, the editor is cleared so no earlier selection remains.
             if (Settings.OrderFileFilter != null)
                 orderFileFilterLookUpEdit.EditValue = Settings.OrderFileFilter;
+            else
+                orderFileFilterLookUpEdit.EditValue = null;
 
             fromOrderDateDateEdit.EditValue = Settings.FromOrderDateFilter;
             toOrderDateDateEdit.EditValue = Settings.ToOrderDateFilter;
