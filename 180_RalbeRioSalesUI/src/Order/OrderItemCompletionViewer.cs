@@ -101,13 +101,18 @@ public partial class OrderItemCompletionViewer : XViewerBase
             partNoTypeId = (int)partNoTypeCombo.SelectedValue;
         var partNoFilter = SqlFilter.BuildFilter(partNoFilterTypeCombo.FilterType, partNoFilterEdit.Text);
 
-        orderItemCompletionTableAdapter.Fill(orderItemCompletionViewerDataSet.OrderItemCompletion, taxYearId,
-                                             orderFileId, voucherNumFilter, partnerNameFilter, fromOrdinalNumber,
-                                             toOrdinalNumber, fromOrderDate, toOrderDate, fromDeliveryDate,
-                                             toDeliveryDate, stockId, productNameFilter, poVoucherNumFilter,
-                                             completionStatus, partNoTypeId, partNoFilter);
-
-        Browser.ResumeLayout();
+        try
+        {
+            orderItemCompletionTableAdapter.Fill(orderItemCompletionViewerDataSet.OrderItemCompletion, taxYearId,
+                                                 orderFileId, voucherNumFilter, partnerNameFilter, fromOrdinalNumber,
+                                                 toOrdinalNumber, fromOrderDate, toOrderDate, fromDeliveryDate,
+                                                 toDeliveryDate, stockId, productNameFilter, poVoucherNumFilter,
+                                                 completionStatus, partNoTypeId, partNoFilter);
+        }
+        finally
+        {
+            Browser.ResumeLayout();
+        }
     }
 
     private void OrderFileComboFill()
