@@ -219,6 +219,7 @@ namespace RalbeRio.Sales.UI.Order
                     browserGrid.ResumeLayout(false);
                     // After a save the grid is refilled and focus goes back to the row whose key
                     // is mOrderId.
+                    mOrderId = orderDialog.OrderId;
                     SetPrimaryKey(colId, mOrderId);
                 }
             }
