@@ -1220,6 +1220,7 @@ public class VoucherAddressControl : UserControl
 		}
 		catch
 		{
+			throw;
 		}
 		finally
 		{
