@@ -478,6 +478,7 @@ namespace RalbeRio.Invoice.ItemAggregator
                             cs = (decimal) packagingRows[0]["PackagingQuantity"];
 
                             InvoiceReportDataSet.InvoiceItemPackingRow InvoiceItemPackingRow = invoiceReportDataSet.InvoiceItemPacking.NewInvoiceItemPackingRow();
+                            InvoiceItemPackingRow.InvoiceItemId = InvoiceItemRow.Id;
                             // Egységek elkészítése
                             if (!InvoiceItemRow.IsMeasureDefaultNull())
                                 InvoiceItemPackingRow.MeasureDefault = InvoiceItemRow.MeasureDefault;
@@ -490,7 +491,7 @@ namespace RalbeRio.Invoice.ItemAggregator
                                 InvoiceItemPackingRow.PackMeasureForeign = (string) packagingRows[0]["PackMeasureForeign"];
                             
                             // Rész csomag elkészítése
-                            InvoiceItemPackingRow.PackQty = Math.Floor(InvoiceItemRow.Quantity / cs);
+                            InvoiceItemPackingRow.PackQty = Math.Truncate(InvoiceItemRow.Quantity / cs);
                             // The quantity is split into whole packages and leftover pieces. For
                             // example, 25 pieces packed 12 to a box gives PackQty 2 and PieceQty
                             // 1.
