@@ -70,6 +70,7 @@ namespace RalbeRio.Invoice.ItemAggregator
             if (itemAggregatorSettingDataSet.Param.Count == 0)
             {
                 paramBindingSource.AddNew();
+                breakdownRadio.Checked = true;
             }
             else
             {
