@@ -108,6 +108,10 @@ namespace RalbeRio
                             mWaitBox.Line = LocalText.GALREFEN_QueryInvoiceStatus + Environment.NewLine + (++count);
                         }
                     }
+                    catch (Exception)
+                    {
+                        status = GALREFENInvoiceStatus.Value.Error;
+                    }
                     finally
                     {
                         // Runs in finally so the wait box closes even when a retrieval call
