@@ -545,8 +545,8 @@ namespace RalbeRio
         private void ContoFrame_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The splitter width is saved only when the profile was loaded, the width changed, and
-            // the accordion is not in its Normal state.
-            if (mUserProfileLoaded && ContoUser.NavigatorWidth != mainSplitContainerControl.SplitterPosition && frameNavigator.AccordionControlState != AccordionControlState.Normal)
+            // the accordion is in its Normal state.
+            if (mUserProfileLoaded && ContoUser.NavigatorWidth != mainSplitContainerControl.SplitterPosition && frameNavigator.AccordionControlState == AccordionControlState.Normal)
                 ContoUser.NavigatorWidth = mainSplitContainerControl.SplitterPosition;
             if (mGALREFENAutomat is object)
                 mGALREFENAutomat.Stop();
