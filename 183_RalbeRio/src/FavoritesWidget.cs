@@ -38,6 +38,8 @@ namespace RalbeRio
         public override void OnAfterRefill()
         {
             mainLayoutControl.BeginUpdate();
+            try
+            {
             // Layout items are cleared together with their tracking list, and buttons are taken
             // out of the control collection, so repeated refills do not add duplicate buttons.
             mainLayoutControl.Clear(true, true);
@@ -50,8 +52,8 @@ namespace RalbeRio
             }
             // Get the XML
             XmlDocument xmlDoc = new XmlDocument();
-            // LoadXml throws on an empty or malformed string; it is not caught here, so EndUpdate
-            // is then skipped.
+            // LoadXml throws on an empty or malformed string; it is not caught here, and EndUpdate
+            // still runs in the finally block.
             xmlDoc.LoadXml(ContoUser.Favorites);
             // Parse XML title list
             XmlElement favoritesElement = xmlDoc["Favorites"];
@@ -98,7 +100,11 @@ namespace RalbeRio
                     }
                 }
             }
-            mainLayoutControl.EndUpdate();
+            }
+            finally
+            {
+                mainLayoutControl.EndUpdate();
+            }
         }
 
         #endregion
