@@ -437,7 +437,6 @@ namespace RalbeRio
             this.financePayableVoucherFileNewNameColumn.FillWeight = 50F;
             resources.ApplyResources(this.financePayableVoucherFileNewNameColumn, "financePayableVoucherFileNewNameColumn");
             this.financePayableVoucherFileNewNameColumn.Name = "financePayableVoucherFileNewNameColumn";
-            this.financePayableVoucherFileNewNameColumn.ReadOnly = true;
             this.financePayableVoucherFileNewNameColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             // 
             // financePayableVoucherFileIdColumn
