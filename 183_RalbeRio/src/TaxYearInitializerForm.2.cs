@@ -344,8 +344,10 @@ namespace RalbeRio
                 }
                 finally
                 {
-                    // These assignments only drop the references. The connection is not closed or
-                    // disposed here.
+                    // The transaction and connection are disposed before the references are
+                    // dropped.
+                    transaction.Dispose();
+                    connection.Dispose();
                     connection = null;
                     transaction = null;
                     waitBox.Stop();
@@ -408,6 +410,8 @@ namespace RalbeRio
                 }
                 finally
                 {
+                    transaction.Dispose();
+                    connection.Dispose();
                     connection = null;
                     transaction = null;
                     waitBox.Stop();
@@ -576,6 +580,8 @@ namespace RalbeRio
                 }
                 finally
                 {
+                    transaction.Dispose();
+                    connection.Dispose();
                     connection = null;
                     transaction = null;
                     waitBox.Stop();
