@@ -91,6 +91,7 @@ namespace RalbeRio
                 }
                 finally
                 {
+                    sqlConnection.Dispose();
                     sqlConnection = null;
                     transaction = null;
                     // The wait box is stopped on success and on failure alike, so it never stays
@@ -289,6 +290,7 @@ namespace RalbeRio
                 }
                 finally
                 {
+                    sqlConnection.Dispose();
                     sqlConnection = null;
                     transaction = null;
                     waitBox.Stop();
@@ -460,6 +462,7 @@ namespace RalbeRio
                 }
                 finally
                 {
+                    sqlConnection.Dispose();
                     sqlConnection = null;
                     transaction = null;
                     waitBox.Stop();
@@ -626,6 +629,7 @@ namespace RalbeRio
                 }
                 finally
                 {
+                    sqlConnection.Dispose();
                     sqlConnection = null;
                     transaction = null;
                     waitBox.Stop();
