@@ -119,8 +119,9 @@ namespace RalbeRio
 				}
 				finally
 				{
-					// Nulling the locals does not close the connection. The connection opened
-					// above is never disposed in this method.
+					// The connection opened above is disposed here; nulling the locals alone
+					// would not close it.
+					sqlConnection.Dispose();
 					sqlConnection = null;
 					sqlTransaction = null;
 					waitBox.Stop();
@@ -316,6 +317,7 @@ namespace RalbeRio
 				catch { sqlTransaction.Rollback(); throw; }
 				finally
 				{
+					sqlConnection.Dispose();
 					sqlConnection = null;
 					sqlTransaction = null;
 					waitBox.Stop();
@@ -484,6 +486,7 @@ namespace RalbeRio
 				catch { sqlTransaction.Rollback(); throw; }
 				finally
 				{
+					sqlConnection.Dispose();
 					sqlConnection = null;
 					sqlTransaction = null;
 					waitBox.Stop();
@@ -659,6 +662,7 @@ namespace RalbeRio
 				catch { sqlTransaction.Rollback(); throw; }
 				finally
 				{
+					sqlConnection.Dispose();
 					sqlConnection = null;
 					sqlTransaction = null;
 					waitBox.Stop();
@@ -832,6 +836,7 @@ namespace RalbeRio
 				catch { sqlTransaction.Rollback(); throw; }
 				finally
 				{
+					sqlConnection.Dispose();
 					sqlConnection = null;
 					sqlTransaction = null;
 					waitBox.Stop();
