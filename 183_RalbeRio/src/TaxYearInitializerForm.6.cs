@@ -181,6 +181,8 @@ namespace RalbeRio
                 }
                 finally
                 {
+                    transaction.Dispose();
+                    connection.Dispose();
                     connection = null;
                     transaction = null;
                     // The wait box is stopped on success and on failure alike.
@@ -362,6 +364,8 @@ namespace RalbeRio
                 }
                 finally
                 {
+                    transaction.Dispose();
+                    connection.Dispose();
                     connection = null;
                     transaction = null;
                     waitBox.Stop();
@@ -530,6 +534,8 @@ namespace RalbeRio
                 }
                 finally
                 {
+                    transaction.Dispose();
+                    connection.Dispose();
                     connection = null;
                     transaction = null;
                     waitBox.Stop();
@@ -702,6 +708,8 @@ namespace RalbeRio
                 }
                 finally
                 {
+                    transaction.Dispose();
+                    connection.Dispose();
                     connection = null;
                     transaction = null;
                     waitBox.Stop();
