@@ -437,6 +437,7 @@ namespace RalbeRio.PurchaseTicket
             browserGrid.SuspendLayout();
             Refill();
 
+            mId = id;
             SetPrimaryKey(colId, mId);
 
             browserGrid.ResumeLayout(false);
