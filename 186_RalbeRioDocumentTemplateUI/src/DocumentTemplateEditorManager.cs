@@ -910,6 +910,12 @@ namespace RalbeRio.DocumentTemplate.UI
                 components.Dispose();
             }
 
+            if (disposing)
+            {
+                mContentRichEditFieldBrush.Dispose();
+                mContentRichEditInsertBrush.Dispose();
+            }
+
             base.Dispose(disposing);
         }
 
