@@ -370,7 +370,8 @@ namespace Jalsanex.RENROFEN
 
                             // The due date is the relation date plus Prompt days.
                             // PromptRelationType 1 counts from the invoice date, and any other
-                            // value counts from the completion date. Example: Prompt 8 gives a due
+                            // value counts from the completion date, or from the invoice date when
+                            // no completion date is set. Example: Prompt 8 gives a due
                             // date 8 days after the relation date.
                             if (paymentRow != null)
                             {
@@ -389,13 +390,11 @@ namespace Jalsanex.RENROFEN
                                     {
                                         relationDate = workInvoice.InvoiceRow.CompletionDate;
                                     }
-                                    else
+                                    else if (!workInvoice.InvoiceRow.IsInvoiceDateNull())
                                     {
-                                        workInvoice.InvoiceRow.DueDate = workInvoice.InvoiceRow.CompletionDate;
-                                        // This return leaves the whole method, not just the
-                                        // current partner, so no later invoice is built and Commit
-                                        // is never reached.
-                                        return;
+                                        // Without a completion date, as under continuous
+                                        // fulfilment, the invoice date is used instead.
+                                        relationDate = workInvoice.InvoiceRow.InvoiceDate;
                                     }
                                 }
 
@@ -642,7 +641,9 @@ namespace Jalsanex.RENROFEN
                                         sqlCommand.CommandText = "SELECT Rate FROM Tax WHERE Id = @Id";
                                         sqlCommand.Parameters.Clear();
                                         sqlCommand.Parameters.Add("@Id", System.Data.SqlDbType.Int);
-                                        sqlCommand.Parameters["@Id"].Value = workProductItemRow.TaxId;
+                                        sqlCommand.Parameters["@Id"].Value = workProductItemRow.IsTaxIdNull()
+                                            ? (object)DBNull.Value
+                                            : workProductItemRow.TaxId;
                                         object ovTax = sqlCommand.ExecuteScalar();
                                         // The rate is read inside the import transaction. When the
                                         // query yields no decimal, for example because no Tax row
@@ -679,7 +680,10 @@ namespace Jalsanex.RENROFEN
                         row.InvoiceFileId = (int)InvoiceFileCombo.SelectedValue;
                         row.TransactionTypeId = (int)TransactionTypeCombo.SelectedValue;
                         row.ClientNoId = (int)ClientNoCombo.SelectedValue;
-                        row.InvoiceDate = (DateTime)InvoiceDateEdit.Value;
+                        if (!InvoiceDateEdit.DataField.IsNull)
+                        {
+                            row.InvoiceDate = (DateTime)InvoiceDateEdit.Value;
+                        }
                         row.FilePath = FilePathEdit.Value.ToString();
                         row.BruttoCalcMode = BruttoCalcModeCheckBox.Checked;
                         row.CashAccounting = CashAccountingCheckBox.Checked;
