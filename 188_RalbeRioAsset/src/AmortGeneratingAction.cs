@@ -115,10 +115,10 @@ namespace RalbeRio.Asset
 
                 try
                 {
-                    // The run only goes ahead when the loaded table has rows, but the loop walks
-                    // the grid rows, so assets removed with the row-remove button are skipped even
+                    // The run only goes ahead when the grid has rows; the loop walks the grid
+                    // rows, so assets removed with the row-remove button are skipped even
                     // though they are still in the table.
-                    if (this.amortGeneratingActionDataSet.AssetsBrowser.Rows.Count > 0)
+                    if (this.Browser.Rows.Count > 0)
                     {
                         this.assetFileTableAdapter.Transaction = transaction;
                         // The first grid row's register is loaded before the loop so that
@@ -154,7 +154,7 @@ namespace RalbeRio.Asset
                         waitBox.Stop();
                         CMessageBox.Warning(this, LocalText.NoData);
                     }
-                    // Commit also runs on the empty-table branch, where nothing was written; any
+                    // Commit also runs on the empty-grid branch, where nothing was written; any
                     // exception from ExecuteAmortization skips this and rolls back every asset in
                     // the batch, so the run is all or nothing.
                     transaction.Commit();
