@@ -311,7 +311,7 @@ namespace RalbeRio.Asset
                 DateTime? retVal = null;
                 AssetDataSet.AssetMovementRow movement =
                     (
-                        from AssetDataSet.AssetMovementRow am in AssetDataSet.AssetMovement.OrderBy(x => x.EventDate)
+                        from AssetDataSet.AssetMovementRow am in AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted).OrderBy(x => x.EventDate)
                         where am.RowState != DataRowState.Deleted
                         && am.MovementEventId == (int)LedgerMovement.Mode.Activation
                         select am
@@ -333,7 +333,7 @@ namespace RalbeRio.Asset
                 DateTime? retVal = null;
                 AssetDataSet.AssetMovementRow movement =
                     (
-                        from AssetDataSet.AssetMovementRow am in AssetDataSet.AssetMovement.OrderByDescending(x => x.EventDate)
+                        from AssetDataSet.AssetMovementRow am in AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted).OrderByDescending(x => x.EventDate)
                         where am.RowState != DataRowState.Deleted
                         && am.MovementEventId == (int)LedgerMovement.Mode.Amortization
                         select am
@@ -1106,7 +1106,7 @@ namespace RalbeRio.Asset
                     addrOnly.AccountValue = calculator.AmortByAccountlaw;
                     addrOnly.TaxValue = decimal.Zero;
                     addrOnly.MovementEventId = (int)LedgerMovement.Mode.Amortization;
-                    addrOnly.UserValue = calculator.AmortByUsermode;
+                    addrOnly.UserValue = decimal.Zero;
                     addrOnly.AccountId = activeLedgerAccount.AmortCostId;
                     addrOnly.Note = LocalText.AssetToAmort + this.AssetRow.Name;
                     // The type is taken from the main row's event, which is the same Amortisation
