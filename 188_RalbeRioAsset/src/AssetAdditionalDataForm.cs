@@ -76,7 +76,7 @@ namespace RalbeRio.Asset
             UpdateAll();
             // After saving, the Id of the selected row becomes TableId. The handler reads it back
             // only when the dialog closes with OK.
-            if (Grid.CurrentRow != null)
+            if (Grid.CurrentRow != null && !Grid.CurrentRow.IsNewRow)
                 mTableId = (int)Grid.CurrentRow.Cells[idColumn.Index].Value;
         }
 
@@ -87,6 +87,7 @@ namespace RalbeRio.Asset
             // The change log and all three updates share one transaction, so they are committed or
             // rolled back together.
             SqlTransaction transaction = connection.BeginTransaction();
+            DataSet backup = assetAdditionalDataDataSet.Copy();
             try
             {
                 assetAdditionalDataTableAdapter.Connection = connection;
@@ -112,6 +113,9 @@ namespace RalbeRio.Asset
             {
                 // Any failure in the log or an update rolls back every write made in this save.
                 transaction.Rollback();
+                // The rows and their states are put back as they were before the save.
+                assetAdditionalDataDataSet.Clear();
+                assetAdditionalDataDataSet.Merge(backup);
                 throw ex;
             }
             finally
