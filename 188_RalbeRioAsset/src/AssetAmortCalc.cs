@@ -83,9 +83,18 @@ namespace RalbeRio.Asset
 			theConnection.Open();
 			SqlTransaction myTransaction = theConnection.BeginTransaction();
 
-			AmortValue(AAssetId, AEndDate, theConnection, myTransaction, false);
+			bool result;
+			try
+			{
+				result = AmortValue(AAssetId, AEndDate, theConnection, myTransaction, false);
+				myTransaction.Commit();
+			}
+			finally
+			{
+				theConnection.Close();
+			}
 
-			return false;
+			return result;
 		}
 
 		public bool AmortValue(int AAssetId, DateTime AEndDate, bool FromActivation)
@@ -94,9 +103,18 @@ namespace RalbeRio.Asset
 			theConnection.Open();
 			SqlTransaction myTransaction = theConnection.BeginTransaction();
 
-			AmortValue(AAssetId, AEndDate, theConnection, myTransaction, FromActivation);
+			bool result;
+			try
+			{
+				result = AmortValue(AAssetId, AEndDate, theConnection, myTransaction, FromActivation);
+				myTransaction.Commit();
+			}
+			finally
+			{
+				theConnection.Close();
+			}
 
-			return false;
+			return result;
 		}
 
 		/// <summary>
@@ -383,11 +401,11 @@ namespace RalbeRio.Asset
 				{
 					if (assetAmortCalcDataSet.LastAmortDate.Rows.Count == 0)
 					{
-						abylaw = aValue / 2;
+						abyuser = aValue / 2;
 					}
 					else if ((DateTime)assetAmortCalcDataSet.LastAmortDate.Rows[0]["EventDate"] != AEndDate && assetTaxNetto>0)
 					{
-						abylaw = aValue / 2;
+						abyuser = aValue / 2;
 					}
 				}
 				else
@@ -565,6 +583,10 @@ namespace RalbeRio.Asset
 				{
 					abylaw = aValue / 2;
 				}
+				else
+				{
+					abylaw = 0;
+				}
 			}
 			else
 			{
@@ -617,7 +639,7 @@ namespace RalbeRio.Asset
 				case (int)AmortModes.Mode.ByTwoYear:
 					if (this.eventYear != this.endDateYear)
 					{
-						abylaw = aValue / 2;
+						abyacc = aValue / 2;
 					}
 					else
 					{
