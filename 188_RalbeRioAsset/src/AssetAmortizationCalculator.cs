@@ -77,7 +77,7 @@ namespace RalbeRio.Asset
             DateTime? activationDate = null;
 
             AssetDataSet.AssetMovementRow dataRow = this.mAssetDataSet.AssetMovement
-                .OrderBy(x => x.EventDate)
+                .Where(x => x.RowState != DataRowState.Deleted).OrderBy(x => x.EventDate)
                 .FirstOrDefault(x => x.RowState != DataRowState.Deleted &&
                                      x.MovementEventId == (int)LedgerMovement.Mode.Activation);
 
@@ -103,12 +103,12 @@ namespace RalbeRio.Asset
             DateTime? amortizationDate = null;
 
             AssetDataSet.AssetMovementRow dateAmorDataRow = this.mAssetDataSet.AssetMovement
-                .OrderByDescending(x => x.EventDate)
+                .Where(x => x.RowState != DataRowState.Deleted).OrderByDescending(x => x.EventDate)
                 .FirstOrDefault(x => x.RowState != DataRowState.Deleted &&
                                      x.MovementEventId == (int)LedgerMovement.Mode.Amortization);
 
             AssetDataSet.AssetMovementRow dataBoot = this.mAssetDataSet.AssetMovement
-                .OrderByDescending(x => x.EventDate)
+                .Where(x => x.RowState != DataRowState.Deleted).OrderByDescending(x => x.EventDate)
                 .FirstOrDefault(x => x.RowState != DataRowState.Deleted &&
                                      x.MovementEventId == (int)LedgerMovement.Mode.Boot);
 
@@ -490,13 +490,13 @@ namespace RalbeRio.Asset
                         // Är senaste datum idag? Dela summan på två
                         if (!IsAmortized())
                         {
-                            this.mAmortByTaxlaw = assetAccountBrutto / 2;
+                            this.mAmortByUsermode = assetAccountBrutto / 2;
                         }
 
                         // har ej avskrivning skett ska beloppet beräknas på det vanliga sättet
                         else if (LastAmortizationDate().Value != endDate && taxnetto > 0)
                         {
-                            this.mAmortByTaxlaw = assetAccountBrutto / 2;
+                            this.mAmortByUsermode = assetAccountBrutto / 2;
                         }
 
                     }
