@@ -29,8 +29,9 @@ namespace RalbeRio.Asset
                 // Deleted rows are skipped because reading their fields throws; highest Id is
                 // taken as newest.
                 var assetMovementRow = asset.AssetDataSet.AssetMovement
+                    .Where(x => x.RowState != DataRowState.Deleted && x.MovementEventId == 2)
                     .OrderByDescending(x => x.Id)
-                    .FirstOrDefault(x => x.RowState != DataRowState.Deleted && x.MovementEventId == 2);
+                    .FirstOrDefault();
 
                 // Booking runs only when the newest movement has a non-null AccountValue above
                 // zero; a null, zero or negative value leaves the movement unposted, and the null
