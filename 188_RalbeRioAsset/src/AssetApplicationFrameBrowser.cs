@@ -134,6 +134,10 @@ namespace RalbeRio.Asset
                 }
                 this.SummaryValueEdit.Text = summa.ToString();
             }
+            else
+            {
+                this.SummaryValueEdit.Text = 0m.ToString();
+            }
 
         }
 
@@ -279,12 +283,14 @@ namespace RalbeRio.Asset
             }
             catch (SqlException ex)
             {
-                tran.Rollback();
+                if (tran.Connection != null)
+                    tran.Rollback();
                 CMessageBox.Warning(this, ex);
             }
             catch (Exception ex)
             {
-                tran.Rollback();
+                if (tran.Connection != null)
+                    tran.Rollback();
                 CMessageBox.Warning(this, ex.Message);
             }
             finally
