@@ -122,7 +122,7 @@ namespace RalbeRio.Asset
             {
                 lAssetLedgerAccountRow = assetBookingDataSet.AssetLedgerAccount[0];
             }
-            else throw new InvalidValueException(LocalText.NoAccountsToEventDate + Environment.NewLine + assetBookingDataSet.AssetMovement[0].Note + Environment.NewLine + lBookingDate.ToString());
+            else throw new InvalidValueException(LocalText.NoAccountsToEventDate + Environment.NewLine + (assetBookingDataSet.AssetMovement[0].IsNoteNull() ? string.Empty : assetBookingDataSet.AssetMovement[0].Note) + Environment.NewLine + lBookingDate.ToString());
 
             // A finance mixed file must exist for the tax year of the event date, because it is
             // the file that receives the new voucher.
@@ -192,9 +192,9 @@ namespace RalbeRio.Asset
 			FinanceMixed.FinanceMixedRow.Kind = WelnoLix.Mixed.FinanceMixedKind.Bookable;
 			FinanceMixed.FinanceMixedRow.Name = Name;
 			FinanceMixed.FinanceMixedRow.CompletionDate = FinanceMixed.FinanceMixedRow.BookingDate = assetBookingDataSet.AssetMovement[0].EventDate;
-            // The rate is taken for today's date, not for the event date, from the asset file's
+            // The rate is taken for the event date, from the asset file's
             // currency into the tax year's currency.
-            FinanceMixed.FinanceMixedRow.Rate = ExchangeRate.Get(DateTime.Today, lFinanceMixedTaxYear.BookingExchangeType,
+            FinanceMixed.FinanceMixedRow.Rate = ExchangeRate.Get(assetBookingDataSet.AssetMovement[0].EventDate, lFinanceMixedTaxYear.BookingExchangeType,
                 assetBookingDataSet.AssetFile[0].Currency, lFinanceMixedTaxYear.CurrencyId, workConnection, workTransaction);
 			FinanceMixed.FinanceMixedRow.Note = Note;
 			FinanceMixed.FinanceMixedRow.OrdinalNumber = 0;
