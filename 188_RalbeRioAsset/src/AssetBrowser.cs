@@ -380,7 +380,7 @@ namespace RalbeRio.Asset
                 return false;
             }
 
-            if (id < 1 && isArchiveFile)
+            if (id < 1 && isArchiveFile && AssetFileCombo.SelectedValue is int)
             {
                 CMessageBox.Warning(this, LocalText.NoNewAssetInArchive);
                 return false;
@@ -412,6 +412,14 @@ namespace RalbeRio.Asset
                     if (result)
                     {
                         AssetFileCombo.SelectedValue = currentAssetFileId;
+                        AssetBrowserDrDaDataSet.AssetFileRow selectedFile = assetBrowserDataSet.AssetFile.FindById(currentAssetFileId);
+                        isusermode = selectedFile != null && selectedFile.IsUserAmort;
+                        isArchiveFile = selectedFile != null && selectedFile.IsDisposed;
+                        if (isArchiveFile)
+                        {
+                            CMessageBox.Warning(this, LocalText.NoNewAssetInArchive);
+                            return false;
+                        }
                     }
                     else
                     {
@@ -421,7 +429,10 @@ namespace RalbeRio.Asset
             }
             else if (Browser.RowCount > 0)
             {
-                currentAssetFileId = (int)Browser.CurrentRow.Cells[assetFileIdColumn.Index].Value;
+                DataRow assetRow = assetBrowserDataSet.AssetsBrowser.FindById(id);
+                currentAssetFileId = assetRow != null
+                    ? (int)assetRow[assetFileIdColumn.DataPropertyName]
+                    : (int)Browser.CurrentRow.Cells[assetFileIdColumn.Index].Value;
             }
 
             try
