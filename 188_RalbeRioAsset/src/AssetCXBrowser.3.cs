@@ -139,11 +139,15 @@ namespace RalbeRio.Asset
 
     private void ModifyMode()
     {
-      // Only Browse mode sets the grid to read-only here. The other modes leave Editable as it
-      // already is; the designer sets it to false.
+      // Only Browse mode sets the grid to read-only here. The other modes make the grid
+      // editable.
       if( BrowserMode == ( int )Cobra.Common.Resources.ToolButtonTemplate.Browse )
       {
         mainGridView.OptionsBehavior.Editable = false;
+      }
+      else
+      {
+        mainGridView.OptionsBehavior.Editable = true;
       }
     }
 
