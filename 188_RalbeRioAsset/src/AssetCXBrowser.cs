@@ -516,14 +516,14 @@ namespace RalbeRio.Asset
 			try
 			{
 				// BeginUpdate is matched by EndUpdate in finally, so the grid redraws even if the
-				// child reload throws. Failures are swallowed and count stays 0.
+				// child reload throws. Failures are reported and count stays 0.
 				browserGrid.BeginUpdate();
 				DeleteChild(Id);
 				count = RefillChild(Id);
 			}
-			catch
+			catch (Exception ex)
 			{
-
+				CMessageBox.Warning(this, ex);
 			}
 			finally
 			{
