@@ -48,10 +48,11 @@ namespace RalbeRio.Asset
 
         protected override void OnPerformAction()
         {
+            Grid.EndEdit();
+            Developer.EndEditBinding(assetImportBindingSource);
+
             bool err = ErrorInLines();
             bool recalc = false;
-
-            Developer.EndEditBinding(assetImportBindingSource);
             if (assetImportDataSet.AssetImport.Rows.Count == 0)
                 return;
 
@@ -179,9 +180,8 @@ namespace RalbeRio.Asset
 
                         y.Load(r.InvestingDate);
 
-                        // The investing movement is only added to the table here. It reaches the
-                        // database with the next AssetMovement Update, which happens inside the
-                        // activating branch.
+                        // The investing movement is added to the table and stored right away,
+                        // before the activating branch runs.
                         if (!r.IsInvestingDateNull() && !r.IsInvestingValueNull())
                         {
                             AssetImportDataSet.AssetMovementRow investingRow = assetImportDataSet.AssetMovement.NewAssetMovementRow();
@@ -202,6 +202,7 @@ namespace RalbeRio.Asset
                             {
                                 investingRow.AccountId = (int)assetImportDataSet.LedgerModeItem.Rows[0][assetImportDataSet.LedgerModeItem.InvestAccountIdColumn];
                                 assetImportDataSet.AssetMovement.AddAssetMovementRow(investingRow);
+                                assetMovementTableAdapter.Update(assetImportDataSet.AssetMovement);
                             }
                         }
 
@@ -363,7 +364,9 @@ namespace RalbeRio.Asset
                 // The file is read with Windows code page 1250. Files saved in another encoding
                 // can load accented characters wrongly.
                 StreamReader sr = new StreamReader(TextFilePathEditEdit.Text, Encoding.GetEncoding(1250));
-                string s = sr.ReadToEnd();
+                string s;
+                try { s = sr.ReadToEnd(); }
+                finally { sr.Close(); }
                 string delims = "\t";
                 bool isHeader = true;
                 // Lines are split on Environment.NewLine, which is "\r\n" on Windows. A file with
@@ -432,8 +435,6 @@ namespace RalbeRio.Asset
                         assetImportDataSet.AssetImport.Rows.Add(row);
                     }
                 }
-
-                sr.Close();
 
                 if (assetImportDataSet.AssetImport.Rows.Count > 0)
                     ErrorInLines();
