@@ -179,6 +179,7 @@ namespace RalbeRio.Asset
                 }
 
                 // 1. step - declarations & data loading
+                ledgerModeTableAdapter.Connection = connection;
                 ledgerModeTableAdapter.Transaction = trasaction;
                 ledgerModeTableAdapter.Fill(this.assetItemsDataSet.LedgerMode, this.AssetId);
 
@@ -218,6 +219,8 @@ namespace RalbeRio.Asset
                     // both the tax and the accounting value must stay above zero, so splitting off
                     // the whole value or more is refused before anything is saved. Example: 1000
                     // activated, 1000 split off leaves 0 and fails.
+                    this.assetMovementFirstActTableAdapter.Fill(this.assetItemsDataSet.AssetMovementFirstAct, this.AssetId);
+                    this.firstRow = this.assetItemsDataSet.AssetMovementFirstAct[0];
                     this.firstRow.TaxValue = this.firstRow.TaxValue - (decimal)this.ValueEdit.Value;
                     this.firstRow.AccountValue = this.firstRow.AccountValue - (decimal)this.ValueEdit.Value;
                     if (this.firstRow.TaxValue <= 0 || this.firstRow.AccountValue <= 0)
