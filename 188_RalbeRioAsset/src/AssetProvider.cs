@@ -146,15 +146,14 @@ namespace RalbeRio.Asset
         else
           sb.AppendFormat( " AND a.name like '{0}%'", Escape( api.OneText ) );
 
-        // This case-insensitive prefix test is ANDed to the match chosen above. With type 1 or 2 a
-        // row therefore has to satisfy both patterns.
-        if( !string.IsNullOrEmpty( api.OneText ) )
+        // This case-insensitive prefix test is ANDed only to the prefix match chosen above; types 1
+        // and 2 use their own pattern alone.
+        if( api.OneTextType != 1 && api.OneTextType != 2 && !string.IsNullOrEmpty( api.OneText ) )
           sb.AppendFormat( " AND lower(a.name) like lower('{0}%')", Escape( api.OneText ) );
       }
 
       // The block is entered when either the match type or the presence type is set. A presence
-      // type with match type 0 still reaches the prefix branch, where a null TwoText gives the
-      // pattern '%' and lets every non-null inventory number through.
+      // type with match type 0 applies only the presence condition, with no text pattern.
       if( api.TwoTextType != 0 || api.TwoType != 0 )
       {
         if( api.TwoTextType == 1 )
@@ -166,7 +165,7 @@ namespace RalbeRio.Asset
         {
           sb.AppendFormat( " AND a.inventory_nr like '%{0}%'", Escape( api.TwoText ) );
         }
-        else
+        else if( api.TwoTextType != 0 )
         {
           sb.AppendFormat( " AND a.inventory_nr like '{0}%'", Escape( api.TwoText ) );
         }
@@ -202,7 +201,7 @@ namespace RalbeRio.Asset
         {
           sb.AppendFormat( " AND a.serial_nr like '%{0}%'", Escape( api.ThreeText ) );
         }
-        else
+        else if( api.ThreeTextType != 0 )
         {
           sb.AppendFormat( " AND a.serial_nr like '{0}%'", Escape( api.ThreeText ) );
         }
