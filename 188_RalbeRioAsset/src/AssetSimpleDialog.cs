@@ -671,14 +671,16 @@ namespace RalbeRio.Asset
                     selectCommand.CommandText = "SELECT KeyByLaw, PromptAmort, HalfpartAmort FROM [dbo].[LedgerMode] WHERE ([Id] = @Id)";
                     selectCommand.Parameters.AddWithValue("@Id", (int)LedgerModeEdit.Value);
 
-                    SqlDataReader selectReader = selectCommand.ExecuteReader();
-                    if (selectReader.Read())
+                    using (SqlDataReader selectReader = selectCommand.ExecuteReader())
                     {
-                        keybylaw = (decimal)selectReader["KeyByLaw"];
-                        promptamort = (Boolean)selectReader["PromptAmort"];
-                        halfpartamort = (Boolean)selectReader["HalfpartAmort"];
+                        if (selectReader.Read())
+                        {
+                            keybylaw = (decimal)selectReader["KeyByLaw"];
+                            promptamort = (Boolean)selectReader["PromptAmort"];
+                            halfpartamort = (Boolean)selectReader["HalfpartAmort"];
+                        }
+                        selectReader.Close();
                     }
-                    selectReader.Close();
                 }
             }
             catch
