@@ -105,11 +105,14 @@ namespace RalbeRio.Asset
                 // after which the table would no longer show what was added, changed or deleted.
                 ChangeLog.StoreTableChangeLog(assetSpareFrameDataSet.AssetSpareFrame, (int)TableType.AssetSpareFrame,
                     ContoUser.Id, conn, tran);
-                this.assetSpareFrameTableAdapter.Update(this.assetSpareFrameDataSet.AssetSpareFrame);
+                AssetSpareFrameDataSet updateSet = (AssetSpareFrameDataSet)assetSpareFrameDataSet.Copy();
+                this.assetSpareFrameTableAdapter.Update(updateSet.AssetSpareFrame);
 
                 tran.Commit();
                 // Accepted only after Commit; on failure the rows keep their pending state so the
                 // user can retry or cancel.
+                assetSpareFrameDataSet.Clear();
+                assetSpareFrameDataSet.Merge(updateSet);
                 assetSpareFrameDataSet.AcceptChanges();
             }
             catch (System.Exception ex)
