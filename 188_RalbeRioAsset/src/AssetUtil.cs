@@ -34,19 +34,25 @@ namespace RalbeRio.Asset
                 cmdMaxEventDate.Parameters.AddWithValue("@AssetId", assetId);
 
                 // Opens the connection only if it is closed, and closes it again only in that
-                // case, so a caller's open connection and transaction stay open. An exception
-                // thrown by ExecuteScalar skips the close.
+                // case, so a caller's open connection and transaction stay open. The close
+                // also runs when ExecuteScalar throws.
                 if (cmdMaxEventDate.Connection.State == System.Data.ConnectionState.Closed)
                 {
                     weOpenedTheConnection = true;
                     cmdMaxEventDate.Connection.Open();
                 }
 
-                object retValMaxEventDate = cmdMaxEventDate.ExecuteScalar();
-
-                if (weOpenedTheConnection)
+                object retValMaxEventDate;
+                try
                 {
-                    cmdMaxEventDate.Connection.Close();
+                    retValMaxEventDate = cmdMaxEventDate.ExecuteScalar();
+                }
+                finally
+                {
+                    if (weOpenedTheConnection)
+                    {
+                        cmdMaxEventDate.Connection.Close();
+                    }
                 }
 
 
@@ -93,11 +99,17 @@ namespace RalbeRio.Asset
                     weOpenedTheConnection = true;
                     cmdActivated.Connection.Open();
                 }
-                object retValActivated = cmdActivated.ExecuteScalar();
-
-                if (weOpenedTheConnection)
+                object retValActivated;
+                try
                 {
-                    cmdActivated.Connection.Close();
+                    retValActivated = cmdActivated.ExecuteScalar();
+                }
+                finally
+                {
+                    if (weOpenedTheConnection)
+                    {
+                        cmdActivated.Connection.Close();
+                    }
                 }
 
                 if (retValActivated is bool)
@@ -143,11 +155,17 @@ namespace RalbeRio.Asset
                     weOpenedTheConnection = true;
                     cmdActivated.Connection.Open();
                 }
-                object retValActivated = cmdActivated.ExecuteScalar();
-
-                if (weOpenedTheConnection)
+                object retValActivated;
+                try
                 {
-                    cmdActivated.Connection.Close();
+                    retValActivated = cmdActivated.ExecuteScalar();
+                }
+                finally
+                {
+                    if (weOpenedTheConnection)
+                    {
+                        cmdActivated.Connection.Close();
+                    }
                 }
 
                 if (retValActivated is bool)
@@ -191,11 +209,17 @@ namespace RalbeRio.Asset
                     weOpenedTheConnection = true;
                     cmdEventDate.Connection.Open();
                 }
-                object retValEventDate = cmdEventDate.ExecuteScalar();
-
-                if (weOpenedTheConnection)
+                object retValEventDate;
+                try
                 {
-                    cmdEventDate.Connection.Close();
+                    retValEventDate = cmdEventDate.ExecuteScalar();
+                }
+                finally
+                {
+                    if (weOpenedTheConnection)
+                    {
+                        cmdEventDate.Connection.Close();
+                    }
                 }
 
 
@@ -241,11 +265,17 @@ namespace RalbeRio.Asset
                     weOpenedTheConnection = true;
                     cmdInvest.Connection.Open();
                 }
-                object retValInvest = cmdInvest.ExecuteScalar();
-
-                if (weOpenedTheConnection)
+                object retValInvest;
+                try
                 {
-                    cmdInvest.Connection.Close();
+                    retValInvest = cmdInvest.ExecuteScalar();
+                }
+                finally
+                {
+                    if (weOpenedTheConnection)
+                    {
+                        cmdInvest.Connection.Close();
+                    }
                 }
 
 
@@ -293,11 +323,17 @@ namespace RalbeRio.Asset
                     weOpenedTheConnection = true;
                     cmdInvest.Connection.Open();
                 }
-                object retValInvest = cmdInvest.ExecuteScalar();
-
-                if (weOpenedTheConnection)
+                object retValInvest;
+                try
                 {
-                    cmdInvest.Connection.Close();
+                    retValInvest = cmdInvest.ExecuteScalar();
+                }
+                finally
+                {
+                    if (weOpenedTheConnection)
+                    {
+                        cmdInvest.Connection.Close();
+                    }
                 }
 
 
@@ -345,11 +381,17 @@ namespace RalbeRio.Asset
                     weOpenedTheConnection = true;
                     cmdInvest.Connection.Open();
                 }
-                object retValInvest = cmdInvest.ExecuteScalar();
-
-                if (weOpenedTheConnection)
+                object retValInvest;
+                try
                 {
-                    cmdInvest.Connection.Close();
+                    retValInvest = cmdInvest.ExecuteScalar();
+                }
+                finally
+                {
+                    if (weOpenedTheConnection)
+                    {
+                        cmdInvest.Connection.Close();
+                    }
                 }
 
                 if (retValInvest is int)
