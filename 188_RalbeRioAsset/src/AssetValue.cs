@@ -590,7 +590,7 @@ namespace RalbeRio.Asset
             // Fully depreciated means the account net is at or below the remain value, and the tax
             // net is exactly 0. For example, a net of 150 with a remain of 200 gives -50, which
             // counts as depreciated.
-            if ((vAssetValue.AccountNetto - vAssetValue.RemainValue) <= 0 && vAssetValue.TaxNetto == 0)
+            if (!vSold && (vAssetValue.AccountNetto - vAssetValue.RemainValue) <= 0 && vAssetValue.TaxNetto == 0)
                 vAmorted = true;
 
             // Scrapping zeroes the values, whether the asset value reports it scrapped or the
