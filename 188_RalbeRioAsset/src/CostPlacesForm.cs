@@ -50,6 +50,7 @@ namespace RalbeRio.Asset
             SqlConnection con = Connection;
             con.Open();
             SqlTransaction tran = con.BeginTransaction();
+            DataTable pendingRows = costPlacesFormDataSet.AssetCostPlace.Copy();
 
             try
             {
@@ -79,6 +80,8 @@ namespace RalbeRio.Asset
             catch (Exception ex)
             {
                 tran.Rollback();
+                costPlacesFormDataSet.AssetCostPlace.Clear();
+                costPlacesFormDataSet.AssetCostPlace.Merge(pendingRows);
                 throw ex;
             }
             finally
