@@ -95,8 +95,8 @@ namespace RalbeRio.Asset
 					var lastamort = tmp.AssetDataSet.AssetMovement.OrderByDescending(x => x.Id).FirstOrDefault(x => x.RowState != System.Data.DataRowState.Deleted && x.MovementEventId == (int)LedgerMovement.Mode.Amortization);
 					if (lastamort != null && !lastamort.IsAccountValueNull() && lastamort.AccountValue > 0)
 					{
-						var b = new AssetBooking();
-						b.BookingMovement(lastamort.Id, connection, transaction);
+						using(var b = new AssetBooking())
+							b.BookingMovement(lastamort.Id, connection, transaction);
 					}
 				}
 
