@@ -266,6 +266,7 @@ namespace RalbeRio.Asset
         private void UpdateAll()     
         {
             SqlConnection conn = Connection;
+            var savedGroups = groupsFormDataSet.AssetGroup.Copy();
             conn.Open();
             SqlTransaction tr = conn.BeginTransaction();
             try
@@ -291,6 +292,8 @@ namespace RalbeRio.Asset
             catch (Exception ex)
             {
                 tr.Rollback();
+                groupsFormDataSet.AssetGroup.Clear();
+                groupsFormDataSet.AssetGroup.Merge(savedGroups);
                 throw ex;
             }
             finally
