@@ -112,7 +112,7 @@ namespace RalbeRio.Asset
                     inventoryOperatorBrowserTableAdapter.FillByEmployee(inventoryOperatorsBrowserDataSet.InventoryOperatorBrowser, EmployeeId);
                 else
                     if (AssetEdit.TextLength > 0)
-                        inventoryOperatorBrowserTableAdapter.FillByAsset(inventoryOperatorsBrowserDataSet.InventoryOperatorBrowser, AssetId);
+                        inventoryOperatorBrowserTableAdapter.FillByAsset(inventoryOperatorsBrowserDataSet.InventoryOperatorBrowser, (int)AssetEdit.Value);
                     else
                         inventoryOperatorBrowserTableAdapter.Fill(inventoryOperatorsBrowserDataSet.InventoryOperatorBrowser, maxcount);
                 // Strike-through styling is applied only in full-history mode, because the live
@@ -135,7 +135,7 @@ namespace RalbeRio.Asset
                     inventoryOperatorBrowserTableAdapter.FillByEmployeeIgnore(inventoryOperatorsBrowserDataSet.InventoryOperatorBrowser, EmployeeId, false);
                 else
                     if (AssetEdit.TextLength > 0)
-                        inventoryOperatorBrowserTableAdapter.FillByAssetIgnore(inventoryOperatorsBrowserDataSet.InventoryOperatorBrowser, AssetId, false);
+                        inventoryOperatorBrowserTableAdapter.FillByAssetIgnore(inventoryOperatorsBrowserDataSet.InventoryOperatorBrowser, (int)AssetEdit.Value, false);
                     else
                         inventoryOperatorBrowserTableAdapter.FillByIgnore(inventoryOperatorsBrowserDataSet.InventoryOperatorBrowser, maxcount, false);
             }
