@@ -292,6 +292,45 @@ namespace RalbeRio.Asset
             }
           }
 
+          if (!ledgerModeItemOpening.IsDeathAccountIdNull())
+          {
+            actTaxYearAccountId = AccountUtil.GetAccountIdByAncestor(ToTaxyearId, ledgerModeItemOpening.DeathAccountId, workConnection, workTransaction);
+            if (actTaxYearAccountId.HasValue)
+            {
+              newLedgerModeItem.DeathAccountId = actTaxYearAccountId.Value;
+            }
+            else
+            {
+              throw new InvalidValueException(LocalText.AccountContinuationMissing);
+            }
+          }
+
+          if (!ledgerModeItemOpening.IsExtraExpenditureAccountIdNull())
+          {
+            actTaxYearAccountId = AccountUtil.GetAccountIdByAncestor(ToTaxyearId, ledgerModeItemOpening.ExtraExpenditureAccountId, workConnection, workTransaction);
+            if (actTaxYearAccountId.HasValue)
+            {
+              newLedgerModeItem.ExtraExpenditureAccountId = actTaxYearAccountId.Value;
+            }
+            else
+            {
+              throw new InvalidValueException(LocalText.AccountContinuationMissing);
+            }
+          }
+
+          if (!ledgerModeItemOpening.IsExtraRevenueAccountIdNull())
+          {
+            actTaxYearAccountId = AccountUtil.GetAccountIdByAncestor(ToTaxyearId, ledgerModeItemOpening.ExtraRevenueAccountId, workConnection, workTransaction);
+            if (actTaxYearAccountId.HasValue)
+            {
+              newLedgerModeItem.ExtraRevenueAccountId = actTaxYearAccountId.Value;
+            }
+            else
+            {
+              throw new InvalidValueException(LocalText.AccountContinuationMissing);
+            }
+          }
+
           // Only the in-memory table changes here. A throw from any lookup above skips this line,
           // so failed items never reach the Update after the loop.
           ledgerModeYearOpeningDataSet.LedgerModeItem.Rows.Add(newLedgerModeItem);
