@@ -109,10 +109,10 @@ namespace RalbeRio.Asset
 			}
 			if (Browser.CurrentRow != null)
 			{
-				// This check only runs when a new placement is being added, and it looks at the
-				// currently selected row. A withdrawn row under the cursor blocks the insert, even
-				// though the insert does not edit that row.
-				if (IsNewPlace && (bool)Browser.CurrentRow.Cells[isIgnoredColumn.Index].Value == true)
+				// This check only runs when an existing placement is opened or withdrawn, and it
+				// looks at the currently selected row. A withdrawn row cannot be edited or
+				// withdrawn again.
+				if (!IsNewPlace && (bool)Browser.CurrentRow.Cells[isIgnoredColumn.Index].Value == true)
 				{
 					CMessageBox.Warning(this, LocalText.DeletedNoModify);
 					return false;
@@ -163,12 +163,14 @@ namespace RalbeRio.Asset
 
 		private void Browser_RecInsertCommand(object sender, System.EventArgs e)
 		{
+			toignore = false;
 			InvokeDetailDialog(true);
 		}
 
 		private void Browser_RecInsertMultiCommand(object sender, System.EventArgs e)
 		{
 			bool toAdd = true;
+			toignore = false;
 			// The loop keeps opening the dialog until it is cancelled or refused, so each OK adds
 			// one more placement.
 			while (toAdd)
@@ -204,9 +206,9 @@ namespace RalbeRio.Asset
 				LocationId = 0;
 				return; 
 			}
-			// Choosing a location clears the asset filter. AssetEdit_DataChanged in turn clears
-			// the location.
-			AssetEdit.Value = 0;
+			// Choosing a location clears the asset filter. The empty value keeps
+			// AssetEdit_DataChanged from clearing the location in turn.
+			AssetEdit.Value = DBNull.Value;
 			LocationId = (int)LocationCombo.SelectedValue;
 		}
 
