@@ -195,6 +195,7 @@ namespace RalbeRio.Asset
             WaitBox wb = new WaitBox();
             wb.Line = string.Empty;
             wb.Start("Hosszantartó művelet", false);
+            int failedCount = 0;
 
             for (int i = 0; i < this.rebookingMaintenanceDataSet.AssetMovement.Rows.Count; i++)
             {
@@ -229,6 +230,7 @@ namespace RalbeRio.Asset
                         catch
                         {
                             trans.Rollback();
+                            failedCount++;
                         }
                         finally
                         {
@@ -239,6 +241,10 @@ namespace RalbeRio.Asset
             }
 
             wb.Stop();
+            if (failedCount > 0)
+            {
+                CMessageBox.Warning(this, string.Format("{0} mozgás könyvelése sikertelen!", failedCount));
+            }
             CMessageBox.Warning(this, "Művelet vége");
         }
 
