@@ -24,7 +24,7 @@ namespace RalbeRio.Asset.UI
 
                 // Highest Id is taken as the latest movement; deleted rows are skipped because
                 // their columns cannot be read.
-                AssetDataSet.AssetMovementRow assetMovementRow = asset.AssetDataSet.AssetMovement.OrderByDescending(x => x.Id).FirstOrDefault(x => x.RowState != DataRowState.Deleted && x.MovementEventId == (int)EMovementEventType.AmmortizzazioneRileva);
+                AssetDataSet.AssetMovementRow assetMovementRow = asset.AssetDataSet.AssetMovement.Where(x => x.RowState != DataRowState.Deleted && x.MovementEventId == (int)EMovementEventType.AmmortizzazioneRileva).OrderByDescending(x => x.Id).FirstOrDefault();
 
                 // Booking runs only for a movement with a non-null, strictly positive accounting
                 // value; a zero, negative or null value leaves the asset saved but unposted.
