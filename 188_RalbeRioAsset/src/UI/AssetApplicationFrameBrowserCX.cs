@@ -157,12 +157,12 @@ namespace RalbeRio.Asset.UI
             catch (SqlException ex)
             {
                 // Rollback undoes both the delete and the net value update.
-                trans.Rollback();
+                if (trans.Connection != null) trans.Rollback();
                 CMessageBox.Warning(this, ex);
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (trans.Connection != null) trans.Rollback();
                 CMessageBox.Warning(this, ex.Message);
             }
             finally
@@ -179,6 +179,8 @@ namespace RalbeRio.Asset.UI
         private void ReFill()
         {
             this.browserGrid.BeginUpdate();
+            try
+            {
 
             // Empty or non-matching editor values become 0 or null, the same values SafeLoad
             // passes for an unset reserve frame and dates.
@@ -190,7 +192,11 @@ namespace RalbeRio.Asset.UI
             this.applicationFrameTableAdapter.Fill(this.assetApplicationFrameBrowserDataSet.ApplicationFrame, 
                 assetId, assetSpareFrameId, fromDate, toDate);
 
-            this.browserGrid.EndUpdate();
+            }
+            finally
+            {
+                this.browserGrid.EndUpdate();
+            }
         }
 
         private void InvokeDetailDialog()
