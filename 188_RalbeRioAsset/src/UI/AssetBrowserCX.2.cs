@@ -406,7 +406,7 @@ namespace RalbeRio.Asset.UI
 			// Collects distinct asset ids for the table-valued parameter, and the duplicate check
 			// keeps each key once. With no assets or no properties, no query runs and the occupied
 			// list stays empty.
-			foreach (AssetBrowserDataSet.AssetRow row in assetBrowserDataSet.Asset.Rows)
+			foreach (AssetBrowserDataSet.AssetRow row in assetBrowserDataSet.Asset.Select(null, null, DataViewRowState.CurrentRows))
 			{
 				if (assetKeyTable.FindById1(row.Id) == null)
 				{
