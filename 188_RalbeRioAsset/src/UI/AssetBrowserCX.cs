@@ -523,16 +523,17 @@ namespace RalbeRio.Asset.UI
 		protected override void OnRecRefreshCurrentCommand()
 		{
 			int childCount = 0;
-			// Failures while reloading the focused row's children are swallowed; EndUpdate still
-			// runs so the grid is never left locked.
+			// Failures while reloading the focused row's children are shown to the user; EndUpdate
+			// still runs so the grid is never left locked.
 			try
 			{
 				browserGrid.BeginUpdate();
 				DeleteChild(Id);
 				childCount = RefillChild(Id);
 			}
-			catch
+			catch (Exception ex)
 			{
+				CMessageBox.Warning(this, ex);
 			}
 			finally
 			{
