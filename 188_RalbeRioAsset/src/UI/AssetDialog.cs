@@ -320,7 +320,8 @@ namespace RalbeRio.Asset.UI
             }
             catch (Exception ex)
             {
-                trns.Rollback();
+                if (trns.Connection != null)
+                    trns.Rollback();
                 // Rethrowing with throw ex resets the stack trace. The caller still sees the
                 // original exception type.
                 throw ex;
@@ -552,13 +553,14 @@ namespace RalbeRio.Asset.UI
                     int disassembledItemId = GetDisassambledAssetItemId(movementId);
 
                     int movementEventId = (int)LedgerBrowser.CurrentRow.Cells[movementEventIdColumn.Index].Value;
+                    decimal? newBuyingValue = null;
 
                     if (movementEventId == 0) // Beszerzés törlése
                     {
                         // Deleting a purchase lowers the buying value on the form by that
                         // movement's tax value. This changes only the bound field, which is saved
                         // with the dialog.
-                        BuyingValueEdit.Value = ((decimal)BuyingValueEdit.Value - (decimal)LedgerBrowser.CurrentRow.Cells[taxValueColumn.Index].Value);
+                        newBuyingValue = ((decimal)BuyingValueEdit.Value - (decimal)LedgerBrowser.CurrentRow.Cells[taxValueColumn.Index].Value);
                     }
 
                     // For events 3 and 12, the item that this movement took apart is released
@@ -651,6 +653,9 @@ namespace RalbeRio.Asset.UI
                     }
 
                     trns.Commit();
+
+                    if (newBuyingValue.HasValue)
+                        BuyingValueEdit.Value = newBuyingValue.Value;
                 }
                 catch (Exception ex)
                 {
