@@ -202,9 +202,9 @@ namespace RalbeRio.Asset.UI
 								DELETE FROM dbo.Avatar WHERE Id = @AvatarId;";
                         cmd.Parameters.AddWithValue("@AvatarId", assetsDeletingActionDataSet.Asset[i].AvatarId);
                         cmd.ExecuteNonQuery();
-                        // Progress is shown as done/total, e.g. "3/10" after the fourth asset of
+                        // Progress is shown as done/total, e.g. "4/10" after the fourth asset of
                         // ten, since i counts from zero.
-                        waitBox.Line = i + "/" + assetsDeletingActionDataSet.Asset.Rows.Count;
+                        waitBox.Line = (i + 1) + "/" + assetsDeletingActionDataSet.Asset.Rows.Count;
                     }
                     dbTran.Commit();
                     waitBox.Stop();
@@ -447,7 +447,7 @@ namespace RalbeRio.Asset.UI
                 case RecResults.recConcurrency:
                     browserGrid.BeginUpdate();
                     Refill();
-                    SetPrimaryKey(colId, mId);
+                    SetPrimaryKey(colId, id);
                     browserGrid.EndUpdate();
                     break;
                 // After a save, focus goes to the Id returned by the dialog.
