@@ -126,7 +126,8 @@ namespace RalbeRio.Asset.UI
       this.financeMixedFileBindingSource.Filter = str;
       // Changing the year clears the journal choice, since the previous journal belongs to another
       // year's list.
-      this.financeMixedFileLookUpEdit.EditValue = (object) 0;
+      if (this.mIsNewRec)
+        this.financeMixedFileLookUpEdit.EditValue = (object) 0;
     }
 
     protected override void Dispose(bool disposing)
