@@ -36,6 +36,7 @@ namespace RalbeRio.Asset.UI
             {
                 CMessageBox.NoRights(this);
                 Close();
+                return;
             }
 
             // The location list must be loaded before the grid is filled, because the new-location
@@ -205,7 +206,8 @@ namespace RalbeRio.Asset.UI
             catch (Exception ex)
             {
                 waitBox.Stop();
-                transaction.Rollback();
+                if (transaction.Connection != null)
+                    transaction.Rollback();
                 CMessageBox.Warning(this, ex.Message);
                 return;
             }
