@@ -39,9 +39,10 @@ namespace RalbeRio.Asset.UI
             if (!ContoUser.HasAccessRight("Asset.Inventory"))
             {
                 CMessageBox.NoRights(this);
-                // Close does not return, so the employee list below is still filled for a user
-                // without rights.
+                // Close does not end this method, so return right after it to keep the employee
+                // list unfilled for a user without rights.
                 Close();
+                return;
             }
             employeeTableAdapter.Fill(assetInventoryOperatorCheckDataSet.Employee);
             ToDate.Value = DateTime.Now;
@@ -158,6 +159,7 @@ namespace RalbeRio.Asset.UI
             SqlConnection con = Connection;
             con.Open();
             SqlTransaction tran = con.BeginTransaction();
+            bool committed = false;
 
             try
             {
@@ -204,6 +206,7 @@ namespace RalbeRio.Asset.UI
 
                 // The wait box is stopped on both paths before any message box is shown.
                 tran.Commit();
+                committed = true;
 
                 wb.Stop();
                 CMessageBox.Success(this, (counter.ToString()) + " leltárfelelős hozzárendelés sikeresen végrehajtva.");
@@ -213,7 +216,10 @@ namespace RalbeRio.Asset.UI
             catch (Exception exception)
             {
                 wb.Stop();
-                tran.Rollback();
+                if (!committed)
+                {
+                    tran.Rollback();
+                }
                 CMessageBox.Warning(this, exception.Message);
             }
             finally
