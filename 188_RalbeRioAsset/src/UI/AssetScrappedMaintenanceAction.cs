@@ -129,7 +129,8 @@ namespace RalbeRio.Asset.UI
 				Refill();
 			}
 			catch (Exception ex) {
-				transaction.Rollback();
+				if (transaction.Connection != null)
+					transaction.Rollback();
 				CMessageBox.Warning(this, LocalText.ErrorInOperation, ex.Message);
 			}
 			finally {
