@@ -161,7 +161,8 @@ namespace RalbeRio.Asset.UI
                         command.Parameters.AddWithValue("@AssetId", (int)Browser.Rows[i].Cells[idColumn.Index].Value);
                         command.Parameters.AddWithValue("@TaxYearId", taxYear.Id);
 
-                        SqlDataReader reader = command.ExecuteReader();                        
+                        using (SqlDataReader reader = command.ExecuteReader())
+                        {
                         // Reset per row so an asset with no ledger row for this tax year gets a
                         // null AccountId instead of the previous asset's account.
                         assetLedgerAccountId = null;
@@ -174,6 +175,7 @@ namespace RalbeRio.Asset.UI
                             assetLedgerAccountId = (int)reader["ScrappingAccountId"];                           
                         }
                         reader.Close();
+                        }
                     }
 
                     // A movement is written only for assets flagged IsAmorted or when booking is
@@ -200,15 +202,15 @@ namespace RalbeRio.Asset.UI
                             command01.Parameters.AddWithValue("@Note", LocalText.ScrappedAssetFinelAmort);
                             command01.Parameters.AddWithValue("@AccountValue", Decimal.Zero);
                             command01.Parameters.AddWithValue("@TaxValue", Decimal.Zero);
-                            command01.Parameters.AddWithValue("@AccountId", assetLedgerAccountId);
-                            command01.ExecuteNonQuery();
+                            command01.Parameters.AddWithValue("@AccountId", (object)assetLedgerAccountId ?? DBNull.Value);
+                            int insertedMovementId = (int)command01.ExecuteScalar();
 
-                            command01.CommandText = @"SELECT TOP 1 Id FROM AssetMovement ORDER BY Id DESC";
+                            command01.CommandText = @"SELECT Id FROM AssetMovement WHERE Id = @InsertedMovementId";
+                            command01.Parameters.AddWithValue("@InsertedMovementId", insertedMovementId);
 
-                            // The movement Id is read back with TOP 1 ORDER BY Id DESC on the same
-                            // transaction, so it is the highest Id in the table rather than the
-                            // row the INSERT just produced; the value the INSERT's own SELECT
-                            // returns is discarded by ExecuteNonQuery.
+                            // The movement Id is read back by the Id the INSERT's own SELECT
+                            // returned, on the same transaction, so it is the row the INSERT
+                            // just produced.
                             SqlDataReader reader01 = command01.ExecuteReader();
 
                             assetMovementId = 0;
@@ -244,7 +246,8 @@ namespace RalbeRio.Asset.UI
             {
                 // Rollback happens before the warning so the connection is released in finally
                 // with nothing pending.
-                transaction.Rollback();
+                if (transaction.Connection != null)
+                    transaction.Rollback();
                 CMessageBox.Warning(this, LocalText.ErrorInOperation, ex.Message);
 
             }
