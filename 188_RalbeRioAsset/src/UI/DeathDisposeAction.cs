@@ -121,8 +121,10 @@ namespace RalbeRio.Asset.UI
                     AssetDataSet.AssetMovementRow assetMovementValueInChange = asset.AssetDataSet.AssetMovement.OrderByDescending(x => x.Id).FirstOrDefault(x => x.RowState != DataRowState.Deleted && x.MovementEventId == 2);
                     if (assetMovementValueInChange != null && !assetMovementValueInChange.IsAccountValueNull() && assetMovementValueInChange.AccountValue > 0)
                     {
-                        AssetBooking assetBooking = new AssetBooking();
-                        assetBooking.BookingMovement(assetMovementValueInChange.Id, conn, transaction);
+                        using (AssetBooking assetBooking = new AssetBooking())
+                        {
+                            assetBooking.BookingMovement(assetMovementValueInChange.Id, conn, transaction);
+                        }
                     }
                 }
                     
