@@ -166,8 +166,9 @@ namespace RalbeRio.Asset.UI
                 case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
-                    // For a changed record the Id read before the dialog is reused to focus the
+                    // For a changed record the Id passed to the dialog is stored to focus the
                     // same row again.
+                    Id = id;
                     SetPrimaryKey(this.colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
