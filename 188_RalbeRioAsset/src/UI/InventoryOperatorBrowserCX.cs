@@ -115,10 +115,16 @@ namespace RalbeRio.Asset.UI
         {
             // BeginUpdate/EndUpdate keep the grid from repainting once per loaded row.
             browserGrid.BeginUpdate();
-            // A non-int filter value (nothing chosen) is passed as employee 0. ClearBeforeFill is
-            // set, so the table is replaced, not appended to.
-            inventoryOperatorTableAdapter.Fill(inventoryOperatorBrowserDataSet.InventoryOperator, (employeeFilterEdit.EditValue is int) ? (int)employeeFilterEdit.EditValue : 0, true);
-            browserGrid.EndUpdate();
+            try
+            {
+                // A non-int filter value (nothing chosen) is passed as employee 0. ClearBeforeFill is
+                // set, so the table is replaced, not appended to.
+                inventoryOperatorTableAdapter.Fill(inventoryOperatorBrowserDataSet.InventoryOperator, (employeeFilterEdit.EditValue is int) ? (int)employeeFilterEdit.EditValue : 0, true);
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
         }
 
         private bool InvokeDetailDialog(bool IsNewInventory)
