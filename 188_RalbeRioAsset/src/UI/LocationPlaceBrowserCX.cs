@@ -154,12 +154,18 @@ namespace RalbeRio.Asset.UI
         private void Refill()
         {
             this.browserGrid.BeginUpdate();
-            // A null or non-int filter value becomes 0, so a cleared storage place filter passes 0
-            // to the adapter; the grid is held in BeginUpdate so it repaints once after the fill.
-            this.locationPlaceTableAdapter.Fill(this.locationPlacesBrowserDataSet.LocationPlace,
-                                                (int)(inventoryLocationFilterLookUpEdit.EditValue is int ? (int)inventoryLocationFilterLookUpEdit.EditValue : 0),
-                                                true);
-            this.browserGrid.EndUpdate();
+            try
+            {
+                // A null or non-int filter value becomes 0, so a cleared storage place filter passes 0
+                // to the adapter; the grid is held in BeginUpdate so it repaints once after the fill.
+                this.locationPlaceTableAdapter.Fill(this.locationPlacesBrowserDataSet.LocationPlace,
+                                                    (int)(inventoryLocationFilterLookUpEdit.EditValue is int ? (int)inventoryLocationFilterLookUpEdit.EditValue : 0),
+                                                    true);
+            }
+            finally
+            {
+                this.browserGrid.EndUpdate();
+            }
         }
 
         #region FormSetting
