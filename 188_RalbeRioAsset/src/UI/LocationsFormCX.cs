@@ -59,6 +59,9 @@ namespace RalbeRio.Asset.UI
 		{
 			var connection = assetLocationTableAdapter.Connection;
 
+			// Keeps the pending edits so they can be restored if the transaction is rolled back.
+			var pending = locationsFormDataSet.Copy();
+
 			connection.Open();
 			var transaction = connection.BeginTransaction();
 			try
@@ -85,6 +88,8 @@ namespace RalbeRio.Asset.UI
 			}
 			catch (Exception ex)
 			{
+				locationsFormDataSet.Clear();
+				locationsFormDataSet.Merge(pending);
 				transaction.Rollback();
 				throw ex;
 			}
