@@ -121,6 +121,7 @@ namespace RalbeRio.Asset
         private void TaxYearCombo_SelectionChangeCommitted(object sender, EventArgs e)
         {
             Refill();
+            RefillAsset();
         }
 
         private void openErrorLogBtn_Click(object sender, EventArgs e)
