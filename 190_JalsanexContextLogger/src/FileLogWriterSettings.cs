@@ -10,6 +10,8 @@ namespace Jalsanex.Context.Logger {
 	public sealed class FileLogWriterSettings : SerializableBase {
 
 		public FileLogWriterSettings() {
+			CodePage = 65001;
+			Level = LogLevel.Info;
 		}
 
 		/// <summary>
