@@ -224,12 +224,12 @@ namespace Jalsanex.Context.Logger {
 					// Arrays are checked before IList because every array also implements IList.
 					if (propValue is Array) {
 						sb.AppendLine(": ");
-						AppendArray(sb, 0, Message, propValue as Array);
+						AppendArray(sb, level, Message, propValue as Array);
 						continue;
 					}
 					if (propValue is IList) {
 						sb.AppendLine(": ");
-						AppendList(sb, 0, Message, propValue as IList);
+						AppendList(sb, level, Message, propValue as IList);
 						continue;
 					}
 					sb.Append(": ");
@@ -249,6 +249,10 @@ namespace Jalsanex.Context.Logger {
 				sb.Append('\t', level);
 				sb.AppendFormat("[{0}] : ", ix);
 				object item = value.GetValue(ix);
+				if (item is string || item is decimal || (item != null && item.GetType().IsPrimitive)) {
+					sb.AppendLine(item.ToString());
+					continue;
+				}
 				if (item == null) {
 					sb.AppendLine("(null)");
 					continue;
@@ -265,6 +269,10 @@ namespace Jalsanex.Context.Logger {
 				sb.Append('\t', level);
 				sb.AppendFormat("[{0}]: ", ix);
 				object item = value[ix];
+				if (item is string || item is decimal || (item != null && item.GetType().IsPrimitive)) {
+					sb.AppendLine(item.ToString());
+					continue;
+				}
 				if (item == null) {
 					sb.AppendLine("(null)");
 					continue;
