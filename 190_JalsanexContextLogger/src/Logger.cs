@@ -168,8 +168,8 @@ namespace Jalsanex.Context.Logger {
 		}
 		private static void WorkerThread() {
 			WorkerBegin();
+			bool foundAny = false;
 			while (!mStopSignal) {
-				bool foundAny = false;
 				LogEntry entry;
 				while (mEntries.TryDequeue(out entry)) {
 					entry.ProcessObject();
@@ -181,6 +181,7 @@ namespace Jalsanex.Context.Logger {
 				// second after its last entry.
 				if (!mWakeupEvent.WaitOne(foundAny ? 1000 : Timeout.Infinite)) {
 					WorkerFlush();
+					foundAny = false;
 				}
 			}
 			WorkerEnd();
