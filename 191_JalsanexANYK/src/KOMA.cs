@@ -4,6 +4,7 @@ namespace Jalsanex.ANYK
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel;
+	using System.Globalization;
 	using System.Xml;
 	using System.Xml.Serialization;
 
@@ -90,7 +91,7 @@ namespace Jalsanex.ANYK
 		/// </summary>
 		public void AddField(string id, decimal value)
 		{
-			this.AddField(id, value.ToString("G"));
+			this.AddField(id, value.ToString("G", CultureInfo.InvariantCulture));
 		}
 
 		/// <summary>
@@ -127,7 +128,7 @@ namespace Jalsanex.ANYK
 
 		public override int GetHashCode()
 		{
-			return this.Info != null ? this.Info.GetHashCode() : 0;
+			return this.Info != null && this.Info.Id != null ? StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Info.Id) : 0;
 		}
 
 		public static bool operator ==(KOMAForm obj1, KOMAForm obj2)
