@@ -102,9 +102,8 @@ namespace Jalsanex.ANYK
         /// <param name="value">decimal típusú érték</param>
         public void AddField(string id, decimal value)
         {
-            // This overload uses the current culture, so on a Hungarian system 12.5m becomes
-            // "12,5". The update path uses the invariant DecimalType format instead.
-            AddField(id, value.ToString("G"));
+            // This overload uses the same invariant DecimalType format as the update path.
+            AddField(id, DecimalType.StringValue(value));
         }
 
         /// <summary>
@@ -200,12 +199,15 @@ namespace Jalsanex.ANYK
         }
 
         /// <summary>
-        /// The hash comes from the Info object, while Equals checks the Id and the employee.
+        /// The hash comes from the form Id and the employee, the same values that Equals checks.
         /// </summary>
         public override int GetHashCode()
         {
             if (Info != null)
-                return Info.GetHashCode();
+            {
+                int hash = Info.Id == null ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(Info.Id);
+                return Info.Employee == null ? hash : hash ^ Info.Employee.GetHashCode();
+            }
 
             return 0;
         }
@@ -357,9 +359,8 @@ namespace Jalsanex.ANYK
             if (string.IsNullOrEmpty(value))
                 return 0;
 
-            // Case-insensitive equality with a case-sensitive hash means that "ABC" and "abc" are
-            // equal but can hash differently.
-            return value.GetHashCode();
+            // The hash ignores case, like the equality check, so "ABC" and "abc" hash the same.
+            return StringComparer.InvariantCultureIgnoreCase.GetHashCode(value);
         }
 
 
