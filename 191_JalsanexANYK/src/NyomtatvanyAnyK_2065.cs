@@ -98,9 +98,8 @@ namespace Jalsanex.ANYK
         /// <param name="value">decimal típusú érték</param>
         public void AddField(string id, decimal value)
         {
-            // This overload uses the current culture, so the decimal separator follows the machine
-            // settings, for example "12,5" on a Hungarian system.
-            AddField(id, value.ToString("G"));
+            // The invariant culture keeps the decimal point as "." whatever the machine settings.
+            AddField(id, value.ToString("G", System.Globalization.CultureInfo.InvariantCulture));
         }
 
         /// <summary>
@@ -148,12 +147,15 @@ namespace Jalsanex.ANYK
         }
 
         /// <summary>
-        /// The hash comes from the Info object, while Equals checks the Id and SubInfo.
+        /// The hash comes from the Info Id, ignoring case, and the SubInfo, as Equals checks.
         /// </summary>
         public override int GetHashCode()
         {
             if (Info != null)
-                return Info.GetHashCode();
+            {
+                int hash = Info.Id == null ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(Info.Id);
+                return Info.SubInfo == null ? hash : hash ^ Info.SubInfo.GetHashCode();
+            }
 
             return 0;
         }
@@ -298,14 +300,14 @@ namespace Jalsanex.ANYK
 
         public override int GetHashCode()
         {
-            // The hash joins the name and Id, and is 0 when both are empty. Because the hash is
-            // case-sensitive, values equal under Equals may hash differently.
+            // The hash joins the name and Id, and is 0 when both are empty. The hash ignores
+            // case, as Equals does.
             string value = Name + Id;
 
             if (string.IsNullOrEmpty(value))
                 return 0;
 
-            return value.GetHashCode();
+            return StringComparer.InvariantCultureIgnoreCase.GetHashCode(value);
         }
 
 
