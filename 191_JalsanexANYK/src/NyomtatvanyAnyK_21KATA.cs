@@ -164,12 +164,12 @@ namespace Jalsanex.ANYK
         }
 
         /// <summary>
-        /// The hash comes from the Info object, while Equals compares only Info.Id.
+        /// The hash comes from Info.Id ignoring case, matching what Equals compares.
         /// </summary>
         public override int GetHashCode()
         {
-            if (Info != null)
-                return Info.GetHashCode();
+            if (Info != null && Info.Id != null)
+                return StringComparer.InvariantCultureIgnoreCase.GetHashCode(Info.Id);
 
             return 0;
         }
