@@ -3,6 +3,7 @@ namespace Jalsanex.ANYK
   using System;
   using System.Collections.Generic;
   using System.ComponentModel;
+  using System.Globalization;
   using System.Xml.Serialization;
   using Jalsanex.Context;
 
@@ -67,12 +68,12 @@ namespace Jalsanex.ANYK
     }
 
     /// <summary>
-    /// "G" here uses the current culture, so the decimal separator follows the thread culture:
-    /// 1234.5 may come out as "1234,5".
+    /// "G" here uses the invariant culture, so the decimal separator is always a period:
+    /// 1234.5 comes out as "1234.5".
     /// </summary>
     public void AddField(string id, decimal value)
     {
-      AddField(id, value.ToString("G"));
+      AddField(id, value.ToString("G", CultureInfo.InvariantCulture));
     }
 
     /// <summary>
@@ -185,13 +186,13 @@ namespace Jalsanex.ANYK
     }
 
     /// <summary>
-    /// Hashes Info by its own GetHashCode, not by the id and employee that Equals compares.
+    /// Hashes the form id ignoring case, so forms that Equals treats as equal hash alike.
     /// </summary>
     public override int GetHashCode()
     {
-      if (Info != null)
+      if (Info != null && Info.Id != null)
       {
-        return Info.GetHashCode();
+        return StringComparer.InvariantCultureIgnoreCase.GetHashCode(Info.Id);
       }
       return 0;
     }
