@@ -47,9 +47,8 @@ namespace Jalsanex.ANYK
     }
 
     /// <summary>
-    /// The hash joins name and id without a separator, so "AB"+"C" and "A"+"BC" collide. It is
-    /// case-sensitive while Equals is not, so equal objects differing only in case can hash
-    /// differently.
+    /// The hash joins name and id without a separator, so "AB"+"C" and "A"+"BC" collide. It
+    /// ignores case like Equals, so equal objects differing only in case hash alike.
     /// </summary>
     public override int GetHashCode()
     {
@@ -58,7 +57,7 @@ namespace Jalsanex.ANYK
       {
         return 0;
       }
-      return @base.GetHashCode();
+      return StringComparer.InvariantCultureIgnoreCase.GetHashCode(@base);
     }
 
     /// <summary>
