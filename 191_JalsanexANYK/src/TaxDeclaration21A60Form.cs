@@ -3,6 +3,7 @@ namespace Jalsanex.ANYK
   using System;
   using System.Collections.Generic;
   using System.ComponentModel;
+  using System.Globalization;
   using System.Xml.Serialization;
   using Jalsanex.Context;
 
@@ -57,11 +58,11 @@ namespace Jalsanex.ANYK
     }
 
     /// <summary>
-    /// "G" uses the current culture, so the decimal separator follows the thread culture.
+    /// "G" uses the invariant culture, so the decimal separator does not follow the thread culture.
     /// </summary>
     public void AddField(string id, decimal value)
     {
-      AddField(id, value.ToString("G"));
+      AddField(id, value.ToString("G", CultureInfo.InvariantCulture));
     }
 
     public TaxDeclarationFormField GetField(string id)
@@ -98,13 +99,13 @@ namespace Jalsanex.ANYK
     }
 
     /// <summary>
-    /// Hashes Info by its own GetHashCode, not by the id that Equals compares.
+    /// Hashes the id that Equals compares, ignoring case.
     /// </summary>
     public override int GetHashCode()
     {
-      if (Info != null)
+      if (Info != null && Info.Id != null)
       {
-        return Info.GetHashCode();
+        return StringComparer.InvariantCultureIgnoreCase.GetHashCode(Info.Id);
       }
       return 0;
     }
