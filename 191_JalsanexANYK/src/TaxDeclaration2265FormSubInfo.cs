@@ -54,8 +54,8 @@ namespace Jalsanex.ANYK
     }
 
     /// <summary>
-    /// The hash joins name and id without a separator, so different pairs can collide. It is
-    /// case-sensitive while Equals is not.
+    /// The hash joins name and id without a separator, so different pairs can collide. It
+    /// ignores case, as Equals does.
     /// </summary>
     public override int GetHashCode()
     {
@@ -64,7 +64,7 @@ namespace Jalsanex.ANYK
       {
         return 0;
       }
-      return @base.GetHashCode();
+      return StringComparer.InvariantCultureIgnoreCase.GetHashCode(@base);
     }
 
     /// <summary>
