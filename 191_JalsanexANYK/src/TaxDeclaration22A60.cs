@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Globalization;
 using System.Xml.Serialization;
 using Jalsanex.Context;
 
@@ -65,12 +66,12 @@ namespace Jalsanex.ANYK
 			}
 		}
 		/// <summary>
-		/// Formatted with the current culture, so the decimal separator depends on the machine it
-		/// runs on (a comma under a Hungarian locale).
+		/// Formatted with the invariant culture, so the decimal separator is always a point,
+		/// whatever machine it runs on.
 		/// </summary>
 		public void AddField(string id, decimal value)
 		{
-			AddField(id, value.ToString("G"));
+			AddField(id, value.ToString("G", CultureInfo.InvariantCulture));
 		}
 
 		/// <summary>
@@ -107,12 +108,11 @@ namespace Jalsanex.ANYK
 		}
 
 		/// <summary>
-		/// Uses the Info reference's hash, not the id, so equal forms can hash differently and
-		/// hashed collections may keep both.
+		/// Hashes the form id ignoring case, matching Equals, so equal forms hash alike.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return this.Info != null ? this.Info.GetHashCode() : 0;
+			return this.Info != null && this.Info.Id != null ? StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Info.Id) : 0;
 		}
 
 		/// <summary>
