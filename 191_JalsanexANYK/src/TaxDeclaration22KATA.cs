@@ -121,12 +121,12 @@ namespace Jalsanex.ANYK
 		}
 
 		/// <summary>
-		/// Hashes the Info instance, which does not follow Equals, so two equal forms may get
-		/// different hash codes.
+		/// Hashes the form id ignoring case, matching Equals, so two equal forms get the same
+		/// hash code.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return this.Info != null ? this.Info.GetHashCode() : 0;
+			return this.Info != null && this.Info.Id != null ? StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Info.Id) : 0;
 		}
 
 		/// <summary>
