@@ -126,12 +126,13 @@ namespace Jalsanex.ANYK
 		}
 
 		/// <summary>
-		/// Hashes the Info instance while equality also looks at SubInfo contents, so equal forms
-		/// need not share a hash.
+		/// Hashes the form id ignoring case together with the SubInfo contents, matching Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return this.Info != null ? this.Info.GetHashCode() : 0;
+			if (this.Info == null) return 0;
+			int h = this.Info.Id == null ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Info.Id);
+			return this.Info.SubInfo == null ? h : h * 31 + this.Info.SubInfo.GetHashCode();
 		}
 
 		public static bool operator ==(TaxDeclaration2365Form obj1, TaxDeclaration2365Form obj2)
@@ -253,13 +254,12 @@ namespace Jalsanex.ANYK
 		}
 
 		/// <summary>
-		/// Concatenating name and id means ("AB","C") and ("A","BC") hash the same. The ordinal
-		/// hash is case-sensitive, while Equals ignores case.
+		/// Name and id are hashed ignoring case with the invariant culture, as Equals compares them.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			var x = this.Name + this.Id;
-			return string.IsNullOrEmpty(x) ? 0 : x.GetHashCode();
+			var c = StringComparer.InvariantCultureIgnoreCase;
+			return (this.Name == null ? 0 : c.GetHashCode(this.Name)) * 31 + (this.Id == null ? 0 : c.GetHashCode(this.Id));
 		}
 
 		/// <summary>
