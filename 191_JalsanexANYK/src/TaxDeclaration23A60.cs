@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Globalization;
 using System.Xml.Serialization;
 using Jalsanex.Context;
 
@@ -59,11 +60,11 @@ namespace Jalsanex.ANYK
 			}
 		}
 		/// <summary>
-		/// Formatted with the current culture, so the decimal separator follows the machine locale.
+		/// Formatted with the invariant culture, so the decimal separator does not follow the machine locale.
 		/// </summary>
 		public void AddField(string id, decimal value)
 		{
-			AddField(id, value.ToString("G"));
+			AddField(id, value.ToString("G", CultureInfo.InvariantCulture));
 		}
 
 		/// <summary>
@@ -97,11 +98,11 @@ namespace Jalsanex.ANYK
 		}
 
 		/// <summary>
-		/// Hashes the Info reference, so this hash does not follow the id-based Equals.
+		/// Hashes the form id ignoring case, so this hash follows the id-based Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return this.Info != null ? this.Info.GetHashCode() : 0;
+			return this.Info != null && this.Info.Id != null ? StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Info.Id) : 0;
 		}
 
 		public static bool operator ==(TaxDeclaration23A60Form obj1, TaxDeclaration23A60Form obj2)
