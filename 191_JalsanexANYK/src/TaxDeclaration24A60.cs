@@ -5,6 +5,7 @@ namespace Jalsanex.ANYK
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Collections.Specialized;
+    using System.Globalization;
     using System.Xml.Serialization;
 
     [Serializable]
@@ -70,9 +71,9 @@ namespace Jalsanex.ANYK
 
         public void AddField(string id, decimal value)
         {
-            // Unlike the 2465 and 2565 forms, this call passes no culture. The current culture
-            // decides the decimal separator, so it may come out as ',' on a Hungarian system.
-            AddField(id, value.ToString("G"));
+            // Like the 2465 and 2565 forms, this call passes the invariant culture, so the
+            // decimal separator is always '.' whatever the system culture.
+            AddField(id, value.ToString("G", CultureInfo.InvariantCulture));
         }
 
         public TaxDeclarationFormField GetField(string id)
