@@ -174,7 +174,7 @@ namespace Jalsanex.ANYK
         {
             if (this.Info != null)
             {
-                return this.Info.GetHashCode();
+                return this.Info.Id == null ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Info.Id);
             }
 
             return 0;
@@ -293,8 +293,8 @@ namespace Jalsanex.ANYK
 
         public override int GetHashCode()
         {
-            // Case-sensitive concatenation hash. Equal-ignoring-case employees can hash
-            // differently, and nulls hash like empty strings.
+            // Case-insensitive concatenation hash, matching Equals, and nulls hash like empty
+            // strings.
             string hashString = (this.Name + this.UTR);
 
             if (string.IsNullOrEmpty(hashString))
@@ -302,7 +302,7 @@ namespace Jalsanex.ANYK
                 return 0;
             }
 
-            return hashString.GetHashCode();
+            return StringComparer.InvariantCultureIgnoreCase.GetHashCode(hashString);
         }
 
         public static bool operator ==(TaxDeclaration2508FormEmployee obj1, TaxDeclaration2508FormEmployee obj2)
