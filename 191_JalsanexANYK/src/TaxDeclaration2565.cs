@@ -122,9 +122,8 @@ namespace Jalsanex.ANYK
         {
             if (this.Info != null)
             {
-                // Hashes Info. Unless FormInfo overrides GetHashCode, this hash is by reference,
-                // which differs from the value-based Equals.
-                return this.Info.GetHashCode();
+                // Hashes the ID the same case-insensitive way that Equals compares it.
+                return this.Info.Id == null ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Info.Id);
             }
 
             return 0;
