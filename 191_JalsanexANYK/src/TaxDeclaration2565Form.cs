@@ -151,10 +151,10 @@ namespace Jalsanex.ANYK
 
 		public override int GetHashCode()
 		{
-			// The hash is taken from the case-sensitive concatenation, so names differing only in
-			// case can hash differently although Equals treats them as equal.
-			string s = Name + Id;
-			return string.IsNullOrEmpty(s) ? 0 : s.GetHashCode();
+			// The hash is taken from Name and Id with the same case-insensitive invariant
+			// comparison that Equals uses, so values that Equals treats as equal hash alike.
+			StringComparer c = StringComparer.InvariantCultureIgnoreCase;
+			return unchecked(c.GetHashCode(Name ?? string.Empty) * 31 + c.GetHashCode(Id ?? string.Empty));
 		}
 
 		public static bool operator ==(TaxDeclaration2565FormSubInfo obj1, TaxDeclaration2565FormSubInfo obj2)
