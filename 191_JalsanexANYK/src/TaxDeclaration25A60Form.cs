@@ -61,9 +61,9 @@ namespace Jalsanex.ANYK
 		/// </summary>
 		public void AddField(string id, decimal value)
 		{
-			// This formats with the current thread culture, so the decimal separator follows the
+			// This formats with the invariant culture, so the decimal separator does not follow the
 			// machine's regional settings.
-			AddField(id, value.ToString("G"));
+			AddField(id, value.ToString("G", System.Globalization.CultureInfo.InvariantCulture));
 		}
 
 		public TaxDeclarationFormField GetField(string id)
@@ -97,10 +97,9 @@ namespace Jalsanex.ANYK
 
 		public override int GetHashCode()
 		{
-			// The hash comes from the Info object's reference-based hash, so two forms that Equals
-			// treats as equal can still hash differently.
-			if (Info != null)
-				return Info.GetHashCode();
+			// The hash comes from the identifier, compared the same way as in Equals.
+			if (Info != null && Info.Id != null)
+				return StringComparer.InvariantCultureIgnoreCase.GetHashCode(Info.Id);
 			return 0;
 		}
 
