@@ -138,7 +138,12 @@ namespace Jalsanex.ANYK
 		public override int GetHashCode()
 		{
 			if (Info != null)
-				return Info.GetHashCode();
+			{
+				int h = (Info.Id == null) ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(Info.Id);
+				if (Info.Employee != null)
+					h = unchecked(h * 31 + Info.Employee.GetHashCode());
+				return h;
+			}
 			return 0;
 		}
 
@@ -271,10 +276,9 @@ namespace Jalsanex.ANYK
 		
 		public override int GetHashCode()
 		{
-			// Hashes the case-sensitive concatenation, so it may differ for employees that Equals
-			// treats as equal.
-			string s = Name + UTR;
-			return string.IsNullOrEmpty(s) ? 0 : s.GetHashCode();
+			// Hashes name and tax identifier case-insensitively, consistent with Equals.
+			int h = (Name == null) ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(Name);
+			return unchecked(h * 31 + ((UTR == null) ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(UTR)));
 		}
 		
 		public static bool operator ==(TaxDeclaration2608FormEmployee obj1, TaxDeclaration2608FormEmployee obj2)
