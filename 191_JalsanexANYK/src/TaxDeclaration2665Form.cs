@@ -100,7 +100,7 @@ namespace Jalsanex.ANYK
 		public override int GetHashCode()
 		{
 			if (Info != null)
-				return Info.GetHashCode();
+				return Info.Id == null ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(Info.Id);
 			else
 				return 0;
 		}
@@ -260,9 +260,9 @@ namespace Jalsanex.ANYK
 		
 		public override int GetHashCode()
 		{
-			// The hash is built from the exact text, so it is case-sensitive.
-			string s = Name + Id;
-			return string.IsNullOrEmpty(s) ? 0 : s.GetHashCode();
+			// The hash is built from name and identifier without regard to case, matching Equals.
+			int h = string.IsNullOrEmpty(Name) ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(Name);
+			return (h * 31) ^ (Id == null ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(Id));
 		}
 		
 		public static bool operator ==(TaxDeclaration2665FormSubInfo obj1, TaxDeclaration2665FormSubInfo obj2)
