@@ -4,6 +4,7 @@ namespace Jalsanex.ANYK
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel;
+	using System.Globalization;
 	using System.Xml;
 	using System.Xml.Serialization;
 
@@ -74,7 +75,7 @@ namespace Jalsanex.ANYK
 		/// </summary>
 		public void AddField(string id, decimal value)
 		{
-			AddField(id, value.ToString("G"));
+			AddField(id, value.ToString("G", CultureInfo.InvariantCulture));
 		}
 
 		/// <summary>
@@ -117,7 +118,7 @@ namespace Jalsanex.ANYK
 
 		public override int GetHashCode()
 		{
-			return Info != null ? Info.GetHashCode() : 0;
+			return Info != null && Info.Id != null ? StringComparer.InvariantCultureIgnoreCase.GetHashCode(Info.Id) : 0;
 		}
 
 		/// <summary>
