@@ -58,12 +58,11 @@ namespace Jalsanex.ANYK
 		}
 
 		/// <summary>
-		/// The hash uses the id as is, while Equals ignores case. So ids that differ only in case
-		/// compare equal but can hash differently.
+		/// The hash uses the id ignoring case, matching Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return String.IsNullOrEmpty(this.Id) ? 0 : this.Id.GetHashCode();
+			return String.IsNullOrEmpty(this.Id) ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Id);
 		}
 
 		public static bool operator ==(TaxDeclarationFormField obj1, TaxDeclarationFormField obj2)
