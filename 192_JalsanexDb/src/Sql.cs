@@ -118,7 +118,7 @@ namespace Jalsanex.Db
 					if (currentColumn > 0)
 						sb.Append(delimiter);
 
-					sb.Append(EscapeCsv(table.Columns[currentColumn].ColumnName));
+					sb.Append(EscapeCsv(table.Columns[currentColumn].ColumnName, delimiter));
 				}
 
 				sb.AppendLine();
@@ -136,7 +136,7 @@ namespace Jalsanex.Db
 					// DBNull leaves the field empty, so null and empty string look the same in the
 					// output.
 					if (r[currentColumn] != DBNull.Value)
-						sb.Append(EscapeCsv(FormatCsvValue(r[currentColumn], decimals)));
+						sb.Append(EscapeCsv(FormatCsvValue(r[currentColumn], decimals), delimiter));
 				}
 
 				sb.AppendLine();
@@ -490,9 +490,9 @@ namespace Jalsanex.Db
 						sb.Append("INT");
 					else if (col.DataType == typeof(string))
 					{
-						// MaxLength is -1 when no limit was set, which gives "NVARCHAR(-1)". Only
-						// int.MaxValue maps to MAX.
-						string maxLengthAsText = col.MaxLength == int.MaxValue ? "MAX" : col.MaxLength.ToString();
+						// MaxLength is -1 when no limit was set; that and int.MaxValue both map to
+						// MAX.
+						string maxLengthAsText = col.MaxLength == int.MaxValue || col.MaxLength < 0 ? "MAX" : col.MaxLength.ToString();
 
 						sb.Append("NVARCHAR(" + maxLengthAsText + ")");
 					}
@@ -719,6 +719,17 @@ namespace Jalsanex.Db
 				value = "\"" + value.Replace("\"", "\"\"") + "\"";
 
 			return value;
+		}
+
+		private static string EscapeCsv(string value, char delimiter)
+		{
+			string escaped = EscapeCsv(value);
+
+			// A value that holds the delimiter is quoted as well.
+			if (!escaped.StartsWith("\"") && escaped.IndexOf(delimiter) >= 0)
+				escaped = "\"" + escaped + "\"";
+
+			return escaped;
 		}
 	}
 }
