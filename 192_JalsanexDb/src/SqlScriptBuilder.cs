@@ -212,7 +212,7 @@ namespace Jalsanex.Db
 
 			// Without a trailing GO or ';', a semicolon is added so the next appended script
 			// starts a new statement.
-			if (!script.EndsWith("GO") && !script.EndsWith(";"))
+			if (!Regex.IsMatch(script, @"(?<!\w)GO$") && !script.EndsWith(";"))
 				mStringBuilder.Append(";");
 
 			mStringBuilder.AppendLine();
@@ -226,9 +226,9 @@ namespace Jalsanex.Db
 		/// <returns>TO-SQL batches.</returns>
 		public string[] ToScripts()
 		{
-			// Line endings after GO are first changed to "\n" so both CRLF and LF batches split.
+			// GO followed by either a CRLF or an LF line ending splits batches.
 			// Empty batches are dropped.
-			return mStringBuilder.ToString().Replace("GO\r\n", "GO\n").Split(new string[] { "GO\n" }, StringSplitOptions.RemoveEmptyEntries);
+			return Regex.Split(mStringBuilder.ToString(), @"(?<!\w)GO\r?\n").Where(s => s.Length > 0).ToArray();
 		}
 
 		/// <summary />
