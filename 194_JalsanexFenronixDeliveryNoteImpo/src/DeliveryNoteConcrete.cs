@@ -35,8 +35,14 @@ namespace Jalsanex.Fenronix.DeliveryNoteImport{
     [XmlRoot(ElementName="Distributor")]
     public class Distributor{
 
-        [XmlAttribute(AttributeName="No")]
+        [XmlIgnore]
         public object No { get; set; }
+
+        [XmlAttribute(AttributeName="No")]
+        public string NoText {
+            get { return No == null ? null : Convert.ToString(No, System.Globalization.CultureInfo.InvariantCulture); }
+            set { No = value; }
+        }
     }
 
     [XmlRoot(ElementName="DC8_ConstructionSite")]
