@@ -215,9 +215,10 @@ namespace Jalsanex.Fenronix.DeliveryNoteImport
                             : path + ".processed";
                         File.Move(path, destinationPath);
                     }
-                    catch
+                    catch (Exception ex)
                     {
                         // Archiválás hibája nem szakítja meg a számla feldolgozást — a fájl marad, csak nem mozgatható.
+                        CMessageBox.Error((IWin32Window)owner, "A szállítólevél fájl archiválása nem sikerült, a fájl ismét feldolgozásra kínálható: " + path, ex);
                     }
                 }
             }
