@@ -236,18 +236,23 @@ namespace Jalsanex.Fenronix.DeliveryNoteImport
                     temporaryConnection = true;
                 }
 
-                object scalarResult = command.ExecuteScalar();
-                // A missing row, or a ProductId that is not an int, leaves the result at 0. The
-                // caller reads 0 as "no product found".
-                if (scalarResult is int id)
+                try
                 {
-                    result = id;
+                    object scalarResult = command.ExecuteScalar();
+                    // A missing row, or a ProductId that is not an int, leaves the result at 0. The
+                    // caller reads 0 as "no product found".
+                    if (scalarResult is int id)
+                    {
+                        result = id;
+                    }
                 }
-
-                // A connectiont csak akkor zárjuk le, ha ebben az eljárásban nyitottuk meg
-                if (temporaryConnection)
+                finally
                 {
-                    command.Connection.Close();
+                    // A connectiont csak akkor zárjuk le, ha ebben az eljárásban nyitottuk meg
+                    if (temporaryConnection)
+                    {
+                        command.Connection.Close();
+                    }
                 }
             }
 
