@@ -580,14 +580,15 @@ namespace RalbeRio.Asset.UI
           comm.CommandText = "SELECT KeyByLaw, PromptAmort, HalfpartAmort FROM [dbo].[LedgerMode] WHERE ([Id] = @Id)";
           comm.Parameters.AddWithValue("@Id", (int)this.LedgerModeEdit.Value);
 
-          SqlDataReader dr = comm.ExecuteReader();
-          if (dr.Read())
+          using (SqlDataReader dr = comm.ExecuteReader())
           {
-            keybylaw = (decimal)dr["KeyByLaw"];
-            promptAmort = (bool)dr["PromptAmort"];
-            halfpartamort = (bool)dr["HalfpartAmort"];
+            if (dr.Read())
+            {
+              keybylaw = (decimal)dr["KeyByLaw"];
+              promptAmort = (bool)dr["PromptAmort"];
+              halfpartamort = (bool)dr["HalfpartAmort"];
+            }
           }
-          dr.Close();
         }
       }
       catch
