@@ -23,10 +23,11 @@ namespace RalbeRio.Asset.UI
 				// Takes the newest movement with event id 2 that is not marked deleted; rows are
 				// ordered by id, so the highest id wins.
 				var assetMovementRow = asset.AssetDataSet.AssetMovement
-										.OrderByDescending(x => x.Id)
-										.FirstOrDefault(x =>
+										.Where(x =>
 											x.RowState != System.Data.DataRowState.Deleted
-											&& x.MovementEventId == 2);
+											&& x.MovementEventId == 2)
+										.OrderByDescending(x => x.Id)
+										.FirstOrDefault();
 
 				// Books only a positive, non-null account value; a zero or negative movement is
 				// saved but not posted.
