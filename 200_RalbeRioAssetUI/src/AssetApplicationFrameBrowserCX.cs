@@ -156,12 +156,12 @@ namespace RalbeRio.Asset.UI
             }
             catch (SqlException errSQL)
             {
-                transaction.Rollback();
+                if (transaction.Connection != null) transaction.Rollback();
                 CMessageBox.Warning(this, errSQL);
             }
             catch (Exception err)
             {
-                transaction.Rollback();
+                if (transaction.Connection != null) transaction.Rollback();
                 CMessageBox.Warning(this, err.Message);
             }
             finally
@@ -177,6 +177,8 @@ namespace RalbeRio.Asset.UI
         private void ReFill()
         {
             browserGrid.BeginUpdate();
+            try
+            {
             // An unset editor passes 0 for ids and null for dates, which the fill query takes as
             // no filter on that field.
             int assetId = (assetFilterEdit.EditValue is int) ? (int)assetFilterEdit.EditValue : 0;
@@ -186,7 +188,11 @@ namespace RalbeRio.Asset.UI
 
             applicationFrameTableAdapter.Fill(assetApplicationFrameBrowserDataSet.ApplicationFrame, assetId, spareFrameId, fromDate, toDate);
                
-            browserGrid.EndUpdate();
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
 
         }
         private void InvokeDetailDialog()
