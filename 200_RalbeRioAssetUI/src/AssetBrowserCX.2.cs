@@ -564,7 +564,7 @@ public partial class AssetBrowserCX : CXBrowserBase
 		DataSet ds = new DataSet();
 
 		TableValuedParamHelperDataSet.IntKeyTableTypeDataTable keyTableA = new TableValuedParamHelperDataSet.IntKeyTableTypeDataTable();
-		foreach (AssetBrowserDataSet.AssetRow row in assetBrowserDataSet.Asset.Rows) {
+		foreach (AssetBrowserDataSet.AssetRow row in assetBrowserDataSet.Asset.Select(null, null, DataViewRowState.CurrentRows)) {
 			// Each Id is added only once to the table-valued parameter.
 			if (keyTableA.FindById1(row.Id) == null)
 				keyTableA.AddIntKeyTableTypeRow(row.Id);
