@@ -244,9 +244,9 @@ namespace RalbeRio.Asset.UI
 						aCommand.ExecuteNonQuery();
 
 
-						// The counter is zero-based and set after each delete, so with 5 assets
-						// the last value shown is "4/5".
-						aWaitBox.Line = (i).ToString() + "/" + aDataSet.Asset.Rows.Count.ToString();
+						// The counter is set after each delete to the number done, so with 5
+						// assets the last value shown is "5/5".
+						aWaitBox.Line = (i + 1).ToString() + "/" + aDataSet.Asset.Rows.Count.ToString();
 					}
 
 					aTransaction.Commit();
@@ -487,7 +487,7 @@ namespace RalbeRio.Asset.UI
 				case RecResults.Changed:
 					browserGrid.BeginUpdate();
 					Refill();
-					SetPrimaryKey(colId, mId);
+					SetPrimaryKey(colId, id);
 					browserGrid.EndUpdate();
 					break;
 				case RecResults.Success:
