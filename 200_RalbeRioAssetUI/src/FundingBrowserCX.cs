@@ -212,8 +212,9 @@ namespace RalbeRio.Asset.UI
                 case RecResults.Changed:
                     this.browserGrid.SuspendLayout();
                     this.Refill();
-                    // mId still holds the key from the last Id read or write, so focus returns to
-                    // the conflicting record after the requery.
+                    // The id passed to the dialog is stored, so focus returns to the conflicting
+                    // record after the requery.
+                    this.Id = id;
                     SetPrimaryKey(colId, mId);
                     this.browserGrid.ResumeLayout(false);
                     break;
