@@ -131,9 +131,10 @@ namespace RalbeRio.Asset.UI
             }
 
             financeMixedFileBindingSource.Filter = financeMixedFileFilter;
-            // Clears the journal choice whenever the year changes, so a journal from another year
-            // cannot stay selected.
-            financeMixedFileLookUpEdit.EditValue = 0;
+            // Clears the journal choice whenever the year of a new assignment changes, so a
+            // journal from another year cannot stay selected; an existing one keeps its journal.
+            if (mIsNewRec)
+                financeMixedFileLookUpEdit.EditValue = 0;
         }
 
 		protected override void Dispose(bool disposing)
