@@ -94,6 +94,7 @@ namespace RalbeRio.Asset.UI
 			{
 				CMessageBox.NoRights(this);
 				this.Close();
+				return;
 			}
 			assetInventoryTableAdapter.Fill(this.assetInventoryBrowserDataSet.AssetInventory);
 		}

@@ -34,6 +34,7 @@ namespace RalbeRio.Asset.UI
             {
                 CMessageBox.NoRights(this);
                 Close();
+                return;
             }
 
             this.inventoryLocationTableAdapter.Fill(this.assetInventoryCheckDataSet.InventoryLocation);
@@ -176,7 +177,8 @@ namespace RalbeRio.Asset.UI
                 box.Stop();
                 // Rollback undoes every row written in this run; the grid keeps the user's
                 // choices, so the action can be run again.
-                sqlTran.Rollback();
+                if (sqlTran.Connection != null)
+                    sqlTran.Rollback();
                 CMessageBox.Warning(this, exc.Message);
             }
             finally

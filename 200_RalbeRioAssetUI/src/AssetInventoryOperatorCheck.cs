@@ -23,12 +23,13 @@ namespace RalbeRio.Asset.UI
 
         protected override void SafeLoad()
         {
-            // Close does not return, so the fill below still runs even after a denied access
-            // check.
+            // Close does not end this method, so return right after it to keep the fill below
+            // from running after a denied access check.
             if (!ContoUser.HasAccessRight("Asset.Inventory"))
             {
                 CMessageBox.NoRights(this, null);
                 Close();
+                return;
             }
 
             employeeTableAdapter.Fill(assetInventoryOperatorCheckDataSet.Employee);
@@ -195,7 +196,8 @@ namespace RalbeRio.Asset.UI
 
                 // Rollback comes after the wait box is stopped so the warning is not hidden behind
                 // it; the connection is closed in finally either way.
-                transaction.Rollback();
+                if (transaction.Connection != null)
+                    transaction.Rollback();
                 CMessageBox.Warning(this, ex.Message);
             }
             finally

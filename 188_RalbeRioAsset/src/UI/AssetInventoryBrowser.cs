@@ -384,6 +384,7 @@ namespace RalbeRio.Asset.UI
             {
                 CMessageBox.NoRights(this);
                 this.Close();
+                return;
             }
 
             assetInventoryTableAdapter.Fill(assetInventoryBrowserDataSet.AssetInventory);
