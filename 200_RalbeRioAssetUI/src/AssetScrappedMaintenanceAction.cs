@@ -106,7 +106,8 @@ namespace RalbeRio.Asset.UI
 			}
 			catch (Exception exp)
 			{
-				tran.Rollback();
+				if (tran.Connection != null)
+					tran.Rollback();
 				CMessageBox.Warning(this, LocalText.ErrorInOperation, exp.Message);
 			}
 			finally

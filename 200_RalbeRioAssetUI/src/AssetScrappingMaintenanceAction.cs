@@ -112,13 +112,15 @@ namespace RalbeRio.Asset.UI
                         Cmd1.Parameters.AddWithValue("@TaxYearId", Year.Id);
                         // The reader must be closed before the next command runs on this
                         // connection, since only one open reader is allowed per connection.
-                        SqlDataReader Rd1 = Cmd1.ExecuteReader();
+                        using (SqlDataReader Rd1 = Cmd1.ExecuteReader())
+                        {
                         AccountId = null;
                         if (Rd1.HasRows && Rd1.Read())
                         {
                             AccountId = (int)Rd1["ScrappingAccountId"];
                         }
                         Rd1.Close();
+                        }
                     }
                 
                     //- slutafskrivning i aktuell period
@@ -141,19 +143,8 @@ namespace RalbeRio.Asset.UI
                             Cmd1.Parameters.AddWithValue("@AccountValue", decimal.Zero);
                             Cmd1.Parameters.AddWithValue("@TaxValue", decimal.Zero);
                             Cmd1.Parameters.AddWithValue("@AccountId", (object)AccountId ?? DBNull.Value);
-                            Cmd1.ExecuteNonQuery();
-
-                            // This reads the newest movement in the whole table, not necessarily
-                            // the row just inserted; the INSERT's own SELECT result is discarded
-                            // by ExecuteNonQuery.
-                            Cmd1.CommandText = "SELECT TOP 1 Id FROM AssetMovement ORDER BY Id DESC";
-                            SqlDataReader Rd1 = Cmd1.ExecuteReader();
-                            MovementId = 0;
-                            if (Rd1.HasRows && Rd1.Read())
-                            {
-                                MovementId = (int)Rd1["Id"];
-                            }
-                            Rd1.Close();
+                            // The INSERT's own SELECT returns the Id of the row just inserted.
+                            MovementId = (int)Cmd1.ExecuteScalar();
                         }
                     }
                     //- automatiserad bokning i aktuell period
@@ -180,7 +171,8 @@ namespace RalbeRio.Asset.UI
             }
             catch (Exception Exc)
             {
-                Trans.Rollback();
+                if (Trans.Connection != null)
+                    Trans.Rollback();
                 CMessageBox.Warning(this, LocalText.ErrorInOperation, Exc.Message);
             }
             finally
