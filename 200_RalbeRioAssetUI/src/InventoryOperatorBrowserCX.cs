@@ -122,11 +122,16 @@ namespace RalbeRio.Asset.UI
         {
             // BeginUpdate and EndUpdate keep the grid from redrawing for each row during the fill.
             browserGrid.BeginUpdate();
-
+            try
+            {
             // A non-int EditValue, such as an empty filter, is passed as 0. The adapter clears the
             // table before filling, so the grid shows only the new result.
             inventoryOperatorTableAdapter.Fill(inventoryOperatorBrowserDataSet.InventoryOperator, employeeFilterEdit.EditValue is int? (int)employeeFilterEdit.EditValue : 0, true);
-            browserGrid.EndUpdate();
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
 
         }
 

@@ -170,11 +170,17 @@ namespace RalbeRio.Asset.UI
 	private void Refill()
 	{
 	    this.browserGrid.BeginUpdate();
+	    try
+	    {
 	    // An empty or non-integer filter value is sent as 0. BeginUpdate and EndUpdate keep the
 	    // grid from redrawing while the rows load.
 	    this.locationPlaceTableAdapter.Fill(this.locationPlacesBrowserDataSet.LocationPlace,
 		(inventoryLocationFilterLookUpEdit.EditValue is int) ? (int)inventoryLocationFilterLookUpEdit.EditValue : 0, true);
-	    this.browserGrid.EndUpdate();
+	    }
+	    finally
+	    {
+	        this.browserGrid.EndUpdate();
+	    }
 	}
 
 	////////////////////////////////////////////////////////////////////
