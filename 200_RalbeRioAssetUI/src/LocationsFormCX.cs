@@ -75,6 +75,8 @@ namespace RalbeRio.Asset.UI
 		private void UpdateAll()
 		{
 			var connection = this.assetLocationTableAdapter.Connection;
+			// Keeps the pending edits so they can be restored if the transaction is rolled back.
+			var pending = this.locationsFormDataSet.Copy();
 			connection.Open();
 			var transaction = connection.BeginTransaction();
 			try
@@ -97,6 +99,8 @@ namespace RalbeRio.Asset.UI
 			}
 			catch (Exception ex)
 			{
+				this.locationsFormDataSet.Clear();
+				this.locationsFormDataSet.Merge(pending);
 				transaction.Rollback();
 				throw ex;
 			}
