@@ -125,13 +125,13 @@ namespace Jalsanex.ANYK
     }
 
     /// <summary>
-    /// Hashes Info by its own GetHashCode, not by the id and sub-info that Equals compares.
+    /// Hashes the form id, which Equals compares without regard to case.
     /// </summary>
     public override int GetHashCode()
     {
-      if (Info != null)
+      if (Info != null && Info.Id != null)
       {
-        return Info.GetHashCode();
+        return StringComparer.InvariantCultureIgnoreCase.GetHashCode(Info.Id);
       }
       return 0;
     }

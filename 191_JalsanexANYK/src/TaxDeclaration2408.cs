@@ -139,11 +139,12 @@ namespace Jalsanex.ANYK
 		}
 
 		/// <summary>
-		/// Hashes the Info instance, so this hash does not follow the id and Employee equality.
+		/// Hashes the form id ignoring case, matching Equals, so two equal forms get the same
+		/// hash code.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return this.Info != null ? this.Info.GetHashCode() : 0;
+			return this.Info != null && this.Info.Id != null ? StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Info.Id) : 0;
 		}
 
 		public static bool operator ==(TaxDeclaration2408Form obj1, TaxDeclaration2408Form obj2)

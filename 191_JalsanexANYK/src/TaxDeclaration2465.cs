@@ -124,11 +124,10 @@ namespace Jalsanex.ANYK
 
         public override int GetHashCode()
         {
-            // Hashes Info, and FormInfo does not override GetHashCode in the code shown, so equal
-            // forms may not hash alike.
+            // Hashes the ID the same case-insensitive way that Equals compares it.
             if (this.Info != null)
             {
-                return this.Info.GetHashCode();
+                return this.Info.Id == null ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Info.Id);
             }
 
             return 0;
@@ -233,8 +232,8 @@ namespace Jalsanex.ANYK
                 return false;
             }
 
-            // Name and ID are compared ignoring case, but GetHashCode hashes the raw
-            // concatenation.
+            // Name and ID are compared ignoring case, and GetHashCode hashes the concatenation
+            // ignoring case too.
             return ((string.Compare(other.Name, this.Name, StringComparison.InvariantCultureIgnoreCase) == 0) && (string.Compare(other.Id, this.Id, StringComparison.InvariantCultureIgnoreCase) == 0));
         }
 
@@ -262,7 +261,7 @@ namespace Jalsanex.ANYK
                 return 0;
             }
 
-            return hashString.GetHashCode();
+            return StringComparer.InvariantCultureIgnoreCase.GetHashCode(hashString);
         }
 
         public static bool operator ==(TaxDeclaration2465FormSubInfo obj1, TaxDeclaration2465FormSubInfo obj2)
