@@ -76,9 +76,7 @@ namespace Jalsanex.ANYK
                 return false;
             }
 
-            // Both the name and the tax ID must match, ignoring case. GetHashCode below is
-            // case-sensitive, so two employees that differ only in letter case compare equal but
-            // can hash differently.
+            // Both the name and the tax ID must match, ignoring case, as GetHashCode below does.
             return ((string.Compare(other.Name, this.Name, StringComparison.InvariantCultureIgnoreCase) == 0) && (string.Compare(other.UTR, this.UTR, StringComparison.InvariantCultureIgnoreCase) == 0));
         }
 
@@ -110,7 +108,7 @@ namespace Jalsanex.ANYK
                 return 0;
             }
 
-            return hashString.GetHashCode();
+            return StringComparer.InvariantCultureIgnoreCase.GetHashCode(hashString);
         }
 
         public static bool operator ==(TaxDeclaration2408FormEmployee obj1, TaxDeclaration2408FormEmployee obj2)
