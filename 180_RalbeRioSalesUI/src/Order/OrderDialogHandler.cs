@@ -127,7 +127,7 @@ namespace RalbeRio.Sales.UI.Order {
         SetProperties(dlg);
         // The dialog is built before this check because the stored timestamp is read from it. On a
         // mismatch or a missing record it is never shown.
-        if (OrderId > 0 && knownTimestamp != null) {
+        if (OrderId > 0 && !knownTimestamp.IsNull) {
           if (dlg.TimeStamp.IsNull) {
             retVal = RecResults.Deleted;
           }
@@ -148,7 +148,7 @@ namespace RalbeRio.Sales.UI.Order {
       else {
         OrderDialog dlg = new OrderDialog(OrderId);
         SetProperties(dlg);
-        if (OrderId > 0 && knownTimestamp != null) {
+        if (OrderId > 0 && !knownTimestamp.IsNull) {
           if (dlg.TimeStamp.IsNull) {
             retVal = RecResults.Deleted;
           }
