@@ -130,9 +130,11 @@ namespace RalbeRio.Sales.UI.Order {
             nameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
             // mOrderFileRow is only set when the order file query returned a row, so these
-            // defaults need that row to exist.
-            CopyHeadNote = mOrderFileRow.CopyHeadNoteDefault;
-            CopyFootNote = mOrderFileRow.CopyFootNoteDefault;
+            // defaults are taken only when that row exists.
+            if (mOrderFileRow != null) {
+                CopyHeadNote = mOrderFileRow.CopyHeadNoteDefault;
+                CopyFootNote = mOrderFileRow.CopyFootNoteDefault;
+            }
         }
 
         private void taxYearComboBox_SelectionChangeCommitted(object sender, EventArgs e) {
