@@ -574,10 +574,10 @@ namespace RalbeRio.Sales.UI
                 if (this.IsFormLoading || this.IsUpdating)
                     return;
 
+                bool bListChangedEvent = this.orderBindingSource.RaiseListChangedEvents;
                 try
                 {
 
-                    bool bListChangedEvent = this.orderBindingSource.RaiseListChangedEvents;
                     if (bListChangedEvent)
                         this.orderBindingSource.RaiseListChangedEvents = false;
 
@@ -627,12 +627,13 @@ namespace RalbeRio.Sales.UI
                             this.prepaymentAmountEdit.Value = DBNull.Value;
                         }
                     }
-
-
+                }
+                catch { }
+                finally
+                {
                     if (bListChangedEvent)
                         this.orderBindingSource.RaiseListChangedEvents = true;
                 }
-                catch { }
             }
             
             private void fromAvatarRelationBrowser_RecOpenCommand(object sender, EventArgs e)
