@@ -127,8 +127,8 @@ namespace RalbeRio.Invoice
 			dateRangeTypeComboBox.Properties.ValueMember = InvoiceDates.ValueMember;
 			dateRangeTypeComboBox.Properties.DisplayMember = InvoiceDates.DisplayMember;
 			lastEventDateRelationLookUpEdit.Properties.DataSource = LastEventLogDateRelationToFilter.Instance.NamesBindingSource();
-			lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.NameMember;
-			lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.IdIntMember;
+			lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.IdIntMember;
+			lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.NameMember;
 
 			// Setup filter
 			taxYearTableAdapter.Fill(invoiceBrowserDataSet.TaxYear);

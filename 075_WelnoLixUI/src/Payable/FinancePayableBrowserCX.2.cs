@@ -222,8 +222,8 @@ namespace WelnoLix.UI.Payable
 			fmrFinanceMixedRelationKindLookUpEdit.ValueMember = global::WelnoLix.FinanceMixedKind.ValueMember;
 
             lastEventDateRelationLookUpEdit.Properties.DataSource = LastEventLogDateRelationToFilter.Instance.NamesBindingSource();
-            lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.NameMember;
-            lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.IdIntMember;
+            lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.IdIntMember;
+            lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.NameMember;
 
 			paymentModeLookUpEdit.DataSource = PaymentMode.Instance.NamesBindingSource();
 			paymentModeLookUpEdit.ValueMember = EnumDataSource.IdIntMember;

@@ -218,10 +218,8 @@ namespace WelnoLix.UI.Payable {
 
 			this.lastEventDateRelationLookUpEdit.Properties.DataSource =
 				RalbeRio.EventLog.LastEventLogDateRelationToFilter.Instance.NamesBindingSource();
-			// Here ValueMember is the name member and DisplayMember is the id member, the reverse
-			// of the other lookups in this method.
-			this.lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.NameMember;
-			this.lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.IdIntMember;
+			this.lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.IdIntMember;
+			this.lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.NameMember;
 
 			this.paymentModeLookUpEdit.DataSource = PaymentMode.Instance.NamesBindingSource();
 			this.paymentModeLookUpEdit.ValueMember = EnumDataSource.IdIntMember;
