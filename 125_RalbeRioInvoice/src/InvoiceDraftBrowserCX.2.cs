@@ -615,7 +615,7 @@ namespace RalbeRio.Invoice
                                     else if (invoiceBrowserDataSet.Invoice.Columns[lColumn.ColumnName].DataType == typeof(DateTime))
                                     {
                                         DateTime lDateTime;
-                                        if (DateTime.TryParse(lPivotRow[lColumn.ColumnName].ToString().Replace(" ", ""), out lDateTime))
+                                        if (DateTime.TryParse(lPivotRow[lColumn.ColumnName].ToString(), out lDateTime))
                                         {
                                             lRow[lColumn.ColumnName] = lDateTime;
                                         }

@@ -599,7 +599,7 @@ namespace RalbeRio.Purchase.UI.Order
                             }
                             if (purchaseOrderBrowserDataSet.PurchaseOrder.Columns[pivotColumn.ColumnName].DataType == typeof(DateTime))
                             {
-                                if (DateTime.TryParse(item[pivotColumn.ColumnName].ToString().Replace(" ", ""), out DateTime itemValue))
+                                if (DateTime.TryParse(item[pivotColumn.ColumnName].ToString(), out DateTime itemValue))
                                     row[pivotColumn.ColumnName] = itemValue;
                                 continue;
                             }

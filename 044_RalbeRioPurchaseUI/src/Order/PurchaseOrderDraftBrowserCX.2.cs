@@ -265,7 +265,7 @@ namespace RalbeRio.Purchase.UI.Order
                                     DateTime date;
                                     // Unlike the bool and decimal branches, a value that fails to
                                     // parse leaves the cell unchanged.
-                                    if (DateTime.TryParse(dr[item.ColumnName].ToString().Replace(" ", ""), out date))
+                                    if (DateTime.TryParse(dr[item.ColumnName].ToString(), out date))
                                     {
                                         purchaseOrderRow[item.ColumnName] = date;
                                     }
