@@ -709,7 +709,7 @@ namespace RalbeRio.Project.UI
 									{
 										// Dates are written only when parsing succeeds, so an
 										// unparsable value leaves the cell as it was.
-										if (DateTime.TryParse(row[column.ColumnName].ToString().Replace(" ", ""), out DateTime value))
+										if (DateTime.TryParse(row[column.ColumnName].ToString(), out DateTime value))
 										{
 											projectRow[column.ColumnName] = value;
 										}

@@ -608,7 +608,7 @@ namespace RalbeRio.Purchase.UI
 									else if (this.purchaseCompletionBrowserDataSet.PurchaseCompletion.Columns[((DataColumn)column).ColumnName].DataType == typeof(DateTime))
 									{
 										DateTime temp;
-										if (DateTime.TryParse(dr[((DataColumn)column).ColumnName].ToString().Replace(" ", ""), out temp))
+										if (DateTime.TryParse(dr[((DataColumn)column).ColumnName].ToString(), out temp))
 											row[((DataColumn)column).ColumnName] = temp;
 
 									}

@@ -949,7 +949,7 @@ INSERT INTO RecordChangeLog (ContoUserId, TypeId, SrcAvatarId, Created, Note) VA
                                     {
                                         // A date is written only when it parses, so an unparsable
                                         // value leaves the cell as it was after the main fill.
-                                        DateTime lParsed; if (DateTime.TryParse(row[col.ColumnName].ToString().Replace(" ", ""), out lParsed)) lPORow[col.ColumnName] = lParsed;
+                                        DateTime lParsed; if (DateTime.TryParse(row[col.ColumnName].ToString(), out lParsed)) lPORow[col.ColumnName] = lParsed;
                                     }
                                 }
                             }

@@ -1070,7 +1070,7 @@ namespace RalbeRio.Purchase.UI
 									DateTime val;
 									// Unlike bool and decimal, an unparsable date leaves the cell
 									// unchanged instead of storing a default.
-									if (DateTime.TryParse(dr[column.ColumnName].ToString().Replace(" ", ""), out val))
+									if (DateTime.TryParse(dr[column.ColumnName].ToString(), out val))
 									{
 										row[column.ColumnName] = val;
 									}

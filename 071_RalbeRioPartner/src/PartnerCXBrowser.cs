@@ -922,7 +922,7 @@ EXECUTE sp_executesql @sql;"
 									else if (this.complexPartnerBrowserDataSet.Partner.Columns[dc.ColumnName].DataType == typeof(DateTime))
 									{
 										DateTime value;
-										if (DateTime.TryParse(dr[dc.ColumnName].ToString().Replace(" ", ""), out value))
+										if (DateTime.TryParse(dr[dc.ColumnName].ToString(), out value))
 											partnerRow[dc.ColumnName] = value;
 									}
 								}

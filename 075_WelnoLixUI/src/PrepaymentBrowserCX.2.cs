@@ -678,7 +678,7 @@ EXECUTE sp_executesql @sql;", this.Connection))
                                     invoice[column.ColumnName] = value;
                                 }
                                 else if (prepaymentBrowserDataSet.Prepayment.Columns[column.ColumnName].DataType == typeof(DateTime)
-                                    && DateTime.TryParse(row[column.ColumnName].ToString().Replace(" ", ""), out var value))
+                                    && DateTime.TryParse(row[column.ColumnName].ToString(), out var value))
                                 {
                                     invoice[column.ColumnName] = value;
                                 }

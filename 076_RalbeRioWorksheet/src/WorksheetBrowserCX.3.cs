@@ -203,7 +203,7 @@ namespace RalbeRio.Worksheet
 										DateTime lValue;
 										// Unlike the other types, an unparsable date leaves the
 										// cell unchanged.
-										if (DateTime.TryParse(lRow[lColumn.ColumnName].ToString().Replace(" ", ""), out lValue))
+										if (DateTime.TryParse(lRow[lColumn.ColumnName].ToString(), out lValue))
 											lWorksheetRow[lColumn.ColumnName] = lValue;
 									}
 								}

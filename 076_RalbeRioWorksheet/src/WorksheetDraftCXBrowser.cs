@@ -366,7 +366,7 @@ namespace RalbeRio.Worksheet
 									{
 										DateTime valueDate = DateTime.MinValue;
 										if (worksheetBrowserDataSet.Worksheet.Columns[column.ColumnName].DataType == typeof(DateTime) &&
-											DateTime.TryParse(propertyRow[column.ColumnName].ToString().Replace(" ", ""), out valueDate))
+											DateTime.TryParse(propertyRow[column.ColumnName].ToString(), out valueDate))
 										{
 											worksheetRow[column.ColumnName] = valueDate;
 										}

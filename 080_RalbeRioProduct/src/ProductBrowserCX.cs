@@ -821,7 +821,7 @@ namespace RalbeRio.Product
 										DateTime tempDat;
 										// An unparsable date leaves the cell unchanged rather than
 										// writing DateTime.MinValue.
-										if (DateTime.TryParse(dRow[dCol.ColumnName].ToString().Replace(" ", ""), out tempDat))
+										if (DateTime.TryParse(dRow[dCol.ColumnName].ToString(), out tempDat))
 										{
 											pRow[dCol.ColumnName] = tempDat;
 										}

@@ -729,7 +729,7 @@ namespace RalbeRio.Product
 									else if (salesProductBrowserDataSet.ProductBrowserView.Columns[col.ColumnName].DataType == typeof(DateTime))
 									{
 										DateTime dtValue;
-										if (DateTime.TryParse(row[col.ColumnName].ToString().Replace(" ", ""), out dtValue))
+										if (DateTime.TryParse(row[col.ColumnName].ToString(), out dtValue))
 										{
 											productViewRow[col.ColumnName] = dtValue;
 										}

@@ -807,7 +807,7 @@ namespace RalbeRio.Product.UI
 									else if (salesProductBrowserDataSet.ProductBrowserView.Columns[propertyDataColumn.ColumnName].DataType == typeof(DateTime))
 									{
 										DateTime dateValue;
-										if (DateTime.TryParse(properyRow[propertyDataColumn.ColumnName].ToString().Replace(" ", ""), out dateValue))
+										if (DateTime.TryParse(properyRow[propertyDataColumn.ColumnName].ToString(), out dateValue))
 										{
 											productRow[propertyDataColumn.ColumnName] = dateValue;
 										}

@@ -542,7 +542,7 @@ namespace RalbeRio.Invoice
                                         DateTime datetimeValue;
                                         // A date that does not parse leaves the cell unchanged
                                         // instead of storing a default.
-                                        if (DateTime.TryParse(dbRow[column.ColumnName].ToString().Replace(" ", ""), out datetimeValue))
+                                        if (DateTime.TryParse(dbRow[column.ColumnName].ToString(), out datetimeValue))
                                         {
                                             invoiceRow[column.ColumnName] = datetimeValue;
                                         }

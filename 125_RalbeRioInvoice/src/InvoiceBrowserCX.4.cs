@@ -541,7 +541,7 @@ namespace RalbeRio.Invoice
 										DateTime n;
 										// A date that fails to parse leaves the cell untouched,
 										// unlike bool and decimal, which get their default.
-										if (DateTime.TryParse(row[dataColumn.ColumnName].ToString().Replace(" ", ""), out n))
+										if (DateTime.TryParse(row[dataColumn.ColumnName].ToString(), out n))
 										{
 											invoiceRow[dataColumn.ColumnName] = n;
 										}

@@ -715,7 +715,7 @@ namespace RalbeRio.Invoice
 										DateTime dateTimeValue;
 										// An unparsable date leaves the cell as it is instead of
 										// storing a default.
-										if (DateTime.TryParse(propertyRow[column.ColumnName].ToString().Replace(" ", ""), out dateTimeValue))
+										if (DateTime.TryParse(propertyRow[column.ColumnName].ToString(), out dateTimeValue))
 										{
 											requestRow[column.ColumnName] = dateTimeValue;
 										}

@@ -832,7 +832,7 @@ namespace RalbeRio.Invoice
 										DateTime tmp;
 										// If the date text does not parse, the cell keeps its
 										// previous value.
-										if (DateTime.TryParse(row[item.ColumnName].ToString().Replace(" ", ""), out tmp))
+										if (DateTime.TryParse(row[item.ColumnName].ToString(), out tmp))
 										{
 											sourceRow[item.ColumnName] = tmp;
 										}

@@ -527,7 +527,7 @@ namespace RalbeRio.Worksheet.UI
 									DateTime lDtVal;
 									// Unlike the other types, a failed date parse leaves the cell
 									// unchanged instead of writing a default.
-									if (DateTime.TryParse(resultDataRow[col.ColumnName].ToString().Replace(" ", ""), out lDtVal))
+									if (DateTime.TryParse(resultDataRow[col.ColumnName].ToString(), out lDtVal))
 										wsRow[col.ColumnName] = lDtVal;
 								}
 							}

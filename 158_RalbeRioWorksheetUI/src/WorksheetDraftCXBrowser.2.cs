@@ -386,7 +386,7 @@ namespace RalbeRio.Worksheet.UI
                                         DateTime dtValue;
                                         // A date that does not parse leaves the cell unchanged
                                         // instead of writing a default date.
-                                        if (DateTime.TryParse(row[column.ColumnName].ToString().Replace(" ", ""), out dtValue))
+                                        if (DateTime.TryParse(row[column.ColumnName].ToString(), out dtValue))
                                         {
                                             worksheetRow[column.ColumnName] = dtValue;
                                         }

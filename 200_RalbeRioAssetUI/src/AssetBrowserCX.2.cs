@@ -670,7 +670,7 @@ public partial class AssetBrowserCX : CXBrowserBase
 								DateTime value;
 
 								// On failure the cell is left as it was, not set to a default.
-								if (DateTime.TryParse(row[column.ColumnName].ToString().Replace(" ", ""), out value))
+								if (DateTime.TryParse(row[column.ColumnName].ToString(), out value))
 									assetRow[column.ColumnName] = value;
 							}
 							else if (assetBrowserDataSet.Asset.Columns[column.ColumnName].DataType == typeof(string))

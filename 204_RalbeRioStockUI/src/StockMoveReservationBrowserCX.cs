@@ -756,7 +756,7 @@ namespace RalbeRio.Stock.UI
                                 {
                                     // Unlike the other types, a date that does not parse leaves
                                     // the cell unchanged rather than writing a default.
-                                    if (DateTime.TryParse(dr[dc.ColumnName].ToString().Replace(" ", ""), out DateTime val))
+                                    if (DateTime.TryParse(dr[dc.ColumnName].ToString(), out DateTime val))
                                     {
                                         mDataRow[dc.ColumnName] = val;
                                     }

@@ -662,7 +662,7 @@ namespace RalbeRio.Project.UI.ProjectPrice
 									DateTime dateResult;
 									// A date is written only when parsing succeeds, so a missing
 									// or unreadable value leaves the cell as DBNull.
-									if (DateTime.TryParse(pivotRow[column.ColumnName].ToString().Replace(" ", ""), out dateResult))
+									if (DateTime.TryParse(pivotRow[column.ColumnName].ToString(), out dateResult))
 										row[column.ColumnName] = dateResult;
 								}
 							}

@@ -623,7 +623,7 @@ namespace RalbeRio.Purchase.UI.Completion
 										row[dC.ColumnName] = d;
 									}
 									else if (purchaseCompletionBrowserDataSet.PurchaseCompletion.Columns[dC.ColumnName].DataType == typeof(DateTime)
-										&& DateTime.TryParse(pivotRow[dC.ColumnName].ToString().Replace(" ", ""), out DateTime f))
+										&& DateTime.TryParse(pivotRow[dC.ColumnName].ToString(), out DateTime f))
 									{
 										row[dC.ColumnName] = f;
 									}

@@ -994,7 +994,7 @@ namespace WelnoLix.UI.Liability
 										DateTime date;
 										// A date that does not parse leaves the cell's earlier
 										// value untouched.
-										if (DateTime.TryParse(tmpRow[tmpColumn.ColumnName].ToString().Replace(" ", ""), out date))
+										if (DateTime.TryParse(tmpRow[tmpColumn.ColumnName].ToString(), out date))
 										{
 											browserRow[tmpColumn.ColumnName] = date;
 										}

@@ -694,7 +694,7 @@ namespace WelnoLix.UI.Liability
                 else if (this.financeLiabilityBrowserDataSet.FinanceLiabilityBrowser.Columns[c.ColumnName].DataType == typeof(DateTime))
                 {
                   DateTime dateValue;
-                  if (DateTime.TryParse(resultRow[c.ColumnName].ToString().Replace(" ", ""), out dateValue))
+                  if (DateTime.TryParse(resultRow[c.ColumnName].ToString(), out dateValue))
                     row[c.ColumnName] = dateValue;
                 }
               }

@@ -157,7 +157,7 @@ namespace WelnoLix.UI.Payable
 										DateTime v;
 										// The cell is written only when parsing succeeds.
 										// Otherwise it keeps its previous value.
-										if (DateTime.TryParse(dr[c.ColumnName].ToString().Replace(" ", ""), out v))
+										if (DateTime.TryParse(dr[c.ColumnName].ToString(), out v))
 											current[c.ColumnName] = v;
 									}
 								}

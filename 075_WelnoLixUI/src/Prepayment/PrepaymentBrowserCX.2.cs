@@ -675,7 +675,7 @@ EXECUTE sp_executesql @sql;",
                                         // A date that cannot be parsed leaves the cell unchanged,
                                         // unlike the decimal and bool branches, which write a
                                         // default.
-                                        if(DateTime.TryParse(dr2[dc.ColumnName].ToString().Replace(" ", ""), out valueDateTime)) {
+                                        if(DateTime.TryParse(dr2[dc.ColumnName].ToString(), out valueDateTime)) {
                                             row[dc.ColumnName] = valueDateTime;
                                         }
                                     }

@@ -527,7 +527,7 @@ namespace RalbeRio.Asset.UI
 									else if (assetBrowserDataSet.Asset.Columns[col.ColumnName].DataType == typeof(DateTime))
 									{
 										DateTime value;
-										if (DateTime.TryParse(rw[col.ColumnName].ToString().Replace(" ", ""), out value))
+										if (DateTime.TryParse(rw[col.ColumnName].ToString(), out value))
 										{
 											row[col.ColumnName] = value;
 										}

@@ -740,7 +740,7 @@ namespace RalbeRio.Invoice.UI.Browsers
 								else if (depositInvoiceBrowserDataSet.Invoice.Columns[listColumn.ColumnName].DataType == typeof(DateTime))
 								{
 									DateTime dateTime;
-									if (DateTime.TryParse(listRow[listColumn.ColumnName].ToString().Replace(" ", ""), out dateTime))
+									if (DateTime.TryParse(listRow[listColumn.ColumnName].ToString(), out dateTime))
 										currInvoiceRow[listColumn.ColumnName] = dateTime;
 								}
 							}

@@ -169,7 +169,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                                         DateTime temp;
                                         // The cell is only written when the date parses; otherwise
                                         // it keeps its previous value.
-                                        if (DateTime.TryParse(row[column.ColumnName].ToString().Replace(" ", ""), out temp))
+                                        if (DateTime.TryParse(row[column.ColumnName].ToString(), out temp))
                                         {
                                             completeRow[column.ColumnName] = temp;
                                         }

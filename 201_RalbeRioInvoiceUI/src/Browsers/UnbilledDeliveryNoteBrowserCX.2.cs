@@ -172,7 +172,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                                     if (unbilledDeliveryNoteBrowserDataSet.DeliveryNote.Columns[queryRowColumn.ColumnName].DataType == typeof(DateTime))
                                     {
                                         DateTime value;
-                                        if (DateTime.TryParse(queryRow[queryRowColumn.ColumnName].ToString().Replace(" ", ""), out value))
+                                        if (DateTime.TryParse(queryRow[queryRowColumn.ColumnName].ToString(), out value))
                                         {
                                             stockMoveBrowserRow[queryRowColumn.ColumnName] = value;
                                         }

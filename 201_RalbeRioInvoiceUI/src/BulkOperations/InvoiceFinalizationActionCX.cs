@@ -798,7 +798,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                                         invoice[column.ColumnName] = data;
                                     }
                                     else if (invoiceFinalizationBrowserDataSet.Invoice.Columns[column.ColumnName].DataType == typeof(DateTime) &&
-                                        DateTime.TryParse(row[column.ColumnName].ToString().Replace(" ", ""), out var data))
+                                        DateTime.TryParse(row[column.ColumnName].ToString(), out var data))
                                     {
                                         invoice[column.ColumnName] = data;
                                     }

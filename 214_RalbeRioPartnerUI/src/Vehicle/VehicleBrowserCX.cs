@@ -769,7 +769,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 									else if (this.vehicleBrowserDataSet.Vehicle.Columns[column.ColumnName].DataType == typeof(DateTime))
 									{
 										// A date that does not parse leaves the cell unchanged.
-										if (DateTime.TryParse(row[column.ColumnName].ToString().Replace(" ", ""), out DateTime result))
+										if (DateTime.TryParse(row[column.ColumnName].ToString(), out DateTime result))
 											vehicleRow[column.ColumnName] = result;
 									}
 								}
