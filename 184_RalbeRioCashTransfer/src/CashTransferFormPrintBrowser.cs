@@ -192,12 +192,12 @@ namespace RalbeRio.CashTransfer
         private void RowAddBtn_Click(object sender, EventArgs e)
         {
             FinancePayableBrowserHandler payableBrowserHandler = new FinancePayableBrowserHandler();
+            if (taxYearCombo.SelectedValue != null)
+            {
+                payableBrowserHandler.TaxYearId = (int)taxYearCombo.SelectedValue;
+            }
             if (payableBrowserHandler.ShowDialog((IWin32Window)null) == System.Windows.Forms.DialogResult.OK)
             {
-                if (taxYearCombo.SelectedValue != null)
-                {
-                    payableBrowserHandler.TaxYearId = (int)taxYearCombo.SelectedValue;
-                }
                 financePayableNewTableAdapter.Fill(cashTransferFormPrintBrowserDataSet.FinancePayableNew, payableBrowserHandler.FinancePayableId);
                 if (cashTransferFormPrintBrowserDataSet.FinancePayableNew.Rows.Count == 0)
                 {
@@ -269,7 +269,7 @@ namespace RalbeRio.CashTransfer
         private void checkAccountBtn_Click(object sender, EventArgs e)
         {
             int inavalidAccount = CheckBankAccounts();
-            if (inavalidAccount > 1)
+            if (inavalidAccount > 0)
             {
                 CMessageBox.Warning(this, string.Format("[{0}] bankszámlaszám hibás!", inavalidAccount));
             }
