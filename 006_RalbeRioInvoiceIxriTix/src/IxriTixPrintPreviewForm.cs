@@ -810,6 +810,7 @@ namespace RalbeRio.Invoice.IxriTix
                             {
                                 PackagingQuantity = (decimal)sRow[0]["PackagingQuantity"];
                                 InvoiceReportDataSet.InvoiceItemPackingRow rIipRow = dsInvoice.InvoiceItemPacking.NewInvoiceItemPackingRow();
+                                rIipRow.InvoiceItemId = row.Id;
                                 if (!row.IsMeasureDefaultNull())
                                 {
                                     rIipRow.MeasureDefault = row.MeasureDefault;
@@ -832,7 +833,7 @@ namespace RalbeRio.Invoice.IxriTix
                                 // pieces with 12 per package give PackQty 2 and PieceQty 1. The
                                 // query only returns products with PackagingQuantity above zero,
                                 // so the divisor is never zero here.
-                                rIipRow.PackQty = Math.Floor(row.Quantity / PackagingQuantity);
+                                rIipRow.PackQty = Math.Truncate(row.Quantity / PackagingQuantity);
                                 rIipRow.PieceQty = row.Quantity % PackagingQuantity;
                                 dsInvoice.InvoiceItemPacking.Rows.Add(rIipRow);
                             }

@@ -851,7 +851,7 @@ namespace RalbeRio.Invoice
                                     // Splits the quantity into whole packages and leftover pieces.
                                     // Example: Quantity 25 with PackagingQuantity 12 gives PackQty
                                     // 2 and PieceQty 1.
-                                    curInvoiceItemPacking.PackQty = Math.Floor(orderedInvoiceItem.Quantity / pQty);
+                                    curInvoiceItemPacking.PackQty = Math.Truncate(orderedInvoiceItem.Quantity / pQty);
                                     curInvoiceItemPacking.PieceQty = orderedInvoiceItem.Quantity % pQty;
 
                                     // NetMass and BrtMass are taken to be per MassQty units when
