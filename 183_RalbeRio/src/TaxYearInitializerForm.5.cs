@@ -204,6 +204,7 @@ namespace RalbeRio
                 }
                 finally
                 {
+                    cn.Dispose();
                     cn = null;
                     dbTrans = null;
                     // This runs on both success and failure, so the wait box is closed even when
@@ -391,6 +392,7 @@ namespace RalbeRio
                 }
                 finally
                 {
+                    cn.Dispose();
                     cn = null;
                     dbTrans = null;
                     waitBox.Stop();
@@ -562,6 +564,7 @@ namespace RalbeRio
                 }
                 finally
                 {
+                    cn.Dispose();
                     cn = null;
                     dbTrans = null;
                     waitBox.Stop();
@@ -725,6 +728,7 @@ namespace RalbeRio
                 }
                 finally
                 {
+                    cn.Dispose();
                     cn = null;
                     dbTrans = null;
                     waitBox.Stop();

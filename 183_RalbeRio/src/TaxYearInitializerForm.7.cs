@@ -156,6 +156,7 @@ namespace RalbeRio
 				}
 				finally
 				{
+					DbConn.Dispose();
 					DbConn = null;
 					DbTrans = null;
 					this.waitBox.Stop();
@@ -331,6 +332,7 @@ namespace RalbeRio
 				}
 				finally
 				{
+					DbConn.Dispose();
 					DbConn = null;
 					DbTrans = null;
 					this.waitBox.Stop();
@@ -555,6 +557,7 @@ namespace RalbeRio
 				}
 				finally
 				{
+					DbConn.Dispose();
 					DbConn  = null;
 					DbTrans = null;
 					this.waitBox.Stop();
@@ -725,6 +728,7 @@ namespace RalbeRio
 				}
 				finally
 				{
+					DbConn.Dispose();
 					DbConn  = null;
 					DbTrans = null;
 					this.waitBox.Stop();
@@ -774,6 +778,7 @@ namespace RalbeRio
 				}
 				finally
 				{
+					DbConn.Dispose();
 					DbConn  = null;
 					DbTrans = null;
 					this.waitBox.Stop();
@@ -818,6 +823,7 @@ namespace RalbeRio
 			}
 			finally
 			{
+				DbConn.Dispose();
 				this.waitBox.Stop();
 				this.waitBox = null;
 			}
