@@ -312,6 +312,7 @@ namespace RalbeRio.PurchaseTicket.UI
 				case RecResults.Changed:
 					browserGrid.SuspendLayout();
 					Refill();
+					mId = id;
 					SetPrimaryKey(colId, mId);
 					browserGrid.ResumeLayout(false);
 					break;
