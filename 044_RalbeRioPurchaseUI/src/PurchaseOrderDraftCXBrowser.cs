@@ -169,8 +169,8 @@ namespace RalbeRio.Purchase.UI
 			// The relation lookup is bound to the names of the enum source; ForceInitialize below
 			// makes the lookups accept values before the form is shown.
 			lastEventDateRelationLookUpEdit.Properties.DataSource = new BindingSource() { DataSource = LastEventLogDateRelationToFilter.Instance.Names };
-			lastEventDateRelationLookUpEdit.Properties.ValueMember = Jalsanex.Util.EnumDataSource.NameMember;
-			lastEventDateRelationLookUpEdit.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.IdIntMember;
+			lastEventDateRelationLookUpEdit.Properties.ValueMember = Jalsanex.Util.EnumDataSource.IdIntMember;
+			lastEventDateRelationLookUpEdit.Properties.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
 
 			taxYearTableAdapter.Fill(this.purchaseOrderDraftBrowserDataSet.TaxYear);
 			propertyTableAdapter.Fill(this.purchaseOrderDraftBrowserDataSet.Property);

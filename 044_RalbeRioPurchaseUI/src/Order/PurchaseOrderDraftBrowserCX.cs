@@ -201,8 +201,8 @@ namespace RalbeRio.Purchase.UI.Order
 			}
 
 			lastEventDateRelationLookUpEdit.Properties.DataSource = new BindingSource() { DataSource = EventLog.LastEventLogDateRelationToFilter.Instance.Names };
-			lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.NameMember;
-			lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.IdIntMember;
+			lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.IdIntMember;
+			lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.NameMember;
 
 			// The lookup tables are filled before ApplySettings, so the saved ids can be matched
 			// to rows.

@@ -209,10 +209,8 @@ namespace WelnoLix.UI.Receivable {
             fmrFinanceMixedRelationKindLookUpEdit.ValueMember = global::WelnoLix.FinanceMixedKind.ValueMember;
 
             lastEventDateRelationLookUpEdit.Properties.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(RalbeRio.EventLog.LastEventLogDateRelationToFilter.Instance);
-            // Unlike the other lookups here, this one binds ValueMember to the name member and
-            // DisplayMember to the id member.
-            lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.NameMember;
-            lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.IdIntMember;
+            lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.IdIntMember;
+            lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.NameMember;
 
             paymentModeLookUpEdit.DataSource = Jalsanex.Custom.EnumDataSourceExtensions.NamesBindingSource(PaymentMode.Instance);
             paymentModeLookUpEdit.ValueMember = EnumDataSource.IdIntMember;

@@ -320,11 +320,9 @@ namespace RalbeRio.Invoice.UI.Browsers
       dateRangeTypeComboBox.Properties.ValueMember = InvoiceDates.ValueMember;
       dateRangeTypeComboBox.Properties.DisplayMember = InvoiceDates.DisplayMember;
 
-      // The value member is the enum name and the display member is its integer id. So the value
-      // read back from this editor is the name, not the number.
       lastEventDateRelationLookUpEdit.Properties.DataSource = LastEventLogDateRelationToFilter.Instance.NamesBindingSource();
-      lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.NameMember;
-      lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.IdIntMember;
+      lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.IdIntMember;
+      lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.NameMember;
 
       taxYearTableAdapter.Fill(invoiceBrowserDataSet.TaxYear);
       // Invoice files are filled for the logged-in user only, so the file filter lists just the
