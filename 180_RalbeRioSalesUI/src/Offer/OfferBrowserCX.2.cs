@@ -56,10 +56,8 @@ namespace RalbeRio.Sales.UI.Offer
 			lastEventDateRelationLookUpEdit.Properties.DataSource = new BindingSource {
 				DataSource = RalbeRio.EventLog.LastEventLogDateRelationToFilter.Instance.Names
 			};
-			// This lookup uses the name as its value and the numeric id as its display text, the
-			// reverse of the other lookups.
-			lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.NameMember;
-			lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.IdIntMember;
+			lastEventDateRelationLookUpEdit.Properties.ValueMember = EnumDataSource.IdIntMember;
+			lastEventDateRelationLookUpEdit.Properties.DisplayMember = EnumDataSource.NameMember;
 
 			stateIdFilterLookUpEdit.Properties.DataSource = OfferVersionStatus.Instance.Names;
 			stateIdFilterLookUpEdit.Properties.ValueMember = EnumDataSource.IdIntMember;
