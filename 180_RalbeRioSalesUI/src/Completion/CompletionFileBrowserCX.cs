@@ -225,6 +225,10 @@ namespace RalbeRio.Sales.UI.Completion
                     this.SetPrimaryKey();
                     this.browserGrid.ResumeLayout(false);
                 }
+                else if (recRes == RecResults.NoRights)
+                {
+                    recRes = RecResults.Cancelled;
+                }
             }
 
             ShowRecDetailResult(recRes);
