@@ -460,10 +460,17 @@ namespace RalbeRio.Sales.UI.Order
 
             // Refill runs whether or not the detach succeeded, so the grid always shows the
             // current database state.
-            if (UnBindContract())
-                CMessageBox.Success();
-            else
-                CMessageBox.Warning(LocalText.ContractHandler_ContractNotFound);
+            try
+            {
+                if (UnBindContract())
+                    CMessageBox.Success();
+                else
+                    CMessageBox.Warning(LocalText.ContractHandler_ContractNotFound);
+            }
+            catch (Exception ex)
+            {
+                CMessageBox.Warning(ex.Message);
+            }
             Refill(Id);
         }
 
@@ -515,6 +522,7 @@ namespace RalbeRio.Sales.UI.Order
                 catch
                 {
                     tra.Rollback();
+                    throw;
                 }
                 finally
                 {
