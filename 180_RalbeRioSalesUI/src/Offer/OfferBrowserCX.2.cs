@@ -115,6 +115,8 @@ namespace RalbeRio.Sales.UI.Offer
 		void Refill(int gotoId)
 		{
 			browserGrid.BeginUpdate();
+			try
+			{
 
 			UpdateFilters();
 
@@ -141,8 +143,11 @@ namespace RalbeRio.Sales.UI.Offer
 			Id = gotoId;
 
 			SetPrimaryKey();
-
-			browserGrid.EndUpdate();
+			}
+			finally
+			{
+				browserGrid.EndUpdate();
+			}
 
 			this.BringToFront();
 			this.Focus();

@@ -464,9 +464,11 @@ namespace RalbeRio.Sales.UI.Order
         /// </summary>
         private void Refill(int gotoId)
         {
-            // Every grid change up to EndUpdate is batched. An exception before EndUpdate leaves
-            // the grid in update mode.
+            // Every grid change up to EndUpdate is batched. EndUpdate runs in a finally, so an
+            // exception does not leave the grid in update mode.
             browserGrid.BeginUpdate();
+            try
+            {
             // Filter editor values are copied into Settings and the m*Value fields before any
             // query reads them.
             UpdateFilters();
@@ -503,7 +505,11 @@ namespace RalbeRio.Sales.UI.Order
             // gotoId rather than the current focus.
             Id = gotoId;
             SetPrimaryKey();
-            browserGrid.EndUpdate();
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
             
             // Brings the browser forward and gives it focus after each reload.
             BringToFront();
