@@ -509,7 +509,7 @@ namespace Jalsanex.PriteRix
         }
 
         /// <summary>
-        /// Reloads the acquittance rows of the focused posting only. An error is swallowed, so
+        /// Reloads the acquittance rows of the focused posting only. An error is shown;
         /// result stays 0 and the row is not expanded.
         /// </summary>
         protected override void OnRecRefreshCurrentCommand()
@@ -524,9 +524,9 @@ namespace Jalsanex.PriteRix
                 DeleteChild(Id);
                 result = RefillChild(Id);
             }
-            catch
+            catch (Exception ex)
             {
-                // ignored
+                CMessageBox.Warning(this, ex.Message);
             }
             finally
             {

@@ -143,7 +143,7 @@ namespace RalbeRio.Product
 		}
 
 		/// <summary>
-		/// Reloads only the focused product's detail tables. An error is swallowed, but EndUpdate
+		/// Reloads only the focused product's detail tables. An error is shown, and EndUpdate
 		/// still runs so the grid never stays locked.
 		/// </summary>
 		protected override void OnRecRefreshCurrentCommand()
@@ -155,7 +155,7 @@ namespace RalbeRio.Product
 				this.DeleteChild(this.Id);
 				result = this.RefillChild(this.Id);
 			}
-			catch { }
+			catch (Exception ex) { CMessageBox.Warning(this, ex.Message); }
 			finally
 			{
 				this.browserGrid.EndUpdate();

@@ -125,7 +125,7 @@ namespace RalbeRio.Product.UI
 		}
 
 		/// <summary>
-		/// Reloads only the focused product's detail rows. Errors are swallowed on purpose, the
+		/// Reloads only the focused product's detail rows. Errors are shown to the user, the
 		/// grid update is always closed, and the details are expanded only when at least one child
 		/// row came back.
 		/// </summary>
@@ -138,8 +138,9 @@ namespace RalbeRio.Product.UI
 				DeleteChild(Id);
 				rowCount = RefillChild(Id);
 			}
-			catch
+			catch (Exception ex)
 			{
+				CMessageBox.Warning(this, ex.Message);
 			}
 			finally
 			{

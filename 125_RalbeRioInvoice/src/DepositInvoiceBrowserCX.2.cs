@@ -102,16 +102,16 @@ namespace RalbeRio.Invoice
             try
             {
                 // BeginUpdate is paired with EndUpdate in the finally block, so the grid is
-                // redrawn even when DeleteChild or RefillChild throws. Exceptions are swallowed
-                // and the command ends quietly.
+                // redrawn even when DeleteChild or RefillChild throws. Exceptions are shown to
+                // the user.
                 browserGrid.BeginUpdate();
                 DeleteChild(Id);
                 detailKeyValue = RefillChild(Id);
                 return;
             }
-            catch
+            catch (Exception ex)
             {
-                return;
+                CMessageBox.Warning(this, ex.Message);
             }
             finally
             {

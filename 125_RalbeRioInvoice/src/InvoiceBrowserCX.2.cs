@@ -168,12 +168,11 @@ namespace RalbeRio.Invoice
 				DeleteChild(this.Id);
 				countRowRefresh = RefillChild(this.Id);
 			}
-			catch
+			catch (Exception ex)
 			{
-				// Any exception from reloading is swallowed without a message; the finally block
+				// Any exception from reloading is shown to the user; the finally block
 				// still ends the grid update.
-				return;
-
+				CMessageBox.Warning(this, ex.Message);
 			}
 			finally
 			{

@@ -363,7 +363,7 @@ namespace RalbeRio.Invoice
     {
       int result = 0;
 
-      // Errors while reloading are swallowed on purpose. EndUpdate in the finally block still
+      // Errors while reloading are shown to the user. EndUpdate in the finally block still
       // runs, so the grid is never left stuck in update mode.
       try
       {
@@ -371,8 +371,9 @@ namespace RalbeRio.Invoice
         DeleteChild(Id);
         result = RefillChild(Id);
       }
-      catch (Exception)
+      catch (Exception ex)
       {
+        CMessageBox.Warning(this, ex.Message);
       }
       finally
       {

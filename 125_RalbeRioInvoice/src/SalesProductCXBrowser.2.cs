@@ -92,8 +92,9 @@ namespace RalbeRio.Invoice
 				DeleteChild(Id);
 				childFillCount = RefillChild(Id);
 			}
-			catch
+			catch (Exception ex)
 			{
+				CMessageBox.Warning(this, ex.Message);
 			}
 			finally
 			{

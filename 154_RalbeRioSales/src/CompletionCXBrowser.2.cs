@@ -185,7 +185,7 @@ namespace RalbeRio.Sales
 				DeleteChild(Id);
 				count = RefillChild(Id);
 			}
-			catch { }
+			catch (Exception ex) { CMessageBox.Warning(this, ex.Message); }
 			finally
 			{
 				browserGrid.EndUpdate();

@@ -587,7 +587,7 @@ namespace RalbeRio.Asset.UI
         protected override void OnRecRefreshCurrentCommand()
         {
             int count = 0;
-            // Any exception from deleting or reloading the children is swallowed and leaves count
+            // Any exception from deleting or reloading the children is shown and leaves count
             // at 0, so the row is not expanded. The finally still ends the grid update, so
             // BeginUpdate is always balanced.
             try
@@ -596,8 +596,9 @@ namespace RalbeRio.Asset.UI
                 DeleteChild(this.Id);
                 count = RefillChild(this.Id);
             }
-            catch
+            catch (Exception ex)
             {
+                CMessageBox.Warning(this, ex.Message);
             }
             finally
             {

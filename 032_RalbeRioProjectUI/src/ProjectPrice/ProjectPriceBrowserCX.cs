@@ -238,10 +238,10 @@ namespace RalbeRio.Project.UI.ProjectPrice
 				DeleteChild(this.ProjectPriceId);
 				totalRefreshed = RefillChild(this.ProjectPriceId);
 			}
-			catch
+			catch (Exception ex)
 			{
-				// On any failure the method returns. The finally block still ends the grid update.
-				return;
+				// Any failure is shown to the user. The finally block still ends the grid update.
+				CMessageBox.Warning(this, ex.Message);
 			}
 			finally
 			{

@@ -229,7 +229,7 @@ namespace WelnoLix.UI.Notification
                 // positive count opens the detail below.
                 childsCount = RefillChild(AvatarId);
             }
-            catch { }
+            catch (Exception ex) { CMessageBox.Warning(this, ex.Message); }
             finally
             {
                 this.browserGrid.EndUpdate();

@@ -276,7 +276,7 @@ namespace WelnoLix.UI.Payable
         protected override void OnRecRefreshCurrentCommand()
         {
             // The detail row is expanded only when the refill returns child rows. Exceptions
-            // during the refill are swallowed so that EndUpdate always runs.
+            // during the refill are shown to the user, and EndUpdate always runs.
             int childRow = 0;
             try
             {
@@ -284,7 +284,7 @@ namespace WelnoLix.UI.Payable
                 DeleteChild(Id);
                 childRow = RefillChild(Id);
             }
-            catch { }
+            catch (Exception ex) { CMessageBox.Warning(this, ex.Message); }
             finally
             {
                 browserGrid.EndUpdate();

@@ -259,13 +259,14 @@ namespace WelnoLix.UI.Payable {
 
         protected override void OnRecRefreshCurrentCommand() {
 			// The detail rows are expanded only when the refill returned dependent rows.
-			// Exceptions are swallowed, so a failure just leaves the row collapsed.
+			// Exceptions are shown to the user, and a failure leaves the row collapsed.
 			int lDepRows = 0;
             try {
 				this.browserGrid.BeginUpdate();
 				DeleteChild(Id);
 				lDepRows = RefillChild(Id);
-			} catch {
+			} catch (Exception ex) {
+				CMessageBox.Warning(this, ex.Message);
 			} finally {
 				this.browserGrid.EndUpdate();
 				if(lDepRows > 0) {

@@ -256,7 +256,7 @@ namespace WelnoLix.UI.Receivable {
         /// OnRecRefreshCurrentCommand - body
         /// </summary>
         protected override void OnRecRefreshCurrentCommand() {
-            // Refresh failures are swallowed, and EndUpdate always runs. The master row is
+            // Refresh failures are shown to the user, and EndUpdate always runs. The master row is
             // expanded only when the refill returned at least one child row.
             int i = 0;
             try {
@@ -264,7 +264,7 @@ namespace WelnoLix.UI.Receivable {
                 DeleteChild(Id);
                 i = RefillChild(Id);
             }
-            catch { }
+            catch (Exception ex) { CMessageBox.Warning(this, ex.Message); }
             finally {
                 browserGrid.EndUpdate();
                 if (i > 0) {

@@ -444,7 +444,7 @@ namespace RalbeRio.Sales.UI.Offer
 
 		protected override void OnRecRefreshCurrentCommand()
 		{
-			// Any failure while reloading one offer's children is swallowed; the grid update is
+			// Any failure while reloading one offer's children is shown to the user; the grid update is
 			// still ended, and with a count of 0 the row is not expanded.
 			int childRowCount = 0;
 			try
@@ -454,7 +454,7 @@ namespace RalbeRio.Sales.UI.Offer
 				DeleteChild(Id);
 				childRowCount = RefillChild(Id);
 			}
-			catch { }
+			catch (Exception ex) { CMessageBox.Warning(this, ex.Message); }
 			finally
 			{
 				browserGrid.EndUpdate();

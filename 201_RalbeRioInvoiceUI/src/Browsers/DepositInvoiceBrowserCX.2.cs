@@ -246,8 +246,9 @@ namespace RalbeRio.Invoice.UI.Browsers
 				DeleteChild(Id);
 				fillCount = RefillChild(Id);
 			}
-			catch
+			catch (Exception ex)
 			{
+				CMessageBox.Warning(this, ex.Message);
 			}
 			finally
 			{

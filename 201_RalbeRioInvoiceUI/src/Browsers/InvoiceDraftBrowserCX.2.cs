@@ -354,8 +354,9 @@ namespace RalbeRio.Invoice.UI.Browsers
                 DeleteChild(Id);
                 c = RefillChild(Id);
             }
-            catch
+            catch (Exception ex)
             {
+                CMessageBox.Warning(this, ex.Message);
             }
             finally
             {
