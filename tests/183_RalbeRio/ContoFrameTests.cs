@@ -9,6 +9,7 @@ using Jalsanex.Base;
 using Jalsanex.Profile;
 using RalbeRio;
 using RalbeRio.Frame;
+using RalbeRio.Login;
 using Tests.Base;
 using Xunit;
 
@@ -86,6 +87,36 @@ namespace Tests.RalbeRioExe
 					return activity.Action == null;
 				}).Select(leaf => leaf.Name).ToList();
 				Assert.Empty(withoutAction);
+			}
+		}
+
+		[Fact]
+		public void AFavoritesWidgetStillLaysOutItsButtonsAfterAFailedRefill()
+		{
+			// The user profile is marked loaded without a database, so the favorites are read from memory.
+			object profile = typeof(ContoUser).GetField("mUserProfile", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+			PropertyInfo loaded = profile.GetType().GetProperty("Loaded");
+			loaded.SetValue(profile, true);
+			const string favorites = "<Favorites><Item><Name>A</Name><Guid>6f9619ff-8b86-d011-b42d-00c04fc964ff</Guid><Text>A</Text></Item></Favorites>";
+			try
+			{
+				using (var fresh = new FavoritesWidget())
+				using (var widget = new FavoritesWidget())
+				{
+					ContoUser.Favorites = "<Favorites>";
+					Assert.ThrowsAny<System.Xml.XmlException>(() => widget.OnAfterRefill());
+					ContoUser.Favorites = favorites;
+					fresh.OnAfterRefill();
+					widget.OnAfterRefill();
+
+					Control button(Control w) => w.Controls[0].Controls.Cast<Control>().Single(c => c.Name == "favoriteButton1");
+					Assert.Equal(button(fresh).Bounds, button(widget).Bounds);
+				}
+			}
+			finally
+			{
+				ContoUser.Favorites = null;
+				loaded.SetValue(profile, false);
 			}
 		}
 	}

@@ -108,6 +108,22 @@ namespace AssetTests.Values
         }
 
         [Fact]
+        public void Activation_and_last_amortization_dates_skip_a_deleted_unsaved_movement()
+        {
+            var ds = NewAsset();
+            Move(ds, LedgerMovement.Mode.Activation, 10000m, 10000m, 1);
+            Move(ds, LedgerMovement.Mode.Amortization, 2000m, 2000m, 2);
+            Move(ds, LedgerMovement.Mode.Amortization, 500m, 500m, 3);
+            ds.AcceptChanges();
+            ds.AssetMovement.FindById(3).Delete();
+
+            var asset = new Asset(ds, null, null);
+
+            Assert.Equal(new DateTime(2024, 1, 2), asset.ActivationDate);
+            Assert.Equal(new DateTime(2024, 1, 3), asset.LastAmortizationDate);
+        }
+
+        [Fact]
         public void Asset_without_a_data_set_is_refused()
         {
             Assert.Throws<ArgumentException>(() => new Asset((AssetDataSet)null, null, null));

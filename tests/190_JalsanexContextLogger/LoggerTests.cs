@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Xml.Serialization;
 using Jalsanex.Context.Logger;
 using Xunit;
 
@@ -49,6 +50,17 @@ namespace Tests.ContextLogger
 		{
 			new FileLogWriterSettings { FileName = "a.log", CodePage = 65001 }.Validate();
 			Assert.ThrowsAny<Exception>(() => new FileLogWriterSettings { FileName = "a.log", CodePage = -7 }.Validate());
+		}
+
+		[Fact]
+		public void SettingsKeepTheirDefaultValuesThroughXml()
+		{
+			var serializer = new XmlSerializer(typeof(FileLogWriterSettings));
+			var xml = new StringWriter();
+			serializer.Serialize(xml, new FileLogWriterSettings { FileName = "a.log", CodePage = 65001, Level = LogLevel.Info });
+			var read = (FileLogWriterSettings)serializer.Deserialize(new StringReader(xml.ToString()));
+			Assert.Equal(65001, read.CodePage);
+			Assert.Equal(LogLevel.Info, read.Level);
 		}
 
 		[Fact]

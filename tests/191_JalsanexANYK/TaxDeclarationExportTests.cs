@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Xml.Linq;
 using Jalsanex.ANYK;
 using Xunit;
@@ -50,6 +53,36 @@ namespace Tests.ANYK
             {
                 File.Delete(file);
             }
+        }
+
+        [Fact]
+        public void DecimalField_IsWrittenWithAPoint_UnderACommaCulture()
+        {
+            CultureInfo saved = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("hu-HU");
+            try
+            {
+                var form = new IGAZOLForm();
+                form.AddField("0A0001C001A", 12.5m);
+                Assert.Equal("12.5", form.GetField("0A0001C001A").Value);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = saved;
+            }
+        }
+
+        [Fact]
+        public void FormsEqualByIdAndEmployee_ShareOneHashSetEntry()
+        {
+            var a = new TaxDeclaration2008Form();
+            a.Info.Id = "08M30";
+            a.Info.Employee = new TaxDeclaration2008FormEmployee { Name = "Kiss Anna", UTR = "8123456789" };
+            var b = new TaxDeclaration2008Form();
+            b.Info.Id = "08m30";
+            b.Info.Employee = new TaxDeclaration2008FormEmployee { Name = "KISS ANNA", UTR = "8123456789" };
+            Assert.Equal(a, b);
+            Assert.Single(new HashSet<TaxDeclaration2008Form> { a, b });
         }
 
         [Fact]

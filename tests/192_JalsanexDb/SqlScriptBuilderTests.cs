@@ -39,6 +39,14 @@ namespace Tests.Db
 		}
 
 		[Fact]
+		public void ScriptEndingInAWordThatEndsInGoStaysWhole()
+		{
+			string[] batches = new SqlScriptBuilder().AppendScript("SELECT * FROM CARGO").AppendScript("SELECT 1").ToScripts();
+			Assert.Single(batches);
+			Assert.Contains("SELECT * FROM CARGO;", batches[0]);
+		}
+
+		[Fact]
 		public void TableIsWrittenAsCsv()
 		{
 			var table = new DataTable();
@@ -51,6 +59,17 @@ namespace Tests.Db
 			Assert.Equal("Name;Amount", lines[0]);
 			Assert.Contains("\"a;b\"", lines[1]);
 			Assert.StartsWith(";", lines[2]);
+		}
+
+		[Fact]
+		public void CommaDelimitedCsvQuotesValuesHoldingAComma()
+		{
+			var table = new DataTable();
+			table.Columns.Add("Name", typeof(string));
+			table.Columns.Add("City", typeof(string));
+			table.Rows.Add("Kiss, Anna", "Pécs");
+			string[] lines = Sql.GetCSV(table, true, ',').Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+			Assert.Equal("\"Kiss, Anna\",Pécs", lines[1]);
 		}
 
 		[Fact]
