@@ -87,6 +87,7 @@ namespace Jalsanex.Previo
             BindingSourceHelper.EndEditBinding(hotelBindingSource);
             BindingSourceHelper.EndEditBinding(fHotelContoUserBindingSource);
             BindingSourceHelper.EndEditBinding(fHotelInvoiceFileBindingSource);
+            BindingSourceHelper.EndEditBinding(fHotelCollectorBindingSource);
         }
 
         protected override void SafeLoad()
@@ -153,7 +154,10 @@ namespace Jalsanex.Previo
                     }
                 }
             }
-            catch { }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void FillInvoiceFile()
@@ -182,7 +186,10 @@ namespace Jalsanex.Previo
                     }
                 }
             }
-            catch { }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void FillCollector()
@@ -214,7 +221,10 @@ namespace Jalsanex.Previo
                     }
                 }
             }
-            catch { }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         protected override void Dispose(bool disposing)
