@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Net.Http;
 using System.Net;
 using System.Text;
@@ -184,10 +185,10 @@ namespace Jalsanex.Previo
             var q = HttpUtility.ParseQueryString(string.Empty);
 
             // Dokumentum szerint: yyyy-MM-ddTHH:mm:ss
-            q["filterFrom"] = fromUtc.ToString("yyyy-MM-ddTHH:mm:ss");
+            q["filterFrom"] = fromUtc.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
             // Times are formatted exactly as given, with fractional seconds dropped. DateTime.Kind
             // is neither checked nor converted.
-            q["filterTo"] = toUtc.ToString("yyyy-MM-ddTHH:mm:ss");
+            q["filterTo"] = toUtc.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
             q["filterDateType"] = filterDateType;
 
             // A null list sends no type filter. Add (not the indexer) keeps every value, giving
