@@ -106,10 +106,11 @@ namespace Jalsanex.Previo
             if (invFileRows.Count() > 1)
             {
                 RalbeRio.Firm.TaxYear tyRow = new RalbeRio.Firm.TaxYear();
-                tyRow.Load(documentRow.DateTax, Connection);
+                DateTime taxDate = documentRow.IsDateTaxNull() ? DateTime.Today : documentRow.DateTax;
+                tyRow.Load(taxDate, Connection);
                 if (!tyRow.IsLoaded)
                 {
-                    throw new InvalidValueException(string.Format("Nem található adóév, a {0} a számlázandó teljesítési dátum alapján.", documentRow.DateTax));
+                    throw new InvalidValueException(string.Format("Nem található adóév, a {0} a számlázandó teljesítési dátum alapján.", taxDate));
                 }
 
                 foreach (PrevioSettingsDataSet.InvoiceFileRow row in invFileRows)
@@ -312,7 +313,7 @@ namespace Jalsanex.Previo
                 // Email wins if not blank; otherwise ContactEmail is used even if blank.
                 if (!customerRow.IsEmailNull() || !customerRow.IsContactEmailNull())
                 {
-                    invoiceRow.InvoiceRow.MailTo = !customerRow.IsEmailNull() && !string.IsNullOrWhiteSpace(customerRow.Email) ? customerRow.Email : customerRow.ContactEmail;
+                    invoiceRow.InvoiceRow.MailTo = !customerRow.IsEmailNull() && !string.IsNullOrWhiteSpace(customerRow.Email) ? customerRow.Email : (!customerRow.IsContactEmailNull() ? customerRow.ContactEmail : customerRow.Email);
                     int printMode = Sql.GetIntId($"SELECT VoucherPrintMode FROM dbo.Partner WHERE Id = {partnerId}", null, Connection, transaction);
                     bool isEinvReceiver = PartnerUtil.IsPartnerEInvoiceReceiver(partnerId, invoiceRow.InvoiceRow.InvoiceDate, Connection, transaction);
                     // Remote printing needs the license and the partner exclusion check. It never
