@@ -292,7 +292,11 @@ namespace Jalsanex.Previo
 					paymentHotelLookUpEdit.DisplayMember = "Display";
 					paymentHotelLookUpEdit.ValueMember = "Value";
 				}
-			} catch { }
+			}
+			catch (Exception e)
+			{
+				CMessageBox.Warning(this, e);
+			}
 		}
 	}
 }
