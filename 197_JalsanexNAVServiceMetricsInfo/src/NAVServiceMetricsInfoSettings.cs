@@ -12,11 +12,13 @@ namespace Jalsanex.NAVServiceMetricsInfo
     public sealed class NAVServiceMetricsInfoSettings : SerializableBase
     {
         /// <summary>
-        /// Required by XmlSerializer. DefaultValue attributes do not set the properties here, so
-        /// elements missing from the file leave them at 0 or null.
+        /// Required by XmlSerializer. DefaultValue attributes do not set the properties, so the
+        /// thresholds are set here; other elements missing from the file leave them at 0 or null.
         /// </summary>
         public NAVServiceMetricsInfoSettings()
         {
+            InfoAgeThreshold = 10;
+            ResponseTimeThreshold = 200;
         }
 
         /// <summary>
