@@ -101,7 +101,7 @@ namespace RalbeRio.Ecr
             if (Id > 0)
             {
                 ecrTableAdapter.Fill(ecrDataSet.Ecr, Id);
-                EcrDataSet.EcrRow ecrRow = ecrDataSet.Ecr[0];
+                EcrDataSet.EcrRow ecrRow = ecrDataSet.Ecr.Count > 0 ? ecrDataSet.Ecr[0] : null;
                 if (ecrRow != null && !ecrRow.IsInvoiceFileIdNull())
                 {
                     FillBankAccountCombo(ecrRow.InvoiceFileId);
@@ -147,6 +147,8 @@ namespace RalbeRio.Ecr
                         bankAccountCombo.EditValue = newBankAccountId;
                     break;
                 default:
+                    if (bankAccountCombo.EditValue is int bankAccountId && ecrDataSet.BankAccount.Select("Id = " + bankAccountId).Length == 0)
+                        bankAccountCombo.EditValue = null;
                     break;
             }
         }
