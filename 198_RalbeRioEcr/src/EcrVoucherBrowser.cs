@@ -231,6 +231,10 @@ namespace RalbeRio.Ecr
 
 					this.Browser.ResumeLayout(false);
 				}
+				else
+				{
+					rslt = RecResults.Cancelled;
+				}
 			}
 			this.ShowRecDetailResult(rslt);
 			return rslt;
