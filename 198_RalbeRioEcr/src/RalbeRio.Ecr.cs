@@ -144,7 +144,7 @@ namespace RalbeRio.Ecr
 
             // Read after the parent update so the collector links and the change log use the
             // avatar id of the saved record.
-            int regAvatarId = this.EcrRow.AvatarId;
+            int regAvatarId = this.EcrRow.IsAvatarIdNull() ? 0 : this.EcrRow.AvatarId;
             this.ecrTaxYearTableAdapter.Update (this.EcrDataSet.EcrTaxYear.Select (
                 null, null, DataViewRowState.ModifiedCurrent));
             this.ecrTaxYearTableAdapter.Update (this.EcrDataSet.EcrTaxYear.Select (null, null, DataViewRowState.Added));
