@@ -270,9 +270,8 @@ namespace Jalsanex.GartaLin
                                 if (fields.Length == 186)
                                 {
                                     this.ProcessInvoice(workInvoiceFile, ty, fields, conn, trans);
+                                    ++invoiceNo;
                                 }
-
-                                ++invoiceNo;
                             }
                         }
 
@@ -382,7 +381,7 @@ namespace Jalsanex.GartaLin
                 }
                 else
                 {
-                    throw new InvalidValueException(string.Format("Hiányzó partner\n Név: {0}\n Partner azonosító:{1}", fields[16], fields[181]));
+                    throw new InvalidValueException(string.Format("Hiányzó partner\n Név: {0}\n Partner azonosító:{1}", fields[12], fields[181]));
                 }
             }
 
