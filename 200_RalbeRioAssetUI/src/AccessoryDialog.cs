@@ -71,9 +71,8 @@ namespace RalbeRio.Asset.UI {
                 avatarId = accessoryDialogDataSet.Asset[0].AvatarId;
             }
 
-            // This reads Asset[0] without the row-count check above, so it needs the asset row to
-            // exist.
-            if (!RalbeRio.Login.ContoUser.HasModifyRight(Asset.DataSpaceName(accessoryDialogDataSet.Asset[0].AssetFileId))) {
+            // This reads Asset[0], so it runs only when the asset row exists.
+            if (accessoryDialogDataSet.Asset.Rows.Count > 0 && !RalbeRio.Login.ContoUser.HasModifyRight(Asset.DataSpaceName(accessoryDialogDataSet.Asset[0].AssetFileId))) {
                 ReadOnly = true;
             }
         }
