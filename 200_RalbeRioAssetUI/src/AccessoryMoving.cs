@@ -73,6 +73,7 @@ namespace RalbeRio.Asset.UI
         }
 
         private bool toignore;
+        private int accessoryId;
 
         private void Refill()
         {
@@ -105,15 +106,17 @@ namespace RalbeRio.Asset.UI
         }
         private void Browser_RecDeleteCommand(object sender, EventArgs e)
         {
-            toignore = false;
+            toignore = true;
             InvokeDetailDialog(AssetId);
         }
         private void Browser_RecInsertCommand(object sender, EventArgs e)
         {
+            toignore = false;
             InvokeDetailDialog(0);
         }
         private void Browser_RecInsertMultiCommand(object sender, EventArgs e)
         {
+            toignore = false;
             while (InvokeDetailDialog(0)) ;
         }
 
@@ -165,6 +168,7 @@ namespace RalbeRio.Asset.UI
                         // The dialog can change the asset, so the window follows it and reloads.
                         // The accessory list then shows the asset the dialog ended on.
                         AssetId = frm.AssetId;
+                        accessoryId = frm.AccessoryId;
                         Refill();
                         SetPrimaryKey();
                     }
@@ -176,9 +180,9 @@ namespace RalbeRio.Asset.UI
         private void SetPrimaryKey()
         {
             Browser.SuspendLayout();
-            // This searches the accessory Id column using AssetId. When Find returns -1, setting
+            // This searches the accessory Id column using the accessory id. When Find returns -1, setting
             // Position to -1 leaves the current position where it is.
-            int index = assetAccessoryBindingSource.Find("Id", AssetId);
+            int index = assetAccessoryBindingSource.Find("Id", accessoryId);
             assetAccessoryBindingSource.Position = index;
             Browser.ResumeLayout(false);
         }
