@@ -71,9 +71,13 @@ namespace RalbeRio.Asset.UI
         public void Show(IWin32Window owner)
         {
             if (!AssetPlugins.TryLoad(owner, true)) return;
-            // Reading AssetFileId here may query the database. With only an avatar id set, AssetId
-            // is still 0 at this point, so the file id used for the rights check is whatever was
-            // assigned or 0.
+            // The avatar id is turned into an asset id before the checks, so the rights check and
+            // the dialog both use the resolved id.
+            if (AvatarId > 0)
+            {
+                AssetId = Avatar.GetTableIdByAvatarId(AvatarId, out tableid);
+            }
+            // Reading AssetFileId here may query the database.
             if (!ContoUser.HasAccessRight(RalbeRio.Asset.Asset.DataSpaceName(AssetFileId)))
             {
                 CMessageBox.NoRights(owner);
@@ -87,12 +91,6 @@ namespace RalbeRio.Asset.UI
                 return;
             }
 
-            if (AvatarId > 0)
-            {
-                // The avatar id is turned into an asset id only after the checks, so the dialog
-                // always gets a resolved id.
-                AssetId = Avatar.GetTableIdByAvatarId(AvatarId, out tableid);
-            }
             AssetDialog xfrm = new AssetDialog(this.AssetId);
             xfrm.IsUsermode = this.IsUsermode;
             xfrm.AssetFileId = this.AssetFileId;
@@ -107,6 +105,10 @@ namespace RalbeRio.Asset.UI
             // or a closed dialog.
             if (!AssetPlugins.TryLoad(owner, true)) return DialogResult.Abort;
             res = DialogResult.Cancel;
+            if (AvatarId > 0)
+            {
+                AssetId = Avatar.GetTableIdByAvatarId(AvatarId, out tableid);
+            }
             if (!ContoUser.HasAccessRight(RalbeRio.Asset.Asset.DataSpaceName(AssetFileId)))
             {
                 CMessageBox.NoRights(owner);
@@ -117,11 +119,6 @@ namespace RalbeRio.Asset.UI
             {
                 CMessageBox.VoucherDemoLimitReached(owner, 10);
                 return res;
-            }
-
-            if (AvatarId > 0)
-            {
-                AssetId = Avatar.GetTableIdByAvatarId(AvatarId, out tableid);
             }
 
             using (AssetDialog xfrm = new AssetDialog(this.AssetId))
@@ -136,6 +133,8 @@ namespace RalbeRio.Asset.UI
                     this.IsUsermode = xfrm.IsUsermode;
                     this.AssetId = xfrm.AssetId;
                     this.AvatarId = xfrm.AvatarId;
+                    mTimeStamp = SqlBinary.Null;
+                    mAssetFileId = 0;
                 }
             }
             return res;
