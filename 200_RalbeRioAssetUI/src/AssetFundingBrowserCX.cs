@@ -70,7 +70,11 @@ namespace RalbeRio.Asset.UI
                 DataRow dataRow = mainGridView.GetFocusedDataRow();
                 if (dataRow is AssetFundingBrowserDataSet.AssetFundingRow)
                 {
-                    result = (dataRow as AssetFundingBrowserDataSet.AssetFundingRow).ApplicationDate;
+                    var row = dataRow as AssetFundingBrowserDataSet.AssetFundingRow;
+                    if (!row.IsApplicationDateNull())
+                    {
+                        result = row.ApplicationDate;
+                    }
                 }
                 return result;
             }
