@@ -249,9 +249,9 @@ namespace RalbeRio.Asset.UI
                 CMessageBox.Warning(this, LocalText.NoData);
                 return;
             }
-            // Both registers must be chosen and must not sit at the same combo index before
+            // Both registers must be chosen and must not be the same register before
             // anything is written.
-            if (AssetFileCombo.SelectedIndex > -1 && AssetGoalCombo.SelectedIndex > -1 && AssetFileCombo.SelectedIndex != AssetGoalCombo.SelectedIndex)
+            if (AssetFileCombo.SelectedIndex > -1 && AssetGoalCombo.SelectedIndex > -1 && (int)AssetFileCombo.SelectedValue != (int)AssetGoalCombo.SelectedValue)
             {
                 bool IsArchive = false;
                 int omegaId = (int)AssetGoalCombo.SelectedValue;
