@@ -23,7 +23,7 @@ namespace RalbeRio.Asset.UI
     {
         /// <summary>
         /// Set by the Ignore and Open commands and passed to the detail dialog as ToIgnore. The
-        /// insert commands leave it as it was.
+        /// insert commands clear it.
         /// </summary>
         private bool toignore;
         private IContainer components;
@@ -263,6 +263,7 @@ namespace RalbeRio.Asset.UI
         private void Browser_RecInsertCommand(object sender, EventArgs e)
         {
             // MinValue is the marker for inserting a new record.
+            toignore = false;
             InvokeDetailDialog(DateTime.MinValue); //medveteten MinValue
         }
 
@@ -273,6 +274,7 @@ namespace RalbeRio.Asset.UI
         {
             // Opens new insert dialogs one after another until one is cancelled or a check fails.
             bool opened = true;
+            toignore = false;
             while (opened)
             {
                 opened = InvokeDetailDialog(DateTime.MinValue); //medveteten MinValue
