@@ -159,7 +159,7 @@ namespace RalbeRio.Asset.UI
         throw new InvalidValueException(LocalText.MovementBookingOperationNotApplicable);
       }
 
-      if (this.BuyingDateEdit.TextLength == 0 || this.QuantityEdit.Value is int == false || this.NameEdit.TextLength == 0)
+      if (this.BuyingDateEdit.TextLength == 0 || this.QuantityEdit.Value is int == false || (int)this.QuantityEdit.Value < 1 || this.NameEdit.TextLength == 0)
       {
         throw new InvalidValueException(LocalText.DataMustToGive);
       }
