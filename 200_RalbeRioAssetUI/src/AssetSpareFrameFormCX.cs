@@ -77,9 +77,14 @@ namespace RalbeRio.Asset.UI
                 // changes.
                 ChangeLog.StoreTableChangeLog(this.assetSpareFrameDataSet.AssetSpareFrame, (int)TableType.AssetSpareFrame, ContoUser.Id, DBConnection, SqlTran);
 
-                this.assetSpareFrameTableAdapter.Update(this.assetSpareFrameDataSet.AssetSpareFrame);
+                // The update runs on a copy, so the rows of the form keep their pending changes
+                // until the commit succeeds.
+                AssetSpareFrameDataSet.AssetSpareFrameDataTable updatedTable = (AssetSpareFrameDataSet.AssetSpareFrameDataTable)this.assetSpareFrameDataSet.AssetSpareFrame.Copy();
+                this.assetSpareFrameTableAdapter.Update(updatedTable);
 
                 SqlTran.Commit();
+                this.assetSpareFrameDataSet.AssetSpareFrame.Clear();
+                this.assetSpareFrameDataSet.AssetSpareFrame.Merge(updatedTable);
                 // AcceptChanges runs only after Commit; a rollback leaves the rows pending, so the
                 // user can retry.
                 this.assetSpareFrameDataSet.AcceptChanges();
