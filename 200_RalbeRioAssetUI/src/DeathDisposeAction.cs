@@ -78,8 +78,10 @@ namespace RalbeRio.Asset.UI
                     AssetDataSet.AssetMovementRow amortMoveent = asset.AssetDataSet.AssetMovement.OrderByDescending(x => x.Id).Where<AssetDataSet.AssetMovementRow>(x => x.RowState != System.Data.DataRowState.Deleted && x.MovementEventId == 2).FirstOrDefault<AssetDataSet.AssetMovementRow>();
                     if (amortMoveent != null && !amortMoveent.IsAccountValueNull() && amortMoveent.AccountValue > 0)
                     {
-                        AssetBooking booking = new AssetBooking();
-                        booking.BookingMovement(amortMoveent.Id, sqlConnection, sqlTransaction);
+                        using (AssetBooking booking = new AssetBooking())
+                        {
+                            booking.BookingMovement(amortMoveent.Id, sqlConnection, sqlTransaction);
+                        }
                     }
 
                 }
