@@ -215,19 +215,20 @@ namespace RalbeRio.Asset.UI
         private void UpdateAll()
             {
             mWaitBox.Line = WaitBox.WaitMsgSave;
-            mWaitBox.Start(WaitBox.WaitCapProcess, false);
-
-            // The save works on a copy of the data set, so if it fails the bound data set and the
-            // user's edits stay as they were, and the dialog can be confirmed again.
-            FundingDataSet DT = (FundingDataSet) fundingDataSet.Copy();
             SqlConnection Conn = Connection;
-
-            Conn.Open();
-            // Everything the Funding entity writes goes into this one transaction, and any
-            // exception rolls all of it back.
-            SqlTransaction Tran = Conn.BeginTransaction();
+            SqlTransaction Tran = null;
             try
                 {
+                mWaitBox.Start(WaitBox.WaitCapProcess, false);
+
+                // The save works on a copy of the data set, so if it fails the bound data set and the
+                // user's edits stay as they were, and the dialog can be confirmed again.
+                FundingDataSet DT = (FundingDataSet) fundingDataSet.Copy();
+
+                Conn.Open();
+                // Everything the Funding entity writes goes into this one transaction, and any
+                // exception rolls all of it back.
+                Tran = Conn.BeginTransaction();
                 RalbeRio.Asset.Funding FundingEntity = new RalbeRio.Asset.Funding(DT, Conn, Tran);
 
                 FundingEntity.Save();
@@ -246,7 +247,10 @@ namespace RalbeRio.Asset.UI
                 }
             catch (Exception exc)
                 {
-                Tran.Rollback();
+                if (Tran != null)
+                    {
+                    Tran.Rollback();
+                    }
                 mWaitBox.Stop();
                 throw exc;
 
