@@ -116,14 +116,20 @@ namespace RalbeRio.Asset.UI
             WaitBox wbx = new WaitBox();
             wbx.Line = "";
             wbx.Start("Hosszantartó művelet", false);
-            // Each row is written in its own transaction, so a failure on one asset is shown and
-            // rolled back while earlier rows stay committed and later rows still run.
-            for (int i = 0; i < Browser.RowCount; i++)
+            try
             {
-                UpdateAll(tyearId, i);
-                wbx.Line = "[" + i.ToString() + "] művelet végrehajtva";
+                // Each row is written in its own transaction, so a failure on one asset is shown and
+                // rolled back while earlier rows stay committed and later rows still run.
+                for (int i = 0; i < Browser.RowCount; i++)
+                {
+                    UpdateAll(tyearId, i);
+                    wbx.Line = "[" + i.ToString() + "] művelet végrehajtva";
+                }
             }
-            wbx.Stop();
+            finally
+            {
+                wbx.Stop();
+            }
             CMessageBox.Warning(this, "Művelet végrehajtva");
         }
 
