@@ -357,11 +357,17 @@ namespace RalbeRio.Asset.UI
                     cmd.Connection.Open();
                 }
 
-                Object obj = cmd.ExecuteScalar();
-
-                if (isOpen)
+                Object obj = null;
+                try
                 {
-                    cmd.Connection.Close();
+                    obj = cmd.ExecuteScalar();
+                }
+                finally
+                {
+                    if (isOpen)
+                    {
+                        cmd.Connection.Close();
+                    }
                 }
 
                 if (obj is bool)
