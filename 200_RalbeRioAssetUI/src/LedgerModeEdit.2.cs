@@ -55,6 +55,13 @@ namespace RalbeRio.Asset.UI
             try
             {
                 base.Assign(item);
+                RepositoryItemXCLedgerModeEdit source = item as RepositoryItemXCLedgerModeEdit;
+                if (source != null)
+                {
+                    this.IsIndividual = source.IsIndividual;
+                    this.TypeFilter = source.TypeFilter;
+                    this.NewModeName = source.NewModeName;
+                }
             }
             finally
             {
