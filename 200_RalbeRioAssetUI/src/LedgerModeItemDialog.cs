@@ -134,6 +134,7 @@ namespace RalbeRio.Asset.UI {
                 // cleared before the editors are scoped to the new one.
                 TakeoffTaxyearToAccount();
                 AddTaxyearToAccount();
+                SecondaryAccountGroupBox.Enabled = new RalbeRio.Firm.TaxYear(taxYearId).SecondaryAccountAllowed;
                 InvestEdit.Enabled = true;
                 ActivatingEdit.Enabled = true;
                 AmortCostEdit.Enabled = true;
