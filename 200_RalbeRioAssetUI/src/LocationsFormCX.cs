@@ -83,6 +83,8 @@ namespace RalbeRio.Asset.UI
 			{
 				this.assetLocationTableAdapter.Connection = connection;
 				this.assetLocationTableAdapter.Transaction = transaction;
+				// Rows keep their pending states until the commit below succeeds.
+				this.assetLocationTableAdapter.Adapter.AcceptChangesDuringUpdate = false;
 				// The change log is written inside the same transaction from the still-pending row
 				// states, so it must run before Update clears them.
 				Data.ChangeLog.StoreTableChangeLog(this.locationsFormDataSet.AssetLocation, (int)RalbeRio.Data.TableType.Location, ContoUser.Id, connection, transaction);
