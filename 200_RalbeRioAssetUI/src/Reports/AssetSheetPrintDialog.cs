@@ -233,7 +233,7 @@ namespace RalbeRio.Asset.UI.Reports
 
 
             // az eszköz nevének és a nyomtatás dátumának beírása
-            RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_assetname", AssetEdit.Name);
+            RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_assetname", AssetEdit.Text);
             // Formulas are set only after SetData, so the loaded report document already exists
             // when it is written to.
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_printdate", DateTime.Today.ToShortDateString());
