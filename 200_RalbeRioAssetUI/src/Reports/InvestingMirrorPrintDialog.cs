@@ -151,7 +151,7 @@ namespace RalbeRio.Asset.UI.Reports
                     {
                         if (row.NettoStart == Decimal.Zero && row.NettoEnd == Decimal.Zero)
                         {
-                            investingMirrorDataSet.InvestingMirror.Rows[i].Delete();
+                            investingMirrorDataSet.InvestingMirror.Rows.RemoveAt(i);
                         }
                     }
                 }
