@@ -95,7 +95,6 @@ namespace RalbeRio.Asset.UI
 						assetMovementRow.TaxValue = taxValue;
 						assetMovementRow.AssetMovementTypeId = AssetMovementType.GetAssetMovementTypeByLedgerMovement(assetMovementRow.MovementEventId);
 						assetMovementTableAdapter.Update(taxAmortCorrectionDataSet.AssetMovement);
-						success++;
 					}
 					else
 					{
@@ -121,16 +120,17 @@ namespace RalbeRio.Asset.UI
 							// The generated id is written back to the grid, so running the action
 							// again updates this movement instead of adding a second one.
 							row.Cells[assetMovementIdColumn.Index].Value = movementRow.Id;
-							success++;
 						}
 						else
 						{
 							fail++;
+							continue;
 						}
 					}
-					// Net value is recalculated for every row that gets here, including rows
-					// counted as failed in the branch above.
+					// Net value is recalculated for every row that gets here; the row counts
+					// as a success only once that is done.
 					UpdateNettoValue((int)row.Cells[idColumn.Index].Value, taxValue);
+					success++;
 
                     // The abort request is only checked after a row has been fully processed, so
                     // the current row is never left half done.
@@ -212,6 +212,7 @@ namespace RalbeRio.Asset.UI
 			catch (Exception ex)
 			{
 				string error = ex.Message;
+				throw;
 			}
 			finally
 			{
