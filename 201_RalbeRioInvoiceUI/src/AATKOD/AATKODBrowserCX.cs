@@ -428,6 +428,7 @@ namespace RalbeRio.Invoice.UI.AATKOD
                 // inserted, because the commit is reached only after all the inserts succeed.
                 CMessageBox.Success(this, string.Format("{0}{1}{2} db",
                     CMessageBox.MsgSuccess, Environment.NewLine, listItemDataTable.Rows.Count));
+                OnRecRefreshCommand();
             }
             catch (Exception ex)
             {
