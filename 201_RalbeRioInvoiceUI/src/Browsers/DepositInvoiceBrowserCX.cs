@@ -463,27 +463,33 @@ namespace RalbeRio.Invoice.UI.Browsers
         private void Refill(int gotoId)
         {
             browserGrid.BeginUpdate();
-            // UpdateSettings runs before anything is loaded, because RefillMain takes all of its
-            // filters from Settings.
-            UpdateSettings();
-            // Child tables are emptied on every refill. When mRefreshMultiRequested is false, they
-            // stay empty instead of holding rows from the previous result.
-            ClearChildTables();
-            // Detail buttons are shown only when the child rows are loaded further down.
-            mainGridView.OptionsView.ShowDetailButtons = mRefreshMultiRequested;
-            RefillMain();
-            RefillPivot();
-            RefillDcQuery();
-            if (mRefreshMultiRequested)
-                RefillChildren();
+            try
+            {
+                // UpdateSettings runs before anything is loaded, because RefillMain takes all of its
+                // filters from Settings.
+                UpdateSettings();
+                // Child tables are emptied on every refill. When mRefreshMultiRequested is false, they
+                // stay empty instead of holding rows from the previous result.
+                ClearChildTables();
+                // Detail buttons are shown only when the child rows are loaded further down.
+                mainGridView.OptionsView.ShowDetailButtons = mRefreshMultiRequested;
+                RefillMain();
+                RefillPivot();
+                RefillDcQuery();
+                if (mRefreshMultiRequested)
+                    RefillChildren();
 
-            // Assigned after every refill step so that SetPrimaryKey looks for gotoId in the newly
-            // loaded rows. Id is not read between here and SetPrimaryKey, so the stored value is
-            // still gotoId when it is used.
-            Id = gotoId;
+                // Assigned after every refill step so that SetPrimaryKey looks for gotoId in the newly
+                // loaded rows. Id is not read between here and SetPrimaryKey, so the stored value is
+                // still gotoId when it is used.
+                Id = gotoId;
 
-            SetPrimaryKey();
-            browserGrid.EndUpdate();
+                SetPrimaryKey();
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
             BringToFront();
             Focus();
         }
