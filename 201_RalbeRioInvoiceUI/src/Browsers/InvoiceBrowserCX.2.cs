@@ -257,6 +257,8 @@ namespace RalbeRio.Invoice.UI.Browsers
                                 // send below from running.
                                 DeleteDraftInvalidator(invalidatorId, aId);
                                 remotePrintAvatarId = 0;
+                                Refill(0);
+                                return;
                             }
 
                             #region Allokálása korábbi befizetésnek
