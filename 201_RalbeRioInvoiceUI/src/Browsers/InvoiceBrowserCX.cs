@@ -88,8 +88,10 @@ namespace RalbeRio.Invoice.UI.Browsers
                 return;
 
             InvoicePrintDialog dlg = new InvoicePrintDialog() { InvoiceId = this.Id };
-            if (dlg.ShowDialog(this) != DialogResult.OK)
+            if (dlg.ShowDialog(this) != DialogResult.OK) {
+                dlg.Dispose();
                 return;
+            }
 
             // Printer, copies and template are read from the dialog before the connection opens,
             // so the transaction never waits on user input.
@@ -98,10 +100,19 @@ namespace RalbeRio.Invoice.UI.Browsers
             string printerName = dlg.PrinterName;
             int printCopies = dlg.Copies;
             int reportTemplateId = dlg.ReportId;
+            dlg.Dispose();
 
             SqlConnection conn = this.Connection;
-            conn.Open();
-            SqlTransaction transaction = conn.BeginTransaction();
+            SqlTransaction transaction;
+            try {
+                conn.Open();
+                transaction = conn.BeginTransaction();
+            }
+            catch {
+                conn.Close();
+                waitBox.Stop();
+                throw;
+            }
             try {
                 Invoice invoice = new Invoice(this.Id, conn, transaction);
                 SqlBinary sourceTimestamp = new SqlBinary(invRow.timestamp);
