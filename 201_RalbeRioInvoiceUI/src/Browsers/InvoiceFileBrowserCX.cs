@@ -121,11 +121,10 @@ namespace RalbeRio.Invoice.UI.Browsers
             // below resolves against the loaded list.
             taxYearFilterLookUpEdit.Properties.ForceInitialize();
             taxYearTableAdapter.Fill(invoiceFileBrowserDataSet.TaxYear);
-            // A lookup list holding a single entry is treated as having no real tax year to
-            // choose, so the filter is set to 0 instead of the stored year.
+            // A lookup list holding a single entry selects that only tax year.
             if ((taxYearFilterLookUpEdit.Properties.DataSource as System.Collections.IList).Count == 1)
             {
-                taxYearFilterLookUpEdit.EditValue = 0;
+                taxYearFilterLookUpEdit.EditValue = invoiceFileBrowserDataSet.TaxYear[0].Id;
             }
             else
             {
