@@ -466,6 +466,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                     // Focus is moved before the dialog opens, so AvatarId, DataSpaceName and the
                     // focus restore after Saved all refer to this row.
                     this.mainGridView.FocusedRowHandle = rowHandle;
+                    this.mInvoiceId = countInvoiceId;
                     result = this.InvokeDetailDialog(countInvoiceId);
                 }
                 
