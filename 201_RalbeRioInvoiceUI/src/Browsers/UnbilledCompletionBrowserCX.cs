@@ -423,7 +423,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                 UnbilledCompletionBrowserDataSet.CompletionRow dr = this.mainGridView.GetDataRow(row) as UnbilledCompletionBrowserDataSet.CompletionRow;
                 if (dr != null)
                 {
-                    SelectedIdentifiers.Add(new KeyValuePair<int, int>(dr.AvatarId, dr.Id));
+                    SelectedIdentifiers.Add(new KeyValuePair<int, int>(dr.IsAvatarIdNull() ? 0 : dr.AvatarId, dr.Id));
                 }
             }
         }
