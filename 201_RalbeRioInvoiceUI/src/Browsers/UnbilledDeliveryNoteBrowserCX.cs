@@ -160,17 +160,16 @@ namespace RalbeRio.Invoice.UI.Browsers
         /// </summary>
         public int Id
         {
-            // This reads the focused row as a CompletionRow, but this grid is filled with
-            // DeliveryNoteRows, so the getter returns 0 unless a CompletionRow is focused. It also
-            // overwrites mId on every read, so a value set through the setter lasts only until the
-            // next get.
+            // This reads the focused row as a DeliveryNoteRow, so the getter returns 0 unless a
+            // delivery note is focused. It also overwrites mId on every read, so a value set
+            // through the setter lasts only until the next get.
             get
             {
                 mId = 0;
                 DataRow selectedRow = mainGridView.GetFocusedDataRow() as DataRow;
-                if (selectedRow is UnbilledCompletionBrowserDataSet.CompletionRow)
+                if (selectedRow is UnbilledDeliveryNoteBrowserDataSet.DeliveryNoteRow)
                 {
-                    mId = (selectedRow as UnbilledCompletionBrowserDataSet.CompletionRow).Id;
+                    mId = (selectedRow as UnbilledDeliveryNoteBrowserDataSet.DeliveryNoteRow).Id;
                 }
                 return mId;
             }
@@ -307,9 +306,11 @@ namespace RalbeRio.Invoice.UI.Browsers
         void Refill()
         {
             // BeginUpdate and EndUpdate bracket the fill, the pivot and column query refresh and
-            // the deletes, so the grid repaints once. An exception before EndUpdate leaves the
-            // grid locked, because there is no try/finally.
+            // the deletes, so the grid repaints once. EndUpdate runs in a finally block, so an
+            // exception does not leave the grid locked.
             browserGrid.BeginUpdate();
+            try
+            {
             UpdateSettings();
             // The property value column is shown only when a property filter is set. Its caption
             // is taken from the chosen property's display text.
@@ -361,7 +362,11 @@ namespace RalbeRio.Invoice.UI.Browsers
                         dr[i].Delete();
                 }
             }
-            browserGrid.EndUpdate();
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
         }
 
         /// <summary>
