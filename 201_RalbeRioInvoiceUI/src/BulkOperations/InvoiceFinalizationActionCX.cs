@@ -532,17 +532,19 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                 || !Settings.SelectedReportId.HasValue || Settings.SelectedReportId.Value <= 0
                 || !Settings.PrintCopies.HasValue || Settings.PrintCopies.Value <= 0)
             {
-                var printDialog = new InvoicePrintDialog();
-                printDialog.InvoiceId = InvoiceId;
-
-                if (printDialog.ShowDialog(this) != DialogResult.OK)
+                using (var printDialog = new InvoicePrintDialog())
                 {
-                    return;
-                }
+                    printDialog.InvoiceId = InvoiceId;
 
-                mPrinterName = printDialog.PrinterName;
-                mPrintCopies = printDialog.Copies;
-                mReportId = printDialog.ReportId;
+                    if (printDialog.ShowDialog(this) != DialogResult.OK)
+                    {
+                        return;
+                    }
+
+                    mPrinterName = printDialog.PrinterName;
+                    mPrintCopies = printDialog.Copies;
+                    mReportId = printDialog.ReportId;
+                }
             }
             else
             {
@@ -949,7 +951,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                 // Saves the invoice before finalizing whenever client numbering, the VAT number or
                 // the issuer address may have been filled in, or when the invoice date is being
                 // replaced. This way the finalizer works on the stored values.
-                if (invoice.SetClientNoValues() || invoice.SetVatRegNo() || invoice.InvoiceIssuerAddressRow.IsNameNull() || mExchangeInvoiceDate > 0) // auto sequence by property
+                if (invoice.SetClientNoValues() | invoice.SetVatRegNo() || invoice.InvoiceIssuerAddressRow.IsNameNull() || mExchangeInvoiceDate > 0) // auto sequence by property
                 {
                     invoice.Save();
                 }
@@ -1007,7 +1009,10 @@ namespace RalbeRio.Invoice.UI.BulkOperations
             }
             catch (Exception ex)
             {
-                transaction.Rollback();
+                if (transaction.Connection != null)
+                {
+                    transaction.Rollback();
+                }
                 error_text = ex.Message;
                 throw new Exception(error_text);
             }
