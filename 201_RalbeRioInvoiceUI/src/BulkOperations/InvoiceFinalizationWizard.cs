@@ -277,8 +277,9 @@ namespace RalbeRio.Invoice.UI.BulkOperations
               InvoicePrintDataSet.InvoiceFileReportRow dr = this.invoicePrintDataSet.InvoiceFileReport.NewInvoiceFileReportRow();
 
               // A plugin is listed only when it reports a positive copy count for this file. Its
-              // row then starts at 2 copies regardless of that count.
-              if (ipb.Copies(invoiceFileId, this.Connection) > 0)
+              // row then starts at that count.
+              var pluginCopies = ipb.Copies(invoiceFileId, this.Connection);
+              if (pluginCopies > 0)
               {
                 // Plugin rows get negative Ids (index 0 gives -1, index 2 gives -3), so they never
                 // clash with the positive Ids of database reports or the built-in rows 1 to 4. A
@@ -287,7 +288,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                 dr.Name = ipb.Name;
                 dr.GlobalId = ipb.GUID;
                 dr.Plugin = true;
-                dr.OriginalCopies = dr.Copies = 2;
+                dr.OriginalCopies = dr.Copies = pluginCopies;
                 dr.IsDefault = ipb.IsDefault(invoiceFileId, this.Connection);
                 dr.InvoiceFileId = invoiceFileId;
                 // The MinValue to MaxValue span keeps plugin rows valid for any date.
