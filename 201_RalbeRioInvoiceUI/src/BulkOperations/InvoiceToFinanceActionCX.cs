@@ -273,6 +273,8 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                 // BeginUpdate and EndUpdate stop the grid from redrawing while the table is
                 // cleared and refilled.
                 this.browserGrid.BeginUpdate();
+                try
+                {
                 this.invoiceTableAdapter.Fill(this.invoiceToFinanceBrowserDataSet.Invoice,
                                              invoiceId,
                                              invoiceFileId.Value,
@@ -289,7 +291,11 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                                              toDateFulfilment,
                                              RalbeRio.Login.ContoUser.Id,
                                              taxYearId.Value);
-                this.browserGrid.EndUpdate();
+                }
+                finally
+                {
+                    this.browserGrid.EndUpdate();
+                }
             }
             catch (Exception ee)
             {
