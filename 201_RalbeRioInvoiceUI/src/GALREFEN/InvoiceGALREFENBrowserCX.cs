@@ -275,6 +275,7 @@ namespace RalbeRio.Invoice.UI.GALREFEN
                 {
                     int id = row.InvoiceId;
                     mainGridView.FocusedRowHandle = rowHandle;
+                    InvoiceId = id;
                     result = InvokeDetailDialog(id);
                 }
                 visibleIndex = mainGridView.GetNextVisibleRow(visibleIndex);
