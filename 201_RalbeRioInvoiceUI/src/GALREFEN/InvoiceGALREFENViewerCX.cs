@@ -185,6 +185,7 @@ namespace RalbeRio.Invoice.UI.GALREFEN
 						}
 						catch
 						{
+							mGALREFENInvoiceInfo = null;
 						}
 					}
 
