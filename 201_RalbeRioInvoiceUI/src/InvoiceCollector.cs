@@ -263,9 +263,10 @@ namespace RalbeRio.Invoice.UI
             Type lType = dataSource.GetType();
             foreach (DataGridViewColumn lColumn in Grid.Columns)
             {
-                // Looks for fields, not properties, matching case-insensitively, and throws at the
+                // Looks for fields or properties, matching case-insensitively, and throws at the
                 // first column it cannot match.
-                if (lType.GetField(lColumn.DataPropertyName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase) == null)
+                if (lType.GetField(lColumn.DataPropertyName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase) == null
+                    && lType.GetProperty(lColumn.DataPropertyName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase) == null)
                     throw new ArgumentException(string.Format("DataSource does not have property \"{0}\"", lColumn.DataPropertyName));
             }
         }
@@ -323,15 +324,21 @@ namespace RalbeRio.Invoice.UI
                         Connection.Open();
                         closeConnection = true;
                     }
-                    lCommand.CommandText = "Select DefaultCategoryId FROM dbo.Collector WHERE Id = @CollectorId";
-                    lCommand.Parameters.AddWithValue("@CollectorId", (Int32)Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
-                    Object lObject = lCommand.ExecuteScalar();
-                    // A null or DBNull result leaves categoryId at 0, so the existing category is
-                    // kept.
-                    if (lObject is Int32)
-                        categoryId = (Int32)lObject;
-                    if (closeConnection && (Connection.State != System.Data.ConnectionState.Closed))
-                        Connection.Close();
+                    try
+                    {
+                        lCommand.CommandText = "Select DefaultCategoryId FROM dbo.Collector WHERE Id = @CollectorId";
+                        lCommand.Parameters.AddWithValue("@CollectorId", (Int32)Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                        Object lObject = lCommand.ExecuteScalar();
+                        // A null or DBNull result leaves categoryId at 0, so the existing category is
+                        // kept.
+                        if (lObject is Int32)
+                            categoryId = (Int32)lObject;
+                    }
+                    finally
+                    {
+                        if (closeConnection && (Connection.State != System.Data.ConnectionState.Closed))
+                            Connection.Close();
+                    }
                 }
                 if (categoryId > 0)
                     Grid.Rows[e.RowIndex].Cells[categoryIdColumn.Index].Value = categoryId;
