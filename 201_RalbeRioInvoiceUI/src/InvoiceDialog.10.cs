@@ -62,7 +62,8 @@ namespace RalbeRio.Invoice.UI
             {
                 InvoiceVoucherPrinterPluginBase plugin = (InvoiceVoucherPrinterPluginBase)InvoicePlugins.InvoiceVoucherPrinterPlugins[i];
                 InvoicePrintDataSet.InvoiceFileReportRow row = invoicePrintDataSet.InvoiceFileReport.NewInvoiceFileReportRow();
-                if (plugin.Copies(invoiceRow.InvoiceFileId, Connection) > 0)
+                var copies = plugin.Copies(invoiceRow.InvoiceFileId, Connection);
+                if (copies > 0)
                 {
                     mVoucherPrinterPluginCount++;
                     // Plugin report rows get negative ids, so the first plugin is -1 and the third
@@ -73,9 +74,8 @@ namespace RalbeRio.Invoice.UI
                     row.Name = plugin.Name;
                     row.GlobalId = plugin.GUID;
                     row.Plugin = true;
-                    // Plugin layouts always start at two copies, whatever count the plugin
-                    // returned.
-                    row.Copies = row.OriginalCopies = 2;
+                    // Plugin layouts start at the copy count the plugin returned.
+                    row.Copies = row.OriginalCopies = copies;
                     row.IsDefault = plugin.IsDefault(invoiceRow.InvoiceFileId, Connection);
                     row.InvoiceFileId = invoiceRow.InvoiceFileId;
                     // MinValue to MaxValue makes a plugin layout valid for any date.
