@@ -270,7 +270,7 @@ namespace RalbeRio.Invoice.UI
                             {
                                 var taxTypeId = TaxTypeUtil.GetTaxTypeIdByAncestor(invoiceFileRow.TaxYearId, item.TaxTypeId, Connection);
                                 if (taxTypeId != null)
-                                    itemRow2.TaxTypeId = item.TaxTypeId;
+                                    itemRow2.TaxTypeId = taxTypeId.Value;
                             }
                             if (!item.IsTaxIdNull())
                             {
@@ -402,7 +402,7 @@ namespace RalbeRio.Invoice.UI
                         {
                             var taxTypeId = TaxTypeUtil.GetTaxTypeIdByAncestor(invoiceFileRow.TaxYearId, item.TaxTypeId, Connection);
                             if (taxTypeId != null)
-                                itemRow2.TaxTypeId = item.TaxTypeId;
+                                itemRow2.TaxTypeId = taxTypeId.Value;
                         }
                         if (!item.IsTaxIdNull())
                         {
