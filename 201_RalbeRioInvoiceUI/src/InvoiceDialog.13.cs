@@ -538,9 +538,11 @@ namespace RalbeRio.Invoice.UI
             {
                 if (columnName == this.DescriptionDefaultColumn.Name ||
                     (columnName == this.QuantityColumn.Name &&
+                     this.mProjectPriceManager.ProjectPriceRow != null &&
                      this.mProjectPriceManager.ProjectPriceRow.TresholdValueTypeId !=
                      (int)ProjectPriceTresholdValueType.Value.None) ||
                     (columnName == this.MeasureDefaultColumn.Name &&
+                     this.mProjectPriceManager.ProjectPriceRow != null &&
                      this.mProjectPriceManager.ProjectPriceRow.TresholdValueTypeId ==
                      (int)ProjectPriceTresholdValueType.Value.Measure) ||
                     (columnName == this.baseUnitPriceColumn.Name))
