@@ -306,7 +306,7 @@ namespace RalbeRio.Invoice.UI
             if (string.IsNullOrEmpty(iReader.InvoiceAddress.CountryId) == false)
                 invoiceAddressRow.CountryId = iReader.InvoiceAddress.CountryId;
             else
-                invoiceAddressRow.SetContactIdNull();
+                invoiceAddressRow.SetCountryIdNull();
 
             if( string.IsNullOrEmpty( iReader.InvoiceAddress.Street ) == false )
 				invoiceAddressRow.Street = iReader.InvoiceAddress.Street;
@@ -401,7 +401,7 @@ namespace RalbeRio.Invoice.UI
             if (string.IsNullOrEmpty(iReader.PostalAddress.CountryId) == false)
                 invoicePostalAddressRow.CountryId = iReader.PostalAddress.CountryId;
             else
-                invoicePostalAddressRow.SetContactIdNull();
+                invoicePostalAddressRow.SetCountryIdNull();
 
             if (string.IsNullOrEmpty( iReader.PostalAddress.Street ) == false )
 				invoicePostalAddressRow.Street = iReader.PostalAddress.Street;
