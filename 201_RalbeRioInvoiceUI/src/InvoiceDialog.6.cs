@@ -196,7 +196,7 @@ namespace RalbeRio.Invoice.UI
             invoiceLinkInvoiceLookupTableAdapter.Fill(invoiceDataSet.InvoiceLinkInvoiceLookup, Id);
             invoiceLinkInvoiceTableAdapter.FillFrom(invoiceDataSet.InvoiceLinkInvoice, Id);
             //Rendszer egyedi invoice item number megoldas
-            DataRow[] nullItemNumberedRows = invoiceDataSet.InvoiceItem.Select(string.Format("ItemNr IS NULL OR ItemNr = 0 AND ItemTypeId <> {0}", (int)InvoiceItemTypeType.ENote), null, DataViewRowState.CurrentRows);
+            DataRow[] nullItemNumberedRows = invoiceDataSet.InvoiceItem.Select(string.Format("(ItemNr IS NULL OR ItemNr = 0) AND ItemTypeId <> {0}", (int)InvoiceItemTypeType.ENote), null, DataViewRowState.CurrentRows);
             // Item numbers are only rewritten when at least one row was matched above. Otherwise
             // stored numbers are left untouched, even if they have gaps.
             if (nullItemNumberedRows.Length > 0)
@@ -427,10 +427,10 @@ namespace RalbeRio.Invoice.UI
 			}
 			else
 			{
-				// An unknown partner clears the department and client number tables. Agent data is
-				// left as it is.
+				// An unknown partner clears the department, client number and agent tables.
 				dsPartner.Department.Rows.Clear();
 				dsPartner.PartnerClientNo.Rows.Clear();
+				dsPartner.DepartmentAgentPartner.Rows.Clear();
 			}
 		}
 
