@@ -144,7 +144,7 @@ namespace RalbeRio.Invoice.UI
                     // type 2 links the whole withholding.
                     if (mOriginalWithholdingType != 0)
                     {
-                        if (workDataSet.Invoice[0].WithholdingType == 1)
+                        if (mOriginalWithholdingType == 1)
                         {
                             if (mOriginalWithholdingId > 0)
                             {
@@ -159,7 +159,7 @@ namespace RalbeRio.Invoice.UI
                             }
                         }
 
-                        if (workDataSet.Invoice[0].WithholdingType == 2)
+                        if (mOriginalWithholdingType == 2)
                         {
                             if (mOriginalWithholdingId > 0)
                             {
@@ -367,9 +367,8 @@ namespace RalbeRio.Invoice.UI
 
                     try
                     {
-                        // Printing runs without a transaction. Its error message replaces errMsg
-                        // and does not append to it, so a receivable error recorded earlier is
-                        // lost.
+                        // Printing runs without a transaction. Its error message is appended to
+                        // errMsg, so a receivable error recorded earlier is kept.
                         using (InvoiceVoucherPrinter invoiceVoucherPrinter = new InvoiceVoucherPrinter(this.invoiceDataSet.Invoice[0].Id, cn, null, false))
                         {
                             invoiceVoucherPrinter.PrintCopies = this.reportPanel.Copies;
@@ -388,7 +387,7 @@ namespace RalbeRio.Invoice.UI
                     }
                     catch (Exception ex)
                     {
-                        errMsg = LocalText.InvoiceFinalizationPrintError + Environment.NewLine +
+                        errMsg = errMsg + LocalText.InvoiceFinalizationPrintError + Environment.NewLine +
                                         ex.Message + Environment.NewLine;
                     }
                 }
