@@ -309,6 +309,8 @@ namespace RalbeRio.Invoice.UI
 
                 // BeginUpdate holds grid repaints until the fill completes.
                 this.browserGrid.BeginUpdate();
+                try
+                {
 
                 this.invoiceTableAdapter.Fill(this.invoiceToFinanceBrowserDataSet.Invoice,
                     cursorDuration,
@@ -328,7 +330,11 @@ namespace RalbeRio.Invoice.UI
                     ContoUser.Id,
                     (int)taxYearId);
 
-                this.browserGrid.EndUpdate();
+                }
+                finally
+                {
+                    this.browserGrid.EndUpdate();
+                }
             }
             catch (Exception exc)
             {
@@ -580,11 +586,11 @@ namespace RalbeRio.Invoice.UI
             }
             catch (Exception exc)
             {
-                // The transaction is rolled back, then the exception is rethrown with the original
-                // message. That message becomes the error text the caller reports.
+                // The transaction is rolled back, then the exception is rethrown with the error text.
+                // A reason already set is kept; otherwise the original message becomes the error text the caller reports.
                 localTransaction.Rollback();
 
-                error_text = exc.Message;
+                if (string.IsNullOrEmpty(error_text)) error_text = exc.Message;
                 throw new Exception(error_text);
             }
             finally
