@@ -281,11 +281,10 @@ namespace RalbeRio.Invoice.UI.NAVExport
 
             string directoryName = this.DirectoryName;
 
-            // Directory.Exists is checked on Path.GetDirectoryName of the chosen path, which is
-            // its parent folder, not the folder itself. The user is asked only when that parent is
-            // missing, and answering anything but Yes cancels the export before the wait box
-            // starts.
-            if (!Directory.Exists(Path.GetDirectoryName(directoryName)) && CMessageBox.Show(this,
+            // Directory.Exists is checked on the chosen folder itself. The user is asked only when
+            // that folder is missing, and answering anything but Yes cancels the export before the
+            // wait box starts.
+            if (!Directory.Exists(directoryName) && CMessageBox.Show(this,
                         string.Format(LocalText.MsgDirectoryNotExist, directoryName), CMessageBox.CapApproval,
                         MessageBoxButtons.YesNo, MessageBoxIcon.Question,
                         MessageBoxDefaultButton.Button2, string.Empty)
