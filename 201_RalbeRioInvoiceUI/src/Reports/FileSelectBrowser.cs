@@ -283,7 +283,7 @@ namespace RalbeRio.Invoice.UI.Reports
         private void FileSelectBrowser_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (this.DialogResult == DialogResult.OK)
-                this.SelectedFiles = GenerateCombinationString();
+                GenerateCombinationString();
         }
     }
 }
