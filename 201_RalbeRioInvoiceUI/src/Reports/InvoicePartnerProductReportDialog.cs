@@ -307,7 +307,9 @@ namespace RalbeRio.Invoice.UI.Reports
                 else // fileBrowser not OK for selection
                 {
                     selectedFile = string.Empty;
+                    AllFileRadioBtn.Checked = true;
                 }
+                fileBrowser.Dispose();
             }
         }
 
