@@ -215,8 +215,8 @@ namespace RalbeRio.Invoice.UI.Reports {
 
 		/// <summary>
 		/// Each click restarts the file choice; the browser is seeded with the previously chosen
-		/// file ids so they show as already picked. Cancelling clears the selection string but
-		/// keeps the earlier ids and names.
+		/// file ids so they show as already picked. Cancelling clears the selection string and
+		/// switches back to all files.
 		/// </summary>
 		private void SelectedFileRadioBtn_Click(object sender, EventArgs e) {
 			if (SelectedFileRadioBtn.Checked) {
@@ -252,7 +252,9 @@ namespace RalbeRio.Invoice.UI.Reports {
 
 				} else {
 					selectedFile = string.Empty;
+					AllFileRadioBtn.Checked = true;
 				}
+				browser.Dispose();
 			}
 
 
