@@ -143,7 +143,7 @@ namespace RalbeRio.Invoice.UI.Reports
 			invoiceTableAdapter.PreFill(dsInvoice.Invoice, mInvoiceId, invoiceFileId, bankAccountId, currencyId, languageId, paymentId);
 
 			// The VAT group number is cleared unless the issuer is a member of a tax group.
-			if (invoiceDataSet.InvoiceIssuerAddress.Rows.Count > 0 && !invoiceDataSet.InvoiceIssuerAddress[0].GroupTaxMember)
+			if (dsInvoice.Invoice.Rows.Count > 0 && invoiceDataSet.InvoiceIssuerAddress.Rows.Count > 0 && !invoiceDataSet.InvoiceIssuerAddress[0].GroupTaxMember)
 			{
 				dsInvoice.Invoice[0].SetVATNumberGroupNull();
 			}
@@ -858,9 +858,9 @@ namespace RalbeRio.Invoice.UI.Reports
 							else
 							{
 								// Outside the aggregate case, every item uses the one invoice tax
-								// currency rate. When that rate is null, the converted amount and
-								// tax added to the summary are 0.
-								decimal taxCurrencyRate = !invoiceRow.IsTaxCurrencyRateNull() ? invoiceRow.TaxCurrencyRate : 0;
+								// currency rate. When that rate is null, a rate of 1 is used, as
+								// recorded on the summary row.
+								decimal taxCurrencyRate = !invoiceRow.IsTaxCurrencyRateNull() ? invoiceRow.TaxCurrencyRate : 1M;
 
 								if (!itemRow.IsAmountNull())
 								{
