@@ -98,7 +98,7 @@ namespace RalbeRio.Invoice.UI.Reports {
             // invoices without a stored image are skipped.
             string sql = "SELECT ImageFileStoreId FROM Invoice WHERE InvoiceFileId = @InvoiceFileId " +
                          "AND OrdinalNumber BETWEEN @FromOrdinal AND @ToOrdinal " +
-                         "AND ImageFileStoreId IS NOT NULL";
+                         "AND ImageFileStoreId IS NOT NULL ORDER BY OrdinalNumber";
 
             DataSet ds = new DataSet();
             using (SqlDataAdapter da = new SqlDataAdapter(sql, Connection)) {
