@@ -325,7 +325,7 @@ namespace RalbeRio.Invoice.UI
                     }
                     else
                     {
-                        this.invoiceAddressRow.SetContactIdNull();
+                        this.invoiceAddressRow.SetCountryIdNull();
                     }
                     if (!dRow.IsRealStreetNull())
                     {
@@ -375,7 +375,7 @@ namespace RalbeRio.Invoice.UI
                     }
                     else
                     {
-                        this.invoicePostalAddressRow.SetContactIdNull();
+                        this.invoicePostalAddressRow.SetCountryIdNull();
                     }
                     if (!dRow.IsPostStreetNull())
                     {
@@ -467,7 +467,7 @@ namespace RalbeRio.Invoice.UI
                 // Every live client-number row of the invoice gets the partner's value for that
                 // number, or an empty string when the partner has none. This means a partner
                 // change never keeps the previous partner's numbers.
-                if (this.dsPartner.PartnerClientNo.Rows.Count > 0)
+                if (this.dsPartner.PartnerClientNo != null)
                 {
                     InvoicePartnerLookUpDataSet.PartnerClientNoRow pcRow = null;
                     // Vevőazonosítók beállítása
