@@ -291,9 +291,9 @@ namespace RalbeRio.Invoice.UI
                     // OffUnitPrice), not the undiscounted net.
                     baseAmount = quantity * offUnitPrice;
                     offAmount = quantity * newUnitPrice;
-                    // Only the discounted net follows mRoundItem, rounding to whole units when it
-                    // is set and to 2 decimals otherwise. The undiscounted net and the discount
-                    // value are always rounded to whole units.
+                    // The discounted net, the undiscounted net and the discount value follow
+                    // mRoundItem, rounding to whole units when it is set and to 2 decimals
+                    // otherwise.
                     if (this.mRoundItem)
                     {
                         offAmount = Math.Round(offAmount, 0, MidpointRounding.AwayFromZero);
@@ -303,8 +303,8 @@ namespace RalbeRio.Invoice.UI
                     else
                     {
                         offAmount = Math.Round(offAmount, 2, MidpointRounding.AwayFromZero);
-                        amount = Math.Round(amount, 0, MidpointRounding.AwayFromZero);
-                        baseAmount = Math.Round(baseAmount, 0, MidpointRounding.AwayFromZero);
+                        amount = Math.Round(amount, 2, MidpointRounding.AwayFromZero);
+                        baseAmount = Math.Round(baseAmount, 2, MidpointRounding.AwayFromZero);
                     }
 
                     // In gross mode the entered prices already include VAT. The rounded products
