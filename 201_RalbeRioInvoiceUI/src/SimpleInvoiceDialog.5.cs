@@ -245,8 +245,8 @@ namespace RalbeRio.Invoice.UI
         {
             int pid = 0;
 
-            // Value.ToString() throws if the cell is empty, because the cell value is then null.
-            if (int.TryParse(ItemGrid.Rows[RowIndex].Cells[ColumnIndex].Value.ToString(), out pid))
+            // Convert.ToString gives an empty string for an empty cell, which then does not parse.
+            if (int.TryParse(Convert.ToString(ItemGrid.Rows[RowIndex].Cells[ColumnIndex].Value), out pid))
             {
                 ProductLookupDataSet productLookupDataSet = new ProductLookupDataSet();
                 ProductItemTableAdapter productItemTableAdapter = new ProductItemTableAdapter();
