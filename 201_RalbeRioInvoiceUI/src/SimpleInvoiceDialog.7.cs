@@ -188,7 +188,7 @@ namespace RalbeRio.Invoice.UI
                         // stored rates is used. Compute returns DBNull when no row matches, which
                         // falls through to rate 0.
                         object obj = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'",
-                            iDs.InvoiceFile[0].CurrencyId, iDs.Invoice[0].CurrencyId));
+                            iDs.Invoice[0].CurrencyId, iDs.InvoiceFile[0].CurrencyId));
                         if (obj is Decimal)
                         {
                             // The fallback average is rounded to 6 places; the weighted ratio
@@ -214,7 +214,7 @@ namespace RalbeRio.Invoice.UI
                     else
                     {
                         object obj = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'",
-                            iDs.InvoiceFile[0].TaxCurrencyId, iDs.Invoice[0].CurrencyId));
+                            iDs.Invoice[0].CurrencyId, iDs.InvoiceFile[0].TaxCurrencyId));
                         if (obj is Decimal)
                         {
                             iDs.Invoice[0].TaxCurrencyRate = Math.Round((Decimal)obj, 6, MidpointRounding.AwayFromZero);
