@@ -612,8 +612,8 @@ namespace RalbeRio.Invoice.UI
             {
                 try
                 {
-                    // Errors while loading the template name are swallowed, so a failure also
-                    // skips hiding the finalize box.
+                    // Errors while loading the template name are passed on to the caller, so the
+                    // dialog does not go on without a template name row.
                     this.invoiceTemplateNameTableAdapter.Fill(this.invoiceDataSet.InvoiceTemplateName, this.Id);
                     if (this.invoiceDataSet.InvoiceTemplateName.Rows.Count == 0)
                     {
@@ -626,13 +626,13 @@ namespace RalbeRio.Invoice.UI
                     this.finalizeCheckBox.Checked = false;
                     this.finalizeCheckBox.Visible = false;
                 }
-                catch { }
+                catch { throw; }
             }
             this.invoiceTaxTableAdapter.Fill(this.invoiceDataSet.InvoiceTax, this.Id);
 
             // When unnumbered items are found, all items other than summary rows are renumbered
             // from 1 in their current order, with Id breaking ties.
-            if (this.invoiceDataSet.InvoiceItem.Select(string.Format("ItemNr IS NULL OR ItemNr = 0 AND ItemTypeId <> {0}", (int)ItemType.DRSPristav), null, DataViewRowState.CurrentRows).Length != 0)
+            if (this.invoiceDataSet.InvoiceItem.Select(string.Format("(ItemNr IS NULL OR ItemNr = 0) AND ItemTypeId <> {0}", (int)ItemType.DRSPristav), null, DataViewRowState.CurrentRows).Length != 0)
             {
                 int nr = 0;
                 DataRow[] rows = this.invoiceDataSet.InvoiceItem.Select(string.Format("ItemTypeId <> {0}", (int)ItemType.DRSPristav), "ItemNr ASC, Id ASC", DataViewRowState.CurrentRows);
