@@ -77,6 +77,11 @@ public static class ActivityRepository
             return;
         }
 
+        Activity registered;
+        if (!sActivities.TryGetValue(activity.Guid, out registered) || !ReferenceEquals(registered, activity)) {
+            return;
+        }
+
         sActivities.Remove(activity.Guid);
         ActivityRemoved?.Invoke(null, activity);
     }
@@ -105,7 +110,7 @@ public static class ActivityRepository
             // (case-insensitive), on a sub-path, or on "Path.Name". For "Sales.Orders", matches
             // include Path "Sales.Orders", Path "Sales.Orders.Open", and Path "Sales" with Name
             // "Orders".
-            if (string.IsNullOrEmpty(path) || string.Compare(activity.Path, path, true) == 0 || activity.Path.StartsWith(subPath) || string.Compare(activity.Path + "." + activity.Name, path, true) == 0) {
+            if (string.IsNullOrEmpty(path) || string.Compare(activity.Path, path, true) == 0 || activity.Path.StartsWith(subPath, StringComparison.CurrentCultureIgnoreCase) || string.Compare(activity.Path + "." + activity.Name, path, true) == 0) {
                 retValue.Add(activity);
                 continue;
             }
