@@ -186,18 +186,21 @@ namespace Jalsanex.Base
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
+            // Presets are saved before base.OnFormClosing raises the FormClosing event.
             if (this.Loaded)
             {
-                OpenBaseForms.Remove(this);
+                this.OnSaveFormSettings();
             }
-            // Presets are saved before base.OnFormClosing raises the FormClosing event.
-            this.OnSaveFormSettings();
-            this.Loaded = false;
             base.OnFormClosing(e);
 
             // Ha elfogadjuk a close parancsot, akkor meghívjuk a formba beágyazott datagridekre is a maga hibaüzenetei törlését.
             if (!e.Cancel)
             {
+                if (this.Loaded)
+                {
+                    OpenBaseForms.Remove(this);
+                }
+                this.Loaded = false;
                 this.SetCDataGridBaseEmptyDataError();
             }
         }
@@ -765,7 +768,7 @@ namespace Jalsanex.Base
             // formStateMenuItem
             // 
             resources.ApplyResources(this.formStateMenuItem, "formStateMenuItem");
-            this.formStateMenuItem.Id = 2;
+            this.formStateMenuItem.Id = 1;
             this.formStateMenuItem.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.saveFormStateMenuItem),
             new DevExpress.XtraBars.LinkPersistInfo(this.resetFormStateMenuItem)});
