@@ -247,7 +247,7 @@ namespace Jalsanex.Base
                 {
                     // This one error code gets the no-browser message; every other Win32 failure
                     // gets the generic browser error.
-                    if (exw.ErrorCode == -2147467259)
+                    if (exw.NativeErrorCode == 1155) // ERROR_NO_ASSOCIATION
                     {
                         CMessageBox.Warning(owner, LocalText.MsgNoBrowser, exw);
                     }
