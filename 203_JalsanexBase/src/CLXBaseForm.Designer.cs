@@ -84,7 +84,7 @@ namespace Jalsanex.Base
           // formStateMenuItem
           // 
           resources.ApplyResources(this.formStateMenuItem, "formStateMenuItem");
-          this.formStateMenuItem.Id = 2;
+          this.formStateMenuItem.Id = 1;
           this.formStateMenuItem.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.saveFormStateMenuItem),
             new DevExpress.XtraBars.LinkPersistInfo(this.resetFormStateMenuItem)});
