@@ -245,17 +245,16 @@ namespace Jalsanex.Base
         {
             // Builds the mail body as caption, text and optional details, each followed by %0D%0A,
             // the URL-escaped CR LF of a mailto body.
-            string tMessage = this.Text;
+            string tMessage = Uri.EscapeDataString(this.Text);
             tMessage += "%0D%0A";
-            tMessage += textLabel.Text;
+            tMessage += Uri.EscapeDataString(textLabel.Text);
             tMessage += "%0D%0A";
             if (detailsLabel.Text.Length > 0)
             {
-                tMessage += detailsLabel.Text;
+                tMessage += Uri.EscapeDataString(detailsLabel.Text);
                 tMessage += "%0D%0A";
             }
-            // Line breaks inside the texts are escaped as well, after assembly, so they survive in
-            // the mailto URL.
+            // Each text is URL-escaped, line breaks included, so it survives in the mailto URL.
             tMessage = tMessage.Replace(Environment.NewLine, "%0D%0A");
             string tAddress = "mailto:";
             tAddress += "support@vendor.example";
