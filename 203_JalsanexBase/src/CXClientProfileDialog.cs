@@ -91,6 +91,7 @@ namespace Jalsanex.Base
 
 			// Keeps the skin button caption in step with every change to the global skin,
 			// including the one made by a reset.
+			UserLookAndFeel.Default.StyleChanged -= new EventHandler(Default_StyleChanged);
 			UserLookAndFeel.Default.StyleChanged += new EventHandler(Default_StyleChanged);
 		}
 		
@@ -203,6 +204,7 @@ namespace Jalsanex.Base
 		{
 			if( disposing )
 			{
+				UserLookAndFeel.Default.StyleChanged -= new EventHandler(Default_StyleChanged);
 				if(components != null)
 				{
 					components.Dispose();
