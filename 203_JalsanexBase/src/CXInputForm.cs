@@ -81,6 +81,7 @@ namespace Jalsanex.Base
             // field refers to the same object as Value, so the callback sees the edited value
             // through it.
             CDataField field = Value;
+            var oldValue = Value.Value;
             Control c = null;
             if (Value is CTextField)
             {
@@ -119,6 +120,7 @@ namespace Jalsanex.Base
                         // correct the value there.
                         c.Focus();
                     }
+                    Value.Value = oldValue;
                     throw new InvalidValueException(msg);
                 }
             }
