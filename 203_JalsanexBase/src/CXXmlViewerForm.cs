@@ -65,7 +65,7 @@ namespace Jalsanex.Base
             string text;
             Jalsanex.Util.Xml.TryFormatToIdented(xdoc, out text);
 
-            this.webBrowser.DocumentText = text;
+            this.webBrowser.DocumentText = "<html><body><pre>" + System.Net.WebUtility.HtmlEncode(text) + "</pre></body></html>";
 
         }
 
