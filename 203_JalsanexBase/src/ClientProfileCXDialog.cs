@@ -317,6 +317,7 @@ namespace Jalsanex.Base
 		{
 			if (disposing)
 			{
+				UserLookAndFeel.Default.StyleChanged -= new EventHandler(Default_StyleChanged);
 				if (components != null)
 				{
 					components.Dispose();
