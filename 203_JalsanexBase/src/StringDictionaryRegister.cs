@@ -32,6 +32,7 @@ public class StringDictionaryRegister : Dictionary<string, string>, IXmlSerializ
 		// An empty root element leaves the dictionary empty.
 		if (reader.IsEmptyElement)
 		{
+			reader.Read();
 			return;
 		}
 		reader.Read();
@@ -43,6 +44,7 @@ public class StringDictionaryRegister : Dictionary<string, string>, IXmlSerializ
 			this.Add(attribute, attribute2);
 			reader.Read();
 		}
+		reader.ReadEndElement();
 	}
 
 	public void WriteXml(XmlWriter writer)
