@@ -166,7 +166,7 @@ namespace Jalsanex.Base
 			else
 			{
 				Uri uri;
-				if (Uri.TryCreate(this.HelpTopic, UriKind.RelativeOrAbsolute, out uri))
+				if (Uri.TryCreate(this.HelpTopic, UriKind.Absolute, out uri))
 					Help.ShowHelp(this, uri.ToString());
 				else
 					Help.ShowHelp(this, "https://help.jalsanex.example");
@@ -367,21 +367,23 @@ namespace Jalsanex.Base
 		/// </summary>
 		protected override void OnFormClosing(FormClosingEventArgs e)
 		{
-            // Only forms that completed OnLoad were added to OpenBaseForms, and Loaded mirrors
-            // that.
-            if (this.Loaded)
-                OpenBaseForms.Remove(this);
-			// This runs before base.OnFormClosing, so presets are written and Loaded is cleared
-			// even when a FormClosing handler then cancels the close.
-			OnSaveFormSettings();
-
-            this.Loaded = false;
+			// This runs before base.OnFormClosing, so presets of a loaded form are written even
+			// when a FormClosing handler then cancels the close.
+			if (this.Loaded)
+				OnSaveFormSettings();
 
 			base.OnFormClosing(e);
 
             // Runs only when the close actually goes ahead.
             if (!e.Cancel)
+            {
+                // Only forms that completed OnLoad were added to OpenBaseForms, and Loaded mirrors
+                // that.
+                if (this.Loaded)
+                    OpenBaseForms.Remove(this);
+                this.Loaded = false;
                 this.SetCDataGridBaseEmptyDataError();
+            }
 		}
 
 
@@ -970,7 +972,7 @@ namespace Jalsanex.Base
             // formStateMenuItem
             // 
             resources.ApplyResources(this.formStateMenuItem, "formStateMenuItem");
-            this.formStateMenuItem.Id = 2;
+            this.formStateMenuItem.Id = 1;
             this.formStateMenuItem.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.saveFormStateMenuItem),
             new DevExpress.XtraBars.LinkPersistInfo(this.resetFormStateMenuItem)});
