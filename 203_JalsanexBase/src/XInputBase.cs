@@ -135,11 +135,13 @@ namespace Jalsanex.Base
     protected override void OnFormClosing(FormClosingEventArgs e)
     {
       // Only non-new forms were added to the register in OnLoad, so only those are removed here.
-      if (Loaded && !IsNewRec)
+      // Loaded is read first, as a close that goes ahead clears it in the base class.
+      bool loaded = Loaded;
+      base.OnFormClosing(e);
+      if (!e.Cancel && loaded && !IsNewRec)
       {
         OpenIdRegister.Remove(this);
       }
-      base.OnFormClosing(e);
     }
 
     protected override void OnShown(EventArgs e)
