@@ -55,6 +55,7 @@ namespace Jalsanex.Base
 
         protected override void OnValidate() {
             CDataField value = Value;
+            var previousValue = Value.Value;
 
             if (Value is CTextField)
                 value.Value = textEdit.DataField.Value;
@@ -70,7 +71,15 @@ namespace Jalsanex.Base
                 // A handler that fails without setting a message throws with an empty one.
                 string errMsg = string.Empty;
                 if (!ValidationEvent(value, ref errMsg)) {
-                    textEdit.Focus();
+                    Value.Value = previousValue;
+                    if (Value is CDecimalField)
+                        decimalEdit.Focus();
+                    else if (Value is CDateTimeField)
+                        dateEdit.Focus();
+                    else if (Value is CIntegerField)
+                        integerEdit.Focus();
+                    else
+                        textEdit.Focus();
                     throw new InvalidValueException(errMsg);
                 }
             }
