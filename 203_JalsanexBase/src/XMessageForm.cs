@@ -130,9 +130,9 @@ namespace Jalsanex.Base
 					PicBox.Image = mImageUri.GetLargeImage();
 					break;
 				default:
-					// With no icon, the picture takes no width, so the text starts at the left
+					// With no icon, the picture is hidden, so the text starts at the left
 					// edge.
-					PicBox.Width = 0;
+					PicBox.Visible = false;
 					break;
 			}
 
