@@ -654,7 +654,7 @@ namespace RalbeRio.Stock.UI
                 DeliveryNoteBrowserDataSet.DeliveryNoteRow row = mainGridView.GetDataRow(handle) as DeliveryNoteBrowserDataSet.DeliveryNoteRow;
                 if (row != null)
                 {
-                    StockMoveIdentifier stockMoveIdentifier = new StockMoveIdentifier(row.Id, row.AvatarId);
+                    StockMoveIdentifier stockMoveIdentifier = new StockMoveIdentifier(row.Id, row.IsAvatarIdNull() ? 0 : row.AvatarId);
                     SelectedIdentifiers.Add(stockMoveIdentifier);
                 }
             }
@@ -780,7 +780,7 @@ namespace RalbeRio.Stock.UI
 
             StringBuilder sb = new StringBuilder();
             sb.AppendLine(CMessageBox.MsgQueVoucherReprint);
-            sb.AppendLine(stockMove.VoucherNum);
+            sb.AppendLine(stockMove.IsVoucherNumNull() ? string.Empty : stockMove.VoucherNum);
             if (CMessageBox.Show(this, sb.ToString(), CMessageBox.CapConfirmation,
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
             {
