@@ -603,10 +603,10 @@ WHERE
       if (!osap2012Row.IsIntrastatNoTCIdNull())
       {
         string noTCId = osap2012Row.IntrastatNoTCId;
-        // A row is merged only if it has a NoTC id other than "4" or "5" and a non-null bill value
+        // A row is merged only if it has a NoTC id not starting with "4" or "5" and a non-null bill value
         // below mSmallValueThreshold (60000). A null NoTC id or a null bill value keeps the row as
         // its own item.
-        if ((noTCId != "4") && (noTCId != "5")) // minden más ügylet
+        if (!noTCId.StartsWith("4", StringComparison.Ordinal) && !noTCId.StartsWith("5", StringComparison.Ordinal)) // minden más ügylet
         {
           if (!osap2012Row.IsIntrastatBillValueNull() && (osap2012Row.IntrastatBillValue < mSmallValueThreshold))
           {
