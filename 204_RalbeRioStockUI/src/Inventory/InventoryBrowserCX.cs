@@ -246,7 +246,9 @@ namespace RalbeRio.Stock.UI.Inventory
                 // current information about the record from the database to be able
                 // to write correct timestamp to dialog handler.
                 //
-                InventoryBrowserDataSet.InventoryRow inventoryRow = inventoryBrowserDataSet.Inventory.FindById(this.Id);
+                // Reading Id refreshes mId with the focused row's id for the refocus below.
+                mId = this.Id;
+                InventoryBrowserDataSet.InventoryRow inventoryRow = inventoryBrowserDataSet.Inventory.FindById(id);
                 if (inventoryRow != null)
                 {
                     timestamp = new SqlBinary(inventoryRow.timestamp);
