@@ -295,6 +295,7 @@ namespace RalbeRio.Stock.UI.Inventory
             catch
             {
                 transaction.Rollback();
+                throw;
             }
             finally
             {
