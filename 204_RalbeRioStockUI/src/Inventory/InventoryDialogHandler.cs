@@ -155,9 +155,13 @@ namespace RalbeRio.Stock.UI.Inventory
                 throw new ArgumentException("avatarId < 1");
             }
             AvatarId = avatarId;
-            // If no row matches, Id and StockId stay 0 and the dialog still opens; there is no
-            // deleted check on this path.
+            // If no row matches, Id and StockId stay 0, the record is treated as deleted and the
+            // dialog is not opened.
             GetDataByAvatarId();
+            if (Id <= 0)
+            {
+                return RecResults.Deleted;
+            }
 
             return InvokeDialog(owner);
         }
