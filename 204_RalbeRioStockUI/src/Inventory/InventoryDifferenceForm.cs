@@ -202,7 +202,7 @@ namespace RalbeRio.Stock.UI.Inventory {
                                                           Id
                                                           );
                 }
-                else if( !inventory.IsEvaluatedNull() && inventory.Evaluated > GetLastChange( Id, inventory.Date, Connection, null ) ) {
+                else if( !inventory.IsEvaluatedNull() && inventory.Evaluated >= GetLastChange( Id, inventory.Date, Connection, null ) ) {
                     inventoryDifferenceTableAdapter.Fill( inventoryDifferenceDataSet.InventoryDifference,
                                                           LocalText.ProductUnknownName,
                                                           mDefaultLanguage,
@@ -243,6 +243,7 @@ namespace RalbeRio.Stock.UI.Inventory {
                 }
                 else {
                     inventoryDifferenceDataSet.InventoryDifference.Rows.Clear();
+                    inventoryDifferenceDataSet.InventoryIdentifierDifference.Rows.Clear();
                     inventoryDifferenceDataSet.OtherInventorySheetProduct.Rows.Clear();
                 }
             }
@@ -347,8 +348,7 @@ namespace RalbeRio.Stock.UI.Inventory {
                     ProcessOut( Connection, transaction );
                     // The transaction is committed only when neither booking recorded an error.
                     // Otherwise the finally block rolls it back.
-                    if( !HasFinalizationError ) {
-                        ChangeStateClosed( Connection, transaction );
+                    if( !HasFinalizationError && ChangeStateClosed( Connection, transaction ) ) {
                         transaction.Commit();
                         // The in-memory row is marked closed only after the commit, so a failed
                         // finalization leaves the form still open for bookings.
@@ -857,7 +857,7 @@ namespace RalbeRio.Stock.UI.Inventory {
         }
         /// <summary>
         /// A closed count always passes. An open count passes only when it has been evaluated and
-        /// the evaluation is newer than GetLastChange. Warnings appear only when no transaction is
+        /// the evaluation is not older than GetLastChange. Warnings appear only when no transaction is
         /// given, so no dialog opens while a transaction is held.
         /// </summary>
         private bool CheckInventory( SqlConnection connection, SqlTransaction transaction ) {
