@@ -169,7 +169,7 @@ namespace RalbeRio.Stock.UI.Inventory
                     inventoryDifferenceTableAdapter.Fill(inventoryDifferenceDataSet.InventoryDifference,
                         RalbeRio.Stock.LocalText.ProductUnknownName, mDefaultLanguage, mInventoryFilters.PartNoType, Id);
                 }
-                else if (!inventoryRow.IsEvaluatedNull() && inventoryRow.Evaluated > GetLastChange(Id, inventoryRow.Date, Connection, null))
+                else if (!inventoryRow.IsEvaluatedNull() && inventoryRow.Evaluated >= GetLastChange(Id, inventoryRow.Date, Connection, null))
                 {
                     inventoryDifferenceTableAdapter.Fill(inventoryDifferenceDataSet.InventoryDifference, 
                         RalbeRio.Stock.LocalText.ProductUnknownName, mDefaultLanguage, mInventoryFilters.PartNoType, Id);
@@ -193,6 +193,7 @@ namespace RalbeRio.Stock.UI.Inventory
                 else
                 {
                     inventoryDifferenceDataSet.InventoryDifference.Rows.Clear();
+                    inventoryDifferenceDataSet.InventoryIdentifierDifference.Rows.Clear();
                     inventoryDifferenceDataSet.OtherInventorySheetProduct.Rows.Clear();
                 }
             }
