@@ -358,7 +358,7 @@ namespace RalbeRio.Stock.UI.Inventory
 						if (rowItems.Quantity <= 0)
 						{
 							rowItems.RowError = LocalText.MsgWarQuantityNegative;
-							inError = false;
+							inError = true;
 						}
 
 						// Identifier
@@ -396,10 +396,10 @@ namespace RalbeRio.Stock.UI.Inventory
 							rowItems.RowError = errorMessage;
 							inError = true;
 						}
-						else
+						else if (rowItems.Quantity > 0)
 						{
-							// Clearing RowError here also drops any quantity error set earlier in
-							// this iteration.
+							// RowError is cleared only when the quantity is valid as well, so a
+							// quantity error set earlier in this iteration is kept.
 							rowItems.RowError = string.Empty;
 						}
 					}
