@@ -323,7 +323,10 @@ namespace RalbeRio.Stock.UI.Inventory
 
             // The title shows the inventory date, and its name when present; it stays plain when
             // the inventory row had no date.
-            Text += ": " + InventoryDateName;
+            if (!string.IsNullOrEmpty(InventoryDateName))
+            {
+                Text += ": " + InventoryDateName;
+            }
 
             // In Plugin Import menu add Plugin import buttons
             int id = 100;
@@ -517,6 +520,7 @@ namespace RalbeRio.Stock.UI.Inventory
                     {
                         g.Key.ProductId,
                         g.Key.Identifier, // Usually null
+                        PartNo = g.First()[moveImportDataSet.MoveImport.PartNoColumn],
                         QuantityNum = g.Sum(x => x[moveImportDataSet.MoveImport.QuantityNumColumn] is decimal
                             ? x.QuantityNum
                             : emptyQuantityNumReplace)
@@ -526,6 +530,7 @@ namespace RalbeRio.Stock.UI.Inventory
                     {
                         ProductId = importRow[moveImportDataSet.MoveImport.ProductIdColumn],
                         Identifier = importRow[moveImportDataSet.MoveImport.IdentifierColumn], // Usually null
+                        PartNo = importRow[moveImportDataSet.MoveImport.PartNoColumn],
                         QuantityNum = importRow[moveImportDataSet.MoveImport.QuantityNumColumn] is decimal
                             ? importRow.QuantityNum
                             : emptyQuantityNumReplace
@@ -549,6 +554,10 @@ namespace RalbeRio.Stock.UI.Inventory
                         {
                             catalogueValue = (string)importRows[0][moveImportDataSet.MoveImport.PartNoColumn];
                         }
+                    }
+                    else
+                    {
+                        catalogueValue = quantityData.PartNo as string ?? string.Empty;
                     }
                     // There shouldn't (no need) to be part no to search by
                     if (productId < 1)
