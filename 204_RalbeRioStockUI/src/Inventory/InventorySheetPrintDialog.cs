@@ -162,14 +162,14 @@ namespace RalbeRio.Stock.UI.Inventory
                     cmd.Parameters.Clear();
                     cmd.Parameters.AddWithValue("@InventoryId", InventoryId);
 
-                    // A DBNull or non-string Filters column leaves the filters from the previous
-                    // print in place, because mInventoryFilters is only replaced on a non-blank
-                    // value.
+                    // A DBNull or non-string Filters column leaves serializedInventoryFilters null,
+                    // so the default filters are used.
                     var scalar = (cmd.ExecuteScalar()) as string;
                     if (scalar != null) serializedInventoryFilters = scalar;
                 }
             }
 
+            mInventoryFilters = new InventoryFilters();
             if (!String.IsNullOrWhiteSpace(serializedInventoryFilters)) {
                 mInventoryFilters = InventoryFilters.Deserialize(serializedInventoryFilters);
             }
@@ -213,7 +213,13 @@ namespace RalbeRio.Stock.UI.Inventory
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_stockname", stockRow.Name);
             string inventoryCaption = inventoryRow.Date.ToLongDateString();
             // Unlike the combo text, the header uses the long date and skips a blank name.
-            if (!inventoryRow.IsNameNull() && !String.IsNullOrWhiteSpace(inventoryRow.Name)) inventoryCaption += " - " + inventoryRow.Name;
+            // The row's Name holds the combo text (short date plus optional name), so the name
+            // part is taken back out of it.
+            string inventoryName = inventoryRow.IsNameNull() ? String.Empty : inventoryRow.Name;
+            string shortDate = inventoryRow.Date.ToShortDateString();
+            if (inventoryName.StartsWith(shortDate, StringComparison.Ordinal)) inventoryName = inventoryName.Substring(shortDate.Length);
+            if (inventoryName.StartsWith(" - ", StringComparison.Ordinal)) inventoryName = inventoryName.Substring(3);
+            if (!String.IsNullOrWhiteSpace(inventoryName)) inventoryCaption += " - " + inventoryName;
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_inventory", inventoryCaption);
 
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_partno", mInventoryFilters.PartNoTypeName);
