@@ -208,10 +208,10 @@ namespace RalbeRio.Stock.UI.MKVK
         {
             // A null or non-integer value becomes 0.
             TaxYearId = taxYearIdCombo.EditValue is Int32 ? (int)taxYearIdCombo.EditValue : 0;
-            if (TaxYearId < 0) throw new NoNullAllowedException(taxYearIdLayoutItem.Text);
+            if (TaxYearId < 1) throw new NoNullAllowedException(taxYearIdLayoutItem.Text);
 
             StockMoveBookingTypeId = stockMoveBookingTypeCombo.EditValue is Int32 ? (int)stockMoveBookingTypeCombo.EditValue : 0;
-            if (StockMoveBookingTypeId < 0) throw new NoNullAllowedException(stockMoveBookingTypeLayoutItem.Text);
+            if (StockMoveBookingTypeId < 1) throw new NoNullAllowedException(stockMoveBookingTypeLayoutItem.Text);
 
             FileName = fileNameEdit.EditValue as String;
             // Null and empty paths are both rejected.
