@@ -302,33 +302,34 @@ namespace RalbeRio.Stock.UI.MoveImport
 
         private void PerformLoadExcelFile(string fileName, OverlayTextPainter textPainter)
         {
-            Workbook myExcel = new Workbook();
-
-            // Open a spreadsheet file from disk
-            if (!myExcel.LoadDocument(fileName)) return;
-
-            // Gets first worksheet
-            Worksheet sht = myExcel.Worksheets[0];
-
-            DataList.Clear();
-
-            // Skip header
-            for (int r = Settings.HeaderLine ? 1 : 0; r <= sht.Rows.LastUsedIndex; r++)
+            using (Workbook myExcel = new Workbook())
             {
-                Row row = sht.Rows[r];
+                // Open a spreadsheet file from disk
+                if (!myExcel.LoadDocument(fileName)) return;
 
-                // Check whether this row contains data
-                if (row.HasData)
+                // Gets first worksheet
+                Worksheet sht = myExcel.Worksheets[0];
+
+                DataList.Clear();
+
+                // Skip header
+                for (int r = Settings.HeaderLine ? 1 : 0; r <= sht.Rows.LastUsedIndex; r++)
                 {
-                    List<string> items = new List<string>();
-                    // Every row is read up to the sheet's last used column, so all rows have the
-                    // same item count and missing cells give empty strings.
-                    for (int i = 0; i <= sht.Columns.LastUsedIndex; ++i)
+                    Row row = sht.Rows[r];
+
+                    // Check whether this row contains data
+                    if (row.HasData)
                     {
-                        string text = row[i].Value.ToString();
-                        items.Add(text);
+                        List<string> items = new List<string>();
+                        // Every row is read up to the sheet's last used column, so all rows have the
+                        // same item count and missing cells give empty strings.
+                        for (int i = 0; i <= sht.Columns.LastUsedIndex; ++i)
+                        {
+                            string text = row[i].Value.ToString();
+                            items.Add(text);
+                        }
+                        DataList.Add(items);
                     }
-                    DataList.Add(items);
                 }
             }
             PerformLoadDataList(textPainter);
