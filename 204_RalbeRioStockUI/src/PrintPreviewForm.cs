@@ -570,7 +570,7 @@ WHERE
 					cmdInIdentifierRow.Parameters.Clear();
 					SqlParameter pId = cmdInIdentifierRow.Parameters.Add("@Id", SqlDbType.Int);
 
-					foreach (StockMoveDataSet.MoveOutQuantityRow srcMoveOutQuantity in StockMoveDataSet.MoveOutQuantity.Rows)
+					foreach (StockMoveDataSet.MoveOutQuantityRow srcMoveOutQuantity in StockMoveDataSet.MoveOutQuantity.Select(null, null, DataViewRowState.CurrentRows))
 					{
 						StockVoucherDataSet.MoveOutQuantityRow desMoveOutQuantity = stockVoucherDataSet.MoveOutQuantity.NewMoveOutQuantityRow();
 						desMoveOutQuantity.MoveOutId = srcMoveOutQuantity.MoveOutId;
