@@ -687,10 +687,10 @@ namespace RalbeRio.Stock.UI
 				row.Quantity = operation.Quantity * quantity;
 				row.OrdinalNumber = 0;
 				// Each line's rate converts its stock currency to the tax year currency at the
-				// current booking date, not at the move date.
+				// move date.
 				row.Rate = operation.StockCurrencyId.Equals(TaxYearFrom.CurrencyId)
                                 ? 1
-                                : ExchangeRate.Get(Globals.CurrentBookingDate.NativeValue, TaxYearFrom.BookingExchangeType, operation.StockCurrencyId, TaxYearFrom.CurrencyId, workConnection, sqlTrans);
+                                : ExchangeRate.Get(moveDate, TaxYearFrom.BookingExchangeType, operation.StockCurrencyId, TaxYearFrom.CurrencyId, workConnection, sqlTrans);
 
 				oStockMove.StockMoveDataSet.Move.AddMoveRow(row);
                 
