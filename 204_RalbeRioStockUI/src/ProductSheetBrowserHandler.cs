@@ -45,16 +45,19 @@ namespace RalbeRio.Stock.UI
             form.IdentifierFilter = IdentifierFilter;
             form.NameFilter = NameFilter;
 
-            form.SafeShow(owner);
-
-            // Values are read back as soon as SafeShow returns, with no check of how the window
+            // Values are read back when the window closes, with no check of how the window
             // was closed.
-            ProductId = form.ProductId;
-            StockId = form.StockId;
-            FromDateFilter = form.FromDateFilter;
-            ToDateFilter = form.ToDateFilter;
-            IdentifierFilter = form.IdentifierFilter;
-            NameFilter = form.NameFilter;
+            form.FormClosed += (sender, e) =>
+            {
+                ProductId = form.ProductId;
+                StockId = form.StockId;
+                FromDateFilter = form.FromDateFilter;
+                ToDateFilter = form.ToDateFilter;
+                IdentifierFilter = form.IdentifierFilter;
+                NameFilter = form.NameFilter;
+            };
+
+            form.SafeShow(owner);
         }
 
         public DialogResult ShowDialog(IWin32Window owner = null)
