@@ -296,6 +296,7 @@ namespace RalbeRio.Stock.UI.Reports
       this.stockNameColumn.DataPropertyName = "Name";
       res.ApplyResources(this.stockNameColumn, "stockNameColumn");
       this.stockNameColumn.Name = "stockNameColumn";
+      this.stockNameColumn.ReadOnly = true;
       // 
       // stockIdColumn
       // 
