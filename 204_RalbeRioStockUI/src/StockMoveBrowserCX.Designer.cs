@@ -374,7 +374,7 @@ namespace RalbeRio.Stock.UI {
             this.additionalToolsDeliveryNoteBtn,
             this.recInsertInputMultiBtn,
             this.recInsertOutputMultiBtn});
-            this.headRibbon.MaxItemId = 18;
+            this.headRibbon.MaxItemId = 20;
             this.headRibbon.SearchEditItem.AccessibleName = resources.GetString("headRibbon.SearchEditItem.AccessibleName");
             this.headRibbon.SearchEditItem.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Right;
             this.headRibbon.SearchEditItem.EditWidth = ((int)(resources.GetObject("headRibbon.SearchEditItem.EditWidth")));
@@ -1132,7 +1132,7 @@ namespace RalbeRio.Stock.UI {
             // recInsertInputMultiBtn
             // 
             resources.ApplyResources(this.recInsertInputMultiBtn, "recInsertInputMultiBtn");
-            this.recInsertInputMultiBtn.Id = 17;
+            this.recInsertInputMultiBtn.Id = 19;
             this.recInsertInputMultiBtn.ImageOptions.ImageUri.Uri = "Refresh";
             this.recInsertInputMultiBtn.Name = "recInsertInputMultiBtn";
             this.recInsertInputMultiBtn.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RecInsertInputMultiBtn_ItemClick);
