@@ -151,7 +151,11 @@ namespace RalbeRio.Stock.UI {
 
         #region "Settings"
         private void ApplySettings() {
+            bool sameStock = object.Equals(this.stockFilterCombo.EditValue, this.Settings.StockFilter);
             this.stockFilterCombo.EditValue = this.Settings.StockFilter;
+            if (sameStock) {
+                this.FillStockVoucherFileFilterCombo();
+            }
             this.fromDateEdit.EditValue = this.Settings.FromDate;
             this.toDateEdit.EditValue = this.Settings.ToDate;
             this.stockActivityFilterCombo.EditValue = this.Settings.StockActivityFilter;
