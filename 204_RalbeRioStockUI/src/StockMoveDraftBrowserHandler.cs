@@ -74,6 +74,7 @@ namespace RalbeRio.Stock.UI
             {
                 browser.Id = this.Id;
                 browser.AutoFill = this.AutoFill;
+                browser.MultiSelect = this.MultiSelect;
 
                 result = browser.SafeShowDialog(owner);
 
@@ -83,6 +84,7 @@ namespace RalbeRio.Stock.UI
                 {
                     this.Id = browser.Id;
                     this.AvatarId = browser.AvatarId;
+                    this.SelectedIdentifiers = browser.SelectedIdentifiers;
                 }
             }
 
