@@ -4,6 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using Jalsanex.Base;
 using Jalsanex.Custom;
 using RalbeRio.Stock;
@@ -205,10 +206,9 @@ namespace RalbeRio.Stock.UI
                     string[] headers = reader.ReadLine().Split(delimiter.ToCharArray());
                 }
 
-                // The rest of the file is split on '\n' only, so a Windows line ending leaves a
-                // trailing '\r' on the last cell of each row; rows with zero length are skipped,
-                // but a line holding only '\r' still becomes a row.
-                string[] dataRows = reader.ReadToEnd().Split("\n".ToCharArray());
+                // The rest of the file is split on both '\r' and '\n', so Windows line endings
+                // leave no trailing '\r' and blank lines are dropped.
+                string[] dataRows = reader.ReadToEnd().Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
                 foreach (string dataRow in dataRows)
                 {
                     if (dataRow.Length > 0)
@@ -217,15 +217,15 @@ namespace RalbeRio.Stock.UI
                         StockMoveImportDataSet.StockMoveImportRow row = this.stockMoveImportDataSet.StockMoveImport.NewStockMoveImportRow();
                         row.ProductPartNo = dataCells[0];
                         decimal dec;
-                        // Dots are turned into commas before parsing with the current culture, so
-                        // "12.5" reads as 12,5 under a comma-decimal culture; a cell that fails to
+                        // Dots are turned into the current culture's decimal separator before
+                        // parsing, so "12.5" reads as 12.5 under any culture; a cell that fails to
                         // parse leaves the quantity at 0, which IsSettingValid later rejects. A
                         // row with no tab throws here on dataCells[1] and aborts the whole load.
-                        dec = 0; decimal.TryParse(dataCells[1].ToString().Replace(".", ","), out dec);
+                        dec = 0; decimal.TryParse(dataCells[1].ToString().Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator), out dec);
                         row.Quantity = dec;
                         if (dataCells.Length > 2)
                         {
-                            dec = 0; decimal.TryParse(dataCells[2].ToString().Replace(".", ","), out dec);
+                            dec = 0; decimal.TryParse(dataCells[2].ToString().Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator), out dec);
                             row.UnitPrice = dec;
                         }
                         else row.UnitPrice = 0;
@@ -264,14 +264,15 @@ namespace RalbeRio.Stock.UI
             wb.Line = LocalText.StockMoveImporting;
             wb.Start(LocalText.StockMoveImport);
 
-            if (Connection.State == ConnectionState.Closed)
-            {
-                Connection.Open();
-            }
-            SqlTransaction workTransaction = Connection.BeginTransaction();
+            SqlTransaction workTransaction = null;
 
             try
             {
+                if (Connection.State == ConnectionState.Closed)
+                {
+                    Connection.Open();
+                }
+                workTransaction = Connection.BeginTransaction();
 
                 // CurrentRows leaves out rows the user deleted in the grid, so only what is still
                 // shown gets booked.
@@ -334,8 +335,9 @@ namespace RalbeRio.Stock.UI
             }
             catch (Exception ex)
             {
-                workTransaction.Rollback();
+                if (workTransaction != null) workTransaction.Rollback();
                 messages += ex.Message;
+                throw;
             }
             finally
             {
@@ -348,8 +350,8 @@ namespace RalbeRio.Stock.UI
                 }
                 if (!string.IsNullOrEmpty(messages))
                 {
-                    // Errors are shown rather than rethrown, so importButton_Click closes the form
-                    // even when the booking failed.
+                    // Errors are shown here and then rethrown, so importButton_Click keeps the
+                    // form open when the booking failed.
                     CMessageBox.Warning(messages);
                 }
             }
@@ -362,14 +364,13 @@ namespace RalbeRio.Stock.UI
             int? retVal = null;
             if (string.IsNullOrEmpty(AIdentifier))
             {
-                // An empty part number returns 0, not null, so the row is marked as existing with
-                // ProductId 0 and passes the existence check in IsSettingValid.
-                return 0;
+                // An empty part number returns null, so the row is marked as missing and
+                // fails the existence check in IsSettingValid.
+                return null;
             }
-            // LIKE treats '%' and '_' in the part number as wildcards, and ExecuteScalar takes
-            // only the first matching ProductId when several rows match.
+            // ExecuteScalar takes only the first matching ProductId when several rows match.
             string SQL = 
-@"SELECT ProductId FROM ProductPartNo WHERE Value LIKE @PartnoValue";
+@"SELECT ProductId FROM ProductPartNo WHERE Value = @PartnoValue";
             using (SqlCommand sqlCommand = new SqlCommand())
             {
                 sqlCommand.CommandText = SQL;
@@ -402,8 +403,8 @@ namespace RalbeRio.Stock.UI
             {
                 TaxYear taxYear = new TaxYear(Globals.CurrentTaxYearId);
                 CurrencyId = taxYear.CurrencyId;
-                currencyIdCComboBox.SelectedValue = CurrencyId;
             }
+            currencyIdCComboBox.SelectedValue = CurrencyId;
             sideFilterCombo.DataSource = Firm.StockMoveSides.Instance.NamesBindingSource();
             sideFilterCombo.DisplayMember = Jalsanex.Util.EnumDataSource.NameMember;
             sideFilterCombo.ValueMember = Jalsanex.Util.EnumDataSource.IdIntMember;
@@ -424,7 +425,7 @@ namespace RalbeRio.Stock.UI
             );
             stockVoucherFileFilterCombo.SelectedValue =
                 this.mStockVoucherFileIdFilter;
-            sideFilterCombo.SelectedValue = SideFilter;
+            sideFilterCombo.SelectedValue = this.mSideFilter;
             // If the preset direction is not in the list, selection falls back to the value 0.
             if (sideFilterCombo.SelectedIndex < 0) sideFilterCombo.SelectedValue = 0;
         }
@@ -461,7 +462,7 @@ namespace RalbeRio.Stock.UI
             {
                 if ((stockFilterCombo.SelectedValue == null)
                     || (stockVoucherFileFilterCombo.SelectedValue == null)
-                   || (((sideFilterCombo.SelectedValue == null) && ((int)sideFilterCombo.SelectedValue != 0))
+                   || (((sideFilterCombo.SelectedValue == null) || ((int)sideFilterCombo.SelectedValue == 0))
                    || (nameTextEdit.DataField.IsNull)
                    || (currencyIdCComboBox.SelectedIndex == -1)
                    || (rateDecimalEdit.DataField.IsNull)
