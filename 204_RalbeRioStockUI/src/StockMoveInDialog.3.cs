@@ -207,7 +207,8 @@ internal partial class StockMoveInDialog : Jalsanex.Base.XDialogBase
                 }
                 catch
                 {
-                    transaction.Rollback();
+                    if (transaction.Connection != null)
+                        transaction.Rollback();
                     throw;
                 }
                 finally
