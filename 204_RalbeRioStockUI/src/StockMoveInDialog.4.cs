@@ -815,6 +815,8 @@ WHERE
 
       if (row.IsNewRow) { return; }
 
+      row.ErrorText = string.Empty;
+
       try
       {
         // Commits the row to the data set. A failure is shown on the row, and Cancel keeps the
