@@ -71,7 +71,7 @@ namespace RalbeRio.Stock.UI
                     row.DstCurrencyId = dstCurrency;
 					// A new row with a null or zero rate is still added, leaving Rate null; only a
 					// zero on an existing row goes through SetRateNull.
-					if (rate.HasValue) {
+					if (rate.HasValue && decimal.Zero != rate.Value) {
 						row.Rate = rate.Value;
 					}
 					stockMoveDataSet.ExchangeRateCache.AddExchangeRateCacheRow(row);
