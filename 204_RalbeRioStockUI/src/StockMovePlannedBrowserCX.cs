@@ -114,7 +114,9 @@ namespace RalbeRio.Stock.UI
 
         private void ApplySettings()
         {
+            bool sameStock = object.Equals(this.stockFilterCombo.EditValue, this.Settings.StockFilter);
             this.stockFilterCombo.EditValue = this.Settings.StockFilter;
+            if (sameStock) this.FillStockVoucherFileFilterCombo();
             this.fromDateEdit.EditValue = this.Settings.FromDate;
             this.toDateEdit.EditValue = this.Settings.ToDate;
             this.nameFilterTypeCombo.FilterType = this.Settings.NameFilterType;
@@ -814,9 +816,11 @@ namespace RalbeRio.Stock.UI
                             this.Id = 0;
                             break;
 
-                        // The grid is not refilled after a failed print, because the row was
+                        // The grid is also refilled after a failed print, because the row was
                         // already finalized and committed.
                         case RecResults.PrintFailed:
+                            this.Refill();
+                            this.Id = 0;
                             break;
 
                         default:
