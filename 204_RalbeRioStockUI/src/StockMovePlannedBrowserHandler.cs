@@ -49,17 +49,19 @@ namespace RalbeRio.Stock.UI
             {
                 form.Id = Id;
                 form.AutoFill = AutoFill;
+                form.MultiSelect = MultiSelect;
 
                 // The result is read before the using block disposes the form, since its
                 // properties are unavailable afterwards.
                 dialogResult = form.SafeShowDialog(owner);
 
-                // Id and AvatarId are copied back only on OK; after Cancel or any other result
+                // Id, AvatarId and SelectedIdentifiers are copied back only on OK; after Cancel or any other result
                 // they keep their earlier values.
                 if (dialogResult == DialogResult.OK)
                 {
                     Id = form.Id;
                     AvatarId = form.AvatarId;
+                    SelectedIdentifiers = form.SelectedIdentifiers;
                 }
             }
 
