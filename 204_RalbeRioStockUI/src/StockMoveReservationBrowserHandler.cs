@@ -25,12 +25,14 @@ namespace RalbeRio.Stock.UI {
             using (StockMoveReservationBrowserCX form = new StockMoveReservationBrowserCX(Settings)) {
                 form.Id = Id;
                 form.AutoFill = AutoFill;
+                form.MultiSelect = MultiSelect;
                 result = form.SafeShowDialog(owner);
                 // Read the selection back only on OK, so a cancelled dialog leaves Id and AvatarId
                 // as they were.
                 if (result == DialogResult.OK) {
                     Id = form.Id;
                     AvatarId = form.AvatarId;
+                    SelectedIdentifiers = form.SelectedIdentifiers;
                 }
             }
             return result;
