@@ -17,15 +17,17 @@ namespace RalbeRio.Stock.UI.Stockpile
 
     public void Show(IWin32Window owner = null)
     {
-      ((CXBaseForm)new MoveValidBrowserCX()).SafeShow(owner);
+      MoveValidBrowserCX cx = new MoveValidBrowserCX();
+      cx.ProductId = this.ProductId;
+      cx.StockId = this.StockId;
+      ((CXBaseForm)cx).SafeShow(owner);
     }
 
     public DialogResult ShowDialog(IWin32Window owner = null)
     {
       // Cancel is returned if the dialog throws before setting res.
       DialogResult res = DialogResult.Cancel;
-      // Disposing the form after the modal call releases it; only the dialog path copies the
-      // filter, so Show always opens unfiltered.
+      // Disposing the form after the modal call releases it.
       using (MoveValidBrowserCX cx = new MoveValidBrowserCX())
             { 
               cx.ProductId = this.ProductId;
