@@ -111,6 +111,10 @@ namespace RalbeRio.GALREFEN.UI
             // row.
             foreach (GALREFENSettingsDataSet.GALREFENContoUserManagementRow galrefenContoUserRow in galrefenContoUserRows.Cast<GALREFENSettingsDataSet.GALREFENContoUserManagementRow>())
             {
+              technicalUserName = String.Empty;
+              passwordHash = String.Empty;
+              signatureKey = String.Empty;
+              replacementKey = String.Empty;
               if (!galrefenContoUserRow.IsTechnicalUserNull())
               {
                 technicalUserName = galrefenContoUserRow.TechnicalUser;
@@ -145,8 +149,9 @@ namespace RalbeRio.GALREFEN.UI
               }
             }
           }
-          catch
+          catch (Exception ex)
           {
+            errorMessage = ex.Message;
             // Any exception from the per-user checks counts as a failed login, so the user gets
             // the same Yes/No prompt as for a plain rejection. If it escaped OnValidate instead,
             // the save would stop and the data connection could stay open.
