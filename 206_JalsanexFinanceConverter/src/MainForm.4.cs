@@ -181,7 +181,7 @@ namespace Jalsanex.FinanceConverter {
                                             financeBank.FinanceBankRow.OpeningBalance = closingBalance;
                                             date = IntToDate(dataRow.KIALLITVA);
                                             if (date != null) { financeBank.FinanceBankRow.VoucherDate = financeBank.FinanceBankRow.BookingDate = date.Value; }
-                                            financeBank.FinanceBankRow.CreditRate = (decimal)dataRow.ARFOLYAM;
+                                            financeBank.FinanceBankRow.CreditRate = dataRow.IsARFOLYAMNull() ? 1 : (decimal)dataRow.ARFOLYAM;
                                         }
                                         FinanceBankDataSet.FinanceBankTransactionRow financeBankTransrow =
                                             financeBank.FinanceBankDataSet.FinanceBankTransaction.NewFinanceBankTransactionRow();
