@@ -437,6 +437,10 @@ namespace Jalsanex.FinanceConverter
                 miscTabPage.SuspendLayout();
                 this.SuspendLayout();
                 miscTabPage.Controls.Remove(openingAccountEdit);
+                if (openingAccountEdit != null)
+                {
+                    openingAccountEdit.Dispose();
+                }
                 openingAccountEdit = null;
                 openingAccountEdit = new RalbeRio.Firm.UI.AccountEdit();
                 openingAccountEdit.AutoCompleteMode = AutoCompleteMode.Append;
