@@ -63,6 +63,7 @@ namespace SolnoVio
             catch (Exception Ex)
             {
                 Jalsanex.Notification.Logging.Logger.WriteFatal(this.GetType(), Ex);
+                throw;
             }
         }
 
