@@ -323,7 +323,7 @@ namespace Jalsanex.Config
             // it stops on Cancel or after the last visible row.
             RecResults result = RecResults.Success;
 
-            int sourceIndex = mainGridView.GetFocusedDataSourceRowIndex();
+            int sourceIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
             int rowHandle = mainGridView.GetVisibleRowHandle(sourceIndex);
 
             while (result != RecResults.Cancelled && rowHandle != int.MinValue)
@@ -332,6 +332,7 @@ namespace Jalsanex.Config
                 if (row != null)
                 {
                     mainGridView.FocusedRowHandle = rowHandle;
+                    Id = row.Id;
                     result = InvokeDetailDialog(row.Id);
                 }
                 // The next row is taken from sourceIndex, so a refill inside the dialog that
