@@ -212,6 +212,7 @@ namespace Jalsanex.Config
                // Focus follows the entry being opened, so Id and the cursor restore after Changed
                // refer to it.
                mainGridView.FocusedRowHandle = index;
+               Id = id;
 
                // Открытие для редактирования записи { dataRow }
                result = InvokeDetailDialog(id);
