@@ -99,10 +99,12 @@ public class ManualAliasControlCX : XtraUserControl
             // Authentication and password are not data-bound, so they are copied by hand here and
             // written back in EndEdit.
             Authentication = mDbAlias.AuthenticationMode;
-            // An empty stored password leaves the editor as it is, so a null never reaches
+            // An empty stored password clears the editor directly, so a null never reaches
             // DecodePassword.
             if (!string.IsNullOrEmpty(mDbAlias.Password))
                 Password = mDbAlias.Password;
+            else
+                passwordEdit.EditValue = null;
             // Called directly because CheckedChanged does not fire when the matching radio was
             // already checked.
             EnableUserPasswordEdit();
