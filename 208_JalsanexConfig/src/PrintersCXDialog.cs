@@ -200,7 +200,7 @@ namespace Jalsanex.Config
 		{
 			if (voucherPrinterAsChequePrinterCheck.Checked)
 			{
-				string value = voucherPrinterCombo.EditValue as string ?? systemPrinterCombo.Text;
+				string value = voucherPrinterCombo.EditValue as string ?? voucherPrinterCombo.Text;
 				chequePrinterCombo.EditValue = value;
 				chequePrinterCombo.Enabled = false;
 			}
