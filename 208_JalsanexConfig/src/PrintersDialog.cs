@@ -197,7 +197,7 @@ namespace Jalsanex.Config
             {
                 string voucherPrinter = null;
                 if (voucherPrinterCombo.SelectedIndex < 0)
-                    voucherPrinter = systemPrinterCombo.Text;
+                    voucherPrinter = voucherPrinterCombo.Text;
                 else
                     voucherPrinter = (string)voucherPrinterCombo.Items[voucherPrinterCombo.SelectedIndex];
 
