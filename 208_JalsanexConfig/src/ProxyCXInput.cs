@@ -72,8 +72,8 @@ namespace Jalsanex.Config
                 return;
             }
 
-            // A spin edit value that is not a decimal, such as null, is treated as port 0.
-            decimal portValue = this.portEdit.EditValue is decimal value ? value : 0M;
+            // A spin edit value that is neither a decimal nor an int, such as null, is treated as port 0.
+            decimal portValue = this.portEdit.EditValue is decimal value ? value : this.portEdit.EditValue is int intValue ? intValue : 0M;
             // The cast truncates any fraction toward zero, so 80.9 becomes 80.
             int port = (int)portValue;
             // Only negative ports are rejected; 0 is accepted and stored with a host.
