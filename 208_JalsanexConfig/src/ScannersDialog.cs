@@ -172,6 +172,12 @@ namespace Jalsanex.Config
                 this.components.Dispose();
             }
 
+            if (disposing && (this.twainSource != null))
+            {
+                this.twainSource.Dispose();
+                this.twainSource = null;
+            }
+
             base.Dispose(disposing);
         }
 
