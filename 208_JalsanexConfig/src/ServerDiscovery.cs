@@ -401,14 +401,14 @@ namespace Jalsanex.Config
         {
             // Only IPv4 addresses are used, and each address is sent to once. Add returns false
             // for an address already sent to.
-            var unicastAddresses = pendingResolutions
-                .Where(resolution => resolution.IsCompleted)
+            var completedResolutions = pendingResolutions.Where(resolution => resolution.IsCompleted).ToList();
+            var unicastAddresses = completedResolutions
                 .SelectMany(resolution => resolution.Result)
                 .Where(address => address.AddressFamily == AddressFamily.InterNetwork && sentAddresses.Add(address))
                 .ToList();
             // Resolutions that have finished are removed, so their addresses are not gathered
             // again on later passes.
-            pendingResolutions.RemoveAll(resolution => resolution.IsCompleted);
+            pendingResolutions.RemoveAll(resolution => completedResolutions.Contains(resolution));
 
             SendSqlBrowserRequest(udpClient, SqlBrowserUnicastRequest, unicastAddresses);
             return unicastAddresses.Count > 0;
