@@ -635,7 +635,7 @@ WHERE
         }
 
         /// <summary>
-        /// A row can be merged only when its NoTCId is present and is not "4" or "5", and its bill
+        /// A row can be merged only when its NoTCId is present and does not start with "4" or "5", and its bill
         /// value is present and below mSmallValueThreshold. For example, 59,999 is mergeable and
         /// 60,000 is not.
         /// </summary>
@@ -646,8 +646,7 @@ WHERE
             {
                 switch (osap2010Row.IntrastatNoTCId)
                 {
-                    case "4":
-                    case "5":
+                    case string noTCId when noTCId.StartsWith("4", StringComparison.Ordinal) || noTCId.StartsWith("5", StringComparison.Ordinal):
                         break;
 
                     default:

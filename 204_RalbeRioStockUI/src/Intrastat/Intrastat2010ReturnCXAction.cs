@@ -617,7 +617,7 @@ WHERE
 		}
 
 		/// <summary>
-		/// A row is mergeable only when its transaction code is present, is not 4 or 5, and its
+		/// A row is mergeable only when its transaction code is present, does not start with 4 or 5, and its
 		/// billed value is present and below the threshold: 59999 merges, 60000 does not.
 		/// </summary>
 		private bool IsMergeableItem(Intrastat2010ReturnDataSet.OSAP2010Row osap2010Row)
@@ -630,8 +630,7 @@ WHERE
 			{
 				switch (osap2010Row.IntrastatNoTCId)
 				{
-					case "4":
-					case "5":
+					case string noTCId when noTCId.StartsWith("4", StringComparison.Ordinal) || noTCId.StartsWith("5", StringComparison.Ordinal):
 						break;
 
 					default:

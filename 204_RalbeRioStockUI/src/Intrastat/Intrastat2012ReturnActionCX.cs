@@ -547,10 +547,9 @@ WHERE
             {
                 switch (osap2012Row.IntrastatNoTCId)
                 {
-                    // Codes "4" and "5" are never merged, whatever their value. A row with no
+                    // Codes starting with "4" or "5" are never merged, whatever their value. A row with no
                     // transaction code or no billed value is never merged either.
-                    case "4":
-                    case "5":
+                    case string noTCId when noTCId.StartsWith("4", StringComparison.Ordinal) || noTCId.StartsWith("5", StringComparison.Ordinal):
                         break;
                     default:
                         {
