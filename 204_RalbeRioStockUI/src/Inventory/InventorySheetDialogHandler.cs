@@ -119,9 +119,11 @@ namespace RalbeRio.Stock.UI.Inventory
 			// rights check.
 			if (avatarId <= 0) throw new ArgumentException("avatarId < 1");
 			AvatarId = avatarId;
-			// If no sheet belongs to the journal id, Id stays 0 and InventoryId stays 0, so the
-			// dialog opens as for a new sheet.
+			// If no sheet belongs to the journal id, Id stays 0 and InventoryId stays 0, the sheet
+			// is treated as deleted and the dialog is not opened.
 			GetDataByAvatarId();
+			if (Id <= 0)
+				return RecResults.Deleted;
 			return InvokeDialog(owner);
 		}
 
