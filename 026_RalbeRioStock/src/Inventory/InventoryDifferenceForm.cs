@@ -222,6 +222,7 @@ namespace RalbeRio.Stock.Inventory
 						// finalizeButton_Click pass. Finalization is still blocked by
 						// CheckInventory, because Evaluated is outdated in this branch.
 						this.inventoryDifferenceDataSet.InventoryDifference.Rows.Clear();
+						this.inventoryDifferenceDataSet.InventoryIdentifierDifference.Rows.Clear();
 						this.inventoryDifferenceDataSet.OtherInventorySheetProduct.Rows.Clear();
 					}
 				}
