@@ -525,7 +525,7 @@ WHERE
 					
 					// Both lookup commands are built once outside the loop and only their
 					// parameter values change per row.
-					foreach (StockMoveDataSet.MoveOutQuantityRow soMoveOutQuantityRow in this.StockMoveDataSet.MoveOutQuantity.Rows)
+					foreach (StockMoveDataSet.MoveOutQuantityRow soMoveOutQuantityRow in this.StockMoveDataSet.MoveOutQuantity.Select(null, null, DataViewRowState.CurrentRows))
 					{
 						var moMoveOutQuantityRow = this.stockVoucherDataSet.MoveOutQuantity.NewMoveOutQuantityRow();
 						moMoveOutQuantityRow.MoveOutId = soMoveOutQuantityRow.MoveOutId;
