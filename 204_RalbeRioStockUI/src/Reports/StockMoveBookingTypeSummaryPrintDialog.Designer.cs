@@ -175,6 +175,7 @@ namespace RalbeRio.Stock.UI.Reports
             this.stockNameColumn.DataPropertyName = "Name";
             resources.ApplyResources(this.stockNameColumn, "stockNameColumn");
             this.stockNameColumn.Name = "stockNameColumn";
+            this.stockNameColumn.ReadOnly = true;
             this.stockNameColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             // 
             // stockIdColumn
