@@ -87,10 +87,8 @@ namespace RalbeRio.Stock.UI.Reports
 
             if (this.FromDateEdit.DataField.IsNull)
             {
-                // Builds the first day of the current year from the first four characters of
-                // today's date string. This gives the year only when the culture puts the year
-                // first in its short date format.
-                this.FromDateEdit.Value = System.DateTime.Today.ToString().Substring(0,4) + ".01.01.";
+                // Defaults to the first day of the current year.
+                this.FromDateEdit.Value = DateUtils.StartOfCurrentYear();
             }
 
             if (this.ToDateEdit.DataField.IsNull)
