@@ -74,7 +74,7 @@ namespace RalbeRio.Stock.UI.Reports
             }
             if (FromDateEdit.DataField.IsNull)
             {
-                FromDateEdit.Value = DateTime.Today.ToString().Substring(0, 4) + ".01.01.";
+                FromDateEdit.Value = DateUtils.StartOfCurrentYear();
             }
             if (ToDateEdit.DataField.IsNull)
             {
