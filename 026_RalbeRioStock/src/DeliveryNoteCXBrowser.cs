@@ -213,7 +213,9 @@ namespace RalbeRio.Stock
 		void ApplySettings()
 		{
 			// Raktár
+			bool sameStock = object.Equals(stockFilterCombo.EditValue, Settings.StockFilter);
 			stockFilterCombo.EditValue = Settings.StockFilter;
+			if (sameStock) FillStockVoucherFileFilterCombo();
 			// Időszak
 			fromDateEdit.EditValue = Settings.FromDate;
 			toDateEdit.EditValue = Settings.ToDate;

@@ -260,7 +260,9 @@ namespace RalbeRio.Stock
             // Setting the warehouse fires stockFilterCombo_EditValueChanged, which reloads the tax
             // year list and picks its value. That is why the tax year combo is never set directly
             // here, and why the warehouse must come before any value that depends on that list.
+            bool sameStock = object.Equals(stockFilterCombo.EditValue, Settings.StockFilter);
             stockFilterCombo.EditValue = Settings.StockFilter;
+            if (sameStock) FillStockVoucherFileFilterCombo();
             fromDateEdit.EditValue = Settings.FromDate;
             toDateEdit.EditValue = Settings.ToDate;
             stockActivityFilterCombo.EditValue = Settings.StockActivityFilter;

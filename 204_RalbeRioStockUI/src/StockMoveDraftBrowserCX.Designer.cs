@@ -110,7 +110,9 @@ namespace RalbeRio.Stock.UI
 
 		private void ApplySettings()
 		{
+			bool sameStock = object.Equals(this.stockFilterCombo.EditValue, Settings.StockFilter);
 			this.stockFilterCombo.EditValue = Settings.StockFilter;
+			if (sameStock) this.FillStockVoucherFileFilterCombo();
 			this.fromDateEdit.EditValue = Settings.FromDate;
 			this.toDateEdit.EditValue = Settings.ToDate;
 			this.nameFilterTypeCombo.FilterType = Settings.NameFilterType;

@@ -153,7 +153,9 @@ namespace RalbeRio.Stock.UI
 
 
             // FilterGroup 
+            bool sameStock = object.Equals(stockFilterCombo.EditValue, Settings.StockFilter);
             stockFilterCombo.EditValue = Settings.StockFilter;
+            if (sameStock) FillStockVoucherFileFilterCombo();
             fromDateEdit.EditValue = Settings.FromDate;
             toDateEdit.EditValue = Settings.ToDate;
 
