@@ -919,7 +919,7 @@ namespace RalbeRio.Stock
 
             waitBox.Line = LocalText.StockMove_ProcessRefill;
 
-            // PrintFailed has no case, so after a print failure the grid is not refilled.
+            // PrintFailed is refilled like Success, as the draft was already finalized and committed.
             // Aborted is never assigned in this method.
             switch (result)
             {
@@ -940,6 +940,7 @@ namespace RalbeRio.Stock
 
                 // The printed draft is refilled without reselecting. Clearing Id means the next
                 // SetPrimaryKey will not look for it.
+                case RecResults.PrintFailed:
                 case RecResults.Success:
                     Browser.SuspendLayout();
                     Refill();

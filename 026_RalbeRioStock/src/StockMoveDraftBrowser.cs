@@ -945,7 +945,7 @@ namespace RalbeRio.Stock
 
             waitBox.Line = LocalText.StockMove_ProcessRefill;
 
-            // Results not listed here, such as PrintError, leave the grid as it is.
+            // Results not listed here leave the grid as it is; PrintFailed is refilled like Success.
             switch (result)
             {
                 case Jalsanex.Base.RecResults.Deleted:
@@ -961,6 +961,7 @@ namespace RalbeRio.Stock
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                     break;
+                case Jalsanex.Base.RecResults.PrintFailed:
                 case Jalsanex.Base.RecResults.Success:
                     // After finalization the grid is refilled and the remembered Id is cleared.
                     Browser.SuspendLayout();

@@ -794,7 +794,7 @@ namespace RalbeRio.Stock
 
             // Deleted and Success clear the remembered id after refilling. Changed and
             // Error reselect the previous id so the user stays on the same move.
-            // PrintFailed falls to the default and leaves the grid untouched.
+            // PrintFailed is refilled like Success, as the move was already finalized.
             switch (result)
             {
                 case RecResults.Deleted:
@@ -812,6 +812,7 @@ namespace RalbeRio.Stock
                     this.Browser.ResumeLayout(false);
                     break;
 
+                case RecResults.PrintFailed:
                 case RecResults.Success:
                     this.Browser.SuspendLayout();
                     this.Refill();
