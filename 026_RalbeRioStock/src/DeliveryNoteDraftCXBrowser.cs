@@ -166,7 +166,9 @@ namespace RalbeRio.Stock
         /// </summary>
         private void ApplySettings()
         {
+            bool sameStock = object.Equals(stockFilterCombo.EditValue, Settings.StockFilter);
             stockFilterCombo.EditValue = Settings.StockFilter;
+            if (sameStock) FillStockVoucherFileFilterCombo();
             fromDateEdit.EditValue = Settings.FromDate;
             toDateEdit.EditValue = Settings.ToDate;
             nameFilterTypeCombo.FilterType = Settings.NameFilterType;
@@ -926,7 +928,7 @@ namespace RalbeRio.Stock
             browserGrid.SuspendLayout();
             try
             {
-                // PrintFailed has no case, so after a print failure the grid is not reloaded.
+                // PrintFailed is reloaded like Success, as the draft was already finalized and committed.
                 switch (result)
                 {
                     // After a deletion or a successful finalisation, the record is not refocused.
@@ -942,6 +944,7 @@ namespace RalbeRio.Stock
                         Refill();
                         SetPrimaryKey(colId, mId);
                         break;
+                    case RecResults.PrintFailed:
                     case RecResults.Success:
                         // Módosítás, ezért:
                         Refill();

@@ -145,8 +145,10 @@ namespace RalbeRio.Stock {
     private void ApplySettings() {
       // Stock goes first because its EditValueChanged refills the voucher-file list and picks the
       // file from Settings; StockVoucherFileFilter is therefore not set here. The event fires only
-      // when the value actually changes.
+      // when the value actually changes, so an unchanged stock refills the list directly.
+      bool sameStock = object.Equals(this.stockFilterCombo.EditValue, Settings.StockFilter);
       this.stockFilterCombo.EditValue = Settings.StockFilter;
+      if (sameStock) this.FillStockVoucherFileFilterCombo();
       this.fromDateEdit.EditValue = Settings.FromDate;
       this.toDateEdit.EditValue = Settings.ToDate;
       this.nameFilterTypeCombo.FilterType = Settings.NameFilterType;
@@ -835,8 +837,8 @@ namespace RalbeRio.Stock {
 
         } catch (Exception xcp) {
           transaction.Rollback();
-          // Commit here means finalized but not printed. It has no case in the switch below, so
-          // the grid is not refilled and only the message is shown.
+          // Commit here means finalized but not printed. The switch below refills the grid as for
+          // Success, and the message is shown.
           result = RecResults.PrintFailed;
           message = xcp.Message;
         } finally {
@@ -863,6 +865,7 @@ namespace RalbeRio.Stock {
             SetPrimaryKey(colId, mId);
             break;
 
+          case RecResults.PrintFailed:
           case RecResults.Success:
             Refill();
             Id = 0; // kiürítjük, hogy ne legyen látszólagos interferencia, mert lehet, hogy a tiltott tételek miatt nem lesz benne a nézetben

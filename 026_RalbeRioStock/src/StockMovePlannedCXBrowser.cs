@@ -142,7 +142,9 @@ namespace RalbeRio.Stock
         /// year combo is not set here.
         /// </summary>
         private void ApplySettings() {
+            bool sameStock = object.Equals(stockFilterCombo.EditValue, Settings.StockFilter);
             stockFilterCombo.EditValue = Settings.StockFilter;
+            if (sameStock) FillStockVoucherFileFilterCombo();
             fromDateEdit.EditValue = Settings.FromDate;
             toDateEdit.EditValue = Settings.ToDate;
             nameFilterTypeCombo.FilterType = Settings.NameFilterType;
@@ -703,7 +705,7 @@ namespace RalbeRio.Stock
             mWaitBox.Line = LocalText.StockMove_ProcessRefill;
             browserGrid.SuspendLayout();
             try {
-                // PrintFailed has no case here, so after a print failure the grid is not reloaded.
+                // PrintFailed is reloaded like Success, as the move was already finalized.
                 switch(result) {
                     case RecResults.Deleted:
                     Refill();
@@ -716,6 +718,7 @@ namespace RalbeRio.Stock
                     break;
                     // After a successful finalize the grid is reloaded and focus is cleared rather
                     // than restored.
+                    case RecResults.PrintFailed:
                     case RecResults.Success:
                     Refill();
                     Id = 0;

@@ -145,7 +145,9 @@ namespace RalbeRio.Stock.UI
         private void ApplySettings ()
         {
             // Filter panel
+            bool sameStock = object.Equals(this.stockFilterCombo.EditValue, Settings.StockFilter);
             this.stockFilterCombo.EditValue = Settings.StockFilter;
+            if (sameStock) this.FillStockVoucherFileFilterCombo();
             this.fromDateEdit.EditValue = Settings.FromDate;
             this.toDateEdit.EditValue = Settings.ToDate;
 
@@ -941,9 +943,9 @@ namespace RalbeRio.Stock.UI
                         case RecResults.DeletedOrChanged:
                         case RecResults.Aborted: Refill(); SetPrimaryKey(colId, mId); break;
                         case RecResults.Success: Refill(); Id = 0; break;
-                        // After a print error the grid is not refilled, even though the
+                        // After a print error the grid is refilled too, because the
                         // finalization has already been committed.
-                        case RecResults.PrintFailed: break;
+                        case RecResults.PrintFailed: Refill(); Id = 0; break;
                         default: break;
                     }
                 }
