@@ -327,7 +327,7 @@ namespace RalbeRio.Stock
             this.additionalToolsDeliveryNoteBtn,
             this.recInsertInputMultiBtn,
             this.recInsertOutputMultiBtn});
-            this.headRibbon.MaxItemId = 18;
+            this.headRibbon.MaxItemId = 20;
             this.headRibbon.Size = new System.Drawing.Size(972, 50);
             // 
             // filterLayoutControl
@@ -1151,7 +1151,7 @@ namespace RalbeRio.Stock
             // recInsertInputMultiBtn
             // 
             this.recInsertInputMultiBtn.Caption = "Új bevételek sorban";
-            this.recInsertInputMultiBtn.Id = 17;
+            this.recInsertInputMultiBtn.Id = 19;
             this.recInsertInputMultiBtn.ImageUri.Uri = "Refresh";
             this.recInsertInputMultiBtn.Name = "recInsertInputMultiBtn";
             this.recInsertInputMultiBtn.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.recInsertInputMultiBtn_ItemClick);
