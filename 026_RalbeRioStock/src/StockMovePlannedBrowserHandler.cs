@@ -62,6 +62,7 @@ namespace RalbeRio.Stock
 			{
 				form.Id = Id;
 				form.AutoFill = AutoFill;
+				form.MultiSelect = MultiSelect;
 				result = form.SafeShowDialog(owner);
 				switch (result)
 				{
@@ -71,6 +72,7 @@ namespace RalbeRio.Stock
 						// on them only after checking for OK.
 						Id = form.Id;
 						AvatarId = form.AvatarId;
+						SelectedIdentifiers = form.SelectedIdentifiers;
 						break;
 				}
 			}

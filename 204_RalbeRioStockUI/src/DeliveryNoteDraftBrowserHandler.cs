@@ -47,14 +47,16 @@ namespace RalbeRio.Stock.UI
             {
                 cx.Id = Id;
                 cx.AutoFill = AutoFill;
+                cx.MultiSelect = MultiSelect;
                 dr = cx.SafeShowDialog(owner);
 
                 if (dr == DialogResult.OK)
                 {
-                    // Id and AvatarId are copied back only on OK; after Cancel or any other result
-                    // they keep their earlier values.
+                    // Id, AvatarId and SelectedIdentifiers are copied back only on OK; after Cancel
+                    // or any other result they keep their earlier values.
                     Id = cx.Id;
                     AvatarId = cx.AvatarId;
+                    SelectedIdentifiers = cx.SelectedIdentifiers;
                 }
             }
 
