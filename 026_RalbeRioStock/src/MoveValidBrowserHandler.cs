@@ -15,12 +15,12 @@ namespace RalbeRio.Stock
             this.StockId = 0;
         }
 
-        /// <summary>
-        /// ProductId and StockId are not passed here; only ShowDialog narrows the list.
-        /// </summary>
         public void Show(IWin32Window owner = null)
         {
-            new MoveValidCXBrowser().SafeShow(owner);
+            MoveValidCXBrowser browser = new MoveValidCXBrowser();
+            browser.ProductId = this.ProductId;
+            browser.StockId = this.StockId;
+            browser.SafeShow(owner);
         }
 
         public DialogResult ShowDialog(IWin32Window owner = null)
