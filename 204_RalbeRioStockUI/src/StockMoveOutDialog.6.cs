@@ -1033,7 +1033,8 @@ namespace RalbeRio.Stock.UI
 				}
 				catch
 				{
-					transaction.Rollback();
+					if (transaction.Connection != null)
+						transaction.Rollback();
 					throw;
 				}
 				finally
