@@ -263,9 +263,9 @@ namespace RalbeRio.Stock.UI
 					var newRow = this.stockMoveDataSet.ExchangeRateCache.NewExchangeRateCacheRow();
 					newRow.SrcCurrencyId = srcCurrency;
 					newRow.DstCurrencyId = dstCurrency;
-					// A new row gets a rate only when one is given; a zero rate is stored as is on
-					// a new row, unlike on an existing one.
-					if (rate.HasValue)
+					// A new row gets a rate only when a nonzero one is given; as on an existing
+					// row, a zero rate leaves it null.
+					if (rate.HasValue && decimal.Zero != rate.Value)
 					{
 						newRow.Rate = rate.GetValueOrDefault(Decimal.One);
 					}
