@@ -365,10 +365,9 @@ namespace Jalsanex.Import
                 IsConnectionOpen = true;
             }
 
-            // LIKE treats % and _ in the identifier as wildcards, and ExecuteScalar returns the
-            // ProductId of the first matching row only. The result is 0 for null or empty input or
-            // when nothing matches.
-            string cmdStr = "SELECT ProductId FROM ProductPartNo WHERE Value LIKE @PartnoValue";
+            // ExecuteScalar returns the ProductId of the first matching row only. The result is 0
+            // for null or empty input or when nothing matches.
+            string cmdStr = "SELECT ProductId FROM ProductPartNo WHERE Value = @PartnoValue";
             SqlTransaction sqlTran = this.Connection.BeginTransaction();
 
             using (SqlCommand cmd = new SqlCommand())

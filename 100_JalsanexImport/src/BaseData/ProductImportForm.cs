@@ -504,8 +504,7 @@ namespace Jalsanex.Import.BaseData
             if (string.IsNullOrEmpty(AIdentifier))
                 return 0;
 
-            // LIKE treats % and _ in the value as wildcards, so such characters widen the match.
-            string SQLcmd = "SELECT ProductId FROM ProductPartNo WHERE Value LIKE @PartnoValue";
+            string SQLcmd = "SELECT ProductId FROM ProductPartNo WHERE Value = @PartnoValue";
 
             using (SqlCommand getCommand = new SqlCommand())
             {
