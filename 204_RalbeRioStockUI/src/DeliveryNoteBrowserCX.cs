@@ -152,7 +152,12 @@ namespace RalbeRio.Stock.UI
 
         private void ApplySettings()
         {
+            bool sameStock = object.Equals(stockFilterCombo.EditValue, Settings.StockFilter);
             stockFilterCombo.EditValue = Settings.StockFilter;
+            if (sameStock)
+            {
+                FillStockVoucherFileFilterCombo();
+            }
             fromDateEdit.EditValue = Settings.FromDate;
             toDateEdit.EditValue = Settings.ToDate;
             stockActivityFilterCombo.EditValue = Settings.StockActivityFilter;
