@@ -1307,7 +1307,7 @@ WHERE
             this.itemImportSettingsBtn,
             this.itemExcelFileImportBtn,
             this.itemDataCollectionImport});
-            this.headRibbon.MaxItemId = 16;
+            this.headRibbon.MaxItemId = 18;
             // 
             // layoutControl
             // 
@@ -1739,7 +1739,7 @@ WHERE
             // itemCDCFileImportBtn
             // 
             resources.ApplyResources(this.itemCDCFileImportBtn, "itemCDCFileImportBtn");
-            this.itemCDCFileImportBtn.Id = 13;
+            this.itemCDCFileImportBtn.Id = 16;
             this.itemCDCFileImportBtn.ImageOptions.ImageIndex = ((int)(resources.GetObject("itemCDCFileImportBtn.ImageOptions.ImageIndex")));
             this.itemCDCFileImportBtn.ImageOptions.ImageKey = resources.GetString("itemCDCFileImportBtn.ImageOptions.ImageKey");
             this.itemCDCFileImportBtn.ImageOptions.LargeImageIndex = ((int)(resources.GetObject("itemCDCFileImportBtn.ImageOptions.LargeImageIndex")));
@@ -1751,7 +1751,7 @@ WHERE
             // itemImportSettingsBtn
             // 
             resources.ApplyResources(this.itemImportSettingsBtn, "itemImportSettingsBtn");
-            this.itemImportSettingsBtn.Id = 14;
+            this.itemImportSettingsBtn.Id = 17;
             this.itemImportSettingsBtn.ImageOptions.ImageIndex = ((int)(resources.GetObject("itemImportSettingsBtn.ImageOptions.ImageIndex")));
             this.itemImportSettingsBtn.ImageOptions.ImageKey = resources.GetString("itemImportSettingsBtn.ImageOptions.ImageKey");
             this.itemImportSettingsBtn.ImageOptions.ImageUri.Uri = "Properties";
