@@ -740,7 +740,7 @@ namespace RalbeRio.Stock
 				if (row is DeliveryNoteBrowserDataSet.DeliveryNoteRow)
 				{
 					DeliveryNoteBrowserDataSet.DeliveryNoteRow deliveryNoteRow = (DeliveryNoteBrowserDataSet.DeliveryNoteRow)row;
-					StockMoveIdentifier identifier = new StockMoveIdentifier(deliveryNoteRow.Id, deliveryNoteRow.AvatarId);
+					StockMoveIdentifier identifier = new StockMoveIdentifier(deliveryNoteRow.Id, deliveryNoteRow.IsAvatarIdNull() ? 0 : deliveryNoteRow.AvatarId);
 					SelectedIdentifiers.Add(identifier);
 				}
 			}

@@ -671,7 +671,7 @@ namespace RalbeRio.Stock
                 if (dr is StockMoveBrowserDataSet.StockMoveRow)
                 {
                     StockMoveBrowserDataSet.StockMoveRow tmp = dr as StockMoveBrowserDataSet.StockMoveRow;
-                    StockMoveIdentifier id = new StockMoveIdentifier(tmp.Id, tmp.AvatarId);
+                    StockMoveIdentifier id = new StockMoveIdentifier(tmp.Id, tmp.IsAvatarIdNull() ? 0 : tmp.AvatarId);
                     SelectedIdentifiers.Add(id);
                 }
             }

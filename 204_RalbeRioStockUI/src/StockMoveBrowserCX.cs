@@ -634,7 +634,7 @@ namespace RalbeRio.Stock.UI {
             foreach (int rh in selectedRows) {
                 StockMoveBrowserDataSet.StockMoveRow row = this.mainGridView.GetDataRow(rh) as StockMoveBrowserDataSet.StockMoveRow;
                 if (row != null) {
-                    StockMoveIdentifier id = new StockMoveIdentifier(row.Id, row.AvatarId);
+                    StockMoveIdentifier id = new StockMoveIdentifier(row.Id, row.IsAvatarIdNull() ? 0 : row.AvatarId);
                     this.SelectedIdentifiers.Add(id);
                 }
             }
