@@ -135,13 +135,15 @@ namespace RalbeRio.Asset.UI
             }
 
             SqlConnection connection = Connection;
-            connection.Open();
-            // Both statements for every changed row share this transaction; one failure rolls back
-            // all rows, so no asset is left with its old assignment ignored and no new one.
-            SqlTransaction transaction = connection.BeginTransaction();
+            SqlTransaction transaction = null;
 
             try
             {
+                connection.Open();
+                // Both statements for every changed row share this transaction; one failure rolls back
+                // all rows, so no asset is left with its old assignment ignored and no new one.
+                transaction = connection.BeginTransaction();
+
                 for (int row = 0; row < Browser.RowCount; row++)
                 {
                     if (Browser.Rows[row].Cells[newEmployeeIdColumn.Index].Value is int)
@@ -196,7 +198,7 @@ namespace RalbeRio.Asset.UI
 
                 // Rollback comes after the wait box is stopped so the warning is not hidden behind
                 // it; the connection is closed in finally either way.
-                if (transaction.Connection != null)
+                if (transaction != null && transaction.Connection != null)
                     transaction.Rollback();
                 CMessageBox.Warning(this, ex.Message);
             }
