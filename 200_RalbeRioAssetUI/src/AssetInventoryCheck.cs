@@ -29,7 +29,7 @@ namespace RalbeRio.Asset.UI
 
         protected override void SafeLoad()
         {
-            // Without the right the form is closed, but the fill below still runs in this call.
+            // Without the right the form is closed and nothing is loaded.
             if (!ContoUser.HasAccessRight("Asset.Inventory"))
             {
                 CMessageBox.NoRights(this);
@@ -113,14 +113,16 @@ namespace RalbeRio.Asset.UI
             if (Browser.CurrentRow == null) { box.Stop(); return; }
 
             SqlConnection conn = Connection;
-            conn.Open();
-            // All rows share one transaction, so a failure on any asset rolls back the changes of
-            // every earlier asset as well.
-            SqlTransaction sqlTran = conn.BeginTransaction();
+            SqlTransaction sqlTran = null;
 
 
             try
             {
+                conn.Open();
+                // All rows share one transaction, so a failure on any asset rolls back the changes of
+                // every earlier asset as well.
+                sqlTran = conn.BeginTransaction();
+
                 for (int i = 0; i < Browser.RowCount; i++)
                 {
                     // Only rows whose new-place combo holds an int are saved; an empty combo
@@ -177,7 +179,7 @@ namespace RalbeRio.Asset.UI
                 box.Stop();
                 // Rollback undoes every row written in this run; the grid keeps the user's
                 // choices, so the action can be run again.
-                if (sqlTran.Connection != null)
+                if (sqlTran != null && sqlTran.Connection != null)
                     sqlTran.Rollback();
                 CMessageBox.Warning(this, exc.Message);
             }

@@ -139,13 +139,15 @@ namespace RalbeRio.Asset.UI
             }
 
             SqlConnection connection = Connection;
-            connection.Open();
-            // All rows share one transaction, so a failure on any asset rolls back every close and
-            // insert made so far.
-            SqlTransaction transaction = connection.BeginTransaction();
+            SqlTransaction transaction = null;
 
             try
             {
+                connection.Open();
+                // All rows share one transaction, so a failure on any asset rolls back every close and
+                // insert made so far.
+                transaction = connection.BeginTransaction();
+
                 for (int i = 0; i < Browser.RowCount; i++)
                 {
                     // Only rows with a picked location are written. An empty combo cell holds no
@@ -206,7 +208,7 @@ namespace RalbeRio.Asset.UI
             catch (Exception ex)
             {
                 waitBox.Stop();
-                if (transaction.Connection != null)
+                if (transaction != null && transaction.Connection != null)
                     transaction.Rollback();
                 CMessageBox.Warning(this, ex.Message);
                 return;

@@ -157,12 +157,14 @@ namespace RalbeRio.Asset.UI
             }
 
             SqlConnection con = Connection;
-            con.Open();
-            SqlTransaction tran = con.BeginTransaction();
+            SqlTransaction tran = null;
             bool committed = false;
 
             try
             {
+                con.Open();
+                tran = con.BeginTransaction();
+
                 for (int i = 0; i < Browser.RowCount; i++)
                 {
                     if (Browser.Rows[i].Cells[newEmployeeIdColumn.Index].Value is int)
@@ -216,7 +218,7 @@ namespace RalbeRio.Asset.UI
             catch (Exception exception)
             {
                 wb.Stop();
-                if (!committed)
+                if (!committed && tran != null)
                 {
                     tran.Rollback();
                 }
