@@ -147,7 +147,7 @@ namespace RalbeRio.Asset
                 throw new InvalidValueException(LocalText.OperationNotContinueable);
             }
 
-            if (BuyingDateEdit.TextLength == 0 || !(QuantityEdit.Value is int) || NameEdit.TextLength == 0)
+            if (BuyingDateEdit.TextLength == 0 || !(QuantityEdit.Value is int) || (int)QuantityEdit.Value < 1 || NameEdit.TextLength == 0)
             {
                 throw new InvalidValueException(LocalText.DataMustToGive);
             }
