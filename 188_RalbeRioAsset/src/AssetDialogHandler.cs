@@ -120,6 +120,7 @@ namespace RalbeRio.Asset
                     IsUsermode = f.IsUsermode;
                     AssetId = f.AssetId;
                     AvatarId = f.AvatarId;
+                    mTimeStamp = SqlBinary.Null;
                 }
             }
             return result;
