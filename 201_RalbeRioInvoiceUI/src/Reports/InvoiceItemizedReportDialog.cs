@@ -237,6 +237,7 @@ namespace RalbeRio.Invoice.UI.Reports
       // a file name to show.
       if (string.IsNullOrEmpty(mSettings.SelectedFiles))
       {
+        this.invoiceItemizedReportDataSet.SelectedFiles.Clear();
         InvoiceItemizedReportDataSet.SelectedFilesRow fileRow = this.invoiceItemizedReportDataSet.SelectedFiles.NewSelectedFilesRow();
         fileRow.FileName = LocalText.AllFileSelected;
         this.invoiceItemizedReportDataSet.SelectedFiles.AddSelectedFilesRow(fileRow);
