@@ -260,7 +260,7 @@ namespace RalbeRio.Invoice
       if (!String.IsNullOrEmpty(iReader.InvoiceAddress.CountryId))
         invoiceAddressRow.CountryId = iReader.InvoiceAddress.CountryId;
       else
-        invoiceAddressRow.SetContactIdNull();
+        invoiceAddressRow.SetCountryIdNull();
 
       if (!String.IsNullOrEmpty(iReader.InvoiceAddress.Street))
         invoiceAddressRow.Street = iReader.InvoiceAddress.Street;
@@ -348,7 +348,7 @@ namespace RalbeRio.Invoice
       if (!String.IsNullOrEmpty(iReader.PostalAddress.CountryId))
         invoicePostalAddressRow.CountryId = iReader.PostalAddress.CountryId;
       else
-        invoicePostalAddressRow.SetContactIdNull();
+        invoicePostalAddressRow.SetCountryIdNull();
 
       if (!String.IsNullOrEmpty(iReader.PostalAddress.Street))
         invoicePostalAddressRow.Street = iReader.PostalAddress.Street;

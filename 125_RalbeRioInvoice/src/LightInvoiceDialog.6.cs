@@ -151,7 +151,7 @@ namespace RalbeRio.Invoice
 			if (!string.IsNullOrEmpty(iReader.InvoiceAddress.CountryId))
 				invoiceAddressRow.CountryId = iReader.InvoiceAddress.CountryId;
 			else
-				invoiceAddressRow.SetContactIdNull();
+				invoiceAddressRow.SetCountryIdNull();
 
 			if (!string.IsNullOrEmpty(iReader.InvoiceAddress.Street))
 				invoiceAddressRow.Street = iReader.InvoiceAddress.Street;
@@ -201,7 +201,7 @@ namespace RalbeRio.Invoice
 			if (!string.IsNullOrEmpty(iReader.PostalAddress.CountryId))
 				invoicePostalAddressRow.CountryId = iReader.PostalAddress.CountryId;
 			else
-				invoicePostalAddressRow.SetContactIdNull();
+				invoicePostalAddressRow.SetCountryIdNull();
 
 			if (!string.IsNullOrEmpty(iReader.PostalAddress.Street))
 				invoicePostalAddressRow.Street = iReader.PostalAddress.Street;
