@@ -814,7 +814,7 @@ namespace RalbeRio.Invoice
                     }
                     else
                     {
-                        InvoiceAddressRow.SetContactIdNull();
+                        InvoiceAddressRow.SetCountryIdNull();
                     }
                     if (!departmentRow.IsRealStreetNull())
                     {
@@ -961,7 +961,7 @@ namespace RalbeRio.Invoice
                     }
                     else
                     {
-                        InvoicePostalAddressRow.SetContactIdNull();
+                        InvoicePostalAddressRow.SetCountryIdNull();
                     }
                     if (!departmentRow.IsPostStreetNull())
                     {
@@ -1142,7 +1142,7 @@ namespace RalbeRio.Invoice
                     }
                     else
                     {
-                        InvoicePostalAddressRow.SetContactIdNull();
+                        InvoicePostalAddressRow.SetCountryIdNull();
                     }
                     if (!departmentRow.IsPostStreetNull())
                     {

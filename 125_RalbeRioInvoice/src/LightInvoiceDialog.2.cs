@@ -310,9 +310,7 @@ namespace RalbeRio.Invoice
 					}
 					else
 					{
-						// When no country is present, ContactId is cleared rather than CountryId,
-						// so the previous CountryId value remains on the row.
-						invoiceAddressRow.SetContactIdNull();
+						invoiceAddressRow.SetCountryIdNull();
 					}
 					if (!DepartmentRow.IsRealStreetNull())
 					{
@@ -355,7 +353,7 @@ namespace RalbeRio.Invoice
 					}
 					else
 					{
-						invoicePostalAddressRow.SetContactIdNull();
+						invoicePostalAddressRow.SetCountryIdNull();
 					}
 					if (!DepartmentRow.IsPostStreetNull())
 					{

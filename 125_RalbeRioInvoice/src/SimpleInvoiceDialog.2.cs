@@ -221,12 +221,10 @@ namespace RalbeRio.Invoice
                     this.invoiceAddressRow.NaturalPerson = partnerRow.NaturalPerson;
                     this.invoiceAddressRow.VatRegistrated = partnerRow.VatRegistated;
                     this.invoiceAddressRow.Name = partnerRow.Name;
-                    // When the country is missing it is ContactId, not CountryId, that gets
-                    // nulled; any earlier CountryId stays on the row.
                     if (!departmentRow.IsRealCountryIdNull())
                         this.invoiceAddressRow.CountryId = departmentRow.RealCountryId;
                     else
-                        this.invoiceAddressRow.SetContactIdNull();
+                        this.invoiceAddressRow.SetCountryIdNull();
                     if (!departmentRow.IsRealStreetNull())
                         this.invoiceAddressRow.Street = departmentRow.RealStreet;
                     else
@@ -253,7 +251,7 @@ namespace RalbeRio.Invoice
                     if (!departmentRow.IsPostCountryIdNull())
                         this.invoicePostalAddressRow.CountryId = departmentRow.PostCountryId;
                     else
-                        this.invoicePostalAddressRow.SetContactIdNull();
+                        this.invoicePostalAddressRow.SetCountryIdNull();
                     if (!departmentRow.IsPostStreetNull())
                         this.invoicePostalAddressRow.Street = departmentRow.PostStreet;
                     else
@@ -322,7 +320,7 @@ namespace RalbeRio.Invoice
                     this.SetAddressControlAccessability(false);
                 }
                 // Client numbers
-                if (this.dsPartner.PartnerClientNo.Rows.Count > 0)
+                if (this.dsPartner.PartnerClientNo != null)
                 {
                     InvoicePartnerLookUpDataSet.PartnerClientNoRow partnerClientNoRow = null;
                     for (int iClientNo = 0; iClientNo < invoiceDataSet.InvoiceAddressClientNo.Rows.Count; iClientNo++)
