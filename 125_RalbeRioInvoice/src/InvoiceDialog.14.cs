@@ -704,7 +704,7 @@ namespace RalbeRio.Invoice
             invoiceLinkInvoiceLookupTableAdapter.Fill(invoiceDataSet.InvoiceLinkInvoiceLookup, InvoiceId);
             invoiceLinkInvoiceTableAdapter.FillFrom(invoiceDataSet.InvoiceLinkInvoice, InvoiceId);
             //Rendszer egyedi invoice item number megoldas
-            DataRow[] nullItemNumberedRows = invoiceDataSet.InvoiceItem.Select(string.Format("ItemNr IS NULL OR ItemNr = 0 AND ItemTypeId <> {0}", (int)InvoiceItemTypes.Value.DRS), null, DataViewRowState.CurrentRows);
+            DataRow[] nullItemNumberedRows = invoiceDataSet.InvoiceItem.Select(string.Format("(ItemNr IS NULL OR ItemNr = 0) AND ItemTypeId <> {0}", (int)InvoiceItemTypes.Value.DRS), null, DataViewRowState.CurrentRows);
             // Item numbers are only rewritten when at least one row was matched above. Otherwise
             // stored numbers are left untouched, even if they have gaps.
             if (nullItemNumberedRows.Length > 0)
@@ -904,10 +904,10 @@ namespace RalbeRio.Invoice
 			}
 			else
 			{
-				// An unknown partner clears the department and client number tables. Agent data is
-				// left as it is.
+				// An unknown partner clears the department, client number and agent tables.
 				dsPartner.Department.Rows.Clear();
 				dsPartner.PartnerClientNo.Rows.Clear();
+				dsPartner.DepartmentAgentPartner.Rows.Clear();
 			}
 		}
 
@@ -1554,7 +1554,7 @@ namespace RalbeRio.Invoice
                         // average of the stored rates for this currency pair is used, rounded to 6
                         // decimals. If there are no rates, Compute returns DBNull and the rate
                         // becomes 0.
-                        var av = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'", iDs.InvoiceFile[0].CurrencyId, iDs.Invoice[0].CurrencyId));
+                        var av = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'", iDs.Invoice[0].CurrencyId, iDs.InvoiceFile[0].CurrencyId));
                         if (av is decimal)
                             iDs.Invoice[0].CurrencyRate = Math.Round((decimal)av, 6, MidpointRounding.AwayFromZero);
                         else
@@ -1572,7 +1572,7 @@ namespace RalbeRio.Invoice
                         iDs.Invoice[0].TaxCurrencyRate = Math.Abs(taxCurrencyGrandtotal) / Math.Abs(grandtotal);
                     else
                     {
-                        var av = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'", iDs.InvoiceFile[0].TaxCurrencyId, iDs.Invoice[0].CurrencyId));
+                        var av = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'", iDs.Invoice[0].CurrencyId, iDs.InvoiceFile[0].TaxCurrencyId));
                         if (av is decimal)
                             iDs.Invoice[0].TaxCurrencyRate = Math.Round((decimal)av, 6, MidpointRounding.AwayFromZero);
                         else
