@@ -368,7 +368,7 @@ namespace RalbeRio.Invoice
                     }
                     else
                     {
-                        object result = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'", iDs.InvoiceFile[0].CurrencyId, iDs.Invoice[0].CurrencyId));
+                        object result = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'", iDs.Invoice[0].CurrencyId, iDs.InvoiceFile[0].CurrencyId));
 
                         if (result is decimal)
                         {
@@ -393,7 +393,7 @@ namespace RalbeRio.Invoice
                     }
                     else
                     {
-                        object result = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'", iDs.InvoiceFile[0].TaxCurrencyId, iDs.Invoice[0].CurrencyId));
+                        object result = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'", iDs.Invoice[0].CurrencyId, iDs.InvoiceFile[0].TaxCurrencyId));
 
                         if (result is decimal)
                         {

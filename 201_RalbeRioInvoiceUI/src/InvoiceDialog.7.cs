@@ -467,7 +467,7 @@ namespace RalbeRio.Invoice.UI
                         // average of the stored rates for this currency pair is used, rounded to 6
                         // decimals. If there are no rates, Compute returns DBNull and the rate
                         // becomes 0.
-                        var av = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'", iDs.InvoiceFile[0].CurrencyId, iDs.Invoice[0].CurrencyId));
+                        var av = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'", iDs.Invoice[0].CurrencyId, iDs.InvoiceFile[0].CurrencyId));
                         if (av is decimal)
                             iDs.Invoice[0].CurrencyRate = Math.Round((decimal)av, 6, MidpointRounding.AwayFromZero);
                         else
@@ -485,7 +485,7 @@ namespace RalbeRio.Invoice.UI
                         iDs.Invoice[0].TaxCurrencyRate = Math.Abs(taxCurrencyGrandtotal) / Math.Abs(grandtotal);
                     else
                     {
-                        var av = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'", iDs.InvoiceFile[0].TaxCurrencyId, iDs.Invoice[0].CurrencyId));
+                        var av = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'", iDs.Invoice[0].CurrencyId, iDs.InvoiceFile[0].TaxCurrencyId));
                         if (av is decimal)
                             iDs.Invoice[0].TaxCurrencyRate = Math.Round((decimal)av, 6, MidpointRounding.AwayFromZero);
                         else
