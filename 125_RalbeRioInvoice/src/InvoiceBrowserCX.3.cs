@@ -857,10 +857,9 @@ namespace RalbeRio.Invoice
                                 catch (Exception ex)
                                 {
                                     t.Rollback();
-                                    // Assigning with = replaces any finance error text already in
-                                    // result, so after a print failure only the print error is
-                                    // shown.
-                                    result = LocalText.InvoiceFinalizationPrintError + Environment.NewLine + ex.Message + Environment.NewLine;
+                                    // The print error is appended, so a finance error text already
+                                    // in result is kept.
+                                    result += LocalText.InvoiceFinalizationPrintError + Environment.NewLine + ex.Message + Environment.NewLine;
                                 }
                                 finally
                                 {

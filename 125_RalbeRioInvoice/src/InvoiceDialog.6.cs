@@ -118,7 +118,7 @@ namespace RalbeRio.Invoice
 					// garnishment at this invoice within one transaction.
 					if (mOriginalWithholdingType != 0)
 					{
-						if (invoiceDataSetToSave.Invoice[0].WithholdingType == (int)InvoiceCommon.WithholdingType.WithholdingPaymentOrder && mOriginalWithholdingId > 0)
+						if (mOriginalWithholdingType == (int)InvoiceCommon.WithholdingType.WithholdingPaymentOrder && mOriginalWithholdingId > 0)
 						{
 							Withholding originalWithholding = new Withholding(mOriginalWithholdingId, conn, trans);
 							WithholdingDataSet.WithholdingScheduleRow withholdingScheduleRow = originalWithholding.WithholdingDataSet.WithholdingSchedule.FindById(mOriginalWithholdingScheduleId);
@@ -128,7 +128,7 @@ namespace RalbeRio.Invoice
 								originalWithholding.Save();
 							}
 						}
-						else if (invoiceDataSetToSave.Invoice[0].WithholdingType == (int)InvoiceCommon.WithholdingType.WithholdingGarnishment && mOriginalWithholdingId > 0)
+						else if (mOriginalWithholdingType == (int)InvoiceCommon.WithholdingType.WithholdingGarnishment && mOriginalWithholdingId > 0)
 						{
 							Withholding originalWithholding = new Withholding(mOriginalWithholdingId, conn, trans);
 							originalWithholding.WithholdingRow.SetInvoiceIdNull();
