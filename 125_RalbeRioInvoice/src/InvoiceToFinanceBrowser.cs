@@ -796,7 +796,7 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
                 // exception.
                 Transaction.Rollback();
 
-                error_text = ex.Message;
+                if (String.IsNullOrEmpty(error_text)) error_text = ex.Message;
                 throw new Exception(error_text);
             }
             finally
