@@ -317,7 +317,7 @@ namespace RalbeRio.Invoice.reports {
             // On OK, FilesList, FileNames and SelectedFiles are rebuilt from the ticks as they
             // stand at close.
             if ( this.DialogResult == DialogResult.OK ) {
-                SelectedFiles = GenerateCombinationString();
+                GenerateCombinationString();
             }
         }
 
