@@ -298,8 +298,9 @@ namespace RalbeRio.Invoice.reports
         }
 
         /// <summary>
-        /// selectedFile is cleared first, so cancelling the browser leaves no file filter. On OK,
-        /// ids, names and the SelectedFiles rows are all rebuilt from the browser.
+        /// selectedFile is cleared first, so cancelling the browser leaves no file filter and
+        /// switches back to all files. On OK, ids, names and the SelectedFiles rows are all
+        /// rebuilt from the browser.
         /// </summary>
         private void SelectedFileRadioBtn_Click(object sender, EventArgs e)
         {
@@ -340,7 +341,9 @@ namespace RalbeRio.Invoice.reports
                 else
                 {
                     this.selectedFile = String.Empty;
+                    AllFileRadioBtn.Checked = true;
                 }
+                fileSelectBrowser.Dispose();
             }
         }
 

@@ -121,6 +121,7 @@ namespace RalbeRio.Invoice.UI.Reports {
 
 		/// <summary>
 		/// Each click restarts the file choice, with the files chosen before shown as picked.
+		/// Cancelling switches back to all files.
 		/// </summary>
 		private void SelectedFileRadioBtn_Click(object sender, EventArgs e) {
 			if (!SelectedFileRadioBtn.Checked)
@@ -142,7 +143,9 @@ namespace RalbeRio.Invoice.UI.Reports {
 					AddSelectedFile(fname);
 					FileNames.Add(fname);
 				}
-			}
+			} else
+				AllFileRadioBtn.Checked = true;
+			browser.Dispose();
 		}
 	}
 }
