@@ -169,8 +169,8 @@ namespace RalbeRio.Invoice
                 paymentId);
 
             // The group VAT number is cleared unless the issuer is a group tax member, and this is
-            // checked only when an issuer address row exists.
-            if (this.invoiceDataSet.InvoiceIssuerAddress.Rows.Count > 0)
+            // checked only when an issuer address row and an invoice row exist.
+            if (this.invoiceDataSet.InvoiceIssuerAddress.Rows.Count > 0 && this.dsInvoice.Invoice.Rows.Count > 0)
             {
                 if (!this.invoiceDataSet.InvoiceIssuerAddress[0].GroupTaxMember)
                 {
@@ -553,8 +553,8 @@ namespace RalbeRio.Invoice
                     // into the per-tax summary, but the invoice-level sums get the unconverted
                     // values. Example: Amount 100, Tax 27, TaxCurrencyRate 2 gives 200 + 54 = 254
                     // on the tax summary row, while totalAmountSum grows by 100 and totalTaxSum by
-                    // 27. With no tax currency rate the factor is zero, so the per-tax subtotals
-                    // stay zero while the invoice sums still grow. Items with no TaxId, or whose
+                    // 27. With no tax currency rate the factor is 1, so the per-tax subtotals
+                    // hold the unconverted values. Items with no TaxId, or whose
                     // TaxId has no row in the Tax table, add nothing to either total.
                     if (!orderedInvoiceItem.IsTaxIdNull())
                     {
@@ -562,7 +562,7 @@ namespace RalbeRio.Invoice
                         var taxInvoiceRow = invoiceDataSet.Tax.FindById(orderedInvoiceItem.TaxId);
                         if (taxInvoiceRow != null)
                         {
-                            decimal tmpItemRateRate = !curInvoice.IsTaxCurrencyRateNull() ? curInvoice.TaxCurrencyRate : Decimal.Zero;
+                            decimal tmpItemRateRate = !curInvoice.IsTaxCurrencyRateNull() ? curInvoice.TaxCurrencyRate : Decimal.One;
                             curInvoiceItemRow.TaxShortName = taxInvoiceRow.ShortName;
                             curInvoiceItemRow.TaxRate = taxInvoiceRow.Rate;
                             decimal itemAmount = Decimal.Zero;
