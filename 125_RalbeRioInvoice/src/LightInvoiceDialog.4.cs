@@ -637,9 +637,8 @@ namespace RalbeRio.Invoice
         private void ProductIdColumn_ColumnDataChangeCommitted(int ColumnIndex, int RowIndex)
         {
             int productId = 0;
-            // ToString throws on a null cell value, so an empty ProductId cell does not reach
-            // TryParse.
-            if (Int32.TryParse(ItemGrid.Rows[RowIndex].Cells[ColumnIndex].Value.ToString(), out productId))
+            // Convert.ToString gives an empty string for an empty cell, which then does not parse.
+            if (Int32.TryParse(Convert.ToString(ItemGrid.Rows[RowIndex].Cells[ColumnIndex].Value), out productId))
             {
                 ProductLookupDataSet productLookupDataSet = new ProductLookupDataSet();
                 ProductItemTableAdapter productItemTableAdapter = new ProductItemTableAdapter();

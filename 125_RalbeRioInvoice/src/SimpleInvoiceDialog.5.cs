@@ -27,7 +27,7 @@ namespace RalbeRio.Invoice
         private void ProductIdColumn_ColumnDataChangeCommitted(int ColumnIndex, int RowIndex)
         {
             int productID = 0;
-            if (int.TryParse(ItemGrid.Rows[RowIndex].Cells[ColumnIndex].Value.ToString(), out productID))
+            if (int.TryParse(Convert.ToString(ItemGrid.Rows[RowIndex].Cells[ColumnIndex].Value), out productID))
             {
                 ProductLookupDataSet productLookupDataSet = new ProductLookupDataSet();
 
