@@ -120,8 +120,8 @@ namespace RalbeRio.Invoice
 
             if (this.IsTemplate)
             {
-                // Template name loading swallows every error, so a failure here leaves a template
-                // without a name row rather than stopping the dialog.
+                // An error while loading the template name is passed on to the caller, so the
+                // dialog does not go on without a template name row.
                 try
                 {
                     invoiceTemplateNameTableAdapter.Fill(invoiceDataSet.InvoiceTemplateName, InvoiceId);
@@ -143,7 +143,7 @@ namespace RalbeRio.Invoice
                  
                 }
                 catch
-                { }
+                { throw; }
             }
 
             invoiceTaxTableAdapter.Fill(invoiceDataSet.InvoiceTax, InvoiceId);

@@ -245,7 +245,7 @@ namespace RalbeRio.Invoice {
 
             if (IsTemplate) {
                 // Templates get a blank name row if they have none, and they cannot be finalized.
-                // Any exception in this block is ignored.
+                // An exception in this block is passed on to the caller.
                 try {
                     invoiceTemplateNameTableAdapter.Fill(invoiceDataSet.InvoiceTemplateName, InvoiceId);
                     if (invoiceDataSet.InvoiceTemplateName.Rows.Count == 0) {
@@ -260,7 +260,7 @@ namespace RalbeRio.Invoice {
                     finalizeCheckBox.Checked = false;
                     finalizeCheckBox.Visible = false;
                 }
-                catch { }
+                catch { throw; }
             }
 
             invoiceTaxTableAdapter.Fill(invoiceDataSet.InvoiceTax, InvoiceId);
