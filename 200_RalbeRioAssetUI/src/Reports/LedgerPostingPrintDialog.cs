@@ -162,11 +162,11 @@ namespace RalbeRio.Asset.UI.Reports
                     {
                         if (!row2.IsDebitAmountNull())
                         {
-                            row2.DebitAmount += row.TaxValue;
+                            row2.DebitAmount += row.IsTaxValueNull() ? 0 : row.TaxValue;
                         }
                         else
                         {
-                            row2.DebitAmount = row.TaxValue;
+                            row2.DebitAmount = row.IsTaxValueNull() ? 0 : row.TaxValue;
                         }
 
                         found1 = true;
@@ -176,11 +176,11 @@ namespace RalbeRio.Asset.UI.Reports
                     {
                         if (!row2.IsCreditAmountNull())
                         {
-                            row2.CreditAmount += row.TaxValue;
+                            row2.CreditAmount += row.IsTaxValueNull() ? 0 : row.TaxValue;
                         }
                         else
                         {
-                            row2.CreditAmount = row.TaxValue;
+                            row2.CreditAmount = row.IsTaxValueNull() ? 0 : row.TaxValue;
                         }
 
                         found2 = true;
@@ -189,8 +189,7 @@ namespace RalbeRio.Asset.UI.Reports
 
                 // A new account row is added only after the inner scan, so accounts seen for the
                 // first time in this posting never match inside the same pass. When debit and
-                // credit share a code, this and the next block therefore add two rows with that
-                // code.
+                // credit share a code, the first block records both amounts in one row.
                 if (!found1)
                 {
                     RalbeRio.Asset.Reports.LedgerPostingReportDataSet.SumTempTableRow dr1 =
@@ -201,6 +200,12 @@ namespace RalbeRio.Asset.UI.Reports
                     // instead of adding, so nulls count as zero.
                     if (!row.IsTaxValueNull())
                         dr1.DebitAmount = row.TaxValue;
+                    if (row.CreditAccount == row.DebitAccount)
+                    {
+                        if (!row.IsTaxValueNull())
+                            dr1.CreditAmount = row.TaxValue;
+                        found2 = true;
+                    }
                     ledgerPostingReportDataSet.SumTempTable.AddSumTempTableRow(dr1);
                 }
 
@@ -216,8 +221,7 @@ namespace RalbeRio.Asset.UI.Reports
                 }
             }
 
-            // Rows are sorted by Code so the report lists accounts in code order. Duplicate codes
-            // stay as separate rows.
+            // Rows are sorted by Code so the report lists accounts in code order.
             DataRow[] orderedrows =
                 ledgerPostingReportDataSet.SumTempTable.Select("", "Code");
 
