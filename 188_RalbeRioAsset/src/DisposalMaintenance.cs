@@ -38,17 +38,18 @@ namespace RalbeRio.Asset
             waitBox.Start("Hosszantartó művelet", true);
 
             bool NewConnection = false;
-            if (Connection.State == System.Data.ConnectionState.Closed)
-            {
-                Connection.Open();
-                NewConnection = true;
-            }
-
-            // All row updates share this one transaction, so either every listed movement is
-            // marked disposed or, after a failure and rollback, none is.
-            SqlTransaction transaction = Connection.BeginTransaction();
+            SqlTransaction transaction = null;
             try
             {
+                if (Connection.State == System.Data.ConnectionState.Closed)
+                {
+                    Connection.Open();
+                    NewConnection = true;
+                }
+
+                // All row updates share this one transaction, so either every listed movement is
+                // marked disposed or, after a failure and rollback, none is.
+                transaction = Connection.BeginTransaction();
                 using (SqlCommand command = new SqlCommand()) 
                 {
                     foreach (DataGridViewRow row in Browser.Rows) 
@@ -72,7 +73,7 @@ namespace RalbeRio.Asset
             }
             catch (Exception error)
             {
-                transaction.Rollback();
+                if (transaction != null) transaction.Rollback();
                 waitBox.Stop();
                 CMessageBox.Warning(this, error.Message);
             }

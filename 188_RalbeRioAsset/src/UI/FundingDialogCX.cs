@@ -178,11 +178,12 @@ namespace RalbeRio.Asset.UI
             FundingDataSet fundingCopyDataSet = (FundingDataSet)fundingDataSet.Copy();
 
             SqlConnection conn = Connection;
-            conn.Open();
-            SqlTransaction trans = conn.BeginTransaction();
+            SqlTransaction trans = null;
 
             try
             {
+                conn.Open();
+                trans = conn.BeginTransaction();
                 // Save
                 Funding line = new Funding(fundingCopyDataSet, conn, trans);
                 line.Save();
@@ -202,7 +203,10 @@ namespace RalbeRio.Asset.UI
             {
                 // On failure the transaction is undone and the exception passed on to the caller;
                 // the connection is closed in the finally block in every case.
-                trans.Rollback();
+                if (trans != null)
+                {
+                    trans.Rollback();
+                }
                 mWaitBox.Stop();
                 throw ex;
             }
