@@ -34,7 +34,8 @@ namespace RalbeRio.Invoice.UI.Browsers
             // BeginUpdate and EndUpdate bracket the whole reload so the grid redraws once instead
             // of after every table fill.
             browserGrid.BeginUpdate();
-
+            try
+            {
             UpdateSettings();
             // Child tables are emptied before the main table is reloaded, so no detail row is left
             // pointing at an invoice that is no longer listed.
@@ -53,8 +54,11 @@ namespace RalbeRio.Invoice.UI.Browsers
             // must already exist in the reloaded data.
             Id = gotoId;
             SetPrimaryKey();
-
-            browserGrid.EndUpdate();
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
 
             BringToFront();
             Focus();
