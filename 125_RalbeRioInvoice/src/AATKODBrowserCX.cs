@@ -377,6 +377,7 @@ namespace RalbeRio.Invoice
 				// The reported count is the row count of the input table, which matches the
 				// inserts only because any failure rolls everything back.
 				CMessageBox.Success(this, $"{CMessageBox.MsgSuccess}{Environment.NewLine}{listItemDataTable.Rows.Count} db");
+				OnRecRefreshCommand();
 			}
 			catch (Exception ex)
 			{
