@@ -214,7 +214,8 @@ namespace RalbeRio.Invoice
 		private void Refill(int gotoId)
 		{
 			browserGrid.BeginUpdate();
-
+			try
+			{
 			UpdateFilters();
 			// Child rows from the last load are dropped before the main table is refilled, so no
 			// detail row outlives its invoice.
@@ -237,10 +238,12 @@ namespace RalbeRio.Invoice
 			// again, so the value set here is used only by SetPrimaryKey.
 			Id = gotoId;
 			SetPrimaryKey();
-
-			// Pairs with BeginUpdate above. An exception before this line leaves the grid in
-			// update mode, as there is no try/finally.
-			browserGrid.EndUpdate();
+			}
+			finally
+			{
+				// Pairs with BeginUpdate above, also when a refill step throws.
+				browserGrid.EndUpdate();
+			}
 
 			BringToFront();
 			Focus();

@@ -79,6 +79,8 @@ namespace RalbeRio.Invoice
         private void Refill(int gotoId)
         {
             browserGrid.BeginUpdate();
+            try
+            {
             UpdateFilters();
             ClearChildTables();
             mainGridView.OptionsView.ShowDetailButtons = mRefreshMultiRequested;
@@ -88,7 +90,11 @@ namespace RalbeRio.Invoice
                 RefillChildren();
             Id = gotoId;
             SetPrimaryKey(this.colId, mId);
-            browserGrid.EndUpdate();
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
             this.BringToFront();
             this.Focus();
         }

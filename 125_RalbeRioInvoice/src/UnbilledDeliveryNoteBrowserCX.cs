@@ -220,7 +220,8 @@ namespace RalbeRio.Invoice
 			// Grid repaints are held until the fill, the pivot values and the row removals are all
 			// done.
 			browserGrid.BeginUpdate();
-
+			try
+			{
 			// Settings must be refreshed from the editors before the query parameters are read.
 			UpdateSettings();
 
@@ -263,8 +264,11 @@ namespace RalbeRio.Invoice
 					}
 				}
 			}
-
-			browserGrid.EndUpdate();
+			}
+			finally
+			{
+				browserGrid.EndUpdate();
+			}
 		}
 
 
