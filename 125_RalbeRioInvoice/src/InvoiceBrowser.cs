@@ -948,6 +948,7 @@ namespace RalbeRio.Invoice
                                 {
                                     //Draft érvénytelenítés
                                     DeleteDraftInvalidator(newId, invalidAvatarId);
+                                    return;
                                 }
 
                                 //végszámla érvényteleítés
@@ -1236,6 +1237,7 @@ namespace RalbeRio.Invoice
             dialog.InvoiceId = invoiceId;
             if (dialog.ShowDialog(this) != System.Windows.Forms.DialogResult.OK)
             {
+                dialog.Dispose();
                 return;
             }
             else
@@ -1247,10 +1249,20 @@ namespace RalbeRio.Invoice
                 printerName = dialog.PrinterName;
                 copies = dialog.Copies;
                 reportId = dialog.ReportId;
+                dialog.Dispose();
 
                 connection = this.Connection;
-                connection.Open();
-                transaction = connection.BeginTransaction();
+                try
+                {
+                    connection.Open();
+                    transaction = connection.BeginTransaction();
+                }
+                catch
+                {
+                    connection.Close();
+                    waitBox.Stop();
+                    throw;
+                }
                 try
                 {
                     Invoice invoice = new Invoice(invoiceId, connection, transaction);
