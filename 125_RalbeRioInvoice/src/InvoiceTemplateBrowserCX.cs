@@ -397,6 +397,7 @@ namespace RalbeRio.Invoice
                     int actualInvoiceId = ( dataRow as InvoiceTemplateBrowserDataSet.InvoiceTemplateNameRow ).InvoiceId;
                     // Rácsetek után a re-draw miatt szükséges a fókusz átállítása NEM szabad False FALSE-t küldeni paraméterba
                     mainGridView.FocusedRowHandle = visibleRowHandle;
+                    mInvoiceId = actualInvoiceId;
                     retVal = InvokeDetailDialog( actualInvoiceId, true );
                 }
                 // Stepping is done on visible indexes rather than row handles, because a Refill

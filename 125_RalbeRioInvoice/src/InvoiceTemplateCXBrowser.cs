@@ -461,6 +461,7 @@ namespace RalbeRio.Invoice
         {
           int invoiceId = (dr as InvoiceTemplateBrowserDataSet.InvoiceTemplateNameRow).InvoiceId;
           mainGridView.FocusedRowHandle = rowHandle;
+          mInvoiceId = invoiceId;
           result = InvokeDetailDialog(invoiceId);
         }
         visibleIndex = mainGridView.GetNextVisibleRow(visibleIndex);

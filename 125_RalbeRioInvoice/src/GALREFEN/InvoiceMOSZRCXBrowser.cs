@@ -311,6 +311,7 @@ namespace RalbeRio.Invoice.GALREFEN
                     // Focus follows the row being opened, so the grid shows which invoice the
                     // dialog belongs to.
                     this.mainGridView.FocusedRowHandle = visibleRow;
+                    InvoiceId = id;
                     result = InvokeDetailDialog(id);
                 }
                 visibleIndex = this.mainGridView.GetNextVisibleRow(visibleIndex);
