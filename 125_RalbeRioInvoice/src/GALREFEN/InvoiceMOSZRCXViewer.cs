@@ -169,8 +169,8 @@ namespace RalbeRio.Invoice.GALREFEN
                     if (!invoiceGALREFENRow.IsInvoiceInfoNull())
                     {
                         // mGALREFENInvoiceInfo is not cleared before this, so on a later Refill a
-                        // null or unreadable InvoiceInfo leaves the previously shown info bound.
-                        // On the first load it leaves null, and the empty object below takes over.
+                        // null InvoiceInfo leaves the previously shown info bound. An unreadable one
+                        // clears it, and the empty object below takes over.
                         try
                         {
                             //------------------------------------------
@@ -186,6 +186,7 @@ namespace RalbeRio.Invoice.GALREFEN
                         }
                         catch
                         {
+                            mGALREFENInvoiceInfo = null;
                         }
                     }
                 }
