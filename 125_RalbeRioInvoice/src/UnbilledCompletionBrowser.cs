@@ -179,7 +179,7 @@ namespace RalbeRio.Invoice
                 foreach (UnbilledCompletionBrowserDataSet.CompletionRow row in dataRowArray)
                 {
                     // Keyed by AvatarId, so two ticked rows with the same AvatarId make Add throw.
-                    result.Add(row.AvatarId,row.Id);
+                    result.Add(row.IsAvatarIdNull() ? 0 : row.AvatarId,row.Id);
                 }
 
                 return result;

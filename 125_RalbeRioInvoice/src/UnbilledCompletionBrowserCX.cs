@@ -308,7 +308,7 @@ namespace RalbeRio.Invoice
 				if (row != null)
 				{
 					// One entry per checked row, with AvatarId as key and completion Id as value.
-					base.SelectedIdentifiers.Add(new KeyValuePair<int, int>(row.AvatarId, row.Id));
+					base.SelectedIdentifiers.Add(new KeyValuePair<int, int>(row.IsAvatarIdNull() ? 0 : row.AvatarId, row.Id));
 				}
 			}
 		}
