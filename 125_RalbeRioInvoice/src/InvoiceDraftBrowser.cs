@@ -807,7 +807,7 @@ namespace RalbeRio.Invoice
                         wb.Line = LocalText.Invoice_ProcessFinalize;
 
                         /* Partner kódok és adószámok aktualizálása alap azonosítók felülírása */
-                        if (invoice.SetClientNoValues() || invoice.SetVatRegNo())
+                        if (invoice.SetClientNoValues() | invoice.SetVatRegNo())
                             invoice.Save();
 
                         /* Zárás */

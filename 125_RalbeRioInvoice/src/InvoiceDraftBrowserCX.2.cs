@@ -247,10 +247,9 @@ namespace RalbeRio.Invoice
                 {
                     lWaitBox.Line = LocalText.Invoice_ProcessFinalize;
                     
-                    // Both setters are called only until the first one returns true, because of
-                    // short-circuiting. Save runs only when a setter reports that it changed
-                    // something.
-                    if (lInvoice.SetClientNoValues() || lInvoice.SetVatRegNo())
+                    // Both setters are always called. Save runs only when a setter reports that it
+                    // changed something.
+                    if (lInvoice.SetClientNoValues() | lInvoice.SetVatRegNo())
                     {
                         lInvoice.Save();
                     }

@@ -124,9 +124,8 @@ namespace RalbeRio.Invoice
                 {
                     waitBox.Line = LocalText.Invoice_ProcessFinalize;
 
-                    // Because || short-circuits, SetVatRegNo runs only when SetClientNoValues
-                    // returns false. Save runs only if one of them reports a change.
-                    if (invoiceDraft.SetClientNoValues() || invoiceDraft.SetVatRegNo())
+                    // Both setters always run. Save runs only if one of them reports a change.
+                    if (invoiceDraft.SetClientNoValues() | invoiceDraft.SetVatRegNo())
                         invoiceDraft.Save();
 
                     using (InvoiceFinalizer invoiceFinalizer = new InvoiceFinalizer(Id, invoiceDraftBrowserConnection, invoiceDraftBrowserTransaction))

@@ -859,9 +859,9 @@ namespace RalbeRio.Invoice
 
                 mWaitBox.Line = LocalText.Invoice_ProcessFinalize;
 
-                // Evaluation stops at the first true operand. Save runs at most once, and only if
-                // something was set or the issuer name is missing.
-                if (mInvoice.SetClientNoValues() || mInvoice.SetVatRegNo() || mInvoice.InvoiceIssuerAddressRow.IsNameNull())
+                // Both setters always run. Save runs at most once, and only if something was set or
+                // the issuer name is missing.
+                if (mInvoice.SetClientNoValues() | mInvoice.SetVatRegNo() || mInvoice.InvoiceIssuerAddressRow.IsNameNull())
                 {
                     mInvoice.Save();
                 }
@@ -1255,6 +1255,7 @@ namespace RalbeRio.Invoice
             // Cancelling here stops the process before any invoice is touched.
             if (invoicePrintDialog.ShowDialog(this) != DialogResult.OK)
             {
+                invoicePrintDialog.Dispose();
                 return;
             }
 
@@ -1321,6 +1322,7 @@ namespace RalbeRio.Invoice
                 // The wait box stops even if the loop threw.
                 mWaitBox.Stop();
                 mWaitBox = null;
+                invoicePrintDialog.Dispose();
             }
 
             // Tax-authority storage errors are reported once after the run, separately from the

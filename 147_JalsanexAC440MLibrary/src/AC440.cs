@@ -737,7 +737,7 @@ namespace Jalsanex.AC440M.Library
 					{
 						RalbeRio.Invoice.Invoice inv =
 							new RalbeRio.Invoice.Invoice(invoice.Id, connection, transaction);
-						if (inv.SetClientNoValues() || inv.SetVatRegNo())
+						if (inv.SetClientNoValues() | inv.SetVatRegNo())
 						{
 							inv.Save();
 						}

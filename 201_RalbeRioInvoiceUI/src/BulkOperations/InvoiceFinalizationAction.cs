@@ -750,9 +750,9 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 				mWaitBox.Line = LocalText.Invoice_ProcessFinalize;
 
 				// Save only if client number, VAT number or issuer name had to be filled in, or if
-				// the invoice date is being overridden. The || operator short-circuits, so once
-				// SetClientNoValues returns true, SetVatRegNo is not called.
-				if (invoice.SetClientNoValues() || invoice.SetVatRegNo() || invoice.InvoiceIssuerAddressRow.IsNameNull() || mExchangeInvoiceDate > 0)
+				// the invoice date is being overridden. The | operator calls both setters, so the
+				// VAT number is filled in even when SetClientNoValues returns true.
+				if (invoice.SetClientNoValues() | invoice.SetVatRegNo() || invoice.InvoiceIssuerAddressRow.IsNameNull() || mExchangeInvoiceDate > 0)
 				{
 					invoice.Save();
 				}
@@ -803,7 +803,10 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 			}
 			catch (Exception error)
 			{
-				tr.Rollback();
+				if (tr.Connection != null)
+				{
+					tr.Rollback();
+				}
 				error_text = error.Message;
 				throw new Exception(error_text);
 			}
@@ -1127,7 +1130,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 			dlgPrintingProperty.InvoiceId = InvoiceId;
 			// Cancelling the print dialog stops the whole batch before the wait box or any
 			// database work.
-			if (dlgPrintingProperty.ShowDialog(this) != DialogResult.OK) { return; }
+			if (dlgPrintingProperty.ShowDialog(this) != DialogResult.OK) { dlgPrintingProperty.Dispose(); return; }
 
 			try
 			{
@@ -1144,6 +1147,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
 				mRemotePrintCopies = mPrintCopies > 1 ? mPrintCopies - 1 : 1;
 
 				mReportId = dlgPrintingProperty.ReportId;
+				dlgPrintingProperty.Dispose();
 
 				mWaitBox.Line = LocalText.Invoice_ProcessFinalize;
 
