@@ -66,7 +66,8 @@ namespace RalbeRio.Invoice
 
             // Only plugins that report at least one copy for this invoice file get a report row;
             // the counter tracks how many rows were added this way.
-            if (plugin.Copies(invoiceRow.InvoiceFileId, Connection) > 0)
+            int pluginCopies = plugin.Copies(invoiceRow.InvoiceFileId, Connection);
+            if (pluginCopies > 0)
             {
                // Aktív nyomtatás bővítmények
                mVoucherPrinterPluginCount++;
@@ -77,10 +78,10 @@ namespace RalbeRio.Invoice
                row.Name = plugin.Name;
                row.GlobalId = plugin.GUID;
                row.Plugin = true;
-               // Active plugin printers always start with two copies; OriginalCopies is set to the
-               // same value so a later change of copy count can be told apart from the starting
+               // Active plugin printers start with the plugin's copy count; OriginalCopies is set to
+               // the same value so a later change of copy count can be told apart from the starting
                // one.
-               row.Copies = row.OriginalCopies = 2;
+               row.Copies = row.OriginalCopies = pluginCopies;
                row.IsDefault = plugin.IsDefault(invoiceRow.InvoiceFileId, Connection);
                row.InvoiceFileId = invoiceRow.InvoiceFileId;
                // An open-ended validity window keeps plugin rows inside any date filter applied to

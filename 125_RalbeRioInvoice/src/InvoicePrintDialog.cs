@@ -225,7 +225,8 @@ namespace RalbeRio.Invoice
                             InvoicePrintDataSet.InvoiceFileReportRow ir = invoicePrintDataSet.InvoiceFileReport.NewInvoiceFileReportRow();
                             // A plugin reporting zero copies for this invoice file gets no row;
                             // the unused new row is never added to the table.
-                            if (p.Copies(mInvoiceFileId, Connection) > 0)
+                            int pluginCopies = p.Copies(mInvoiceFileId, Connection);
+                            if (pluginCopies > 0)
                             {
                                 mVoucherPrinterPluginCount++;
                                 // The Id is derived from the plugin's index: index 0 gives -1,
@@ -236,8 +237,8 @@ namespace RalbeRio.Invoice
                                 ir.GlobalId = p.GUID;
                                 ir.Plugin = true;
                                 // copiesEdit is bound to the Copies column, so choosing this row
-                                // sets the copy count to 2.
-                                ir.Copies = ir.OriginalCopies = 2;
+                                // sets the copy count to the plugin's count.
+                                ir.Copies = ir.OriginalCopies = pluginCopies;
                                 ir.IsDefault = p.IsDefault(mInvoiceFileId, Connection);
                                 ir.InvoiceFileId = mInvoiceFileId;
                                 ir.StartDate = DateTime.MinValue;

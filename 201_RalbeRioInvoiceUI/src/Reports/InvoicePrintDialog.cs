@@ -190,15 +190,16 @@ namespace RalbeRio.Invoice.UI.Reports
           {
             InvoiceVoucherPrinterPluginBase ivp = (InvoiceVoucherPrinterPluginBase)InvoicePlugins.InvoiceVoucherPrinterPlugins[i];
             InvoicePrintDataSet.InvoiceFileReportRow newr = invoicePrintDataSet.InvoiceFileReport.NewInvoiceFileReportRow();
-            if (ivp.Copies(mInvoiceFileId, Connection) > 0)
+            int pluginCopies = ivp.Copies(mInvoiceFileId, Connection);
+            if (pluginCopies > 0)
             {
               mVoucherPrinterPluginCount++;
               newr.Id = (i + 1) * -1;
               newr.Name = ivp.Name;
               newr.GlobalId = ivp.GUID;
               newr.Plugin = true;
-              // Plugin layouts always start at 2 copies, whatever count the plugin reported.
-              newr.OriginalCopies = newr.Copies = 2;
+              // Plugin layouts start at the copy count the plugin reported.
+              newr.OriginalCopies = newr.Copies = pluginCopies;
               newr.IsDefault = ivp.IsDefault(mInvoiceFileId, Connection);
               newr.InvoiceFileId = mInvoiceFileId;
               newr.StartDate = System.DateTime.MinValue;
