@@ -328,8 +328,8 @@ namespace RalbeRio.Invoice
 
         protected void CheckDataSource(Object dataSource)
         {
-            // A null source passes. Otherwise every column's DataPropertyName must match a field,
-            // compared case-insensitively, not a property.
+            // A null source passes. Otherwise every column's DataPropertyName must match a field or
+            // a property, compared case-insensitively.
             if (null == dataSource)
             {
                 return;
@@ -342,7 +342,7 @@ namespace RalbeRio.Invoice
             {
                 field = type.GetField(column.DataPropertyName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.IgnoreCase);
 
-                if (field == null)
+                if (field == null && type.GetProperty(column.DataPropertyName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.IgnoreCase) == null)
                 {
                     throw new ArgumentException(String.Format("DataSource does not have property \"{0}\"", column.DataPropertyName));
                 }
@@ -419,20 +419,25 @@ namespace RalbeRio.Invoice
                         openedHere = true;
                     }
 
-                    selectCommand.CommandText = "Select DefaultCategoryId FROM dbo.Collector WHERE Id = @CollectorId";
-                    selectCommand.Parameters.AddWithValue("@CollectorId", (System.Int32)Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
-
-                    var result = selectCommand.ExecuteScalar();
-                    // The result is null when no collector matches and DBNull when it has no
-                    // default. Either way no category is set.
-                    if (result is int)
+                    try
                     {
-                        defCategoryId = (System.Int32)result;
+                        selectCommand.CommandText = "Select DefaultCategoryId FROM dbo.Collector WHERE Id = @CollectorId";
+                        selectCommand.Parameters.AddWithValue("@CollectorId", (System.Int32)Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+
+                        var result = selectCommand.ExecuteScalar();
+                        // The result is null when no collector matches and DBNull when it has no
+                        // default. Either way no category is set.
+                        if (result is int)
+                        {
+                            defCategoryId = (System.Int32)result;
+                        }
                     }
-
-                    if (openedHere && Connection.State != ConnectionState.Closed)
+                    finally
                     {
-                        Connection.Close();
+                        if (openedHere && Connection.State != ConnectionState.Closed)
+                        {
+                            Connection.Close();
+                        }
                     }
                 }
 
