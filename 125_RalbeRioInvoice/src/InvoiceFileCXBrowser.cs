@@ -162,11 +162,10 @@ namespace RalbeRio.Invoice {
             this.taxYearTableAdapter.Fill(this.invoiceFileBrowserDataSet.TaxYear);
 
             // The lookup's DataSource is the tax year BindingSource, so Count is the number of
-            // TaxYear rows just filled. With exactly one row the editor gets 0 instead of the
-            // stored filter.
+            // TaxYear rows just filled. With exactly one row the editor gets that only year.
             if ((this.taxYearFilterLookUpEdit.Properties.DataSource
                 as System.Collections.IList).Count ==1) {
-                this.taxYearFilterLookUpEdit.EditValue = 0;
+                this.taxYearFilterLookUpEdit.EditValue = this.invoiceFileBrowserDataSet.TaxYear[0].Id;
             }
             else {
                 this.taxYearFilterLookUpEdit.EditValue = this.mTaxYearFilter;
