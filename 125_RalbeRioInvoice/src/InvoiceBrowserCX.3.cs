@@ -50,6 +50,7 @@ namespace RalbeRio.Invoice
 
             if (dialog.ShowDialog(this) != DialogResult.OK)
             {
+                dialog.Dispose();
                 return;
             }
 
@@ -63,12 +64,23 @@ namespace RalbeRio.Invoice
             string printerName = dialog.PrinterName;
             int copyies = dialog.Copies;
             int reportId = dialog.ReportId;
+            dialog.Dispose();
 
             string s = string.Empty;
 
             SqlConnection cn = Connection;
-            cn.Open();
-            SqlTransaction t = cn.BeginTransaction(); 
+            SqlTransaction t;
+            try
+            {
+                cn.Open();
+                t = cn.BeginTransaction();
+            }
+            catch
+            {
+                cn.Close();
+                waitBox.Stop();
+                throw;
+            }
             
             try
             {
@@ -870,10 +882,11 @@ namespace RalbeRio.Invoice
                             else
                             {
                                 // When the print dialog is cancelled, the draft cancelling invoice
-                                // is removed and remote printing is turned off. The mixed-finance
-                                // step and post processing below still run with this invoiceId.
+                                // is removed and the cancellation stops here.
                                 DeleteDraftInvalidator(invoiceId, invoiceAvatarId);
                                 invalidatorAvatarId = 0;
+                                Refill(0);
+                                return;
                             }
                         
                         }                        
@@ -883,7 +896,7 @@ namespace RalbeRio.Invoice
                         t = cn.BeginTransaction();
                         try
                         {
-                            // This step runs whether or not the print dialog was confirmed. A
+                            // This step runs once the print dialog was confirmed. A
                             // failure is turned into InvoiceAcquittanceExeption, which only shows
                             // an error and does not delete the draft.
                             using (var handler = new FinanceMixedInvoiceInvalidator(invoiceId, invalidatorId, cn, t))
