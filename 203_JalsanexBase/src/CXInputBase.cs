@@ -134,13 +134,15 @@ namespace Jalsanex.Base
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             // The removal mirrors the registration in OnLoad, which happens only for records that
-            // are not new.
-            if (Loaded && !IsNewRec)
+            // are not new. Loaded is read first, as a close that goes ahead clears it in the base
+            // class.
+            bool loaded = Loaded;
+            base.OnFormClosing(e);
+
+            if (!e.Cancel && loaded && !IsNewRec)
             {
                 OpenIdRegister.Remove(this);
             }
-
-            base.OnFormClosing(e);
         }
         #endregion OnFormClosing
 

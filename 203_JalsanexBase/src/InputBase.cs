@@ -71,11 +71,12 @@ namespace Jalsanex.Base
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            if (Loaded && !IsNewRec)
+            bool loaded = Loaded;
+            base.OnFormClosing(e);
+            if (!e.Cancel && loaded && !IsNewRec)
             {
                 OpenIdRegister.Remove(this);
             }
-            base.OnFormClosing(e);
         }
 
         protected override void OnShown(EventArgs e)
