@@ -113,7 +113,7 @@ namespace Jalsanex.NAVServiceMetricsInfo
 
 			NAVServiceInfo serviceMetrics = new NAVServiceInfo();
 			ServiceMetricsManager serviceMetricsManager = new ServiceMetricsManager(GALREFENVersion.LegalVersion);
-			// Thresholds come straight from the file; a missing element arrives here as 0.
+			// Thresholds come from the file; a missing element keeps the settings' default (10 and 200).
 			serviceMetricsManager.AddServiceStates(serviceMetrics, Config.InfoAgeThreshold, Config.ResponseTimeThreshold);
 
 			StringWriterWithEncoding.SerializeToXmlFile(serviceMetrics, outputFile, null, true, false);
