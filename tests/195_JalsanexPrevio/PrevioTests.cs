@@ -116,6 +116,28 @@ namespace PrevioTests.Previo
 		}
 
 		[Fact]
+		public async Task TheDateFiltersKeepTheirFormatUnderACultureWithAnotherTimeSeparator()
+		{
+			var culture = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
+			culture.DateTimeFormat.TimeSeparator = ".";
+			var saved = Thread.CurrentThread.CurrentCulture;
+			var responder = new Responder(HttpStatusCode.OK, "[]");
+			try
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+				await Client(responder).GetDocumentsAsync(new DateTime(2024, 3, 1, 8, 30, 0), new DateTime(2024, 3, 31, 23, 59, 59));
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = saved;
+			}
+
+			string url = Uri.UnescapeDataString(responder.Request.RequestUri.OriginalString);
+			Assert.Contains("filterFrom=2024-03-01T08:30:00", url);
+			Assert.Contains("filterTo=2024-03-31T23:59:59", url);
+		}
+
+		[Fact]
 		public async Task AnErrorStatusOfTheServiceThrowsAndANullBodyGivesNoDocuments()
 		{
 			await Assert.ThrowsAsync<HttpRequestException>(() =>

@@ -22,5 +22,17 @@ namespace Tests.NAVServiceMetricsInfo
 				Assert.Equal(0, settings.ProxyPort);
 			}
 		}
+
+		[Fact]
+		public void SettingsFileWithoutTheThresholds_GivesTheirDefaults()
+		{
+			using (var reader = new StringReader("<NAVServiceMetricsInfoSettings><ProxyPort>8080</ProxyPort></NAVServiceMetricsInfoSettings>"))
+			{
+				var settings = (NAVServiceMetricsInfoSettings)new XmlSerializer(typeof(NAVServiceMetricsInfoSettings)).Deserialize(reader);
+				Assert.Equal(10, settings.InfoAgeThreshold);
+				Assert.Equal(200, settings.ResponseTimeThreshold);
+				Assert.Equal(8080, settings.ProxyPort);
+			}
+		}
 	}
 }

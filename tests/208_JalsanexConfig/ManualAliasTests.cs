@@ -124,6 +124,19 @@ namespace Tests.Config
 		}
 
 		[Fact]
+		public void AnAliasWithoutPasswordDoesNotTakeThePreviousAliasPassword()
+		{
+			DbAlias second = Alias(ConnectionManager.AuthenticationMode.SpecifiedUser);
+			second.Password = null;
+			OnForm(Alias(ConnectionManager.AuthenticationMode.SpecifiedUser), control =>
+			{
+				control.DbAlias = second;
+				control.EndEdit();
+				Assert.Null(second.Password);
+			});
+		}
+
+		[Fact]
 		public void ConnectionTestReportsAServerItCannotReach()
 		{
 			var report = new StringBuilder();

@@ -92,6 +92,39 @@ namespace InvoiceTests.Dialog
         }
 
         [Fact]
+        public void AggregateInvoiceWithZeroTotalAveragesTheRatesFromTheFileCurrency()
+        {
+            // The save's tax-currency step (UpdateItemTaxationFields): with no item total to weight
+            // by, the header rates are the plain average of the item rates, which AddItemRate keeps
+            // from the file's currency to the invoice's.
+            var ds = new InvoiceDataSet();
+            InvoiceDataSet.InvoiceFileRow file = ds.InvoiceFile.NewInvoiceFileRow();
+            file.Id = 1;
+            file.IsPOS = 0;
+            file.CurrencyId = "HUF";
+            file.TaxCurrencyId = "HUF";
+            ds.InvoiceFile.AddInvoiceFileRow(file);
+            InvoiceDataSet.InvoiceRow invoice = ds.Invoice.NewInvoiceRow();
+            invoice.IsAggregate = true;
+            invoice.CurrencyId = "EUR";
+            ds.Invoice.AddInvoiceRow(invoice);
+            foreach (var rate in new[] { new { Day = 1, Rate = 400M }, new { Day = 2, Rate = 410M } })
+            {
+                InvoiceDataSet.InvoiceItemRateRow row = ds.InvoiceItemRate.NewInvoiceItemRateRow();
+                row.CompletionDate = new DateTime(2026, 3, rate.Day);
+                row.FromCurrencyId = "HUF";
+                row.ToCurrencyId = "EUR";
+                row.Rate = rate.Rate;
+                ds.InvoiceItemRate.AddInvoiceItemRateRow(row);
+            }
+
+            DialogType.GetMethod("UpdateItemTaxationFields", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { ds });
+
+            Assert.Equal(405M, invoice.CurrencyRate);
+            Assert.Equal(405M, invoice.TaxCurrencyRate);
+        }
+
+        [Fact]
         public void PaymentWithoutDateRelationKeepsTheDueDate()
         {
             InvoiceDataSet.InvoiceRow invoice = Invoice(0, 8, new DateTime(2026, 2, 10));
