@@ -185,6 +185,7 @@ namespace Jalsanex.Config
       Browser.SuspendLayout();
       try
       {
+        mAliasName = AliasName;
         Refill();
         SetPrimaryKey();
       }
