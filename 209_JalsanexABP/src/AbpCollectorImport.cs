@@ -143,13 +143,13 @@ namespace Jalsanex.ABP
 				CollectorDataSet.CollectorNameRow myCNR = Collector.collectorDataSet.CollectorName.NewCollectorNameRow();
 				myCNR.CollectorId = Collector.CollectorRow.Id;
 				myCNR.LanguageId = LanguageId;
-				myCNR.Value = items[4].ToString();
+				myCNR.Value = sChangeData(items[4]);
 				Collector.collectorDataSet.CollectorName.Rows.Add(myCNR);
 				checkLog.Add("collectorName tábla kitöltése: " + sChangeData(items[4]), UniqueId, string.Empty, "<G_I_03>");
 				CollectorDataSet.CollectorGatherNoRow myCGNR = Collector.collectorDataSet.CollectorGatherNo.NewCollectorGatherNoRow();
 				myCGNR.CollectorId = Collector.CollectorRow.Id;
 				myCGNR.GatherNoId = GatherNoId;
-				myCGNR.Value = items[3].ToString();
+				myCGNR.Value = sChangeData(items[3]);
 				checkLog.Add("collectorGatherNo tábla kitöltése: " + sChangeData(items[3]), UniqueId, string.Empty, "<G_I_04>");
 				Collector.collectorDataSet.CollectorGatherNo.Rows.Add(myCGNR);
 				Collector.Save();
@@ -160,6 +160,14 @@ namespace Jalsanex.ABP
 			else
 			{
 				CollectorDataSet.CollectorNameRow myCNR2 = Collector.collectorDataSet.CollectorName.FindByCollectorIdLanguageId(CollectorId, LanguageId);
+				if (myCNR2 == null)
+				{
+					myCNR2 = Collector.collectorDataSet.CollectorName.NewCollectorNameRow();
+					myCNR2.CollectorId = CollectorId;
+					myCNR2.LanguageId = LanguageId;
+					myCNR2.Value = sChangeData(items[4]);
+					Collector.collectorDataSet.CollectorName.Rows.Add(myCNR2);
+				}
 				myCNR2.BeginEdit();
 				string myokValue = myCNR2.Value;
 				myCNR2.Value = sChangeData(items[4]);
