@@ -1205,7 +1205,7 @@ namespace Jalsanex.ABP
                                 else
                                 {
                                     WelnoLix.Bank.FinanceBankDataSet.FinanceItemCollectorRow n = cobb.FinanceItemCollectorDataTable.NewFinanceItemCollectorRow();
-                                    n.Amount = bbt.Amount;
+                                    n.Amount = fis.Amount;
                                     n.CollectorId = m;
                                     n.FinanceBankItemRow = fis;
                                     n.IsPercent = true;
@@ -1623,7 +1623,7 @@ namespace Jalsanex.ABP
 
                     object obj = cmd.ExecuteScalar();
 
-                    if (!DBNull.Value.Equals(obj))
+                    if (obj != null && !DBNull.Value.Equals(obj))
                         result = (decimal)obj;
                 }
             }
