@@ -41,6 +41,7 @@ namespace Jalsanex.ABP
 
         // simple constructor
         public AbpImport()
+            : this(null, null, null, false)
         {
 
         }
@@ -128,25 +129,42 @@ namespace Jalsanex.ABP
                 // Starts as "all done" and is cleared by the first line that comes back false. An
                 // empty file therefore counts as all done and is deleted.
                 isErrorFile = true;
+                bool isStopped = false;
                 foreach (string line in lines)
                 {
+                    // After an exception the remaining lines are kept unstarred.
+                    if (isStopped)
+                    {
+                        errorFile.Add(line);
+                        continue;
+                    }
                     // A true result means the line is finished: it was imported, or it is a
                     // header, a collector row or an already starred line. It is written back with
                     // a "* " prefix so a later run skips it. A line that was already starred gets
                     // a second prefix, so "* P..." becomes "* * P...".
-                    if (this.LineProccessing(line, count))
+                    try
                     {
-                        errorFile.Add(@"* " + line);
+                        if (this.LineProccessing(line, count))
+                        {
+                            errorFile.Add(@"* " + line);
+                        }
+                        else
+                        {
+                            isErrorFile = false;
+                            errorFile.Add(line);
+                        }
                     }
-                    else
+                    catch (Exception ex) when (!(ex is SqlException))
                     {
+                        isStopped = true;
                         isErrorFile = false;
                         errorFile.Add(line);
+                        this.errorLog.Add(@"Hiba a " + count.ToString() + @". sor feldolgozásakor " + @"Hiba oka: " + ex);
                     }
                     // An exception from a line (an empty line, too few tab fields, a failing
-                    // collector row or connection) leaves this loop and goes to the outer catch.
-                    // The original file is then neither deleted nor rewritten, and lines committed
-                    // before it are not starred.
+                    // collector row) stops the import of the remaining lines. The file is still
+                    // rewritten, with the lines committed before it starred. A database error
+                    // leaves this loop and goes to the outer catch, leaving the file where it was.
                     count = count + 1;
                 }
 
@@ -163,16 +181,19 @@ namespace Jalsanex.ABP
                     {
                         // a szöveges file-t átnevezzük ERR névre
                         // és belemásoljuk a hibás számlákat
-                        System.IO.File.Delete(fileName);
-                        fileName = import.LeftPart(fileName, fileName.Length - 3) + "ERR";
-                        // StreamWriter without an encoding writes UTF-8, while the source is read
-                        // as code page 1250.
-                        System.IO.StreamWriter textError = new System.IO.StreamWriter(fileName);
+                        string errFileName = import.LeftPart(fileName, fileName.Length - 3) + "ERR";
+                        // The ERR file is written in code page 1250, the same encoding the source
+                        // is read with.
+                        System.IO.StreamWriter textError = new System.IO.StreamWriter(errFileName, false, System.Text.Encoding.GetEncoding(1250));
                         foreach (string line in errorFile)
                         {
                             textError.WriteLine(line);
                         }
                         textError.Close();
+                        if (!string.Equals(errFileName, fileName, StringComparison.OrdinalIgnoreCase))
+                        {
+                            System.IO.File.Delete(fileName);
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -657,9 +678,8 @@ namespace Jalsanex.ABP
 
                 // Alapertelmezett Nyelv
                 partner.DefaultLanguageId = this.PartnerDefaultLanguageId;
-                // An empty language only logs an error and does not block the save. With a null
-                // value, the ToString call in the next log line throws and goes to the catch,
-                // which rolls back and returns false.
+                // An empty language only logs an error and does not block the save. A null
+                // value is logged as an empty language.
                 if (string.IsNullOrEmpty(partner.DefaultLanguageId))
                 {
                     LogRaw = "HIBA!";
@@ -669,7 +689,7 @@ namespace Jalsanex.ABP
                 {
                     LogRaw = "SIKERES";
                 }
-                this.checkLog.Add("Alapértelmezett nyelv értékének beállítása: " + partner.DefaultLanguageId.ToString(), string.Empty, LogRaw, @"<P_I_07>");
+                this.checkLog.Add("Alapértelmezett nyelv értékének beállítása: " + partner.DefaultLanguageId, string.Empty, LogRaw, @"<P_I_07>");
 
                 // Alapertelmezett Ország
                 partner.DefaultCountryId = this.PartnerDefaultCountryId;
@@ -827,7 +847,14 @@ namespace Jalsanex.ABP
                     return false;
                 }
 
-                myTrans.Commit();
+                if (result)
+                {
+                    myTrans.Commit();
+                }
+                else
+                {
+                    myTrans.Rollback();
+                }
 
             }
             catch (Exception ex)
@@ -847,7 +874,7 @@ namespace Jalsanex.ABP
         /// <summary>
         /// Imports one collector code row in its own transaction. Unlike the other imports it
         /// returns nothing and rethrows on failure after rolling back, so the error reaches
-        /// ProccessFile's outer catch and stops the rest of the file.
+        /// ProccessFile and stops the rest of the file.
         /// </summary>
         private void ImportCollectorRow(string ImportRow)
         {
