@@ -32,11 +32,13 @@ namespace Jalsanex.ABP
             {
                 try
                 {
-                    // The stream is closed only on success. If ReadXml throws, it is not closed
-                    // before the exception is rethrown.
-                    FileStream fs = new FileStream(configFileName, FileMode.Open);
-                    abpImportConfigDataSet.ReadXml(fs);
-                    fs.Close();
+                    // The stream is closed on success, and also when ReadXml throws, before the
+                    // exception is rethrown.
+                    using (FileStream fs = new FileStream(configFileName, FileMode.Open))
+                    {
+                        abpImportConfigDataSet.ReadXml(fs);
+                        fs.Close();
+                    }
                 }
                 catch (Exception exc)
                 {
