@@ -568,9 +568,8 @@ namespace Jalsanex.ABP
             if (this.abpImportConfigDataSet.Collector.Rows.Count == 0)
             {
                 AbpImportConfigDataSet.CollectorRow collRow = this.abpImportConfigDataSet.Collector.NewCollectorRow();
-                // The collector language is taken from languageIdComboBox, the partner default
-                // language combo, and not from collectorLanguageComboBox.
-                collRow.LanguageId = this.languageIdComboBox.SelectedValue.ToString();
+                // The collector language is taken from collectorLanguageComboBox.
+                collRow.LanguageId = this.collectorLanguageComboBox.SelectedValue.ToString();
                 // Value.ToString() throws if Value is null. An empty-string result skips the date,
                 // and any non-empty value is cast to DateTime, which throws if it is not one.
                 if (!string.IsNullOrEmpty(this.collectorValidFromDateEdit.Value.ToString()))
@@ -619,11 +618,13 @@ namespace Jalsanex.ABP
             }
 
             // FileMode.Create overwrites an existing file or creates a new one. If WriteXml
-            // throws, the stream is not closed because there is no using or finally, and the
-            // exception goes to the caller's catch.
-            FileStream fsWriteStream = new FileStream(this.configFileName, FileMode.Create);
-            this.abpImportConfigDataSet.WriteXml(fsWriteStream);
-            fsWriteStream.Close();
+            // throws, the stream is still closed by the using block, and the exception goes to
+            // the caller's catch.
+            using (FileStream fsWriteStream = new FileStream(this.configFileName, FileMode.Create))
+            {
+                this.abpImportConfigDataSet.WriteXml(fsWriteStream);
+                fsWriteStream.Close();
+            }
         }
 
         /// <summary>
