@@ -96,14 +96,15 @@ namespace Jalsanex.ABP
             {
                 errorLog.Add("Hiba történt az xml.file beolvasása közben a program bezárul");
                 checkLog.Add("Hiba történt az xml.file beolvasása közben a program bezárul", String.Empty, "ERROR");
-                // Close does not return from this method. Execution carries on into the next
-                // steps, which read the dataset that failed to load.
+                // Close does not return from this method, so loading stops here explicitly.
                 this.Close();
+                return;
             }
             if (!loadDataSetDataToVariables())
             {
                 errorLog.Add("xml fájl betöltése sikertelen hiányos adatok, a program leáll");
                 this.Close();
+                return;
             }
             errorLog.pathName = errorLogPath;
             checkLog.PathName = checkLogPath;
@@ -266,10 +267,13 @@ namespace Jalsanex.ABP
                 }
                 checkLog.Add($"A hiba napló logolás(error.log file) könyvtár beállítása: {errorLogPath}", String.Empty, resultStatus);
 
-                // These are direct casts. A DBNull or wrongly typed column throws here instead of
-                // being reported as an empty value. The Invoice and later tables use an "is" check
-                // instead, so a missing value there silently keeps the field default.
-                isCheckLogEnabled = (bool)rows[0]["isCheckLogEnabled"];
+                // A DBNull or wrongly typed value here is reported as a configuration error. The
+                // Invoice and later tables use an "is" check without an error, so a missing value
+                // there silently keeps the field default.
+                if (rows[0]["isCheckLogEnabled"] is bool)
+                    isCheckLogEnabled = (bool)rows[0]["isCheckLogEnabled"];
+                else
+                    courrerror = true;
                 if (isCheckLogEnabled)
                 { resultStatus = "BEKAPCSOLVA"; }
                 else
@@ -307,7 +311,7 @@ namespace Jalsanex.ABP
             else
             {
 
-                channelEmailId = (int)rows[0]["channelEmailId"];
+                channelEmailId = rows[0]["channelEmailId"] is int ? (int)rows[0]["channelEmailId"] : 0;
                 if (channelEmailId == 0)
                 {
                     resultStatus = "HIBA: Érték: 0";
@@ -319,7 +323,7 @@ namespace Jalsanex.ABP
                 }
                 checkLog.Add($"E-mail törzsadat beállítása: {channelEmailId}", String.Empty, resultStatus);
 
-                channelFaxId = (int)rows[0]["channelFaxId"];
+                channelFaxId = rows[0]["channelFaxId"] is int ? (int)rows[0]["channelFaxId"] : 0;
                 if (channelFaxId == 0)
                 {
                     resultStatus = "HIBA: Érték: 0";
@@ -331,7 +335,7 @@ namespace Jalsanex.ABP
                 }
                 checkLog.Add($"Fax törzsadat beállítása: {channelFaxId}", String.Empty, resultStatus);
 
-                channelTelId = (int)rows[0]["channelTelId"];
+                channelTelId = rows[0]["channelTelId"] is int ? (int)rows[0]["channelTelId"] : 0;
                 if (channelTelId == 0)
                 {
                     resultStatus = "HIBA: Érték: 0";
@@ -343,7 +347,7 @@ namespace Jalsanex.ABP
                 }
                 checkLog.Add($"Tel törzsadat beállítása: {channelTelId}", String.Empty, resultStatus);
 
-                clientNoAdoszam = (int)rows[0]["clientNoAdoszam"];
+                clientNoAdoszam = rows[0]["clientNoAdoszam"] is int ? (int)rows[0]["clientNoAdoszam"] : 0;
                 if (clientNoAdoszam == 0)
                 {
                     resultStatus = "HIBA: Érték: 0";
@@ -355,7 +359,7 @@ namespace Jalsanex.ABP
                 }
                 checkLog.Add($"Adószám törzsadat beállítása: {clientNoAdoszam}", String.Empty, resultStatus);
 
-                clientNoJovEngSzam = (int)rows[0]["clientNoJovEngSzam"];
+                clientNoJovEngSzam = rows[0]["clientNoJovEngSzam"] is int ? (int)rows[0]["clientNoJovEngSzam"] : 0;
                 if (clientNoJovEngSzam == 0)
                 {
                     resultStatus = "HIBA: Érték: 0";
@@ -367,8 +371,7 @@ namespace Jalsanex.ABP
                 }
                 checkLog.Add($"Jövedéki engedély törzsadat beállítása: {clientNoJovEngSzam}", String.Empty, resultStatus);
 
-                // This value is loaded and logged, but proccess always passes true to the
-                // importer.
+                // This value is loaded, logged and passed to the importer by proccess.
                 updateExistingPartner = (bool)rows[0]["updateExistingPartner"];
                 if (updateExistingPartner) resultStatus = "ENGEDÉLYEZVE";
                 else resultStatus = "TILTVA";
@@ -386,7 +389,7 @@ namespace Jalsanex.ABP
                 }
                 checkLog.Add($"Alapértelmezett nyelv beállítása: {defaultLanguageId}", String.Empty, resultStatus);
 
-                defaultPriceTypeId = (int)rows[0]["defaultPriceTypeId"];
+                defaultPriceTypeId = rows[0]["defaultPriceTypeId"] is int ? (int)rows[0]["defaultPriceTypeId"] : 0;
                 if (defaultPriceTypeId == 0)
                 {
                     resultStatus = "HIBA: Érték: 0";
@@ -398,7 +401,7 @@ namespace Jalsanex.ABP
                 }
                 checkLog.Add($"Alapértelmezett árforma beállítása: {defaultPriceTypeId}", String.Empty, resultStatus);
 
-                defaultPaymentId = (int)rows[0]["defaultPaymentId"];
+                defaultPaymentId = rows[0]["defaultPaymentId"] is int ? (int)rows[0]["defaultPaymentId"] : 0;
                 if (defaultPaymentId == 0)
                 {
                     resultStatus = "HIBA: Érték: 0";
@@ -410,7 +413,7 @@ namespace Jalsanex.ABP
                 }
                 checkLog.Add($"Alapértelmezett fizetés módja beállítása: {defaultPaymentId}", String.Empty, resultStatus);
 
-                clientNoGyujtoKod = (int)rows[0]["clientNoGyujtoKod"];
+                clientNoGyujtoKod = rows[0]["clientNoGyujtoKod"] is int ? (int)rows[0]["clientNoGyujtoKod"] : 0;
                 if (clientNoGyujtoKod == 0)
                 {
                     resultStatus = "HIBA: Érték: 0";
@@ -680,11 +683,17 @@ namespace Jalsanex.ABP
             {
                 checkLog.Add($"Könyvtárfigyelés: keresendő file: {startFilePath}", String.Empty, "TALÁLAT");
                 // The timer is stopped while a file is processed so that a long import does not
-                // overlap with the next tick. It is started again afterwards. An exception thrown
-                // by proccess would skip the restart and leave watching stopped.
+                // overlap with the next tick. It is started again afterwards, even when proccess
+                // throws.
                 timer.Stop();
-                proccess(startFilePath);
-                timer.Start();
+                try
+                {
+                    proccess(startFilePath);
+                }
+                finally
+                {
+                    timer.Start();
+                }
                 // lastFileName moves forward only after a file has been processed. A missing next
                 // file therefore keeps probing the same name until that file appears.
                 lastFileName = startFileName;
@@ -705,8 +714,14 @@ namespace Jalsanex.ABP
             {
                 checkLog.Add($"Könyvtárfigyelés: keresendő file: {nextFilePath}", String.Empty, "TALÁLAT");
                 timer.Stop();
-                proccess(nextFilePath);
-                timer.Start();
+                try
+                {
+                    proccess(nextFilePath);
+                }
+                finally
+                {
+                    timer.Start();
+                }
                 lastFileName = nextFileName;
             }
             else
@@ -785,8 +800,8 @@ namespace Jalsanex.ABP
             ai.PartnerDefaultPaymentId = defaultPaymentId;
             ai.PartnerDefaultPriceTypeId = defaultPriceTypeId;
             ai.PartnerDefaultCountryId = defaultCountryId;
-            // This is always true regardless of the updateExistingPartner setting.
-            ai.PartnerUpdateExistingPartner = true;
+            // This follows the updateExistingPartner setting.
+            ai.PartnerUpdateExistingPartner = updateExistingPartner;
             ai.invocePartnerClientNo = partnerClientNo;
             ai.InvoiceItemsRowNumber = itemsRowNumber;
             ai.CollectorLanguageId = gatherNoLanguageId;
@@ -973,21 +988,19 @@ namespace Jalsanex.ABP
         {
             int lastInt = 0;
             int sz = 0;
-            int fnp = 0;
+            int fnp = -1;
             bool isZero = false;
             int increment = 0;
             string lastNumber = string.Empty;
             string originalLastNumber = string.Empty;
 
-            // fnp records the index of the first digit, but because it is compared against 0 it
-            // gets set again when the first digit is at index 0. isZero then follows the later
-            // digit rather than the leading one.
+            // fnp records the index of the first digit, and isZero follows that leading digit.
             for (int i = 0; i < lastFileName.Length; i++)
             {
                 if (Char.IsNumber(lastFileName, i))
                 {
                     lastNumber += lastFileName[i].ToString();
-                    if (fnp == 0)
+                    if (fnp == -1)
                     {
                         fnp = i;
                         isZero = lastFileName[i].ToString() == "0";
