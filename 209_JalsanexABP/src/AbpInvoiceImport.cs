@@ -305,7 +305,7 @@ namespace Jalsanex.ABP
                 PartnerId = GetPartnerId(items[4].ToString());
                 InvoiceDate = dtChangeData(items[7]);
 
-                if (DirectDebitHandling == true)
+                if (DirectDebitHandling == true && InvoiceDate != DateTime.MinValue)
                 {
                     // This can set the direct debit id to null. The payment mode section later
                     // reads it to decide whether the configured direct debit payment replaces
@@ -461,9 +461,9 @@ namespace Jalsanex.ABP
             #region Gyüjtőkód ellenőrzés
 
             // Column 13 is the collector code, looked up under the GatherNoId property's type. Its
-            // log entry prints column 10 as the source value.
+            // log entry prints column 13 as the source value.
             int MasterCollectorId = GetCollectorId(sChangeData(items[13].ToString()), this.GatherNoId, Connection, Transaction);
-            if (GetLog(items[10], MasterCollectorId, "Gyüjtőkód meghatározás", "Gyüjtőkód meghatározása sikertelen", "<S_F_13>"))
+            if (GetLog(items[13], MasterCollectorId, "Gyüjtőkód meghatározás", "Gyüjtőkód meghatározása sikertelen", "<S_F_13>"))
             {
                 GatherNoId = MasterCollectorId;
             }
