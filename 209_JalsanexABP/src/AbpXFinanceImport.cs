@@ -312,7 +312,7 @@ namespace Jalsanex.ABP
             // V for outgoing (receivable) invoices. The same column, up to its first '/', is also
             // the invoice file code. So in each branch only file codes beginning with that letter
             // can match.
-            switch (columns[2].Substring(0, 1))
+            switch (columns[2].Length > 0 ? columns[2].Substring(0, 1) : string.Empty)
             {
                 case "S":
                     #region S process
@@ -548,7 +548,7 @@ namespace Jalsanex.ABP
                     if (!string.IsNullOrWhiteSpace(columns[20]))
                     {
                         checkLog.Add("Payable Electronic: " + columns[20], UniqueId, string.Empty, "X_S_20>");
-                        financePayable.FinancePayableRow.CashAccounting = bChangeData(columns[20]);
+                        financePayable.FinancePayableRow.Electronic = bChangeData(columns[20]);
                     }
                     if (!string.IsNullOrWhiteSpace(columns[21]))
                     {
@@ -959,7 +959,7 @@ namespace Jalsanex.ABP
                     if (!string.IsNullOrWhiteSpace(columns[20]))
                     {
                         checkLog.Add("Receivable Electronic: " + columns[20], UniqueId, string.Empty, "X_V_20>");
-                        financeReceivable.FinanceReceivableRow.CashAccounting = bChangeData(columns[20]);
+                        financeReceivable.FinanceReceivableRow.Electronic = bChangeData(columns[20]);
                     }
                     if (!string.IsNullOrWhiteSpace(columns[21]))
                     {
