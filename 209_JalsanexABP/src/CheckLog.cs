@@ -120,7 +120,7 @@ namespace Jalsanex.ABP
 
             //NAGYON FONTOS, hogy a dátumbejegyzés mindig előre kerüljön
             //Az a gond, hogy a Dátum mindig elöl kell hogy álljon, az alapján tudjuk sorba rendezni
-            sLogLine = DateTime.Now.ToShortDateString() + DateTime.Now.ToLongTimeString() + ": " + sLogLine + tmpDelimiter + AHistory;
+            sLogLine = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + ": " + sLogLine + tmpDelimiter + AHistory;
             if (!string.IsNullOrEmpty(Astatus))
             {
                 sLogLine += " " + Astatus;
