@@ -94,11 +94,13 @@ namespace RalbeRio.AvatarObject
 			}
 
 			//---
+			var callerPartnerId = mNewVoucherParams.PartnerId;
+			var callerDepartmentId = mNewVoucherParams.DepartmentId;
 			partnerFromNameCheckEdit.Checked = true;
-			if (mNewVoucherParams.PartnerId != null)
+			if (callerPartnerId != null)
 			{
-				partnerFromNamePartnerEdit.EditValue = mNewVoucherParams.PartnerId;
-				partnerFromNamePartnerEdit.EditValueDepartmentId = mNewVoucherParams.DepartmentId;
+				partnerFromNamePartnerEdit.EditValueDepartmentId = callerDepartmentId;
+				partnerFromNamePartnerEdit.EditValue = callerPartnerId;
 			}
 
 			// Without an e-mail address only the name-based partner editor stays visible.
@@ -376,7 +378,7 @@ namespace RalbeRio.AvatarObject
 			// Ha csak egy feladott bizonylattömb van, akkor azt rögtön kiválasztja.
 			if (filesBindingSource.Count == 1)
 			{
-				voucherFileLookUpEdit.EditValue = filesBindingSource[0];
+				voucherFileLookUpEdit.EditValue = ((System.Data.DataRowView)filesBindingSource[0])["Id"];
 			}
 		}
 
