@@ -68,6 +68,8 @@ namespace RalbeRio.Ledger.UI.AccountSummary
     #region Fields
     private System.ComponentModel.IContainer components;
     private readonly string mUserLanguage = ClientProfile.LanguageId;
+    private static readonly Font mBoldRowFont = new Font("Tahoma", 11f, FontStyle.Bold);
+    private static readonly Font mRegularRowFont = new Font("Tahoma", 10f, FontStyle.Regular);
     #endregion
 
     #region Properties
@@ -245,7 +247,7 @@ namespace RalbeRio.Ledger.UI.AccountSummary
         if (aclass == "40")
         {
           e.Appearance.BackColor = Color.LightGray;
-          e.Appearance.Font = new Font("Tahoma", 11f, FontStyle.Bold);
+          e.Appearance.Font = mBoldRowFont;
           e.HighPriority = true;
         }
         else if (aclass == "95")
@@ -258,10 +260,10 @@ namespace RalbeRio.Ledger.UI.AccountSummary
           if (saldoValue is decimal saldo && saldo < 0m) backColor = Color.LightGreen;
 
           e.Appearance.BackColor = backColor;
-          e.Appearance.Font = new Font("Tahoma", 11f, FontStyle.Bold);
+          e.Appearance.Font = mBoldRowFont;
           e.HighPriority = true;
         }
-        else e.Appearance.Font = new Font("Tahoma", 10f, FontStyle.Regular);
+        else e.Appearance.Font = mRegularRowFont;
       }
     }
     #endregion
@@ -409,6 +411,10 @@ namespace RalbeRio.Ledger.UI.AccountSummary
       if (!this.Settings.StartDateFilter.HasValue && !this.Settings.EndDateFilter.HasValue)
         SetTaxYearDate(taxYearId);
 
+      this.includeOpeningsCheckEdit.Checked = this.Settings.IncludeOpeningsFilter == true;
+      this.includeTransactionsCheckEdit.Checked = this.Settings.IncludeTransactionsFilter == true;
+      this.includeClosingsCheckEdit.Checked = this.Settings.IncludeClosingsFilter == true;
+
       // Слой операций
       if (this.Settings.LayerIdFilter != 0)
         ledgerLayer.LayerId = this.Settings.LayerIdFilter;
@@ -431,6 +437,8 @@ namespace RalbeRio.Ledger.UI.AccountSummary
         this.Settings.IncludeTransactionsFilter = this.includeTransactionsCheckEdit.Checked;
 
         this.Settings.IncludeClosingsFilter = this.includeClosingsCheckEdit.Checked;
+
+        this.Settings.LayerIdFilter = this.ledgerLayer.LayerId;
 
 
         // Налоговый год
