@@ -100,7 +100,7 @@ namespace RalbeRio.Ledger.UI.Collector
             LedgerUtil.OpenFinanceDialog((int)Browser.CurrentRow.Cells[srcAvatarIdColumn.Index].Value, false);
             Refill();
             
-            if (Browser.Rows.Count >= reposRowPos)
+            if (Browser.Rows.Count > reposRowPos)
             {
                 try
                 {
