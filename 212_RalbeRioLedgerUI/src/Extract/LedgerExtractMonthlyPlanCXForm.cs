@@ -344,6 +344,11 @@ internal partial class LedgerExtractMonthlyPlanCXForm : Jalsanex.Base.CXDataGrid
                 if (!row.IsDecember_CreditAmountNull()) outputRow.December_CreditPlan = row.December_CreditAmount;
                 else outputRow.SetDecember_CreditPlanNull();
             }
+            // Imported rows are unsaved edits, so the filters are locked until the next Refill.
+            if (ledgerExtractMonthlyPlanDataSet.HasChanges())
+            {
+                filterGroupControl.Enabled = false;
+            }
         }
         finally
         {
