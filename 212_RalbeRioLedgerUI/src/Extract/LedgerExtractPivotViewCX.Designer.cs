@@ -23,12 +23,13 @@ namespace RalbeRio.Ledger.UI.Extract
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(LedgerExtractPivotViewCX));
             DevExpress.XtraCharts.XYDiagram xyDiagram1 = new DevExpress.XtraCharts.XYDiagram();
             DevExpress.XtraCharts.SideBySideBarSeriesLabel sideBySideBarSeriesLabel1 = new DevExpress.XtraCharts.SideBySideBarSeriesLabel();
             this.splitContainer = new DevExpress.XtraEditors.SplitContainerControl();
             this.pivotGrid = new DevExpress.XtraPivotGrid.PivotGridControl();
-            this.bindingSource = new System.Windows.Forms.BindingSource();
+            this.bindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.accountSheetDataSet = new RalbeRio.Ledger.UI.Extract.LedgerExtractPivotViewDataSet();
             this.fieldAccountCode = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldCreditAmount = new DevExpress.XtraPivotGrid.PivotGridField();
@@ -38,7 +39,7 @@ namespace RalbeRio.Ledger.UI.Extract
             this.accountCodAndNameField = new DevExpress.XtraPivotGrid.PivotGridField();
             this.chartControl = new DevExpress.XtraCharts.ChartControl();
             this.ledgerLayer = new RalbeRio.Ledger.UI.LedgerLayerRadioGroup();
-            this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
+            this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.label1 = new System.Windows.Forms.Label();
             this.DateLabel = new System.Windows.Forms.Label();
             this.TaxYearLabel = new System.Windows.Forms.Label();
@@ -48,7 +49,7 @@ namespace RalbeRio.Ledger.UI.Extract
             this.toDateFilter = new Jalsanex.Custom.XCDateEdit();
             this.taxYearFilterLookup = new Jalsanex.Custom.XCLookUpEdit();
             this.toolBarDockControl = new DevExpress.XtraBars.StandaloneBarDockControl();
-            this.barManager1 = new DevExpress.XtraBars.BarManager();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.toolBar = new DevExpress.XtraBars.Bar();
             this.refreshButtonItem = new DevExpress.XtraBars.BarButtonItem();
             this.exportButtonItem = new DevExpress.XtraBars.BarButtonItem();
