@@ -194,7 +194,7 @@ namespace RalbeRio.Ledger.UI.Extract
                 // the previous rows.
                 ledgerExtractTableAdapter.Fill(ledgerExtractDataSet.LedgerExtract,
                                                 mUserLanguage,
-                                                Settings.LayerIdFilter,
+                                                ledgerLayer.LayerId,
                                                 Settings.TaxYearIdFilter,
                                                 Settings.StartDateFilter,
                                                 Settings.EndDateFilter,
@@ -481,6 +481,7 @@ namespace RalbeRio.Ledger.UI.Extract
                 Settings.IncludeOpeningsFilter = includeOpeningsCheckEdit.Checked;
                 Settings.IncludeTransactionsFilter = includeTransactionsCheckEdit.Checked;
                 Settings.IncludeClosingsFilter = includeClosingsCheckEdit.Checked;
+                Settings.LayerIdFilter = ledgerLayer.LayerId;
 
 
                 // The tax year and both dates are reset first, so a cleared or unmatched editor
