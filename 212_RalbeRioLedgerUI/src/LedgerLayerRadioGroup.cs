@@ -140,6 +140,7 @@ namespace RalbeRio.Ledger.UI
          if (!mParallelBooking)
          {
             Layer1Radio.Checked = true;
+            mLayerId = 1;
             Layer2Radio.Enabled = false;
          }
          else
