@@ -102,7 +102,8 @@ namespace RalbeRio.Ledger.UI.Maintenance
                 }
                 catch (Exception ex)
                 {
-                    workTransaction.Rollback();
+                    if (workTransaction.Connection != null)
+                        workTransaction.Rollback();
                     // Any error, the database's own included, reaches the base form as
                     // InvalidValueException, with the original message placed under the generic
                     // process error text.
@@ -135,7 +136,8 @@ namespace RalbeRio.Ledger.UI.Maintenance
                 }
                 catch (Exception ex)
                 {
-                    workTransaction.Rollback();
+                    if (workTransaction.Connection != null)
+                        workTransaction.Rollback();
                     throw new InvalidValueException(LocalText.ReBookProcessError + Environment.NewLine + ex.Message);
                 }
                 finally
@@ -162,7 +164,8 @@ namespace RalbeRio.Ledger.UI.Maintenance
                 }
                 catch (Exception ex)
                 {
-                    workTransaction.Rollback();
+                    if (workTransaction.Connection != null)
+                        workTransaction.Rollback();
                     throw new InvalidValueException(LocalText.ReBookProcessError + Environment.NewLine + ex.Message);
                 }
                 finally
@@ -189,7 +192,8 @@ namespace RalbeRio.Ledger.UI.Maintenance
                 }
                 catch (Exception ex)
                 {
-                    workTransaction.Rollback();
+                    if (workTransaction.Connection != null)
+                        workTransaction.Rollback();
                     throw new InvalidValueException(LocalText.ReBookProcessError + Environment.NewLine + ex.Message);
                 }
                 finally
@@ -216,7 +220,8 @@ namespace RalbeRio.Ledger.UI.Maintenance
                 }
                 catch (Exception ex)
                 {
-                    workTransaction.Rollback();
+                    if (workTransaction.Connection != null)
+                        workTransaction.Rollback();
                     throw new InvalidValueException(LocalText.ReBookProcessError + Environment.NewLine + ex.Message);
                 }
                 finally
@@ -243,7 +248,8 @@ namespace RalbeRio.Ledger.UI.Maintenance
                 }
                 catch (Exception ex)
                 {
-                    workTransaction.Rollback();
+                    if (workTransaction.Connection != null)
+                        workTransaction.Rollback();
                     throw new InvalidValueException(LocalText.ReBookProcessError + Environment.NewLine + ex.Message);
                 }
                 finally
@@ -270,7 +276,8 @@ namespace RalbeRio.Ledger.UI.Maintenance
                 }
                 catch (Exception ex)
                 {
-                    workTransaction.Rollback();
+                    if (workTransaction.Connection != null)
+                        workTransaction.Rollback();
                     throw new InvalidValueException(LocalText.ReBookProcessError + Environment.NewLine + ex.Message);
                 }
                 finally
