@@ -106,6 +106,7 @@ namespace RalbeRio.Ledger.UI.Maintenance
       else
       {
         accountEdit.Enabled = true;
+        accountEdit.Value = DBNull.Value;
       }
     }
   }
