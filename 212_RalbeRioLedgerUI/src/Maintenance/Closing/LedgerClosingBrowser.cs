@@ -311,7 +311,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
                     var mSqlDeleteVoucherText = mMixedDeleteLogical
                         ? @"DECLARE @AvatarId int;
 							SELECT @AvatarId = AvatarId FROM FinanceMixed WHERE Id = @MixedId;
-							UPDATE [FinanceMixed] SET CancellationState = 1 WHERE AvatarId = @MixedId;
+							UPDATE [FinanceMixed] SET CancellationState = 1 WHERE AvatarId = @AvatarId;
 							UPDATE LedgerClosingItem SET FinanceMixedId = NULL WHERE FinanceMixedId = @MixedId;
 							--UPDATE LedgerOpeningItem SET FinanceMixedId = NULL WHERE FinanceMixedId = @MixedId;
                             INSERT INTO [dbo].[RecordChangeLog] ([ContoUserId] ,[TypeId] ,[SrcAvatarId] ,[Created] ,[Note]) VALUES (@ContoUserId, 1, @AvatarId, GetDate(), 'DELETED HEADER');
