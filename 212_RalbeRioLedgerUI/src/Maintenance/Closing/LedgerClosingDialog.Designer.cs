@@ -712,7 +712,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
             // 
             this.parallelDebitAccountIdColumn.DataPropertyName = "DebitAccountId";
             resources.ApplyResources(this.parallelDebitAccountIdColumn, "parallelDebitAccountIdColumn");
-            this.parallelDebitAccountIdColumn.LayerId = 1;
+            this.parallelDebitAccountIdColumn.LayerId = 2;
             this.parallelDebitAccountIdColumn.Name = "parallelDebitAccountIdColumn";
             this.parallelDebitAccountIdColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             // 
@@ -720,7 +720,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
             // 
             this.parallelCreditAccountIdColumn.DataPropertyName = "CreditAccountId";
             resources.ApplyResources(this.parallelCreditAccountIdColumn, "parallelCreditAccountIdColumn");
-            this.parallelCreditAccountIdColumn.LayerId = 1;
+            this.parallelCreditAccountIdColumn.LayerId = 2;
             this.parallelCreditAccountIdColumn.Name = "parallelCreditAccountIdColumn";
             this.parallelCreditAccountIdColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             // 
