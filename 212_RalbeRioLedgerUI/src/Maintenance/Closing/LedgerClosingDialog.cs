@@ -370,6 +370,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
         /// </summary>
         private void UpdateAll()
         {
+            DataSet pending = this.ledgerClosingDataSet.Copy();
             SqlConnection conn = this.Connection;
             conn.Open();
             SqlTransaction tran = conn.BeginTransaction();
@@ -440,8 +441,8 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
                     this.ledgerClosingDataSet.LedgerClosingItemAccount.Select(null, null,
                                                        DataViewRowState.Added));
 
-                // AcceptChanges runs only after the commit. If anything fails, the rollback leaves
-                // every row in its pending state, so the save can be tried again.
+                // AcceptChanges runs only after the commit. If anything fails, the rollback and the
+                // restored copy leave every row in its pending state, so the save can be tried again.
                 tran.Commit();
                 this.ledgerClosingDataSet.AcceptChanges();
 
@@ -452,6 +453,8 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
             catch (Exception e)
             {
                 tran.Rollback();
+                this.ledgerClosingDataSet.Clear();
+                this.ledgerClosingDataSet.Merge(pending);
                 throw e;
             }
             finally
@@ -737,9 +740,11 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
             rowIndexOfItemUnderMouseToDrop = defaultItemGrid.HitTest(clientPoint.X, clientPoint.Y).RowIndex;
 
             if (e.Effect == DragDropEffects.Move &&
-                rowIndexOfItemUnderMouseToDrop >= 0 && rowIndexFromMouseDown >= 0 &&
+                e.Data.GetData(typeof(DataGridViewRow)) is DataGridViewRow dragRow &&
+                dragRow.DataGridView == defaultItemGrid && dragRow.Index >= 0 &&
+                rowIndexOfItemUnderMouseToDrop >= 0 &&
                 Int32.TryParse(Convert.ToString(defaultItemGrid.Rows[rowIndexOfItemUnderMouseToDrop].Cells[defaultStepColumn.Index].Value), out nextStep) &&
-                Int32.TryParse(Convert.ToString(defaultItemGrid.Rows[rowIndexFromMouseDown].Cells[defaultStepColumn.Index].Value), out currStep))
+                Int32.TryParse(Convert.ToString(defaultItemGrid.Rows[dragRow.Index].Cells[defaultStepColumn.Index].Value), out currStep))
             {
                 defaultItemGrid.SuspendLayout();
 
@@ -1025,6 +1030,8 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
                     this.parallelLedgerClosingItemBindingSource.ResetBindings(false);
                     this.parallelLedgerClosingItemAccountBindingSource.RaiseListChangedEvents = true;
                     this.parallelLedgerClosingItemAccountBindingSource.ResetBindings(false);
+
+                    SetImportButtonSate();
                 }
             }
         }
