@@ -350,7 +350,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
                     new LedgerOpeningBrowserDataSetTableAdapters.LedgerOpeningItemTableAdapter() { Connection = workConnection, Transaction = workTransaction, ClearBeforeFill = true };
             TableAdapter.Fill(ledgerOpeningBrowserDataSet.LedgerOpeningItem, ledgerrOpeningId);
 
-            LedgerClosingBrowserDataSet.LedgerClosingRow ledgerClosingRow = (LedgerClosingBrowserDataSet.LedgerClosingRow)ledgerOpeningBrowserDataSet.LedgerOpening.Rows.Find(ledgerrOpeningId);
+            LedgerOpeningBrowserDataSet.LedgerOpeningRow ledgerClosingRow = (LedgerOpeningBrowserDataSet.LedgerOpeningRow)ledgerOpeningBrowserDataSet.LedgerOpening.Rows.Find(ledgerrOpeningId);
 
             // The year, file, lock and rights checks apply only when the opening has items. An
             // opening with no items skips them and goes straight to deleting its LedgerClosing
