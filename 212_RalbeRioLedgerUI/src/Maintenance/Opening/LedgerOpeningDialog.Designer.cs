@@ -508,6 +508,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
 			// 
 			this.defaultLedgerOpeningItemBindingSource.DataMember = "fLedgerOpeningItemLedgerOpening";
 			this.defaultLedgerOpeningItemBindingSource.DataSource = this.ledgerOpeningBindingSource;
+			this.defaultLedgerOpeningItemBindingSource.Filter = "LayerId = 1";
 			// 
 			// defaultItemGridToolStrip
 			// 
@@ -974,7 +975,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
 			this.parallelAccountIdColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
 			this.parallelAccountIdColumn.DataPropertyName = "AccountId";
 			resources.ApplyResources(this.parallelAccountIdColumn, "parallelAccountIdColumn");
-			this.parallelAccountIdColumn.LayerId = 1;
+			this.parallelAccountIdColumn.LayerId = 2;
 			this.parallelAccountIdColumn.Name = "parallelAccountIdColumn";
 			this.parallelAccountIdColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			// 
@@ -982,7 +983,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
 			// 
 			this.parallelPrevAccountIdColumn.DataPropertyName = "PrevAccountId";
 			resources.ApplyResources(this.parallelPrevAccountIdColumn, "parallelPrevAccountIdColumn");
-			this.parallelPrevAccountIdColumn.LayerId = 1;
+			this.parallelPrevAccountIdColumn.LayerId = 2;
 			this.parallelPrevAccountIdColumn.Name = "parallelPrevAccountIdColumn";
 			// 
 			// parallelLedgerOpeningItemIdColumn
