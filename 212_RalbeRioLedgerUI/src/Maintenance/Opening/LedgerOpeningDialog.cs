@@ -136,11 +136,11 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
 				// empty filter splits into one empty item, and LIKE '%' then matches every code.
 				foreach (string item in (Loaded ? (string)defaultExtractFilterEdit.Value : mRow.IsDefaultAccountGroupFilterNull() ? String.Empty : mRow.DefaultAccountGroupFilter).Split(new Char[] { ',' })) {
 					if (String.IsNullOrEmpty(filter.ToString())) {
-						// The group text is put into the filter expression as it stands, so a
-						// quote in the input breaks the expression.
-						filter.Append(String.Format("(Selected = 0 AND AccountCode LIKE '{0}%')", item));
+						// Quotes in the group text are doubled so the text stays one literal
+						// in the filter expression.
+						filter.Append(String.Format("(Selected = 0 AND AccountCode LIKE '{0}%')", item.Replace("'", "''")));
 					} else {
-						filter.Append(String.Format(" OR (Selected = 0 AND AccountCode LIKE '{0}%')", item));
+						filter.Append(String.Format(" OR (Selected = 0 AND AccountCode LIKE '{0}%')", item.Replace("'", "''")));
 					}
 				}
 			}
@@ -552,8 +552,11 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
 				// prev) down by one; moving down shifts rows in (prev, next] up by one; the
 				// dragged row takes the target step. Example: steps 1..5, drag 4 onto 2 gives 2→3,
 				// 3→4, 4→2, leaving 1..5 contiguous.
-				if (int.TryParse(defaultItemGrid.Rows[rowIndexOfItemUnderMouseToDrop].Cells[defaultStepColumn.Index].Value.ToString(), out nextStep) &&
-					int.TryParse(defaultItemGrid.Rows[rowIndexFromMouseDown].Cells[defaultStepColumn.Index].Value.ToString(), out prevStep)) {
+				DataGridViewRow draggedRow = e.Data.GetData(typeof(DataGridViewRow)) as DataGridViewRow;
+				if (draggedRow != null && draggedRow.DataGridView == defaultItemGrid && !draggedRow.IsNewRow &&
+					rowIndexOfItemUnderMouseToDrop >= 0 && !defaultItemGrid.Rows[rowIndexOfItemUnderMouseToDrop].IsNewRow &&
+					int.TryParse(Convert.ToString(defaultItemGrid.Rows[rowIndexOfItemUnderMouseToDrop].Cells[defaultStepColumn.Index].Value), out nextStep) &&
+					int.TryParse(Convert.ToString(draggedRow.Cells[defaultStepColumn.Index].Value), out prevStep)) {
 
 					defaultItemGrid.SuspendLayout();
 
@@ -598,6 +601,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
 
 					// The grid is re-sorted by step after the renumbering so the visible row order
 					// follows the new step values.
+					defaultStepColumn.SortMode = DataGridViewColumnSortMode.Programmatic;
 					defaultItemGrid.Sort(defaultStepColumn, ListSortDirection.Ascending);
 					defaultStepColumn.HeaderCell.SortGlyphDirection = System.Windows.Forms.SortOrder.Ascending;
 					defaultLedgerOpeningItemBindingSource.EndEdit();
@@ -755,22 +759,24 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
 					parallelLedgerOpeningItemBindingSource.RaiseListChangedEvents = false;
 					parallelLedgerOpeningItemAccountBindingSource.RaiseListChangedEvents = false;
 
-					new LedgerOpeningTransfer(dlg.FileName).Import(ParentTaxYearId, ledgerOpeningDataSet);
+					try {
+						new LedgerOpeningTransfer(dlg.FileName).Import(ParentTaxYearId, ledgerOpeningDataSet);
 
-					SetDefaultExtract();
-					SetParallelExtract();
+						SetDefaultExtract();
+						SetParallelExtract();
+					} finally {
+						defaultLedgerOpeningItemBindingSource.RaiseListChangedEvents = true;
+						defaultLedgerOpeningItemBindingSource.ResetBindings(false);
 
-					defaultLedgerOpeningItemBindingSource.RaiseListChangedEvents = true;
-					defaultLedgerOpeningItemBindingSource.ResetBindings(false);
+						defaultLedgerOpeningItemAccountBindingSource.RaiseListChangedEvents = true;
+						defaultLedgerOpeningItemAccountBindingSource.ResetBindings(false);
 
-					defaultLedgerOpeningItemAccountBindingSource.RaiseListChangedEvents = true;
-					defaultLedgerOpeningItemAccountBindingSource.ResetBindings(false);
+						parallelLedgerOpeningItemBindingSource.RaiseListChangedEvents = true;
+						parallelLedgerOpeningItemBindingSource.ResetBindings(false);
 
-					parallelLedgerOpeningItemBindingSource.RaiseListChangedEvents = true;
-					parallelLedgerOpeningItemBindingSource.ResetBindings(false);
-
-					parallelLedgerOpeningItemAccountBindingSource.RaiseListChangedEvents = true;
-					parallelLedgerOpeningItemAccountBindingSource.ResetBindings(false);
+						parallelLedgerOpeningItemAccountBindingSource.RaiseListChangedEvents = true;
+						parallelLedgerOpeningItemAccountBindingSource.ResetBindings(false);
+					}
 				}
 			}
 		}
