@@ -125,7 +125,7 @@ namespace RalbeRio.Ledger.UI.Reports
             firmName = fd.ShortName;
 
             // alapértelmezett értékek
-            GetTaxyearDate(Globals.CurrentTaxYearId);
+            GetTaxyearDate(TaxYearFilter ?? Globals.CurrentTaxYearId);
 
             // The caller's filters are applied after the tax year dates are loaded, so a given
             // FromDateFilter or ToDateFilter replaces those defaults.
