@@ -67,6 +67,9 @@ namespace RalbeRio.Ledger.UI.Reports
 
 			bool withPartners = withPartnersCheckEdit.Checked;
 
+			if (!fromDate.HasValue || !toDate.HasValue)
+				throw new System.Data.NoNullAllowedException();
+
 			// Both dates must hold a value here, because Nullable.Value throws
 			// InvalidOperationException when empty. ClearBeforeFill drops rows left from an
 			// earlier run.
