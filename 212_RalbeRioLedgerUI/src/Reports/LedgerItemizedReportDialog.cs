@@ -148,7 +148,10 @@ namespace RalbeRio.Ledger.UI.Reports
         {
             // Clearing the ids removes the file filter from the next print.
             if(AllFileRadioBtn.Checked)
+            {
                 mFinanceFileAvatarIds.Clear();
+                mFinanceFileNames.Clear();
+            }
         }
     }
 }
