@@ -95,7 +95,7 @@ namespace RalbeRio.Partner.UI
                     foreach (AddressConverterActionDataSet.DepartmentRow row in addressConverterActionDataSet.Department)
                     {
                         // WaitOverlay szöveg
-                        waitOverlay.Text = String.Format("{0}{1}({2}/{3})", WaitBox.WaitMsgProcess, Environment.NewLine, count, ii);
+                        waitOverlay.Text = String.Format("{0}{1}({2}/{3})", WaitBox.WaitMsgProcess, Environment.NewLine, ii, count);
 
                         if (row.RowState != DataRowState.Deleted && row.RowState != DataRowState.Detached)
                         {
