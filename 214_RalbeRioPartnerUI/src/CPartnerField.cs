@@ -101,7 +101,7 @@ namespace RalbeRio.Partner.UI
 			if(string.IsNullOrEmpty(text))
 			{
 				mPartnerId = 0;
-				mDepartmentId = 0;
+				mDepartmentId = DefDepartmentId;
 				mPartnerName = string.Empty;
 				mDepartmentName = string.Empty;
 				mAddress = string.Empty;
@@ -287,6 +287,7 @@ namespace RalbeRio.Partner.UI
 		{
 			mPartnerName = string.Empty;
 			mDepartmentName = string.Empty;
+			mAddress = string.Empty;
 			// A zero partner or department id, or construction in the designer, skips the database
 			// round trip.
 			if(mPartnerId == 0 || mDepartmentId == 0 || Developer.DesignModeInConstructor)
@@ -319,8 +320,8 @@ namespace RalbeRio.Partner.UI
 							mPartnerName = (string) reader["PartnerName"];
 							mDepartmentName = (string) reader["DepartmentName"];
 
-							// Address may be NULL in the database; in that case the previous
-							// address is kept instead of being cleared.
+							// Address may be NULL in the database; in that case the address
+							// stays empty.
 							string sAddress = reader["Address"] as string;
 							if(sAddress != null)
 								mAddress = sAddress;
@@ -400,8 +401,7 @@ namespace RalbeRio.Partner.UI
 							mDepartmentName = (string) reader["DepartmentName"];
 
 							string sAddress = reader["Address"] as string;
-							if(sAddress != null)
-								mAddress = sAddress;
+							mAddress = sAddress ?? string.Empty;
 						}
 						else
 						{
