@@ -24,7 +24,7 @@ namespace RalbeRio.Partner.UI
         public ClientNoEdit()
         {
             this.mDataField = new CClientNoField();
-            this.EditLookup += new System.EventHandler(this.ClientNoEdit_EditLookup);
+            base.EditLookup += new System.EventHandler(this.ClientNoEdit_EditLookup);
         }
 
         #endregion
