@@ -141,7 +141,7 @@ namespace RalbeRio.Partner.UI
 			{
 				var channelId = row.ChannelId;
 
-				var contactChannel = contactDataSet.ContactChannel.FindByContactIdChannelId( Id, channelId );
+				var contactChannel = contactDataSet.ContactChannel.FindByContactIdChannelId( row.ContactId, channelId );
 				contactChannel?.Delete();
 			}
 		}
@@ -256,7 +256,7 @@ namespace RalbeRio.Partner.UI
 			{
 				var partnerId = row.PartnerId;
 				var departmentId = row.DepartmentId;
-				var departmentContact = contactDataSet.DepartmentContact.FindByPartnerIdDepartmentIdContactId( partnerId, departmentId, Id );
+				var departmentContact = contactDataSet.DepartmentContact.FindByPartnerIdDepartmentIdContactId( partnerId, departmentId, row.ContactId );
 				departmentContact?.Delete();
 			}
 		}
