@@ -95,6 +95,7 @@ namespace RalbeRio.Partner.UI
                 SqlConnection con = Connection;
                 con.Open();
                 SqlTransaction transaction = con.BeginTransaction();
+                DataSet snapshot = newContactDialogDataSet.Copy();
                 try
                 {
                     // All three adapters share one connection and transaction, so the contact, its
@@ -138,14 +139,16 @@ namespace RalbeRio.Partner.UI
                     newContactDialogDataSet.DepartmentContact.AddDepartmentContactRow(newDepartmentContactRow);
                     departmentContactTableAdapter.Update(newContactDialogDataSet.DepartmentContact);
 
-                    // The DataSet is accepted only after the commit succeeds, so a rollback leaves
-                    // the rows pending and the same save can be tried again.
+                    // The DataSet is accepted only after the commit succeeds, and a rollback restores
+                    // the rows as they were before the save, so the same save can be tried again.
                     transaction.Commit();
                     newContactDialogDataSet.AcceptChanges();
                 }
                 catch (Exception e)
                 {
                     transaction.Rollback();
+                    newContactDialogDataSet.Clear();
+                    newContactDialogDataSet.Merge(snapshot);
                     throw e;
                 }
                 finally
