@@ -68,6 +68,8 @@ namespace RalbeRio.Partner.UI
                     new BindingSourceHelper.Key { PropertyName = contactDataSet.DepartmentContact.DepartmentIdColumn.ColumnName, Value = DepartmentId }
                 });
 
+                if (pos < 0)
+                    return;
                 departmentContactBindingSource.Position = pos;
             }
             // Current is not a row view when nothing matched or the list is empty; then no row is
