@@ -369,6 +369,12 @@ namespace RalbeRio.Partner.UI
 			// partnerCreditLimitBindingSource
 			BindingSourceHelper.EndEditBinding(partnerCreditLimitBindingSource);
 
+			// partnerDiscountPercentBindingSource
+			BindingSourceHelper.EndEditBinding(partnerDiscountPercentBindingSource);
+
+			// partnerDefaultInterestBindingSource
+			BindingSourceHelper.EndEditBinding(partnerDefaultInterestBindingSource);
+
 			// partnerForbiddenActionBindingSource
 			BindingSourceHelper.EndEditBinding(partnerForbiddenActionBindingSource);
 
