@@ -88,6 +88,8 @@ namespace RalbeRio.Partner.UI
 				if (source == null) return;
 
 				AnonymizationEnabled = source.AnonymizationEnabled;
+				ClientNoType = source.ClientNoType;
+				ClientNoNotEmpty = source.ClientNoNotEmpty;
 
 				// The handler is copied only when the source has one, so an existing handler on
 				// this item is not replaced by null.
