@@ -84,6 +84,7 @@ namespace RalbeRio.Partner.UI
                     // runs. The dialog then closes with OK and PartnerInfo still null, and callers
                     // must treat this as "no partner".
                     e.Handled = true;
+                    PartnerInfo = null;
                     DialogResult = DialogResult.OK;
                     Close();
                     return;
@@ -172,6 +173,14 @@ namespace RalbeRio.Partner.UI
 
             // Grid selection is copied into each address's Selected flag only when moving forward.
             // Callers read the choice from the Departments items, not from the grid.
+            foreach (object item in departmentBindingSource.List)
+            {
+                if (item is GALREFENPartnerAddress listedAddress)
+                {
+                    listedAddress.Selected = false;
+                }
+            }
+
             int[] selectedRowHandles = departmentGridView.GetSelectedRows();
 
             foreach (int selectedRowHandle in selectedRowHandles)
@@ -191,6 +200,10 @@ namespace RalbeRio.Partner.UI
                 // empty tax number. If the user declines the confirmation, the dialog stays open.
                 DialogResult = DialogResult.Abort;
                 Close();
+            }
+            else
+            {
+                e.Cancel = true;
             }
         }
 
