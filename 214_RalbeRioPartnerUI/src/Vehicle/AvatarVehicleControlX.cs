@@ -439,7 +439,7 @@ namespace RalbeRio.Partner.UI.Vehicle
                 // Marking every current row deleted before the merge makes the dialog's copy the
                 // single source of truth: rows the dialog dropped stay deleted, rows it kept are
                 // overwritten by the merge with their incoming values.
-                for (int i = 0; i < mAvatarVehicleDataTable.Rows.Count; i++)
+                for (int i = mAvatarVehicleDataTable.Rows.Count - 1; i >= 0; i--)
                 {
                     mAvatarVehicleDataTable.Rows[i].Delete();
                 }
@@ -516,8 +516,8 @@ namespace RalbeRio.Partner.UI.Vehicle
             // Opening needs both a country and a plate number on the focused row; if either column
             // is missing or the value is not a string, the command silently does nothing.
             if (mCountryDataColumn == null) return;
-            // avatarCollectorRow is not checked for null, so this line requires a focused data
-            // row.
+            // Without a focused data row the command does nothing.
+            if (avatarCollectorRow == null) return;
             string country = (avatarCollectorRow[mCountryDataColumn] as string);
             if (country == null) return;
             if (mPlateNumberDataColumn == null) return;
