@@ -170,8 +170,8 @@ namespace RalbeRio.Partner.UI.Vehicle
     		this.browserGrid.SuspendLayout();
     		try
     		{
-    			// The grid column binds on the int id member, while the filter combo below uses
-    			// IdMember. The two editors therefore produce different value types.
+    			// The grid column and the filter combo below both bind on the int id member, so
+    			// both editors produce int values.
     			this.colVehicleTypeEdit.DataSource = VehicleType.Instance.Names;
     			this.colVehicleTypeEdit.DisplayMember = EnumDataSource.NameMember;
     			this.colVehicleTypeEdit.ValueMember = EnumDataSource.IdIntMember;
@@ -179,7 +179,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 
     			this.typeFilterCombo.Properties.DataSource = VehicleType.Instance.Names;
     			this.typeFilterCombo.Properties.DisplayMember = EnumDataSource.NameMember;
-    			this.typeFilterCombo.Properties.ValueMember = EnumDataSource.IdMember;
+    			this.typeFilterCombo.Properties.ValueMember = EnumDataSource.IdIntMember;
     			this.typeFilterCombo.Properties.ForceInitialize();
     			this.typeFilterCombo.EditValue = this.Settings.VehicleTypeIdFilter;
     			
@@ -294,6 +294,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 				// Reading Country and Id here updates mCountry and mId from the focused row before
 				// the refill replaces it.
 				string country = this.Country;
+				int id = this.Id;
 				this.Refill();
 				this.SetPrimaryKey(this.colId, this.mId);
 			}
@@ -354,6 +355,7 @@ namespace RalbeRio.Partner.UI.Vehicle
 					// The row being edited is focused so that mId and the refocus after a refill
 					// point to it.
 					this.mainGridView.FocusedRowHandle = visibleRowHandle;
+					this.Id = rowId;
 					result = this.InvokeDetailDialog(rowId);
 				}
 
