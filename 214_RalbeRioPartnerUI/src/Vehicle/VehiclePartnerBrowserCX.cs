@@ -85,7 +85,7 @@ namespace RalbeRio.Partner.UI.Vehicle
             partnerTypeFilterCombo.Properties.ForceInitialize();
             // Setting EditValue can raise EditValueChanged and Refill, so the list may be filled
             // twice on load.
-            partnerTypeFilterCombo.EditValue                = this.partnerTypeFilter;
+            partnerTypeFilterCombo.EditValue                = (int)this.partnerTypeFilter;
 
             if (this.DisablePartnerTypeSelection)
                 partnerTypeFilterCombo.Enabled = false;
