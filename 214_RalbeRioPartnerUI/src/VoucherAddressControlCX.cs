@@ -157,15 +157,16 @@ namespace RalbeRio.Partner.UI
                 if (mDataSource == value) return;
                 if (mDataSourceChanging) return;
 
+                if (value == null) throw new ArgumentNullException("DataSource");
                 mDataSourceChanging = true;
-                // A null data source is rejected. The flag set just above blocks editor events
+                // A null data source is rejected above. The flag set just above blocks editor events
                 // until the bindings below are rebuilt.
-                mDataSource = value ?? throw new ArgumentNullException("DataSource");
+                mDataSource = value;
 
                 mVoucherAddressDataTable = mDataSource.Tables[cVoucherAddressTableName];
                 // A data set without a VoucherAddress table stops the setup here, and nothing
                 // after this line runs.
-                if (mVoucherAddressDataTable == null) return;
+                if (mVoucherAddressDataTable == null) { mDataSourceChanging = false; return; }
                 mVoucherAddressChannelDataTable = mDataSource.Tables[cVoucherAddressChannelTableName];
                 mVoucherAddressClientNoDataTable = mDataSource.Tables[cVoucherAddressClientNoTableName];
 
@@ -693,7 +694,16 @@ namespace RalbeRio.Partner.UI
             // tables are cleared and every derived field below becomes DBNull.
             if (partnerId == 0 || isFirstChange || isChange)
             {
-                LoadPartnerLookups(partnerId, departmentId);
+                try
+                {
+                    LoadPartnerLookups(partnerId, departmentId);
+                }
+                catch
+                {
+                    ResumeBindingSources(voucherAddressId);
+                    mPartnerEditChanging = false;
+                    throw;
+                }
             }
 
             VoucherAddressLookupDataSet.PartnerRow partnerRow = (voucherAddressLookupDataSet.Partner.Count > 0 ? voucherAddressLookupDataSet.Partner[0] : null);
@@ -984,6 +994,7 @@ namespace RalbeRio.Partner.UI
             if (string.IsNullOrWhiteSpace(contact))
             {
                 contact = null;
+                e.Value = DBNull.Value;
             }
 
             // The comparison here is ordinal on purpose, so a change in letter case alone is still
