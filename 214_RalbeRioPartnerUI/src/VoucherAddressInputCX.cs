@@ -94,8 +94,8 @@ namespace RalbeRio.Partner.UI {
                 }
 
                 ContactIdColumn = VoucherAddressDataTable.Columns["ContactId"];
-                // Without a ContactId column the contact picker is hidden and never bound, so
-                // ContactId reads through the typed column name and must still resolve in the row.
+                // Without a ContactId column the contact picker is hidden and never bound, and
+                // ContactId then reads as 0.
                 if (ContactIdColumn == null) {
                     contactLayoutItem.Visibility = LayoutVisibility.Never;
                 } else {
@@ -221,7 +221,7 @@ namespace RalbeRio.Partner.UI {
             get {
                 int result = 0;
                 DataRow dataRow = VoucherAddressDataRow;
-                if (dataRow != null) {
+                if (dataRow != null && ContactIdColumn != null) {
                     object value = dataRow[this.voucherAddressLookupDataSet.VoucherAddress.ContactIdColumn.ColumnName];
                     if (value is int intValue) {
                         result = intValue;
