@@ -1150,7 +1150,7 @@ namespace Jalsanex.Export
 				tartozik.AppendChild(tartozikText);
 				fkTetel.AppendChild(tartozik);
 
-				XmlElement kovetel = doc.CreateElement("Követel");
+				XmlElement kovetel = doc.CreateElement("Kovetel");
 				XmlText kovetelText = doc.CreateTextNode(ledgerItem.Kovetel);
 				kovetel.AppendChild(kovetelText);
 				fkTetel.AppendChild(kovetel);
