@@ -53,10 +53,10 @@ namespace Jalsanex.Export.BaseData
             get
             {
                 int categoryId = 0;
-                // The getter returns 0 when no row is current or the cell holds a non-int value
-                // such as DBNull. The value stored by the setter is not read here.
-                if (CollectorBrowser.CurrentRow == null) { return categoryId; }
-                object _id = CollectorBrowser.CurrentRow.Cells[defaultCategoryIdColumn.Index].Value;
+                // The getter returns 0 when no category is selected in the combo or its value is
+                // not an int. The value stored by the setter is not read here.
+                if (CategoryCombo.SelectedValue == null) { return categoryId; }
+                object _id = CategoryCombo.SelectedValue;
                 if (_id is int) { categoryId = (int)_id; }
                 return categoryId;
             }
@@ -218,10 +218,10 @@ namespace Jalsanex.Export.BaseData
             BindingSourceHelper.EndEditBinding(settingsBindingSource);
             // kötelező adatok ellenőrzését itt végezzük el
             if (FilePathEdit.Value.ToString() == string.Empty) { throw new NoNullAllowedException(LocalText.FileNotFound); }
-            // EndsWith is case-sensitive, so the extension is added unless the path already ends
-            // in lower-case ".ixrotix". For example, "C:\out\coll" becomes "C:\out\coll.ixrotix", and
-            // "C:\out\coll.IXROTIX" becomes "C:\out\coll.IXROTIX.ixrotix".
-            if (FilePathEdit.Value.ToString().EndsWith(".ixrotix"))
+            // EndsWith ignores case, so the extension is added unless the path already ends
+            // in ".ixrotix" in any case. For example, "C:\out\coll" becomes "C:\out\coll.ixrotix", and
+            // "C:\out\coll.IXROTIX" is kept as it is.
+            if (FilePathEdit.Value.ToString().EndsWith(".ixrotix", StringComparison.OrdinalIgnoreCase))
             {
                 filePath = FilePathEdit.Value.ToString();
             }
@@ -266,8 +266,8 @@ namespace Jalsanex.Export.BaseData
                 // index throw.
                 CollectorXmlExportFormSaveDataSet.SettingsRow row = (CollectorXmlExportFormSaveDataSet.SettingsRow)collectorXmlExportFormSaveDataSet.Settings.Rows[0];
                 row.FilePath = filePath;
-                // CategoryId is read through the property, so it holds the DefaultCategoryId of
-                // the grid's current row, or 0 when no row is current.
+                // CategoryId is read through the property, so it holds the category selected in
+                // the combo, or 0 when none is selected.
                 row.CategoryId = CategoryId;
                 row.NameFilter = NameFilter;
                 row.NameFilterType = NameFilterCombo.SelectedIndex;
@@ -317,14 +317,16 @@ namespace Jalsanex.Export.BaseData
         /// </summary>
         private void BrowseButton_Click(object sender, EventArgs e)
         {
-            SaveFileDialog dialog = new SaveFileDialog();
-            dialog.AddExtension = true;
-            dialog.DefaultExt = ".ixrotix";
-            dialog.Filter = LocalText.IXROTIXFileFilter;
-            if (dialog.ShowDialog() == DialogResult.OK)
+            using (SaveFileDialog dialog = new SaveFileDialog())
             {
-                filePath = dialog.FileName;
-                FilePathEdit.Value = dialog.FileName;
+                dialog.AddExtension = true;
+                dialog.DefaultExt = ".ixrotix";
+                dialog.Filter = LocalText.IXROTIXFileFilter;
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    filePath = dialog.FileName;
+                    FilePathEdit.Value = dialog.FileName;
+                }
             }
         }
 
