@@ -97,6 +97,7 @@ namespace Jalsanex.Export.BaseData
                     {
                         MainClientNoId = (Int32)partnerXmlExportFormDataSet.ClientNo.Rows[0]["Id"];
                     }
+                    ClientNoTypeCombo.SelectedValue = MainClientNoId;
                 }
                 if (ClientNoTypeCombo.SelectedIndex < 0 && ClientNoTypeCombo.Items.Count > 0)
                 {
@@ -263,7 +264,10 @@ namespace Jalsanex.Export.BaseData
                 settings.AddressFilterType = AddressFilterTypeCombo.SelectedIndex;
                 settings.ClientNoFilter = ClientNoFilterValueEdit.Value.ToString().Replace("%", String.Empty);
                 settings.ClientNoFilterType = ClientNoFilterTypeCombo.SelectedIndex;
-                settings.ClientNoId = (Int32)ClientNoTypeCombo.SelectedValue;
+                if (ClientNoTypeCombo.SelectedValue != null)
+                    settings.ClientNoId = (Int32)ClientNoTypeCombo.SelectedValue;
+                else
+                    settings.SetClientNoIdNull();
                 if (CountryFilterComboBox.SelectedValue != null)
                     settings.CountryFilter = CountryFilterComboBox.SelectedValue.ToString();
                 else
