@@ -153,7 +153,10 @@ namespace Jalsanex.Export.BaseData
 				{
 					clientNoCombo.SelectedIndex = 0;
 				}
-				clientNoCombo.SelectedValue = value;
+				else
+				{
+					clientNoCombo.SelectedValue = value;
+				}
 			}
 		}
 		public int CategoryId
