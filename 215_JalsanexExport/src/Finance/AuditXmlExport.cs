@@ -825,8 +825,8 @@ namespace Jalsanex.Export.Finance
             nodeRoot.AppendChild(ellenorzes);
 
             XmlElement naplok = xmlDoc.CreateElement("Naplok");
-            // This is the raw row count of FinanceFile, so duplicated FileIds are each counted.
-            XmlText txtNaplok = xmlDoc.CreateTextNode(auditXmlExportDataSet.FinanceFile.Count.ToString());
+            // This is the number of distinct FileIds in FinanceFile, so duplicated FileIds are counted once.
+            XmlText txtNaplok = xmlDoc.CreateTextNode(auditXmlExportDataSet.FinanceFile.Select(f => f.FileId).Distinct().Count().ToString());
             naplok.AppendChild(txtNaplok);
             ellenorzes.AppendChild(naplok);
 
@@ -854,14 +854,13 @@ namespace Jalsanex.Export.Finance
             ellenorzes.AppendChild(rogzitok);
 
             XmlElement fkBizonylatok = xmlDoc.CreateElement("FkBizonylatok");
-            XmlText txtFkBizonylatok = xmlDoc.CreateTextNode(auditXmlExportDataSet.AccountCount[0].LedgerNumber.ToString());
+            XmlText txtFkBizonylatok = xmlDoc.CreateTextNode(auditXmlExportDataSet.LedgerVoucher.Count.ToString());
             fkBizonylatok.AppendChild(txtFkBizonylatok);
             ellenorzes.AppendChild(fkBizonylatok);
 
             XmlElement fkTetelek = xmlDoc.CreateElement("FkTetelek");
             // idCount counts every written Tet, so this total matches the FkTetelek section
-            // exactly. FkBizonylatok above, by contrast, comes from the database count rather than
-            // from the vouchers written.
+            // exactly. FkBizonylatok above likewise counts the vouchers written.
             XmlText txtFkTetelek = xmlDoc.CreateTextNode(idCount.ToString());
             fkTetelek.AppendChild(txtFkTetelek);
             ellenorzes.AppendChild(fkTetelek);
@@ -873,7 +872,7 @@ namespace Jalsanex.Export.Finance
             nodeRoot.AppendChild(naplos);
 
             // Journals are deduplicated by FileId, keeping the first row of each. The Naplok count
-            // at 740, however, uses all FinanceFile rows.
+            // at 740 counts the same distinct FileIds.
             foreach (AuditXmlExportDataSet.FinanceFileRow naplo in auditXmlExportDataSet.FinanceFile.GroupBy(f => f.FileId).Select(g => g.First()))
             {
                 XmlElement naploElem = xmlDoc.CreateElement("Naplo");
@@ -1344,7 +1343,7 @@ namespace Jalsanex.Export.Finance
             // 
             // transferAccountNameTextBox
             // 
-            this.transferAccountNameTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.paramBindingSource, "Contact", true));
+            this.transferAccountNameTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.paramBindingSource, "TransferAccountName", true));
             this.transferAccountNameTextBox.Location = new System.Drawing.Point(277, 255);
             this.transferAccountNameTextBox.MaxLength = 50;
             this.transferAccountNameTextBox.Name = "transferAccountNameTextBox";
@@ -1363,7 +1362,7 @@ namespace Jalsanex.Export.Finance
             // 
             // transferAccountCodeTextBox
             // 
-            this.transferAccountCodeTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.paramBindingSource, "Contact", true));
+            this.transferAccountCodeTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.paramBindingSource, "TransferAccountCode", true));
             this.transferAccountCodeTextBox.Location = new System.Drawing.Point(130, 255);
             this.transferAccountCodeTextBox.MaxLength = 15;
             this.transferAccountCodeTextBox.Name = "transferAccountCodeTextBox";
