@@ -199,13 +199,15 @@ namespace Jalsanex.Export.Finance
                         // Encoding.Unicode writes UTF-16, so whatever reads the file must read
                         // that encoding. FileMode.Create overwrites an existing file of the same
                         // name.
-                        XmlTextWriter writer = new XmlTextWriter(new FileStream(dlg.FileName, FileMode.Create), Encoding.Unicode);
-                        // IgnoreSchema writes data rows only, so the reader must already know the
-                        // table layout of BalanceExportImportDataSet.
-                        balanceExportImportDataSet.WriteXml(writer, XmlWriteMode.IgnoreSchema);
-                        // If WriteXml throws, this Close is skipped and the file can stay open and
-                        // partly written; the catch below only shows a warning.
-                        writer.Close();
+                        using (XmlTextWriter writer = new XmlTextWriter(new FileStream(dlg.FileName, FileMode.Create), Encoding.Unicode))
+                        {
+                            // IgnoreSchema writes data rows only, so the reader must already know the
+                            // table layout of BalanceExportImportDataSet.
+                            balanceExportImportDataSet.WriteXml(writer, XmlWriteMode.IgnoreSchema);
+                            // If WriteXml throws, the using block still closes the file, which can be
+                            // left partly written; the catch below only shows a warning.
+                            writer.Close();
+                        }
                         CMessageBox.Success(this);
                     }
                 }
