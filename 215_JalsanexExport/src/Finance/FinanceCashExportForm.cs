@@ -307,9 +307,11 @@ namespace Jalsanex.Export.Finance
     private void fromOrdinalEdit_EditLookup(object sender, EventArgs e)
     {
       FinanceCashBrowserHandler browserHandler = new FinanceCashBrowserHandler();
-      // FindById returns null when no cash book is selected, because FileId is 0, and reading
-      // TaxYearId then throws.
-      browserHandler.TaxYearId = financeCashExportFormDataSet.FinanceCashFile.FindById(FileId).TaxYearId;
+      // FindById returns null when no cash book is selected, because FileId is 0, and the lookup
+      // then does not open.
+      var fromFileRow = financeCashExportFormDataSet.FinanceCashFile.FindById(FileId);
+      if (fromFileRow == null) return;
+      browserHandler.TaxYearId = fromFileRow.TaxYearId;
       browserHandler.FinanceCashFileId = FileId;
       if (browserHandler.ShowDialog(null) == DialogResult.OK)
       {
@@ -321,7 +323,9 @@ namespace Jalsanex.Export.Finance
     private void toOrdinalEdit_EditLookup(object sender, EventArgs e)
     {
       FinanceCashBrowserHandler browserHandler = new FinanceCashBrowserHandler();
-      browserHandler.TaxYearId = financeCashExportFormDataSet.FinanceCashFile.FindById(FileId).TaxYearId;
+      var toFileRow = financeCashExportFormDataSet.FinanceCashFile.FindById(FileId);
+      if (toFileRow == null) return;
+      browserHandler.TaxYearId = toFileRow.TaxYearId;
       browserHandler.FinanceCashFileId = FileId;
       if (browserHandler.ShowDialog(null) == DialogResult.OK)
       {
