@@ -119,10 +119,12 @@ namespace Jalsanex.Export.Finance
             {
                 // Code page 1250 is the Central-European encoding, and false overwrites any
                 // existing file.
-                StreamWriter western = new StreamWriter(eputxtFileTextEdit.Value.ToString(), false, System.Text.Encoding.GetEncoding(1250));
-                string eputxtData = GetEpuTxtData();
-                western.Write(eputxtData);
-                western.Close();
+                using (StreamWriter western = new StreamWriter(eputxtFileTextEdit.Value.ToString(), false, System.Text.Encoding.GetEncoding(1250)))
+                {
+                    string eputxtData = GetEpuTxtData();
+                    western.Write(eputxtData);
+                    western.Close();
+                }
                 CMessageBox.Success("A művelet befejeződött!");
             }
             catch (DirectoryNotFoundException)
@@ -363,6 +365,7 @@ namespace Jalsanex.Export.Finance
             int clientNoTypeId = (int)clientNoCombo.SelectedValue;
 
             string partnerParnerCode = "";
+            bool failed = false;
 
             foreach (EputxtBrowserDataSet.FinanceReceivableRow row in eputxtBrowserDataSet.FinanceReceivable.Select())
             {
@@ -380,19 +383,26 @@ namespace Jalsanex.Export.Finance
                     // "Ab" becomes "AB001".
                     partnerParnerCode = row.PartnerName.Substring(0, Math.Min(digit, row.PartnerName.Length)).ToUpper() + string.Format(format, ordinalNumber);
 
-                    // If an insert fails, that partner stays uncoded and the loop goes on with the
-                    // next row.
+                    // If an insert fails, a warning is shown, that partner stays uncoded and the
+                    // loop goes on with the next row.
                     try
                     {
                         partnerClientNoTableAdapter.Insert(row.PartnerId, clientNoTypeId, partnerParnerCode);
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        failed = true;
+                        CMessageBox.Warning(this, ex);
+                    }
                 }
             }
 
             // Reloading shows the new codes in ParnerCode, so the export picks them up.
             Refill();
-            CMessageBox.Success("A művelet befejeződött!");
+            if (!failed)
+            {
+                CMessageBox.Success("A művelet befejeződött!");
+            }
         }
 
         /// <summary>
@@ -436,11 +446,17 @@ namespace Jalsanex.Export.Finance
                     selectCommand.Connection.Open();
                 }
 
-                object result = selectCommand.ExecuteScalar();
-
-                if (connectionLocalOpen)
+                object result;
+                try
                 {
-                    selectCommand.Connection.Close();
+                    result = selectCommand.ExecuteScalar();
+                }
+                finally
+                {
+                    if (connectionLocalOpen)
+                    {
+                        selectCommand.Connection.Close();
+                    }
                 }
 
                 // When no partner matches, the query returns no row and the result is not an int.
@@ -461,7 +477,12 @@ namespace Jalsanex.Export.Finance
         private void fromOrdinalEdit_EditLookup(object sender, EventArgs e)
         {
             FinanceReceivableBrowserHandler receivableBrowserHandler = new FinanceReceivableBrowserHandler();
-            receivableBrowserHandler.TaxYearId = eputxtBrowserDataSet.FinanceReceivableFile.FindById(FileId).TaxYearId;
+            var fromFileRow = eputxtBrowserDataSet.FinanceReceivableFile.FindById(FileId);
+            if (fromFileRow == null)
+            {
+                return;
+            }
+            receivableBrowserHandler.TaxYearId = fromFileRow.TaxYearId;
             receivableBrowserHandler.FinanceReceivableFileId = FileId;
             if (receivableBrowserHandler.ShowDialog() == DialogResult.OK)
             {
@@ -472,7 +493,12 @@ namespace Jalsanex.Export.Finance
         private void toOrdinalEdit_EditLookup(object sender, EventArgs e)
         {
             FinanceReceivableBrowserHandler receivableBrowserHandler = new FinanceReceivableBrowserHandler();
-            receivableBrowserHandler.TaxYearId = eputxtBrowserDataSet.FinanceReceivableFile.FindById(FileId).TaxYearId;
+            var toFileRow = eputxtBrowserDataSet.FinanceReceivableFile.FindById(FileId);
+            if (toFileRow == null)
+            {
+                return;
+            }
+            receivableBrowserHandler.TaxYearId = toFileRow.TaxYearId;
             receivableBrowserHandler.FinanceReceivableFileId = FileId;
             if (receivableBrowserHandler.ShowDialog() == DialogResult.OK)
             {
