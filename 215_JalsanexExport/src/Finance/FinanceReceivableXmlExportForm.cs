@@ -293,14 +293,17 @@ namespace Jalsanex.Export.Finance {
 											INNER JOIN FinanceReceivableFile ON FinanceReceivableFile.Id = FinanceReceivable.FinanceReceivableFileId
 										WHERE 
 											(FinanceReceivableFile.Id = @FileId) 
+											AND (FinanceReceivable.TaxYearId = @TaxYearId)
 											AND (OrdinalNumber >= @FromOrdinal) AND (@ToOrdinal = 0 OR OrdinalNumber <= @ToOrdinal)
 										ORDER BY
 											FinanceReceivable.OrdinalNumber";
 					cmd.Parameters.Clear();
 					cmd.Parameters.Add("@FileId", SqlDbType.Int);
+					cmd.Parameters.Add("@TaxYearId", SqlDbType.Int);
 					cmd.Parameters.Add("@FromOrdinal", SqlDbType.Int);
 					cmd.Parameters.Add("@ToOrdinal", SqlDbType.Int);
 					cmd.Parameters["@FileId"].Value = FileId;
+					cmd.Parameters["@TaxYearId"].Value = TaxYearId;
 					cmd.Parameters["@FromOrdinal"].Value = FromOrdinal;
 					cmd.Parameters["@ToOrdinal"].Value = ToOrdinal;
 
