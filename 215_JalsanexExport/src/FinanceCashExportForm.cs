@@ -213,6 +213,7 @@ namespace Jalsanex.Export
             String format = "{0:D" + cnt.ToString() + "}";
 
             int ClientNoId = (int)ClientNoCombo.SelectedValue;
+            bool failed = false;
             foreach (DataRow Row in financeCashExportFormDataSet.FinanceCash.Select(null, null, DataViewRowState.CurrentRows))
             {
                 FinanceCashExportFormDataSet.FinanceCashRow mRow = (FinanceCashExportFormDataSet.FinanceCashRow)Row;
@@ -232,13 +233,19 @@ namespace Jalsanex.Export
                     {
                         fcpcnta.Insert(mRow.PartnerId, ClientNoId, code);
                     }
-                    catch
-                    {}
+                    catch (Exception ex)
+                    {
+                        failed = true;
+                        CMessageBox.Warning(this, ex);
+                    }
                 }
             }
             // Reloads the rows so the grid and a later export show the new codes.
             Refill();
-            CMessageBox.Success("A művelet befejeződött!");
+            if (!failed)
+            {
+                CMessageBox.Success("A művelet befejeződött!");
+            }
         }
 
         private FinanceCashExportFormDataSetTableAdapters.PartnerClientNoTableAdapter fcpcnta = new FinanceCashExportFormDataSetTableAdapters.PartnerClientNoTableAdapter();
@@ -283,11 +290,17 @@ namespace Jalsanex.Export
                     sqlSelect.Connection.Open();
                 }
 
-                Object returnValue = sqlSelect.ExecuteScalar();
-
-                if (wasClosed)
+                Object returnValue;
+                try
                 {
-                    sqlSelect.Connection.Close();
+                    returnValue = sqlSelect.ExecuteScalar();
+                }
+                finally
+                {
+                    if (wasClosed)
+                    {
+                        sqlSelect.Connection.Close();
+                    }
                 }
 
                 if (returnValue is int)
@@ -322,8 +335,14 @@ namespace Jalsanex.Export
         {
 
            Conto.Finance.FinanceCashBrowserHandler b = new Conto.Finance.FinanceCashBrowserHandler();
-           // This needs a selected journal, because FindById is read without a null check.
-           b.TaxYearId = this.financeCashExportFormDataSet.FinanceCashFile.FindById(FileId).TaxYearId;
+           // This needs a selected journal. Without one a warning is shown.
+           var fileRow = this.financeCashExportFormDataSet.FinanceCashFile.FindById(FileId);
+           if (fileRow == null)
+           {
+               CMessageBox.Warning("Napló nincs kiválasztva!");
+               return;
+           }
+           b.TaxYearId = fileRow.TaxYearId;
            b.FinanceCashFileId = FileId;
            if (b.ShowDialog() == DialogResult.OK)
            {
@@ -335,7 +354,13 @@ namespace Jalsanex.Export
         {
 
             Conto.Finance.FinanceCashBrowserHandler b = new Conto.Finance.FinanceCashBrowserHandler();
-            b.TaxYearId = this.financeCashExportFormDataSet.FinanceCashFile.FindById(FileId).TaxYearId;
+            var fileRow = this.financeCashExportFormDataSet.FinanceCashFile.FindById(FileId);
+            if (fileRow == null)
+            {
+                CMessageBox.Warning("Napló nincs kiválasztva!");
+                return;
+            }
+            b.TaxYearId = fileRow.TaxYearId;
             b.FinanceCashFileId = FileId;
             if (b.ShowDialog() == DialogResult.OK)
             {
