@@ -314,6 +314,8 @@ namespace Jalsanex.IXROTIX.ABP
 
             wait.Stop();
 
+            try
+            {
             if (connectionOK)
             {
                 // be is tesztelünk egy kont userrel
@@ -351,8 +353,12 @@ namespace Jalsanex.IXROTIX.ABP
                 isValid = false;
             }
 
+            }
+            finally
+            {
             TestButton.Enabled = true;
             ButtonsPanel.Enabled = true;
+            }
         }
         #endregion
 
