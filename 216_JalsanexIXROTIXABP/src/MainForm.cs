@@ -228,7 +228,7 @@ namespace Jalsanex.IXROTIX.ABP
         {
             mImportStatus = ImportManager.ImportManagerStatus.Started;
 
-            trayIcon.Icon = new Icon(Resources.Start, 32, 32);
+            SetTrayIcon(new Icon(Resources.Start, 32, 32));
 
             //info
             trayIcon.BalloonTipTitle = LocalText.MsgBalloon_Header;
@@ -252,7 +252,7 @@ namespace Jalsanex.IXROTIX.ABP
             // mRestart is checked before mExit, so a pending restart wins over exit.
             if (mRestart)
             {
-                trayIcon.Icon = new Icon(Resources.Stop, 32, 32);
+                SetTrayIcon(new Icon(Resources.Stop, 32, 32));
                 // The status is not set to Stopped here; the ImportStarted raised by this call
                 // sets Started.
                 mImportManager.StartWathcer();
@@ -266,7 +266,7 @@ namespace Jalsanex.IXROTIX.ABP
             }
             else
             {
-                trayIcon.Icon = new Icon(Resources.Stop, 32, 32);
+                SetTrayIcon(new Icon(Resources.Stop, 32, 32));
                 mImportStatus = ImportManager.ImportManagerStatus.Stopped;
 
                 trayIcon.BalloonTipTitle = LocalText.MsgBalloon_Header;
@@ -281,7 +281,7 @@ namespace Jalsanex.IXROTIX.ABP
 
         void mImportManager_ImportContinued(ImportManager.ImportManagerStatus status)
         {
-            trayIcon.Icon = new Icon(Resources.Start, 32, 32);
+            SetTrayIcon(new Icon(Resources.Start, 32, 32));
             mImportStatus = ImportManager.ImportManagerStatus.Started;
 
             trayIcon.BalloonTipTitle = LocalText.MsgBalloon_Header;
@@ -289,9 +289,19 @@ namespace Jalsanex.IXROTIX.ABP
             trayIcon.ShowBalloonTip(10000);
         }
 
+        private void SetTrayIcon(Icon icon)
+        {
+            Icon old = trayIcon.Icon;
+            trayIcon.Icon = icon;
+            if (old != null)
+            {
+                old.Dispose();
+            }
+        }
+
         void mImportManager_ImportPaused(ImportManager.ImportManagerStatus status)
         {
-            trayIcon.Icon = new Icon(Resources.Pause, 32, 32);
+            SetTrayIcon(new Icon(Resources.Pause, 32, 32));
             mImportStatus = ImportManager.ImportManagerStatus.Paused;
 
             trayIcon.BalloonTipTitle = LocalText.MsgBalloon_Header;
