@@ -141,11 +141,6 @@ namespace Jalsanex.IXROTIX.ABP
                                 // the configuration as it stands for that file.
                                 ContoPluginParam.ReadXml(xmlImportTranslateDataSet, new Guid(ImportSettings.TemplateGuid), Connection, null);
 
-                                if (transferDataSet.OBJECTS.Rows.Count == 0)
-                                {
-                                    return 0;
-                                }
-
                                 // One transaction per file: either all objects of the file are
                                 // committed together or none of them is.
                                 SqlTransaction sqlTrans = sqlConn.BeginTransaction();
@@ -474,17 +469,20 @@ namespace Jalsanex.IXROTIX.ABP
                                             fileName = System.IO.Path.Combine(importedPath, fName);
                                             fileName += ext;
                                         }
+                                        // fileCount is raised only once the file has reached
+                                        // the archive folder, and the commit comes after the
+                                        // move.
+                                        File.Move(feature, fileName);
                                         try
                                         {
-                                            // fileCount is raised only once the file has reached
-                                            // the archive folder, and the commit comes after the
-                                            // move.
-                                            File.Move(feature, fileName);
                                             fileCount++;
                                             sqlTrans.Commit();
                                         }
                                         catch
                                         {
+                                            // Sikertelen commit esetén visszatesszük a fájlt, hogy újra feldolgozható legyen.
+                                            File.Move(fileName, f);
+                                            throw;
                                         }
                                     }
                                 }
