@@ -105,6 +105,7 @@ namespace Jalsanex.IXROTIX.ABP
             // Each table is cleared and then refilled, so the saved settings replace the stored
             // ones instead of being merged with them, and deleted directories stay deleted.
             ImportSettings.DataSet.Directories.Clear();
+            settingsDataSet.Directories.AcceptChanges();
             settingsDataSet.Directories.CopyToDataTable(ImportSettings.DataSet.Directories, LoadOption.OverwriteChanges);
         
             ImportSettings.DataSet.Logging.Clear();
