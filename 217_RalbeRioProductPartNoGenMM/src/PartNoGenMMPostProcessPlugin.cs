@@ -23,7 +23,7 @@ namespace RalbeRio.Product.PartNoGenMM
         /// These characters have special meaning in a SQL LIKE pattern. Each one is wrapped in
         /// brackets so the prefix matches literally, e.g. "A_1" becomes "A[_]1".
         /// </summary>
-        const String WildcardChars = "%_[]^";
+        const String WildcardChars = "%_[]";
 
         public override String Name
         {
@@ -181,7 +181,7 @@ ORDER BY
                             // would no longer find.
                             int maxStringLength = prefixLen + partNoGenMMSettings.Padding;
                             if (newValue.Length > maxStringLength)
-                                throw new ArgumentOutOfRangeException("A számláló elérte a maximumot.");
+                                throw new ArgumentOutOfRangeException(null, "A számláló elérte a maximumot.");
 
                             cmd.CommandText = @"
 --declare @ProductId int = 76;
