@@ -43,16 +43,16 @@ namespace RalbeRio.Util {
     #region Load
 
     private void Load() {
-      // Forms that derive from CXBrowserBase get their commands on the bar manager. All other
-      // forms get them on the grid.
+      // Commands go on the bar manager when one was given. Otherwise they go on the grid.
       var isCXBrowserBase = BrowserForm is CXBrowserBase;
+      var useBarManager = mBrowserBarManager != null;
       // Existing add-on commands are cleared first, so calling Load again does not add them twice.
-      if (isCXBrowserBase) mBrowserBarManager.ClearPluginCommands(); else mBrowser.ClearPluginCommands();
+      if (useBarManager) mBrowserBarManager.ClearPluginCommands(); else mBrowser.ClearPluginCommands();
       // Without a connection, the register is built without connection and transaction arguments.
       PluginRegister pluginRegister = Connection == null ? new PluginRegister(typeof(BrowserPluginBase).FullName, BrowserForm.GetType().FullName) :
                                                            new PluginRegister(typeof(BrowserPluginBase).FullName, BrowserForm.GetType().FullName, Connection, Transaction);
       pluginRegister.Load();
-      AddPluginCommands(isCXBrowserBase, pluginRegister);
+      AddPluginCommands(useBarManager, pluginRegister);
       var pluginCompatibilityTypeName = isCXBrowserBase ? (BrowserForm as CXBrowserBase).BrowserPluginCompatibilityTypeName : null;
       if (!string.IsNullOrWhiteSpace(pluginCompatibilityTypeName)) {
         // The compatibility name is looked up in the form's own namespace. For example, form
@@ -62,7 +62,7 @@ namespace RalbeRio.Util {
                                               new PluginRegister(typeof(BrowserPluginBase).FullName, typeFullName, Connection, Transaction);
         pluginRegister.Load();
         // Commands from the compatibility type are appended after the form's own commands.
-        AddPluginCommands(isCXBrowserBase, pluginRegister);
+        AddPluginCommands(useBarManager, pluginRegister);
       }
     }
 
