@@ -71,7 +71,7 @@ namespace RalbeRio.Util
 			}
 			catch
 			{
-				throw new Exception();
+				rssDataSet.Clear();
 			}
 
 			// An empty profile gets the built-in channel as row 0 with a 60-day range.
@@ -105,6 +105,10 @@ namespace RalbeRio.Util
 			base.OnPreValidate();
 			// Only row 0 is compared with defUrlName and defUrl. Other channel rows can be edited
 			// freely.
+			if ((rssDataSet.RssChannels.Rows.Count == 0) || (rssDataSet.RssChannels.Rows[0].RowState == DataRowState.Deleted))
+			{
+				throw new InvalidValueException("Program hírcsatorna nem módosítható");
+			}
 			RssDataSet.RssChannelsRow channelRow = (RssDataSet.RssChannelsRow)rssDataSet.RssChannels.Rows[0];
 			if ((channelRow.ChannelName != defUrlName) || (channelRow.ChannelUrl != defUrl))
 			{
