@@ -31,10 +31,10 @@ namespace RalbeRio.Purchase.ImportExtension
         {
             get
             {
-                // Reading this before DataSet has created mDataSet throws, because the field is
-                // used directly here. When no settings are stored, the defaults are made and row 0
+                // Reading this goes through DataSet, so the settings are loaded on first access.
+                // When no settings are stored, the defaults are made and row 0
                 // always exists.
-                if (mDataSet.Parameter.Rows.Count == 0)
+                if (DataSet.Parameter.Rows.Count == 0)
                     Reset();
                 return mDataSet.Parameter[0];
             }
