@@ -329,7 +329,7 @@ namespace RalbeRio.PurchaseTicket.UI {
             foreach (DataColumn col in workItemRow.GetColumnsInError()) {
               workDataSetItemRow.SetColumnError(col.ColumnName, workItemRow.GetColumnError(col));
             }
-            return;
+            continue;
           }
         }
       }
