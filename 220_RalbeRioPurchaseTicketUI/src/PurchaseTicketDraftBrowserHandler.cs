@@ -47,6 +47,7 @@ namespace RalbeRio.PurchaseTicket.UI
                 // Id is the record the picker starts on.
                 browser.Id = this.Id;
                 browser.AutoFill = AutoFill;
+                browser.MultiSelect = MultiSelect;
                 dr = browser.SafeShowDialog(owner);
                 // Id and AvatarId are copied back only on OK; on cancel the handler keeps the
                 // starting Id and the previous AvatarId.
@@ -54,6 +55,7 @@ namespace RalbeRio.PurchaseTicket.UI
                 {
                     this.Id = browser.Id;
                     this.AvatarId = browser.AvatarId;
+                    this.SelectedIdentifiers = browser.SelectedIdentifiers;
                 }
             }
             return dr;
