@@ -536,6 +536,7 @@ namespace RalbeRio.PurchaseTicket.UI {
       // Handed over through a field because PerformAsync passes only the overlay to
       // SendDocumentAsync.
       mTaxDeclarationToSend = taxDeclaration;
+      mSendDocumentResult = null;
       using (WaitOverlay waitOverlay = new WaitOverlay(this, M2MSettings.MsgInfWaitForNAV, true)) {
         await waitOverlay.PerformAsync(SendDocumentAsync);
       }
