@@ -40,8 +40,12 @@ namespace Invoicing
                     sysCmd.CommandText = "SELECT Id FROM [dbo].[ServiceWorksheet]";
                     sysCmd.ExecuteNonQuery();
                     // The probe transaction is committed only on success; on the creation path the
-                    // same transaction is reused, and the connection is closed only there.
+                    // same transaction is reused.
                     sysTrans.Commit();
+                    if (controlCConnection)
+                    {
+                        workConnection.Close();
+                    }
                 }
             }
             catch (Exception)
@@ -54,7 +58,7 @@ namespace Invoicing
                     // file throws and rolls back everything.
                     string fileName = Path.GetDirectoryName(Application.ExecutablePath) + "\\SqlScripts\\CreateServiceTables.sql";
                     StreamReader file = new StreamReader(fileName);
-                    cmdText = file.ReadToEnd();
+                    using (file) { cmdText = file.ReadToEnd(); }
 
                     using (SqlCommand sysCmd = new SqlCommand())
                     {
@@ -72,42 +76,42 @@ namespace Invoicing
                         // the triggers that reference them are created.
                         fileName = Path.GetDirectoryName(Application.ExecutablePath) + "\\SqlScripts\\AddAvatarToServiceErrorReporting.sql";
                         file = new StreamReader(fileName);
-                        cmdText = file.ReadToEnd();
+                        using (file) { cmdText = file.ReadToEnd(); }
 
                         sysCmd.CommandText = cmdText;
                         sysCmd.ExecuteNonQuery();
 
                         fileName = Path.GetDirectoryName(Application.ExecutablePath) + "\\SqlScripts\\AddAvatarToServiceWorksheet.sql";
                         file = new StreamReader(fileName);
-                        cmdText = file.ReadToEnd();
+                        using (file) { cmdText = file.ReadToEnd(); }
 
                         sysCmd.CommandText = cmdText;
                         sysCmd.ExecuteNonQuery();
 
                         fileName = Path.GetDirectoryName(Application.ExecutablePath) + "\\SqlScripts\\OnInsertServiceErrorReportingFile.sql";
                         file = new StreamReader(fileName);
-                        cmdText = file.ReadToEnd();
+                        using (file) { cmdText = file.ReadToEnd(); }
 
                         sysCmd.CommandText = cmdText;
                         sysCmd.ExecuteNonQuery();
 
                         fileName = Path.GetDirectoryName(Application.ExecutablePath) + "\\SqlScripts\\OnInsertServiceWorksheetFile.sql";
                         file = new StreamReader(fileName);
-                        cmdText = file.ReadToEnd();
+                        using (file) { cmdText = file.ReadToEnd(); }
 
                         sysCmd.CommandText = cmdText;
                         sysCmd.ExecuteNonQuery();
 
                         fileName = Path.GetDirectoryName(Application.ExecutablePath) + "\\SqlScripts\\OnUpdateServiceErrorReportingFile.sql";
                         file = new StreamReader(fileName);
-                        cmdText = file.ReadToEnd();
+                        using (file) { cmdText = file.ReadToEnd(); }
 
                         sysCmd.CommandText = cmdText;
                         sysCmd.ExecuteNonQuery();
 
                         fileName = Path.GetDirectoryName(Application.ExecutablePath) + "\\SqlScripts\\OnUpdateServiceWorksheetFile.sql";
                         file = new StreamReader(fileName);
-                        cmdText = file.ReadToEnd();
+                        using (file) { cmdText = file.ReadToEnd(); }
 
                         sysCmd.CommandText = cmdText;
                         sysCmd.ExecuteNonQuery();
