@@ -213,14 +213,11 @@ namespace RalbeRio.Service
 
         private void SetId(int AId)
         {
-            // With SuspendQuery set the call does nothing at all: the old id and texts stay as
-            // they were.
-            if (SuspendQuery) return;
-
             mId = AId;
             mName = string.Empty;
             mPartNo = string.Empty;
-            if (AId == 0)
+            // With SuspendQuery set only the id is stored: the texts stay empty and no query runs.
+            if (AId == 0 || SuspendQuery)
             {
                 return;
             }
@@ -312,9 +309,10 @@ namespace RalbeRio.Service
 								"FROM ProductName INNER JOIN Product ON Product.Id = ProductName.ProductId " +
 								"WHERE ProductName.LanguageId = @LanguageId AND Product.StockManagement = 1 AND [Value] = @ProductName " +
 								"UNION " +
-								"SELECT TOP(1) ProductId, [Value] " +
+								"SELECT ProductId, [Value] FROM (SELECT TOP(1) ProductId, [Value] " +
 								"FROM ProductName INNER JOIN Product ON Product.Id = ProductName.ProductId " +
 								"WHERE ProductName.LanguageId = @LanguageId AND Product.StockManagement = 1 AND [Value] LIKE (@ProductName + '%') " +
+								"ORDER BY [Value]) AS PrefixMatch " +
 								"ORDER BY Value;";
                         }
                         else
@@ -324,9 +322,10 @@ namespace RalbeRio.Service
 								"FROM ProductName INNER JOIN Product ON Product.Id = ProductName.ProductId " +
 								"WHERE ProductName.LanguageId = @LanguageId AND [Value] = @ProductName " +
 								"UNION " +
-								"SELECT TOP(1) ProductId, StockManagement, [Value] " +
+								"SELECT ProductId, StockManagement, [Value] FROM (SELECT TOP(1) ProductId, StockManagement, [Value] " +
 								"FROM ProductName INNER JOIN Product ON Product.Id = ProductName.ProductId " +
 								"WHERE ProductName.LanguageId = @LanguageId AND [Value] LIKE (@ProductName + '%') " +
+								"ORDER BY [Value]) AS PrefixMatch " +
 								"ORDER BY Value;";
                         }
 						cmd.Parameters.Clear();
@@ -344,6 +343,7 @@ namespace RalbeRio.Service
                                 {
                                     mId = (int)reader["ProductId"];
                                     mName = (string)reader["Value"];
+                                    mPartNo = string.Empty;
                                 }
                                 else
                                 {
@@ -351,8 +351,8 @@ namespace RalbeRio.Service
                                 }
                             }
 
-                            // With PartNoId 0 no part-number kind is chosen, so mPartNo stays as
-                            // it was.
+                            // With PartNoId 0 no part-number kind is chosen, so mPartNo stays
+                            // empty.
                             if (mId > 0 && mPartNoId > 0)
                             {
                                 // The same command object is reused on the connection that is
