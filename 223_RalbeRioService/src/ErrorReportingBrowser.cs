@@ -629,8 +629,8 @@ namespace RalbeRio.Service
 
 		/// <summary>
 		/// The file list is loaded for the current tax year before Refill, because Refill needs a
-		/// selected file. The open-reports radio is set last, so the first load uses the designer
-		/// default of all statuses.
+		/// selected file. The open-reports radio is set before Refill, so the first load already
+		/// uses the chosen status filter.
 		/// </summary>
 		private void BrowserDialog_Load(object sender, System.EventArgs e)
 		{
@@ -638,8 +638,8 @@ namespace RalbeRio.Service
 			TaxYearCombo.SelectedValue = (System.Int32)defTaxyear;
 			serviceErrorReportingFileTableAdapter.Fill(errorReportingBrowserDataSet.ServiceErrorReportingFile, defTaxyear);
 
-            Refill();
             OpenProcessStatusRadioBtn.Checked = OpenErrorReporting;
+            Refill();
         }
 
 		private void Refill()
@@ -898,7 +898,8 @@ namespace RalbeRio.Service
 			}
 			catch (Exception ex)
 			{
-				transaction.Rollback();
+				if (transaction.Connection != null)
+					transaction.Rollback();
 
 				CMessageBox.Warning(this, ex.Message);
 			}
@@ -951,6 +952,7 @@ namespace RalbeRio.Service
 			}
 			
 			dialog.ShowDialog();
+			dialog.Dispose();
 		}
 
         /// <summary>
