@@ -193,6 +193,7 @@ namespace RalbeRio.Service
                 ErrorReportingDialog form = new ErrorReportingDialog((int)Browser.CurrentRow.Cells[idColumn.Index].Value, (int)Browser.CurrentRow.Cells[serviceErrorReportingFileIdColumn.Index].Value, (int)Browser.CurrentRow.Cells[taxYearIdColumn.Index].Value);
                 form.ReadOnly = true;
                 form.ShowDialog();
+                form.Dispose();
             }
         }
         /// <summary>
