@@ -273,6 +273,7 @@ namespace RalbeRio.Service
             conn.Open();
 
             SqlTransaction tran = conn.BeginTransaction();
+            DataSet backup = errorReportingDialogDataSet.Copy();
             
             try
             {
@@ -396,6 +397,8 @@ namespace RalbeRio.Service
                 // On any failure everything done in the transaction is undone and the exception is
                 // passed on to the caller.
                 tran.Rollback();
+                errorReportingDialogDataSet.Clear();
+                errorReportingDialogDataSet.Merge(backup);
                 throw e;
             }
             finally
@@ -1939,12 +1942,14 @@ namespace RalbeRio.Service
 
         private void serviceDistributorLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ServiceDistributorForm acceptForm = new ServiceDistributorForm();
+            using (ServiceDistributorForm acceptForm = new ServiceDistributorForm())
+            {
             // The distributor list is reloaded only when the distributor form returns OK, so new
             // entries show up in the combo.
             if (acceptForm.SafeShowDialog() == DialogResult.OK)
             {
                 this.serviceDistributorTableAdapter.Fill(this.errorReportingDialogDataSet.ServiceDistributor);
+            }
             }
 
         }
@@ -1962,11 +1967,13 @@ namespace RalbeRio.Service
 
         private void ProductTypeLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ServiceDeviceTypeForm acceptForm = new ServiceDeviceTypeForm();
+            using (ServiceDeviceTypeForm acceptForm = new ServiceDeviceTypeForm())
+            {
             // After the device type form returns OK, the device type list is reloaded.
             if (acceptForm.SafeShowDialog() == DialogResult.OK)
             {
                 this.serviceDeviceTypeTableAdapter.Fill(this.errorReportingDialogDataSet.ServiceDeviceType);
+            }
             }
         }
 
