@@ -120,6 +120,7 @@ namespace RalbeRio.Service
             SqlConnection cn = Connection;
             cn.Open();
             SqlTransaction tn = cn.BeginTransaction();
+            DataTable pendingRows = errorReportingFileDataSet.ServiceErrorReportingFile.Copy();
 
             try
             {
@@ -145,6 +146,8 @@ namespace RalbeRio.Service
             catch (Exception exc)
             {
                 tn.Rollback();
+                errorReportingFileDataSet.ServiceErrorReportingFile.Clear();
+                errorReportingFileDataSet.ServiceErrorReportingFile.Merge(pendingRows);
                 throw exc;
             }
             finally
