@@ -150,10 +150,12 @@ namespace RalbeRio.Service
                 int worksheetId = (int)Browser.CurrentRow.Cells[serviceWorksheetIdColumn.Index].Value;
                 int fileId = (int)Browser.CurrentRow.Cells[serviceWorksheetFileIdColumn.Index].Value;
                 int taxyearId = (int)Browser.CurrentRow.Cells[taxYearIdColumn.Index].Value;
-                WorksheetDialog wd = new WorksheetDialog(worksheetId, fileId, taxyearId);
-                // The dialog opens read-only, so this screen only views worksheets.
-                wd.ReadOnly = true;
-                wd.ShowDialog();
+                using (WorksheetDialog wd = new WorksheetDialog(worksheetId, fileId, taxyearId))
+                {
+                    // The dialog opens read-only, so this screen only views worksheets.
+                    wd.ReadOnly = true;
+                    wd.ShowDialog();
+                }
             }
         }
 
