@@ -65,9 +65,9 @@ namespace RalbeRio.Service
             }
             //Browser sorrendjének kinullazása
             Browser.Sort(idColumn, System.ComponentModel.ListSortDirection.Descending);
-            // Sorts by Id descending so the newest messages come first, while the header glyph is
-            // set to Ascending.
-            idColumn.HeaderCell.SortGlyphDirection = System.Windows.Forms.SortOrder.Ascending;
+            // Sorts by Id descending so the newest messages come first, and the header glyph
+            // matches that order.
+            idColumn.HeaderCell.SortGlyphDirection = System.Windows.Forms.SortOrder.Descending;
         }
 
         #endregion
