@@ -29,8 +29,8 @@ namespace RalbeRio.Service
     {
       // Every click builds a new settings window. ShowDialog blocks until it closes, so only one
       // is open from here at a time.
-      ServiceSettingsForm form = new ServiceSettingsForm();
-      form.ShowDialog();
+      using (ServiceSettingsForm form = new ServiceSettingsForm())
+        form.ShowDialog();
     }
 
     private void AccessoryLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -55,8 +55,8 @@ namespace RalbeRio.Service
 
     private void ErrorTypeLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-      ServiceErrorTypeForm _form = new ServiceErrorTypeForm();
-      _form.ShowDialog();
+      using (ServiceErrorTypeForm _form = new ServiceErrorTypeForm())
+        _form.ShowDialog();
     }
 
     private void FileLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
