@@ -97,6 +97,7 @@ namespace RalbeRio.Service
             StockMoveDialog dlg = new StockMoveDialog(id);
             dlg.ReadOnly = true;
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         private void identifierInFilterTextEdit_EditLookup(object sender, EventArgs e)
@@ -108,6 +109,7 @@ namespace RalbeRio.Service
                 // command.
                 identifierInFilterTextEdit.Text = dlg.Itentifier;
             }
+            dlg.Dispose();
         }
 
         protected override void Dispose(bool disposing)
