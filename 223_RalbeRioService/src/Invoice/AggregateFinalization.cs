@@ -67,7 +67,7 @@ namespace RalbeRio.Service.Invoice
                 ppd.InvoiceFileId = (int)this.InvoiceFileFilterComboBox.SelectedValue;
                 // The print dialog is given the first listed invoice as its sample; the printer,
                 // copies and report chosen there apply to every invoice in the batch.
-                ppd.InvoiceId = (int)aggregateFinalizationDataSet.Invoice.Rows[0][aggregateFinalizationDataSet.Invoice.IdColumn];
+                ppd.InvoiceId = (int)this.Browser.Rows[0].Cells[idColumn.Index].Value;
                 if (ppd.ShowDialog(this) == DialogResult.OK)
                 {
                     printerName = ppd.PrinterName;
@@ -90,10 +90,14 @@ namespace RalbeRio.Service.Invoice
                     WaitBox wb = new WaitBox();
                     wb.Line = "Számla véglegesítés";
                     wb.Start("Számla véglegesítés", true);
+                    try
+                    {
                     // Each invoice gets its own transaction, so a failure rolls back only that
                     // invoice and the earlier commits stand.
                     foreach (DataGridViewRow drow in Browser.Rows)
                     {
+                        tn = null;
+                        invoiceId = 0;
                         try
                         {
                             wb.Line = drow.Cells[customerNameColumn.Index].Value.ToString();
@@ -116,6 +120,9 @@ namespace RalbeRio.Service.Invoice
                                 // Commit comes only after Perform returns, so a half-finished
                                 // finalization is never saved.
                                 tn.Commit(); // Ha idáig eljutott, akkor minden SQL utasítása végrehajtódott, a véglegesítést véglegesíteni lehet.
+                                irow = aggregateFinalizationDataSet.Invoice.FindById(invoiceId);
+                                if (irow != null)
+                                    irow.IsError = 0;
                             }
                             invo = null;
                         }
@@ -125,7 +132,7 @@ namespace RalbeRio.Service.Invoice
                             
                             // Undoes this invoice's statements only; the loop then moves on to the
                             // next row.
-                            tn.Rollback(); // Ha nem sikerült valamelyik SQL utasítás, akkor a véglegesítés nem történhet meg.
+                            if (tn != null) tn.Rollback(); // Ha nem sikerült valamelyik SQL utasítás, akkor a véglegesítés nem történhet meg.
                             // Maps the grid row back to its data row so the message stays in the
                             // dataset; IsError = 1 is what keeps the row from being removed below.
                             irow = aggregateFinalizationDataSet.Invoice.FindById(invoiceId);
@@ -137,8 +144,12 @@ namespace RalbeRio.Service.Invoice
                             }
                         }
                     }
-                    wb.Stop();
-                    if (local) conn.Close();
+                    }
+                    finally
+                    {
+                        wb.Stop();
+                        if (local) conn.Close();
+                    }
 
                     // Walks backwards so removing a row does not shift the indices still to be
                     // visited.
@@ -147,7 +158,7 @@ namespace RalbeRio.Service.Invoice
                         irow = (AggregateFinalizationDataSet.InvoiceRow)aggregateFinalizationDataSet.Invoice.Rows[i];
                         // Rows still at IsError 0 are those that committed; they drop off, and
                         // failed rows stay with their message.
-                        if (irow.IsError == 0)
+                        if (irow.RowState != DataRowState.Deleted && irow.IsError == 0)
                             aggregateFinalizationDataSet.Invoice.Rows[i].Delete();
                     }
                 }
