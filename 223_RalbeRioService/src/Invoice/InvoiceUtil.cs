@@ -76,11 +76,17 @@ namespace RalbeRio.Service.Invoice
                     command.Connection.Open();
                 }
 
-                object lastcode = command.ExecuteScalar();
-
-                if (_local)
+                object lastcode;
+                try
                 {
-                    command.Connection.Close();
+                    lastcode = command.ExecuteScalar();
+                }
+                finally
+                {
+                    if (_local)
+                    {
+                        command.Connection.Close();
+                    }
                 }
 
                 // A missing row or a NULL Id gives a non-Int32 result, so the method returns null
@@ -178,7 +184,7 @@ namespace RalbeRio.Service.Invoice
             string sSQL = "SELECT StockManagement FROM Product WHERE Id = @ProductId";
             bool _localConnectionOpenFlag = false;
             // The connection is opened before the command exists; it is closed at the end only if
-            // opened here, and an exception from ExecuteScalar skips the close.
+            // opened here, also when ExecuteScalar throws.
             if (workConnection.State == ConnectionState.Closed)
             {
                 workConnection.Open();
@@ -193,7 +199,19 @@ namespace RalbeRio.Service.Invoice
                 command.Parameters.Add("@ProductId", SqlDbType.Int);
                 command.Parameters["@ProductId"].Value = AProductId;
 
-                object stockManaged = command.ExecuteScalar();
+                object stockManaged;
+                try
+                {
+                    stockManaged = command.ExecuteScalar();
+                }
+                catch
+                {
+                    if (_localConnectionOpenFlag)
+                    {
+                        command.Connection.Close();
+                    }
+                    throw;
+                }
 
                 // A non-bit column value, NULL or no row all give null instead of false.
                 if (stockManaged is System.Boolean)
@@ -235,7 +253,19 @@ namespace RalbeRio.Service.Invoice
                 command.Parameters.Add("@ProductId", SqlDbType.Int);
                 command.Parameters["@ProductId"].Value = AProductId;
 
-                object prodIdent = command.ExecuteScalar();
+                object prodIdent;
+                try
+                {
+                    prodIdent = command.ExecuteScalar();
+                }
+                catch
+                {
+                    if (_localConnectionOpenFlag)
+                    {
+                        command.Connection.Close();
+                    }
+                    throw;
+                }
 
                 // The Identification code is returned raw; its meaning is interpreted by callers.
                 if (prodIdent is System.Int32)
@@ -279,7 +309,19 @@ namespace RalbeRio.Service.Invoice
                 command.Parameters.Add("@Id", SqlDbType.Int);
                 command.Parameters["@Id"].Value = invoiceId;
 
-                object isInvalid = command.ExecuteScalar();
+                object isInvalid;
+                try
+                {
+                    isInvalid = command.ExecuteScalar();
+                }
+                catch
+                {
+                    if (_localConnectionOpenFlag)
+                    {
+                        command.Connection.Close();
+                    }
+                    throw;
+                }
 
                 // COUNT(*) always returns one Int32 row, so the cast holds; the null and DBNull
                 // checks only guard.
@@ -322,7 +364,19 @@ namespace RalbeRio.Service.Invoice
                 command.Parameters.Add("@Id", SqlDbType.Int);
                 command.Parameters["@Id"].Value = invoiceId;
 
-                object prodIdent = command.ExecuteScalar();
+                object prodIdent;
+                try
+                {
+                    prodIdent = command.ExecuteScalar();
+                }
+                catch
+                {
+                    if (_localConnectionOpenFlag)
+                    {
+                        command.Connection.Close();
+                    }
+                    throw;
+                }
 
                 // A NULL note or missing invoice leaves the empty string, never null.
                 if (prodIdent is System.String)
@@ -434,11 +488,17 @@ namespace RalbeRio.Service.Invoice
                     command.Connection.Open();
                 }
 
-                object accountId = command.ExecuteScalar();
-
-                if (_local)
+                object accountId;
+                try
                 {
-                    command.Connection.Close();
+                    accountId = command.ExecuteScalar();
+                }
+                finally
+                {
+                    if (_local)
+                    {
+                        command.Connection.Close();
+                    }
                 }
 
                 // Returns null when neither the stock-specific nor the general row supplies an
@@ -482,11 +542,17 @@ namespace RalbeRio.Service.Invoice
                     command.Connection.Open();
                 }
 
-                object prodId = command.ExecuteScalar();
-
-                if (_local)
+                object prodId;
+                try
                 {
-                    command.Connection.Close();
+                    prodId = command.ExecuteScalar();
+                }
+                finally
+                {
+                    if (_local)
+                    {
+                        command.Connection.Close();
+                    }
                 }
 
                 if (prodId is System.Int32)
@@ -529,11 +595,17 @@ namespace RalbeRio.Service.Invoice
                     command.Connection.Open();
                 }
 
-                object o = command.ExecuteScalar();
-
-                if (_local)
+                object o;
+                try
                 {
-                    command.Connection.Close();
+                    o = command.ExecuteScalar();
+                }
+                finally
+                {
+                    if (_local)
+                    {
+                        command.Connection.Close();
+                    }
                 }
 
                 // paymentmode must be cash
@@ -568,11 +640,17 @@ namespace RalbeRio.Service.Invoice
                     command.Connection.Open();
                 }
 
-                object o = command.ExecuteScalar();
-
-                if (_local)
+                object o;
+                try
                 {
-                    command.Connection.Close();
+                    o = command.ExecuteScalar();
+                }
+                finally
+                {
+                    if (_local)
+                    {
+                        command.Connection.Close();
+                    }
                 }
 
                 // A currency without a MinAmount returns null, so the cast below is reached only
@@ -621,11 +699,17 @@ namespace RalbeRio.Service.Invoice
                     command.Connection.Open();
                 }
 
-                object o = command.ExecuteScalar();
-
-                if (_local)
+                object o;
+                try
                 {
-                    command.Connection.Close();
+                    o = command.ExecuteScalar();
+                }
+                finally
+                {
+                    if (_local)
+                    {
+                        command.Connection.Close();
+                    }
                 }
 
                 if (o is System.Int32)
