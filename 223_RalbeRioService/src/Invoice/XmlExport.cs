@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using Jalsanex.Base;
 using RalbeRio.Common;
@@ -266,11 +267,11 @@ namespace RalbeRio.Service.Invoice
                     }
                     else
                     {
-                        // Derives the community VAT number from the domestic one: the first 8
-                        // characters plus the character at index 9, skipping index 8. For
-                        // "12345678-2-42" this gives "HU12345678" followed by "2". A VAT number
-                        // shorter than 10 characters throws here and aborts the whole export.
-                        kozadoszamText = xd.CreateTextNode("HU" + invoiceAddressXmlRow.VATNumber.Substring(0,8) + invoiceAddressXmlRow.VATNumber.Substring(9,1));                        
+                        // Derives the community VAT number from the domestic one: "HU" followed
+                        // by the first 8 characters. For "12345678-2-42" this gives "HU12345678".
+                        // A VAT number shorter than 8 characters throws here and aborts the whole
+                        // export.
+                        kozadoszamText = xd.CreateTextNode("HU" + invoiceAddressXmlRow.VATNumber.Substring(0,8));                        
                     }
 
                     kozadoszam.AppendChild(kozadoszamText);
@@ -697,13 +698,12 @@ namespace RalbeRio.Service.Invoice
         }
                 
         /// <summary>
-        /// Relies on the short date pattern starting with a 10-character date and using "." as
-        /// separator, e.g. "2024.03.05." becomes "2024-03-05". A shorter pattern makes Substring
-        /// throw; other separators pass through unchanged.
+        /// Formats the date as yyyy-MM-dd regardless of the current culture, e.g. 5 March 2024
+        /// becomes "2024-03-05".
         /// </summary>
         private string DateToString(DateTime pDate)
         {
-            string tmp = pDate.ToShortDateString().Substring(0, 10);
+            string tmp = pDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             return tmp.Replace(".", "-");
         }
 
