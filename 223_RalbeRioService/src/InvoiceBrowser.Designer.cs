@@ -358,8 +358,6 @@ namespace RalbeRio.Service
                 }
                 #endregion
 
-                Browser.SuspendLayout();
-
                 if (FromOrdinal.HasValue)
                 {
                     Browser.Sort(ordinalNumberColumn, ListSortDirection.Ascending);
@@ -374,12 +372,14 @@ namespace RalbeRio.Service
                 invoiceTableAdapter.Fill(invoiceBrowserDataSet.Invoice, Browser.CurrentTopCount, invoiceFileId, Convert.ToInt32(mTypeId), partnerName, voucherNum, FromInvoiceDate, ToInvoiceDate,
                     FromDueDate, ToDueDate, FromBookingDate, ToBookingDate, PaidFrom, PaidTo,
                     ContoUser.Id, taxYearId, FromOrdinal, ToOrdinal);
-
-                Browser.ResumeLayout(false);
             }
             catch (Exception exc)
             {
                 MessageBox.Show(exc.Message);
+            }
+            finally
+            {
+                Browser.ResumeLayout(false);
             }
         }
         #endregion
@@ -1162,13 +1162,15 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
             if (Browser.CurrentRow == null) return;
 
             mInvoiceId = (int)Browser.CurrentRow.Cells[idColumn.Index].Value;
-            AquittanceForm frm = new AquittanceForm((int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value);
-            frm.PayableAmount = (decimal)Browser.CurrentRow.Cells[remainAmountColumn.Index].Value;
-
-            if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            using (AquittanceForm frm = new AquittanceForm((int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value))
             {
-                Refill();
-                SetPrimaryKey();
+                frm.PayableAmount = (decimal)Browser.CurrentRow.Cells[remainAmountColumn.Index].Value;
+
+                if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    Refill();
+                    SetPrimaryKey();
+                }
             }
         }
 
@@ -1433,8 +1435,8 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
 
                 CMessageBox.Success(this, "Email sikeresen átadva üzenet központnak");
 
-                Refill();
                 mInvoiceId = (int)Browser.CurrentRow.Cells[idColumn.Index].Value;
+                Refill();
                 SetPrimaryKey();
             }
             catch (Exception exc)
@@ -1452,12 +1454,14 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
         #region emailTemplateLinkLabel_LinkClicked
         private void emailTemplateLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Lorlalia.Util.EmailTemplateBrowser dialog = new Lorlalia.Util.EmailTemplateBrowser(4);
-            if (dialog.ShowDialog() == DialogResult.OK)
+            using (Lorlalia.Util.EmailTemplateBrowser dialog = new Lorlalia.Util.EmailTemplateBrowser(4))
             {
-                lorlaliaEmailTemplateTableAdapter.Fill(invoiceBrowserDataSet.LorlaliaEmailTemplate, 4);
-                bool hasTemplate = invoiceBrowserDataSet.LorlaliaEmailTemplate.Rows.Count > 1;
-                if (hasTemplate) emailTemplateCombo.SelectedIndex = -1;
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    lorlaliaEmailTemplateTableAdapter.Fill(invoiceBrowserDataSet.LorlaliaEmailTemplate, 4);
+                    bool hasTemplate = invoiceBrowserDataSet.LorlaliaEmailTemplate.Rows.Count > 1;
+                    if (hasTemplate) emailTemplateCombo.SelectedIndex = -1;
+                }
             }
         }
         #endregion
