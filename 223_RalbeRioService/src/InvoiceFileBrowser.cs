@@ -226,7 +226,7 @@ DELETE FROM AvatarRelation WHERE (FromAvatarId = @AvatarId OR ToAvatarId = @Avat
                     // The check and the delete share one transaction, so a pad that gains an
                     // invoice or is changed between the count and the delete cannot slip through;
                     // any exception rolls back both.
-                    SqlTransaction tran = Connection.BeginTransaction();
+                    SqlTransaction tran = Connection.BeginTransaction(IsolationLevel.Serializable);
                     try
                     {
                         using (var cmd = new SqlCommand())
