@@ -15,6 +15,7 @@ namespace RalbeRio.Service
         private MiniPartnerBrowserDataSet.SystemDefaultRow sRow = null;
 
         private int mPartnerId = 0;
+        private DialogResult mDialogResult = DialogResult.OK;
 
         public MiniPartnerBrowser()
         {
@@ -65,7 +66,8 @@ namespace RalbeRio.Service
             mPartnerId = PartnerId;
             using (MiniPartnerDialog ipd = new MiniPartnerDialog(PartnerId))
             {
-                if (ipd.ShowDialog(this) == DialogResult.OK)
+                mDialogResult = ipd.ShowDialog(this);
+                if (mDialogResult == DialogResult.OK)
                 {
                     result = true;
                     Browser.SuspendLayout();
@@ -132,6 +134,7 @@ namespace RalbeRio.Service
                 for (int rowIndex = Browser.CurrentRow.Index; dialogResult != DialogResult.Abort && rowIndex < Browser.RowCount; rowIndex++)
                 {
                     InvokeDetailDialog((int)Browser.Rows[rowIndex].Cells[idColumn.Index].Value);
+                    dialogResult = mDialogResult;
                 }
             }
         }
@@ -142,7 +145,7 @@ namespace RalbeRio.Service
         private void Browser_RecSelectCommand(object sender, EventArgs e)
         {
             // Selecting does anything only when the OK button is shown.
-            if (OkBtn.Visible)
+            if (OkBtn.Visible && Browser.CurrentRow != null)
             {
                 OkBtn_Click(sender, e);
                 this.mPartnerId = (int)Browser.CurrentRow.Cells["idColumn"].Value;
