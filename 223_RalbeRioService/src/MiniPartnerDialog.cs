@@ -111,7 +111,7 @@ namespace RalbeRio.Service
 
         private void MiniPartnerDialog_Load(object sender, EventArgs e)
         {
-            MiniPartnerDataSet.PartnerRow partnerRow = null;
+            MiniPartnerDataSet.PartnerRow partnerRow = miniPartnerDataSet.Partner.Count > 0 ? (MiniPartnerDataSet.PartnerRow)miniPartnerDataSet.Partner.Rows[0] : null;
             MiniPartnerDataSet.DepartmentRow departmentRow = null;
             MiniPartnerDataSet.DepartmentContactRow tmpContactRow ;
             if (miniPartnerDataSet.Partner.Count < 1)
