@@ -57,7 +57,14 @@ namespace RalbeRio.Service
             workConnection.Open();
             // The adapter must get the opened connection before Fill runs.
             this.reportTableAdapter.Connection = this.workConnection;
-            this.reportTableAdapter.Fill(this.nyomtatoValasztasDataSet.Report, this.mReportId);
+            try
+            {
+                this.reportTableAdapter.Fill(this.nyomtatoValasztasDataSet.Report, this.mReportId);
+            }
+            finally
+            {
+                workConnection.Close();
+            }
             if (this.nyomtatoValasztasDataSet.Report.Rows.Count != 1) this.reportPanel.ReportId = 0;
         }
 
