@@ -164,6 +164,7 @@ namespace RalbeRio.Service
                 // selects and scrolls to the first matching row only.
                 if (cellValue.IndexOf(searchStr, 0, StringComparison.CurrentCultureIgnoreCase) != -1)
                 {
+                    Browser.CurrentCell = row.Cells[productNameColumn.Index];
                     row.Selected = true;
 
                     Browser.FirstDisplayedScrollingRowIndex = row.Index;
