@@ -202,10 +202,12 @@ namespace RalbeRio.Service
 
            int  stockMoveId = (int)Browser.CurrentRow.Cells[stockMoveIdColumn.Index].Value;
 
-           StockMoveDialog dlg = new StockMoveDialog(stockMoveId);
+           using (StockMoveDialog dlg = new StockMoveDialog(stockMoveId))
+           {
            // The movement is shown read-only, so it cannot be edited from this screen.
            dlg.ReadOnly = true;
            dlg.ShowDialog();
+           }
         }
 
 
