@@ -138,7 +138,7 @@ namespace RalbeRio.Service.Report
 
 				byte[] file = loader.ExportToStream(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat);
 
-				string voucherNum = "Generált szállítólevél <" + this.PartnerEdit.Name + ">";
+				string voucherNum = "Generált szállítólevél <" + this.PartnerNameTextBox.Text + ">";
 
 				using (System.Data.SqlClient.SqlCommand pCommand = new System.Data.SqlClient.SqlCommand())
 				{
