@@ -54,9 +54,9 @@ namespace RalbeRio.Service.Report
             reportLoader.ReportDoc.SummaryInfo.ReportAuthor = mAboutInfo.Product;
             reportLoader.ReportDoc.SummaryInfo.ReportComments = mAboutInfo.MadeBy + System.Environment.NewLine + mAboutInfo.Copyright;
 
-            // Printing depends on a non-empty printer name, not on the null-printer flag as in the
-            // receipt printer, so a null-printer request with a name set still prints.
-            if (!string.IsNullOrEmpty(mPrinterName))
+            // Printing depends on a non-empty printer name and, as in the receipt printer, on the
+            // null-printer flag being unset.
+            if (!mIsNullPrinter && !string.IsNullOrEmpty(mPrinterName))
             {
                 reportLoader.PrinterSettings.PrinterName = mPrinterName;
                 reportLoader.PrintToPrinter(mCopies, mCollate, 0, 0);
