@@ -41,8 +41,14 @@ namespace RalbeRio.Service
       Myport = SMSUtil.OpenPort(comPort, 9600, 8, 300, 300);
       // The message is sent before any database write, so a send that throws leaves no ServiceSms
       // row and no IsSms flag.
-      SMSUtil.sendMsg(Myport, txtmobile, txtmessage);
-      SMSUtil.ClosePort(Myport);
+      try
+      {
+        SMSUtil.sendMsg(Myport, txtmobile, txtmessage);
+      }
+      finally
+      {
+        SMSUtil.ClosePort(Myport);
+      }
 
       serviceSmsTableAdapter.Connection = AConnection;
       serviceSmsTableAdapter.Transaction = ATransaction;
@@ -56,7 +62,15 @@ namespace RalbeRio.Service
       row.PartnerId = partnerId;
       row.ContoUserId = RalbeRio.Login.ContoUser.Id;
       gsmDialogDataSet.ServiceSms.AddServiceSmsRow(row);
-      serviceSmsTableAdapter.Update(gsmDialogDataSet.ServiceSms);
+      try
+      {
+        serviceSmsTableAdapter.Update(gsmDialogDataSet.ServiceSms);
+      }
+      catch
+      {
+        gsmDialogDataSet.ServiceSms.RejectChanges();
+        throw;
+      }
       // An itemId of zero or less logs the SMS without marking any service event.
       if (itemId > 0)
       {
