@@ -101,9 +101,9 @@ namespace Service
             this.calendar.Font = new Font("Microsoft Sans Serif", 8);
             // DayOfWeek counts Sunday as 0. On a Wednesday (3) this steps back 2 days to Monday,
             // and ViewEnd lands six days later on Sunday.
-            this.monthView.ViewStart = DateTime.Today.AddDays(1 - (int)DateTime.Today.DayOfWeek);
-            this.calendar.ViewStart = DateTime.Today.AddDays(1 - (int)DateTime.Today.DayOfWeek);
-            this.calendar.ViewEnd = DateTime.Today.AddDays(1 - (int)DateTime.Today.DayOfWeek + 6);
+            this.monthView.ViewStart = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
+            this.calendar.ViewStart = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
+            this.calendar.ViewEnd = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7) + 6);
             Refill(DateTime.Today);
         }
 
