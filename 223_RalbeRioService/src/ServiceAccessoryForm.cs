@@ -38,7 +38,7 @@ namespace RalbeRio.Service
                 // list is empty.
                 if (Grid.CurrentRow != null)
                 {
-                    accessoryText = (string)Grid.CurrentRow.Cells[this.nameColumn.Index].Value;
+                    accessoryText = Convert.ToString(Grid.CurrentRow.Cells[this.nameColumn.Index].Value);
                 }
 
                 return accessoryText;
