@@ -128,6 +128,7 @@ namespace RalbeRio.Service
             // The event row, the change log, the queued SMS and the queued e-mail share this one
             // transaction, so either all of them are stored or none is.
             SqlTransaction transaction = conn.BeginTransaction();
+            System.Data.DataTable pendingRows = serviceEventFormDataSet.ServiceEvent.Copy();
 
             try
             {
@@ -139,7 +140,7 @@ namespace RalbeRio.Service
                 ChangeLog.StoreTableChangeLog(serviceEventFormDataSet.ServiceEvent, (int)TableType.ServiceEvent, ContoUser.Id, conn, transaction);
                 serviceEventTableAdapter.Update(serviceEventFormDataSet.ServiceEvent); 
     
-                if (IsSmsCheckBox.Checked && SmsPhone  != string.Empty)
+                if (IsSmsCheckBox.Checked && SmsPhoneTextBox.Text  != string.Empty)
                 {
                   SmsSender sms = new Lorlalia.Util.SmsSender();
                   sms.NewSms();
@@ -152,11 +153,11 @@ namespace RalbeRio.Service
                   sms.Save(conn,transaction);
                   // The event Id is read only after Update has run, so this call must stay below
                   // it. The form holds a single event row, which is why Rows[0] is used.
-                  sms.MakeSmsRelation((int)this.serviceEventFormDataSet.ServiceEvent.Rows[0][this.serviceEventFormDataSet.ServiceEvent.IdColumn], (int)TableType.CheckingAccountItem, conn, transaction);
+                  sms.MakeSmsRelation((int)this.serviceEventFormDataSet.ServiceEvent.Rows[0][this.serviceEventFormDataSet.ServiceEvent.IdColumn], (int)TableType.ServiceEvent, conn, transaction);
                 }
             
 
-                if (IsEmailCheckBox.Checked && Email  != string.Empty)
+                if (IsEmailCheckBox.Checked && EmailAddressTextBox.Text  != string.Empty)
                 {
                     EmailSender email = new EmailSender();
                     email.Send(
@@ -174,7 +175,7 @@ namespace RalbeRio.Service
                         cmd.Connection = conn;
                         cmd.Transaction = transaction;
                         cmd.Parameters.Clear();
-                        cmd.CommandText = "UPDATE CheckingAccountItem SET IsEmail = 1 WHERE (Id = @Id)";
+                        cmd.CommandText = "UPDATE ServiceEvent SET IsEmail = 1 WHERE (Id = @Id)";
                         // This reads the same single-row Id as the SMS relation above, so it also
                         // depends on Update having run first.
                         cmd.Parameters.Add(new SqlParameter("@Id", (int)this.serviceEventFormDataSet.ServiceEvent.Rows[0][this.serviceEventFormDataSet.ServiceEvent.IdColumn]));
@@ -184,8 +185,8 @@ namespace RalbeRio.Service
 
                   transaction.Commit();
                   // Row changes are accepted only after Commit. If any step throws, the rollback
-                  // discards the database work while the rows stay pending, so a second save
-                  // resends the same changes.
+                  // discards the database work and the rows are put back as they were before
+                  // Update, so a second save resends the same changes.
                   serviceEventFormDataSet.AcceptChanges();
                 
 
@@ -193,6 +194,8 @@ namespace RalbeRio.Service
             catch (Exception ex)
             {
                 transaction.Rollback();
+                serviceEventFormDataSet.ServiceEvent.Clear();
+                serviceEventFormDataSet.ServiceEvent.Merge(pendingRows);
                 throw ex;
             }
             finally
@@ -221,6 +224,7 @@ namespace RalbeRio.Service
             SmsTemplate smsTemplateForm = new SmsTemplate(productId);
             DialogResult result;
             result = smsTemplateForm.ShowDialog();
+            smsTemplateForm.Dispose();
             if (result == DialogResult.OK)
             {
                 // The list is refilled after the template editor returns OK, so added or renamed
@@ -235,6 +239,7 @@ namespace RalbeRio.Service
             EmailTemplateBrowser emailTemplateForm = new EmailTemplateBrowser(productId);
             DialogResult result;
             result = emailTemplateForm.ShowDialog();
+            emailTemplateForm.Dispose();
             if (result == DialogResult.OK)
             {
                 this.lorlaliaEmailTemplateTableAdapter.Fill(this.serviceEventFormDataSet.LorlaliaEmailTemplate, productId);
