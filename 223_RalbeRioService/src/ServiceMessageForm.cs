@@ -33,7 +33,7 @@ namespace RalbeRio.Service
       get
       {
         int Tmp = 0;
-        if (Grid.CurrentRow != null)
+        if (Grid.CurrentRow != null && Grid.CurrentRow.Cells[idColumn.Index].Value is int)
           Tmp = (int)Grid.CurrentRow.Cells[idColumn.Index].Value;
 
         return Tmp;
@@ -117,8 +117,14 @@ namespace RalbeRio.Service
     {
       // The text box is bound to the current row's MessageText. This copies the shown text into a
       // new template row and leaves the current row as it is.
+      string shownText = MessageTextBox.Text;
+      DataRowView current = serviceMessageBindingSource.Current as DataRowView;
+      if (current != null && current.IsEdit && current.Row.HasVersion(DataRowVersion.Current))
+        current[serviceMessageFormDataSet.ServiceMessage.MessageTextColumn.ColumnName] = current.Row[serviceMessageFormDataSet.ServiceMessage.MessageTextColumn, DataRowVersion.Current];
+      if (current != null)
+        MessageTextBox.DataBindings["Text"].ReadValue();
       ServiceMessageFormDataSet.ServiceMessageRow row = serviceMessageFormDataSet.ServiceMessage.NewServiceMessageRow();
-      row.MessageText = MessageTextBox.Text;
+      row.MessageText = shownText;
       serviceMessageFormDataSet.ServiceMessage.AddServiceMessageRow(row);
     }
   }
