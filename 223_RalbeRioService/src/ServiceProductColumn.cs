@@ -94,18 +94,19 @@ namespace RalbeRio.Service
         [Category("Cobra")]
         public event ColumnLookupHandler ColumnLookup
 		{
-            // Each subscription also hooks the column's forwarder onto the template cell. With two
-            // subscribers the forwarder is hooked twice, so each cell request reaches every
-            // subscriber twice; remove unhooks one copy at a time.
+            // The column's forwarder is hooked onto the template cell only once, whatever the
+            // number of subscribers; remove unhooks it when the last subscriber leaves.
             add
             {
                 mColumnLookup += value;
+                ProductCellTemplate.CellLookup -= mCellLookup;
                 ProductCellTemplate.CellLookup += mCellLookup; // Hozzárendelés a celhez.
             }
             remove
             {
                 mColumnLookup -= value;
-                ProductCellTemplate.CellLookup -= mCellLookup; // Hozzárendelés a celhez.
+                if (mColumnLookup == null)
+                    ProductCellTemplate.CellLookup -= mCellLookup; // Hozzárendelés a celhez.
             }
 		}
 
@@ -132,17 +133,19 @@ namespace RalbeRio.Service
         [Category("Cobra")]
         public event ColumnDataChangeCommittedHandler ColumnDataChangeCommitted
 		{
-            // Same pairing as ColumnLookup: one forwarder hook on the template per subscriber,
-            // undone one at a time by remove.
+            // Same pairing as ColumnLookup: a single forwarder hook on the template,
+            // undone by remove when the last subscriber leaves.
             add
             {
                 mColumnDataChangeCommitted += value;
+                ProductCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
                 ProductCellTemplate.CellDataChangeCommitted += mCellDataChangeCommitted; // Hozzárendelés a celhez.
             }
             remove
             {
                 mColumnDataChangeCommitted -= value;
-                ProductCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted; // Hozzárendelés a celhez.
+                if (mColumnDataChangeCommitted == null)
+                    ProductCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted; // Hozzárendelés a celhez.
             }
 		}
 
