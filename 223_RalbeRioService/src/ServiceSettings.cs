@@ -644,12 +644,21 @@ namespace RalbeRio.Service
         /// </summary>
         public void Load()
         {
-            // The adapter gets the same connection as the main query. That connection is closed
+            // The adapter gets the same connection as the main query for this call, and its
+            // previous connection is restored afterwards. That connection is closed
             // again when the using block ends, because Load opened it.
+            SqlConnection lPreviousConnection = pluginParamTableAdapter.Connection;
             using (SqlConnection lConnection = ConnectionManager.GetSqlConnection())
             {
                 pluginParamTableAdapter.Connection = lConnection;
-                Load(lConnection);
+                try
+                {
+                    Load(lConnection);
+                }
+                finally
+                {
+                    pluginParamTableAdapter.Connection = lPreviousConnection;
+                }
             }
         }
 
