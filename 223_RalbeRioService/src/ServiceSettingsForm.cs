@@ -71,7 +71,7 @@ namespace RalbeRio.Service
                 // stored logo bytes.
                 using (System.IO.MemoryStream ms = new System.IO.MemoryStream(sRow.Logo))
                 {
-                    this.pictureBox.Image = System.Drawing.Image.FromStream(ms);
+                    this.pictureBox.Image = new System.Drawing.Bitmap(System.Drawing.Image.FromStream(ms));
                     this.pictureBox.Visible = true;
                     this.PictureExplanationLabel.Visible = false;
                 }
