@@ -135,6 +135,8 @@ namespace RalbeRio.Service
             // when this runs.
             lConnection.Open();
             SqlTransaction lTransaction = lConnection.BeginTransaction();
+            // Copy of the unsaved state, restored when the save fails and the database rolls back.
+            DataSet lBackup = serviceStockMoveDataSet.Copy();
 
             try
             {
@@ -163,6 +165,8 @@ namespace RalbeRio.Service
             catch (Exception ex)
             {
                 lTransaction.Rollback();
+                serviceStockMoveDataSet.Clear();
+                serviceStockMoveDataSet.Merge(lBackup);
                 // Rethrowing with "throw ex" resets the stack trace to this line.
                 throw ex;
             }
