@@ -110,6 +110,7 @@ namespace RalbeRio.Service
             SqlConnection conn = this.Connection;
             conn.Open();
             SqlTransaction transaction = conn.BeginTransaction();
+            DataTable pendingRows = this.serviceWorkerFormDataSet.ServiceWorker.Copy();
 
             try
             {
@@ -131,6 +132,9 @@ namespace RalbeRio.Service
             catch (Exception ex)
             {
                 transaction.Rollback();
+                this.serviceWorkerFormDataSet.ServiceWorker.Clear();
+                this.serviceWorkerFormDataSet.ServiceWorker.Merge(pendingRows);
+                ServiceWorkerForm_Shown(this, EventArgs.Empty);
                 throw ex;
             }
             finally
