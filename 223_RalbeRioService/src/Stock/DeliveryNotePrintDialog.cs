@@ -113,7 +113,7 @@ namespace RalbeRio.Service.Stock
                 }
                 else
                 {
-                    Close();
+                    return;
                 }
 			}
 			catch (Jalsanex.Base.InvalidValueException ex) 
