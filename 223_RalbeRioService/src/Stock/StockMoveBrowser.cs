@@ -103,7 +103,7 @@ namespace RalbeRio.Service.Stock
             {
                 if (AId > 0)
                 {
-                    StockMoveDialog dlg = new StockMoveDialog(AId, (int)StockCombo.SelectedValue, (int)TaxYearCombo.SelectedValue, ASide);
+                    using (StockMoveDialog dlg = new StockMoveDialog(AId, (int)StockCombo.SelectedValue, (int)TaxYearCombo.SelectedValue, ASide))
 
                      if (dlg.ShowDialog() == DialogResult.OK)
                      {
@@ -120,7 +120,7 @@ namespace RalbeRio.Service.Stock
                 else
                 {
                    
-                        StockMoveDialog dlg = new StockMoveDialog(AId, (int) StockCombo.SelectedValue, (int) TaxYearCombo.SelectedValue, ASide);
+                        using (StockMoveDialog dlg = new StockMoveDialog(AId, (int) StockCombo.SelectedValue, (int) TaxYearCombo.SelectedValue, ASide))
 
                         if (dlg.ShowDialog() == DialogResult.OK)
                         {
@@ -202,8 +202,9 @@ namespace RalbeRio.Service.Stock
 
         private void DeliveryNotePrintBtn_Click(object sender, EventArgs e)
         {
-            // Side 1 is a receipt, so delivery notes are refused for it. CurrentRow must not be
-            // null here.
+            // Side 1 is a receipt, so delivery notes are refused for it. Nothing happens when
+            // there is no current row.
+            if (Browser.CurrentRow == null) return;
             if ((int)Browser.CurrentRow.Cells[sideColumn.Index].Value == 1)
             {
                 CMessageBox.Warning(this, "Csak kiadáshoz nyomtatható szállítólevél");
@@ -213,8 +214,8 @@ namespace RalbeRio.Service.Stock
             int vStoreMoveId = (int)Browser.CurrentRow.Cells[idColumn.Index].Value;
             int vAvatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
 
-            DeliveryNotePrintDialog vr = new DeliveryNotePrintDialog(vStoreMoveId, vAvatarId);
-            vr.ShowDialog();
+            using (DeliveryNotePrintDialog vr = new DeliveryNotePrintDialog(vStoreMoveId, vAvatarId))
+                vr.ShowDialog();
 
         }
 
