@@ -743,7 +743,6 @@ namespace RalbeRio.Service.Stock
         	// 
         	// PriceTypeCombo
         	// 
-        	this.PriceTypeCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.stockMoveBindingSource, "StockMoveBookingTypeId", true));
         	this.PriceTypeCombo.DataSource = this.priceTypeBindingSource;
         	this.PriceTypeCombo.DisplayMember = "Name";
         	this.PriceTypeCombo.FormattingEnabled = true;
