@@ -309,8 +309,9 @@ namespace RalbeRio.Service
                     // dlgPrint.StockMoveId.
                     voucherPrint.PrintVoucher(false, (int)Browser.CurrentRow.Cells[idColumn.Index].Value, dlgPrint.ReportId, dlgPrint.Copies, dlgPrint.PrinterName);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    Base.CMessageBox.Warning(this, ex.Message);
                 }
             }
         }
