@@ -139,7 +139,7 @@ namespace RalbeRio.Service
             // the combo are disabled so the user cannot widen it.
             if (ProcessStatusId > 0)
             {                
-                selectedStatusRadioBtn.Checked = false;
+                selectedStatusRadioBtn.Checked = true;
                 ProcessStatusCombo.SelectedValue = ProcessStatusId;
                 ProcessStatusCombo.Enabled = allRadioBtn.Enabled = openRadioBtn.Enabled = false;
             }
@@ -422,7 +422,7 @@ namespace RalbeRio.Service
             catch (Exception ex)
             {
                 // Any failure is shown to the user as a warning and not rethrown.
-                SQLTransaction.Rollback();
+                if (SQLTransaction.Connection != null) SQLTransaction.Rollback();
                 CMessageBox.Warning(this, ex.Message);
             }
             finally
@@ -469,6 +469,7 @@ namespace RalbeRio.Service
             }
 
             worksheetPrint.ShowDialog();
+            worksheetPrint.Dispose();
         }
 
         private void ShowIncoiceBtn_Click(object sender, EventArgs e)
@@ -514,6 +515,7 @@ namespace RalbeRio.Service
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                 }
+                psForm.Dispose();
             }
         }
 
@@ -532,6 +534,7 @@ namespace RalbeRio.Service
             }
 
             worksheetPrint.ShowDialog();
+            worksheetPrint.Dispose();
 
         }
 
@@ -550,6 +553,7 @@ namespace RalbeRio.Service
             }
 
             worksheetPrint.ShowDialog();
+            worksheetPrint.Dispose();
 
         }
 
