@@ -142,6 +142,7 @@ namespace RalbeRio.Service
                 WorksheetDialog windowsDialog = new WorksheetDialog((int)Browser.CurrentRow.Cells[idColumn.Index].Value, (int)Browser.CurrentRow.Cells[serviceWorksheetFileIdColumn.Index].Value, (int)Browser.CurrentRow.Cells[taxYearIdColumn.Index].Value);
                 windowsDialog.ReadOnly = true;                
                 windowsDialog.SafeShowDialog(); 
+                windowsDialog.Dispose();
             }          
         }
 
