@@ -557,24 +557,25 @@ namespace RalbeRio.Service
                 PriceTypeId = (int)worksheetDialogDataSet.PartnerPriceType.Rows[0][worksheetDialogDataSet.PartnerPriceType.PriceTypeIdColumn];
             }
 
-            WorksheetItemDialog dlg = new WorksheetItemDialog(WorksheetId, AItemId, PartnerEdit.PartnerId, PriceTypeId, worksheetDialogDataSet.ServiceWorksheet.Rows[0][worksheetDialogDataSet.ServiceWorksheet.VoucherNumColumn].ToString());
+            using (WorksheetItemDialog dlg = new WorksheetItemDialog(WorksheetId, AItemId, PartnerEdit.PartnerId, PriceTypeId, worksheetDialogDataSet.ServiceWorksheet.Rows[0][worksheetDialogDataSet.ServiceWorksheet.VoucherNumColumn].ToString()))
+            {
+                if (ServiceWorkerCombo.SelectedValue != null)
+                {
+                    dlg.WorkerId = (int)ServiceWorkerCombo.SelectedValue;
+                }
+                else
+                {
+                    dlg.WorkerId = 0;
+                }
 
-            if (ServiceWorkerCombo.SelectedValue != null)
-            {
-                dlg.WorkerId = (int)ServiceWorkerCombo.SelectedValue;
-            }
-            else
-            {
-                dlg.WorkerId = 0;
-            }
-
-            if (dlg.ShowDialog() == DialogResult.OK)
-            {
-                // After the item dialog saves, items, totals and hours are reloaded, because the
-                // item dialog writes straight to the database.
-                serviceWorksheetItemTableAdapter.Fill(worksheetDialogDataSet.ServiceWorksheetItem, WorksheetId);
-                CalcInvoiceValues();
-                CalkSumHour();
+                if (dlg.ShowDialog() == DialogResult.OK)
+                {
+                    // After the item dialog saves, items, totals and hours are reloaded, because the
+                    // item dialog writes straight to the database.
+                    serviceWorksheetItemTableAdapter.Fill(worksheetDialogDataSet.ServiceWorksheetItem, WorksheetId);
+                    CalcInvoiceValues();
+                    CalkSumHour();
+                }
             }
         }
               
@@ -652,7 +653,7 @@ namespace RalbeRio.Service
             {
                 // On failure the deletes are rolled back and only a message is shown, so the grid
                 // and totals keep their old values.
-                workTransaction.Rollback();
+                if (workTransaction.Connection != null) workTransaction.Rollback();
                 CMessageBox.Warning(this, ex.Message);
             }
             finally
