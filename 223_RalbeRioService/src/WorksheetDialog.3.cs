@@ -167,7 +167,7 @@ namespace RalbeRio.Service
 			}
 			// The department's address goes only to the work site fields. The customer address is
 			// not changed.
-			SelectDepartment selectDepartment = new SelectDepartment(PartnerEdit.PartnerId);
+			using (SelectDepartment selectDepartment = new SelectDepartment(PartnerEdit.PartnerId))
 			if (selectDepartment.SafeShowDialog() == DialogResult.OK)
 			{
 				workingCityTextBox.Text = selectDepartment.City;
@@ -198,7 +198,7 @@ namespace RalbeRio.Service
 		{
 			// The new partner is created with id 0, so the partner dialog starts empty. The
 			// resulting id is then loaded as if it had been picked in the editor.
-			MiniPartnerDialog dialog = new MiniPartnerDialog(0);
+			using (MiniPartnerDialog dialog = new MiniPartnerDialog(0))
 			if (dialog.ShowDialog() == DialogResult.OK)
 			{
 				PartnerEdit.Value = dialog.PartnerId;
@@ -294,7 +294,7 @@ namespace RalbeRio.Service
 					Command.Parameters.Add(new SqlParameter("@Original_Id", Original_Id));
 					Command.ExecuteNonQuery();
 					// The commit comes before the grid refresh, so a failed refill still leaves
-					// the delete in force, and the catch then calls Rollback on a transaction that
+					// the delete in force, and the catch then skips Rollback on a transaction that
 					// is already committed.
 					Transaction.Commit();
 					Browser.SuspendLayout();
@@ -308,7 +308,8 @@ namespace RalbeRio.Service
 			}
 			catch (Exception err)
 			{
-				Transaction.Rollback();
+				if (Transaction.Connection != null)
+					Transaction.Rollback();
 				CMessageBox.Warning(this, err.Message);
 			}
 			finally
@@ -378,7 +379,8 @@ namespace RalbeRio.Service
 			desRow.ServiceWorksheetFileId = mFileId;
 			desRow.ProcessStatus = 1;
 			desRow.PartnerId = OldWorksheet.PartnerId;
-			desRow.ProductType = OldWorksheet.ProductType;
+			if (!OldWorksheet.IsProductTypeNull())
+				desRow.ProductType = OldWorksheet.ProductType;
 			if (!OldWorksheet.IsServiceDeviceTypeIdNull())
 				desRow.ServiceDeviceTypeId = OldWorksheet.ServiceDeviceTypeId;
 			if (!OldWorksheet.IsServiceWorkerIdNull())
@@ -476,7 +478,8 @@ namespace RalbeRio.Service
 			WorksheetDialogDataSet.ServiceErrorReportingRow ErrorReportingRow = (WorksheetDialogDataSet.ServiceErrorReportingRow)worksheetDialogDataSet.ServiceErrorReporting.Rows[0];
 			// The partner is set on the editor before the address is filled, because
 			// FillAddressData at the end reads PartnerEdit.PartnerId and PartnerEdit.DepartmentId.
-			PartnerEdit.Value = ErrorReportingRow.PartnerId;
+			if (!ErrorReportingRow.IsPartnerIdNull())
+				PartnerEdit.Value = ErrorReportingRow.PartnerId;
 			PartnerEdit.Text = ErrorReportingRow.PartnerName;
 			WorksheetDialogDataSet.ServiceWorksheetRow ServiceWorksheetRow = (WorksheetDialogDataSet.ServiceWorksheetRow)worksheetDialogDataSet.ServiceWorksheet.Rows[0];
 			ServiceWorksheetRow.ServiceWorksheetFileId = mFileId;
