@@ -31,7 +31,8 @@ namespace RalbeRio.Service
             // A partner id below 1 means no partner is selected, so one is created from the typed
             // name, address and contact fields. A result of 0 or less leaves the worksheet without
             // a partner.
-            if (PartnerEdit.PartnerId < 1)
+            int partnerId = PartnerEdit.PartnerId;
+            if (partnerId < 1)
             {
                 MakePartner makepartner = new MakePartner();
 
@@ -43,6 +44,7 @@ namespace RalbeRio.Service
                 if (newPartnerId > 0)
                 {
                     this.fejrow.PartnerId = newPartnerId;
+                    partnerId = newPartnerId;
                 }
             }
 
@@ -61,21 +63,21 @@ namespace RalbeRio.Service
             Jalsanex.Custom.BindingSourceHelper.EndEditBinding(serviceWorksheetBindingSource);
             Jalsanex.Custom.BindingSourceHelper.EndEditBinding(serviceWarrantyBindingSource);
 
-            // itt friss adatokat kell áthozni
-            partnerTableAdapter.Fill(
-                worksheetDialogDataSet.Partner,
-                PartnerEdit.PartnerId,
-                PartnerEdit.DepartmentId,
-                serviceSettings.EmailChannelId,
-                serviceSettings.PhoneChannelId,
-                serviceSettings.SmsChannelId);
-
             SqlConnection conn = null;
 
             bool open = false;
 
             try
             {
+                // itt friss adatokat kell áthozni
+                partnerTableAdapter.Fill(
+                    worksheetDialogDataSet.Partner,
+                    partnerId,
+                    PartnerEdit.DepartmentId,
+                    serviceSettings.EmailChannelId,
+                    serviceSettings.PhoneChannelId,
+                    serviceSettings.SmsChannelId);
+
                 conn = Jalsanex.Db.ConnectionManager.GetSqlConnection();
 
                 // The connection may come back already open. Only a connection opened here is
@@ -288,12 +290,13 @@ namespace RalbeRio.Service
                         taxTableAdapter.Fill(worksheetDialogDataSet.Tax);
                         WorksheetDialogDataSet.TaxRow taxrow =
                             worksheetDialogDataSet.Tax.FindById(taxIdDefault);
+                        decimal taxRate = taxrow != null ? taxrow.Rate : 0;
 
                         // The deposit was paid gross, so this backs the net out of it as a
                         // negative line. With a deposit of 12700 and a rate of 27, the net is -100
                         // * 12700 / 127 = -10000, the tax is -2700 and the total is -12700, which
                         // cancels the deposit on the invoice.
-                        itemrow.Amount = ((-100) * fejrow.Deposit) / (100 + taxrow.Rate);
+                        itemrow.Amount = ((-100) * fejrow.Deposit) / (100 + taxRate);
 
                         if (invoicefilerow.RoundItem)
                         {
@@ -306,7 +309,7 @@ namespace RalbeRio.Service
 
                         itemrow.UnitPrice = itemrow.Amount;
 
-                        itemrow.Tax = itemrow.Amount * (taxrow.Rate / 100);
+                        itemrow.Tax = itemrow.Amount * (taxRate / 100);
 
                         if (invoicefilerow.RoundVat)
                         {
@@ -343,13 +346,13 @@ namespace RalbeRio.Service
 
                         if (partnerrow != null)
                         {
-                            writer.InvoiceAddress.PartnerId = PartnerEdit.PartnerId;
+                            writer.InvoiceAddress.PartnerId = partnerId;
                             writer.InvoiceAddress.DepartmentId = 1;
                             writer.InvoiceAddress.City = partnerrow.RealCity;
                             writer.InvoiceAddress.Name = partnerrow.Name;
                             writer.InvoiceAddress.Street = partnerrow.RealStreet;
                             writer.InvoiceAddress.Zip = partnerrow.RealZip;
-                            writer.PostalAddress.PartnerId = PartnerEdit.PartnerId;
+                            writer.PostalAddress.PartnerId = partnerId;
                             writer.PostalAddress.DepartmentId = 1;
                             writer.PostalAddress.City = partnerrow.PostCity;
                             writer.PostalAddress.Name = partnerrow.Name;
@@ -427,13 +430,21 @@ namespace RalbeRio.Service
                 }
                 catch (Exception exc)
                 {
+                    // The rollback happens before the message box is shown, so the transaction
+                    // is not held open while the user reads the error.
+                    tran.Rollback();
+                    fejrow.SetInvoiceAvatarIdNull();
+
                     wb.Stop();
 
                     CMessageBox.Failed(exc.Message);
-                    // The rollback happens after the message box is closed, so the transaction
-                    // stays open while the user reads the error.
-                    tran.Rollback();
                 }
+            }
+            catch (Exception exc)
+            {
+                wb.Stop();
+
+                CMessageBox.Failed(exc.Message);
             }
             finally
             {
@@ -481,10 +492,12 @@ namespace RalbeRio.Service
         //
         private void serviceDistributorLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ServiceDistributorForm frm = new ServiceDistributorForm();
-            if (frm.SafeShowDialog() == DialogResult.OK)
+            using (ServiceDistributorForm frm = new ServiceDistributorForm())
             {
-                serviceDistributorTableAdapter.Fill(worksheetDialogDataSet.ServiceDistributor);
+                if (frm.SafeShowDialog() == DialogResult.OK)
+                {
+                    serviceDistributorTableAdapter.Fill(worksheetDialogDataSet.ServiceDistributor);
+                }
             }
         }
 
@@ -513,12 +526,13 @@ namespace RalbeRio.Service
 
         private void DeviceTypeLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ServiceDeviceTypeForm frm =
-                new ServiceDeviceTypeForm();
-
-            if (frm.SafeShowDialog() == DialogResult.OK)
+            using (ServiceDeviceTypeForm frm =
+                new ServiceDeviceTypeForm())
             {
-                serviceDeviceTypeTableAdapter.Fill(worksheetDialogDataSet.ServiceDeviceType);
+                if (frm.SafeShowDialog() == DialogResult.OK)
+                {
+                    serviceDeviceTypeTableAdapter.Fill(worksheetDialogDataSet.ServiceDeviceType);
+                }
             }
         }
 
@@ -585,15 +599,16 @@ namespace RalbeRio.Service
 
         private void ProductTypeLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ServiceProductTypeForm frm =
-                new ServiceProductTypeForm();
-
-            // The product types are reloaded only on OK, and the chosen name is copied into the
-            // text box.
-            if (frm.SafeShowDialog() == DialogResult.OK)
+            using (ServiceProductTypeForm frm =
+                new ServiceProductTypeForm())
             {
-                serviceProductTypeTableAdapter.Fill(worksheetDialogDataSet.ServiceProductType);
-                ProductTypeTextBox.Text = frm.ProductName;
+                // The product types are reloaded only on OK, and the chosen name is copied into the
+                // text box.
+                if (frm.SafeShowDialog() == DialogResult.OK)
+                {
+                    serviceProductTypeTableAdapter.Fill(worksheetDialogDataSet.ServiceProductType);
+                    ProductTypeTextBox.Text = frm.ProductName;
+                }
             }
         }
 
