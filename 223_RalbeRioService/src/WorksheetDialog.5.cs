@@ -66,26 +66,29 @@ namespace RalbeRio.Service
 					System.Net.WebClient wc = new System.Net.WebClient();
 
 					byte[] dt = null;
-					// A failed download leaves dt null. The MemoryStream constructor then throws,
-					// and the outer catch reports that message.
+					// A failed download is rethrown, and the outer catch reports its message.
 					try
 					{
 						dt = wc.DownloadData(uri);
 					}
 					catch
 					{
-						dt = null;
+						throw;
 					}
 
 					Image img = null;
 					using (MemoryStream lMemoryStream = new MemoryStream(dt))
+					using (Image lStreamImage = Image.FromStream(lMemoryStream))
 					{
-						img = Image.FromStream(lMemoryStream);
+						img = new Bitmap(lStreamImage);
 					}
 
 					// The new image replaces the previous one. On any error the earlier map stays
 					// visible.
+					Image lOldImage = mapPictureBox.Image;
 					mapPictureBox.Image = img;
+					if (lOldImage != null)
+						lOldImage.Dispose();
 
 					lWaitBox.Stop();
 				}
@@ -233,6 +236,7 @@ namespace RalbeRio.Service
 	        {
                 GetVehicleData(lVehicleBrowser.VehicleId, string.Empty);
 	        }
+	        lVehicleBrowser.Dispose();
 	    }
 		#endregion
 
