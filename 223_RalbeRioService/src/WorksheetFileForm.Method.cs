@@ -45,6 +45,7 @@ namespace RalbeRio.Service
             {
                 CMessageBox.Warning(this, "Hiányzó adóév");
                 Close();
+                return;
             }
             taxYearTableAdapter.Fill(worksheetFileFormDataSet.TaxYear);
             this.TaxYearCombo.SelectedValue = defTaxyear;
@@ -68,7 +69,7 @@ namespace RalbeRio.Service
             // The current row's id is read after saving, so a newly inserted row reports the id
             // the database assigned.
             UpdateAll();
-            if (Grid.CurrentRow != null) {
+            if (Grid.CurrentRow != null && Grid.CurrentRow.Cells[idColumn.Index].Value is int) {
             	FileId = (int)Grid.CurrentRow.Cells[idColumn.Index].Value;
             }
         }
@@ -82,6 +83,7 @@ namespace RalbeRio.Service
             SqlConnection connection = Connection;
             connection.Open();
             SqlTransaction tx = connection.BeginTransaction();
+            DataTable backup = worksheetFileFormDataSet.ServiceWorksheetFile.Copy();
             try
             {
                 serviceWorksheetFileTableAdapter.Transaction = tx;
@@ -100,6 +102,8 @@ namespace RalbeRio.Service
             catch (Exception ex)
             {
                 tx.Rollback();
+                worksheetFileFormDataSet.ServiceWorksheetFile.Clear();
+                worksheetFileFormDataSet.ServiceWorksheetFile.Merge(backup);
                 throw ex;
             }
             finally
