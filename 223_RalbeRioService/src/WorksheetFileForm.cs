@@ -12,7 +12,7 @@ namespace RalbeRio.Service
 			get
 			{
 				mFileId = 0;
-				if (Grid.CurrentRow != null) {
+				if (Grid.CurrentRow != null && Grid.CurrentRow.Cells[idColumn.Index].Value is int) {
 					mFileId = (int)Grid.CurrentRow.Cells[idColumn.Index].Value;
 				}
 				return (mFileId);
