@@ -289,7 +289,7 @@ namespace RalbeRio.Service
             // The price is refetched only for items linked to a product. The lookup uses the
             // partner, the chosen price type, HUF and today's date. If no price row is found, the
             // unit price stays unchanged.
-            if (row.ProductId > 0 &&  PriceTypeCombo.SelectedValue != null)
+            if (!row.IsProductIdNull() && row.ProductId > 0 &&  PriceTypeCombo.SelectedValue != null)
             {
                 this.productPriceTableAdapter.Fill(
                     this.worksheetItemDialogDataSet.ProductPrice,
@@ -318,15 +318,15 @@ namespace RalbeRio.Service
                 dlg.WorkerId = (int)this.WorkerCombo.SelectedValue;
                 dlg.ShowDialog();
                 if(dlg.ItemStartDate.HasValue)
-                    this.FromDateEdit1.Value = dlg.ItemStartDate;
+                    this.FromDateEdit.Value = dlg.ItemStartDate.Value;
                 if(dlg.ItemEndDate.HasValue)
-                    this.ToDateEdit1.Value = dlg.ItemEndDate;
+                    this.ToDateEdit.Value = dlg.ItemEndDate.Value;
                 if (dlg.ItemStartDate.HasValue && dlg.ItemEndDate.HasValue)
                 {
                     // Quantity becomes the length of the period in hours. For example, 09:00 to
                     // 11:30 gives 2.5. It is set only when the calendar returned both ends.
-                    this.QuantityEdit.Value = (decimal)((DateTime)this.ToDateEdit1.Value 
-                        - (DateTime)this.FromDateEdit1.Value).TotalHours;
+                    this.QuantityEdit.Value = (decimal)(this.ToDateEdit.Value
+                        - this.FromDateEdit.Value).TotalHours;
                 }
             }
         }
@@ -335,18 +335,22 @@ namespace RalbeRio.Service
         {
             // The picker opens with the current value. The field changes only when a time was
             // returned.
-            DateTimeControl dlg = new DateTimeControl(this.FromDateEdit.Value);
-            dlg.ShowDialog();
-            if(dlg.Time.HasValue)
-                this.FromDateEdit.Value = dlg.Time.Value;
+            using (DateTimeControl dlg = new DateTimeControl(this.FromDateEdit.Value))
+            {
+                dlg.ShowDialog();
+                if(dlg.Time.HasValue)
+                    this.FromDateEdit.Value = dlg.Time.Value;
+            }
         }
 
         private void toDateBtn_Click(object sender, EventArgs e)
         {
-            DateTimeControl dlg = new DateTimeControl(this.ToDateEdit.Value);
-            dlg.ShowDialog();
-            if (dlg.Time.HasValue)
-                this.ToDateEdit.Value = dlg.Time.Value;
+            using (DateTimeControl dlg = new DateTimeControl(this.ToDateEdit.Value))
+            {
+                dlg.ShowDialog();
+                if (dlg.Time.HasValue)
+                    this.ToDateEdit.Value = dlg.Time.Value;
+            }
         }
 
         private System.ComponentModel.IContainer components = null;
