@@ -237,12 +237,13 @@ namespace QuaraTor.Invoice {
 				WaitBox waitBox = new WaitBox();
 				waitBox.Line = WaitBox.WaitMsgDelete;
 				waitBox.Start(WaitBox.WaitCapProcess, false);
-				if (Connection.State == ConnectionState.Closed) {
-					Connection.Open();
-					_closeOnExit = true;
-				}
-				SqlTransaction sqlTransation = Connection.BeginTransaction();
+				SqlTransaction sqlTransation = null;
 				try {
+					if (Connection.State == ConnectionState.Closed) {
+						Connection.Open();
+						_closeOnExit = true;
+					}
+					sqlTransation = Connection.BeginTransaction();
 					using (SqlCommand sqlCommand = new SqlCommand()) {
 						// zárolás timestamp ellenőrzéssel
 						SqlBinary dataTimestamp = SqlBinary.Null;
@@ -298,7 +299,9 @@ namespace QuaraTor.Invoice {
 					// On any failure the transaction is rolled back and the exception rethrown to
 					// the outer handlers, which show SqlException as a warning and anything else
 					// as an error.
-					sqlTransation.Rollback();
+					if (sqlTransation != null) {
+						sqlTransation.Rollback();
+					}
 					RecResult = RecResults.Cancelled;
 					throw exc;
 				} finally {
