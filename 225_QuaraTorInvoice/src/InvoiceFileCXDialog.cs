@@ -87,6 +87,7 @@ namespace QuaraTor.Invoice
             // This runs after InitializeComponent, so the designer-created components and adapters
             // already exist when it is called.
             SetConnection();
+            this.Id = id;
         }
 
         protected override void SafeLoad()
