@@ -273,6 +273,7 @@ namespace QuaraTor.Partner
             // empty instead of showing the previous partner.
             mPartnerName = string.Empty;
             mDepartmentName = string.Empty;
+            mAddress = string.Empty;
 
             // A partner and a branch are both needed for the join; with either at 0 no query is
             // run.
@@ -310,8 +311,8 @@ namespace QuaraTor.Partner
                             mPartnerName = (string)row["PartnerName"];
                             mDepartmentName = (string)row["DepartmentName"];
 
-                            // Address can be NULL in the database; in that case the previous value
-                            // of mAddress is kept.
+                            // Address can be NULL in the database; in that case mAddress stays
+                            // empty.
                             if (row["Address"] is string address)
                                 mAddress = address;
                         }
