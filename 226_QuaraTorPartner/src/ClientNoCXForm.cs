@@ -65,8 +65,9 @@ namespace QuaraTor.Partner
             ClientNoDataSet.ClientNoRow[] f = (ClientNoDataSet.ClientNoRow[])this.clientNoDataSet.ClientNo.Select("IsDefault = 1");
             if (f.Length != 1)
             {
-                if (this.clientNoDataSet.ClientNo.Count == 1)
-                    this.clientNoDataSet.ClientNo[0].IsDefault = true;
+                System.Data.DataRow[] live = this.clientNoDataSet.ClientNo.Select(null, null, System.Data.DataViewRowState.CurrentRows);
+                if (live.Length == 1)
+                    ((ClientNoDataSet.ClientNoRow)live[0]).IsDefault = true;
                 else
                     throw new InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningNoDefault);
             }
@@ -168,6 +169,8 @@ namespace QuaraTor.Partner
                     bool success = false;
                     foreach (ClientNoDataSet.ClientNoRow tmp in this.clientNoDataSet.ClientNo)
                     {
+                        if (tmp.RowState == System.Data.DataRowState.Deleted)
+                            continue;
                         success = (tmp.Id == id);
                         // Writes only rows whose flag differs, so untouched rows stay unmodified
                         // and are not saved or logged.
