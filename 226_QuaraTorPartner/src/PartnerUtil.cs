@@ -306,12 +306,12 @@ namespace QuaraTor.Partner
 		{
 			int? result = null;
 
-			// An open-ended ValidUntil counts as the current server date, so a future @ActualDate
-			// does not match open-ended rows.
+			// An open-ended ValidUntil counts as the requested date, so open-ended rows match any
+			// @ActualDate from ValidFrom on.
 			string commandText = 
-				"IF (SELECT COUNT(AgentPartnerId) FROM dbo.DepartmentAgentPartner WHERE PartnerId = @PartnerId AND DepartmentId = @DepartmentId AND ValidFrom <= @ActualDate AND IsNull(ValidUntil, GetDate()) >= @ActualDate) = 1\r\n" + 
+				"IF (SELECT COUNT(AgentPartnerId) FROM dbo.DepartmentAgentPartner WHERE PartnerId = @PartnerId AND DepartmentId = @DepartmentId AND ValidFrom <= @ActualDate AND IsNull(ValidUntil, @ActualDate) >= @ActualDate) = 1\r\n" + 
 				"BEGIN\r\n" +
-				"  SELECT AgentPartnerId FROM dbo.DepartmentAgentPartner WHERE PartnerId = @PartnerId AND DepartmentId = @DepartmentId AND ValidFrom <= @ActualDate AND IsNull(ValidUntil, GetDate()) >= @ActualDate\r\n" +
+				"  SELECT AgentPartnerId FROM dbo.DepartmentAgentPartner WHERE PartnerId = @PartnerId AND DepartmentId = @DepartmentId AND ValidFrom <= @ActualDate AND IsNull(ValidUntil, @ActualDate) >= @ActualDate\r\n" +
 				"END";
 
 			using (SqlCommand command = new SqlCommand())
