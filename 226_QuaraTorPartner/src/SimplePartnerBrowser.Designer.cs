@@ -212,7 +212,7 @@ namespace QuaraTor.Partner {
             this.Browser.SuspendLayout();
             partnerBindingSource.Position = BindingSourceHelper.Find(partnerBindingSource,
                 new BindingSourceHelper.Key() { PropertyName = "PartnerId", Value = mPartnerId },
-                new BindingSourceHelper.Key() { PropertyName = "DepartmentId", Value = DepartmentId }
+                new BindingSourceHelper.Key() { PropertyName = "DepartmentId", Value = mDepartmentId }
             );
             this.Browser.ResumeLayout(false);
         } // SetPrimaryKey
@@ -221,7 +221,7 @@ namespace QuaraTor.Partner {
             RecResults actResult = RecResults.Initial;
 
             SqlBinary partnerTimeStamp = SqlBinary.Null;
-            SimplePartnerBrowserDataSet.PartnerRow dataRow = simplePartnerBrowserDataSet.Partner.FindByPartnerIdDepartmentId(PartnerId, DepartmentId);
+            SimplePartnerBrowserDataSet.PartnerRow dataRow = simplePartnerBrowserDataSet.Partner.FindByPartnerIdDepartmentId(partnerId, DepartmentId);
             if (dataRow != null) {
                 byte[] bts = dataRow.PartnerTimeStamp;
                 partnerTimeStamp = new SqlBinary(bts);
@@ -279,6 +279,7 @@ namespace QuaraTor.Partner {
                 waitBox.Line = LocalText.MsgPartnerDelete;
                 waitBox.Start(LocalText.MsgPartnerDelete, false);
 
+                try {
                 if (this.Connection.State == ConnectionState.Closed) {
                     this.Connection.Open();
                     extraConnect = true;
@@ -330,13 +331,14 @@ namespace QuaraTor.Partner {
                         actResult = RecResults.Initial;
                         throw ex;
                     } // catch
-                    finally {
-                        if (extraConnect) {
-                            this.Connection.Close();
-                        }
-                        waitBox.Stop();
-                    } // finally
                 } // using
+                } // try
+                finally {
+                    if (extraConnect) {
+                        this.Connection.Close();
+                    }
+                    waitBox.Stop();
+                } // finally
             } // try
             catch (SqlException ex) {
                 CMessageBox.Warning(this, ex);
