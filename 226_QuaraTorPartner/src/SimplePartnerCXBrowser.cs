@@ -301,7 +301,7 @@ namespace QuaraTor.Partner
       this.browserGrid.SuspendLayout();
       this.Refill();
       this.PartnerId = partnerDialogHandler.PartnerId;
-      this.SetPrimaryKey(this.colPartnerId, partnerId);
+      this.SetPrimaryKey(this.colPartnerId, partnerDialogHandler.PartnerId);
       this.browserGrid.ResumeLayout(false);
      }
     }
@@ -416,12 +416,25 @@ namespace QuaraTor.Partner
     waitBox.Start(LocalText.MsgPartnerDelete, false);
     // The connection is opened only when it is closed, and flag makes the finally block close only
     // a connection opened here.
-    if (this.Connection.State == System.Data.ConnectionState.Closed)
+    System.Data.SqlClient.SqlTransaction sqlTransaction = null;
+    try
     {
-     this.Connection.Open();
-     flag = true;
+     if (this.Connection.State == System.Data.ConnectionState.Closed)
+     {
+      this.Connection.Open();
+      flag = true;
+     }
+     sqlTransaction = this.Connection.BeginTransaction();
     }
-    System.Data.SqlClient.SqlTransaction sqlTransaction = this.Connection.BeginTransaction();
+    catch
+    {
+     if (flag)
+     {
+      this.Connection.Close();
+     }
+     waitBox.Stop();
+     throw;
+    }
     try
     {
      using (System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand())
