@@ -631,6 +631,7 @@ namespace QuaraTor.Partner
                     vId = (int) avatarCategoryGridView.FocusedValue;
                 }
                 CategoryBrowserHandler vHandler = new CategoryBrowserHandler();
+                vHandler.Id = vId;
                 // The category browser is limited to partner categories. The refill uses the same
                 // filter, so only those stay in the lookup.
                 vHandler.TableTypeIdFilter = TableTypeId;
