@@ -149,9 +149,9 @@ namespace RalbeRio.Ledger.UI.Reports
             if (ImageCheckBox.Checked)
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
             // The date is printed in the current culture's short date format, without the time.
-            var startdate = ((DateTime)FromDate.Value).ToShortDateString();
+            var startdate = FromDate.DataField.IsNull ? string.Empty : ((DateTime)FromDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", startdate);
-            startdate = ((DateTime)ToDate.Value).ToShortDateString();
+            startdate = ToDate.DataField.IsNull ? string.Empty : ((DateTime)ToDate.Value).ToShortDateString();
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", startdate);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", TaxYearCombo.Text);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_acode", AccountEdit.AccountCode);
