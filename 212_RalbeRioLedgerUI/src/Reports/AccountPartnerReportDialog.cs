@@ -138,9 +138,9 @@ namespace RalbeRio.Ledger.UI.Reports {
             }
 
             // The date is printed in the current culture's short date format, without the time.
-            string valtozo = ((DateTime)this.FromDate.Value).ToShortDateString();
+            string valtozo = fromValue.HasValue ? fromValue.Value.ToShortDateString() : string.Empty;
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", valtozo);
-            valtozo = ((DateTime)this.ToDate.Value).ToShortDateString();
+            valtozo = toValue.HasValue ? toValue.Value.ToShortDateString() : string.Empty;
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", valtozo);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", this.TaxYearCombo.Text);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_acode", this.AccountEdit.AccountCode);
