@@ -74,13 +74,13 @@ namespace RalbeRio.Ledger.UI.Reports
                 ToDate.Value = ToDateFilter.Value;
             }
 
-            // Tax-year dates fill the range only when neither date was passed in, and always from
-            // the default tax year even when TaxYearId was given.
+            // Tax-year dates fill the range only when neither date was passed in, from the given
+            // tax year or the default one.
             if (FromDateFilter == null)
             {
                 if (ToDateFilter == null)
                 {
-                    GetTaxyearDate(defTaxyear);
+                    GetTaxyearDate(TaxYearId > 0 ? TaxYearId.Value : defTaxyear);
                 }
             }
 
@@ -144,10 +144,10 @@ namespace RalbeRio.Ledger.UI.Reports
 
 
             // The date is printed in the current culture's short date format, without the time.
-            string valu = ((DateTime)FromDate.Value).ToShortDateString();
+            string valu = fromDate.HasValue ? fromDate.Value.ToShortDateString() : string.Empty;
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", valu);
 
-            valu = ((DateTime)ToDate.Value).ToShortDateString();
+            valu = toDate.HasValue ? toDate.Value.ToShortDateString() : string.Empty;
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", valu);
 
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", TaxYearCombo.Text);
