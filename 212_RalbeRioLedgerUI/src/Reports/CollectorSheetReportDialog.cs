@@ -273,10 +273,10 @@ namespace RalbeRio.Ledger.UI.Reports
             }
 
             // The date is printed in the current culture's short date format, without the time.
-            string paramFromDate = ((DateTime)this.FromDate.Value).ToShortDateString();
+            string paramFromDate = fromDate.HasValue ? fromDate.Value.ToShortDateString() : string.Empty;
             ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_fromdate", paramFromDate);
 
-            paramFromDate = ((DateTime)this.ToDate.Value).ToShortDateString();
+            paramFromDate = toDate.HasValue ? toDate.Value.ToShortDateString() : string.Empty;
             ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_todate", paramFromDate);
             ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_taxyear", this.TaxYearCombo.Text);
 
