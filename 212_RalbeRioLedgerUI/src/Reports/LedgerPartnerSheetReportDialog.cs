@@ -191,9 +191,9 @@ namespace RalbeRio.Ledger.UI.Reports
             {
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
             }
-            String sYMD = ((DateTime)this.FromDate.Value).ToShortDateString();
+            String sYMD = fromDate.HasValue ? fromDate.Value.ToShortDateString() : String.Empty;
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", sYMD);
-            sYMD = ((DateTime)this.ToDate.Value).ToShortDateString();
+            sYMD = toDate.HasValue ? toDate.Value.ToShortDateString() : String.Empty;
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", sYMD);
             // The display name of the tax year is printed, not its Id.
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", this.TaxYearCombo.Text);
