@@ -26,6 +26,9 @@ namespace Jalsanex.IXROTIX.ABP
 
         System.Timers.Timer Scheduler = new System.Timers.Timer();
         Dictionary<string, BackgroundWorker> BackWorkers = new Dictionary<string, BackgroundWorker>();
+        // One lock per folder, kept across stop and start, so a cancelled worker's pass ends before
+        // a new worker's pass on the same folder begins.
+        Dictionary<string, object> PathLocks = new Dictionary<string, object>();
 
         public enum ImportManagerStatus { Started, Stopped, Paused, Error }
         public delegate void ImportStatusChangeHandler(ImportManagerStatus status);
@@ -257,9 +260,12 @@ namespace Jalsanex.IXROTIX.ABP
             BackgroundWorker BackWorker = new BackgroundWorker();
             BackWorker.WorkerSupportsCancellation = true;
             BackWorker.DoWork += new DoWorkEventHandler(BackWorker_DoWork);
+            BackWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(BackWorker_RunWorkerCompleted);
             lock (BackWorkers)
             {
                 BackWorkers.Add(Path, BackWorker);
+                if (!PathLocks.ContainsKey(Path))
+                    PathLocks.Add(Path, new object());
                 BackWorker.RunWorkerAsync(Path);
             }
         }
@@ -273,19 +279,35 @@ namespace Jalsanex.IXROTIX.ABP
         {
             BackgroundWorker BackWorker = sender as BackgroundWorker;
             int fileCount = 0;
+            object PathLock;
+            lock (BackWorkers)
+            {
+                PathLock = PathLocks[e.Argument.ToString()];
+            }
             // Repeats passes while Perform reports files, so a folder is drained before the worker
             // goes idle. Cancellation is only seen between passes.
             do
             {
-                if (BackWorker.CancellationPending)
+                lock (PathLock)
                 {
-                    e.Cancel = true;
-                    break;
+                    if (BackWorker.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        break;
+                    }
+                    ProcessDir p = new ProcessDir();
+                    fileCount = p.Perform(e.Argument.ToString());
                 }
-                ProcessDir p = new ProcessDir();
-                fileCount = p.Perform(e.Argument.ToString());
 
             } while (fileCount > 0);
+        }
+
+        private void BackWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                IXROTIXLogger.Logger.WriteLog(LocalText.MsgErrorOccured + " " + IXROTIXLogger.Logger.CreateDetails(e.Error));
+            }
         }
 
         private void Scheduler_Handler(Object sender, EventArgs e)
