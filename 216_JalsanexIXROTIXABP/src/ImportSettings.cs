@@ -168,7 +168,7 @@ namespace Jalsanex.IXROTIX.ABP
                     SettingsDataSet.ConnectionsRow row =
                     (SettingsDataSet.ConnectionsRow)mSettingDataSet.Connections.Rows[0];
 
-                    if (!row.IsTimeOutNull()) { Encrypt = row.Encrypt; }
+                    if (!row.IsNull(mSettingDataSet.Connections.EncryptColumn)) { Encrypt = row.Encrypt; }
                 }
 
                 return Encrypt;
