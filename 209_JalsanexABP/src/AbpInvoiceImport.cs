@@ -313,7 +313,7 @@ namespace Jalsanex.ABP
                     invoice.PartnerDirectDebitId = GetPartnerDirectDebitId(PartnerId, InvoiceDate);
                 }
                 // E-számla adatok állítása
-                if (PartnerUtil.IsPartnerEInvoiceReceiver(PartnerId, InvoiceDate,this.Connection, this.Transaction))
+                if (InvoiceDate != DateTime.MinValue && PartnerUtil.IsPartnerEInvoiceReceiver(PartnerId, InvoiceDate,this.Connection, this.Transaction))
                 {
                     
                     invoice.Electronic = true;
@@ -1125,7 +1125,7 @@ namespace Jalsanex.ABP
                     command.Parameters["@Id"].Value = Id;
 
                     object value = command.ExecuteScalar();
-                    if (!DBNull.Value.Equals(value))
+                    if (value != null && !DBNull.Value.Equals(value))
                     {
                         Result = (decimal)value;
                     }
