@@ -31,7 +31,7 @@ namespace Jalsanex.ABP
             }
 
             // Line format: timestamp, ": ", the unique key, a tab, then the second value.
-            string logedText = System.DateTime.Now.ToShortDateString() + System.DateTime.Now.ToLongTimeString()
+            string logedText = System.DateTime.Now.ToShortDateString() + " " + System.DateTime.Now.ToLongTimeString()
                 + ": "
                 + AUniqueId + "\t" + ACCNId;
             string tail = string.Empty;
@@ -89,7 +89,7 @@ namespace Jalsanex.ABP
                 space = " ";
             }
 
-            string logedText = System.DateTime.Now.ToShortDateString() + System.DateTime.Now.ToLongTimeString()
+            string logedText = System.DateTime.Now.ToShortDateString() + " " + System.DateTime.Now.ToLongTimeString()
                 + ": "
                 + key + space + AErrorText;
             string tail = string.Empty;
