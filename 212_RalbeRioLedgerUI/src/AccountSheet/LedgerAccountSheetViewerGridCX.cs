@@ -474,6 +474,7 @@ namespace RalbeRio.Ledger.UI.AccountSheet
                 Settings.IncludeOpeningsFilter = includeOpeningsCheckEdit.Checked;
                 Settings.IncludeTransactionsFilter = includeTransactionsCheckEdit.Checked;
                 Settings.IncludeClosingsFilter = includeClosingsCheckEdit.Checked;
+                Settings.LayerIdFilter = ledgerLayer.LayerId;
                 Settings.ClientNoIdFilter = clientNoFilterLookUpEdit.EditValue is int ? (int)clientNoFilterLookUpEdit.EditValue : 0;
                 // Reset first, so a tax year that is no longer in the loaded TaxYear table leaves
                 // 0 instead of the previous id.
