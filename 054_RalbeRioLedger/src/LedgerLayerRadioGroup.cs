@@ -124,7 +124,7 @@ namespace RalbeRio.Ledger{
 				if (mLayerId != value){
 					mLayerId = value;
 					// LayerId is applied only while parallel booking is on. Otherwise SetLayer
-					// keeps layer 1 checked whatever this field holds.
+					// keeps layer 1 checked and sets this field back to 1.
 					SetLayer();
 				}
 			}
@@ -152,6 +152,7 @@ namespace RalbeRio.Ledger{
 		private void SetLayer(){
             if (!mParallelBooking){
                 Layer1Radio.Checked = true;
+                mLayerId = 1;
                 Layer2Radio.Enabled = false;
             }else{
                 Layer2Radio.Enabled = true;
