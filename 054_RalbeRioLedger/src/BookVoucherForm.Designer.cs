@@ -88,7 +88,8 @@ namespace RalbeRio.Ledger
                 }
                 catch (System.Exception e)
                 {
-                    workTransaction.Rollback();
+                    if (workTransaction.Connection != null)
+                        workTransaction.Rollback();
                     throw new Jalsanex.Base.InvalidValueException(LocalText.ReBookProcessError + System.Environment.NewLine + e.Message);
                 }
                 finally
