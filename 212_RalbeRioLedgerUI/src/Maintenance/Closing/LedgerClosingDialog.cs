@@ -96,7 +96,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
 
 
             // These override the designer's LayerId values. The parallel account columns are set
-            // to layer 2 here even though the designer sets them to 1.
+            // to layer 2 here even though the designer sets the parallel account column to 1.
             defaultAccountColumn.LayerId = 1;
             defaultDebitColumn.LayerId = 1;
             defaultCreditColumn.LayerId = 1;
@@ -810,6 +810,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
 
                 // The grid is re-sorted by Step so that the display follows the new numbering,
                 // since column sorting is otherwise disabled.
+                defaultStepColumn.SortMode = DataGridViewColumnSortMode.Programmatic;
                 defaultItemGrid.Sort(defaultStepColumn, ListSortDirection.Ascending);
                 defaultStepColumn.HeaderCell.SortGlyphDirection = System.Windows.Forms.SortOrder.Ascending;
                 defaultLedgerClosingItemBindingSource.EndEdit();
@@ -858,9 +859,11 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
             rowIndexOfItemUnderMouseToDrop = parallelItemGrid.HitTest(clientPoint.X, clientPoint.Y).RowIndex;
 
             if (e.Effect == DragDropEffects.Move &&
-                rowIndexOfItemUnderMouseToDrop >= 0 && rowIndexFromMouseDown >= 0 &&
+                e.Data.GetData(typeof(DataGridViewRow)) is DataGridViewRow dragRow &&
+                dragRow.DataGridView == parallelItemGrid && dragRow.Index >= 0 &&
+                rowIndexOfItemUnderMouseToDrop >= 0 &&
                 Int32.TryParse(Convert.ToString(parallelItemGrid.Rows[rowIndexOfItemUnderMouseToDrop].Cells[parallelStepColumn.Index].Value), out nextStep) &&
-                Int32.TryParse(Convert.ToString(parallelItemGrid.Rows[rowIndexFromMouseDown].Cells[parallelStepColumn.Index].Value), out currStep))
+                Int32.TryParse(Convert.ToString(parallelItemGrid.Rows[dragRow.Index].Cells[parallelStepColumn.Index].Value), out currStep))
             {
                 parallelItemGrid.SuspendLayout();
 
@@ -1016,22 +1019,27 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
                     this.parallelLedgerClosingItemBindingSource.RaiseListChangedEvents = false;
                     this.parallelLedgerClosingItemAccountBindingSource.RaiseListChangedEvents = false;
 
-                    var clcp = new LedgerClosingTransfer(dialog.FileName);
-                    clcp.Import(this.ledgerClosingDataSet);
+                    try
+                    {
+                        var clcp = new LedgerClosingTransfer(dialog.FileName);
+                        clcp.Import(this.ledgerClosingDataSet);
 
-                    SetDefaultExtract();
-                    SetParallelExtract();
+                        SetDefaultExtract();
+                        SetParallelExtract();
+                    }
+                    finally
+                    {
+                        this.defaultLedgerClosingItemBindingSource.RaiseListChangedEvents = true;
+                        this.defaultLedgerClosingItemBindingSource.ResetBindings(false);
+                        this.defaultLedgerClosingItemAccountBindingSource.RaiseListChangedEvents = true;
+                        this.defaultLedgerClosingItemAccountBindingSource.ResetBindings(false);
+                        this.parallelLedgerClosingItemBindingSource.RaiseListChangedEvents = true;
+                        this.parallelLedgerClosingItemBindingSource.ResetBindings(false);
+                        this.parallelLedgerClosingItemAccountBindingSource.RaiseListChangedEvents = true;
+                        this.parallelLedgerClosingItemAccountBindingSource.ResetBindings(false);
 
-                    this.defaultLedgerClosingItemBindingSource.RaiseListChangedEvents = true;
-                    this.defaultLedgerClosingItemBindingSource.ResetBindings(false);
-                    this.defaultLedgerClosingItemAccountBindingSource.RaiseListChangedEvents = true;
-                    this.defaultLedgerClosingItemAccountBindingSource.ResetBindings(false);
-                    this.parallelLedgerClosingItemBindingSource.RaiseListChangedEvents = true;
-                    this.parallelLedgerClosingItemBindingSource.ResetBindings(false);
-                    this.parallelLedgerClosingItemAccountBindingSource.RaiseListChangedEvents = true;
-                    this.parallelLedgerClosingItemAccountBindingSource.ResetBindings(false);
-
-                    SetImportButtonSate();
+                        SetImportButtonSate();
+                    }
                 }
             }
         }

@@ -156,9 +156,9 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
 			if (parallelExtractFilterEdit.Value is string || !Loaded) {
 				foreach (string item in (Loaded ? (string)parallelExtractFilterEdit.Value : mRow.IsParallelAccountGroupFilterNull() ? String.Empty : mRow.ParallelAccountGroupFilter).Split(new Char[] { ',' })) {
 					if (String.IsNullOrEmpty(parallelFilter.ToString())) {
-						parallelFilter.Append(String.Format("(Selected = 0 AND AccountCode LIKE '{0}%')", item));
+						parallelFilter.Append(String.Format("(Selected = 0 AND AccountCode LIKE '{0}%')", item.Replace("'", "''")));
 					} else {
-						parallelFilter.Append(String.Format(" OR (Selected = 0 AND AccountCode LIKE '{0}%')", item));
+						parallelFilter.Append(String.Format(" OR (Selected = 0 AND AccountCode LIKE '{0}%')", item.Replace("'", "''")));
 					}
 				}
 			}
@@ -286,6 +286,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
 		}
 
 		private void UpdateAll() {
+			DataSet pending = ledgerOpeningDataSet.Copy();
 			SqlConnection conn = Connection;
 			conn.Open();
 			SqlTransaction tran = conn.BeginTransaction();
@@ -343,6 +344,10 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
 
 			} catch (Exception exc) {
 				tran.Rollback();
+				// Each adapter Update accepted its own rows, so the copy taken before the save
+				// puts every row back in its pending state for a retry.
+				ledgerOpeningDataSet.Clear();
+				ledgerOpeningDataSet.Merge(pending);
 				// Rethrowing with "throw exc" resets the stack trace. The rollback has already run
 				// at this point.
 				throw exc;
@@ -669,8 +674,11 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
 			if (e.Effect == DragDropEffects.Move) {
 				// Same reordering as the main layer, limited to parallel-layer rows so the two
 				// layers keep separate step sequences.
-				if (int.TryParse(parallelItemGrid.Rows[rowIndexOfItemUnderMouseToDrop].Cells[parallelStepColumn.Index].Value.ToString(), out nextStep) &&
-					int.TryParse(parallelItemGrid.Rows[rowIndexFromMouseDown].Cells[parallelStepColumn.Index].Value.ToString(), out prevStep)) {
+				DataGridViewRow draggedRow = e.Data.GetData(typeof(DataGridViewRow)) as DataGridViewRow;
+				if (draggedRow != null && draggedRow.DataGridView == parallelItemGrid && !draggedRow.IsNewRow &&
+					rowIndexOfItemUnderMouseToDrop >= 0 && !parallelItemGrid.Rows[rowIndexOfItemUnderMouseToDrop].IsNewRow &&
+					int.TryParse(Convert.ToString(parallelItemGrid.Rows[rowIndexOfItemUnderMouseToDrop].Cells[parallelStepColumn.Index].Value), out nextStep) &&
+					int.TryParse(Convert.ToString(draggedRow.Cells[parallelStepColumn.Index].Value), out prevStep)) {
 
 					parallelItemGrid.SuspendLayout();
 
@@ -776,6 +784,8 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
 
 						parallelLedgerOpeningItemAccountBindingSource.RaiseListChangedEvents = true;
 						parallelLedgerOpeningItemAccountBindingSource.ResetBindings(false);
+
+						SetImportButtonSate();
 					}
 				}
 			}
