@@ -238,10 +238,10 @@ namespace RalbeRio.Ledger.Reports
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc,
                                           "param_image", "0");
             }
-            string dateRange = ((DateTime)FromDate.Value).ToShortDateString();
+            string dateRange = fromDate.HasValue ? fromDate.Value.ToShortDateString() : string.Empty;
             ReplaceReportFormula.Text(mReportLoader.ReportDoc,
                                       "param_fromdate", dateRange);
-            dateRange = ((DateTime)ToDate.Value).ToShortDateString();
+            dateRange = toDate.HasValue ? toDate.Value.ToShortDateString() : string.Empty;
             ReplaceReportFormula.Text(mReportLoader.ReportDoc,
                                       "param_todate", dateRange);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc,
