@@ -97,9 +97,9 @@ namespace RalbeRio.Ledger.UI.Reports
             Data.FirmData firm = new Data.FirmData();
             this.firmName = firm.ShortName;
 
-            // This fills the date range from the current tax year first. Dates passed in by the
-            // caller then replace those defaults.
-            this.GetTaxYearDate(RalbeRio.Data.Globals.CurrentTaxYearId);
+            // This fills the date range from the given or else the current tax year first. Dates
+            // passed in by the caller then replace those defaults.
+            this.GetTaxYearDate(this.TaxYearFilter > 0 ? this.TaxYearFilter.Value : RalbeRio.Data.Globals.CurrentTaxYearId);
 
             // Checking this button runs its handler, which clears and disables all account
             // editors. The account value is therefore set again further down, only after the
