@@ -268,7 +268,7 @@ namespace RalbeRio.Partner
                 int recordIndex = 1;
                 foreach (AddressConverterActionDataSet.DepartmentRow adrActDsDeptRow in this.addressConverterActionDataSet.Department)  
                 {
-                    mWaitBox.Line = WaitBox.WaitMsgProcess + String.Format(" ({0}/{1})", recordCount, recordIndex);
+                    mWaitBox.Line = WaitBox.WaitMsgProcess + String.Format(" ({0}/{1})", recordIndex, recordCount);
 
                     if ((adrActDsDeptRow.RowState != DataRowState.Deleted) && 
                         (adrActDsDeptRow.RowState != DataRowState.Detached))
