@@ -29,13 +29,13 @@ namespace RalbeRio.Project.UI
 
       // Handlers are attached to the base events, because the overridden public events below
       // discard outside subscriptions.
-      EditLookup += new EventHandler(ProjectEdit_EditLookup);
+      base.EditLookup += new EventHandler(ProjectEdit_EditLookup);
 
       // The price-list lookup button is wired only when the price function is active at
       // construction time.
       if( ProjectPriceManager.IsFunctionActive )
       {
-        EditLookupSecondary += new EventHandler( ProjectEdit_EditLookupSecondary );
+        base.EditLookupSecondary += new EventHandler( ProjectEdit_EditLookupSecondary );
       }
     }
 

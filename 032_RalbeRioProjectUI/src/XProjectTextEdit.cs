@@ -175,13 +175,13 @@ namespace RalbeRio.Project.UI
     public XCProjectEdit()
     {
       // Attached to the base event, since the override below discards external subscriptions.
-      this.EditLookup += new EventHandler( this.OnEditLookup );
+      base.EditLookup += new EventHandler( this.OnEditLookup );
 
       // The secondary price-list button is wired only if the price function is active when the
       // control is created.
       if( ProjectPriceManager.IsFunctionActive )
       {
-        this.EditLookupSecondary += new EventHandler( this.OnEditLookupSecondary );
+        base.EditLookupSecondary += new EventHandler( this.OnEditLookupSecondary );
       }
     }
 

@@ -18,8 +18,8 @@ namespace RalbeRio.Link.UI.Collector
 
         public XCCollectorEdit()
         {
-            EditLookup += new EventHandler(OnEditLookup);
-            EditLookupSecondary += new EventHandler(OnEditLookupSecondary);
+            base.EditLookup += new EventHandler(OnEditLookup);
+            base.EditLookupSecondary += new EventHandler(OnEditLookupSecondary);
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemXCCollectorEdit Properties
