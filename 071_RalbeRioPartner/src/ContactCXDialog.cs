@@ -317,7 +317,7 @@ namespace RalbeRio.Partner
                 int channelId = (currentRow as ContactDataSet.ContactChannelRow).ChannelId;
                 // The row is looked up again by its key, contact Id plus ChannelId. When nothing
                 // matches, nothing is deleted.
-                ContactDataSet.ContactChannelRow delRow = contactDataSet.ContactChannel.FindByContactIdChannelId(Id, channelId);
+                ContactDataSet.ContactChannelRow delRow = contactDataSet.ContactChannel.FindByContactIdChannelId((currentRow as ContactDataSet.ContactChannelRow).ContactId, channelId);
                 if (delRow != null) delRow.Delete();
             }
         }
@@ -434,9 +434,9 @@ namespace RalbeRio.Partner
             {
                 int partnerId = (currentRow as ContactDataSet.DepartmentContactRow).PartnerId;
                 int depId = (currentRow as ContactDataSet.DepartmentContactRow).DepartmentId;
-                // The row is looked up by partner, department and this dialog's Id. When nothing
+                // The row is looked up by partner, department and the row's contact Id. When nothing
                 // matches, nothing is deleted.
-                ContactDataSet.DepartmentContactRow delRow = contactDataSet.DepartmentContact.FindByPartnerIdDepartmentIdContactId(partnerId, depId, Id);
+                ContactDataSet.DepartmentContactRow delRow = contactDataSet.DepartmentContact.FindByPartnerIdDepartmentIdContactId(partnerId, depId, (currentRow as ContactDataSet.DepartmentContactRow).ContactId);
                 if (delRow != null) delRow.Delete();
             }
         }

@@ -265,7 +265,7 @@ namespace RalbeRio.Partner
             if (row != null)
             {
                 var channelId = row.ChannelId;
-                var contactChannelRow = contactDataSet.ContactChannel.FindByContactIdChannelId(Id, channelId);
+                var contactChannelRow = contactDataSet.ContactChannel.FindByContactIdChannelId(row.ContactId, channelId);
                 contactChannelRow?.Delete();
             }
         }
@@ -366,7 +366,7 @@ namespace RalbeRio.Partner
             {
                 var partnerId = row.PartnerId;
                 var departmentId = row.DepartmentId;
-                var departmentContactRow = contactDataSet.DepartmentContact.FindByPartnerIdDepartmentIdContactId(partnerId, departmentId, Id);
+                var departmentContactRow = contactDataSet.DepartmentContact.FindByPartnerIdDepartmentIdContactId(partnerId, departmentId, row.ContactId);
                 departmentContactRow?.Delete();
             }
         }
