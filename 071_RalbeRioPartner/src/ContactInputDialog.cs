@@ -46,6 +46,7 @@ namespace RalbeRio.Partner
             var conn = Connection;
             conn.Open();
             var trans = conn.BeginTransaction();
+            var snapshot = this.newContactDialogDataSet.Copy();
             try
             {
                 // All three adapters share one connection and transaction, so a failure at any
@@ -94,6 +95,8 @@ namespace RalbeRio.Partner
             catch (Exception exc)
             {
                 trans.Rollback();
+                this.newContactDialogDataSet.Clear();
+                this.newContactDialogDataSet.Merge(snapshot);
                 throw exc;
             }
             finally
