@@ -420,6 +420,8 @@ namespace RalbeRio.Partner
 			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(departmentAgentPartnerBindingSource);
       Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerDirectDebitBindingSource);
 			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fPartnerCreditLimitPartnerBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerDiscountPercentBindingSource);
+			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(partnerDefaultInterestBindingSource);
 			Jalsanex.Custom.BindingSourceHelper.EndEditBinding(fPartnerForbiddenActionPartnerBindingSource);
 
 			// Attachments, categories and properties keep their own state outside the dataset, so
