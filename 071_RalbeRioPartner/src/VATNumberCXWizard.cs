@@ -134,6 +134,7 @@ namespace RalbeRio.Partner
                     // The form closes with OK while PartnerInfo is null, and the caller takes that
                     // as manual entry.
                     e.Handled = true;
+                    PartnerInfo = null;
                     DialogResult = DialogResult.OK;
                     Close();
                     return;
@@ -248,7 +249,15 @@ namespace RalbeRio.Partner
             }
 
             // GetSelectedRows returns row handles for the ticked check boxes. Only these rows get
-            // Selected set to true here.
+            // Selected set to true here; the others are reset first.
+            foreach (object item in departmentBindingSource.List)
+            {
+                if (item is GALREFENPartnerAddress listedRow)
+                {
+                    listedRow.Selected = false;
+                }
+            }
+
             int[] selectedRows = departmentGridView.GetSelectedRows();
             foreach (int index in selectedRows)
             {
@@ -275,6 +284,10 @@ namespace RalbeRio.Partner
                 // entry and for Finish.
                 DialogResult = DialogResult.Abort;
                 Close();
+            }
+            else
+            {
+                e.Cancel = true;
             }
         }
 
