@@ -247,6 +247,7 @@ namespace RalbeRio.Common.UI
       {
         // backup position
         _ = Country;
+        _ = PlateNumber;
 
         // refill table
         Refill();
@@ -310,9 +311,11 @@ namespace RalbeRio.Common.UI
           string country = vehicleRow.Country;
           string id = vehicleRow.PlateNumber;
 
-          // The row is focused before the dialog opens, so the Country and PlateNumber getters
-          // follow the record being edited.
+          // The row is focused and its key cached before the dialog opens, so the refocus after
+          // a change follows the record being edited.
           mainGridView.FocusedRowHandle = handle;
+          Country = country;
+          PlateNumber = id;
 
           result = InvokeDetailDialog(country, id);
         }
