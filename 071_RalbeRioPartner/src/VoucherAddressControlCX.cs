@@ -168,12 +168,13 @@ namespace RalbeRio.Partner
                 if (mDataSource == value) return;
                 if (mDataSourceChanging) return;
 
+                if (value == null) throw new ArgumentNullException(@"DataSource");
                 mDataSourceChanging = true;
 
-                // Null is rejected, but mDataSource is stored before the table check below. A
+                // Null is rejected above, and mDataSource is stored before the table check below. A
                 // DataSet without a VoucherAddress table is kept as the source even though no
                 // bindings are set up.
-                mDataSource = value ?? throw new ArgumentNullException(@"DataSource");
+                mDataSource = value;
 
                 mVoucherAddressDataTable = mDataSource.Tables[cVoucherAddressTableName];
                 if (mVoucherAddressDataTable == null)
@@ -496,11 +497,20 @@ namespace RalbeRio.Partner
             }
             else if (isEmpty || isModified)
             {
-                departmentContactTableAdapter.Fill(voucherAddressLookupDataSet.DepartmentContact, partnerId, departmentId);
-                departmentChannelTableAdapter.Fill(voucherAddressLookupDataSet.DepartmentChannel, partnerId, departmentId);
-                partnerClientNoTableAdapter.Fill(voucherAddressLookupDataSet.PartnerClientNo, partnerId);
-                partnerTableAdapter.Fill(voucherAddressLookupDataSet.Partner, partnerId);
-                departmentTableAdapter.Fill(voucherAddressLookupDataSet.Department, false, partnerId, departmentId);
+                try
+                {
+                    departmentContactTableAdapter.Fill(voucherAddressLookupDataSet.DepartmentContact, partnerId, departmentId);
+                    departmentChannelTableAdapter.Fill(voucherAddressLookupDataSet.DepartmentChannel, partnerId, departmentId);
+                    partnerClientNoTableAdapter.Fill(voucherAddressLookupDataSet.PartnerClientNo, partnerId);
+                    partnerTableAdapter.Fill(voucherAddressLookupDataSet.Partner, partnerId);
+                    departmentTableAdapter.Fill(voucherAddressLookupDataSet.Department, false, partnerId, departmentId);
+                }
+                catch
+                {
+                    VoucherAddressBindingSource.RaiseListChangedEvents = true;
+                    mPartnerEditChanging = false;
+                    throw;
+                }
             }
 
             var partnerRow = voucherAddressLookupDataSet.Partner.Count > 0 ? voucherAddressLookupDataSet.Partner[0] : null;
