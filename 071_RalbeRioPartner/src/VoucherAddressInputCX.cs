@@ -339,7 +339,7 @@ namespace RalbeRio.Partner
                 int result = 0;
 
                 DataRow vaRow = VoucherAddressDataRow;
-                if (vaRow != null)
+                if (vaRow != null && ContactIdColumn != null)
                 {
                     object obj = vaRow[this.voucherAddressLookupDataSet.VoucherAddress.ContactIdColumn.ColumnName];
                     if (obj is int)
