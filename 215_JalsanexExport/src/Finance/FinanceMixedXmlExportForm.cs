@@ -282,9 +282,9 @@ namespace Jalsanex.Export.Finance
             else
             {
                 // Normalises the target name before export and before it is saved as a setting, so
-                // "out" becomes "out.ixrotix". The check is case sensitive, so "out.IXROTIX" gets a
-                // second extension.
-                if (!FilePath.EndsWith(".ixrotix"))
+                // "out" becomes "out.ixrotix". The check ignores case, so "out.IXROTIX" is kept as it
+                // is.
+                if (!FilePath.EndsWith(".ixrotix", StringComparison.OrdinalIgnoreCase))
                 {
                     FilePath += ".ixrotix";
                 }
@@ -312,7 +312,7 @@ namespace Jalsanex.Export.Finance
                         dcmd.Connection.Open();
                     }
                     // The upper bound is optional: a ToOrdinal of 0 disables it, so every entry
-                    // from FromOrdinal onward in the chosen file is exported. Rows come in
+                    // from FromOrdinal onward in the chosen file and tax year is exported. Rows come in
                     // OrdinalNumber order, which fixes the order of objects in the exported file.
                     dcmd.CommandText = @"SELECT 
 											FinanceMixed.Id, 
@@ -323,14 +323,17 @@ namespace Jalsanex.Export.Finance
 											INNER JOIN FinanceMixedFile ON FinanceMixedFile.Id = FinanceMixed.FinanceMixedFileId
 										WHERE 
 											(FinanceMixedFileId = @FileId) 
+											AND (FinanceMixed.TaxYearId = @TaxYearId)
 											AND (OrdinalNumber >= @FromOrdinal) AND (@ToOrdinal = 0 OR OrdinalNumber <= @ToOrdinal)
 										ORDER BY
 											FinanceMixed.OrdinalNumber";
                     dcmd.Parameters.Clear();
                     dcmd.Parameters.Add("@FileId", SqlDbType.Int);
+                    dcmd.Parameters.Add("@TaxYearId", SqlDbType.Int);
                     dcmd.Parameters.Add("@FromOrdinal", SqlDbType.Int);
                     dcmd.Parameters.Add("@ToOrdinal", SqlDbType.Int);
                     dcmd.Parameters["@FileId"].Value = FileId;
+                    dcmd.Parameters["@TaxYearId"].Value = TaxYearId;
                     dcmd.Parameters["@FromOrdinal"].Value = FromOrdinal;
                     dcmd.Parameters["@ToOrdinal"].Value = ToOrdinal;
                     using (SqlDataReader rd = dcmd.ExecuteReader())

@@ -289,9 +289,9 @@ namespace Jalsanex.Export.Finance {
 			}
 
 			// The extension is appended here, before the export runs, so the saved settings and
-			// the written file both use the ".ixrotix" path. The check is case-sensitive, so
-			// "out.IXROTIX" becomes "out.IXROTIX.ixrotix".
-			if(!this.FilePath.EndsWith(".ixrotix")) { this.FilePath += ".ixrotix"; }
+			// the written file both use the ".ixrotix" path. The check ignores case, so
+			// "out.IXROTIX" is kept as it is.
+			if(!this.FilePath.EndsWith(".ixrotix", StringComparison.OrdinalIgnoreCase)) { this.FilePath += ".ixrotix"; }
 
 		}
 
@@ -311,7 +311,7 @@ namespace Jalsanex.Export.Finance {
 					comm.Connection = ConnectionManager.GetSqlConnection();
 					if(comm.Connection.State != ConnectionState.Open) { comm.Connection.Open(); }
 
-					// Selects the payables of the chosen journal from FromOrdinal upward, in
+					// Selects the payables of the chosen journal and tax year from FromOrdinal upward, in
 					// serial-number order. A ToOrdinal of 0 drops the upper bound, so the range is
 					// open-ended; any other value caps it inclusively.
 					comm.CommandText = @"SELECT 
@@ -323,15 +323,18 @@ namespace Jalsanex.Export.Finance {
 											INNER JOIN FinancePayableFile ON FinancePayableFile.Id = FinancePayable.FinancePayableFileId
 										WHERE 
 											(FinancePayableFile.Id = @FileId) 
+											AND (FinancePayable.TaxYearId = @TaxYearId)
 											AND (OrdinalNumber >= @FromOrdinal) AND (@ToOrdinal = 0 OR OrdinalNumber <= @ToOrdinal)
 										ORDER BY
 											FinancePayable.OrdinalNumber";
 
 					comm.Parameters.Clear();
 					comm.Parameters.Add("@FileId", SqlDbType.Int);
+					comm.Parameters.Add("@TaxYearId", SqlDbType.Int);
 					comm.Parameters.Add("@FromOrdinal", SqlDbType.Int);
 					comm.Parameters.Add("@ToOrdinal", SqlDbType.Int);
 					comm.Parameters["@FileId"].Value = this.FileId;
+					comm.Parameters["@TaxYearId"].Value = this.TaxYearId;
 					comm.Parameters["@FromOrdinal"].Value = this.FromOrdinal;
 					comm.Parameters["@ToOrdinal"].Value = this.ToOrdinal;
 
