@@ -488,8 +488,8 @@ namespace RalbeRio.Product
 			{
 				throw new NoNullAllowedException(LocalText.FileNotFound);
 			}
-			// The check is case-sensitive, so "goods.IXROTIX" becomes "goods.IXROTIX.ixrotix".
-			if (filePathEdit.Value.ToString().EndsWith(".ixrotix"))
+			// The check ignores case, so "goods.IXROTIX" stays as it is.
+			if (filePathEdit.Value.ToString().EndsWith(".ixrotix", StringComparison.OrdinalIgnoreCase))
 			{
 				FilePath = filePathEdit.Value.ToString();
 			}

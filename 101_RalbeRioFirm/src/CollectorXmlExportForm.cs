@@ -97,12 +97,11 @@ namespace RalbeRio.Firm
             get 
             {
                 int iRet = 0;
-                if (CollectorBrowser.CurrentRow != null)
+                if (CategoryCombo.SelectedValue != null)
                 {
-                    // Reads the hidden DefaultCategoryId cell of the grid's current row, not the
-                    // category combo. Gives 0 when no row is current or the cell holds no Int32
-                    // (for example DBNull). The setter's field is never read here.
-                    object tmp = CollectorBrowser.CurrentRow.Cells[defaultCategoryIdColumn.Index].Value;
+                    // Reads the category combo. Gives 0 when no category is selected or its value
+                    // is no Int32. The setter's field is never read here.
+                    object tmp = CategoryCombo.SelectedValue;
                     if (tmp is Int32)
                     {
                         iRet = (int)tmp;
@@ -348,9 +347,9 @@ namespace RalbeRio.Firm
                 throw new NoNullAllowedException(LocalText.FileNotFound);
             }
             // Appends the extension when it is missing. For example "C:\out" becomes "C:\out.ixrotix"
-            // and "C:\out.ixrotix" stays as it is. EndsWith is case-sensitive here, so "C:\out.IXROTIX"
-            // becomes "C:\out.IXROTIX.ixrotix".
-            if (this.FilePathEdit.Value.ToString().EndsWith(".ixrotix"))
+            // and "C:\out.ixrotix" stays as it is. EndsWith ignores case here, so "C:\out.IXROTIX"
+            // also stays as it is.
+            if (this.FilePathEdit.Value.ToString().EndsWith(".ixrotix", StringComparison.OrdinalIgnoreCase))
             {
                 filePath = this.FilePathEdit.Value.ToString();
             }
@@ -394,7 +393,7 @@ namespace RalbeRio.Firm
                 {
                     CollectorXmlExportFormSaveDataSet.SettingsRow row = (CollectorXmlExportFormSaveDataSet.SettingsRow)this.collectorXmlExportFormSaveDataSet.Settings.Rows[0];
                     row.FilePath = this.filePath;
-                    // This stores the category of the grid's current row (0 if none), as the
+                    // This stores the category selected in the combo (0 if none), as the
                     // CategoryId getter describes.
                     row.CategoryId = this.CategoryId;
                     row.NameFilter = this.NameFilter;
@@ -446,16 +445,18 @@ namespace RalbeRio.Firm
 
         private void BrowseButton_Click(object sender, EventArgs e)
         {
-            SaveFileDialog dialog = new SaveFileDialog();
-            // The dialog appends ".ixrotix" when the user types no extension. OnValidate checks the
-            // extension again, because the path can also be typed directly.
-            dialog.AddExtension = true;
-            dialog.DefaultExt = ".ixrotix";
-            dialog.Filter = LocalText.IXROTIXFileFilter;
-            if (dialog.ShowDialog() == DialogResult.OK)
+            using (SaveFileDialog dialog = new SaveFileDialog())
             {
-                filePath = dialog.FileName;
-                this.FilePathEdit.Value = dialog.FileName;
+                // The dialog appends ".ixrotix" when the user types no extension. OnValidate checks the
+                // extension again, because the path can also be typed directly.
+                dialog.AddExtension = true;
+                dialog.DefaultExt = ".ixrotix";
+                dialog.Filter = LocalText.IXROTIXFileFilter;
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    filePath = dialog.FileName;
+                    this.FilePathEdit.Value = dialog.FileName;
+                }
             }
         }
 

@@ -216,8 +216,8 @@ namespace Jalsanex.Export.BaseData
             {
                 throw new NoNullAllowedException(LocalText.FileNotFound);
             }
-            // The extension check is case-sensitive: "a.IXROTIX" becomes "a.IXROTIX.ixrotix".
-            if (FilePathEdit.Value.ToString().EndsWith(".ixrotix"))
+            // The extension check ignores case: "a.IXROTIX" stays as it is.
+            if (FilePathEdit.Value.ToString().EndsWith(".ixrotix", StringComparison.OrdinalIgnoreCase))
             {
                 filePath = FilePathEdit.Value.ToString();
             }

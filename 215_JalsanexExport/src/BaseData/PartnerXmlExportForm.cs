@@ -204,14 +204,13 @@ namespace Jalsanex.Export.BaseData
 
         /// <summary>
         /// Requires a file path and makes sure it ends in ".ixrotix". For example, "partners" becomes
-        /// "partners.ixrotix". The check is case-sensitive, so "partners.IXROTIX" becomes
-        /// "partners.IXROTIX.ixrotix".
+        /// "partners.ixrotix". The check ignores case, so "partners.IXROTIX" is kept as it is.
         /// </summary>
         protected override void OnValidate()
         {
             if (filePathEdit.Value.ToString() == String.Empty)
                 throw new NoNullAllowedException(LocalText.FileNotFound);
-            if (filePathEdit.Value.ToString().EndsWith(".ixrotix"))
+            if (filePathEdit.Value.ToString().EndsWith(".ixrotix", StringComparison.OrdinalIgnoreCase))
             {
                 FilePath = filePathEdit.Value.ToString();
             }

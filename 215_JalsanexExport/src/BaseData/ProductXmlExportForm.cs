@@ -567,14 +567,14 @@ namespace Jalsanex.Export.BaseData
 				// An empty path stops the action before anything is exported.
 				throw new NoNullAllowedException(LocalText.FileNotFound);
 			}
-			else if (filePathEdit.Value.ToString().EndsWith(".ixrotix"))
+			else if (filePathEdit.Value.ToString().EndsWith(".ixrotix", StringComparison.OrdinalIgnoreCase))
 			{
 				FilePath = filePathEdit.Value.ToString();
 			}
 			else
 			{
 				// Adds the extension when it is missing, for example "C:\out" becomes
-				// "C:\out.ixrotix". The check is case-sensitive.
+				// "C:\out.ixrotix". The check ignores case.
 				FilePath = filePathEdit.Value.ToString() + ".ixrotix";
 			}
 		}// protected override void OnValidate()

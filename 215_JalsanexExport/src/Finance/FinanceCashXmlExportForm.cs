@@ -297,9 +297,8 @@ namespace Jalsanex.Export.Finance
                 throw new NoNullAllowedException(LocalText.FileNotFound);
             }
             // The extension is written back through the property, so both the edit box and the
-            // saved setting carry ".ixrotix". The check is case-sensitive, so ".IXROTIX" gets the suffix
-            // appended again.
-            if (!FilePath.EndsWith(".ixrotix"))
+            // saved setting carry ".ixrotix". The check ignores case, so ".IXROTIX" is kept as it is.
+            if (!FilePath.EndsWith(".ixrotix", StringComparison.OrdinalIgnoreCase))
             {
                 FilePath += ".ixrotix";
             }

@@ -261,7 +261,7 @@ namespace Jalsanex.Export.Finance {
 			}
 			// The extension is appended here so the saved path and the written file always end in
 			// ".ixrotix", even when typed by hand.
-			if (!FilePath.EndsWith(".ixrotix")) {
+			if (!FilePath.EndsWith(".ixrotix", StringComparison.OrdinalIgnoreCase)) {
 				FilePath += ".ixrotix";
 			}
 		}

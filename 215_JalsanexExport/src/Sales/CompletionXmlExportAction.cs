@@ -147,11 +147,11 @@ namespace Jalsanex.Export.Sales
 			clientNoBindingSource.EndEdit();
 			partNoBindingSource.EndEdit();
 
-			// An empty path leaves filePath at its previous value. The extension check is
-			// case-sensitive, so "a.IXROTIX" becomes "a.IXROTIX.ixrotix".
+			// An empty path leaves filePath at its previous value. The extension check
+			// ignores case, so "a.IXROTIX" stays as it is.
 			if (!filePathTextEdit.EditValue.ToString().Equals(string.Empty))
 			{
-				if (filePathTextEdit.EditValue.ToString().EndsWith(".ixrotix"))
+				if (filePathTextEdit.EditValue.ToString().EndsWith(".ixrotix", StringComparison.OrdinalIgnoreCase))
 					filePath = filePathTextEdit.EditValue.ToString();
 				else
 					filePath = filePathTextEdit.EditValue.ToString() + ".ixrotix";

@@ -221,9 +221,9 @@ namespace Jalsanex.Export.Sales
 			if (FromOrdinalEdit.Value.ToString() == String.Empty) throw new NoNullAllowedException(LocalText.FromOrdinalNumberMissing);
 			if (FilePathEdit.Value.ToString() == String.Empty) throw new NoNullAllowedException(LocalText.FileNotFound);
 
-			// The extension check is case-sensitive: "out" and "out.IXROTIX" become "out.ixrotix" and
-			// "out.IXROTIX.ixrotix". The value built here replaces any path set by the Browse button.
-			if(FilePathEdit.Value.ToString().EndsWith(".ixrotix"))
+			// The extension check ignores case: "out" becomes "out.ixrotix" and "out.IXROTIX" stays
+			// as it is. The value built here replaces any path set by the Browse button.
+			if(FilePathEdit.Value.ToString().EndsWith(".ixrotix", StringComparison.OrdinalIgnoreCase))
 			{
 				filePath = FilePathEdit.Value.ToString();
 			}

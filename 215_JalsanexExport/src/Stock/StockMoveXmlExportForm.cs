@@ -295,7 +295,7 @@ namespace Jalsanex.Export.Stock
             }
 
             // ha nincs kiterjesztés, akkor ixrotix-re cseréljük
-            if (!FilePath.EndsWith(".ixrotix"))
+            if (!FilePath.EndsWith(".ixrotix", StringComparison.OrdinalIgnoreCase))
             {
                 FilePath = FilePath + ".ixrotix";
             }
