@@ -205,6 +205,7 @@ namespace Jalsanex.Export.Finance
       string cNumber = "{0:D" + restOfDigits.ToString () +"}";
             
       int clientNoId = (int)ClientNoCombo.SelectedValue;
+      bool failed = false;
       // Iterates a snapshot from Select, so Refill can run afterwards without touching the table
       // while it is being enumerated.
       foreach (FinanceCashExportFormDataSet.FinanceCashRow CRow in financeCashExportFormDataSet.FinanceCash.Select(null,null,DataViewRowState.CurrentRows))
@@ -215,7 +216,7 @@ namespace Jalsanex.Export.Finance
          {
            // The count is read once per row and is not updated during the loop, so two rows in one
            // run with the same name prefix get the same number. The later Insert for that code may
-           // then fail, and that failure is swallowed.
+           // then fail, and that failure is shown as a warning.
            int noOfSameName = GetNameCount(Digits, CRow.PartnerName, clientNoId, this.Connection, null) + 1;
            // The code is the first three characters of the name, upper-cased, followed by the
            // match count plus one padded to three digits. With two matching names for "Kovács Bt",
@@ -227,15 +228,20 @@ namespace Jalsanex.Export.Finance
            {
              fcpcnta.Insert(CRow.PartnerId, clientNoId, newCode);
            }
-           catch
+           catch (Exception ex)
            {
+             failed = true;
+             CMessageBox.Warning(this, ex);
            }
          }
       }
       // Reloads the grid so the new partner codes appear, because the in-memory rows still show
       // null codes.
       Refill();
-      CMessageBox.Success("A művelet befejeződött!");
+      if (!failed)
+      {
+        CMessageBox.Success("A művelet befejeződött!");
+      }
     }
 
 
@@ -275,8 +281,15 @@ namespace Jalsanex.Export.Finance
           cmd.Connection.Open();
         }
 
-        object res = cmd.ExecuteScalar();
-        if (IsOpenConn) cmd.Connection.Close();
+        object res;
+        try
+        {
+          res = cmd.ExecuteScalar();
+        }
+        finally
+        {
+          if (IsOpenConn) cmd.Connection.Close();
+        }
         if (res is int)
         {
           count = (int)res;

@@ -100,10 +100,12 @@ namespace Jalsanex.Export.Finance
             {
                 // The file is overwritten and written in code page 1250, so characters outside
                 // that page cannot be kept.
-                StreamWriter sw = new StreamWriter(FileTextEdit.Value.ToString(), false, Encoding.GetEncoding(1250));
-                string KimenoString = GetEpuTxtData();
-                sw.Write(KimenoString);
-                sw.Close();
+                using (StreamWriter sw = new StreamWriter(FileTextEdit.Value.ToString(), false, Encoding.GetEncoding(1250)))
+                {
+                    string KimenoString = GetEpuTxtData();
+                    sw.Write(KimenoString);
+                    sw.Close();
+                }
 
                 CMessageBox.Success("A művelet befejeződött!");
             }
@@ -317,6 +319,7 @@ namespace Jalsanex.Export.Finance
             // letters and count stays below 1000.
             string Ad = ("{0:D" + (d) + "}");
             int AClientNoId = ((int)clientNoCombo.SelectedValue);
+            bool failed = false;
             FinancepayableExportBrowserDataSet.FinancePayableRow[] FinancePayableRow = ((FinancepayableExportBrowserDataSet.FinancePayableRow[])(financepayableExportBrowserDataSet.FinancePayable.Select(null, null, DataViewRowState.CurrentRows)));
             foreach (FinancepayableExportBrowserDataSet.FinancePayableRow Elem in FinancePayableRow)
             {
@@ -330,21 +333,25 @@ namespace Jalsanex.Export.Finance
                     // database.
                     int count = GetNameCount(AKapaczitas, Elem.PartnerName, AClientNoId, Connection, null) + 1;
                     string NewCode = Elem.PartnerName.Substring(0, Math.Min(AKapaczitas, Elem.PartnerName.Length)).ToUpper() + string.Format(Ad, count);
-                    // A failed insert is swallowed so one partner that cannot be coded does not
-                    // stop the rest; the row simply stays without a code after the refill.
+                    // A failed insert is shown as a warning but does not stop the rest; the row
+                    // simply stays without a code after the refill.
                     try
                     {
                         partnerClientNoTableAdapter.Insert(Elem.PartnerId, AClientNoId, NewCode);
                     }
-                    catch
+                    catch (Exception ex)
                     {
-                        ;
+                        failed = true;
+                        CMessageBox.Warning(this, ex);
                     } 
                 }
             }
             // The refill reloads the grid so the new codes appear and are used by the next export.
             Refill();
-            CMessageBox.Success("A művelet befejeződött!");
+            if (!failed)
+            {
+                CMessageBox.Success("A művelet befejeződött!");
+            }
         }
 
         /// <summary>
@@ -378,10 +385,17 @@ namespace Jalsanex.Export.Finance
                     mustOpen = true;
                     sqlComm.Connection.Open();
                 }
-                object oresult = sqlComm.ExecuteScalar();
-                if (mustOpen)
+                object oresult;
+                try
                 {
-                    sqlComm.Connection.Close();
+                    oresult = sqlComm.ExecuteScalar();
+                }
+                finally
+                {
+                    if (mustOpen)
+                    {
+                        sqlComm.Connection.Close();
+                    }
                 }
                 if (oresult is int)
                 {
@@ -399,8 +413,14 @@ namespace Jalsanex.Export.Finance
         private void fromOrdinalEdit_EditLookup(object sender, EventArgs e)
         {
             WelnoLix.UI.Payable.FinancePayableBrowserHandler AHandler = new WelnoLix.UI.Payable.FinancePayableBrowserHandler();
-            // FindById returns null when no journal is selected, since FileId is then 0.
-            AHandler.TaxYearId = financepayableExportBrowserDataSet.FinancePayableFile.FindById(FileId).TaxYearId;
+            // FindById returns null when no journal is selected, since FileId is then 0, and the
+            // lookup then does not open.
+            var fromFileRow = financepayableExportBrowserDataSet.FinancePayableFile.FindById(FileId);
+            if (fromFileRow == null)
+            {
+                return;
+            }
+            AHandler.TaxYearId = fromFileRow.TaxYearId;
             AHandler.FinancePayableFileId = FileId;
             if (AHandler.ShowDialog(null) == DialogResult.OK)
             {
@@ -411,7 +431,12 @@ namespace Jalsanex.Export.Finance
         private void toOrdinalEdit_EditLookup(object sender, EventArgs e)
         {
             WelnoLix.UI.Payable.FinancePayableBrowserHandler AHandler = new WelnoLix.UI.Payable.FinancePayableBrowserHandler();
-            AHandler.TaxYearId = financepayableExportBrowserDataSet.FinancePayableFile.FindById(FileId).TaxYearId;
+            var toFileRow = financepayableExportBrowserDataSet.FinancePayableFile.FindById(FileId);
+            if (toFileRow == null)
+            {
+                return;
+            }
+            AHandler.TaxYearId = toFileRow.TaxYearId;
             AHandler.FinancePayableFileId = FileId;
             if (AHandler.ShowDialog(null) == DialogResult.OK)
             {
