@@ -169,7 +169,7 @@ ORDER BY
               // 10-digit prefix, counter 100 overflows.
               if (newValue.Length > 12)
               {
-                throw new ArgumentOutOfRangeException("A számláló elérte a maximumot.");
+                throw new ArgumentOutOfRangeException(null, "A számláló elérte a maximumot.");
               }
 
               // This check digit becomes the 13th character.

@@ -22,7 +22,7 @@ namespace Jalsanex.BelraZo
     /// These characters have meaning inside a LIKE pattern, so a prefix containing them must be
     /// escaped before it is used as a mask.
     /// </summary>
-    private const string WildcardChars = "%_[]^";
+    private const string WildcardChars = "%_[]";
 
     public override string Name
     {
@@ -183,7 +183,7 @@ ORDER BY
               // digits, so this throws and no number is written.
               if (nextNumber.Length > maxValueLength)
               {
-                throw new ArgumentOutOfRangeException(LocalText.MsgWarCounterOutOfRange);
+                throw new ArgumentOutOfRangeException(null, LocalText.MsgWarCounterOutOfRange);
               }
 
               dataCmd.CommandText =
