@@ -315,10 +315,10 @@ namespace RalbeRio.Product.UI
 				cmd.CommandTimeout = 100;
                 if (StockManagementOnly)
                     cmd.CommandText =
-                        "SELECT TOP(1) ProductId, [Value] \r\n\t\t\t\t\t\tFROM ProductName INNER JOIN Product ON Product.Id = ProductName.ProductId \r\n\t\t\t\t\t\tWHERE ProductName.LanguageId = @LanguageId AND Product.StockManagement = 1 AND [Value] = @ProductName \r\n\t\t\t\t\t\tUNION\r\n\t\t\t\t\t\tSELECT TOP(1) ProductId, [Value] \r\n\t\t\t\t\t\tFROM ProductName INNER JOIN Product ON Product.Id = ProductName.ProductId \r\n\t\t\t\t\t\tWHERE ProductName.LanguageId = @LanguageId AND Product.StockManagement = 1 AND [Value] LIKE (@ProductName + '%') \r\n\t\t\t\t\t\tORDER BY Value;";
+                        "SELECT TOP(1) ProductId, [Value] \r\n\t\t\t\t\t\tFROM ProductName INNER JOIN Product ON Product.Id = ProductName.ProductId \r\n\t\t\t\t\t\tWHERE ProductName.LanguageId = @LanguageId AND Product.StockManagement = 1 AND [Value] = @ProductName \r\n\t\t\t\t\t\tUNION\r\n\t\t\t\t\t\tSELECT ProductId, [Value] FROM (SELECT TOP(1) ProductId, [Value] \r\n\t\t\t\t\t\tFROM ProductName INNER JOIN Product ON Product.Id = ProductName.ProductId \r\n\t\t\t\t\t\tWHERE ProductName.LanguageId = @LanguageId AND Product.StockManagement = 1 AND [Value] LIKE (@ProductName + '%') \r\n\t\t\t\t\t\tORDER BY [Value]) AS PrefixMatch \r\n\t\t\t\t\t\tORDER BY Value;";
                 else
                     cmd.CommandText =
-                        "SELECT TOP(1) ProductId, StockManagement, [Value] \r\n\t\t\t\t\t\tFROM ProductName INNER JOIN Product ON Product.Id = ProductName.ProductId \r\n\t\t\t\t\t\tWHERE ProductName.LanguageId = @LanguageId AND [Value] = @ProductName \r\n\t\t\t\t\t\tUNION\r\n\t\t\t\t\t\tSELECT TOP(1) ProductId, StockManagement, [Value] \r\n\t\t\t\t\t\tFROM ProductName INNER JOIN Product ON Product.Id = ProductName.ProductId \r\n\t\t\t\t\t\tWHERE ProductName.LanguageId = @LanguageId AND [Value] LIKE (@ProductName + '%') \r\n\t\t\t\t\t\tORDER BY Value;";
+                        "SELECT TOP(1) ProductId, StockManagement, [Value] \r\n\t\t\t\t\t\tFROM ProductName INNER JOIN Product ON Product.Id = ProductName.ProductId \r\n\t\t\t\t\t\tWHERE ProductName.LanguageId = @LanguageId AND [Value] = @ProductName \r\n\t\t\t\t\t\tUNION\r\n\t\t\t\t\t\tSELECT ProductId, StockManagement, [Value] FROM (SELECT TOP(1) ProductId, StockManagement, [Value] \r\n\t\t\t\t\t\tFROM ProductName INNER JOIN Product ON Product.Id = ProductName.ProductId \r\n\t\t\t\t\t\tWHERE ProductName.LanguageId = @LanguageId AND [Value] LIKE (@ProductName + '%') \r\n\t\t\t\t\t\tORDER BY [Value]) AS PrefixMatch \r\n\t\t\t\t\t\tORDER BY Value;";
                 cmd.Parameters.Clear();
                 cmd.Parameters.AddWithValue("@LanguageId", mLanguageId);
                 cmd.Parameters.AddWithValue("@ProductName", name);
@@ -331,6 +331,7 @@ namespace RalbeRio.Product.UI
                         {
                             mId = (int)reader["ProductId"];
                             mName = (string)reader["Value"];
+                            mPartNo = String.Empty;
                         }
                         else
                         {
@@ -341,8 +342,7 @@ namespace RalbeRio.Product.UI
                         }
                     }
                     // The part number is fetched only when a part-number kind is configured
-                    // (PartNoId > 0); otherwise mPartNo keeps whatever it held before the name
-                    // matched.
+                    // (PartNoId > 0); otherwise mPartNo stays empty.
                     if ((mId > 0) && (mPartNoId > 0))
                     {
                         cmd.CommandText =

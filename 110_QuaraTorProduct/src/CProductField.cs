@@ -309,9 +309,10 @@ namespace QuaraTor.Product
 						FROM ProductName INNER JOIN Product ON Product.Id = ProductName.ProductId 
 						WHERE ProductName.LanguageId = @LanguageId AND Product.StockManagement = 1 AND [Value] = @ProductName 
 						UNION
-						SELECT TOP(1) ProductId, [Value] 
+						SELECT ProductId, [Value] FROM (SELECT TOP(1) ProductId, [Value] 
 						FROM ProductName INNER JOIN Product ON Product.Id = ProductName.ProductId 
 						WHERE ProductName.LanguageId = @LanguageId AND Product.StockManagement = 1 AND [Value] LIKE (@ProductName + '%') 
+						ORDER BY [Value]) AS PrefixMatch 
 						ORDER BY Value;";
                 }
                 else
@@ -322,9 +323,10 @@ namespace QuaraTor.Product
 						FROM ProductName INNER JOIN Product ON Product.Id = ProductName.ProductId 
 						WHERE ProductName.LanguageId = @LanguageId AND [Value] = @ProductName 
 						UNION
-						SELECT TOP(1) ProductId, StockManagement, [Value] 
+						SELECT ProductId, StockManagement, [Value] FROM (SELECT TOP(1) ProductId, StockManagement, [Value] 
 						FROM ProductName INNER JOIN Product ON Product.Id = ProductName.ProductId 
 						WHERE ProductName.LanguageId = @LanguageId AND [Value] LIKE (@ProductName + '%') 
+						ORDER BY [Value]) AS PrefixMatch 
 						ORDER BY Value;";
                 }
                 cmd.Parameters.Clear();
@@ -339,6 +341,7 @@ namespace QuaraTor.Product
                         {
                             mId = (int)reader["ProductId"];
                             ProductLocalName = (string)reader["Value"];
+                            ProductPartNo = string.Empty;
                         }
                         else
                         {
@@ -348,7 +351,7 @@ namespace QuaraTor.Product
                     }
 
                     // The part number is fetched only when a part-number scheme is set. Otherwise
-                    // ProductPartNo keeps whatever it held before this search.
+                    // ProductPartNo stays empty.
                     if ((mId > 0) && (PartNoId > 0))
                     {
                         cmd.CommandText = @"SELECT 
