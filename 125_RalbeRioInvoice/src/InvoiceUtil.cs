@@ -129,10 +129,17 @@ namespace RalbeRio.Invoice
                     cmd.Connection.Open();
                 }
 
-                object result = cmd.ExecuteScalar();
-                if (dbOpenJustNow)
+                object result;
+                try
                 {
-                    cmd.Connection.Close();
+                    result = cmd.ExecuteScalar();
+                }
+                finally
+                {
+                    if (dbOpenJustNow)
+                    {
+                        cmd.Connection.Close();
+                    }
                 }
 
                 if (result is int invoiceFileId)
@@ -221,10 +228,17 @@ namespace RalbeRio.Invoice
 					cmd.Connection.Open();
 				}
 
-				object oResult = cmd.ExecuteScalar();
-				if (dbOpenJustNow)
+				object oResult;
+				try
 				{
-					cmd.Connection.Close();
+					oResult = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
 				}
 
 				if (oResult is int invoiceId)
@@ -259,10 +273,17 @@ namespace RalbeRio.Invoice
 					cmd.Connection.Open();
 				}
 
-				object oResult = cmd.ExecuteScalar();
-				if (dbOpenJustNow)
+				object oResult;
+				try
 				{
-					cmd.Connection.Close();
+					oResult = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
 				}
 
 				if (oResult is int avatarId)
@@ -296,10 +317,17 @@ namespace RalbeRio.Invoice
 					cmd.Connection.Open();
 				}
 
-				object oResult = cmd.ExecuteScalar();
-				if (dbOpenJustNow)
+				object oResult;
+				try
 				{
-					cmd.Connection.Close();
+					oResult = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
 				}
 
 				if (oResult is int moveAvatarId)
@@ -452,13 +480,20 @@ namespace RalbeRio.Invoice
 				cmd.Transaction = workTransaction;
 				cmd.Parameters.Add("@ProductId", SqlDbType.Int);
 				cmd.Parameters["@ProductId"].Value = AProductId;
-				object hmm = cmd.ExecuteScalar();
+				object hmm;
+				try
+				{
+					hmm = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
+				}
 				if (hmm is int identificationMode)
 					result = identificationMode;
-				if (dbOpenJustNow)
-				{
-					cmd.Connection.Close();
-				}
 			}
 			return result;
 		}
@@ -488,13 +523,20 @@ namespace RalbeRio.Invoice
 				cmd.Connection = workConnection;
 				cmd.Transaction = workTransaction;
 
-				object hmm = cmd.ExecuteScalar();
+				object hmm;
+				try
+				{
+					hmm = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
+				}
 				if (hmm is int identificationMode)
 					result = identificationMode;
-				if (dbOpenJustNow)
-				{
-					cmd.Connection.Close();
-				}
 			}
 			return result;
 		}
@@ -520,13 +562,20 @@ namespace RalbeRio.Invoice
 				cmd.Connection = workConnection;
 				cmd.Transaction = workTransaction;
 
-				object hmm = cmd.ExecuteScalar();
+				object hmm;
+				try
+				{
+					hmm = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
+				}
 				if (hmm is int id)
 					result = id;
-				if (dbOpenJustNow)
-				{
-					cmd.Connection.Close();
-				}
 			}
 			return result;
 		}
@@ -560,15 +609,21 @@ namespace RalbeRio.Invoice
 				sqlCommand.Parameters.Add("@Id", SqlDbType.Int);
 				sqlCommand.Parameters["@Id"].Value = invoiceId;
 
-				object o = sqlCommand.ExecuteScalar();
+				object o;
+				try
+				{
+					o = sqlCommand.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						sqlCommand.Connection.Close();
+					}
+				}
 
 				if (!DBNull.Value.Equals(o) && o != null && (int)o > 0)
 					result = true;
-
-				if (dbOpenJustNow)
-				{
-					sqlCommand.Connection.Close();
-				}
 			}
 
 			return result;
@@ -604,14 +659,20 @@ namespace RalbeRio.Invoice
 
 				cmd.Parameters.AddWithValue("@CountryId", countryId);
 
-				object o = cmd.ExecuteScalar();
+				object o;
+				try
+				{
+					o = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
+				}
 				if (o is bool value)
 					result = value;
-
-				if (dbOpenJustNow)
-				{
-					cmd.Connection.Close();
-				}
 			}
 			return result;
 		}
@@ -646,14 +707,20 @@ namespace RalbeRio.Invoice
 
 				cmd.Parameters.AddWithValue("@CountryId", countryId);
 
-				object o = cmd.ExecuteScalar();
+				object o;
+				try
+				{
+					o = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
+				}
 				if (o is string)
 					result = o.ToString();
-
-				if (dbOpenJustNow)
-				{
-					cmd.Connection.Close();
-				}
 			}
 			return result;
 		}
@@ -686,14 +753,20 @@ namespace RalbeRio.Invoice
 
 				cmd.Parameters.AddWithValue("@CountryId", countryId);
 
-				object o = cmd.ExecuteScalar();
+				object o;
+				try
+				{
+					o = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
+				}
 				if (o is string)
 					result = o.ToString();
-
-				if (dbOpenJustNow)
-				{
-					cmd.Connection.Close();
-				}
 			}
 			return result;
 		}
@@ -727,13 +800,20 @@ namespace RalbeRio.Invoice
 
 				cmd.Parameters.AddWithValue("@Id", invoiceId);
 
-				object o = cmd.ExecuteScalar();
+				object o;
+				try
+				{
+					o = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
+				}
 				if (o is string text)
 					result = text;
-				if (dbOpenJustNow)
-				{
-					cmd.Connection.Close();
-				}
 			}
 			return result;
 		}
@@ -766,13 +846,20 @@ namespace RalbeRio.Invoice
 
 				cmd.Parameters.AddWithValue("@Id", invoiceId);
 
-				object o = cmd.ExecuteScalar();
+				object o;
+				try
+				{
+					o = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
+				}
 				if (o is string text)
 					result = text;
-				if (dbOpenJustNow)
-				{
-					cmd.Connection.Close();
-				}
 			}
 			return result;
 		}
@@ -802,13 +889,20 @@ namespace RalbeRio.Invoice
 				cmd.Connection = workConnection;
 				cmd.Transaction = workTransaction;
 				cmd.Parameters.AddWithValue("@Id", invoiceId);
-				object o = cmd.ExecuteScalar();
+				object o;
+				try
+				{
+					o = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
+				}
 				if (o is string text)
 					result = text;
-				if (dbOpenJustNow)
-				{
-					cmd.Connection.Close();
-				}
 			}
 			return result;
 		}
@@ -857,14 +951,20 @@ namespace RalbeRio.Invoice
 				cmd.Parameters.AddWithValue("@TransportModeId", transportModeId);
 				cmd.Parameters.AddWithValue("@LanguageId", languageId);
 
-				object o = cmd.ExecuteScalar();
+				object o;
+				try
+				{
+					o = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
+				}
 				if (o is string text)
 					result = text.ToString();
-
-				if (dbOpenJustNow)
-				{
-					cmd.Connection.Close();
-				}
 			}
 			return result;
 		}
@@ -968,10 +1068,17 @@ namespace RalbeRio.Invoice
 					cmd.Connection.Open();
 				}
 
-				object oResult = cmd.ExecuteScalar();
-				if (dbOpenJustNow)
+				object oResult;
+				try
 				{
-					cmd.Connection.Close();
+					oResult = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
 				}
 				if (oResult is int accountId)
 					result = accountId;
@@ -1021,10 +1128,17 @@ namespace RalbeRio.Invoice
 					cmd.Connection.Open();
 				}
 
-				object oResult = cmd.ExecuteScalar();
-				if (dbOpenJustNow)
+				object oResult;
+				try
 				{
-					cmd.Connection.Close();
+					oResult = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
 				}
 
 				if (oResult is int accountId)
@@ -1064,10 +1178,17 @@ namespace RalbeRio.Invoice
 					cmd.Connection.Open();
 				}
 
-				object oResult = cmd.ExecuteScalar();
-				if (dbOpenJustNow)
+				object oResult;
+				try
 				{
-					cmd.Connection.Close();
+					oResult = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
 				}
 				if (oResult is int value)
 					result = value;
@@ -1106,10 +1227,17 @@ namespace RalbeRio.Invoice
 					cmd.Connection.Open();
 				}
 
-				object o = cmd.ExecuteScalar();
-				if (dbOpenJustNow)
+				object o;
+				try
 				{
-					cmd.Connection.Close();
+					o = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
 				}
 				// The currency is looked up only for payment mode 2. Any other mode, a missing
 				// payment, or a currency with no MinAmount returns null.
@@ -1134,10 +1262,17 @@ namespace RalbeRio.Invoice
 							cmdMinAmount.Connection.Open();
 						}
 
-						object oMinAmount = cmdMinAmount.ExecuteScalar();
-						if (dbOpenJustNow)
+						object oMinAmount;
+						try
 						{
-							cmdMinAmount.Connection.Close();
+							oMinAmount = cmdMinAmount.ExecuteScalar();
+						}
+						finally
+						{
+							if (dbOpenJustNow)
+							{
+								cmdMinAmount.Connection.Close();
+							}
 						}
 						if (oMinAmount is decimal minAmount)
 						{
@@ -1198,10 +1333,17 @@ namespace RalbeRio.Invoice
 					cmd.Connection.Open();
 				}
 
-				object oResult = cmd.ExecuteScalar();
-				if (dbOpenJustNow)
+				object oResult;
+				try
 				{
-					cmd.Connection.Close();
+					oResult = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
 				}
 
 				// The aggregate always returns one row. A missing deposit item makes that row
@@ -1340,10 +1482,17 @@ namespace RalbeRio.Invoice
 					cmd.Connection.Open();
 				}
 
-				object o = cmd.ExecuteScalar();
-				if (dbOpenJustNow)
+				object o;
+				try
 				{
-					cmd.Connection.Close();
+					o = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
 				}
 
 				if (o is int num && num > 0)
@@ -1404,10 +1553,17 @@ namespace RalbeRio.Invoice
 					cmd.Connection.Open();
 				}
 
-				object o = cmd.ExecuteScalar();
-				if (dbOpenJustNow)
+				object o;
+				try
 				{
-					cmd.Connection.Close();
+					o = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
 				}
 
 				if (o is int num && num > 0)
@@ -1594,10 +1750,17 @@ namespace RalbeRio.Invoice
 					cmd.Connection.Open();
 				}
 
-				object oResult = cmd.ExecuteScalar();
-				if (dbOpenJustNow)
+				object oResult;
+				try
 				{
-					cmd.Connection.Close();
+					oResult = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
 				}
 				if (oResult is int mode)
 					result = mode;
@@ -2073,10 +2236,17 @@ namespace RalbeRio.Invoice
 					cmd.Connection.Open();
 				}
 
-				object oResult = cmd.ExecuteScalar();
-				if (dbOpenJustNow)
+				object oResult;
+				try
 				{
-					cmd.Connection.Close();
+					oResult = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
 				}
 				if (oResult is int cobraStatus)
 					result = cobraStatus;
@@ -2122,10 +2292,17 @@ namespace RalbeRio.Invoice
 					cmd.Connection.Open();
 				}
 
-				object oResult = cmd.ExecuteScalar();
-				if (dbOpenJustNow)
+				object oResult;
+				try
 				{
-					cmd.Connection.Close();
+					oResult = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (dbOpenJustNow)
+					{
+						cmd.Connection.Close();
+					}
 				}
 
 				if (oResult is bool bResult)
