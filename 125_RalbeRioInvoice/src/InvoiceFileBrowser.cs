@@ -266,7 +266,7 @@ namespace RalbeRio.Invoice
                         this.Connection.Open();
                         wasClosed = true;
                     }
-                    var transaction = this.Connection.BeginTransaction();
+                    var transaction = this.Connection.BeginTransaction(IsolationLevel.Serializable);
                     try
                     {
                         using (SqlCommand command = new SqlCommand())
