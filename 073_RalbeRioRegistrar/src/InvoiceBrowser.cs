@@ -190,8 +190,6 @@ namespace RalbeRio.Registrar
 				}
 
 				{
-					this.Browser.SuspendLayout();
-
 					// Sorting happens before Fill so the grid shows ordinal order when an ordinal
 					// range is given, otherwise newest invoice date first.
 					if (mFromOrdinalNumberFilter != null)
@@ -225,13 +223,15 @@ namespace RalbeRio.Registrar
 						mFromOrdinalNumberFilter, 
 						mToOrdinalNumberFilter
 						);
-
-					this.Browser.ResumeLayout(false);
 				}
 			}
 			catch (Exception err)
 			{
 				MessageBox.Show(err.Message);
+			}
+			finally
+			{
+				this.Browser.ResumeLayout(false);
 			}
 		}
 
