@@ -819,7 +819,7 @@ namespace RalbeRio.Service
 
 		private void Browser_RecSelectCommand(object sender, System.EventArgs e)
 		{
-			if (OkBtn.Visible)
+			if (OkBtn.Visible && Browser.CurrentRow != null)
 			{
 				OkBtn_Click(sender, e);
                 // The current row id is read after OkBtn_Click runs, so it relies on the current

@@ -345,7 +345,7 @@ namespace RalbeRio.Service
 
         private void Browser_RecSelectCommand(object sender, EventArgs e)
         {            
-            if (OkBtn.Visible)
+            if (OkBtn.Visible && Browser.CurrentRow != null)
             {
                 OkBtn_Click(sender, e);
                 mWorksheetId = (int)Browser.CurrentRow.Cells[idColumn.Index].Value;
