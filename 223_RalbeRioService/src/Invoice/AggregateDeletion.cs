@@ -90,6 +90,7 @@ namespace RalbeRio.Service.Invoice
             foreach (DataGridViewRow row in Browser.Rows)
             {
                 transaction = null;
+                id = 0;
                 try
                 {
                     waitBox.Line = row.Cells[customerNameColumn.Index].Value.ToString();
