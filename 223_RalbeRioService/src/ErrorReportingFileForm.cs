@@ -45,7 +45,7 @@ namespace RalbeRio.Service
             get
             {
                 mFileId = 0;
-                if (Grid.CurrentRow != null)
+                if (Grid.CurrentRow != null && Grid.CurrentRow.Cells[idColumn.Index].Value is int)
                 {
                     mFileId = (int)Grid.CurrentRow.Cells[idColumn.Index].Value;
                 }
@@ -104,7 +104,7 @@ namespace RalbeRio.Service
 		protected override void AcceptChanges()
 		{
 			UpdateAll();
-            if (Grid.CurrentRow != null)
+            if (Grid.CurrentRow != null && Grid.CurrentRow.Cells[idColumn.Index].Value is int)
             {
                 mFileId = (int)Grid.CurrentRow.Cells[idColumn.Index].Value;
             }

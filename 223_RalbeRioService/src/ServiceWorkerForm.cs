@@ -42,11 +42,10 @@ namespace RalbeRio.Service
         {
             get
             {
-                // 0 when no row is current.
+                // 0 when no row is current or the current row has no Id yet.
                 int id = 0;
-                if (Grid.CurrentRow != null)
+                if (Grid.CurrentRow != null && Grid.CurrentRow.Cells[this.idColumn.Index].Value is int)
                 {
-                    // Cast throws on a row whose Id is still DBNull.
                     id = (int)Grid.CurrentRow.Cells[this.idColumn.Index].Value;
                 }
                 return id;
