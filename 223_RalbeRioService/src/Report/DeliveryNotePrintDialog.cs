@@ -209,7 +209,7 @@ namespace RalbeRio.Service.Report
 					this.PrintDeliveryNote(true);
 				}
 				else
-					this.Close();
+					return;
 			}
 			catch (Jalsanex.Base.InvalidValueException e)
 			{
