@@ -399,7 +399,6 @@ namespace RalbeRio.Service.Stock
             // 
             // VoucherLabel
             // 
-            this.VoucherLabel.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.stockMoveReportBindingSource, "Name", true));
             this.VoucherLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.VoucherLabel.Location = new System.Drawing.Point(451, 75);
             this.VoucherLabel.Name = "VoucherLabel";
