@@ -202,6 +202,7 @@ namespace RalbeRio.Service
                         SetPrimaryKey();
                     }                
                 }
+                stockMoveDialog.Dispose();
             }
             catch (Exception ex)
             {
@@ -333,6 +334,7 @@ namespace RalbeRio.Service
                 int PAvatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
                 RalbeRio.Service.Report.DeliveryNotePrintDialog DeliveryNotePrintDialog = new DeliveryNotePrintDialog(PId, PAvatarId);
                 DeliveryNotePrintDialog.ShowDialog();
+                DeliveryNotePrintDialog.Dispose();
             }
         }
     }
