@@ -104,7 +104,7 @@ namespace RalbeRio.Stock
             reportLoader.ReportDoc.SummaryInfo.ReportComments = this.mAboutInfo.MadeBy + Environment.NewLine + this.mAboutInfo.Copyright;
 
             // output the report to printer
-           if (!String.IsNullOrEmpty(this.mPrinterName))
+           if (!this.mIsNullPrinter && !String.IsNullOrEmpty(this.mPrinterName))
             {
                 // set printer
                 reportLoader.PrinterSettings.PrinterName = this.mPrinterName;

@@ -92,7 +92,7 @@ namespace RalbeRio.Stock
             reportLoader.ReportDoc.SummaryInfo.ReportComments = this.mAboutInfo.MadeBy + Environment.NewLine + this.mAboutInfo.Copyright;
 
             // output the report to printer
-            if (!string.IsNullOrEmpty(this.mPrinterName))
+            if (!this.mIsNullPrinter && !string.IsNullOrEmpty(this.mPrinterName))
             {
                 // set printer
                 reportLoader.PrinterSettings.PrinterName = this.mPrinterName;
