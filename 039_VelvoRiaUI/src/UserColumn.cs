@@ -70,11 +70,10 @@ namespace VelvoRia.UI
     [Category("Cobra")]
     public event ColumnLookupHandler ColumnLookup
     {
-      // Each add or remove also adds or removes the column handler on the template, once per
-      // subscriber, so adding two handlers makes the template call the column twice; only cells
-      // cloned after this carry the change.
-      add { this.mColumnLookup += value; UserCellTemplate.CellLookup += mCellLookup; }
-      remove { this.mColumnLookup -= value; UserCellTemplate.CellLookup -= mCellLookup; }
+      // The column handler is on the template once, whatever the number of subscribers, and is
+      // removed with the last one; only cells cloned after this carry the change.
+      add { this.mColumnLookup += value; UserCellTemplate.CellLookup -= mCellLookup; UserCellTemplate.CellLookup += mCellLookup; }
+      remove { this.mColumnLookup -= value; if (this.mColumnLookup == null) UserCellTemplate.CellLookup -= mCellLookup; }
     }
     #endregion
 

@@ -77,15 +77,17 @@ namespace VelvoRia.UI
         {
             add
             {
-                // The template subscription is repeated on each add and undone on each remove;
-                // only cells cloned afterwards inherit the change.
+                // The template is subscribed once and unsubscribed when the last subscriber
+                // leaves; only cells cloned afterwards inherit the change.
                 mColumnLookup = (ColumnLookupHandler)MulticastDelegate.Combine(mColumnLookup, value);
+                WorkGroupCellTemplate.CellLookup -= mCellLookup;
                 WorkGroupCellTemplate.CellLookup += mCellLookup;
             }
             remove
             {
                 mColumnLookup = (ColumnLookupHandler)MulticastDelegate.Remove(mColumnLookup, value);
-                WorkGroupCellTemplate.CellLookup -= mCellLookup;
+                if (mColumnLookup == null)
+                    WorkGroupCellTemplate.CellLookup -= mCellLookup;
             }
         }
 

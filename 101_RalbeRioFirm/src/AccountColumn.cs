@@ -87,18 +87,20 @@ namespace RalbeRio.Firm
         [Category("Cobra")]
         public event ColumnLookupHandler ColumnLookup
         {
-            // Each subscriber adds mCellLookup to the template once more, and remove takes one
-            // copy off, so the two stay in step. Existing rows do not see this, because cells get
-            // the handler only when cloned from the template, so subscribe before rows are
-            // created.
+            // mCellLookup is on the template once, whatever the number of subscribers, and
+            // remove takes it off when the last one leaves. Existing rows do not see this,
+            // because cells get the handler only when cloned from the template, so subscribe
+            // before rows are created.
             add {
                 this.mColumnLookup += value;
+                AccountCellTemplate.CellLookup -= this.mCellLookup;
                 AccountCellTemplate.CellLookup += this.mCellLookup;
             }
 
             remove {
                 this.mColumnLookup -= value;
-                AccountCellTemplate.CellLookup -= this.mCellLookup;
+                if (this.mColumnLookup == null)
+                    AccountCellTemplate.CellLookup -= this.mCellLookup;
             }
         }
 

@@ -75,17 +75,19 @@ public class CollectorColumn : DataGridViewTextBoxColumn, IBindableComponent
 	{
 		add
 		{
-			// Each add also subscribes the template, and remove undoes exactly one such
-			// subscription. Cells only get the handler through Clone, so subscribe before rows are
+			// The template is subscribed once, and remove undoes it when the last subscriber
+			// leaves. Cells only get the handler through Clone, so subscribe before rows are
 			// created.
 			mColumnLookup                += value;
+			CollectorCellTemplate.CellLookup -= mCellLookup;
 			CollectorCellTemplate.CellLookup += mCellLookup;
 		}
 
 		remove
 		{
 			mColumnLookup                -= value;
-			CollectorCellTemplate.CellLookup -= mCellLookup;
+			if (mColumnLookup == null)
+				CollectorCellTemplate.CellLookup -= mCellLookup;
 		}
 	}
 

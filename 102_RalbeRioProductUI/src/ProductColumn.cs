@@ -88,15 +88,16 @@ namespace RalbeRio.Product.UI
 			add
 			{
 				mColumnLookup += value;
-				// Every subscription adds the same cell handler to the template once more, and
-				// each remove takes one copy away, so the counts stay matched. Cells cloned from
-				// the template while n subscribers are attached carry n copies of it.
+				// The template carries the cell handler once, whatever the number of subscribers;
+				// remove takes it away when the last one leaves.
+				ProductCellTemplate.CellLookup -= mCellLookup;
 				ProductCellTemplate.CellLookup += mCellLookup;
 			}
 			remove
 			{
 				mColumnLookup -= value;
-				ProductCellTemplate.CellLookup -= mCellLookup;
+				if (mColumnLookup == null)
+					ProductCellTemplate.CellLookup -= mCellLookup;
 			}
 		}
 
@@ -129,12 +130,14 @@ namespace RalbeRio.Product.UI
 			add
 			{
 				mColumnDataChangeCommitted += value;
+				ProductCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
 				ProductCellTemplate.CellDataChangeCommitted += mCellDataChangeCommitted;
 			}
 			remove
 			{
 				mColumnDataChangeCommitted -= value;
-				ProductCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
+				if (mColumnDataChangeCommitted == null)
+					ProductCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
 			}
 		}
 

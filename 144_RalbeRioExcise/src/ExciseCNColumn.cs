@@ -97,12 +97,14 @@ namespace RalbeRio.Excise
             add
             {
                 mColumnLookup += value;
+                this.ExciseCNCellTemplate.CellLookup -= mCellLookup;
                 this.ExciseCNCellTemplate.CellLookup += mCellLookup;
             }
             remove
             {
                 mColumnLookup -= value;
-                this.ExciseCNCellTemplate.CellLookup -= mCellLookup;
+                if (mColumnLookup == null)
+                    this.ExciseCNCellTemplate.CellLookup -= mCellLookup;
             }
         }
 

@@ -30,12 +30,14 @@ namespace RalbeRio.Excise
 				mColumnLookup += value;
 				// The template is subscribed because new cells copy its CellLookup list when
 				// cloned. Cells created before this subscription never forward to the column.
+				ExciseTCCellTemplate.CellLookup -= mCellLookup;
 				ExciseTCCellTemplate.CellLookup += mCellLookup;
 			}
 			remove
 			{
 				mColumnLookup -= value;
-				ExciseTCCellTemplate.CellLookup -= mCellLookup;
+				if (mColumnLookup == null)
+					ExciseTCCellTemplate.CellLookup -= mCellLookup;
 			}
 		}
 

@@ -88,13 +88,15 @@ namespace RalbeRio.Firm.UI
 			{
 				mColumnLookup += value;
 
+				AccountCellTemplate.CellLookup -= mCellLookup;
 				AccountCellTemplate.CellLookup += mCellLookup;
 			}
 			remove
 			{
 				mColumnLookup -= value;
 
-				AccountCellTemplate.CellLookup -= mCellLookup;
+				if (mColumnLookup == null)
+					AccountCellTemplate.CellLookup -= mCellLookup;
 			}
 		}
 		protected virtual void OnColumnLookup(Int32 ColumnIndex, Int32 RowIndex, EditBase Sender)

@@ -82,10 +82,10 @@ namespace RalbeRio.Firm.UI
     [System.ComponentModel.Category("Jalsanex")]
     public event ColumnLookupHandler ColumnLookup
     {
-      // Subscribing also hooks the template cell, and its cloned cells copy the hook. Each add
-      // attaches mCellLookup again, so add and remove calls must stay paired.
-      add { mColumnLookup += value; EmployeeCellTemplate.CellLookup += mCellLookup; }
-      remove { mColumnLookup -= value; EmployeeCellTemplate.CellLookup -= mCellLookup; }
+      // Subscribing also hooks the template cell, and its cloned cells copy the hook. mCellLookup
+      // is attached once and detached when the last subscriber leaves.
+      add { mColumnLookup += value; EmployeeCellTemplate.CellLookup -= mCellLookup; EmployeeCellTemplate.CellLookup += mCellLookup; }
+      remove { mColumnLookup -= value; if (mColumnLookup == null) EmployeeCellTemplate.CellLookup -= mCellLookup; }
     }
 
     // The event logic. 

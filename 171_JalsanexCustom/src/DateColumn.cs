@@ -53,20 +53,21 @@ namespace Jalsanex.Custom
         [Category("Cobra")]
         public event ColumnDataChangeCommittedHandler ColumnDataChangeCommitted
         {
-            // Each subscription also hooks the template's cell event once more, so the template
-            // event fires one extra forwarder per column subscriber; unsubscribing removes one
-            // forwarder in step.
+            // The template's cell event is hooked once, whatever the number of column
+            // subscribers, and unhooked when the last one unsubscribes.
             add
             {
                 mColumnDataChangeCommitted += value;
                 // Only the template is hooked; cells cloned from it before this line depend on how
                 // DateCell copies its handlers, which is not shown here.
+                DateCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
                 DateCellTemplate.CellDataChangeCommitted += mCellDataChangeCommitted;
             }
             remove
             {
                 mColumnDataChangeCommitted -= value;
-                DateCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
+                if (mColumnDataChangeCommitted == null)
+                    DateCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
             }
         }
 
@@ -322,14 +323,16 @@ namespace Jalsanex.Custom
             add
             {
                 mColumnLookup += value;
-                // Mirrors ColumnDataChangeCommitted: each column subscriber adds one template
-                // forwarder, and removing one takes one away.
+                // Mirrors ColumnDataChangeCommitted: one template forwarder, taken away when the
+                // last column subscriber leaves.
+                DateCellTemplate.CellLookup -= mCellLookup;
                 DateCellTemplate.CellLookup += mCellLookup;
             }
             remove
             {
                 mColumnLookup -= value;
-                DateCellTemplate.CellLookup -= mCellLookup;
+                if (mColumnLookup == null)
+                    DateCellTemplate.CellLookup -= mCellLookup;
             }
         }
 

@@ -49,13 +49,15 @@ namespace Jalsanex.Custom
         mColumnLookup += value;
         // Subscribes the template cell. Cells cloned from it later inherit the handler through
         // Clone, but cells that already exist are left as they are.
+        DecimalCellTemplate.CellLookup -= mCellLookup;
         DecimalCellTemplate.CellLookup += mCellLookup;
       }
 
       remove
       {
         mColumnLookup -= value;
-        DecimalCellTemplate.CellLookup -= mCellLookup;
+        if (mColumnLookup == null)
+          DecimalCellTemplate.CellLookup -= mCellLookup;
       }
     }
 
@@ -78,13 +80,15 @@ namespace Jalsanex.Custom
       add
       {
         mColumnDataChangeCommitted += value;
+        DecimalCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
         DecimalCellTemplate.CellDataChangeCommitted += mCellDataChangeCommitted;
       }
 
       remove
       {
         mColumnDataChangeCommitted -= value;
-        DecimalCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
+        if (mColumnDataChangeCommitted == null)
+          DecimalCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
       }
     }
 

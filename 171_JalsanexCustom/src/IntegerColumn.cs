@@ -50,16 +50,16 @@ namespace Jalsanex.Custom {
 		public event ColumnLookupHandler ColumnLookup {
 			add {
 				mColumnLookup += value;
-				// The column's single forwarder is added to the template on every subscription, so
-				// n column subscribers attach it n times and each cell lookup reaches every column
-				// subscriber n times.
+				// The column's single forwarder is on the template once, so each cell lookup reaches
+				// every column subscriber once.
+				IntegerCellTemplate.CellLookup -= mCellLookup;
 				IntegerCellTemplate.CellLookup += mCellLookup;
 			}
 			remove {
 				mColumnLookup -= value;
-				// Removal mirrors add one-for-one, so the template's attach count stays equal to
-				// the number of column subscribers.
-				IntegerCellTemplate.CellLookup -= mCellLookup;
+				// The forwarder is detached when the last column subscriber leaves.
+				if (mColumnLookup == null)
+					IntegerCellTemplate.CellLookup -= mCellLookup;
 			}
 		}
 
@@ -77,13 +77,15 @@ namespace Jalsanex.Custom {
 		public event ColumnDataChangeCommittedHandler ColumnDataChangeCommitted {
 			add {
 				mColumnDataChangeCommitted += value;
-				// Same pairing as ColumnLookup: one template attachment per column subscriber,
-				// removed one-for-one.
+				// Same pairing as ColumnLookup: one template attachment, removed with the last
+				// column subscriber.
+				IntegerCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
 				IntegerCellTemplate.CellDataChangeCommitted += mCellDataChangeCommitted;
 			}
 			remove {
 				mColumnDataChangeCommitted -= value;
-				IntegerCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
+				if (mColumnDataChangeCommitted == null)
+					IntegerCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
 			}
 		}
 

@@ -42,19 +42,21 @@ namespace RalbeRio.Partner.UI
         public event ColumnLookupHandler ColumnLookup
         {
             // Subscribing to the column hooks the shared forwarding delegate onto the cell
-            // template, so cells cloned later carry the handler. Each add attaches mCellLookup
-            // once more, so each add must be balanced by a remove.
+            // template, so cells cloned later carry the handler. mCellLookup is attached
+            // once, whatever the number of subscribers, and the last remove detaches it.
             add
             {
                 mColumnLookup += value;
 
+                ContactCellTemplate.CellLookup -= mCellLookup;
                 ContactCellTemplate.CellLookup += mCellLookup;
             }
             remove
             {
                 mColumnLookup -= value;
 
-                ContactCellTemplate.CellLookup -= mCellLookup;
+                if (mColumnLookup == null)
+                    ContactCellTemplate.CellLookup -= mCellLookup;
             }
         }
 

@@ -72,16 +72,16 @@ namespace RalbeRio.Partner.UI
             add
             {
                 mColumnLookup = (ColumnLookupHandler)Delegate.Combine(mColumnLookup, value);
-                // The cell handler is attached to the template on every add, so the template's
-                // invocation list gains one copy of mCellLookup per subscriber. The matching
-                // remove below takes one copy off, which keeps the count in step with the
-                // subscribers.
+                // The cell handler is attached to the template once, whatever the number of
+                // subscribers; remove below takes it off when the last subscriber leaves.
+                PartnerCellTemplate.CellLookup -= mCellLookup;
                 PartnerCellTemplate.CellLookup += mCellLookup;
             }
             remove
             {
                 mColumnLookup = (ColumnLookupHandler)Delegate.Remove(mColumnLookup, value);
-                PartnerCellTemplate.CellLookup -= mCellLookup;
+                if (mColumnLookup == null)
+                    PartnerCellTemplate.CellLookup -= mCellLookup;
             }
         }
 
@@ -104,14 +104,16 @@ namespace RalbeRio.Partner.UI
             add
             {
                 mColumnDataChangeCommitted = (ColumnDataChangeCommittedHandler)Delegate.Combine(mColumnDataChangeCommitted, value);
-                // Same pairing as ColumnLookup: each add attaches the template handler once more,
-                // and each remove detaches one copy.
+                // Same pairing as ColumnLookup: the template handler is attached once and
+                // detached by the last remove.
+                PartnerCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
                 PartnerCellTemplate.CellDataChangeCommitted += mCellDataChangeCommitted;
             }
             remove
             {
                 mColumnDataChangeCommitted = (ColumnDataChangeCommittedHandler)Delegate.Remove(mColumnDataChangeCommitted, value);
-                PartnerCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
+                if (mColumnDataChangeCommitted == null)
+                    PartnerCellTemplate.CellDataChangeCommitted -= mCellDataChangeCommitted;
             }
         }
 

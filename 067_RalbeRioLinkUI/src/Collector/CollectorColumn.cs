@@ -76,16 +76,17 @@ namespace RalbeRio.Link.UI.Collector
 			add
 			{
 				this.mColumnLookup += value;
-				// Each subscription also attaches the column's single forwarding handler to the
-				// template cell, so one add wires lookups from cells cloned afterwards.
+				// The column's single forwarding handler is attached to the template cell once, so
+				// one add wires lookups from cells cloned afterwards.
+				CollectorCellTemplate.CellLookup -= mCellLookup;
 				CollectorCellTemplate.CellLookup += mCellLookup;
 			}
 			remove
 			{
 				this.mColumnLookup -= value;
-				// Removal mirrors the add, so the template keeps one forwarding handler per
-				// remaining subscriber.
-				CollectorCellTemplate.CellLookup -= mCellLookup;
+				// The forwarding handler is detached when the last subscriber leaves.
+				if (this.mColumnLookup == null)
+					CollectorCellTemplate.CellLookup -= mCellLookup;
 			}
 		}
 
