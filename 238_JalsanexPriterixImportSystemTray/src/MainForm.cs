@@ -255,7 +255,7 @@ namespace Jalsanex.Priterix.Import.SystemTray
             mImportStatus = ImportManager.ImportManagerStatus.Started;
             if (mSystemTrayMode)
             {
-                trayIcon.Icon = new Icon(Resources.import_start, new Size(32, 32));
+                SetTrayIcon(new Icon(Resources.import_start, new Size(32, 32)));
                 trayIcon.BalloonTipTitle = LocalText.MsgBalloon_Header;
                 // The balloon text tells a restart apart from a plain start. mRestart is cleared
                 // afterwards whether or not the tray is shown.
@@ -281,7 +281,7 @@ namespace Jalsanex.Priterix.Import.SystemTray
             {
                 if (mSystemTrayMode)
                 {
-                    trayIcon.Icon = new Icon(Resources.import_stop, new Size(32, 32));
+                    SetTrayIcon(new Icon(Resources.import_stop, new Size(32, 32)));
                 }
                 mImportManager.StartWathcer();
             }
@@ -302,7 +302,7 @@ namespace Jalsanex.Priterix.Import.SystemTray
                 {
                     if (mSystemTrayMode)
                     {
-                        trayIcon.Icon = new Icon(Resources.import_stop, new Size(32, 32));
+                        SetTrayIcon(new Icon(Resources.import_stop, new Size(32, 32)));
                         trayIcon.BalloonTipTitle = LocalText.MsgBalloon_Header;
                         trayIcon.BalloonTipText = LocalText.MsgBalloon_Stopped;
                         trayIcon.ShowBalloonTip(10000);
@@ -316,7 +316,7 @@ namespace Jalsanex.Priterix.Import.SystemTray
         {
             if (mSystemTrayMode)
             {
-                trayIcon.Icon = new Icon(Resources.import_start, new Size(32, 32));
+                SetTrayIcon(new Icon(Resources.import_start, new Size(32, 32)));
                 trayIcon.BalloonTipTitle = LocalText.MsgBalloon_Header;
                 trayIcon.BalloonTipText = LocalText.MsgBalloon_Continued;
                 trayIcon.ShowBalloonTip(10000);
@@ -328,12 +328,22 @@ namespace Jalsanex.Priterix.Import.SystemTray
         {
             if (mSystemTrayMode)
             {
-                trayIcon.Icon = new Icon(Resources.import_suspended, new Size(32, 32));
+                SetTrayIcon(new Icon(Resources.import_suspended, new Size(32, 32)));
                 trayIcon.BalloonTipTitle = LocalText.MsgBalloon_Header;
                 trayIcon.BalloonTipText = LocalText.MsgBalloon_Paused;
                 trayIcon.ShowBalloonTip(10000);
             }
             mImportStatus = ImportManager.ImportManagerStatus.Paused;
+        }
+
+        private void SetTrayIcon(Icon icon)
+        {
+            Icon old = trayIcon.Icon;
+            trayIcon.Icon = icon;
+            if (old != null)
+            {
+                old.Dispose();
+            }
         }
         
         protected override void Dispose(bool disposing)
