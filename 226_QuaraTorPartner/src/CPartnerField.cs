@@ -84,7 +84,7 @@ namespace QuaraTor.Partner
             if (string.IsNullOrEmpty(text))
             {
                 mPartnerId = 0;
-                mDepartmentId = 0;
+                mDepartmentId = DefDepartmentId;
                 mPartnerName = string.Empty;
                 mDepartmentName = string.Empty;
                 mAddress = string.Empty;
@@ -392,8 +392,7 @@ namespace QuaraTor.Partner
                             mPartnerName = (string)row["PartnerName"];
                             mDepartmentName = (string)row["DepartmentName"];
 
-                            if (row["Address"] is string address)
-                                mAddress = address;
+                            mAddress = row["Address"] as string ?? string.Empty;
                         }
                         else
                         {
