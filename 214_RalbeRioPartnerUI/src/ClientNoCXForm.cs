@@ -67,8 +67,9 @@ namespace RalbeRio.Partner.UI
             // zero or several defaults among more rows abort validation.
             if (clientNoDataSet.ClientNo.Select("IsDefault = 1").Length != 1)
             {
-                if (clientNoDataSet.ClientNo.Count == 1)
-                    clientNoDataSet.ClientNo[0].IsDefault = true;
+                System.Data.DataRow[] live = clientNoDataSet.ClientNo.Select(null, null, System.Data.DataViewRowState.CurrentRows);
+                if (live.Length == 1)
+                    ((ClientNoDataSet.ClientNoRow)live[0]).IsDefault = true;
                 else
                     throw new Jalsanex.Base.InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningNoDefault);
             }
@@ -175,6 +176,8 @@ namespace RalbeRio.Partner.UI
                     bool NewIsDefault = false;
                     foreach (ClientNoDataSet.ClientNoRow rw in clientNoDataSet.ClientNo)
                     {
+                        if (rw.RowState == System.Data.DataRowState.Deleted)
+                            continue;
                         NewIsDefault = (rw.Id == LocalId);
                         // Only rows whose flag really changes are written, so unchanged rows do
                         // not become modified and are not saved or logged.
