@@ -88,6 +88,13 @@ namespace Tests.ABP
 		}
 
 		[Fact]
+		public void TheFileAfterAZeroPaddedNameAtTheStartKeepsItsPadding()
+		{
+			using (var form = new AbpImportManualyForm())
+				Assert.Equal("0110.txt", typeof(AbpImportManualyForm).GetMethod("getNextFileName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { "0109.txt" }));
+		}
+
+		[Fact]
 		public void SettingsWithTheStartFileLeftEmptyStopItBeforeItOpens()
 		{
 			WriteSettings(string.Empty);

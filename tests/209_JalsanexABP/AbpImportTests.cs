@@ -46,10 +46,21 @@ namespace Tests.ABP
 			new AbpImport(mDir, mDir, mDir, true).ProccessFile(file);
 
 			Assert.False(File.Exists(file));
-			Assert.Equal(new[] { "* F\tfejléc", "Q\tismeretlen sor", "* * P\t123" }, File.ReadAllLines(Path.Combine(mDir, "abp0001.ERR")));
+			Assert.Equal(new[] { "* F\tfejléc", "Q\tismeretlen sor", "* * P\t123" }, File.ReadAllLines(Path.Combine(mDir, "abp0001.ERR"), Encoding.GetEncoding(1250)));
 			string check = File.ReadAllText(Path.Combine(mDir, "check.log"));
 			Assert.Contains("A fájlban 3 sor található", check);
 			Assert.Contains("<F_L_01> 1. sor egy fejléc sor", check);
+		}
+
+		[Fact]
+		public void ABlankLineLeavesTheRestUndoneAndTheFileIsStillRewrittenAsErr()
+		{
+			string file = Write("abp0004.txt", "F\tfejlec", "", "F\tmasodik");
+
+			new AbpImport(mDir, mDir, mDir, false).ProccessFile(file);
+
+			Assert.False(File.Exists(file));
+			Assert.Equal(new[] { "* F\tfejlec", "", "F\tmasodik" }, File.ReadAllLines(Path.Combine(mDir, "abp0004.ERR")));
 		}
 
 		[Fact]

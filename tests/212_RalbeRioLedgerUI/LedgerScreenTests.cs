@@ -62,6 +62,52 @@ namespace Tests.RalbeRioLedgerUI
             }
         }
 
+        [Fact]
+        public void SummaryViewerShowsTheSavedIncludeChoices()
+        {
+            var saved = new LedgerAccountSummaryViewerGridSettings
+            {
+                TaxYearIdFilter = 7,
+                LayerIdFilter = 1,
+                IncludeTransactionsFilter = true,
+                IncludeClosingsFilter = true
+            };
+            var xml = new System.IO.StringWriter();
+            new System.Xml.Serialization.XmlSerializer(typeof(LedgerAccountSummaryViewerGridSettings)).Serialize(xml, saved);
+
+            using (var viewer = new SummaryViewer(new LedgerAccountSummaryViewerGridSettings()))
+            {
+                viewer.Apply(xml.ToString());
+                // A box left unchecked here would write false over the saved choice at the next refresh or save.
+                Assert.True(((DevExpress.XtraEditors.CheckEdit)viewer.Controls.Find("includeClosingsCheckEdit", true)[0]).Checked);
+                Assert.True(((DevExpress.XtraEditors.CheckEdit)viewer.Controls.Find("includeTransactionsCheckEdit", true)[0]).Checked);
+            }
+        }
+
+        [Fact]
+        public void LayerWithoutParallelBookingReadsBackTheLayerShown()
+        {
+            using (var layer = new RalbeRio.Ledger.UI.LedgerLayerRadioGroup())
+            {
+                // Without parallel booking only layer 1 is shown, so the queries that read LayerId must get 1 as well.
+                layer.LayerId = 2;
+                Assert.Equal(1, layer.LayerId);
+            }
+        }
+
+        /// <summary>The summary viewer's form-setting step, as the frame's form settings call it.</summary>
+        internal class SummaryViewer : RalbeRio.Ledger.UI.AccountSummary.LedgerAccountSummaryViewerGridCX
+        {
+            public SummaryViewer(LedgerAccountSummaryViewerGridSettings settings) : base(settings)
+            {
+            }
+
+            public void Apply(string value)
+            {
+                PerformApplyFormSetting(value);
+            }
+        }
+
         /// <summary>The viewer's own form-setting steps, as the frame's form settings call them.</summary>
         internal class Viewer : LedgerExtractViewerGridCX
         {

@@ -72,5 +72,35 @@ namespace Tests.PartnerUI
 			Assert.Equal(1234, data.ContactChannel[0].ContactId);
 			Assert.Equal(1234, data.DepartmentContact[0].ContactId);
 		}
+
+		[Fact]
+		public void TheContactDialogDeletesAChannelOfANewContact()
+		{
+			ContactDataSet data = new Contact(0, null, null).contactDataSet;
+			data.ContactChannel.AddContactChannelRow(2, data.Contact[0].Id, "x");
+			// The dialog reads the default language from the system profile when it is created.
+			FieldInfo profile = typeof(RalbeRio.Data.SystemProfile).GetField("mValues", BindingFlags.Static | BindingFlags.NonPublic);
+			object saved = profile.GetValue(null);
+			profile.SetValue(null, new System.Collections.Generic.Dictionary<string, string> { { "Data.Language.Default", "hu" } });
+			try
+			{
+				using (var dialog = new ContactDialogCX(0))
+				{
+					ContactDataSet shown = Field<ContactDataSet>(dialog, "contactDataSet");
+					shown.Merge(data);
+					Bind(dialog, "contactChannelBindingSource", "fContactChannelContact", shown);
+					Field<DevExpress.XtraGrid.Views.Grid.GridView>(dialog, "contactChannelMainGridView").FocusedRowHandle = 0;
+
+					dialog.GetType().GetMethod("ContactChannelBrowserBarManager_RecDeleteCommand", BindingFlags.Instance | BindingFlags.NonPublic)
+						.Invoke(dialog, new object[] { null, EventArgs.Empty });
+
+					Assert.Equal(0, shown.ContactChannel.Count);
+				}
+			}
+			finally
+			{
+				profile.SetValue(null, saved);
+			}
+		}
 	}
 }

@@ -120,6 +120,18 @@ namespace Tests.Export
 		}
 
 		[Fact]
+		public void TheOrdinalLookupsOfTheCashJournalExportOpenNothingWhileNoCashBookIsChosen()
+		{
+			using (var form = new FinanceCashExportForm())
+			{
+				form.Show();
+				foreach (string lookup in new[] { "fromOrdinalEdit_EditLookup", "toOrdinalEdit_EditLookup" })
+					typeof(FinanceCashExportForm).GetMethod(lookup, Private).Invoke(form, new object[] { null, EventArgs.Empty });
+				form.Close();
+			}
+		}
+
+		[Fact]
 		public void TheXmlExportAsksForTheFirstSerialNumberAndWritesAnIxrotixFile()
 		{
 			string server = ConnectionManager.Server;

@@ -57,6 +57,16 @@ namespace Tests.IxrotixAbp
 		}
 
 		[Fact]
+		public void Connection_WithoutEncrypt_IsNotEncrypted()
+		{
+			string file = Path.Combine(mFolder, "settings.xml");
+			File.WriteAllText(file, "<SettingsDataSet xmlns=\"http://tempuri.org/SettingsDataSet.xsd\"><Connections><Server>s</Server><TimeOut>15</TimeOut></Connections></SettingsDataSet>");
+			ImportSettings.Load(file);
+
+			Assert.False(ImportSettings.Encrypt);
+		}
+
+		[Fact]
 		public void ProcessDir_RefusesAMissingFolder_AndLeavesFilesAloneWhileStopped()
 		{
 			Assert.Throws<DirectoryNotFoundException>(() => new ProcessDir().Perform(Path.Combine(mFolder, "none")));

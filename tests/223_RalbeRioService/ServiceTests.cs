@@ -1,7 +1,9 @@
 using System;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -108,6 +110,43 @@ namespace Tests.Service
 			// An HTML body without text counts as an empty message.
 			Assert.Equal(string.Empty, converter.MakePlaintext("<p> <br/> </p>"));
 			Assert.Equal(string.Empty, converter.MakePlaintext(null));
+		}
+
+		[Fact]
+		public void ProductFieldKeepsItsValueWhileQueriesAreSuspended()
+		{
+			AfterLogin(() =>
+			{
+				var field = new global::RalbeRio.Service.CProductField();
+				field.SuspendQuery = true;
+
+				field.Value = 42;
+
+				Assert.Equal(42, field.Value);
+				Assert.Equal(42, field.Copy().Value);
+			});
+		}
+
+		[Fact]
+		public void XmlExportWritesDatesAsYearMonthDayInAnyCulture()
+		{
+			Type type = typeof(global::RalbeRio.Service.Invoice.XmlExport);
+			object export = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(type);
+			GC.SuppressFinalize(export);
+			MethodInfo dateToString = type.GetMethod("DateToString", BindingFlags.Instance | BindingFlags.NonPublic);
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			try
+			{
+				foreach (string name in new[] { "hu-HU", "en-US" })
+				{
+					Thread.CurrentThread.CurrentCulture = new CultureInfo(name);
+					Assert.Equal("2024-03-05", dateToString.Invoke(export, new object[] { new DateTime(2024, 3, 5) }));
+				}
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
 		}
 	}
 }
