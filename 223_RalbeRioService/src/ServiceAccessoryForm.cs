@@ -80,6 +80,7 @@ namespace RalbeRio.Service
             // The change log and all three updates share one transaction, so they are committed or
             // rolled back together.
             SqlTransaction tran = conn.BeginTransaction();
+            DataTable pendingRows = this.serviceAccessoryDataSet.ServiceAccessory.Copy();
 
             try
             {
@@ -100,6 +101,8 @@ namespace RalbeRio.Service
             catch (Exception ex)
             {
                 tran.Rollback();
+                this.serviceAccessoryDataSet.ServiceAccessory.Clear();
+                this.serviceAccessoryDataSet.ServiceAccessory.Merge(pendingRows);
                 throw ex;
             }
             finally

@@ -62,6 +62,7 @@ namespace RalbeRio.Service
             SqlConnection sqlConnection = base.Connection;
             sqlConnection.Open();
             SqlTransaction transaction = sqlConnection.BeginTransaction();
+            DataTable pendingRows = this.serviceDeviceTypeFormDataSet.ServiceDeviceType.Copy();
             try
             {
                 this.serviceDeviceTypeTableAdapter.Transaction = transaction;
@@ -83,6 +84,8 @@ namespace RalbeRio.Service
             catch (Exception exception)
             {
                 transaction.Rollback();
+                this.serviceDeviceTypeFormDataSet.ServiceDeviceType.Clear();
+                this.serviceDeviceTypeFormDataSet.ServiceDeviceType.Merge(pendingRows);
                 // Rethrowing the caught object this way resets its stack trace to this line.
                 throw exception;
             }

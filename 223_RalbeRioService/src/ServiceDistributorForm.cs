@@ -65,6 +65,7 @@ namespace RalbeRio.Service
             SqlConnection sqlConnection = base.Connection;
             sqlConnection.Open();
             SqlTransaction transaction = sqlConnection.BeginTransaction();
+            DataTable pendingRows = this.serviceDistributorFormDataSet.ServiceDistributor.Copy();
             try
             {
                 this.serviceDistributorTableAdapter.Transaction = transaction;
@@ -86,6 +87,8 @@ namespace RalbeRio.Service
             catch (Exception exception)
             {
                 transaction.Rollback();
+                this.serviceDistributorFormDataSet.ServiceDistributor.Clear();
+                this.serviceDistributorFormDataSet.ServiceDistributor.Merge(pendingRows);
                 // Rethrowing the caught object this way resets its stack trace to this line.
                 throw exception;
             }

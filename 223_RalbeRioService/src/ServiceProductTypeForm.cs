@@ -78,6 +78,7 @@ namespace RalbeRio.Service
             SqlConnection sqlConnection = base.Connection;
             sqlConnection.Open();
             SqlTransaction transaction = sqlConnection.BeginTransaction();
+            DataTable pendingRows = this.serviceProductTypeFormDataSet.ServiceProductType.Copy();
             try
             {
                 this.serviceProductTypeTableAdapter.Transaction = transaction;
@@ -99,6 +100,8 @@ namespace RalbeRio.Service
             catch (Exception exception)
             {
                 transaction.Rollback();
+                this.serviceProductTypeFormDataSet.ServiceProductType.Clear();
+                this.serviceProductTypeFormDataSet.ServiceProductType.Merge(pendingRows);
                 // Rethrowing the caught object this way resets its stack trace to this line.
                 throw exception;
             }

@@ -66,6 +66,7 @@ namespace RalbeRio.Service.Stock
             SqlConnection sqlConnection = base.Connection;
             sqlConnection.Open();
             SqlTransaction transaction = sqlConnection.BeginTransaction();
+            DataTable pendingRows = this.stockMoveBookingTypeFormDataSet.StockMoveBookingType.Copy();
             try
             {
                 this.stockMoveBookingTypeTableAdapter.Transaction = transaction;
@@ -87,6 +88,8 @@ namespace RalbeRio.Service.Stock
             catch (Exception exception)
             {
                 transaction.Rollback();
+                this.stockMoveBookingTypeFormDataSet.StockMoveBookingType.Clear();
+                this.stockMoveBookingTypeFormDataSet.StockMoveBookingType.Merge(pendingRows);
                 // Rethrowing the caught object this way resets its stack trace to this line.
                 throw exception;
             }
