@@ -137,10 +137,10 @@ namespace RalbeRio.Ledger.UI.Reports
             if (ImageCheckBox.Checked)
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", @"0");
 
-            string datestr = ((DateTime)FromDate.Value).ToShortDateString();
+            string datestr = fromDate.HasValue ? fromDate.Value.ToShortDateString() : String.Empty;
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", datestr);
 
-            datestr = ((DateTime)ToDate.Value).ToShortDateString();
+            datestr = toDate.HasValue ? toDate.Value.ToShortDateString() : String.Empty;
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", datestr);
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", TaxYearCombo.Text);
         }
