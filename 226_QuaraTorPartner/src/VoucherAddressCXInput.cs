@@ -198,6 +198,10 @@ namespace QuaraTor.Partner {
             this.voucherAddressBindingSource.Position = this.voucherAddressBindingSource.Find(this.voucherAddressLookupDataSet.VoucherAddress.IdColumn.ColumnName, this.Id);
             this.voucherAddressBindingSource.ResetCurrentItem();
 
+            // The partner's client numbers and department channels are loaded so that the grids
+            // can prefill values for an address that already has a partner.
+            this.FillPartnerData(this.PartnerId, this.DepartmentId);
+
             // When a partner is set, the address fields come from its department and cannot be
             // edited by hand.
             this.addressGroup.Enabled = this.PartnerId < 1;
