@@ -94,6 +94,7 @@ namespace QuaraTor.Partner
 				// the current list. An Id set before load is kept in mId and applied here.
 				this.voucherAddressBindingSource.Position = this.voucherAddressBindingSource.Find(this.voucherAddressLookupDataSet.VoucherAddress.IdColumn.ColumnName, this.mId);
 				this.voucherAddressBindingSource.ResetCurrentItem();
+				this.FillPartnerData(this.CurrentPartnerId, this.CurrentDepartmentId);
 			}
 
 			// A new record (Id below 1) offers only active countries. An existing record shows all
@@ -163,8 +164,10 @@ namespace QuaraTor.Partner
 		{
 			get
 			{
-				// The getter reads the bound row, not the last value set. With no current
-				// DataRowView it returns 0 and also overwrites mId with 0.
+				// Before load, the getter returns the last value set. After load it reads the
+				// bound row instead. With no current DataRowView it then returns 0 and also
+				// overwrites mId with 0.
+				if (!this.Loaded) { return this.mId; }
 				this.mId = 0;
 				if (this.voucherAddressBindingSource.Current is DataRowView)
 				{
@@ -297,7 +300,7 @@ namespace QuaraTor.Partner
 					string storey = dataRow[this.voucherAddressLookupDataSet.VoucherAddress.StoreyColumn.ColumnName].ToString();
 					string doorNumber = dataRow[this.voucherAddressLookupDataSet.VoucherAddress.DoorNumberColumn.ColumnName].ToString();
 
-					string street = PostalAddress.MakeStreet(streetFormat, district, publicPlaceName, publicPlaceKind, publicPlaceNumber, building, stairway, storey, doorNumber);
+					string street = this.mAddressBreakdown ? PostalAddress.MakeStreet(streetFormat, district, publicPlaceName, publicPlaceKind, publicPlaceNumber, building, stairway, storey, doorNumber) : dataRow[this.voucherAddressLookupDataSet.VoucherAddress.StreetColumn.ColumnName].ToString();
 					// A blank or whitespace-only result is stored as DBNull, never as an empty
 					// string. This keeps Street and Address null-consistent with the rest of the
 					// row.
