@@ -265,6 +265,11 @@ namespace Jalsanex.CALRIVAN.WeightBridge
                 throw new InvalidValueException("Nincs szállítási cím kiválasztva.");
             }
 
+            if (!(priceTypeLookUpEdit.EditValue is int))
+            {
+                throw new InvalidValueException("Nincs árforma kiválasztva.");
+            }
+
             // The same truck/trailer classification as in SetProductInputFields; the two must stay
             // in step.
             bool hasTruck = false;
@@ -436,8 +441,7 @@ namespace Jalsanex.CALRIVAN.WeightBridge
             }
 
             completion.CompletionRow.CompletionDate = completionDateEdit.DateTime;
-            // The cast assumes a price type is selected; a null EditValue throws here, inside the
-            // transaction.
+            // OnValidate has already required a price type, so the cast finds an int.
             completion.CompletionRow.PriceTypeId = (int)priceTypeLookUpEdit.EditValue;
 
             var paymentId = Conto.Partner.PartnerUtil.GetPaymentId(customerVoucherAddressControl.PartnerId, conn, tran);
