@@ -126,7 +126,7 @@ namespace Jalsanex.CALRIVAN.WeightBridge
             WeightIsStable = mScaler != null ? mScaler.IsStable : false;
 
             CameraImage = mCamera != null ? mCamera.Image : null;
-            CameraJPEGImage = mCamera != null ? Peripheral.Camera.GetJPEGImage(mCamera.Image, 90L) : null;
+            CameraJPEGImage = CameraImage != null ? Peripheral.Camera.GetJPEGImage(CameraImage, 90L) : null;
         }
 
         protected override void RejectChanges() { }
