@@ -1309,7 +1309,6 @@ ORDER BY
             string result = string.Empty;
             foreach (var recipient in recipients)
             {
-                StoreRecipient(recipient);
                 if (!string.IsNullOrWhiteSpace(recipient.Name)) result = result + recipient.Name + " <";
                 result += recipient.Address;
                 if (!string.IsNullOrWhiteSpace(recipient.Name)) result += ">";
