@@ -180,11 +180,17 @@ namespace Jalsanex.ReportHandler
                     lCommand.Connection.Open();
                 }
 
-                Object lVersion = lCommand.ExecuteScalar();
-
-                if (lOpenedConnect)
+                Object lVersion;
+                try
                 {
-                    lCommand.Connection.Close();
+                    lVersion = lCommand.ExecuteScalar();
+                }
+                finally
+                {
+                    if (lOpenedConnect)
+                    {
+                        lCommand.Connection.Close();
+                    }
                 }
 
                 // A result that is not an int keeps the default of 1.
@@ -290,9 +296,11 @@ namespace Jalsanex.ReportHandler
 
                 if (lSaveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    FileStream lFileStream = new FileStream(lSaveFileDialog.FileName, FileMode.Create, FileAccess.Write);
-                    lFileStream.Write(this.versionRow.ReportFile, 0, Convert.ToInt32(this.versionRow.ReportFile.Length));
-                    lFileStream.Close();
+                    using (FileStream lFileStream = new FileStream(lSaveFileDialog.FileName, FileMode.Create, FileAccess.Write))
+                    {
+                        lFileStream.Write(this.versionRow.ReportFile, 0, Convert.ToInt32(this.versionRow.ReportFile.Length));
+                        lFileStream.Close();
+                    }
                 }
             }
         }
