@@ -60,7 +60,14 @@ namespace Jalsanex.ResourceHandler
             {
                 SqlManager.TimeOut = Convert.ToInt32(timeoutTextBox.Text);
             }
-            catch {}
+            catch
+            {
+                CMessageBox.Warning(this, "Invalid timeout value.");
+                loginButton.Enabled = true;
+                cancelButton.Enabled = true;
+                timeoutTextBox.Focus();
+                return;
+            }
             SqlManager.TrustedConnection = trustedCheckBox.Checked;
             if (!trustedCheckBox.Checked)
             {
@@ -68,6 +75,7 @@ namespace Jalsanex.ResourceHandler
                 SqlManager.SqlPassword = passwordTextBox.Text;
             }
 
+            DialogResult = DialogResult.OK;
             Close();
         }
 
@@ -172,7 +180,6 @@ namespace Jalsanex.ResourceHandler
             // 
             // loginButton
             // 
-            this.loginButton.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.loginButton.Location = new System.Drawing.Point(164, 215);
             this.loginButton.Name = "loginButton";
             this.loginButton.Size = new System.Drawing.Size(77, 30);
