@@ -43,6 +43,7 @@ namespace Jalsanex.ResourceHandler
                     //Bejelentkezés szerverre -> új kapcsolat
                     LoginForm dlg = new LoginForm();
                     DialogResult dr = dlg.ShowDialog();
+                    dlg.Dispose();
 
                     if (dr == DialogResult.OK)
                     {
