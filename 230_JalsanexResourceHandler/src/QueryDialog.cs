@@ -90,12 +90,18 @@ namespace Jalsanex.ResourceHandler
                 }
 
                 // A failed query throws out of the using block; the connection opened above is
-                // then left open.
-                object queryResult = command.ExecuteScalar();
-
-                //Close connection
-                if (connclosed)
-                    command.Connection.Close();
+                // closed again first.
+                object queryResult;
+                try
+                {
+                    queryResult = command.ExecuteScalar();
+                }
+                finally
+                {
+                    //Close connection
+                    if (connclosed)
+                        command.Connection.Close();
+                }
 
                 //Frissítés:
                 if (!(System.DBNull.Value.Equals(queryResult)) && (queryResult is Int32))
