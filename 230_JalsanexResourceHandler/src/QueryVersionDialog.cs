@@ -146,11 +146,17 @@ namespace Jalsanex.ResourceHandler
                     cmd.Connection.Open();
                 }
 
-                object val = cmd.ExecuteScalar();
-
-                if (needClose)
+                object val;
+                try
                 {
-                    cmd.Connection.Close();
+                    val = cmd.ExecuteScalar();
+                }
+                finally
+                {
+                    if (needClose)
+                    {
+                        cmd.Connection.Close();
+                    }
                 }
 
                 // A DBNull or non-int scalar keeps the default result of 1.
