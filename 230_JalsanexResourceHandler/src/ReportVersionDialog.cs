@@ -138,6 +138,7 @@ namespace Jalsanex.ResourceHandler
             System.Data.SqlClient.SqlConnection connection = SqlManager.Connection;
             connection.Open();
             System.Data.SqlClient.SqlTransaction transaction = connection.BeginTransaction();
+            ReportDataSet pending = (ReportDataSet)reportDataSet.Copy();
 
             try
             {
@@ -151,20 +152,20 @@ namespace Jalsanex.ResourceHandler
                 reportVersionTableTableAdapter.Transaction = transaction;
 
                 //Törlés
-                reportVersionVariableTableAdapter.Update(reportDataSet.ReportVersionVariable.Select(null, null, DataViewRowState.Deleted));
-                reportVersionTableTableAdapter.Update(reportDataSet.ReportVersionTable.Select(null, null, DataViewRowState.Deleted));
+                reportVersionVariableTableAdapter.Update(pending.ReportVersionVariable.Select(null, null, DataViewRowState.Deleted));
+                reportVersionTableTableAdapter.Update(pending.ReportVersionTable.Select(null, null, DataViewRowState.Deleted));
                 // The parent table is updated in full (inserts, updates and deletes) between the
                 // child deletes and the child inserts, so a new version row exists before its
                 // variables and tables are inserted.
-                reportVersionTableAdapter.Update(reportDataSet.ReportVersion);
+                reportVersionTableAdapter.Update(pending.ReportVersion);
 
                 //Módosítás
-                reportVersionVariableTableAdapter.Update(reportDataSet.ReportVersionVariable.Select(null, null, DataViewRowState.ModifiedCurrent));
-                reportVersionTableTableAdapter.Update(reportDataSet.ReportVersionTable.Select(null, null, DataViewRowState.ModifiedCurrent));
+                reportVersionVariableTableAdapter.Update(pending.ReportVersionVariable.Select(null, null, DataViewRowState.ModifiedCurrent));
+                reportVersionTableTableAdapter.Update(pending.ReportVersionTable.Select(null, null, DataViewRowState.ModifiedCurrent));
 
                 //Beszúrás
-                reportVersionVariableTableAdapter.Update(reportDataSet.ReportVersionVariable.Select(null, null, DataViewRowState.Added));
-                reportVersionTableTableAdapter.Update(reportDataSet.ReportVersionTable.Select(null, null, DataViewRowState.Added));
+                reportVersionVariableTableAdapter.Update(pending.ReportVersionVariable.Select(null, null, DataViewRowState.Added));
+                reportVersionTableTableAdapter.Update(pending.ReportVersionTable.Select(null, null, DataViewRowState.Added));
 
                 // DataSet.AcceptChanges must follow the commit. Called earlier, a rollback would
                 // leave rows marked unchanged that were never saved.
@@ -306,8 +307,10 @@ namespace Jalsanex.ResourceHandler
                 LanguageUploadButton.Enabled = false;
                 LanguageEditButton.Enabled = false;
                 LanguageDownloadButton.Enabled = false;
+                LanguageDeleteButton.Enabled = false;
                 SampleUploadButton.Enabled = false;
                 SampleDownloadButton.Enabled = false;
+                SampleDeleteButton.Enabled = false;
             } //if
 
             // The preview needs both a report file and sample data, whatever the read-only state.
