@@ -149,11 +149,10 @@ namespace Jalsanex.ResourceHandler
                 {
                     db.ConnectionString = SqlManager.GetConnectionString();
                     db.Open();
-                    // LIKE treats % and _ in dbname as wildcards, so a pattern is true if any
-                    // database name fits it.
-                    using (SqlCommand cmd = new SqlCommand("select [name] from [master].[sys].[databases] where name like @dbname", db))
+                    // dbname is compared exactly, so % and _ in it are matched literally.
+                    using (SqlCommand cmd = new SqlCommand("select [name] from [master].[sys].[databases] where name = @dbname", db))
                     {
-                        // A null name is sent as SQL NULL, which LIKE never matches, so the result
+                        // A null name is sent as SQL NULL, which = never matches, so the result
                         // is false.
                         cmd.Parameters.AddWithValue("@dbname", (object)dbname ?? DBNull.Value);
                         using (SqlDataReader rdr = cmd.ExecuteReader())
