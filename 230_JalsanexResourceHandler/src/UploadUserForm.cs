@@ -53,9 +53,16 @@ namespace Jalsanex.ResourceHandler
 
         private void Grid_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
         {
-            // RowCount includes the new-row placeholder, e.g. three saved rows give the new row an
-            // id of 4.
-            e.Row.Cells[idColumn.Index].Value = Grid.RowCount;
+            // The new row gets one more than the highest id in the grid, e.g. saved ids 1, 2 and 5
+            // give the new row an id of 6.
+            int maxId = 0;
+            foreach (DataGridViewRow row in Grid.Rows)
+            {
+                object value = row.Cells[idColumn.Index].Value;
+                if (!row.IsNewRow && value != null && value != DBNull.Value)
+                    maxId = Math.Max(maxId, Convert.ToInt32(value));
+            }
+            e.Row.Cells[idColumn.Index].Value = maxId + 1;
         }
 
         protected override void Dispose(bool disposing)
