@@ -111,6 +111,7 @@ namespace Jalsanex.ResourceHandler
             {
                 userAccountBindingSource.RaiseListChangedEvents = true;
                 userAccountBindingSource.ResetBindings(false);
+                ResumeLayout();
             }
             //Új ID
             UserAccountId = 0;
