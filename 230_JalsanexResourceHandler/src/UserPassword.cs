@@ -171,7 +171,7 @@ namespace Jalsanex.ResourceHandler
 
 					// Removing the oldest kept row before adding the new one holds the history at
 					// five rows, for example 5 kept, 1 removed, 1 added.
-					if (delrows.Length >= 1)
+					if (delrows.Length >= maxHistoryLength)
 					{
 						// a legrégebbit eltöröljük
 						delrows[delrows.Length - 1].Delete();
