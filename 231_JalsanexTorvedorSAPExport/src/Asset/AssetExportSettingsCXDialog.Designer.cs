@@ -99,6 +99,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Asset
             // 
             // configBindingSource
             // 
+            this.configBindingSource.DataMember = "Config";
             this.configBindingSource.DataSource = this.assetExportSettingsDataSet;
             this.configBindingSource.Position = 0;
             // 
