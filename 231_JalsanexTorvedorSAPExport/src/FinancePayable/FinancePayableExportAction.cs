@@ -92,10 +92,22 @@ namespace Jalsanex.Torvedor.SAP.Export.FinancePayable
                 throw new InvalidValueException("Az export betöltő neve nincs megadva");
             }
 
+            //kihagyott bizonylatok fájl neve
+            if (string.IsNullOrWhiteSpace(unprocessedFileEdit.Text))
+            {
+                throw new InvalidValueException("A kihagyott bizonylatok fájl neve nincs megadva");
+            }
+
             //segédtáblák
             if (string.IsNullOrWhiteSpace(memberCompanyEdit.Text) || string.IsNullOrWhiteSpace(vatSettingEdit.Text) || string.IsNullOrWhiteSpace(vatMappingEdit.Text))
             {
                 throw new InvalidValueException("A segédtáblák megadása kötelező");
+            }
+
+            //fordulónap
+            if ((referenceDateEdit.EditValue as DateTime?) == null)
+            {
+                throw new InvalidValueException("A fordulónap megadása kötelező");
             }
         }
 
@@ -382,7 +394,7 @@ namespace Jalsanex.Torvedor.SAP.Export.FinancePayable
             var exportFile = Path.Combine(exportPathEdit.Text, exportFileEdit.Text);
             var unProcessedFile = Path.Combine(exportPathEdit.Text, unprocessedFileEdit.Text);
 
-            var isXml = uploaderFile.EndsWith(".xml") ? true : false;
+            var isXml = uploaderFile.EndsWith(".xml", StringComparison.OrdinalIgnoreCase) ? true : false;
 
             var comapnyCode = mPartnerExportSettingsDataSet.ExtensionDB.FirstOrDefault(x => x.Name == companyLookUpEdit.Text)?.ComapnyCode;
 
@@ -572,6 +584,12 @@ namespace Jalsanex.Torvedor.SAP.Export.FinancePayable
                         if (row.ProlongedVAT)
                         {
                             var items = exportDataSet.FinancePayableItem.Select(string.Format("FinancePayableId = {0}", row.Id)).Cast<FinancePayableExportActionDataSet.FinancePayableItemRow>();
+                            if (items.Any(it => !it.IsTaxTypeIdNull() && !it.IsTaxIdNull() && !exportDataSet.VATMapping.Any(x => x.TaxTypeId == it.TaxTypeId && x.TaxId == it.TaxId && ((row.CashAccounting && x.CashAccounting == 1) || (!row.CashAccounting && x.CashAccounting == 0)))))
+                            {
+                                row.ProcessError = "A számla tételéhez hiányzik a DRANENEX-SAP ÁFA összerendelés";
+                                row.Processed = false;
+                                continue;
+                            }
                             int rowCounter = 0;
                             foreach (var item in items)
                             {
@@ -714,18 +732,23 @@ namespace Jalsanex.Torvedor.SAP.Export.FinancePayable
                     row.Processed = true;
                 }
 
-                var unProcessedData = new FinancePayableExportActionDataSet();
-                unProcessedData.Merge(exportDataSet.FinancePayable.Select("Processed IS NULL OR Processed = 0"));
-                ExcelExport.DataSetExport(unProcessedFile, unProcessedData);
+                try
+                {
+                    var unProcessedData = new FinancePayableExportActionDataSet();
+                    unProcessedData.Merge(exportDataSet.FinancePayable.Select("Processed IS NULL OR Processed = 0"));
+                    ExcelExport.DataSetExport(unProcessedFile, unProcessedData);
 
-                workBook.SaveDocument(exportFile, DocumentFormat.XmlSpreadsheet2003);
-                written = true;
-            }
-
-            if (!written)
-            {
-                File.Delete(exportFile);
-                File.Delete(unProcessedFile);
+                    workBook.SaveDocument(exportFile, DocumentFormat.XmlSpreadsheet2003);
+                    written = true;
+                }
+                finally
+                {
+                    if (!written)
+                    {
+                        File.Delete(exportFile);
+                        File.Delete(unProcessedFile);
+                    }
+                }
             }
         }
         #endregion
