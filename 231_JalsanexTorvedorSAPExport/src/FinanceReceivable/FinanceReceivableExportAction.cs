@@ -68,8 +68,8 @@ namespace Jalsanex.Torvedor.SAP.Export.FinanceReceivable
         /// </summary>
         protected override void OnValidate()
         {
-            // The reference date and company are not checked here. WriteExcelFile checks the
-            // company itself and calls ReferenceDate.Value.
+            // The reference date and company are not checked here. WriteExcelFile checks both
+            // itself.
             if (string.IsNullOrWhiteSpace(uploaderTemplateFileEdit.Text))
             {
                 throw new InvalidValueException("A sablon betöltő nincs kiválasztva");
@@ -78,6 +78,11 @@ namespace Jalsanex.Torvedor.SAP.Export.FinanceReceivable
             if (string.IsNullOrWhiteSpace(exportFileEdit.Text))
             {
                 throw new InvalidValueException("Az export betöltő neve nincs megadva");
+            }
+
+            if (string.IsNullOrWhiteSpace(unprocessedFileEdit.Text))
+            {
+                throw new InvalidValueException("A fel nem dolgozott tételek fájlneve nincs megadva");
             }
 
             if (string.IsNullOrWhiteSpace(memberCompanyEdit.Text) || string.IsNullOrWhiteSpace(vatSettingEdit.Text) || string.IsNullOrWhiteSpace(vatMappingEdit.Text))
@@ -356,7 +361,7 @@ namespace Jalsanex.Torvedor.SAP.Export.FinanceReceivable
             string exportFileName = Path.Combine(exportPathEdit.Text, exportFileEdit.Text);
             string unprocessedFileName = Path.Combine(exportPathEdit.Text, unprocessedFileEdit.Text);
 
-            bool xmlFormat = fileName.EndsWith(".xml");
+            bool xmlFormat = fileName.EndsWith(".xml", StringComparison.OrdinalIgnoreCase);
 
             // This code is read before the null check on the next lines, so the null-conditional
             // operator is needed here. Without it, choosing no company would throw a
@@ -366,6 +371,10 @@ namespace Jalsanex.Torvedor.SAP.Export.FinanceReceivable
             if (mSqlConnection==null)
             {
                 throw new InvalidValueException("Kiexportálandó vállalat megadása kötelező");
+            }
+            if (!Settings.ReferenceDate.HasValue)
+            {
+                throw new InvalidValueException("A fordulónap megadása kötelező");
             }
             // The adapters are pointed at the selected member company's own database, not at
             // this.Connection. The connection is disposed after the three Fill calls, so every
@@ -575,6 +584,8 @@ namespace Jalsanex.Torvedor.SAP.Export.FinanceReceivable
                         continue;
                     }
 
+                    int startRowNum = rowNum;
+                    int startRowNumHalaszottTetelek = rowNumHalaszottTetelek;
                     try
                     {
                         //Szétbontandó tétel - fejléc/tétel1/.../tételN/ sorokat kéne generálni
@@ -690,6 +701,18 @@ namespace Jalsanex.Torvedor.SAP.Export.FinanceReceivable
                     }
                     catch (Exception ex)
                     {
+                        if (rowNum > startRowNum)
+                        {
+                            worksheet.Range.FromLTRB(0, startRowNum - 1, 14, rowNum - 2).Value = "";
+                            worksheet.Range.FromLTRB(19, startRowNum - 1, 25, rowNum - 2).Value = "";
+                            rowNum = startRowNum;
+                        }
+                        if (rowNumHalaszottTetelek > startRowNumHalaszottTetelek)
+                        {
+                            halasztotttetelek.Range.FromLTRB(0, startRowNumHalaszottTetelek - 1, 7, rowNumHalaszottTetelek - 2).Value = "";
+                            halasztotttetelek.Range.FromLTRB(9, startRowNumHalaszottTetelek - 1, 12, rowNumHalaszottTetelek - 2).Value = "";
+                            rowNumHalaszottTetelek = startRowNumHalaszottTetelek;
+                        }
                         row.ProcessError = "Hiba történt: " + ex.Message;
                         row.Processed = false;
                         continue;
@@ -703,12 +726,23 @@ namespace Jalsanex.Torvedor.SAP.Export.FinanceReceivable
                 // separate workbook. This file is written before the main export is saved.
                 processedRows.Merge(exportDataSet.FinanceReceivable.Select("Processed IS NULL OR Processed = 0", null, DataViewRowState.CurrentRows));
                 ExcelExport.DataSetExport(unprocessedFileName, processedRows);
-                workbook.SaveDocument(exportFileName, DocumentFormat.XmlSpreadsheet2003);
-                fileWritten = true;
+                try
+                {
+                    workbook.SaveDocument(exportFileName, DocumentFormat.XmlSpreadsheet2003);
+                    fileWritten = true;
+                }
+                finally
+                {
+                    if (!fileWritten)
+                    {
+                        File.Delete(exportFileName);
+                        File.Delete(unprocessedFileName);
+                    }
+                }
             }//using workbook
 
-            // This check is reached only after fileWritten has been set to true. An exception
-            // inside the using block skips it and leaves no cleanup for the output files.
+            // This check is reached only after fileWritten has been set to true. A failed save
+            // inside the using block removes the output files there.
             if (!fileWritten)
             {
                 File.Delete(exportFileName);
