@@ -86,6 +86,14 @@ namespace Jalsanex.Torvedor.SAP.Export.Ledger
             {
                 throw new InvalidValueException("Az export betöltő neve nincs megadva");
             }
+            if (string.IsNullOrWhiteSpace(unprocessedFileEdit.Text))
+            {
+                throw new InvalidValueException("A kihagyott bizonylatok fájl neve nincs megadva");
+            }
+            if (!(referenceDateEdit.EditValue is DateTime))
+            {
+                throw new InvalidValueException("A referencia dátum nincs megadva");
+            }
             if (string.IsNullOrWhiteSpace(memberCompanyEdit.Text) || string.IsNullOrWhiteSpace(accountMappingEdit.Text))
             {
                 throw new InvalidValueException("A segédtáblák megadása kötelező");
@@ -340,7 +348,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Ledger
             string exportFile = Path.Combine(exportPathEdit.Text, exportFileEdit.Text);
             string unprocessedFile = Path.Combine(exportPathEdit.Text, unprocessedFileEdit.Text);
 
-            bool isXmlTemplate = templateFile.EndsWith(".xml");
+            bool isXmlTemplate = templateFile.EndsWith(".xml", StringComparison.OrdinalIgnoreCase);
 
             #region Beállítások meghatározása
             string companyCode = mPartnerExportSettingsDataSet.ExtensionDB.FirstOrDefault(x=>x.Name==companyLookUpEdit.Text)?.ComapnyCode;
@@ -427,6 +435,8 @@ namespace Jalsanex.Torvedor.SAP.Export.Ledger
 
             #region Excel XML fájl generálás
             bool exportSuccess = false;
+            try
+            {
             using (DevExpress.Spreadsheet.Workbook workbook = new DevExpress.Spreadsheet.Workbook())
             {
                 if (isXmlTemplate)
@@ -535,11 +545,14 @@ namespace Jalsanex.Torvedor.SAP.Export.Ledger
                 workbook.SaveDocument(exportFile, DocumentFormat.XmlSpreadsheet2003);
                 exportSuccess = true;
             }
-
-            if (exportSuccess == false)
+            }
+            finally
             {
-                File.Delete(exportFile);
-                File.Delete(unprocessedFile);
+                if (exportSuccess == false)
+                {
+                    File.Delete(exportFile);
+                    File.Delete(unprocessedFile);
+                }
             }
             #endregion
         }
