@@ -356,7 +356,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Partner
             // the file is saved.
             string wbFileName = uploaderTemplateFileEdit.Text;
             string destination = Path.Combine(exportPathEdit.Text, exportFileEdit.Text);
-            bool isXMLTemplate = wbFileName.EndsWith(".xml");
+            bool isXMLTemplate = wbFileName.EndsWith(".xml", StringComparison.OrdinalIgnoreCase);
 
             const int recordCountPerFile = int.MaxValue;
 
@@ -627,7 +627,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Partner
                     // uses fixed HU prefixes. Types 2 and 3 build the prefix from the partner
                     // country. For example, COUNTRY "de" with an EU VAT number gives "DE0". Other
                     // type values write nothing.
-                    if (partnerRow.VatRegistated)
+                    if (partnerRow.VatRegistated && !partnerRow.IsDefaultTransactionTypeIdNull())
                     {
                         switch (partnerRow.DefaultTransactionTypeId)
                         {
@@ -803,8 +803,8 @@ namespace Jalsanex.Torvedor.SAP.Export.Partner
 
                             // Only accounts whose first eight digits match a bank key in the
                             // domestic bank list are written. A number shorter than eight
-                            // characters makes Substring throw here.
-                            if (exportDataSet.DomesticBank.FirstOrDefault(x => x.Bankkulcs_B == eNumber.Substring(0, 8)) != null)
+                            // characters is skipped.
+                            if (eNumber.Length >= 8 && exportDataSet.DomesticBank.FirstOrDefault(x => x.Bankkulcs_B == eNumber.Substring(0, 8)) != null)
                             {
                                 ws.Cells[$"A{rowCnt}"].Value = partnerRow.IsVBUNDNull() ? partnerRow.KUNNR.ToString() : "INT" + partnerRow.VBUND;
                                 ws.Cells[$"B{rowCnt}"].Value = "HU";
@@ -1239,9 +1239,9 @@ namespace Jalsanex.Torvedor.SAP.Export.Partner
                         }
 
                         ws.Cells[$"X{rowCnt}"].Value = "031";
-                        // Only transaction type 1 gives V1; every other value, including null,
+                        // Transaction type 1 or null gives V1, as in column W; every other value
                         // gives V2.
-                        ws.Cells[$"Y{rowCnt}"].Value = partnerRow.DefaultTransactionTypeId == 1 ? "V1" : "V2";
+                        ws.Cells[$"Y{rowCnt}"].Value = partnerRow.IsDefaultTransactionTypeIdNull() || partnerRow.DefaultTransactionTypeId == 1 ? "V1" : "V2";
 
                         rowCnt++;
                     }
@@ -1278,6 +1278,9 @@ namespace Jalsanex.Torvedor.SAP.Export.Partner
                     sqlTransaction.Rollback();
 
                     processed = false;
+
+                    File.Delete(destination);
+                    throw;
                 }
                 finally
                 {
