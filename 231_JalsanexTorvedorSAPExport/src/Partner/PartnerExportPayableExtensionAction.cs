@@ -347,7 +347,7 @@ public class PartnerExportPayableExtensionAction : CXActionBase
         String sourceFile = uploaderTemplateFileEdit.Text;
         String outputFile = System.IO.Path.Combine(exportPathEdit.Text, exportFileEdit.Text);
         // The check is case-sensitive, so a template named ".XML" is treated as .xlsx.
-        bool xml = sourceFile.EndsWith(".xml");
+        bool xml = sourceFile.EndsWith(".xml", StringComparison.OrdinalIgnoreCase);
 
         string exportCompany = mPartnerExportSettingsDataSet.ExtensionDB.First(x => x.Name == companyLookUpEdit.Text).ComapnyCode;
 
@@ -688,25 +688,29 @@ public class PartnerExportPayableExtensionAction : CXActionBase
             // .xlsx. The extension in exportFileEdit has to suit this format.
             xls.SaveDocument(outputFile, DevExpress.Spreadsheet.DocumentFormat.XmlSpreadsheet2003);
 
-            // The output file is already on disk before the counter is stored. doCommit is cleared
-            // in the catch, so a failed commit leads to the File.Delete below, and no workbook
+            // The output file is already on disk before the counter is stored. A failure while
+            // storing it deletes the file in the catch and passes the error on, so no workbook
             // stays behind for a run ID that was never saved.
-            doCommit = true;
-            ex_conn.Open();
-            // Only the settings XML, which carries the new PayableExtension_RUN_ID, is written in
-            // this transaction. The workbook itself is not part of it.
-            SqlTransaction tr = ex_conn.BeginTransaction();
-            acta.Connection = ex_conn;
-            acta.Transaction = tr;
+            doCommit = false;
+            SqlTransaction tr = null;
             try
             {
+                ex_conn.Open();
+                // Only the settings XML, which carries the new PayableExtension_RUN_ID, is written in
+                // this transaction. The workbook itself is not part of it.
+                tr = ex_conn.BeginTransaction();
+                acta.Connection = ex_conn;
+                acta.Transaction = tr;
                 ContoPluginParam.WriteXml(mPartnerExportSettingsDataSet, Locals.PartnerExportSettingsGuid, ex_conn, tr);
                 tr.Commit();
+                doCommit = true;
             }
             catch
             {
-                tr.Rollback();
+                tr?.Rollback();
                 doCommit = false;
+                System.IO.File.Delete(outputFile);
+                throw;
             }
             finally
             {
