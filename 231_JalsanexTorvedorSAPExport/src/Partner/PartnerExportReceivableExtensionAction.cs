@@ -24,6 +24,7 @@ using DevExpress.XtraSplashScreen;
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
@@ -416,7 +417,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Partner
             // the name relative to the current directory.
             string generateFile = Path.Combine(exportPathEdit.Text, exportFileEdit.Text);
 
-            bool isXml = templateFile.EndsWith(".xml");
+            bool isXml = templateFile.EndsWith(".xml", StringComparison.OrdinalIgnoreCase);
 
             PartnerExportSettingsDataSet.ExtensionDBRow rowDB = mPartnerExportSettingsDataSet.ExtensionDB.First(x => x.Name == companyLookUpEdit.Text);
             string vallalatkod_A = rowDB.ComapnyCode;
@@ -607,6 +608,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Partner
 
 
             bool success = false;
+            ExceptionDispatchInfo settingsError = null;
             using (var workbook = new Workbook())
             {
                 // The template format is chosen from the extension alone: ".xml" loads as Excel
@@ -746,7 +748,6 @@ namespace Jalsanex.Torvedor.SAP.Export.Partner
 
                         ((CellRange)worksheet.Cells[string.Format("A{0}", firstRowNr)]).Value = item.SAPartnerId;
                         ((CellRange)worksheet.Cells[string.Format("B{0}", firstRowNr)]).Value = drv.ErtSzervKod_C;
-                        ((CellRange)worksheet.Cells[string.Format("B{0}", firstRowNr)]).Value = vallalatkod_A;
 
                         if (!item.IsVBUNDNull())
                         {
@@ -784,7 +785,6 @@ namespace Jalsanex.Torvedor.SAP.Export.Partner
 
                         ((CellRange)worksheet.Cells[string.Format("A{0}", firstRowNr)]).Value = item.SAPartnerId;
                         ((CellRange)worksheet.Cells[string.Format("B{0}", firstRowNr)]).Value = drv.ErtSzervKod_C;
-                        ((CellRange)worksheet.Cells[string.Format("B{0}", firstRowNr)]).Value = vallalatkod_A;
 
                         if (!item.IsVBUNDNull())
                         {
@@ -820,7 +820,6 @@ namespace Jalsanex.Torvedor.SAP.Export.Partner
 
                         ((CellRange)worksheet.Cells[string.Format("A{0}", firstRowNr)]).Value = item.SAPartnerId;
                         ((CellRange)worksheet.Cells[string.Format("B{0}", firstRowNr)]).Value = drv.ErtSzervKod_C;
-                        ((CellRange)worksheet.Cells[string.Format("B{0}", firstRowNr)]).Value = vallalatkod_A;
 
                         if (!item.IsVBUNDNull())
                         {
@@ -856,7 +855,6 @@ namespace Jalsanex.Torvedor.SAP.Export.Partner
 
                         ((CellRange)worksheet.Cells[string.Format("A{0}", firstRowNr)]).Value = item.SAPartnerId;
                         ((CellRange)worksheet.Cells[string.Format("B{0}", firstRowNr)]).Value = drv.ErtSzervKod_C;
-                        ((CellRange)worksheet.Cells[string.Format("B{0}", firstRowNr)]).Value = vallalatkod_A;
 
                         if (!item.IsVBUNDNull())
                         {
@@ -971,22 +969,24 @@ namespace Jalsanex.Torvedor.SAP.Export.Partner
 
                 // The incremented run counter is stored together with the other settings in one
                 // transaction, only after the file has been saved.
-                connection.Open();
-                var transaction = connection.BeginTransaction();
-                acta.Connection = connection;
-                acta.Transaction = transaction;
+                System.Data.SqlClient.SqlTransaction transaction = null;
                 try
                 {
+                    connection.Open();
+                    transaction = connection.BeginTransaction();
+                    acta.Connection = connection;
+                    acta.Transaction = transaction;
                     ContoPluginParam.WriteXml(mPartnerExportSettingsDataSet, Locals.PartnerExportSettingsGuid, connection, transaction);
                     transaction.Commit();
                 }
-                catch
+                catch (Exception ex)
                 {
                     // If storing the settings fails, the transaction is rolled back and the
                     // just-saved file is deleted below. This keeps the stored counter from falling
-                    // behind a file that exists. The exception itself is not rethrown.
-                    transaction.Rollback();
+                    // behind a file that exists. The exception is rethrown after the deletion.
+                    transaction?.Rollback();
                     success = false;
+                    settingsError = ExceptionDispatchInfo.Capture(ex);
                 }
                 finally
                 {
@@ -999,6 +999,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Partner
             if (!success)
             {
                 File.Delete(generateFile);
+                settingsError.Throw();
             }
         }
 
