@@ -26,7 +26,7 @@ namespace Jalsanex.Torvedor.SAP.Export
             // The template format follows its extension: .xml loads as XML Spreadsheet 2003,
             // anything else as xlsx. The output is always saved as XML Spreadsheet 2003, whatever
             // the template format.
-            var isOutputXml = partnerExcelTemplate.EndsWith(".xml");
+            var isOutputXml = partnerExcelTemplate.EndsWith(".xml", StringComparison.OrdinalIgnoreCase);
             // A missing, non-integer, zero or negative record count means no limit. int.MaxValue
             // can never be reached by the partner loop.
             var limit = recordPerFileEdit.EditValue is int recordPerFile && recordPerFile > 0 ? recordPerFile : int.MaxValue;
@@ -75,6 +75,11 @@ namespace Jalsanex.Torvedor.SAP.Export
             // output file.
             if (exportDataSet.Partner.Rows.Count == 0)
                 throw new InvalidValueException("Nincs feldolgozandó partner az adatbázisban, a megadott beállítások alapján!");
+            exportDataSet.MemberCompany.Clear();
+            exportDataSet.SalesOrganisation.Clear();
+            exportDataSet.Factory.Clear();
+            exportDataSet.ForeignBank.Clear();
+            exportDataSet.AvatarCategory.Clear();
 
             /* Betöltés a partnerexport adatkészletbe. */
             using (var srcWorkbook = new Workbook())
@@ -264,7 +269,7 @@ namespace Jalsanex.Torvedor.SAP.Export
                     // Tax numbers are written only for VAT-registered partners with transaction
                     // type 1, 2 or 3. For other types, or when the type is null, only the TIN
                     // below can produce a row.
-                    if (row.VatRegistated)
+                    if (row.VatRegistated && !row.IsDefaultTransactionTypeIdNull())
                         switch (row.DefaultTransactionTypeId)
                         {
                             // Type 1 uses fixed HU1, HU0, HU3 and HU4 codes. The group VAT number
@@ -606,7 +611,7 @@ namespace Jalsanex.Torvedor.SAP.Export
                         else dstWorksheet.Cells[$"J{excelCounter}"].Value = memberRow.Vallalatkod_A.Substring(0, 3) + "A";
                             
                         dstWorksheet.Cells[$"K{excelCounter}"].Value = "EXW";
-                        dstWorksheet.Cells[$"L{excelCounter}"].Value = row.CITY1;
+                        dstWorksheet.Cells[$"L{excelCounter}"].Value = row.IsCITY1Null() ? string.Empty : row.CITY1;
                         var pmnt = exportDataSet.Payment.FirstOrDefault(x => x.Id == row.PaymentId);
                         // A partner whose payment id matches no payment row gets the default YKP.
                         dstWorksheet.Cells[$"M{excelCounter}"].Value = pmnt!=null ? pmnt.SAPId : "YKP";
@@ -824,25 +829,34 @@ namespace Jalsanex.Torvedor.SAP.Export
 
                 // The flag rows are written only after the file is saved. If the save throws,
                 // nothing is marked and the partners stay eligible for the next run.
-                byConnection.Open();
-                var transaction = byConnection.BeginTransaction();
-                acta.Connection = byConnection;
-                acta.Transaction = transaction;
                 try
                 {
-                    acta.Update(exportDataSet.AvatarCategory);
-                    transaction.Commit();
+                    byConnection.Open();
+                    var transaction = byConnection.BeginTransaction();
+                    acta.Connection = byConnection;
+                    acta.Transaction = transaction;
+                    try
+                    {
+                        acta.Update(exportDataSet.AvatarCategory);
+                        transaction.Commit();
+                    }
+                    catch
+                    {
+                        transaction.Rollback();
+                        throw;
+                    }
                 }
                 catch
                 {
-                    transaction.Rollback();
-                    // A failed update is swallowed here rather than rethrown. The only visible
-                    // effect is that the output file gets deleted.
+                    // Any failure while opening, updating or committing deletes the output
+                    // file and is passed on to the caller.
                     isFileCommited = false;
+                    System.IO.File.Delete(partnerExcelOutPath);
+                    throw;
                 }
                 finally { byConnection.Close(); }
             }
-            // The file is deleted whenever the flag update did not commit. An exception thrown
+            // The file is deleted whenever isFileCommited is false here. An exception thrown
             // before the save leaves isFileCommited false, so this line is skipped and the
             // exception propagates.
             if (!isFileCommited) System.IO.File.Delete(partnerExcelOutPath);
