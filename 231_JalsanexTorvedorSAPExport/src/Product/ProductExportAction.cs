@@ -93,12 +93,16 @@ namespace Jalsanex.Torvedor.SAP.Export.Product
         /// <summary>Felület összetett adatellenőrzése bezáráskor</summary>
         protected override void OnValidate()
         {
-            // The long text template and file name are not checked here. Only the product
-            // template, its output name and the four reference files are mandatory.
+            // The product template, the long text template, their output names and the four
+            // reference files are mandatory.
             if (string.IsNullOrWhiteSpace(productTemplateFileTextEdit.Text))
                 throw new InvalidValueException("A sablon betöltő nincs kiválasztva");
             if (string.IsNullOrWhiteSpace(productExportFileTextEdit.Text))
                 throw new InvalidValueException("Az export betöltő neve nincs megadva");
+            if (string.IsNullOrWhiteSpace(longNameTemplateFileTextEdit.Text))
+                throw new InvalidValueException("A hosszú szöveg sablon nincs kiválasztva");
+            if (string.IsNullOrWhiteSpace(longNameExportFileTextEdit.Text))
+                throw new InvalidValueException("A hosszú szöveg export neve nincs megadva");
             // All four reference files must be given, even though the export reads only three of
             // them.
             if (string.IsNullOrWhiteSpace(memberCompanyTextEdit.Text) || string.IsNullOrWhiteSpace(salesOrgTextEdit.Text) || string.IsNullOrWhiteSpace(factoryTextEdit.Text) || string.IsNullOrWhiteSpace(productStockTextEdit.Text))
@@ -350,17 +354,23 @@ namespace Jalsanex.Torvedor.SAP.Export.Product
             // The output path is the export folder combined with the file name. An empty folder
             // gives a path relative to the working directory.
             var en = Path.Combine(exportPathTextEdit.Text, productExportFileTextEdit.Text);
-            var isRetailTemplate = tn.EndsWith(".xml");
+            var isRetailTemplate = tn.EndsWith(".xml", StringComparison.OrdinalIgnoreCase);
 
             var ltn = longNameTemplateFileTextEdit.Text;
             var len = Path.Combine(exportPathTextEdit.Text, longNameExportFileTextEdit.Text);
-            var isLongNameTemplate = ltn.EndsWith(".xml");
+            var isLongNameTemplate = ltn.EndsWith(".xml", StringComparison.OrdinalIgnoreCase);
 
             bool succeed = false;
+            bool enWritten = false;
+            bool lenWritten = false;
             try
             {
                 wac.Start("XML generálása");
                 wac.Line = @"Adatok beolvasása ...";
+                exportDataSet.MemberCompany.Clear();
+                exportDataSet.SalesOrganisation.Clear();
+                exportDataSet.Factory.Clear();
+                exportDataSet.AvatarCategory.Clear();
 
                 // A non-integer or non-positive value means no limit, so int.MaxValue is used. For
                 // example, 250 writes at most the first 250 product rows and 0 writes all of them.
@@ -391,7 +401,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Product
                       false);
 
                     // With no products nothing has been written yet. The finally block still runs
-                    // and tries to delete both output file names.
+                    // but deletes no file, because none was written by this run.
                     if (exportDataSet.Product.Rows.Count == 0)
                         throw new InvalidValueException("Nincs feldolgozandó termék az adatbázisban, a megadott beállítások alapján!");
 
@@ -583,6 +593,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Product
 
                         // The output is always saved as Excel 2003 XML, whatever the template
                         // format was, and any existing file with this name is overwritten.
+                        enWritten = true;
                         wb.SaveDocument(en, DevExpress.Spreadsheet.DocumentFormat.XmlSpreadsheet2003);
                     }
 
@@ -633,6 +644,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Product
                         }
 
                         // The long text file is also always written as Excel 2003 XML.
+                        lenWritten = true;
                         wb.SaveDocument(len, DevExpress.Spreadsheet.DocumentFormat.XmlSpreadsheet2003);
                     }
                 }
@@ -653,7 +665,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Product
                 catch
                 {
                     trans.Rollback();
-                    succeed = false;
+                    throw;
                 }
                 finally
                 {
@@ -663,19 +675,19 @@ namespace Jalsanex.Torvedor.SAP.Export.Product
             }
             finally
             {
-                // When succeed is false, both output files are removed so that a partial export
-                // does not remain in the export folder. Delete errors are swallowed so they cannot
-                // hide the original exception.
+                // When succeed is false, the output files written by this run are removed so that
+                // a partial export does not remain in the export folder. Delete errors are swallowed
+                // so they cannot hide the original exception.
                 if (!succeed)
                 {
                     try
                     {
-                        File.Delete(en);
+                        if (enWritten) File.Delete(en);
                     }
                     catch { }
                     try
                     {
-                        File.Delete(len);
+                        if (lenWritten) File.Delete(len);
                     }
                     catch { }
                 }
