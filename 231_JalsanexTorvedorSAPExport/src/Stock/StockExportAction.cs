@@ -337,7 +337,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Stock
                 if (!unprocessedFilePath.EndsWith(".xlsx")) unprocessedFilePath += ".xlsx";
                 // The template format is chosen by extension. The check is case-sensitive, so a
                 // name ending in ".XML" loads as xlsx.
-                bool isXml2003 = templateFilePath.EndsWith(".xml");
+                bool isXml2003 = templateFilePath.EndsWith(".xml", StringComparison.OrdinalIgnoreCase);
 
 
                 StockExportSettingsDataSet.ExtensionDBRow extdb = mStockExportSettingsDataSet.ExtensionDB.First(x => x.Name == companyLookUpEdit.Text );
@@ -346,10 +346,8 @@ namespace Jalsanex.Torvedor.SAP.Export.Stock
                 // eloszor a raktar helyeket olvassuk be
 
                 int uploadNumber = configRow.IsRUN_IDNull() ? 1 : configRow.RUN_ID + 1;
-                // The incremented run number is only written back to the database by the
-                // transaction at the end of the export. Until then it lives only in the in-memory
-                // config row.
-                configRow.RUN_ID = uploadNumber;  
+                // The incremented run number is set on the config row and written back to the
+                // database only by the transaction at the end of the export.
                 int max = recordPerFileEdit.EditValue is Int32 rpf ? rpf : -1;
 
 
@@ -368,6 +366,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Stock
                 using (DevExpress.Spreadsheet.Workbook workbook1 = new DevExpress.Spreadsheet.Workbook())
                 {
                     workbook1.LoadDocument(stockXmlEdit.Text);
+                    mExportDataSet.Stock.Clear();
                     var worksheet = workbook1.Worksheets[0];
 
                     // Row 1 of the warehouse sheet is a header. Reading starts at row 2 and stops
@@ -673,22 +672,29 @@ namespace Jalsanex.Torvedor.SAP.Export.Stock
 
 
                 // save last run id
-                connection.Open();
                 // The run number is stored in its own transaction after both files are written. If
                 // that write fails, it is rolled back and the export file is deleted below, so an
                 // export file is kept only together with a stored run number.
-                var transaction = connection.BeginTransaction();
+                SqlTransaction transaction = null;
+                bool hadRunId = !configRow.IsRUN_IDNull();
+                int previousRunId = hadRunId ? configRow.RUN_ID : 0;
+                Exception saveError = null;
                 try
                 {
+                    connection.Open();
+                    transaction = connection.BeginTransaction();
+                    configRow.RUN_ID = uploadNumber;
                     ContoPluginParam.WriteXml(mStockExportSettingsDataSet, Locals.StockExportSettingsGuid, connection, transaction);
                     transaction.Commit();
 
                 }
-                catch
+                catch (Exception ex)
                 {
-                    transaction.Rollback();
+                    transaction?.Rollback();
+                    if (hadRunId) configRow.RUN_ID = previousRunId; else configRow.SetRUN_IDNull();
 
                     succeed = false;
+                    saveError = ex;
                 }
                 finally
                 {
@@ -700,6 +706,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Stock
                 if (!succeed)
                 {
                     File.Delete(exportFilePath);
+                    if (saveError != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(saveError).Throw();
                 }
 
 
