@@ -292,7 +292,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Stock
             // 
             // extensionRunIdIntegerEdit
             // 
-            this.extensionRunIdIntegerEdit.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.configBindingSource, "RUN_ID", true));
+            this.extensionRunIdIntegerEdit.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.configBindingSource, "RUN_ID", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.extensionRunIdIntegerEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.configBindingSource, "RUN_ID", true));
             this.extensionRunIdIntegerEdit.Location = new System.Drawing.Point(273, 62);
             this.extensionRunIdIntegerEdit.Name = "extensionRunIdIntegerEdit";
