@@ -110,6 +110,7 @@ namespace Jalsanex.Priterix.Export.Library
             settingsDataSet.Logging.CopyToDataTable(ExportSettings.DataSet.Logging,
                 LoadOption.OverwriteChanges);
 
+            settingsDataSet.TaxConvert.AcceptChanges();
             ExportSettings.DataSet.TaxConvert.Clear();
             settingsDataSet.TaxConvert.CopyToDataTable(ExportSettings.DataSet.TaxConvert,
                 LoadOption.OverwriteChanges);
