@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 
@@ -61,6 +62,9 @@ namespace Jalsanex.PriteRix.GDPR.LoggingWorker
             // kept.
             records = 0;
 
+            DateTime startTimestamp = Settings.LastProcessedTimestamp;
+            long startTransactionId = Settings.LastProcessedTransactionId;
+
             try
             {
                 mWriter = new LoggingWriter(Settings.Output);
@@ -85,8 +89,11 @@ namespace Jalsanex.PriteRix.GDPR.LoggingWorker
             catch (Exception exception)
             {
                 // Failures are logged, not rethrown; the caller still saves the settings, so the
-                // marker keeps whatever rows were reached even though the file is then deleted.
+                // marker is put back to where it was before the run, as the file is then deleted.
                 Logger.WriteFatal(GetType(), "Unhandled exception:", exception);
+
+                Settings.LastProcessedTimestamp = startTimestamp;
+                Settings.LastProcessedTransactionId = startTransactionId;
 
                 result = -1;
             }
@@ -149,10 +156,10 @@ WHERE
 	AND succeeded = 1
 	AND database_name = @DatabaseName
 ";
-                // One millisecond is added because event_time values with the exact marker time
-                // were already written; events sharing that millisecond but after the last one
-                // written are skipped.
-                command.Parameters.AddWithValue("@LastTimestamp", Settings.LastProcessedTimestamp.AddMilliseconds(1));
+                // The marker is compared at full precision because event_time values with the
+                // exact marker time were already written; later events in the same millisecond
+                // are still selected.
+                command.Parameters.Add("@LastTimestamp", SqlDbType.DateTime2).Value = Settings.LastProcessedTimestamp;
                 command.Parameters.AddWithValue("@AuditLogFilter", GenerateAuditLogFilter());
                 // Limits events to the database of the current connection.
                 command.Parameters.AddWithValue("@DatabaseName", ConnectionManager.Catalog);
@@ -189,7 +196,7 @@ ORDER BY
 ";
                 // Must match the filter in the count query, otherwise the count and the rows
                 // processed disagree.
-                command.Parameters.AddWithValue("@LastTimestamp", Settings.LastProcessedTimestamp.AddMilliseconds(1));
+                command.Parameters.Add("@LastTimestamp", SqlDbType.DateTime2).Value = Settings.LastProcessedTimestamp;
                 command.Parameters.AddWithValue("@AuditLogFilter", GenerateAuditLogFilter());
                 command.Parameters.AddWithValue("@DatabaseName", ConnectionManager.Catalog);
 

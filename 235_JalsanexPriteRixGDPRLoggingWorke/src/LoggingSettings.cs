@@ -68,8 +68,8 @@ namespace Jalsanex.PriteRix.GDPR.LoggingWorker
         public long LastProcessedTransactionId { get; set; }
 
         /// <summary>
-        /// The progress marker: only audit events with event_time after this value plus one
-        /// millisecond are selected on the next run.
+        /// The progress marker: only audit events with event_time after this value are selected
+        /// on the next run.
         /// </summary>
         [XmlAttribute]
         public DateTime LastProcessedTimestamp { get; set; }
