@@ -61,6 +61,7 @@ namespace Jalsanex.Priterix.Import.Console
                 
                 if (LogFile != null)
                     LogFile.Close();
+                LogFile = null;
                 // The log is reopened here because ImportSettings.Load may have changed LogPath;
                 // errors before this point go to the log under the LogPath in effect at startup.
                 LogFile = new StreamWriter(ImportSettings.LogPath + "\\Importlog.log", true, Encoding.GetEncoding("Windows-1250"));
