@@ -33,8 +33,16 @@ namespace Jalsanex.Priterix.Import.Service
   
             // Creating an event source needs administrative rights; the entry below is written
             // under this source.
-            if (!EventLog.SourceExists(mLogSourceName))
-                EventLog.CreateEventSource(mLogSourceName, mLogName);
+            try
+            {
+                if (!EventLog.SourceExists(mLogSourceName))
+                    EventLog.CreateEventSource(mLogSourceName, mLogName);
+            }
+            catch (System.Security.SecurityException)
+            {
+                // The source that the service installer registers under the service's name.
+                mLogSourceName = "Jalsanex.Priterix Import Service";
+            }
 
             // StartupPath has no trailing separator, so the file name carries its own leading
             // backslash.
@@ -50,14 +58,14 @@ namespace Jalsanex.Priterix.Import.Service
         {
             try
             {
-                // A failure here is only logged, so the service still reports as running while
-                // mImportManager may be null.
+                // A failure here is logged and rethrown, so the service does not report as running.
                 mImportManager = new ImportManager();
                 mImportManager.StartWathcer();
             }
             catch (Exception e)
             {
                 EventLog.WriteEntry(mLogSourceName, "Error:" + e.Message);
+                throw;
             }
         }
 
