@@ -29,6 +29,7 @@ namespace Jalsanex.PriteRix.LedgerExport.Service
 		public WorkerAutomat Automat { get; private set; }
 		public LoggerBase Logger { get; private set; }
 		private TriggerBase FiredTrigger;
+		private readonly List<TriggerBase> SkippedTriggers = new List<TriggerBase>();
 		private readonly Object LockObj = new Object();
 
 		private IContainer components;
@@ -184,11 +185,19 @@ namespace Jalsanex.PriteRix.LedgerExport.Service
 			{
 				Logger.Flush();
 			}
-			// Only the trigger that fired last is restarted, and only after the run ends, so a
-			// trigger cannot fire again during its own export.
-			if (FiredTrigger != null)
+			// The trigger that started the run and any triggers skipped during it are restarted
+			// only after the run ends, so a trigger cannot fire again during its own export.
+			lock (LockObj)
 			{
-				FiredTrigger.Start();
+				if (FiredTrigger != null)
+				{
+					FiredTrigger.Start();
+				}
+				foreach (TriggerBase item in SkippedTriggers)
+				{
+					item.Start();
+				}
+				SkippedTriggers.Clear();
 			}
 		}
 
@@ -198,11 +207,14 @@ namespace Jalsanex.PriteRix.LedgerExport.Service
 			// one run.
 			lock (LockObj)
 			{
-				FiredTrigger = trigger;
-
 				if ((Automat != null) && (!Automat.IsRunning))
 				{
+					FiredTrigger = trigger;
 					Automat.Start();
+				}
+				else if ((trigger != FiredTrigger) && !SkippedTriggers.Contains(trigger))
+				{
+					SkippedTriggers.Add(trigger);
 				}
 			}
 		}
