@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Threading;
 using System.Web;
 using System.Web.Services;
 using Jalsanex.Web.WAPI.Partner;
@@ -20,6 +21,10 @@ namespace Jalsanex.Web.FenneVel {
   [System.ComponentModel.ToolboxItem(false)]
   [System.Web.Script.Services.ScriptService]
   public class BaseDataQueryService : System.Web.Services.WebService {
+
+    // Serialise use of the shared global temp tables within the process.
+    private static readonly object ProductTempTableLock = new object();
+    private static readonly object PartnerTempTableLock = new object();
 
     /// <summary>
     /// Constructor. Set the database parameters from the FenneVelConfig
@@ -51,7 +56,9 @@ namespace Jalsanex.Web.FenneVel {
       // therefore caught, and the caller gets the empty ProductList created above. In GetProduct,
       // GetProductByPartNo, GetPartnerList and GetPartner, Open comes before the try, so a connect
       // failure leaves the web method as an exception.
+      bool lockTaken = false;
       try {
+        Monitor.Enter(ProductTempTableLock, ref lockTaken);
         con.Open();
         using (SqlCommand exCommand = con.CreateCommand()) {
           // CommandTimeout is in seconds, so 10000 allows a little under 2 hours 47 minutes (10000
@@ -100,6 +107,7 @@ namespace Jalsanex.Web.FenneVel {
       } catch( Exception ex ) {
         LORDENEXLogger.AddErrorLogEntry(ServiceFunctions.Name(ServiceFunctions.Value.GetProductList),ATransactionId,ex);
       }finally {
+        if (lockTaken) Monitor.Exit(ProductTempTableLock);
         con.Close();
         con = null;
       }
@@ -123,7 +131,9 @@ namespace Jalsanex.Web.FenneVel {
       SqlConnection con = Jalsanex.Db.ConnectionManager.GetSqlConnection();
       con.Open();
 
+      bool lockTaken = false;
       try {
+        Monitor.Enter(ProductTempTableLock, ref lockTaken);
         using (SqlCommand exCommand = con.CreateCommand()) {
           exCommand.CommandTimeout = 10000;
           // Same temp-table contract as GetProductList, but it selects at most the rows whose Id
@@ -159,6 +169,7 @@ namespace Jalsanex.Web.FenneVel {
       }catch( Exception ex ) {
         LORDENEXLogger.AddErrorLogEntry(ServiceFunctions.Name(ServiceFunctions.Value.GetProduct),ATransactionId,ex);
       }finally {
+        if (lockTaken) Monitor.Exit(ProductTempTableLock);
         con.Close();
         con = null;
       }
@@ -180,7 +191,9 @@ namespace Jalsanex.Web.FenneVel {
       SqlConnection con = Jalsanex.Db.ConnectionManager.GetSqlConnection();
       con.Open();
 
+      bool lockTaken = false;
       try {
+        Monitor.Enter(ProductTempTableLock, ref lockTaken);
         using (SqlCommand exCommand = con.CreateCommand()) {
           exCommand.CommandTimeout = 10000;
           // A product matches only through the part-number kind configured as ProductPartNoId. The
@@ -221,6 +234,7 @@ namespace Jalsanex.Web.FenneVel {
       }catch( Exception ex ) {
         LORDENEXLogger.AddErrorLogEntry(ServiceFunctions.Name(ServiceFunctions.Value.GetProductByPartNo),ATransactionId,ex);
       }finally {
+        if (lockTaken) Monitor.Exit(ProductTempTableLock);
         con.Close();
         con = null;
       }
@@ -243,7 +257,9 @@ namespace Jalsanex.Web.FenneVel {
       SqlConnection con = Jalsanex.Db.ConnectionManager.GetSqlConnection();
       con.Open();
 
+      bool lockTaken = false;
       try {
+        Monitor.Enter(PartnerTempTableLock, ref lockTaken);
         using (SqlCommand exCommand = con.CreateCommand()) {
           exCommand.CommandTimeout = 10000;
           // Partner version of the temp-table batch. It uses ##PartnerLogTmp and the LogChange
@@ -279,6 +295,7 @@ namespace Jalsanex.Web.FenneVel {
       }catch( Exception ex ) {
         LORDENEXLogger.AddErrorLogEntry(ServiceFunctions.Name(ServiceFunctions.Value.GetPartnerList),ATransactionId,ex);
       }finally {
+        if (lockTaken) Monitor.Exit(PartnerTempTableLock);
         con.Close();
         con = null;
       }
@@ -300,7 +317,9 @@ namespace Jalsanex.Web.FenneVel {
       SqlConnection con = Jalsanex.Db.ConnectionManager.GetSqlConnection();
       con.Open();
 
+      bool lockTaken = false;
       try {
+        Monitor.Enter(PartnerTempTableLock, ref lockTaken);
         using (SqlCommand exCommand = con.CreateCommand()) {
           exCommand.CommandTimeout = 10000;
           exCommand.CommandText = @"
@@ -332,6 +351,7 @@ namespace Jalsanex.Web.FenneVel {
       }catch( Exception ex ) {
         LORDENEXLogger.AddErrorLogEntry(ServiceFunctions.Name(ServiceFunctions.Value.GetPartner),ATransactionId,ex);
       }finally {
+        if (lockTaken) Monitor.Exit(PartnerTempTableLock);
         con.Close();
         con = null;
       }
@@ -352,7 +372,9 @@ namespace Jalsanex.Web.FenneVel {
 
       SqlConnection con = Jalsanex.Db.ConnectionManager.GetSqlConnection();
 
+      bool lockTaken = false;
       try {
+        Monitor.Enter(PartnerTempTableLock, ref lockTaken);
         con.Open();
         using (SqlCommand exCommand = con.CreateCommand()) {
           exCommand.CommandTimeout = 10000;
@@ -386,8 +408,10 @@ namespace Jalsanex.Web.FenneVel {
 
         DropTempTable(con);
 
-      }catch {
+      }catch( Exception ex ) {
+        LORDENEXLogger.AddErrorLogEntry(ServiceFunctions.Name(ServiceFunctions.Value.GetPartnerByClientNo),ATransactionId,ex);
       }finally {
+        if (lockTaken) Monitor.Exit(PartnerTempTableLock);
         con.Close();
         con = null;
       }
@@ -941,10 +965,10 @@ namespace Jalsanex.Web.FenneVel {
 
     /// <summary>
     /// Both values are compared with string ==, which is ordinal and case-sensitive. A null AAuth
-    /// throws NullReferenceException before any log entry is written.
+    /// is rejected like wrong credentials.
     /// </summary>
     private bool CheckAuth(Auth AAuth) {
-      return AAuth.User == FenneVelConfig.Instance.AuthUser &&
+      return AAuth != null && AAuth.User == FenneVelConfig.Instance.AuthUser &&
              AAuth.Password == FenneVelConfig.Instance.AuthPassword;
     }
   }
