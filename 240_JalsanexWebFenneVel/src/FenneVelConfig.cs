@@ -9,6 +9,7 @@ namespace Jalsanex.Web.FenneVel
 	public class FenneVelConfig
 	{
 		private static FenneVelConfig fenneVelConfig;
+		private static readonly object syncRoot = new object();
 		internal string SqalmeRex { get; set; }
 		internal string SqlCatalog { get; set; }
 		internal string LogServer { get; set; }
@@ -38,13 +39,22 @@ namespace Jalsanex.Web.FenneVel
 		{
 			get
 			{
+				lock (syncRoot)
 				if (fenneVelConfig == null)
 				{
 					// The field is assigned before Load runs because Load writes into it. Load's
 					// catch also logs through LORDENEXLogger, which reads Instance again; that read
 					// gets this object instead of starting a second load.
 					fenneVelConfig = new FenneVelConfig();
-					Load();
+					try
+					{
+						Load();
+					}
+					catch
+					{
+						fenneVelConfig = null;
+						throw;
+					}
 				}
 
 				return fenneVelConfig;
