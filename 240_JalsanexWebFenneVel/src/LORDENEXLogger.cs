@@ -9,6 +9,8 @@ namespace Jalsanex.Web.FenneVel
 {
 	public static class LORDENEXLogger
 	{
+		private static readonly object FileLock = new object();
+
 		#region public methods
 
 		/// <summary>
@@ -19,12 +21,15 @@ namespace Jalsanex.Web.FenneVel
 		{
 			EventText = DateTime.Now.ToString() + " =>\t\t" + EventText;
 
-			using (StreamWriter writer = new StreamWriter(
-				FenneVelConfig.Instance.ErrorLogFile, true))
+			string fileName = FenneVelConfig.Instance.ErrorLogFile;
+			lock (FileLock)
 			{
-				writer.WriteLine(EventText);
-				writer.Flush();
-				writer.Close();
+				using (StreamWriter writer = new StreamWriter(fileName, true))
+				{
+					writer.WriteLine(EventText);
+					writer.Flush();
+					writer.Close();
+				}
 			}
 		}
 
@@ -179,6 +184,8 @@ namespace Jalsanex.Web.FenneVel
 			catch (Exception ex)
 			{
 				LORDENEXLogger.CreateLog(ex.Message);
+				if (transaction != null)
+					throw;
 			}
 		}
 
