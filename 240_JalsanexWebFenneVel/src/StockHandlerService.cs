@@ -192,7 +192,7 @@ namespace Jalsanex.Web.FenneVel
             SqlTransaction logTransaction = logConnection.BeginTransaction();
 
             // When logging of the whole list fails, the call returns 0 before any voucher is
-            // processed. The connection opened above is left as it is.
+            // processed. The connections opened above are rolled back and closed first.
             if (FenneVelConfig.Instance.LogPostVoucherList)
             {
                 try
@@ -202,6 +202,10 @@ namespace Jalsanex.Web.FenneVel
                 catch (Exception Error)
                 {
                     LORDENEXLogger.CreateLog(Error.Message);
+                    Transaction.Rollback();
+                    logTransaction.Rollback();
+                    logConnection.Dispose();
+                    connection.Dispose();
                     return 0;
                 }
             }
@@ -327,10 +331,9 @@ namespace Jalsanex.Web.FenneVel
                                 int? identificationMode = InvoiceUtil.ProductIdentificationMode(item.ProductId, connection, Transaction);
                                 if (identificationMode.HasValue)
                                     row.Identification = identificationMode.Value;
-                                // The identifier and expiry are copied only when the completion's
-                                // identifier is null or empty, so in practice IdentifierIn is set
-                                // to that empty value.
-                                if (item.Identification > 0 && (item2.Identifier == null || item2.Identifier == String.Empty) && fromSide.Value == (int)StockMoveSide.In)
+                                // The identifier and expiry are copied only when the completion
+                                // carries an identifier.
+                                if (item.Identification > 0 && (item2.Identifier != null && item2.Identifier != String.Empty) && fromSide.Value == (int)StockMoveSide.In)
                                 {
                                     row.IdentifierIn = item2.Identifier;
                                     if (item2.ExpiryDate.HasValue)
@@ -341,7 +344,7 @@ namespace Jalsanex.Web.FenneVel
 
                                 // Runs after the move row is added so that the MoveOutQuantity row
                                 // can point at row.Id.
-                                if (item.Identification > 0 && (item2.Identifier == null || item2.Identifier == String.Empty) && fromSide.Value == (int)StockMoveSide.Out)
+                                if (item.Identification > 0 && (item2.Identifier != null && item2.Identifier != String.Empty) && fromSide.Value == (int)StockMoveSide.Out)
                                 {
                                     StockMoveDataSet.MoveOutQuantityRow moolRow = fromStockMove.StockMoveDataSet.MoveOutQuantity.NewMoveOutQuantityRow();
                                     moolRow.MoveOutId = row.Id;
@@ -408,7 +411,7 @@ namespace Jalsanex.Web.FenneVel
                                         int? identificationMode = InvoiceUtil.ProductIdentificationMode(item.ProductId, connection, Transaction);
                                         if (identificationMode.HasValue)
                                             row.Identification = identificationMode.Value;
-                                        if (item.Identification > 0 && (item2.Identifier == null || item2.Identifier == String.Empty) && toSide.Value == (int)StockMoveSide.In)
+                                        if (item.Identification > 0 && (item2.Identifier != null && item2.Identifier != String.Empty) && toSide.Value == (int)StockMoveSide.In)
                                         {
                                             row.IdentifierIn = item2.Identifier;
                                             if (item2.ExpiryDate.HasValue)
@@ -417,7 +420,7 @@ namespace Jalsanex.Web.FenneVel
 
                                         toStockMove.StockMoveDataSet.Move.Rows.Add(row);
 
-                                        if (item.Identification > 0 && (item2.Identifier == null || item2.Identifier == String.Empty) && toSide.Value == (int)StockMoveSide.Out)
+                                        if (item.Identification > 0 && (item2.Identifier != null && item2.Identifier != String.Empty) && toSide.Value == (int)StockMoveSide.Out)
                                         {
                                             StockMoveDataSet.MoveOutQuantityRow moolRow = toStockMove.StockMoveDataSet.MoveOutQuantity.NewMoveOutQuantityRow();
                                             moolRow.MoveOutId = row.Id;
@@ -450,15 +453,19 @@ namespace Jalsanex.Web.FenneVel
 			}
 			catch (Exception E)
 			{
-                Transaction.Rollback();
-                logTransaction.Rollback();
+                if (Transaction.Connection != null)
+                    Transaction.Rollback();
+                if (logTransaction.Connection != null)
+                    logTransaction.Rollback();
 
                 LORDENEXLogger.AddErrorLogEntry(ServiceFunctions.Name(ServiceFunctions.Value.PostStockMove), AVoucherList.TransactionId, E);
+                return 0;
 			}
 			finally
 			{
 				fromStockMove = null;
                 toStockMove = null;
+                connection.Dispose();
                 connection = null;
                 Transaction = null;
                 logTransaction.Dispose();
@@ -471,7 +478,7 @@ namespace Jalsanex.Web.FenneVel
 		private Boolean CheckAuth(Auth AAuth)
 		{
             // A plain comparison of the user name and password with the configured values.
-            return AAuth.User == FenneVelConfig.Instance.AuthUser && AAuth.Password == FenneVelConfig.Instance.AuthPassword;
+            return AAuth != null && AAuth.User == FenneVelConfig.Instance.AuthUser && AAuth.Password == FenneVelConfig.Instance.AuthPassword;
 		}
 
         private void CreateMoveRows(String TransactionId, StockMove fromStockMove, VoucherItem voucherItem, VoucherItemCompletion voucherItemCompletion, SqlConnection Connection, SqlTransaction Transaction)
@@ -542,8 +549,8 @@ namespace Jalsanex.Web.FenneVel
 
                 int? identificationMode = InvoiceUtil.ProductIdentificationMode(voucherItem.ProductId, Connection, Transaction);
 
-                SqlDataReader DataReader = Command.ExecuteReader();
-
+                using (SqlDataReader DataReader = Command.ExecuteReader())
+                {
                 int moveRowQuantity = 0;
 
                 while (DataReader.Read())
@@ -575,7 +582,7 @@ namespace Jalsanex.Web.FenneVel
 
                     if (identificationMode.HasValue)
                         row.Identification = identificationMode.Value;
-                    if (voucherItem.Identification > 0 && (voucherItemCompletion.Identifier == null || voucherItemCompletion.Identifier == String.Empty))
+                    if (voucherItem.Identification > 0 && (voucherItemCompletion.Identifier != null && voucherItemCompletion.Identifier != String.Empty))
                     {
                         row.IdentifierIn = voucherItemCompletion.Identifier;
                         if (voucherItemCompletion.ExpiryDate.HasValue)
@@ -596,6 +603,7 @@ namespace Jalsanex.Web.FenneVel
                 }
 
                 DataReader.Close();
+                }
 
                 if (openedOnHere)
                     Connection.Close();
