@@ -101,7 +101,8 @@ namespace Jalsanex.Web.FenneVel
         }
         private bool CheckAuth(Auth AAuth)
         {
-            return  (AAuth.User == FenneVelConfig.Instance.AuthUser) &&
+            return  (AAuth != null) &&
+                    (AAuth.User == FenneVelConfig.Instance.AuthUser) &&
                     (AAuth.Password == FenneVelConfig.Instance.AuthPassword);
         }
 
