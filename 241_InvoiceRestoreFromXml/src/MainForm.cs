@@ -158,6 +158,7 @@ namespace Invoice.RestoreFromXml
             progressBar.Visible = true;
             // Cleared on each run so the text file holds only the pairs from this run.
             PEKInfo = string.Empty;
+            LastError = null;
 
             try
             {
@@ -366,10 +367,10 @@ namespace Invoice.RestoreFromXml
             }
 
             // Counter counts every file read, in either mode, and only reaches this point if no
-            // file threw. The book counter for the chosen tax year is raised by that count, e.g.
-            // 25 files move CurrentCounter from 100 to 125. With no files the counter is left
-            // untouched.
-            if (Counter > 0)
+            // file threw. In import mode the book counter for the chosen tax year is raised by
+            // that count, e.g. 25 files move CurrentCounter from 100 to 125. With no files the
+            // counter is left untouched.
+            if (importMode && Counter > 0)
             {
                 var invFile = new InvoiceFile(InvFileId, taxYear, conn, tran);
                 invFile.InvoiceFileRow.CurrentCounter += Counter;
@@ -455,14 +456,6 @@ namespace Invoice.RestoreFromXml
             if (!r.IsFootNoteForeignNull())
             {
                 invRow.FootNoteForeign = r.FootNoteForeign;
-            }
-            if (!r.IsHeadNoteForeignNull())
-            {
-                invRow.HeadNoteDefault = r.HeadNoteForeign;
-            }
-            if (!r.IsFootNoteForeignNull())
-            {
-                invRow.FootNoteDefault = r.FootNoteForeign;
             }
             invRow.TransactionTypeId = r.TransactionTypeId;
             invRow.CashAccounting = r.CashAccounting;
