@@ -10,10 +10,10 @@ namespace Daldenia
 	{
 		public Main(string DataSource, string InitialCatalog, int TimeOut, string filePath, int taskid, int invoiceTypeId, int invoiceFile,object tol,object ig,int adoev) 
 		{
-			// The error log is opened in append mode in the working directory and is closed only
-			// in the finally block, after the output file.
-			StreamWriter s = new StreamWriter("ErrorLog.txt", true, Encoding.UTF8);
+			// The error log is opened in append mode in the working directory and is closed
+			// in the finally block, after the output file, or on leaving this scope.
 			string connectionString = "Data Source=" + DataSource + ";Initial Catalog=" + InitialCatalog + "; User Id=DB_USER; Password=DB_PASSWORD";
+			using (StreamWriter s = new StreamWriter("ErrorLog.txt", true, Encoding.UTF8))
 			using (SqlConnection conn = new SqlConnection())
 			{
 				conn.ConnectionString = connectionString;
@@ -43,7 +43,7 @@ namespace Daldenia
 							INNER JOIN ProductName PN ON PN.ProductId = P.Id
 							INNER JOIN ProductPartNo PPN ON P.Id = PPN.ProductId
 							WHERE PPN.PartNoId = (SELECT Id FROM PartNo WHERE IsDefault = 1)
-							AND ((RTRIM(LTRIM(PN.Value)) >= @FromPartNo) AND ((@ToPartNo = '') OR ((RTRIM(LTRIM(PN.Value)) <= @ToPartNo))))
+							AND ((RTRIM(LTRIM(PPN.Value)) >= @FromPartNo) AND ((@ToPartNo = '') OR ((RTRIM(LTRIM(PPN.Value)) <= @ToPartNo))))
 							ORDER BY PN.Value
 							";
 									dr.Parameters.Add(new SqlParameter("@FromPartNo",tol));
