@@ -44,7 +44,6 @@ namespace Jalsanex.Pelnolix
             passwordTextBox.PasswordChar = '*';
             AddRow("SQL password:", passwordTextBox, ref y);
             loginButton.Text = "Login";
-            loginButton.DialogResult = DialogResult.OK;
             loginButton.SetBounds(164, y + 8, 77, 30);
             loginButton.Click += loginButton_Click;
             cancelButton.Text = "Cancel";
@@ -83,16 +82,23 @@ namespace Jalsanex.Pelnolix
             SqlManager.ServerName = serverTextBox.Text;
             SqlManager.InitialCatalog = catalogTextBox.Text;
             SqlManager.DRANENEXCatalog = dranenexCatalogTextBox.Text;
-            // Text that is no number leaves the earlier port and timeout.
+            // Text that is no number leaves the earlier port.
             int value;
             if (int.TryParse(portTextBox.Text, out value)) SqlManager.Port = value;
-            if (int.TryParse(timeoutTextBox.Text, out value)) SqlManager.TimeOut = value;
+            if (!int.TryParse(timeoutTextBox.Text, out value))
+            {
+                Jalsanex.Base.CMessageBox.Warning(this, "Invalid timeout value.");
+                timeoutTextBox.Focus();
+                return;
+            }
+            SqlManager.TimeOut = value;
             SqlManager.TrustedConnection = trustedCheckBox.Checked;
             if (!trustedCheckBox.Checked)
             {
                 SqlManager.SqlUser = usernameTextBox.Text;
                 SqlManager.SqlPassword = passwordTextBox.Text;
             }
+            DialogResult = DialogResult.OK;
         }
     }
 }

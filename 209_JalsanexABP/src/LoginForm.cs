@@ -85,13 +85,16 @@ namespace Jalsanex.ABP
             SqlManager.InitialCatalog = catalogTextBox.Text;
             try
             {
-                // Empty, non-numeric or out-of-range text throws here. The exception is swallowed,
-                // TimeOut keeps its previous value, and the other settings are still stored.
                 SqlManager.TimeOut = Convert.ToInt32(timeoutTextBox.Text);
             }
             catch
             {
                 // Timeout változó beállításakor nem visszük fel a beviteli mezőben lévő paramétert. 
+                CMessageBox.Warning(this, "Invalid timeout value.");
+                loginButton.Enabled = true;
+                cancelButton.Enabled = true;
+                timeoutTextBox.Focus();
+                return;
             }
             SqlManager.TrustedConnection = trustedCheckBox.Checked;
             SqlManager.ForeignLicense = foreignLicenseCheckBox.Checked;
@@ -103,6 +106,7 @@ namespace Jalsanex.ABP
                 SqlManager.SqlPassword = passwordTextBox.Text;
             }
             // Ablak bezárása.
+            DialogResult = DialogResult.OK;
             Close();
         }
 
@@ -219,7 +223,6 @@ namespace Jalsanex.ABP
             // 
             // loginButton
             // 
-            this.loginButton.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.loginButton.Location = new System.Drawing.Point(164, 201);
             this.loginButton.Name = "loginButton";
             this.loginButton.Size = new System.Drawing.Size(77, 30);

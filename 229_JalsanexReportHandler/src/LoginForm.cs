@@ -61,8 +61,8 @@ namespace Jalsanex.ReportHandler
         }
 
         /// <summary>
-        /// The button's DialogResult is OK, so a modal caller sees OK after Close, and Cancel
-        /// likewise returns Cancel.
+        /// A valid login sets DialogResult to OK before Close, so a modal caller sees OK; Cancel
+        /// returns Cancel.
         /// </summary>
         private void loginButton_Click(object sender, EventArgs e)
         {
@@ -72,13 +72,18 @@ namespace Jalsanex.ReportHandler
             SqlManager.ServerName = this.dataSourceTextBox.Text;
             SqlManager.InitialCatalog = this.catalogTextBox.Text;
 
-            // Timeout text that is non-numeric or too large leaves the previous SqlManager.TimeOut
-            // unchanged.
             try
             {
                 SqlManager.TimeOut = Convert.ToInt32(this.timeoutTextBox.Text);
             }
-            catch { }
+            catch
+            {
+                CMessageBox.Warning(this, "Invalid timeout value.");
+                this.loginButton.Enabled = true;
+                this.cancelButton.Enabled = true;
+                this.timeoutTextBox.Focus();
+                return;
+            }
 
             SqlManager.TrustedConnection = this.trustedCheckBox.Checked;
             // With a trusted connection, the earlier SqlUser and SqlPassword stay in SqlManager;
@@ -89,6 +94,7 @@ namespace Jalsanex.ReportHandler
                 SqlManager.SqlPassword = this.passwordTextBox.Text;
             }
 
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
@@ -193,7 +199,6 @@ namespace Jalsanex.ReportHandler
             // 
             // loginButton
             // 
-            this.loginButton.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.loginButton.Location = new System.Drawing.Point(164, 215);
             this.loginButton.Name = "loginButton";
             this.loginButton.Size = new System.Drawing.Size(77, 30);
