@@ -183,6 +183,7 @@ namespace Jalsanex.ReportHandler
                 {
                     LoginForm LF = new LoginForm();
                     DialogResult res = LF.ShowDialog();
+                    LF.Dispose();
                     if (res == DialogResult.OK)
                     {
                         if (!SqlManager.GetExistingDatabases())
@@ -958,72 +959,84 @@ namespace Jalsanex.ReportHandler
             this.reportIdDataGridViewTextBoxColumn1.DataPropertyName = "ReportId";
             this.reportIdDataGridViewTextBoxColumn1.HeaderText = "ReportId";
             this.reportIdDataGridViewTextBoxColumn1.Name = "reportIdDataGridViewTextBoxColumn1";
+            this.reportIdDataGridViewTextBoxColumn1.Visible = false;
             // 
             // versionDataGridViewTextBoxColumn1
             // 
             this.versionDataGridViewTextBoxColumn1.DataPropertyName = "Version";
             this.versionDataGridViewTextBoxColumn1.HeaderText = "Version";
             this.versionDataGridViewTextBoxColumn1.Name = "versionDataGridViewTextBoxColumn1";
+            this.versionDataGridViewTextBoxColumn1.Visible = false;
             // 
             // uploadDateDataGridViewTextBoxColumn1
             // 
             this.uploadDateDataGridViewTextBoxColumn1.DataPropertyName = "UploadDate";
             this.uploadDateDataGridViewTextBoxColumn1.HeaderText = "UploadDate";
             this.uploadDateDataGridViewTextBoxColumn1.Name = "uploadDateDataGridViewTextBoxColumn1";
+            this.uploadDateDataGridViewTextBoxColumn1.Visible = false;
             // 
             // uploadUserIdDataGridViewTextBoxColumn1
             // 
             this.uploadUserIdDataGridViewTextBoxColumn1.DataPropertyName = "UploadUserId";
             this.uploadUserIdDataGridViewTextBoxColumn1.HeaderText = "UploadUserId";
             this.uploadUserIdDataGridViewTextBoxColumn1.Name = "uploadUserIdDataGridViewTextBoxColumn1";
+            this.uploadUserIdDataGridViewTextBoxColumn1.Visible = false;
             // 
             // fromDbVersionDataGridViewTextBoxColumn1
             // 
             this.fromDbVersionDataGridViewTextBoxColumn1.DataPropertyName = "FromDbVersion";
             this.fromDbVersionDataGridViewTextBoxColumn1.HeaderText = "FromDbVersion";
             this.fromDbVersionDataGridViewTextBoxColumn1.Name = "fromDbVersionDataGridViewTextBoxColumn1";
+            this.fromDbVersionDataGridViewTextBoxColumn1.Visible = false;
             // 
             // toDbVersionDataGridViewTextBoxColumn1
             // 
             this.toDbVersionDataGridViewTextBoxColumn1.DataPropertyName = "ToDbVersion";
             this.toDbVersionDataGridViewTextBoxColumn1.HeaderText = "ToDbVersion";
             this.toDbVersionDataGridViewTextBoxColumn1.Name = "toDbVersionDataGridViewTextBoxColumn1";
+            this.toDbVersionDataGridViewTextBoxColumn1.Visible = false;
             // 
             // fromProgramVersionDataGridViewTextBoxColumn1
             // 
             this.fromProgramVersionDataGridViewTextBoxColumn1.DataPropertyName = "FromProgramVersion";
             this.fromProgramVersionDataGridViewTextBoxColumn1.HeaderText = "FromProgramVersion";
             this.fromProgramVersionDataGridViewTextBoxColumn1.Name = "fromProgramVersionDataGridViewTextBoxColumn1";
+            this.fromProgramVersionDataGridViewTextBoxColumn1.Visible = false;
             // 
             // toProgramVersionDataGridViewTextBoxColumn1
             // 
             this.toProgramVersionDataGridViewTextBoxColumn1.DataPropertyName = "ToProgramVersion";
             this.toProgramVersionDataGridViewTextBoxColumn1.HeaderText = "ToProgramVersion";
             this.toProgramVersionDataGridViewTextBoxColumn1.Name = "toProgramVersionDataGridViewTextBoxColumn1";
+            this.toProgramVersionDataGridViewTextBoxColumn1.Visible = false;
             // 
             // isBilingualDataGridViewCheckBoxColumn1
             // 
             this.isBilingualDataGridViewCheckBoxColumn1.DataPropertyName = "IsBilingual";
             this.isBilingualDataGridViewCheckBoxColumn1.HeaderText = "IsBilingual";
             this.isBilingualDataGridViewCheckBoxColumn1.Name = "isBilingualDataGridViewCheckBoxColumn1";
+            this.isBilingualDataGridViewCheckBoxColumn1.Visible = false;
             // 
             // hashDataGridViewTextBoxColumn1
             // 
             this.hashDataGridViewTextBoxColumn1.DataPropertyName = "Hash";
             this.hashDataGridViewTextBoxColumn1.HeaderText = "Hash";
             this.hashDataGridViewTextBoxColumn1.Name = "hashDataGridViewTextBoxColumn1";
+            this.hashDataGridViewTextBoxColumn1.Visible = false;
             // 
             // descriptionDataGridViewTextBoxColumn2
             // 
             this.descriptionDataGridViewTextBoxColumn2.DataPropertyName = "Description";
             this.descriptionDataGridViewTextBoxColumn2.HeaderText = "Description";
             this.descriptionDataGridViewTextBoxColumn2.Name = "descriptionDataGridViewTextBoxColumn2";
+            this.descriptionDataGridViewTextBoxColumn2.Visible = false;
             // 
             // nameDataGridViewTextBoxColumn2
             // 
             this.nameDataGridViewTextBoxColumn2.DataPropertyName = "Name";
             this.nameDataGridViewTextBoxColumn2.HeaderText = "Name";
             this.nameDataGridViewTextBoxColumn2.Name = "nameDataGridViewTextBoxColumn2";
+            this.nameDataGridViewTextBoxColumn2.Visible = false;
             // 
             // reportVersionBindingSource
             // 
