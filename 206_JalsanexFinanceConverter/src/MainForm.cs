@@ -274,7 +274,9 @@ namespace Jalsanex.FinanceConverter
                 for (int i = 0; i < maxLogins; i++)
                 {
                     LoginForm f = new LoginForm();
-                    if (f.ShowDialog() == DialogResult.OK)
+                    DialogResult dr = f.ShowDialog();
+                    f.Dispose();
+                    if (dr == DialogResult.OK)
                     {
                         if (!SqlManager.GetExistingDatabases())
                         {

@@ -62,7 +62,9 @@ namespace Jalsanex.ABP
                 for (int i = 0; i < tryCount; i++)
                 {
                     LoginForm frm = new LoginForm();
-                    if (frm.ShowDialog() == DialogResult.OK)
+                    DialogResult dr = frm.ShowDialog();
+                    frm.Dispose();
+                    if (dr == DialogResult.OK)
                     {
                         if (SqlManager.GetExistingDatabases())
                         {
