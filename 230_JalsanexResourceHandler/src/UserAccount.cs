@@ -851,10 +851,17 @@ namespace Jalsanex.ResourceHandler
                     MustOpen = true;
                     tmpCommand.Connection.Open();
                 }
-                object val = tmpCommand.ExecuteScalar();
-                if (MustOpen)
+                object val;
+                try
                 {
-                    tmpCommand.Connection.Close();
+                    val = tmpCommand.ExecuteScalar();
+                }
+                finally
+                {
+                    if (MustOpen)
+                    {
+                        tmpCommand.Connection.Close();
+                    }
                 }
                 if (val is Int32)
                 {

@@ -377,10 +377,17 @@ namespace Jalsanex.LicenseManager.API.Query
 					cmd.Connection.Open();
 				}
 
-				object obj = cmd.ExecuteScalar();
-				if (localConnection)
+				object obj;
+				try
 				{
-					cmd.Connection.Close();
+					obj = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (localConnection)
+					{
+						cmd.Connection.Close();
+					}
 				}
 
 				// MAX over no rows returns DBNull, so a query with no earlier versions keeps the
@@ -413,10 +420,17 @@ namespace Jalsanex.LicenseManager.API.Query
 					cmd.Connection.Open();
 				}
 
-				object obj = cmd.ExecuteScalar();
-				if (localConnection)
+				object obj;
+				try
 				{
-					cmd.Connection.Close();
+					obj = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (localConnection)
+					{
+						cmd.Connection.Close();
+					}
 				}
 
 				// MAX over no rows returns DBNull, so a query with no earlier versions keeps the

@@ -861,13 +861,19 @@ namespace Jalsanex.LicenseManager.API.Users
           cmd.Connection.Open();
         }
 
-        object res = cmd.ExecuteScalar();
+        object res;
+        try
+        {
+          res = cmd.ExecuteScalar();
+        }
+        finally
+        {
+          #region  Connection schliessen
 
-        #region  Connection schliessen
+          if (serverNeedToOpen) cmd.Connection.Close();
 
-        if (serverNeedToOpen) cmd.Connection.Close();
-
-        #endregion
+          #endregion
+        }
 
         if (res is int)
           result = (int)res;
