@@ -76,11 +76,17 @@ namespace Jalsanex.ReportHandler
 					command.Connection.Open();
 				}
 
-				object o = command.ExecuteScalar();
-
-				if (needOpen)
+				object o;
+				try
 				{
-					command.Connection.Close();
+					o = command.ExecuteScalar();
+				}
+				finally
+				{
+					if (needOpen)
+					{
+						command.Connection.Close();
+					}
 				}
 
 				if (!DBNull.Value.Equals(o) && o is Int32)

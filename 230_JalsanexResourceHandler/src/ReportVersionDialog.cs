@@ -235,8 +235,15 @@ namespace Jalsanex.ResourceHandler
                     isClosed = true;
                     command.Connection.Open();
                 }
-                object val = command.ExecuteScalar();
-                if (isClosed) command.Connection.Close();
+                object val;
+                try
+                {
+                    val = command.ExecuteScalar();
+                }
+                finally
+                {
+                    if (isClosed) command.Connection.Close();
+                }
 
                 // The result stays 1 unless the scalar is a non-null int.
                 if (!DBNull.Value.Equals(val) && val is int)
@@ -334,9 +341,10 @@ namespace Jalsanex.ResourceHandler
                 if (sfd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     // Writes the whole stored file, overwriting any existing file of that name.
-                    FileStream fs = new FileStream(sfd.FileName, FileMode.Create, FileAccess.Write);
-                    fs.Write(versionRow.ReportFile, 0, Convert.ToInt32(versionRow.ReportFile.Length));
-                    fs.Close();
+                    using (FileStream fs = new FileStream(sfd.FileName, FileMode.Create, FileAccess.Write))
+                    {
+                        fs.Write(versionRow.ReportFile, 0, Convert.ToInt32(versionRow.ReportFile.Length));
+                    }
                 }
             }
         }

@@ -222,11 +222,17 @@ namespace Jalsanex.LicenseManager.API.Query
                 }
 
                 // Visszatérési érték feltöltése a változós (scalar) tartalommal
-                object val = cmd.ExecuteScalar();
-
-                if (dbOpened)
+                object val;
+                try
                 {
-                    cmd.Connection.Close();
+                    val = cmd.ExecuteScalar();
+                }
+                finally
+                {
+                    if (dbOpened)
+                    {
+                        cmd.Connection.Close();
+                    }
                 }
 
                 // Ellenőrzés arra, hogy van-e értékünk, nem NULL és mindegyik kritérium teljesül-e

@@ -134,11 +134,17 @@ namespace Jalsanex.LicenseManager.API.Report
 					command.Connection.Open();
 				}
 
-				var value = command.ExecuteScalar();
-
-				if (closeConnection)
+				object value;
+				try
 				{
-					command.Connection.Close();
+					value = command.ExecuteScalar();
+				}
+				finally
+				{
+					if (closeConnection)
+					{
+						command.Connection.Close();
+					}
 				}
 
 				// A NULL or non-int result leaves the fallback code of 1.
