@@ -208,6 +208,7 @@ namespace Jalsanex.LicenseManager.API.Report
             SqlConnection conn = Connection;
             conn.Open();
             SqlTransaction trans = conn.BeginTransaction();
+            ReportDataSet pending = (ReportDataSet)this.reportDataSet.Copy();
             try
             {
                 // All three adapters must share this connection and transaction. Without that, a
@@ -224,22 +225,22 @@ namespace Jalsanex.LicenseManager.API.Report
                 // Deleted child rows go first, while the parent version row still exists, so
                 // foreign keys on ReportId and Version are never left pointing at a removed
                 // parent.
-                this.reportVersionVariableTableAdapter.Update(this.reportDataSet.ReportVersionVariable.Select((string)null, (string)null, DataViewRowState.Deleted));
-                this.reportVersionTableTableAdapter.Update(this.reportDataSet.ReportVersionTable.Select((string)null, (string)null, DataViewRowState.Deleted));
+                this.reportVersionVariableTableAdapter.Update(pending.ReportVersionVariable.Select((string)null, (string)null, DataViewRowState.Deleted));
+                this.reportVersionTableTableAdapter.Update(pending.ReportVersionTable.Select((string)null, (string)null, DataViewRowState.Deleted));
                 // The parent row is written in every row state in one call, between the child
                 // deletes and the child inserts. A new version row therefore exists before any
                 // variable or table row that refers to it is inserted.
-                this.reportVersionTableAdapter.Update(this.reportDataSet.ReportVersion);
+                this.reportVersionTableAdapter.Update(pending.ReportVersion);
 
                 // Modified child rows come after the parent, so a parent whose key changed is
                 // already stored when the children are updated.
-                this.reportVersionVariableTableAdapter.Update(this.reportDataSet.ReportVersionVariable.Select((string)null, (string)null, DataViewRowState.ModifiedCurrent));
-                this.reportVersionTableTableAdapter.Update(this.reportDataSet.ReportVersionTable.Select((string)null, (string)null, DataViewRowState.ModifiedCurrent));
+                this.reportVersionVariableTableAdapter.Update(pending.ReportVersionVariable.Select((string)null, (string)null, DataViewRowState.ModifiedCurrent));
+                this.reportVersionTableTableAdapter.Update(pending.ReportVersionTable.Select((string)null, (string)null, DataViewRowState.ModifiedCurrent));
 
                 // Added child rows are inserted last, once the parent version row is sure to
                 // exist.
-                this.reportVersionVariableTableAdapter.Update(this.reportDataSet.ReportVersionVariable.Select((string)null, (string)null, DataViewRowState.Added));
-                this.reportVersionTableTableAdapter.Update(this.reportDataSet.ReportVersionTable.Select((string)null, (string)null, DataViewRowState.Added));
+                this.reportVersionVariableTableAdapter.Update(pending.ReportVersionVariable.Select((string)null, (string)null, DataViewRowState.Added));
+                this.reportVersionTableTableAdapter.Update(pending.ReportVersionTable.Select((string)null, (string)null, DataViewRowState.Added));
 
                 trans.Commit();
                 // Row states are reset only after a successful commit. On rollback the rows keep
