@@ -121,10 +121,6 @@ namespace Jalsanex.AssetConverter
             }
         }
 
-        /// <summary>
-        /// The name is matched with LIKE, so % and _ act as wildcards and a pattern returns true if
-        /// any database matches.
-        /// </summary>
         internal static bool DatabaseExists(string dbname)
         {
             bool result = false;
@@ -136,7 +132,7 @@ namespace Jalsanex.AssetConverter
                 {
                     dbConnection.ConnectionString = GetConnectionString();
                     dbConnection.Open();
-                    using (SqlCommand dbCommand = new SqlCommand("select [name] from [master].[sys].[databases] where name like @dbname", dbConnection))
+                    using (SqlCommand dbCommand = new SqlCommand("select [name] from [master].[sys].[databases] where name = @dbname", dbConnection))
                     {
                         dbCommand.Parameters.AddWithValue("@dbname", dbname ?? string.Empty);
                         using (SqlDataReader dbReader = dbCommand.ExecuteReader())
