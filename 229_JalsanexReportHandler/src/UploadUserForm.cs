@@ -66,9 +66,15 @@ namespace Jalsanex.ReportHandler
         /// <param name="e">Eseményadatok</param>
         private void Grid_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
         {
-            // The new row's code is the grid's row count at that moment, not the highest existing
-            // code, so after deletions it can repeat a code already in the table.
-            e.Row.Cells[idColumn.Index].Value = Grid.RowCount;
+            // The new row's code is one more than the highest code in the grid.
+            int maxId = 0;
+            foreach (DataGridViewRow row in Grid.Rows)
+            {
+                object value = row.Cells[idColumn.Index].Value;
+                if (!row.IsNewRow && value != null && value != DBNull.Value)
+                    maxId = Math.Max(maxId, Convert.ToInt32(value));
+            }
+            e.Row.Cells[idColumn.Index].Value = maxId + 1;
         }
 
         /// <summary>
