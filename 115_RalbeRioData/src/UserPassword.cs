@@ -160,9 +160,9 @@ namespace RalbeRio.Data
 						DataRow[] dataRows = passwordDataSet.UserPassword.Select(null, "Stored DESC", DataViewRowState.CurrentRows);
 
 						// This makes room so the new row brings the total back to diversityCount.
-						// With 3 retained, one is removed and the new row makes 3. With no rows
-						// there is nothing to remove.
-						if (dataRows.Length >= 1)
+						// With 3 retained, one is removed and the new row makes 3. With fewer than
+						// diversityCount rows there is nothing to remove.
+						if (dataRows.Length > 0 && dataRows.Length >= diversityCount)
 						{
 							dataRows[dataRows.Length - 1].Delete();
 						}
