@@ -181,6 +181,7 @@ namespace RalbeRio.Registrar.UI
                 registrarPostbookBindingSource.ResetBindings(false);
                 registrarPostbookItemBindingSource.RaiseListChangedEvents = true;
                 registrarPostbookItemBindingSource.ResetBindings(false);
+                ResumeLayout();
             }
 
         }
