@@ -38,8 +38,9 @@ namespace Jalsanex.DRAVARIO.ImportService
             }
             catch (System.Exception e)
             {
-                // The error is only logged and the service still reports as started.
+                // The error is logged and rethrown, so the service does not report as started.
                 System.Diagnostics.EventLog.WriteEntry(mLogSourceName, "Error:" + e.Message);
+                throw;
             }
         }
 
