@@ -29,7 +29,7 @@ namespace Jalsanex.Torvedor.SAP.Export
         {
             String workbookFile = uploaderTemplateFileEdit.Text;
             String saveFile = Path.Combine(exportPathEdit.Text, exportFileEdit.Text);
-            Boolean isRunninXmlFile = workbookFile.EndsWith(".xml");
+            Boolean isRunninXmlFile = workbookFile.EndsWith(".xml", StringComparison.OrdinalIgnoreCase);
             // A missing, non-integer, zero or negative value means no limit. Int32.MaxValue can
             // never be reached by the row counter, so every partner goes into one file.
             Int32 recordPerFile = (recordPerFileEdit.EditValue is Int32 && ((Int32)recordPerFileEdit.EditValue) > 0)
@@ -89,6 +89,11 @@ namespace Jalsanex.Torvedor.SAP.Export
             {
                 throw new InvalidValueException("Nincs feldolgozandó partner az adatbázisban, a megadott beállítások alapján!");
             }
+            exportDataSet.MemberCompany.Clear();
+            exportDataSet.SalesOrganisation.Clear();
+            exportDataSet.Factory.Clear();
+            exportDataSet.ForeignBank.Clear();
+            exportDataSet.AvatarCategory.Clear();
 
             // The member company sheet is read from its third row down and stops at the first row
             // whose column A is blank. Every row read here later yields one sales data row, four
@@ -308,7 +313,7 @@ namespace Jalsanex.Torvedor.SAP.Export
                     // Tax number rows are written only for VAT-registered partners. The number of
                     // rows depends on which numbers are present, so a partner can have zero to
                     // four rows here, plus a possible TIN row below.
-                    if (partnerRow.VatRegistated)
+                    if (partnerRow.VatRegistated && !partnerRow.IsDefaultTransactionTypeIdNull())
                     {
                         // A transaction type id outside the three handled cases writes no VAT rows
                         // for the partner.
@@ -703,7 +708,7 @@ namespace Jalsanex.Torvedor.SAP.Export
                         }
 
                         ws.Cells[String.Format("K{0}", iterator)].Value = "EXW";
-                        ws.Cells[String.Format("L{0}", iterator)].Value = partnerRow.CITY1;
+                        ws.Cells[String.Format("L{0}", iterator)].Value = !partnerRow.IsCITY1Null() ? partnerRow.CITY1 : String.Empty;
 
                         // The payment method comes from the settings payment table. A partner with
                         // no matching payment aborts the whole export before anything is saved, so
@@ -993,15 +998,17 @@ namespace Jalsanex.Torvedor.SAP.Export
 
                 // The connection is opened here only for the flag update, and the finally block
                 // closes it again.
-                Connection.Open();
-
-                SqlTransaction transaction = Connection.BeginTransaction();
-
-                acta.Connection = Connection;
-                acta.Transaction = transaction;
+                SqlTransaction transaction = null;
 
                 try
                 {
+                    Connection.Open();
+
+                    transaction = Connection.BeginTransaction();
+
+                    acta.Connection = Connection;
+                    acta.Transaction = transaction;
+
                     // Inserts the export category for exactly the partners written to this file,
                     // marking them as exported.
                     acta.Update(exportDataSet.AvatarCategory);
@@ -1010,12 +1017,14 @@ namespace Jalsanex.Torvedor.SAP.Export
                 }
                 catch
                 {
-                    // When the flag update fails, the transaction is rolled back and commit is
-                    // cleared. The finished file is then deleted below, so a file never exists
-                    // without its flags.
-                    transaction.Rollback();
+                    // When the flag update fails, the transaction is rolled back, the finished file
+                    // is deleted, so a file never exists without its flags, and the error is
+                    // passed on.
+                    transaction?.Rollback();
 
                     commit = false;
+                    File.Delete(saveFile);
+                    throw;
                 }
                 finally
                 {

@@ -106,8 +106,8 @@ namespace Jalsanex.Torvedor.SAP.Export.Product
 
         protected override void OnPerformAction()
         {
-            // The form closes after the export, including when saving the run number failed and
-            // the file was deleted.
+            // The form closes after the export. When it throws, Close is skipped and the form
+            // stays open with its inputs.
             WriteProductExcelFile();
             Close();
         }
@@ -394,7 +394,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Product
                 string exportFileFullName = Path.Combine(exportPathEdit.Text, exportFileEdit.Text);
                 // Templates ending in ".xml" are loaded as Excel 2003 XML and all others as xlsx.
                 // The check is case-sensitive, so ".XML" is treated as xlsx.
-                bool isAncientXml = uploaderTemplateFileName.EndsWith(".xml");
+                bool isAncientXml = uploaderTemplateFileName.EndsWith(".xml", StringComparison.OrdinalIgnoreCase);
 
                 // First() relies on OnValidate having already confirmed that a company with this
                 // name exists.
@@ -405,9 +405,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Product
                 // stored. For example, a stored RUN_ID of 41 gives run 42, and every "Alapadatok"
                 // row of this export gets 42 in column B.
                 int runId = mConfigRow.IsRUN_IDNull() ? 1 : mConfigRow.RUN_ID + 1;
-                // This only updates the in-memory config row. The value reaches the database only
-                // through the WriteXml call after the file has been saved.
-                mConfigRow.RUN_ID = runId;
+                // The config row gets it only for the WriteXml call after the file has been saved.
                 
                 int recordPerFile;
                 if (recordPerFileEdit.EditValue is int && (int)recordPerFileEdit.EditValue > 0)
@@ -474,6 +472,15 @@ namespace Jalsanex.Torvedor.SAP.Export.Product
                     true);
 
                 bool companyIdParsed = false;
+                mExportDataSet.MemberCompany.Clear();
+                mExportDataSet.SalesOrganisation.Clear();
+                mExportDataSet.Factory.Clear();
+                mExportDataSet.Stock.Clear();
+                mExportDataSet.ProductRevenuesGroup.Clear();
+                mExportDataSet.Diszponens.Clear();
+                mExportDataSet.ProfitCenter.Clear();
+                mExportDataSet.PurchaseOrganizationUnit.Clear();
+                mExportDataSet.BookingGroup.Clear();
                 using (Workbook workbook = new Workbook())
                 {
                     workbook.LoadDocument(memberCompanyEdit.Text);
@@ -928,21 +935,26 @@ namespace Jalsanex.Torvedor.SAP.Export.Product
                     completed = true;
 
                     //XML fájl helyes mentődéséig nem lehet a runId-t elmenteni, mert csak akkor tartja nyílván az export végrehajtás
-                    conn.Open();
                     //Subscriber paraméterek tárolása
-                    SqlTransaction trans = conn.BeginTransaction();
+                    SqlTransaction trans = null;
+                    bool hadRunId = !mConfigRow.IsRUN_IDNull();
+                    int previousRunId = hadRunId ? mConfigRow.RUN_ID : 0;
                     try
                     {
+                        conn.Open();
+                        trans = conn.BeginTransaction();
+                        mConfigRow.RUN_ID = runId;
                         ContoPluginParam.WriteXml(mProductExportSettingsDataSet, Locals.ProductExportSettingsGuid, conn, trans);
                         trans.Commit();
                     }
                     catch
                     {
-                        trans.Rollback();
-                        // If the parameter write fails, the error is swallowed here. The caller
-                        // learns of it only because the file is deleted below, and no exception is
-                        // raised.
+                        trans?.Rollback();
+                        if (hadRunId) mConfigRow.RUN_ID = previousRunId; else mConfigRow.SetRUN_IDNull();
+                        // If the parameter write fails, the file is deleted and the error passed on.
                         completed = false;
+                        File.Delete(exportFileFullName);
+                        throw;
                     }
                     finally
                     {
