@@ -290,6 +290,10 @@ namespace Jalsanex.Web.WAPI
                 catch (Exception e)
                 {
                     WAPILogger.Write("PostPurchaseCompletionPickingLists", e);
+                    logtran.Dispose();
+                    logconn.Dispose();
+                    tran.Dispose();
+                    conn.Dispose();
                     return 0;
                 }
             }
@@ -383,8 +387,10 @@ namespace Jalsanex.Web.WAPI
             }
             catch (Exception e)
             {
-                tran.Rollback();
-                logtran.Rollback();
+                if (tran.Connection != null)
+                    tran.Rollback();
+                if (logtran.Connection != null)
+                    logtran.Rollback();
                 WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.PostPurchaseCompletionPickingLists, AVoucherList.TransactionId, e);
                 return 0;
             }
@@ -646,6 +652,10 @@ namespace Jalsanex.Web.WAPI
                 catch (Exception e)
                 {
                     WAPILogger.Write("PostSalesCompletionPickingLists", e);
+                    logtran.Dispose();
+                    logconn.Dispose();
+                    tran.Dispose();
+                    conn.Dispose();
                     return 0;
                 }
             }
@@ -810,10 +820,12 @@ namespace Jalsanex.Web.WAPI
             }
             catch (Exception e)
             {
-                tran.Rollback();
+                if (tran.Connection != null)
+                    tran.Rollback();
                 // Both transactions are rolled back together, so no insert log entry survives for
                 // a batch whose data was discarded. The caller receives 0.
-                logtran.Rollback();
+                if (logtran.Connection != null)
+                    logtran.Rollback();
                 WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.PostSalesCompletionPickingLists, AVoucherList.TransactionId, e);
                 return 0;
             }

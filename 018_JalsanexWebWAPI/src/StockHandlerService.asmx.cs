@@ -317,6 +317,8 @@ namespace Jalsanex.Web.WAPI
 					WAPILogger.Write("PostStockMove", exc);
 					sqlTransaction.Dispose();
 					conn.Dispose();
+					logTransaction.Dispose();
+					logConn.Dispose();
 					return 0;
 				}
 			}
@@ -652,8 +654,10 @@ namespace Jalsanex.Web.WAPI
 			}
 			catch (Exception exc)
 			{
-				sqlTransaction.Rollback();
-				logTransaction.Rollback();
+				if (sqlTransaction.Connection != null)
+					sqlTransaction.Rollback();
+				if (logTransaction.Connection != null)
+					logTransaction.Rollback();
 				WAPILogger.AddErrorLogEntry(ServiceFunctions.Value.PostStockMove, AVoucherList.TransactionId, "Error occured: " + exc.Message);				
 				return 0;
 			}

@@ -527,6 +527,10 @@ namespace Jalsanex.Web.FenneVel
                 catch (Exception aEx)
                 {
                     LORDENEXLogger.CreateLog(aEx.Message);
+                    locTran.Rollback();
+                    logTran.Rollback();
+                    logConn.Dispose();
+                    conn.Dispose();
                     return 0;
                 }
             }
@@ -611,8 +615,10 @@ namespace Jalsanex.Web.FenneVel
             }
             catch (Exception ex)
             {
-                locTran.Rollback();
-                logTran.Rollback();
+                if (locTran.Connection != null)
+                    locTran.Rollback();
+                if (logTran.Connection != null)
+                    logTran.Rollback();
                 LORDENEXLogger.AddErrorLogEntry(ServiceFunctions.Name(ServiceFunctions.Value.PostPurchaseCompletion), AVoucherList.TransactionId, ex);
                 return 0;
             }
@@ -675,6 +681,10 @@ namespace Jalsanex.Web.FenneVel
                 catch (Exception aEx)
                 {
                     LORDENEXLogger.CreateLog(aEx.Message);
+                    locTran.Rollback();
+                    logTran.Rollback();
+                    logConn.Dispose();
+                    conn.Dispose();
                     return 0;
                 }
             }
@@ -855,8 +865,10 @@ namespace Jalsanex.Web.FenneVel
             }
             catch (Exception ex)
             {
-                locTran.Rollback();
-                logTran.Rollback();
+                if (locTran.Connection != null)
+                    locTran.Rollback();
+                if (logTran.Connection != null)
+                    logTran.Rollback();
                 LORDENEXLogger.AddErrorLogEntry(ServiceFunctions.Name(ServiceFunctions.Value.PostSalesCompletion), AVoucherList.TransactionId, ex);
                 return 0;
             }
@@ -977,7 +989,7 @@ namespace Jalsanex.Web.FenneVel
         {
             // User name and password are compared as exact, case-sensitive strings with the
             // configured values.
-            return ((AAuth.User == FenneVelConfig.Instance.AuthUser) &&
+            return ((AAuth != null) && (AAuth.User == FenneVelConfig.Instance.AuthUser) &&
                     (AAuth.Password == FenneVelConfig.Instance.AuthPassword));
         }
 

@@ -162,9 +162,11 @@ namespace Jalsanex.Web.WAPI.Log
             }
             catch (Exception exception)
             {
-                // Insert failures are written to the file and not rethrown.
+                // Insert failures are written to the file; inside a transaction they are rethrown.
                 Write("AddInsertLogEntry", string.Format("(connection, transaction, functionName->{0}, transactionId->{1}, message->{2}, vouceherId->{3}, createdVoucherId->{4})",
                     name, transactionId, message, vouceherId, createdVoucherId), exception);
+                if (transaction != null)
+                    throw;
             }
 		}
 		#endregion
