@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
 using Jalsanex.ABP;
@@ -9,7 +10,7 @@ namespace Tests.ABP
 {
 	/// <summary>
 	/// The SQL Server login the start screen asks for: what the user types is kept for the check
-	/// (a timeout that is no number keeps the one before), and the check fails with the reason when
+	/// (a timeout that is no number is refused with a warning), and the check fails with the reason when
 	/// no server answers.
 	/// </summary>
 	[Collection("WinForms")]
@@ -28,6 +29,7 @@ namespace Tests.ABP
 			Application.DoEvents();
 			Application.ThreadException -= disposedForm;
 			string shown = null;
+			var seen = new List<string>();
 			bool userPanelEnabled = true, userPanelEnabledUntrusted = false;
 			using (var ui = new Ui())
 			{
@@ -46,6 +48,15 @@ namespace Tests.ABP
 					Ui.Child(login, "passwordTextBox").Text = "titok";
 					((Button)Ui.Child(login, "loginButton")).PerformClick();
 					return true;
+				})
+				.Then(Ui.Answer("OkBtn", seen))
+				.Then(() =>
+				{
+					Form login = Ui.Find("LoginForm");
+					if (login == null) return false;
+					Ui.Child(login, "timeoutTextBox").Text = "5";
+					((Button)Ui.Child(login, "loginButton")).PerformClick();
+					return true;
 				});
 				using (var form = new LoginForm())
 					Assert.Equal(DialogResult.OK, form.ShowDialog());
@@ -58,7 +69,8 @@ namespace Tests.ABP
 
 			Assert.Equal("localhost,1", SqlManager.ServerName);
 			Assert.Equal("RalbeRio", SqlManager.InitialCatalog);
-			Assert.Equal(3, SqlManager.TimeOut);
+			Assert.Single(seen);
+			Assert.Equal(5, SqlManager.TimeOut);
 			Assert.False(SqlManager.TrustedConnection);
 			Assert.Equal("abp", SqlManager.SqlUser);
 			Assert.Equal("titok", SqlManager.SqlPassword);

@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using Jalsanex.GALREFEN;
 using Xunit;
 using Partner = QuaraTor.Partner.Partner;
 using PartnerDataSet = QuaraTor.Partner.PartnerDataSet;
+using VoucherAddressLookupDataSet = QuaraTor.Partner.VoucherAddressLookupDataSet;
+using XVoucherAddressPanel = QuaraTor.Partner.XVoucherAddressPanel;
 
 namespace Tests.QuaraTorPartner
 {
@@ -86,6 +90,39 @@ namespace Tests.QuaraTorPartner
 			ds.Country.Clear();
 			Assert.Throws<Exception>(() => Partner.UpdateSeatGALREFENInfo(NewInfo("Minta", "Budapest", "Fő"), ds, true));
 			Assert.Throws<ArgumentNullException>(() => Partner.UpdateSeatGALREFENInfo(null, ds, true));
+		}
+	}
+
+	/// <summary>
+	/// The voucher address panel (XVoucherAddressPanel.EndEditBinding) builds the one-line address
+	/// of an address with no partner when its host ends editing.
+	/// </summary>
+	public class XVoucherAddressPanelTests
+	{
+		[Fact]
+		public void AStreetTypedWithoutBreakdownIsKeptInTheAddress()
+		{
+			FieldInfo profile = typeof(RalbeRio.Data.SystemProfile).GetField("mValues", BindingFlags.Static | BindingFlags.NonPublic);
+			object saved = profile.GetValue(null);
+			profile.SetValue(null, new Dictionary<string, string> { { "Partner.Address.Breakdown", "0" } });
+			try
+			{
+				var ds = new VoucherAddressLookupDataSet();
+				ds.VoucherAddress.AddVoucherAddressRow(1, 0, 0, "Minta", null, "1011", "Budapest", null, null, "Fő utca 1.", null, null, null, null, null, null, null, null, null);
+				using (var panel = new XVoucherAddressPanel())
+				{
+					// Loaded as its host shows it; the lookup lists stay empty.
+					typeof(XVoucherAddressPanel).GetField("Loaded", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(panel, true);
+					panel.DataSource = ds;
+					panel.EndEditBinding();
+				}
+				Assert.Equal("Fő utca 1.", ds.VoucherAddress[0].Street);
+				Assert.Equal("1011 Budapest, Fő utca 1.", ds.VoucherAddress[0].Address);
+			}
+			finally
+			{
+				profile.SetValue(null, saved);
+			}
 		}
 	}
 }

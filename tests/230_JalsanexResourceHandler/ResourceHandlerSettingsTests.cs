@@ -1,9 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Jalsanex.ResourceHandler;
+using Tests.Base;
 using Xunit;
 
 namespace Tests.ResourceHandlerTool
@@ -125,9 +129,85 @@ namespace Tests.ResourceHandlerTool
 		}
 
 		[Fact]
+		public void LoginWithANonNumericTimeoutWarnsAndKeepsTheDialogOpen()
+		{
+			SqlManager.TimeOut = 15;
+			var seen = new List<string>();
+			bool openAfterWarning = false;
+			DialogResult result;
+			using (var form = new LoginForm())
+			using (var ui = new Ui())
+			{
+				Func<string, bool> login = timeout =>
+				{
+					if (!form.Visible) return false;
+					Ui.Child(form, "timeoutTextBox").Text = timeout;
+					((Button)Ui.Child(form, "loginButton")).PerformClick();
+					return true;
+				};
+				ui.Then(() => login("15s"))
+					.Then(Ui.Answer("OkBtn", seen))
+					.Then(() => { openAfterWarning = form.Visible; return login("30"); });
+				result = form.ShowDialog();
+				Assert.Equal(0, ui.Left);
+			}
+
+			Assert.True(openAfterWarning);
+			Assert.Single(seen);
+			Assert.Equal(DialogResult.OK, result);
+			Assert.Equal(30, SqlManager.TimeOut);
+		}
+
+		[Fact]
 		public void PasswordChangeNeedsALoggedInUser()
 		{
 			Assert.Throws<InvalidOperationException>(() => UserAccount.SetPassword("Új#Jelszó1"));
+		}
+	}
+
+	[Collection("WinForms")]
+	public class ResourceHandlerUserFormsTests
+	{
+		private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+		[Fact]
+		public void ANewUploadUserAfterADeletedOneGetsAnUnusedId()
+		{
+			using (var form = new UploadUserForm())
+			{
+				var data = (UploadUserFormDataSet)typeof(UploadUserForm).GetField("uploadUserFormDataSet", Any).GetValue(form);
+				data.UploadUser.AddUploadUserRow(1, "Anna", true, false);
+				data.UploadUser.AddUploadUserRow(2, "Béla", false, true);
+				data.UploadUser.AddUploadUserRow(6, "Dóra", true, true);
+				data.AcceptChanges();
+				var grid = (DataGridView)typeof(UploadUserForm).GetField("Grid", Any).GetValue(form);
+				grid.BindingContext = new BindingContext();
+				// The row that the user starts to fill in: the grid has added its item to the list.
+				DataGridViewRow newRow = null;
+				foreach (DataGridViewRow row in grid.Rows)
+					if (row.DataBoundItem is DataRowView && ((DataRowView)row.DataBoundItem).IsNew) newRow = row;
+
+				typeof(UploadUserForm).GetMethod("Grid_DefaultValuesNeeded", Any).Invoke(form, new object[] { grid, new DataGridViewRowEventArgs(newRow) });
+
+				Assert.Equal(7, Convert.ToInt32(newRow.Cells[0].Value));
+			}
+		}
+
+		[Fact]
+		public void AFailedSaveOfAUserAccountLeavesTheDialogLayingOut()
+		{
+			Type dialogType = typeof(UploadUserForm).Assembly.GetType("Jalsanex.ResourceHandler.UserAccountDialog", true);
+			using (var dialog = (Form)Activator.CreateInstance(dialogType, 0))
+			{
+				typeof(Jalsanex.Base.BaseForm).GetField("mConnection", Any).SetValue(dialog, new SqlConnection("Data Source=127.0.0.1,1;Connect Timeout=1;Pooling=false"));
+				Assert.ThrowsAny<Exception>(() => dialogType.GetMethod("AcceptChanges", Any).Invoke(dialog, null));
+				bool laidOut = false;
+				dialog.Layout += (s, e) => laidOut = true;
+
+				dialog.PerformLayout();
+
+				Assert.True(laidOut);
+			}
 		}
 	}
 }

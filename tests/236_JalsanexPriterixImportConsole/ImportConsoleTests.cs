@@ -66,5 +66,18 @@ namespace Tests.PriterixImportConsole
 			Assert.Contains("Hiba: ", log);
 			Assert.Equal(new[] { "inv42.txt" }, Directory.GetFiles(inbox).Select(Path.GetFileName).ToArray());
 		}
+
+		[Fact]
+		public void WithALogThatCannotBeReopenedUnderTheLoadedLogPath_EndsNormally()
+		{
+			string inbox = Directory.CreateDirectory(Path.Combine(mFolder, "in")).FullName;
+			string logPath = Directory.CreateDirectory(Path.Combine(mFolder, "logs")).FullName;
+			// A folder where the log file should be, so the log under this path cannot be opened.
+			Directory.CreateDirectory(Path.Combine(logPath, "Importlog.log"));
+			string settings = Path.Combine(mFolder, "settings.xml");
+			File.WriteAllText(settings, "<SettingsDataSet xmlns=\"http://tempuri.org/SettingsDataSet.xsd\"><Logging><LogPath>" + logPath + "</LogPath></Logging></SettingsDataSet>");
+
+			Run(inbox, settings);
+		}
 	}
 }

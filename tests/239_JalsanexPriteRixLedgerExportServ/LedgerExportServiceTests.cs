@@ -1,12 +1,16 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
+using System.Threading;
 using System.Xml;
 using System.Xml.Serialization;
 using Jalsanex.Context.UI;
 using Jalsanex.Db;
 using Jalsanex.PriteRix.LedgerExport.Library;
+using Jalsanex.PriteRix.LedgerExport.Service;
 using Jalsanex.Profile;
+using Jalsanex.Worker;
 using Xunit;
 
 namespace Tests.LedgerExportService
@@ -121,6 +125,42 @@ namespace Tests.LedgerExportService
 			output = Run("Config=" + Path.Combine(dir, "missing.cfg"));
 			Assert.Contains(" failed.", output);
 			Assert.Contains("FileNotFoundException", output);
+		}
+
+		private class WaitingWorker : WorkerBase
+		{
+			public readonly ManualResetEventSlim Release = new ManualResetEventSlim(false);
+			protected override void DoPerform()
+			{
+				Release.Wait(10000);
+			}
+		}
+
+		[Fact]
+		public void ASecondScheduleFiringDuringTheFirstOnesExportLeavesBothScheduledAfterTheRun()
+		{
+			var service = new ManagerService();
+			var worker = new WaitingWorker();
+			var automat = new WorkerAutomat(worker, null);
+			var done = new ManualResetEventSlim(false);
+			// Wired as OnStart wires them in service mode.
+			typeof(ManagerService).GetProperty("Automat").SetValue(service, automat);
+			automat.OnDone += (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), service, "Automat_OnDone");
+			automat.OnDone += (s, e) => done.Set();
+			MethodInfo fire = typeof(ManagerService).GetMethod("Trigger_OnFire", BindingFlags.Instance | BindingFlags.NonPublic);
+			var first = new DailyTrigger(22, 0);
+			var second = new DailyTrigger(22, 30);
+
+			fire.Invoke(service, new object[] { first, DateTime.Now });
+			fire.Invoke(service, new object[] { second, DateTime.Now });
+			worker.Release.Set();
+
+			Assert.True(done.Wait(10000));
+			first.Stop();
+			second.Stop();
+			// Start stamps StartTime, so a trigger that was never started again keeps the default.
+			Assert.NotEqual(default(DateTime), first.StartTime);
+			Assert.NotEqual(default(DateTime), second.StartTime);
 		}
 	}
 }

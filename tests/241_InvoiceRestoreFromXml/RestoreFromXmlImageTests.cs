@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Invoice.RestoreFromXml;
 using RalbeRio.Invoice.Reports;
+using Tests.Base;
 using Xunit;
 
 namespace InvoiceRestoreFromXmlTests.Image
@@ -12,9 +14,8 @@ namespace InvoiceRestoreFromXmlTests.Image
 	/// <summary>
 	/// The invoices' XML images as the restore run reads them: every *.xml file of the folder (not
 	/// of its subfolders), in path order, is read into the invoice report data set; collecting the
-	/// payer data writes one "payer TAB voucher number" line a file. Only then is the book's counter
-	/// raised through the run's connection (none here). A file without an invoice stops the run and
-	/// is named.
+	/// payer data writes one "payer TAB voucher number" line a file and leaves the book's counter as
+	/// it is. A file without an invoice stops the run and is named.
 	/// </summary>
 	[Collection("WinForms")]
 	public class RestoreFromXmlImageTests : IDisposable
@@ -108,10 +109,7 @@ namespace InvoiceRestoreFromXmlTests.Image
 
 			using (MainForm form = CollectingForm())
 			{
-				Exception x = Process(form);
-
-				// Then the book's counter is read through a connection of the current database, which no server answers here.
-				Assert.IsType<System.Data.SqlClient.SqlException>(x);
+				Assert.Null(Process(form));
 				Assert.Equal("\tSZ-2026/0010" + Environment.NewLine + "P-77\tSZ-2026/0002" + Environment.NewLine,
 					Field<string>(form, "PEKInfo"));
 			}
@@ -129,6 +127,28 @@ namespace InvoiceRestoreFromXmlTests.Image
 
 				Assert.IsType<IndexOutOfRangeException>(x);
 				Assert.Equal(Path.Combine(mFolder, "2.xml"), Field<string>(form, "LastError"));
+			}
+		}
+
+		[Fact]
+		public void AFileThatFailedBeforeIsNotNamedWhenALaterRunFailsItsChecks()
+		{
+			new InvoiceReportDataSet().WriteXml(Path.Combine(mFolder, "1.xml"));
+
+			using (MainForm form = CollectingForm())
+			{
+				Assert.IsType<IndexOutOfRangeException>(Process(form));
+				Field<Jalsanex.Custom.TextEdit>(form, "pathEdit").Value = Path.Combine(mFolder, "missing");
+				var seen = new List<string>();
+				using (var ui = new Ui(5))
+				{
+					ui.Then(Ui.Answer("OkBtn", seen)).Then(Ui.Answer("OkBtn", seen));
+					typeof(MainForm).GetMethod("ActionBtn_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+						.Invoke(form, new object[] { form, EventArgs.Empty });
+				}
+
+				Assert.Single(seen);
+				Assert.EndsWith("|XML útvonal kiválasztása kötelező", seen[0]);
 			}
 		}
 	}

@@ -82,6 +82,14 @@ namespace Tests.Daldenia
 			Assert.DoesNotContain("Daldenia.Main", ErrorLog);
 		}
 
+		[Fact]
+		public void AnOutputFileThatCannotBeCreatedIsLogged()
+		{
+			Assert.Equal(0, Run("-readsrv:localhost", "-readdb:RalbeRio", "-timeout:3", "-id:1", "-tol:A", "-filename:nofolder/out.txt"));
+
+			Assert.Contains("out.txt", ErrorLog);
+		}
+
 		/// <summary>
 		/// Each run reaches the export, whose SQL Server is missing: the missing timeout is only a
 		/// warning, the failed export is logged after it, and the output file was opened before,
