@@ -71,6 +71,9 @@ namespace Jalsanex.Torvedor.SAP.Export.Asset
             if (string.IsNullOrWhiteSpace(exportFileEdit.Text))
                 throw new InvalidValueException("Az export betöltő neve nincs megadva");
 
+            if (string.IsNullOrWhiteSpace(unprocessedFileEdit.Text))
+                throw new InvalidValueException("A kihagyott bizonylatok fájl neve nincs megadva");
+
             if (string.IsNullOrWhiteSpace(memberCompanyEdit.Text) ||
                 string.IsNullOrWhiteSpace(accountMappingEdit.Text) ||
                 string.IsNullOrWhiteSpace(assetBookingEdit.Text) ||
@@ -394,7 +397,7 @@ namespace Jalsanex.Torvedor.SAP.Export.Asset
             string xtemplatefile = uploaderTemplateFileEdit.Text;
             string xsavefile = Path.Combine(exportPathEdit.Text, exportFileEdit.Text);
             string xunprocessedfile = Path.Combine(exportPathEdit.Text,unprocessedFileEdit.Text);
-            var xisxml = xtemplatefile.EndsWith(".xml");
+            var xisxml = xtemplatefile.EndsWith(".xml", StringComparison.OrdinalIgnoreCase);
 
             // The company code and the connection data come from the same ExtensionDB row, matched
             // on the display name shown in the company lookup.
@@ -647,20 +650,24 @@ namespace Jalsanex.Torvedor.SAP.Export.Asset
                 // template, with their ProcessError text where one was set.
                 sorok.Merge(exportDataSet.Asset.Select("Processed IS NULL OR Processed = 0"));
 
-                ExcelExport.DataSetExport(xunprocessedfile, sorok);
+                try
+                {
+                    ExcelExport.DataSetExport(xunprocessedfile, sorok);
 
-                // The skipped-rows workbook is written before the upload file is saved, so both
-                // files exist once SaveSuccess is set.
-                xTemplateWorkbook.SaveDocument(xsavefile, DocumentFormat.XmlSpreadsheet2003);
-                SaveSuccess = true;
-            }
-
-
-            // The files are deleted only when the save block was left without setting SaveSuccess.
-            if (!SaveSuccess)
-            {
-                File.Delete(xsavefile);
-                File.Delete(xunprocessedfile);
+                    // The skipped-rows workbook is written before the upload file is saved, so both
+                    // files exist once SaveSuccess is set.
+                    xTemplateWorkbook.SaveDocument(xsavefile, DocumentFormat.XmlSpreadsheet2003);
+                    SaveSuccess = true;
+                }
+                finally
+                {
+                    // The files are deleted only when the save block was left without setting SaveSuccess.
+                    if (!SaveSuccess)
+                    {
+                        File.Delete(xsavefile);
+                        File.Delete(xunprocessedfile);
+                    }
+                }
             }
         }
 
