@@ -359,12 +359,12 @@ namespace RalbeRio.Stock
 				// tables have rows.
 				if (product.mProductDataSet.CNCTN.Count > 0 && product.mProductDataSet.ProductCNCTN.Count > 0)
 				{
-					// Rows are sorted by the code's own ValidFrom while filtered by the link's
-					// ValidFrom, so the newest code among valid links is taken.
+					// Rows are filtered and sorted by the link's ValidFrom, so the code of the
+					// link valid on the move date is taken.
 					targetMoveRow.CNCTNCode = (from cn in product.mProductDataSet.CNCTN
 											   join pcn in product.mProductDataSet.ProductCNCTN on cn.Id equals pcn.CNCTNId
 											   where pcn.ProductId == sourceMoveRow.ProductId && pcn.ValidFrom <= sourceStockMoveRow.MoveDate
-											   orderby cn.ValidFrom descending
+											   orderby pcn.ValidFrom descending
 											   select cn.Code).First().ToString();
 				}
 
