@@ -76,7 +76,7 @@ namespace RalbeRio.Stock {
 		protected override void OnPerformAction() {
 			// The booking-type combos are not required; the move builders set them only when a
 			// value is selected.
-			if (FromStockCombo.SelectedValue == null || ToStockCombo.SelectedValue == null || this.QuantityDecimalEdit.DataField.IsNull || this.ProductEdit.DataField.IsNull || FromStockTaxyearCombo.SelectedValue == null || ToStockTaxyearCombo.SelectedValue == null) {
+			if (FromStockCombo.SelectedValue == null || ToStockCombo.SelectedValue == null || this.QuantityDecimalEdit.DataField.IsNull || (decimal)this.QuantityDecimalEdit.Value == 0 || this.ProductEdit.DataField.IsNull || FromStockTaxyearCombo.SelectedValue == null || ToStockTaxyearCombo.SelectedValue == null) {
 				CMessageBox.Warning(this, "Minden adat megadása kötelező");
 			}
 			else {
