@@ -16,7 +16,7 @@ namespace RalbeRio.Stock.Reports
         #endregion
 
         #region Variables
-        private bool mShowLocation;
+        private bool mShowLocation = defShowLocation;
         public List<int> FilterSelectedStockId;
         public List<int> FilterSelectedCategories;
         #endregion
