@@ -772,7 +772,11 @@ namespace RalbeRio.Stock {
 				stockMoveRow.TypeId = (int) StockMoveTypes.Value.Draft;
 				stockMoveRow.IsGenerated = false;
 				stockMoveRow.LayerId = 1;
-				stockMoveRow.MoveDate = Globals.CurrentBookingDate.NativeValue;
+				if (Globals.CurrentBookingDate.IsNull) {
+					stockMoveRow.MoveDate = System.DateTime.Today;
+				} else {
+					stockMoveRow.MoveDate = Globals.CurrentBookingDate.NativeValue;
+				}
 				stockMoveRow.CompletionDate = stockMoveRow.MoveDate;
 				stockMoveRow.Name = string.Empty;
 				stockMoveRow.CurrencyId = SystemProfile.GetValueAsString("Data.Currency.Default");
