@@ -1463,7 +1463,7 @@ namespace RalbeRio.Stock
 					// Rinomino la colonna della proprietà
 					if (propertyTypeCombo.SelectedValue == null)
 					{
-						propertyValueColumn.Name = mOriginalPropertyValueColumnName;
+						propertyValueColumn.HeaderText = mOriginalPropertyValueColumnName;
 					}
 					else
 					{
@@ -1537,7 +1537,10 @@ namespace RalbeRio.Stock
 				while (ret != RecResults.Cancelled &&  rowIndex < Browser.RowCount)
 				{
 					ret = InvokeDetailDialog((int)Browser.Rows[rowIndex].Cells[idColumn.Index].Value, false);
-					rowIndex++;
+					if (ret != RecResults.Deleted)
+					{
+						rowIndex++;
+					}
 				}
 			}
 		}
@@ -1822,7 +1825,8 @@ namespace RalbeRio.Stock
 				case RecResults.Changed:
 					Browser.SuspendLayout();
 					Refill();
-					// Reselects by the id read before the dialog was opened.
+					// Reselects the id that was opened.
+					Id = id;
 					SetPrimaryKey();
 					Browser.ResumeLayout(false);
 					break;
