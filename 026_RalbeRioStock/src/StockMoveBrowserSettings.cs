@@ -89,7 +89,7 @@ namespace RalbeRio.Stock
 
 		[DefaultValue(null)] public string NameFilter { get; set; }
 
-		[DefaultValue(1)] public int VoucherAddressType { get; set; }
+		[DefaultValue(1)] public int VoucherAddressType { get; set; } = 1;
 
 		public bool ShouldSerializePartnerFilterType()
 		{
@@ -104,7 +104,7 @@ namespace RalbeRio.Stock
 		[DefaultValue(null)] public string PartnerFilter { get; set; }
 		[DefaultValue(false)] public bool PartnerFilterLocked { get; set; }
 
-		[DefaultValue(1)] public int ReferenceDeliveryMode { get; set; }
+		[DefaultValue(1)] public int ReferenceDeliveryMode { get; set; } = 1;
 
 		public bool ShouldSerializeReferenceFilterType()
 		{
