@@ -242,8 +242,10 @@ namespace RalbeRio.Stock {
       }
       stockVoucherFileTableAdapter.Fill(stockMoveDraftBrowserDataSet.StockVoucherFile, stockId, ContoUser.Id);
       switch (stockMoveDraftBrowserDataSet.StockVoucherFile.Count) {
-        // With no files, the combo and Settings keep their previous value.
+        // With no files, the combo and Settings are set to 0, and 0 makes CheckForInsert refuse
+        // inserts.
         case 0:
+          stockVoucherFileFilterCombo.EditValue = Settings.StockVoucherFileFilter = 0;
           break;
         case 1:
           // A single file is selected outright and written back to Settings, so Refill and
@@ -767,8 +769,20 @@ namespace RalbeRio.Stock {
       RecResults result = RecResults.Initial;
       string message = string.Empty;
       SqlConnection conn = Connection;
-      conn.Open();
-      SqlTransaction transaction = conn.BeginTransaction();
+      SqlTransaction transaction;
+      bool opened = false;
+      try {
+        conn.Open();
+        opened = true;
+        transaction = conn.BeginTransaction();
+      } catch (Exception ex) {
+        if (opened) {
+          conn.Close();
+        }
+        mWaitBox.Stop();
+        ShowFinalizationResult(RecResults.FinalizationFailed, ex.Message);
+        return;
+      }
       try {
         StockMove stockMove = new StockMove(id, conn, transaction);
         SqlBinary currentTimestamp = new SqlBinary(mainRow.timestamp);
@@ -815,9 +829,10 @@ namespace RalbeRio.Stock {
       if (result == RecResults.Success) {
         mWaitBox.Line = LocalText.StockMove_ProcessPrint;
         conn = Connection;
-        conn.Open();
-        transaction = conn.BeginTransaction();
+        transaction = null;
         try {
+          conn.Open();
+          transaction = conn.BeginTransaction();
           // Output moves print with the out voucher printer, and every other side with the in
           // printer.
           if (mainRow.Side == QuaraTor.Firm.StockMoveSides.Output) {
@@ -836,7 +851,7 @@ namespace RalbeRio.Stock {
           transaction.Commit();
 
         } catch (Exception xcp) {
-          transaction.Rollback();
+          transaction?.Rollback();
           // Commit here means finalized but not printed. The switch below refills the grid as for
           // Success, and the message is shown.
           result = RecResults.PrintFailed;
