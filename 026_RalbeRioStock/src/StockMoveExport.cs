@@ -30,6 +30,7 @@ namespace RalbeRio.Stock
         private string mYear = string.Empty;
         private string mCountryId = string.Empty;
         private int mTaxYearId;
+        private static readonly Bitmap blankErrorImage = new Bitmap(1, 1);
 
         private Guid guid = new Guid("22334a96-4f89-402f-8633-a8e28a409678");
 
@@ -351,7 +352,7 @@ namespace RalbeRio.Stock
                 // image. Incomplete rows keep the icon and get an error text.
                 if (!(bool)dr.Cells[IncompleteColumn.Index].Value)
                 {
-                    ((DataGridViewImageCell)dr.Cells[ErrorColumn.Index]).Value = new Bitmap(1, 1);
+                    ((DataGridViewImageCell)dr.Cells[ErrorColumn.Index]).Value = blankErrorImage;
                 }
                 else
                 {
@@ -875,6 +876,16 @@ namespace RalbeRio.Stock
             // Cell indexes follow the detail grid's column order, which is item number first. This
             // differs from the table indexes used in CreateCSV. Cell values assume ToString does
             // not hit null.
+            if (e.RowCount > 1)
+            {
+                for (int i = 0; i < e.RowCount; i++)
+                {
+                    BrowserDetail_RowsAdded(sender, new DataGridViewRowsAddedEventArgs(e.RowIndex + i, 1));
+                }
+
+                return;
+            }
+
             DataGridViewRow dr = BrowserDetail.Rows[e.RowIndex];
             dr.ErrorText = string.Empty;
 
