@@ -93,6 +93,7 @@ namespace RalbeRio.Stock
         private CButton ExportButton;
         private Button BrowseButton;
         private DataGridViewImageColumn ErrorColumn;
+        private static readonly Bitmap blankErrorImage = new Bitmap(1, 1);
         /// <summary>
         /// The plugin parameters are stored under this GUID. Changing it makes the saved filters
         /// and contact details unreachable.
@@ -484,6 +485,7 @@ namespace RalbeRio.Stock
                 rendeltetésColumn.HeaderText = "EU-n kívüli rendeltetési ország";
             }
             BrowserDetail.ResumeLayout();
+            Browser.ResumeLayout();
 
             // The register field is recomputed on every refill, replacing any value typed into it.
             registerNumEdit.Value = RegisterCode;
@@ -930,6 +932,14 @@ namespace RalbeRio.Stock
         /// <param name="e"></param>
         private void BrowserDetail_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
+            if (e.RowCount > 1)
+            {
+                for (int i = e.RowIndex; i < e.RowIndex + e.RowCount; i++)
+                {
+                    BrowserDetail_RowsAdded(sender, new DataGridViewRowsAddedEventArgs(i, 1));
+                }
+                return;
+            }
             // Cell indexes follow the column order set on BrowserDetail: 0 line number, 1 product
             // code, 2 transaction code, 3 delivery term, 4 transport mode, 5 member state, 9
             // billed amount, 10 statistical value. Reordering those columns changes what each
@@ -1070,7 +1080,7 @@ namespace RalbeRio.Stock
                 // appears only on rows that have errors.
                 if (String.IsNullOrEmpty(row.ErrorText))
                 {
-                    ((DataGridViewImageCell)row.Cells[ErrorColumn.Index]).Value = new Bitmap(1, 1);
+                    ((DataGridViewImageCell)row.Cells[ErrorColumn.Index]).Value = blankErrorImage;
                 }
             }
             return result;
