@@ -188,7 +188,7 @@ namespace RalbeRio.Stock
 		}
 
 		/// <summary>
-		/// StockMove is filled only here, and its rows supply the timestamps passed to the movement
+		/// StockMove is filled here and again before each movement dialog opens, and its rows supply the timestamps passed to the movement
 		/// dialog. The schedule fill feeds ScheduleCombo, whose selection sets the period for every
 		/// list.
 		/// </summary>
@@ -321,6 +321,8 @@ namespace RalbeRio.Stock
 				case "M":
 				case "D":
 				{
+					this.stockMoveTableAdapter.Fill(this.stockMoveLedgerControlDataSet.StockMove);
+
 					StockMoveLedgerControlDataSet.StockMoveRow _stockMove =
 						this.stockMoveLedgerControlDataSet.StockMove.FindById(AId);
 
