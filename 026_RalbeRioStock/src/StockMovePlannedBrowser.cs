@@ -215,7 +215,10 @@ namespace RalbeRio.Stock
                 while ((result != RecResults.Cancelled) && (index < this.Browser.RowCount))
                 {
                     result = this.InvokeDetailDialog((int)this.Browser.Rows[index].Cells[this.idColumn.Index].Value);
-                    index++;
+                    if (result != RecResults.Deleted)
+                    {
+                        index++;
+                    }
                 }
             }
         }
@@ -563,6 +566,7 @@ namespace RalbeRio.Stock
                 case RecResults.Changed:
                     this.Browser.SuspendLayout();
                     this.Refill();
+                    this.Id = AId;
                     this.SetPrimaryKey();
                     this.Browser.ResumeLayout(false);
                     break;
