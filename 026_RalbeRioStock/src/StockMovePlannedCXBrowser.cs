@@ -222,9 +222,9 @@ namespace RalbeRio.Stock
             }
             stockVoucherFileTableAdapter.Fill(stockMovePlannedBrowserDataSet.StockVoucherFile, stockFilter, ContoUser.Id);
             switch(stockMovePlannedBrowserDataSet.StockVoucherFile.Count) {
-                // With no files the combo value is left unchanged. StockVoucherFileFilter then
-                // yields 0 only if that value is not an int.
+                // With no files the combo and Settings are set to 0.
                 case 0:
+                stockVoucherFileFilterCombo.EditValue = Settings.StockVoucherFileFilter = 0;
                 break;
                 // A single file is selected automatically, whatever was saved.
                 case 1:
@@ -642,8 +642,20 @@ namespace RalbeRio.Stock
             RecResults result = RecResults.Initial;
             string info2 = string.Empty;              //Vele kapcsolatos információ elmentése állapotüzenethez.
             SqlConnection cn = Connection;
-            cn.Open();
-            SqlTransaction tr = cn.BeginTransaction();
+            SqlTransaction tr;
+            bool opened = false;
+            try {
+                cn.Open();
+                opened = true;
+                tr = cn.BeginTransaction();
+            } catch(Exception ex) {
+                if(opened) {
+                    cn.Close();
+                }
+                mWaitBox.Stop();
+                ShowFinalizationResult(RecResults.FinalizationFailed, ex.Message);
+                return;
+            }
             try {
                 StockMove stockMove = new StockMove(id, cn, tr);
                 SqlBinary timestamp = new SqlBinary(dr.timestamp);
@@ -679,9 +691,10 @@ namespace RalbeRio.Stock
             if(result == RecResults.Success) {
                 mWaitBox.Line = LocalText.StockMove_ProcessPrint;
                 cn = Connection;
-                cn.Open();
-                tr = cn.BeginTransaction();
+                tr = null;
                 try {
+                    cn.Open();
+                    tr = cn.BeginTransaction();
                     // Side -1 uses the outgoing voucher printer. Every other side value uses the
                     // incoming one.
                     if(dr.Side == -1) {
@@ -695,7 +708,7 @@ namespace RalbeRio.Stock
                     }
                     tr.Commit();
                 } catch(Exception ex) {
-                    tr.Rollback();
+                    tr?.Rollback();
                     result = RecResults.PrintFailed;
                     info2 = ex.Message;
                 } finally {
