@@ -181,7 +181,7 @@ namespace RalbeRio.Stock
 			this.FillStockVoucherFileFilterCombo(this.mStockVoucherFileIdFilter);
 
 			// side
-			this.sideFilterCombo.SelectedValue = this.SideFilter;
+			this.sideFilterCombo.SelectedValue = this.mSideFilter;
 			// A preset side that is not among the combo's values leaves no selection, so the combo
 			// falls back to 0.
 			if (this.sideFilterCombo.SelectedIndex < 0)
@@ -311,7 +311,10 @@ namespace RalbeRio.Stock
 				while (result != RecResults.Cancelled && i < Browser.RowCount)
 				{
 					result = InvokeDetailDialog((int)Browser.Rows[i].Cells[idColumn.Index].Value, false);
-					i++;
+					if (result != RecResults.Deleted)
+					{
+						i++;
+					}
 				}
 			}
 		}
@@ -499,9 +502,9 @@ namespace RalbeRio.Stock
 				case RecResults.Changed:
 					Browser.SuspendLayout();
 					this.Refill();
-					// SetPrimaryKey relies on mId already holding the edited voucher's id. It is
-					// set when the Id getter is read, as the open handler does before calling this
-					// method.
+					// SetPrimaryKey relies on mId holding the edited voucher's id, so it is stored
+					// here before the call.
+					this.Id = AId;
 					this.SetPrimaryKey();
 					Browser.ResumeLayout(false);
 					break;
