@@ -219,7 +219,7 @@ namespace RalbeRio.Stock
         timestamp = new SqlBinary(row.ProductTimestamp);
 
       var handler = new ProductDialogHandler();
-      var result = handler.InvokeDialog(this, id, timestamp, true);
+      var result = handler.InvokeDialog(this, id, timestamp, modal);
 
       // The handler gives Deleted when the product is gone, Changed when another user changed
       // it, and Success for every save; a save that ends on another product made a new one.
