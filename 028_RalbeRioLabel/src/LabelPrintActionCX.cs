@@ -125,7 +125,7 @@ namespace RalbeRio.Label
         {
           // One connection serves the whole loop and is closed even when a row fails.
           Connection.Open();
-          foreach (LabelPrintDataSet.LabelPrintRow row in labelPrintDataSet.LabelPrint)
+          foreach (LabelPrintDataSet.LabelPrintRow row in labelPrintDataSet.LabelPrint.Select())
           {
             wo.Text = LocalText.LabelPrint_ProcessCounter + ": " + row.OrdinalNumber;
             ValidateLabelPrintRow(row);
