@@ -176,8 +176,8 @@ public class LabelPrinter
 							break;
 
 						case "LEJARAT":
-							// A null validity leaves the previous value in place, which may be the
-							// value from an earlier quantity row of the same product.
+							// A null validity clears the value, so no date carries over from an
+							// earlier quantity row of the same product.
 							if (quantity.Validity != null)
 							{
 								DateTime date = quantity.Validity.Value;
@@ -195,6 +195,10 @@ public class LabelPrinter
 									date = date.AddDays(days);
 								}
 								dataItem.Value = date.ToString(format);
+							}
+							else
+							{
+								dataItem.Value = string.Empty;
 							}
 							break;
 					}
@@ -440,9 +444,8 @@ public class LabelPrinter
 						break;
 
 					case "MENNYEGYSEG":
-						// The check is on the foreign name language while the query uses the
-						// product name language.
-						if (string.IsNullOrEmpty(mZLFParam.ForeignNameLanguageId)) throw new ArgumentNullException("ZLFParam.ForeignNameLanguageId");
+						// The check and the query both use the product name language.
+						if (string.IsNullOrEmpty(mZLFParam.ProductNameLanguageId)) throw new ArgumentNullException("ZLFParam.ProductNameLanguageId");
 						zlfDataItem.Value = cNotFound;
 						using (SqlCommand command = new())
 						{
