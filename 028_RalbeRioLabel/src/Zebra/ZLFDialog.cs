@@ -47,7 +47,9 @@ namespace RalbeRio.Label.Zebra
             if (Id < 1)
             {
                 IsNewRec = true;
-                Id = (int)zlfDataSet.ZLF.Compute("MAX(Id)", null);
+                object maxId = zlfDataSet.ZLF.Compute("MAX(Id)", null);
+                if (!(maxId is DBNull))
+                    Id = (int)maxId;
             }
             zlfBindingSource.Position = zlfBindingSource.Find(zlfDataSet.ZLF.IdColumn.ColumnName, Id);
         }
