@@ -250,6 +250,7 @@ namespace RalbeRio.Label.Zebra
             //
             // foreignNameCombo
             //
+            foreignNameCombo.DataBindings.Add(new Binding("EditValue", zlfBindingSource, "ForeignNameLanguageId", true));
             foreignNameCombo.Location = new Point(63, 139);
             foreignNameCombo.MenuManager = settingsMenuManager;
             foreignNameCombo.Name = "foreignNameCombo";
@@ -271,6 +272,7 @@ namespace RalbeRio.Label.Zebra
             //
             // productNameCombo
             //
+            productNameCombo.DataBindings.Add(new Binding("EditValue", zlfBindingSource, "ProductNameLanguageId", true));
             productNameCombo.Location = new Point(63, 115);
             productNameCombo.MenuManager = settingsMenuManager;
             productNameCombo.Name = "productNameCombo";
