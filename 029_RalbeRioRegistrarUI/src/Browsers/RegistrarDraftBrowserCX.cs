@@ -772,7 +772,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                             // Ha az adatbázisból kiderül, hogy a rekord nem létezik
                             // de a helyi adatforrásban benne maradt akkor csak a helyi 
                             // adatforrásból törlünk.
-                            if (timestamp == (SqlBinary)null)
+                            if (timestamp.IsNull)
                             {
                                 result = RecResults.Deleted;
                             }
