@@ -181,7 +181,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                     // The dialog's TimeStamp is null when it finds no record for this id, so the
                     // record counts as deleted. The browser is refilled and the focus key reset to
                     // 0, and the dialog is never shown.
-                    if (((SqlBoolean)(recDetail.TimeStamp == (SqlBinary)null)).IsTrue)
+                    if (recDetail.TimeStamp.IsNull)
                     {
                         browserGrid.SuspendLayout();
                         Refill();
@@ -448,8 +448,9 @@ namespace RalbeRio.Registrar.UI.Browsers
             TaskTemplate template = new TaskTemplate(file.AvatarId, 0, Connection, null);
             
             template.TaskTemplateRow.ActionId = 0;
-            TaskTemplateInputCX dlg = new TaskTemplateInputCX(template.TaskDataSet, template.TaskTemplateRow.Id
-                , "Új nyilvántartott bejövő irat", null);
+            using (TaskTemplateInputCX dlg = new TaskTemplateInputCX(template.TaskDataSet, template.TaskTemplateRow.Id
+                , "Új nyilvántartott bejövő irat", null))
+            {
             if (dlg.SafeShowDialog(this) == DialogResult.OK)
             {
                 // Nothing is saved when the dialog made no change to the task data set.
@@ -481,6 +482,7 @@ namespace RalbeRio.Registrar.UI.Browsers
                     Id = fileId;
                     SetPrimaryKey(); //reset Keys
                 }
+            }
             }
 
 
