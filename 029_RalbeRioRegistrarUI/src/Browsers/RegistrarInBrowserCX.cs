@@ -284,8 +284,9 @@ namespace RalbeRio.Registrar.UI.Browsers
 			case RecResults.Changed: // 需要刷新
 				browserGrid.SuspendLayout();
 				Refill();
-				// mId still holds the key that the Id getter read when the dialog was opened, so
-				// the modified record gets focus again after Refill.
+				// mId is set to the key of the opened record, so the modified record gets focus
+				// again after Refill.
+				Id = id;
 				SetPrimaryKey(colId, mId);
 				browserGrid.ResumeLayout(false);
 				break;
@@ -566,16 +567,17 @@ namespace RalbeRio.Registrar.UI.Browsers
 
 				SqlConnection conn = this.Connection;
 				conn.Open();
-				SqlTransaction trans = conn.BeginTransaction();
-				RegistrarBrowserDataSetTableAdapters.RegistrarTableAdapter registrarAdapter = new RegistrarBrowserDataSetTableAdapters.RegistrarTableAdapter();
-				registrarAdapter.Connection = conn;
-				registrarAdapter.Transaction = trans;
-				// The registrar row is reloaded inside the transaction. Index 0 assumes that the
-				// fill returned the focused record.
-				registrarAdapter.Fill(this.registrarBrowserDataSet.Registrar, Id);
-				registrarBrowserDataSet.Registrar[0].IsIgnored = true;
+				SqlTransaction trans = null;
 				try
 				{
+					trans = conn.BeginTransaction();
+					RegistrarBrowserDataSetTableAdapters.RegistrarTableAdapter registrarAdapter = new RegistrarBrowserDataSetTableAdapters.RegistrarTableAdapter();
+					registrarAdapter.Connection = conn;
+					registrarAdapter.Transaction = trans;
+					// The registrar row is reloaded inside the transaction. Index 0 assumes that the
+					// fill returned the focused record.
+					registrarAdapter.Fill(this.registrarBrowserDataSet.Registrar, Id);
+					registrarBrowserDataSet.Registrar[0].IsIgnored = true;
 					// The change log must be built before Update, because Update accepts the
 					// changes and the field differences would be lost.
 					String fieldChanged = ChangeLog.MakeRecordChangeLog(this.registrarBrowserDataSet.Registrar);
@@ -603,10 +605,11 @@ namespace RalbeRio.Registrar.UI.Browsers
 					}
 
 					trans.Commit();
+					result = RecResults.Success;
 				}
 				catch (Exception ex)
 				{
-					trans.Rollback();
+					if (trans != null) trans.Rollback();
 					throw ex;
 				}
 				finally
