@@ -304,6 +304,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 				case RecResults.Changed:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
+					this.Id = id;
 					this.SetPrimaryKey(this.colId, this.mId);
 					this.browserGrid.ResumeLayout(false);
 					break;
@@ -519,6 +520,8 @@ namespace RalbeRio.Registrar.UI.Browsers
 				SqlConnection conn = Connection;
 				conn.Open();
 				SqlTransaction trans = conn.BeginTransaction();
+				try
+				{
 				RegistrarTableAdapter tmpRegistrarAdapter = new RegistrarTableAdapter();
 				tmpRegistrarAdapter.Connection = conn;
 				tmpRegistrarAdapter.Transaction = trans;
@@ -526,8 +529,6 @@ namespace RalbeRio.Registrar.UI.Browsers
 				// Voiding is a soft delete. The row stays in the register with IsIgnored set, and
 				// only its links to other tables are removed by the batch below.
 				this.registrarBrowserDataSet.Registrar[0].IsIgnored = true;
-				try
-				{
 					// The change log is built from the modified row before Update runs, so it can
 					// still see the ignored flag as a pending change. It is stored under the same
 					// transaction after the update.
@@ -553,6 +554,7 @@ namespace RalbeRio.Registrar.UI.Browsers
 						comm.ExecuteNonQuery();
 					}
 					trans.Commit();
+					results = RecResults.Success;
 				}
 				catch (Exception ex)
 				{
