@@ -218,7 +218,7 @@ namespace RalbeRio.Registrar.UI.Browsers
         /// </summary>
         private void finalizeButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (this.mainGridView.RowCount == 0)
+            if (this.mainGridView.RowCount == 0 || this.PostbookId == 0)
             {
                 return;
             }
@@ -235,6 +235,8 @@ namespace RalbeRio.Registrar.UI.Browsers
 
                 Refill();
             }
+
+            postBookPrintDialog.Dispose();
         }
 		#endregion Event handlers
 
@@ -335,7 +337,7 @@ namespace RalbeRio.Registrar.UI.Browsers
             }
             else
             {
-                this.PostbookFileCombo.EditValue = -1;
+                this.PostbookFileCombo.EditValue = null;
             }
         }
 
