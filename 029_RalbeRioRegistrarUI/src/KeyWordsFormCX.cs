@@ -99,6 +99,8 @@ internal class KeyWordsFormCX : CXDataGridBase
 		// Saves from a copy so a failed save leaves the bound set's row states untouched and the
 		// user's edits can be retried; the bound set is only replaced after the commit.
 		KeyWordDataSet keyWordDataSet = (KeyWordDataSet)this.keyWordDataSet.Copy();
+		DataRow focusedRow = mainGridView.GetFocusedDataRow();
+		int focusedIndex = focusedRow == null ? -1 : this.keyWordDataSet.KeyWord.Rows.IndexOf(focusedRow);
 		SqlConnection connection = base.Connection;
 		connection.Open();
 		SqlTransaction transaction = connection.BeginTransaction();
@@ -115,10 +117,15 @@ internal class KeyWordsFormCX : CXDataGridBase
 			keyWordTableAdapter.Update(keyWordDataSet.KeyWord.Select(null, null, DataViewRowState.ModifiedCurrent));
 			keyWordTableAdapter.Update(keyWordDataSet.KeyWord.Select(null, null, DataViewRowState.Added));
 			transaction.Commit();
+			KeyWordDataSet.KeyWordRow savedRow = focusedIndex >= 0 ? keyWordDataSet.KeyWord[focusedIndex] : null;
 			keyWordDataSet.AcceptChanges();
 			this.keyWordDataSet.Clear();
 			this.keyWordDataSet.Merge(keyWordDataSet);
 			keyWordBindingSource.ResetBindings(metadataChanged: false);
+			if (savedRow != null)
+			{
+				SetPrimaryKey(colId, savedRow.Id);
+			}
 		}
 		catch
 		{
