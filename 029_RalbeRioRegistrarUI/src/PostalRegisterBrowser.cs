@@ -194,15 +194,19 @@ namespace RalbeRio.Registrar.UI
         isClosed = true;
       }
 
+      SqlTransaction transaction = null;
+
       try
       {
         using (SqlCommand command = new SqlCommand())
         {
           command.Connection = Connection;
+          transaction = Connection.BeginTransaction();
+          command.Transaction = transaction;
 
           // The link row is inserted first, then the registry entry takes over the item's
-          // postbook, post type and tracking number; these two statements do not share a
-          // transaction, so a failure in the second leaves the link without the copied values.
+          // postbook, post type and tracking number; both statements share one transaction,
+          // so a failure in the second also undoes the link row.
           command.CommandText = @"INSERT INTO RegistrarPostbookItemRegistrar (RegistrarId, RegistrarPostbookItemId)
 VALUES (@RegistrarId,@RegistrarPostbookItemId)";
           command.Parameters.Clear();
@@ -221,14 +225,19 @@ VALUES (@RegistrarId,@RegistrarPostbookItemId)";
           command.Parameters.Add(new SqlParameter("@PostTypeId", (int)Browser.CurrentRow.Cells[postTypeIdColumn.Index].Value));
           command.Parameters.Add(new SqlParameter("@PostalRegister", (string)Browser.CurrentRow.Cells[postalRegisterColumn.Index].Value));
           command.ExecuteNonQuery();
+          transaction.Commit();
         }
       }
       catch (Exception ex)
       {
+        if (transaction != null && transaction.Connection != null)
+          transaction.Rollback();
         CMessageBox.Warning(this, ex.Message);
       }
       finally
       {
+        if (transaction != null)
+          transaction.Dispose();
         if (isClosed)
           Connection.Close();
       }
