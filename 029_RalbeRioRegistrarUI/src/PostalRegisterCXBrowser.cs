@@ -88,7 +88,8 @@ namespace RalbeRio.Registrar.UI {
             // Runs only with a focused data row and a chosen date. Without both, the handler
             // returns without asking or writing anything.
             if (focusedRow is PostalRegisterBrowserDataSet.RegistrarRow && ArrivingDateEdit.EditValue != null) {
-                postalRegister = (focusedRow as PostalRegisterBrowserDataSet.RegistrarRow).PostalRegister; 
+                if (!(focusedRow as PostalRegisterBrowserDataSet.RegistrarRow).IsPostalRegisterNull())
+                    postalRegister = (focusedRow as PostalRegisterBrowserDataSet.RegistrarRow).PostalRegister; 
                 registrarPostbookId = (focusedRow as PostalRegisterBrowserDataSet.RegistrarRow).Id;
 
                 // An item with no linked registry entry cannot be arrived here. The user is told
