@@ -209,12 +209,14 @@ namespace RalbeRio.Registrar.UI
 			if (!(RegistrarFileCombo.SelectedValue is int))
 			{
 				ContoMessageBox.NoFile(this);
+				dialogResult = DialogResult.Abort;
 				return false;
 			}
 
 			if (!ContoUser.HasDetailRight(RegistrarFile.DataSpaceName((int)RegistrarFileCombo.SelectedValue)))
 			{
 				CMessageBox.NoRights(this);
+				dialogResult = DialogResult.Abort;
 				return false;
 			}
 
@@ -237,7 +239,7 @@ namespace RalbeRio.Registrar.UI
 						timeStamp = new SqlBinary(Array);
 					}
 					// létezik-e a rekord
-					if (dialog.TimeStamp == null)
+					if (dialog.TimeStamp.IsNull)
 					{
 						// nem létezik a rekord
 						Browser.SuspendLayout();
@@ -381,13 +383,13 @@ namespace RalbeRio.Registrar.UI
 				registrarTA.Connection = connection;
 				registrarTA.Transaction = transaction;
 
-				registrarTA.Fill(registrarBrowserDataSet.Registrar, RegistrarId);
-				// Deletion is soft: the row stays in the table and only IsIgnored is set, inside
-				// the same transaction as the cleanup statements below.
-				registrarBrowserDataSet.Registrar[0].IsIgnored = true;
-
 				try
 				{
+					registrarTA.Fill(registrarBrowserDataSet.Registrar, RegistrarId);
+					// Deletion is soft: the row stays in the table and only IsIgnored is set, inside
+					// the same transaction as the cleanup statements below.
+					registrarBrowserDataSet.Registrar[0].IsIgnored = true;
+
 					// The change log is built before Update so it captures the row while IsIgnored
 					// is still a pending change; after Update the row is accepted and the
 					// difference is gone.
@@ -413,6 +415,7 @@ namespace RalbeRio.Registrar.UI
 					}
 
 					transaction.Commit();
+					recResult = RecResults.Success;
 				}
 				catch (Exception ee)
 				{
@@ -445,7 +448,7 @@ namespace RalbeRio.Registrar.UI
 	        if (this.Browser.CurrentRow == null)
 	            return;
 
-            attachmentTableAdapter.Fill(registrarBrowserDataSet.Attachment, (int)this.Browser.CurrentRow.Cells["avatarIdColumn"].Value);
+            attachmentTableAdapter.Fill(registrarBrowserDataSet.Attachment, AvatarId);
 	        if (registrarBrowserDataSet.Attachment.Rows.Count == 0)
 	        {
 	            CMessageBox.Warning(this, LocalText.NoFileStoreFile);
@@ -457,7 +460,7 @@ namespace RalbeRio.Registrar.UI
 
 		private void formManager_FormChangeLog(object sender, System.EventArgs e)
 		{
-			if (this.Browser.CurrentRow != null)
+			if (this.Browser.CurrentRow != null && !DBNull.Value.Equals(Browser.CurrentRow.Cells["avatarIdColumn"].Value))
 			{
 				RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog((int)Browser.CurrentRow.Cells["avatarIdColumn"].Value, this);
 			}
@@ -488,6 +491,8 @@ namespace RalbeRio.Registrar.UI
 			if (CMessageBox.Show(this, LocalText.OperationCanStart, LocalText.DeleteInvoiceConnection, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, String.Empty) == DialogResult.No)
 				return;
 
+			Int32 avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
+
 			// The connection is closed afterwards only if this handler opened it, leaving an
 			// already open connection as it was.
 			bool closeConnection = false;
@@ -497,7 +502,6 @@ namespace RalbeRio.Registrar.UI
 				closeConnection = true;
 			}
 
-			Int32 avatarId = (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value;
 			Int32 typeId = (int)RegistrarEnums.AvatarRelation.Invoice;
 			// Only relations of the Connection type are removed, in either direction; other
 			// relation types stay.
