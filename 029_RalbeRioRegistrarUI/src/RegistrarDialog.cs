@@ -372,7 +372,9 @@ namespace RalbeRio.Registrar.UI {
 			registrarAdministratorBindingSource.RaiseListChangedEvents = false;
 			registrarSubscriberBindingSource.RaiseListChangedEvents = false;
 			registrarKeyWordBindingSource.RaiseListChangedEvents = false;
+			try {
 			UpdateAll();
+			} finally {
 
 			// Events are turned on again and each binding is reset, child bindings before the
 			// parent registrarBindingSource.
@@ -388,6 +390,7 @@ namespace RalbeRio.Registrar.UI {
 
 			registrarBindingSource.RaiseListChangedEvents = true;
 			registrarBindingSource.ResetBindings(false);
+			}
 		}
 
 		private void UpdateAll() {
@@ -758,8 +761,10 @@ namespace RalbeRio.Registrar.UI {
                 
                 return;
             }
-            catch
+            catch (Exception ex)
             {
+                CMessageBox.Show(this, ex.Message, FolderName,
+                    MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, string.Empty);
                 return;
             }
             finally
