@@ -230,11 +230,13 @@ namespace RalbeRio.Registrar.UI
             if (RegistrarFileCombo.SelectedIndex < 0)
             {
                 ContoMessageBox.NoFile(this);
+                dialogResult = DialogResult.Abort;
                 return false;
             }
             if (!ContoUser.HasDetailRight(RegistrarFile.DataSpaceName((int)RegistrarFileCombo.SelectedValue)))
             {
                 CMessageBox.NoRights(this);
+                dialogResult = DialogResult.Abort;
                 return false;
             }
 
@@ -260,7 +262,7 @@ namespace RalbeRio.Registrar.UI
                         iOldTimeStamp = new SqlBinary(iTimeStamp);
                     }
 
-                    if (dialog.TimeStamp == null)
+                    if (dialog.TimeStamp.IsNull)
                     {
                         this.Browser.SuspendLayout();
                         this.Refill();
@@ -443,7 +445,7 @@ namespace RalbeRio.Registrar.UI
 							// No database row means someone else already deleted the record; a
 							// timestamp differing from the one last loaded into the grid means it
 							// was changed since, and in both cases nothing is deleted.
-							if (iOldTimeStamp == null)
+							if (iOldTimeStamp.IsNull)
 								iResult = RecResults.Deleted;
 							else
 								if (iCurrentTimeStamp == null || iOldTimeStamp.CompareTo(iCurrentTimeStamp) != 0)
