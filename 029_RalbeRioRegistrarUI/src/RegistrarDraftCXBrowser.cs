@@ -1404,9 +1404,8 @@ namespace RalbeRio.Registrar.UI
                 case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
-					// mId still holds the id from the last read of Id, so focus returns to the
-					// edited row after the refill.
-					SetPrimaryKey(colId, mId);
+					// The id of the edited row is used, so focus returns to it after the refill.
+					SetPrimaryKey(colId, id);
 					browserGrid.ResumeLayout(false);
                     break;
                 case RecResults.Success:
@@ -1805,12 +1804,12 @@ namespace RalbeRio.Registrar.UI
                             // the one loaded into the grid. A missing row gives LackOfRecord, and
                             // a missing or different grid timestamp gives NewVersion. Both commit
                             // an empty transaction.
-                            if ((SqlBoolean)(tmpTimeStamp == (SqlBinary)null))
+                            if (tmpTimeStamp.IsNull)
 							{
 								// mar nincs meg a rekord
 								iresult = RecResults.Deleted;
 							}
-							else if ((SqlBoolean)(dsTimeStamp == (SqlBinary)null) || (SqlBoolean)(tmpTimeStamp.CompareTo(dsTimeStamp) != 0))
+							else if (dsTimeStamp.IsNull || tmpTimeStamp.CompareTo(dsTimeStamp) != 0)
 							{
 								// Frissebb verzió
 								iresult = RecResults.Changed;
