@@ -165,7 +165,7 @@ namespace RalbeRio.Registrar.UI
                     }
                     // A null TimeStamp from the dialog is taken to mean the record no longer
                     // exists. The list is refilled with focus cleared, and no dialog is shown.
-                    if (dialog.TimeStamp == SqlBinary.Null)
+                    if (dialog.TimeStamp.IsNull)
                     {
                         browserGrid.SuspendLayout();
                         Refill();
