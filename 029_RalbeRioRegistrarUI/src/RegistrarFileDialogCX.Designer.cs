@@ -194,6 +194,8 @@ namespace RalbeRio.Registrar.UI
             else
             {
                 this.registrarFileDataSet.RegistrarFile[0].VoucherNumbering = true;
+                if (this.taxYearRow == null)
+                    this.taxYearRow = this.registrarFileDataSet.TaxYear.FindById(this.registrarFileDataSet.RegistrarFile[0].TaxYearId);
                 this.registrarFileDataSet.RegistrarFile[0].NullVoucherNum = this.taxYearRow.YearNum + this.registrarFileDataSet.RegistrarFile[0].VoucherSign;
             }
 
