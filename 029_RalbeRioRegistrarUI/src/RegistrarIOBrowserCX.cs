@@ -94,21 +94,24 @@ namespace RalbeRio.Registrar.UI.Browsers
         }
 
         /// <summary>
-        /// The result of the inner dialog is discarded, so this always returns Cancel, even when
-        /// the user confirms.
+        /// Returns the result of the inner dialog.
         /// </summary>
         public DialogResult ShowDialog(IWin32Window owner)
         {
             DialogResult dr = DialogResult.Cancel;
             if (mDirection == 1)
             {
-                // A new inner handler is built on each call, so any selection made in it is not
-                // copied back to RegistrarId or RegistrarFileId.
-                new RegistrarInBrowserHandler {Settings = {TaxYearFilter = Globals.CurrentTaxYearId}}.ShowDialog();
+                // A new inner handler is built on each call; on OK its selection is copied back
+                // to RegistrarId.
+                RegistrarInBrowserHandler handler = new RegistrarInBrowserHandler {Settings = {TaxYearFilter = Globals.CurrentTaxYearId}};
+                dr = handler.ShowDialog();
+                if (dr == DialogResult.OK) RegistrarId = handler.RegistrarId;
             }
             else
             {
-                new RegistrarOutBrowserHandler {Settings = {TaxYearFilter = Globals.CurrentTaxYearId}}.ShowDialog();
+                RegistrarOutBrowserHandler handler = new RegistrarOutBrowserHandler {Settings = {TaxYearFilter = Globals.CurrentTaxYearId}};
+                dr = handler.ShowDialog();
+                if (dr == DialogResult.OK) RegistrarId = handler.RegistrarId;
             }
             return dr;
         }
