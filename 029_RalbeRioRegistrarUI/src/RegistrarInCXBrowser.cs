@@ -272,8 +272,9 @@ namespace RalbeRio.Registrar.UI
                 case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
-                    // mId still holds the Id read when the dialog was opened, so the same record
+                    // mId is set to the Id of the opened record, so the same record
                     // gets focus again after the refill.
+                    Id = id;
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
@@ -556,16 +557,16 @@ namespace RalbeRio.Registrar.UI
                 RegistrarBrowserDataSetTableAdapters.RegistrarTableAdapter tableAdapter = new RegistrarBrowserDataSetTableAdapters.RegistrarTableAdapter(); // changelog-hoz
                 tableAdapter.Connection = connection;
                 tableAdapter.Transaction = transaction;
-                // Fill loads the single row with this Id; the next line reads index 0, so a
-                // missing row throws before the try block and the transaction stays open.
-                tableAdapter.Fill(registrarBrowserDataSet.Registrar, Id);
-
-                // The entry is cancelled by setting IsIgnored, not by deleting the row; the grid
-                // still shows it, with the "Törölve" column checked.
-                registrarBrowserDataSet.Registrar[0].IsIgnored = true;
-
                 try
                 {
+                    // Fill loads the single row with this Id; the next line reads index 0, so a
+                    // missing row throws and the transaction is rolled back.
+                    tableAdapter.Fill(registrarBrowserDataSet.Registrar, Id);
+
+                    // The entry is cancelled by setting IsIgnored, not by deleting the row; the grid
+                    // still shows it, with the "Törölve" column checked.
+                    registrarBrowserDataSet.Registrar[0].IsIgnored = true;
+
                     // The change log is built before Update, because Update accepts the row
                     // changes and the modified values could no longer be compared afterwards.
                     string recordChanges = RalbeRio.Data.ChangeLog.MakeRecordChangeLog(registrarBrowserDataSet.Registrar);
@@ -594,6 +595,7 @@ namespace RalbeRio.Registrar.UI
                     }
 
                     transaction.Commit();
+                    result = RecResults.Success;
                 }
                 catch (Exception ex)
                 {
