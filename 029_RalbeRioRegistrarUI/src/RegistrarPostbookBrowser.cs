@@ -414,18 +414,20 @@ namespace RalbeRio.Registrar.UI
             {
                 return;
             }
-            PostBookPrintDialog eonDialog = new PostBookPrintDialog(this.PostbookId);
-            eonDialog.PrintPrinter = true;
-            if (eonDialog.ShowDialog() == DialogResult.OK)
+            using (PostBookPrintDialog eonDialog = new PostBookPrintDialog(this.PostbookId))
             {
-                this.registrarPostbookTableAdapter.Fill(
-                    this.registrarPostbookDataSet.RegistrarPostbook, 
-                    this.PostbookId);
-                // This assumes the fill returned the entry for the current id; with no row,
-                // indexing [0] throws.
-                this.registrarPostbookDataSet.RegistrarPostbook[0].IsFinalized = true;
-                this.registrarPostbookTableAdapter.Update(this.registrarPostbookDataSet.RegistrarPostbook);
-                Refill();
+                eonDialog.PrintPrinter = true;
+                if (eonDialog.ShowDialog() == DialogResult.OK)
+                {
+                    this.registrarPostbookTableAdapter.Fill(
+                        this.registrarPostbookDataSet.RegistrarPostbook, 
+                        this.PostbookId);
+                    // This assumes the fill returned the entry for the current id; with no row,
+                    // indexing [0] throws.
+                    this.registrarPostbookDataSet.RegistrarPostbook[0].IsFinalized = true;
+                    this.registrarPostbookTableAdapter.Update(this.registrarPostbookDataSet.RegistrarPostbook);
+                    Refill();
+                }
             }
         }
 
