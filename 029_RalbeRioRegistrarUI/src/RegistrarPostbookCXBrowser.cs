@@ -164,7 +164,7 @@ namespace RalbeRio.Registrar.UI
         private void finalizeButton_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Finalizing acts on the focused postbook and needs at least one row in the grid.
-            if (mainGridView.RowCount == 0) return;
+            if (mainGridView.RowCount == 0 || PostbookId == 0) return;
 
             int postbookId = PostbookId;
             var dialog = new PostBookPrintDialog(postbookId)
@@ -182,6 +182,8 @@ namespace RalbeRio.Registrar.UI
 
                 this.Refill();
             }
+
+            dialog.Dispose();
         }
 
 		#endregion
@@ -269,9 +271,9 @@ namespace RalbeRio.Registrar.UI
 			registrarPostbookFileTableAdapter.Fill(registrarPostbookBrowserDataSet.RegistrarPostbookFile);
 
 			// Exactly one postbook file is selected automatically. With zero or several files the
-			// combo gets -1, so the user must choose.
+			// combo is left empty, so the user must choose.
 			if (registrarPostbookBrowserDataSet.RegistrarPostbookFile.Rows.Count == 1) PostbookFileCombo.EditValue = registrarPostbookBrowserDataSet.RegistrarPostbookFile[0].Id;
-			else PostbookFileCombo.EditValue = -1;
+			else PostbookFileCombo.EditValue = null;
 		}
 
 		protected override void OnRecRefreshCommand()
