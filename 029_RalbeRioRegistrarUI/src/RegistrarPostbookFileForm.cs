@@ -92,7 +92,7 @@ namespace RalbeRio.Registrar.UI
                 this.registrarPostbookFileDataSet.AcceptChanges();
 
                 // The selected row's Id becomes the value the handler reads back after OK.
-                if (this.Grid.CurrentRow != null)
+                if (this.Grid.CurrentRow != null && !this.Grid.CurrentRow.IsNewRow)
                 {
                     this.RegistrarPostFileId =
                                 (int)this.Grid.CurrentRow.Cells[this.idColumn.Index].Value;
@@ -128,9 +128,10 @@ namespace RalbeRio.Registrar.UI
 
         private void PostClientBtn_Click(object sender, EventArgs e)
         {
-            PostClientNoDialog postClientNoDialog = new PostClientNoDialog();
-
-            postClientNoDialog.ShowDialog();
+            using (PostClientNoDialog postClientNoDialog = new PostClientNoDialog())
+            {
+                postClientNoDialog.ShowDialog();
+            }
         }
 
         protected override void Dispose(bool disposing)
