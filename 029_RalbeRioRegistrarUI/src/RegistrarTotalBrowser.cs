@@ -330,7 +330,7 @@ namespace RalbeRio.Registrar.UI
                 // A null timestamp from the dialog means the record could not be loaded, so the
                 // grid is refilled, the selection is cleared and the result is NotExists. The
                 // dialog is then never shown.
-                if (Dialog.TimeStamp == null)
+                if (Dialog.TimeStamp.IsNull)
                 {
                     Browser.SuspendLayout();
                     Refill();
@@ -340,7 +340,7 @@ namespace RalbeRio.Registrar.UI
                     recResult = RecResults.Deleted;
                 }
                 else
-                    if (iniTimeStamp == null || iniTimeStamp != Dialog.TimeStamp)
+                    if (iniTimeStamp.IsNull || iniTimeStamp != Dialog.TimeStamp)
                     {
                         Browser.SuspendLayout();
                         Refill();
@@ -391,8 +391,8 @@ namespace RalbeRio.Registrar.UI
                 CMessageBox.NoRights(this);
                 return;
             }
-            // This cast fails when AvatarId is DBNull, unlike the guarded AvatarId property.
-            attachmentTableAdapter.Fill(registrarTotalBrowserDataSet.Attachment, (int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value);
+            // The guarded AvatarId property reads a DBNull AvatarId as 0.
+            attachmentTableAdapter.Fill(registrarTotalBrowserDataSet.Attachment, AvatarId);
             if (registrarTotalBrowserDataSet.Attachment.Rows.Count == 0)
             {
                 CMessageBox.Warning(this, LocalText.NoFileStoreFile);
@@ -405,7 +405,7 @@ namespace RalbeRio.Registrar.UI
 
         private void formManager_FormChangeLog(object sender, System.EventArgs e)
         {
-            if (Browser.CurrentRow != null)
+            if (Browser.CurrentRow != null && !DBNull.Value.Equals(Browser.CurrentRow.Cells[avatarIdColumn.Index].Value))
             RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog((int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value, this);
         }
         
