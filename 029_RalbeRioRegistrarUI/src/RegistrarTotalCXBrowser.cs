@@ -403,6 +403,7 @@ namespace RalbeRio.Registrar.UI
             {
                 CMessageBox.NoRights(this);
                 Close();
+                return;
             }
 
             // Kiegészítő adatok feltöltése
@@ -476,7 +477,7 @@ namespace RalbeRio.Registrar.UI
                 }
 
                 /*** Ha nincs, akkor újra kell tölteni a tárgyat  ***/
-                if (registrarDialog.TimeStamp == null)
+                if (registrarDialog.TimeStamp.IsNull)
                 {
                     browserGrid.SuspendLayout();
                     Refill();
@@ -485,7 +486,7 @@ namespace RalbeRio.Registrar.UI
                     browserGrid.ResumeLayout();
                     result = RecResults.Deleted;
                 }
-                else if (timeStamp == null || timeStamp != registrarDialog.TimeStamp)
+                else if (timeStamp.IsNull || timeStamp != registrarDialog.TimeStamp)
                 {
                     browserGrid.SuspendLayout();
                     Refill();
