@@ -187,7 +187,7 @@ namespace Jalsanex.Labeling.Zebra
                         {
                             // Only items with a value are replaced, and every quoted occurrence of
                             // the same item text is replaced.
-                            Result = Regex.Replace(Result, string.Format("(?<=,\"){0}(?=\")", item.Item), item.Value);
+                            Result = Regex.Replace(Result, string.Format("(?<=,\"){0}(?=\")", Regex.Escape(item.Item)), item.Value);
                         }
                     }
                     Match m = RxCountEPL2.Match(Result);
@@ -208,7 +208,7 @@ namespace Jalsanex.Labeling.Zebra
                     {
                         if (item.Recognized)
                         {
-                            Result = Regex.Replace(Result, string.Format("(?<=\\^FD){0}(?=\\^)", item.Item), item.Value);
+                            Result = Regex.Replace(Result, string.Format("(?<=\\^FD){0}(?=\\^)", Regex.Escape(item.Item)), item.Value);
                         }
                     }
                     // Add the number of copies
