@@ -61,7 +61,7 @@ namespace Jalsanex.Util
                         item.Multiplier = 3;
                         break;
                     case ADRTransportCaregory.Value.TC_3:
-                        item.Multiplier = 3;
+                        item.Multiplier = 1;
                         break;
                     case ADRTransportCaregory.Value.TC_4:
                         item.Multiplier = -1;
