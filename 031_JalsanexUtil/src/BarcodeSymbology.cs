@@ -234,6 +234,7 @@ public class BarcodeSymbology
               case '3':
                 break;
               default:
+                result = false;
                 break;
             }
 
