@@ -65,7 +65,7 @@ namespace Jalsanex.Util
                 if (decimal.Zero == mValue)
                     return ZeroStyleEdit ? DisplayText : string.Empty;
                 else
-                    return Convert.ToDouble(mValue).ToString("G");
+                    return mValue.ToString("G");
             }
         }
 
@@ -135,6 +135,7 @@ namespace Jalsanex.Util
             ZeroStyle = field.ZeroStyle;
             GroupSeparator = field.GroupSeparator;
             ZeroStyleEdit = field.ZeroStyleEdit;
+            ShowAsBookingSide = field.ShowAsBookingSide;
         }
         
         public int Decimals
