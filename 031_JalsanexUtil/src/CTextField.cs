@@ -119,6 +119,7 @@ namespace Jalsanex.Util
         {
             if (string.IsNullOrEmpty(text))
             {
+                SetupDataField();
                 IsNull = true;
                 return;
             }
