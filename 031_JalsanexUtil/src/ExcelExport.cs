@@ -17,9 +17,11 @@ namespace Jalsanex.Util
             // This sets the library-wide default style, affecting every workbook created
             // afterwards.
             XLWorkbook.DefaultStyle.Font.FontName = "Arial";
-            XLWorkbook workBook = new XLWorkbook();
-            DataTableExport(workBook, dataTable, sheetName);
-            workBook.SaveAs(fileName);
+            using (XLWorkbook workBook = new XLWorkbook())
+            {
+                DataTableExport(workBook, dataTable, sheetName);
+                workBook.SaveAs(fileName);
+            }
         }
 
         public static void DataSetExport(string fileName, DataSet dataSet)
@@ -30,12 +32,14 @@ namespace Jalsanex.Util
                 throw new ArgumentNullException("DataSet");
             
             XLWorkbook.DefaultStyle.Font.FontName = "Arial";
-            XLWorkbook workBook = new XLWorkbook();
-            // Each table becomes a sheet named after TableName; duplicate names make
-            // Worksheets.Add throw.
-            foreach (DataTable dataTable in dataSet.Tables)
-                DataTableExport(workBook, dataTable, null);
-            workBook.SaveAs(fileName);
+            using (XLWorkbook workBook = new XLWorkbook())
+            {
+                // Each table becomes a sheet named after TableName; duplicate names make
+                // Worksheets.Add throw.
+                foreach (DataTable dataTable in dataSet.Tables)
+                    DataTableExport(workBook, dataTable, null);
+                workBook.SaveAs(fileName);
+            }
         }
 
         internal static void DataTableExport(XLWorkbook xlWorkbook, DataTable dataTable, string sheetName)
