@@ -24,7 +24,7 @@ namespace Jalsanex.Util
             // A new Font is built only when the size really changes; otherwise the same instance
             // comes back, so callers must not dispose it twice.
             if (font != null && font.Size != fontSize)
-                font = new Font(font.Name, fontSize, font.Style, GraphicsUnit.Point, font.GdiCharSet, font.GdiVerticalFont);
+                font = new Font(font.Name, fontSize, font.Style, font.Unit, font.GdiCharSet, font.GdiVerticalFont);
             return font;
         }
     }
