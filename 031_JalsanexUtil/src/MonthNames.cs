@@ -34,7 +34,7 @@ namespace Jalsanex.Util
         public static int Number(string name)
         {
             int res = 0;
-            for (int i = 0; i < MonthNames.Instance.Names.Count; i++)
+            for (int i = 0; i < MonthNames.Instance.Names.Count && i < 12; i++)
                 if (String.Equals(MonthNames.Instance.Names[i].Name, name, StringComparison.InvariantCultureIgnoreCase))
                 {
                     res = i + 1;
