@@ -86,7 +86,7 @@ namespace Jalsanex.Util
                             if (!ezer)
                             {
                                 // A hyphen goes after the group word only when some lower digit
-                                // was nonzero: 2001 gives "kétezer-egy", 2000 gives "kétezer".
+                                // was nonzero: 2001 gives "kettőezer-egy", 2000 gives "kettőezer".
                                 if (tizszaz)
                                 {
                                     eredmeny = NumberToWord(actualNumber, (hossza % 3), oldnullavolt) + ezertxt + "-" + eredmeny;
@@ -105,7 +105,7 @@ namespace Jalsanex.Util
                         case 9:
                             if (!millio)
                             {
-                                if (tizszaz)
+                                if (tizszaz || ezer)
                                 {
                                     eredmeny = NumberToWord(actualNumber, (hossza % 3), oldnullavolt) + milliotxt + "-" + eredmeny;
                                 }
@@ -123,7 +123,7 @@ namespace Jalsanex.Util
                         case 12:
                             if (!milliard)
                             {
-                                if (tizszaz)
+                                if (tizszaz || ezer || millio)
                                 {
                                     eredmeny = NumberToWord(actualNumber, (hossza % 3), oldnullavolt) + milliardtxt + "-" + eredmeny;
                                 }
@@ -139,6 +139,9 @@ namespace Jalsanex.Util
                     }
                 }
             }
+
+            if (number == "0")
+                eredmeny = "nulla" + eredmeny;
 
             string result;
             if (value < 0)
