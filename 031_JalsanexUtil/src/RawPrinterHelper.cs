@@ -57,20 +57,28 @@ namespace Jalsanex.Util
 						// Success depends only on this call's return value; dwWritten is not
 						// compared with dwCount, so a short write still reports success.
 						bSuccess = NativeMethods.WritePrinter(hPrinter, pBytes, dwCount, out dwWritten);
+						if (!bSuccess)
+							dwError = Marshal.GetLastWin32Error();
 						// The page and document are ended on every path once they were started,
 						// even if the write failed.
 						NativeMethods.EndPagePrinter(hPrinter);
 					}
+					else
+						dwError = Marshal.GetLastWin32Error();
 					NativeMethods.EndDocPrinter(hPrinter);
 				}
+				else
+					dwError = Marshal.GetLastWin32Error();
 				// The handle is closed whenever OpenPrinter succeeded, whatever happened inside.
 				NativeMethods.ClosePrinter(hPrinter);
 			}
+			else
+				dwError = Marshal.GetLastWin32Error();
 
-			if (!bSuccess)
+			if (!bSuccess && dwError == 0)
 			{
-				// The later End and Close calls can overwrite the last error, so the code read
-				// here may come from one of them rather than from the step that failed.
+				// The error is captured right after the step that failed; this only runs when
+				// that step left no error code.
 				dwError = Marshal.GetLastWin32Error();
 			}
 
@@ -85,7 +93,7 @@ namespace Jalsanex.Util
 			dwError = 0;
 			bool bSuccess = false;
 
-			using (FileStream fs = new FileStream(szFileName, FileMode.Open))
+			using (FileStream fs = new FileStream(szFileName, FileMode.Open, FileAccess.Read, FileShare.Read))
 			{
 				using (BinaryReader br = new BinaryReader(fs))
 				{
@@ -117,11 +125,13 @@ namespace Jalsanex.Util
 		{
 			dwError = 0;
 			Boolean bSuccess = false;
-			// Counts the worst-case byte size plus a terminator, for example (10 + 1) * 2 = 22 on
-			// a double-byte system, so the count can be larger than the ANSI string really is.
-			Int32 dwCount = (szString.Length + 1) * Marshal.SystemMaxDBCSCharSize;
+			// Counts the bytes of the converted ANSI string up to, but not including, its
+			// terminator.
+			Int32 dwCount = 0;
 			// This memory must be freed with FreeCoTaskMem, as the finally block does.
 			IntPtr pBytes = Marshal.StringToCoTaskMemAnsi(szString);
+			while (Marshal.ReadByte(pBytes, dwCount) != 0)
+				dwCount++;
 
 			try
 			{
