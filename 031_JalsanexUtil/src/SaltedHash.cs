@@ -68,8 +68,8 @@ namespace Jalsanex.Util
       // Create a salt value
       salt = new byte[mSaltLength];
       // The salt bytes are never zero, so each byte has only 255 possible values.
-      var randomNumberGenerator = new RNGCryptoServiceProvider();
-      randomNumberGenerator.GetNonZeroBytes(salt);
+      using (var randomNumberGenerator = new RNGCryptoServiceProvider())
+        randomNumberGenerator.GetNonZeroBytes(salt);
 
       // Compute the hash
       hash = ComputeSaltedHash(data, salt);
