@@ -71,13 +71,14 @@ namespace Jalsanex.Util
       return filter;
     }
     /// <summary>
-    /// Builds a criteria string for a tree list control; quotes in filterString are not escaped.
+    /// Builds a criteria string for a tree list control; quotes in filterString are doubled.
     /// </summary>
     public static string BuildXtraTreeListFilter(string columnName, Value filterType, string filterString)
     {
       string filterExpression = null;
       if (!string.IsNullOrWhiteSpace(filterString))
       {
+        filterString = filterString.Replace("'", "''");
         switch (filterType)
         {
           case Value.Begins:
