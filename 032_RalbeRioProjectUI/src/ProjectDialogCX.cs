@@ -381,16 +381,18 @@ namespace RalbeRio.Project.UI
 								isNeedClose = true;
 							}
 
-							cmd.CommandText = "SELECT DefaultCategoryId FROM dbo.Collector WHERE Id = @CollectorId";
-							cmd.Parameters.AddWithValue("@CollectorId", collectorId);
-							object cellValue = cmd.ExecuteScalar();
+							try {
+								cmd.CommandText = "SELECT DefaultCategoryId FROM dbo.Collector WHERE Id = @CollectorId";
+								cmd.Parameters.AddWithValue("@CollectorId", collectorId);
+								object cellValue = cmd.ExecuteScalar();
 
-							if (cellValue is int) {
-								categoryId = (int)cellValue;
-							}
-
-							if (isNeedClose && Connection.State != ConnectionState.Closed) {
-								Connection.Close();
+								if (cellValue is int) {
+									categoryId = (int)cellValue;
+								}
+							} finally {
+								if (isNeedClose && Connection.State != ConnectionState.Closed) {
+									Connection.Close();
+								}
 							}
 						}
 
@@ -440,10 +442,6 @@ namespace RalbeRio.Project.UI
       /// </summary>
       private void projectPriceBarManager_RecOpenCommand(object sender, EventArgs e)
       {
-         if (ReadOnly) {
-            return;
-         }
-
          int id;
          var currRow = projectPriceGridView.GetFocusedDataRow() as ProjectDataSet.ProjectPriceRow;
          // An Id of 0 means no focused price row, so nothing opens.
