@@ -230,7 +230,7 @@ namespace RalbeRio.Project.UI.ProjectPrice
 				// With tiered thresholds, each Division and Product pair needs a base row with
 				// Treshold 0. A null division forms its own group.
 				var productsWithMissingZeroTreshold = projectDataSet.ProjectPriceProduct
-					.Where(r => r.RowState != DataRowState.Deleted)
+					.Where(r => r.RowState != DataRowState.Deleted && r.ProjectPriceId == Id)
 					.GroupBy(r => new
 					{
 						DivisionId = r.IsDivisionIdNull() ? (int?)null : r.DivisionId,
@@ -282,7 +282,7 @@ namespace RalbeRio.Project.UI.ProjectPrice
 
 		private void historyBrowserBarManager_RecDeleteCommand(object sender, EventArgs e)
 		{
-			// Read-only mode blocks delete, insert and open. Invoice import has no such guard.
+			// Read-only mode blocks delete, insert, open and invoice import.
 			if (ReadOnly)
 			{
 				return;
@@ -353,6 +353,10 @@ namespace RalbeRio.Project.UI.ProjectPrice
 
 		private void historyBrowserBarManager_RecInsertInvoiceCommand(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			if (ReadOnly)
+			{
+				return;
+			}
 			int avatarId;
 			string description;
 			if (RalbeRio.Data.UI.Avatar.ShowBrowser(this, 8, out avatarId, out description, 0) == RecResults.Success)
@@ -397,7 +401,7 @@ namespace RalbeRio.Project.UI.ProjectPrice
 
 						// An invoice partner outside a limited partner scope stops the whole
 						// import at that row. Rows added before it stay, and no count is shown.
-						if (historyPronoun.IsPartnerScopeLimited && projectDataSet.ProjectPricePartner.FirstOrDefault(x => x.RowState != DataRowState.Deleted && x.PartnerId == partnerId) == null)
+						if (historyPronoun.IsPartnerScopeLimited && projectDataSet.ProjectPricePartner.FirstOrDefault(x => x.RowState != DataRowState.Deleted && x.ProjectPriceId == Id && x.PartnerId == partnerId) == null)
 						{
 							CMessageBox.Warning(this, LocalText.ProjectPricePartnerHistoryInputCX_PartnerNotInList);
 							return;
@@ -406,8 +410,8 @@ namespace RalbeRio.Project.UI.ProjectPrice
 						// A row is imported only when its product is in this price list and it is
 						// not already in the history. It counts as already present if it matches
 						// by voucher number and product, or by invoice item id.
-						if (projectDataSet.ProjectPriceProduct.FirstOrDefault(x => x.RowState != DataRowState.Deleted && x.ProductId == productId) != null &&
-							projectDataSet.ProjectPricePartnerRecognizedHistory.FirstOrDefault(x => (x.VoucherNum == voucherNum && x.ProductId == productId) || (!x.IsInvoiceItemIdNull() && x.InvoiceItemId == itemId)) == null)
+						if (projectDataSet.ProjectPriceProduct.FirstOrDefault(x => x.RowState != DataRowState.Deleted && x.ProjectPriceId == Id && x.ProductId == productId) != null &&
+							projectDataSet.ProjectPricePartnerRecognizedHistory.FirstOrDefault(x => x.RowState != DataRowState.Deleted && ((x.VoucherNum == voucherNum && x.ProductId == productId) || (!x.IsInvoiceItemIdNull() && x.InvoiceItemId == itemId))) == null)
 						{
 							var newHistoryRow = projectDataSet.ProjectPricePartnerRecognizedHistory.NewProjectPricePartnerRecognizedHistoryRow();
 							newHistoryRow.ProjectPriceId = Id;
@@ -418,6 +422,7 @@ namespace RalbeRio.Project.UI.ProjectPrice
 							newHistoryRow.ProductId = productId;
 							newHistoryRow.Quantity = quantity;
 							newHistoryRow.UnitPrice = unitPrice;
+							newHistoryRow.InvoiceItemId = itemId;
 							projectDataSet.ProjectPricePartnerRecognizedHistory.AddProjectPricePartnerRecognizedHistoryRow(newHistoryRow);
 							counter++;
 						}
