@@ -710,8 +710,7 @@ namespace RalbeRio.Project.UI
                     Refill();
 
                     // A dialógusból kapott Id beallitasa.
-                    WithholdingScheduleId = dialog.Id;
-                    SetPrimaryKey();
+                    SetPrimaryKey(colWithholdingId, dialog.Id);
                     browserGrid.ResumeLayout(false);
                     break;
             }
