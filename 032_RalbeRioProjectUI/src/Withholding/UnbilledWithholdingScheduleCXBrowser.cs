@@ -293,7 +293,9 @@ namespace RalbeRio.Project.UI.Withholding
 
 		protected override void OnRecOpenCommand()
 		{
-			int withholdingId = WithholdingScheduleId;
+			// Reading the getter stores the focused schedule id, so an Update result can refocus it.
+			int capturedWithholdingScheduleId = WithholdingScheduleId;
+			int withholdingId = WithholdingId;
 
 			if (withholdingId > 0)
 			{
@@ -532,11 +534,8 @@ namespace RalbeRio.Project.UI.Withholding
 				// reload with new savepoint
 				browserGrid.SuspendLayout();
 				Refill();
-				// The setter only stores dialog.Id. SetPrimaryKey reads the field directly, so
-				// nothing may read the WithholdingScheduleId getter between these lines. The
-				// getter would reset the field to the currently focused row.
-				WithholdingScheduleId = dialog.Id;
-				SetPrimaryKey();
+				// dialog.Id is a withholding id, so it is matched against the withholding id column.
+				SetPrimaryKey(colWithholdingId, dialog.Id);
 				browserGrid.ResumeLayout(false);
 
 				break;
