@@ -56,10 +56,10 @@ namespace RalbeRio.Project.UI.Withholding
             if (mIsNewRec)
             {
                 var row = workDataSet.WithholdingItem.NewWithholdingItemRow();
-                // A new row gets an Id one below the lowest Id in the table, or -1 if there are no
-                // current rows. For example, Ids 7 and -2 give -3.
+                // A new row gets an Id one below the lowest of zero and the Ids in the table, or -1
+                // if there are no current rows. For example, Ids 7 and -2 give -3.
                 WithholdingItemId = row.Id = workDataSet.WithholdingItem.Select(null, null, DataViewRowState.CurrentRows).Length != 0
-                    ? Convert.ToInt32(workDataSet.WithholdingItem.Compute("min(Id)", null)) - 1 : -1;
+                    ? Math.Min(Convert.ToInt32(workDataSet.WithholdingItem.Compute("min(Id)", null)), 0) - 1 : -1;
                 // The parent is the first Withholding row, so the dataset must hold at least one.
                 row.WithholdingId = workDataSet.Withholding[0].Id;
                 row.TypeId = 2;
