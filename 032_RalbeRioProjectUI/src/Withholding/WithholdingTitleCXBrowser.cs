@@ -249,14 +249,15 @@ namespace RalbeRio.Project.UI.Withholding
                 WaitBox wait = new WaitBox();
                 wait.Line = WaitBox.WaitMsgDelete;
                 wait.Start(WaitBox.WaitCapProcess, false);
-                if (this.Connection.State == ConnectionState.Closed)
-                {
-                    this.Connection.Open();
-                    connectionOpened = true;
-                }
-                SqlTransaction atomic = this.Connection.BeginTransaction();
+                SqlTransaction atomic = null;
                 try
                 {
+                    if (this.Connection.State == ConnectionState.Closed)
+                    {
+                        this.Connection.Open();
+                        connectionOpened = true;
+                    }
+                    atomic = this.Connection.BeginTransaction();
                     using (SqlCommand cmd = new SqlCommand())
                     {
                         SqlBinary tstBefore = System.Data.SqlTypes.SqlBinary.Null;
@@ -318,7 +319,10 @@ namespace RalbeRio.Project.UI.Withholding
                 {
                     // On any error the transaction is rolled back and the exception rethrown, so
                     // the outer handlers can show it; the result falls back to Cancel.
-                    atomic.Rollback();
+                    if (atomic != null)
+                    {
+                        atomic.Rollback();
+                    }
                     result = RecResults.Cancelled;
                     throw;
                 }
