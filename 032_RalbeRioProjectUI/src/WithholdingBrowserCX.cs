@@ -385,19 +385,20 @@ namespace RalbeRio.Project.UI
 				w.Line = LocalText.MsgWithholdingDelete;
 				w.Start(LocalText.MsgWithholdingDelete, false);
 
-				// Only a connection opened here is closed in the finally block; one the caller
-				// already had open stays open.
-				if (Connection.State == ConnectionState.Closed)
-				{
-					Connection.Open();
-					opened = true;
-				}
-
-				// The timestamp read and the delete share one transaction, so the check and the
-				// delete act on the same state.
-				SqlTransaction rt = Connection.BeginTransaction();
+				SqlTransaction rt = null;
 				try
 				{
+					// Only a connection opened here is closed in the finally block; one the caller
+					// already had open stays open.
+					if (Connection.State == ConnectionState.Closed)
+					{
+						Connection.Open();
+						opened = true;
+					}
+
+					// The timestamp read and the delete share one transaction, so the check and the
+					// delete act on the same state.
+					rt = Connection.BeginTransaction();
 					using (SqlCommand cmd = new SqlCommand())
 					{
 						SqlBinary dbTimestamp = SqlBinary.Null;
@@ -460,7 +461,7 @@ namespace RalbeRio.Project.UI
 				{
 					// Rolls back, then rethrows, so the outer handlers show the message and result
 					// stays Err.
-					rt.Rollback();
+					if (rt != null) rt.Rollback();
 					result = RecResults.Err;
 					throw;
 				}
