@@ -32,12 +32,12 @@ namespace RalbeRio.Project.UI
             {
                 WithholdingDataSet.WithholdingItemRow withholdingItemRow = workDataSet.WithholdingItem.NewWithholdingItemRow();
                 // Temporary ids for unsaved lines are negative and count down from the lowest id
-                // already present, so they never collide with stored positive ids or with each
+                // already present, or from zero when none is below it, so they never collide with stored positive ids or with each
                 // other. For example, if the lowest current id is -2, the new line gets -3. An
                 // empty table starts at -1. Rows in the Deleted state are left out of the count
                 // check.
                 WithholdingItemId = withholdingItemRow.Id = workDataSet.WithholdingItem.Select(null, null, DataViewRowState.CurrentRows).Length > 0
-                    ? Convert.ToInt32(workDataSet.WithholdingItem.Compute("min(Id)", null)) - 1
+                    ? Math.Min(Convert.ToInt32(workDataSet.WithholdingItem.Compute("min(Id)", null)), 0) - 1
                     : -1;
                 withholdingItemRow.WithholdingId = workDataSet.Withholding[0].Id;
                 withholdingItemRow.TypeId = (int) WithholdingTitleType.Names.ZRUArva;
