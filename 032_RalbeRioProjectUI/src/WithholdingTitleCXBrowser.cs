@@ -236,16 +236,17 @@ namespace RalbeRio.Project.UI
 				bool CloseConnection = false;
 				WaitBox wb = new WaitBox() { Line = WaitBox.WaitMsgDelete };
 				wb.Start(WaitBox.WaitCapProcess, false);
-				// Open the connection only if it is closed, and close it afterwards only in that
-				// case, so a connection the base class keeps open stays open.
-				if (Connection.State == System.Data.ConnectionState.Closed)
-				{
-					Connection.Open();
-					CloseConnection = true;
-				}
-				SqlTransaction Transaction = Connection.BeginTransaction();
+				SqlTransaction Transaction = null;
 				try
 				{
+					// Open the connection only if it is closed, and close it afterwards only in that
+					// case, so a connection the base class keeps open stays open.
+					if (Connection.State == System.Data.ConnectionState.Closed)
+					{
+						Connection.Open();
+						CloseConnection = true;
+					}
+					Transaction = Connection.BeginTransaction();
 					using (SqlCommand cmd = new SqlCommand())
 					{
 						// Timestamp lekérdezése
@@ -305,7 +306,7 @@ namespace RalbeRio.Project.UI
 				}
 				catch
 				{
-					Transaction.Rollback();
+					if (Transaction != null) Transaction.Rollback();
 					rr = RecResults.Unknown;
 					// Roll back and throw again so the outer handlers show the error; the result
 					// stays Unknown.
