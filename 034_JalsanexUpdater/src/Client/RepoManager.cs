@@ -377,7 +377,7 @@ namespace Jalsanex.Updater.Client
             {
                 Version = VersionOverride.Trim();
             }
-            else if (currentChannelVersion == null)
+            else if (string.IsNullOrWhiteSpace(currentChannelVersion))
             {
                 StringBuilder messageBuilder = new StringBuilder();
                 messageBuilder.AppendLine(LocalText.RepoChannelVersionDownloadFailed);
