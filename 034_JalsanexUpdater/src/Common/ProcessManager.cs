@@ -488,6 +488,7 @@ namespace Jalsanex.Updater.Common
 					using (var externalProcess = System.Diagnostics.Process.GetProcessById(process.Id))
 					{
 						externalProcess.Kill();
+						externalProcess.WaitForExit();
 					}
 				}
 				catch
