@@ -219,6 +219,7 @@ namespace Jalsanex.Updater.Common
 			var begin = DateTime.Now;
 			var logEntry = new LogEntry();
 			var previousErrorCount = Logger.ErrorCount;
+			var previousWarningCount = Logger.WarningCount;
 			Succeeded = false;
 			try
 			{
@@ -290,13 +291,13 @@ namespace Jalsanex.Updater.Common
 						logEntry.Caption = LocalText.Interrupted;
 						logEntry.Message = string.Format(LocalText.UpdateInterrupted, seconds);
 					}
-					else if(Logger.ErrorCount > 0)
+					else if(Logger.ErrorCount > previousErrorCount)
 					{
 						logEntry.Level = LogLevel.Error;
 						logEntry.Caption = LocalText.Failed;
 						logEntry.Message = string.Format(LocalText.UpdateFailed, seconds);
 					}
-					else if(Logger.WarningCount > 0)
+					else if(Logger.WarningCount > previousWarningCount)
 					{
 						logEntry.Level = LogLevel.Warning;
 						logEntry.Caption = LocalText.CompletedWithWarnings;
