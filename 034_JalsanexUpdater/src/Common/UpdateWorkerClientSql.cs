@@ -9,6 +9,7 @@ using System.Threading.Tasks;
 namespace Jalsanex.Updater.Common {
 	public class UpdateWorkerClientSql: UpdateWorkerClient {
 		private readonly string			mConnectionString;
+		private readonly object			mTotalPercentLock = new object();
 
 		public UpdateWorkerClientSql(Logger logger, string toExecute, bool forcedUpdate,
 				int archivesCount, int threadsCount, string connectionString, string channel,
@@ -263,8 +264,10 @@ namespace Jalsanex.Updater.Common {
 						return false;
 					}
 
-					mTotalPercent += totalPercentDelta;
-					Logger.WriteInfo(null, null, Logger.MakeTotalPercentProperty(mTotalPercent));
+					lock (mTotalPercentLock) {
+						mTotalPercent += totalPercentDelta;
+						Logger.WriteInfo(null, null, Logger.MakeTotalPercentProperty(mTotalPercent));
+					}
 					
 					if (StopSignal) {
 						return false;
