@@ -82,6 +82,7 @@ namespace Jalsanex.Updater.Common {
                         // Blank lines and lines starting with "#" in the package list are skipped.
                         if (string.IsNullOrWhiteSpace(package) || package.Trim().StartsWith("#"))
                             continue;
+                        repoFiles.Clear();
                         var repoUrl = $"{repoUrlBase}/{package}.xrs";
                         if (!StopSignal && proceed) {
                             var result = AddRepoFilesAsync(repoUrlBase, package, channel, repoFiles).Result;
@@ -116,6 +117,7 @@ namespace Jalsanex.Updater.Common {
                 return true;
 
             // An empty currentDirectory yields the root itself, which starts the recursion.
+            var relativeDirectory = currentDirectory;
             currentDirectory = Path.Combine(rootDirectory, currentDirectory);
 
             try {
@@ -147,7 +149,7 @@ namespace Jalsanex.Updater.Common {
                     // The name is cut by the raw Extension length, which includes the dot.
                     // "readme.txt" gives "readme".
                     var fileName1 = fileInfo.Name.Substring(0, fileInfo.Name.Length - fileInfo.Extension.Length);
-                    var targetDir1 = currentDirectory;
+                    var targetDir1 = relativeDirectory;
                     if (targetDir1.StartsWith(".\\"))
                         targetDir1 = targetDir1.Substring(2, targetDir1.Length - 2);
                     // Backslashes become underscores so the directory can be part of a flat zip
@@ -200,7 +202,7 @@ namespace Jalsanex.Updater.Common {
                         DateTime = fileInfo.CreationTime,
                         FileSize = fileInfo.Length,
                         UpdateMode = "ALLWAYS",
-                        TargetDir = currentDirectory.StartsWith(".\\") ? currentDirectory.Substring(2) : currentDirectory
+                        TargetDir = relativeDirectory.StartsWith(".\\") ? relativeDirectory.Substring(2) : relativeDirectory
                     };
 
                     repoFiles.Add(repoFile1);
@@ -276,7 +278,10 @@ namespace Jalsanex.Updater.Common {
 
             // Cleanup runs inside the same transaction before the commit, so removed rows
             // disappear together with the new data.
-            CleanupDatabase(connection, transaction, repoUrl, channel, repoFiles);
+            if (!CleanupDatabase(connection, transaction, repoUrl, channel, repoFiles)) {
+                transaction.Rollback();
+                return false;
+            }
 
             Logger.WriteInfo("Commit transaction", null, Logger.MakeTotalPercentProperty(99));
             transaction.Commit();
