@@ -204,6 +204,7 @@ namespace Jalsanex.Updater.Console.Container
             // Container.Env.<VARIABLE>: the deployment's own configuration settings of the container.
             // The variables the package sets itself (Environment, parameters) cannot be overridden.
             HashSet<string> reservedVariables = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            HashSet<string> listVariables = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             // Reserved names compare case-insensitively. For example, if Environment sets
             // ASPNETCORE_URLS, the setting Container.Env.aspnetcore_urls is rejected.
             foreach (string variable in manifest.Environment.Keys)
@@ -215,6 +216,10 @@ namespace Jalsanex.Updater.Console.Container
                 foreach (string variable in parameter.Env)
                 {
                     reservedVariables.Add(variable);
+                    if (parameter.List)
+                    {
+                        listVariables.Add(variable);
+                    }
                 }
             }
             List<KeyValuePair<string, string>> extraEnvironment = new List<KeyValuePair<string, string>>();
@@ -228,7 +233,7 @@ namespace Jalsanex.Updater.Console.Container
                 {
                     errors.Add(String.Format("{0}{1} does not name a valid environment variable.", EnvSettingPrefix, variable));
                 }
-                else if (!reservedVariables.Add(variable))
+                else if (IsListItemVariable(variable, listVariables) || !reservedVariables.Add(variable))
                 {
                     errors.Add(String.Format("{0}{1} sets a variable the package sets itself (Environment or a parameter); give its value as the parameter instead.", EnvSettingPrefix, variable));
                 }
@@ -416,6 +421,13 @@ namespace Jalsanex.Updater.Console.Container
             {
                 secrets[pair.Key] = pair.Value;
             }
+        }
+
+        // True for an indexed item variable (__0, __1, ...) of a list parameter's env name.
+        private static bool IsListItemVariable(string variable, HashSet<string> listVariables)
+        {
+            Match match = Regex.Match(variable, "^(?<name>.*)__(?:0|[1-9][0-9]*)$");
+            return match.Success && listVariables.Contains(match.Groups["name"].Value);
         }
 
         private static void AddError(List<string> errors, string error)
