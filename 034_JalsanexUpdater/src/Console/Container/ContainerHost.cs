@@ -41,9 +41,11 @@ namespace Jalsanex.Updater.Console.Container
         // created.
         public static bool EnsureDirectory(Logger logger, string caption, string path, string owner, string mode)
         {
-            // An existing directory keeps its owner and mode; only a newly created one gets them.
+            // An existing directory gets its owner and mode applied again; only a newly created one is logged.
             if (Directory.Exists(path))
             {
+                SetMode(path, mode);
+                SetOwner(logger, caption, path, owner);
                 return false;
             }
 
