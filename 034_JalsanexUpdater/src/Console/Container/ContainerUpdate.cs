@@ -220,12 +220,20 @@ namespace Jalsanex.Updater.Console.Container
             // Save has already moved the docker directory to docker.bak, so this usually creates
             // it fresh. Only the top-level files of the staging directory are copied;
             // subdirectories are not.
-            ReplaceDirectory(dockerDirectory, stagingDirectory);
-            ContainerHost.WriteFile(composePath, compose, "644");
-            if (envText != null)
+            try
             {
-                // Mode 600 because the file holds the secret parameters; compose.yaml is only 644.
-                ContainerHost.WriteFile(envPath, envText, "600");
+                ReplaceDirectory(dockerDirectory, stagingDirectory);
+                ContainerHost.WriteFile(composePath, compose, "644");
+                if (envText != null)
+                {
+                    // Mode 600 because the file holds the secret parameters; compose.yaml is only 644.
+                    ContainerHost.WriteFile(envPath, envText, "600");
+                }
+            }
+            catch (Exception)
+            {
+                backup.Restore();
+                throw;
             }
 
             // Check the new compose.yaml without running it; when it is rejected, the old one is restored.
