@@ -309,7 +309,8 @@ namespace Jalsanex.Profile
 		/// </summary>
 		private static void SetUILanguageInfo()
         {
-            mUILanguageId = Thread.CurrentThread.CurrentUICulture.Name;
+            if (string.IsNullOrEmpty(mUILanguageId))
+                mUILanguageId = Thread.CurrentThread.CurrentUICulture.Name;
             mUILanguageName = CultureInfo.GetCultureInfo(mUILanguageId).NativeName;
         }
 
