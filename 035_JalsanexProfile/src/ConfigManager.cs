@@ -559,14 +559,14 @@ namespace Jalsanex.Profile
             // LoadParameters.
             if (!WindowsPrinterAsSystemPrinter)
             {
-                writer.WriteElementString("DefPrinter", SystemPrinter);
+                writer.WriteElementString("DefPrinter", mSystemPrinter);
             }
 
             //je systemova tiskarna vouchar tiskarna
             writer.WriteElementString("UseDefBillPrinter", SystemPrinterAsVoucherPrinter.ToString());
             if (!SystemPrinterAsVoucherPrinter)
             {
-                writer.WriteElementString("BillPrinter", VoucherPrinter);
+                writer.WriteElementString("BillPrinter", mVoucherPrinter);
             }
 
             //scanner
