@@ -71,9 +71,8 @@ namespace Jalsanex.Profile
       if (string.IsNullOrEmpty(Name))
         return 0;
 
-      // Name.GetHashCode is case-sensitive while Equals ignores case, so two equal frames may hash
-      // differently.
-      return Name.GetHashCode();
+      // The hash ignores case, as Equals does, so two equal frames hash alike.
+      return StringComparer.InvariantCultureIgnoreCase.GetHashCode(Name);
     }
 
     public static bool operator ==(FrameSettings obj1, FrameSettings obj2)
