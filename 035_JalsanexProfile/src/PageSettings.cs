@@ -95,8 +95,8 @@ namespace Jalsanex.Profile
       if (string.IsNullOrEmpty(Name))
         return 0;
 
-      // Case-sensitive hash against a case-insensitive Equals, as in FrameSettings.
-      return Name.GetHashCode();
+      // Case-insensitive hash to match the case-insensitive Equals.
+      return StringComparer.InvariantCultureIgnoreCase.GetHashCode(Name);
     }
 
     public static bool operator ==(PageSettings obj1, PageSettings obj2)
