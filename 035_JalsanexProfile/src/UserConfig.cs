@@ -59,7 +59,8 @@ namespace Jalsanex.Profile
 
           // FrameSettings is read after Parameters, so a stored Default frame is appended after
           // the one already created from Parameters; lookups take the first match.
-          LoadFormSettings(rootNode);
+          try { LoadFormSettings(rootNode); }
+          catch { }
           LoadPageSettings(rootNode);
           LoadFrameSettings(rootNode);
         }
@@ -165,8 +166,8 @@ namespace Jalsanex.Profile
       foreach (XmlNode node in rootNode.SelectNodes("FormSettings/FormSetting"))
       {
         ConfigDataSet.FormSettingRow row = FormSettings.NewFormSettingRow();
-        // A FormSetting without a FormName attribute throws here and, via Load's outer catch,
-        // stops loading every later section.
+        // A FormSetting without a FormName attribute throws here and ends this section; Load
+        // still reads the later sections.
         row.FormName = node.Attributes["FormName"].Value;
 
         XmlNodeList nodeList = node.SelectNodes("FormState");
