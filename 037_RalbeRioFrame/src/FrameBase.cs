@@ -561,8 +561,9 @@ namespace RalbeRio.Frame
 							break;
 						}
 
-						informations.AppendLine(AppConfig.CurrentAlias.Name + " (" + AppConfig.CurrentAlias.Server + ", "
-							+ AppConfig.CurrentAlias.Catalog + ")");
+						if (AppConfig.CurrentAlias != null)
+							informations.AppendLine(AppConfig.CurrentAlias.Name + " (" + AppConfig.CurrentAlias.Server + ", "
+								+ AppConfig.CurrentAlias.Catalog + ")");
 						informations.Append(errorMessage);
 					}
 
