@@ -249,15 +249,19 @@ namespace RalbeRio.Frame
 
 					if (!hasChanges)
 					{
-						// A missing value is read here as 0 for every user, which is the default
-						// used when comparing against the spinner.
+						// A missing value is read here as 0 for every user. For an observer, 0 is then
+						// replaced by the observer default, as SafeLoad shows it in the spinner.
 						int galrefenIntervalSend = RalbeRio.Login.ContoUser.GetProfileValueAsInt("GALREFENAutomatIntervalSend", 0);
+						if (galrefenIntervalSend == 0 && RalbeRio.Login.ContoUser.IsGALREFENObserver())
+							galrefenIntervalSend = -1;
 						hasChanges = galrefenIntervalSend != (int)galrefenAutomatIntervalSendEdit.Value;
 					}
 
 					if (!hasChanges)
 					{
 						int galrefenIntervalQuery = RalbeRio.Login.ContoUser.GetProfileValueAsInt("GALREFENAutomatIntervalQuery", 0);
+						if (galrefenIntervalQuery == 0 && RalbeRio.Login.ContoUser.IsGALREFENObserver())
+							galrefenIntervalQuery = 15;
 						hasChanges = galrefenIntervalQuery != (int)galrefenAutomatIntervalQueryEdit.Value;
 					}
 				}
