@@ -214,10 +214,20 @@ namespace RalbeRio.Frame
                     if (!hasChanges) hasChanges = ContoUser.NavigatorRecentMenuSize != (int)navigatorRecentMenuSizeSpinEdit.Value;
                     if (!hasChanges) hasChanges = ContoUser.NavigatorRecentVoucherPosition != (int)navigatorRecentVoucherPositionLookUpEdit.EditValue;
                     if (!hasChanges) hasChanges = ContoUser.NavigatorRecentVoucherSize != (int)navigatorRecentVoucherSizeSpinEdit.Value;
-                    // These comparisons use 0 as the default, not the observer defaults used when
-                    // loading.
-                    if (!hasChanges) hasChanges = ContoUser.GetProfileValueAsInt("GALREFENAutomatIntervalSend", 0) != (int)galrefenAutomatIntervalSendEdit.Value;
-                    if (!hasChanges) hasChanges = ContoUser.GetProfileValueAsInt("GALREFENAutomatIntervalQuery", 0) != (int)galrefenAutomatIntervalQueryEdit.Value;
+                    // These comparisons use the same defaults as loading, including the observer
+                    // defaults that replace a stored 0.
+                    bool isGALREFENObserver = ContoUser.IsGALREFENObserver();
+                    int def_sendValue = isGALREFENObserver ? -1 : 0;
+                    int def_queryValue = isGALREFENObserver ? 15 : 0;
+                    int sendValue = ContoUser.GetProfileValueAsInt("GALREFENAutomatIntervalSend", def_sendValue);
+                    int queryValue = ContoUser.GetProfileValueAsInt("GALREFENAutomatIntervalQuery", def_queryValue);
+                    if (isGALREFENObserver)
+                    {
+                        sendValue = sendValue == 0 ? def_sendValue : sendValue;
+                        queryValue = queryValue == 0 ? def_queryValue : queryValue;
+                    }
+                    if (!hasChanges) hasChanges = sendValue != (int)galrefenAutomatIntervalSendEdit.Value;
+                    if (!hasChanges) hasChanges = queryValue != (int)galrefenAutomatIntervalQueryEdit.Value;
                 }
             }
             return hasChanges;
