@@ -51,6 +51,7 @@ namespace RalbeRio.Frame
         private Int32 mContoUserNavigatorRecentMenuSize;
         private MenuPosition.Value mContoUserNavigatorRecentVoucherPosition;
         private Point mMouseClickLocation;
+        private readonly List<RalbeRioNetLink.Descriptor> mDraggedLinks = new();
 
         public AccordionControlState AccordionControlState => accordionControl.OptionsMinimizing.State;
 
@@ -939,6 +940,9 @@ namespace RalbeRio.Frame
 
         private void accordionControl_KeyDown(Object sender, KeyEventArgs e)
         {
+            if (mSelectedElement is null)
+                return;
+
             switch (e.KeyCode)
             {
                 case Keys.Return:
@@ -1114,7 +1118,15 @@ namespace RalbeRio.Frame
                     OnFavoritesChanged();
                 }
                 else if (elementInRecentMenu)
+                {
                     mRecentMenuElement.Elements.Remove(mSelectedElement);
+                    for (int i = mRecentMenuElements.Count; i > 0; i--)
+                    {
+                        var queueElement = mRecentMenuElements.Dequeue();
+                        if (queueElement != mSelectedElement)
+                            mRecentMenuElements.Enqueue(queueElement);
+                    }
+                }
                 else if (elementInRecentVoucher)
                     mRecentVoucherElement.Elements.Remove(mSelectedElement);
             }
@@ -1129,10 +1141,8 @@ namespace RalbeRio.Frame
             {
                 foreach (AccordionControlElement element in mFavoriteElement.Elements)
                 {
-                    // Tags are boxed Guids, and == on object compares references, so this matches
-                    // only when both elements share the same boxed Tag. A copy from
-                    // CreateElementCopy does share it.
-                    if (element.Tag == mSelectedElement.Tag)
+                    // Tags are boxed Guids, so they are compared by value with Equals.
+                    if (Equals(element.Tag, mSelectedElement.Tag))
                     {
                         isEditable = false;
                         break;
@@ -1352,13 +1362,14 @@ namespace RalbeRio.Frame
         private void Navigator_DragEnter(Object sender, DragEventArgs e)
         {
             e.Effect = DragDropEffects.None;
+            mDraggedLinks.Clear();
             if (!e.Data.GetDataPresent(DataFormats.FileDrop))
                 return;
 
             try
             {
                 // An empty path or a file without the .ccnl extension rejects the whole drag, even
-                // if earlier files were already queued. A file that fails to parse is skipped.
+                // if earlier files were already accepted. A file that fails to parse is skipped.
                 foreach (var filePath in (String[])e.Data.GetData(DataFormats.FileDrop))
                 {
                     if (String.IsNullOrEmpty(filePath))
@@ -1376,9 +1387,9 @@ namespace RalbeRio.Frame
                     if (!cnl.HasAlias || String.Compare(AppConfig.CurrentAlias.Catalog, cnl.Catalog, true) == 0)
                     {
                         e.Effect = DragDropEffects.Link;
-                        // Accepted links are queued while the drag is still over the control; the
-                        // DragDrop handler only signals that the queue has entries to process.
-                        RalbeRioNetLink.Queue.Enqueue(cnl);
+                        // Accepted links are collected while the drag is still over the control; the
+                        // DragDrop handler queues them and signals that the queue has entries to process.
+                        mDraggedLinks.Add(cnl);
                     }
                 }
             }
@@ -1389,6 +1400,10 @@ namespace RalbeRio.Frame
         {
             // Nothing is raised when no link was accepted during DragEnter or when no one has
             // subscribed.
+            foreach (var link in mDraggedLinks)
+                RalbeRioNetLink.Queue.Enqueue(link);
+            mDraggedLinks.Clear();
+
             if (RalbeRioNetLink.Queue.Count == 0)
                 return;
 
@@ -1403,6 +1418,12 @@ namespace RalbeRio.Frame
 
         protected override void Dispose(Boolean disposing)
         {
+            if (disposing)
+            {
+                ActivityRepository.ActivityAdded -= ActivityRepository_ActivityAdded;
+                ActivityRepository.ActivityRemoved -= ActivityRepository_ActivityRemoved;
+            }
+
             if (disposing && (components != null))
                 components.Dispose();
 
