@@ -131,6 +131,7 @@ namespace RalbeRio.Frame
             this.rssBrowser.Name = "rssBrowser";
             this.rssBrowser.Size = new System.Drawing.Size(808, 579);
             this.rssBrowser.TabIndex = 2;
+            this.rssBrowser.RowEnter += new DataGridViewCellEventHandler(this.rssBrowser_RowEnter);
             this.dateColumn.HeaderText = "Dátum";
             this.dateColumn.Name = "dateColumn";
             this.dateColumn.Width = 0x4b;
@@ -329,12 +330,6 @@ namespace RalbeRio.Frame
         {
             if (InternetCheck.HasWorkingConnection())
             {
-                // Sorting happens before Rows.Clear and the fill, so the new rows are not
-                // reordered by it.
-                this.rssBrowser.Sort(this.dateColumn, ListSortDirection.Ascending);
-                // The glyph only changes the header arrow; it does not match the ascending sort
-                // just applied.
-                this.dateColumn.HeaderCell.SortGlyphDirection = SortOrder.Descending;
                 RssManager manager = new RssManager();
                 // Cutoff is midnight today minus N days; with N = 3 on the 10th, items dated the
                 // 7th or later are kept. N = 0 keeps only today's items.
@@ -367,12 +362,18 @@ namespace RalbeRio.Frame
                             this.rssBrowser.Rows[row].Cells[this.linkColumn.Index].Value = rssItems[i].Link;
                         }
                     }
+                    // Sorting happens after Rows.Clear and the fill, so the new rows are
+                    // reordered by it.
+                    this.rssBrowser.Sort(this.dateColumn, ListSortDirection.Ascending);
+                    // The glyph only changes the header arrow; it matches the ascending sort
+                    // just applied.
+                    this.dateColumn.HeaderCell.SortGlyphDirection = SortOrder.Ascending;
                     // The wait box is stopped on both paths so it never stays open after a
                     // failure.
                     box.Stop();
-                    // If no row passed the filter, CurrentRow is null and this throws into the
-                    // catch below.
-                    this.DescriptionTextBox.Text = (string) this.rssBrowser.CurrentRow.Cells[this.descriptionColumn.Index].Value;
+                    // If no row passed the filter, CurrentRow is null and the description box is
+                    // cleared.
+                    this.DescriptionTextBox.Text = (this.rssBrowser.CurrentRow != null) ? (string) this.rssBrowser.CurrentRow.Cells[this.descriptionColumn.Index].Value : string.Empty;
                 }
                 catch (Exception exception)
                 {
