@@ -729,6 +729,7 @@ namespace RalbeRio.Contract.UI.Contract
                     // record changed since the grid was filled. The throw goes to the catch below,
                     // which rolls back and shows the message, so nothing is saved.
                     SqlTransaction trans = Connection.BeginTransaction();
+                    bool committed = false;
                     try
                     {
                         var contract = new RalbeRio.Contract.Contract(row.Id, Connection, trans);
@@ -748,6 +749,7 @@ namespace RalbeRio.Contract.UI.Contract
                         contract.Save(  RalbeRio.Contract.Contract.MsgRefreshTemplate);
 
                         trans.Commit();
+                        committed = true;
                         CMessageBox.Success(this);
 
                         // The grid is reloaded after the commit so the row picks up the new
@@ -757,8 +759,15 @@ namespace RalbeRio.Contract.UI.Contract
                     }
                     catch (Exception ex)
                     {
-                        trans.Rollback();
-                        CMessageBox.Warning(this, CMessageBox.MsgErrSave, ex);
+                        if (committed)
+                        {
+                            CMessageBox.Warning(this, ex.Message);
+                        }
+                        else
+                        {
+                            trans.Rollback();
+                            CMessageBox.Warning(this, CMessageBox.MsgErrSave, ex);
+                        }
                     }
                 }
             }
