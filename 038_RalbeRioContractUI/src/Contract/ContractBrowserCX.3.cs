@@ -76,7 +76,8 @@ namespace RalbeRio.Contract.UI.Contract
                         // This also runs when the concurrency check throws, so the user sees the
                         // record-changed text wrapped in the save error. The grid is not refreshed
                         // in that case.
-                        trans.Rollback();
+                        if (trans.Connection != null)
+                            trans.Rollback();
                         CMessageBox.Warning(this, CMessageBox.MsgErrSave, ex);
                     }
                 }
@@ -122,7 +123,8 @@ namespace RalbeRio.Contract.UI.Contract
                     }
                     catch (Exception ex)
                     {
-                        trans.Rollback();
+                        if (trans.Connection != null)
+                            trans.Rollback();
                         CMessageBox.Warning(this, CMessageBox.MsgErrSave, ex);
                     }
                 }
