@@ -38,6 +38,7 @@ namespace RalbeRio.Contract.UI.Contract
                 return RecResults.Cancelled;
             }
 
+            SrcAvatarParams = null;
             FileId = fileId;
             Type = type;
             VoucherFileId = voucherFileId;
