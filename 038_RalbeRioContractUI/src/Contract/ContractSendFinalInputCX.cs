@@ -217,10 +217,13 @@ class ContractSendFinalInputCX : CXInputBase
                 catch (Exception ex)
                 {
                     // The rollback runs before the message is shown. The dialog stays open after a
-                    // failure because the exception is caught here and not rethrown.
+                    // failure because a validation exception is thrown after the message.
                     dbTransaction.Rollback();
 
                     Jalsanex.Base.CMessageBox.Warning(this, CMessageBox.MsgErrSave, ex);
+                    Jalsanex.Base.InvalidValueException ie = new Jalsanex.Base.InvalidValueException();
+                    ie.SupressWarning = true;
+                    throw ie;
                 }
             }
         }
