@@ -198,6 +198,7 @@ namespace RalbeRio.Contract.UI.Contract
 				{
 					transaction.Rollback();
 					CMessageBox.Warning(this, CMessageBox.MsgErrSave, ex);
+					throw new InvalidValueException() { SupressWarning = true };
 				}
 			}  // LocalOpen()
 		}
