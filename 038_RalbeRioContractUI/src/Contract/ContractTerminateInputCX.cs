@@ -216,6 +216,7 @@ namespace RalbeRio.Contract.UI.Contract
             this.terminationCheck.MenuManager = this.settingsMenuManager;
             this.terminationCheck.Name = "terminationCheck";
             this.terminationCheck.Properties.Caption = resources.GetString("terminationCheck.Properties.Caption");
+            this.terminationCheck.Properties.RadioGroupIndex = 0;
             this.terminationCheck.StyleController = this.layoutControl;
             // 
             // commentEdit
