@@ -37,6 +37,7 @@ namespace RalbeRio.Contract.UI.Contract
     private bool TemplateMandatoryOnOutput;
     private readonly bool SrcAvatarToContractMode;
     private readonly NewContractSrcAvatarParams SrcAvatarParams;
+    private ContractType.Value ContractTypeBuilt;
 
     #region Public properties
 
@@ -225,10 +226,12 @@ namespace RalbeRio.Contract.UI.Contract
 
       int count = this.contractWizardLookupDataSet.ContractVoucherFile.Count;
 
-      // With no voucher file the combo keeps its old value; the welcome page rejects it later only
-      // if that value is not an int above zero.
+      // With no voucher file the combo is cleared, so the welcome page rejects it later.
       if (count == 0)
+      {
+        voucherFileCombo.EditValue = null;
         return;
+      }
 
       if (count == 1)
       {
@@ -239,7 +242,7 @@ namespace RalbeRio.Contract.UI.Contract
         // With several voucher files the one passed in is tried first; if it is not in the list,
         // the first row of the current tax year is used, else 0, which fails validation.
         voucherFileCombo.EditValue = this.VoucherFileId;
-        if (!(voucherFileCombo.EditValue is Int32))
+        if (!this.contractWizardLookupDataSet.ContractVoucherFile.Any(r => r.Id == this.VoucherFileId))
         {
           int voucherFileId = 0;
           foreach (ContractWizardLookupDataSet.ContractVoucherFileRow row in this.contractWizardLookupDataSet.ContractVoucherFile)
@@ -297,11 +300,11 @@ namespace RalbeRio.Contract.UI.Contract
 
     private void wizardControl_FinishClick(object sender, System.ComponentModel.CancelEventArgs e)
     {
-      // Source data is applied only when a template is chosen, and after ApplyTemplate so the
-      // template cannot overwrite it.
+      // Source data is applied after ApplyTemplate so the template cannot overwrite it.
       if (TemplateId > 0)
       {
         this.Contract.ApplyTemplate(TemplateId);
+      }
 
         if (SrcAvatarToContractMode && this.SrcAvatarParams.SrcAvatarId > 0)
         {
@@ -366,7 +369,6 @@ namespace RalbeRio.Contract.UI.Contract
             this.Contract.ContractRow.Note = this.SrcAvatarParams.Note;
           }
         }
-      }
 
       DialogResult = DialogResult.OK;
       Close();
@@ -403,13 +405,14 @@ namespace RalbeRio.Contract.UI.Contract
         return;
       }
 
-      // The contract is rebuilt only when side or input format changed; a change of type alone
-      // keeps the existing object and its data.
-      if (this.Contract is null || this.Contract.Side != this.Side || this.Contract.InputFormat != this.InputFormat)
+      // The contract is rebuilt when type, side or input format changed.
+      if (this.Contract is null || this.ContractTypeBuilt != this.Type || this.Contract.Side != this.Side || this.Contract.InputFormat != this.InputFormat)
       {
         // A new contract drops the chain link, so a base chosen for the old object is not carried
         // over.
         this.BaseContract = null;
+        this.TailContract = null;
+        this.ContractTypeBuilt = this.Type;
         this.Contract = new RalbeRio.Contract.Contract(this.Type, this.VoucherFileId, this.Side, this.InputFormat, this.Connection);
 
         if (!string.IsNullOrEmpty(this.FileCurrencyId))
@@ -834,7 +837,7 @@ WHERE
       {
         if (this.Contract.ContractRow.IsNameNull())
         {
-          this.Contract.ContractRow.Name = this.SrcAvatarParams.Name;
+          this.Contract.ContractRow.Name = this.SrcAvatarParams.Name == null ? null : LeftString.Left(this.SrcAvatarParams.Name, this.Contract.ContractDataSet.Contract.NameColumn.MaxLength);
         }
 
         if (this.Contract.ContractRow.IsValueNull())
