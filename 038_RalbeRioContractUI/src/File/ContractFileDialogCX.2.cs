@@ -29,7 +29,7 @@ namespace RalbeRio.Contract.UI.File
 			try
 			{
 				Validate();
-				BindingSourceHelper.EndEditBinding(this.contractFileBindingSource);
+				BindingSourceHelper.EndEditBinding(this.fContractFileInvoiceFileContractFileBindingSource);
 
 				this.invoiceFileBrowser.Focus();
 			}
