@@ -157,7 +157,9 @@ namespace RalbeRio.Contract.UI.File
             {
                 mContractVoucherFileRow.InitialCounter = 1;
             }
-            if (mContractVoucherFileRow.CurrentCounter == 0)
+            // The numbering group stays enabled only while no voucher has been issued, so an
+            // unused voucher file follows a changed InitialCounter.
+            if (mContractVoucherFileRow.CurrentCounter == 0 || voucherNumberLayoutGroup.Enabled)
             {
                 // Makes the first issued number equal InitialCounter. For example, InitialCounter
                 // 100 gives CurrentCounter 99. This must run after the clamp above so that it
