@@ -384,12 +384,12 @@ namespace RalbeRio.Contract.UI.Invoicing
             completionDateColumnEdit.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
             completionDateColumnEdit.CalendarTimeEditing = DevExpress.Utils.DefaultBoolean.False;
             completionDateColumnEdit.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            completionDateColumnEdit.CalendarTimeProperties.DisplayFormat.FormatString = "yyyy.MM.dd.";
-            completionDateColumnEdit.CalendarTimeProperties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            completionDateColumnEdit.CalendarTimeProperties.EditFormat.FormatString = "yyyy.MM.dd.";
-            completionDateColumnEdit.CalendarTimeProperties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            completionDateColumnEdit.CalendarTimeProperties.Mask.EditMask = "yyyy.MM.dd.";
-            completionDateColumnEdit.CalendarTimeProperties.WeekNumberRule = DevExpress.XtraEditors.Repository.WeekNumberRule.FirstFullWeek;
+            completionDateColumnEdit.DisplayFormat.FormatString = "yyyy.MM.dd.";
+            completionDateColumnEdit.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            completionDateColumnEdit.EditFormat.FormatString = "yyyy.MM.dd.";
+            completionDateColumnEdit.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            completionDateColumnEdit.Mask.EditMask = "yyyy.MM.dd.";
+            completionDateColumnEdit.WeekNumberRule = DevExpress.XtraEditors.Repository.WeekNumberRule.FirstFullWeek;
             completionDateColumnEdit.Name = "completionDateColumnEdit";
             // 
             // occurrenceTableAdapter
