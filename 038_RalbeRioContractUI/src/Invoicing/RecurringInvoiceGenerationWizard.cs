@@ -218,8 +218,11 @@ internal partial class RecurringInvoiceGenerationWizard : CXBaseForm
                         ? RecurrencePeriodFormatter.GetPreBilledText(occurrence.DxRecurrenceInfo, occurrence.RunAt, periodFormat)
                         : occurrence.PreBilledPeriodText;
                 }
-                catch
+                catch (Exception ex)
                 {
+                    CMessageBox.Warning(
+                        this,
+                        $"Az időszak szövege nem állítható elő ({occurrence.Name}): {ex.Message}");
                 }
             }
         }
