@@ -437,10 +437,11 @@ namespace RalbeRio.Contract.UI.Template
         protected override void FillSelectedIdentifiers()
         {
             // Fill with grid rows
-            foreach (ContractTemplateBrowserDataSet.ContractTemplateRow row in this.contractTemplateBrowserDataSet.ContractTemplate)
+            foreach (int rowHandle in mainGridView.GetSelectedRows())
             {
-                // Adds every loaded template row, not only the checked or visible ones.
-                SelectedIdentifiers.Add(row.Id);
+                // Adds only the selected template rows; group or other non-data rows are skipped.
+                if (mainGridView.GetDataRow(rowHandle) is ContractTemplateBrowserDataSet.ContractTemplateRow row)
+                    SelectedIdentifiers.Add(row.Id);
             }
         }
         #endregion Other Command Methods
