@@ -47,7 +47,7 @@ namespace RalbeRio.Contract.UI.Template
       // path.
       if (id < 1)
       {
-        return InvokeDialog(owner, 0);
+        return InvokeDialog(owner, 0, modal);
       }
       
       String message;
