@@ -192,7 +192,7 @@ namespace RalbeRio.Contract.UI.Template
 
         // Neuen Datensatz auch eine neue Eigenschaft zuordnen
         // Nicht zuordnen wenn schon vorhanden da sonst nicht mehr gefiltert werden kann
-        if ((id > 0) && (contractTemplateDataSet.ContractTemplateProperty.FirstOrDefault(x => x.PropertyId == id) == null))
+        if ((id > 0) && (contractTemplateDataSet.ContractTemplateProperty.FirstOrDefault(x => (x.RowState != DataRowState.Deleted) && (x.PropertyId == id)) == null))
         {
           propertyCombo.EditValue = id;
         }
