@@ -182,8 +182,8 @@ namespace VelvoRia.UI.AIClient
 								
 								////== Módosulttság ellenőrzése.
 								myCommand.Parameters.Clear();
-								myCommand.CommandText = @"SELECT Id, [timestamp]
-FROM dbo.APIClientProvider
+								myCommand.CommandText = @"SELECT [timestamp]
+FROM dbo.AIClient
 WHERE (ClientName = @ClientName)";
 								myCommand.Parameters.AddWithValue("@ClientName", currentClientName);
 								using (SqlDataReader currentReader = myCommand.ExecuteReader())
