@@ -99,7 +99,7 @@ namespace VelvoRia.UI.AIClient
                 using (SqlCommand cmd = new SqlCommand())
                 {
                     cmd.Connection = sqlConnection;
-                    cmd.CommandText = "SELECT [timestamp] FROM dbo.AIClient WHERE (ClientName LIKE @ClientName);";
+                    cmd.CommandText = "SELECT [timestamp] FROM dbo.AIClient WHERE (ClientName = @ClientName);";
                     cmd.CommandTimeout = 100;
                     cmd.Parameters.Clear();
                     cmd.Parameters.AddWithValue("@ClientName", ClientName);
