@@ -261,7 +261,8 @@ namespace VelvoRia.UI
 
 				// Visible indexes follow the grid's current sort and filter, so the order matches
 				// what the user sees.
-				visibleIndex = mainGridView.GetNextVisibleRow(visibleIndex);
+				if (row == null || results != RecResults.Deleted)
+					visibleIndex = mainGridView.GetNextVisibleRow(visibleIndex);
 				rowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 			}
 		}
