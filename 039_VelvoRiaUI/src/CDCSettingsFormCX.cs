@@ -109,8 +109,8 @@ namespace VelvoRia.UI
             }
             if (!string.IsNullOrWhiteSpace(fileName)) {
                 // The image is rendered at 96 dpi from the current QR code.
-                var image = barCodeControl.ExportToImage(format, 96);
-                image.Save(fileName);
+                using (var image = barCodeControl.ExportToImage(format, 96))
+                    image.Save(fileName);
             }
         }
     }
