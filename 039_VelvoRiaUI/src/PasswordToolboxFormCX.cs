@@ -273,7 +273,10 @@ namespace VelvoRia.UI
                 // and 4, the F9 buttons, fall through and do nothing. The result is fed into the
                 // encoder through EditValueChanged. This uses the generator's current settings, so
                 // it depends on the Shown event having run first.
-                case 0: encodeInputTextEdit.Text = mPasswordGenerator.Generate(); break;
+                case 0:
+                    try { encodeInputTextEdit.Text = mPasswordGenerator.Generate(); }
+                    catch (Exception ex) { CMessageBox.Error(this, ex.Message); }
+                    break;
                 // The clipboard is read only when it holds text, so other clipboard formats leave
                 // the input unchanged.
                 case 1: { if (System.Windows.Forms.Clipboard.ContainsText()) { encodeInputTextEdit.Text = System.Windows.Forms.Clipboard.GetText(); } }
