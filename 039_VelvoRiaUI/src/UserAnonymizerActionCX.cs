@@ -135,15 +135,15 @@ namespace VelvoRia.UI
         // Every non-exception outcome, including NotFound and NotAllowed, closes with OK so the
         // caller reloads.
         DialogResult = DialogResult.OK;
+        Close();
       }
       else
       {
         CMessageBox.Warning(this, CMessageBox.MsgErrSave, ex);
         // Re-enabled so the action can be tried again after a failure.
         ActionBtn.Enabled = true;
-        DialogResult = DialogResult.Cancel;
+        DialogResult = DialogResult.None;
       }
-      Close();
     }
     #endregion
 
