@@ -76,6 +76,7 @@ namespace VelvoRia.UI
                 // Copied only when the source is the same type; other sources pass only through
                 // base.Assign.
                 this.AnonymizationEnabled = source.AnonymizationEnabled;
+                this.UserStatusFilter = source.UserStatusFilter;
             }
             finally
             {
