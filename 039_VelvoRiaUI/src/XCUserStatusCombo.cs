@@ -144,7 +144,7 @@ namespace VelvoRia.UI
     {
         static XCUserStatusCombo()
         {
-            RepositoryItemXUserStatusColumn.RegisterXUserStatusColumn();
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(RepositoryItemXUserStatusColumn).TypeHandle);
         }
 
         public XCUserStatusCombo()
