@@ -27,26 +27,27 @@ namespace Jalsanex.Banking.BankStatementFiles
             // root node: <KIVONATOK>
             // one <KIVONAT> node for each statement
 
-            XmlNode HEAD = xmlDoc.SelectSingleNode("/KIVONATOK/KIVONAT/FEJ");
-            // The paths are not scoped to one KIVONAT, so rows from every statement in the file
-            // are gathered into the single statement built below.
-            XmlNodeList TRANSACTIONS = xmlDoc.SelectNodes("/KIVONATOK/KIVONAT/TRA");
-            // SelectSingleNode returns the first match only, so with several KIVONAT nodes the
-            // header and balances come from the first one.
-            XmlNode FOR = xmlDoc.SelectSingleNode("/KIVONATOK/KIVONAT/FOR");
-            XmlNode EGY = xmlDoc.SelectSingleNode("/KIVONATOK/KIVONAT/EGY");
             List<BudapestBankStatement> Statements = new List<BudapestBankStatement>();   // Statement + TransactionRows
-
-            BudapestBankStatement Statement = new BudapestBankStatement();
-            Statement.HEAD = HEAD;
-            Statement.FOR = FOR;
-            Statement.EGY = EGY;
-
-            foreach (XmlNode tra in TRANSACTIONS)
+            foreach (XmlNode KIVONAT in xmlDoc.SelectNodes("/KIVONATOK/KIVONAT"))
             {
-                Statement.TRANSACTIONS.Add(tra);
+                // The paths are relative to one KIVONAT, so each statement keeps its own header,
+                // balances and rows.
+                XmlNode HEAD = KIVONAT.SelectSingleNode("FEJ");
+                XmlNodeList TRANSACTIONS = KIVONAT.SelectNodes("TRA");
+                XmlNode FOR = KIVONAT.SelectSingleNode("FOR");
+                XmlNode EGY = KIVONAT.SelectSingleNode("EGY");
+
+                BudapestBankStatement Statement = new BudapestBankStatement();
+                Statement.HEAD = HEAD;
+                Statement.FOR = FOR;
+                Statement.EGY = EGY;
+
+                foreach (XmlNode tra in TRANSACTIONS)
+                {
+                    Statement.TRANSACTIONS.Add(tra);
+                }
+                Statements.Add(Statement);
             }
-            Statements.Add(Statement);
 
             // process each statement
 
@@ -239,7 +240,7 @@ namespace Jalsanex.Banking.BankStatementFiles
                         trs.FulfilmentDate = GetDate(tra["MEGJDAT"].InnerText);
                         trs.CompletionDate = GetDate(tra["KONYV_NAP"].InnerText);
                         trs.Details = tra["NARRATIVATALL"].InnerText;
-                        trs.TypeId = BankTransactionType.Value_TransferFromCentropa;
+                        trs.TypeId = BankTransactionType.Value_BankCostsExpense;
                         goto case "00";
                     case "22":
                         //Passzív készpénzes befizetés
@@ -286,11 +287,12 @@ namespace Jalsanex.Banking.BankStatementFiles
                         trs.PartnerCurrencyId = tra["ATUT_DEVIZA"].InnerText;
                         trs.TypeId = BankTransactionType.Value_NotUsedInLLT;
                         goto case "00";
-                    // Sets no currency, so PartnerCurrencyId stays unset and, unless that already
-                    // equals Dev, "00" would divide the zero partner amount, giving a rate of 0.
+                    // Uses the header currency, so "00" sets the rate to 1.
                     case "26":
                         //Bankkàrtya kibocsàtàsi ròvidnyitàs költsègei
+                        trs.PartnerCurrencyId = bpbs.HEAD["DEV_KOD"].InnerText;
                         trs.Amount = Math.Abs(GetAmount(tra["OSSZEG"].InnerText));
+                        trs.PartnerAmount = Math.Abs(GetAmount(tra["OSSZEG"].InnerText));
                         trs.FulfilmentDate = GetDate(tra["MEGJDAT"].InnerText);
                         trs.CompletionDate = GetDate(tra["KONYV_NAP"].InnerText);
                         goto case "00";
