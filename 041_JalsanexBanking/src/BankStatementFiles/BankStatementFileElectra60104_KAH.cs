@@ -77,8 +77,8 @@ namespace Jalsanex.Banking.BankStatementFiles
                     }
                 }
                 item.CompletionDate = item.FulfilmentDate;
-                // A zero Amount makes this divide by zero and throw.
-                item.PartnerRate = item.PartnerAmount / item.Amount;
+                // The rate is left unset when Amount is zero.
+                if (item.Amount != 0) item.PartnerRate = item.PartnerAmount / item.Amount;
                 bs.Transactions.Add(item);
             }
             {
