@@ -71,7 +71,7 @@ namespace Jalsanex.Banking.BankStatementFiles {
                 }
                 // Checked after every line, so detail lines that come after the last item still
                 // land in the same statement object. Contains keeps it from being added twice.
-                if (nItems == 0 && !statements.Contains(ss)) {
+                if (ss != null && nItems == 0 && !statements.Contains(ss)) {
                     statements.Add(ss);
                 }
             }
@@ -91,21 +91,22 @@ namespace Jalsanex.Banking.BankStatementFiles {
             bs.VoucherDate = GetDate(ss.Header.Substring(30, 8).Trim());
             bs.OpeningBalance = GetAmount(ss.Header.Substring(268, 16).Trim());
             bs.ClosingBalance = GetAmount(ss.Header.Substring(284, 16).Trim());
-            // SumCredit and SumDebit are read from the header here and then added to again in the
-            // closing loop.
+            // SumCredit and SumDebit are read from the header here and kept, so they are checked
+            // against the transactions.
             bs.SumCredit = GetAmount(ss.Header.Substring(300, 15));
             bs.SumDebit = GetAmount(ss.Header.Substring(315, 15));
             string accountCurrencyId = ss.Header.Substring(257, 3);
             bs.Transactions = new List<BankTransaction>();
 
+            int itemPos = 0;
             foreach (string it in ss.Items) {
                 string fileId = string.Empty;
                 string pc0 = string.Empty, pc1 = string.Empty;
                 string pdStr = string.Empty;
                 BankTransaction trans = new BankTransaction();
-                // IndexOf returns the first equal string, so two identical item lines both resolve
-                // to the first one's neighbour.
-                int itsIdx = ss.Items.IndexOf(it);
+                // The position is counted, so identical item lines each resolve to their own
+                // neighbour.
+                int itsIdx = itemPos++;
                 string debCred = it.Substring(112, 1);
                 switch (debCred) {
                     case "-":
@@ -133,7 +134,7 @@ namespace Jalsanex.Banking.BankStatementFiles {
                         trans.PartnerCurrencyId = ss.Header.Substring(257, 3);
                         trans.Details = it.Substring(61, 35).Trim() + _01Kieg;
                         trans.FulfilmentDate = GetDate(it.Substring(96, 8));
-                        DateTime jDate = GetDate(it.Substring(104, 8));
+                        DateTime jDate = String.IsNullOrWhiteSpace(it.Substring(104, 8)) ? DateTime.MinValue : GetDate(it.Substring(104, 8));
                         if (jDate != DateTime.MinValue) { trans.CompletionDate = jDate; }
                         else { trans.CompletionDate = trans.FulfilmentDate; }
                         trans.TypeText = it.Substring(61, 35);
@@ -153,7 +154,7 @@ namespace Jalsanex.Banking.BankStatementFiles {
                     case "02": {
                         pdStr = it.Substring(61, 35).Trim() + _01Kieg;
                         trans.FulfilmentDate = GetDate(it.Substring(96, 8));
-                        DateTime jDate = GetDate(it.Substring(104, 8));
+                        DateTime jDate = String.IsNullOrWhiteSpace(it.Substring(104, 8)) ? DateTime.MinValue : GetDate(it.Substring(104, 8));
                         if (jDate != DateTime.MinValue) { trans.CompletionDate = jDate; }
                         else { trans.CompletionDate = trans.FulfilmentDate; }
                         trans.TypeText = it.Substring(61, 35);
@@ -195,9 +196,9 @@ namespace Jalsanex.Banking.BankStatementFiles {
                         if (pdStr.Substring(0, 5) != "+CMS ") { pc1 = pdStr.Substring(5); }
                         else { pc1 = pdStr.Substring(9); }
                         string giroOrVoucherNum = pc0 + pc1;
-                        // Throws KeyNotFoundException when no matching "91"/"92"/"93" line exists.
+                        // fileId is left null when no matching "91"/"92"/"93" line exists.
                         // An unknown prefix leaves pc0 empty, so the key is missing.
-                        fileId = ss.Completes[giroOrVoucherNum];
+                        ss.Completes.TryGetValue(giroOrVoucherNum, out fileId);
                         break;
                     }
 
@@ -205,7 +206,7 @@ namespace Jalsanex.Banking.BankStatementFiles {
                         // Only credits take the partner account from this item line.
                         if (trans.Side != -1) { trans.PartnerAccount = it.Substring(6, 24); }
                         trans.FulfilmentDate = GetDate(it.Substring(96, 8));
-                        DateTime jDate = GetDate(it.Substring(104, 8));
+                        DateTime jDate = String.IsNullOrWhiteSpace(it.Substring(104, 8)) ? DateTime.MinValue : GetDate(it.Substring(104, 8));
                         if (jDate != DateTime.MinValue) { trans.CompletionDate = jDate; }
                         else { trans.CompletionDate = trans.FulfilmentDate; }
                         trans.TypeText = it.Substring(61, 35);
@@ -293,12 +294,12 @@ namespace Jalsanex.Banking.BankStatementFiles {
                         }
                     }
                 }
-                // Falls back to partner/booked amount when no rate was read. A zero Amount throws
-                // here.
-                if (trans.PartnerRate == 0M) { 
+                // Falls back to partner/booked amount when no rate was read. A zero Amount leaves
+                // the rate at zero.
+                if (trans.PartnerRate == 0M && trans.Amount != 0M) { 
                     trans.PartnerRate = trans.PartnerAmount / trans.Amount;
                 }
-                if (trans.CurrentRate == 0M) { 
+                if (trans.CurrentRate == 0M && trans.Amount != 0M) { 
                     trans.CurrentRate = trans.PartnerAmount / trans.Amount;
                 }
                 // Stops the transaction picked up by an "01" subrecord from being added twice.
@@ -308,12 +309,6 @@ namespace Jalsanex.Banking.BankStatementFiles {
             }
             for (int ts = 0; ts < bs.Transactions.Count; ts++) {
                 bs.Transactions[ts].Number = string.Format("{0}/{1}", bs.VoucherNum, ts + 1);
-                if (bs.Transactions[ts].Side == -1) {
-                    bs.SumDebit += bs.Transactions[ts].Amount;
-                }
-                else { 
-                    bs.SumCredit += bs.Transactions[ts].Amount;                
-                }
             }
         }
 
