@@ -112,7 +112,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         break;
                 }
                 // ZL lezárása ha már megvan a darabszám (8601-es sor a zárójelentés első sora)
-                if (vNum == 0 && !statements.Contains(sStat))
+                if (sStat != null && vNum == 0 && !statements.Contains(sStat))
                     statements.Add(sStat);
             }
 
@@ -148,6 +148,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
             // tranzakciók hozzáadása
             bs.Transactions = new List<BankTransaction>();
+            int itemPos = 0;
             foreach (String s in ss.Items)
             {
                 string compKey1 = string.Empty;
@@ -157,7 +158,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 BankTransaction tran = new BankTransaction();
 
                 // Tranzakció iránya (Tartozik vagy Követel)
-                int curIndex = ss.Items.IndexOf(s);
+                int curIndex = itemPos++;
 
                 // Only a "-" at column 112 marks a debit. Any other character, including a space,
                 // is treated as a credit.
@@ -191,7 +192,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         tran.PartnerCurrencyId = ss.Header.Substring(257, 3);
                         tran.Details = s.Substring(61, 35).Trim() + sumbolTextCorrection;
                         tran.FulfilmentDate = GetDate(s.Substring(96, 8));
-                        DateTime dcc = GetDate(s.Substring(104, 8));
+                        DateTime dcc = String.IsNullOrWhiteSpace(s.Substring(104, 8)) ? DateTime.MinValue : GetDate(s.Substring(104, 8));
                         if (dcc == DateTime.MinValue)
                             tran.CompletionDate = tran.FulfilmentDate;
                         else
@@ -209,7 +210,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     case "02":      // záradéksor
                         SumbolText = s.Substring(61, 35).Trim() + sumbolTextCorrection;
                         tran.FulfilmentDate = GetDate(s.Substring(96, 8));
-                        DateTime zzDate = GetDate(s.Substring(104, 8));
+                        DateTime zzDate = String.IsNullOrWhiteSpace(s.Substring(104, 8)) ? DateTime.MinValue : GetDate(s.Substring(104, 8));
                         if (zzDate == DateTime.MinValue)
                             tran.CompletionDate = tran.FulfilmentDate;
                         else
@@ -254,10 +255,10 @@ namespace RalbeRio.Banking.BankStatementFiles
                                 break;
                         }
                         string compKey = compKey1 + compKey2;
-                        // The indexer throws KeyNotFoundException when no supplementary line
-                        // matches. The default case leaves compKey1 empty, so its key is only the
-                        // text after the tag.
-                        CompItem = ss.Completes[compKey];
+                        // When no supplementary line matches, CompItem stays empty. The default
+                        // case leaves compKey1 empty, so its key is only the text after the tag.
+                        if (ss.Completes.ContainsKey(compKey))
+                            CompItem = ss.Completes[compKey];
 
 
                         break;
@@ -267,23 +268,27 @@ namespace RalbeRio.Banking.BankStatementFiles
                         if (tran.Side != BankTransactionSide.Debit)
                             tran.PartnerAccount = s.Substring(6, 24);
                         tran.FulfilmentDate = GetDate(s.Substring(96, 8));
-                        DateTime dcc2 = GetDate(s.Substring(104, 8));
-                        // Unlike the "00" and "02" cases, a non-empty completion date is not
-                        // copied here, so CompletionDate stays unset.
+                        DateTime dcc2 = String.IsNullOrWhiteSpace(s.Substring(104, 8)) ? DateTime.MinValue : GetDate(s.Substring(104, 8));
+                        // As in the "00" and "02" cases, an empty completion date falls back to
+                        // the fulfilment date.
                         if (dcc2 == DateTime.MinValue)
                             tran.CompletionDate = tran.FulfilmentDate;
+                        else
+                            tran.CompletionDate = dcc2;
                         tran.TypeText = s.Substring(61, 35);
                         tran.Amount = GetAmount(s.Substring(113, 15));
                         SumbolText = s.Substring(61, 35).Trim() + sumbolTextCorrection;
                         string textStart = SumbolText.Substring(0, 5);
+                        if (textStart.StartsWith("+DCC", StringComparison.Ordinal))
+                            textStart = "+DCC";
                         switch (textStart)
                         {
                             case "+PUTT":                           // Hitelkeret lehívás
                             case "+PUTF":                           // Pénzeszk. kivétele
                             case "+PUTC":                           // Kivét kartyakorlátból
                                 break;
-                            // "+DCC" is four characters, but the compared value is five, so this
-                            // case only matches if the text is exactly "+DCC".
+                            // "+DCC" is four characters, so a five-character start that begins
+                            // with it is reduced to "+DCC" before the switch.
                             case "+DCC":                            // Hitelkeret lehívás
                                 if (tran.Side == BankTransactionSide.Credit)
                                     tran.TypeId = BankTransactionType.Value.Other;
@@ -363,10 +368,11 @@ namespace RalbeRio.Banking.BankStatementFiles
                                 break;
                     }
                 }
-                // A zero Amount throws DivideByZeroException, because decimal division has no
+                // A zero Amount leaves the rate unset, because decimal division has no
                 // infinity. With no supplementary line the two amounts are equal, so the rate is
                 // 1.
-                tran.PartnerRate = tran.PartnerAmount / tran.Amount;
+                if (tran.Amount != 0)
+                    tran.PartnerRate = tran.PartnerAmount / tran.Amount;
 
                 // Belépési pont... Hátha nem talál tranzakciót....
                 if (!bs.Transactions.Contains(tran))
@@ -377,13 +383,9 @@ namespace RalbeRio.Banking.BankStatementFiles
             for (int i = 0; i < bs.Transactions.Count; i++)
             {
                 // The line number is the 1-based position in the list, for example "<VoucherNum> /
-                // 3". Amounts are added on top of the header totals that were already set, so each
-                // total ends up as the header value plus the summed items.
+                // 3". The totals stay as read from the header, so they are checked against the
+                // items.
                 bs.Transactions[i].Number = bs.VoucherNum + " / " + (i + 1).ToString();
-                if (bs.Transactions[i].Side == BankTransactionSide.Debit)
-                    bs.SumDebit += bs.Transactions[i].Amount;
-                else
-                    bs.SumCredit += bs.Transactions[i].Amount;
             }
         }
 
@@ -400,9 +402,8 @@ namespace RalbeRio.Banking.BankStatementFiles
         }
 
         /// <summary>
-        /// Dates must be exactly eight digits in yyyyMMdd form, or ParseExact throws. Because of
-        /// this, GetDate never returns DateTime.MinValue for a valid field, and the MinValue checks
-        /// above only pass on a literal 00010101.
+        /// Dates must be exactly eight digits in yyyyMMdd form, or ParseExact throws. A blank
+        /// completion date is not passed here; the callers above take it as DateTime.MinValue.
         /// </summary>
         protected DateTime GetDate(string s)
         {
