@@ -238,6 +238,10 @@ namespace RalbeRio.GALREFEN {
 					GALREFENVersion.Value useProtocolVersion = GALREFENVersion.ApplyVersion(protocolVersion, useTestService);
 					foreach (DataRow dr in galrefenUserRows) {
 						GALREFENSettingsDataSet.GALREFENContoUserManagementRow userRow = (dr as GALREFENSettingsDataSet.GALREFENContoUserManagementRow);
+						technicalUsername = string.Empty;
+						passwordHash = string.Empty;
+						xmlSignatureKey = string.Empty;
+						xmlReplacementKey = string.Empty;
 						if (!userRow.IsTechnicalUserNull()) {
 							technicalUsername = userRow.TechnicalUser;
 						}
@@ -268,8 +272,9 @@ namespace RalbeRio.GALREFEN {
 							break;
 						}
 					}
-				} catch {
+				} catch (Exception exception) {
 					success = false;
+					errorMessage = exception.Message;
 				} finally {
 					mWaitBox.Stop();
 				}
