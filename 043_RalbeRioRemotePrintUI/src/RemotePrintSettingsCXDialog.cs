@@ -160,7 +160,7 @@ namespace RalbeRio.RemotePrint.UI
 
       if (string.IsNullOrWhiteSpace(value))
         message = LocalText.MsgWarnUrlEmpty;
-      else if (!(Uri.TryCreate(value, UriKind.RelativeOrAbsolute, out serverUri)))
+      else if (!(Uri.TryCreate(value, UriKind.Absolute, out serverUri)))
         message = LocalText.MsgWarnUrlInvlaid;
 
       return serverUri;
