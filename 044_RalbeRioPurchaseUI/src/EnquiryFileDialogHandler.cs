@@ -40,7 +40,8 @@ namespace RalbeRio.Purchase.UI
             }
             else
             {
-                // A new file has no row version yet.
+                // A new file has no id and no row version yet.
+                EnquiryFileId = 0;
                 TimeStamp = SqlBinary.Null;
                 return InvokeDialogPrivate(owner);
             }
