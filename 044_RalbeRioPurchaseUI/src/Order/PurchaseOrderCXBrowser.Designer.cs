@@ -378,7 +378,7 @@ namespace RalbeRio.Purchase.UI.Order
             this.completionButtonItem,
             this.orderCloseButtonItem,
             this.contractLinkButtonItem});
-			this.browserBarManager.MaxItemId = 3;
+			this.browserBarManager.MaxItemId = 4;
 			this.browserBarManager.ShowInsertNonModal = true;
 			this.browserBarManager.ShowOpenNonModal = true;
 			// 
