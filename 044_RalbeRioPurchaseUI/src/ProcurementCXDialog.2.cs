@@ -141,7 +141,7 @@ namespace RalbeRio.Purchase.UI
 							cmd.CommandText = sqlRemoveDefaultNames;
 							// The command timeout is 500 seconds.
 							cmd.CommandTimeout = 500;
-							cmd.Parameters.AddWithValue("ProcurementId", mProcurementRow.Id);
+							cmd.Parameters.AddWithValue("ProcurementId", ((ProcurementDialogDataSet.ProcurementRow)updates.Procurement.Rows[0]).Id);
 							cmd.Parameters.AddWithValue("ProcurementFileId", mProcurementRow.ProcurementFileId);
 							cmd.ExecuteNonQuery();
 						}
