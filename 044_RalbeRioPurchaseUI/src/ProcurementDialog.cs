@@ -210,8 +210,9 @@ namespace RalbeRio.Purchase.UI
 
 				avatarCollector.LoadAvatarCollector(0, Connection);
 				autoCollectorControl.LoadAutoCollector(0, Connection);
+				avatarProperty.LoadAvatarProperty(0, 216, 2, false, this.Connection);
 
-				// A default template, when one is set, is copied into the new record before the
+				// A default template, when one is set, is copied into the new record after the
 				// collectors and properties are loaded.
 				if ( this.DefaultTemplateId > 0 )
 					this.ImportProcurementData( this.DefaultTemplateId );
@@ -237,11 +238,14 @@ namespace RalbeRio.Purchase.UI
 
 
 
+			if (!IsNewRec)
+			{
 			avatarCollector.LoadAvatarCollector(AvatarId, Connection);
 
 			autoCollectorControl.LoadAutoCollector(AvatarId, Connection);
 
 			avatarProperty.LoadAvatarProperty(AvatarId, 216, 2, false, this.Connection);
+			}
 
 			if (IsTemplate)
 			{
@@ -606,7 +610,7 @@ namespace RalbeRio.Purchase.UI
 							command.CommandText = sqlCommandText;
 							command.CommandTimeout = 500;
 
-							command.Parameters.AddWithValue("ProcurementId", mProcurementRow.Id);
+							command.Parameters.AddWithValue("ProcurementId", ((ProcurementDialogDataSet.ProcurementRow)recs.Procurement.Rows[0]).Id);
 							command.Parameters.AddWithValue("ProcurementFileId", mProcurementRow.ProcurementFileId);
 
 							command.ExecuteNonQuery();
@@ -1132,6 +1136,7 @@ namespace RalbeRio.Purchase.UI
 			if ((object)mProcurementRow != null)
 			{
 				avatarCollector.TotalAmount = decimal.Round(mProcurementRow.IsEstimatedValueNull() ? 0 : mProcurementRow.EstimatedValue, 2);
+				autoCollectorControl.TotalAmount = avatarCollector.TotalAmount;
 			}
 		}
 
