@@ -93,6 +93,7 @@ namespace RalbeRio.Purchase.UI
       }
 
       this.ProcurementId = id;
+      this.ProcurementFileId = 0;
       // Reset before the lookup so a version left from an earlier call cannot hide a deleted
       // record.
       this.TimeStamp = SqlBinary.Null;
