@@ -32,6 +32,7 @@ namespace RalbeRio.Purchase.UI
             }
 
             // A new file has no stored version to compare against.
+            this.ProcurementFileId = 0;
             this.TimeStamp = SqlBinary.Null;
             return InvokeDialogPrivate(owner);
         }
