@@ -89,6 +89,7 @@ namespace RalbeRio.Purchase.UI
             browser.PartnerIdFilter = PartnerIdFilter;
             browser.ProductIdFilter = ProductIdFilter;
             browser.DateFilter = DateFilter;
+            browser.ProcurementItemFilter = ProcurementItemFilter;
             ((XBaseForm)browser).SafeShow(owner);
             // Filters are read back right after SafeShow returns, before the user has used a
             // non-modal window, so they normally come back as they went in.
