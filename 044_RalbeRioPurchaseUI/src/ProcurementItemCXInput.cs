@@ -384,6 +384,7 @@ namespace RalbeRio.Purchase.UI
             int rId = id;
             using (ProcurementItemPropertyCXInput rinput = new ProcurementItemPropertyCXInput(Id, rId, tmpProcurementDialogDataSet))
             {
+                rinput.ReadOnly = this.ReadOnly;
                 switch (rinput.SafeShowDialog(this))
                 {
                     case DialogResult.OK:
@@ -420,7 +421,7 @@ namespace RalbeRio.Purchase.UI
             
             // Refocuses the property row by its id. The id is the one returned by the sub-dialog
             // on OK, else the one passed in.
-            int rHandle = itemPropertyMainView.LocateByValue(colPropertyId.FieldName, rId);
+            int rHandle = itemPropertyMainView.LocateByValue(colId1.FieldName, rId);
             
             if (rHandle != GridControl.InvalidRowHandle)
             {
@@ -453,6 +454,7 @@ namespace RalbeRio.Purchase.UI
         private void ClearButton_Click(object sender, System.EventArgs e)
         {
             productEdit.EditValue = 0;
+            productEdit.IsModified = true;
             productEdit.DoValidate();
         }
 
