@@ -140,6 +140,7 @@ namespace RalbeRio.Purchase.UI {
                Connection.Open();
                tempConnectionState = true;
             }
+            try {
             cmd.CommandText = "Select DefaultCategoryId, StockRelated, LedgerRelated FROM dbo.Collector WHERE Id = @CollectorId";
             cmd.Parameters.AddWithValue("@CollectorId", (int)collectorEdit.EditValue);
             using (SqlDataReader reader = cmd.ExecuteReader()) {
@@ -155,8 +156,10 @@ namespace RalbeRio.Purchase.UI {
                   }
                }
             }
-            if (tempConnectionState && Connection.State != ConnectionState.Closed) {
-               Connection.Close();
+            } finally {
+               if (tempConnectionState && Connection.State != ConnectionState.Closed) {
+                  Connection.Close();
+               }
             }
          }
          // A missing or null default category leaves the current choice unchanged. The flags are
