@@ -159,10 +159,11 @@ namespace RalbeRio.Purchase.UI
                         }
                         catch { }
                     }
-                    if (mListItemDataTable == null)
+                    if (mListItemDataTable == null || mListItemDataTable.DataSet != mListItemDataSet)
                     {
                         mListItemDataTable = mListItemDataSet.Tables[listItemDataTableName];
                     }
+                    if (mListItemDataTable == null) break;
                     valueListItemEdit.Properties.DataSource = mListItemDataTable;
                     valueListItemEdit.Properties.ValueMember = valueListItemEdit.Properties.DisplayMember = mListItemDataTable.Columns[0].ColumnName;
                     // The editor is initialized with the new data source before EditValue is set,
