@@ -170,6 +170,9 @@ namespace RalbeRio.Purchase.UI
                 {
                     Settings.ProcurementFileFilter = (int)(int)this.procurementFileFilterCombo.EditValue;
                 }
+
+                Settings.NameFilterType = this.templateNameFilterTypeCombo.FilterType;
+                Settings.NameFilter = this.templaNameFilterEdit.Text;
             }
             this.TemplateNameFilterValue = SqlFilter.BuildFilter(Settings.NameFilterType, Settings.NameFilter);
         }
@@ -187,7 +190,7 @@ namespace RalbeRio.Purchase.UI
                 taxYearId = (int)this.taxYearFilterCombo.EditValue;
             }
 
-            this.procurementFileTableAdapter.Fill(this.procurementTemplateBrowserDataSet.ProcurementFile, (int)this.taxYearFilterCombo.EditValue, ContoUser.Id);
+            this.procurementFileTableAdapter.Fill(this.procurementTemplateBrowserDataSet.ProcurementFile, taxYearId ?? 0, ContoUser.Id);
             
             if (this.procurementTemplateBrowserDataSet.ProcurementFile.Rows.Count == 1)
             {
