@@ -30,6 +30,7 @@ namespace RalbeRio.Purchase.UI
 			// Recalculation in the grid handlers runs only while this is false.
 			this.Storing = false;
 			this.Grid.AutoGenerateColumns = false;
+			this.itemIdColumn.DataPropertyName = this.mIdColumnName;
 		}
 
 		/* Override Control */
@@ -467,7 +468,7 @@ namespace RalbeRio.Purchase.UI
 		/// </summary>
 		private void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
-			if (e.ColumnIndex == this.collectorIdColumn.Index)
+			if (e.ColumnIndex == this.collectorIdColumn.Index && this.Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value is int)
 			{
 				// Partner kategória beállítása.
 				int categoryId = 0;
@@ -484,9 +485,10 @@ namespace RalbeRio.Purchase.UI
 						this.Connection.Open();
 						openConnection = true;
 					}
+					try
+					{
 					command.CommandText = "Select DefaultCategoryId, StockRelated, LedgerRelated FROM dbo.Collector WHERE Id = @CollectorId";
-					// The cell is cast straight to int, so the collector cell must hold an integer
-					// when this column changes.
+					// The check above lets only an int cell reach this cast; a cleared cell is skipped.
 					command.Parameters.AddWithValue("@CollectorId", ((int)this.Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
 					using (SqlDataReader reader = command.ExecuteReader())
 					{
@@ -506,9 +508,13 @@ namespace RalbeRio.Purchase.UI
 							}
 						}
 					}
+					}
+					finally
+					{
 					if (openConnection && this.Connection.State != ConnectionState.Closed)
 					{
 						this.Connection.Close();
+					}
 					}
 				}
 				// A missing or non-positive default keeps the category already chosen for the row.
