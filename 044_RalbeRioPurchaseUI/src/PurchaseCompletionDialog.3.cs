@@ -209,10 +209,10 @@ WHERE
                         cmd.Parameters["@PurchaseCompletionId"].Value = !DBNull.Value.Equals(purchaseCompletionDataSet.PurchaseCompletion.Rows[0][purchaseCompletionDataSet.PurchaseCompletion.IdColumn]) ? (int)purchaseCompletionDataSet.PurchaseCompletion.Rows[0][purchaseCompletionDataSet.PurchaseCompletion.IdColumn] : 0;//we are in insert state then purchaseCompletionId <=> 0
                         cmd.Parameters.Add("@VoucherNum", SqlDbType.NVarChar, 30);
                         // Counts every completion whose voucher number starts with the order's
-                        // voucher number. For order "PO-12" with two earlier completions the count
-                        // is 2, so this one becomes "PO-12-L3". The prefix match also counts
-                        // voucher numbers such as "PO-123...".
-                        cmd.Parameters["@VoucherNum"].Value = orderRow.VoucherNum + "%";
+                        // voucher number followed by "-L". For order "PO-12" with two earlier
+                        // completions the count is 2, so this one becomes "PO-12-L3". Voucher
+                        // numbers such as "PO-123..." are not counted.
+                        cmd.Parameters["@VoucherNum"].Value = orderRow.VoucherNum + "-L%";
 
                         object result = cmd.ExecuteScalar();
                         // If the scalar is not an int, the voucher number is left empty and no lot
