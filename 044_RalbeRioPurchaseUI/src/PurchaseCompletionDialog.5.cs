@@ -272,7 +272,7 @@ namespace RalbeRio.Purchase.UI
                                                                                    : 0;
 
                         sqlCommand.Parameters.Add("@VoucherNum", SqlDbType.NVarChar, 30);
-                        sqlCommand.Parameters["@VoucherNum"].Value = pOrderRow.VoucherNum + "%";
+                        sqlCommand.Parameters["@VoucherNum"].Value = pOrderRow.VoucherNum + "-L%";
 
                         object resultCount = sqlCommand.ExecuteScalar();
 
@@ -394,6 +394,11 @@ namespace RalbeRio.Purchase.UI
                         waitBox.Start(WaitBox.WaitMsgLoad, true);
 
                         DataCollectionImport(workDataSet, importInputCx.MoveImportDataSet, importInputCx.StockId, importInputCx.UnifySimilar, waitBox);
+
+                        if (waitBox.Aborted)
+                        {
+                            return;
+                        }
 
                         purchaseCompletionDataSet.Clear();
                         purchaseCompletionDataSet.Merge(workDataSet);
