@@ -74,12 +74,18 @@ namespace RalbeRio.Purchase.UI
                     // either way, so the dialog never holds it open between lookups.
                     if (cmd.Connection.State != ConnectionState.Open)
                         cmd.Connection.Open();
-                    object o = cmd.ExecuteScalar();
-                    // A null or non-decimal result (no rate on record) leaves the rate at 0 rather
-                    // than throwing.
-                    if (o is decimal)
-                        exchangeRate = (decimal)o;
-                    cmd.Connection.Close();
+                    try
+                    {
+                        object o = cmd.ExecuteScalar();
+                        // A null or non-decimal result (no rate on record) leaves the rate at 0 rather
+                        // than throwing.
+                        if (o is decimal)
+                            exchangeRate = (decimal)o;
+                    }
+                    finally
+                    {
+                        cmd.Connection.Close();
+                    }
                 }
             }
             else
