@@ -66,10 +66,10 @@ namespace RalbeRio.Purchase.UI
                 {
                     this.CompletionId = RalbeRio.Data.Avatar.GetTableIdByAvatarId( this.mAvatarId, out var tableType);
                     // The avatar must resolve to table type 243. Any other type clears
-                    // CompletionFileId and the stored avatar id and warns the user, but
-                    // CompletionId keeps the id the lookup returned.
+                    // CompletionId, CompletionFileId and the stored avatar id and warns the user.
                     if (tableType != 243)
                     {
+                        this.CompletionId     = 0;
                         this.CompletionFileId = 0;
                         this.mAvatarId        = 0;
                         CMessageBox.Warning( LocalText.VoucherNotFound);
@@ -147,6 +147,7 @@ namespace RalbeRio.Purchase.UI
                       {
                           FromOrderBrowser = this.FromOrderBrowser,
                           OrderId          = this.OrderId,
+                          OrderStatus      = this.OrderStatus,
                           ReadOnly         = this.ReadOnly
                       };
 
@@ -343,6 +344,7 @@ namespace RalbeRio.Purchase.UI
                     if (frm.TimeStamp.IsNull) { res = RecResults.Deleted; }
                     else if (knownTimestamp.CompareTo( frm.TimeStamp) != 0) { res = RecResults.Changed; }
                 }                
+                if (res != default(RecResults)) { frm.Dispose(); }
                 // In non-modal mode there is no dialog result to wait for, so RF_SAME is set
                 // before the form is shown and is returned as soon as the form opens.
                 if (res == default(RecResults))
