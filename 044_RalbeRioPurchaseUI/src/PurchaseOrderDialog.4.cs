@@ -144,7 +144,7 @@ namespace RalbeRio.Purchase.UI
 					if (!enrow.IsQuantityNull()) row.Quantity = enrow.Quantity; else row.Quantity = decimal.One;
 					if (!enrow.IsMeasureNull()) row.Measure = enrow.Measure;
 					row.Completable = true;
-					row.UnitPrice = enrow.UnitPrice;
+					if (!enrow.IsUnitPriceNull()) row.UnitPrice = enrow.UnitPrice; else row.UnitPrice = decimal.Zero;
 					// Placeholder; Calc_Value_OrdinalNumber at the end sets the real numbers and
 					// rounded values.
 					row.OrdinalNumber = 1;
