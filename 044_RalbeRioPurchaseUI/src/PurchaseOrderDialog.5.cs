@@ -53,6 +53,8 @@ namespace RalbeRio.Purchase.UI
                     command.Connection.Open();
                 }
 
+                try
+                {
                 reader = command.ExecuteReader();
                 while (reader.Read())
                 {
@@ -72,8 +74,12 @@ namespace RalbeRio.Purchase.UI
                     }
                     purchaseOrderDataSet.PurchaseOrderEmployee.AddPurchaseOrderEmployeeRow(row);
                 }
+                }
+                finally
+                {
                 if (reader != null) reader.Close();
                 if (opened) command.Connection.Close();
+                }
             }
         }
 
