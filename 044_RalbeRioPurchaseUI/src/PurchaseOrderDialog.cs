@@ -466,6 +466,7 @@ namespace RalbeRio.Purchase.UI
                 // A finalised order cannot be turned back into a draft, so the finalize box is
                 // checked and its group disabled.
                 vouchernumTextLabel.Visible = true;
+                IsDraft = false;
                 finalizeCheck.Checked = true;
                 finalizeGroup.Enabled = false;
 
