@@ -584,7 +584,7 @@ namespace RalbeRio.Purchase.UI
             // colUnitPrice
             // 
             resources.ApplyResources(this.colUnitPrice, "colUnitPrice");
-            this.colUnitPrice.ColumnEdit = this.colQuantityEdit;
+            this.colUnitPrice.ColumnEdit = this.colValueEdit;
             this.colUnitPrice.FieldName = "UnitPrice";
             this.colUnitPrice.ImageOptions.ImageKey = resources.GetString("colUnitPrice.ImageOptions.ImageKey");
             this.colUnitPrice.Name = "colUnitPrice";
