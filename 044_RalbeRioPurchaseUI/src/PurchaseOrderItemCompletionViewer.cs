@@ -106,9 +106,12 @@ namespace RalbeRio.Purchase.UI
                 completion = (int)completionCombo.SelectedValue;
             }
 
-            // Cast without a check, so a part number type must be selected before a refresh; with
-            // no selection SelectedValue is null and the unboxing throws.
-            int partNoType = (int)partNoTypeCombo.SelectedValue;
+            // With no part number type selected SelectedValue is null, and 0 is passed on.
+            int partNoType = 0;
+            if (partNoTypeCombo.SelectedValue is int)
+            {
+                partNoType = (int)partNoTypeCombo.SelectedValue;
+            }
             int projectId = 0;
             // The type checks keep an empty or non-integer value at 0 instead of throwing on the
             // cast.
