@@ -513,16 +513,17 @@ namespace RalbeRio.Purchase.UI
         WaitBox WaitBox = new WaitBox();
         WaitBox.Line = LocalText.MsgProductDelete;
         WaitBox.Start(LocalText.MsgProductDelete, false);
-        // The connection is closed again only if it was opened here, so a connection that was
-        // already open before the delete stays open for its owner.
-        if (Connection.State == System.Data.ConnectionState.Closed)
-        {
-          Connection.Open();
-          FOpened = true;
-        }
-        SqlTransaction Transaction = Connection.BeginTransaction();
+        SqlTransaction Transaction = null;
         try
         {
+          // The connection is closed again only if it was opened here, so a connection that was
+          // already open before the delete stays open for its owner.
+          if (Connection.State == System.Data.ConnectionState.Closed)
+          {
+            Connection.Open();
+            FOpened = true;
+          }
+          Transaction = Connection.BeginTransaction();
           using (SqlCommand SqlCommand = new SqlCommand())
           {
             SqlBinary DBTimestamp = SqlBinary.Null;
@@ -582,7 +583,8 @@ namespace RalbeRio.Purchase.UI
         }
         catch (Exception exc)
         {
-          Transaction.Rollback();
+          if (Transaction != null)
+            Transaction.Rollback();
           Result = RecResults.Aborted;
           throw exc;
         }
