@@ -31,7 +31,7 @@ namespace RalbeRio.CashBook
 
         internal static string SelectOneSql(string srv, string db)
         {
-            return $"{SelectAllSql} WHERE c.srv LIKE {srv} AND c.db LIKE {db}";
+            return $"{SelectAllSql} WHERE c.srv LIKE '{srv?.Replace("'", "''")}' AND c.db LIKE '{db?.Replace("'", "''")}'";
         }
 
         public string LicId { get; set; }
