@@ -29,6 +29,7 @@ namespace RalbeRio.CashBook
 
             var paired = 0;
             var problems = new List<string>();
+            var pairedTargets = new HashSet<PairTarget>();
 
             foreach (var target in targets)
             {
@@ -68,6 +69,7 @@ namespace RalbeRio.CashBook
                 if (affected > 0)
                 {
                     paired++;
+                    pairedTargets.Add(target);
                 }
             }
 
@@ -79,6 +81,11 @@ namespace RalbeRio.CashBook
                 var byCbid = new Dictionary<int, PairTarget>();
                 foreach (var target in countable)
                 {
+                    if (!pairedTargets.Contains(target))
+                    {
+                        continue;
+                    }
+
                     byCbid[target.Cbid] = target;
                 }
 
@@ -93,7 +100,7 @@ namespace RalbeRio.CashBook
 
                     try
                     {
-                        Jalsanex.Db.Sql.ExecuteNonQuery(
+                        var updated = Jalsanex.Db.Sql.ExecuteNonQuery(
                             @"UPDATE dbo.CashBookRegister SET CBTypeId = @CBTypeId, LastSyncDate = GETDATE()
 								WHERE AvatarId = @AvatarId AND CBID = @CBID",
                             new Dictionary<string, object>
@@ -104,7 +111,10 @@ namespace RalbeRio.CashBook
                             },
                             connection, null, 100);
 
-                        counted++;
+                        if (updated > 0)
+                        {
+                            counted++;
+                        }
                     }
                     catch (Exception exception)
                     {
