@@ -217,9 +217,10 @@ namespace RalbeRio.CashBook
                     }
                 }
 
-                // Unlike the single-voucher path, the register is released even when some batches
-                // failed, so rows for rejected CBIDs are released too.
-                ExecuteNonQuery(releaseRegisterSql, fileId, connection, transaction);
+                // As in the single-voucher path, the register is released only when every batch
+                // was accepted, so a failed batch leaves the rows in place for a later retry.
+                if (allOk)
+                    ExecuteNonQuery(releaseRegisterSql, fileId, connection, transaction);
                 // The summary is logged as a failure whenever any batch was rejected, for example
                 // "UnsetCounted: 400 / 450".
                 CashBookApiLog.Write("A törölt " + kind + " visszajelzése megtörtént", "UnsetCounted: " + releasedCount + " / " + cbids.Count + " tétel (tömb: " + fileId + ")", allOk ? APITypeId.Accounting : APITypeId.Error, connection, transaction);
