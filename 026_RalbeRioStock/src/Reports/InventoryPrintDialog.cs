@@ -212,9 +212,10 @@ namespace RalbeRio.Stock.Reports
         ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_image", "0");
       // The date is printed in the current culture's short date format, without the time.
       ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_date", ((DateTime)DateEdit.Value).ToShortDateString());
-      // This overwrites the param_stockname set above in every branch, so the report always shows
-      // the combo's current text, even "....." cases get the combo text instead.
-      ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_stockname", this.StockCombo.Text);
+      // In the single-warehouse mode this overwrites the param_stockname set above with the
+      // combo's current text.
+      if(this.SingleStockRadioBtn.Checked == true)
+        ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_stockname", this.StockCombo.Text);
       
       if(NoCodeRadioBtn.Checked == true)
       {
@@ -222,7 +223,7 @@ namespace RalbeRio.Stock.Reports
       }
       else
       {
-        ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_partno", this.partnoName);
+        ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_partno", this.OtherCodeRadioBtn.Checked ? this.PartnoCodeCombo.Text : this.partnoName);
       }
     }
 
