@@ -190,6 +190,7 @@ namespace RalbeRio.Registrar.UI
             SqlConnection Conn = Connection;
             Conn.Open();
             SqlTransaction Transaction = Conn.BeginTransaction();
+            DataSet Backup = registrarPostbookDataSet.Copy();
 
             try
             {
@@ -248,8 +249,8 @@ namespace RalbeRio.Registrar.UI
 				
                 Transaction.Commit();
 
-                // Changes are accepted only after the commit. If the save fails, the rows keep
-                // their pending state and can be saved again.
+                // Changes are accepted only after the commit. If the save fails, the rows are
+                // restored to their pending state and can be saved again.
                 registrarPostbookDataSet.AcceptChanges();
             }
             catch (Exception Error)
@@ -257,6 +258,8 @@ namespace RalbeRio.Registrar.UI
                 // The rollback covers the items, the header, the counter and the change log
                 // together. Rethrowing with "throw Error" resets the stack trace.
                 Transaction.Rollback();
+                registrarPostbookDataSet.Clear();
+                registrarPostbookDataSet.Merge(Backup);
                 throw Error;
             }
             finally
@@ -422,6 +425,7 @@ namespace RalbeRio.Registrar.UI
             ReportForm.PrintPrinter = false;
             ReportForm.Reference = registrarPostbookDataSet.RegistrarPostbook[0].Reference;
             ReportForm.ShowDialog();
+            ReportForm.Dispose();
         }
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
