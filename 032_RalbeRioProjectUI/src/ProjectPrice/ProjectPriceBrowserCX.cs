@@ -512,7 +512,7 @@ namespace RalbeRio.Project.UI.ProjectPrice
 		/// </summary>
 		private void SetPivotColumnVisibility()
 		{
-			List<string> shownProperties = new List<string>();
+			List<string> shownProperties = null;
 
 			foreach (GridColumn col in this.mainGridView.Columns)
 			{
@@ -615,11 +615,8 @@ namespace RalbeRio.Project.UI.ProjectPrice
 
 					foreach (DataRow pivotRow in resultSet.Tables[0].Rows)
 					{
-						// Pivot values are written only to the first ProjectPrice row with that
-						// ProjectId. Other price rows of the same project keep their pivot cells
-						// empty.
-						ProjectBrowserDataSet.ProjectPriceRow row = projectPriceBrowserDataSet.ProjectPrice.FirstOrDefault(x => x.ProjectId == (int)pivotRow["Id"]);
-						if (row != null)
+						// Pivot values are written to every ProjectPrice row with that ProjectId.
+						foreach (ProjectBrowserDataSet.ProjectPriceRow row in projectPriceBrowserDataSet.ProjectPrice.Where(x => x.ProjectId == (int)pivotRow["Id"]).ToList())
 						{
 							foreach (DataColumn column in pivotRow.Table.Columns)
 							{
@@ -1591,19 +1588,19 @@ namespace RalbeRio.Project.UI.ProjectPrice
 			// 
 			// projectPriceHistoryTableAdapter
 			// 
-			this.projectPriceHistoryTableAdapter.ClearBeforeFill = true;
+			this.projectPriceHistoryTableAdapter.ClearBeforeFill = false;
 			// 
 			// projectPricePartnerTableAdapter
 			// 
-			this.projectPricePartnerTableAdapter.ClearBeforeFill = true;
+			this.projectPricePartnerTableAdapter.ClearBeforeFill = false;
 			// 
 			// projectPricePartnerVolumeCommitmentTableAdapter
 			// 
-			this.projectPricePartnerVolumeCommitmentTableAdapter.ClearBeforeFill = true;
+			this.projectPricePartnerVolumeCommitmentTableAdapter.ClearBeforeFill = false;
 			// 
 			// projectPriceProductTableAdapter
 			// 
-			this.projectPriceProductTableAdapter.ClearBeforeFill = true;
+			this.projectPriceProductTableAdapter.ClearBeforeFill = false;
 			// 
 			// projectPriceBindingSource
 			// 
@@ -1868,6 +1865,7 @@ namespace RalbeRio.Project.UI.ProjectPrice
 			this.shownPropertiesEdit.Size = new System.Drawing.Size(604, 20);
 			this.shownPropertiesEdit.StyleController = this.selectLayoutControl;
 			this.shownPropertiesEdit.TabIndex = 15;
+			this.shownPropertiesEdit.ButtonClick += new ButtonPressedEventHandler(this.shownPropertiesEdit_ButtonClick);
 			// 
 			// dcQueryEdit
 			// 
@@ -1897,6 +1895,7 @@ namespace RalbeRio.Project.UI.ProjectPrice
 			this.dcQueryEdit.Size = new System.Drawing.Size(300, 20);
 			this.dcQueryEdit.StyleController = this.selectLayoutControl;
 			this.dcQueryEdit.TabIndex = 2;
+			this.dcQueryEdit.EditValueChanged += new System.EventHandler(this.dcQueryEdit_EditValueChanged);
 			// 
 			// Root
 			// 
