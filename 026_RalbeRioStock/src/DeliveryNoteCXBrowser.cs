@@ -753,7 +753,7 @@ namespace RalbeRio.Stock
 		
 		/// <summary>
 		/// Reloads the tax-year files of the chosen warehouse for the current user. With no files,
-		/// the combo and Settings keep their previous values. With one file, that file is selected
+		/// the combo and Settings are set to 0. With one file, that file is selected
 		/// and written to Settings.
 		/// </summary>
 		private void FillStockVoucherFileFilterCombo()
@@ -767,6 +767,7 @@ namespace RalbeRio.Stock
 			switch (deliveryNoteBrowserDataSet.StockVoucherFile.Count)
 			{
 				case 0:
+					stockVoucherFileFilterCombo.EditValue = Settings.StockVoucherFileFilter = 0;
 					break;
 				case 1:
 					stockVoucherFileFilterCombo.EditValue = Settings.StockVoucherFileFilter = deliveryNoteBrowserDataSet.StockVoucherFile[0].Id;

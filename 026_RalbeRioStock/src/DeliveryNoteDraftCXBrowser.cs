@@ -241,7 +241,7 @@ namespace RalbeRio.Stock
 
         /// <summary>
         /// Reloads the voucher files of the selected stock for the current user and picks one. With
-        /// no file it picks nothing, and with one file it picks that file. Otherwise it takes the
+        /// no file it picks 0, and with one file it picks that file. Otherwise it takes the
         /// saved choice, or failing that, the file of the current tax year, or 0 if none matches.
         /// Example: with files for TaxYearId 5 and 6, a saved choice that leaves no int in the
         /// combo and current tax year 6, the file with TaxYearId 6 is selected.
@@ -254,6 +254,7 @@ namespace RalbeRio.Stock
             switch (deliveryNoteDraftBrowserDataSet.StockVoucherFile.Count)
             {
                 case 0:
+                    stockVoucherFileFilterCombo.EditValue = Settings.StockVoucherFileFilter = 0;
                     break;
                 case 1:
                     // A single file is forced and also written back into Settings, overriding the
@@ -825,8 +826,24 @@ namespace RalbeRio.Stock
             SqlConnection cn = Connection;
             // The shared connection is opened here without a state check and closed in finally.
             // Each of the two transactions in this method opens it again.
-            cn.Open();
-            SqlTransaction trn = cn.BeginTransaction();
+            SqlTransaction trn;
+            bool opened = false;
+            try
+            {
+                cn.Open();
+                opened = true;
+                trn = cn.BeginTransaction();
+            }
+            catch (Exception error)
+            {
+                if (opened)
+                {
+                    cn.Close();
+                }
+                mWaitBox.Stop();
+                ShowFinalizationResult(RecResults.FinalizationFailed, error.Message);
+                return;
+            }
             try
             {
                 StockMove dr = new StockMove(id, cn, trn);
@@ -890,10 +907,11 @@ namespace RalbeRio.Stock
                 mWaitBox.Line = LocalText.StockMove_ProcessPrint;
                 // VÁLTOZÓ tranzakciókezelés elkerülésére
                 cn = Connection;
-                cn.Open();
-                trn = cn.BeginTransaction();
+                trn = null;
                 try
                 {
+                    cn.Open();
+                    trn = cn.BeginTransaction();
                     // -1 is the Id of the in-memory report row added in SafeLoad. It selects the
                     // built-in receipt print instead of a stored report.
                     if (mReportId == -1)
@@ -914,7 +932,7 @@ namespace RalbeRio.Stock
                 }
                 catch (Exception error)
                 {
-                    trn.Rollback();
+                    trn?.Rollback();
                     result = RecResults.PrintFailed;
                     errMsg = error.Message;
                 }

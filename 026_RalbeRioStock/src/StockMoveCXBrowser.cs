@@ -751,6 +751,7 @@ namespace RalbeRio.Stock
             {
                 case 0:
                     // Nincs rögzítve adóév, ezért nincs is aminek beállítani az értékét
+                    stockVoucherFileFilterCombo.EditValue = Settings.StockVoucherFileFilter = 0;
                     break;
                 case 1:
                     // Csak egy adóév van rögzítve, ezért azt kell kiválasztani
