@@ -520,7 +520,10 @@ namespace RalbeRio.Stock
         while (result != Base.RecResults.Cancelled && i < Browser.RowCount) 
         {
           result = InvokeDetailDialog((int)Browser.Rows[i].Cells[idColumn.Index].Value);
-          i++;
+          if (result != Base.RecResults.Deleted)
+          {
+            i++;
+          }
         }
       }
     }
@@ -726,12 +729,12 @@ namespace RalbeRio.Stock
             Browser.ResumeLayout(false);
           }
           break;
-        // mId still holds the note read through Id before the dialog opened, so SetPrimaryKey
-        // returns to it.
+        // mId is set to the opened note, so SetPrimaryKey returns to it.
         case Jalsanex.Base.RecResults.Changed:
           {
             Browser.SuspendLayout();
             Refill();
+            Id = id;
             SetPrimaryKey();
             Browser.ResumeLayout(false);
           }

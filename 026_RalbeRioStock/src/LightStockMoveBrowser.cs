@@ -346,7 +346,10 @@ namespace RalbeRio.Stock
                 while (AResult != RecResults.Cancelled && i < Browser.RowCount)
                 {
                     AResult = InvokeDetailDialog((int)Browser.Rows[i].Cells[idColumn.Index].Value, false);
-                    i++;
+                    if (AResult != RecResults.Deleted)
+                    {
+                        i++;
+                    }
                 }
             }
         }
@@ -557,7 +560,8 @@ namespace RalbeRio.Stock
                 case RecResults.Changed:
                     Browser.SuspendLayout();
                     Refill();
-                    // Relies on mId still holding the id last read or set.
+                    // Reselects the id that was opened.
+                    Id = AId;
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                     break;
