@@ -82,8 +82,8 @@ namespace RalbeRio.Registrar.UI {
 		}
 
 		/// <summary>
-		/// On the CX path the nested dialog's outcome is discarded, so this always returns Cancel
-		/// and the ids and filters never change.
+		/// On the CX path the nested dialog's outcome is returned, and on OK its selection is
+		/// copied back to RegistrarId.
 		/// </summary>
 		public DialogResult ShowDialog(IWin32Window owner) {
 			DialogResult result = DialogResult.Cancel;
@@ -107,13 +107,18 @@ namespace RalbeRio.Registrar.UI {
 					}
 				}
 			} else if (mDirection == 1) {
-				new RegistrarInCXBrowserHandler() {
+				RegistrarInCXBrowserHandler handler = new RegistrarInCXBrowserHandler() {
 					Settings = { TaxYearFilter = Globals.CurrentTaxYearId }
-				}.ShowDialog();
-			} else
-				new RegistrarOutCXBrowserHandler() {
+				};
+				result = handler.ShowDialog();
+				if (result == DialogResult.OK) RegistrarId = handler.RegistrarId;
+			} else {
+				RegistrarOutCXBrowserHandler handler = new RegistrarOutCXBrowserHandler() {
 					Settings = { TaxYearFilter = Globals.CurrentTaxYearId }
-				}.ShowDialog();
+				};
+				result = handler.ShowDialog();
+				if (result == DialogResult.OK) RegistrarId = handler.RegistrarId;
+			}
 
 			return result;
 		}

@@ -326,6 +326,7 @@ namespace RalbeRio.Registrar.UI
                     Refill();
 
                     // seek the new inserted record
+                    Id = id;
                     SetPrimaryKey(colId, mId);
 
                     // resume the progress bar		
@@ -582,14 +583,15 @@ namespace RalbeRio.Registrar.UI
                 RegistrarTableAdapter registrarTableAdapter = new RegistrarTableAdapter();
                 registrarTableAdapter.Connection = conn;
                 registrarTableAdapter.Transaction = tran;
-                // Fill is expected to return exactly the one row with this Id. Index 0 below
-                // depends on that.
-                registrarTableAdapter.Fill(registrarBrowserDataSet.Registrar, Id);
-
-                registrarBrowserDataSet.Registrar[0].IsIgnored = true;
 
                 try
                 {
+                    // Fill is expected to return exactly the one row with this Id. Index 0 below
+                    // depends on that.
+                    registrarTableAdapter.Fill(registrarBrowserDataSet.Registrar, Id);
+
+                    registrarBrowserDataSet.Registrar[0].IsIgnored = true;
+
                     // Stores old table, and updates modifyId and modifyTime columns
                     string strSql = RalbeRio.Data.ChangeLog.MakeRecordChangeLog(registrarBrowserDataSet.Registrar);
 
@@ -620,6 +622,7 @@ namespace RalbeRio.Registrar.UI
                     }
 
                     tran.Commit();
+                    recResult = RecResults.Success;
                 }
                 catch (Exception err)
                 {

@@ -318,11 +318,11 @@ namespace RalbeRio.Registrar.UI.Browsers
             }
 
             Boolean hasFunc = ContoUser.GetFuncRight("Registrar.ConsolidatedRegistrar");
-            // Close does not end this method, so the lookups below are still filled after the
-            // no-rights message.
+            // Close does not end this method, so it returns right after the no-rights message.
             if (!hasFunc) {
                 CMessageBox.NoRights(this);
                 this.Close();
+                return;
             }
 
 
