@@ -241,13 +241,14 @@ namespace RalbeRio.Plugin
                         }
                         break;
                     case 'I': // GS1 data carriers (DataBar)
-                        // This switch has no default, so under code 'I' every modifier is
-                        // accepted.
                         switch (modifier)
                         {
                             case '0': // GS1 DataBar no protocol
                             case '1': // First character is < FNC1 > (Structured Append)
                             case '3': // First character is < FNC1 > (Standard Protocol)
+                                break;
+                            default:
+                                isCodeIdFound = false;
                                 break;
                         }
                         break;

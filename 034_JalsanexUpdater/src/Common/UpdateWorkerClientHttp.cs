@@ -16,6 +16,7 @@ namespace Jalsanex.Updater.Common
 	public class UpdateWorkerClientHttp : UpdateWorkerClient
 	{
 		private readonly string mExplicitVersion;
+		private readonly object mTotalPercentLock = new object();
 
 		// Constructors
 
@@ -164,12 +165,14 @@ namespace Jalsanex.Updater.Common
 					return true;
 				if (!await ProcessRepoFileAsync(repoFile, totalFilesCount))
 					return false;
-				// mTotalPercent is a float updated with += from several tasks without a lock.
-				mTotalPercent += totalPercentDelta;
-				Logger.WriteInfo(
-					null,
-					null,
-					Logger.MakeTotalPercentProperty(mTotalPercent));
+				lock (mTotalPercentLock)
+				{
+					mTotalPercent += totalPercentDelta;
+					Logger.WriteInfo(
+						null,
+						null,
+						Logger.MakeTotalPercentProperty(mTotalPercent));
+				}
 			}
 
 			// The loop ends with false only when StopSignal was set, which reports a stopped run

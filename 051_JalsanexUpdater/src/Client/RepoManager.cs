@@ -298,7 +298,7 @@ namespace Jalsanex.Updater.Client
             }
             else
             {
-                if (currentChannelVersion == null)
+                if (string.IsNullOrWhiteSpace(currentChannelVersion))
                 {
                     var sb = new StringBuilder();
                     sb.AppendLine(LocalText.RepoChannelVersionDownloadFailed);

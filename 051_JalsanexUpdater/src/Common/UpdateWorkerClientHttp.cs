@@ -16,6 +16,7 @@ namespace Jalsanex.Updater.Common
 		/// version.
 		/// </summary>
 		private readonly string mExplicitVersion;
+		private readonly object mTotalPercentLock = new object();
 
 		public UpdateWorkerClientHttp (Logger logger, string toExecute, bool forcedUpdate, int archivesCount, int threadsCount, string channel, List<string> packages, List<string> windowsServices, List<string> iisSites, string compareDirectory, string targetDirectory, string tempDirectory, string repoUrl, string selfUpdateRepoUrl, string explicitVersion = null) : base(logger, toExecute, forcedUpdate, archivesCount, threadsCount, channel, packages, windowsServices, iisSites, compareDirectory, targetDirectory, tempDirectory, repoUrl, selfUpdateRepoUrl)
 		{
@@ -139,8 +140,11 @@ namespace Jalsanex.Updater.Common
 				if (!repoFilesQueue.TryDequeue(out repoFile)) { return true; }
 				if (!await ProcessRepoFileAsync(repoFile, totalFilesCount)) { return false; }
 
-				mTotalPercent += totalPercentDelta;
-				Logger.WriteInfo(null, null, Logger.MakeTotalPercentProperty(mTotalPercent));
+				lock (mTotalPercentLock)
+				{
+					mTotalPercent += totalPercentDelta;
+					Logger.WriteInfo(null, null, Logger.MakeTotalPercentProperty(mTotalPercent));
+				}
 			}
 			while (!StopSignal);
 			return false;

@@ -15,6 +15,7 @@ namespace Jalsanex.Updater.Common
 	public class UpdateWorkerClientSql : UpdateWorkerClient
 	{
 		private readonly string mConnectionString;
+		private readonly object mTotalPercentLock = new object();
 
 		public UpdateWorkerClientSql (Logger logger, string toExecute, bool forcedUpdate, int archivesCount, int threadsCount, string connectionString, string channel, List<string> packages, List<string> windowsServices, List<string> iisSites, string compareDirectory, string targetDirectory, string tempDirectory, string repoUrl, string selfUpdateRepoUrl) : base(logger, toExecute, forcedUpdate, archivesCount, threadsCount, channel, packages, windowsServices, iisSites, compareDirectory, targetDirectory, tempDirectory, repoUrl, selfUpdateRepoUrl)
 		{
@@ -225,8 +226,11 @@ namespace Jalsanex.Updater.Common
 					}
 					if (!ProcessRepoFile(connection, repoFile, totalFilesCount)) { return false; }
 
-					mTotalPercent += totalPercentDelta;
-					Logger.WriteInfo(null, null, Logger.MakeTotalPercentProperty(mTotalPercent));
+					lock (mTotalPercentLock)
+					{
+						mTotalPercent += totalPercentDelta;
+						Logger.WriteInfo(null, null, Logger.MakeTotalPercentProperty(mTotalPercent));
+					}
 				}
 				while (!StopSignal);
 				// Reached only after a stop.
