@@ -787,15 +787,15 @@ namespace Jalsanex.Profile
       // Use windows printer as system printer
       writer.WriteElementString("UseWinPrinter", WindowsPrinterAsSystemPrinter.ToString());
       if (!WindowsPrinterAsSystemPrinter)
-        writer.WriteElementString("DefPrinter", SystemPrinter);
+        writer.WriteElementString("DefPrinter", mSystemPrinter);
       // Use system printer as voucher printer
       writer.WriteElementString("UseDefBillPrinter", SystemPrinterAsVoucherPrinter.ToString());
       if (!SystemPrinterAsVoucherPrinter)
-        writer.WriteElementString("BillPrinter", VoucherPrinter);
+        writer.WriteElementString("BillPrinter", mVoucherPrinter);
       // Use voucher printer as cheque printer
       writer.WriteElementString("VoucherPrinterAsChequePrinter", VoucherPrinterAsChequePrinter.ToString());
       if (!VoucherPrinterAsChequePrinter)
-        writer.WriteElementString("ChequePrinter", ChequePrinter);
+        writer.WriteElementString("ChequePrinter", mChequePrinter);
       // LabelPrinter - deprecated
       if (!string.IsNullOrEmpty(LabelPrinter))
         writer.WriteElementString("LabelPrinter", LabelPrinter);
