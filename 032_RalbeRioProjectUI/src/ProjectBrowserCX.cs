@@ -304,16 +304,18 @@ namespace RalbeRio.Project.UI
 				WaitBox waitBox = new WaitBox() { Line = WaitBox.WaitMsgDelete };
 				waitBox.Start(WaitBox.WaitCapProcess, false);
 
-				if (Connection.State == ConnectionState.Closed)
-				{
-					Connection.Open();
-					localConnectionOpen = true;
-				}
-
-				SqlTransaction trans = Connection.BeginTransaction();
+				SqlTransaction trans = null;
 
 				try
 				{
+					if (Connection.State == ConnectionState.Closed)
+					{
+						Connection.Open();
+						localConnectionOpen = true;
+					}
+
+					trans = Connection.BeginTransaction();
+
 					using (SqlCommand cmd = new SqlCommand())
 					{
 						SqlBinary currentTimestamp = SqlBinary.Null;
@@ -373,7 +375,8 @@ namespace RalbeRio.Project.UI
 				{
 					// Rolls back and rethrows so the outer handlers can show the error. The grid
 					// is still refilled afterwards.
-					trans.Rollback();
+					if (trans != null)
+						trans.Rollback();
 					recResult = RecResults.Initial;
 					throw;
 				}

@@ -864,16 +864,17 @@ namespace RalbeRio.Project
                             WaitBox waitBox = new WaitBox();
                             waitBox.Line = LocalText.MsgWithholdingDelete;
                             waitBox.Start(LocalText.MsgWithholdingDelete, false);
-                            // The connection is closed in the finally block only if this method
-                            // opened it. A connection the caller already had open stays open.
-                            if (base.Connection.State == ConnectionState.Closed)
-                            {
-                                base.Connection.Open();
-                                doClose = true;
-                            }
-                            SqlTransaction transaction = base.Connection.BeginTransaction();
+                            SqlTransaction transaction = null;
                             try
                             {
+                                // The connection is closed in the finally block only if this method
+                                // opened it. A connection the caller already had open stays open.
+                                if (base.Connection.State == ConnectionState.Closed)
+                                {
+                                    base.Connection.Open();
+                                    doClose = true;
+                                }
+                                transaction = base.Connection.BeginTransaction();
                                 using (SqlCommand command = new SqlCommand())
                                 {
                                     byte[] timestamp;
@@ -938,7 +939,10 @@ namespace RalbeRio.Project
                                 // After a rollback the result is Cancel and the exception is
                                 // rethrown to the outer handlers. The grid is still refilled and
                                 // the delete result still shown.
-                                transaction.Rollback();
+                                if (transaction != null)
+                                {
+                                    transaction.Rollback();
+                                }
                                 _Results = RecResults.Cancelled;
                                 throw;
                             }

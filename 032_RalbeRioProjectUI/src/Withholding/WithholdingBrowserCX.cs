@@ -698,20 +698,22 @@ namespace RalbeRio.Project.UI.Withholding
 
                 wait.Start(LocalText.MsgWithholdingDelete, false);
 
-                // The connection is shared with the browser and may already be open; openedNow
-                // records whether this method must close it again.
-                if (Connection.State == ConnectionState.Closed)
-                {
-                    Connection.Open();
-
-                    openedNow = true;
-                }
-
-                // Everything from the timestamp check through the delete runs in one transaction.
-                var transaction = Connection.BeginTransaction();
+                SqlTransaction transaction = null;
 
                 try
                 {
+                    // The connection is shared with the browser and may already be open; openedNow
+                    // records whether this method must close it again.
+                    if (Connection.State == ConnectionState.Closed)
+                    {
+                        Connection.Open();
+
+                        openedNow = true;
+                    }
+
+                    // Everything from the timestamp check through the delete runs in one transaction.
+                    transaction = Connection.BeginTransaction();
+
                     using (SqlCommand cmd = new SqlCommand())
                     {
                         SqlBinary origTimestamp = SqlBinary.Null;
@@ -780,7 +782,10 @@ namespace RalbeRio.Project.UI.Withholding
                 {
                     // The rollback undoes any partial delete, and the rethrow hands the error to
                     // the outer handlers, which show it as a warning instead of crashing the form.
-                    transaction.Rollback();
+                    if (transaction != null)
+                    {
+                        transaction.Rollback();
+                    }
 
                     result = RecResults.Initial;
 
