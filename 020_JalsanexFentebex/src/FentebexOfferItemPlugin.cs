@@ -52,7 +52,7 @@ namespace Jalsanex.Fentebex
 	                            // New rows take an Id one below the table's lowest, so the Ids
 	                            // never clash with existing ones in any group. For example, Ids 5
 	                            // and -2 give -3, and a highest OrdinalNumber of 4 gives 5.
-	                            newOfferItem.Id = Convert.ToInt32(workDataSet.OfferItem.Compute("min(Id)", string.Empty)) - 1;
+	                            newOfferItem.Id = Math.Min(Convert.ToInt32(workDataSet.OfferItem.Compute("min(Id)", string.Empty)), 0) - 1;
 	                            newOfferItem.OrdinalNumber = Convert.ToInt32(workDataSet.OfferItem.Compute("max(OrdinalNumber)", string.Format("OfferVersionGroupId = {0}", groupId))) + 1;
 	                        }
 	                        else

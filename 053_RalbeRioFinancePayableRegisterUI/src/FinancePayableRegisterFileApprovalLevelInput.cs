@@ -68,7 +68,7 @@ namespace RalbeRio.FinancePayableRegister.UI
                     // one below the current minimum, or -1 when the table has no current rows.
                     // With existing Ids 5 and -2, the new Id is -3; with only 5, it is 4.
                     this.FinancePayableRegisterFileApprovalLevelId =
-                    row.Id = parentWorkDataSet.FinancePayableRegisterFileProfessionalApprovalLevel.Select(null, null, System.Data.DataViewRowState.CurrentRows).Length != 0 ? Convert.ToInt32(parentWorkDataSet.FinancePayableRegisterFileProfessionalApprovalLevel.Compute("min(Id)", null)) - 1 : -1;
+                    row.Id = parentWorkDataSet.FinancePayableRegisterFileProfessionalApprovalLevel.Select(null, null, System.Data.DataViewRowState.CurrentRows).Length != 0 ? Math.Min(Convert.ToInt32(parentWorkDataSet.FinancePayableRegisterFileProfessionalApprovalLevel.Compute("min(Id)", null)), 0) - 1 : -1;
                     // Assumes the parent dataset already holds exactly the register file being
                     // edited at index 0; an empty FinancePayableRegisterFile table throws here.
                     row.FinancePayableRegisterFileId = parentWorkDataSet.FinancePayableRegisterFile[0].Id;
@@ -94,7 +94,7 @@ namespace RalbeRio.FinancePayableRegister.UI
                 // Same negative Id rule as the professional table: one below the current minimum,
                 // or -1 for an empty table.
                 this.FinancePayableRegisterFileApprovalLevelId =
-                row.Id = parentWorkDataSet.FinancePayableRegisterFileApprovalLevel.Select(null, null, System.Data.DataViewRowState.CurrentRows).Length != 0 ? Convert.ToInt32(parentWorkDataSet.FinancePayableRegisterFileApprovalLevel.Compute("min(Id)", null)) - 1 : -1;
+                row.Id = parentWorkDataSet.FinancePayableRegisterFileApprovalLevel.Select(null, null, System.Data.DataViewRowState.CurrentRows).Length != 0 ? Math.Min(Convert.ToInt32(parentWorkDataSet.FinancePayableRegisterFileApprovalLevel.Compute("min(Id)", null)), 0) - 1 : -1;
                 row.FinancePayableRegisterFileId = parentWorkDataSet.FinancePayableRegisterFile[0].Id;
                 row.Treshold = 0;
                 row.RequiredApprovalCount = 1;

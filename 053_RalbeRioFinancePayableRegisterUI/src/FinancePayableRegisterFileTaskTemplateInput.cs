@@ -66,8 +66,8 @@ internal partial class FinancePayableRegisterFileTaskTemplateInput : CXInputBase
             // so each unsaved template has a distinct negative key. Example: with Ids 12, -1 and
             // -3 present, the new row gets -4.
             FinancePayableRegisterFileTaskTemplateId = row.Id =
-                    parentWorkDataSet.FinancePayableRegisterFileTaskTemplate.Select().Length != 0 ? Convert.ToInt32(parentWorkDataSet.FinancePayableRegisterFileTaskTemplate.Compute("min(Id)",
-                            null)) - 1 : -1;
+                    parentWorkDataSet.FinancePayableRegisterFileTaskTemplate.Select().Length != 0 ? Math.Min(Convert.ToInt32(parentWorkDataSet.FinancePayableRegisterFileTaskTemplate.Compute("min(Id)",
+                            null)), 0) - 1 : -1;
             // Takes the file id from the first FinancePayableRegisterFile row, so the parent data
             // set must hold at least one such row before a new template is created.
             row.FinancePayableRegisterFileId = parentWorkDataSet.FinancePayableRegisterFile[0].Id;

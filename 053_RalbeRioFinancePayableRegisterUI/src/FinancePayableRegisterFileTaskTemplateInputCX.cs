@@ -59,7 +59,7 @@ namespace RalbeRio.FinancePayableRegister.UI
                 // with no rows would give DBNull, which Convert.ToInt32 cannot turn into a number.
                 this.FinancePayableRegisterFileTaskTemplateId =
                     rowFinancePayableRegisterFileTaskTemplate.Id = (parentWorkDataSet.FinancePayableRegisterFileTaskTemplate.Select(null, null, DataViewRowState.CurrentRows).Length == 0 ? -1
-                        : Convert.ToInt32(parentWorkDataSet.FinancePayableRegisterFileTaskTemplate.Compute("min(Id)", null)) - 1);
+                        : Math.Min(Convert.ToInt32(parentWorkDataSet.FinancePayableRegisterFileTaskTemplate.Compute("min(Id)", null)), 0) - 1);
 
                 // The new row is tied to the first register file row, so the parent data set must
                 // already hold that row or the indexer throws.

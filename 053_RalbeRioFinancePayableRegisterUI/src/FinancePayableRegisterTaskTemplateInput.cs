@@ -69,7 +69,7 @@ namespace RalbeRio.FinancePayableRegister.UI
         var newFinancePayableRegisterTaskTemplateRow = parentWorkDataSet.FinancePayableRegisterTaskTemplate.NewFinancePayableRegisterTaskTemplateRow();
         // Temporary ids count downwards so unsaved rows stay distinct. With rows -1 and -2
         // present, min(Id) is -2 and the new row gets -3. With no rows it gets -1.
-        FinancePayableRegisterTaskTemplateId = newFinancePayableRegisterTaskTemplateRow.Id = parentWorkDataSet.FinancePayableRegisterTaskTemplate.Select().Length > 0 ? Convert.ToInt32(parentWorkDataSet.FinancePayableRegisterTaskTemplate.Compute("min(Id)", null)) - 1 : -1;
+        FinancePayableRegisterTaskTemplateId = newFinancePayableRegisterTaskTemplateRow.Id = parentWorkDataSet.FinancePayableRegisterTaskTemplate.Select().Length > 0 ? Math.Min(Convert.ToInt32(parentWorkDataSet.FinancePayableRegisterTaskTemplate.Compute("min(Id)", null)), 0) - 1 : -1;
         // Assumes the parent dataset holds at least one FinancePayableRegister row; the first one
         // owns the new template.
         newFinancePayableRegisterTaskTemplateRow.FinancePayableRegisterId = parentWorkDataSet.FinancePayableRegister[0].Id;

@@ -77,7 +77,7 @@ namespace RalbeRio.FinancePayableRegister.UI
                 // so they never collide with stored positive ids. Example: ids 5 and -2 give -3,
                 // and an empty table gives -1.
                 FinancePayableRegisterVoucherFileId = newFinancePayableRegisterVoucherFileRow.Id =
-                                               parentWorkDataSet.FinancePayableRegisterVoucherFile.Select().Length > 0 ? Convert.ToInt32(parentWorkDataSet.FinancePayableRegisterVoucherFile.Compute("min(Id)", null)) - 1 : -1;
+                                               parentWorkDataSet.FinancePayableRegisterVoucherFile.Select().Length > 0 ? Math.Min(Convert.ToInt32(parentWorkDataSet.FinancePayableRegisterVoucherFile.Compute("min(Id)", null)), 0) - 1 : -1;
 
                 // A new block belongs to the register file in the first row of the parent dataset,
                 // so that table must hold at least one row.

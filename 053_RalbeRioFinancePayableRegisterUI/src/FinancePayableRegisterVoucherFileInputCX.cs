@@ -73,9 +73,9 @@ namespace RalbeRio.FinancePayableRegister.UI
                                  .Select()
                                  .Length == 0
                         ? -1
-                        : Convert.ToInt32(parentWorkDataSet
+                        : Math.Min(Convert.ToInt32(parentWorkDataSet
                                                   .FinancePayableRegisterVoucherFile
-                                                  .Compute("min(Id)", null)) - 1;
+                                                  .Compute("min(Id)", null)), 0) - 1;
 
                 // The new row is linked to the first row of FinancePayableRegisterFile, so that
                 // table must hold at least one row when a new record is created.

@@ -73,7 +73,7 @@ namespace RalbeRio.FinancePayableRegister
 				// Ids 5 and -2 present the next is -3, and an empty table starts at -1.
 				row.Id =
 					FinancePayableRegisterFileApprovalLevelId = parentWorkDataSet.FinancePayableRegisterFileApprovalLevel.Select() .Length > 0 ? 
-						Convert.ToInt32(parentWorkDataSet.FinancePayableRegisterFileApprovalLevel.Compute("min(Id)", null)) - 1 : -1;
+						Math.Min(Convert.ToInt32(parentWorkDataSet.FinancePayableRegisterFileApprovalLevel.Compute("min(Id)", null)), 0) - 1 : -1;
 
 				// Assumes the parent data set already holds its file row at index 0; an empty
 				// table throws here.

@@ -34,8 +34,8 @@ namespace RalbeRio.Project.UI.Withholding {
                 this.WithholdingScheduleId = basePaymentPlanRow.Id =
                     workDataSet.WithholdingSchedule.Select()
                                .Length != 0
-                        ? Convert.ToInt32(
-                            workDataSet.WithholdingSchedule.Compute("min(Id)", null)) -
+                        ? Math.Min(Convert.ToInt32(
+                            workDataSet.WithholdingSchedule.Compute("min(Id)", null)), 0) -
                           1
                         : -1;
 
