@@ -68,8 +68,8 @@ namespace Jalsanex.Custom
         }
 
         /// <summary>
-        /// This is called by both static constructors; each call adds the editor entry and appends
-        /// the 15 icons again.
+        /// This is called once, by the static constructor; it adds the editor entry and the 15
+        /// icons.
         /// </summary>
         public static void RegisterXADRClassColumn()
         {

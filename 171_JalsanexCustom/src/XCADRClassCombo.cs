@@ -20,7 +20,7 @@ namespace Jalsanex.Custom
         /// </summary>
         static XCADRClassCombo()
         {
-            RepositoryItemXADRClassColumn.RegisterXADRClassColumn();
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(RepositoryItemXADRClassColumn).TypeHandle);
         }
 
         public XCADRClassCombo()
