@@ -273,7 +273,9 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bt.TypeId = BankTransactionType.Value.Charge;
                         break;
                     case "26":
+                        bt.PartnerCurrencyId = bpbs.HeadNode["DEV_KOD"].InnerText;
                         bt.Amount = Math.Abs(GetAmount(node["OSSZEG"].InnerText));
+                        bt.PartnerAmount = Math.Abs(GetAmount(node["OSSZEG"].InnerText));
                         bt.FulfilmentDate = GetDate(node["MEGJDAT"].InnerText);
                         bt.CompletionDate = GetDate(node["KONYV_NAP"].InnerText);
                         break;
@@ -341,8 +343,8 @@ namespace RalbeRio.Banking.BankStatementFiles
                     {
                         // Derives the rate only when no case set one and there is an amount to
                         // divide by. Example: PartnerAmount 100 and Amount 39000 give 0.0025641,
-                        // rounded to seven places. Cases that set neither PartnerCurrencyId nor
-                        // PartnerAmount ("26", "40") end up with a rate of 0 here.
+                        // rounded to seven places. A case that sets neither PartnerCurrencyId nor
+                        // PartnerAmount ("40") ends up with a rate of 0 here.
                         bt.PartnerRate = Decimal.Round(bt.PartnerAmount / bt.Amount, 7, MidpointRounding.AwayFromZero);
                     }
                 }

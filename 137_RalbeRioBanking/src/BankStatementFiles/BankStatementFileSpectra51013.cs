@@ -91,7 +91,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 // Also true for a header announcing zero items, and for other lines after the
                 // count is reached, so the Contains check stops the statement from being added
                 // twice.
-                if (itemCount == 0)
+                if (spectraStatement != null && itemCount == 0)
                 {
                     if (!spectraStatements.Contains(spectraStatement))
                     {
@@ -124,15 +124,16 @@ namespace RalbeRio.Banking.BankStatementFiles
             bs.SumDebit = this.GetAmount(ss.Header.Substring(315, 15));
 
             bs.Transactions.Clear();
+            int itemPos = 0;
             foreach (string item in ss.Items)
             {
                 string transTypeAdd = string.Empty;
                 string info00 = string.Empty;
                 var t = new BankTransaction();
 
-                // IndexOf returns the first match, so duplicate item lines all resolve to the
-                // first one's position.
-                int idxCurrent = ss.Items.IndexOf(item);
+                // The position is counted, so duplicate item lines each resolve to their own
+                // neighbour.
+                int idxCurrent = itemPos++;
                 if (item.Substring(112, 1) == "-")
                 {
                     t.Side = -1;
@@ -159,9 +160,8 @@ namespace RalbeRio.Banking.BankStatementFiles
                         t.PartnerCurrencyId = ss.Header.Substring(257, 3);
                         t.Details = item.Substring(61, 35).Trim() + descriptionAdditional;
                         t.FulfilmentDate = this.GetDate(item.Substring(96, 8));
-                        DateTime dtSumm = GetDate(item.Substring(104, 8));
-                        // GetDate never returns MinValue, so a blank date throws instead of
-                        // reaching this fallback.
+                        DateTime dtSumm = string.IsNullOrWhiteSpace(item.Substring(104, 8)) ? DateTime.MinValue : GetDate(item.Substring(104, 8));
+                        // A blank date reaches this fallback as MinValue.
                         if (dtSumm == DateTime.MinValue)
                         {
                             t.CompletionDate = t.FulfilmentDate;
@@ -182,7 +182,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     case "02":  // asszisztens
                         string source2 = item.Substring(61, 35).Trim() + descriptionAdditional;
                         t.FulfilmentDate = this.GetDate(item.Substring(96, 8));
-                        DateTime dtClearing2 = GetDate(item.Substring(104, 8));
+                        DateTime dtClearing2 = string.IsNullOrWhiteSpace(item.Substring(104, 8)) ? DateTime.MinValue : GetDate(item.Substring(104, 8));
                         if (dtClearing2 == DateTime.MinValue)
                         {
                             t.CompletionDate = t.FulfilmentDate;
@@ -234,9 +234,8 @@ namespace RalbeRio.Banking.BankStatementFiles
                             aux = source2.Substring(9);
                         }
                         string lookup = transTypeAdd + aux;
-                        // The indexer throws KeyNotFoundException when no completion record
-                        // matches the built key.
-                        info00 = ss.Completes[lookup];
+                        // info00 is left null when no completion record matches the built key.
+                        ss.Completes.TryGetValue(lookup, out info00);
                         break;
                     case "03":  // Back valeur
                         if (t.Side != -1)
@@ -244,10 +243,14 @@ namespace RalbeRio.Banking.BankStatementFiles
                             t.PartnerAccount = item.Substring(6, 24);
                         }
                         t.FulfilmentDate = this.GetDate(item.Substring(96, 8));
-                        DateTime dtClearing3 = GetDate(item.Substring(104, 8));
+                        DateTime dtClearing3 = string.IsNullOrWhiteSpace(item.Substring(104, 8)) ? DateTime.MinValue : GetDate(item.Substring(104, 8));
                         if (dtClearing3 == DateTime.MinValue)
                         {
                             t.CompletionDate = t.FulfilmentDate;
+                        }
+                        else
+                        {
+                            t.CompletionDate = dtClearing3;
                         }
                         t.TypeText = item.Substring(61, 35);
                         t.Amount = this.GetAmount(item.Substring(113, 15));
@@ -337,13 +340,13 @@ namespace RalbeRio.Banking.BankStatementFiles
                             break;
                     }
                 }
-                // Fallback rate is partner amount over amount; a zero amount here throws
-                // DivideByZeroException.
-                if (t.PartnerRate == 0m)
+                // Fallback rate is partner amount over amount; a zero amount leaves the rate at
+                // zero.
+                if (t.PartnerRate == 0m && t.Amount != 0m)
                 {
                     t.PartnerRate = t.PartnerAmount / t.Amount;
                 }
-                if (t.CurrentRate == 0m)
+                if (t.CurrentRate == 0m && t.Amount != 0m)
                 {
                     t.CurrentRate = t.PartnerAmount / t.Amount;
                 }
