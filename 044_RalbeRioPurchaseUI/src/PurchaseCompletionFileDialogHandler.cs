@@ -32,7 +32,8 @@ namespace RalbeRio.Purchase.UI
 				CMessageBox.NoRights(owner, text);
 				return RecResults.Aborted;
 			}
-			// A new file has no row yet, so no stored timestamp applies.
+			// A new file has no row yet, so no id and no stored timestamp apply.
+			this.PurchaseCompletionFileId = 0;
 			this.TimeStamp = SqlBinary.Null;
 			return this.InvokeDialogPrivate(owner);
 		}

@@ -52,7 +52,8 @@ namespace RalbeRio.Purchase.UI
         return RecResults.NoRights;
       }
 
-      // A null token marks a new record for the dialog handler.
+      // A null token and id 0 mark a new record for the dialog handler.
+      this.PurchaseOrderFileId = 0;
       this.TimeStamp = SqlBinary.Null;
       return this.InvokeDialogPrivate(owner);
     }

@@ -353,14 +353,14 @@ namespace RalbeRio.Purchase
 						// A DBNull id is sent as 0 so that the query's Id <> filter still works.
 						command.Parameters["@PurchaseCompletionId"].Value = !(System.DBNull.Value.Equals(completion.PurchaseCompletionDataSet.PurchaseCompletion.Rows[0][completion.PurchaseCompletionDataSet.PurchaseCompletion.IdColumn])) ? (int)completion.PurchaseCompletionDataSet.PurchaseCompletion.Rows[0][completion.PurchaseCompletionDataSet.PurchaseCompletion.IdColumn] : 0;
 						command.Parameters.Add("@VoucherNum", System.Data.SqlDbType.NVarChar, 30);
-						command.Parameters["@VoucherNum"].Value = orderRow.VoucherNum + "%";
+						command.Parameters["@VoucherNum"].Value = orderRow.VoucherNum + "-L%";
 
 						object scalar = command.ExecuteScalar();
 
 						if (scalar is int)
 						{
 							// The LOT suffix is one more than the number of other receipts whose
-							// voucher number starts with the order's voucher number, so with two
+							// voucher number starts with the order's voucher number and "-L", so with two
 							// existing matches the result is "<order voucher>-L3". The value is
 							// written both to the raw row and to PurchaseCompletionRow.
 							completion.PurchaseCompletionDataSet.PurchaseCompletion.Rows[0][completion.PurchaseCompletionDataSet.PurchaseCompletion.VoucherNumColumn] = completion.PurchaseCompletionRow.VoucherNum = string.Format("{0}-L{1}", orderRow.VoucherNum, (int)scalar + 1);

@@ -206,6 +206,8 @@ namespace RalbeRio.Purchase
                     needCloseConnection = true;
                 }
 
+                try
+                {
                 cmd.CommandText = @"Select DefaultCategoryId, StockRelated, LedgerRelated FROM dbo.Collector WHERE Id = @CollectorId";
 
                 cmd.Parameters.AddWithValue("@CollectorId", (int)collectorEdit.EditValue);
@@ -231,7 +233,11 @@ namespace RalbeRio.Purchase
                     }
                 }
 
+                }
+                finally
+                {
                 if (needCloseConnection && Connection.State != ConnectionState.Closed) Connection.Close();
+                }
             }
 
             // A collector without a default category leaves the current category selection as it

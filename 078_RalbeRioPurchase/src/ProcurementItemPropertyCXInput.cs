@@ -198,8 +198,9 @@ namespace RalbeRio.Purchase
                     }
 
                     // This expects the XML to hold a table with this name. If the XML is missing
-                    // or fails to parse, the table is null.
+                    // or fails to parse, the table is null and no list editor is shown.
                     mListItemDataTable = mListItemDataSet.Tables[listItemDataTableName];
+                    if (mListItemDataTable == null) break;
 
                     valueListItemEdit.Properties.DataSource = mListItemDataTable;
                     // The first column is both the stored value and the display text, so values

@@ -136,6 +136,8 @@ namespace RalbeRio.Purchase {
 					Settings.ProcurementFileFilter = (int)procurementFileFilterCombo.EditValue;
 				}
 
+				Settings.NameFilterType = templateNameFilterTypeCombo.FilterType;
+				Settings.NameFilter = templaNameFilterEdit.Text;
 
 			}
 

@@ -59,6 +59,7 @@ namespace RalbeRio.Purchase
             InitializeComponent();
             Storing = false;
             Grid.AutoGenerateColumns = false;
+            itemIdColumn.DataPropertyName = mIdColumnName;
         }
 
         #region Events
@@ -436,7 +437,7 @@ namespace RalbeRio.Purchase
 
         private void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e) {
             // Gyűjtő választásakor a kategória és a jelzők automatikus kitöltése
-            if (e.ColumnIndex == this.collectorIdColumn.Index) {
+            if (e.ColumnIndex == this.collectorIdColumn.Index && Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value is int) {
                 int categoryId = 0;
                 bool stockRelated = false;
                 bool ledgerRelated = false;
@@ -448,9 +449,10 @@ namespace RalbeRio.Purchase
                         Connection.Open();
                         doClose = true;
                     }
+                    try {
                     command.CommandText = "Select DefaultCategoryId, StockRelated, LedgerRelated FROM dbo.Collector WHERE Id = @CollectorId";
-                    // The collector cell must hold an int. It is passed as a parameter, not
-                    // spliced into the SQL.
+                    // Only an int cell gets here. It is passed as a parameter, not spliced
+                    // into the SQL.
                     command.Parameters.AddWithValue("@CollectorId", (int)Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
                     using (SqlDataReader reader = command.ExecuteReader()) {
                         // An unknown collector id leaves category 0 and both flags false.
@@ -467,9 +469,11 @@ namespace RalbeRio.Purchase
                             }
                         }
                     }
+                    } finally {
                     if (doClose && Connection.State !=  ConnectionState.Closed)
                         {
                         Connection.Close();
+                    }
                     }
                 }
                 // The category is only overwritten by a positive default. Both flags are always

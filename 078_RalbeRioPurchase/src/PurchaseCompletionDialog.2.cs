@@ -219,10 +219,9 @@ namespace RalbeRio.Purchase
             if (SystemProfile.GetValueAsBool("PurchaseCompletion.VoucherNum.GenerateLOTNumber") && string.IsNullOrWhiteSpace(voucherNumTextEdit.Text))
             {
                 // The LOT suffix counts earlier receipts whose voucher number starts with the
-                // order's voucher number, excluding this receipt itself. Example: order voucher
-                // "PO-17" with two existing receipts "PO-17-L1" and "PO-17-L2" gives "PO-17-L3".
-                // The LIKE prefix also matches other voucher numbers that merely begin with the
-                // same text.
+                // order's voucher number and "-L", excluding this receipt itself. Example: order
+                // voucher "PO-17" with two existing receipts "PO-17-L1" and "PO-17-L2" gives
+                // "PO-17-L3"; receipts of order "PO-170" are not counted.
                 const string query = @"SELECT 
 									   COUNT(Id) AS LOTCount 
 								   FROM 
@@ -247,7 +246,7 @@ namespace RalbeRio.Purchase
                     // matching receipt.
                     cmd.Parameters["@PurchaseCompletionId"].Value = !System.DBNull.Value.Equals(purchaseCompletionDataSet.PurchaseCompletion.Rows[0][purchaseCompletionDataSet.PurchaseCompletion.IdColumn]) ? (int)purchaseCompletionDataSet.PurchaseCompletion.Rows[0][purchaseCompletionDataSet.PurchaseCompletion.IdColumn] : 0;
                     cmd.Parameters.Add("@VoucherNum", SqlDbType.NVarChar, 30);
-                    cmd.Parameters["@VoucherNum"].Value = orderRow.VoucherNum + "%";
+                    cmd.Parameters["@VoucherNum"].Value = orderRow.VoucherNum + "-L%";
 
                     object result = cmd.ExecuteScalar();
                     // COUNT returns an int, so this branch is taken whenever the query runs; the

@@ -73,7 +73,14 @@ namespace RalbeRio.Purchase
 						my_row.Measure = enrow.Measure;
 					}
 					my_row.Completable = true;
-					my_row.UnitPrice = enrow.UnitPrice;
+					if( !enrow.IsUnitPriceNull() )
+					{
+						my_row.UnitPrice = enrow.UnitPrice;
+					}
+					else
+					{
+						my_row.UnitPrice = 0m;
+					}
 					my_row.OrdinalNumber = 1;
 					// Not rounded here; SetOrderValues rounds line values to 2 decimals when
 					// totals are computed.
@@ -560,6 +567,8 @@ namespace RalbeRio.Purchase
 					command_needs_opening_and_closing = true;
 					command.Connection.Open();
 				}
+				try
+				{
 				reader = command.ExecuteReader();
 				while( reader.Read() )
 				{
@@ -579,11 +588,15 @@ namespace RalbeRio.Purchase
 					}
 					purchaseOrderDataSet.PurchaseOrderEmployee.AddPurchaseOrderEmployeeRow(RowOrder);
 				}
+				}
+				finally
+				{
 				// The reader is closed before the connection, which it still uses until then.
 				if (reader != null)
 					reader.Close();
 				if(command_needs_opening_and_closing)
 					command.Connection.Close();
+				}
 			}
 		}
 

@@ -41,6 +41,7 @@ namespace RalbeRio.Purchase
 
 			// No stored row version to compare for a new record, so the dialog opens without a
 			// staleness check.
+			PurchaseOrderFileId = 0;
 			TimeStamp = SqlBinary.Null;
 			return InvokeDialogPrivate(owner);			
 		}

@@ -106,9 +106,12 @@ namespace RalbeRio.Purchase
                 completionId = (int)this.completionCombo.SelectedValue;
             }
 
-            // Cast without a check: if the part number list loaded empty, or had no default,
-            // SelectedValue may not hold an int and this cast throws.
-            var partNoType = (int)this.partNoTypeCombo.SelectedValue;
+            // With no part number type selected SelectedValue is not an int, and 0 is passed on.
+            var partNoType = 0;
+            if (this.partNoTypeCombo.SelectedValue is int)
+            {
+                partNoType = (int)this.partNoTypeCombo.SelectedValue;
+            }
 
             var projectId = 0;
             // The type check treats a missing or non-integer project value as no project filter
