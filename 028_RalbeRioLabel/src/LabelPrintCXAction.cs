@@ -141,7 +141,7 @@ namespace RalbeRio.Label
                 {
                     // One connection is opened for the whole pass rather than one per row.
                     Connection.Open();
-                    foreach (LabelPrintDataSet.LabelPrintRow labelPrintRow in labelPrintDataSet.LabelPrint)
+                    foreach (LabelPrintDataSet.LabelPrintRow labelPrintRow in labelPrintDataSet.LabelPrint.Select())
                     {
                         waitOverlay.Text = string.Format("{0}: {1}", LocalText.LabelPrint_ProcessCounter,
                                                                   labelPrintRow.OrdinalNumber);

@@ -252,7 +252,7 @@ namespace RalbeRio.Label
 				// The connection stays open for the whole row loop and is always closed in
 				// finally, even when validation throws.
 				Connection.Open();
-				foreach (LabelPrintDataSet.LabelPrintRow lLabelPrintRow in this.labelPrintDataSet.LabelPrint.Rows)
+				foreach (LabelPrintDataSet.LabelPrintRow lLabelPrintRow in this.labelPrintDataSet.LabelPrint.Select())
 				{
 					mWaitBox.Line = string.Format("{0}: {1}", LocalText.LabelPrint_ProcessCounter, lLabelPrintRow.OrdinalNumber);
 					ValidateLabelPrintRow(lLabelPrintRow);

@@ -191,7 +191,7 @@ namespace RalbeRio.RemotePrint.UI
             }
             else
             {
-                if (!Uri.TryCreate(serverUrl, UriKind.RelativeOrAbsolute, out serverUri))
+                if (!Uri.TryCreate(serverUrl, UriKind.Absolute, out serverUri))
                 {
                     message = LocalText.MsgWarnUrlInvlaid;
                 }

@@ -884,7 +884,7 @@ namespace RalbeRio.CashBook.Plugin
       , ISNULL(June_DebitAmount,0)  TART6
       , ISNULL(June_CreditAmount,0) KOV6
       , ISNULL(June_Sum,0) EGYENLEG6
-      , ISNULL(July_DebitPlan,0) TART7
+      , ISNULL(July_DebitAmount,0) TART7
       , ISNULL(July_CreditAmount,0)  KOV7
       , ISNULL(July_Sum,0) EGYENLEG7
       , ISNULL(August_DebitAmount,0) TART8
@@ -904,7 +904,7 @@ namespace RalbeRio.CashBook.Plugin
       , ISNULL(December_Sum,0) EGYENLEG12
   FROM [dbo].[LedgerExtractMonthlyPivot]
   INNER JOIN AccountName an ON an.AccountId = [LedgerExtractMonthlyPivot].AccountId
-  WHERE [LayerId] = @LayerId AND [TaxYearId] = @TaxYearId AND [TaxMonthId] = @
+  WHERE [LayerId] = @LayerId AND [TaxYearId] = @TaxYearId
   AND (
           ISNULL([January_DebitAmount],0)   <> 0 OR ISNULL([January_CreditAmount],0)   <> 0 OR ISNULL([January_Sum],0)     <> 0
        OR ISNULL([February_DebitAmount],0)  <> 0 OR ISNULL([February_CreditAmount],0)  <> 0 OR ISNULL([February_Sum],0)    <> 0
@@ -912,7 +912,7 @@ namespace RalbeRio.CashBook.Plugin
        OR ISNULL([April_DebitAmount],0)     <> 0 OR ISNULL(April_CreditAmount,0)       <> 0 OR ISNULL(April_Sum,0)         <> 0
        OR ISNULL(May_DebitAmount,0)         <> 0 OR ISNULL(May_CreditAmount,0)         <> 0 OR ISNULL(May_Sum,0)           <> 0
        OR ISNULL(June_DebitAmount,0)        <> 0 OR ISNULL(June_CreditAmount,0)        <> 0 OR ISNULL(June_Sum,0)          <> 0
-       OR ISNULL(July_DebitPlan,0)          <> 0 OR ISNULL(July_CreditAmount,0)        <> 0 OR ISNULL(July_Sum,0)          <> 0
+       OR ISNULL(July_DebitAmount,0)        <> 0 OR ISNULL(July_CreditAmount,0)        <> 0 OR ISNULL(July_Sum,0)          <> 0
        OR ISNULL(August_DebitAmount,0)      <> 0 OR ISNULL(August_CreditAmount,0)      <> 0 OR ISNULL(August_Sum,0)        <> 0
        OR ISNULL(September_DebitAmount,0)   <> 0 OR ISNULL(September_CreditAmount,0)   <> 0 OR ISNULL(September_Sum,0)    <> 0
        OR ISNULL(October_DebitAmount,0)     <> 0 OR ISNULL(October_CreditAmount,0)     <> 0 OR ISNULL(October_Sum,0)       <> 0
