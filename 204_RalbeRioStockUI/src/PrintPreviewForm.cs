@@ -391,13 +391,12 @@ namespace RalbeRio.Stock.UI
 
 				if (product.mProductDataSet.CNCTN.Count > 0 && product.mProductDataSet.ProductCNCTN.Count > 0)
 				{
-					// This picks the code with the latest ValidFrom among codes effective on or
-					// before the move date. If the product has codes but none is effective yet,
-					// First throws.
+					// This picks the code of the link with the latest ValidFrom on or before the
+					// move date. If the product has codes but none is effective yet, First throws.
 					desMove.CNCTNCode = (from cnctnRow in product.mProductDataSet.CNCTN
 										 join productCNCTNRow in product.mProductDataSet.ProductCNCTN on cnctnRow.Id equals productCNCTNRow.CNCTNId
 										 where productCNCTNRow.ProductId == src_moveRow.ProductId && productCNCTNRow.ValidFrom <= src_stockMoveRow.MoveDate
-										 orderby cnctnRow.ValidFrom descending
+										 orderby productCNCTNRow.ValidFrom descending
 										 select cnctnRow.Code).First().ToString();
 				}
 
